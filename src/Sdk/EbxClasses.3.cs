@@ -24,7 +24,7 @@ namespace Sdk
 			/// name, so renaming the property without the hash separates the two.
 			/// </summary>
 			[Hash(884782873)]
-			[EbxFieldMeta(34, 32, (System.Type)null, false, 0)]
+			[EbxFieldMeta(34, 32, null, false, 0)]
 			[FieldIndex(2)]
 			public SparseTransformArray BasePoseTransforms
 			{
@@ -35,7 +35,7 @@ namespace Sdk
 			protected AxisAlignedBox _BoundingBox = new AxisAlignedBox();
 			
 			[Hash(-1315463883)]
-			[EbxFieldMeta(16418, 64, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 64, null, false, 0)]
 			[FieldIndex(1)]
 			public AxisAlignedBox BoundingBox
 			{
@@ -46,7 +46,7 @@ namespace Sdk
 			protected Vec4 _JointSoftness = new Vec4();
 			
 			[Hash(1676995530)]
-			[EbxFieldMeta(16418, 96, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 96, null, false, 0)]
 			[FieldIndex(11)]
 			public Vec4 JointSoftness
 			{
@@ -82,7 +82,7 @@ namespace Sdk
 			/// That argument differs per list: 16691 here and 16627 for the Int32 list.
 			/// </summary>
 			[Hash(-953678917)]
-			[EbxFieldMeta(68, 120, (System.Type)null, true, 16691)]
+			[EbxFieldMeta(68, 120, null, true, 16691)]
 			[FieldIndex(5)]
 			public System.Collections.Generic.List<System.Single> BoneRadiusSpread
 			{
@@ -97,7 +97,7 @@ namespace Sdk
 			/// The four bytes after each list are taken by whatever member comes next.
 			/// </summary>
 			[Hash(-1697878423)]
-			[EbxFieldMeta(68, 128, (System.Type)null, true, 16627)]
+			[EbxFieldMeta(68, 128, null, true, 16627)]
 			[FieldIndex(3)]
 			public System.Collections.Generic.List<System.Int32> Hierarchy
 			{
@@ -123,7 +123,7 @@ namespace Sdk
 			protected System.Single _BoundingBoxScaleFactor = (System.Single)0;
 			
 			[Hash(-706829162)]
-			[EbxFieldMeta(16691, 144, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 144, null, false, 0)]
 			[FieldIndex(10)]
 			public System.Single BoundingBoxScaleFactor
 			{
@@ -134,7 +134,7 @@ namespace Sdk
 			protected MaterialDecl _BoneMaterialPair = new MaterialDecl();
 			
 			[Hash(224496944)]
-			[EbxFieldMeta(16418, 148, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 148, null, false, 0)]
 			[FieldIndex(6)]
 			public MaterialDecl BoneMaterialPair
 			{
@@ -145,7 +145,7 @@ namespace Sdk
 			protected System.Single _BreakableJointThreshold = (System.Single)0;
 			
 			[Hash(729917182)]
-			[EbxFieldMeta(16691, 152, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 152, null, false, 0)]
 			[FieldIndex(9)]
 			public System.Single BreakableJointThreshold
 			{
@@ -156,7 +156,7 @@ namespace Sdk
 			protected System.Single _BoneRadius = (System.Single)0;
 			
 			[Hash(2002996676)]
-			[EbxFieldMeta(16691, 156, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 156, null, false, 0)]
 			[FieldIndex(4)]
 			public System.Single BoneRadius
 			{
@@ -170,7 +170,7 @@ namespace Sdk
 			protected PhysicsShapePreset _BoneShapePreset;
 			
 			[Hash(-1465451234)]
-			[EbxFieldMeta(16517, 160, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16517, 160, null, false, 0)]
 			[FieldIndex(7)]
 			public PhysicsShapePreset BoneShapePreset
 			{
@@ -186,7 +186,7 @@ namespace Sdk
 			protected System.Boolean _TranslucencyEnabled = false;
 			
 			[Hash(-1435539369)]
-			[EbxFieldMeta(16547, 164, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 164, null, false, 0)]
 			[FieldIndex(12)]
 			public System.Boolean TranslucencyEnabled
 			{
@@ -201,7 +201,7 @@ namespace Sdk
 			protected Vec3 _WindSampleOffset = new Vec3();
 			
 			[Hash(-1682000070)]
-			[EbxFieldMeta(16418, 192, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 192, null, false, 0)]
 			[FieldIndex(14)]
 			public Vec3 WindSampleOffset
 			{
@@ -213,7 +213,7 @@ namespace Sdk
 			protected System.Single _StemMass = (System.Single)0;
 			
 			[Hash(2046145334)]
-			[EbxFieldMeta(16691, 176, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 176, null, false, 0)]
 			[FieldIndex(17)]
 			public System.Single StemMass
 			{
@@ -225,7 +225,7 @@ namespace Sdk
 			protected System.Single _Damping = (System.Single)0;
 			
 			[Hash(1583954514)]
-			[EbxFieldMeta(16691, 180, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 180, null, false, 0)]
 			[FieldIndex(16)]
 			public System.Single Damping
 			{
@@ -239,7 +239,7 @@ namespace Sdk
 			protected System.UInt32 _VectorFieldMask = 0;
 			
 			[Hash(1895957880)]
-			[EbxFieldMeta(16643, 208, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16643, 208, null, false, 0)]
 			[FieldIndex(13)]
 			public System.UInt32 VectorFieldMask
 			{
@@ -250,7 +250,7 @@ namespace Sdk
 			protected System.Single _Stiffness = (System.Single)0;
 			
 			[Hash(910009295)]
-			[EbxFieldMeta(16691, 212, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 212, null, false, 0)]
 			[FieldIndex(15)]
 			public System.Single Stiffness
 			{
@@ -271,7 +271,7 @@ namespace Sdk
 			protected System.Single _BounceScale = (System.Single)0;
 			
 			[Hash(-1767510510)]
-			[EbxFieldMeta(16691, 128, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 128, null, false, 0)]
 			[FieldIndex(0)]
 			public System.Single BounceScale
 			{
@@ -282,7 +282,7 @@ namespace Sdk
 			protected System.Single _SunScale = (System.Single)0;
 			
 			[Hash(-599054593)]
-			[EbxFieldMeta(16691, 32, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 32, null, false, 0)]
 			[FieldIndex(1)]
 			public System.Single SunScale
 			{
@@ -297,7 +297,7 @@ namespace Sdk
 			protected System.Boolean _SunDirectLightmapEnable = false;
 			
 			[Hash(1599627865)]
-			[EbxFieldMeta(16547, 164, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 164, null, false, 0)]
 			[FieldIndex(2)]
 			public System.Boolean SunDirectLightmapEnable
 			{
@@ -308,7 +308,7 @@ namespace Sdk
 			protected Vec3 _TerrainColor = new Vec3();
 			
 			[Hash(1373356313)]
-			[EbxFieldMeta(16418, 96, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 96, null, false, 0)]
 			[FieldIndex(3)]
 			public Vec3 TerrainColor
 			{
@@ -319,7 +319,7 @@ namespace Sdk
 			protected System.Single _CullDistance = (System.Single)0;
 			
 			[Hash(-177539822)]
-			[EbxFieldMeta(16691, 160, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 160, null, false, 0)]
 			[FieldIndex(4)]
 			public System.Single CullDistance
 			{
@@ -330,7 +330,7 @@ namespace Sdk
 			protected System.Single _CullRadius = (System.Single)0;
 			
 			[Hash(-1073818761)]
-			[EbxFieldMeta(16691, 148, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 148, null, false, 0)]
 			[FieldIndex(5)]
 			public System.Single CullRadius
 			{
@@ -341,7 +341,7 @@ namespace Sdk
 			protected System.Boolean _SkyBoxEnable = false;
 			
 			[Hash(-1372326337)]
-			[EbxFieldMeta(16547, 165, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 165, null, false, 0)]
 			[FieldIndex(6)]
 			public System.Boolean SkyBoxEnable
 			{
@@ -355,7 +355,7 @@ namespace Sdk
 			protected SkyBoxBlendMode _SkyBoxBlendMode;
 			
 			[Hash(-70811615)]
-			[EbxFieldMeta(16517, 144, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16517, 144, null, false, 0)]
 			[FieldIndex(7)]
 			public SkyBoxBlendMode SkyBoxBlendMode
 			{
@@ -366,7 +366,7 @@ namespace Sdk
 			protected System.Single _SkyBoxBlend = (System.Single)0;
 			
 			[Hash(-272651620)]
-			[EbxFieldMeta(16691, 140, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 140, null, false, 0)]
 			[FieldIndex(8)]
 			public System.Single SkyBoxBlend
 			{
@@ -377,7 +377,7 @@ namespace Sdk
 			protected Vec3 _SkyBoxSkyColor = new Vec3();
 			
 			[Hash(-1563996058)]
-			[EbxFieldMeta(16418, 64, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 64, null, false, 0)]
 			[FieldIndex(9)]
 			public Vec3 SkyBoxSkyColor
 			{
@@ -388,7 +388,7 @@ namespace Sdk
 			protected Vec3 _SkyBoxGroundColor = new Vec3();
 			
 			[Hash(-1582858932)]
-			[EbxFieldMeta(16418, 48, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 48, null, false, 0)]
 			[FieldIndex(10)]
 			public Vec3 SkyBoxGroundColor
 			{
@@ -399,7 +399,7 @@ namespace Sdk
 			protected Vec3 _SkyBoxSunLightColor = new Vec3();
 			
 			[Hash(2029882719)]
-			[EbxFieldMeta(16418, 112, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 112, null, false, 0)]
 			[FieldIndex(11)]
 			public Vec3 SkyBoxSunLightColor
 			{
@@ -410,7 +410,7 @@ namespace Sdk
 			protected System.Single _SkyBoxSunLightColorSize = (System.Single)0;
 			
 			[Hash(-2098998689)]
-			[EbxFieldMeta(16691, 132, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 132, null, false, 0)]
 			[FieldIndex(12)]
 			public System.Single SkyBoxSunLightColorSize
 			{
@@ -421,7 +421,7 @@ namespace Sdk
 			protected Vec3 _SkyBoxBackLightColor = new Vec3();
 			
 			[Hash(-1581069870)]
-			[EbxFieldMeta(16418, 80, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 80, null, false, 0)]
 			[FieldIndex(13)]
 			public Vec3 SkyBoxBackLightColor
 			{
@@ -432,7 +432,7 @@ namespace Sdk
 			protected System.Single _SkyBoxBackLightColorSize = (System.Single)0;
 			
 			[Hash(329020070)]
-			[EbxFieldMeta(16691, 156, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 156, null, false, 0)]
 			[FieldIndex(14)]
 			public System.Single SkyBoxBackLightColorSize
 			{
@@ -443,7 +443,7 @@ namespace Sdk
 			protected System.Single _SkyBoxBackLightRotationX = (System.Single)0;
 			
 			[Hash(512598578)]
-			[EbxFieldMeta(16691, 152, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 152, null, false, 0)]
 			[FieldIndex(15)]
 			public System.Single SkyBoxBackLightRotationX
 			{
@@ -454,7 +454,7 @@ namespace Sdk
 			protected System.Single _SkyBoxBackLightRotationY = (System.Single)0;
 			
 			[Hash(-9742652)]
-			[EbxFieldMeta(16691, 136, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 136, null, false, 0)]
 			[FieldIndex(16)]
 			public System.Single SkyBoxBackLightRotationY
 			{
@@ -471,7 +471,7 @@ namespace Sdk
 			protected System.UInt32 _FieldFlagOverride0 = 0;
 			
 			[Hash(-479240043)]
-			[EbxFieldMeta(16643, 36, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16643, 36, null, false, 0)]
 			[FieldIndex(17)]
 			public System.UInt32 FieldFlagOverride0
 			{
@@ -492,7 +492,7 @@ namespace Sdk
 			protected Vec2 _ChromaticAberrationStrengths = new Vec2();
 			
 			[Hash(534954188)]
-			[EbxFieldMeta(16418, 32, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 32, null, false, 0)]
 			[FieldIndex(6)]
 			public Vec2 ChromaticAberrationStrengths
 			{
@@ -503,7 +503,7 @@ namespace Sdk
 			protected Vec3 _ChromaticAberrationColor2 = new Vec3();
 			
 			[Hash(-126271008)]
-			[EbxFieldMeta(16418, 48, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 48, null, false, 0)]
 			[FieldIndex(5)]
 			public Vec3 ChromaticAberrationColor2
 			{
@@ -514,7 +514,7 @@ namespace Sdk
 			protected Vec3 _ChromaticAberrationColor1 = new Vec3();
 			
 			[Hash(-2112319218)]
-			[EbxFieldMeta(16418, 64, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 64, null, false, 0)]
 			[FieldIndex(4)]
 			public Vec3 ChromaticAberrationColor1
 			{
@@ -525,7 +525,7 @@ namespace Sdk
 			protected Vec2 _RadialBlendDistanceCoefficients = new Vec2();
 			
 			[Hash(-665853491)]
-			[EbxFieldMeta(16418, 80, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 80, null, false, 0)]
 			[FieldIndex(9)]
 			public Vec2 RadialBlendDistanceCoefficients
 			{
@@ -536,7 +536,7 @@ namespace Sdk
 			protected Vec2 _ChromaticAberrationDisplacement2 = new Vec2();
 			
 			[Hash(-742593036)]
-			[EbxFieldMeta(16418, 88, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 88, null, false, 0)]
 			[FieldIndex(8)]
 			public Vec2 ChromaticAberrationDisplacement2
 			{
@@ -547,7 +547,7 @@ namespace Sdk
 			protected Vec2 _BlurCenter = new Vec2();
 			
 			[Hash(542091020)]
-			[EbxFieldMeta(16418, 96, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 96, null, false, 0)]
 			[FieldIndex(2)]
 			public Vec2 BlurCenter
 			{
@@ -558,7 +558,7 @@ namespace Sdk
 			protected Vec2 _ChromaticAberrationDisplacement1 = new Vec2();
 			
 			[Hash(777051672)]
-			[EbxFieldMeta(16418, 104, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 104, null, false, 0)]
 			[FieldIndex(7)]
 			public Vec2 ChromaticAberrationDisplacement1
 			{
@@ -569,7 +569,7 @@ namespace Sdk
 			protected System.Single _BlurScale = (System.Single)0;
 			
 			[Hash(-1064660661)]
-			[EbxFieldMeta(16691, 112, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 112, null, false, 0)]
 			[FieldIndex(1)]
 			public System.Single BlurScale
 			{
@@ -584,7 +584,7 @@ namespace Sdk
 			protected System.Boolean _Enable = false;
 			
 			[Hash(1801454726)]
-			[EbxFieldMeta(16547, 118, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 118, null, false, 0)]
 			[FieldIndex(0)]
 			public System.Boolean Enable
 			{
@@ -595,7 +595,7 @@ namespace Sdk
 			protected System.Boolean _ProjectedLocation = false;
 			
 			[Hash(-252573252)]
-			[EbxFieldMeta(16547, 119, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 119, null, false, 0)]
 			[FieldIndex(3)]
 			public System.Boolean ProjectedLocation
 			{
@@ -606,7 +606,7 @@ namespace Sdk
 			protected System.UInt16 _FieldFlagOverride0 = 0;
 			
 			[Hash(-479240043)]
-			[EbxFieldMeta(16611, 116, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16611, 116, null, false, 0)]
 			[FieldIndex(10)]
 			public System.UInt16 FieldFlagOverride0
 			{
@@ -627,7 +627,7 @@ namespace Sdk
 			protected Vec3 _PreviousPosition = new Vec3();
 			
 			[Hash(1649096511)]
-			[EbxFieldMeta(16418, 48, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16418, 48, null, false, 0)]
 			[FieldIndex(0)]
 			public Vec3 PreviousPosition
 			{
@@ -642,7 +642,7 @@ namespace Sdk
 			protected System.Boolean _HavePreviousPosition = false;
 			
 			[Hash(118766812)]
-			[EbxFieldMeta(16547, 32, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 32, null, false, 0)]
 			[FieldIndex(1)]
 			public System.Boolean HavePreviousPosition
 			{
@@ -665,7 +665,7 @@ namespace Sdk
 			protected System.Int32 _ForceValrono = 0;
 			
 			[Hash(1351910396)]
-			[EbxFieldMeta(16627, 28, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16627, 28, null, false, 0)]
 			[FieldIndex(0)]
 			public System.Int32 ForceValrono
 			{
@@ -676,7 +676,7 @@ namespace Sdk
 			protected System.Single _RaytraceCullScreenAreaScale = (System.Single)0;
 			
 			[Hash(-1247391964)]
-			[EbxFieldMeta(16691, 32, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 32, null, false, 0)]
 			[FieldIndex(5)]
 			public System.Single RaytraceCullScreenAreaScale
 			{
@@ -687,7 +687,7 @@ namespace Sdk
 			protected System.Single _ShadowDistanceScale = (System.Single)0;
 			
 			[Hash(-1735321423)]
-			[EbxFieldMeta(16691, 36, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 36, null, false, 0)]
 			[FieldIndex(3)]
 			public System.Single ShadowDistanceScale
 			{
@@ -698,7 +698,7 @@ namespace Sdk
 			protected System.Single _ValronoFadeTime = (System.Single)0;
 			
 			[Hash(-638256898)]
-			[EbxFieldMeta(16691, 40, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 40, null, false, 0)]
 			[FieldIndex(1)]
 			public System.Single ValronoFadeTime
 			{
@@ -709,7 +709,7 @@ namespace Sdk
 			protected System.Single _CullScreenAreaScale = (System.Single)0;
 			
 			[Hash(-1727111266)]
-			[EbxFieldMeta(16691, 44, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16691, 44, null, false, 0)]
 			[FieldIndex(2)]
 			public System.Single CullScreenAreaScale
 			{
@@ -724,7 +724,7 @@ namespace Sdk
 			protected System.Boolean _EnableExtraBoundingBoxCullingCheck = false;
 			
 			[Hash(1898867108)]
-			[EbxFieldMeta(16547, 49, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16547, 49, null, false, 0)]
 			[FieldIndex(4)]
 			public System.Boolean EnableExtraBoundingBoxCullingCheck
 			{
@@ -735,7 +735,7 @@ namespace Sdk
 			protected System.Byte _FieldFlagOverride0 = (System.Byte)0;
 			
 			[Hash(-479240043)]
-			[EbxFieldMeta(16579, 48, (System.Type)null, false, 0)]
+			[EbxFieldMeta(16579, 48, null, false, 0)]
 			[FieldIndex(6)]
 			public System.Byte FieldFlagOverride0
 			{

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx {
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.IsTransientAttribute]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         public CString __Id {
             get {
                 return GetId();
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
         /// layout. Changing it moves where the value is read and written.
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(1351251447)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 24u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public TypeRef StateType {
             get {
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         [FrostySdk.Attributes.HashAttribute(1145429266)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 32u, null, false, 0)]
         public TypeRef AudioPostUpdateFunction {
             get {
                 return _AudioPostUpdateFunction;
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx {
                 _AudioPostUpdateFunction = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 40u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 40u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         [FrostySdk.Attributes.HashAttribute(-1659754526)]
         public TypeRef ClientUpdateFunction {
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx {
                 _ClientUpdateFunction = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 48u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 48u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(817045464)]
         public TypeRef ConstructFunction {
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 56u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 56u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(-1714693103)]
         public TypeRef DestructFunction {
             get {
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(1600880007)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 64u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 64u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public TypeRef AudioPreUpdateFunction {
             get {
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-1721422025)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 72u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 72u, null, false, 0)]
         public uint StateOffset {
             get {
                 return _StateOffset;
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-1098586981)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 8u, null, false, 0)]
         public long MixerInstance {
             get {
                 return _MixerInstance;
@@ -308,7 +308,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         [FrostySdk.Attributes.HashAttribute(-320100731)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 8u, null, false, 0)]
         public long PacketPlayerPtr {
             get {
                 return _PacketPlayerPtr;
@@ -319,7 +319,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-818554857)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 16u, null, false, 0)]
         public long VoicePtr {
             get {
                 return _VoicePtr;
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         [FrostySdk.Attributes.HashAttribute(1888573368)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 24u, null, false, 0)]
         public long SampleBufferPtr {
             get {
                 return _SampleBufferPtr;
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-1653149897)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 32u, null, false, 0)]
         public uint CommandTimeStamp {
             get {
                 return _CommandTimeStamp;
@@ -352,7 +352,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(-724887344)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 36u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 36u, null, false, 0)]
         public AudioSignalFormat SignalFormat {
             get {
                 return _SignalFormat;
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(12833422)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 40u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 40u, null, false, 0)]
         public bool PacketPlayerHasStarted {
             get {
                 return _PacketPlayerHasStarted;
@@ -415,7 +415,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(266093664)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -426,7 +426,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         [FrostySdk.Attributes.HashAttribute(1929389162)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -437,7 +437,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(1706579742)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx {
         protected float _PanSize;
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.HashAttribute(266093664)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public float BleedMaxDistance {
             get {
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1929389162)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1706579742)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -542,7 +542,7 @@ namespace FrostySdk.Ebx {
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         [FrostySdk.Attributes.HashAttribute(266093664)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1929389162)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -564,7 +564,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1706579742)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -609,7 +609,7 @@ namespace FrostySdk.Ebx {
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         [FrostySdk.Attributes.HashAttribute(266093664)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -620,7 +620,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1929389162)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -631,7 +631,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(1706579742)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -676,7 +676,7 @@ namespace FrostySdk.Ebx {
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.HashAttribute(266093664)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         [FrostySdk.Attributes.HashAttribute(1929389162)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(1706579742)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1614875411)]
-		[EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
 		public ATTransformComponent Component
 		{
 			get

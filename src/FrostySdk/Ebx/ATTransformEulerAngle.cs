@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(346884900)]
-		[EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
 		public ATTransformEulerAngles AngleType
 		{
 			get

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1191034173)]
-		[EbxFieldMetaAttribute(26658, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
 		public LinearTransform DefaultValue
 		{
 			get

@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 64u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(24883, 64u, null, false, 0)]
 		[HashAttribute(1831805382)]
 		[FieldIndexAttribute(5)]
 		public float TransitionTime
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1036170159)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute(24709, 68u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 68u, null, false, 0)]
 		public ATQueuePriority Priority
 		{
 			get

@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-991879952)]
-		[EbxFieldMetaAttribute(24739, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 32u, null, false, 0)]
 		public bool BlendRotation
 		{
 			get

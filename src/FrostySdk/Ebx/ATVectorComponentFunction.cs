@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1614875411)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
 		public ATVectorComponent Component
 		{
 			get

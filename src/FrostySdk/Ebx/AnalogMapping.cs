@@ -36,22 +36,22 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(0)]
         [Hash(-256878488)]
-        [EbxFieldMetaAttribute(24709, 24u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 24u, null, false, 0)]
         public MappedAnalogInput MappedInputId { get { return _MappedInputId; } set { _MappedInputId = value; } }
 
         [FieldIndex(1)]
         [Hash(741040554)]
-        [EbxFieldMetaAttribute(24709, 28u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 28u, null, false, 0)]
         public FootballInputId DeviceInputId { get { return _DeviceInputId; } set { _DeviceInputId = value; } }
 
         [FieldIndex(2)]
         [Hash(-797858725)]
-        [EbxFieldMetaAttribute(24709, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
         public FootballInputId DeviceInputIdNegative { get { return _DeviceInputIdNegative; } set { _DeviceInputIdNegative = value; } }
 
         [FieldIndex(3)]
         [Hash(-1680497365)]
-        [EbxFieldMetaAttribute(24739, 36u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 36u, null, false, 0)]
         public bool Invert { get { return _Invert; } set { _Invert = value; } }
 
         /// <summary>

@@ -25,22 +25,22 @@ namespace FrostySdk.Ebx
         /// Each offset is 4 bytes after the previous one. The bool at offset 20 ends the 24-byte
         /// layout.
         /// </summary>
-        [FieldIndex(4), Hash(-2139289173), EbxFieldMetaAttribute(24883, 0u, (Type)null, false, 0)]
+        [FieldIndex(4), Hash(-2139289173), EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         public float Zone3Multiplier { get { return _Zone3Multiplier; } set { _Zone3Multiplier = value; } }
 
-        [FieldIndex(2), Hash(-512340211), EbxFieldMetaAttribute(24883, 4u, (Type)null, false, 0)]
+        [FieldIndex(2), Hash(-512340211), EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float Zone1Multiplier { get { return _Zone1Multiplier; } set { _Zone1Multiplier = value; } }
 
-        [FieldIndex(0), Hash(-638192548), EbxFieldMetaAttribute(24883, 8u, (Type)null, false, 0)]
+        [FieldIndex(0), Hash(-638192548), EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float Zone12Delimiter { get { return _Zone12Delimiter; } set { _Zone12Delimiter = value; } }
 
-        [FieldIndex(1), Hash(496576807), EbxFieldMetaAttribute(24883, 12u, (Type)null, false, 0)]
+        [FieldIndex(1), Hash(496576807), EbxFieldMetaAttribute(24883, 12u, null, false, 0)]
         public float Zone23Delimiter { get { return _Zone23Delimiter; } set { _Zone23Delimiter = value; } }
 
-        [FieldIndex(3), Hash(236470445), EbxFieldMetaAttribute(24883, 16u, (Type)null, false, 0)]
+        [FieldIndex(3), Hash(236470445), EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
         public float Zone2Multiplier { get { return _Zone2Multiplier; } set { _Zone2Multiplier = value; } }
 
-        [FieldIndex(5), Hash(1120599098), EbxFieldMetaAttribute(24739, 20u, (Type)null, false, 0)]
+        [FieldIndex(5), Hash(1120599098), EbxFieldMetaAttribute(24739, 20u, null, false, 0)]
         public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 
         /// <summary>

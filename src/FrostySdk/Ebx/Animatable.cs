@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(-1), IsReadOnly, IsTransient]
         [Category("Annotations"), DisplayName("Guid")]
-        [EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 
         public AssetClassGuid GetInstanceGuid()

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [DisplayName("Id")]
         [FieldIndex(-2)]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8U, (Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         public CString __Id
         {
             get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta(24771, 24U, (Type)null, false, 0)]
+        [EbxFieldMeta(24771, 24U, null, false, 0)]
         [Hash(-1382502097)]
         public byte AvatarMovementBodyType
         {

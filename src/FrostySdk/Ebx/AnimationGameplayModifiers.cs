@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     public class AnimationGameplayModifiers
     {
         protected AnimationPassingStyle _PassingStyle;
-        [FieldIndex(0), Hash(803162665), EbxFieldMetaAttribute(24709, 0u, (Type)null, false, 0)]
+        [FieldIndex(0), Hash(803162665), EbxFieldMetaAttribute(24709, 0u, null, false, 0)]
         public AnimationPassingStyle PassingStyle { get { return _PassingStyle; } set { _PassingStyle = value; } }
 
         /// <summary>

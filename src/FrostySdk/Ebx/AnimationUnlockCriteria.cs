@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _EquippedAbilities = new List<PointerRef>();
         protected uint _Level;
 
-        [FieldIndex(3), Hash(-1473941265), EbxFieldMetaAttribute(8307, 0u, (Type)null, false, 0)]
+        [FieldIndex(3), Hash(-1473941265), EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         public CString UnlockMethodDescription { get { return _UnlockMethodDescription; } set { _UnlockMethodDescription = value; } }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
         [FieldIndex(2), Hash(-1407784459), EbxFieldMetaAttribute(68, 16u, typeof(Ability), true, 49)]
         public List<PointerRef> EquippedAbilities { get { return _EquippedAbilities; } set { _EquippedAbilities = value; } }
 
-        [FieldIndex(0), Hash(-1883113265), EbxFieldMetaAttribute(24835, 24u, (Type)null, false, 0)]
+        [FieldIndex(0), Hash(-1883113265), EbxFieldMetaAttribute(24835, 24u, null, false, 0)]
         public uint Level { get { return _Level; } set { _Level = value; } }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1910481304)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
 		public CString PropertyName
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1064510624)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(24739, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 40u, null, false, 0)]
 		public bool AlignCamera
 		{
 			get

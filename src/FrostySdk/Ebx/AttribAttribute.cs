@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-292298030)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
 		public CString AttributeName
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(883009459)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(8611, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8611, 40u, null, false, 0)]
 		public BoxedValueRef Value
 		{
 			get

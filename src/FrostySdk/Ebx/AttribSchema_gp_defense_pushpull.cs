@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx {
         /// offsets 24, 28 and 32.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 24u, (System.Type)null, true, 24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 24u, null, true, 24883)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FrostySdk.Attributes.HashAttribute(-1940570404)]
         public System.Collections.Generic.List<float> PushPull_FallContextIncreaseBalance {
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallContextIncreaseBalance = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 28u, (System.Type)null, true, 24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 28u, null, true, 24883)]
         [FrostySdk.Attributes.HashAttribute(1721597147)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx {
         [FrostySdk.Attributes.HashAttribute(1601305055)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 32u, (System.Type)null, true, 24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 32u, null, true, 24883)]
         public System.Collections.Generic.List<float> PushPull_FallContextIncreaseStrength {
             get {
                 return _PushPull_FallContextIncreaseStrength;
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-1441740760)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 72u, (System.Type)null, true, 24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 72u, null, true, 24883)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> PushPull_FallContextRecoverBalance {
             get {
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx {
         /// Plain floats use type code 24883 and fill offsets 76 through 116, one 4-byte slot each.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(20)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 76u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 76u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1548770862)]
         public float PushPull_MedIntensityThreshold {
             get {
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(27)]
         [FrostySdk.Attributes.HashAttribute(-633739415)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80u, null, false, 0)]
         public float PushPull_TicksIntoReactForStumble {
             get {
                 return _PushPull_TicksIntoReactForStumble;
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1157073019)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84u, null, false, 0)]
         public float PushPull_DiverTraitMod {
             get {
                 return _PushPull_DiverTraitMod;
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 88u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 88u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(967359218)]
         public float PushPull_FallContextIncreaseDiver {
             get {
@@ -271,7 +271,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-848444680)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 92u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 92u, null, false, 0)]
         public float PushPull_FallThreshold {
             get {
                 return _PushPull_FallThreshold;
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(635804075)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 96u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public float PushPull_FallHarassmentRecoverRate {
             get {
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallHarassmentRecoverRate = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 100u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 100u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         [FrostySdk.Attributes.HashAttribute(-1527263273)]
         public float PushPull_FallContextRecoverDiver {
@@ -302,7 +302,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallContextRecoverDiver = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 104u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 104u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(26)]
         [FrostySdk.Attributes.HashAttribute(337401053)]
         public float PushPull_TicksBeforeTouchForStumble {
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_TicksBeforeTouchForStumble = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 108u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 108u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1542087710)]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         public float PushPull_FallThresholdDiver {
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 112u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 112u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(2145348004)]
         public float PushPull_FallHarassmentIncreaseRate {
             get {
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallHarassmentIncreaseRate = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 116u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 116u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         [FrostySdk.Attributes.HashAttribute(1224808316)]
         public float PushPull_HighIntensityThreshold {

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx {
         /// to 19 across 18 fields.
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-1575827764)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(19)]
         public float SealOut_TouchTimeThreshold {
             get {
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx {
                 _SealOut_TouchTimeThreshold = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 20u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         [FrostySdk.Attributes.HashAttribute(-2117400782)]
         public float SealOut_ContextualInterestAngle {
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-1007846461)]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 24u, null, false, 0)]
         public float SealOut_MinFwdDistBadRelVelocity {
             get {
                 return _SealOut_MinFwdDistBadRelVelocity;
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-1369223915)]
         [FrostySdk.Attributes.FieldIndexAttribute(18)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 28u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 28u, null, false, 0)]
         public float SealOut_TackleTouchTimeThreshold {
             get {
                 return _SealOut_TackleTouchTimeThreshold;
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx {
                 _SealOut_TackleTouchTimeThreshold = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         [FrostySdk.Attributes.HashAttribute(70725163)]
         public float SealOut_AttackingTouchTimeThreshold {
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(-1039692800)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 36u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public float SealOut_MinCutoffToBallDist {
             get {
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx {
                 _SealOut_MinCutoffToBallDist = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 40u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         [FrostySdk.Attributes.HashAttribute(1987145522)]
         public float SealOut_MaxCutoffToBallDist {
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-113741529)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 44u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
         public float SealOut_MaxLateralDistMinFwd {
             get {
                 return _SealOut_MaxLateralDistMinFwd;
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-185793179)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 48u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
         public float SealOut_MaxFwdDistBadRelVelocityTackle {
             get {
                 return _SealOut_MaxFwdDistBadRelVelocityTackle;
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(-154513854)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
         public float SealOut_MaxLateralDistMaxFwdTackle {
             get {
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         [FrostySdk.Attributes.HashAttribute(-1549827829)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 56u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
         public float SealOut_MaxLateralDistMaxFwd {
             get {
                 return _SealOut_MaxLateralDistMaxFwd;
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 60u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 60u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(-752070188)]
         public float SealOut_MinFwdDistGoodRelVelocityTackle {
             get {
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 64u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(764838996)]
         public float SealOut_MaxFwdDistGoodRelVelocity {
             get {
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(-1835012435)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 68u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         public float SealOut_MinFwdDistGoodRelVelocity {
             get {
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 72u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 72u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(434972581)]
         public float SealOut_MinFwdDistBadRelVelocityTackle {
             get {
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 76u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 76u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(-860223977)]
         public float SealOut_MaxFwdDistBadRelVelocity {
             get {
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         [FrostySdk.Attributes.HashAttribute(-268111965)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80u, null, false, 0)]
         public float SealOut_MaxFwdDistGoodRelVelocityTackle {
             get {
                 return _SealOut_MaxFwdDistGoodRelVelocityTackle;
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx {
                 _SealOut_MaxFwdDistGoodRelVelocityTackle = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         [FrostySdk.Attributes.HashAttribute(1434432747)]
         public float SealOut_MaxLateralDistMinFwdTackle {

@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 		/// Guid.
 		/// </summary>
 		[FieldIndex(86)]
-		[EbxFieldMeta(68, 20u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 20u, null, true, 24883)]
 		[Hash(840196934)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_BackHeel_Modifier
@@ -206,7 +206,7 @@ namespace FrostySdk.Ebx
 		/// OutsideFoot 91, Toe 92), not in the order they are declared.
 		/// </summary>
 		[FieldIndex(89)]
-		[EbxFieldMeta(68, 36u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 36u, null, true, 24883)]
 		[Hash(-279056899)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_InsideFootTop_Modifier
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(90)]
-		[EbxFieldMeta(68, 60u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 60u, null, true, 24883)]
 		[Hash(-1083773084)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_Laces_Modifier
@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(87)]
-		[EbxFieldMeta(68, 72u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 72u, null, true, 24883)]
 		[Hash(-722596954)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_Head_Modifier
@@ -332,7 +332,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(88)]
-		[EbxFieldMeta(68, 88u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 88u, null, true, 24883)]
 		[Hash(1868530391)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_InsideFoot_Modifier
@@ -433,7 +433,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(92)]
-		[EbxFieldMeta(68, 128u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 128u, null, true, 24883)]
 		[Hash(-1471038614)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_Toe_Modifier
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(91)]
-		[EbxFieldMeta(68, 140u, (Type)null, true, 24883)]
+		[EbxFieldMeta(68, 140u, null, true, 24883)]
 		[Hash(1617909161)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_OutsideFoot_Modifier
@@ -701,7 +701,7 @@ namespace FrostySdk.Ebx
 		/// the first meta argument, a null type and a false array flag.
 		/// </summary>
 		[FieldIndex(44)]
-		[EbxFieldMeta(24883, 244u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 244u, null, false, 0)]
 		[Hash(-1987136466)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarOverHit
 		{
@@ -715,7 +715,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 69 to 76 and the MinReduceRate set holds 77 to 84, in that direction order.
 		/// </summary>
 		[FieldIndex(83)]
-		[EbxFieldMeta(24883, 248u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 248u, null, false, 0)]
 		[Hash(-1419765232)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_UnderHit
 		{
@@ -724,7 +724,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta(24883, 252u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 252u, null, false, 0)]
 		[Hash(1859866060)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Lace_Difficulty
 		{
@@ -733,7 +733,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(75)]
-		[EbxFieldMeta(24883, 256u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 256u, null, false, 0)]
 		[Hash(469402596)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_UnderHit
 		{
@@ -746,7 +746,7 @@ namespace FrostySdk.Ebx
 		/// WeakFoot_Difficulty curve at 95. Their index run crosses from a curve into floats.
 		/// </summary>
 		[FieldIndex(96)]
-		[EbxFieldMeta(24883, 260u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 260u, null, false, 0)]
 		[Hash(1801862177)]
 		public float PASSSHOT_CONTEXTEFFECT_WeakFoot_InsideFoot_Difficulty
 		{
@@ -759,7 +759,7 @@ namespace FrostySdk.Ebx
 		/// value between them exactly once, so no index in that range is free.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta(24883, 264u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 264u, null, false, 0)]
 		[Hash(1924176244)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_BicycleKick_Difficulty
 		{
@@ -768,7 +768,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta(24883, 268u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 268u, null, false, 0)]
 		[Hash(-2004347064)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Sliding_Difficulty
 		{
@@ -781,7 +781,7 @@ namespace FrostySdk.Ebx
 		/// value 272 places it in the middle of the scalar block.
 		/// </summary>
 		[FieldIndex(98)]
-		[EbxFieldMeta(24883, 272u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 272u, null, false, 0)]
 		[Hash(-40744633)]
 		public float PASSSHOT_CONTEXTEFFECT_WeakFoot_OSF_Difficulty
 		{
@@ -790,7 +790,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(46)]
-		[EbxFieldMeta(24883, 276u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 276u, null, false, 0)]
 		[Hash(-2099393296)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarRightSideHit
 		{
@@ -799,7 +799,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta(24883, 280u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 280u, null, false, 0)]
 		[Hash(1790291909)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Clearance_Difficulty
 		{
@@ -808,7 +808,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta(24883, 284u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 284u, null, false, 0)]
 		[Hash(448575677)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Scoop_Difficulty
 		{
@@ -817,7 +817,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(78)]
-		[EbxFieldMeta(24883, 288u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 288u, null, false, 0)]
 		[Hash(-592856498)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_LeftSideHit
 		{
@@ -830,7 +830,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 41 to 48, LeftDir first and Upper last.
 		/// </summary>
 		[FieldIndex(41)]
-		[EbxFieldMeta(24883, 292u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 292u, null, false, 0)]
 		[Hash(136403391)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarLeftDirHit
 		{
@@ -839,7 +839,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(76)]
-		[EbxFieldMeta(24883, 296u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 296u, null, false, 0)]
 		[Hash(-135225371)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_UpperHit
 		{
@@ -848,7 +848,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta(24883, 300u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 300u, null, false, 0)]
 		[Hash(-322553783)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Chip_Difficulty
 		{
@@ -857,7 +857,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(79)]
-		[EbxFieldMeta(24883, 304u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 304u, null, false, 0)]
 		[Hash(-1226521199)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_LowerHit
 		{
@@ -871,7 +871,7 @@ namespace FrostySdk.Ebx
 		/// alphabetical run.
 		/// </summary>
 		[FieldIndex(11)]
-		[EbxFieldMeta(24883, 308u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 308u, null, false, 0)]
 		[Hash(1639904389)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_FancyPass_Scalar
 		{
@@ -880,7 +880,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(82)]
-		[EbxFieldMeta(24883, 312u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 312u, null, false, 0)]
 		[Hash(-498129476)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_RightSideHit
 		{
@@ -894,7 +894,7 @@ namespace FrostySdk.Ebx
 		/// and NaN.
 		/// </summary>
 		[FieldIndex(32)]
-		[EbxFieldMeta(24883, 316u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 316u, null, false, 0)]
 		[Hash(1049687124)]
 		public float PASSSHOT_CONTEXTEFFECT_BallYVelocity_TimeSinceBallBounce_Min
 		{
@@ -903,7 +903,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(97)]
-		[EbxFieldMeta(24883, 320u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 320u, null, false, 0)]
 		[Hash(-706936968)]
 		public float PASSSHOT_CONTEXTEFFECT_WeakFoot_Laces_Difficulty
 		{
@@ -912,7 +912,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta(24883, 324u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 324u, null, false, 0)]
 		[Hash(445930660)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Rabona_Difficulty
 		{
@@ -921,7 +921,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(47)]
-		[EbxFieldMeta(24883, 328u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 328u, null, false, 0)]
 		[Hash(93141206)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarUnderHit
 		{
@@ -935,7 +935,7 @@ namespace FrostySdk.Ebx
 		/// indices run 27 to 32 across both types.
 		/// </summary>
 		[FieldIndex(28)]
-		[EbxFieldMeta(24883, 332u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 332u, null, false, 0)]
 		[Hash(54651229)]
 		public float PASSSHOT_CONTEXTEFFECT_BallYVelocity_BallBounce_Difficulty
 		{
@@ -944,7 +944,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(42)]
-		[EbxFieldMeta(24883, 336u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 336u, null, false, 0)]
 		[Hash(1333954578)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarLeftSideHit
 		{
@@ -953,7 +953,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(73)]
-		[EbxFieldMeta(24883, 340u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 340u, null, false, 0)]
 		[Hash(-620690992)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_RightDirHit
 		{
@@ -962,7 +962,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(45)]
-		[EbxFieldMeta(24883, 344u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 344u, null, false, 0)]
 		[Hash(646517688)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarRightDirHit
 		{
@@ -971,7 +971,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta(24883, 348u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 348u, null, false, 0)]
 		[Hash(910928918)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Finesse_Difficulty
 		{
@@ -980,7 +980,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(77)]
-		[EbxFieldMeta(24883, 352u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 352u, null, false, 0)]
 		[Hash(-350333386)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_LeftDirHit
 		{
@@ -989,7 +989,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(69)]
-		[EbxFieldMeta(24883, 356u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 356u, null, false, 0)]
 		[Hash(-1088040607)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_LeftDirHit
 		{
@@ -1002,7 +1002,7 @@ namespace FrostySdk.Ebx
 		/// a fresh object, the range is empty until a value is assigned.
 		/// </summary>
 		[FieldIndex(31)]
-		[EbxFieldMeta(24883, 360u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 360u, null, false, 0)]
 		[Hash(1437216234)]
 		public float PASSSHOT_CONTEXTEFFECT_BallYVelocity_TimeSinceBallBounce_Max
 		{
@@ -1011,7 +1011,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(80)]
-		[EbxFieldMeta(24883, 364u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 364u, null, false, 0)]
 		[Hash(658567112)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_OverHit
 		{
@@ -1020,7 +1020,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(72)]
-		[EbxFieldMeta(24883, 368u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 368u, null, false, 0)]
 		[Hash(480326932)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_OverHit
 		{
@@ -1029,7 +1029,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(71)]
-		[EbxFieldMeta(24883, 372u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 372u, null, false, 0)]
 		[Hash(-1454827454)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_LowerHit
 		{
@@ -1038,7 +1038,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(48)]
-		[EbxFieldMeta(24883, 376u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 376u, null, false, 0)]
 		[Hash(442444901)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarUpperHit
 		{
@@ -1047,7 +1047,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(70)]
-		[EbxFieldMeta(24883, 380u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 380u, null, false, 0)]
 		[Hash(-810055762)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_LeftSideHit
 		{
@@ -1056,7 +1056,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(81)]
-		[EbxFieldMeta(24883, 384u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 384u, null, false, 0)]
 		[Hash(-1102068009)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_RightDirHit
 		{
@@ -1065,7 +1065,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta(24883, 388u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 388u, null, false, 0)]
 		[Hash(-1101065430)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_OSF_Difficulty
 		{
@@ -1074,7 +1074,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(43)]
-		[EbxFieldMeta(24883, 392u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 392u, null, false, 0)]
 		[Hash(823802159)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarLowerHit
 		{
@@ -1083,7 +1083,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(74)]
-		[EbxFieldMeta(24883, 396u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 396u, null, false, 0)]
 		[Hash(-21567374)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_RightSideHit
 		{
@@ -1096,7 +1096,7 @@ namespace FrostySdk.Ebx
 		/// one would land on 404, the number the class meta now carries.
 		/// </summary>
 		[FieldIndex(84)]
-		[EbxFieldMeta(24883, 400u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 400u, null, false, 0)]
 		[Hash(-555186254)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_UpperHit
 		{

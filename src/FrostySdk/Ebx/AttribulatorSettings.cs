@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		/// DebugTextPosition is at offset 32, the first stored field, but it is listed as field 9.
 		/// </summary>
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute(26658, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
 		[HashAttribute(-1576756953)]
 		public Vec2 DebugTextPosition
 		{
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1031680405)]
-		[EbxFieldMetaAttribute(8307, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
 		public CString DebugAttributeName
 		{
 			get
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24819, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(24819, 48u, null, false, 0)]
 		[HashAttribute(-448096164)]
 		[FieldIndexAttribute(10)]
 		public int DebugTextLineSpacing
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24819, 52u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(24819, 52u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		[HashAttribute(-1346161574)]
 		public int DebugAttributeIndex
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-522972589)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute(26658, 64u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 64u, null, false, 0)]
 		public Vec3 DebugTextColor
 		{
 			get
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// DebugDatabaseName at offset 80 is listed as field 2, right after EnableDebugText.
 		/// </summary>
-		[EbxFieldMeta(8307, 80u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(8307, 80u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(851004614)]
 		public CString DebugDatabaseName
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1877035212)]
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute(24819, 88u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 88u, null, false, 0)]
 		public int DebugTextLineIndent
 		{
 			get
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1020917113)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(8307, 96u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 96u, null, false, 0)]
 		public CString DebugGroupName
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(8307, 104u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 104u, null, false, 0)]
 		[HashAttribute(-895773863)]
 		public CString DebugCollectionName
 		{
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute(24835, 112u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24835, 112u, null, false, 0)]
 		[HashAttribute(-889623289)]
 		public uint DebugNumAttributes
 		{
@@ -200,7 +200,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1348061224)]
-		[EbxFieldMetaAttribute(24739, 116u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 116u, null, false, 0)]
 		public bool EnableDebugText
 		{
 			get

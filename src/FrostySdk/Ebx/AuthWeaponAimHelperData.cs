@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected bool _ContinouslyOutputProperties;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta(24714, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		public AuthWeaponAimHelperFireEvents FireEvent
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// Byte offset 16 follows the 4-byte enum at 12; FieldIndex, not declaration order, sets
 		/// the editor order.
 		/// </summary>
-		[EbxFieldMeta(24742, 16u, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool ContinouslyOutputProperties
 		{

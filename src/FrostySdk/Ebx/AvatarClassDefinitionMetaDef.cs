@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
         [Hash(-280749802)]
         [FieldIndex(44)]
-        [EbxFieldMeta(24819, 300U, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 300U, null, false, 0)]
         public int ProgressionDefinition
         {
             get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24709, 304U, (Type)null, false, 0)]
+        [EbxFieldMeta(24709, 304U, null, false, 0)]
         [FieldIndex(22)]
         [Hash(-1358522919)]
         public AvatarClassArchetype Archetype
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-326517989)]
         [FieldIndex(31)]
-        [EbxFieldMeta(24835, 308U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 308U, null, false, 0)]
         public uint InitialUnlockedXfactorSlots
         {
             get
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(32)]
-        [EbxFieldMeta(24835, 312U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 312U, null, false, 0)]
         [Hash(-15298029)]
         public uint DefaultUnlockedAbilitySlots
         {
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(27)]
         [Hash(-727062326)]
-        [EbxFieldMeta(24835, 316U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 316U, null, false, 0)]
         public uint XfactorSlots
         {
             get
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
         /// Total ability slots. As with X-factor slots, the related unlocked counts are stored
         /// separately and not checked against this value.
         /// </summary>
-        [EbxFieldMeta(24835, 320U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 320U, null, false, 0)]
         [FieldIndex(26)]
         [Hash(791722631)]
         public uint AbilitySlots
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(30)]
         [Hash(-546420482)]
-        [EbxFieldMeta(24835, 324U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 324U, null, false, 0)]
         public uint InitialUnlockedAbilitySlots
         {
             get
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
         /// Unsigned, so it cannot go negative; a zero value gives no starting points to spend.
         /// </summary>
         [Hash(1742286343)]
-        [EbxFieldMeta(24835, 328U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 328U, null, false, 0)]
         [FieldIndex(47)]
         public uint DefaultSpendableSkillPoints
         {
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24835, 332U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 332U, null, false, 0)]
         [Hash(7468541)]
         [FieldIndex(33)]
         public uint DefaultUnlockedXfactorSlots
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-401732986)]
         [FieldIndex(43)]
-        [EbxFieldMeta(24835, 336U, (Type)null, false, 0)]
+        [EbxFieldMeta(24835, 336U, null, false, 0)]
         public uint OrderingWeight
         {
             get
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(25)]
         [Hash(-974195067)]
-        [EbxFieldMeta(24709, 340U, (Type)null, false, 0)]
+        [EbxFieldMeta(24709, 340U, null, false, 0)]
         public AvatarBodyType PreferredBodyType
         {
             get
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(709962402)]
         [FieldIndex(34)]
-        [EbxFieldMeta(24739, 344U, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 344U, null, false, 0)]
         public bool CanSwapXfactor
         {
             get
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(20)]
         [Hash(-678432701)]
-        [EbxFieldMeta(8307, 200U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 200U, null, false, 0)]
         public CString ClassName
         {
             get
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
         }
 
         [Hash(1497233408)]
-        [EbxFieldMeta(8307, 224U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 224U, null, false, 0)]
         [FieldIndex(19)]
         public CString ClassDescription
         {
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(8307, 232U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 232U, null, false, 0)]
         [FieldIndex(42)]
         [Hash(-1139268608)]
         public CString UnlockRequirement
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
         /// Single embedded settings object rather than a list; it starts as a new instance, so it
         /// is not null on a fresh record.
         /// </summary>
-        [EbxFieldMeta(16418, 288U, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 288U, null, false, 0)]
         [FieldIndex(39)]
         [Hash(1308255967)]
         public OvrSettings OvrSettings

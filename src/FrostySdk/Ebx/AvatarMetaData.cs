@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(4)]
         [Hash(-731486637)]
-        [EbxFieldMeta(24739, 50U, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 50U, null, false, 0)]
         public bool IsMorphHead
         {
             get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         }
 
         [IsTransient]
-        [EbxFieldMeta(8310, 8U, (Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [Category("Annotations")]
         [DisplayName("Id")]
         [FieldIndex(-2)]
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta(8307, 24U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 24U, null, false, 0)]
         [Hash(643167057)]
         public CString homeTown
         {
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta(8307, 32U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 32U, null, false, 0)]
         [Hash(558484797)]
         public CString handedness
         {
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
         /// Held as a CString, not a Guid, so its format is not checked on set.
         /// </summary>
         [Hash(-1474032995)]
-        [EbxFieldMeta(8307, 40U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 40U, null, false, 0)]
         [FieldIndex(2)]
         public CString avatarGuid
         {
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-1111504859)]
         [FieldIndex(3)]
-        [EbxFieldMeta(24803, 48U, (Type)null, false, 0)]
+        [EbxFieldMeta(24803, 48U, null, false, 0)]
         public ushort headTemplate
         {
             get

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<PointerRef> _UnlockAssets = new System.Collections.Generic.List<PointerRef>();
 
-        [EbxFieldMeta(8310, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 12u, null, false, 0)]
         [FieldIndex(1)]
         public CString SpawnerName
         {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta(24886, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 16u, null, false, 0)]
         public float SpawnRadius
         {
             get

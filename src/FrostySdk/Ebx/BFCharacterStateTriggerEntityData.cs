@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         /// come first by offset.
         /// </summary>
         [FieldIndex(36)]
-        [EbxFieldMeta(53289, 176u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(53289, 176u, null, false, 0)]
         public Vec3 DamageDirection
         {
             get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(37)]
-        [EbxFieldMeta(53289, 192u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(53289, 192u, null, false, 0)]
         public Vec3 DamageOrigin
         {
             get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(38)]
-        [EbxFieldMeta(53289, 208u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(53289, 208u, null, false, 0)]
         public Vec3 DamageImpactDirection
         {
             get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(33)]
-        [EbxFieldMeta(24714, 224u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24714, 224u, null, false, 0)]
         public Realm Realm
         {
             get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(34)]
-        [EbxFieldMeta(24886, 228u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 228u, null, false, 0)]
         public float DamageToGive
         {
             get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(39)]
-        [EbxFieldMeta(41, 232u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(41, 232u, null, false, 0)]
         public MaterialDecl DamageDamagedMaterial
         {
             get
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(41, 236u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(41, 236u, null, false, 0)]
         [FieldIndex(40)]
         public MaterialDecl DamageCollidingMaterial
         {
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The last byte used is 240. The size of 256 comes from rounding up to 16.
         /// </summary>
-        [EbxFieldMeta(24742, 240u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 240u, null, false, 0)]
         [FieldIndex(35)]
         public bool DamageShouldForce
         {

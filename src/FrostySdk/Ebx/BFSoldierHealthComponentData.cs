@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
         /// Keep that sequence when adding or moving a property.
         /// </summary>
         [FieldIndex(11)]
-        [EbxFieldMeta(32809, 128U, (Type)null, false, 0)]
+        [EbxFieldMeta(32809, 128U, null, false, 0)]
         public AimingConstraintsData ManDownAimingConstraints
         {
             get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMeta(24822, 144U, (Type)null, false, 0)]
+        [EbxFieldMeta(24822, 144U, null, false, 0)]
         public Int32 ManDownAimingConstraintsPriority
         {
             get
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
         /// to 962, one apart. Other fields step by 4 in a lower range, so the Booleans do not
         /// follow declaration order in that second value.
         /// </summary>
-        [EbxFieldMeta(24742, 952U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 952U, null, false, 0)]
         [FieldIndex(13)]
         public Boolean SkipManDownOnDying
         {
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 953U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 953U, null, false, 0)]
         [FieldIndex(14)]
         public Boolean ForceManDownOnDead
         {
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 954U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 954U, null, false, 0)]
         [FieldIndex(15)]
         public Boolean SpawnProtectionEnabled
         {
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 955U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 955U, null, false, 0)]
         [FieldIndex(16)]
         public Boolean SpawnProtectionHidesCharacter
         {
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
         /// 148 to 284, broken only where a list takes a slot.
         /// </summary>
         [FieldIndex(17)]
-        [EbxFieldMeta(24886, 148U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 148U, null, false, 0)]
         public Single SpawnProtectionDuration
         {
             get
@@ -191,7 +191,7 @@ namespace FrostySdk.Ebx
         /// non-zero last value. The same pair appears on the other Int32 list, and 24822 is also
         /// the first metadata value of the Int32 priority property.
         /// </summary>
-        [EbxFieldMeta(72, 152U, (Type)null, true, 24822)]
+        [EbxFieldMeta(72, 152U, null, true, 24822)]
         [FieldIndex(18)]
         public List<Int32> SpawnProtectionDisabledInputs
         {
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 156U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 156U, null, false, 0)]
         [FieldIndex(19)]
         public Single SpawnProtectionEnabledEarlyTime
         {
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
         /// This entry has the same metadata shape as the other Int32 list. Only its second value,
         /// 160, differs.
         /// </summary>
-        [EbxFieldMeta(72, 160U, (Type)null, true, 24822)]
+        [EbxFieldMeta(72, 160U, null, true, 24822)]
         [FieldIndex(20)]
         public List<Int32> SpawnProtectionEnabledEarlyInputs
         {
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(21)]
-        [EbxFieldMeta(24742, 956U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 956U, null, false, 0)]
         public Boolean UseExternalManDownTimer
         {
             get
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 164U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 164U, null, false, 0)]
         [FieldIndex(22)]
         public Single DisablePhysicsDelay
         {
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(23)]
-        [EbxFieldMeta(24886, 168U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 168U, null, false, 0)]
         public Single DamageOverTimeUpdateInterval
         {
             get
@@ -279,7 +279,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 172U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 172U, null, false, 0)]
         [FieldIndex(24)]
         public Single DamageMultiplier
         {
@@ -294,7 +294,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(25)]
-        [EbxFieldMeta(24886, 176U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 176U, null, false, 0)]
         public Single ManDownAcceleratedBleedOutRate
         {
             get
@@ -326,7 +326,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 957U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 957U, null, false, 0)]
         [FieldIndex(27)]
         public Boolean AllowSquadSpawnSelection
         {
@@ -340,7 +340,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 958U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 958U, null, false, 0)]
         [FieldIndex(28)]
         public Boolean SkipManDownWhenSquadWiped
         {
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(29)]
-        [EbxFieldMeta(24742, 959U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 959U, null, false, 0)]
         public Boolean UseAlternativeDownedState
         {
             get
@@ -369,7 +369,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(30)]
-        [EbxFieldMeta(24886, 184U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 184U, null, false, 0)]
         public Single ImmortalTimeWhenDowned
         {
             get
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(31)]
-        [EbxFieldMeta(24886, 188U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 188U, null, false, 0)]
         public Single BleedOutRateMultiplierWhenActive
         {
             get
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 192U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 192U, null, false, 0)]
         [FieldIndex(32)]
         public Single BleedOutRateMultiplierPerRevive
         {
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(33)]
-        [EbxFieldMeta(24886, 196U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 196U, null, false, 0)]
         public Single DownedCooldownTime
         {
             get
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 200U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 200U, null, false, 0)]
         [FieldIndex(34)]
         public Single ConfirmedHealthChangedThreshold
         {
@@ -439,7 +439,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(35)]
-        [EbxFieldMeta(24742, 960U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 960U, null, false, 0)]
         public Boolean AllowHealingToStack
         {
             get
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(36)]
-        [EbxFieldMeta(24886, 204U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 204U, null, false, 0)]
         public Single PauseHealOverTimeWhenHealedTime
         {
             get
@@ -467,7 +467,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(37)]
-        [EbxFieldMeta(24886, 208U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 208U, null, false, 0)]
         public Single TimeForCorpse
         {
             get
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 212U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 212U, null, false, 0)]
         [FieldIndex(38)]
         public Single ManDownStateTime
         {
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 216U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 216U, null, false, 0)]
         [FieldIndex(39)]
         public Single ManDownStateHealthPoints
         {
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 961U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 961U, null, false, 0)]
         [FieldIndex(40)]
         public Boolean AllowKillCamera
         {
@@ -522,7 +522,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 220U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 220U, null, false, 0)]
         [FieldIndex(41)]
         public Single KillCameraDelay
         {
@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(42)]
-        [EbxFieldMeta(24886, 224U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 224U, null, false, 0)]
         public Single BledOutDelay
         {
             get
@@ -551,7 +551,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(43)]
-        [EbxFieldMeta(24886, 228U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 228U, null, false, 0)]
         public Single ReviveQueryDelay
         {
             get
@@ -565,7 +565,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(44)]
-        [EbxFieldMeta(24886, 232U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 232U, null, false, 0)]
         public Single ReviveQueryDuration
         {
             get
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 236U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 236U, null, false, 0)]
         [FieldIndex(45)]
         public Single ReviveQueryHealth
         {
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(46)]
-        [EbxFieldMeta(24886, 240U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 240U, null, false, 0)]
         public Single PostReviveResponseTime
         {
             get
@@ -606,7 +606,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 244U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 244U, null, false, 0)]
         [FieldIndex(47)]
         public Single RegenerationDelay
         {
@@ -620,7 +620,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 248U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 248U, null, false, 0)]
         [FieldIndex(48)]
         public Single RegenerationRate
         {
@@ -634,7 +634,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 252U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 252U, null, false, 0)]
         [FieldIndex(49)]
         public Single RegenerationLimit
         {
@@ -648,7 +648,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 256U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 256U, null, false, 0)]
         [FieldIndex(50)]
         public Single RegenerationAmount
         {
@@ -662,7 +662,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 260U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 260U, null, false, 0)]
         [FieldIndex(51)]
         public Single PostReviveRegenerationDelay
         {
@@ -676,7 +676,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 264U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 264U, null, false, 0)]
         [FieldIndex(52)]
         public Single PostReviveRegenerationRate
         {
@@ -690,7 +690,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 268U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 268U, null, false, 0)]
         [FieldIndex(53)]
         public Single PostReviveRegenerationTime
         {
@@ -704,7 +704,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 272U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 272U, null, false, 0)]
         [FieldIndex(54)]
         public Single CriticalFakeImmortalTime
         {
@@ -719,7 +719,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(55)]
-        [EbxFieldMeta(24886, 276U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 276U, null, false, 0)]
         public Single SprintDisabledWhenDamagedTime
         {
             get
@@ -733,7 +733,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(56)]
-        [EbxFieldMeta(24886, 280U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 280U, null, false, 0)]
         public Single SprintDisabledDamageThreshold
         {
             get
@@ -747,7 +747,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(57)]
-        [EbxFieldMeta(24742, 962U, (Type)null, false, 0)]
+        [EbxFieldMeta(24742, 962U, null, false, 0)]
         public Boolean EnableDeadStateValidation
         {
             get
@@ -760,7 +760,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 284U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 284U, null, false, 0)]
         [FieldIndex(58)]
         public Single DeadStateInvalidationThreshold
         {
@@ -778,7 +778,7 @@ namespace FrostySdk.Ebx
         /// Both binding properties use the same first metadata value, 41, which the embedded aiming
         /// constraints do not share. Their second values, 288 and 908, come before the Boolean run.
         /// </summary>
-        [EbxFieldMeta(41, 288U, (Type)null, false, 0)]
+        [EbxFieldMeta(41, 288U, null, false, 0)]
         [FieldIndex(59)]
         public SoldierHealthModuleBinding Binding
         {
@@ -797,7 +797,7 @@ namespace FrostySdk.Ebx
         /// value in that ordering.
         /// </summary>
         [FieldIndex(60)]
-        [EbxFieldMeta(41, 908U, (Type)null, false, 0)]
+        [EbxFieldMeta(41, 908U, null, false, 0)]
         public CharacterStateHealthBinding CharacterStateBinding
         {
             get

@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         /// offset.
         /// </summary>
         [FieldIndex(21)]
-        [EbxFieldMeta(24714, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24714, 160u, null, false, 0)]
         public SpectatorViewType SpectatorMode
         {
             get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(25)]
-        [EbxFieldMeta(24714, 172u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24714, 172u, null, false, 0)]
         public ExposureMode ExposureModeType
         {
             get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(30)]
-        [EbxFieldMeta(24714, 180u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24714, 180u, null, false, 0)]
         public SpectatorCameraBoundsCheckingType BoundaryCheckingType
         {
             get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
         /// fields.
         /// </summary>
         [FieldIndex(22)]
-        [EbxFieldMeta(24742, 184u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 184u, null, false, 0)]
         public bool OnlyUsedForControllablePlayerView
         {
             get
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(26)]
-        [EbxFieldMeta(24742, 185u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 185u, null, false, 0)]
         public bool IsControllablePlayerViewCamera
         {
             get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(27)]
-        [EbxFieldMeta(24742, 186u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 186u, null, false, 0)]
         public bool UseTransformOverrideForCamTargetTransform
         {
             get
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(28)]
-        [EbxFieldMeta(24742, 187u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 187u, null, false, 0)]
         public bool OnlyUseDefaultCameraData
         {
             get

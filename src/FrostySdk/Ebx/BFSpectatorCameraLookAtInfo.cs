@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx {
         /// because every field is a 32-bit float, so inserting or reordering fields shifts every
         /// later offset.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 0u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 0u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public float MaxPitch
         {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 4u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 4u, null, false, 0)]
         public float MinDistanceFromTarget
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 8u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 8u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public float SmoothingMaxSpeed
         {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 12u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 12u, null, false, 0)]
         public float SmoothingEaseInTime
         {
             get
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 16u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 16u, null, false, 0)]
         public float SmoothingEaseOutTime
         {
             get
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 20u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 20u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public float SmoothingCatchUpSnapAngle
         {
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 24u, (System.Type) null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 24u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public float SmoothingCatchUpDuration
         {

@@ -23,23 +23,23 @@ namespace FrostySdk.Ebx
         /// Field index and byte offset follow different orders: CameraSwayEnabled has index 2 but
         /// sits last at offset 28, so neither can be derived from the other.
         /// </summary>
-        [FieldIndex(1), EbxFieldMeta(24886, 12u, (Type)null, false, 0)]
+        [FieldIndex(1), EbxFieldMeta(24886, 12u, null, false, 0)]
         public float DirectionChangeInertia { get => _DirectionChangeInertia; set => _DirectionChangeInertia = value; }
         
-        [FieldIndex(3), EbxFieldMeta(24886, 16u, (Type)null, false, 0)]
+        [FieldIndex(3), EbxFieldMeta(24886, 16u, null, false, 0)]
         public float SwayDuration { get => _SwayDuration; set => _SwayDuration = value; }
         
-        [FieldIndex(4), EbxFieldMeta(24886, 20u, (Type)null, false, 0)]
+        [FieldIndex(4), EbxFieldMeta(24886, 20u, null, false, 0)]
         public float SwayYawAngle { get => _SwayYawAngle; set => _SwayYawAngle = value; }
         
-        [FieldIndex(5), EbxFieldMeta(24886, 24u, (Type)null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(24886, 24u, null, false, 0)]
         public float SwayPitchAngle { get => _SwayPitchAngle; set => _SwayPitchAngle = value; }
         
         /// <summary>
         /// The bool takes a single byte at offset 28; the remaining three bytes up to the 32-byte
         /// size are padding.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta(24742, 28u, (Type)null, false, 0)]
+        [FieldIndex(2), EbxFieldMeta(24742, 28u, null, false, 0)]
         public bool CameraSwayEnabled { get => _CameraSwayEnabled; set => _CameraSwayEnabled = value; }
     }
 }

@@ -30,35 +30,35 @@ namespace FrostySdk.Ebx
         protected float _MinCameraFieldOfView;
         protected float _MaxCameraFieldOfView;
         
-        [FieldIndex(19), EbxFieldMeta(53289, 96u, (Type)null, false, 0)]
+        [FieldIndex(19), EbxFieldMeta(53289, 96u, null, false, 0)]
         public Vec3 MaxBounceVelocity { get => _MaxBounceVelocity; set => _MaxBounceVelocity = value; }
         
-        [FieldIndex(15), EbxFieldMeta(24886, 112u, (Type)null, false, 0)]
+        [FieldIndex(15), EbxFieldMeta(24886, 112u, null, false, 0)]
         public float CollisionRadius { get => _CollisionRadius; set => _CollisionRadius = value; }
         
-        [FieldIndex(16), EbxFieldMeta(24886, 116u, (Type)null, false, 0)]
+        [FieldIndex(16), EbxFieldMeta(24886, 116u, null, false, 0)]
         public float RotateYLimit { get => _RotateYLimit; set => _RotateYLimit = value; }
         
-        [FieldIndex(17), EbxFieldMeta(24886, 120u, (Type)null, false, 0)]
+        [FieldIndex(17), EbxFieldMeta(24886, 120u, null, false, 0)]
         public float ConstraintDynamicFriction { get => _ConstraintDynamicFriction; set => _ConstraintDynamicFriction = value; }
         
-        [FieldIndex(18), EbxFieldMeta(24886, 124u, (Type)null, false, 0)]
+        [FieldIndex(18), EbxFieldMeta(24886, 124u, null, false, 0)]
         public float ConstraintVelocityMultiplier { get => _ConstraintVelocityMultiplier; set => _ConstraintVelocityMultiplier = value; }
         
         /// <summary>
         /// The type code matches the class meta code of BFSpectatorCameraLookAtInfo, tying this
         /// field to that inline layout.
         /// </summary>
-        [FieldIndex(20), EbxFieldMeta(32809, 128u, (Type)null, false, 0)]
+        [FieldIndex(20), EbxFieldMeta(32809, 128u, null, false, 0)]
         public BFSpectatorCameraLookAtInfo LookAtInfo { get => _LookAtInfo; set => _LookAtInfo = value; }
         
         /// <summary>
         /// Offset 156 follows directly from 128 plus the 28-byte look-at record.
         /// </summary>
-        [FieldIndex(21), EbxFieldMeta(24886, 156u, (Type)null, false, 0)]
+        [FieldIndex(21), EbxFieldMeta(24886, 156u, null, false, 0)]
         public float MinCameraFieldOfView { get => _MinCameraFieldOfView; set => _MinCameraFieldOfView = value; }
         
-        [FieldIndex(22), EbxFieldMeta(24886, 160u, (Type)null, false, 0)]
+        [FieldIndex(22), EbxFieldMeta(24886, 160u, null, false, 0)]
         public float MaxCameraFieldOfView { get => _MaxCameraFieldOfView; set => _MaxCameraFieldOfView = value; }
     }
 }

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// Stored as a 4-byte reference at offset 16 rather than an inline object, so it names
         /// another record instead of holding one.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta(50, 16u, (Type)null, false, 0)]
+        [FieldIndex(2), EbxFieldMeta(50, 16u, null, false, 0)]
         public PointerRef SelectedPlayer { get => _SelectedPlayer; set => _SelectedPlayer = value; }
     }
 }

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// floats, so reorder by offset, not index, when matching the binary layout.
 		/// </summary>
 		[FieldIndex( 17)]
-		[EbxFieldMeta(50, 272, (Type)null, false, 0)]
+		[EbxFieldMeta(50, 272, null, false, 0)]
 		public PointerRef CapturePointList
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 18)]
-		[EbxFieldMeta(24886, 276, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 276, null, false, 0)]
 		public float LineWidth
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		/// later at offsets 297 and 298.
 		/// </summary>
 		[FieldIndex( 20)]
-		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 280, null, false, 0)]
 		public float Opacity
 		{
 			get
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 22)]
-		[EbxFieldMeta(24886, 284, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 284, null, false, 0)]
 		public float VolumeLineWidth
 		{
 			get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 23)]
-		[EbxFieldMeta(24886, 288, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 288, null, false, 0)]
 		public float VolumeHeight
 		{
 			get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 16)]
-		[EbxFieldMeta(24742, 296, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 296, null, false, 0)]
 		public bool Test
 		{
 			get
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 		/// The misspelled name is kept as it stands, since the field is matched by this name.
 		/// </summary>
 		[FieldIndex( 19)]
-		[EbxFieldMeta(24742, 297, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 297, null, false, 0)]
 		public bool FadeLineAtEnemeyBase
 		{
 			get
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 21)]
-		[EbxFieldMeta(24742, 298, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 298, null, false, 0)]
 		public bool UseDecalVolumes
 		{
 			get

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24714, 276, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 276, null, false, 0)]
 		[FieldIndex( 18)]
 		public UIBlendMode BlendMode
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 280, null, false, 0)]
 		[FieldIndex( 19)]
 		public float AntiAliasingWidth
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 20)]
-		[EbxFieldMeta(24886, 284, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 284, null, false, 0)]
 		public float BevelWorldWidth
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		/// at offset 288.
 		/// </summary>
 		[FieldIndex( 17)]
-		[EbxFieldMeta(24742, 288, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 288, null, false, 0)]
 		public bool OverrideBlendMode
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24742, 289, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 289, null, false, 0)]
 		[FieldIndex( 21)]
 		public bool UseCapturePointEntityTransform
 		{

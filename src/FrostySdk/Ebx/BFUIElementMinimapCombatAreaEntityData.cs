@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Each Vec3 occupies 16 bytes in the layout: 272 + 16 = 288, and 288 + 16 = 304.
 		/// </summary>
-		[EbxFieldMeta(53289, 272, (Type)null, false, 0)]
+		[EbxFieldMeta(53289, 272, null, false, 0)]
 		[FieldIndex( 19)]
 		public Vec3 PrimaryColor
 		{
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 21)]
-		[EbxFieldMeta(53289, 288, (Type)null, false, 0)]
+		[EbxFieldMeta(53289, 288, null, false, 0)]
 		public Vec3 SecondaryColor
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 18)]
-		[EbxFieldMeta(24714, 308, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 308, null, false, 0)]
 		public UIBlendMode BlendMode
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 312, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 312, null, false, 0)]
 		[FieldIndex( 20)]
 		public float PrimaryAlpha
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 22)]
-		[EbxFieldMeta(24886, 316, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 316, null, false, 0)]
 		public float SecondaryAlpha
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 23)]
-		[EbxFieldMeta(24886, 320, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 320, null, false, 0)]
 		public float AntiAliasingWidth
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 324, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 324, null, false, 0)]
 		[FieldIndex( 24)]
 		public float PatternWorldWidth
 		{
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		/// The only bool sits at 328; bytes 329 to 335 are padding up to the 336 size.
 		/// </summary>
 		[FieldIndex( 17)]
-		[EbxFieldMeta(24742, 328, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 328, null, false, 0)]
 		public bool OverrideBlendMode
 		{
 			get

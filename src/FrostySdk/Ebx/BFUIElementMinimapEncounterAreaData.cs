@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24714, 276, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 276, null, false, 0)]
 		[FieldIndex( 18)]
 		public UIBlendMode BlendMode
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 19)]
-		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 280, null, false, 0)]
 		public float AntiAliasingWidth
 		{
 			get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 20)]
-		[EbxFieldMeta(24886, 284, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 284, null, false, 0)]
 		public float BevelWorldWidth
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24742, 288, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 288, null, false, 0)]
 		[FieldIndex( 17)]
 		public bool OverrideBlendMode
 		{

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 	public class BFUIElementMinimapEnemySensorEntityData : BFUIElementEntityData
 	{
 		[FieldIndex( 23)]
-		[EbxFieldMeta(53289, 272, (Type)null, false, 0)]
+		[EbxFieldMeta(53289, 272, null, false, 0)]
 		public Vec3 InnerColor
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 25)]
-		[EbxFieldMeta(53289, 288, (Type)null, false, 0)]
+		[EbxFieldMeta(53289, 288, null, false, 0)]
 		public Vec3 OuterColor
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 		/// the next field starts at 308 + 8 = 316.
 		/// </summary>
 		[FieldIndex( 18)]
-		[EbxFieldMeta(32809, 308, (Type)null, false, 0)]
+		[EbxFieldMeta(32809, 308, null, false, 0)]
 		public EnemySensorConfig SoldierSensorConfig
 		{
 			get
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 316, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 316, null, false, 0)]
 		[FieldIndex( 20)]
 		public float ValueThreshold
 		{
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 22)]
-		[EbxFieldMeta(24714, 320, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 320, null, false, 0)]
 		public UIBlendMode BlendMode
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 324, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 324, null, false, 0)]
 		[FieldIndex( 24)]
 		public float InnerAlpha
 		{
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 26)]
-		[EbxFieldMeta(24886, 328, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 328, null, false, 0)]
 		public float OuterAlpha
 		{
 			get
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 		/// This int is the only integer field here; the following float offsets continue from 336
 		/// in 4-byte steps.
 		/// </summary>
-		[EbxFieldMeta(24822, 332, (Type)null, false, 0)]
+		[EbxFieldMeta(24822, 332, null, false, 0)]
 		[FieldIndex( 27)]
 		public int SectorCount
 		{
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 28)]
-		[EbxFieldMeta(24886, 336, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 336, null, false, 0)]
 		public float SectorAngleOffset
 		{
 			get
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 340, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 340, null, false, 0)]
 		[FieldIndex( 29)]
 		public float AntiAliasingWidth
 		{
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 30)]
-		[EbxFieldMeta(24886, 344, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 344, null, false, 0)]
 		public float SectorWidth
 		{
 			get
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 348, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 348, null, false, 0)]
 		[FieldIndex( 31)]
 		public float SectorSpacing
 		{
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 352, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 352, null, false, 0)]
 		[FieldIndex( 32)]
 		public float OuterRadiusOffset
 		{
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 17, 19 and 21 interleave with the floats by index, yet all three bools are
 		/// stored together at 356 to 358.
 		/// </summary>
-		[EbxFieldMeta(24742, 356, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 356, null, false, 0)]
 		[FieldIndex( 17)]
 		public bool EnableForUnspotted
 		{
@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 19)]
-		[EbxFieldMeta(24742, 357, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 357, null, false, 0)]
 		public bool CullWithinViewRadius
 		{
 			get
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24742, 358, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 358, null, false, 0)]
 		[FieldIndex( 21)]
 		public bool OverrideBlendMode
 		{

@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 18)]
-		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 280, null, false, 0)]
 		public float IconsScale
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24742, 284, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 284, null, false, 0)]
 		[FieldIndex( 19)]
 		public bool OnlyShowFriendlyVehicles
 		{

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index 18 is stored first; TargetMinimapWorldViewAsset has index 16 yet lies at 400.
 		/// </summary>
-		[EbxFieldMeta(53289, 272, (Type)null, false, 0)]
+		[EbxFieldMeta(53289, 272, null, false, 0)]
 		[FieldIndex( 18)]
 		public LinearTransform WorldTransform
 		{
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 19)]
-		[EbxFieldMeta(53289, 336, (Type)null, false, 0)]
+		[EbxFieldMeta(53289, 336, null, false, 0)]
 		public LinearTransform AlternateWorldTransform
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 404, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 404, null, false, 0)]
 		[FieldIndex( 22)]
 		public float ViewRadius
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 23)]
-		[EbxFieldMeta(24886, 408, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 408, null, false, 0)]
 		public float AdditiveBlendAdmixture
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24742, 412, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 412, null, false, 0)]
 		[FieldIndex( 17)]
 		public bool DrawTextures
 		{
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 20)]
-		[EbxFieldMeta(24742, 413, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 413, null, false, 0)]
 		public bool RotateWithTransform
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The three bools pack at 412 to 414, with padding to 416.
 		/// </summary>
-		[EbxFieldMeta(24742, 414, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 414, null, false, 0)]
 		[FieldIndex( 21)]
 		public bool UseAlternateWorldTransform
 		{

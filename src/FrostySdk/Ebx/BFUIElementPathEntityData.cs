@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	public class BFUIElementPathEntityData : BFUIElementEntityData
 	{
 		[FieldIndex( 16)]
-		[EbxFieldMeta(50, 272, (Type)null, false, 0)]
+		[EbxFieldMeta(50, 272, null, false, 0)]
 		public PointerRef PathData
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 276, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 276, null, false, 0)]
 		[FieldIndex( 17)]
 		public float AntialiasWidth
 		{
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24742, 280, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 280, null, false, 0)]
 		[FieldIndex( 18)]
 		public bool UseAbsolutePathCoordinates
 		{

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex gives the serialized order, which differs from declaration order: Realm 1,
 		/// SaveAutomatically 2, SaveOnDeinit 3, Body 4, AppearanceSet 5.
 		/// </summary>
-		[EbxFieldMeta(24714, 0xc, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 0xc, null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The two bools pack into consecutive bytes 0x18 and 0x19, one byte each.
 		/// </summary>
-		[EbxFieldMeta(24742, 0x18, (Type)null, false), FieldIndex(2)]
+		[EbxFieldMeta(24742, 0x18, null, false), FieldIndex(2)]
 		public bool SaveAutomatically
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), EbxFieldMeta(24742, 0x19, (Type)null, false)]
+		[FieldIndex(3), EbxFieldMeta(24742, 0x19, null, false)]
 		public bool SaveOnDeinit
 		{
 			get

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         protected bool _ExcludeEquipments;
         protected bool _ExcludeUpgrades;
 
-        [EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
+        [EbxFieldMeta(24714, 12, null, false), FieldIndex(1)]
         public Realm Realm
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
         /// The flags occupy consecutive single bytes, 20 (0x14) through 0x17, in FieldIndex order 3
         /// to 6. Adding a flag would pass the 0x18 class size.
         /// </summary>
-        [FieldIndex(3), EbxFieldMeta(24742, 20, (Type)null, false)]
+        [FieldIndex(3), EbxFieldMeta(24742, 20, null, false)]
         public bool ExcludeEmptySeats
         {
             get
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 0x15, (Type)null, false), FieldIndex(4)]
+        [EbxFieldMeta(24742, 0x15, null, false), FieldIndex(4)]
         public bool ExcludeWeapons
         {
             get
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 0x16, (Type)null, false), FieldIndex(5)]
+        [EbxFieldMeta(24742, 0x16, null, false), FieldIndex(5)]
         public bool ExcludeEquipments
         {
             get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 0x17, (Type)null, false), FieldIndex(6)]
+        [EbxFieldMeta(24742, 0x17, null, false), FieldIndex(6)]
         public bool ExcludeUpgrades
         {
             get

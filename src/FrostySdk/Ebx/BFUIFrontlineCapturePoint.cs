@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex -2 with IsTransient makes this an editor annotation rather than serialized
 		/// data. Reading it returns a computed id, not the stored value.
 		/// </summary>
-		[FieldIndex(-2), IsTransient, Category("Annotations"), DisplayName("Id"), EbxFieldMeta(8310, 8, (Type)null, false)]
+		[FieldIndex(-2), IsTransient, Category("Annotations"), DisplayName("Id"), EbxFieldMeta(8310, 8, null, false)]
 		public CString __Id
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		/// Dummy is at offset 8, before WorldTransform, yet it has FieldIndex 1 while the transform
 		/// has 0.
 		/// </summary>
-		[EbxFieldMeta(24822, 8, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24822, 8, null, false), FieldIndex(1)]
 		public int Dummy
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(0), EbxFieldMeta(26660, 0x10, (Type)null, false)]
+		[FieldIndex(0), EbxFieldMeta(26660, 0x10, null, false)]
 		public LinearTransform WorldTransform
 		{
 			get

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex -2 with IsTransient makes this an editor annotation. The getter returns a
 		/// computed id, so setting "" makes the id derive from the type again.
 		/// </summary>
-		[IsTransient, Category("Annotations"), FieldIndex(-2), DisplayName("Id"), EbxFieldMeta(8310, 8, (Type)null, false)]
+		[IsTransient, Category("Annotations"), FieldIndex(-2), DisplayName("Id"), EbxFieldMeta(8310, 8, null, false)]
 		public CString __Id
 		{
 			get

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected bool _IncludeUnownedObjects = false;
 		protected bool _ListUnownedObjectsLast = false;
 
-		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), EbxFieldMeta(24742, 24, (Type)null, false)]
+		[FieldIndex(4), EbxFieldMeta(24742, 24, null, false)]
 		public bool IncludeUnownedObjects
 		{
 			get
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Occupies the byte right after IncludeUnownedObjects at offset 24.
 		/// </summary>
-		[EbxFieldMeta(24742, 25, (Type)null, false), FieldIndex(5)]
+		[EbxFieldMeta(24742, 25, null, false), FieldIndex(5)]
 		public bool ListUnownedObjectsLast
 		{
 			get

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		
 		protected UIVehicleWeaponSlot _Slot;
 
-		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		/// Slot is an enum written with the same type code as Realm, at the four bytes following
 		/// the Vehicle pointer.
 		/// </summary>
-		[EbxFieldMeta(24714, 20, (Type)null, false), FieldIndex(3)]
+		[EbxFieldMeta(24714, 20, null, false), FieldIndex(3)]
 		public UIVehicleWeaponSlot Slot
 		{
 			get

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	{
 		protected bool _UpdateAutomatically = false;
 
-		[EbxFieldMeta(24742, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24742, 12, null, false), FieldIndex(1)]
 		public bool UpdateAutomatically
 		{
 			get

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		
 		protected bool _Enabled = false;
 
-		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), EbxFieldMeta(8310, 16, (Type)null, false)]
+		[FieldIndex(3), EbxFieldMeta(8310, 16, null, false)]
 		public CString UIObjectType
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta(24742, 20, (Type)null, false)]
+		[FieldIndex(2), EbxFieldMeta(24742, 20, null, false)]
 		public bool Enabled
 		{
 			get

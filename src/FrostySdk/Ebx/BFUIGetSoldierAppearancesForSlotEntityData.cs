@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The slot is an enum value stored after the pointer.
 		/// </summary>
-		[EbxFieldMeta(24714, 16, (Type)null, false), FieldIndex(2)]
+		[EbxFieldMeta(24714, 16, null, false), FieldIndex(2)]
 		public UISoldierAppearanceSlot Slot
 		{
 			get

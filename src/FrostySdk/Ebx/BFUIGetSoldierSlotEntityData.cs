@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _Faction;
 		protected PointerRef _Soldier;
 
-		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         protected bool _UseDirtySockVoip;
 
         [FieldIndex(1)]
-        [EbxFieldMeta(8310, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 12u, null, false, 0)]
         public CString DefaultRoleName
         {
             get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// offsets.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta(24742, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 16u, null, false, 0)]
         public bool UseDemanglerService
         {
             get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 17u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 17u, null, false, 0)]
         [FieldIndex(3)]
         public bool UseDirtySockVoip
         {

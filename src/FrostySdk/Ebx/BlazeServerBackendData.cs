@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
         protected CString _CreateGameTemplateName = default(CString);
 
         [FieldIndex(1)]
-        [EbxFieldMeta(8310, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 12u, null, false, 0)]
         public CString CreateGameTemplateName
         {
             get

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     [Guid("13865394-804f-615b-85b5-9fa812762288")]
     public class CharacterAppearanceContextData : DataContainer
     {
-        [EbxFieldMeta(8310, 8U, (Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [Category("Annotations")]
         [DisplayName("Id")]
         [IsTransient]
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta(8307, 48U, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 48U, null, false, 0)]
         [Hash(1545169787)]
         public CString avatarInstanceId
         {
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
         /// avatarInstanceId.
         /// </summary>
         [Hash(-1146815370)]
-        [EbxFieldMeta(24803, 56U, (Type)null, false, 0)]
+        [EbxFieldMeta(24803, 56U, null, false, 0)]
         [FieldIndex(1)]
         public ushort characterId
         {

@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// FieldIndex starts at 6 here, so lower indexes come from the base type.
         /// </summary>
-        [EbxFieldMeta(24886, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 96u, null, false, 0)]
         [FieldIndex(6)]
         public float Pitch
         {
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(7)]
-        [EbxFieldMeta(24714, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24714, 100u, null, false, 0)]
         public CharacterPoseAction CharacterPose
         {
             get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
         /// so 0 is the lowest possible value.
         /// </summary>
         [FieldIndex(17)]
-        [EbxFieldMeta(24838, 108u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24838, 108u, null, false, 0)]
         public uint SeatIndex
         {
             get
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24838, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24838, 112u, null, false, 0)]
         [FieldIndex(19)]
         public uint HealthToSet
         {
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24838, 116u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24838, 116u, null, false, 0)]
         [FieldIndex(21)]
         public uint HealthToCheck
         {
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24838, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24838, 120u, null, false, 0)]
         [FieldIndex(23)]
         public uint AmmoToSet
         {
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(24)]
-        [EbxFieldMeta(24714, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24714, 124u, null, false, 0)]
         public CharacterPoseAction PoseToCheck
         {
             get
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(28)]
-        [EbxFieldMeta(24838, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24838, 128u, null, false, 0)]
         public uint ActiveWeaponSlot
         {
             get
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
         /// limit their range.
         /// </summary>
         [FieldIndex(29)]
-        [EbxFieldMeta(24886, 132u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 132u, null, false, 0)]
         public float MoveSpeedMultiplier
         {
             get
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 136u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 136u, null, false, 0)]
         [FieldIndex(30)]
         public float SprintSpeedMultiplier
         {
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(31)]
-        [EbxFieldMeta(24886, 140u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 140u, null, false, 0)]
         public float JumpHeightMultiplier
         {
             get
@@ -209,7 +209,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24886, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24886, 144u, null, false, 0)]
         [FieldIndex(32)]
         public float LookSpeedMultiplier
         {
@@ -228,7 +228,7 @@ namespace FrostySdk.Ebx
         /// offsets of the rest.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta(24742, 148u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 148u, null, false, 0)]
         public bool UsePitch
         {
             get
@@ -242,7 +242,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(8)]
-        [EbxFieldMeta(24742, 149u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 149u, null, false, 0)]
         public bool ExcludeConnectedVehicles
         {
             get
@@ -256,7 +256,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(9)]
-        [EbxFieldMeta(24742, 150u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 150u, null, false, 0)]
         public bool StayInVehicleOnMove
         {
             get
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 151u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 151u, null, false, 0)]
         [FieldIndex(10)]
         public bool LeaveVehicleOnMove
         {
@@ -283,7 +283,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 152u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 152u, null, false, 0)]
         [FieldIndex(11)]
         public bool ClearAreaOnMove
         {
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMeta(24742, 153u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 153u, null, false, 0)]
         public bool CheckAllWeapons
         {
             get
@@ -311,7 +311,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 154u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 154u, null, false, 0)]
         [FieldIndex(14)]
         public bool CheckOnlyReadyWeapons
         {
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 155u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 155u, null, false, 0)]
         [FieldIndex(15)]
         public bool ContinueToCheckIfHoldingWrongWeapon
         {
@@ -340,7 +340,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(16)]
-        [EbxFieldMeta(24742, 156u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 156u, null, false, 0)]
         public bool ShouldCheckSeatIndex
         {
             get
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(18)]
-        [EbxFieldMeta(24742, 157u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 157u, null, false, 0)]
         public bool AllowRemoteControlledVehicles
         {
             get
@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(20)]
-        [EbxFieldMeta(24742, 158u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 158u, null, false, 0)]
         public bool InstantDeath
         {
             get
@@ -385,7 +385,7 @@ namespace FrostySdk.Ebx
         /// Only this flag is stored. How HealthToCheck is compared depends on the code that reads
         /// the record.
         /// </summary>
-        [EbxFieldMeta(24742, 159u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 159u, null, false, 0)]
         [FieldIndex(22)]
         public bool CheckHealthGreaterOrEqual
         {
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 160u, null, false, 0)]
         [FieldIndex(25)]
         public bool UseExitPointWhenLeavingVehicle
         {
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta(24742, 161u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 161u, null, false, 0)]
         [FieldIndex(26)]
         public bool DisablePhysicsWhenLeavingVehicle
         {
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(27)]
-        [EbxFieldMeta(24742, 162u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(24742, 162u, null, false, 0)]
         public bool LeaveRemoteVehicles
         {
             get

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// float and uint steps are 4, and bool steps are 1. Keep this sequence consistent when
 		/// adding or moving a property.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 0, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 0, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(81)]
 		[FrostySdk.Attributes.HashAttribute(-1356940051)]
 		public Vec4 Custom10
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(1816358556)]
 		[FrostySdk.Attributes.FieldIndexAttribute(67)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 16, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 16, null, false, 0)]
 		public Vec4 CustomInput3
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _Custom14 = new Vec4();
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 32, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 32, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(89)]
 		[FrostySdk.Attributes.HashAttribute(79365929)]
 		public Vec4 Custom14
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(77)]
 		[FrostySdk.Attributes.HashAttribute(161428425)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 48, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 48, null, false, 0)]
 		public Vec4 Custom8
 		{
 			get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-1955212508)]
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64, null, false, 0)]
 		public Vec3 Scattering
 		{
 			get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(85)]
 		[FrostySdk.Attributes.HashAttribute(181869326)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 80, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 80, null, false, 0)]
 		public Vec4 Custom12
 		{
 			get
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(75)]
 		[FrostySdk.Attributes.HashAttribute(1885551317)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 96, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 96, null, false, 0)]
 		public Vec4 CustomInput7
 		{
 			get
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		protected Vec4 _Custom13 = new Vec4();
 
 		[FrostySdk.Attributes.HashAttribute(676391342)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 112, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 112, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(87)]
 		public Vec4 Custom13
 		{
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
 		[FrostySdk.Attributes.HashAttribute(932930780)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 128, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 128, null, false, 0)]
 		public Vec3 SunOverrideColor
 		{
 			get
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		[FrostySdk.Attributes.HashAttribute(1853240479)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 144, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 144, null, false, 0)]
 		public Vec3 Absorption
 		{
 			get
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-1385303323)]
 		[FrostySdk.Attributes.FieldIndexAttribute(91)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 160, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 160, null, false, 0)]
 		public Vec4 Custom15
 		{
 			get
@@ -209,7 +209,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-751656934)]
 		[FrostySdk.Attributes.FieldIndexAttribute(79)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 176, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 176, null, false, 0)]
 		public Vec4 Custom9
 		{
 			get
@@ -226,7 +226,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(71)]
 		[FrostySdk.Attributes.HashAttribute(-551899792)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 192, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 192, null, false, 0)]
 		public Vec4 CustomInput5
 		{
 			get
@@ -242,7 +242,7 @@ namespace FrostySdk.Ebx
 		protected Vec4 _CustomInput4 = new Vec4();
 
 		[FrostySdk.Attributes.HashAttribute(-6204309)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 208, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 208, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(69)]
 		public Vec4 CustomInput4
 		{
@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(73)]
 		[FrostySdk.Attributes.HashAttribute(-853958549)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 224, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 224, null, false, 0)]
 		public Vec4 CustomInput6
 		{
 			get
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(83)]
 		[FrostySdk.Attributes.HashAttribute(-964153322)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 240, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 240, null, false, 0)]
 		public Vec4 Custom11
 		{
 			get
@@ -299,7 +299,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-632785819)]
 		[FrostySdk.Attributes.FieldIndexAttribute(88)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 256, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 256, null, false, 0)]
 		public CString Custom14Descr
 		{
 			get
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(74)]
 		[FrostySdk.Attributes.HashAttribute(-1513840491)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 272, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 272, null, false, 0)]
 		public CString CustomInput7Descr
 		{
 			get
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(86)]
 		[FrostySdk.Attributes.HashAttribute(1443282114)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 280, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 280, null, false, 0)]
 		public CString Custom13Descr
 		{
 			get
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(1717465183)]
 		[FrostySdk.Attributes.FieldIndexAttribute(66)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 288, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 288, null, false, 0)]
 		public CString CustomInput3Descr
 		{
 			get
@@ -389,7 +389,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(82)]
 		[FrostySdk.Attributes.HashAttribute(1808362577)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 296, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 296, null, false, 0)]
 		public CString Custom11Descr
 		{
 			get
@@ -423,7 +423,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(84)]
 		[FrostySdk.Attributes.HashAttribute(959202625)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 312, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 312, null, false, 0)]
 		public CString Custom12Descr
 		{
 			get
@@ -474,7 +474,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(46)]
 		[FrostySdk.Attributes.HashAttribute(-1154265546)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 336, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 336, null, false, 0)]
 		public CString CustomInput0ZDescr
 		{
 			get
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(78)]
 		[FrostySdk.Attributes.HashAttribute(-207561526)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 344, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 344, null, false, 0)]
 		public CString Custom9Descr
 		{
 			get
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(72)]
 		[FrostySdk.Attributes.HashAttribute(-1075599080)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 352, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 352, null, false, 0)]
 		public CString CustomInput6Descr
 		{
 			get
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-1960333309)]
 		[FrostySdk.Attributes.FieldIndexAttribute(90)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 360, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 360, null, false, 0)]
 		public CString Custom15Descr
 		{
 			get
@@ -540,7 +540,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _CustomInput0YDescr = new CString();
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 368, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 368, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-761121032)]
 		[FrostySdk.Attributes.FieldIndexAttribute(44)]
 		public CString CustomInput0YDescr
@@ -559,7 +559,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(60)]
 		[FrostySdk.Attributes.HashAttribute(-1177767765)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 376, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 376, null, false, 0)]
 		public CString CustomInput2YDescr
 		{
 			get
@@ -576,7 +576,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(383600756)]
 		[FrostySdk.Attributes.FieldIndexAttribute(76)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 384, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 384, null, false, 0)]
 		public CString Custom8Descr
 		{
 			get
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(50)]
 		[FrostySdk.Attributes.HashAttribute(49248537)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 392, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 392, null, false, 0)]
 		public CString CustomInput1XDescr
 		{
 			get
@@ -610,7 +610,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-1489507270)]
 		[FrostySdk.Attributes.FieldIndexAttribute(68)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 400, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 400, null, false, 0)]
 		public CString CustomInput4Descr
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-593361917)]
 		[FrostySdk.Attributes.FieldIndexAttribute(70)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 408, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 408, null, false, 0)]
 		public CString CustomInput5Descr
 		{
 			get
@@ -644,7 +644,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(62)]
 		[FrostySdk.Attributes.HashAttribute(-1843014209)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 416, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 416, null, false, 0)]
 		public CString CustomInput2ZDescr
 		{
 			get
@@ -661,7 +661,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(56)]
 		[FrostySdk.Attributes.HashAttribute(-111899685)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 424, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 424, null, false, 0)]
 		public CString CustomInput1WDescr
 		{
 			get
@@ -678,7 +678,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(64)]
 		[FrostySdk.Attributes.HashAttribute(1373162902)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 432, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 432, null, false, 0)]
 		public CString CustomInput2WDescr
 		{
 			get
@@ -695,7 +695,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(54)]
 		[FrostySdk.Attributes.HashAttribute(443966499)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 440, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 440, null, false, 0)]
 		public CString CustomInput1ZDescr
 		{
 			get
@@ -712,7 +712,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(80)]
 		[FrostySdk.Attributes.HashAttribute(-522851712)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 448, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 448, null, false, 0)]
 		public CString Custom10Descr
 		{
 			get
@@ -729,7 +729,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(48)]
 		[FrostySdk.Attributes.HashAttribute(1234418971)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 456, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 456, null, false, 0)]
 		public CString CustomInput0WDescr
 		{
 			get
@@ -746,7 +746,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(52)]
 		[FrostySdk.Attributes.HashAttribute(-1662203577)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 464, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 464, null, false, 0)]
 		public CString CustomInput1YDescr
 		{
 			get
@@ -761,7 +761,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _CustomInput0XDescr = new CString();
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 472, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 472, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(782767840)]
 		[FrostySdk.Attributes.FieldIndexAttribute(42)]
 		public CString CustomInput0XDescr
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-894918685)]
 		[FrostySdk.Attributes.FieldIndexAttribute(58)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 480, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 480, null, false, 0)]
 		public CString CustomInput2XDescr
 		{
 			get
@@ -795,7 +795,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec2 _Offset = new Vec2();
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 488, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 488, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(41)]
 		[FrostySdk.Attributes.HashAttribute(112885579)]
 		public Vec2 Offset
@@ -818,7 +818,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
 		[FrostySdk.Attributes.HashAttribute(871201938)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 496, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 496, null, false, 0)]
 		public float PhaseBlend
 		{
 			get
@@ -833,7 +833,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CustomInput0Y;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 500, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 500, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(45)]
 		[FrostySdk.Attributes.HashAttribute(-813318963)]
 		public float CustomInput0Y
@@ -850,7 +850,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CustomInput0X;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 504, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 504, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-169329560)]
 		[FrostySdk.Attributes.FieldIndexAttribute(43)]
 		public float CustomInput0X
@@ -867,7 +867,7 @@ namespace FrostySdk.Ebx
 
 		protected float _ErosionWindScale;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 508, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 508, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		[FrostySdk.Attributes.HashAttribute(-1699591735)]
 		public float ErosionWindScale
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-1806702388)]
 		[FrostySdk.Attributes.FieldIndexAttribute(97)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 512, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 512, null, false, 0)]
 		public uint FieldFlagChanged2
 		{
 			get
@@ -905,7 +905,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CustomInput2Y;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 516, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 516, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(61)]
 		[FrostySdk.Attributes.HashAttribute(704574323)]
 		public float CustomInput2Y
@@ -924,7 +924,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-2032949701)]
 		[FrostySdk.Attributes.FieldIndexAttribute(65)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 520, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 520, null, false, 0)]
 		public float CustomInput2W
 		{
 			get
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _FieldFlagOverride2;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 524, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 524, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(94)]
 		[FrostySdk.Attributes.HashAttribute(1157062494)]
 		public uint FieldFlagOverride2
@@ -958,7 +958,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(92)]
 		[FrostySdk.Attributes.HashAttribute(-1976579720)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 528, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 528, null, false, 0)]
 		public uint FieldFlagOverride0
 		{
 			get
@@ -975,7 +975,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(461555597)]
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 532, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 532, null, false, 0)]
 		public float PhaseG0
 		{
 			get
@@ -991,7 +991,7 @@ namespace FrostySdk.Ebx
 		protected float _SunMultiplier;
 
 		[FrostySdk.Attributes.HashAttribute(-2011857965)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 536, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 536, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		public float SunMultiplier
 		{
@@ -1009,7 +1009,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-527793923)]
 		[FrostySdk.Attributes.FieldIndexAttribute(51)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 540, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 540, null, false, 0)]
 		public float CustomInput1X
 		{
 			get
@@ -1025,7 +1025,7 @@ namespace FrostySdk.Ebx
 		protected float _ExtinctionFactor;
 
 		[FrostySdk.Attributes.HashAttribute(-1994833238)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 544, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 544, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(24)]
 		public float ExtinctionFactor
 		{
@@ -1043,7 +1043,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		[FrostySdk.Attributes.HashAttribute(754059975)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 548, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 548, null, false, 0)]
 		public float EdgeDetailMultiplier
 		{
 			get
@@ -1059,7 +1059,7 @@ namespace FrostySdk.Ebx
 		protected float _WeatherCoverageOffset;
 
 		[FrostySdk.Attributes.HashAttribute(-325027280)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 552, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 552, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(33)]
 		public float WeatherCoverageOffset
 		{
@@ -1077,7 +1077,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(39)]
 		[FrostySdk.Attributes.HashAttribute(-1632562131)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 556, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 556, null, false, 0)]
 		public float CloudLayerThickness
 		{
 			get
@@ -1093,7 +1093,7 @@ namespace FrostySdk.Ebx
 		protected float _CustomInput0W;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(49)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 560, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 560, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(329058543)]
 		public float CustomInput0W
 		{
@@ -1111,7 +1111,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(40)]
 		[FrostySdk.Attributes.HashAttribute(2067972337)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 564, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 564, null, false, 0)]
 		public float WindScale
 		{
 			get
@@ -1128,7 +1128,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(213899361)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 568, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 568, null, false, 0)]
 		public float BaseToTopMultiplier
 		{
 			get
@@ -1145,7 +1145,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(95)]
 		[FrostySdk.Attributes.HashAttribute(-673607336)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 572, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 572, null, false, 0)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -1162,7 +1162,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(111967464)]
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 576, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 576, null, false, 0)]
 		public float PhaseG1
 		{
 			get
@@ -1178,7 +1178,7 @@ namespace FrostySdk.Ebx
 		protected float _CustomInput1W;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(57)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 580, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 580, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(252781769)]
 		public float CustomInput1W
 		{
@@ -1196,7 +1196,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-2033448046)]
 		[FrostySdk.Attributes.FieldIndexAttribute(20)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 584, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 584, null, false, 0)]
 		public float ShadowMapBias
 		{
 			get
@@ -1213,7 +1213,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(96)]
 		[FrostySdk.Attributes.HashAttribute(-422085611)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 588, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 588, null, false, 0)]
 		public uint FieldFlagChanged1
 		{
 			get
@@ -1230,7 +1230,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(25)]
 		[FrostySdk.Attributes.HashAttribute(1516747823)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 592, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 592, null, false, 0)]
 		public float PhaseFactor
 		{
 			get
@@ -1246,7 +1246,7 @@ namespace FrostySdk.Ebx
 		protected float _CustomInput1Z;
 
 		[FrostySdk.Attributes.HashAttribute(-714656007)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 596, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 596, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(55)]
 		public float CustomInput1Z
 		{
@@ -1264,7 +1264,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(13)]
 		[FrostySdk.Attributes.HashAttribute(321866362)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 600, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 600, null, false, 0)]
 		public float AerialPerspectiveScale
 		{
 			get
@@ -1281,7 +1281,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(32)]
 		[FrostySdk.Attributes.HashAttribute(778435892)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 604, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 604, null, false, 0)]
 		public float WeatherTextureScale
 		{
 			get
@@ -1298,7 +1298,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(27)]
 		[FrostySdk.Attributes.HashAttribute(-1341425608)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 608, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 608, null, false, 0)]
 		public float ShapeTextureScale
 		{
 			get
@@ -1318,7 +1318,7 @@ namespace FrostySdk.Ebx
 		protected FrostySdk.Ebx.CloudLightSourceType _LightSource;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(15)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 612, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 612, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-79797542)]
 		public FrostySdk.Ebx.CloudLightSourceType LightSource
 		{
@@ -1334,7 +1334,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CutOffDistance;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 616, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 616, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(37)]
 		[FrostySdk.Attributes.HashAttribute(-792263215)]
 		public float CutOffDistance
@@ -1351,7 +1351,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CloudDensityMultiplier;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 620, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 620, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1279118997)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public float CloudDensityMultiplier
@@ -1369,7 +1369,7 @@ namespace FrostySdk.Ebx
 		protected float _ShadowMapScale;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(21)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 624, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 624, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1524920976)]
 		public float ShadowMapScale
 		{
@@ -1386,7 +1386,7 @@ namespace FrostySdk.Ebx
 		protected float _AmbientDesaturate;
 
 		[FrostySdk.Attributes.HashAttribute(903323458)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 628, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 628, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(12)]
 		public float AmbientDesaturate
 		{
@@ -1403,7 +1403,7 @@ namespace FrostySdk.Ebx
 		protected float _DetailTextureScale;
 
 		[FrostySdk.Attributes.HashAttribute(1517271168)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 632, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 632, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(30)]
 		public float DetailTextureScale
 		{
@@ -1419,7 +1419,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CustomInput2Z;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 636, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 636, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-639743439)]
 		[FrostySdk.Attributes.FieldIndexAttribute(63)]
 		public float CustomInput2Z
@@ -1437,7 +1437,7 @@ namespace FrostySdk.Ebx
 		protected float _CustomInput0Z;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(47)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 640, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 640, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(1615972809)]
 		public float CustomInput0Z
 		{
@@ -1455,7 +1455,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
 		[FrostySdk.Attributes.HashAttribute(873874719)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 644, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 644, null, false, 0)]
 		public float AmbientMultiplicator
 		{
 			get
@@ -1470,7 +1470,7 @@ namespace FrostySdk.Ebx
 
 		protected float _ShapeTextureContrast;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 648, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 648, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(1112587025)]
 		[FrostySdk.Attributes.FieldIndexAttribute(28)]
 		public float ShapeTextureContrast
@@ -1489,7 +1489,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(1777809734)]
 		[FrostySdk.Attributes.FieldIndexAttribute(53)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 652, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 652, null, false, 0)]
 		public float CustomInput1Y
 		{
 			get
@@ -1506,7 +1506,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(34)]
 		[FrostySdk.Attributes.HashAttribute(1235635807)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 656, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 656, null, false, 0)]
 		public float WeatherCloudTypeOffset
 		{
 			get
@@ -1523,7 +1523,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(1471238652)]
 		[FrostySdk.Attributes.FieldIndexAttribute(59)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 660, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 660, null, false, 0)]
 		public float CustomInput2X
 		{
 			get
@@ -1538,7 +1538,7 @@ namespace FrostySdk.Ebx
 
 		protected float _ScatteringFactor;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 664, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 664, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(23)]
 		[FrostySdk.Attributes.HashAttribute(-4599110)]
 		public float ScatteringFactor
@@ -1555,7 +1555,7 @@ namespace FrostySdk.Ebx
 
 		protected float _CloudLayerStartHeight;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 668, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 668, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(38)]
 		[FrostySdk.Attributes.HashAttribute(-1221451920)]
 		public float CloudLayerStartHeight
@@ -1572,7 +1572,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _FieldFlagOverride1;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 672, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 672, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(93)]
 		[FrostySdk.Attributes.HashAttribute(1997907402)]
 		public uint FieldFlagOverride1
@@ -1593,7 +1593,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected int _ScatteringOrder;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 676, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 676, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(22)]
 		[FrostySdk.Attributes.HashAttribute(-227127086)]
 		public int ScatteringOrder
@@ -1612,7 +1612,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(36)]
 		[FrostySdk.Attributes.HashAttribute(-1813766422)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 680, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 680, null, false, 0)]
 		public float PlanetRadius
 		{
 			get
@@ -1633,7 +1633,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(1827160489)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 684, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 684, null, false, 0)]
 		public bool Enable
 		{
 			get
@@ -1650,7 +1650,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(14)]
 		[FrostySdk.Attributes.HashAttribute(1574840003)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 685, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 685, null, false, 0)]
 		public bool SunOverrideEnable
 		{
 			get
@@ -1666,7 +1666,7 @@ namespace FrostySdk.Ebx
 		protected bool _EnableShadow;
 
 		[FrostySdk.Attributes.HashAttribute(-1933071537)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 686, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 686, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(18)]
 		public bool EnableShadow
 		{
@@ -1683,7 +1683,7 @@ namespace FrostySdk.Ebx
 		protected bool _EnableShadowContinuousUpdate;
 
 		[FrostySdk.Attributes.HashAttribute(-301554671)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 687, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 687, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(19)]
 		public bool EnableShadowContinuousUpdate
 		{
@@ -1700,7 +1700,7 @@ namespace FrostySdk.Ebx
 		protected bool _UseColoredAbsorptionAndScattering;
 
 		[FrostySdk.Attributes.HashAttribute(-611577349)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 688, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 688, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public bool UseColoredAbsorptionAndScattering
 		{

@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         /// Transient annotation shown under "Annotations"; index -2 places it ahead of every real
         /// field, and it never takes a stored slot of its own.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations"), FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.FieldIndexAttribute(-2)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations"), FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.FieldIndexAttribute(-2)]
         public CString __Id
         {
             // Reads through GetId so an unset id still shows a readable name.
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
         /// Field indices are not contiguous (0, 1, 4, 14...); gaps are filled by fields declared
         /// further down, so keep each index as it is when reordering members.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, null, false, 0)]
         public ConversationCameraControlType CameraControl
         {
             get
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
         public int LookAtAttitude
         {
             get
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
         /// Index 14 sits between ShowSubtitles-related flags (11 to 13) and AutomaticBranchOut
         /// (15), so editor order groups it with subtitles though its offset is 20.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 20u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(14)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 20u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(14)]
         public int SubtitlePriority
         {
             get
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Offset 24 follows the two ints at 16 and 20, each 4 bytes wide.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(16)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(16)]
         public float AutomaticBranchOutDistance
         {
             get
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 32u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(18)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 32u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(18)]
         public float VOGain
         {
             get
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
         /// Quality-scalable values take 16 bytes here: this starts at 36 and the next at 52, the
         /// next after that at 68.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 36u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(21)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 36u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(21)]
         public QualityScalableInt VoBufferStreamCount
         {
             get
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 52u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(22)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 52u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(22)]
         public QualityScalableInt VoMaxStreamCount
         {
             get
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 68u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(25)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 68u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(25)]
         public ConversationInterruptionType InterruptsOthers
         {
             get
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 72u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(26)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 72u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(26)]
         public ConversationInterruptionType BlocksOthers
         {
             get
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(27), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 76u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(27), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 76u, null, false, 0)]
         public int InterruptPriority
         {
             get
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 80u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(28)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 80u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(28)]
         public int CharacterConflictPriority
         {
             get
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Condition reference occupying offsets 88 to 119; the next field starts at 120.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 88u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(35)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 88u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(35)]
         public PlotConditionReference EnabledCondition
         {
             get
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
         /// Array of bools; its count and order are not tied here to AllCustomFlagIds on the global
         /// asset, so keep them matching by hand if edited.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 120u, (System.Type)null, true, 49325), FrostySdk.Attributes.FieldIndexAttribute(40)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 120u, null, true, 49325), FrostySdk.Attributes.FieldIndexAttribute(40)]
         public System.Collections.Generic.List<bool> CustomFlagValues
         {
             get
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
         /// Bools from here are packed one byte each from offset 124, but editor indices start at 2,
         /// interleaving them with the fields above.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 124u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 124u, null, false, 0)]
         public bool UseAutoLookAt
         {
             get
@@ -320,7 +320,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 125u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(3)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 125u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(3)]
         public bool EnsureHeroAutoLookAt
         {
             get
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 126u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 126u, null, false, 0)]
         public bool EnsureListenerObjectTrack
         {
             get
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 127u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(6)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 127u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(6)]
         public bool AlwaysUseChooserUI
         {
             get
@@ -359,7 +359,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(7), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 128u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(7), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 128u, null, false, 0)]
         public bool AllowChangingMovementControlState
         {
             get
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 129u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(8)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 129u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(8)]
         public bool InitialMovementControlState
         {
             get
@@ -385,7 +385,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 130u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(9)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 130u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(9)]
         public bool DisableOptInIfNoChoicesInFuture
         {
             get
@@ -398,7 +398,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(10), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 131u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(10), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 131u, null, false, 0)]
         public bool UseCreatureInteractionForOptIn
         {
             get
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 132u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(11)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 132u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(11)]
         public bool ShowSubtitles
         {
             get
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 133u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(12)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 133u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(12)]
         public bool ForceShowSubtitles
         {
             get
@@ -437,7 +437,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(13), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 134u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(13), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 134u, null, false, 0)]
         public bool IsCullingSubtitlesByDistance
         {
             get
@@ -450,7 +450,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 135u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(15)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 135u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(15)]
         public bool AutomaticBranchOut
         {
             get
@@ -466,7 +466,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Quality-scalable bools take 4 bytes: 136, 140, then plain bools resume at 144.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 136u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(19)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 136u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(19)]
         public QualityScalableBool PreStreamTimelineData
         {
             get
@@ -479,7 +479,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 140u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(20)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 140u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(20)]
         public QualityScalableBool VoBufferOnPrestream
         {
             get
@@ -492,7 +492,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(23), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 144u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(23), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 144u, null, false, 0)]
         public bool SynchronizeClientToServer
         {
             get
@@ -505,7 +505,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(24), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 145u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(24), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 145u, null, false, 0)]
         public bool UseQueue
         {
             get
@@ -518,7 +518,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 146u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(29)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 146u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(29)]
         public bool IgnoreCharacterConflict
         {
             get
@@ -531,7 +531,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(30), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 147u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(30), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 147u, null, false, 0)]
         public bool RequiresSeamlessCutBetweenConversations
         {
             get
@@ -544,7 +544,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 148u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(31)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 148u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(31)]
         public bool RequiresConsistentEndings
         {
             get
@@ -560,7 +560,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Starts at 149 and spans to 152, so the next bool is at 153.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(32), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 149u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(32), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 149u, null, false, 0)]
         public QualityScalableBool WarnIfNotStreamedInOnStart
         {
             get
@@ -573,7 +573,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(34), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 153u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(34), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 153u, null, false, 0)]
         public bool AllowStageRotationTowardHero
         {
             get
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(36), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 154u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(36), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 154u, null, false, 0)]
         public bool DisableCulling
         {
             get
@@ -599,7 +599,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 155u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(37)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 155u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(37)]
         public bool HideUnusedPartyMembers
         {
             get
@@ -612,7 +612,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 156u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(38)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 156u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(38)]
         public bool BlockSaving
         {
             get
@@ -625,7 +625,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(39), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 157u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(39), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 157u, null, false, 0)]
         public bool IsSoftBlockingSaveSystem
         {
             get
@@ -638,7 +638,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 158u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(41)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 158u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(41)]
         public bool Allow1ChoiceOptionSet
         {
             get
@@ -651,7 +651,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 159u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(42)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 159u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(42)]
         public bool MultipleListenersPerChoiceOptionSet
         {
             get
@@ -664,7 +664,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(43), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 160u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(43), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 160u, null, false, 0)]
         public bool SendPINTelemetry
         {
             get

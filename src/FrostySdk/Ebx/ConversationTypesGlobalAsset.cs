@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Plain int array, empty by default.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, (System.Type)null, true, 49405), FrostySdk.Attributes.FieldIndexAttribute(2)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, null, true, 49405), FrostySdk.Attributes.FieldIndexAttribute(2)]
         public System.Collections.Generic.List<int> AllCustomFlagIds
         {
             get

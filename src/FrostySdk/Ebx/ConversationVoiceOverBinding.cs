@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Transient editor id, never stored, listed first by index -2.
         /// </summary>
-        [FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations")]
+        [FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations")]
         public CString __Id
         {
             get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public LanguageFormat Language
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     {
         protected ConversationWheelPosition _Position;
 
-        [FrostySdk.Attributes.FieldIndexAttribute(11), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 56u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(11), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 56u, null, false, 0)]
         public ConversationWheelPosition Position
         {
             get

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
         protected InputTreeIntent _CameraYawIntent;
         protected bool _ProcessMouse;
 
-        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int SelectedOption
         {
             get
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(2)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(2)]
         public InputTreeIntent CameraPitchIntent
         {
             get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 20u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(3)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 20u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(3)]
         public InputTreeIntent CameraYawIntent
         {
             get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Index 5 places this after ProcessMouse in the editor though its offset 24 comes first.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 24u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(5)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 24u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(5)]
         public Vec2 MousePos
         {
             get
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 32u, null, false, 0)]
         public bool ProcessMouse
         {
             get

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// Cover flags are one byte each at offsets 12 to 18, in the same order as their indices 1
         /// to 7.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12u, null, false, 0)]
         public bool LowCover
         {
             get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 13u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(2)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 13u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(2)]
         public bool MediumCover
         {
             get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 14u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(3)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 14u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(3)]
         public bool HighCornerCover
         {
             get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 15u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 15u, null, false, 0)]
         public bool HighNonCornerCover
         {
             get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, null, false, 0)]
         public bool AimBackCover
         {
             get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 17u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(6)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 17u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(6)]
         public bool LeftCover
         {
             get
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 18u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(7)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 18u, null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(7)]
         public bool RightCover
         {
             get

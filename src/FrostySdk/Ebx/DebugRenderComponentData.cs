@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx {
     /// Field indices are not in declaration order, for example 7, 2, 48 and 0 for the first four
     /// properties.
     /// </summary>
-    [FieldIndexAttribute(7), HashAttribute(-1572645689), EbxFieldMetaAttribute(1, 122u, (System.Type)null, false, 0)] public bool Visible {
+    [FieldIndexAttribute(7), HashAttribute(-1572645689), EbxFieldMetaAttribute(1, 122u, null, false, 0)] public bool Visible {
       get {
         return _Visible.GetValueOrDefault();
       }
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx {
         _Visible = value;
       }
     }
-    [FieldIndexAttribute(2), HashAttribute(574533369), EbxFieldMetaAttribute(1, 124u, (System.Type)null, false, 0)] public bool RenderAbstractParticleRange {
+    [FieldIndexAttribute(2), HashAttribute(574533369), EbxFieldMetaAttribute(1, 124u, null, false, 0)] public bool RenderAbstractParticleRange {
       get {
         return _RenderAbstractParticleRange.GetValueOrDefault();
       }
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx {
         _RenderAbstractParticleRange = value;
       }
     }
-    [FieldIndexAttribute(48), HashAttribute(1678142693), EbxFieldMetaAttribute((ushort)0, 126u, (System.Type)null, false, 0)] public bool AllowMixedPartition {
+    [FieldIndexAttribute(48), HashAttribute(1678142693), EbxFieldMetaAttribute((ushort)0, 126u, null, false, 0)] public bool AllowMixedPartition {
       get {
         return _AllowMixedPartition.GetValueOrDefault();
       }
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx {
         _AllowMixedPartition = value;
       }
     }
-    [FieldIndexAttribute(0), HashAttribute(-1453025827), EbxFieldMetaAttribute(1, 126u, (System.Type)null, false, 0)] public bool Comic {
+    [FieldIndexAttribute(0), HashAttribute(-1453025827), EbxFieldMetaAttribute(1, 126u, null, false, 0)] public bool Comic {
       get {
         return _Comic.GetValueOrDefault();
       }
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx {
         _Comic = value;
       }
     }
-    [FieldIndexAttribute(1), HashAttribute(-1458753767), EbxFieldMetaAttribute(1, 127u, (System.Type)null, false, 0)] public bool DrawTriangles {
+    [FieldIndexAttribute(1), HashAttribute(-1458753767), EbxFieldMetaAttribute(1, 127u, null, false, 0)] public bool DrawTriangles {
       get {
         return _DrawTriangles.GetValueOrDefault();
       }
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx {
         _DrawTriangles = value;
       }
     }
-    [FieldIndexAttribute(5), HashAttribute(549841243), EbxFieldMetaAttribute(1, 128u, (System.Type)null, false, 0)] public bool Wireframe {
+    [FieldIndexAttribute(5), HashAttribute(549841243), EbxFieldMetaAttribute(1, 128u, null, false, 0)] public bool Wireframe {
       get {
         return _Wireframe.GetValueOrDefault();
       }
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx {
         _Wireframe = value;
       }
     }
-    [FieldIndexAttribute(4), HashAttribute(-508549257), EbxFieldMetaAttribute(1, 129u, (System.Type)null, false, 0)] public bool WorldPhysicsFilter {
+    [FieldIndexAttribute(4), HashAttribute(-508549257), EbxFieldMetaAttribute(1, 129u, null, false, 0)] public bool WorldPhysicsFilter {
       get {
         return _WorldPhysicsFilter.GetValueOrDefault();
       }
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx {
         _WorldPhysicsFilter = value;
       }
     }
-    [FieldIndexAttribute(10), HashAttribute(-1943021795), EbxFieldMetaAttribute(1, 130u, (System.Type)null, false, 0)] public bool DrawTextures {
+    [FieldIndexAttribute(10), HashAttribute(-1943021795), EbxFieldMetaAttribute(1, 130u, null, false, 0)] public bool DrawTextures {
       get {
         return _DrawTextures.GetValueOrDefault();
       }
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx {
         _DrawTextures = value;
       }
     }
-    [FieldIndexAttribute(13), HashAttribute(-1024132967), EbxFieldMetaAttribute(1, 131u, (System.Type)null, false, 0)] public bool RenderAsStatic {
+    [FieldIndexAttribute(13), HashAttribute(-1024132967), EbxFieldMetaAttribute(1, 131u, null, false, 0)] public bool RenderAsStatic {
       get {
         return _RenderAsStatic.GetValueOrDefault();
       }
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx {
     /// One of only two float options here; the other is DotSize. Both read as the default while unset,
     /// like the bools.
     /// </summary>
-    [FieldIndexAttribute(18), HashAttribute(1094374656), EbxFieldMetaAttribute(24883, 132u, (System.Type)null, false, 0)] public float LineWidth {
+    [FieldIndexAttribute(18), HashAttribute(1094374656), EbxFieldMetaAttribute(24883, 132u, null, false, 0)] public float LineWidth {
       get {
         return _LineWidth.GetValueOrDefault();
       }
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
         _LineWidth = value;
       }
     }
-    [FieldIndexAttribute(41), HashAttribute(-1926453251), EbxFieldMetaAttribute(1, 136u, (System.Type)null, false, 0)] public bool RenderSoundTraceObstruction {
+    [FieldIndexAttribute(41), HashAttribute(-1926453251), EbxFieldMetaAttribute(1, 136u, null, false, 0)] public bool RenderSoundTraceObstruction {
       get {
         return _RenderSoundTraceObstruction.GetValueOrDefault();
       }
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx {
         _RenderSoundTraceObstruction = value;
       }
     }
-    [FieldIndexAttribute(42), HashAttribute(-0732344726), EbxFieldMetaAttribute(1, 137u, (System.Type)null, false, 0)] public bool RenderSoundTraceOcclusion {
+    [FieldIndexAttribute(42), HashAttribute(-0732344726), EbxFieldMetaAttribute(1, 137u, null, false, 0)] public bool RenderSoundTraceOcclusion {
       get {
         return _RenderSoundTraceOcclusion.GetValueOrDefault();
       }
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx {
         _RenderSoundTraceOcclusion = value;
       }
     }
-    [FieldIndexAttribute(49), HashAttribute(1211842658), EbxFieldMetaAttribute((ushort)0, 138u, (System.Type)null, false, 0)] public bool ExcludeFromCascade {
+    [FieldIndexAttribute(49), HashAttribute(1211842658), EbxFieldMetaAttribute((ushort)0, 138u, null, false, 0)] public bool ExcludeFromCascade {
       get {
         return _ExcludeFromCascade.GetValueOrDefault();
       }
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx {
         _ExcludeFromCascade = value;
       }
     }
-    [FieldIndexAttribute(43), HashAttribute(872147379), EbxFieldMetaAttribute(1, 139u, (System.Type)null, false, 0)] public bool RenderSoundTraceReverb {
+    [FieldIndexAttribute(43), HashAttribute(872147379), EbxFieldMetaAttribute(1, 139u, null, false, 0)] public bool RenderSoundTraceReverb {
       get {
         return _RenderSoundTraceReverb.GetValueOrDefault();
       }
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The meta attribute's second value is 140, 4 above LineWidth's 132, matching one float width.
     /// </summary>
-    [FieldIndexAttribute(17), HashAttribute(-675064545), EbxFieldMetaAttribute(24883, 140u, (System.Type)null, false, 0)] public float DotSize {
+    [FieldIndexAttribute(17), HashAttribute(-675064545), EbxFieldMetaAttribute(24883, 140u, null, false, 0)] public float DotSize {
       get {
         return _DotSize.GetValueOrDefault();
       }
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx {
         _DotSize = value;
       }
     }
-    [FieldIndexAttribute(19), HashAttribute(-156453473), EbxFieldMetaAttribute(1, 144u, (System.Type)null, false, 0)] public bool DisableThresholdCull {
+    [FieldIndexAttribute(19), HashAttribute(-156453473), EbxFieldMetaAttribute(1, 144u, null, false, 0)] public bool DisableThresholdCull {
       get {
         return _DisableThresholdCull.GetValueOrDefault();
       }
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx {
         _DisableThresholdCull = value;
       }
     }
-    [FieldIndexAttribute(38), HashAttribute(1605725966), EbxFieldMetaAttribute((ushort)0, 145u, (System.Type)null, false, 0)] public bool EditorOnly {
+    [FieldIndexAttribute(38), HashAttribute(1605725966), EbxFieldMetaAttribute((ushort)0, 145u, null, false, 0)] public bool EditorOnly {
       get {
         return _EditorOnly.GetValueOrDefault();
       }
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx {
         _EditorOnly = value;
       }
     }
-    [FieldIndexAttribute(12), HashAttribute(-971851481), EbxFieldMetaAttribute((ushort)0, 146u, (System.Type)null, false, 0)] public bool IsStrippedFromKeepInMemoryObjects {
+    [FieldIndexAttribute(12), HashAttribute(-971851481), EbxFieldMetaAttribute((ushort)0, 146u, null, false, 0)] public bool IsStrippedFromKeepInMemoryObjects {
       get {
         return _IsStrippedFromKeepInMemoryObjects.GetValueOrDefault();
       }

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMetaAttribute(36, 8, 8, "Casablanca")]
 	public class BFSpartaOutgoingGroupAttribute
 	{
-		[EbxFieldMetaAttribute(8310, 0u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name
 		{
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 4u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Value
 		{
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _EnableVoip;
 
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public long MaxMembers
 		{
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24714, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public BFSpartaPartyPresenceMode PresenceMode
 		{
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(8310, 24u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 24u, null, false, 0)]
 		public CString TemplateName
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		/// Has FieldIndex 1 but the highest position (28), after the 4-byte TemplateName at 24.
 		/// Keep both numbers when editing.
 		/// </summary>
-		[EbxFieldMetaAttribute(24742, 28u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 28u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool EnableVoip
 		{
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 		protected long _PartyId;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long GameId
 		{
 			get
@@ -228,7 +228,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 16u, null, false, 0)]
 		public long PartyId
 		{
 			get
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		protected SpartaPartyResponseResult _Result;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24714, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 8u, null, false, 0)]
 		public SpartaPartyResponseResult Result
 		{
 			get
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _FilterOutInGames;
 
-		[EbxFieldMetaAttribute(24822, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24822, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int ListIndex
 		{
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 12u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 12u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool FilterOutInGames
 		{
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
 		protected int _ListIndex;
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24822, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24822, 16u, null, false, 0)]
 		public int ListIndex
 		{
 			get
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _ClaimReservation;
 
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public long GameId
 		{
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool ClaimReservation
 		{
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 		protected bool _JoinByBrowsing;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long PartyId
 		{
 			get
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24742, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 16u, null, false, 0)]
 		public bool ClaimReservation
 		{
 			get
@@ -434,7 +434,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(24742, 17u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 17u, null, false, 0)]
 		public bool JoinByBrowsing
 		{
 			get
@@ -457,7 +457,7 @@ namespace FrostySdk.Ebx
 		protected SpartaPartyResponseResult _Result;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long GameId
 		{
 			get
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24714, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public SpartaPartyResponseResult Result
 		{
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 		protected long _PartyId;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long LeaderPersonaId
 		{
 			get
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public long PartyId
 		{
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsSuccess;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long LeaderPersonaId
 		{
 			get
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 16u, null, false, 0)]
 		public long PartyId
 		{
 			get
@@ -567,7 +567,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(24714, 24u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 24u, null, false, 0)]
 		public SpartaPartyResponseResult Result
 		{
 			get
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(24742, 28u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 28u, null, false, 0)]
 		public bool IsSuccess
 		{
 			get
@@ -601,7 +601,7 @@ namespace FrostySdk.Ebx
 	{
 		protected long _PlatformId;
 
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public long PlatformId
 		{
@@ -623,7 +623,7 @@ namespace FrostySdk.Ebx
 		protected long _GameId;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long GameId
 		{
 			get
@@ -665,7 +665,7 @@ namespace FrostySdk.Ebx
 		protected long _PersonaId;
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24870, 0u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 0u, null, false, 0)]
 		public long XUid
 		{
 			get
@@ -679,7 +679,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		public long NucleusId
 		{
 			get
@@ -693,7 +693,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 16u, null, false, 0)]
 		public long PersonaId
 		{
 			get
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(8310, 24u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 24u, null, false, 0)]
 		public CString SceNpId
 		{
 			get
@@ -721,7 +721,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(8310, 28u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 28u, null, false, 0)]
 		public CString PersonaName
 		{
 			get
@@ -810,7 +810,7 @@ namespace FrostySdk.Ebx
 		protected List<BFSpartaOutgoingGroupAttribute> _MemberAttributes = new List<BFSpartaOutgoingGroupAttribute>();
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24870, 0u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 0u, null, false, 0)]
 		public long GameGroupId
 		{
 			get
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 8u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public long PartyId
 		{
@@ -837,7 +837,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 16u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public long PersonaId
 		{
@@ -855,7 +855,7 @@ namespace FrostySdk.Ebx
 		/// Stored inline as a 32-byte struct-like block (type 36), not as a reference. Its size
 		/// fixes where every later field begins.
 		/// </summary>
-		[EbxFieldMetaAttribute(36, 24u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(36, 24u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public BFSpartaUserId SpartaUserId
 		{
@@ -870,7 +870,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute(24870, 56u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24870, 56u, null, false, 0)]
 		public long OriginalPartyId
 		{
 			get
@@ -883,7 +883,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 64u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 64u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString DisplayName
 		{
@@ -897,7 +897,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24838, 68u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24838, 68u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint Rank
 		{
@@ -911,7 +911,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 72u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 72u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString ProfileImageUrl
 		{
@@ -925,7 +925,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 76u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 76u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public CString OnlineId
 		{
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 80u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 80u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public CString JoinStatus
 		{
@@ -971,7 +971,7 @@ namespace FrostySdk.Ebx
 		/// IsLeader is the last field, at 88. The bytes after it, up to 96, are not used by any
 		/// field.
 		/// </summary>
-		[EbxFieldMetaAttribute(24742, 88u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 88u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsLeader
 		{

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex runs 4,3,0,1,2 against offsets 0 to 16, so the index order is not the byte
 		/// order; change neither without the other source of truth.
 		/// </summary>
-		[Hash(953931308), FieldIndex(4), EbxFieldMeta(24883, 0u, (Type)null, false, 0)]
+		[Hash(953931308), FieldIndex(4), EbxFieldMeta(24883, 0u, null, false, 0)]
 		public float MetersToAwayEndzone
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1505449345), FieldIndex(3), EbxFieldMeta(24883, 4u, (Type)null, false, 0)]
+		[Hash(-1505449345), FieldIndex(3), EbxFieldMeta(24883, 4u, null, false, 0)]
 		public float MetersToAwayEndline
 		{
 			get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(2087041422), FieldIndex(0), EbxFieldMeta(24883, 8u, (Type)null, false, 0)]
+		[Hash(2087041422), FieldIndex(0), EbxFieldMeta(24883, 8u, null, false, 0)]
 		public float MetersToSideline
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1495895270), FieldIndex(1), EbxFieldMeta(24883, 12u, (Type)null, false, 0)]
+		[Hash(-1495895270), FieldIndex(1), EbxFieldMeta(24883, 12u, null, false, 0)]
 		public float MetersToHomeEndline
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(1620934594), FieldIndex(2), EbxFieldMeta(24883, 16u, (Type)null, false, 0)]
+		[Hash(1620934594), FieldIndex(2), EbxFieldMeta(24883, 16u, null, false, 0)]
 		public float MetersToHomeEndzone
 		{
 			get
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex -2 with IsTransient marks an annotation shown in the editor that is not part
 		/// of the stored asset layout.
 		/// </summary>
-		[DisplayName("Id"), IsTransient, Category("Annotations"), EbxFieldMeta(8310, 8u, (Type)null, false, 0), FieldIndex(-2)]
+		[DisplayName("Id"), IsTransient, Category("Annotations"), EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
 		public CString __Id
 		{
 			get
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1544801277), FieldIndex(9), EbxFieldMeta(24739, 136u, (Type)null, false, 0)]
+		[Hash(-1544801277), FieldIndex(9), EbxFieldMeta(24739, 136u, null, false, 0)]
 		public bool UseFirstPersonSounds
 		{
 			get
@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 		/// The instance guid is read-only in the property view and transient; it changes only
 		/// through SetInstanceGuid.
 		/// </summary>
-		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), EbxFieldMeta(24918, 1u, (Type)null, false, 0), FieldIndex(-1)]
+		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), EbxFieldMeta(24918, 1u, null, false, 0), FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _CheckForIdle;
 
-		[Hash(-673607336), FieldIndex(2), EbxFieldMeta(24771, 0u, (Type)null, false, 0)]
+		[Hash(-673607336), FieldIndex(2), EbxFieldMeta(24771, 0u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1655978559), FieldIndex(0), EbxFieldMeta(24739, 1u, (Type)null, false, 0)]
+		[Hash(-1655978559), FieldIndex(0), EbxFieldMeta(24739, 1u, null, false, 0)]
 		public bool CheckForIdle
 		{
 			get
@@ -332,7 +332,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Offset 4 follows the flag byte at 0 and the bool at 1, padded to 4-byte alignment.
 		/// </summary>
-		[Hash(1694178015), FieldIndex(1), EbxFieldMeta(34, 4u, (Type)null, false, 0)]
+		[Hash(1694178015), FieldIndex(1), EbxFieldMeta(34, 4u, null, false, 0)]
 		public SimSignalHandle CompleteCallback
 		{
 			get
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
 	{
 		protected AssetClassGuid __Guid;
 
-		[Category("Annotations"), IsReadOnly, DisplayName("Guid"), IsTransient, EbxFieldMeta(24918, 1u, (Type)null, false, 0), FieldIndex(-1)]
+		[Category("Annotations"), IsReadOnly, DisplayName("Guid"), IsTransient, EbxFieldMeta(24918, 1u, null, false, 0), FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get
@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected uint _JobCount;
 
-		[Hash(752335469), FieldIndex(1), EbxFieldMeta(24835, 32u, (Type)null, false, 0)]
+		[Hash(752335469), FieldIndex(1), EbxFieldMeta(24835, 32u, null, false, 0)]
 		public uint JobCount
 		{
 			get

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx {
         /// sits first in memory yet has index 9, after UseAutomaticCapture (7) and UseCaptureRadius
         /// (8).
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 112u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 112u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public float CaptureRadiusSqr {
             get {
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 124u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 124u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         public float RandomCaptureRatio {
             get {
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 128u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 128u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         public float Cooldown {
             get {
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx {
         /// Bools take one byte each at consecutive offsets; moving one changes the offsets of those
         /// after it.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 132u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 132u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public bool UseAutomaticCapture {
             get {
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 133u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 133u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public bool UseCaptureRadius {
             get {
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 134u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 134u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
         public bool ExecuteActionInPlace {
             get {
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 135u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 135u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public bool InterruptWithCondition {
             get {
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 136u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 136u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
         public bool FireOnce {
             get {
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 137u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 137u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         public bool Enabled {
             get {
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx {
         protected uint _ItemHash;
         protected CString _EquippedTextureID = default(CString);
         protected CString _NewStringID = default(CString);
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 12u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public uint ItemHash {
             get {
@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 16u, null, false, 0)]
         public CString EquippedTextureID {
             get {
                 return _EquippedTextureID;
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 20u, null, false, 0)]
         public CString NewStringID {
             get {
                 return _NewStringID;
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx {
         protected float _CellGenerationRaycastLength;
         protected PointerRef _CoverGeneration;
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int MaximumConcurrentRaycast {
             get {
                 return _MaximumConcurrentRaycast;
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, null, false, 0)]
         public float CellGenerationRaycastLength {
             get {
                 return _CellGenerationRaycastLength;
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx {
         protected int _Minutes;
         protected int _Seconds;
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 0u, null, false, 0)]
         public int Days {
             get {
                 return _Days;
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 4u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 4u, null, false, 0)]
         public int Hours {
             get {
                 return _Hours;
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8u, null, false, 0)]
         public int Minutes {
             get {
                 return _Minutes;
@@ -336,7 +336,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int Seconds {
             get {
                 return _Seconds;
@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx {
         protected UITextureRef _MTXCurrencyIcon = new UITextureRef();
         protected UITextureRef _DotIcon = new UITextureRef();
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12u, null, false, 0)]
         public LocalizedStringReference ChallengePointsStr {
             get {
                 return _ChallengePointsStr;
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, null, false, 0)]
         public LocalizedStringReference CurrentProgressStr {
             get {
                 return _CurrentProgressStr;
@@ -416,7 +416,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 20u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public LocalizedStringReference UnlockStr {
             get {
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, null, false, 0)]
         public CString JumpToChallengeID {
             get {
                 return _JumpToChallengeID;
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx {
         /// 44.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28u, null, false, 0)]
         public WarningTime WarningTime {
             get {
                 return _WarningTime;
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 44u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 44u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public UITextureRef ComingSoonRef {
             get {
@@ -465,7 +465,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 48u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 48u, null, false, 0)]
         public UITextureRef WarningRef {
             get {
                 return _WarningRef;
@@ -476,7 +476,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 52u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 52u, null, false, 0)]
         public UITextureRef CreditsIcon {
             get {
                 return _CreditsIcon;
@@ -487,7 +487,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 56u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 56u, null, false, 0)]
         public UITextureRef MissionCurrencyIcon {
             get {
                 return _MissionCurrencyIcon;
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 60u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 60u, null, false, 0)]
         public UITextureRef MTXCurrencyIcon {
             get {
                 return _MTXCurrencyIcon;
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 64u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 64u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public UITextureRef DotIcon {
             get {
@@ -524,7 +524,7 @@ namespace FrostySdk.Ebx {
         /// 12.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 68u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 68u, null, false, 0)]
         public PointerRef SelectedChallenge {
             get {
                 return _SelectedChallenge;
@@ -544,7 +544,7 @@ namespace FrostySdk.Ebx {
         /// order, shown under "Annotations" as "Id".
         /// </summary>
         [FrostySdk.Attributes.IsTransientAttribute]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
@@ -560,7 +560,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 8u, null, false, 0)]
         public uint Priority {
             get {
                 return _Priority;
@@ -612,7 +612,7 @@ namespace FrostySdk.Ebx {
         /// Starts as an empty list, not null, so an unset field writes as an empty array.
         /// </summary>
         protected System.Collections.Generic.List<PointerRef> _LineOverrides = new System.Collections.Generic.List<PointerRef>();
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public int ChanceToFire {
             get {
@@ -647,7 +647,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Array of uint elements; the list itself occupies one 4-byte slot at offset 12.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 12u, (System.Type)null, true, 49421)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 12u, null, true, 49421)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public System.Collections.Generic.List<uint> GroupIds {
             get {
@@ -659,7 +659,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, null, false, 0)]
         public ReadinessState CombatDirective {
             get {
                 return _CombatDirective;
@@ -670,7 +670,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, null, false, 0)]
         public bool Force {
             get {
                 return _Force;
@@ -686,7 +686,7 @@ namespace FrostySdk.Ebx {
         protected TeamId _Team;
         protected ReadinessState _CombatDirective;
         protected bool _Force;
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public TeamId Team {
             get {
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, null, false, 0)]
         public ReadinessState CombatDirective {
             get {
                 return _CombatDirective;
@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, null, false, 0)]
         public bool Force {
             get {
                 return _Force;
@@ -729,7 +729,7 @@ namespace FrostySdk.Ebx {
         protected Vec3 _Translation = new Vec3();
         protected Vec3 _Scale = new Vec3();
         protected Vec4 _Rotation = new Vec4();
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public Vec3 Translation {
             get {
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public Vec3 Scale {
             get {
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32u, null, false, 0)]
         public Vec4 Rotation {
             get {
                 return _Rotation;
@@ -791,7 +791,7 @@ namespace FrostySdk.Ebx {
         protected int _KitID;
         protected PointerRef _Collection;
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int KitID {
             get {
                 return _KitID;
@@ -817,7 +817,7 @@ namespace FrostySdk.Ebx {
     public class CharacterDebugEntityData : EntityData {
         protected bool _Enabled;
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12u, null, false, 0)]
         public bool Enabled {
             get {
                 return _Enabled;
@@ -853,7 +853,7 @@ namespace FrostySdk.Ebx {
         protected CString _ClassDescription = default(CString);
         protected CString _BannerTextureID = default(CString);
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
         public int KitID {
             get {
                 return _KitID;
@@ -864,7 +864,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 20u, null, false, 0)]
         public CString Race {
             get {
                 return _Race;
@@ -875,7 +875,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, null, false, 0)]
         public CString ClassName {
             get {
                 return _ClassName;
@@ -885,7 +885,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 28u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 28u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public CString ClassDescription {
             get {
@@ -896,7 +896,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 32u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public CString BannerTextureID {
             get {
@@ -961,7 +961,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 20u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 20u, null, false, 0)]
         public int CharacterSelected {
             get {
                 return _CharacterSelected;
@@ -972,7 +972,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, null, false, 0)]
         public CString CharacterId {
             get {
                 return _CharacterId;
@@ -983,7 +983,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 28u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 28u, null, false, 0)]
         public int NumColumns {
             get {
                 return _NumColumns;
@@ -1018,7 +1018,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 100u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 100u, null, false, 0)]
         public bool BlendShapeGeometry {
             get {
                 return _BlendShapeGeometry;

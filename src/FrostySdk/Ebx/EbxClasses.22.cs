@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// Offset 128 begins right after the base data, and the two 4-byte masks put this flag byte
 		/// at 136.
 		/// </summary>
-		[Hash(804572457), FieldIndex(7), EbxFieldMeta(24709, 128u, (Type)null, false, 0)]
+		[Hash(804572457), FieldIndex(7), EbxFieldMeta(24709, 128u, null, false, 0)]
 		public EmitterVisibilityMask VisibilityMask
 		{
 			get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(180847807), FieldIndex(8), EbxFieldMeta(24709, 132u, (Type)null, false, 0)]
+		[Hash(180847807), FieldIndex(8), EbxFieldMeta(24709, 132u, null, false, 0)]
 		public EmitterSpawningMask SpawningMask
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1976579720), FieldIndex(9), EbxFieldMeta(24771, 136u, (Type)null, false, 0)]
+		[Hash(-1976579720), FieldIndex(9), EbxFieldMeta(24771, 136u, null, false, 0)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 
 		protected byte _FieldFlagOverride0;
 
-		[Hash(804572457), FieldIndex(0), EbxFieldMeta(24709, 0u, (Type)null, false, 0)]
+		[Hash(804572457), FieldIndex(0), EbxFieldMeta(24709, 0u, null, false, 0)]
 		public EmitterVisibilityMask VisibilityMask
 		{
 			get
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(180847807), FieldIndex(1), EbxFieldMeta(24709, 4u, (Type)null, false, 0)]
+		[Hash(180847807), FieldIndex(1), EbxFieldMeta(24709, 4u, null, false, 0)]
 		public EmitterSpawningMask SpawningMask
 		{
 			get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 3 sits at offset 8 while FieldFlagOverride0 has index 2 at offset 9, so index
 		/// order and byte order differ here; keep both as given.
 		/// </summary>
-		[Hash(-673607336), FieldIndex(3), EbxFieldMeta(24771, 8u, (Type)null, false, 0)]
+		[Hash(-673607336), FieldIndex(3), EbxFieldMeta(24771, 8u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1976579720), FieldIndex(2), EbxFieldMeta(24771, 9u, (Type)null, false, 0)]
+		[Hash(-1976579720), FieldIndex(2), EbxFieldMeta(24771, 9u, null, false, 0)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _AutoEnabled;
 
-		[Hash(495263778), FieldIndex(1), EbxFieldMeta(24709, 32u, (Type)null, false, 0)]
+		[Hash(495263778), FieldIndex(1), EbxFieldMeta(24709, 32u, null, false, 0)]
 		public LocalPlayerId PlayerId
 		{
 			get
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1875123425), FieldIndex(2), EbxFieldMeta(24739, 36u, (Type)null, false, 0)]
+		[Hash(-1875123425), FieldIndex(2), EbxFieldMeta(24739, 36u, null, false, 0)]
 		public bool AutoEnabled
 		{
 			get

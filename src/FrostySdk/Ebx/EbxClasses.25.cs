@@ -106,34 +106,34 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-79804779)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
         public Vec4 TeamTerniaryColorRGBA { get { return _TeamTerniaryColorRGBA; } set { _TeamTerniaryColorRGBA = value; } }
         [FrostySdk.Attributes.HashAttribute(-54161838)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 48u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 48u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public Vec4 TeamSecondaryColorRGBA { get { return _TeamSecondaryColorRGBA; } set { _TeamSecondaryColorRGBA = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(149361929)]
         public Vec4 TeamColorRGBA { get { return _TeamColorRGBA; } set { _TeamColorRGBA = value; } }
         [FrostySdk.Attributes.HashAttribute(-1500128900)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 80u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 80u, null, false, 0)]
         public Vec4 TeamQuatenaryColorRGBA { get { return _TeamQuatenaryColorRGBA; } set { _TeamQuatenaryColorRGBA = value; } }
         /// <summary>
         /// CString offsets run 96, 104, 112 and, after CrowdJerseyNumbers at 120, 128 and 136. The
         /// reference sits between the strings in an 8-byte slot of its own.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 96u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 96u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         [FrostySdk.Attributes.HashAttribute(794270514)]
         public CString TeamUniformPrefixName { get { return _TeamUniformPrefixName; } set { _TeamUniformPrefixName = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 104u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 104u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1324109250)]
         public CString TeamName { get { return _TeamName; } set { _TeamName = value; } }
         [FrostySdk.Attributes.HashAttribute(428983313)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 112u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 112u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public CString TeamAssetName { get { return _TeamAssetName; } set { _TeamAssetName = value; } }
         /// <summary>
@@ -144,13 +144,13 @@ namespace FrostySdk.Ebx {
         [FrostySdk.Attributes.HashAttribute(623923536)]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         public PointerRef CrowdJerseyNumbers { get { return _CrowdJerseyNumbers; } set { _CrowdJerseyNumbers = value; } }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 128u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 128u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         [FrostySdk.Attributes.HashAttribute(-156516517)]
         public CString TeamPrefixName { get { return _TeamPrefixName; } set { _TeamPrefixName = value; } }
         [FrostySdk.Attributes.HashAttribute(-458163849)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 136u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 136u, null, false, 0)]
         public CString TeamUniformAssetName { get { return _TeamUniformAssetName; } set { _TeamUniformAssetName = value; } }
         /// <summary>
         /// Integer offsets run 144 to 164 and 172 to 180 in 4-byte steps. PresentationTheme takes
@@ -158,9 +158,9 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         [FrostySdk.Attributes.HashAttribute(635778985)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 144u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 144u, null, false, 0)]
         public int TeamSide { get { return _TeamSide; } set { _TeamSide = value; } }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 148u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 148u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(21)]
         [FrostySdk.Attributes.HashAttribute(-168913387)]
         public int PlotSequence { get { return _PlotSequence; } set { _PlotSequence = value; } }
@@ -169,19 +169,19 @@ namespace FrostySdk.Ebx {
         /// 19). Setting one does not update the other.
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(942704450)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 152u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 152u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(20)]
         public int PresentationThemeInt { get { return _PresentationThemeInt; } set { _PresentationThemeInt = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         [FrostySdk.Attributes.HashAttribute(2007309268)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 156u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 156u, null, false, 0)]
         public int DBTeamOrigId { get { return _DBTeamOrigId; } set { _DBTeamOrigId = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         [FrostySdk.Attributes.HashAttribute(-1139953000)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 160u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 160u, null, false, 0)]
         public int TeamShoeId { get { return _TeamShoeId; } set { _TeamShoeId = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 164u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 164u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1533458922)]
         public int TeamPaletteId { get { return _TeamPaletteId; } set { _TeamPaletteId = value; } }
         /// <summary>
@@ -189,26 +189,26 @@ namespace FrostySdk.Ebx {
         /// the layout.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(19)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 168u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 168u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1522758956)]
         public ThemeType PresentationTheme { get { return _PresentationTheme; } set { _PresentationTheme = value; } }
         [FrostySdk.Attributes.HashAttribute(52687878)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 172u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 172u, null, false, 0)]
         public int DBTeamId { get { return _DBTeamId; } set { _DBTeamId = value; } }
         [FrostySdk.Attributes.HashAttribute(-478956135)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 176u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 176u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
         public int TeamHomeUniformId { get { return _TeamHomeUniformId; } set { _TeamHomeUniformId = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 180u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 180u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(554904535)]
         public int TotalTeamPlayers { get { return _TotalTeamPlayers; } set { _TotalTeamPlayers = value; } }
         /// <summary>
         /// The bool is the last field, at 184, after TotalTeamPlayers at 180.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(18)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 184u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 184u, null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(-2006428470)]
         public bool SupportIndividualUniforms { get { return _SupportIndividualUniforms; } set { _SupportIndividualUniforms = value; } }
     }
@@ -390,7 +390,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.IsReadOnly]
         [FrostySdk.Attributes.FieldIndexAttribute(-1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FrostySdk.Attributes.IsTransient]
         [FrostySdk.Attributes.DisplayName("Guid")]
         [FrostySdk.Attributes.Category("Annotations")]

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(-1617939337), EbxFieldMeta(34, 20u, (Type)null, false, 0)]
+		[FieldIndex(2), Hash(-1617939337), EbxFieldMeta(34, 20u, null, false, 0)]
 		public CullIdHandle CullIdHandle
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// The offset of 16 places this byte after the 8-byte models entry and before the cull-id
 		/// handle at 20, so the metadata offsets do not follow FieldIndex order.
 		/// </summary>
-		[FieldIndex(3), Hash(-673607336), EbxFieldMeta(24771, 16u, (Type)null, false, 0)]
+		[FieldIndex(3), Hash(-673607336), EbxFieldMeta(24771, 16u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(49, 8, 48, "Audio"), Guid("9b6bdf19-bca8-b4de-ed30-35c92e3f0ff5")]
 	public class ObjectsNodeData : AudioGraphNodeData
 	{
-		[FieldIndex(0), Hash(1827160489), EbxFieldMeta(16418, 40u, (Type)null, false, 0)]
+		[FieldIndex(0), Hash(1827160489), EbxFieldMeta(16418, 40u, null, false, 0)]
 		public AudioGraphNodePort Enable
 		{
 			get
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-1957563301), EbxFieldMeta(16418, 48u, (Type)null, false, 0)]
+		[FieldIndex(1), Hash(-1957563301), EbxFieldMeta(16418, 48u, null, false, 0)]
 		public AudioGraphNodePort Amplitude
 		{
 			get
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(-1271532827), EbxFieldMeta(16418, 32u, (Type)null, false, 0)]
+		[FieldIndex(2), Hash(-1271532827), EbxFieldMeta(16418, 32u, null, false, 0)]
 		public AudioGraphNodePort IsObjectAudioSupported
 		{
 			get
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx
 		/// Offsets go 32, 40 and 48 for the ports, then 56 for the float and 60 for the count. So
 		/// the stored order differs from the declared order of FieldIndex.
 		/// </summary>
-		[FieldIndex(3), Hash(-1709808034), EbxFieldMeta(24835, 60u, (Type)null, false, 0)]
+		[FieldIndex(3), Hash(-1709808034), EbxFieldMeta(24835, 60u, null, false, 0)]
 		public uint MaxObjectCount
 		{
 			get
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), Hash(-488049354), EbxFieldMeta(24883, 56u, (Type)null, false, 0)]
+		[FieldIndex(4), Hash(-488049354), EbxFieldMeta(24883, 56u, null, false, 0)]
 		public float BedClampingDistance
 		{
 			get
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 		/// The negative FieldIndex, the IsTransient flag and the Annotations category mark this as
 		/// an editor-side annotation rather than a stored data field.
 		/// </summary>
-		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta(8310, 8u, (Type)null, false, 0)]
+		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The index starts at 1 after the base EntityData field. Realm is stored at offset 32.
 		/// </summary>
-		[FieldIndex(1), Hash(-565938972), EbxFieldMeta(24709, 32u, (Type)null, false, 0)]
+		[FieldIndex(1), Hash(-565938972), EbxFieldMeta(24709, 32u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -418,7 +418,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The index is 7 because the SoundComponentData base uses the indexes before it.
 		/// </summary>
-		[FieldIndex(7), Hash(-1210260562), EbxFieldMeta(24883, 80u, (Type)null, false, 0)]
+		[FieldIndex(7), Hash(-1210260562), EbxFieldMeta(24883, 80u, null, false, 0)]
 		public float Radius
 		{
 			get
@@ -438,7 +438,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(16418, 8, 16, "AudioClient"), Guid("0b9cdd5c-2268-e7b6-0b32-d8adecfa9817")]
 	public class ObstructionSoundComponentState
 	{
-		[FieldIndex(0), Hash(-653335768), EbxFieldMeta(24883, 8u, (Type)null, false, 0)]
+		[FieldIndex(0), Hash(-653335768), EbxFieldMeta(24883, 8u, null, false, 0)]
 		public float OcclusionFactor
 		{
 			get
@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-370897364), EbxFieldMeta(24883, 12u, (Type)null, false, 0)]
+		[FieldIndex(1), Hash(-370897364), EbxFieldMeta(24883, 12u, null, false, 0)]
 		public float ObstructionValue
 		{
 			get
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(1031758066), EbxFieldMeta(24867, 0u, (Type)null, false, 0)]
+		[FieldIndex(2), Hash(1031758066), EbxFieldMeta(24867, 0u, null, false, 0)]
 		public long ObstructionObject
 		{
 			get
@@ -512,7 +512,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(49, 8, 16, "Audio"), Guid("6395d19b-9fa0-08b3-ea54-b09f2489f755")]
 	public class SpatialSoundContextBindingData : SoundContextBindingData
 	{
-		[FieldIndex(0), Hash(1726636137), EbxFieldMeta(24739, 24u, (Type)null, false, 0)]
+		[FieldIndex(0), Hash(1726636137), EbxFieldMeta(24739, 24u, null, false, 0)]
 		public bool MustEncapsulate
 		{
 			get
@@ -548,7 +548,7 @@ namespace FrostySdk.Ebx
 		/// The negative FieldIndex and the read-only flag keep this as a display of the instance
 		/// guid. Changes go through SetInstanceGuid.
 		/// </summary>
-		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), EbxFieldMeta(24918, 1u, (Type)null, false, 0), FieldIndex(-1)]
+		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), EbxFieldMeta(24918, 1u, null, false, 0), FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 
 		protected AssetClassGuid __Guid;
@@ -568,7 +568,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(16418, 16, 80, "WorldBase"), Guid("66f1f634-038d-ef3f-a219-faed976b5550")]
 	public class OccluderMeshDynamicState
 	{
-		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta(26658, 0u, (Type)null, false, 0)]
+		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta(26658, 0u, null, false, 0)]
 		public LinearTransform Transform
 		{
 			get
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-997037432), EbxFieldMeta(24739, 65u, (Type)null, false, 0)]
+		[FieldIndex(1), Hash(-997037432), EbxFieldMeta(24739, 65u, null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -598,7 +598,7 @@ namespace FrostySdk.Ebx
 		/// The flag byte sits at offset 64, straight after the transform. Visible follows at 65
 		/// inside the 80-byte, 16-aligned layout.
 		/// </summary>
-		[FieldIndex(2), Hash(-673607336), EbxFieldMeta(24771, 64u, (Type)null, false, 0)]
+		[FieldIndex(2), Hash(-673607336), EbxFieldMeta(24771, 64u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -668,7 +668,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), Hash(-997037432), EbxFieldMeta(24739, 104u, (Type)null, false, 0)]
+		[FieldIndex(3), Hash(-997037432), EbxFieldMeta(24739, 104u, null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -703,7 +703,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-673607336), EbxFieldMeta(24771, 8u, (Type)null, false, 0)]
+		[FieldIndex(1), Hash(-673607336), EbxFieldMeta(24771, 8u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -751,7 +751,7 @@ namespace FrostySdk.Ebx
 		/// The layout matches OccluderMeshDynamicState: transform at 0, flag byte at 64, visibility
 		/// at 65, within an 80-byte size with 16-byte alignment.
 		/// </summary>
-		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta(26658, 0u, (Type)null, false, 0)]
+		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta(26658, 0u, null, false, 0)]
 		public LinearTransform Transform
 		{
 			get
@@ -764,7 +764,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-997037432), EbxFieldMeta(24739, 65u, (Type)null, false, 0)]
+		[FieldIndex(1), Hash(-997037432), EbxFieldMeta(24739, 65u, null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -777,7 +777,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(-673607336), EbxFieldMeta(24771, 64u, (Type)null, false, 0)]
+		[FieldIndex(2), Hash(-673607336), EbxFieldMeta(24771, 64u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -834,7 +834,7 @@ namespace FrostySdk.Ebx
 		/// CoverageValue sits at offset 96, the base class size given in the metadata. The four
 		/// bools pack into bytes 100 to 103 after it.
 		/// </summary>
-		[FieldIndex(5), Hash(-1165344940), EbxFieldMeta(24883, 96u, (Type)null, false, 0)]
+		[FieldIndex(5), Hash(-1165344940), EbxFieldMeta(24883, 96u, null, false, 0)]
 		public float CoverageValue
 		{
 			get
@@ -847,7 +847,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(6), Hash(-997037432), EbxFieldMeta(24739, 100u, (Type)null, false, 0)]
+		[FieldIndex(6), Hash(-997037432), EbxFieldMeta(24739, 100u, null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -864,7 +864,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex values here, 2 through 6, follow neither declaration order nor offset order.
 		/// The two indexes below 2 are taken by the base SpatialEntityData.
 		/// </summary>
-		[FieldIndex(2), Hash(-1827140200), EbxFieldMeta(24739, 101u, (Type)null, false, 0)]
+		[FieldIndex(2), Hash(-1827140200), EbxFieldMeta(24739, 101u, null, false, 0)]
 		public bool OccluderHighPriority
 		{
 			get
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), Hash(1667952226), EbxFieldMeta(24739, 102u, (Type)null, false, 0)]
+		[FieldIndex(3), Hash(1667952226), EbxFieldMeta(24739, 102u, null, false, 0)]
 		public bool OccluderIsConservative
 		{
 			get
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), Hash(1255299840), EbxFieldMeta(24739, 103u, (Type)null, false, 0)]
+		[FieldIndex(4), Hash(1255299840), EbxFieldMeta(24739, 103u, null, false, 0)]
 		public bool DoubledSided
 		{
 			get

@@ -31,7 +31,7 @@ public class ClientCharacterCraftingEntityData : EntityData
 	/// that size would misalign reads.
 	/// </summary>
 	[FrostySdk.Attributes.FieldIndexAttribute(1)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, (Type)null, false, 0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 	public Realm Realm
 	{
 		get
@@ -67,7 +67,7 @@ public class ClientCharacterCraftingEntityData : EntityData
 	/// The attributes on this property are listed in the reverse order from its siblings. Attribute
 	/// order carries no meaning; only the values matter.
 	/// </summary>
-	[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 20u, (Type)null, false, 0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 20u, null, false, 0)]
 	[FrostySdk.Attributes.FieldIndexAttribute(2)]
 	public uint CharacterId
 	{
@@ -289,7 +289,7 @@ public class ClientControllableEntityCreatedEntityInfo
 	[FrostySdk.Attributes.FieldIndexAttribute(-1)]
 	[FrostySdk.Attributes.CategoryAttribute("Annotations")]
 	[FrostySdk.Attributes.EditorAttribute("Struct")]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 	public AssetClassGuid __InstanceGuid
 	{
 		get
@@ -708,7 +708,7 @@ public class ClientEmitTraceBookmarkEntityData : EntityData
 	/// indices (1 and 2) tell them apart.
 	/// </summary>
 	[FrostySdk.Attributes.FieldIndexAttribute(1)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 12u, (Type)null, false, 0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 12u, null, false, 0)]
 	public CString BookmarkName
 	{
 		get
@@ -722,7 +722,7 @@ public class ClientEmitTraceBookmarkEntityData : EntityData
 	}
 
 	[FrostySdk.Attributes.FieldIndexAttribute(2)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 16u, (Type)null, false, 0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 16u, null, false, 0)]
 	public CString BookmarkDescription
 	{
 		get

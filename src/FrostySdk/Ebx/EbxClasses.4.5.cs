@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// ahead of all real fields. The setter writes the backing field directly, so reading back
         /// gives the derived name until a non-empty value is stored.
         /// </summary>
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         /// class size of 76. FieldIndex order matches offset order here, so inserting a field means
         /// shifting every later offset and the size.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta(32809, 8, (Type)null, false, 0)]
+        [FieldIndex(0), EbxFieldMeta(32809, 8, null, false, 0)]
         public LocalizedStringReference L2
         {
             get => this._L2;
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected LocalizedStringReference _L2 = new LocalizedStringReference();
 
-        [FieldIndex(1), EbxFieldMeta(32809, 12, (Type)null, false, 0)]
+        [FieldIndex(1), EbxFieldMeta(32809, 12, null, false, 0)]
         public LocalizedStringReference L1
         {
             get => this._L1;
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _L1 = new LocalizedStringReference();
 
-        [FieldIndex(2), EbxFieldMeta(32809, 16, (Type)null, false, 0)]
+        [FieldIndex(2), EbxFieldMeta(32809, 16, null, false, 0)]
         public LocalizedStringReference LeftStick
         {
             get => this._LeftStick;
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _LeftStick = new LocalizedStringReference();
 
-        [FieldIndex(3), EbxFieldMeta(32809, 20, (Type)null, false, 0)]
+        [FieldIndex(3), EbxFieldMeta(32809, 20, null, false, 0)]
         public LocalizedStringReference DpadUP
         {
             get => this._DpadUP;
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadUP = new LocalizedStringReference();
 
-        [FieldIndex(4), EbxFieldMeta(32809, 24, (Type)null, false, 0)]
+        [FieldIndex(4), EbxFieldMeta(32809, 24, null, false, 0)]
         public LocalizedStringReference DpadLeft
         {
             get => this._DpadLeft;
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadLeft = new LocalizedStringReference();
 
-        [FieldIndex(5), EbxFieldMeta(32809, 28, (Type)null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(32809, 28, null, false, 0)]
         public LocalizedStringReference DpadDown
         {
             get => this._DpadDown;
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadDown = new LocalizedStringReference();
 
-        [FieldIndex(6), EbxFieldMeta(32809, 32, (Type)null, false, 0)]
+        [FieldIndex(6), EbxFieldMeta(32809, 32, null, false, 0)]
         public LocalizedStringReference DpadRight
         {
             get => this._DpadRight;
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadRight = new LocalizedStringReference();
 
-        [FieldIndex(7), EbxFieldMeta(32809, 36, (Type)null, false, 0)]
+        [FieldIndex(7), EbxFieldMeta(32809, 36, null, false, 0)]
         public LocalizedStringReference Back
         {
             get => this._Back;
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _Back = new LocalizedStringReference();
 
-        [FieldIndex(8), EbxFieldMeta(32809, 40, (Type)null, false, 0)]
+        [FieldIndex(8), EbxFieldMeta(32809, 40, null, false, 0)]
         public LocalizedStringReference R2
         {
             get => this._R2;
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _R2 = new LocalizedStringReference();
 
-        [FieldIndex(9), EbxFieldMeta(32809, 44, (Type)null, false, 0)]
+        [FieldIndex(9), EbxFieldMeta(32809, 44, null, false, 0)]
         public LocalizedStringReference R1
         {
             get => this._R1;
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _R1 = new LocalizedStringReference();
 
-        [FieldIndex(10), EbxFieldMeta(32809, 48, (Type)null, false, 0)]
+        [FieldIndex(10), EbxFieldMeta(32809, 48, null, false, 0)]
         public LocalizedStringReference YButton
         {
             get => this._YButton;
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _YButton = new LocalizedStringReference();
 
-        [FieldIndex(11), EbxFieldMeta(32809, 52, (Type)null, false, 0)]
+        [FieldIndex(11), EbxFieldMeta(32809, 52, null, false, 0)]
         public LocalizedStringReference BButton
         {
             get => this._BButton;
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _BButton = new LocalizedStringReference();
 
-        [FieldIndex(12), EbxFieldMeta(32809, 56, (Type)null, false, 0)]
+        [FieldIndex(12), EbxFieldMeta(32809, 56, null, false, 0)]
         public LocalizedStringReference XButton
         {
             get => this._XButton;
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _XButton = new LocalizedStringReference();
 
-        [FieldIndex(13), EbxFieldMeta(32809, 60, (Type)null, false, 0)]
+        [FieldIndex(13), EbxFieldMeta(32809, 60, null, false, 0)]
         public LocalizedStringReference AButton
         {
             get => this._AButton;
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _AButton = new LocalizedStringReference();
 
-        [FieldIndex(14), EbxFieldMeta(32809, 64, (Type)null, false, 0)]
+        [FieldIndex(14), EbxFieldMeta(32809, 64, null, false, 0)]
         public LocalizedStringReference RightStick
         {
             get => this._RightStick;
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _RightStick = new LocalizedStringReference();
 
-        [FieldIndex(15), EbxFieldMeta(32809, 68, (Type)null, false, 0)]
+        [FieldIndex(15), EbxFieldMeta(32809, 68, null, false, 0)]
         public LocalizedStringReference Start
         {
             get => this._Start;
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _Start = new LocalizedStringReference();
 
-        [FieldIndex(16), EbxFieldMeta(32809, 72, (Type)null, false, 0)]
+        [FieldIndex(16), EbxFieldMeta(32809, 72, null, false, 0)]
         public LocalizedStringReference L1R1
         {
             get => this._L1R1;
@@ -232,7 +232,7 @@ namespace FrostySdk.Ebx
         protected uint _EventInSnapToEventID;
         protected uint _EventOutOnEnterEventID;
 
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -240,28 +240,28 @@ namespace FrostySdk.Ebx
         /// The four event and state ids are unsigned 32-bit values at offsets 8 to 20, which gives
         /// the 24-byte class size.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta(49421, 8, (Type)null, false, 0)]
+        [FieldIndex(0), EbxFieldMeta(49421, 8, null, false, 0)]
         public uint StateID
         {
             get => this._StateID;
             set => this._StateID = value;
         }
 
-        [FieldIndex(1), EbxFieldMeta(49421, 12, (Type)null, false, 0)]
+        [FieldIndex(1), EbxFieldMeta(49421, 12, null, false, 0)]
         public uint EventInTransitionToEventID
         {
             get => this._EventInTransitionToEventID;
             set => this._EventInTransitionToEventID = value;
         }
 
-        [FieldIndex(2), EbxFieldMeta(49421, 16, (Type)null, false, 0)]
+        [FieldIndex(2), EbxFieldMeta(49421, 16, null, false, 0)]
         public uint EventInSnapToEventID
         {
             get => this._EventInSnapToEventID;
             set => this._EventInSnapToEventID = value;
         }
 
-        [FieldIndex(3), EbxFieldMeta(49421, 20, (Type)null, false, 0)]
+        [FieldIndex(3), EbxFieldMeta(49421, 20, null, false, 0)]
         public uint EventOutOnEnterEventID
         {
             get => this._EventOutOnEnterEventID;
@@ -325,14 +325,14 @@ namespace FrostySdk.Ebx
             set => this._PrimarySpeaker = value;
         }
 
-        [FieldIndex(4), EbxFieldMeta(49289, 24, (Type)null, false, 0)]
+        [FieldIndex(4), EbxFieldMeta(49289, 24, null, false, 0)]
         public TypeSettingBoolOverride SynchronizeClientToServerOverride
         {
             get => this._SynchronizeClientToServerOverride;
             set => this._SynchronizeClientToServerOverride = value;
         }
 
-        [FieldIndex(5), EbxFieldMeta(49469, 28, (Type)null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(49469, 28, null, false, 0)]
         public float VOGain
         {
             get => this._VOGain;
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
         /// This single bool at offset 40 ends the laid-out data. The class size of 44 includes
         /// padding after it.
         /// </summary>
-        [FieldIndex(7), EbxFieldMeta(49325, 40, (Type)null, false, 0)]
+        [FieldIndex(7), EbxFieldMeta(49325, 40, null, false, 0)]
         public bool LargeConversation
         {
             get => this._LargeConversation;
@@ -362,7 +362,7 @@ namespace FrostySdk.Ebx
         /// higher. Binary layout and display order are independent, so keep both values in step
         /// with the file format when editing.
         /// </summary>
-        [FieldIndex(8), EbxFieldMeta(65, 36, (Type)null, true, 49325)]
+        [FieldIndex(8), EbxFieldMeta(65, 36, null, true, 49325)]
         public List<bool> CustomFlagValues
         {
             get => this._CustomFlagValues;
@@ -385,7 +385,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(53, 4, 12, "Conversations")]
     public class ConversationArchetypeConfiguration : DataContainer
     {
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _MainSubBehavior;
         protected PointerRef _SpeakerSubBehavior;
 
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
         /// This is an embedded reference value (code 41) starting at offset 8. It is created
         /// non-null so serialization never meets a missing value.
         /// </summary>
-        [EbxFieldMeta(41, 8, (Type)null, false, 0), FieldIndex(0)]
+        [EbxFieldMeta(41, 8, null, false, 0), FieldIndex(0)]
         public PlotConditionReference PlotCondition
         {
             get => this._PlotCondition;
@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _ActionSchematic;
         protected PlotFlagReference _PlotFlagReference = new PlotFlagReference();
 
-        [EbxFieldMeta(49289, 0, (Type)null, false, 0), FieldIndex(0)]
+        [EbxFieldMeta(49289, 0, null, false, 0), FieldIndex(0)]
         public PlotActionType ActionType
         {
             get => this._ActionType;
@@ -533,7 +533,7 @@ namespace FrostySdk.Ebx
             set => this._ActionSchematic = value;
         }
 
-        [EbxFieldMeta(32809, 8, (Type)null, false, 0), FieldIndex(2)]
+        [EbxFieldMeta(32809, 8, null, false, 0), FieldIndex(2)]
         public PlotFlagReference PlotFlagReference
         {
             get => this._PlotFlagReference;
@@ -588,11 +588,11 @@ namespace FrostySdk.Ebx
         protected bool _InterruptDefault;
         protected bool _TrackingSeenBefore;
 
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
-        [EbxFieldMeta(49405, 8, (Type)null, false, 0), FieldIndex(0)]
+        [EbxFieldMeta(49405, 8, null, false, 0), FieldIndex(0)]
         public int CategoryUIType
         {
             get => this._CategoryUIType;
@@ -630,7 +630,7 @@ namespace FrostySdk.Ebx
         /// This is an embedded struct-like value (type code 41), not a pointer. It starts at offset
         /// 24 and takes 24 bytes, which is why the following bools begin at 48.
         /// </summary>
-        [EbxFieldMeta(41, 24, (Type)null, false, 0), FieldIndex(5)]
+        [EbxFieldMeta(41, 24, null, false, 0), FieldIndex(5)]
         public PlotActionReference OnCategorySelectedAction
         {
             get => this._OnCategorySelectedAction;
@@ -642,42 +642,42 @@ namespace FrostySdk.Ebx
         /// 24-byte PlotActionReference at offset 24, which ends at 48. The class size of 56 covers
         /// the last bool plus padding.
         /// </summary>
-        [EbxFieldMeta(49325, 48, (Type)null, false, 0), FieldIndex(2)]
+        [EbxFieldMeta(49325, 48, null, false, 0), FieldIndex(2)]
         public bool AllowMultiples
         {
             get => this._AllowMultiples;
             set => this._AllowMultiples = value;
         }
 
-        [EbxFieldMeta(49325, 49, (Type)null, false, 0), FieldIndex(6)]
+        [EbxFieldMeta(49325, 49, null, false, 0), FieldIndex(6)]
         public bool ReRunCategorySelectedAction
         {
             get => this._ReRunCategorySelectedAction;
             set => this._ReRunCategorySelectedAction = value;
         }
 
-        [EbxFieldMeta(49325, 50, (Type)null, false, 0), FieldIndex(7)]
+        [EbxFieldMeta(49325, 50, null, false, 0), FieldIndex(7)]
         public bool IconFilterOption
         {
             get => this._IconFilterOption;
             set => this._IconFilterOption = value;
         }
 
-        [EbxFieldMeta(49325, 51, (Type)null, false, 0), FieldIndex(8)]
+        [EbxFieldMeta(49325, 51, null, false, 0), FieldIndex(8)]
         public bool Timeout
         {
             get => this._Timeout;
             set => this._Timeout = value;
         }
 
-        [EbxFieldMeta(49325, 52, (Type)null, false, 0), FieldIndex(9)]
+        [EbxFieldMeta(49325, 52, null, false, 0), FieldIndex(9)]
         public bool InterruptDefault
         {
             get => this._InterruptDefault;
             set => this._InterruptDefault = value;
         }
 
-        [EbxFieldMeta(49325, 53, (Type)null, false, 0), FieldIndex(10)]
+        [EbxFieldMeta(49325, 53, null, false, 0), FieldIndex(10)]
         public bool TrackingSeenBefore
         {
             get => this._TrackingSeenBefore;

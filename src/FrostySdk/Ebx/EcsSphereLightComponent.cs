@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
     /// assumes this starting point.
     /// </summary>
     protected float _SphereRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1785685538)]
     [FrostySdk.Attributes.FieldIndexAttribute(0)]
     public float SphereRadius
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected bool _OnlyHempishere;
     [FrostySdk.Attributes.HashAttribute(1508104414)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 36, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 36, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(1)]
     public bool OnlyHempishere
     {
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
     /// float four-byte aligned.
     /// </summary>
     protected bool _UseIESProfileAsMask;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 48, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 48, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1984755846)]
     [FrostySdk.Attributes.FieldIndexAttribute(3)]
     public bool UseIESProfileAsMask
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
     
     [FrostySdk.Attributes.HashAttribute(-1466130484)]
     [FrostySdk.Attributes.FieldIndexAttribute(4)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52, null, false, 0)]
     public float IESMultiplier
     {
       get
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected Sdk.Ebx.Vec3 _Color = new Sdk.Ebx.Vec3();
     [FrostySdk.Attributes.FieldIndexAttribute(5)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(569827558)]
     public Sdk.Ebx.Vec3 Color
     {
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
     protected float _Intensity;
     [FrostySdk.Attributes.HashAttribute(2106392472)]
     [FrostySdk.Attributes.FieldIndexAttribute(6)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80, null, false, 0)]
     public float Intensity
     {
       get
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _AttenuationRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(7)]
     [FrostySdk.Attributes.HashAttribute(224414036)]
     public float AttenuationRadius
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected bool _EmissiveShapeEnable;
     [FrostySdk.Attributes.FieldIndexAttribute(8)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 88, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 88, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(397910149)]
     public bool EmissiveShapeEnable
     {
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _AttenuationOffset;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 92, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 92, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1061367705)]
     [FrostySdk.Attributes.FieldIndexAttribute(9)]
     public float AttenuationOffset
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
     /// Enum fields such as this one take four bytes in the record, here 96 to 100.
     /// </summary>
     protected FrostySdk.Ebx.LightUnitType _LightUnit;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 96, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 96, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1434060103)]
     [FrostySdk.Attributes.FieldIndexAttribute(10)]
     public FrostySdk.Ebx.LightUnitType LightUnit
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
     /// 112 is padding for the next sixteen-byte-aligned Vec3.
     /// </summary>
     protected bool _AffectDiffuse;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 100, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 100, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(2110623528)]
     [FrostySdk.Attributes.FieldIndexAttribute(11)]
     public bool AffectDiffuse
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
     
     protected bool _AffectSpecular;
     [FrostySdk.Attributes.FieldIndexAttribute(12)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 101, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 101, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(41899055)]
     public bool AffectSpecular
     {
@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx
     /// Initialized for the same reason as Color; spans 112 to 128.
     /// </summary>
     protected Sdk.Ebx.Vec3 _ParticleColorScale = new Sdk.Ebx.Vec3();
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 112, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 112, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(13)]
     [FrostySdk.Attributes.HashAttribute(-1981249326)]
     public Sdk.Ebx.Vec3 ParticleColorScale
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
     protected FrostySdk.Ebx.QualityScalableEnabled _CastShadows;
     
     [FrostySdk.Attributes.HashAttribute(674166838)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 128, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 128, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(14)]
     public FrostySdk.Ebx.QualityScalableEnabled CastShadows
     {
@@ -297,7 +297,7 @@ namespace FrostySdk.Ebx
     }
     
     protected FrostySdk.Ebx.QualityScalableEnabled _CastVolumetric;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 132, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 132, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(15)]
     [FrostySdk.Attributes.HashAttribute(1922225877)]
     public FrostySdk.Ebx.QualityScalableEnabled CastVolumetric
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _VolumetricScatteringIntensity;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 136, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 136, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1771919599)]
     [FrostySdk.Attributes.FieldIndexAttribute(16)]
     public float VolumetricScatteringIntensity
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx
     protected FrostySdk.Ebx.QualityScalableEnabled _CastVolumetricShadows;
     [FrostySdk.Attributes.HashAttribute(1549733705)]
     [FrostySdk.Attributes.FieldIndexAttribute(17)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 140, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 140, null, false, 0)]
     public FrostySdk.Ebx.QualityScalableEnabled CastVolumetricShadows
     {
       get
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
     
     protected FrostySdk.Ebx.QualityScalableEnabled _CastContactShadows;
     [FrostySdk.Attributes.FieldIndexAttribute(18)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 144, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 144, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1123035335)]
     public FrostySdk.Ebx.QualityScalableEnabled CastContactShadows
     {
@@ -365,7 +365,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ContactShadowLength;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 148, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 148, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(2097681938)]
     [FrostySdk.Attributes.FieldIndexAttribute(19)]
     public float ContactShadowLength
@@ -385,7 +385,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected FrostySdk.Ebx.QualityLevel _ShadowResolution;
     [FrostySdk.Attributes.FieldIndexAttribute(20)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 152, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 152, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1043751131)]
     public FrostySdk.Ebx.QualityLevel ShadowResolution
     {
@@ -403,7 +403,7 @@ namespace FrostySdk.Ebx
     /// Near and far radii are stored independently, so nothing here stops near from exceeding far.
     /// </summary>
     protected float _ShadowNearRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 156, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 156, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(21)]
     [FrostySdk.Attributes.HashAttribute(-967183544)]
     public float ShadowNearRadius
@@ -419,7 +419,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ShadowFarRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 160, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 160, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(22)]
     [FrostySdk.Attributes.HashAttribute(831984154)]
     public float ShadowFarRadius
@@ -436,7 +436,7 @@ namespace FrostySdk.Ebx
     
     protected float _ShadowDimmer;
     [FrostySdk.Attributes.FieldIndexAttribute(23)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 164, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 164, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(485220384)]
     public float ShadowDimmer
     {
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
     /// 172.
     /// </summary>
     protected bool _CastShadowsEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 168, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 168, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-715415671)]
     [FrostySdk.Attributes.FieldIndexAttribute(24)]
     public bool CastShadowsEnable
@@ -471,7 +471,7 @@ namespace FrostySdk.Ebx
     }
     
     protected bool _CastVolumetricShadowsEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 169, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 169, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1910442981)]
     [FrostySdk.Attributes.FieldIndexAttribute(25)]
     public bool CastVolumetricShadowsEnable
@@ -486,7 +486,7 @@ namespace FrostySdk.Ebx
       }
     }
     protected bool _CastContactShadowsEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 170, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 170, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(26)]
     [FrostySdk.Attributes.HashAttribute(-421357755)]
     public bool CastContactShadowsEnable
@@ -503,7 +503,7 @@ namespace FrostySdk.Ebx
     protected bool _AffectRadiosity;
     [FrostySdk.Attributes.FieldIndexAttribute(27)]
     [FrostySdk.Attributes.HashAttribute(-1874177483)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 171, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 171, null, false, 0)]
     public bool AffectRadiosity
     {
       get
@@ -518,7 +518,7 @@ namespace FrostySdk.Ebx
     
     protected bool _AffectDynamicEnlighten;
     [FrostySdk.Attributes.HashAttribute(-590541514)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 172, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 172, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(28)]
     public bool AffectDynamicEnlighten
     {
@@ -536,7 +536,7 @@ namespace FrostySdk.Ebx
     /// never null.
     /// </summary>
     protected Sdk.Ebx.Vec3 _RadiosityColorScale = new Sdk.Ebx.Vec3();
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 176, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 176, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(29)]
     [FrostySdk.Attributes.HashAttribute(1550527633)]
     public Sdk.Ebx.Vec3 RadiosityColorScale
@@ -555,7 +555,7 @@ namespace FrostySdk.Ebx
     /// Stored separately from ShadowDimmer at 164; the two are different fields.
     /// </summary>
     protected float _Dimmer;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 192, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 192, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(30)]
     [FrostySdk.Attributes.HashAttribute(-1526175126)]
     public float Dimmer
@@ -577,7 +577,7 @@ namespace FrostySdk.Ebx
     protected float _CullScreenArea;
     [FrostySdk.Attributes.HashAttribute(712078869)]
     [FrostySdk.Attributes.FieldIndexAttribute(31)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 196, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 196, null, false, 0)]
     public float CullScreenArea
     {
       get
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
     protected float _FadeScreenArea;
     [FrostySdk.Attributes.HashAttribute(-1718766099)]
     [FrostySdk.Attributes.FieldIndexAttribute(32)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 200, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 200, null, false, 0)]
     public float FadeScreenArea
     {
       get
@@ -607,7 +607,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _CullDistance;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 204, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 204, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(33)]
     [FrostySdk.Attributes.HashAttribute(1532148356)]
     public float CullDistance
@@ -625,7 +625,7 @@ namespace FrostySdk.Ebx
     protected float _FadeDistance;
     [FrostySdk.Attributes.HashAttribute(2075755144)]
     [FrostySdk.Attributes.FieldIndexAttribute(34)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 208, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 208, null, false, 0)]
     public float FadeDistance
     {
       get
@@ -643,7 +643,7 @@ namespace FrostySdk.Ebx
     /// independently of it.
     /// </summary>
     protected float _ShadowCullScreenArea;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 212, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 212, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(35)]
     [FrostySdk.Attributes.HashAttribute(-791053897)]
     public float ShadowCullScreenArea
@@ -659,7 +659,7 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ShadowFadeScreenArea;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 216, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 216, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(191210067)]
     [FrostySdk.Attributes.FieldIndexAttribute(36)]
     public float ShadowFadeScreenArea
@@ -677,7 +677,7 @@ namespace FrostySdk.Ebx
     protected float _ShadowCullDistance;
     [FrostySdk.Attributes.HashAttribute(-1038315477)]
     [FrostySdk.Attributes.FieldIndexAttribute(37)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 220, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 220, null, false, 0)]
     public float ShadowCullDistance
     {
       get
@@ -692,7 +692,7 @@ namespace FrostySdk.Ebx
     
     protected float _ShadowFadeDistance;
     [FrostySdk.Attributes.HashAttribute(958139764)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 224, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 224, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(38)]
     public float ShadowFadeDistance
     {
@@ -710,7 +710,7 @@ namespace FrostySdk.Ebx
     /// Two bools at 228 and 229, then padding to 232 for the uint.
     /// </summary>
     protected bool _DirectLightmapEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 228, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 228, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1061374249)]
     [FrostySdk.Attributes.FieldIndexAttribute(39)]
     public bool DirectLightmapEnable
@@ -727,7 +727,7 @@ namespace FrostySdk.Ebx
     
     protected bool _ShadowCacheEnable;
     [FrostySdk.Attributes.HashAttribute(-756242312)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 229, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 229, null, false, 0)]
     [FrostySdk.Attributes.FieldIndexAttribute(40)]
     public bool ShadowCacheEnable
     {
@@ -746,7 +746,7 @@ namespace FrostySdk.Ebx
     /// bounds how large it grows.
     /// </summary>
     protected uint _ShadowCacheUpdateCounter;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 232, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 232, null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(961514744)]
     [FrostySdk.Attributes.FieldIndexAttribute(41)]
     public uint ShadowCacheUpdateCounter

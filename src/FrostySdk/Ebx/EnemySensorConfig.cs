@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// The misspelled name is kept as it stands, since the field is matched by this name.
 		/// </summary>
 		[FieldIndex( 0)]
-		[EbxFieldMeta(24886, 0, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 0, null, false, 0)]
 		public float WeigtedValue
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24886, 4, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 4, null, false, 0)]
 		[FieldIndex( 1)]
 		public float DistancePenalty
 		{

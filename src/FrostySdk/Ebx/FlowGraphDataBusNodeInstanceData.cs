@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx {
     /// Reading this before a value is set returns false, because the getter
     /// falls back to the default of a null bool?.
     /// </summary>
-    [FieldIndexAttribute(3), HashAttribute(1921201154), EbxFieldMetaAttribute(12424, 16u, (System.Type)null, false, 0)] public bool bIsInputDataBus {
+    [FieldIndexAttribute(3), HashAttribute(1921201154), EbxFieldMetaAttribute(12424, 16u, null, false, 0)] public bool bIsInputDataBus {
       get {
         return _bIsInputDataBus.GetValueOrDefault();
       }
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx {
     /// Its field index is 0 although it is declared last, so property order in the file is not
     /// field order.
     /// </summary>
-    [FieldIndexAttribute(0), HashAttribute(845187505), EbxFieldMetaAttribute(12883, 24u, (System.Type)null, false, 0)] public long DataBusDescriptorIndex {
+    [FieldIndexAttribute(0), HashAttribute(845187505), EbxFieldMetaAttribute(12883, 24u, null, false, 0)] public long DataBusDescriptorIndex {
       get {
         return _DataBusDescriptorIndex.GetValueOrDefault();
       }

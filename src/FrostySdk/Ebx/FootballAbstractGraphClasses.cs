@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The getter returns false while _IsLevelVariation is still null.
     /// </summary>
-    [FieldIndexAttribute(1), HashAttribute(1381982281), EbxFieldMetaAttribute(1537, 20u, (System.Type)null, false, 0)] public bool IsLevelVariation {
+    [FieldIndexAttribute(1), HashAttribute(1381982281), EbxFieldMetaAttribute(1537, 20u, null, false, 0)] public bool IsLevelVariation {
       get {
         return _IsLevelVariation.GetValueOrDefault();
       }

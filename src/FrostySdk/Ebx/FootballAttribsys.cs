@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
   /// </summary>
   [EbxClassMetaAttribute((ushort)0, 0, 320, "FootballAttribsysShared"), TypeInfoGuidAttribute("00199701-0a76-31d6-fce3-00f464ab6695"), GuidAttribute("9e1808b0-d631-760a-d6fc-e300f464ab66")]
   public class totalcontroldives : AttribsysDataAsset {
-    [FieldIndexAttribute(1), HashAttribute(-1681793307), EbxFieldMetaAttribute(4, 32u, (System.Type)null, false, 0)] public float max_diving_distance {
+    [FieldIndexAttribute(1), HashAttribute(-1681793307), EbxFieldMetaAttribute(4, 32u, null, false, 0)] public float max_diving_distance {
       get {
         return _max_diving_distance.GetValueOrDefault();
       }
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The two int fields sit 4 apart in the meta attribute (32 and 36), one step per int.
     /// </summary>
-    [FieldIndexAttribute(1), HashAttribute(821079168), EbxFieldMetaAttribute(24819, 32u, (System.Type)null, false, 0)] public int max_leading_passes {
+    [FieldIndexAttribute(1), HashAttribute(821079168), EbxFieldMetaAttribute(24819, 32u, null, false, 0)] public int max_leading_passes {
       get {
         return _max_leading_passes;
       }
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx {
         _max_leading_passes = value;
       }
     }
-    [FieldIndexAttribute(2), HashAttribute(-396780046), EbxFieldMetaAttribute(24819, 36u, (System.Type)null, false, 0)] public int min_passes {
+    [FieldIndexAttribute(2), HashAttribute(-396780046), EbxFieldMetaAttribute(24819, 36u, null, false, 0)] public int min_passes {
       get {
         return _min_passes;
       }

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// type.
         /// </summary>
         protected uint _BallCObjHandle;
-        [EbxFieldMetaAttribute(24835, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         [HashAttribute(346481073)]
         public uint BallCObjHandle

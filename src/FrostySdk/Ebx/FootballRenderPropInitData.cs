@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	{
 		[FieldIndex(4)]
 		[Hash(-710845135)]
-		[EbxFieldMeta(34, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(34, 32u, null, false, 0)]
 		public Vec4 SecondaryTeamColor
 		{
 			get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(-1072395448)]
-		[EbxFieldMeta(34, 48u, (Type)null, false, 0)]
+		[EbxFieldMeta(34, 48u, null, false, 0)]
 		public Vec4 PrimaryTeamColor
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1832431649)]
-		[EbxFieldMeta(8307, 64u, (Type)null, false, 0)]
+		[EbxFieldMeta(8307, 64u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString PropMesh
 		{
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24819, 72u, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 72u, null, false, 0)]
 		[Hash(1288097063)]
 		[FieldIndex(2)]
 		public int PropType

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	public class FootballRenderSettingsAsset : SportsRenderSettingsAsset
 	{
 		[Hash(1835351147)]
-		[EbxFieldMeta(24883, 128u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 128u, null, false, 0)]
 		[FieldIndex(25)]
 		public float VolumetricParticipatingMediaCameraDepth
 		{
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1182808346)]
-		[EbxFieldMeta(24709, 132u, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 132u, null, false, 0)]
 		[FieldIndex(23)]
 		public PostProcessAAMode PostProcessAAMode
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// Three bools are packed at 136 to 138, after the enum at 132.
 		/// </summary>
 		[FieldIndex(28)]
-		[EbxFieldMeta(24739, 136u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 136u, null, false, 0)]
 		[Hash(901877068)]
 		public bool AlwaysLetterboxFullscreenMovies
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 137u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 137u, null, false, 0)]
 		[Hash(-1610557410)]
 		[FieldIndex(22)]
 		public bool UseSrgbColorCorrection
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(24)]
 		[Hash(-1143808354)]
-		[EbxFieldMeta(24739, 138u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 138u, null, false, 0)]
 		public bool SkyCelestialEnable
 		{
 			get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-433624231)]
 		[FieldIndex(27)]
-		[EbxFieldMeta(8307, 120u, (Type)null, false, 0)]
+		[EbxFieldMeta(8307, 120u, null, false, 0)]
 		public CString ViewModeConfigName
 		{
 			get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(379321959)]
 		[FieldIndex(26)]
-		[EbxFieldMeta(34, 88u, (Type)null, false, 0)]
+		[EbxFieldMeta(34, 88u, null, false, 0)]
 		public SportsTSSettings TransformSpaceSettings
 		{
 			get

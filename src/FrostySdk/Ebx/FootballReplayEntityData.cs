@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	{
 		[Hash(295376398)]
 		[FieldIndex(3)]
-		[EbxFieldMeta(8307, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(8307, 32u, null, false, 0)]
 		public CString ReplayStateString
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		/// ReplayTime, at offset 40 with index 5, and ReplaySimulationTime, at 44 with index 4, are
 		/// stored in the opposite order to their FieldIndex values.
 		/// </summary>
-		[EbxFieldMeta(24883, 40u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 40u, null, false, 0)]
 		[FieldIndex(5)]
 		[Hash(-2120968395)]
 		public float ReplayTime
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 44u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 44u, null, false, 0)]
 		[FieldIndex(4)]
 		[Hash(1373266746)]
 		public float ReplaySimulationTime
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(-565938972)]
-		[EbxFieldMeta(24709, 48u, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 48u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 52u, null, false, 0)]
 		[Hash(67302916)]
 		[FieldIndex(2)]
 		public int ReplayState

@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 		/// bools 24739 and the ShaderDrawOrder values 24709. Keep that value consistent with the
 		/// property's C# type when editing.
 		/// </summary>
-		[EbxFieldMeta(24835, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 48, null, false, 0)]
 		[Hash(-826211368)]
 		[FieldIndex(19)]
 		public uint ProcessedNormalRSMapTexelsPerPatch
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 52, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 52, null, false, 0)]
 		[Hash(-2075984927)]
 		[FieldIndex(18)]
 		public uint NormalRSMapTexelsPerPatch
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta(24835, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 56, null, false, 0)]
 		[Hash(-660438608)]
 		public uint AxisPatchCount
 		{
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-563019829)]
-		[EbxFieldMeta(24883, 60, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 60, null, false, 0)]
 		[FieldIndex(7)]
 		public float LowDensityGeomThreshold
 		{
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(34)]
-		[EbxFieldMeta(24835, 64, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 64, null, false, 0)]
 		[Hash(-103394381)]
 		public uint DensityMapTileCacheSize
 		{
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(112454039)]
-		[EbxFieldMeta(24835, 68, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 68, null, false, 0)]
 		[FieldIndex(13)]
 		public uint GeneratedLengthMultMapTexelsPerPatch
 		{
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-733824848)]
-		[EbxFieldMeta(24883, 72, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 72, null, false, 0)]
 		[FieldIndex(29)]
 		public float CollisionColliderCutoff
 		{
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1762373312)]
-		[EbxFieldMeta(24883, 76, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 76, null, false, 0)]
 		[FieldIndex(27)]
 		public float InfSlicesMinIterHeightFactor
 		{
@@ -263,7 +263,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-140066471)]
-		[EbxFieldMeta(24835, 80, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 80, null, false, 0)]
 		[FieldIndex(12)]
 		public uint ProcessedHeightMapTexelsPerPatch
 		{
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx
 		/// Enum-typed field stored at offset 84 within the same 4-byte stride as its neighbours.
 		/// </summary>
 		[Hash(1853895971)]
-		[EbxFieldMeta(24709, 84, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 84, null, false, 0)]
 		[FieldIndex(37)]
 		public ShaderDrawOrder SlicesXZRMShaderDrawOrder
 		{
@@ -296,7 +296,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(733599526)]
-		[EbxFieldMeta(24883, 88, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 88, null, false, 0)]
 		[FieldIndex(26)]
 		public float InfSlicesMaxIterDistance
 		{
@@ -311,7 +311,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-738686151)]
-		[EbxFieldMeta(24883, 92, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 92, null, false, 0)]
 		[FieldIndex(10)]
 		public float CameraFadeEndHeight
 		{
@@ -326,7 +326,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-458552318)]
-		[EbxFieldMeta(24883, 96, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 96, null, false, 0)]
 		[FieldIndex(5)]
 		public float GeometryToSlicesTransitionWidth
 		{
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1103145016)]
-		[EbxFieldMeta(24835, 100, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 100, null, false, 0)]
 		[FieldIndex(21)]
 		public uint IndirectLightMapTexelsPerPatch
 		{
@@ -356,7 +356,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1045372830)]
-		[EbxFieldMeta(24835, 104, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 104, null, false, 0)]
 		[FieldIndex(25)]
 		public uint InfSlicesMaxIterCount
 		{
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(31)]
-		[EbxFieldMeta(24835, 108, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 108, null, false, 0)]
 		[Hash(-1736358088)]
 		public uint TerrainTextureHeight
 		{
@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(15)]
 		[Hash(-864940167)]
-		[EbxFieldMeta(24835, 112, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 112, null, false, 0)]
 		public uint ProcessedDensityMapTexelsPerPatch
 		{
 			get
@@ -401,7 +401,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-1001001457)]
-		[EbxFieldMeta(24835, 116, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 116, null, false, 0)]
 		[FieldIndex(22)]
 		public uint ProcessedIndirectLightMapTexelsPerPatch
 		{
@@ -416,7 +416,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(394874735)]
-		[EbxFieldMeta(24835, 120, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 120, null, false, 0)]
 		[FieldIndex(28)]
 		public uint CollisionMaxSquareIndex
 		{
@@ -430,7 +430,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 124, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 124, null, false, 0)]
 		[Hash(1956409672)]
 		[FieldIndex(2)]
 		public float PatchWidth
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-834978862)]
-		[EbxFieldMeta(24835, 128, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 128, null, false, 0)]
 		[FieldIndex(16)]
 		public uint ColorMapTexelsPerPatch
 		{
@@ -460,7 +460,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 132, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 132, null, false, 0)]
 		[FieldIndex(11)]
 		[Hash(1222808678)]
 		public uint HeightMapTexelsPerPatch
@@ -475,7 +475,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 136, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 136, null, false, 0)]
 		[FieldIndex(17)]
 		[Hash(499056862)]
 		public uint ProcessedColorMapTexelsPerPatch
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(32)]
-		[EbxFieldMeta(24835, 140, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 140, null, false, 0)]
 		[Hash(1465951919)]
 		public uint TerrainTextureMipmapCount
 		{
@@ -505,7 +505,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 144, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 144, null, false, 0)]
 		[Hash(-46260059)]
 		[FieldIndex(24)]
 		public uint InfSlicesMinIterCount
@@ -520,7 +520,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 148, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 148, null, false, 0)]
 		[FieldIndex(20)]
 		[Hash(-1948175305)]
 		public uint TerrainColorMapTexelsPerPatch
@@ -536,7 +536,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta(24883, 152, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 152, null, false, 0)]
 		[Hash(375302734)]
 		public float SlicesFadeoutTransitionWidth
 		{
@@ -551,7 +551,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(936621521)]
-		[EbxFieldMeta(24709, 156, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 156, null, false, 0)]
 		[FieldIndex(36)]
 		public ShaderDrawOrder GeometryShaderDrawOrder
 		{
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(33)]
-		[EbxFieldMeta(24835, 160, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 160, null, false, 0)]
 		[Hash(-1973397951)]
 		public uint TerrainColorMapTileCacheSize
 		{
@@ -580,7 +580,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 164, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 164, null, false, 0)]
 		[Hash(182855480)]
 		[FieldIndex(30)]
 		public uint TerrainTextureWidth
@@ -595,7 +595,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 168, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 168, null, false, 0)]
 		[FieldIndex(9)]
 		[Hash(338448273)]
 		public float CameraFadeStartHeight
@@ -610,7 +610,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 172, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 172, null, false, 0)]
 		[Hash(-154411173)]
 		[FieldIndex(14)]
 		public uint DensityMapTexelsPerPatch
@@ -625,7 +625,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 176, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 176, null, false, 0)]
 		[Hash(640128878)]
 		[FieldIndex(23)]
 		public uint CollisionMapTexelsPerPatch
@@ -645,7 +645,7 @@ namespace FrostySdk.Ebx
 		/// the 4-byte steps used by the other fields.
 		/// </summary>
 		[Hash(1565720992)]
-		[EbxFieldMeta(24739, 180, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 180, null, false, 0)]
 		[FieldIndex(6)]
 		public bool EnableLowDensityGeometryOptimization
 		{
@@ -663,7 +663,7 @@ namespace FrostySdk.Ebx
 		/// Last field, at offset 181, which lies inside the declared class size of 160 only if the
 		/// offsets count from a base that includes inherited data; do not change it on its own.
 		/// </summary>
-		[EbxFieldMeta(24739, 181, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 181, null, false, 0)]
 		[FieldIndex(35)]
 		[Hash(1684374242)]
 		public bool CompressionEnabled

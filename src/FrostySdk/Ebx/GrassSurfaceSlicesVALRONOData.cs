@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-511689605)]
 		[FieldIndex(6)]
-		[EbxFieldMeta(24835, 0, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 0, null, false, 0)]
 		public uint SlicesXZTextureHeight
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(0)]
 		[Hash(-1689663829)]
-		[EbxFieldMeta(24835, 4, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 4, null, false, 0)]
 		public uint MaxSquareIndex
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 8, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 8, null, false, 0)]
 		[Hash(342114684)]
 		[FieldIndex(5)]
 		public uint SlicesXZTextureWidth
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1213704391)]
-		[EbxFieldMeta(24835, 12, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 12, null, false, 0)]
 		[FieldIndex(3)]
 		public uint SlicesYTextureWidthHeight
 		{
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta(24835, 16, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 16, null, false, 0)]
 		[Hash(1151258934)]
 		public uint SlicesXZTextureMipmapCount
 		{
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24835, 20, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 20, null, false, 0)]
 		[FieldIndex(1)]
 		[Hash(-1615850948)]
 		public uint SliceCountY
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta(24835, 24, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 24, null, false, 0)]
 		[Hash(-1455337504)]
 		public uint SliceCountXZ
 		{
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(2007796992)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(24835, 28, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 28, null, false, 0)]
 		public uint SlicesYTextureMipmapCount
 		{
 			get

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// Stored as a 4-byte float at offset 56. No sign or range is enforced here.
 		/// </summary>
 		[Hash(1245460300)]
-		[EbxFieldMeta(24883, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 56, null, false, 0)]
 		[FieldIndex(5)]
 		public float Gravity
 		{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[Hash(408146862)]
-		[EbxFieldMeta(24883, 60, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 60, null, false, 0)]
 		public float PerParticleRandomness
 		{
 			get

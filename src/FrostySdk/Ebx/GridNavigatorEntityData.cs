@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		/// stored exactly as given.
 		/// </summary>
 		[Hash(448702829)]
-		[EbxFieldMeta(24819, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 32, null, false, 0)]
 		[FieldIndex(3)]
 		public int IndexToFocusOn
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[Hash(1015751442)]
-		[EbxFieldMeta(24819, 36, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 36, null, false, 0)]
 		public int NumColumns
 		{
 			get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta(24819, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 40, null, false, 0)]
 		[Hash(187566718)]
 		public int NumItems
 		{

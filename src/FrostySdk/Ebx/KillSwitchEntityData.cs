@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected int _OutputPropertyHash;
 		[FieldIndex(1)]
-		[EbxFieldMeta(24714, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(3)]
-		[EbxFieldMeta(24822, 20u, (Type)null, false, 0)]
+		[EbxFieldMeta(24822, 20u, null, false, 0)]
 		public int OutputPropertyHash
 		{
 			get

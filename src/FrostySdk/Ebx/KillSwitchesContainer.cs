@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected List<PointerRef> _KillSwitches = new List<PointerRef>();
 		[FieldIndex(0)]
-		[EbxFieldMeta(8310, 8u, (Type)null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString GroupName
 		{
 			get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected CString _ParentName = default(CString);
 		[FieldIndex(0)]
-		[EbxFieldMeta(8310, 8u, (Type)null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString KillSwitchName
 		{
 			get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(1)]
-		[EbxFieldMeta(24742, 16u, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 16u, null, false, 0)]
 		public bool KillSwitchEnabled
 		{
 			get
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(2)]
-		[EbxFieldMeta(8310, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(8310, 12u, null, false, 0)]
 		public CString ParentName
 		{
 			get

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _Context;
 		protected bool _TriggerOnPropertyChange;
 		[FieldIndex(1)]
-		[EbxFieldMeta(24714, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// file does not match the FieldIndex order.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta(50, 16u, (Type)null, false, 0)]
+		[EbxFieldMeta(50, 16u, null, false, 0)]
 		public PointerRef Context
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(2)]
-		[EbxFieldMeta(24742, 20u, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 20u, null, false, 0)]
 		public bool TriggerOnPropertyChange
 		{
 			get

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected AreaBounds _Bounds = new AreaBounds();
 		[FieldIndex(6)]
-		[EbxFieldMeta(32809, 28u, (Type)null, false, 0)]
+		[EbxFieldMeta(32809, 28u, null, false, 0)]
 		public AreaBounds Bounds
 		{
 			get

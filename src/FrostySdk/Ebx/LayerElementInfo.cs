@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		protected float _Weight;
 		protected BlendMode _ElementBlendMode;
 		[FieldIndex(0)]
-		[EbxFieldMeta(24886, 0u, (Type)null, false, 0)]
+		[EbxFieldMeta(24886, 0u, null, false, 0)]
 		public float Weight
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(1)]
-		[EbxFieldMeta(24714, 4u, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 4u, null, false, 0)]
 		public BlendMode ElementBlendMode
 		{
 			get

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 	{
 		protected Realm _Realm;
 		[FieldIndex(1)]
-		[EbxFieldMeta(24714, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		public Realm Realm
 		{
 			get

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		protected List<CString> _NucleusEntitlements = new List<CString>();
 		protected List<CString> _FirstPartyEntitlements = new List<CString>();
 		[FieldIndex(0)]
-		[EbxFieldMeta(8310, 0u, (Type)null, false, 0)]
+		[EbxFieldMeta(8310, 0u, null, false, 0)]
 		public CString Name
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(1)]
-		[EbxFieldMeta(24714, 4u, (Type)null, false, 0)]
+		[EbxFieldMeta(24714, 4u, null, false, 0)]
 		public GamePlatform Platform
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(2)]
-		[EbxFieldMeta(72, 8u, (Type)null, true, 8310)]
+		[EbxFieldMeta(72, 8u, null, true, 8310)]
 		public List<CString> Licenses
 		{
 			get
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(3)]
-		[EbxFieldMeta(72, 12u, (Type)null, true, 8310)]
+		[EbxFieldMeta(72, 12u, null, true, 8310)]
 		public List<CString> NucleusEntitlements
 		{
 			get
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(4)]
-		[EbxFieldMeta(72, 16u, (Type)null, true, 8310)]
+		[EbxFieldMeta(72, 16u, null, true, 8310)]
 		public List<CString> FirstPartyEntitlements
 		{
 			get

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
         /// An int array occupies only a 4-byte slot at 52. That is why Properties can follow
         /// directly at 56.
         /// </summary>
-        [EbxFieldMetaAttribute(72, 52u, (Type)null, true, 24822)]
+        [EbxFieldMetaAttribute(72, 52u, null, true, 24822)]
         [FieldIndexAttribute(13)]
         public List<int> EventIds
         {

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		protected int _ListenerId;
 		protected bool _UseDefaultListener;
 		[FieldIndex(0)]
-		[EbxFieldMeta(32809, 8u, (Type)null, false, 0)]
+		[EbxFieldMeta(32809, 8u, null, false, 0)]
 		public AudioGraphNodePort AreaType
 		{
 			get
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(1)]
-		[EbxFieldMeta(32809, 16u, (Type)null, false, 0)]
+		[EbxFieldMeta(32809, 16u, null, false, 0)]
 		public AudioGraphNodePort IsInterior
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(2)]
-		[EbxFieldMeta(32809, 24u, (Type)null, false, 0)]
+		[EbxFieldMeta(32809, 24u, null, false, 0)]
 		public AudioGraphNodePort MaxInteriorProximity
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(4)]
-		[EbxFieldMeta(24822, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(24822, 32u, null, false, 0)]
 		public int ListenerId
 		{
 			get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(3)]
-		[EbxFieldMeta(24742, 36u, (Type)null, false, 0)]
+		[EbxFieldMeta(24742, 36u, null, false, 0)]
 		public bool UseDefaultListener
 		{
 			get

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 		protected bool _AutoUpdate;
 		protected bool _ForceTransformation;
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16u, null, false, 0)]
 		public LinearTransform LocalTransform
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		/// AutoUpdate and ForceTransformation sit in adjacent bytes at offsets 80 and 81, directly
 		/// after the 64-byte transform that begins at 16.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 80u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 80u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public bool AutoUpdate
 		{
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				_AutoUpdate = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 81u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 81u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		public bool ForceTransformation
 		{

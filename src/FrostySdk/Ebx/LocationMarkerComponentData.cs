@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// here, so OffsetTranslation is shown eleventh yet stored first at offset 96.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 96u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 96u, null, false, 0)]
 		public Vec3 OffsetTranslation
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// a full 16-byte slot.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(20)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 112u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 112u, null, false, 0)]
 		public Vec3 AreaColor
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 128u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 128u, null, false, 0)]
 		public int IconID
 		{
 			get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 132u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 132u, null, false, 0)]
 		public int State
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 136u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 136u, null, false, 0)]
 		public CString TargetName
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 140u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 140u, null, false, 0)]
 		public LocalizedStringReference LocationMarkerDescription
 		{
 			get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(12)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 144u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 144u, null, false, 0)]
 		public int OverrideTitleStringID
 		{
 			get
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 				_OverrideTitleStringID = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 148u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 148u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(13)]
 		public CString OverrideTitleString
 		{
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(14)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 152u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 152u, null, false, 0)]
 		public int OverrideDescriptionStringID
 		{
 			get
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(15)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 156u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 156u, null, false, 0)]
 		public CString OverrideDescriptionString
 		{
 			get
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
 		/// AreaRadius at 160 closes the run of four-byte values that starts at 128, and the five
 		/// flags that follow take single bytes from 164 to 168.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 160u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 160u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(21)]
 		public float AreaRadius
 		{
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 164u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 164u, null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 165u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 165u, null, false, 0)]
 		public bool CanFastTravel
 		{
 			get
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 166u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 166u, null, false, 0)]
 		public bool IsArea
 		{
 			get
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(18)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 167u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 167u, null, false, 0)]
 		public bool IsHotCold
 		{
 			get
@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx
 				_IsHotCold = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 168u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 168u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(19)]
 		public bool RandomizeOffset
 		{

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 				_FilterData = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public int IconID
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 				_IconID = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public bool FilterState
 		{

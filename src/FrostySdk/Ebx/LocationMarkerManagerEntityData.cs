@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 20u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 20u, null, false, 0)]
 		public LocalizedStringReference ProgressiveTaskFormatting
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24u, null, false, 0)]
 		public float RegionMessageDelay
 		{
 			get
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 		/// the size of one localized string reference.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28u, null, false, 0)]
 		public LocalizedStringReference NewRegionTitle
 		{
 			get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, null, false, 0)]
 		public LocalizedStringReference NewRegionMessage
 		{
 			get
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 36u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 36u, null, false, 0)]
 		public LocalizedStringReference ExistingRegionTitle
 		{
 			get
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 40u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 40u, null, false, 0)]
 		public LocalizedStringReference ExistingRegionMessage
 		{
 			get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 				_ExistingRegionMessage = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 44u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 44u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public bool IgnoreDistanceChecks
 		{

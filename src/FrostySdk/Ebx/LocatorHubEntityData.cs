@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, null, false, 0)]
 		public float FadeWidth
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20u, null, false, 0)]
 		public float ProximityMultiplier
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		/// Enum stored as four bytes at offset 24, so new values have to fit the stored enum range.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 24u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 24u, null, false, 0)]
 		public FadeCurveType FadeCurve
 		{
 			get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 				_FadeCurve = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 28u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 28u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public bool FacePlayerEnabled
 		{

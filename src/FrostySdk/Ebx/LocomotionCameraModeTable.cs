@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		/// The transient Id has offset 8 and index -2 only for display and is never written, so it
 		/// shares offset 8 with DefaultMode without clashing.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(-2)]
 		[FrostySdk.Attributes.IsTransientAttribute]
 		[FrostySdk.Attributes.DisplayNameAttribute("Id")]

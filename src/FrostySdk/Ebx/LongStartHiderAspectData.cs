@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	public class LongStartHiderAspectData : ConversationAspectData
 	{
 		protected uint _FramesToHideOnStart;
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 12u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public uint FramesToHideOnStart
 		{

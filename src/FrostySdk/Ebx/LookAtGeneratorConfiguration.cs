@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected float _MinDelayBeforeLookingAtSpeaker;
 		protected float _MaxDelayBeforeLookingAtSpeaker;
 		[FrostySdk.Attributes.FieldIndexAttribute(-2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FrostySdk.Attributes.CategoryAttribute("Annotations")]
 		[FrostySdk.Attributes.IsTransientAttribute]
 		[FrostySdk.Attributes.DisplayNameAttribute("Id")]
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 				__id = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public LookAtGeneratorTarget Target
 		{
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 				_Target = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public int Attitude
 		{
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Min and max are separate floats, and nothing here makes sure min stays at or below max.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public float MinDelayBeforeLookingAtSpeaker
 		{
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 				_MinDelayBeforeLookingAtSpeaker = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public float MaxDelayBeforeLookingAtSpeaker
 		{

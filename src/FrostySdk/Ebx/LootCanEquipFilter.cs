@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	public class LootCanEquipFilter : DataFilterType
 	{
 		protected bool _CanEquip;
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8u, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public bool CanEquip
 		{

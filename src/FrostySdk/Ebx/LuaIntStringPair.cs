@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 
         [ EbxFieldMetaAttribute(8310, 0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
 
-        [ EbxFieldMetaAttribute(24822, 4, (System.Type)null, false, 0), FieldIndex(1) ] public System.Int32 Value { get => _Value; set => _Value = value; }
+        [ EbxFieldMetaAttribute(24822, 4, null, false, 0), FieldIndex(1) ] public System.Int32 Value { get => _Value; set => _Value = value; }
 
         public override bool Equals(object obj)
         {

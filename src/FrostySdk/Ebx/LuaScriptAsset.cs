@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
     {
         protected CString _Script;
 
-        [EbxFieldMetaAttribute(8310, 12, (System.Type)null, false, 0), FieldIndex(1)] public CString Script { get => _Script; set => _Script = value; }
+        [EbxFieldMetaAttribute(8310, 12, null, false, 0), FieldIndex(1)] public CString Script { get => _Script; set => _Script = value; }
 
     } // LuaScriptAsset
 

@@ -22,22 +22,22 @@ namespace FrostySdk.Ebx
         protected float _Lower;
         protected bool _Normalize;
 
-        [FieldIndex(5), Hash(1202961354), EbxFieldMetaAttribute(24883, 0u, (Type)null, false, 0)]
+        [FieldIndex(5), Hash(1202961354), EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         public float Velocity { get { return _Velocity; } set { _Velocity = value; } }
 
-        [FieldIndex(4), Hash(-1360490445), EbxFieldMetaAttribute(24883, 4u, (Type)null, false, 0)]
+        [FieldIndex(4), Hash(-1360490445), EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         public float Upper { get { return _Upper; } set { _Upper = value; } }
 
-        [FieldIndex(2), Hash(1235976665), EbxFieldMetaAttribute(24883, 8u, (Type)null, false, 0)]
+        [FieldIndex(2), Hash(1235976665), EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         public float Maximum { get { return _Maximum; } set { _Maximum = value; } }
 
-        [FieldIndex(1), Hash(1984495713), EbxFieldMetaAttribute(24883, 12u, (Type)null, false, 0)]
+        [FieldIndex(1), Hash(1984495713), EbxFieldMetaAttribute(24883, 12u, null, false, 0)]
         public float Minimum { get { return _Minimum; } set { _Minimum = value; } }
 
-        [FieldIndex(3), Hash(1734031722), EbxFieldMetaAttribute(24883, 16u, (Type)null, false, 0)]
+        [FieldIndex(3), Hash(1734031722), EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
         public float Lower { get { return _Lower; } set { _Lower = value; } }
 
-        [FieldIndex(0), Hash(1737434784), EbxFieldMetaAttribute(24739, 20u, (Type)null, false, 0)]
+        [FieldIndex(0), Hash(1737434784), EbxFieldMetaAttribute(24739, 20u, null, false, 0)]
         public bool Normalize { get { return _Normalize; } set { _Normalize = value; } }
 
         /// <summary>

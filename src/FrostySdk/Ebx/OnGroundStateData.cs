@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(885786831)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32, null, false, 0)]
 		public float JumpDelay
         {
             get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.HashAttribute(621912376)]
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 36, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 36, null, false, 0)]
 		public float DownhillSpeedModifierMaxAngle
         {
             get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
 		[FrostySdk.Attributes.HashAttribute(-1929757170)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 40, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 40, null, false, 0)]
 		public float DownhillSpeedModifier
         {
             get
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		[FrostySdk.Attributes.HashAttribute(1128123542)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 44, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 44, null, false, 0)]
 		public float AllowedDistanceFromGround
         {
             get
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
 		[FrostySdk.Attributes.HashAttribute(1088287143)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 48, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 48, null, false, 0)]
 		public float HillSpeedModifierDeadZone
         {
             get
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
 		[FrostySdk.Attributes.HashAttribute(892588569)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52, null, false, 0)]
 		public float UphillSpeedModifierMaxAngle
         {
             get
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		[FrostySdk.Attributes.HashAttribute(220397005)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 56, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 56, null, false, 0)]
 		public float JumpStaminaPenalty
         {
             get
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		[FrostySdk.Attributes.HashAttribute(-1136229436)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 60, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 60, null, false, 0)]
 		public float UphillSpeedModifier
         {
             get
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		[FrostySdk.Attributes.HashAttribute(-1363841283)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 64, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 64, null, false, 0)]
 		public bool LimitDownwardVelocity
         {
             get
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		[FrostySdk.Attributes.HashAttribute(1635800014)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 65, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 65, null, false, 0)]
 		public bool GroundHugging
         {
             get

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.CategoryAttribute("Annotations")]
 		[FrostySdk.Attributes.DisplayNameAttribute("Guid")]
 		[FrostySdk.Attributes.FieldIndexAttribute(-1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1, (System.Type)null, false, 0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		public AssetClassGuid __InstanceGuid
         {
             get

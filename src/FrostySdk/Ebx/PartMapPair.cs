@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// 4. Serialization order comes from the index, not from the offset.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta(0x60f6, 4, (Type)null, false, 0)]
+        [EbxFieldMeta(0x60f6, 4, null, false, 0)]
         public int PartIndex
         {
             get { return _PartIndex; }

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     {
         protected uint _ItemTypeHash;
         
-        [EbxFieldMeta(0x6106, 0, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6106, 0, null, false, 0)]
         [FieldIndex(0)]
         public uint ItemTypeHash
         {

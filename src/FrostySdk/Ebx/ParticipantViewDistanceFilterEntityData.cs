@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         /// follow the offsets in steps of 4 bytes.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 12, null, false, 0)]
         public float MaxDistance
         {
             get { return _MaxDistance; }
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta(0x6136, 16, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 16, null, false, 0)]
         public float OverlapDistance
         {
             get { return _OverlapDistance; }
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(3)]
-        [EbxFieldMeta(0x6136, 20, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 20, null, false, 0)]
         public float MinInclusionOfAiDistanceLow
         {
             get { return _MinInclusionOfAiDistanceLow; }
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta(0x6136, 24, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 24, null, false, 0)]
         public float MinInclusionOfAiDistanceHigh
         {
             get { return _MinInclusionOfAiDistanceHigh; }
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(5)]
-        [EbxFieldMeta(0x6136, 28, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 28, null, false, 0)]
         public float MinInclusionOfAiSpeedLow
         {
             get { return _MinInclusionOfAiSpeedLow; }
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(6)]
-        [EbxFieldMeta(0x6136, 32, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 32, null, false, 0)]
         public float MinInclusionOfAiSpeedHigh
         {
             get { return _MinInclusionOfAiSpeedHigh; }
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(7)]
-        [EbxFieldMeta(0x6136, 36, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 36, null, false, 0)]
         public float ViewInhibitDistance
         {
             get { return _ViewInhibitDistance; }
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
         /// to 52 right after ViewInhibitDistance at 36.
         /// </summary>
         [FieldIndex(8)]
-        [EbxFieldMeta(0x6136, 40, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 40, null, false, 0)]
         public float MinInclusionOfPlayerDistanceLow
         {
             get { return _MinInclusionOfPlayerDistanceLow; }
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(9)]
-        [EbxFieldMeta(0x6136, 44, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 44, null, false, 0)]
         public float MinInclusionOfPlayerDistanceHigh
         {
             get { return _MinInclusionOfPlayerDistanceHigh; }
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(10)]
-        [EbxFieldMeta(0x6136, 48, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 48, null, false, 0)]
         public float MinInclusionOfPlayerSpeedLow
         {
             get { return _MinInclusionOfPlayerSpeedLow; }
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(11)]
-        [EbxFieldMeta(0x6136, 52, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 52, null, false, 0)]
         public float MinInclusionOfPlayerSpeedHigh
         {
             get { return _MinInclusionOfPlayerSpeedHigh; }

@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         /// by 4 bytes and grows the 0x4c size.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta(0x60f6, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x60f6, 12, null, false, 0)]
         public int ParticipantCount
         {
             get { return _ParticipantCount; }
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta(0x6136, 16, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 16, null, false, 0)]
         public float HysteresisBias
         {
             get { return _HysteresisBias; }
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(3)]
-        [EbxFieldMeta(0x6136, 20, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 20, null, false, 0)]
         public float MaxDistance
         {
             get { return _MaxDistance; }
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta(0x6136, 24, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 24, null, false, 0)]
         public float OverlapDistance
         {
             get { return _OverlapDistance; }
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(5)]
-        [EbxFieldMeta(0x6136, 28, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 28, null, false, 0)]
         public float MinInclusionOfAiDistanceLow
         {
             get { return _MinInclusionOfAiDistanceLow; }
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(6)]
-        [EbxFieldMeta(0x6136, 32, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 32, null, false, 0)]
         public float MinInclusionOfAiDistanceHigh
         {
             get { return _MinInclusionOfAiDistanceHigh; }
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(7)]
-        [EbxFieldMeta(0x6136, 36, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 36, null, false, 0)]
         public float MinInclusionOfAiSpeedLow
         {
             get { return _MinInclusionOfAiSpeedLow; }
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(8)]
-        [EbxFieldMeta(0x6136, 40, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 40, null, false, 0)]
         public float MinInclusionOfAiSpeedHigh
         {
             get { return _MinInclusionOfAiSpeedHigh; }
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(9)]
-        [EbxFieldMeta(0x6136, 44, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 44, null, false, 0)]
         public float CohesionDistanceBias
         {
             get { return _CohesionDistanceBias; }
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(10)]
-        [EbxFieldMeta(0x6136, 48, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 48, null, false, 0)]
         public float CohesionMinInclusionDistance
         {
             get { return _CohesionMinInclusionDistance; }
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(11)]
-        [EbxFieldMeta(0x6136, 52, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 52, null, false, 0)]
         public float ViewInhibitDistance
         {
             get { return _ViewInhibitDistance; }
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(12)]
-        [EbxFieldMeta(0x6136, 56, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 56, null, false, 0)]
         public float MinInclusionOfPlayerDistanceLow
         {
             get { return _MinInclusionOfPlayerDistanceLow; }
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(13)]
-        [EbxFieldMeta(0x6136, 60, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 60, null, false, 0)]
         public float MinInclusionOfPlayerDistanceHigh
         {
             get { return _MinInclusionOfPlayerDistanceHigh; }
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(14)]
-        [EbxFieldMeta(0x6136, 64, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 64, null, false, 0)]
         public float MinInclusionOfPlayerSpeedLow
         {
             get { return _MinInclusionOfPlayerSpeedLow; }
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(15)]
-        [EbxFieldMeta(0x6136, 68, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 68, null, false, 0)]
         public float MinInclusionOfPlayerSpeedHigh
         {
             get { return _MinInclusionOfPlayerSpeedHigh; }
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(16)]
-        [EbxFieldMeta(0x6136, 72, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 72, null, false, 0)]
         public float PlayerDistanceBias
         {
             get { return _PlayerDistanceBias; }

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         protected float _PlayerDistanceBias;
         
         [FieldIndex(1)]
-        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 12, null, false, 0)]
         public float PlayerDistanceBias
         {
             get { return _PlayerDistanceBias; }

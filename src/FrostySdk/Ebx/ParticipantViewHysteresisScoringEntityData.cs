@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         protected float _HysteresisBias;
         
         [FieldIndex(1)]
-        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 12, null, false, 0)]
         public float HysteresisBias
         {
             get { return _HysteresisBias; }

@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
             set { _VehiclesToPatch = value; }
         }
         
-        [EbxFieldMeta(0x6824, 0x20, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6824, 0x20, null, false, 0)]
         [FieldIndex(4)]
         public Vec3 SpawnPosition
         {

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         protected bool _IsLookingAtCrowds;
         
         [FieldIndex(1)]
-        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 12, null, false, 0)]
         public float DensityMultiplier
         {
             get { return _DensityMultiplier; }
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta(0x60a6, 16, (Type)null, false, 0)]
+        [EbxFieldMeta(0x60a6, 16, null, false, 0)]
         public bool IsLookingAtCrowds
         {
             get { return _IsLookingAtCrowds; }

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         protected CString _EventName = new CString();
         
         [FieldIndex(1)]
-        [EbxFieldMeta(0x2076, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x2076, 12, null, false, 0)]
         public CString EventName
         {
             get { return _EventName; }

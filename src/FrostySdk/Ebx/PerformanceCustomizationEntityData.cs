@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         protected bool _IsNavigatingInventory;
         
         [FieldIndex(3)]
-        [EbxFieldMeta(0x60f6, 20, (Type)null, false, 0)]
+        [EbxFieldMeta(0x60f6, 20, null, false, 0)]
         public int SelectedCategoryIndex
         {
             get { return _SelectedCategoryIndex; }
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta(0x60a6, 24, (Type)null, false, 0)]
+        [EbxFieldMeta(0x60a6, 24, null, false, 0)]
         public bool SetItemsFromInventory
         {
             get { return _SetItemsFromInventory; }
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
         /// takes one byte.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta(0x60a6, 25, (Type)null, false, 0)]
+        [EbxFieldMeta(0x60a6, 25, null, false, 0)]
         public bool IsNavigatingInventory
         {
             get { return _IsNavigatingInventory; }

@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         protected List<PerformanceOrbWeight> _OrbWeights = new List<PerformanceOrbWeight>();
 
         [FieldIndex(2)]
-        [EbxFieldMeta(0x6106, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6106, 12, null, false, 0)]
         public uint MaxItemLevel
         {
             get { return _MaxItemLevel; }
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
             set { _OrbWeights = value; }
         }
         
-        [EbxFieldMeta(0x6106, 28, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6106, 28, null, false, 0)]
         [FieldIndex(3)]
         public uint MaxCarTier
         {

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// A double takes 8 bytes, 4 to 12, which is why UpgradePercent begins at offset 12.
         /// </summary>
-        [EbxFieldMeta(0x6146, 4, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6146, 4, null, false, 0)]
         [FieldIndex(1)]
         public double Weight
         {
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
+        [EbxFieldMeta(0x6136, 12, null, false, 0)]
         public float UpgradePercent
         {
             get { return _UpgradePercent; }

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndexAttribute(2)]
         [HashAttribute(1295273525)]
-        [EbxFieldMetaAttribute(68, 0u, (Type)null, true, 24883)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 24883)]
         public List<float> DeclickValues {
             get {
                 return _DeclickValues;
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx {
         /// 16-byte record.
         /// </summary>
         [HashAttribute(976261884)]
-        [EbxFieldMetaAttribute(24835, 8u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 8u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint UpdateCount {
             get {
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndexAttribute(0)]
         [HashAttribute(1622785517)]
-        [EbxFieldMetaAttribute(16418, 12u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 12u, null, false, 0)]
         public AudioEndpointHandle Endpoint {
             get {
                 return _Endpoint;
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(24709, 16u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 16u, null, false, 0)]
         [HashAttribute(29794989)]
         public AudioSignalFormat OutputFormat {
             get {

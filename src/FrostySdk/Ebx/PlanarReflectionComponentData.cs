@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx {
         /// the position in the source decides field order.
         /// </summary>
         [HashAttribute(420737493)]
-        [EbxFieldMetaAttribute(26658, 128u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 128u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public Vec3 GroundColorReflection {
             get {
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute(26658, 144u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 144u, null, false, 0)]
         [HashAttribute(-150001980)]
         public Vec3 KeyColorReflection {
             get {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [EbxFieldMetaAttribute(26658, 160u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 160u, null, false, 0)]
         [HashAttribute(-731208855)]
         [FieldIndexAttribute(11)]
         public Vec3 SkyColorReflection {
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx {
         /// This byte sits at offset 176, just after the three 16-byte Vec3 values at 128, 144 and
         /// 160.
         /// </summary>
-        [EbxFieldMetaAttribute(24771, 176u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24771, 176u, null, false, 0)]
         [FieldIndexAttribute(13)]
         [HashAttribute(-1976579720)]
         public byte FieldFlagOverride0 {
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx {
         /// override byte.
         /// </summary>
         [HashAttribute(1329422151)]
-        [EbxFieldMetaAttribute(24739, 177u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 177u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool TerrainReflectionsEnable {
             get {
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx {
         }
 
         [HashAttribute(-1812851370)]
-        [EbxFieldMetaAttribute(24739, 178u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 178u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool SkyRenderEnable {
             get {
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [EbxFieldMetaAttribute(24739, 179u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 179u, null, false, 0)]
         [FieldIndexAttribute(9)]
         [HashAttribute(-696523634)]
         public bool OverideOutdoorLightColors {

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx {
         /// The Vec3 values lie at offsets 0, 16 and 32 and share hashes with the matching fields of
         /// PlanarReflectionComponentData.
         /// </summary>
-        [EbxFieldMetaAttribute(26658, 0u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
         [HashAttribute(420737493)]
         [FieldIndexAttribute(5)]
         public Vec3 GroundColorReflection {
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx {
         }
 
         [HashAttribute(-150001980)]
-        [EbxFieldMetaAttribute(26658, 16u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 KeyColorReflection {
             get {
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndexAttribute(4)]
         [HashAttribute(-731208855)]
-        [EbxFieldMetaAttribute(26658, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
         public Vec3 SkyColorReflection {
             get {
                 return _SkyColorReflection;
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute(24771, 48u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24771, 48u, null, false, 0)]
         [HashAttribute(-1976579720)]
         public byte FieldFlagOverride0 {
             get {
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [EbxFieldMetaAttribute(24739, 49u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 49u, null, false, 0)]
         [HashAttribute(1329422151)]
         [FieldIndexAttribute(0)]
         public bool TerrainReflectionsEnable {
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx {
         /// The changed-flags byte at 50 sits between the bool at 49 and the bool at 51, so offsets
         /// cannot be worked out from declaration order.
         /// </summary>
-        [EbxFieldMetaAttribute(24771, 50u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24771, 50u, null, false, 0)]
         [HashAttribute(-673607336)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndexAttribute(1)]
         [HashAttribute(-1812851370)]
-        [EbxFieldMetaAttribute(24739, 51u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 51u, null, false, 0)]
         public bool SkyRenderEnable {
             get {
                 return _SkyRenderEnable;
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndexAttribute(2)]
         [HashAttribute(-696523634)]
-        [EbxFieldMetaAttribute(24739, 52u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 52u, null, false, 0)]
         public bool OverideOutdoorLightColors {
             get {
                 return _OverideOutdoorLightColors;

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	public class RigamateGraphValronoParam
 	{
 		[FieldIndex(3)]
-		[EbxFieldMeta(24883, 0u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 0u, null, false, 0)]
 		[Hash(-95679136)]
 		public float BodyGraph3Threshold
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 4u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 4u, null, false, 0)]
 		[Hash(272402379)]
 		[FieldIndex(0)]
 		public float FaceGraphThreshold
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 8u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		[Hash(634000542)]
 		public float BodyGraph1Threshold
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1772964935)]
-		[EbxFieldMeta(24883, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 12u, null, false, 0)]
 		[FieldIndex(2)]
 		public float BodyGraph2Threshold
 		{

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// Field index 1 orders this field after the inherited EntityData fields.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(24822, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24822, 12u, null, false, 0)]
         public int State { get { return _State; } set { _State = value; } }
     }
 }

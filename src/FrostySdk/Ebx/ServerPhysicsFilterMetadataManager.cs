@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         [IsTransientAttribute]
         [EditorAttribute("Struct")]
         [DisplayNameAttribute("Guid")]
-        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
         public AssetClassGuid GetInstanceGuid() { return __Guid; }
         /// <summary>

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// Field index 1 orders this field after the inherited EntityData fields.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(24714, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
         public Realm Realm { get { return _Realm; } set { _Realm = value; } }
     }
 }

@@ -20,13 +20,13 @@ namespace FrostySdk.Ebx
 		/// match the binary layout or reads land on the wrong bytes.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24886, 12u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24886, 12u, null, false, 0)]
 		public float BulletDamageScale { get => _BulletDamageScale; set => _BulletDamageScale = value; }
 		/// <summary>
 		/// Field index 2 at offset 16, four bytes after the first float; the attribute order
 		/// differs from the field above but the index decides the order.
 		/// </summary>
-		[EbxFieldMetaAttribute(24886, 16u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24886, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float PlayerHealthScale { get => _PlayerHealthScale; set => _PlayerHealthScale = value; }
 

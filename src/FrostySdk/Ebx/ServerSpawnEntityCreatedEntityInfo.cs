@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-1)]
         [IsTransientAttribute]
-        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [EditorAttribute("Struct")]
         [IsReadOnlyAttribute]
         [DisplayNameAttribute("Guid")]

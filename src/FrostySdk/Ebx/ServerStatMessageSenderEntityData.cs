@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// The only declared field; offset 12 must agree with the serialized layout.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24714, 12u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		public Realm Realm { get => _Realm; set => _Realm = value; }
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         protected Single _RadiusToPredictCollisionOnCharacters;
         protected PointerRef _ProximityTrackerData;
 
-        [EbxFieldMeta(24886, 144U, (Type)null, false, 0)]
+        [EbxFieldMeta(24886, 144U, null, false, 0)]
         [FieldIndex(13)]
         public Single RadiusToPredictCollisionOnCharacters
         {

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	public class SportsRenderSettingsAsset : Asset
 	{
 		[Hash(1018628555)]
-		[EbxFieldMeta(24709, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public DeferredRenderingMode DeferredRenderingMode
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 36u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 36u, null, false, 0)]
 		[Hash(-355459070)]
 		[FieldIndex(21)]
 		public float AtlasShadowmapsCullExpansion
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// The two int shadow settings lie next to each other at offsets 40 and 44. Their
 		/// FieldIndex order, 19 then 20, runs opposite to their offset order.
 		/// </summary>
-		[EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 40u, null, false, 0)]
 		[FieldIndex(20)]
 		[Hash(694546274)]
 		public int LocalLightShadowResolutionUltra
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-2106568901)]
-		[EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
+		[EbxFieldMeta(24819, 44u, null, false, 0)]
 		[FieldIndex(19)]
 		public int LocalLightShadowAtlasSlotResolution
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-726075704)]
-		[EbxFieldMeta(24709, 48u, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 48u, null, false, 0)]
 		[FieldIndex(1)]
 		public DofMode DofMode
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 52u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 52u, null, false, 0)]
 		[Hash(304210934)]
 		[FieldIndex(12)]
 		public float CircularDofFarBlendingSpeed
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(796573957)]
-		[EbxFieldMeta(24883, 56u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 56u, null, false, 0)]
 		[FieldIndex(6)]
 		public float RenderFPS
 		{
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 60u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 60u, null, false, 0)]
 		[Hash(1110837689)]
 		[FieldIndex(11)]
 		public float CircularDofNearBlendingSpeed
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 		/// This is the only unsigned field in the class, so negative counts cannot be stored here.
 		/// </summary>
 		[Hash(714307098)]
-		[EbxFieldMeta(24835, 64u, (Type)null, false, 0)]
+		[EbxFieldMeta(24835, 64u, null, false, 0)]
 		[FieldIndex(7)]
 		public uint TemporalAAJitterCount
 		{
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 68u, (Type)null, false, 0)]
+		[EbxFieldMeta(24883, 68u, null, false, 0)]
 		[Hash(1363483779)]
 		[FieldIndex(5)]
 		public float LetterBoxScale
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1889391216)]
 		[FieldIndex(13)]
-		[EbxFieldMeta(24709, 72u, (Type)null, false, 0)]
+		[EbxFieldMeta(24709, 72u, null, false, 0)]
 		public AOMethod DynamicAOMethod
 		{
 			get
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		/// The eleven bools sit in consecutive single bytes, offsets 76 through 85, packed right
 		/// after the enum at 72. Inserting a field between them means shifting every later offset.
 		/// </summary>
-		[EbxFieldMeta(24739, 76u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 76u, null, false, 0)]
 		[FieldIndex(2)]
 		[Hash(1187669629)]
 		public bool DeferredRenderingEnable
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 77u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 77u, null, false, 0)]
 		[FieldIndex(14)]
 		[Hash(1743041298)]
 		public bool ShadowmapFixedMovementEnable
@@ -216,7 +216,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(9)]
 		[Hash(1111590581)]
-		[EbxFieldMeta(24739, 78u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 78u, null, false, 0)]
 		public bool CircularDofEnableFarBlurHighQuality
 		{
 			get
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 79u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 79u, null, false, 0)]
 		[Hash(1459460178)]
 		[FieldIndex(15)]
 		public bool DxShadowmap16BitEnable
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(608352890)]
-		[EbxFieldMeta(24739, 80u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 80u, null, false, 0)]
 		[FieldIndex(18)]
 		public bool ForwardDepthPassEnable
 		{
@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1122216970)]
-		[EbxFieldMeta(24739, 81u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 81u, null, false, 0)]
 		[FieldIndex(10)]
 		public bool CircularDofEnableAntiBanding
 		{
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 82u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 82u, null, false, 0)]
 		[FieldIndex(4)]
 		[Hash(1983976078)]
 		public bool LetterBoxEnable
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 83u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 83u, null, false, 0)]
 		[Hash(1411671082)]
 		[FieldIndex(17)]
 		public bool LocalLightShadowEnable
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 84u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 84u, null, false, 0)]
 		[Hash(1492299791)]
 		[FieldIndex(16)]
 		public bool ShadowmapFixedViewScaledBiasEnable
@@ -319,7 +319,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 85u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 85u, null, false, 0)]
 		[Hash(-15877490)]
 		[FieldIndex(8)]
 		public bool CircularDofEnableHighRes

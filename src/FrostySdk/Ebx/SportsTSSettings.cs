@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(2)]
 		[Hash(1526097402)]
-		[EbxFieldMeta(34, 8u, (Type)null, false, 0)]
+		[EbxFieldMeta(34, 8u, null, false, 0)]
 		public RigamateGraphValronoParam RigamateValronoGroup
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-909531754)]
-		[EbxFieldMeta(24739, 24u, (Type)null, false, 0)]
+		[EbxFieldMeta(24739, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool UseCustomValronoDetermination
 		{

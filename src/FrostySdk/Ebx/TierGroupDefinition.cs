@@ -13,10 +13,10 @@ namespace FrostySdk.Ebx
         protected CString _TierGroupName;
         protected uint _TierGroupIndex;
 
-        [FieldIndex(0), Hash(-706932076), EbxFieldMetaAttribute(8307, 0u, (Type)null, false, 0)]
+        [FieldIndex(0), Hash(-706932076), EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         public CString TierGroupName { get { return _TierGroupName; } set { _TierGroupName = value; } }
 
-        [FieldIndex(1), Hash(324875807), EbxFieldMetaAttribute(24835, 8u, (Type)null, false, 0)]
+        [FieldIndex(1), Hash(324875807), EbxFieldMetaAttribute(24835, 8u, null, false, 0)]
         public uint TierGroupIndex { get { return _TierGroupIndex; } set { _TierGroupIndex = value; } }
 
         /// <summary>

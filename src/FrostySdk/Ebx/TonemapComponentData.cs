@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx {
     /// The meta attribute's second value grows by 16 for each Vec3 property, from 128 here to 256
     /// for CamAABBmax.
     /// </summary>
-    [FieldIndexAttribute(47), HashAttribute(-1004103901), EbxFieldMetaAttribute(34, 128u, (System.Type)null, false, 0)] public Vec3 Gaussian1Color {
+    [FieldIndexAttribute(47), HashAttribute(-1004103901), EbxFieldMetaAttribute(34, 128u, null, false, 0)] public Vec3 Gaussian1Color {
       get {
         return _Gaussian1Color;
       }
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx {
         _Gaussian1Color = value;
       }
     }
-    [FieldIndexAttribute(55), HashAttribute(-89225556), EbxFieldMetaAttribute(34, 144u, (System.Type)null, false, 0)] public Vec3 Gaussian5Color {
+    [FieldIndexAttribute(55), HashAttribute(-89225556), EbxFieldMetaAttribute(34, 144u, null, false, 0)] public Vec3 Gaussian5Color {
       get {
         return _Gaussian5Color;
       }
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// CamTarget, CamAABBmin and CamAABBmax share this Vec3 layout with the Gaussian colours.
     /// </summary>
-    [FieldIndexAttribute(33), HashAttribute(-512752355), EbxFieldMetaAttribute(34, 160u, (System.Type)null, false, 0)] public Vec3 CamTarget {
+    [FieldIndexAttribute(33), HashAttribute(-512752355), EbxFieldMetaAttribute(34, 160u, null, false, 0)] public Vec3 CamTarget {
       get {
         return _CamTarget;
       }
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx {
         _CamTarget = value;
       }
     }
-    [FieldIndexAttribute(35), HashAttribute(1013127600), EbxFieldMetaAttribute(34, 176u, (System.Type)null, false, 0)] public Vec3 CamAABBmin {
+    [FieldIndexAttribute(35), HashAttribute(1013127600), EbxFieldMetaAttribute(34, 176u, null, false, 0)] public Vec3 CamAABBmin {
       get {
         return _CamAABBmin;
       }
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
         _CamAABBmin = value;
       }
     }
-    [FieldIndexAttribute(51), HashAttribute(-1143215322), EbxFieldMetaAttribute(34, 192u, (System.Type)null, false, 0)] public Vec3 Gaussian3Color {
+    [FieldIndexAttribute(51), HashAttribute(-1143215322), EbxFieldMetaAttribute(34, 192u, null, false, 0)] public Vec3 Gaussian3Color {
       get {
         return _Gaussian3Color;
       }
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx {
         _Gaussian3Color = value;
       }
     }
-    [FieldIndexAttribute(49), HashAttribute(628877900), EbxFieldMetaAttribute(34, 208u, (System.Type)null, false, 0)] public Vec3 Gaussian2Color {
+    [FieldIndexAttribute(49), HashAttribute(628877900), EbxFieldMetaAttribute(34, 208u, null, false, 0)] public Vec3 Gaussian2Color {
       get {
         return _Gaussian2Color;
       }
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx {
         _Gaussian2Color = value;
       }
     }
-    [FieldIndexAttribute(53), HashAttribute(-12442555), EbxFieldMetaAttribute(34, 224u, (System.Type)null, false, 0)] public Vec3 Gaussian4Color {
+    [FieldIndexAttribute(53), HashAttribute(-12442555), EbxFieldMetaAttribute(34, 224u, null, false, 0)] public Vec3 Gaussian4Color {
       get {
         return _Gaussian4Color;
       }
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx {
         _Gaussian4Color = value;
       }
     }
-    [FieldIndexAttribute(44), HashAttribute(-637815776), EbxFieldMetaAttribute(34, 240u, (System.Type)null, false, 0)] public Vec3 BloomScale {
+    [FieldIndexAttribute(44), HashAttribute(-637815776), EbxFieldMetaAttribute(34, 240u, null, false, 0)] public Vec3 BloomScale {
       get {
         return _BloomScale;
       }
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx {
         _BloomScale = value;
       }
     }
-    [FieldIndexAttribute(34), HashAttribute(-590961772), EbxFieldMetaAttribute(34, 256u, (System.Type)null, false, 0)] public Vec3 CamAABBmax {
+    [FieldIndexAttribute(34), HashAttribute(-590961772), EbxFieldMetaAttribute(34, 256u, null, false, 0)] public Vec3 CamAABBmax {
       get {
         return _CamAABBmax;
       }
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// From here the meta value grows by 4 for each float, enum and uint: 280, 284, 288 and so on.
     /// </summary>
-    [FieldIndexAttribute(19), HashAttribute(398754649), EbxFieldMetaAttribute(24883, 280u, (System.Type)null, false, 0)] public float AutoExposureHigherThreshold {
+    [FieldIndexAttribute(19), HashAttribute(398754649), EbxFieldMetaAttribute(24883, 280u, null, false, 0)] public float AutoExposureHigherThreshold {
       get {
         return (float) _AutoExposureHigherThreshold ;
       }
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The stored value is the enum itself, so the cast in the getter cannot fail.
     /// </summary>
-    [FieldIndexAttribute(18), HashAttribute(583859621), EbxFieldMetaAttribute(24709, 284u, (System.Type)null, false, 0)] public AutoExposureMethod AutoExposureMethod {
+    [FieldIndexAttribute(18), HashAttribute(583859621), EbxFieldMetaAttribute(24709, 284u, null, false, 0)] public AutoExposureMethod AutoExposureMethod {
       get {
         return (AutoExposureMethod) _AutoExposureMethod ;
       }
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx {
     /// EV, MinEV and MaxEV are separate fields. Nothing in this class keeps MinEV at or below
     /// MaxEV, or EV between them.
     /// </summary>
-    [FieldIndexAttribute(7), HashAttribute(-491613821), EbxFieldMetaAttribute(24883, 288u, (System.Type)null, false, 0)] public float EV {
+    [FieldIndexAttribute(7), HashAttribute(-491613821), EbxFieldMetaAttribute(24883, 288u, null, false, 0)] public float EV {
       get {
         return (float) _EV ;
       }
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Shares the same 4-step pattern: 292 follows EV's 288.
     /// </summary>
-    [FieldIndexAttribute(24), HashAttribute(-2071042901), EbxFieldMetaAttribute(24883, 292u, (System.Type)null, false, 0)] public float MaxEV {
+    [FieldIndexAttribute(24), HashAttribute(-2071042901), EbxFieldMetaAttribute(24883, 292u, null, false, 0)] public float MaxEV {
       get {
         return (float) _MaxEV ;
       }
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx {
         _MaxEV = value;
       }
     }
-    [FieldIndexAttribute(9), HashAttribute(1037771539), EbxFieldMetaAttribute(24883, 296u, (System.Type)null, false, 0)] public float AutoExposureDarkestExclude {
+    [FieldIndexAttribute(9), HashAttribute(1037771539), EbxFieldMetaAttribute(24883, 296u, null, false, 0)] public float AutoExposureDarkestExclude {
       get {
         return (float) _AutoExposureDarkestExclude ;
       }
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx {
         _AutoExposureDarkestExclude = value;
       }
     }
-    [FieldIndexAttribute(20), HashAttribute(1927079741), EbxFieldMetaAttribute(24883, 300u, (System.Type)null, false, 0)] public float AutoExposureLowerThreshold {
+    [FieldIndexAttribute(20), HashAttribute(1927079741), EbxFieldMetaAttribute(24883, 300u, null, false, 0)] public float AutoExposureLowerThreshold {
       get {
         return (float) _AutoExposureLowerThreshold ;
       }
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx {
         _AutoExposureLowerThreshold = value;
       }
     }
-    [FieldIndexAttribute(57), HashAttribute(-1930710353), EbxFieldMetaAttribute(24883, 304u, (System.Type)null, false, 0)] public float FFTThreshold {
+    [FieldIndexAttribute(57), HashAttribute(-1930710353), EbxFieldMetaAttribute(24883, 304u, null, false, 0)] public float FFTThreshold {
       get {
         return (float) _FFTThreshold ;
       }
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx {
         _FFTThreshold = value;
       }
     }
-    [FieldIndexAttribute(46), HashAttribute(-2053880899), EbxFieldMetaAttribute(24883, 308u, (System.Type)null, false, 0)] public float GaussianSharpness {
+    [FieldIndexAttribute(46), HashAttribute(-2053880899), EbxFieldMetaAttribute(24883, 308u, null, false, 0)] public float GaussianSharpness {
       get {
         return (float) _GaussianSharpness ;
       }
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx {
         _GaussianSharpness = value;
       }
     }
-    [FieldIndexAttribute(11), HashAttribute(2026509501), EbxFieldMetaAttribute(24883, 312u, (System.Type)null, false, 0)] public float DarkAdaptationTime {
+    [FieldIndexAttribute(11), HashAttribute(2026509501), EbxFieldMetaAttribute(24883, 312u, null, false, 0)] public float DarkAdaptationTime {
       get {
         return (float) _DarkAdaptationTime ;
       }
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx {
         _DarkAdaptationTime = value;
       }
     }
-    [FieldIndexAttribute(59), HashAttribute(-480805237), EbxFieldMetaAttribute(24883, 316u, (System.Type)null, false, 0)] public float FFTKernelScale {
+    [FieldIndexAttribute(59), HashAttribute(-480805237), EbxFieldMetaAttribute(24883, 316u, null, false, 0)] public float FFTKernelScale {
       get {
         return (float) _FFTKernelScale ;
       }
@@ -202,7 +202,7 @@ namespace FrostySdk.Ebx {
         _FFTKernelScale = value;
       }
     }
-    [FieldIndexAttribute(54), HashAttribute(2000706839), EbxFieldMetaAttribute(24883, 320u, (System.Type)null, false, 0)] public float Gaussian4Weight {
+    [FieldIndexAttribute(54), HashAttribute(2000706839), EbxFieldMetaAttribute(24883, 320u, null, false, 0)] public float Gaussian4Weight {
       get {
         return (float) _Gaussian4Weight ;
       }
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx {
         _Gaussian4Weight = value;
       }
     }
-    [FieldIndexAttribute(45), HashAttribute(1989872591), EbxFieldMetaAttribute(24709, 324u, (System.Type)null, false, 0)] public BloomMethod BloomMethod {
+    [FieldIndexAttribute(45), HashAttribute(1989872591), EbxFieldMetaAttribute(24709, 324u, null, false, 0)] public BloomMethod BloomMethod {
       get {
         return (BloomMethod) _BloomMethod ;
       }
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx {
         _BloomMethod = value;
       }
     }
-    [FieldIndexAttribute(26), HashAttribute(-474977474), EbxFieldMetaAttribute(24883, 328u, (System.Type)null, false, 0)] public float ExplicitFallbackEV {
+    [FieldIndexAttribute(26), HashAttribute(-474977474), EbxFieldMetaAttribute(24883, 328u, null, false, 0)] public float ExplicitFallbackEV {
       get {
         return (float) _ExplicitFallbackEV ;
       }
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// A uint placed among the floats, still 4 wide (332, then 336 for the next property).
     /// </summary>
-    [FieldIndexAttribute(67), HashAttribute(-1976579720), EbxFieldMetaAttribute(24835, 332u, (System.Type)null, false, 0)] public uint FieldFlagOverride0 {
+    [FieldIndexAttribute(67), HashAttribute(-1976579720), EbxFieldMetaAttribute(24835, 332u, null, false, 0)] public uint FieldFlagOverride0 {
       get {
         return (uint) _FieldFlagOverride0 ;
       }
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx {
         _FieldFlagOverride0 = value;
       }
     }
-    [FieldIndexAttribute(14), HashAttribute(1116610263), EbxFieldMetaAttribute(24883, 336u, (System.Type)null, false, 0)] public float AutoExposureWeightedLumMaxPixelLum {
+    [FieldIndexAttribute(14), HashAttribute(1116610263), EbxFieldMetaAttribute(24883, 336u, null, false, 0)] public float AutoExposureWeightedLumMaxPixelLum {
       get {
         return (float) _AutoExposureWeightedLumMaxPixelLum ;
       }
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Setting this does not check it against MaxEV or EV.
     /// </summary>
-    [FieldIndexAttribute(23), HashAttribute(401063750), EbxFieldMetaAttribute(24883, 340u, (System.Type)null, false, 0)] public float MinEV {
+    [FieldIndexAttribute(23), HashAttribute(401063750), EbxFieldMetaAttribute(24883, 340u, null, false, 0)] public float MinEV {
       get {
         return (float) _MinEV ;
       }
@@ -256,7 +256,7 @@ namespace FrostySdk.Ebx {
         _MinEV = value;
       }
     }
-    [FieldIndexAttribute(60), HashAttribute(1080988042), EbxFieldMetaAttribute(24883, 344u, (System.Type)null, false, 0)] public float FFTKernelRotation {
+    [FieldIndexAttribute(60), HashAttribute(1080988042), EbxFieldMetaAttribute(24883, 344u, null, false, 0)] public float FFTKernelRotation {
       get {
         return (float) _FFTKernelRotation ;
       }
@@ -264,7 +264,7 @@ namespace FrostySdk.Ebx {
         _FFTKernelRotation = value;
       }
     }
-    [FieldIndexAttribute(8), HashAttribute(-210915155), EbxFieldMetaAttribute(24883, 348u, (System.Type)null, false, 0)] public float ExposureCompensation {
+    [FieldIndexAttribute(8), HashAttribute(-210915155), EbxFieldMetaAttribute(24883, 348u, null, false, 0)] public float ExposureCompensation {
       get {
         return (float) _ExposureCompensation ;
       }
@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx {
         _ExposureCompensation = value;
       }
     }
-    [FieldIndexAttribute(15), HashAttribute(277714839), EbxFieldMetaAttribute(24883, 352u, (System.Type)null, false, 0)] public float AutoExposureWeightedLumMinPixelLum {
+    [FieldIndexAttribute(15), HashAttribute(277714839), EbxFieldMetaAttribute(24883, 352u, null, false, 0)] public float AutoExposureWeightedLumMinPixelLum {
       get {
         return (float) _AutoExposureWeightedLumMinPixelLum ;
       }
@@ -280,7 +280,7 @@ namespace FrostySdk.Ebx {
         _AutoExposureWeightedLumMinPixelLum = value;
       }
     }
-    [FieldIndexAttribute(40), HashAttribute(-797107103), EbxFieldMetaAttribute(24883, 356u, (System.Type)null, false, 0)] public float SubSpotMeterScale {
+    [FieldIndexAttribute(40), HashAttribute(-797107103), EbxFieldMetaAttribute(24883, 356u, null, false, 0)] public float SubSpotMeterScale {
       get {
         return (float) _SubSpotMeterScale ;
       }
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx {
         _SubSpotMeterScale = value;
       }
     }
-    [FieldIndexAttribute(39), HashAttribute(511010214), EbxFieldMetaAttribute(24883, 360u, (System.Type)null, false, 0)] public float SubSpotMeterOffsetY {
+    [FieldIndexAttribute(39), HashAttribute(511010214), EbxFieldMetaAttribute(24883, 360u, null, false, 0)] public float SubSpotMeterOffsetY {
       get {
         return (float) _SubSpotMeterOffsetY ;
       }
@@ -296,7 +296,7 @@ namespace FrostySdk.Ebx {
         _SubSpotMeterOffsetY = value;
       }
     }
-    [FieldIndexAttribute(62), HashAttribute(-1589210434), EbxFieldMetaAttribute(24883, 364u, (System.Type)null, false, 0)] public float FFTSpikeScaleLimit {
+    [FieldIndexAttribute(62), HashAttribute(-1589210434), EbxFieldMetaAttribute(24883, 364u, null, false, 0)] public float FFTSpikeScaleLimit {
       get {
         return (float) _FFTSpikeScaleLimit ;
       }
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx {
         _FFTSpikeScaleLimit = value;
       }
     }
-    [FieldIndexAttribute(12), HashAttribute(1747244196), EbxFieldMetaAttribute(24883, 368u, (System.Type)null, false, 0)] public float LightAdaptationTime {
+    [FieldIndexAttribute(12), HashAttribute(1747244196), EbxFieldMetaAttribute(24883, 368u, null, false, 0)] public float LightAdaptationTime {
       get {
         return (float) _LightAdaptationTime ;
       }
@@ -312,7 +312,7 @@ namespace FrostySdk.Ebx {
         _LightAdaptationTime = value;
       }
     }
-    [FieldIndexAttribute(48), HashAttribute(2098197933), EbxFieldMetaAttribute(24883, 372u, (System.Type)null, false, 0)] public float Gaussian1Weight {
+    [FieldIndexAttribute(48), HashAttribute(2098197933), EbxFieldMetaAttribute(24883, 372u, null, false, 0)] public float Gaussian1Weight {
       get {
         return (float) _Gaussian1Weight ;
       }
@@ -320,7 +320,7 @@ namespace FrostySdk.Ebx {
         _Gaussian1Weight = value;
       }
     }
-    [FieldIndexAttribute(42), HashAttribute(-19821529), EbxFieldMetaAttribute(24883, 376u, (System.Type)null, false, 0)] public float SpotMeterOffsetX {
+    [FieldIndexAttribute(42), HashAttribute(-19821529), EbxFieldMetaAttribute(24883, 376u, null, false, 0)] public float SpotMeterOffsetX {
       get {
         return (float) _SpotMeterOffsetX ;
       }
@@ -328,7 +328,7 @@ namespace FrostySdk.Ebx {
         _SpotMeterOffsetX = value;
       }
     }
-    [FieldIndexAttribute(56), HashAttribute(-457627237), EbxFieldMetaAttribute(24883, 380u, (System.Type)null, false, 0)] public float Gaussian5Weight {
+    [FieldIndexAttribute(56), HashAttribute(-457627237), EbxFieldMetaAttribute(24883, 380u, null, false, 0)] public float Gaussian5Weight {
       get {
         return (float) _Gaussian5Weight ;
       }
@@ -336,7 +336,7 @@ namespace FrostySdk.Ebx {
         _Gaussian5Weight = value;
       }
     }
-    [FieldIndexAttribute(36), HashAttribute(296759790), EbxFieldMetaAttribute(24883, 384u, (System.Type)null, false, 0)] public float SubLerpScaleBegin {
+    [FieldIndexAttribute(36), HashAttribute(296759790), EbxFieldMetaAttribute(24883, 384u, null, false, 0)] public float SubLerpScaleBegin {
       get {
         return (float) _SubLerpScaleBegin ;
       }
@@ -344,7 +344,7 @@ namespace FrostySdk.Ebx {
         _SubLerpScaleBegin = value;
       }
     }
-    [FieldIndexAttribute(31), HashAttribute(-2103948954), EbxFieldMetaAttribute(24883, 388u, (System.Type)null, false, 0)] public float minScale {
+    [FieldIndexAttribute(31), HashAttribute(-2103948954), EbxFieldMetaAttribute(24883, 388u, null, false, 0)] public float minScale {
       get {
         return (float) _minScale ;
       }
@@ -352,7 +352,7 @@ namespace FrostySdk.Ebx {
         _minScale = value;
       }
     }
-    [FieldIndexAttribute(41), HashAttribute(1658928317), EbxFieldMetaAttribute(24883, 392u, (System.Type)null, false, 0)] public float SpotMeterScale {
+    [FieldIndexAttribute(41), HashAttribute(1658928317), EbxFieldMetaAttribute(24883, 392u, null, false, 0)] public float SpotMeterScale {
       get {
         return (float) _SpotMeterScale ;
       }
@@ -360,7 +360,7 @@ namespace FrostySdk.Ebx {
         _SpotMeterScale = value;
       }
     }
-    [FieldIndexAttribute(13), HashAttribute(1115297051), EbxFieldMetaAttribute(24883, 396u, (System.Type)null, false, 0)] public float AutoExposureLumMaskPassWeight {
+    [FieldIndexAttribute(13), HashAttribute(1115297051), EbxFieldMetaAttribute(24883, 396u, null, false, 0)] public float AutoExposureLumMaskPassWeight {
       get {
         return (float) _AutoExposureLumMaskPassWeight ;
       }
@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx {
         _AutoExposureLumMaskPassWeight = value;
       }
     }
-    [FieldIndexAttribute(65), HashAttribute(-1512975654), EbxFieldMetaAttribute(24883, 400u, (System.Type)null, false, 0)] public float ChromostereopsisScale {
+    [FieldIndexAttribute(65), HashAttribute(-1512975654), EbxFieldMetaAttribute(24883, 400u, null, false, 0)] public float ChromostereopsisScale {
       get {
         return (float) _ChromostereopsisScale ;
       }
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx {
         _ChromostereopsisScale = value;
       }
     }
-    [FieldIndexAttribute(52), HashAttribute(-13133050), EbxFieldMetaAttribute(24883, 404u, (System.Type)null, false, 0)] public float Gaussian3Weight {
+    [FieldIndexAttribute(52), HashAttribute(-13133050), EbxFieldMetaAttribute(24883, 404u, null, false, 0)] public float Gaussian3Weight {
       get {
         return (float) _Gaussian3Weight ;
       }
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx {
         _Gaussian3Weight = value;
       }
     }
-    [FieldIndexAttribute(10), HashAttribute(729377115), EbxFieldMetaAttribute(24883, 408u, (System.Type)null, false, 0)] public float AutoExposureBrightestExclude {
+    [FieldIndexAttribute(10), HashAttribute(729377115), EbxFieldMetaAttribute(24883, 408u, null, false, 0)] public float AutoExposureBrightestExclude {
       get {
         return (float) _AutoExposureBrightestExclude ;
       }
@@ -392,7 +392,7 @@ namespace FrostySdk.Ebx {
         _AutoExposureBrightestExclude = value;
       }
     }
-    [FieldIndexAttribute(38), HashAttribute(1051423157), EbxFieldMetaAttribute(24883, 412u, (System.Type)null, false, 0)] public float SubSpotMeterOffsetX {
+    [FieldIndexAttribute(38), HashAttribute(1051423157), EbxFieldMetaAttribute(24883, 412u, null, false, 0)] public float SubSpotMeterOffsetX {
       get {
         return (float) _SubSpotMeterOffsetX ;
       }
@@ -400,7 +400,7 @@ namespace FrostySdk.Ebx {
         _SubSpotMeterOffsetX = value;
       }
     }
-    [FieldIndexAttribute(37), HashAttribute(1657080376), EbxFieldMetaAttribute(24883, 416u, (System.Type)null, false, 0)] public float SubLerpScaleEnd {
+    [FieldIndexAttribute(37), HashAttribute(1657080376), EbxFieldMetaAttribute(24883, 416u, null, false, 0)] public float SubLerpScaleEnd {
       get {
         return (float) _SubLerpScaleEnd ;
       }
@@ -408,7 +408,7 @@ namespace FrostySdk.Ebx {
         _SubLerpScaleEnd = value;
       }
     }
-    [FieldIndexAttribute(32), HashAttribute(-1768333704), EbxFieldMetaAttribute(24883, 420u, (System.Type)null, false, 0)] public float ScaleModifier {
+    [FieldIndexAttribute(32), HashAttribute(-1768333704), EbxFieldMetaAttribute(24883, 420u, null, false, 0)] public float ScaleModifier {
       get {
         return (float) _ScaleModifier ;
       }
@@ -416,7 +416,7 @@ namespace FrostySdk.Ebx {
         _ScaleModifier = value;
       }
     }
-    [FieldIndexAttribute(50), HashAttribute(344188281), EbxFieldMetaAttribute(24883, 424u, (System.Type)null, false, 0)] public float Gaussian2Weight {
+    [FieldIndexAttribute(50), HashAttribute(344188281), EbxFieldMetaAttribute(24883, 424u, null, false, 0)] public float Gaussian2Weight {
       get {
         return (float) _Gaussian2Weight ;
       }
@@ -427,7 +427,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The second flag override; its index 68 follows FieldFlagOverride0's 67.
     /// </summary>
-    [FieldIndexAttribute(68), HashAttribute(1997907402), EbxFieldMetaAttribute(24835, 428u, (System.Type)null, false, 0)] public uint FieldFlagOverride1 {
+    [FieldIndexAttribute(68), HashAttribute(1997907402), EbxFieldMetaAttribute(24835, 428u, null, false, 0)] public uint FieldFlagOverride1 {
       get {
         return (uint) _FieldFlagOverride1 ;
       }
@@ -435,7 +435,7 @@ namespace FrostySdk.Ebx {
         _FieldFlagOverride1 = value;
       }
     }
-    [FieldIndexAttribute(66), HashAttribute(2018280537), EbxFieldMetaAttribute(24883, 432u, (System.Type)null, false, 0)] public float ChromostereopsisOffset {
+    [FieldIndexAttribute(66), HashAttribute(2018280537), EbxFieldMetaAttribute(24883, 432u, null, false, 0)] public float ChromostereopsisOffset {
       get {
         return (float) _ChromostereopsisOffset ;
       }
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx {
         _ChromostereopsisOffset = value;
       }
     }
-    [FieldIndexAttribute(30), HashAttribute(-1651223591), EbxFieldMetaAttribute(24883, 436u, (System.Type)null, false, 0)] public float AabbWorldSpaceScale {
+    [FieldIndexAttribute(30), HashAttribute(-1651223591), EbxFieldMetaAttribute(24883, 436u, null, false, 0)] public float AabbWorldSpaceScale {
       get {
         return (float) _AabbWorldSpaceScale ;
       }
@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx {
         _AabbWorldSpaceScale = value;
       }
     }
-    [FieldIndexAttribute(58), HashAttribute(-669082007), EbxFieldMetaAttribute(24883, 440u, (System.Type)null, false, 0)] public float FFTCutoff {
+    [FieldIndexAttribute(58), HashAttribute(-669082007), EbxFieldMetaAttribute(24883, 440u, null, false, 0)] public float FFTCutoff {
       get {
         return (float) _FFTCutoff ;
       }
@@ -459,7 +459,7 @@ namespace FrostySdk.Ebx {
         _FFTCutoff = value;
       }
     }
-    [FieldIndexAttribute(43), HashAttribute(776578048), EbxFieldMetaAttribute(24883, 444u, (System.Type)null, false, 0)] public float SpotMeterOffsetY {
+    [FieldIndexAttribute(43), HashAttribute(776578048), EbxFieldMetaAttribute(24883, 444u, null, false, 0)] public float SpotMeterOffsetY {
       get {
         return (float) _SpotMeterOffsetY ;
       }
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The bool properties are 1 apart in the meta attribute (448 to 457), one step per bool.
     /// </summary>
-    [FieldIndexAttribute(28), HashAttribute(-781294655), EbxFieldMetaAttribute(24739, 448u, (System.Type)null, false, 0)] public bool UseVisualStateForAutoExposure {
+    [FieldIndexAttribute(28), HashAttribute(-781294655), EbxFieldMetaAttribute(24739, 448u, null, false, 0)] public bool UseVisualStateForAutoExposure {
       get {
         return (bool) _UseVisualStateForAutoExposure ;
       }
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx {
         _UseVisualStateForAutoExposure = value;
       }
     }
-    [FieldIndexAttribute(25), HashAttribute(1799323154), EbxFieldMetaAttribute(24739, 449u, (System.Type)null, false, 0)] public bool ExplicitFallbackEVEnable {
+    [FieldIndexAttribute(25), HashAttribute(1799323154), EbxFieldMetaAttribute(24739, 449u, null, false, 0)] public bool ExplicitFallbackEVEnable {
       get {
         return (bool) _ExplicitFallbackEVEnable ;
       }
@@ -486,7 +486,7 @@ namespace FrostySdk.Ebx {
         _ExplicitFallbackEVEnable = value;
       }
     }
-    [FieldIndexAttribute(61), HashAttribute(913867104), EbxFieldMetaAttribute(24739, 450u, (System.Type)null, false, 0)] public bool FFTSpikeScaleLimitEnable {
+    [FieldIndexAttribute(61), HashAttribute(913867104), EbxFieldMetaAttribute(24739, 450u, null, false, 0)] public bool FFTSpikeScaleLimitEnable {
       get {
         return (bool) _FFTSpikeScaleLimitEnable ;
       }
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx {
         _FFTSpikeScaleLimitEnable = value;
       }
     }
-    [FieldIndexAttribute(16), HashAttribute(74472994), EbxFieldMetaAttribute(24739, 451u, (System.Type)null, false, 0)] public bool AutomaticExposure {
+    [FieldIndexAttribute(16), HashAttribute(74472994), EbxFieldMetaAttribute(24739, 451u, null, false, 0)] public bool AutomaticExposure {
       get {
         return (bool) _AutomaticExposure ;
       }
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx {
         _AutomaticExposure = value;
       }
     }
-    [FieldIndexAttribute(17), HashAttribute(885860878), EbxFieldMetaAttribute(24739, 452u, (System.Type)null, false, 0)] public bool SmoothAdaptationOnCameraCut {
+    [FieldIndexAttribute(17), HashAttribute(885860878), EbxFieldMetaAttribute(24739, 452u, null, false, 0)] public bool SmoothAdaptationOnCameraCut {
       get {
         return (bool) _SmoothAdaptationOnCameraCut ;
       }
@@ -513,7 +513,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Only a stored flag here; this class never clamps EV against MinEV and MaxEV.
     /// </summary>
-    [FieldIndexAttribute(22), HashAttribute(-2020566791), EbxFieldMetaAttribute(24739, 453u, (System.Type)null, false, 0)] public bool ClampEV {
+    [FieldIndexAttribute(22), HashAttribute(-2020566791), EbxFieldMetaAttribute(24739, 453u, null, false, 0)] public bool ClampEV {
       get {
         return (bool) _ClampEV ;
       }
@@ -521,7 +521,7 @@ namespace FrostySdk.Ebx {
         _ClampEV = value;
       }
     }
-    [FieldIndexAttribute(27), HashAttribute(-1117124173), EbxFieldMetaAttribute(24739, 454u, (System.Type)null, false, 0)] public bool IgnorePhysicalCamera {
+    [FieldIndexAttribute(27), HashAttribute(-1117124173), EbxFieldMetaAttribute(24739, 454u, null, false, 0)] public bool IgnorePhysicalCamera {
       get {
         return (bool) _IgnorePhysicalCamera ;
       }
@@ -529,7 +529,7 @@ namespace FrostySdk.Ebx {
         _IgnorePhysicalCamera = value;
       }
     }
-    [FieldIndexAttribute(64), HashAttribute(1333124721), EbxFieldMetaAttribute(24739, 455u, (System.Type)null, false, 0)] public bool ChromostereopsisEnable {
+    [FieldIndexAttribute(64), HashAttribute(1333124721), EbxFieldMetaAttribute(24739, 455u, null, false, 0)] public bool ChromostereopsisEnable {
       get {
         return (bool) _ChromostereopsisEnable ;
       }
@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx {
         _ChromostereopsisEnable = value;
       }
     }
-    [FieldIndexAttribute(21), HashAttribute(-808209792), EbxFieldMetaAttribute(24739, 456u, (System.Type)null, false, 0)] public bool PostExposure {
+    [FieldIndexAttribute(21), HashAttribute(-808209792), EbxFieldMetaAttribute(24739, 456u, null, false, 0)] public bool PostExposure {
       get {
         return (bool) _PostExposure ;
       }
@@ -545,7 +545,7 @@ namespace FrostySdk.Ebx {
         _PostExposure = value;
       }
     }
-    [FieldIndexAttribute(29), HashAttribute(48155235), EbxFieldMetaAttribute(24739, 457u, (System.Type)null, false, 0)] public bool UseSubScaleWhenFullScreen {
+    [FieldIndexAttribute(29), HashAttribute(48155235), EbxFieldMetaAttribute(24739, 457u, null, false, 0)] public bool UseSubScaleWhenFullScreen {
       get {
         return (bool) _UseSubScaleWhenFullScreen ;
       }

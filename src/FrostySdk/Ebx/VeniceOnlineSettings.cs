@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		/// each from 192, then the bools take one byte each from 260 to 276. Moving or resizing one
 		/// entry shifts every offset after it.
 		/// </summary>
-		[EbxFieldMetaAttribute(8310, 192u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 192u, null, false, 0)]
 		[FieldIndexAttribute(61)]
 		public CString ClientGameConfigurationOverride
 		{
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(41, 196u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(41, 196u, null, false, 0)]
 		[FieldIndexAttribute(62)]
 		public EntitlementConfigData EntitlementConfig
 		{
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 204u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 204u, null, false, 0)]
 		[FieldIndexAttribute(63)]
 		public CString SonarVoipAddress
 		{
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Signed, unlike PingPeriod below, so a negative value can be stored here.
 		/// </summary>
-		[EbxFieldMetaAttribute(24822, 208u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24822, 208u, null, false, 0)]
 		[FieldIndexAttribute(64)]
 		public int QueueCapacityOverride
 		{
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24714, 212u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 212u, null, false, 0)]
 		[FieldIndexAttribute(65)]
 		public DTagUploadPolicy DogTagUploadPolicy
 		{
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24838, 216u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24838, 216u, null, false, 0)]
 		[FieldIndexAttribute(66)]
 		public uint PingPeriod
 		{
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		/// Index 78 comes after the bools' 67 to 77 even though this float is stored before them.
 		/// Index 80 is skipped between the floats and goes to SupportHostRecreation.
 		/// </summary>
-		[EbxFieldMetaAttribute(24886, 220u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24886, 220u, null, false, 0)]
 		[FieldIndexAttribute(78)]
 		public float UnlockBlazeGameRetryTimeout
 		{
@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24886, 224u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24886, 224u, null, false, 0)]
 		[FieldIndexAttribute(79)]
 		public float ServerJoinDelay
 		{
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24886, 228u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24886, 228u, null, false, 0)]
 		[FieldIndexAttribute(81)]
 		public float ServerLatencyUpdateInterval
 		{
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24886, 232u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24886, 232u, null, false, 0)]
 		[FieldIndexAttribute(82)]
 		public float ServerLatencyLockInterval
 		{
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 236u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 236u, null, false, 0)]
 		[FieldIndexAttribute(83)]
 		public CString DefaultLicenseExemptExperiences
 		{
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 240u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 240u, null, false, 0)]
 		[FieldIndexAttribute(84)]
 		public CString ForcedLicenseExemptExperiences
 		{
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		/// Indices 90 to 93 come after DisableRoundsPerMapFromMix's 89, although these fields are
 		/// stored before the bool block.
 		/// </summary>
-		[EbxFieldMetaAttribute(8310, 244u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 244u, null, false, 0)]
 		[FieldIndexAttribute(90)]
 		public CString ServerMixId
 		{
@@ -285,7 +285,7 @@ namespace FrostySdk.Ebx
 		/// Stored as a 4-byte slot with the same type code as DogTagUploadPolicy. Both are enums,
 		/// so a value outside the declared members can still be read into them.
 		/// </summary>
-		[EbxFieldMetaAttribute(24714, 248u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 248u, null, false, 0)]
 		[FieldIndexAttribute(91)]
 		public OnlineProviderEnvironmentType OnlineProviderEnvironmentType
 		{
@@ -299,7 +299,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 252u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 252u, null, false, 0)]
 		[FieldIndexAttribute(92)]
 		public CString BlazeEnvironmentConfigPrefix
 		{
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 256u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 256u, null, false, 0)]
 		[FieldIndexAttribute(93)]
 		public CString SnitchLanIPOverride
 		{
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The 15 bools are packed one byte apart with no padding, from 260 to 276.
 		/// </summary>
-		[EbxFieldMetaAttribute(24742, 260u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 260u, null, false, 0)]
 		[FieldIndexAttribute(67)]
 		public bool IsCommander
 		{
@@ -344,7 +344,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 261u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 261u, null, false, 0)]
 		[FieldIndexAttribute(68)]
 		public bool EnableProgressionUpload
 		{
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 262u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 262u, null, false, 0)]
 		[FieldIndexAttribute(69)]
 		public bool BlazeDisableDownloadFriendsStats
 		{
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 263u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 263u, null, false, 0)]
 		[FieldIndexAttribute(70)]
 		public bool BlazeDisableAssociationLists
 		{
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 264u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 264u, null, false, 0)]
 		[FieldIndexAttribute(71)]
 		public bool BlazeDisableAllStatsDownloading
 		{
@@ -400,7 +400,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 265u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 265u, null, false, 0)]
 		[FieldIndexAttribute(72)]
 		public bool DisableMiniGameBrowserAutoUpdate
 		{
@@ -414,7 +414,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 266u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 266u, null, false, 0)]
 		[FieldIndexAttribute(73)]
 		public bool EnableVoip
 		{
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 267u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 267u, null, false, 0)]
 		[FieldIndexAttribute(74)]
 		public bool DownloadFrontEndStats
 		{
@@ -442,7 +442,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 268u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 268u, null, false, 0)]
 		[FieldIndexAttribute(75)]
 		public bool DownloadFrontEndInventory
 		{
@@ -456,7 +456,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 269u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 269u, null, false, 0)]
 		[FieldIndexAttribute(76)]
 		public bool UploadFrontEndProgression
 		{
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 270u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 270u, null, false, 0)]
 		[FieldIndexAttribute(77)]
 		public bool LockBlazeGameWhenUpdatingRolesAndTeams
 		{
@@ -484,7 +484,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 271u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 271u, null, false, 0)]
 		[FieldIndexAttribute(80)]
 		public bool SupportHostRecreation
 		{
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 272u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 272u, null, false, 0)]
 		[FieldIndexAttribute(85)]
 		public bool DebugQueueProcessing
 		{
@@ -512,7 +512,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 273u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 273u, null, false, 0)]
 		[FieldIndexAttribute(86)]
 		public bool DisableStorageHandler
 		{
@@ -526,7 +526,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 274u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 274u, null, false, 0)]
 		[FieldIndexAttribute(87)]
 		public bool DisableQuestHandler
 		{
@@ -540,7 +540,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 275u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 275u, null, false, 0)]
 		[FieldIndexAttribute(88)]
 		public bool DisableInventoryHandler
 		{
@@ -554,7 +554,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24742, 276u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24742, 276u, null, false, 0)]
 		[FieldIndexAttribute(89)]
 		public bool DisableRoundsPerMapFromMix
 		{

@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// Category is declared after the strings but stored at 52, ahead of them. Its field index
 		/// 11 follows that storage order, not the declaration order.
 		/// </summary>
-		[EbxFieldMetaAttribute(24714, 52u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24714, 52u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public PlayerKitCategory Category
 		{
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 56u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 56u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public CString KitId
 		{
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 60u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 60u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public CString UIKitIconId
 		{
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 64u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 64u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public CString ShortName
 		{
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 68u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 68u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public CString LongName
 		{
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 72u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 72u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public CString PrimaryRole
 		{
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8310, 76u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 76u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public CString SecondaryRole
 		{
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(50, 88u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(50, 88u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef AffectorList
 		{
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 		/// Unsigned, so it can never be negative. Nothing in this class checks it against the
 		/// length of CharacterList.
 		/// </summary>
-		[EbxFieldMetaAttribute(24838, 92u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24838, 92u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public uint DefaultCharacterIndex
 		{

@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24838, 36u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24838, 36u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public uint GroupingHash
 		{

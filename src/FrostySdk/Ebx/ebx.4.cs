@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx {
     public class BWAudioAction : DataContainer {
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.IsTransientAttribute]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         public CString __Id {
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx {
         /// Offset 8 directly follows the DataContainer header. SlotId at 12 then closes the 16-byte
         /// class size declared in the class metadata.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 8u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public uint NameHash {
             get {
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public int SlotId {
             get {
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioActionListParameterOverride : DataContainer {
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.IsTransientAttribute]
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, null, false, 0)]
         public float OverrideValue {
             get {
                 return _OverrideValue;
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx {
         /// Relative is a one-byte bool at offset 16. The 20-byte class size leaves padding after
         /// it.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public bool Relative {
             get {
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 16u, null, false, 0)]
         public CString SlotsName {
             get {
                 return _SlotsName;
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx {
         /// IsPlayer is stored as a float, not a bool, at offset 96. Changing its type would move
         /// FilterId and every later offset.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 96u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 96u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public float IsPlayer {
             get {
@@ -256,7 +256,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 100u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 100u, null, false, 0)]
         public int FilterId {
             get {
                 return _FilterId;
@@ -270,7 +270,7 @@ namespace FrostySdk.Ebx {
         /// This is an array of strings, with element type code 16509 matching CString fields like
         /// SlotsName. Each element is a CString, not a pointer.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 104u, (System.Type)null, true, 16509)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 104u, null, true, 16509)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public System.Collections.Generic.List<CString> InputParameters {
             get {
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 108u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 108u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public PointerRef SoundData {
             get {
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 116u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 116u, null, false, 0)]
         public PointerRef MovementData {
             get {
                 return _MovementData;
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 120u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 120u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef CombatData {
             get {
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 48, "BWAudio")]
     public class BWAudioComponentDataTemplate : Template {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, null, false, 0)]
         public float IsPlayer {
             get {
                 return _IsPlayer;
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public int FilterId {
             get {
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 20u, (System.Type)null, true, 16509)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 20u, null, true, 16509)]
         public System.Collections.Generic.List<CString> InputParameters {
             get {
                 return _InputParameters;
@@ -374,7 +374,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 24u, null, false, 0)]
         public PointerRef SoundData {
             get {
                 return _SoundData;
@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef MovementData {
             get {
@@ -407,7 +407,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 36u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 36u, null, false, 0)]
         public PointerRef CombatData {
             get {
                 return _CombatData;
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx {
         /// size. Adding a field here means changing that size.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 40u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 40u, null, false, 0)]
         public bool HasIsPlayer {
             get {
                 return _HasIsPlayer;
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 41u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 41u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public bool HasFilterId {
             get {
@@ -447,7 +447,7 @@ namespace FrostySdk.Ebx {
         /// AppendInputParameters sits between HasFilterId and HasInputParameters in both index and
         /// offset, so the flags are not ordered the same way as the value fields.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 42u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 42u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public bool AppendInputParameters {
             get {
@@ -458,7 +458,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 43u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 43u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public bool HasInputParameters {
             get {
@@ -469,7 +469,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 44u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 44u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public bool HasSoundData {
             get {
@@ -481,7 +481,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 45u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 45u, null, false, 0)]
         public bool HasSoundActionData {
             get {
                 return _HasSoundActionData;
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 46u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 46u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public bool HasMovementData {
             get {
@@ -503,7 +503,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 47u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 47u, null, false, 0)]
         public bool HasCombatData {
             get {
                 return _HasCombatData;
@@ -531,7 +531,7 @@ namespace FrostySdk.Ebx {
 
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioCSMSoundActionData : BWAudioActionData {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public int FilterId {
             get {
@@ -607,7 +607,7 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "Audio")]
     public class BWAudioEnvelopeAsset : Asset {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 12u, null, false, 0)]
         public BWAudioEnvelope Envelope {
             get {
                 return _Envelope;
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx {
         /// offsets 8 to 39 before the envelope.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, null, false, 0)]
         public AudioGraphNodePort X {
             get {
                 return _X;
@@ -636,7 +636,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public AudioGraphNodePort EnvelopeIn {
             get {
@@ -648,7 +648,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 24u, null, false, 0)]
         public AudioGraphNodePort Y {
             get {
                 return _Y;
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public AudioGraphNodePort Region {
             get {
@@ -674,7 +674,7 @@ namespace FrostySdk.Ebx {
         /// decides which one applies when both are set.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 40u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 40u, null, false, 0)]
         public BWAudioEnvelope Envelope {
             get {
                 return _Envelope;
@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute(32809, 4, 20, "Entity")]
     public class BWAudioEnvelopePoint {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0u, null, false, 0)]
         public Vec2 Point {
             get {
                 return _Point;
@@ -720,7 +720,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, null, false, 0)]
         public BWAudioEnvelopeLineType LineType {
             get {
                 return _LineType;
@@ -731,7 +731,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, null, false, 0)]
         public float CurveScale {
             get {
                 return _CurveScale;
@@ -741,7 +741,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public bool IsRegionBoundary {
             get {
@@ -785,7 +785,7 @@ namespace FrostySdk.Ebx {
         /// Value at offset 16 follows the inherited NameHash at 8 and SlotId at 12. It keeps field
         /// index 2 after the base's 0 and 1, for a 20-byte class size.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public float Value {
             get {
@@ -801,7 +801,7 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 68, "BWAudio")]
     public class BWAudioRetriggerNodeData : AudioGraphNodeData {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, null, false, 0)]
         public AudioGraphNodePort TriggerIn {
             get {
                 return _TriggerIn;
@@ -812,7 +812,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, null, false, 0)]
         public AudioGraphNodePort Stop {
             get {
                 return _Stop;
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 24u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 24u, null, false, 0)]
         public AudioGraphNodePort Interval {
             get {
                 return _Interval;
@@ -834,7 +834,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, null, false, 0)]
         public AudioGraphNodePort IntervalVariation {
             get {
                 return _IntervalVariation;
@@ -844,7 +844,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 40u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 40u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public AudioGraphNodePort Repeat {
             get {
@@ -855,7 +855,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 48u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 48u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public AudioGraphNodePort RepeatVariation {
             get {
@@ -881,7 +881,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 60u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 60u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public RetriggerPlayback Playback {
             get {
@@ -892,7 +892,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 64u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 64u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public bool ImmediateStart {
             get {
@@ -915,7 +915,7 @@ namespace FrostySdk.Ebx {
 
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioTriggeredConditionNodeData : AudioGraphNodeData {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public AudioGraphNodePort Evaluate {
             get {
@@ -947,7 +947,7 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 28, "BWStats")]
     public class BWBaseStat : DataContainerPolicyAsset {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12u, (System.Type)null, false, 0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12u, null, false, 0)]
         public BWStatsUIData UIData {
             get {
                 return _UIData;

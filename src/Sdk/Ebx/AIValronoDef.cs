@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-1177382137)]
     public class AIValronoDef {
         [HashAttribute(-1217269919)]
-        [EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16691)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> ValronoDistances {
             get {

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// two pointer fields.
         /// </summary>
         [HashAttribute(2119026586)]
-        [EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator Comparator {
             get {

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// This is an inline enum at offset 56; changing its type changes the stored size.
         /// </summary>
         [HashAttribute(2119026586)]
-        [EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator Comparator {
             get {

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// each.
         /// </summary>
         [HashAttribute(1890925132)]
-        [EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public ATComparator MaxComparator {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// bounds and comparators by index.
         /// </summary>
         [HashAttribute(313495376)]
-        [EbxFieldMetaAttribute(16517, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator MinComparator {
             get {

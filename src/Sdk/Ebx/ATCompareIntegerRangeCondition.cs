@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Inline enum at 64; MinComparator follows at 68, a 4-byte step.
         /// </summary>
         [HashAttribute(1890925132)]
-        [EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public ATComparator MaxComparator {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(313495376)]
-        [EbxFieldMetaAttribute(16517, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator MinComparator {
             get {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// offset 40, not a pointer.
         /// </summary>
         [HashAttribute(-358308747)]
-        [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public FBCharacterStateType TestValue {
             get {

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// then 80 onwards).
         /// </summary>
         [HashAttribute(-1276547421)]
-        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec3 Colour {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// Index 9 comes before Colour's 10, although its offset (64) comes after Colour's 48.
         /// </summary>
         [HashAttribute(-1195491678)]
-        [EbxFieldMetaAttribute(16418, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 BoxExtents {
             get {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// steps.
         /// </summary>
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute(16517, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 120u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public DebugDrawShape Shape {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         /// Alpha is a plain float, not an input, so it cannot be driven by another node.
         /// </summary>
         [HashAttribute(-1778745337)]
-        [EbxFieldMetaAttribute(16691, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float Alpha {
             get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute(16691, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Radius {
             get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(62218918)]
-        [EbxFieldMetaAttribute(16691, 132u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float Height {
             get {

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// are distinct stored fields.
         /// </summary>
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 Color {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// enum.
         /// </summary>
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute(115, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 64u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString Shape {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         /// type.
         /// </summary>
         [HashAttribute(-1778745337)]
-        [EbxFieldMetaAttribute(16691, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float Alpha {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute(16691, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Scale {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         /// Depth is stored as a bool at offset 128, after the two 4-byte floats.
         /// </summary>
         [HashAttribute(1109609635)]
-        [EbxFieldMetaAttribute(16547, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool Depth {
             get {

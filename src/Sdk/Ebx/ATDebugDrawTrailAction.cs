@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// The same Colour hash as ATDebugDrawAction, so the field name is shared.
         /// </summary>
         [HashAttribute(-1276547421)]
-        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 Colour {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Radius {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// Bool at 84, right after Radius at 80.
         /// </summary>
         [HashAttribute(-588044879)]
-        [EbxFieldMetaAttribute(16547, 84u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 84u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool UseSpheres {
             get {

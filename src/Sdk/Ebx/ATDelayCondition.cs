@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Delay is a fixed float at 48, not a wired input, so it is the same for every evaluation.
         /// </summary>
         [HashAttribute(1227787253)]
-        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Delay {
             get {

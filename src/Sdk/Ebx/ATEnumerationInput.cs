@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// The default is stored as a plain int, so no enum type is checked here.
         /// </summary>
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int DefaultValue {
             get {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// and IsFemale at 4.
         /// </summary>
         [HashAttribute(-379896518)]
-        [EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int BodyType {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1682978180)]
-        [EbxFieldMetaAttribute(16547, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsFemale {
             get {

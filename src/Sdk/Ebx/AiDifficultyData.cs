@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-1982441658)]
     public class AiDifficultyData {
         [HashAttribute(-1527958063)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public AiDifficultySettingsData Offense {
             get {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1475166157)]
-        [EbxFieldMetaAttribute(16418, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AiDifficultySettingsData Defense {
             get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected bool _PlayerBasedDifficulty;
         protected bool _CompetitorMode;
         [HashAttribute(1671882651)]
-        [EbxFieldMetaAttribute(16517, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public GameDifficulty Difficulty {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1413170028)]
-        [EbxFieldMetaAttribute(16547, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool PlayerBasedDifficulty {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1304565131)]
-        [EbxFieldMetaAttribute(16547, 5u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool CompetitorMode {
             get {

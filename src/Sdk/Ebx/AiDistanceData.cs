@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     public class AiDistanceData {
         protected float _Feet;
         [HashAttribute(822750511)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Feet {
             get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected int _StartPriority;
         protected int _MidPriority;
         [HashAttribute(842816981)]
-        [EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int EndPriority {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(371451813)]
-        [EbxFieldMetaAttribute(16627, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int StartPriority {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1497315384)]
-        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int MidPriority {
             get {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// Field index 4 although it is stored first in the record.
         /// </summary>
         [HashAttribute(867710206)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public AimAssistCollisionBonePrioritiesData Point_Priorities_BoneUnderReticle {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(94293109)]
-        [EbxFieldMetaAttribute(16418, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public AimAssistCollisionBonePrioritiesData Point_Priorities {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1923668282)]
-        [EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Bounding_LengthScale {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(350423062)]
-        [EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Bounding_RadiusScale {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(206870517)]
-        [EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Point_LengthScale {
             get {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// is computed from the field name.
         /// </summary>
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// Stored right after ReadWrite at offset 84, which means both values take four bytes.
         /// </summary>
         [HashAttribute(808853198)]
-        [EbxFieldMetaAttribute(24709, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BlackboardPlayerId AlignmentReceiver {
             get {

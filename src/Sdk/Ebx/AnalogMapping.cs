@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reading the value goes through GetId, so an empty stored id still comes back as a
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-256878488)]
-        [EbxFieldMetaAttribute(24709, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.MappedAnalogInput MappedInputId {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(741040554)]
-        [EbxFieldMetaAttribute(24709, 28u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 28u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.FootballInputId DeviceInputId {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// 32, right after DeviceInputId.
         /// </summary>
         [HashAttribute(-797858725)]
-        [EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.FootballInputId DeviceInputIdNegative {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// size of 24 is the declared metadata size, not this offset.
         /// </summary>
         [HashAttribute(-1680497365)]
-        [EbxFieldMetaAttribute(24739, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 36u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Invert {
             get {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected bool _RegisterAnimtable;
 
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// The enum is stored in four bytes at offset 36, right after the int Id.
         /// </summary>
         [HashAttribute(441477379)]
-        [EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.TormetroAnimatableType TormetroAnimatableType
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(606056813)]
-        [EbxFieldMetaAttribute(16547, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool RegisterAnimtable
         {

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         protected bool _DelayAnimationWheelTransform;
 
         [HashAttribute(-422228572)]
-        [EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform InputTransform
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// The four AntRef fields are 8 bytes apart, from offset 96 to 120.
         /// </summary>
         [HashAttribute(-2130568771)]
-        [EbxFieldMetaAttribute(34, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 96u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.AntRef VehicleBoost
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(218601794)]
-        [EbxFieldMetaAttribute(34, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 104u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef VehicleSpeed
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1893495024)]
-        [EbxFieldMetaAttribute(34, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 112u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.AntRef VehicleMovementState
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-381435677)]
-        [EbxFieldMetaAttribute(34, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 120u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.AntRef VehicleBrake
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(28453276)]
-        [EbxFieldMetaAttribute(16418, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.NormalizeSettings Pitch
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2100092757)]
-        [EbxFieldMetaAttribute(16418, 152u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 152u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.NormalizeSettings Yaw
         {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1154319220)]
-        [EbxFieldMetaAttribute(16418, 176u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 176u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.NormalizeSettings Roll
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         /// The float at offset 200 sits right after Roll ends, since 176 + 24 = 200.
         /// </summary>
         [HashAttribute(643576916)]
-        [EbxFieldMetaAttribute(16691, 200u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 200u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MovementStateStandThreshold
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         /// The bool at offset 204 is the last field.
         /// </summary>
         [HashAttribute(-454328402)]
-        [EbxFieldMetaAttribute(16547, 204u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 204u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool DelayAnimationWheelTransform
         {

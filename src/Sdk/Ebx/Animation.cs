@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected CString _UnlockMethodDescription;
         protected uint _Level;
         [HashAttribute(-1473941265)]
-        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString UnlockMethodDescription {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1883113265)]
-        [EbxFieldMetaAttribute(24835, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint Level {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         protected CString _TierGroupName;
         protected uint _TierGroupIndex;
         [HashAttribute(-706932076)]
-        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString TierGroupName {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(324875807)]
-        [EbxFieldMetaAttribute(24835, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint TierGroupIndex {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
     public class AnimationGameplayModifiers {
         protected global::Sdk.Ebx.AnimationPassingStyle _PassingStyle;
         [HashAttribute(803162665)]
-        [EbxFieldMetaAttribute(24709, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AnimationPassingStyle PassingStyle {
             get {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AnimationType _AnimationType;
         protected global::Sdk.Ebx.AnimationGameplayModifiers _GameplayModifiers = new global::Sdk.Ebx.AnimationGameplayModifiers();
         [HashAttribute(-752850979)]
-        [EbxFieldMetaAttribute(34, 160u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 160u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public global::Sdk.Ebx.AnimationUnlockCriteria UnlockCriteria {
             get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         /// field and the type share a name.
         /// </summary>
         [HashAttribute(-1041404435)]
-        [EbxFieldMetaAttribute(34, 192u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 192u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public global::Sdk.Ebx.TierGroupDefinition TierGroupDefinition {
             get {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(879497178)]
-        [EbxFieldMetaAttribute(8307, 216u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 216u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public CString AnimationName {
             get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-915226481)]
-        [EbxFieldMetaAttribute(8307, 224u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 224u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public CString AnimationDescription {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(641158758)]
-        [EbxFieldMetaAttribute(24709, 240u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 240u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public global::Sdk.Ebx.PlatformGens ValidPlatforms {
             get {
@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(31134923)]
-        [EbxFieldMetaAttribute(24709, 244u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 244u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public global::Sdk.Ebx.AnimationType AnimationType {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
         /// Embedded four-byte struct at offset 248, the last field of the layout.
         /// </summary>
         [HashAttribute(1619170993)]
-        [EbxFieldMetaAttribute(16418, 248u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 248u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public global::Sdk.Ebx.AnimationGameplayModifiers GameplayModifiers {
             get {

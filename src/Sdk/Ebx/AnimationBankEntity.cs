@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _MasterAssetList = new global::Sdk.Ebx.AntRef();
         protected global::Sdk.Ebx.AntRef _ProxyPointerGameState = new global::Sdk.Ebx.AntRef();
         [HashAttribute(-368690003)]
-        [EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef MasterAssetList {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-780983462)]
-        [EbxFieldMetaAttribute(16418, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AntRef ProxyPointerGameState {
             get {

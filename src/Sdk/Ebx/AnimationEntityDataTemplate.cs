@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected bool _HasAnimatable;
 
         [HashAttribute(1122212973)]
-        [EbxFieldMetaAttribute(34, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntAnimatableData Animatable
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(416713441)]
-        [EbxFieldMetaAttribute(16547, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 80u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasAnimatable
         {

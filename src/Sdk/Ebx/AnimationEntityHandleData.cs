@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected global::System.Guid _InstanceGuid;
 
         [HashAttribute(1906814920)]
-        [EbxFieldMetaAttribute(16723, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16723, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::System.Guid PartitionGuid
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-447415041)]
-        [EbxFieldMetaAttribute(16723, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16723, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::System.Guid InstanceGuid
         {

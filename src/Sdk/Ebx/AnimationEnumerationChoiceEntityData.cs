@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// field name.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(16627, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Value
         {

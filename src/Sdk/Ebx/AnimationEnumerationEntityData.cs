@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2079708057)]
-        [EbxFieldMetaAttribute(16547, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool DetectChangesFromStart
         {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// Is marked as an array field whose element type is 16611, matching the ushort list.
         /// </summary>
         [HashAttribute(314870194)]
-        [EbxFieldMetaAttribute(68, 24u, (System.Type)null, true, 16611)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 16611)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<ushort> AnimIndices
         {

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// 68), so each enum value is stored in 4 bytes.
         /// </summary>
         [Hash(208930447)]
-        [EbxFieldMeta(16517, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 64u, null, false, 0)]
         [FieldIndex(4)]
         public FlexReferenceAxis ReferenceAxis
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1284167713)]
-        [EbxFieldMeta(16517, 68u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 68u, null, false, 0)]
         [FieldIndex(5)]
         public FlexReferenceAxis SignReferenceAxis
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// this class.
         /// </summary>
         [Hash(-486352656)]
-        [EbxFieldMeta(16517, 72u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 72u, null, false, 0)]
         [FieldIndex(6)]
         public FlexDofValueTransformation DofValueTransformMethod
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// moving or adding fields must keep both numbers consistent.
         /// </summary>
         [Hash(181199109)]
-        [EbxFieldMeta(16691, 76u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [FieldIndex(7)]
         public float AbsDotProductUpperBoundValue
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         /// bytes, unlike the declaration order of the backing fields.
         /// </summary>
         [Hash(949919447)]
-        [EbxFieldMeta(32, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(32, 64u, null, false, 0)]
         [FieldIndex(3)]
         public Vec3 ParentOffset
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         /// offsets and the size are not simply additive.
         /// </summary>
         [Hash(-959931890)]
-        [EbxFieldMeta(16627, 88u, (Type)null, false, 0)]
+        [EbxFieldMeta(16627, 88u, null, false, 0)]
         [FieldIndex(5)]
         public int EMGSensorIndex
         {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(933844158)]
-        [EbxFieldMeta(16691, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(4)]
         public float MaxTwistThreshold
         {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
         /// The bool sits at offset 68 directly after the 4-byte float at 64.
         /// </summary>
         [Hash(-254201349)]
-        [EbxFieldMeta(16547, 68u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 68u, null, false, 0)]
         [FieldIndex(5)]
         public bool MirrorTwistValue
         {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.Realm _Realm;
 
         [HashAttribute(-520007195)]
-        [EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef ProxyBankPointer
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-476481621)]
-        [EbxFieldMetaAttribute(34, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AntRef ProxyBank
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {

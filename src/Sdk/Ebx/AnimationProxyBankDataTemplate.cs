@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected bool _HasProxyBank;
 
         [HashAttribute(-476481621)]
-        [EbxFieldMetaAttribute(34, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntRef ProxyBank
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1310770461)]
-        [EbxFieldMetaAttribute(16547, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasProxyBank
         {

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
     public class AppearanceEventCompareEntityData : global::Sdk.Ebx.EntityData {
         protected global::Sdk.Ebx.AppearanceEventCompareData _EventComparisonData = new global::Sdk.Ebx.AppearanceEventCompareData();
         [HashAttribute(-1844767079)]
-        [EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AppearanceEventCompareData EventComparisonData {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.TypeInfoRef _ExpectedType = new global::Sdk.Ebx.TypeInfoRef();
         protected CString _ExpectedName;
         [HashAttribute(-1939245976)]
-        [EbxFieldMetaAttribute(34, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.TypeInfoRef ExpectedType {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1186162986)]
-        [EbxFieldMetaAttribute(8307, 16u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString ExpectedName {
             get {

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _ParameterNameHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(1099146404)]
-		[EbxFieldMetaAttribute(68, 56u, (System.Type)null, true, 16643)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 16643)]
 		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<uint> ParameterNameHashes
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _ValueIndexHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(813167733)]
-		[EbxFieldMetaAttribute(68, 64u, (System.Type)null, true, 16643)]
+		[EbxFieldMetaAttribute(68, 64u, null, true, 16643)]
 		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<uint> ValueIndexHashes
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _MaterialNameHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(-311780813)]
-		[EbxFieldMetaAttribute(68, 88u, (System.Type)null, true, 16643)]
+		[EbxFieldMetaAttribute(68, 88u, null, true, 16643)]
 		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<uint> MaterialNameHashes
 		{

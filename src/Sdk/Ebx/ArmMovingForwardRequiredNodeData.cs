@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.BtReadWrite _ReadWrite;
         protected bool _InputValue;
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// The bool sits at offset 84, after the four-byte ReadWrite value.
         /// </summary>
         [HashAttribute(-504691492)]
-        [EbxFieldMetaAttribute(24739, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 84u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool InputValue {
             get {

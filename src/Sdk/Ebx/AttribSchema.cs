@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// subclass.
         /// </summary>
         [HashAttribute(-683290673)]
-        [EbxFieldMetaAttribute(16627, 32, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int BaseField {
             get {

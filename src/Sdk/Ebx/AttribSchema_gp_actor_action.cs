@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// carries, so each element is a float. The true flag appears only on the list fields.
         /// </summary>
         [HashAttribute(-1417477829)]
-        [EbxFieldMetaAttribute(68, 40, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16691)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> ACTION_IntensityToAccel {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// up to 88. Adding a list in the middle would shift every offset after it.
         /// </summary>
         [HashAttribute(892934912)]
-        [EbxFieldMetaAttribute(68, 48, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 48, null, true, 16691)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> ACTION_IntensityToTurnSpeedSlow {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         /// names, not this order, so both must be checked when reordering.
         /// </summary>
         [HashAttribute(-1698931386)]
-        [EbxFieldMetaAttribute(68, 56, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 56, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ACTION_MaxCycleLength {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(454170990)]
-        [EbxFieldMetaAttribute(68, 64, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> ACTION_IntensityToTurnSpeed {
             get {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-156855406)]
-        [EbxFieldMetaAttribute(68, 72, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 72, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> ACTION_MinCycleLength {
             get {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         /// the ACTION_ fields in memory while its name sorts with the Stop fields.
         /// </summary>
         [HashAttribute(-441278680)]
-        [EbxFieldMetaAttribute(68, 80, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 80, null, true, 16691)]
         [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<float> StopDistanceFn {
             get {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
         /// Last list, at offset 88. The first scalar follows at 96, 8 bytes later.
         /// </summary>
         [HashAttribute(-1199581267)]
-        [EbxFieldMetaAttribute(68, 88, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 88, null, true, 16691)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> ACTION_IntensityToSpeed {
             get {
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
         /// at the front.
         /// </summary>
         [HashAttribute(-1913540178)]
-        [EbxFieldMetaAttribute(16691, 96, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float TimeToChangeDirectionAtFullSpeed {
             get {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
         /// Offset 100 is 96 plus 4, one float further on.
         /// </summary>
         [HashAttribute(-1641531101)]
-        [EbxFieldMetaAttribute(16691, 100, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float MaxSpeedHalvedRelMoveAngleSpeed {
             get {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1999351488)]
-        [EbxFieldMetaAttribute(16691, 104, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float RunnerAcceleration {
             get {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2056726256)]
-        [EbxFieldMetaAttribute(16691, 108, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float MaxOversteerAngle {
             get {
@@ -244,7 +244,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-773465334)]
-        [EbxFieldMetaAttribute(16691, 112, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float RunnerDeceleration {
             get {
@@ -256,7 +256,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(925059874)]
-        [EbxFieldMetaAttribute(16691, 116, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float StopAngleSpeed {
             get {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-142462787)]
-        [EbxFieldMetaAttribute(16691, 120, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 120, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float StopRadiusSpeed {
             get {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
         /// DistanceChangeDirectionCoefficient at 10 and DistanceToChangeDirectionAtStop at 12.
         /// </summary>
         [HashAttribute(525428769)]
-        [EbxFieldMetaAttribute(16691, 124, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 124, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float DistanceToChangeDirectionAtFullSpeed {
             get {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1771263269)]
-        [EbxFieldMetaAttribute(16691, 128, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float StopDistanceStrafeFactor {
             get {
@@ -308,7 +308,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(162341561)]
-        [EbxFieldMetaAttribute(16691, 132, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float OversteerDistanceDampener {
             get {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-232530649)]
-        [EbxFieldMetaAttribute(16691, 136, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 136, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float NoSuddenTurnSpeed {
             get {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
         /// offsets 140 and 116 are not next to each other.
         /// </summary>
         [HashAttribute(1674175030)]
-        [EbxFieldMetaAttribute(16691, 140, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float StopAngle {
             get {
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-750393378)]
-        [EbxFieldMetaAttribute(16691, 144, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float EstimateTaskScale {
             get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1093718317)]
-        [EbxFieldMetaAttribute(16691, 148, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 148, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float DistanceChangeDirectionCoefficient {
             get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-753268452)]
-        [EbxFieldMetaAttribute(16691, 152, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 152, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float EstimateTaskTimeScale {
             get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2053436647)]
-        [EbxFieldMetaAttribute(16691, 156, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 156, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float DistanceToChangeDirectionAtStop {
             get {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
         /// unbroken 2 to 33 range.
         /// </summary>
         [HashAttribute(513045795)]
-        [EbxFieldMetaAttribute(16691, 160, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 160, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float TimeToStopAtFullSpeed {
             get {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2002575989)]
-        [EbxFieldMetaAttribute(16691, 164, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 164, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float NoSuddenTurnDistance {
             get {
@@ -427,7 +427,7 @@ namespace Sdk.Ebx {
         /// Index 8 is the first scalar after the seven lists at indices 2 to 7 in name order.
         /// </summary>
         [HashAttribute(980902237)]
-        [EbxFieldMetaAttribute(16691, 168, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 168, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float ActorBaseMaxAcceleration {
             get {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-5419937)]
-        [EbxFieldMetaAttribute(16691, 172, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 172, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float TimeToChangeDirectionAtStop {
             get {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
         /// comes after 120.
         /// </summary>
         [HashAttribute(992903452)]
-        [EbxFieldMetaAttribute(16691, 176, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 176, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float StopRadius {
             get {
@@ -471,7 +471,7 @@ namespace Sdk.Ebx {
         /// is read without the other could make them disagree.
         /// </summary>
         [HashAttribute(-1702859195)]
-        [EbxFieldMetaAttribute(16691, 180, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 180, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float StopDistanceFnUnit {
             get {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-53970042)]
-        [EbxFieldMetaAttribute(16691, 184, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 184, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float ActorBaseMaxSpeed {
             get {
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1136145256)]
-        [EbxFieldMetaAttribute(16691, 188, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 188, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float DistanceToStopAtFullSpeed {
             get {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
         /// Last field, at offset 192. Adding a field at the end would start at 196.
         /// </summary>
         [HashAttribute(-1424795650)]
-        [EbxFieldMetaAttribute(16691, 192, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 192, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float OversteerMagnification {
             get {

@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// are independent.
         /// </summary>
         [HashAttribute(-618433473)]
-        [EbxFieldMetaAttribute(16691, 40, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float FACE_ShortTermFatigueThreshold {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// Index 2, the lowest here, follows the base class's index 1.
         /// </summary>
         [HashAttribute(1973962996)]
-        [EbxFieldMetaAttribute(16691, 44, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float FACE_AnticipationDistance {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// The names alone do not show which comes first.
         /// </summary>
         [HashAttribute(545657308)]
-        [EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float FACE_LongTermFatigueThreshold {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1383723351)]
-        [EbxFieldMetaAttribute(16691, 52, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float FACE_GameFaceSpeedThreshold {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1220233130)]
-        [EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float FACE_EffortSpeedThreshold {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1435441056)]
-        [EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float FACE_FatiguedSpeedThreshold {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// FACE_LongTermFatigueThreshold at 7.
         /// </summary>
         [HashAttribute(856348697)]
-        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float FACE_JostlingEffortSpeedThreshold {
             get {

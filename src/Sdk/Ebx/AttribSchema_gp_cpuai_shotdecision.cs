@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         /// The float fields use a different EbxFieldMeta type code, 16691, and a null element type
         /// in place of FloatCurve. They are stored inline rather than as curve references.
         /// </summary>
-        [HashAttribute(1222441754), EbxFieldMetaAttribute(16691, 312u, (System.Type)null, false, 0), FieldIndexAttribute(7)]
+        [HashAttribute(1222441754), EbxFieldMetaAttribute(16691, 312u, null, false, 0), FieldIndexAttribute(7)]
         public float chipShotDecisionDinkMaxOptimalDist { get => _chipShotDecisionDinkMaxOptimalDist; set => _chipShotDecisionDinkMaxOptimalDist = value; }
 
         /// <summary>
@@ -194,17 +194,17 @@ namespace Sdk.Ebx
         /// the Min distance, while Max sits before it at 312; the shown code puts no ordering rule
         /// on the two values.
         /// </summary>
-        [HashAttribute(1272686810), EbxFieldMetaAttribute(16691, 316u, (System.Type)null, false, 0), FieldIndexAttribute(8)]
+        [HashAttribute(1272686810), EbxFieldMetaAttribute(16691, 316u, null, false, 0), FieldIndexAttribute(8)]
         public float chipShotDecisionDinkMinOptimalDist { get => _chipShotDecisionDinkMinOptimalDist; set => _chipShotDecisionDinkMinOptimalDist = value; }
 
-        [HashAttribute(2085592728), EbxFieldMetaAttribute(16691, 320u, (System.Type)null, false, 0), FieldIndexAttribute(14)]
+        [HashAttribute(2085592728), EbxFieldMetaAttribute(16691, 320u, null, false, 0), FieldIndexAttribute(14)]
         public float chipShotDecisionOverGkOptimalDist { get => _chipShotDecisionOverGkOptimalDist; set => _chipShotDecisionOverGkOptimalDist = value; }
 
         /// <summary>
         /// This field has index 13 and the over-goalkeeper optimal distance has index 14, but their
         /// offsets run in the opposite order, 324 and 320.
         /// </summary>
-        [HashAttribute(-367711822), EbxFieldMetaAttribute(16691, 324u, (System.Type)null, false, 0), FieldIndexAttribute(13)]
+        [HashAttribute(-367711822), EbxFieldMetaAttribute(16691, 324u, null, false, 0), FieldIndexAttribute(13)]
         public float chipShotDecisionMaxDinkShotDist { get => _chipShotDecisionMaxDinkShotDist; set => _chipShotDecisionMaxDinkShotDist = value; }
     }
 }

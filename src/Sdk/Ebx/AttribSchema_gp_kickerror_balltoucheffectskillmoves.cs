@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// the other schemas carry, so the list is written as a float array.
         /// </summary>
         [HashAttribute(1533191891)]
-        [EbxFieldMetaAttribute(68, 48u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16691)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_ElevationRange
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-86242216)]
-        [EbxFieldMetaAttribute(68, 64u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 64u, null, true, 16691)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_SpeedRange
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(215765546)]
-        [EbxFieldMetaAttribute(68, 72u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 72u, null, true, 16691)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_PitchRotateRange
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(501663265)]
-        [EbxFieldMetaAttribute(68, 80u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 80u, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_RollRotateRange
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(651312939)]
-        [EbxFieldMetaAttribute(68, 88u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_XZAngleRange
         {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// of the scalar floats.
         /// </summary>
         [HashAttribute(187304424)]
-        [EbxFieldMetaAttribute(68, 40u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 40u, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> DRIBBLE_ERROR_FarKick_MaxRandMissRate
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2032343827)]
-        [EbxFieldMetaAttribute(68, 48u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16691)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> DRIBBLE_ERROR_LowPressure_MaxRandMissRate
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// between list and reference fields.
         /// </summary>
         [HashAttribute(-496653702)]
-        [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float DRIBBLE_ERROR_LowPressure_Value_Threshold
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// so neither can be inferred from the other.
         /// </summary>
         [HashAttribute(370055338)]
-        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float DRIBBLE_ERROR_LowPressure_RelAngle_Threshold
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1581879745)]
-        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DRIBBLE_ERROR_FarKick_Distance_Threshold
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(502114194)]
-        [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float DRIBBLE_ERROR_FarKick_IgnorePressure_Threshold
         {

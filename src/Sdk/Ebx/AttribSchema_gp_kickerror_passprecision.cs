@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
         /// defaults to zero when not set.
         /// </summary>
         [HashAttribute(-488830547)]
-        [EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float PASSPRECISION_LOB_FirstTimeDiffBonus
         {

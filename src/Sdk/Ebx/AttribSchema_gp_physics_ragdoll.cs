@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// one at 48 is followed by the next at 52.
 		/// </summary>
 		[HashAttribute(-2094072525)]
-		[EbxFieldMetaAttribute(16691, 48, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public float Fall_MinForwardBalanceAngleSpeedFeetPerTick {
 			get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1383123875)]
-		[EbxFieldMetaAttribute(16691, 52, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 52, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float Stumble_InAirDeltaLinearMomentumThreshold {
 			get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		/// and not by position.
 		/// </summary>
 		[HashAttribute(-861512441)]
-		[EbxFieldMetaAttribute(16691, 56, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-627668540)]
-		[EbxFieldMetaAttribute(16691, 60, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public float Fall_InAirDeltaLinearMomentumThreshold {
 			get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 		/// lower indices.
 		/// </summary>
 		[HashAttribute(-934371959)]
-		[EbxFieldMetaAttribute(16691, 64, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 64, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Stumble_ContactForce_BaseMagnitude {
 			get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1018296652)]
-		[EbxFieldMetaAttribute(16691, 68, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor {
 			get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1770660691)]
-		[EbxFieldMetaAttribute(16691, 72, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 72, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor {
 			get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(117285609)]
-		[EbxFieldMetaAttribute(16691, 76, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float Stumble_ContactForce_StepIn_MaxStrengthFactor {
 			get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-34559137)]
-		[EbxFieldMetaAttribute(16691, 80, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public float Muscle_BodyPartVelCompLevelMinStrength {
 			get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-614388828)]
-		[EbxFieldMetaAttribute(16691, 84, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 84, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Stumble_ContactForce_DefaultContext_MaxStrengthFactor {
 			get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(258656807)]
-		[EbxFieldMetaAttribute(16691, 88, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public float Muscle_BodyPartVelCompLevelMaxStrength {
 			get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1432400191)]
-		[EbxFieldMetaAttribute(16691, 92, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 92, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public float Muscle_PlantedLegVelCompBlend {
 			get {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
 		/// fractional tick counts are kept unchanged.
 		/// </summary>
 		[HashAttribute(1701029235)]
-		[EbxFieldMetaAttribute(16691, 96, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 96, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public float Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks {
 			get {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-187169987)]
-		[EbxFieldMetaAttribute(16691, 100, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 100, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public float Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor {
 			get {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1848368453)]
-		[EbxFieldMetaAttribute(16691, 104, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor {
 			get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(2027355288)]
-		[EbxFieldMetaAttribute(16691, 108, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 108, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor {
 			get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1714836843)]
-		[EbxFieldMetaAttribute(16691, 112, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public float Muscle_PlantedFootDriveTension {
 			get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-779033872)]
-		[EbxFieldMetaAttribute(16691, 116, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 116, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float Stumble_ContactForce_StepIn_MinStrengthFactor {
 			get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-85752159)]
-		[EbxFieldMetaAttribute(16691, 120, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor {
 			get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1479390581)]
-		[EbxFieldMetaAttribute(16691, 124, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 124, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor {
 			get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1800650127)]
-		[EbxFieldMetaAttribute(16691, 128, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor {
 			get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1752885666)]
-		[EbxFieldMetaAttribute(16691, 132, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor {
 			get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1176289024)]
-		[EbxFieldMetaAttribute(16691, 136, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public float Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor {
 			get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1871539028)]
-		[EbxFieldMetaAttribute(16691, 140, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 140, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float Muscle_BodyTrajectoryTensionMinStrength {
 			get {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(956765748)]
-		[EbxFieldMetaAttribute(16691, 144, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 144, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float Muscle_PlantedFootVelCompLevel {
 			get {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-98555815)]
-		[EbxFieldMetaAttribute(16691, 148, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 148, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Stumble_ContactForce_DefaultContext_MinStrengthFactor {
 			get {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1424435419)]
-		[EbxFieldMetaAttribute(16691, 152, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 152, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public float Muscle_PlantedFootVelCompBlend {
 			get {
@@ -369,7 +369,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1641610026)]
-		[EbxFieldMetaAttribute(16691, 156, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 156, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor {
 			get {
@@ -381,7 +381,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1720634843)]
-		[EbxFieldMetaAttribute(16691, 160, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 160, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor {
 			get {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx {
 		/// its name, and no conversion happens in this class.
 		/// </summary>
 		[HashAttribute(932562892)]
-		[EbxFieldMetaAttribute(16691, 164, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 164, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public float Fall_MaxForwardBalanceAngleDegrees {
 			get {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(270730224)]
-		[EbxFieldMetaAttribute(16691, 168, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 168, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float Muscle_BodyTrajectoryTensionMaxStrength {
 			get {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(352975538)]
-		[EbxFieldMetaAttribute(16691, 172, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float Stumble_InAirDeltaAngularMomentumThreshold {
 			get {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1098801301)]
-		[EbxFieldMetaAttribute(16691, 176, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 176, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public float Fall_MaxForwardBalanceAngleSpeedFeetPerTick {
 			get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(913055177)]
-		[EbxFieldMetaAttribute(16691, 180, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 180, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor {
 			get {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1537329232)]
-		[EbxFieldMetaAttribute(16691, 184, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 184, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public float Fall_MinForwardBalanceAngleDegrees {
 			get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(409132249)]
-		[EbxFieldMetaAttribute(16691, 188, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 188, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float Muscle_LegVelCompBlendWhileShielding {
 			get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-750383208)]
-		[EbxFieldMetaAttribute(16691, 192, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 192, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor {
 			get {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-282994849)]
-		[EbxFieldMetaAttribute(16691, 196, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 196, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor {
 			get {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1517250121)]
-		[EbxFieldMetaAttribute(16691, 200, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 200, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public float Fall_InAirDeltaAngularMomentumThreshold {
 			get {
@@ -521,7 +521,7 @@ namespace Sdk.Ebx {
 		/// the last field, directly after the float at 200.
 		/// </summary>
 		[HashAttribute(-272896942)]
-		[EbxFieldMetaAttribute(16547, 204, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 204, null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public bool Stumble_Fall_EnableAuthenticReactions {
 			get {

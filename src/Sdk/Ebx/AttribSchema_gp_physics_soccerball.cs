@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// use as their own type. This marks the field as a list whose elements are floats.
 		/// </summary>
 		[HashAttribute(-2073066512)]
-		[EbxFieldMetaAttribute(68, 40, (global::System.Type)null, true, 16691)]
+		[EbxFieldMetaAttribute(68, 40, null, true, 16691)]
 		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<float> Soccerball_Material {
 			get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(215812499)]
-		[EbxFieldMetaAttribute(16691, 48, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float Soccerball_Radius {
 			get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(427101578)]
-		[EbxFieldMetaAttribute(16691, 52, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 52, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Soccerball_GripConstant {
 			get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(2024170243)]
-		[EbxFieldMetaAttribute(16691, 56, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float BallRestitutionMaxSpeed {
 			get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-661417218)]
-		[EbxFieldMetaAttribute(16691, 60, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float Soccerball_Inertia {
 			get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
 		/// independently.
 		/// </summary>
 		[HashAttribute(1944637834)]
-		[EbxFieldMetaAttribute(16691, 64, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 64, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float Soccerball_InAirRadius {
 			get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		/// stays at or below the maximum.
 		/// </summary>
 		[HashAttribute(817470275)]
-		[EbxFieldMetaAttribute(16691, 68, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float BallRestitutionMinSpeed {
 			get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(318334585)]
-		[EbxFieldMetaAttribute(16691, 72, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 72, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float BallRestitutionReductionMax {
 			get {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1282227123)]
-		[EbxFieldMetaAttribute(16691, 76, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float Soccerball_Mass {
 			get {

@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         /// starts at 536.
         /// </summary>
         [FieldIndex(63)]
-        [EbxFieldMeta(68, 40u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 40u, null, true, 16691)]
         [Hash(-1683782623)]
         public List<float> SETPLAY_PK_ErrorPowerBarNormal
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         /// must stay unique across the class and must not be renumbered to match the layout.
         /// </summary>
         [FieldIndex(58)]
-        [EbxFieldMeta(68, 48u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 48u, null, true, 16691)]
         [Hash(1968118398)]
         public List<float> SETPLAY_PK_ErrorComposure
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorComposure = value; }
         }
         [FieldIndex(47)]
-        [EbxFieldMeta(68, 56u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 56u, null, true, 16691)]
         [Hash(311695477)]
         public List<float> SETPLAY_PK_AI_Power_MinByDifficulty
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Power_MinByDifficulty = value; }
         }
         [FieldIndex(8)]
-        [EbxFieldMeta(68, 64u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 64u, null, true, 16691)]
         [Hash(1194120135)]
         public List<float> SETPLAY_FK_ErrorShotModifier_CloseRange_FKSpecialistCpu
         {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_ErrorShotModifier_CloseRange_FKSpecialistCpu = value; }
         }
         [FieldIndex(46)]
-        [EbxFieldMeta(68, 72u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 72u, null, true, 16691)]
         [Hash(-1004285173)]
         public List<float> SETPLAY_PK_AI_Aim_ErrorDegreesByDifficulty
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Aim_ErrorDegreesByDifficulty = value; }
         }
         [FieldIndex(18)]
-        [EbxFieldMeta(68, 80u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 80u, null, true, 16691)]
         [Hash(-1370288882)]
         public List<float> SETPLAY_FK_GoalKickHighTravelTime
         {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_GoalKickHighTravelTime = value; }
         }
         [FieldIndex(21)]
-        [EbxFieldMeta(68, 88u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 88u, null, true, 16691)]
         [Hash(1509466909)]
         public List<float> SETPLAY_FK_GoalKickSpinMaxMagnitude
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_GoalKickSpinMaxMagnitude = value; }
         }
         [FieldIndex(9)]
-        [EbxFieldMeta(68, 96u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 96u, null, true, 16691)]
         [Hash(1747251110)]
         public List<float> SETPLAY_FK_ErrorShotModifier_FarRange_FKSpecialistCpu
         {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_ErrorShotModifier_FarRange_FKSpecialistCpu = value; }
         }
         [FieldIndex(26)]
-        [EbxFieldMeta(68, 104u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 104u, null, true, 16691)]
         [Hash(-234330190)]
         public List<float> SETPLAY_FK_LobSpinDefaultMagnitude
         {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         /// names group them.
         /// </summary>
         [FieldIndex(74)]
-        [EbxFieldMeta(68, 112u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 112u, null, true, 16691)]
         [Hash(-894788199)]
         public List<float> SETPLAY_PK_SpinAxis
         {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_SpinAxis = value; }
         }
         [FieldIndex(7)]
-        [EbxFieldMeta(68, 120u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 120u, null, true, 16691)]
         [Hash(-1673952354)]
         public List<float> SETPLAY_FK_ErrorShotModifier
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_ErrorShotModifier = value; }
         }
         [FieldIndex(60)]
-        [EbxFieldMeta(68, 128u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 128u, null, true, 16691)]
         [Hash(1335605280)]
         public List<float> SETPLAY_PK_ErrorPowerBar
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorPowerBar = value; }
         }
         [FieldIndex(14)]
-        [EbxFieldMeta(68, 136u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 136u, null, true, 16691)]
         [Hash(-1330677764)]
         public List<float> SETPLAY_FK_FinesseShotSpinMaxMagnitude
         {
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotSpinMaxMagnitude = value; }
         }
         [FieldIndex(34)]
-        [EbxFieldMeta(68, 144u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 144u, null, true, 16691)]
         [Hash(-391926764)]
         public List<float> SETPLAY_FK_PowerShotSpinDefaultMagnitude
         {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotSpinDefaultMagnitude = value; }
         }
         [FieldIndex(25)]
-        [EbxFieldMeta(68, 152u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 152u, null, true, 16691)]
         [Hash(-2031717221)]
         public List<float> SETPLAY_FK_LobLowTravelTime
         {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_LobLowTravelTime = value; }
         }
         [FieldIndex(65)]
-        [EbxFieldMeta(68, 160u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 160u, null, true, 16691)]
         [Hash(726869318)]
         public List<float> SETPLAY_PK_ErrorSizeHeight
         {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorSizeHeight = value; }
         }
         [FieldIndex(36)]
-        [EbxFieldMeta(68, 168u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 168u, null, true, 16691)]
         [Hash(1586368306)]
         public List<float> SETPLAY_FK_PowerShotSpinMaxMagnitudeCPU
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotSpinMaxMagnitudeCPU = value; }
         }
         [FieldIndex(66)]
-        [EbxFieldMeta(68, 176u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 176u, null, true, 16691)]
         [Hash(-1178907666)]
         public List<float> SETPLAY_PK_ErrorSizeWidth
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorSizeWidth = value; }
         }
         [FieldIndex(28)]
-        [EbxFieldMeta(68, 184u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 184u, null, true, 16691)]
         [Hash(667103196)]
         public List<float> SETPLAY_FK_LobSpinMinMagnitude
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_LobSpinMinMagnitude = value; }
         }
         [FieldIndex(40)]
-        [EbxFieldMeta(68, 192u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 192u, null, true, 16691)]
         [Hash(716670492)]
         public List<float> SETPLAY_PK_AI_Chip
         {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Chip = value; }
         }
         [FieldIndex(33)]
-        [EbxFieldMeta(68, 200u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 200u, null, true, 16691)]
         [Hash(-92035317)]
         public List<float> SETPLAY_FK_PowerShotSpeed
         {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotSpeed = value; }
         }
         [FieldIndex(71)]
-        [EbxFieldMeta(68, 208u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 208u, null, true, 16691)]
         [Hash(273657441)]
         public List<float> SETPLAY_PK_ErrorZoneQuadrantProbability
         {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorZoneQuadrantProbability = value; }
         }
         [FieldIndex(13)]
-        [EbxFieldMeta(68, 216u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 216u, null, true, 16691)]
         [Hash(-558476949)]
         public List<float> SETPLAY_FK_FinesseShotSpinDefaultMagnitude
         {
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         /// element type in C# alone would leave this metadata describing the old type.
         /// </summary>
         [FieldIndex(73)]
-        [EbxFieldMeta(68, 224u, (Type)null, true, 16627)]
+        [EbxFieldMeta(68, 224u, null, true, 16627)]
         [Hash(896938949)]
         public List<int> SETPLAY_PK_ShotSpeed
         {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ShotSpeed = value; }
         }
         [FieldIndex(67)]
-        [EbxFieldMeta(68, 232u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 232u, null, true, 16691)]
         [Hash(436035097)]
         public List<float> SETPLAY_PK_ErrorStutter
         {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorStutter = value; }
         }
         [FieldIndex(22)]
-        [EbxFieldMeta(68, 240u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 240u, null, true, 16691)]
         [Hash(406410526)]
         public List<float> SETPLAY_FK_GoalKickSpinMinMagnitude
         {
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_GoalKickSpinMinMagnitude = value; }
         }
         [FieldIndex(72)]
-        [EbxFieldMeta(68, 248u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 248u, null, true, 16691)]
         [Hash(-1960194386)]
         public List<float> SETPLAY_PK_ErrorZoneSize
         {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorZoneSize = value; }
         }
         [FieldIndex(19)]
-        [EbxFieldMeta(68, 256u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 256u, null, true, 16691)]
         [Hash(-1911387744)]
         public List<float> SETPLAY_FK_GoalKickLowTravelTime
         {
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
         /// Nothing in this class checks that their lengths or values agree with each other.
         /// </summary>
         [FieldIndex(69)]
-        [EbxFieldMeta(68, 264u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 264u, null, true, 16691)]
         [Hash(1565339359)]
         public List<float> SETPLAY_PK_ErrorZone1Probability
         {
@@ -370,7 +370,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorZone1Probability = value; }
         }
         [FieldIndex(45)]
-        [EbxFieldMeta(68, 272u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 272u, null, true, 16691)]
         [Hash(1234093582)]
         public List<float> SETPLAY_PK_AI_Aim_CornersChanceByDifficulty
         {
@@ -378,7 +378,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Aim_CornersChanceByDifficulty = value; }
         }
         [FieldIndex(70)]
-        [EbxFieldMeta(68, 280u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 280u, null, true, 16691)]
         [Hash(-76082415)]
         public List<float> SETPLAY_PK_ErrorZone2Probability
         {
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorZone2Probability = value; }
         }
         [FieldIndex(75)]
-        [EbxFieldMeta(68, 288u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 288u, null, true, 16691)]
         [Hash(-958036043)]
         public List<float> SETPLAY_PK_SpinMagnitude
         {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_SpinMagnitude = value; }
         }
         [FieldIndex(57)]
-        [EbxFieldMeta(68, 296u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 296u, null, true, 16691)]
         [Hash(-963669493)]
         public List<float> SETPLAY_PK_ErrorChipZoneSize
         {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorChipZoneSize = value; }
         }
         [FieldIndex(12)]
-        [EbxFieldMeta(68, 304u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 304u, null, true, 16691)]
         [Hash(7834480)]
         public List<float> SETPLAY_FK_FinesseShotSpeed
         {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotSpeed = value; }
         }
         [FieldIndex(27)]
-        [EbxFieldMeta(68, 312u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 312u, null, true, 16691)]
         [Hash(808578936)]
         public List<float> SETPLAY_FK_LobSpinMaxMagnitude
         {
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_LobSpinMaxMagnitude = value; }
         }
         [FieldIndex(56)]
-        [EbxFieldMeta(68, 320u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 320u, null, true, 16691)]
         [Hash(208945349)]
         public List<float> SETPLAY_PK_ErrorChipTiming
         {
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorChipTiming = value; }
         }
         [FieldIndex(17)]
-        [EbxFieldMeta(68, 328u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 328u, null, true, 16691)]
         [Hash(-1005917277)]
         public List<float> SETPLAY_FK_FinesseShotSpinMinMagnitudeCPU
         {
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotSpinMinMagnitudeCPU = value; }
         }
         [FieldIndex(11)]
-        [EbxFieldMeta(68, 336u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 336u, null, true, 16691)]
         [Hash(1238241258)]
         public List<float> SETPLAY_FK_FinesseShotElevationAngle
         {
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotElevationAngle = value; }
         }
         [FieldIndex(38)]
-        [EbxFieldMeta(68, 344u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 344u, null, true, 16691)]
         [Hash(1880820371)]
         public List<float> SETPLAY_FK_PowerShotSpinMinMagnitudeCPU
         {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotSpinMinMagnitudeCPU = value; }
         }
         [FieldIndex(23)]
-        [EbxFieldMeta(68, 352u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 352u, null, true, 16691)]
         [Hash(-231203625)]
         public List<float> SETPLAY_FK_GoalKickTravelTime
         {
@@ -458,7 +458,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_GoalKickTravelTime = value; }
         }
         [FieldIndex(62)]
-        [EbxFieldMeta(68, 360u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 360u, null, true, 16691)]
         [Hash(1308522081)]
         public List<float> SETPLAY_PK_ErrorPowerBarFinesse
         {
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorPowerBarFinesse = value; }
         }
         [FieldIndex(61)]
-        [EbxFieldMeta(68, 368u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 368u, null, true, 16691)]
         [Hash(-502569751)]
         public List<float> SETPLAY_PK_ErrorPowerBarChip
         {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx
         /// that each max entry is at least the matching min entry.
         /// </summary>
         [FieldIndex(48)]
-        [EbxFieldMeta(68, 376u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 376u, null, true, 16691)]
         [Hash(1842210554)]
         public List<float> SETPLAY_PK_AI_Power_MaxByDifficulty
         {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Power_MaxByDifficulty = value; }
         }
         [FieldIndex(15)]
-        [EbxFieldMeta(68, 384u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 384u, null, true, 16691)]
         [Hash(-2007813857)]
         public List<float> SETPLAY_FK_FinesseShotSpinMaxMagnitudeCPU
         {
@@ -494,7 +494,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotSpinMaxMagnitudeCPU = value; }
         }
         [FieldIndex(37)]
-        [EbxFieldMeta(68, 392u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 392u, null, true, 16691)]
         [Hash(-1915805168)]
         public List<float> SETPLAY_FK_PowerShotSpinMinMagnitude
         {
@@ -502,7 +502,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotSpinMinMagnitude = value; }
         }
         [FieldIndex(16)]
-        [EbxFieldMeta(68, 400u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 400u, null, true, 16691)]
         [Hash(-1555051008)]
         public List<float> SETPLAY_FK_FinesseShotSpinMinMagnitude
         {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotSpinMinMagnitude = value; }
         }
         [FieldIndex(50)]
-        [EbxFieldMeta(68, 408u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 408u, null, true, 16691)]
         [Hash(-1738022111)]
         public List<float> SETPLAY_PK_AI_Composure_HitPostChanceByDifficulty
         {
@@ -518,7 +518,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Composure_HitPostChanceByDifficulty = value; }
         }
         [FieldIndex(54)]
-        [EbxFieldMeta(68, 416u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 416u, null, true, 16691)]
         [Hash(-1965071798)]
         public List<float> SETPLAY_PK_ComposureSweetSpotSize
         {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ComposureSweetSpotSize = value; }
         }
         [FieldIndex(10)]
-        [EbxFieldMeta(68, 424u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 424u, null, true, 16691)]
         [Hash(1047383952)]
         public List<float> SETPLAY_FK_FinesseShotAttributeModifier
         {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_FinesseShotAttributeModifier = value; }
         }
         [FieldIndex(24)]
-        [EbxFieldMeta(68, 432u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 432u, null, true, 16691)]
         [Hash(1449510534)]
         public List<float> SETPLAY_FK_LobHighTravelTime
         {
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_LobHighTravelTime = value; }
         }
         [FieldIndex(44)]
-        [EbxFieldMeta(68, 440u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 440u, null, true, 16691)]
         [Hash(-666115233)]
         public List<float> SETPLAY_PK_AI_Aim_MiddleChanceByDifficulty
         {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Aim_MiddleChanceByDifficulty = value; }
         }
         [FieldIndex(64)]
-        [EbxFieldMeta(68, 448u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 448u, null, true, 16691)]
         [Hash(-1867434580)]
         public List<float> SETPLAY_PK_ErrorRate
         {
@@ -558,7 +558,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorRate = value; }
         }
         [FieldIndex(29)]
-        [EbxFieldMeta(68, 456u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 456u, null, true, 16691)]
         [Hash(-84159278)]
         public List<float> SETPLAY_FK_LobTravelTime
         {
@@ -566,7 +566,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_LobTravelTime = value; }
         }
         [FieldIndex(42)]
-        [EbxFieldMeta(68, 464u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 464u, null, true, 16691)]
         [Hash(-31334192)]
         public List<float> SETPLAY_PK_AI_ChipPower
         {
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_ChipPower = value; }
         }
         [FieldIndex(35)]
-        [EbxFieldMeta(68, 472u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 472u, null, true, 16691)]
         [Hash(1402823057)]
         public List<float> SETPLAY_FK_PowerShotSpinMaxMagnitude
         {
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotSpinMaxMagnitude = value; }
         }
         [FieldIndex(59)]
-        [EbxFieldMeta(68, 480u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 480u, null, true, 16691)]
         [Hash(-1975632031)]
         public List<float> SETPLAY_PK_ErrorNonChip
         {
@@ -603,7 +603,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_WALL_JumpHeightMapping = value; }
         }
         [FieldIndex(32)]
-        [EbxFieldMeta(68, 496u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 496u, null, true, 16691)]
         [Hash(-1612395678)]
         public List<float> SETPLAY_FK_PowerShotElevationAngle
         {
@@ -611,7 +611,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotElevationAngle = value; }
         }
         [FieldIndex(76)]
-        [EbxFieldMeta(68, 504u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 504u, null, true, 16691)]
         [Hash(675719843)]
         public List<float> SETPLAY_PK_SweetZoneSize
         {
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_SweetZoneSize = value; }
         }
         [FieldIndex(20)]
-        [EbxFieldMeta(68, 512u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 512u, null, true, 16691)]
         [Hash(-1464429589)]
         public List<float> SETPLAY_FK_GoalKickSpinDefaultMagnitude
         {
@@ -627,7 +627,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_GoalKickSpinDefaultMagnitude = value; }
         }
         [FieldIndex(31)]
-        [EbxFieldMeta(68, 520u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 520u, null, true, 16691)]
         [Hash(-346734657)]
         public List<float> SETPLAY_FK_PowerShotAttributeModifier
         {
@@ -635,7 +635,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_PowerShotAttributeModifier = value; }
         }
         [FieldIndex(49)]
-        [EbxFieldMeta(68, 528u, (Type)null, true, 16691)]
+        [EbxFieldMeta(68, 528u, null, true, 16691)]
         [Hash(1202274187)]
         public List<float> SETPLAY_PK_AI_Composure_OnTargetChanceByDifficulty
         {
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
         /// The first scalar follows the last list slot at 528 plus 8, so it lands at 536.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMeta(16691, 536u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 536u, null, false, 0)]
         [Hash(2092793993)]
         public float SETPLAY_FK_BAPRemoveFromWallChance
         {
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_BAPRemoveFromWallChance = value; }
         }
         [FieldIndex(5)]
-        [EbxFieldMeta(16691, 540u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 540u, null, false, 0)]
         [Hash(1825179078)]
         public float SETPLAY_FK_DistanceFromSidelineFudgeFKPosition
         {
@@ -662,7 +662,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_DistanceFromSidelineFudgeFKPosition = value; }
         }
         [FieldIndex(41)]
-        [EbxFieldMeta(16691, 544u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 544u, null, false, 0)]
         [Hash(1637686454)]
         public float SETPLAY_PK_AI_ChipBonus
         {
@@ -674,7 +674,7 @@ namespace Sdk.Ebx
         /// 4-byte slot like the floats around it.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta(16627, 548u, (Type)null, false, 0)]
+        [EbxFieldMeta(16627, 548u, null, false, 0)]
         [Hash(834065492)]
         public int SETPLAY_FK_BAPDefenderMoveUpPos
         {
@@ -686,7 +686,7 @@ namespace Sdk.Ebx
         /// together by anything in this class.
         /// </summary>
         [FieldIndex(30)]
-        [EbxFieldMeta(16627, 552u, (Type)null, false, 0)]
+        [EbxFieldMeta(16627, 552u, null, false, 0)]
         [Hash(-279227899)]
         public int SETPLAY_FK_MaxNumBAPPlayersRemovedFromWall
         {
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_MaxNumBAPPlayersRemovedFromWall = value; }
         }
         [FieldIndex(79)]
-        [EbxFieldMeta(16691, 556u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 556u, null, false, 0)]
         [Hash(854998862)]
         public float SETPLAY_TH_Rotate_Speed
         {
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_TH_Rotate_Speed = value; }
         }
         [FieldIndex(52)]
-        [EbxFieldMeta(16691, 560u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 560u, null, false, 0)]
         [Hash(-472674618)]
         public float SETPLAY_PK_AI_Composure_EliteOnTargetChance
         {
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Composure_EliteOnTargetChance = value; }
         }
         [FieldIndex(4)]
-        [EbxFieldMeta(16691, 564u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 564u, null, false, 0)]
         [Hash(175429762)]
         public float SETPLAY_FK_DistanceFromGoallineFudgeFKPosition
         {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
         /// and 576. The matching per-difficulty versions are lists elsewhere in the class.
         /// </summary>
         [FieldIndex(51)]
-        [EbxFieldMeta(16691, 568u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 568u, null, false, 0)]
         [Hash(1374270251)]
         public float SETPLAY_PK_AI_Composure_EliteAttributeThreshold
         {
@@ -730,7 +730,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Composure_EliteAttributeThreshold = value; }
         }
         [FieldIndex(55)]
-        [EbxFieldMeta(16691, 572u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 572u, null, false, 0)]
         [Hash(17593917)]
         public float SETPLAY_PK_ErrorChipBonus
         {
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_ErrorChipBonus = value; }
         }
         [FieldIndex(53)]
-        [EbxFieldMeta(16691, 576u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 576u, null, false, 0)]
         [Hash(-1377094505)]
         public float SETPLAY_PK_AI_Composure_EliteHitPostChance
         {
@@ -746,7 +746,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AI_Composure_EliteHitPostChance = value; }
         }
         [FieldIndex(77)]
-        [EbxFieldMeta(16691, 580u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 580u, null, false, 0)]
         [Hash(1559001883)]
         public float SETPLAY_TH_Acceleration
         {
@@ -754,7 +754,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_TH_Acceleration = value; }
         }
         [FieldIndex(39)]
-        [EbxFieldMeta(16691, 584u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 584u, null, false, 0)]
         [Hash(503009894)]
         public float SETPLAY_PK_AddSpinMagnitudeForMiss
         {
@@ -762,7 +762,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_PK_AddSpinMagnitudeForMiss = value; }
         }
         [FieldIndex(6)]
-        [EbxFieldMeta(16691, 588u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 588u, null, false, 0)]
         [Hash(910050595)]
         public float SETPLAY_FK_DistanceFromSidelineUseDefaultAnimation
         {
@@ -770,7 +770,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_FK_DistanceFromSidelineUseDefaultAnimation = value; }
         }
         [FieldIndex(78)]
-        [EbxFieldMeta(16691, 592u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 592u, null, false, 0)]
         [Hash(-547642208)]
         public float SETPLAY_TH_Max_Rotate
         {
@@ -778,7 +778,7 @@ namespace Sdk.Ebx
             set { _SETPLAY_TH_Max_Rotate = value; }
         }
         [FieldIndex(68)]
-        [EbxFieldMeta(16691, 596u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 596u, null, false, 0)]
         [Hash(-1516744963)]
         public float SETPLAY_PK_ErrorStutterBonus
         {
@@ -790,7 +790,7 @@ namespace Sdk.Ebx
         /// spacing it begins right after the float at 596.
         /// </summary>
         [FieldIndex(43)]
-        [EbxFieldMeta(16547, 600u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 600u, null, false, 0)]
         [Hash(444273936)]
         public bool SETPLAY_PK_AI_AttribulatorTuningValuesEnabled
         {

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// used to match it.
         /// </summary>
         [Hash(-304949906)]
-        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(8)]
         public int GKReflexesBoost
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// fields, with no gap around it.
         /// </summary>
         [Hash(923196990)]
-        [EbxFieldMeta(24883, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(24883, 44u, null, false, 0)]
         [FieldIndex(2)]
         public float ActivationRange
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1195661190)]
-        [EbxFieldMeta(24819, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(7)]
         public int GKDivingBoost
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-408765133)]
-        [EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int SprintSpeedBoost
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(190885661)]
-        [EbxFieldMeta(24819, 56u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(9)]
         public int GKPositioningBoost
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(478894211)]
-        [EbxFieldMeta(24819, 60u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(4)]
         public int AccelerationBoost
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1174099592)]
-        [EbxFieldMeta(24819, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 64u, null, false, 0)]
         [FieldIndex(6)]
         public int ReactionsBoost
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         /// The bool at 68 is the last field. It comes after seven 4-byte values: 40 + 7 × 4 = 68.
         /// </summary>
         [Hash(-1690985973)]
-        [EbxFieldMeta(24739, 68u, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 68u, null, false, 0)]
         [FieldIndex(3)]
         public bool GKSaveWithFootTrait
         {

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// perk class. The Hash, not the offset, is shared across classes.
         /// </summary>
         [Hash(-304949906)]
-        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(4)]
         public int GKReflexesBoost
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// ReactionsBoost keeps hash -1174099592 in this class too, but its FieldIndex here is 3.
         /// </summary>
         [Hash(-1174099592)]
-        [EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(3)]
         public int ReactionsBoost
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// The bool follows the two ints at 40 + 2 × 4 = 48.
         /// </summary>
         [Hash(-1690985973)]
-        [EbxFieldMeta(24739, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 48u, null, false, 0)]
         [FieldIndex(2)]
         public bool GKSaveWithFootTrait
         {

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         protected bool _GKFlatKickTrait;
 
         [Hash(-304949906)]
-        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(8)]
         public int GKReflexesBoost
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// class, as the activation value does in each perk that has one.
         /// </summary>
         [Hash(1065229156)]
-        [EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(2)]
         public int ActivationTime
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1076041889)]
-        [EbxFieldMeta(24819, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(7)]
         public int GKHandlingBoost
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1174099592)]
-        [EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int ReactionsBoost
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(190885661)]
-        [EbxFieldMeta(24819, 56u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(9)]
         public int GKPositioningBoost
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1195661190)]
-        [EbxFieldMeta(24819, 60u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(6)]
         public int GKDivingBoost
         {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         /// The first bool starts at 40 + 6 × 4 = 64, right after the six ints.
         /// </summary>
         [Hash(-650142369)]
-        [EbxFieldMeta(24739, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 64u, null, false, 0)]
         [FieldIndex(3)]
         public bool GKLongThrowerTrait
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         /// both offsets.
         /// </summary>
         [Hash(105146033)]
-        [EbxFieldMeta(24739, 65u, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 65u, null, false, 0)]
         [FieldIndex(4)]
         public bool GKFlatKickTrait
         {

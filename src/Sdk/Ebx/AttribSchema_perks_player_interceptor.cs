@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// follows offsets, not indexes.
         /// </summary>
         [Hash(-390089915)]
-        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(8)]
         public int StandingTackleBoost
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// matching by hash treat both as the same field name.
         /// </summary>
         [Hash(923196990)]
-        [EbxFieldMeta(24883, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(24883, 44u, null, false, 0)]
         [FieldIndex(2)]
         public float ActivationRange
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(802712378)]
-        [EbxFieldMeta(24819, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(7)]
         public int InterceptionsBoost
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1057142774)]
-        [EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int BallControlBoost
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1174099592)]
-        [EbxFieldMeta(24819, 56u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(9)]
         public int ReactionsBoost
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         /// coincidence of layout, not something shared between the classes.
         /// </summary>
         [Hash(478894211)]
-        [EbxFieldMeta(24819, 60u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(3)]
         public int AccelerationBoost
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2134117039)]
-        [EbxFieldMeta(24819, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 64u, null, false, 0)]
         [FieldIndex(4)]
         public int AggressionBoost
         {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         /// This is the last int: 40 + 7 × 4 = 68.
         /// </summary>
         [Hash(-640232046)]
-        [EbxFieldMeta(24819, 68u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 68u, null, false, 0)]
         [FieldIndex(6)]
         public int DefensiveAwarenessBoost
         {

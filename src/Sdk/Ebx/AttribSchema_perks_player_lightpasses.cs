@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         protected bool _FlairTrait;
 
         [Hash(-1174099592)]
-        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(8)]
         public int ReactionsBoost
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// FieldIndex 2.
         /// </summary>
         [Hash(1065229156)]
-        [EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(2)]
         public int ActivationTime
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(404688088)]
-        [EbxFieldMeta(24819, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(7)]
         public int ComposureBoost
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(836802938)]
-        [EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int BalanceBoost
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-436147583)]
-        [EbxFieldMeta(24819, 56u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(4)]
         public int AgilityBoost
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1057142774)]
-        [EbxFieldMeta(24819, 60u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(6)]
         public int BallControlBoost
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         /// FlairTrait starts at 40 + 6 × 4 = 64. It is the only bool, so nothing follows it at 65.
         /// </summary>
         [Hash(-788653521)]
-        [EbxFieldMeta(24739, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 64u, null, false, 0)]
         [FieldIndex(3)]
         public bool FlairTrait
         {

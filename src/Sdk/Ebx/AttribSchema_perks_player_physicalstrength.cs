@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected int _BallControlBoost;
 
         [Hash(836802938)]
-        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(6)]
         public int BalanceBoost
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(404688088)]
-        [EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(5)]
         public int ComposureBoost
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// though BalanceBoost is first by offset.
         /// </summary>
         [Hash(921484375)]
-        [EbxFieldMeta(24819, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(2)]
         public int StrengthBoost
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1840685236)]
-        [EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(3)]
         public int JumpingBoost
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// 40 + 4 × 4 = 56.
         /// </summary>
         [Hash(-1057142774)]
-        [EbxFieldMeta(24819, 56u, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(4)]
         public int BallControlBoost
         {

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// schema, matching that this is the only list-typed member shown.
 		/// </summary>
 		[HashAttribute(-1993089792)]
-		[EbxFieldMetaAttribute(68, 40u, (global::System.Type)null, true, 16691)]
+		[EbxFieldMetaAttribute(68, 40u, null, true, 16691)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<float> ATTR_GeneralConvertTbl
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		/// next free step.
 		/// </summary>
 		[HashAttribute(674344553)]
-		[EbxFieldMetaAttribute(16627, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int SimModeHeaderShotErrorUser
 		{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(370397482)]
-		[EbxFieldMetaAttribute(16627, 44u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public int SimModeHeaderPassErrorCpu
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1468036368)]
-		[EbxFieldMetaAttribute(16627, 48u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int SimModeHeaderShotErrorCpu
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(323702337)]
-		[EbxFieldMetaAttribute(16627, 52u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public int SimModeRunFrequencyCpu
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(639153668)]
-		[EbxFieldMetaAttribute(16627, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public int SimModeTrapErrorCpu
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1794678743)]
-		[EbxFieldMetaAttribute(16627, 60u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public int SimModeHeaderPassErrorUser
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(555308319)]
-		[EbxFieldMetaAttribute(16627, 64u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public int SimModeInjuryFrequencyCpu
 		{
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(668706574)]
-		[EbxFieldMetaAttribute(16627, 68u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int SimModeAccelerationUser
 		{
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		/// declaration order.
 		/// </summary>
 		[HashAttribute(-1781473559)]
-		[EbxFieldMetaAttribute(16627, 72u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int SimModeVersion
 		{
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1999023827)]
-		[EbxFieldMetaAttribute(16627, 76u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public int SimModeTrapErrorUser
 		{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		/// takes 46 and the Cpu entry takes 45.
 		/// </summary>
 		[HashAttribute(1350116500)]
-		[EbxFieldMetaAttribute(16627, 80u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
 		[FieldIndexAttribute(46)]
 		public int SimModeBallDeflectionErrorUser
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1984499404)]
-		[EbxFieldMetaAttribute(16627, 84u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public int SimModeGkAbilityCpu
 		{
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1086734645)]
-		[EbxFieldMetaAttribute(16627, 88u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public int SimModeFullbackPositioningCpu
 		{
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1715436137)]
-		[EbxFieldMetaAttribute(16627, 92u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public int SimModePosLineWidthCpu
 		{
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2143681422)]
-		[EbxFieldMetaAttribute(16627, 96u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public int SimModePosLineHeightCpu
 		{
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1029737818)]
-		[EbxFieldMetaAttribute(16627, 100u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int SimModeSprintSpeedUser
 		{
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
 		/// rather than assuming an order.
 		/// </summary>
 		[HashAttribute(1140708272)]
-		[EbxFieldMetaAttribute(16627, 104u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public int SimModePassSpeedCpu
 		{
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(303503220)]
-		[EbxFieldMetaAttribute(16627, 108u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public int SimModeFullbackPositioningUser
 		{
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1050169080)]
-		[EbxFieldMetaAttribute(16627, 112u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 112u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public int SimModeMarkingUser
 		{
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-471095548)]
-		[EbxFieldMetaAttribute(16627, 116u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
 		[FieldIndexAttribute(43)]
 		public int SimModeTackleErrorCpu
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1676694203)]
-		[EbxFieldMetaAttribute(16627, 120u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int SimModeShotErrorCpu
 		{
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-395771655)]
-		[EbxFieldMetaAttribute(16627, 124u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 124u, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public int SimModeInterceptTrapErrorCpu
 		{
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2037421274)]
-		[EbxFieldMetaAttribute(16627, 128u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 128u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public int SimModeShotSpeedUser
 		{
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-490109537)]
-		[EbxFieldMetaAttribute(16627, 132u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int SimModeShotErrorUser
 		{
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1120486731)]
-		[EbxFieldMetaAttribute(16627, 136u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public int SimModeInjuryFrequencyUser
 		{
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1946410633)]
-		[EbxFieldMetaAttribute(16627, 140u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 140u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public int SimModePosLineWidthUser
 		{
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(252079370)]
-		[EbxFieldMetaAttribute(16627, 144u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int SimModeAccelerationCpu
 		{
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1543264761)]
-		[EbxFieldMetaAttribute(16627, 148u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int SimModePassErrorCpu
 		{
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-239633033)]
-		[EbxFieldMetaAttribute(16627, 152u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public int SimModePosLineLengthCpu
 		{
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(838147027)]
-		[EbxFieldMetaAttribute(16627, 156u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 156u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public int SimModeInjurySeverityCpu
 		{
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(826055684)]
-		[EbxFieldMetaAttribute(16627, 160u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public int SimModePowerBarCpu
 		{
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1837804536)]
-		[EbxFieldMetaAttribute(16627, 164u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 164u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int SimModeSprintSpeedCpu
 		{
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2081845983)]
-		[EbxFieldMetaAttribute(16627, 168u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 168u, null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public int SimModeGkAbilityUser
 		{
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(23881549)]
-		[EbxFieldMetaAttribute(16627, 172u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 172u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public int SimModeShotSpeedCpu
 		{
@@ -595,7 +595,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-234370014)]
-		[EbxFieldMetaAttribute(16627, 176u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 176u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public int SimModePosLineLengthUser
 		{
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1887581141)]
-		[EbxFieldMetaAttribute(16627, 180u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 180u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public int SimModeMarkingCpu
 		{
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-844178648)]
-		[EbxFieldMetaAttribute(16627, 184u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 184u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public int SimModeInjurySeverityUser
 		{
@@ -637,7 +637,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(833159553)]
-		[EbxFieldMetaAttribute(16627, 188u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 188u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public int SimModePosLineHeightUser
 		{
@@ -651,7 +651,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1606023935)]
-		[EbxFieldMetaAttribute(16627, 192u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 192u, null, false, 0)]
 		[FieldIndexAttribute(44)]
 		public int SimModeTackleErrorUser
 		{
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(616175696)]
-		[EbxFieldMetaAttribute(16627, 196u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 196u, null, false, 0)]
 		[FieldIndexAttribute(45)]
 		public int SimModeBallDeflectionErrorCpu
 		{
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1811149593)]
-		[EbxFieldMetaAttribute(16627, 200u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 200u, null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public int SimModeInterceptTrapErrorUser
 		{
@@ -693,7 +693,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2015390691)]
-		[EbxFieldMetaAttribute(16627, 204u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 204u, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public int SimModePowerBarUser
 		{
@@ -711,7 +711,7 @@ namespace Sdk.Ebx
 		/// fields follow at 212 and 216.
 		/// </summary>
 		[HashAttribute(2009715248)]
-		[EbxFieldMetaAttribute(16627, 208u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 208u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int SimModePassErrorUser
 		{
@@ -725,7 +725,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(197737963)]
-		[EbxFieldMetaAttribute(16627, 212u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 212u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public int SimModePassSpeedUser
 		{
@@ -742,7 +742,7 @@ namespace Sdk.Ebx
 		/// The final field sits at offset 216, so the int data runs from 40 through 219.
 		/// </summary>
 		[HashAttribute(314798094)]
-		[EbxFieldMetaAttribute(16627, 216u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 216u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public int SimModeRunFrequencyUser
 		{

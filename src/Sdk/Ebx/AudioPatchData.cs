@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta(0x2076, 8U, (Type)null, false)]
+		[EbxFieldMeta(0x2076, 8U, null, false)]
 		[FieldIndex(-2)]
 		public CString __Id {
 			get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1767197524)]
-		[EbxFieldMeta(0x20, 0x18, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0x18, null, false)]
 		[FieldIndex(14)]
 		public AudioResourceReferenceData ReferenceData {
 			get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		/// argument differs per list and must match the element type.
 		/// </summary>
 		[Hash(-1183450387)]
-		[EbxFieldMeta(0x44, 0x28U, (Type)null, true, 16723)]
+		[EbxFieldMeta(0x44, 0x28U, null, true, 16723)]
 		[FieldIndex(17)]
 		public List<Guid> DebugGraphGuids {
 			get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-2142730843)]
-		[EbxFieldMeta(0x173, 0x48U, (Type)null, false)]
+		[EbxFieldMeta(0x173, 0x48U, null, false)]
 		[FieldIndex(4)]
 		public ResourceRef Resource {
 			get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 		/// bytes of a SHA-1 digest.
 		/// </summary>
 		[Hash(1216914757)]
-		[EbxFieldMeta(0x4163, 0x58U, (Type)null, false)]
+		[EbxFieldMeta(0x4163, 0x58U, null, false)]
 		[FieldIndex(16)]
 		public Sha1Hash ExpressionDebugData {
 			get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-35877793)]
-		[EbxFieldMeta(0x4163, 0x6CU, (Type)null, false)]
+		[EbxFieldMeta(0x4163, 0x6CU, null, false)]
 		[FieldIndex(15)]
 		public Sha1Hash DebugData {
 			get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		/// starts at IsDestructedEntry.
 		/// </summary>
 		[Hash(1752774399)]
-		[EbxFieldMeta(0x20, 0x80U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0x80U, null, false)]
 		[FieldIndex(13)]
 		public AudioPatchEntryPointOffsets EntryPointOffsets {
 			get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-510089008)]
-		[EbxFieldMeta(0x20, 0x98U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0x98U, null, false)]
 		[FieldIndex(9)]
 		public AudioResourceDataEntry IsDestructedEntry {
 			get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1826997495)]
-		[EbxFieldMeta(0x20, 0xA0U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0xA0U, null, false)]
 		[FieldIndex(8)]
 		public AudioResourceDataEntry IsDeactivatedEntry {
 			get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(655507357)]
-		[EbxFieldMeta(0x20, 0xA8U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0xA8U, null, false)]
 		[FieldIndex(7)]
 		public AudioResourceDataEntry EventObserversEntry {
 			get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1667947220)]
-		[EbxFieldMeta(0x20, 0xB0U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0xB0U, null, false)]
 		[FieldIndex(5)]
 		public AudioResourceDataEntry StateEntry {
 			get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1795368719)]
-		[EbxFieldMeta(0x20, 0xB8U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0xB8U, null, false)]
 		[FieldIndex(6)]
 		public AudioResourceDataEntry KernelEntry {
 			get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1013833990)]
-		[EbxFieldMeta(0x20, 0xC0U, (Type)null, false)]
+		[EbxFieldMeta(0x20, 0xC0U, null, false)]
 		[FieldIndex(10)]
 		public AudioResourceDataEntry OutputInterfacesEntry {
 			get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
 		/// follows at 0xCC.
 		/// </summary>
 		[Hash(-1994473773)]
-		[EbxFieldMeta(0x4103, 0xC8U, (Type)null, false)]
+		[EbxFieldMeta(0x4103, 0xC8U, null, false)]
 		[FieldIndex(11)]
 		public uint OutputInterfacesAlignment {
 			get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-624784252)]
-		[EbxFieldMeta(0x40A3, 0xCCU, (Type)null, false)]
+		[EbxFieldMeta(0x40A3, 0xCCU, null, false)]
 		[FieldIndex(12)]
 		public bool AreOutputInterfacesBlittable {
 			get {

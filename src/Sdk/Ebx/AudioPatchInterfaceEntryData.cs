@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-820594271)]
-		[EbxFieldMeta(0x4103, 8U, (Type)null, false)]
+		[EbxFieldMeta(0x4103, 8U, null, false)]
 		[FieldIndex(1)]
 		public uint ValuesOffset {
 			get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1572195561)]
-		[EbxFieldMeta(0x40C3, 0xCU, (Type)null, false)]
+		[EbxFieldMeta(0x40C3, 0xCU, null, false)]
 		[FieldIndex(2)]
 		public byte ExternalKey {
 			get {

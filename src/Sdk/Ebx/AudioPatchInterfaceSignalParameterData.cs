@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		#region Fields
 
 		[Hash(117680772)]
-		[EbxFieldMeta(0x4085, 0x28U, (Type)null, false)]
+		[EbxFieldMeta(0x4085, 0x28U, null, false)]
 		[FieldIndex(3)]
 		public AudioSignalFormat DefaultSignalFormat {
 			get {

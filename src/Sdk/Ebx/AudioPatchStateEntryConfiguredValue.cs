@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		#region Fields
 
 		[Hash(883009459)]
-		[EbxFieldMeta(0x1A3, 0U, (Type)null, false)]
+		[EbxFieldMeta(0x1A3, 0U, null, false)]
 		[FieldIndex(1)]
 		public BoxedValueRef Value {
 			get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1081845765)]
-		[EbxFieldMeta(0x4103, 0x10U, (Type)null, false)]
+		[EbxFieldMeta(0x4103, 0x10U, null, false)]
 		[FieldIndex(0)]
 		public uint Offset {
 			get {

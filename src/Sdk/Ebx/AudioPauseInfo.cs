@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		#region Fields
 
 		[Hash(118173208)]
-		[EbxFieldMeta(0x40A3, 0x20U, (Type)null, false)]
+		[EbxFieldMeta(0x40A3, 0x20U, null, false)]
 		[FieldIndex(1)]
 		public bool IsHalfTimeMenu {
 			get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1481992703)]
-		[EbxFieldMeta(0x40A3, 0x21U, (Type)null, false)]
+		[EbxFieldMeta(0x40A3, 0x21U, null, false)]
 		[FieldIndex(2)]
 		public bool IsFullTimeMenu {
 			get {

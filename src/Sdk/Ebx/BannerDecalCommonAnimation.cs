@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         protected float _PositionDuration;
         protected float _ScaleDuration;
         [HashAttribute(-1375406008)]
-        [EbxFieldMetaAttribute(16418, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public BannerDecalCommonAnimationPoint OriginPoint {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(343350452)]
-        [EbxFieldMetaAttribute(16418, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public BannerDecalCommonAnimationPoint DestinationPoint {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(23014701)]
-        [EbxFieldMetaAttribute(24709, 96, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 96, null, false, 0)]
         [FieldIndexAttribute(6)]
         public BannerDecalAnimationTimeCurve TiltTimeCurve {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-140321880)]
-        [EbxFieldMetaAttribute(24709, 100, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 100, null, false, 0)]
         [FieldIndexAttribute(5)]
         public BannerDecalAnimationTimeCurve PositionTimeCurve {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1109399455)]
-        [EbxFieldMetaAttribute(24883, 104, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 104, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float TiltDuration {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(939830173)]
-        [EbxFieldMetaAttribute(24709, 108, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 108, null, false, 0)]
         [FieldIndexAttribute(7)]
         public BannerDecalAnimationTimeCurve ScaleTimeCurve {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(71219129)]
-        [EbxFieldMetaAttribute(24883, 112, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 112, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PositionDuration {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-677901968)]
-        [EbxFieldMetaAttribute(24883, 116, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 116, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ScaleDuration {
             get {

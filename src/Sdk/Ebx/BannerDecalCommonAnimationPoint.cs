@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected BannerDecalAnimationPointType _PointType;
         [HashAttribute(1687989751)]
-        [EbxFieldMetaAttribute(26658, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 Position {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1881609719)]
-        [EbxFieldMetaAttribute(26658, 16, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 Rotation {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(150542872)]
-        [EbxFieldMetaAttribute(24883, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Scale {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1557870853)]
-        [EbxFieldMetaAttribute(24709, 36, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 36, null, false, 0)]
         [FieldIndexAttribute(2)]
         public BannerDecalAnimationPointType PointType {
             get {

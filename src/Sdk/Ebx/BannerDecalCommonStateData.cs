@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// IsEnlarged hold indices 0 and 1.
         /// </summary>
         [HashAttribute(927237292)]
-        [EbxFieldMetaAttribute(16418, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(15)]
         public BannerDecalCommonAnimation Animation {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(829091330)]
-        [EbxFieldMetaAttribute(26658, 128, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 128, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec4 ScreenSafeZone {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1739398814)]
-        [EbxFieldMetaAttribute(26658, 144, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 144, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec4 OffsetBias {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(112885579)]
-        [EbxFieldMetaAttribute(26658, 160, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 160, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Vec3 Offset {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1827790874)]
-        [EbxFieldMetaAttribute(26658, 176, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 176, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec3 Orientation {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(120474320)]
-        [EbxFieldMetaAttribute(26658, 192, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 192, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 PositionLimit {
             get {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// identifies the field name rather than the owning class.
         /// </summary>
         [HashAttribute(1687989751)]
-        [EbxFieldMetaAttribute(26658, 208, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 208, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 Position {
             get {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(669086328)]
-        [EbxFieldMetaAttribute(26658, 224, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 224, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 ScreenPosition {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-239253901)]
-        [EbxFieldMetaAttribute(26658, 240, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 240, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec4 ScreenPivotZone {
             get {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1470028607)]
-        [EbxFieldMetaAttribute(26658, 256, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 256, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec2 ScreenSafeScale {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(307460483)]
-        [EbxFieldMetaAttribute(26658, 264, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 264, null, false, 0)]
         [FieldIndexAttribute(11)]
         public Vec2 ImageSize {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1581159666)]
-        [EbxFieldMetaAttribute(24835, 272, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 272, null, false, 0)]
         [FieldIndexAttribute(13)]
         public UInt32 Placement {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-608491126)]
-        [EbxFieldMetaAttribute(24709, 276, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 276, null, false, 0)]
         [FieldIndexAttribute(14)]
         public BannerDecalScaleOffsetAnchor ScaleOffsetAnchor {
             get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-896521646)]
-        [EbxFieldMetaAttribute(24883, 280, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 280, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float PivotDuration {
             get {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2069118336)]
-        [EbxFieldMetaAttribute(24739, 284, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 284, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Boolean IsEnabled {
             get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(648616162)]
-        [EbxFieldMetaAttribute(24739, 285, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 285, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Boolean IsEnlarged {
             get {

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// offset order are unrelated.
         /// </summary>
         [HashAttribute(1717617734)]
-        [EbxFieldMetaAttribute(26658, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 0, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec4 TexCoord {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-676330977)]
-        [EbxFieldMetaAttribute(26658, 16, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 16, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 TiltAngle {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1692612185)]
-        [EbxFieldMetaAttribute(26658, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 MutAdditiveColor {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(141943710)]
-        [EbxFieldMetaAttribute(26658, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec3 MutSubtractiveColor {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-892998358)]
-        [EbxFieldMetaAttribute(26658, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 64, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 MutProgramColor {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// although both share the same field hash.
         /// </summary>
         [HashAttribute(150542872)]
-        [EbxFieldMetaAttribute(24883, 80, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 80, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Scale {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1036518936)]
-        [EbxFieldMetaAttribute(24709, 84, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 84, null, false, 0)]
         [FieldIndexAttribute(0)]
         public FootballBannerDecalModelMeshGroup MeshGroupID {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1368002796)]
-        [EbxFieldMetaAttribute(24883, 88, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 88, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MutBorderIntensity {
             get {

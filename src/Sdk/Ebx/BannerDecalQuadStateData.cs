@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         /// ArtCoord is FieldIndex 4 while TexCoord, at offset 32, is index 0.
         /// </summary>
         [HashAttribute(1269254843)]
-        [EbxFieldMetaAttribute(26658, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 0, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec4 ArtCoord {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(112885579)]
-        [EbxFieldMetaAttribute(26658, 16, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 16, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec3 Offset {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1717617734)]
-        [EbxFieldMetaAttribute(26658, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec4 TexCoord {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-676330977)]
-        [EbxFieldMetaAttribute(26658, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 TiltAngle {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(150542872)]
-        [EbxFieldMetaAttribute(26658, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 64, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2 Scale {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1058779424)]
-        [EbxFieldMetaAttribute(24883, 72, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 72, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float SkewScale {
             get {

@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected BannerDecalQuadStateData _Quad1 = new BannerDecalQuadStateData();
         protected BannerDecalQuadStateData _Quad2 = new BannerDecalQuadStateData();
         [HashAttribute(1070715283)]
-        [EbxFieldMetaAttribute(16418, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(3)]
         public BannerDecalQuadStateData Quad3 {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2036597213)]
-        [EbxFieldMetaAttribute(16418, 80, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 80, null, false, 0)]
         [FieldIndexAttribute(0)]
         public BannerDecalQuadStateData Quad0 {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(937263954)]
-        [EbxFieldMetaAttribute(16418, 160, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 160, null, false, 0)]
         [FieldIndexAttribute(1)]
         public BannerDecalQuadStateData Quad1 {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1217842719)]
-        [EbxFieldMetaAttribute(16418, 240, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 240, null, false, 0)]
         [FieldIndexAttribute(2)]
         public BannerDecalQuadStateData Quad2 {
             get {

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// Array field flag set to true; elements are CString names.
         /// </summary>
         [HashAttribute(-1792559248)]
-        [EbxFieldMetaAttribute(68, 40, (Type)null, true, 8307)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 8307)]
         [FieldIndexAttribute(2)]
         public List<CString> EventSubscriptions {
             get {

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// offset of 24 comes first.
         /// </summary>
         [HashAttribute(1922034604)]
-        [EbxFieldMetaAttribute(68, 24u, (global::System.Type)null, true, 24883)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 24883)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<float> Values
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1876168313)]
-        [EbxFieldMetaAttribute(68, 32u, (global::System.Type)null, true, 8307)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 8307)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<CString> Labels
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1767847886)]
-        [EbxFieldMetaAttribute(24739, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsVisible
         {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected float _Value;
 
         [HashAttribute(-1087510229)]
-        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString NodeName
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1613398896)]
-        [EbxFieldMetaAttribute(8307, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString FieldName
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// order 16, 20, 24.
         /// </summary>
         [HashAttribute(-1268108717)]
-        [EbxFieldMetaAttribute(24883, 16u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MaximumValue
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-191726940)]
-        [EbxFieldMetaAttribute(24883, 20u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 20u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MinimumValue
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(154159519)]
-        [EbxFieldMetaAttribute(24883, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Value
         {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// having the lowest offset.
         /// </summary>
         [HashAttribute(-1680326392)]
-        [EbxFieldMetaAttribute(24709, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 48u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Sdk.Ebx.BlockerResistanceBarsEnum LeftResistance
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1090216280)]
-        [EbxFieldMetaAttribute(24709, 52u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 52u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Sdk.Ebx.BlockerResistanceBarsEnum MaxRightResistance
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(264878172)]
-        [EbxFieldMetaAttribute(24709, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 56u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Sdk.Ebx.BlockerResistanceBarsEnum MaxLeftResistance
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-57868527)]
-        [EbxFieldMetaAttribute(24709, 60u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 60u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Sdk.Ebx.BlockerResistanceBarsEnum RightResistance
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// The one-byte flag sits at offset 64, after the four 4-byte enums at 48, 52, 56 and 60.
         /// </summary>
         [HashAttribute(-327714742)]
-        [EbxFieldMetaAttribute(24739, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool IsDisplayMinimal
         {

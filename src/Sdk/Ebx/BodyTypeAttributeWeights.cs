@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute(24709, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Sdk.Ebx.AvatarBodyType BodyType
         {

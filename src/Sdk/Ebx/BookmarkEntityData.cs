@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected bool _FbBookmark = false;
 
         [HashAttribute(-1800873267)]
-        [EbxFieldMetaAttribute(8307, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString BookmarkName
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// them Memory, FbBookmark, DumpMeshes, DumpTextures.
         /// </summary>
         [HashAttribute(-1694096596)]
-        [EbxFieldMetaAttribute(24739, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool DumpTextures
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1127037482)]
-        [EbxFieldMetaAttribute(24739, 41u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 41u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool DumpMeshes
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-808019265)]
-        [EbxFieldMetaAttribute(24739, 42u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 42u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Memory
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(106044317)]
-        [EbxFieldMetaAttribute(24739, 43u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 43u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool FbBookmark
         {

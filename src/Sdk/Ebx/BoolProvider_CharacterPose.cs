@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(88425362)]
-        [EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Sdk.Ebx.CharacterPoseType Pose
         {

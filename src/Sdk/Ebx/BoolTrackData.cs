@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// Shares an 8-byte slot with DefaultValue: offset 96 here and 97 there, one byte per bool.
         /// </summary>
         [HashAttribute(1626644238)]
-        [EbxFieldMetaAttribute(16547, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool PostTimelineValue
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16547, 97u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 97u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool DefaultValue
         {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// The only field; it sits at offset 24, after the base event data.
         /// </summary>
         [HashAttribute(594906902)]
-        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int item_id
         {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Stored at offset 24, the same slot the other bought-item events use.
         /// </summary>
         [HashAttribute(-1597597721)]
-        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int league_id
         {

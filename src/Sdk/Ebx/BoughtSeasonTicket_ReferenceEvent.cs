@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// A plain int at offset 24; the unit is not given by this type.
         /// </summary>
         [HashAttribute(255643120)]
-        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int duration
         {

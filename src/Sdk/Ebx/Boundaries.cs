@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Offset 0, because the list is this struct's only member.
         /// </summary>
         [HashAttribute(-1993161060)]
-        [EbxFieldMetaAttribute(68, 0u, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16691)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> Values
         {

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// editing an index or offset does.
 		/// </summary>
 		[HashAttribute(-1487121637)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec3 LocalOffset { get => _LocalOffset; set => _LocalOffset = value; }
 
@@ -63,47 +63,47 @@ namespace Sdk.Ebx
 		public PointerRef StaticIblGroup { get => _StaticIblGroup; set => _StaticIblGroup = value; }
 
 		[HashAttribute(-411641986)]
-		[EbxFieldMetaAttribute(16723, 32, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16723, 32, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public System.Guid Guid { get => _Guid; set => _Guid = value; }
 
 		[HashAttribute(1438807820)]
-		[EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float InfluenceExpandDistance { get => _InfluenceExpandDistance; set => _InfluenceExpandDistance = value; }
 
 		[HashAttribute(-742115394)]
-		[EbxFieldMetaAttribute(16517, 52, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 52, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public LocalIBLMode Mode { get => _Mode; set => _Mode = value; }
 
 		[HashAttribute(1244775765)]
-		[EbxFieldMetaAttribute(16643, 56, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 56, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public uint RenderPriority { get => _RenderPriority; set => _RenderPriority = value; }
 
 		[HashAttribute(-903817631)]
-		[EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float UpdatePriorityBias { get => _UpdatePriorityBias; set => _UpdatePriorityBias = value; }
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16643, 64, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 64, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public uint FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 
 		[HashAttribute(-496711533)]
-		[EbxFieldMetaAttribute(16691, 68, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float CaptureDistance { get => _CaptureDistance; set => _CaptureDistance = value; }
 
 		[HashAttribute(-670306575)]
-		[EbxFieldMetaAttribute(16691, 72, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 72, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float InfluenceFadeDistance { get => _InfluenceFadeDistance; set => _InfluenceFadeDistance = value; }
 
 		[HashAttribute(-2059187817)]
-		[EbxFieldMetaAttribute(16691, 76, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float CaptureFadeDistance { get => _CaptureFadeDistance; set => _CaptureFadeDistance = value; }
 
@@ -112,57 +112,57 @@ namespace Sdk.Ebx
 		/// the nine flags that follow each take one byte, from 84 to 92.
 		/// </summary>
 		[HashAttribute(-1566111378)]
-		[EbxFieldMetaAttribute(16611, 80, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 80, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public ushort ObjectLayers { get => _ObjectLayers; set => _ObjectLayers = value; }
 
 		[HashAttribute(-1731456877)]
-		[EbxFieldMetaAttribute(16611, 82, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 82, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public ushort StaticIblGroupPriority { get => _StaticIblGroupPriority; set => _StaticIblGroupPriority = value; }
 
 		[HashAttribute(-1431731201)]
-		[EbxFieldMetaAttribute(16547, 84, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 84, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool CaptureGBuffer { get => _CaptureGBuffer; set => _CaptureGBuffer = value; }
 
 		[HashAttribute(-40559937)]
-		[EbxFieldMetaAttribute(16547, 85, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 85, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool CaptureIndirectLighting { get => _CaptureIndirectLighting; set => _CaptureIndirectLighting = value; }
 
 		[HashAttribute(1648842316)]
-		[EbxFieldMetaAttribute(16547, 86, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 86, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool CaptureFog { get => _CaptureFog; set => _CaptureFog = value; }
 
 		[HashAttribute(146663501)]
-		[EbxFieldMetaAttribute(16547, 87, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 87, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool CaptureSkyMask { get => _CaptureSkyMask; set => _CaptureSkyMask = value; }
 
 		[HashAttribute(1408327002)]
-		[EbxFieldMetaAttribute(16547, 88, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 88, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public bool DoNotUpdateBakedTexture { get => _DoNotUpdateBakedTexture; set => _DoNotUpdateBakedTexture = value; }
 
 		[HashAttribute(-274563178)]
-		[EbxFieldMetaAttribute(16547, 89, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 89, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool UseProxyReprojection { get => _UseProxyReprojection; set => _UseProxyReprojection = value; }
 
 		[HashAttribute(-1318742772)]
-		[EbxFieldMetaAttribute(16547, 90, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 90, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool CaptureSky { get => _CaptureSky; set => _CaptureSky = value; }
 
 		[HashAttribute(538083383)]
-		[EbxFieldMetaAttribute(16547, 91, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 91, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool UpdateWhenMoving { get => _UpdateWhenMoving; set => _UpdateWhenMoving = value; }
 
 		[HashAttribute(-203572070)]
-		[EbxFieldMetaAttribute(16547, 92, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 92, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool AllowEnergyIncreaseInNormalization { get => _AllowEnergyIncreaseInNormalization; set => _AllowEnergyIncreaseInNormalization = value; }
 
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		/// though its field index is 1.
 		/// </summary>
 		[HashAttribute(55499087)]
-		[EbxFieldMetaAttribute(34, 96, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 96, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TransformSpaceHandle TransformSpace { get => _TransformSpace; set => _TransformSpace = value; }
 

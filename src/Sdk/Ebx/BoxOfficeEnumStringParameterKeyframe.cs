@@ -9,12 +9,12 @@ namespace Sdk.Ebx
 		protected float _Time;
 
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Value { get => _Value; set => _Value = value; }
 
 		[HashAttribute(-147690574)]
-		[EbxFieldMetaAttribute(16691, 8, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float Time { get => _Time; set => _Time = value; }
 

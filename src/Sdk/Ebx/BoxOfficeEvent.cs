@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute(24918, 1, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 

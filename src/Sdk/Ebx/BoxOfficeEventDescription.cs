@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// rather than null.
         /// </summary>
         [HashAttribute(-603670754)]
-        [EbxFieldMetaAttribute(32, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TypeInfoRef GlobalEventType
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// ParameterDescriptions must be kept by callers.
         /// </summary>
         [HashAttribute(-1509693609)]
-        [EbxFieldMetaAttribute(68, 48u, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 115)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CString> ParameterNames
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// Field index 0, so this is the first field in index order, although its offset is 56.
         /// </summary>
         [HashAttribute(-224134868)]
-        [EbxFieldMetaAttribute(115, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 56u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString EventName
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         /// BoxOfficeEventSystemDescription.EventSystemId.
         /// </summary>
         [HashAttribute(1144925454)]
-        [EbxFieldMetaAttribute(16643, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint EventSystemId
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         /// Unsigned id at offset 68, right after the 4-byte EventSystemId at 64.
         /// </summary>
         [HashAttribute(-1457539313)]
-        [EbxFieldMetaAttribute(16643, 68u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 68u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint EventId
         {

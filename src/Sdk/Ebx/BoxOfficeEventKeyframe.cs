@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Float time at offset 24, the first byte after the base container data.
         /// </summary>
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Time
         {

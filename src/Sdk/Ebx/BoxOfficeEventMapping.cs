@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// Field index 3 but the lowest offset, 24; indexes and offsets follow different orders.
         /// </summary>
         [HashAttribute(1059302579)]
-        [EbxFieldMetaAttribute(115, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString OutputEventName
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// Name of the event system, matched by name rather than by EventSystemId.
         /// </summary>
         [HashAttribute(-828773199)]
-        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString EventSystemName
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// Same field hash as BoxOfficeEventDescription.EventName.
         /// </summary>
         [HashAttribute(-224134868)]
-        [EbxFieldMetaAttribute(115, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString EventName
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         /// Name of an output value setting, given as a string rather than a pointer.
         /// </summary>
         [HashAttribute(-1535849849)]
-        [EbxFieldMetaAttribute(115, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString OutputValueSettingName
         {

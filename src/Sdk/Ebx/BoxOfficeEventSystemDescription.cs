@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-828773199)]
-        [EbxFieldMetaAttribute(115, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString EventSystemName
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// same id.
         /// </summary>
         [HashAttribute(1144925454)]
-        [EbxFieldMetaAttribute(16643, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint EventSystemId
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// One-byte bool at offset 60, directly after the 4-byte EventSystemId at 56.
         /// </summary>
         [HashAttribute(-1770267573)]
-        [EbxFieldMetaAttribute(16547, 60u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool CreateGlobalEventTypes
         {

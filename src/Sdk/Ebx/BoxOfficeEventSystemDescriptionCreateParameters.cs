@@ -17,12 +17,12 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 
 		[HashAttribute(-109735893)]
-		[EbxFieldMetaAttribute(115, 24, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString AssetName { get => _AssetName; set => _AssetName = value; }
 

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Bool at offset 40, after the 8-byte pointer at 32.
         /// </summary>
         [HashAttribute(-1031649642)]
-        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool placeholder
         {

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Both output name lists are CString lists with element type 115.
         /// </summary>
         [HashAttribute(-807285660)]
-        [EbxFieldMetaAttribute(68, 40u, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 40u, null, true, 115)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CString> OutputValueNames
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1938685874)]
-        [EbxFieldMetaAttribute(68, 48u, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 115)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CString> OutputEventNames
         {

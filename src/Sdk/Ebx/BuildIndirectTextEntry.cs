@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// Indices holds ints.
         /// </summary>
         [HashAttribute(81797143)]
-        [EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 16627)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<int> Indices {
             get {

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// offsets run PlayerId first at 24.
         /// </summary>
         [HashAttribute(495263778)]
-        [EbxFieldMetaAttribute(24819, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int PlayerId
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1272786547)]
-        [EbxFieldMetaAttribute(24709, 28u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Sdk.Ebx.CalririoIndicatorTypeEnum IndicatorType
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// Going by its name, the orientation is in radians.
         /// </summary>
         [HashAttribute(-44891176)]
-        [EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float OrientationRad
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1715733948)]
-        [EbxFieldMetaAttribute(24819, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TargetId
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1767847886)]
-        [EbxFieldMetaAttribute(24739, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 40u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsVisible
         {

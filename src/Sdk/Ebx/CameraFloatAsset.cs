@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// type and offset differ.
         /// </summary>
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float DefaultValue {
             get {

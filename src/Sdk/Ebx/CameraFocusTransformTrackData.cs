@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Index 9 sorts before FocusTransform, yet it is stored 8 bytes later at offset 64.
         /// </summary>
         [HashAttribute(1532874451)]
-        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float DefaultFocusDistance {
             get {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// and the offset is 40.
         /// </summary>
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int DefaultValue {
             get {

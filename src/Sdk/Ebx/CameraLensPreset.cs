@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// A float at offset 40 follows the 8-byte pointer at 32.
         /// </summary>
         [HashAttribute(-444800749)]
-        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float DefaultFocalLength {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// Placed 4 bytes after DefaultFocalLength, so the two floats are packed back to back.
         /// </summary>
         [HashAttribute(-1598457919)]
-        [EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DefaultAperture {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// FovInDegrees at 245.
         /// </summary>
         [HashAttribute(1773651596)]
-        [EbxFieldMetaAttribute(16547, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool EnableLensBreathing {
             get {

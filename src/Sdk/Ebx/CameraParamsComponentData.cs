@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [HashAttribute(1140067921)]
-        [EbxFieldMetaAttribute(16691, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float ViewDistance {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1058400553)]
-        [EbxFieldMetaAttribute(16691, 132u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float NearPlane {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// One byte placed right after the two floats; 128 + 4 + 4 = 136.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(16579, 136u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 136u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public byte FieldFlagOverride0 {
             get {

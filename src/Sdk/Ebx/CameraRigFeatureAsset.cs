@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// Type code 32 marks an inline Vec3 at offset 64, with the next one 16 bytes later at 80.
         /// </summary>
         [HashAttribute(1865265127)]
-        [EbxFieldMetaAttribute(32, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 ForwardAxis {
             // The backing field is declared near the end of the class and starts as a new Vec3, so
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// Stored 16 bytes after ForwardAxis, so each Vec3 takes 16 bytes including padding.
         /// </summary>
         [HashAttribute(1029088530)]
-        [EbxFieldMetaAttribute(32, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 80u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.Vec3 UpAxis {
             get {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
         /// Four-byte values start at 192, right after the last pointer at 184.
         /// </summary>
         [HashAttribute(-1708264576)]
-        [EbxFieldMetaAttribute(16627, 192u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 192u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public int CameraJointIndex {
             get {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
         /// A float placed among the int indices at offset 196.
         /// </summary>
         [HashAttribute(72189285)]
-        [EbxFieldMetaAttribute(16691, 196u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 196u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float ForcedAspectRatio {
             get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
         /// Each DofIndex follows the matching pointer's order, in 4-byte steps from 200 to 240.
         /// </summary>
         [HashAttribute(1290309529)]
-        [EbxFieldMetaAttribute(16627, 200u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 200u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public int FovDofIndex {
             get {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-180219483)]
-        [EbxFieldMetaAttribute(16627, 204u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 204u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public int NearClipPlaneDofIndex {
             get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1735761651)]
-        [EbxFieldMetaAttribute(16627, 208u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 208u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public int FarClipPlaneDofIndex {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1007968471)]
-        [EbxFieldMetaAttribute(16627, 212u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 212u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public int ViewMatrixDofIndex {
             get {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-646449369)]
-        [EbxFieldMetaAttribute(16627, 216u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 216u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public int ProjectionMatrixDofIndex {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(991205161)]
-        [EbxFieldMetaAttribute(16627, 220u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 220u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public int NearBlurStartDofIndex {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1611721890)]
-        [EbxFieldMetaAttribute(16627, 224u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 224u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public int NearBlurEndDofIndex {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1730217850)]
-        [EbxFieldMetaAttribute(16627, 228u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 228u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public int NearBlurScaleDofIndex {
             get {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2036543040)]
-        [EbxFieldMetaAttribute(16627, 232u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 232u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public int FarBlurStartDofIndex {
             get {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-515983515)]
-        [EbxFieldMetaAttribute(16627, 236u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 236u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public int FarBlurEndDofIndex {
             get {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1380100465)]
-        [EbxFieldMetaAttribute(16627, 240u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 240u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public int FarBlurScaleDofIndex {
             get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
         /// The bools sit at 244 and 245 after the last int at 240.
         /// </summary>
         [HashAttribute(-643579722)]
-        [EbxFieldMetaAttribute(16547, 244u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 244u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool FovIsHorizontal {
             get {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2594841)]
-        [EbxFieldMetaAttribute(16547, 245u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 245u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public bool FovInDegrees {
             get {

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1881412623)]
-        [EbxFieldMetaAttribute(16547, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool IgnoreTranslationDeltaCuts {
             get {

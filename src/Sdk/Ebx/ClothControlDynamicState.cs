@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// and must stay that way.
         /// </summary>
         [HashAttribute(-853477420)]
-        [EbxFieldMetaAttribute(16418, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.LinearTransform GroundPlaneTransform {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1716933081)]
-        [EbxFieldMetaAttribute(16418, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public global::Sdk.Ebx.Vec3 Gravity {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1054723311)]
-        [EbxFieldMetaAttribute(16418, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 AnchorPointsOffset {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// same object.
         /// </summary>
         [HashAttribute(157854140)]
-        [EbxFieldMetaAttribute(68, 96u, (global::System.Type)null, true, 16547)]
+        [EbxFieldMetaAttribute(68, 96u, null, true, 16547)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<bool> AuthoredColliderEnabled {
             get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
         /// exactly as given.
         /// </summary>
         [HashAttribute(74379987)]
-        [EbxFieldMetaAttribute(16691, 120u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public float SpeedDampingAttenuation {
             get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1576424230)]
-        [EbxFieldMetaAttribute(16691, 124u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float ActivationRadius {
             get {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-354614095)]
-        [EbxFieldMetaAttribute(16691, 128u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public float AnchorSpringAttenuation {
             get {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1218441488)]
-        [EbxFieldMetaAttribute(16691, 132u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float AnchorScale {
             get {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1930559493)]
-        [EbxFieldMetaAttribute(16643, 136u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 136u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public uint PoseTeleportTickCount {
             get {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1308869361)]
-        [EbxFieldMetaAttribute(16643, 140u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 140u, null, false, 0)]
         [FieldIndexAttribute(50)]
         public uint NumColliderPasses {
             get {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx {
         /// when another property changes.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16643, 144u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 144u, null, false, 0)]
         [FieldIndexAttribute(63)]
         public uint FieldFlagChanged0 {
             get {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(802873800)]
-        [EbxFieldMetaAttribute(16691, 148u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float AerodynamicEffectScale {
             get {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-163877872)]
-        [EbxFieldMetaAttribute(16691, 152u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float BodyFriction {
             get {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1258880671)]
-        [EbxFieldMetaAttribute(16691, 156u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public float DistanceDampingAttenuation {
             get {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-467027749)]
-        [EbxFieldMetaAttribute(16643, 160u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 160u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public uint ImmediateSettledTeleportTickCount {
             get {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1101101325)]
-        [EbxFieldMetaAttribute(16691, 164u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public float ExternalWindScale {
             get {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1431978490)]
-        [EbxFieldMetaAttribute(16691, 168u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float StructuralFactor {
             get {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1676303512)]
-        [EbxFieldMetaAttribute(16643, 172u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 172u, null, false, 0)]
         [FieldIndexAttribute(49)]
         public uint NumPenetrationPasses {
             get {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-255769886)]
-        [EbxFieldMetaAttribute(16691, 176u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float VerticalDamping {
             get {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1885418562)]
-        [EbxFieldMetaAttribute(16691, 180u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float PoseTeleportTimeStep {
             get {
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-703834638)]
-        [EbxFieldMetaAttribute(16643, 184u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 184u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public uint NumLRAPasses {
             get {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(911614736)]
-        [EbxFieldMetaAttribute(16643, 188u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 188u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public uint NumShearPasses {
             get {
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1233770753)]
-        [EbxFieldMetaAttribute(16691, 192u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 192u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float PenetrationFactor {
             get {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(491894713)]
-        [EbxFieldMetaAttribute(16691, 196u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 196u, null, false, 0)]
         [FieldIndexAttribute(59)]
         public float StaticCollisionRadius {
             get {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-632388770)]
-        [EbxFieldMetaAttribute(16517, 200u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 200u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::FrostySdk.Ebx.ClothProcessingMode NextProcessingMode {
             get {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-167161907)]
-        [EbxFieldMetaAttribute(16691, 204u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 204u, null, false, 0)]
         [FieldIndexAttribute(58)]
         public float MaximumCollisionRadius {
             get {
@@ -431,7 +431,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2137665476)]
-        [EbxFieldMetaAttribute(16691, 208u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 208u, null, false, 0)]
         [FieldIndexAttribute(56)]
         public float TargetTimeStep {
             get {
@@ -443,7 +443,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1731434229)]
-        [EbxFieldMetaAttribute(16517, 212u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 212u, null, false, 0)]
         [FieldIndexAttribute(52)]
         public global::Sdk.Ebx.ForceFinalPassType ForceFinalPassConfig {
             get {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1967861220)]
-        [EbxFieldMetaAttribute(16643, 216u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 216u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public uint NumStretchPasses {
             get {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1772688232)]
-        [EbxFieldMetaAttribute(16643, 220u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 220u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public uint MaximumAutomaticSubsteps {
             get {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1645358560)]
-        [EbxFieldMetaAttribute(16691, 224u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 224u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float PenetrationScale {
             get {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20421107)]
-        [EbxFieldMetaAttribute(16691, 228u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float ShearFactor {
             get {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-30072618)]
-        [EbxFieldMetaAttribute(16691, 232u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float CPCSpringFactor {
             get {
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(275662831)]
-        [EbxFieldMetaAttribute(16691, 236u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float HorizontalDamping {
             get {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(449702188)]
-        [EbxFieldMetaAttribute(16643, 240u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 240u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public uint NumAnchorPasses {
             get {
@@ -539,7 +539,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(937888583)]
-        [EbxFieldMetaAttribute(16691, 244u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float SmoothBlendOutDistance {
             get {
@@ -551,7 +551,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1325465516)]
-        [EbxFieldMetaAttribute(16691, 248u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 248u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float LRAFactor {
             get {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(444916980)]
-        [EbxFieldMetaAttribute(16691, 252u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 252u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float FoldFactor {
             get {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1670595217)]
-        [EbxFieldMetaAttribute(16691, 256u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 256u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float ClothArealDensity {
             get {
@@ -587,7 +587,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1237501399)]
-        [EbxFieldMetaAttribute(16643, 260u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 260u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public uint NumFoldPasses {
             get {
@@ -603,7 +603,7 @@ namespace Sdk.Ebx {
         /// first, no setter in this class updates it.
         /// </summary>
         [HashAttribute(-1942098821)]
-        [EbxFieldMetaAttribute(16643, 264u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 264u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public uint FieldFlagChanged1 {
             get {
@@ -615,7 +615,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-643546515)]
-        [EbxFieldMetaAttribute(16517, 268u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 268u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType {
             get {
@@ -627,7 +627,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-402550141)]
-        [EbxFieldMetaAttribute(16691, 272u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 272u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float MediumDensity {
             get {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-439161872)]
-        [EbxFieldMetaAttribute(16691, 276u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 276u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public float ContactCapacityMultiplier {
             get {
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(71292906)]
-        [EbxFieldMetaAttribute(16691, 280u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 280u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public float LiftToDragRatio {
             get {
@@ -663,7 +663,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1308964082)]
-        [EbxFieldMetaAttribute(16691, 284u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 284u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float AnchorFactor {
             get {
@@ -675,7 +675,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1048010603)]
-        [EbxFieldMetaAttribute(16691, 288u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 288u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public float AnchorSpringFactor {
             get {
@@ -691,7 +691,7 @@ namespace Sdk.Ebx {
         /// and compared exactly. Equality distinguishes, for example, 1 from 2.
         /// </summary>
         [HashAttribute(1839901736)]
-        [EbxFieldMetaAttribute(16579, 292u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 292u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public byte TriggerSecondaryPoseInitialization {
             get {
@@ -703,7 +703,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(237994085)]
-        [EbxFieldMetaAttribute(16579, 293u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 293u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public byte TriggerTeleport {
             get {
@@ -715,7 +715,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(202498029)]
-        [EbxFieldMetaAttribute(16579, 294u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 294u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public byte TriggerSecondaryPoseTeleport {
             get {
@@ -727,7 +727,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1207736374)]
-        [EbxFieldMetaAttribute(16547, 295u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 295u, null, false, 0)]
         [FieldIndexAttribute(51)]
         public bool ForceFinalPass {
             get {
@@ -739,7 +739,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-75085432)]
-        [EbxFieldMetaAttribute(16547, 296u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 296u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool UseAuthoredGroundPlane {
             get {
@@ -751,7 +751,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-176617890)]
-        [EbxFieldMetaAttribute(16579, 297u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 297u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public byte TriggerSecondaryPosePrepare {
             get {
@@ -763,7 +763,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-271962339)]
-        [EbxFieldMetaAttribute(16547, 298u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 298u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool EnableGroundPlane {
             get {
@@ -775,7 +775,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1935888807)]
-        [EbxFieldMetaAttribute(16547, 299u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 299u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool ForceSkipInterpolation {
             get {
@@ -787,7 +787,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(205538625)]
-        [EbxFieldMetaAttribute(16579, 300u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 300u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public byte TriggerReInitialize {
             get {
@@ -799,7 +799,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(578502381)]
-        [EbxFieldMetaAttribute(16547, 301u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 301u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public bool EnableAutomaticSubstepping {
             get {
@@ -811,7 +811,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1211202381)]
-        [EbxFieldMetaAttribute(16579, 302u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 302u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public byte TriggerRetarget {
             get {
@@ -823,7 +823,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-992785028)]
-        [EbxFieldMetaAttribute(16547, 303u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 303u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool ProcessingModeOverridden {
             get {
@@ -835,7 +835,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1837029453)]
-        [EbxFieldMetaAttribute(16579, 304u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 304u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public byte TriggerClearExternalColliderTransforms {
             get {
@@ -847,7 +847,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2133049474)]
-        [EbxFieldMetaAttribute(16547, 305u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 305u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public bool UseTemporalFactors {
             get {
@@ -859,7 +859,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1095350557)]
-        [EbxFieldMetaAttribute(16547, 306u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 306u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool EnableRootMotionContribution {
             get {
@@ -871,7 +871,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1867782105)]
-        [EbxFieldMetaAttribute(16579, 307u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 307u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public byte TriggerImmediateSettledTeleport {
             get {

@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// in a 16-byte slot. FieldIndex (65, 64, 66) is independent of offset order and must not
 		/// be renumbered to match it.
 		/// </summary>
-		[Hash(-780390407), EbxFieldMeta(0x4022, 0x0000, (Type)null, false, 0x0000), FieldIndex(65)]
+		[Hash(-780390407), EbxFieldMeta(0x4022, 0x0000, null, false, 0x0000), FieldIndex(65)]
 		public Vec3 AssertDialogAssertColor
 		{
 			get => _AssertDialogAssertColor;
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// All three Vec3 properties share the type code 0x4022; only the offset and index differ.
 		/// </summary>
-		[Hash(1592621725), EbxFieldMeta(0x4022, 0x0010, (Type)null, false, 0x0000), FieldIndex(64)]
+		[Hash(1592621725), EbxFieldMeta(0x4022, 0x0010, null, false, 0x0000), FieldIndex(64)]
 		public Vec3 AssertDialogValidateColor
 		{
 			get => _AssertDialogValidateColor;
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2073673900), EbxFieldMeta(0x4022, 0x0020, (Type)null, false, 0x0000), FieldIndex(66)]
+		[Hash(2073673900), EbxFieldMeta(0x4022, 0x0020, null, false, 0x0000), FieldIndex(66)]
 		public Vec3 AssertDialogFatalAssertColor
 		{
 			get => _AssertDialogFatalAssertColor;
@@ -161,14 +161,14 @@ namespace Sdk.Ebx
 		/// LogSettings uses a different type code from the Vec3 fields. It fills the slot from 0x30
 		/// up to the first string at 0x40.
 		/// </summary>
-		[Hash(512124321), EbxFieldMeta(0x0022, 0x0030, (Type)null, false, 0x0000), FieldIndex(34)]
+		[Hash(512124321), EbxFieldMeta(0x0022, 0x0030, null, false, 0x0000), FieldIndex(34)]
 		public LogSettings LogSettings { get => _LogSettings; set => _LogSettings = value; }
 
 		/// <summary>
 		/// Every string property uses type code 0x0073 and an 8-byte slot. Eleven strings run from
 		/// 0x40 to 0x90, so the next field starts at 0x98.
 		/// </summary>
-		[Hash(1235574744), EbxFieldMeta(0x0073, 0x0040, (Type)null, false, 0x0000), FieldIndex(27)]
+		[Hash(1235574744), EbxFieldMeta(0x0073, 0x0040, null, false, 0x0000), FieldIndex(27)]
 		public CString ForwardTraceHost
 		{
 			get => _ForwardTraceHost;
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(366838211), EbxFieldMeta(0x0073, 0x0048, (Type)null, false, 0x0000), FieldIndex(83)]
+		[Hash(366838211), EbxFieldMeta(0x0073, 0x0048, null, false, 0x0000), FieldIndex(83)]
 		public CString BreakpadSymbolStore
 		{
 			get => _BreakpadSymbolStore;
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(932487074), EbxFieldMeta(0x0073, 0x0050, (Type)null, false, 0x0000), FieldIndex(73)]
+		[Hash(932487074), EbxFieldMeta(0x0073, 0x0050, null, false, 0x0000), FieldIndex(73)]
 		public CString ProfileDirectoryName
 		{
 			get => _ProfileDirectoryName;
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2146234271), EbxFieldMeta(0x0073, 0x0058, (Type)null, false, 0x0000), FieldIndex(21)]
+		[Hash(2146234271), EbxFieldMeta(0x0073, 0x0058, null, false, 0x0000), FieldIndex(21)]
 		public CString Host
 		{
 			get => _Host;
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1112532025), EbxFieldMeta(0x0073, 0x0060, (Type)null, false, 0x0000), FieldIndex(25)]
+		[Hash(1112532025), EbxFieldMeta(0x0073, 0x0060, null, false, 0x0000), FieldIndex(25)]
 		public CString InitSeed
 		{
 			get => _InitSeed;
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1282816148), EbxFieldMeta(0x0073, 0x0068, (Type)null, false, 0x0000), FieldIndex(82)]
+		[Hash(1282816148), EbxFieldMeta(0x0073, 0x0068, null, false, 0x0000), FieldIndex(82)]
 		public CString SymbolStore
 		{
 			get => _SymbolStore;
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(877707553), EbxFieldMeta(0x0073, 0x0070, (Type)null, false, 0x0000), FieldIndex(79)]
+		[Hash(877707553), EbxFieldMeta(0x0073, 0x0070, null, false, 0x0000), FieldIndex(79)]
 		public CString AvailableLanguages
 		{
 			get => _AvailableLanguages;
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1657164774), EbxFieldMeta(0x0073, 0x0078, (Type)null, false, 0x0000), FieldIndex(24)]
+		[Hash(-1657164774), EbxFieldMeta(0x0073, 0x0078, null, false, 0x0000), FieldIndex(24)]
 		public CString HostUserDomain
 		{
 			get => _HostUserDomain;
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-448562655), EbxFieldMeta(0x0073, 0x0080, (Type)null, false, 0x0000), FieldIndex(68)]
+		[Hash(-448562655), EbxFieldMeta(0x0073, 0x0080, null, false, 0x0000), FieldIndex(68)]
 		public CString B4BugServerIP
 		{
 			get => _B4BugServerIP;
@@ -258,10 +258,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(216625445), EbxFieldMeta(0x0073, 0x0088, (Type)null, false, 0x0000), FieldIndex(23)]
+		[Hash(216625445), EbxFieldMeta(0x0073, 0x0088, null, false, 0x0000), FieldIndex(23)]
 		public CString HostUser { get => _HostUser; set => _HostUser = value; }
 
-		[Hash(494393561), EbxFieldMeta(0x0073, 0x0090, (Type)null, false, 0x0000), FieldIndex(22)]
+		[Hash(494393561), EbxFieldMeta(0x0073, 0x0090, null, false, 0x0000), FieldIndex(22)]
 		public CString SpreadHost
 		{
 			get => _SpreadHost;
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 		/// 0x40F3, UInt32 0x4103, Single 0x4133, enums 0x4085 and Boolean 0x40A3. A property whose
 		/// C# type changes needs the matching code.
 		/// </summary>
-		[Hash(656867129), EbxFieldMeta(0x40F3, 0x0098, (Type)null, false, 0x0000), FieldIndex(56)]
+		[Hash(656867129), EbxFieldMeta(0x40F3, 0x0098, null, false, 0x0000), FieldIndex(56)]
 		public Int32 RandomSessionId
 		{
 			get => _RandomSessionId;
@@ -289,7 +289,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Enum properties occupy 4-byte slots, like the integer fields around them.
 		/// </summary>
-		[Hash(-1895194262), EbxFieldMeta(0x4085, 0x009C, (Type)null, false, 0x0000), FieldIndex(86)]
+		[Hash(-1895194262), EbxFieldMeta(0x4085, 0x009C, null, false, 0x0000), FieldIndex(86)]
 		public Sdk.Ebx.StreamInstallFromBlurayType StreamInstallAllowPlayFromBluray
 		{
 			get => _StreamInstallAllowPlayFromBluray;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2031511110), EbxFieldMeta(0x4085, 0x00A0, (Type)null, false, 0x0000), FieldIndex(94)]
+		[Hash(-2031511110), EbxFieldMeta(0x4085, 0x00A0, null, false, 0x0000), FieldIndex(94)]
 		public Sdk.Ebx.ExecutionModeType ExecutionMode
 		{
 			get => _ExecutionMode;
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1112357885), EbxFieldMeta(0x40F3, 0x00A4, (Type)null, false, 0x0000), FieldIndex(55)]
+		[Hash(1112357885), EbxFieldMeta(0x40F3, 0x00A4, null, false, 0x0000), FieldIndex(55)]
 		public Int32 RandomTickSeed
 		{
 			get => _RandomTickSeed;
@@ -319,10 +319,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2091632446), EbxFieldMeta(0x4133, 0x00A8, (Type)null, false, 0x0000), FieldIndex(85)]
+		[Hash(2091632446), EbxFieldMeta(0x4133, 0x00A8, null, false, 0x0000), FieldIndex(85)]
 		public Single WorldSize { get => _WorldSize; set => _WorldSize = value; }
 
-		[Hash(-1110505270), EbxFieldMeta(0x4085, 0x00AC, (Type)null, false, 0x0000), FieldIndex(45)]
+		[Hash(-1110505270), EbxFieldMeta(0x4085, 0x00AC, null, false, 0x0000), FieldIndex(45)]
 		public Sdk.Ebx.CoreLogLevel ResolveCallstackForLogLevel
 		{
 			get => _ResolveCallstackForLogLevel;
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1219539567), EbxFieldMeta(0x4133, 0x00B0, (Type)null, false, 0x0000), FieldIndex(72)]
+		[Hash(-1219539567), EbxFieldMeta(0x4133, 0x00B0, null, false, 0x0000), FieldIndex(72)]
 		public Single HardwareGpuBias
 		{
 			get => _HardwareGpuBias;
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1829111619), EbxFieldMeta(0x4103, 0x00B4, (Type)null, false, 0x0000), FieldIndex(42)]
+		[Hash(1829111619), EbxFieldMeta(0x4103, 0x00B4, null, false, 0x0000), FieldIndex(42)]
 		public UInt32 AssertLimit
 		{
 			get => _AssertLimit;
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(571228835), EbxFieldMeta(0x4085, 0x00B8, (Type)null, false, 0x0000), FieldIndex(30)]
+		[Hash(571228835), EbxFieldMeta(0x4085, 0x00B8, null, false, 0x0000), FieldIndex(30)]
 		public Sdk.Ebx.CoreLogLevel DialogLevel
 		{
 			get => _DialogLevel;
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1336060877), EbxFieldMeta(0x4085, 0x00BC, (Type)null, false, 0x0000), FieldIndex(70)]
+		[Hash(1336060877), EbxFieldMeta(0x4085, 0x00BC, null, false, 0x0000), FieldIndex(70)]
 		public Sdk.Ebx.HardwareProfile HardwareProfile
 		{
 			get => _HardwareProfile;
@@ -372,10 +372,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-410755383), EbxFieldMeta(0x4103, 0x00C0, (Type)null, false, 0x0000), FieldIndex(76)]
+		[Hash(-410755383), EbxFieldMeta(0x4103, 0x00C0, null, false, 0x0000), FieldIndex(76)]
 		public UInt32 ResourceAutoJobThreadAffinityMask { get => _ResourceAutoJobThreadAffinityMask; set => _ResourceAutoJobThreadAffinityMask = value; }
 
-		[Hash(-214273405), EbxFieldMeta(0x4103, 0x00C4, (Type)null, false, 0x0000), FieldIndex(40)]
+		[Hash(-214273405), EbxFieldMeta(0x4103, 0x00C4, null, false, 0x0000), FieldIndex(40)]
 		public UInt32 AssertPhase
 		{
 			get => _AssertPhase;
@@ -385,10 +385,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2130350759), EbxFieldMeta(0x4103, 0x00C8, (Type)null, false, 0x0000), FieldIndex(43)]
+		[Hash(-2130350759), EbxFieldMeta(0x4103, 0x00C8, null, false, 0x0000), FieldIndex(43)]
 		public UInt32 LimitedAssertRate { get => _LimitedAssertRate; set => _LimitedAssertRate = value; }
 
-		[Hash(-488910006), EbxFieldMeta(0x4085, 0x00CC, (Type)null, false, 0x0000), FieldIndex(29)]
+		[Hash(-488910006), EbxFieldMeta(0x4085, 0x00CC, null, false, 0x0000), FieldIndex(29)]
 		public Sdk.Ebx.CoreLogLevel LogLevel
 		{
 			get => _LogLevel;
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(495319985), EbxFieldMeta(0x4133, 0x00D0, (Type)null, false, 0x0000), FieldIndex(77)]
+		[Hash(495319985), EbxFieldMeta(0x4133, 0x00D0, null, false, 0x0000), FieldIndex(77)]
 		public Single ScatterJobYieldGranularity
 		{
 			get => _ScatterJobYieldGranularity;
@@ -408,7 +408,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2113691226), EbxFieldMeta(0x4085, 0x00D4, (Type)null, false, 0x0000), FieldIndex(61)]
+		[Hash(2113691226), EbxFieldMeta(0x4085, 0x00D4, null, false, 0x0000), FieldIndex(61)]
 		public Sdk.Ebx.AssertDailogButtonType AssertDailogButtonType
 		{
 			get => _AssertDailogButtonType;
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1058068229), EbxFieldMeta(0x4085, 0x00D8, (Type)null, false, 0x0000), FieldIndex(60)]
+		[Hash(1058068229), EbxFieldMeta(0x4085, 0x00D8, null, false, 0x0000), FieldIndex(60)]
 		public Sdk.Ebx.BugSubmitTool BugSubmitTool
 		{
 			get => _BugSubmitTool;
@@ -428,13 +428,13 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(929633454), EbxFieldMeta(0x40F3, 0x00DC, (Type)null, false, 0x0000), FieldIndex(54)]
+		[Hash(929633454), EbxFieldMeta(0x40F3, 0x00DC, null, false, 0x0000), FieldIndex(54)]
 		public Int32 RandomTimeSeed { get => _RandomTimeSeed; set => _RandomTimeSeed = value; }
 
-		[Hash(518526769), EbxFieldMeta(0x40F3, 0x00E0, (Type)null, false, 0x0000), FieldIndex(28)]
+		[Hash(518526769), EbxFieldMeta(0x40F3, 0x00E0, null, false, 0x0000), FieldIndex(28)]
 		public Int32 ForwardTracePort { get => _ForwardTracePort; set => _ForwardTracePort = value; }
 
-		[Hash(681544384), EbxFieldMeta(0x4103, 0x00E4, (Type)null, false, 0x0000), FieldIndex(53)]
+		[Hash(681544384), EbxFieldMeta(0x4103, 0x00E4, null, false, 0x0000), FieldIndex(53)]
 		public UInt32 BreakpadMode
 		{
 			get => _BreakpadMode;
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(822255868), EbxFieldMeta(0x4103, 0x00E8, (Type)null, false, 0x0000), FieldIndex(47)]
+		[Hash(822255868), EbxFieldMeta(0x4103, 0x00E8, null, false, 0x0000), FieldIndex(47)]
 		public UInt32 DebugOutputMode
 		{
 			get => _DebugOutputMode;
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1272503337), EbxFieldMeta(0x4103, 0x00EC, (Type)null, false, 0x0000), FieldIndex(41)]
+		[Hash(-1272503337), EbxFieldMeta(0x4103, 0x00EC, null, false, 0x0000), FieldIndex(41)]
 		public UInt32 AssertLineDelta
 		{
 			get => _AssertLineDelta;
@@ -464,7 +464,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1548325180), EbxFieldMeta(0x4133, 0x00F0, (Type)null, false, 0x0000), FieldIndex(71)]
+		[Hash(1548325180), EbxFieldMeta(0x4133, 0x00F0, null, false, 0x0000), FieldIndex(71)]
 		public Single HardwareCpuBias
 		{
 			get => _HardwareCpuBias;
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1565367457), EbxFieldMeta(0x4085, 0x00F4, (Type)null, false, 0x0000), FieldIndex(58)]
+		[Hash(1565367457), EbxFieldMeta(0x4085, 0x00F4, null, false, 0x0000), FieldIndex(58)]
 		public Sdk.Ebx.JuiceUserType JuiceUserType
 		{
 			get => _JuiceUserType;
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2012215008), EbxFieldMeta(0x4085, 0x00F8, (Type)null, false, 0x0000), FieldIndex(57)]
+		[Hash(2012215008), EbxFieldMeta(0x4085, 0x00F8, null, false, 0x0000), FieldIndex(57)]
 		public Sdk.Ebx.LocalPlayerId LocalPlayerIdToCommand
 		{
 			get => _LocalPlayerIdToCommand;
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
 		/// Flag offsets are consecutive single bytes. FieldIndex values here are scattered (8, 39,
 		/// 59, 90, ...) and are kept exactly as given.
 		/// </summary>
-		[Hash(-46872762), EbxFieldMeta(0x40A3, 0x00FC, (Type)null, false, 0x0000), FieldIndex(8)]
+		[Hash(-46872762), EbxFieldMeta(0x40A3, 0x00FC, null, false, 0x0000), FieldIndex(8)]
 		public Boolean BreakDebuggerOnAssert
 		{
 			get => _BreakDebuggerOnAssert;
@@ -508,10 +508,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1248870403), EbxFieldMeta(0x40A3, 0x00FD, (Type)null, false, 0x0000), FieldIndex(39)]
+		[Hash(1248870403), EbxFieldMeta(0x40A3, 0x00FD, null, false, 0x0000), FieldIndex(39)]
 		public Boolean DisplayAsserts { get => _DisplayAsserts; set => _DisplayAsserts = value; }
 
-		[Hash(1045705594), EbxFieldMeta(0x40A3, 0x00FE, (Type)null, false, 0x0000), FieldIndex(59)]
+		[Hash(1045705594), EbxFieldMeta(0x40A3, 0x00FE, null, false, 0x0000), FieldIndex(59)]
 		public Boolean EnableTrophies
 		{
 			get => _EnableTrophies;
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(208639239), EbxFieldMeta(0x40A3, 0x00FF, (Type)null, false, 0x0000), FieldIndex(90)]
+		[Hash(208639239), EbxFieldMeta(0x40A3, 0x00FF, null, false, 0x0000), FieldIndex(90)]
 		public Boolean EnableMessageBus
 		{
 			get => _EnableMessageBus;
@@ -531,10 +531,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2098997719), EbxFieldMeta(0x40A3, 0x0100, (Type)null, false, 0x0000), FieldIndex(32)]
+		[Hash(2098997719), EbxFieldMeta(0x40A3, 0x0100, null, false, 0x0000), FieldIndex(32)]
 		public Boolean SynchronousLogging { get => _SynchronousLogging; set => _SynchronousLogging = value; }
 
-		[Hash(307780915), EbxFieldMeta(0x40A3, 0x0101, (Type)null, false, 0x0000), FieldIndex(37)]
+		[Hash(307780915), EbxFieldMeta(0x40A3, 0x0101, null, false, 0x0000), FieldIndex(37)]
 		public Boolean AllowSettingsParseErrors
 		{
 			get => _AllowSettingsParseErrors;
@@ -548,7 +548,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 0 belongs to this flag, not to the first field by offset. Index and offset
 		/// are two separate orderings.
 		/// </summary>
-		[Hash(78693088), EbxFieldMeta(0x40A3, 0x0102, (Type)null, false, 0x0000), FieldIndex(0)]
+		[Hash(78693088), EbxFieldMeta(0x40A3, 0x0102, null, false, 0x0000), FieldIndex(0)]
 		public Boolean EnableDbErrorPolicy
 		{
 			get => _EnableDbErrorPolicy;
@@ -558,7 +558,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-497598005), EbxFieldMeta(0x40A3, 0x0103, (Type)null, false, 0x0000), FieldIndex(10)]
+		[Hash(-497598005), EbxFieldMeta(0x40A3, 0x0103, null, false, 0x0000), FieldIndex(10)]
 		public Boolean SkipLoadingTocFromAvalanche
 		{
 			get => _SkipLoadingTocFromAvalanche;
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(670874943), EbxFieldMeta(0x40A3, 0x0104, (Type)null, false, 0x0000), FieldIndex(4)]
+		[Hash(670874943), EbxFieldMeta(0x40A3, 0x0104, null, false, 0x0000), FieldIndex(4)]
 		public Boolean EnableBitstreamExtendedVerification
 		{
 			get => _EnableBitstreamExtendedVerification;
@@ -578,10 +578,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1001688779), EbxFieldMeta(0x40A3, 0x0105, (Type)null, false, 0x0000), FieldIndex(50)]
+		[Hash(1001688779), EbxFieldMeta(0x40A3, 0x0105, null, false, 0x0000), FieldIndex(50)]
 		public Boolean CrashOnFatalErrors { get => _CrashOnFatalErrors; set => _CrashOnFatalErrors = value; }
 
-		[Hash(1180702174), EbxFieldMeta(0x40A3, 0x0106, (Type)null, false, 0x0000), FieldIndex(16)]
+		[Hash(1180702174), EbxFieldMeta(0x40A3, 0x0106, null, false, 0x0000), FieldIndex(16)]
 		public Boolean LiveEditEntityBusEnable
 		{
 			get => _LiveEditEntityBusEnable;
@@ -591,7 +591,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2094424001), EbxFieldMeta(0x40A3, 0x0107, (Type)null, false, 0x0000), FieldIndex(87)]
+		[Hash(-2094424001), EbxFieldMeta(0x40A3, 0x0107, null, false, 0x0000), FieldIndex(87)]
 		public Boolean StreamInstallEnableDelayedSuperbundleMount
 		{
 			get => _StreamInstallEnableDelayedSuperbundleMount;
@@ -601,10 +601,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-917195491), EbxFieldMeta(0x40A3, 0x0108, (Type)null, false, 0x0000), FieldIndex(48)]
+		[Hash(-917195491), EbxFieldMeta(0x40A3, 0x0108, null, false, 0x0000), FieldIndex(48)]
 		public Boolean IgnoreAlways { get => _IgnoreAlways; set => _IgnoreAlways = value; }
 
-		[Hash(-924177550), EbxFieldMeta(0x40A3, 0x0109, (Type)null, false, 0x0000), FieldIndex(84)]
+		[Hash(-924177550), EbxFieldMeta(0x40A3, 0x0109, null, false, 0x0000), FieldIndex(84)]
 		public Boolean EnableCompressedCallstacks
 		{
 			get => _EnableCompressedCallstacks;
@@ -614,13 +614,13 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-557390686), EbxFieldMeta(0x40A3, 0x010A, (Type)null, false, 0x0000), FieldIndex(2)]
+		[Hash(-557390686), EbxFieldMeta(0x40A3, 0x010A, null, false, 0x0000), FieldIndex(2)]
 		public Boolean EnableDrone { get => _EnableDrone; set => _EnableDrone = value; }
 
-		[Hash(48342173), EbxFieldMeta(0x40A3, 0x010B, (Type)null, false, 0x0000), FieldIndex(92)]
+		[Hash(48342173), EbxFieldMeta(0x40A3, 0x010B, null, false, 0x0000), FieldIndex(92)]
 		public Boolean NetworkEcsEnabled { get => _NetworkEcsEnabled; set => _NetworkEcsEnabled = value; }
 
-		[Hash(-1280159920), EbxFieldMeta(0x40A3, 0x010C, (Type)null, false, 0x0000), FieldIndex(89)]
+		[Hash(-1280159920), EbxFieldMeta(0x40A3, 0x010C, null, false, 0x0000), FieldIndex(89)]
 		public Boolean UseGameStaticArena
 		{
 			get => _UseGameStaticArena;
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(583926342), EbxFieldMeta(0x40A3, 0x010D, (Type)null, false, 0x0000), FieldIndex(7)]
+		[Hash(583926342), EbxFieldMeta(0x40A3, 0x010D, null, false, 0x0000), FieldIndex(7)]
 		public Boolean ForceDataContainerRegistration
 		{
 			get => _ForceDataContainerRegistration;
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1505339821), EbxFieldMeta(0x40A3, 0x010E, (Type)null, false, 0x0000), FieldIndex(63)]
+		[Hash(-1505339821), EbxFieldMeta(0x40A3, 0x010E, null, false, 0x0000), FieldIndex(63)]
 		public Boolean AssertDialogDetailedValidations
 		{
 			get => _AssertDialogDetailedValidations;
@@ -650,7 +650,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(810733847), EbxFieldMeta(0x40A3, 0x010F, (Type)null, false, 0x0000), FieldIndex(13)]
+		[Hash(810733847), EbxFieldMeta(0x40A3, 0x010F, null, false, 0x0000), FieldIndex(13)]
 		public Boolean LiveEditingEnable
 		{
 			get => _LiveEditingEnable;
@@ -660,7 +660,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1252785336), EbxFieldMeta(0x40A3, 0x0110, (Type)null, false, 0x0000), FieldIndex(1)]
+		[Hash(1252785336), EbxFieldMeta(0x40A3, 0x0110, null, false, 0x0000), FieldIndex(1)]
 		public Boolean EnableResolveErrorTracking
 		{
 			get => _EnableResolveErrorTracking;
@@ -670,10 +670,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1743294156), EbxFieldMeta(0x40A3, 0x0111, (Type)null, false, 0x0000), FieldIndex(9)]
+		[Hash(-1743294156), EbxFieldMeta(0x40A3, 0x0111, null, false, 0x0000), FieldIndex(9)]
 		public Boolean WaitForDebuggerOnAssert { get => _WaitForDebuggerOnAssert; set => _WaitForDebuggerOnAssert = value; }
 
-		[Hash(1937108914), EbxFieldMeta(0x40A3, 0x0112, (Type)null, false, 0x0000), FieldIndex(14)]
+		[Hash(1937108914), EbxFieldMeta(0x40A3, 0x0112, null, false, 0x0000), FieldIndex(14)]
 		public Boolean LiveEditRuntimeValidationEnable
 		{
 			get => _LiveEditRuntimeValidationEnable;
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2015882544), EbxFieldMeta(0x40A3, 0x0113, (Type)null, false, 0x0000), FieldIndex(80)]
+		[Hash(-2015882544), EbxFieldMeta(0x40A3, 0x0113, null, false, 0x0000), FieldIndex(80)]
 		public Boolean EnableSpikePacketBuffering
 		{
 			get => _EnableSpikePacketBuffering;
@@ -693,7 +693,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1248325989), EbxFieldMeta(0x40A3, 0x0114, (Type)null, false, 0x0000), FieldIndex(75)]
+		[Hash(-1248325989), EbxFieldMeta(0x40A3, 0x0114, null, false, 0x0000), FieldIndex(75)]
 		public Boolean ResourceAutoJobThread
 		{
 			get => _ResourceAutoJobThread;
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(444102230), EbxFieldMeta(0x40A3, 0x0115, (Type)null, false, 0x0000), FieldIndex(6)]
+		[Hash(444102230), EbxFieldMeta(0x40A3, 0x0115, null, false, 0x0000), FieldIndex(6)]
 		public Boolean FileLogUseAbsoluteTime
 		{
 			get => _FileLogUseAbsoluteTime;
@@ -713,10 +713,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-529600766), EbxFieldMeta(0x40A3, 0x0116, (Type)null, false, 0x0000), FieldIndex(31)]
+		[Hash(-529600766), EbxFieldMeta(0x40A3, 0x0116, null, false, 0x0000), FieldIndex(31)]
 		public Boolean UserLogEnabled { get => _UserLogEnabled; set => _UserLogEnabled = value; }
 
-		[Hash(2042730124), EbxFieldMeta(0x40A3, 0x0117, (Type)null, false, 0x0000), FieldIndex(93)]
+		[Hash(2042730124), EbxFieldMeta(0x40A3, 0x0117, null, false, 0x0000), FieldIndex(93)]
 		public Boolean EditorIsDocked
 		{
 			get => _EditorIsDocked;
@@ -726,7 +726,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1550433101), EbxFieldMeta(0x40A3, 0x0118, (Type)null, false, 0x0000), FieldIndex(44)]
+		[Hash(1550433101), EbxFieldMeta(0x40A3, 0x0118, null, false, 0x0000), FieldIndex(44)]
 		public Boolean UnwindAssertCallStacks
 		{
 			get => _UnwindAssertCallStacks;
@@ -736,10 +736,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(348122197), EbxFieldMeta(0x40A3, 0x0119, (Type)null, false, 0x0000), FieldIndex(26)]
+		[Hash(348122197), EbxFieldMeta(0x40A3, 0x0119, null, false, 0x0000), FieldIndex(26)]
 		public Boolean ForwardTrace { get => _ForwardTrace; set => _ForwardTrace = value; }
 
-		[Hash(-2130338119), EbxFieldMeta(0x40A3, 0x011A, (Type)null, false, 0x0000), FieldIndex(19)]
+		[Hash(-2130338119), EbxFieldMeta(0x40A3, 0x011A, null, false, 0x0000), FieldIndex(19)]
 		public Boolean LiveEditRealtimeAddDeleteEntity
 		{
 			get => _LiveEditRealtimeAddDeleteEntity;
@@ -749,7 +749,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1869848737), EbxFieldMeta(0x40A3, 0x011B, (Type)null, false, 0x0000), FieldIndex(95)]
+		[Hash(1869848737), EbxFieldMeta(0x40A3, 0x011B, null, false, 0x0000), FieldIndex(95)]
 		public Boolean EnableDebugMemoryAllocation
 		{
 			get => _EnableDebugMemoryAllocation;
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1420126653), EbxFieldMeta(0x40A3, 0x011C, (Type)null, false, 0x0000), FieldIndex(88)]
+		[Hash(-1420126653), EbxFieldMeta(0x40A3, 0x011C, null, false, 0x0000), FieldIndex(88)]
 		public Boolean StreamInstallAllLanguages
 		{
 			get => _StreamInstallAllLanguages;
@@ -769,7 +769,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-769572400), EbxFieldMeta(0x40A3, 0x011D, (Type)null, false, 0x0000), FieldIndex(15)]
+		[Hash(-769572400), EbxFieldMeta(0x40A3, 0x011D, null, false, 0x0000), FieldIndex(15)]
 		public Boolean LiveEditRuntimeValidationMarksIgnore
 		{
 			get => _LiveEditRuntimeValidationMarksIgnore;
@@ -779,7 +779,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-709918673), EbxFieldMeta(0x40A3, 0x011E, (Type)null, false, 0x0000), FieldIndex(36)]
+		[Hash(-709918673), EbxFieldMeta(0x40A3, 0x011E, null, false, 0x0000), FieldIndex(36)]
 		public Boolean FatalAssertOnAssignVarsFromLua
 		{
 			get => _FatalAssertOnAssignVarsFromLua;
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1460651764), EbxFieldMeta(0x40A3, 0x011F, (Type)null, false, 0x0000), FieldIndex(3)]
+		[Hash(1460651764), EbxFieldMeta(0x40A3, 0x011F, null, false, 0x0000), FieldIndex(3)]
 		public Boolean EnableBitstreamTypeVerification
 		{
 			get => _EnableBitstreamTypeVerification;
@@ -799,7 +799,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1177928364), EbxFieldMeta(0x40A3, 0x0120, (Type)null, false, 0x0000), FieldIndex(74)]
+		[Hash(1177928364), EbxFieldMeta(0x40A3, 0x0120, null, false, 0x0000), FieldIndex(74)]
 		public Boolean ProfileDirectoryInAppData
 		{
 			get => _ProfileDirectoryInAppData;
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-884060607), EbxFieldMeta(0x40A3, 0x0121, (Type)null, false, 0x0000), FieldIndex(20)]
+		[Hash(-884060607), EbxFieldMeta(0x40A3, 0x0121, null, false, 0x0000), FieldIndex(20)]
 		public Boolean EnableDebugRendererLog
 		{
 			get => _EnableDebugRendererLog;
@@ -819,7 +819,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1554614316), EbxFieldMeta(0x40A3, 0x0122, (Type)null, false, 0x0000), FieldIndex(12)]
+		[Hash(-1554614316), EbxFieldMeta(0x40A3, 0x0122, null, false, 0x0000), FieldIndex(12)]
 		public Boolean TestingEnable
 		{
 			get => _TestingEnable;
@@ -829,7 +829,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1304472045), EbxFieldMeta(0x40A3, 0x0123, (Type)null, false, 0x0000), FieldIndex(49)]
+		[Hash(-1304472045), EbxFieldMeta(0x40A3, 0x0123, null, false, 0x0000), FieldIndex(49)]
 		public Boolean ValidateAsWarning
 		{
 			get => _ValidateAsWarning;
@@ -839,10 +839,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1389526782), EbxFieldMeta(0x40A3, 0x0124, (Type)null, false, 0x0000), FieldIndex(69)]
+		[Hash(1389526782), EbxFieldMeta(0x40A3, 0x0124, null, false, 0x0000), FieldIndex(69)]
 		public Boolean UseStorageServer { get => _UseStorageServer; set => _UseStorageServer = value; }
 
-		[Hash(2096394866), EbxFieldMeta(0x40A3, 0x0125, (Type)null, false, 0x0000), FieldIndex(17)]
+		[Hash(2096394866), EbxFieldMeta(0x40A3, 0x0125, null, false, 0x0000), FieldIndex(17)]
 		public Boolean ForceLiveEditEntityBusEnable
 		{
 			get => _ForceLiveEditEntityBusEnable;
@@ -852,7 +852,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1534815363), EbxFieldMeta(0x40A3, 0x0126, (Type)null, false, 0x0000), FieldIndex(46)]
+		[Hash(-1534815363), EbxFieldMeta(0x40A3, 0x0126, null, false, 0x0000), FieldIndex(46)]
 		public Boolean ResolveCallstackForCrash
 		{
 			get => _ResolveCallstackForCrash;
@@ -862,7 +862,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-414907483), EbxFieldMeta(0x40A3, 0x0127, (Type)null, false, 0x0000), FieldIndex(18)]
+		[Hash(-414907483), EbxFieldMeta(0x40A3, 0x0127, null, false, 0x0000), FieldIndex(18)]
 		public Boolean TexturePaintingEnable
 		{
 			get => _TexturePaintingEnable;
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-64935170), EbxFieldMeta(0x40A3, 0x0128, (Type)null, false, 0x0000), FieldIndex(62)]
+		[Hash(-64935170), EbxFieldMeta(0x40A3, 0x0128, null, false, 0x0000), FieldIndex(62)]
 		public Boolean AssertDialogAllowColors
 		{
 			get => _AssertDialogAllowColors;
@@ -882,7 +882,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1168074159), EbxFieldMeta(0x40A3, 0x0129, (Type)null, false, 0x0000), FieldIndex(67)]
+		[Hash(1168074159), EbxFieldMeta(0x40A3, 0x0129, null, false, 0x0000), FieldIndex(67)]
 		public Boolean AssertDialogHideDebugButton
 		{
 			get => _AssertDialogHideDebugButton;
@@ -892,7 +892,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(43957839), EbxFieldMeta(0x40A3, 0x012A, (Type)null, false, 0x0000), FieldIndex(11)]
+		[Hash(43957839), EbxFieldMeta(0x40A3, 0x012A, null, false, 0x0000), FieldIndex(11)]
 		public Boolean UseLocalBundleCache
 		{
 			get => _UseLocalBundleCache;
@@ -902,7 +902,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-830976051), EbxFieldMeta(0x40A3, 0x012B, (Type)null, false, 0x0000), FieldIndex(78)]
+		[Hash(-830976051), EbxFieldMeta(0x40A3, 0x012B, null, false, 0x0000), FieldIndex(78)]
 		public Boolean EnableLocalization
 		{
 			get => _EnableLocalization;
@@ -912,7 +912,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2091932946), EbxFieldMeta(0x40A3, 0x012C, (Type)null, false, 0x0000), FieldIndex(5)]
+		[Hash(-2091932946), EbxFieldMeta(0x40A3, 0x012C, null, false, 0x0000), FieldIndex(5)]
 		public Boolean EnableBitstreamTypeDumping
 		{
 			get => _EnableBitstreamTypeDumping;
@@ -922,7 +922,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1030766126), EbxFieldMeta(0x40A3, 0x012D, (Type)null, false, 0x0000), FieldIndex(52)]
+		[Hash(-1030766126), EbxFieldMeta(0x40A3, 0x012D, null, false, 0x0000), FieldIndex(52)]
 		public Boolean EnableMemorySnapshots
 		{
 			get => _EnableMemorySnapshots;
@@ -932,7 +932,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1140871734), EbxFieldMeta(0x40A3, 0x012E, (Type)null, false, 0x0000), FieldIndex(33)]
+		[Hash(1140871734), EbxFieldMeta(0x40A3, 0x012E, null, false, 0x0000), FieldIndex(33)]
 		public Boolean SynchronousLoggingWhenDebugging
 		{
 			get => _SynchronousLoggingWhenDebugging;
@@ -942,7 +942,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(875515105), EbxFieldMeta(0x40A3, 0x012F, (Type)null, false, 0x0000), FieldIndex(51)]
+		[Hash(875515105), EbxFieldMeta(0x40A3, 0x012F, null, false, 0x0000), FieldIndex(51)]
 		public Boolean AlwaysThrowOnValidate
 		{
 			get => _AlwaysThrowOnValidate;
@@ -952,7 +952,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-74080804), EbxFieldMeta(0x40A3, 0x0130, (Type)null, false, 0x0000), FieldIndex(38)]
+		[Hash(-74080804), EbxFieldMeta(0x40A3, 0x0130, null, false, 0x0000), FieldIndex(38)]
 		public Boolean AllowCaseSensitiveLuaSettings
 		{
 			get => _AllowCaseSensitiveLuaSettings;
@@ -962,7 +962,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(445442253), EbxFieldMeta(0x40A3, 0x0131, (Type)null, false, 0x0000), FieldIndex(91)]
+		[Hash(445442253), EbxFieldMeta(0x40A3, 0x0131, null, false, 0x0000), FieldIndex(91)]
 		public Boolean EnableHack4kTv
 		{
 			get => _EnableHack4kTv;
@@ -972,7 +972,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1137121137), EbxFieldMeta(0x40A3, 0x0132, (Type)null, false, 0x0000), FieldIndex(81)]
+		[Hash(1137121137), EbxFieldMeta(0x40A3, 0x0132, null, false, 0x0000), FieldIndex(81)]
 		public Boolean UseVerboseInternetSimulationOutput
 		{
 			get => _UseVerboseInternetSimulationOutput;
@@ -985,7 +985,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// This is the last field by offset, at 0x133.
 		/// </summary>
-		[Hash(-109536772), EbxFieldMeta(0x40A3, 0x0133, (Type)null, false, 0x0000), FieldIndex(35)]
+		[Hash(-109536772), EbxFieldMeta(0x40A3, 0x0133, null, false, 0x0000), FieldIndex(35)]
 		public Boolean AllowAssignVarsFromLua
 		{
 			get => _AllowAssignVarsFromLua;

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// logical position, while the second EbxFieldMeta argument is the byte offset in the
         /// instance.
         /// </summary>
-        [HashAttribute(306190954)] [EbxFieldMeta(68, 32, (Type)null, true, 115)] [FieldIndexAttribute(5)]
+        [HashAttribute(306190954)] [EbxFieldMeta(68, 32, null, true, 115)] [FieldIndexAttribute(5)]
         public List<CString> Tags { get { return _Tags; } set { _Tags = value ; } }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1566242507)] [EbxFieldMeta(49, 48, typeof(CraniumHairGeoColorPreset), false, 0)] [FieldIndexAttribute(20)]
         public PointerRef HairColor { get { return _HairColor; } set { _HairColor = value ; } }
 
-        [HashAttribute(-109735893)] [EbxFieldMeta(115, 56, (Type)null, false, 0)] [FieldIndexAttribute(3)]
+        [HashAttribute(-109735893)] [EbxFieldMeta(115, 56, null, false, 0)] [FieldIndexAttribute(3)]
         public CString AssetName { get { return _AssetName; } set { _AssetName = value ; } }
 
         [HashAttribute(1457310206)] [EbxFieldMeta(49, 64, typeof(CraniumSkinTonePreset), false, 0)] [FieldIndexAttribute(15)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1736071570)] [EbxFieldMeta(49, 80, typeof(CraniumHairDecalColorPreset), false, 0)] [FieldIndexAttribute(21)]
         public PointerRef HairDecalColor { get { return _HairDecalColor; } set { _HairDecalColor = value ; } }
 
-        [HashAttribute(-1407044512)] [EbxFieldMeta(115, 88, (Type)null, false, 0)] [FieldIndexAttribute(2)]
+        [HashAttribute(-1407044512)] [EbxFieldMeta(115, 88, null, false, 0)] [FieldIndexAttribute(2)]
         public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value ; } }
 
         [HashAttribute(819936084)] [EbxFieldMeta(68, 96, typeof(CraniumAccessory), true, 49)] [FieldIndexAttribute(13)]
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1244647673)] [EbxFieldMeta(68, 184, typeof(CraniumSecondaryFormIntensity), true, 16416)] [FieldIndexAttribute(23)]
         public List<CraniumSecondaryFormIntensity> SecondaryForms { get { return _SecondaryForms; } set { _SecondaryForms = value ; } }
 
-        [HashAttribute(-77393180)] [EbxFieldMeta(49, 200, (Type)null, false, 0)] [FieldIndexAttribute(6)]
+        [HashAttribute(-77393180)] [EbxFieldMeta(49, 200, null, false, 0)] [FieldIndexAttribute(6)]
         public PointerRef VersionInfo { get { return _VersionInfo; } set { _VersionInfo = value ; } }
 
         [HashAttribute(-399349731)] [EbxFieldMeta(49, 208, typeof(CraniumHair), false, 0)] [FieldIndexAttribute(10)]
@@ -104,20 +104,20 @@ namespace Sdk.Ebx {
         /// The entries are raw uint identifiers rather than pointers. They are presumably matched
         /// against CraniumSurfacePack.SurfaceID.
         /// </summary>
-        [HashAttribute(188038525)] [EbxFieldMeta(68, 192, (Type)null, true, 16643)] [FieldIndexAttribute(22)]
+        [HashAttribute(188038525)] [EbxFieldMeta(68, 192, null, true, 16643)] [FieldIndexAttribute(22)]
         public List<uint> SurfacePacks { get { return _SurfacePacks; } set { _SurfacePacks = value ; } }
 
         /// <summary>
         /// The 4-byte scalars pack from 224: a uint at 224, an int at 228 and an enum at 232. That
         /// ends within the declared size of 128 counted from the base.
         /// </summary>
-        [HashAttribute(-506376458)] [EbxFieldMeta(16643, 224, (Type)null, false, 0)] [FieldIndexAttribute(27)]
+        [HashAttribute(-506376458)] [EbxFieldMeta(16643, 224, null, false, 0)] [FieldIndexAttribute(27)]
         public uint OriginalBaselineIDHash { get { return _OriginalBaselineIDHash; } set { _OriginalBaselineIDHash = value ; } }
 
-        [HashAttribute(-866672801)] [EbxFieldMeta(16627, 228, (Type)null, false, 0)] [FieldIndexAttribute(4)]
+        [HashAttribute(-866672801)] [EbxFieldMeta(16627, 228, null, false, 0)] [FieldIndexAttribute(4)]
         public int AuxillaryID { get { return _AuxillaryID; } set { _AuxillaryID = value ; } }
 
-        [HashAttribute(976174431)] [EbxFieldMeta(16517, 232, (Type)null, false, 0)] [FieldIndexAttribute(7)]
+        [HashAttribute(976174431)] [EbxFieldMeta(16517, 232, null, false, 0)] [FieldIndexAttribute(7)]
         public CraniumBlendShapeType BlendShapeType { get { return _BlendShapeType; } set { _BlendShapeType = value ; } }
 
         protected PointerRef _BrowHairDecalColor;

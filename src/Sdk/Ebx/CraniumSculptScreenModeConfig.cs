@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1509187631)] [EbxFieldMeta(68, 0, typeof(SculptSelectorType), true, 24704)] [FieldIndexAttribute(1)]
         public List<SculptSelectorType> Controllers { get { return _Controllers; } set { _Controllers = value ; } }
 
-        [HashAttribute(-742115394)] [EbxFieldMeta(16517, 8, (Type)null, false, 0)] [FieldIndexAttribute(0)]
+        [HashAttribute(-742115394)] [EbxFieldMeta(16517, 8, null, false, 0)] [FieldIndexAttribute(0)]
         public CraniumSculptScreenMode Mode { get { return _Mode; } set { _Mode = value ; } }
 
         protected CraniumSculptScreenMode _Mode;

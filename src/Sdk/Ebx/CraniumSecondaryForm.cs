@@ -18,16 +18,16 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This is the identifier that CraniumSecondaryFormIntensity.SecondaryFormID refers to.
         /// </summary>
-        [HashAttribute(312215851)] [EbxFieldMeta(16643, 40, (Type)null, false, 0)] [FieldIndexAttribute(1)]
+        [HashAttribute(312215851)] [EbxFieldMeta(16643, 40, null, false, 0)] [FieldIndexAttribute(1)]
         public uint SecondaryFormID { get { return _SecondaryFormID; } set { _SecondaryFormID = value ; } }
 
-        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 44, (Type)null, false, 0)] [FieldIndexAttribute(2)]
+        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 44, null, false, 0)] [FieldIndexAttribute(2)]
         public CraniumSecondaryFormRegion Region { get { return _Region; } set { _Region = value ; } }
 
         /// <summary>
         /// Variant is a signed int, type code 16627, whereas the IDs are unsigned, type code 16643.
         /// </summary>
-        [HashAttribute(1529884001)] [EbxFieldMeta(16627, 48, (Type)null, false, 0)] [FieldIndexAttribute(3)]
+        [HashAttribute(1529884001)] [EbxFieldMeta(16627, 48, null, false, 0)] [FieldIndexAttribute(3)]
         public int Variant { get { return _Variant; } set { _Variant = value ; } }
 
         protected PointerRef _SecondaryFormDecalInfo;

@@ -11,10 +11,10 @@ namespace Sdk.Ebx {
     [HashAttribute(1596508517)]
     public class CraniumSecondaryFormConfig
     {
-        [HashAttribute(-1407044512)] [EbxFieldMeta(115, 0, (Type)null, false, 0)] [FieldIndexAttribute(1)]
+        [HashAttribute(-1407044512)] [EbxFieldMeta(115, 0, null, false, 0)] [FieldIndexAttribute(1)]
         public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value ; } }
 
-        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 8, (Type)null, false, 0)] [FieldIndexAttribute(0)]
+        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 8, null, false, 0)] [FieldIndexAttribute(0)]
         public CraniumSecondaryFormRegion Region { get { return _Region; } set { _Region = value ; } }
 
         protected CString _DisplayName;

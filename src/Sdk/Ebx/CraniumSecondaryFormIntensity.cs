@@ -11,10 +11,10 @@ namespace Sdk.Ebx {
     [HashAttribute(1332825576)]
     public class CraniumSecondaryFormIntensity
     {
-        [HashAttribute(312215851)] [EbxFieldMeta(16643, 0, (Type)null, false, 0)] [FieldIndexAttribute(0)]
+        [HashAttribute(312215851)] [EbxFieldMeta(16643, 0, null, false, 0)] [FieldIndexAttribute(0)]
         public uint SecondaryFormID { get { return _SecondaryFormID; } set { _SecondaryFormID = value ; } }
 
-        [HashAttribute(-1482574217)] [EbxFieldMeta(16691, 4, (Type)null, false, 0)] [FieldIndexAttribute(1)]
+        [HashAttribute(-1482574217)] [EbxFieldMeta(16691, 4, null, false, 0)] [FieldIndexAttribute(1)]
         public float Intensity { get { return _Intensity; } set { _Intensity = value ; } }
 
         protected uint _SecondaryFormID;

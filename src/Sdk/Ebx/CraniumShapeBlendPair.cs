@@ -12,10 +12,10 @@ namespace Sdk.Ebx {
     [HashAttribute(506031006)]
     public class CraniumShapeBlendPair
     {
-        [HashAttribute(-892970938)] [EbxFieldMeta(16643, 0, (Type)null, false, 0)] [FieldIndexAttribute(0)]
+        [HashAttribute(-892970938)] [EbxFieldMeta(16643, 0, null, false, 0)] [FieldIndexAttribute(0)]
         public uint ShapeNameHash { get { return _ShapeNameHash; } set { _ShapeNameHash = value ; } }
 
-        [HashAttribute(648689399)] [EbxFieldMeta(16691, 4, (Type)null, false, 0)] [FieldIndexAttribute(1)]
+        [HashAttribute(648689399)] [EbxFieldMeta(16691, 4, null, false, 0)] [FieldIndexAttribute(1)]
         public float WeightValue { get { return _WeightValue; } set { _WeightValue = value ; } }
 
         protected uint _ShapeNameHash;

@@ -16,10 +16,10 @@ namespace Sdk.Ebx {
         /// The type code 32 marks an embedded struct stored inline, not a pointer. Both are
         /// instantiated below so they are never null.
         /// </summary>
-        [HashAttribute(976120094)] [EbxFieldMeta(32, 64, (Type)null, false, 0)] [FieldIndexAttribute(5)]
+        [HashAttribute(976120094)] [EbxFieldMeta(32, 64, null, false, 0)] [FieldIndexAttribute(5)]
         public CraniumAdjustmentLevels Levels { get { return _Levels; } set { _Levels = value ; } }
 
-        [HashAttribute(1627220149)] [EbxFieldMeta(32, 84, (Type)null, false, 0)] [FieldIndexAttribute(4)]
+        [HashAttribute(1627220149)] [EbxFieldMeta(32, 84, null, false, 0)] [FieldIndexAttribute(4)]
         public CraniumAdjustmentHSL HSL { get { return _HSL; } set { _HSL = value ; } }
 
         protected CraniumAdjustmentLevels _Levels = new CraniumAdjustmentLevels();

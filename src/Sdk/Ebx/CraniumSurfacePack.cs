@@ -22,10 +22,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// SurfaceID is the value stored in CraniumRecipe.SurfacePacks.
         /// </summary>
-        [HashAttribute(-887902589)] [EbxFieldMeta(16643, 48, (Type)null, false, 0)] [FieldIndexAttribute(1)]
+        [HashAttribute(-887902589)] [EbxFieldMeta(16643, 48, null, false, 0)] [FieldIndexAttribute(1)]
         public uint SurfaceID { get { return _SurfaceID; } set { _SurfaceID = value ; } }
 
-        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 52, (Type)null, false, 0)] [FieldIndexAttribute(2)]
+        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 52, null, false, 0)] [FieldIndexAttribute(2)]
         public CraniumSurfacePackRegion Region { get { return _Region; } set { _Region = value ; } }
 
         protected List<CraniumShapeBlendPair> _Blends = new List<CraniumShapeBlendPair>();

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// pointer slot at 56 plus 8.
         /// </summary>
         [Hash(-2011161087)]
-        [EbxFieldMeta(16691, 64u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(4)]
         public float MaxFacingRotationAngle
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         protected float _MaxFacingRotationAngle;
 
         [Hash(-1366276664)]
-        [EbxFieldMeta(16691, 68u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [FieldIndex(5)]
         public float MaxFacingAdjustmentAngle
         {

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         /// that reads the pair should not assume they are ordered.
         /// </summary>
         [Hash(-1521199721)]
-        [EbxFieldMeta(16691, 72u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [FieldIndex(4)]
         public float MinStartOffset
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         protected float _MinStartOffset;
 
         [Hash(1027887762)]
-        [EbxFieldMeta(16691, 76u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [FieldIndex(5)]
         public float MaxStartOffset
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         /// 76. This gives four contiguous 4-byte floats.
         /// </summary>
         [Hash(322288847)]
-        [EbxFieldMeta(16691, 80u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(6)]
         public float MinPlaybackRate
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         protected float _MinPlaybackRate;
 
         [Hash(-1591224704)]
-        [EbxFieldMeta(16691, 84u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 84u, null, false, 0)]
         [FieldIndex(7)]
         public float MaxPlaybackRate
         {

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// renumbered to match.
         /// </summary>
         [Hash(-1836094344)]
-        [EbxFieldMeta(16691, 0u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 0u, null, false, 0)]
         [FieldIndex(6)]
         public float Global
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         protected float _Global;
 
         [Hash(26623487)]
-        [EbxFieldMeta(16691, 4u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 4u, null, false, 0)]
         [FieldIndex(0)]
         public float UltraHome
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         protected float _UltraHome;
 
         [Hash(-1203093897)]
-        [EbxFieldMeta(16691, 8u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 8u, null, false, 0)]
         [FieldIndex(5)]
         public float NeutralAway
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         protected float _NeutralAway;
 
         [Hash(-385322073)]
-        [EbxFieldMeta(16691, 12u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 12u, null, false, 0)]
         [FieldIndex(3)]
         public float RegularAway
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         protected float _RegularAway;
 
         [Hash(757365557)]
-        [EbxFieldMeta(16691, 16u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 16u, null, false, 0)]
         [FieldIndex(1)]
         public float UltraAway
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         protected float _UltraAway;
 
         [Hash(311167280)]
-        [EbxFieldMeta(16691, 20u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 20u, null, false, 0)]
         [FieldIndex(2)]
         public float RegularHome
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         protected float _RegularHome;
 
         [Hash(-1595397380)]
-        [EbxFieldMeta(16691, 24u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 24u, null, false, 0)]
         [FieldIndex(4)]
         public float NeutralHome
         {

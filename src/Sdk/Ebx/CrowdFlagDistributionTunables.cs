@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// offset rather than referenced.
         /// </summary>
         [Hash(-1575986543)]
-        [EbxFieldMeta(32, 0u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(32, 0u, null, false, 0)]
         [FieldIndex(3)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow DoubleFlag
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// Index 0 belongs to OversizeFlag even though DoubleFlag comes first in memory.
         /// </summary>
         [Hash(-1951125121)]
-        [EbxFieldMeta(32, 28u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(32, 28u, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow OversizeFlag
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(936109890)]
-        [EbxFieldMeta(32, 56u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(32, 56u, null, false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow LargeFlag
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1526253422)]
-        [EbxFieldMeta(32, 84u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(32, 84u, null, false, 0)]
         [FieldIndex(2)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow StandardFlag
         {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected byte _SwapPartIndex;
 
         [HashAttribute(1419941264)]
-        [EbxFieldMetaAttribute(16579, 0, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public byte SwapPartIndex
         {

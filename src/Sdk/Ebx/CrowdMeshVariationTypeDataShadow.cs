@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected byte _HideFlags;
 
         [HashAttribute(1850495012)]
-        [EbxFieldMetaAttribute(16579, 0, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public byte MeshType
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-753817444)]
-        [EbxFieldMetaAttribute(16579, 1, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 1, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte HideFlags
         {

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// to 148. Inserting a field means shifting every later offset.
         /// </summary>
         [HashAttribute(634990923)]
-        [EbxFieldMetaAttribute(68, 40, (System.Type)null, true, 16643)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16643)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<uint> AnimCatMap
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(589641154)]
-        [EbxFieldMetaAttribute(68, 48, (System.Type)null, true, 16643)]
+        [EbxFieldMetaAttribute(68, 48, null, true, 16643)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<uint> ReactionMap
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1595489492)]
-        [EbxFieldMetaAttribute(68, 56, (System.Type)null, true, 16579)]
+        [EbxFieldMetaAttribute(68, 56, null, true, 16579)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<byte> qTableData
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1981958248)]
-        [EbxFieldMetaAttribute(68, 64, (System.Type)null, true, 16643)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 16643)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<uint> FrameIdtoChunkId
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-409131719)]
-        [EbxFieldMetaAttribute(68, 72, (System.Type)null, true, 16643)]
+        [EbxFieldMetaAttribute(68, 72, null, true, 16643)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<uint> ChunkIdtoFrame0
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1382209201)]
-        [EbxFieldMetaAttribute(68, 80, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 80, null, true, 16627)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<int> NeighbourListData
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-259333817)]
-        [EbxFieldMetaAttribute(68, 88, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 88, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> NeighbourDistData
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(387170556)]
-        [EbxFieldMetaAttribute(68, 104, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 104, null, true, 16627)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<int> ControllerStartTick
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(153828291)]
-        [EbxFieldMetaAttribute(68, 112, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 112, null, true, 16627)]
         [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<int> ControllerEndTick
         {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         /// cannot be stored. Nothing here checks them against the list lengths.
         /// </summary>
         [HashAttribute(296479684)]
-        [EbxFieldMetaAttribute(16643, 120, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 120, null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint ChunkSize
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1801297669)]
-        [EbxFieldMetaAttribute(16643, 124, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 124, null, false, 0)]
         [FieldIndexAttribute(12)]
         public uint NumberOfNeighbours
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-235203499)]
-        [EbxFieldMetaAttribute(16643, 128, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 128, null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint NumberOfModelReactionTypes
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(455388134)]
-        [EbxFieldMetaAttribute(16643, 132, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 132, null, false, 0)]
         [FieldIndexAttribute(14)]
         public uint NumberOfGameReactionTypes
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1940998347)]
-        [EbxFieldMetaAttribute(16643, 136, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 136, null, false, 0)]
         [FieldIndexAttribute(15)]
         public uint NumberOfGameReactionProfiles
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
         /// The float parameters are stored as plain values, with no range enforced on set.
         /// </summary>
         [HashAttribute(-1601598520)]
-        [EbxFieldMetaAttribute(16691, 140, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float RandomQActionProbability
         {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(231502799)]
-        [EbxFieldMetaAttribute(16691, 144, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float Temperature
         {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-708816921)]
-        [EbxFieldMetaAttribute(16691, 148, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 148, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float ActionWeight
         {

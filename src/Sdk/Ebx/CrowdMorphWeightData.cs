@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _Weights =  new global::System.Collections.Generic.List<float>();
 
         [HashAttribute(-199708691)]
-        [EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 16691)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> Weights
         {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// follows FieldIndex, not source order.
         /// </summary>
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute(16418, 0, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(1)]
         public LinearTransform Transform
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Radius
         {

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.ParamDbKeyData _EsParamKey =  new global::Sdk.Ebx.ParamDbKeyData();
 
         [HashAttribute(-820653964)]
-        [EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 16627)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<int> SliceIndices
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-908200103)]
-        [EbxFieldMetaAttribute(115, 8, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString ParamName
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// indices are 3, 2 and 4.
         /// </summary>
         [HashAttribute(1007053962)]
-        [EbxFieldMetaAttribute(16627, 24, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int MaxWidth
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(537544809)]
-        [EbxFieldMetaAttribute(16627, 28, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ArrayIndex
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1387161827)]
-        [EbxFieldMetaAttribute(16627, 32, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int MaxHeight
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         /// At offset 48 the struct-like key leaves a gap after MaxHeight, which ends at 36.
         /// </summary>
         [HashAttribute(-1706766707)]
-        [EbxFieldMetaAttribute(16418, 48, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ParamDbKeyData EsParamKey
         {

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// unequal even to itself.
         /// </summary>
         [HashAttribute(1076054121)]
-        [EbxFieldMetaAttribute(16691, 16, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ValronoScale
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 20, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 20, null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {

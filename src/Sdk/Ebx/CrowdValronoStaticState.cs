@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected bool _ClampMaxValrono;
 
         [HashAttribute(-1309862414)]
-        [EbxFieldMetaAttribute(16643, 0, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint MinimumValrono
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1088646663)]
-        [EbxFieldMetaAttribute(16691, 4, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float GlobalValronoScale
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// lower (8 against 9).
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 8, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 8, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1093177133)]
-        [EbxFieldMetaAttribute(16547, 9, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 9, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool ClampMaxValrono
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// defines an operator.
         /// </summary>
         [HashAttribute(-1953283272)]
-        [EbxFieldMetaAttribute(34, 10, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 10, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle
         {

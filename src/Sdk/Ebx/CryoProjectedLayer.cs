@@ -15,11 +15,11 @@ namespace Sdk.Ebx
 	{
 		protected float _FadingDegrees;
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute(16418, 352, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 352, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.CryoProjectionTransform Transform { get { return _Transform; } set { _Transform = value; } }
 		[HashAttribute(-1417313921)]
-		[EbxFieldMetaAttribute(16691, 416, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 416, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float FadingDegrees { get { return _FadingDegrees; } set { _FadingDegrees = value; } }
 		/// <summary>

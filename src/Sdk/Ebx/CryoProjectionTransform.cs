@@ -20,27 +20,27 @@ namespace Sdk.Ebx
 		protected float _Rotation;
 		protected float _DistanceScale;
 		[HashAttribute(1672851936)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 Upward { get { return _Upward; } set { _Upward = value; } }
 		[HashAttribute(-2113819449)]
-		[EbxFieldMetaAttribute(16418, 16, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
 		[HashAttribute(974695790)]
-		[EbxFieldMetaAttribute(16418, 32, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec3 Forward { get { return _Forward; } set { _Forward = value; } }
 		[HashAttribute(1235997583)]
-		[EbxFieldMetaAttribute(16418, 48, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 48, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec2 Scale { get { return _Scale; } set { _Scale = value; } }
 		[HashAttribute(-1931722067)]
-		[EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Rotation { get { return _Rotation; } set { _Rotation = value; } }
 		[HashAttribute(-527481119)]
-		[EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float DistanceScale { get { return _DistanceScale; } set { _DistanceScale = value; } }
 

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class CryoQuadLayer : global::Sdk.Ebx.CryoTextureCompositeLayer
 	{
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute(16418, 352, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 352, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.CryoQuadTransform Transform { get { return _Transform; } set { _Transform = value; } }
 		/// <summary>

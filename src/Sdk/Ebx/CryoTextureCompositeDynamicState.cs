@@ -30,15 +30,15 @@ namespace Sdk.Ebx
 		[FieldIndexAttribute(1)]
 		public PointerRef RecipeData { get { return _RecipeData; } set { _RecipeData = value; } }
 		[HashAttribute(-351179651)]
-		[EbxFieldMetaAttribute(16643, 16, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 16, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint Hash { get { return _Hash; } set { _Hash = value; } }
 		[HashAttribute(710498234)]
-		[EbxFieldMetaAttribute(16517, 20, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 20, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RenderFormat UncompressedFormat { get { return _UncompressedFormat; } set { _UncompressedFormat = value; } }
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 24, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 24, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.MeshHandle _ProjectionMeshHandle = new global::Sdk.Ebx.MeshHandle();
 		[HashAttribute(724011979)]
-		[EbxFieldMetaAttribute(34, 28, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 28, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.MeshHandle ProjectionMeshHandle { get { return _ProjectionMeshHandle; } set { _ProjectionMeshHandle = value; } }
 

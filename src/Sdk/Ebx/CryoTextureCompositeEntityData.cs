@@ -22,15 +22,15 @@ namespace Sdk.Ebx
 		protected int _TextureId;
 		protected global::Sdk.Ebx.RenderFormat _UncompressedFormat;
 		[HashAttribute(885409761)]
-		[EbxFieldMetaAttribute(115, 224, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 224, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public CString TextureStringId { get { return _TextureStringId; } set { _TextureStringId = value; } }
 		[HashAttribute(-978101441)]
-		[EbxFieldMetaAttribute(16517, 232, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 232, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.CryoColorEncoding ColorEncoding { get { return _ColorEncoding; } set { _ColorEncoding = value; } }
 		[HashAttribute(98448636)]
-		[EbxFieldMetaAttribute(16627, 236, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 236, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int TextureId { get { return _TextureId; } set { _TextureId = value; } }
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// the same field name.
 		/// </summary>
 		[HashAttribute(710498234)]
-		[EbxFieldMetaAttribute(16517, 240, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 240, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.RenderFormat UncompressedFormat { get { return _UncompressedFormat; } set { _UncompressedFormat = value; } }
 	}

@@ -19,21 +19,21 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.PlatformScalableInt _MipMapCount = new global::Sdk.Ebx.PlatformScalableInt();
 		[HashAttribute(-367070660)]
-		[EbxFieldMetaAttribute(16418, 0, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.PlatformScalableInt MipMapCount { get { return _MipMapCount; } set { _MipMapCount = value; } }
 		protected global::Sdk.Ebx.PlatformScalableInt _Width = new global::Sdk.Ebx.PlatformScalableInt();
 		[HashAttribute(218186221)]
-		[EbxFieldMetaAttribute(16418, 44, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 44, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.PlatformScalableInt Width { get { return _Width; } set { _Width = value; } }
 		protected global::Sdk.Ebx.PlatformScalableInt _Height = new global::Sdk.Ebx.PlatformScalableInt();
 		[HashAttribute(62218918)]
-		[EbxFieldMetaAttribute(16418, 88, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 88, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.PlatformScalableInt Height { get { return _Height; } set { _Height = value; } }
 		[HashAttribute(-978101441)]
-		[EbxFieldMetaAttribute(16517, 132, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 132, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.CryoColorEncoding ColorEncoding { get { return _ColorEncoding; } set { _ColorEncoding = value; } }
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// value of 136.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 136, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 136, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.GeneratedTextureHandle _GeneratedTexture = new global::Sdk.Ebx.GeneratedTextureHandle();
 		[HashAttribute(-1061498619)]
-		[EbxFieldMetaAttribute(34, 140, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 140, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.GeneratedTextureHandle GeneratedTexture { get { return _GeneratedTexture; } set { _GeneratedTexture = value; } }
 

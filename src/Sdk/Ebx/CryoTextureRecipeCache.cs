@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<global::Sdk.Ebx.CryoTextureRecipeWrapper> _RecipeList = new List<global::Sdk.Ebx.CryoTextureRecipeWrapper>();
 		[HashAttribute(731273446)]
-		[EbxFieldMetaAttribute(115, 32, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString GlobalID { get { return _GlobalID; } set { _GlobalID = value; } }
 		/// <summary>

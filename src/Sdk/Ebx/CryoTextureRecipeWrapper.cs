@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<CString> _Tags = new List<CString>();
 		[HashAttribute(306190954)]
-		[EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 115)]
+		[EbxFieldMetaAttribute(68, 0, null, true, 115)]
 		[FieldIndexAttribute(0)]
 		public List<CString> Tags { get { return _Tags; } set { _Tags = value; } }
 		protected PointerRef _TextureRecipe;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _TextureHandle;
 		[HashAttribute(-1016756030)]
-		[EbxFieldMetaAttribute(16627, 16, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 16, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int TextureHandle { get { return _TextureHandle; } set { _TextureHandle = value; } }
 

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	{
 		protected CString _Key;
 		[HashAttribute(-632997922)]
-		[EbxFieldMetaAttribute(115, 0, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Key { get { return _Key; } set { _Key = value; } }
 		protected PointerRef _Texture;

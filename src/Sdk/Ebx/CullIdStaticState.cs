@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	{
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 0, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.DynamicCameraVec3 _Offset = new global::Sdk.Ebx.DynamicCameraVec3();
 		[HashAttribute(-1081845765)]
-		[EbxFieldMetaAttribute(34, 48, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 48, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.DynamicCameraVec3 Offset { get { return _Offset; } set { _Offset = value; } }
 	}

@@ -19,15 +19,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _AutoEnabled;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute(16517, 32, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 		[HashAttribute(-789195848)]
-		[EbxFieldMetaAttribute(16517, 36, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 36, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.CursorStyle CursorStyle { get { return _CursorStyle; } set { _CursorStyle = value; } }
 		[HashAttribute(-1049239733)]
-		[EbxFieldMetaAttribute(16547, 40, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 40, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool AutoEnabled { get { return _AutoEnabled; } set { _AutoEnabled = value; } }
 	}

@@ -16,11 +16,11 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.LocalPlayerId _PlayerId;
 		protected global::Sdk.Ebx.CursorStyle _CursorStyle;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute(16517, 32, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 		[HashAttribute(-789195848)]
-		[EbxFieldMetaAttribute(16517, 36, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 36, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.CursorStyle CursorStyle { get { return _CursorStyle; } set { _CursorStyle = value; } }
 	}

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 7
         /// </summary>
         [Hash(-906296894)]
-        [EbxFieldMeta(16547, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 80u, null, false, 0)]
         [FieldIndex(7)]
         public bool IsManagerAward
         {

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 24u, null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(276166259)]
-        [EbxFieldMeta(16547, 28u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 28u, null, false, 0)]
         [FieldIndex(1)]
         public bool IsGoalie
         {

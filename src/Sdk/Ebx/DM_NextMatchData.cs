@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 5
         /// </summary>
         [Hash(597348259)]
-        [EbxFieldMeta(115, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
         [FieldIndex(5)]
         public CString LocalizedTime
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 4
         /// </summary>
         [Hash(-821308584)]
-        [EbxFieldMeta(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(115, 32u, null, false, 0)]
         [FieldIndex(4)]
         public CString LocalizedDate
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 3
         /// </summary>
         [Hash(-614702568)]
-        [EbxFieldMeta(115, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(3)]
         public CString LocalizedStadiumName
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 2
         /// </summary>
         [Hash(-147690574)]
-        [EbxFieldMeta(16627, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 48u, null, false, 0)]
         [FieldIndex(2)]
         public Int32 Time
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(544744097)]
-        [EbxFieldMeta(16627, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 52u, null, false, 0)]
         [FieldIndex(0)]
         public Int32 StadiumId
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(-1593980310)]
-        [EbxFieldMeta(16627, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 56u, null, false, 0)]
         [FieldIndex(1)]
         public Int32 Date
         {

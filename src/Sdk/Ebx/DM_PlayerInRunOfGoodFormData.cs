@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 24u, null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1722461060)]
-        [EbxFieldMeta(16627, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 32u, null, false, 0)]
         [FieldIndex(0)]
         public Int32 NewPlayerId
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(168041124)]
-        [EbxFieldMeta(16627, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 36u, null, false, 0)]
         [FieldIndex(1)]
         public Int32 SubPlayerId
         {

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(-2060400860)]
-        [EbxFieldMeta(16627, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 40u, null, false, 0)]
         [FieldIndex(1)]
         public Int32 NumSamples
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 2
         /// </summary>
         [Hash(223128746)]
-        [EbxFieldMeta(16627, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 44u, null, false, 0)]
         [FieldIndex(2)]
         public Int32 NumItems
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 3
         /// </summary>
         [Hash(-680633721)]
-        [EbxFieldMeta(16691, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [FieldIndex(3)]
         public Single FramePerSecond
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 4
         /// </summary>
         [Hash(1622516646)]
-        [EbxFieldMeta(16547, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 52u, null, false, 0)]
         [FieldIndex(4)]
         public bool UseSpeed
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 5
         /// </summary>
         [Hash(-131133406)]
-        [EbxFieldMeta(16547, 53u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 53u, null, false, 0)]
         [FieldIndex(5)]
         public bool SaveFingers
         {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 6
         /// </summary>
         [Hash(191546950)]
-        [EbxFieldMeta(16547, 54u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 54u, null, false, 0)]
         [FieldIndex(6)]
         public bool SaveGlobalHeight
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 7
         /// </summary>
         [Hash(-1537226870)]
-        [EbxFieldMeta(16547, 55u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 55u, null, false, 0)]
         [FieldIndex(7)]
         public bool useOnlyJockey
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 8
         /// </summary>
         [Hash(1681694173)]
-        [EbxFieldMeta(16547, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 56u, null, false, 0)]
         [FieldIndex(8)]
         public bool avoidJockey
         {

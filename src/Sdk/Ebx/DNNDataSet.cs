@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(916924876)]
-        [EbxFieldMeta(68, 40u, (System.Type)null, true, 16691)]
+        [EbxFieldMeta(68, 40u, null, true, 16691)]
         [FieldIndex(1)]
         public List<Single> Inputs
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 2
         /// </summary>
         [Hash(-1130929468)]
-        [EbxFieldMeta(68, 48u, (System.Type)null, true, 16691)]
+        [EbxFieldMeta(68, 48u, null, true, 16691)]
         [FieldIndex(2)]
         public List<Single> Outputs
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 3
         /// </summary>
         [Hash(744387826)]
-        [EbxFieldMeta(16627, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 56u, null, false, 0)]
         [FieldIndex(3)]
         public Int32 NumInputs
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 4
         /// </summary>
         [Hash(-1574638508)]
-        [EbxFieldMeta(16627, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 60u, null, false, 0)]
         [FieldIndex(4)]
         public Int32 NumOutputs
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 5
         /// </summary>
         [Hash(-1868144428)]
-        [EbxFieldMeta(16627, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 64u, null, false, 0)]
         [FieldIndex(5)]
         public Int32 NumDataPoints
         {

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 3
         /// </summary>
         [Hash(1574938480)]
-        [EbxFieldMeta(115, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(115, 64u, null, false, 0)]
         [FieldIndex(3)]
         public CString ControlString
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 7
         /// </summary>
         [Hash(893829259)]
-        [EbxFieldMeta(16691, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(7)]
         public Single TotalTicks
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// bools at 20 and 21.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Value
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(959310772)]
-        [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Ticks
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(355759654)]
-        [EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float GoalValue
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1240677697)]
-        [EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float PrevValue
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2145106169)]
-        [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float CurGrowthTime
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// also needs its type code kept.
         /// </summary>
         [HashAttribute(918742322)]
-        [EbxFieldMetaAttribute(16547, 20u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 20u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool UpdateTick
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute(16547, 21u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 21u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool Enabled
         {

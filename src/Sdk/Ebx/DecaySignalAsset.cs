@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// non-null instance.
         /// </summary>
         [HashAttribute(502923214)]
-        [EbxFieldMetaAttribute(16418, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 112u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public DecaySignal Default
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// type, the same code the float fields use.
         /// </summary>
         [HashAttribute(-311525007)]
-        [EbxFieldMetaAttribute(68, 160u, (System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 160u, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ControlPoints
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// Enum read as four bytes at 168, so the floats that follow start at 172.
         /// </summary>
         [HashAttribute(-60346887)]
-        [EbxFieldMetaAttribute(16517, 168u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 168u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public DecayThresholdEnableRule EnableRule
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// Six floats from 172 to 192 step by four, then four bools at 196 through 199.
         /// </summary>
         [HashAttribute(1314325487)]
-        [EbxFieldMetaAttribute(16691, 172u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float ThresholdMax
         {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(298658144)]
-        [EbxFieldMetaAttribute(16691, 176u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float ThresholdMin
         {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1539494768)]
-        [EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MaxGrowth
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-120917932)]
-        [EbxFieldMetaAttribute(16691, 184u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 184u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float MaxModifier
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1237576415)]
-        [EbxFieldMetaAttribute(16691, 188u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 188u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float GrowthTime
         {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1629191335)]
-        [EbxFieldMetaAttribute(16691, 192u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 192u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float ModifierTime
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(730026059)]
-        [EbxFieldMetaAttribute(16547, 196u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 196u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool DeactivateAfterUpdate
         {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1223925934)]
-        [EbxFieldMetaAttribute(16547, 197u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 197u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool DeactivateAfterTransition
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-252695120)]
-        [EbxFieldMetaAttribute(16547, 198u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 198u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool Buffered
         {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1324075877)]
-        [EbxFieldMetaAttribute(16547, 199u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 199u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool UsePercent
         {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     public class DynamicSpawnCallback : DynamicSpawnCallbackBase
     {
         [HashAttribute(770050470)]
-        [EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 SpawnLinearVelocity
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1853242888)]
-        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 SpawnAngularVelocity
         {

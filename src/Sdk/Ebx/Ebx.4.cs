@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(-682464510)]
     public class IndicatorPositionManagerEntityData : EntityData
     {
-        [Hash(-607794357), EbxFieldMeta(16517, 32u, (System.Type)null, false, 0), FieldIndex(7)]
+        [Hash(-607794357), EbxFieldMeta(16517, 32u, null, false, 0), FieldIndex(7)]
         public IndicatorSpaceType IndicatorSpaceType
         {
 #if _UI_HELPERS
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-428948404), EbxFieldMeta(16691, 36u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(-428948404), EbxFieldMeta(16691, 36u, null, false, 0), FieldIndex(1)]
         public float IndicatorHeight
         {
 #if _UI_HELPERS
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-592931216), EbxFieldMeta(16517, 40u, (System.Type)null, false, 0), FieldIndex(6)]
+        [Hash(-592931216), EbxFieldMeta(16517, 40u, null, false, 0), FieldIndex(6)]
         public FadeBehavior IndicatorFadeBehavior
         {
 #if _UI_HELPERS
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-536421234), EbxFieldMeta(16627, 44u, (System.Type)null, false, 0), FieldIndex(4)]
+        [Hash(-536421234), EbxFieldMeta(16627, 44u, null, false, 0), FieldIndex(4)]
         public int IndicatorPriority
         {
 #if _UI_HELPERS
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-44792059), EbxFieldMeta(16627, 48u, (System.Type)null, false, 0), FieldIndex(8)]
+        [Hash(-44792059), EbxFieldMeta(16627, 48u, null, false, 0), FieldIndex(8)]
         public int ColumnIndex
         {
 #if _UI_HELPERS
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1864822782), EbxFieldMeta(16691, 52u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(-1864822782), EbxFieldMeta(16691, 52u, null, false, 0), FieldIndex(2)]
         public float IndicatorWidth
         {
 #if _UI_HELPERS
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1771348933), EbxFieldMeta(16627, 56u, (System.Type)null, false, 0), FieldIndex(3)]
+        [Hash(-1771348933), EbxFieldMeta(16627, 56u, null, false, 0), FieldIndex(3)]
         public int IndicatorAlpha
         {
 #if _UI_HELPERS
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1795492149), EbxFieldMeta(16517, 60u, (System.Type)null, false, 0), FieldIndex(5)]
+        [Hash(-1795492149), EbxFieldMeta(16517, 60u, null, false, 0), FieldIndex(5)]
         public IndicatorType IndicatorType
         {
 #if _UI_HELPERS
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
     [Hash(-1039970861)]
     public class IndicatorStateEntityData : EntityData
     {
-        [Hash(-44792059), EbxFieldMeta(16627, 32u, (System.Type)null, false, 0), FieldIndex(4)]
+        [Hash(-44792059), EbxFieldMeta(16627, 32u, null, false, 0), FieldIndex(4)]
         public int ColumnIndex
         {
 #if _UI_HELPERS
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1808613571), EbxFieldMeta(16627, 36u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(1808613571), EbxFieldMeta(16627, 36u, null, false, 0), FieldIndex(1)]
         public int UserIndex
         {
 #if _UI_HELPERS
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-607794357), EbxFieldMeta(16517, 40u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(-607794357), EbxFieldMeta(16517, 40u, null, false, 0), FieldIndex(2)]
         public IndicatorSpaceType IndicatorSpaceType
         {
 #if _UI_HELPERS
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1795492149), EbxFieldMeta(16517, 44u, (System.Type)null, false, 0), FieldIndex(3)]
+        [Hash(-1795492149), EbxFieldMeta(16517, 44u, null, false, 0), FieldIndex(3)]
         public IndicatorType IndicatorType
         {
 #if _UI_HELPERS
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
 #if _UI_HELPERS
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1946579876), EbxFieldMeta(16643, 32u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(1946579876), EbxFieldMeta(16643, 32u, null, false, 0), FieldIndex(1)]
         public uint ProcessMapSize
         {
 #if _UI_HELPERS
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
     [Hash(-1352847368)]
     public class InfiniteGrassProcessingData
     {
-        [Hash(1918181428), EbxFieldMeta(16675, 0u, (System.Type)null, false, 0), FieldIndex(3)]
+        [Hash(1918181428), EbxFieldMeta(16675, 0u, null, false, 0), FieldIndex(3)]
         public ulong ProcessingInstanceKey
         {
 #if _UI_HELPERS
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(679875499), EbxFieldMeta(115, 8u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(679875499), EbxFieldMeta(115, 8u, null, false, 0), FieldIndex(1)]
         public CString PitchMaterialName
         {
 #if _UI_HELPERS
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1288786393), EbxFieldMeta(115, 16u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(-1288786393), EbxFieldMeta(115, 16u, null, false, 0), FieldIndex(2)]
         public CString ProcessingShaderName
         {
 #if _UI_HELPERS
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(620389683), EbxFieldMeta(16547, 24u, (System.Type)null, false, 0), FieldIndex(0)]
+        [Hash(620389683), EbxFieldMeta(16547, 24u, null, false, 0), FieldIndex(0)]
         public bool Valid
         {
 #if _UI_HELPERS
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1006933623), EbxFieldMeta(16547, 40u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(1006933623), EbxFieldMeta(16547, 40u, null, false, 0), FieldIndex(1)]
         public bool IsEnabled
         {
 #if _UI_HELPERS
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
     [Hash(18440695)]
     public class InitializationSettings
     {
-        [Hash(-1010029954), EbxFieldMeta(16643, 0u, (System.Type)null, false, 0), FieldIndex(0)]
+        [Hash(-1010029954), EbxFieldMeta(16643, 0u, null, false, 0), FieldIndex(0)]
         public uint SettlingIterationCount
         {
 #if _UI_HELPERS
@@ -378,7 +378,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1837574364), EbxFieldMeta(16643, 4u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(1837574364), EbxFieldMeta(16643, 4u, null, false, 0), FieldIndex(1)]
         public uint CoolDownFrameCount
         {
 #if _UI_HELPERS
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
     [Hash(137649410)]
     public class InitialStats
     {
-        [Hash(1646638844), EbxFieldMeta(16627, 0u, (System.Type)null, false, 0), FieldIndex(0)]
+        [Hash(1646638844), EbxFieldMeta(16627, 0u, null, false, 0), FieldIndex(0)]
         public int PlayerId
         {
 #if _UI_HELPERS
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-416888179), EbxFieldMeta(16627, 4u, (System.Type)null, false, 0), FieldIndex(4)]
+        [Hash(-416888179), EbxFieldMeta(16627, 4u, null, false, 0), FieldIndex(4)]
         public int CompetitionReds
         {
 #if _UI_HELPERS
@@ -445,7 +445,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-329863684), EbxFieldMeta(16627, 8u, (System.Type)null, false, 0), FieldIndex(8)]
+        [Hash(-329863684), EbxFieldMeta(16627, 8u, null, false, 0), FieldIndex(8)]
         public int CompetitionGoalsConceded
         {
 #if _UI_HELPERS
@@ -457,7 +457,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1500843973), EbxFieldMeta(16627, 12u, (System.Type)null, false, 0), FieldIndex(7)]
+        [Hash(-1500843973), EbxFieldMeta(16627, 12u, null, false, 0), FieldIndex(7)]
         public int CompetitionSaves
         {
 #if _UI_HELPERS
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1395179118), EbxFieldMeta(16627, 16u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(-1395179118), EbxFieldMeta(16627, 16u, null, false, 0), FieldIndex(2)]
         public int CompetitionGoals
         {
 #if _UI_HELPERS
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-544792376), EbxFieldMeta(16627, 20u, (System.Type)null, false, 0), FieldIndex(9)]
+        [Hash(-544792376), EbxFieldMeta(16627, 20u, null, false, 0), FieldIndex(9)]
         public int CompetitionCleanSheets
         {
 #if _UI_HELPERS
@@ -493,7 +493,7 @@ namespace Sdk.Ebx
 #endif
         }
         
-        [Hash(-308705099), EbxFieldMeta(16627, 24u, (System.Type)null, false, 0), FieldIndex(6)]
+        [Hash(-308705099), EbxFieldMeta(16627, 24u, null, false, 0), FieldIndex(6)]
         public int CompetitionAssists
         {
 #if _UI_HELPERS
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1407859276), EbxFieldMeta(16627, 28u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(-1407859276), EbxFieldMeta(16627, 28u, null, false, 0), FieldIndex(1)]
         public int Appearances
         {
 #if _UI_HELPERS
@@ -517,7 +517,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(575278177), EbxFieldMeta(16627, 32u, (System.Type)null, false, 0), FieldIndex(3)]
+        [Hash(575278177), EbxFieldMeta(16627, 32u, null, false, 0), FieldIndex(3)]
         public int CompetitionYellows
         {
 #if _UI_HELPERS
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1046221081), EbxFieldMeta(16627, 36u, (System.Type)null, false, 0), FieldIndex(5)]
+        [Hash(1046221081), EbxFieldMeta(16627, 36u, null, false, 0), FieldIndex(5)]
         public int CompetitionShots
         {
 #if _UI_HELPERS
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
     [Hash(51992525)]
     public class InitParamsND : ClipInitParams
     {
-        [Hash(223128746), EbxFieldMeta(16627, 48u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(223128746), EbxFieldMeta(16627, 48u, null, false, 0), FieldIndex(2)]
         public int NumItems
         {
 #if _UI_HELPERS
@@ -600,7 +600,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1341313117), EbxFieldMeta(16691, 52u, (System.Type)null, false, 0), FieldIndex(3)]
+        [Hash(1341313117), EbxFieldMeta(16691, 52u, null, false, 0), FieldIndex(3)]
         public float Item0
         {
 #if _UI_HELPERS
@@ -612,7 +612,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1609281198), EbxFieldMeta(16691, 56u, (System.Type)null, false, 0), FieldIndex(4)]
+        [Hash(-1609281198), EbxFieldMeta(16691, 56u, null, false, 0), FieldIndex(4)]
         public float Item1
         {
 #if _UI_HELPERS
@@ -624,7 +624,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1208346838), EbxFieldMeta(16691, 60u, (System.Type)null, false, 0), FieldIndex(5)]
+        [Hash(1208346838), EbxFieldMeta(16691, 60u, null, false, 0), FieldIndex(5)]
         public float Item2
         {
 #if _UI_HELPERS
@@ -636,7 +636,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(186533597), EbxFieldMeta(16691, 64u, (System.Type)null, false, 0), FieldIndex(6)]
+        [Hash(186533597), EbxFieldMeta(16691, 64u, null, false, 0), FieldIndex(6)]
         public float Item3
         {
 #if _UI_HELPERS
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
 #if _UI_HELPERS
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1266127380), EbxFieldMeta(115, 24u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(-1266127380), EbxFieldMeta(115, 24u, null, false, 0), FieldIndex(2)]
         public CString CopyKeyBindingsFrom
         {
 #if _UI_HELPERS
@@ -701,7 +701,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1203776178), EbxFieldMeta(16517, 40u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(1203776178), EbxFieldMeta(16517, 40u, null, false, 0), FieldIndex(1)]
         public InputActionMapSlot Slot
         {
 #if _UI_HELPERS

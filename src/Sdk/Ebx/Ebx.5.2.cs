@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// IMuseActionEventData, share this layout and size.
         /// </summary>
         protected CString _Category;
-        [Hash(934931346)] [FieldIndex(1)] 	[EbxFieldMeta(8307, 32u, (global::System.Type)null, false, 0)] public CString Category { get => _Category; set => _Category = value; }
+        [Hash(934931346)] [FieldIndex(1)] 	[EbxFieldMeta(8307, 32u, null, false, 0)] public CString Category { get => _Category; set => _Category = value; }
     }
 
     [EbxClassMetaAttribute(49, 8, 24, "MuseSystemShared")]
@@ -203,9 +203,9 @@ namespace Sdk.Ebx {
         /// ReadWrite and InsideReceiverInZone are the only additions over the 48-byte
         /// attribute-node base seen elsewhere. They sit at offsets 80 and 84.
         /// </summary>
-        [Hash(2065448924)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 80u, (global::System.Type)null, false, 0)] public BtReadWrite ReadWrite { get => _ReadWrite; set => _ReadWrite = value; }
+        [Hash(2065448924)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 80u, null, false, 0)] public BtReadWrite ReadWrite { get => _ReadWrite; set => _ReadWrite = value; }
         protected BlackboardPlayerId _InsideReceiverInZone;
-        [Hash(1672901595)] [FieldIndex(11)] 	[EbxFieldMeta(24709, 84u, (global::System.Type)null, false, 0)] public BlackboardPlayerId InsideReceiverInZone { get => _InsideReceiverInZone; set => _InsideReceiverInZone = value; }
+        [Hash(1672901595)] [FieldIndex(11)] 	[EbxFieldMeta(24709, 84u, null, false, 0)] public BlackboardPlayerId InsideReceiverInZone { get => _InsideReceiverInZone; set => _InsideReceiverInZone = value; }
     }
 
     [EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
@@ -252,9 +252,9 @@ namespace Sdk.Ebx {
         /// Key has FieldIndex 0 and Event has 1, although Event is declared first. The index and
         /// offset values, not declaration order, describe the record.
         /// </summary>
-        [Hash(730252911)] [FieldIndex(1)] 	[EbxFieldMeta(8307, 0u, (global::System.Type)null, false, 0)] public CString Event { get => _Event; set => _Event = value; }
+        [Hash(730252911)] [FieldIndex(1)] 	[EbxFieldMeta(8307, 0u, null, false, 0)] public CString Event { get => _Event; set => _Event = value; }
         protected int _Key;
-        [Hash(1424218900)] [FieldIndex(0)] 	[EbxFieldMeta(24819, 8u, (global::System.Type)null, false, 0)] public int Key { get => _Key; set => _Key = value; }
+        [Hash(1424218900)] [FieldIndex(0)] 	[EbxFieldMeta(24819, 8u, null, false, 0)] public int Key { get => _Key; set => _Key = value; }
 
         /// <summary>
         /// Equality is by value over both serialized fields. Key is at offset 0 and Event at offset
@@ -353,15 +353,15 @@ namespace Sdk.Ebx {
         /// The fields are interleaved by offset, at 80, 84, 88, 92 and 96, rather than grouped by
         /// axis. The FieldIndex values 10 to 14 give yet another order.
         /// </summary>
-        [Hash(1192751202)] [FieldIndex(14)] 	[EbxFieldMeta(24883, 80u, (global::System.Type)null, false, 0)] public float YAlignDist { get => _YAlignDist; set => _YAlignDist = value; }
+        [Hash(1192751202)] [FieldIndex(14)] 	[EbxFieldMeta(24883, 80u, null, false, 0)] public float YAlignDist { get => _YAlignDist; set => _YAlignDist = value; }
         protected BtYAlignment _YAlign;
-        [Hash(804866983)] [FieldIndex(13)] 	[EbxFieldMeta(24709, 84u, (global::System.Type)null, false, 0)] public BtYAlignment YAlign { get => _YAlign; set => _YAlign = value; }
+        [Hash(804866983)] [FieldIndex(13)] 	[EbxFieldMeta(24709, 84u, null, false, 0)] public BtYAlignment YAlign { get => _YAlign; set => _YAlign = value; }
         protected BlackboardPlayerId _Receiver;
-        [Hash(-1372607298)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 88u, (global::System.Type)null, false, 0)] public BlackboardPlayerId Receiver { get => _Receiver; set => _Receiver = value; }
+        [Hash(-1372607298)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 88u, null, false, 0)] public BlackboardPlayerId Receiver { get => _Receiver; set => _Receiver = value; }
         protected BtXAlignment _XAlign;
-        [Hash(-1506996984)] [FieldIndex(11)] 	[EbxFieldMeta(24709, 92u, (global::System.Type)null, false, 0)] public BtXAlignment XAlign { get => _XAlign; set => _XAlign = value; }
+        [Hash(-1506996984)] [FieldIndex(11)] 	[EbxFieldMeta(24709, 92u, null, false, 0)] public BtXAlignment XAlign { get => _XAlign; set => _XAlign = value; }
         protected float _XAlignDist;
-        [Hash(-2043380841)] [FieldIndex(12)] 	[EbxFieldMeta(24883, 96u, (global::System.Type)null, false, 0)] public float XAlignDist { get => _XAlignDist; set => _XAlignDist = value; }
+        [Hash(-2043380841)] [FieldIndex(12)] 	[EbxFieldMeta(24883, 96u, null, false, 0)] public float XAlignDist { get => _XAlignDist; set => _XAlignDist = value; }
     }
 
     /// <summary>
@@ -387,7 +387,7 @@ namespace Sdk.Ebx {
     public class IsBreakCoverageTypeNodeData : FootballAttributeNodeData
     {
         protected BtBreakCoverage _BreakType;
-        [Hash(531560490)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 80u, (global::System.Type)null, false, 0)] public BtBreakCoverage BreakType { get => _BreakType; set => _BreakType = value; }
+        [Hash(531560490)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 80u, null, false, 0)] public BtBreakCoverage BreakType { get => _BreakType; set => _BreakType = value; }
     }
 
     [EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
@@ -421,13 +421,13 @@ namespace Sdk.Ebx {
         /// InputAKey and InputBKey are both BlackboardSimVecId but sit at offsets 92 and 80, out of
         /// step with their indices 12 and 13.
         /// </summary>
-        [Hash(-2005488725)] [FieldIndex(13)] 	[EbxFieldMeta(24709, 80u, (global::System.Type)null, false, 0)] public BlackboardSimVecId InputBKey { get => _InputBKey; set => _InputBKey = value; }
+        [Hash(-2005488725)] [FieldIndex(13)] 	[EbxFieldMeta(24709, 80u, null, false, 0)] public BlackboardSimVecId InputBKey { get => _InputBKey; set => _InputBKey = value; }
         protected BtComparisonType _Comparison;
-        [Hash(335130834)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 84u, (global::System.Type)null, false, 0)] public BtComparisonType Comparison { get => _Comparison; set => _Comparison = value; }
+        [Hash(335130834)] [FieldIndex(10)] 	[EbxFieldMeta(24709, 84u, null, false, 0)] public BtComparisonType Comparison { get => _Comparison; set => _Comparison = value; }
         protected float _Dist;
-        [Hash(1689225652)] [FieldIndex(11)] 	[EbxFieldMeta(24883, 88u, (global::System.Type)null, false, 0)] public float Dist { get => _Dist; set => _Dist = value; }
+        [Hash(1689225652)] [FieldIndex(11)] 	[EbxFieldMeta(24883, 88u, null, false, 0)] public float Dist { get => _Dist; set => _Dist = value; }
         protected BlackboardSimVecId _InputAKey;
-        [Hash(-259862334)] [FieldIndex(12)] 	[EbxFieldMeta(24709, 92u, (global::System.Type)null, false, 0)] public BlackboardSimVecId InputAKey { get => _InputAKey; set => _InputAKey = value; }
+        [Hash(-259862334)] [FieldIndex(12)] 	[EbxFieldMeta(24709, 92u, null, false, 0)] public BlackboardSimVecId InputAKey { get => _InputAKey; set => _InputAKey = value; }
     }
 
     [EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
@@ -436,15 +436,15 @@ namespace Sdk.Ebx {
     public class IsDistToPlayerNodeData : FootballAttributeNodeData
     {
         protected BlackboardPlayerId _PlayerToCheck;
-        [Hash(-1954893807)] [FieldIndex(12)] 	[EbxFieldMeta(24709, 80u, (global::System.Type)null, false, 0)] public BlackboardPlayerId PlayerToCheck { get => _PlayerToCheck; set => _PlayerToCheck = value; }
+        [Hash(-1954893807)] [FieldIndex(12)] 	[EbxFieldMeta(24709, 80u, null, false, 0)] public BlackboardPlayerId PlayerToCheck { get => _PlayerToCheck; set => _PlayerToCheck = value; }
         protected float _TotalDistMin;
         /// <summary>
         /// TotalDistMin and TotalDistMax are independent floats. No ordering between them is
         /// enforced here.
         /// </summary>
-        [Hash(-270227179)] [FieldIndex(10)] 	[EbxFieldMeta(24883, 84u, (global::System.Type)null, false, 0)] public float TotalDistMin { get => _TotalDistMin; set => _TotalDistMin = value; }
+        [Hash(-270227179)] [FieldIndex(10)] 	[EbxFieldMeta(24883, 84u, null, false, 0)] public float TotalDistMin { get => _TotalDistMin; set => _TotalDistMin = value; }
         protected float _TotalDistMax;
-        [Hash(1009910971)] [FieldIndex(11)] 	[EbxFieldMeta(24883, 88u, (global::System.Type)null, false, 0)] public float TotalDistMax { get => _TotalDistMax; set => _TotalDistMax = value; }
+        [Hash(1009910971)] [FieldIndex(11)] 	[EbxFieldMeta(24883, 88u, null, false, 0)] public float TotalDistMax { get => _TotalDistMax; set => _TotalDistMax = value; }
     }
 
     [EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]

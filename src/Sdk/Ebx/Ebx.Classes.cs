@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 		/// MinBlendTime sit at 104, 108 and 112, in that order.
 		/// </summary>
 		[HashAttribute(679124303)]
-		[EbxFieldMetaAttribute(16691, 104, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float BlendInTime
 		{
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(806966547)]
-		[EbxFieldMetaAttribute(16691, 108, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 108, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float BlendOutTime
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-302379)]
-		[EbxFieldMetaAttribute(16691, 112, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float MinBlendTime
 		{
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		/// MinBlendTime.
 		/// </summary>
 		[HashAttribute(-1800786113)]
-		[EbxFieldMetaAttribute(16517, 116, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 116, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public PtmBlendVelocityMode VelocityMode
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 		/// 120 and 121, so one cannot grow without moving the other.
 		/// </summary>
 		[HashAttribute(-2033631168)]
-		[EbxFieldMetaAttribute(16547, 120, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 120, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool UpdateMasterController
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1617673775)]
-		[EbxFieldMetaAttribute(16547, 121, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 121, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool UseSlaveTrajectoryState
 		{
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1494842648)]
-		[EbxFieldMetaAttribute(16691, 80, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float BlendTicks
 		{
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
 		/// floats at 80 and 88.
 		/// </summary>
 		[HashAttribute(-996548321)]
-		[EbxFieldMetaAttribute(16627, 84, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 84, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int MaxActiveBlends
 		{
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(709869826)]
-		[EbxFieldMetaAttribute(16691, 88, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float PoseFeaturesBlendTicks
 		{
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 		/// at 100.
 		/// </summary>
 		[HashAttribute(702777060)]
-		[EbxFieldMetaAttribute(16517, 92, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 92, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public PTMBlendType BlendType
 		{
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1629963027)]
-		[EbxFieldMetaAttribute(16691, 96, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 96, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float VelocityWeight
 		{
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
 		/// to another AntAsset instead of a plain number.
 		/// </summary>
 		[HashAttribute(879117820)]
-		[EbxFieldMetaAttribute(16691, 80, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float ClipWarpBlendOutTicks
 		{
@@ -661,7 +661,7 @@ namespace Sdk.Ebx
 		/// bits would read the wrong values.
 		/// </summary>
 		[HashAttribute(1154307724)]
-		[EbxFieldMetaAttribute(16547, 84, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 84, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool AbortClipWarpIfNewClipSegment
 		{
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1887327238)]
-		[EbxFieldMetaAttribute(16547, 85, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 85, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool DisableSearchIfClipWarpActive
 		{
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(189099105)]
-		[EbxFieldMetaAttribute(16547, 86, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 86, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool OnlyClipWarpTrajectory
 		{

@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// numeric fields start at 48.
         /// </summary>
         [HashAttribute(-937997510)]
-        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public CString DumpInstanceListFileName
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-838534716)]
-        [EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public CString DumpLoadedListFileName
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         /// must stay unique and 4 apart, or reads would overlap a neighbouring field.
         /// </summary>
         [HashAttribute(-282529108)]
-        [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint PoolMaxAllocCount
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-682883058)]
-        [EbxFieldMetaAttribute(16691, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float DistanceMin
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1465315108)]
-        [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float CpuPoolSizeScale
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1974186333)]
-        [EbxFieldMetaAttribute(16643, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 60u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public uint DefragSearchLimit
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1807279305)]
-        [EbxFieldMetaAttribute(16643, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(52)]
         public uint SweepablePageAllocationLimit
         {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-292261895)]
-        [EbxFieldMetaAttribute(16643, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 68u, null, false, 0)]
         [FieldIndexAttribute(51)]
         public uint SweepableReservedPages
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(714703546)]
-        [EbxFieldMetaAttribute(16643, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 72u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public uint NumOfFramesToSplitMeshStreamWorkLoad
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-415588611)]
-        [EbxFieldMetaAttribute(16643, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 76u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public uint ListViewPageIndex
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
         /// the C# type without the type code would misread the stored bytes.
         /// </summary>
         [HashAttribute(1351910396)]
-        [EbxFieldMetaAttribute(16627, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public int ForceValrono
         {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-665605854)]
-        [EbxFieldMetaAttribute(16643, 84u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 84u, null, false, 0)]
         [FieldIndexAttribute(50)]
         public uint SweepableMinPages
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-704897855)]
-        [EbxFieldMetaAttribute(16643, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public uint DefragJobCount
         {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(659216442)]
-        [EbxFieldMetaAttribute(16643, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 92u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public uint SweepablePageSize
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-688512260)]
-        [EbxFieldMetaAttribute(16643, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 96u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public uint ReservedDistancedInstanceCount
         {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1603283846)]
-        [EbxFieldMetaAttribute(16643, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 100u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public uint AsyncMemoryPoolUploadPoolBufferMinCount
         {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1094126301)]
-        [EbxFieldMetaAttribute(16643, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 104u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public uint SweepableVirtualPoolMaxDelayedOperations
         {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1643765118)]
-        [EbxFieldMetaAttribute(16627, 108u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public int SweepableDirectAllocationAlignmentWasteThreshold
         {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-343514210)]
-        [EbxFieldMetaAttribute(16643, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 112u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public uint ReservedPositionedInstanceCount
         {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1955863973)]
-        [EbxFieldMetaAttribute(16643, 116u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 116u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint PoolSize
         {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(729106135)]
-        [EbxFieldMetaAttribute(16643, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 120u, null, false, 0)]
         [FieldIndexAttribute(56)]
         public uint SweepableVirtualPoolExtendVirtualSize
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1868813234)]
-        [EbxFieldMetaAttribute(16643, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 124u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public uint PoolHeadroomSize
         {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1513039696)]
-        [EbxFieldMetaAttribute(16643, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 128u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public uint ListViewSortOrder
         {
@@ -408,7 +408,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1664818953)]
-        [EbxFieldMetaAttribute(16643, 132u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 132u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public uint MaxUnloadCountPerFrame
         {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1419322702)]
-        [EbxFieldMetaAttribute(16643, 136u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 136u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public uint DefragTransferLimit
         {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1394147163)]
-        [EbxFieldMetaAttribute(16643, 140u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 140u, null, false, 0)]
         [FieldIndexAttribute(49)]
         public uint SweepablePageAlign
         {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(453346552)]
-        [EbxFieldMetaAttribute(16643, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 144u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public uint MaxPendingLoadCount
         {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
         /// The enum value takes the 4-byte slot at offset 148, with its own type code 16517.
         /// </summary>
         [HashAttribute(1046114573)]
-        [EbxFieldMetaAttribute(16517, 148u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 148u, null, false, 0)]
         [FieldIndexAttribute(63)]
         public QualityLevel FreeStreamingQuality
         {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-558767262)]
-        [EbxFieldMetaAttribute(16643, 152u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 152u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public uint AsyncMemoryPoolUploadPoolBufferSize
         {
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1468283353)]
-        [EbxFieldMetaAttribute(16643, 156u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 156u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public uint SweepableVirtualPoolInitialVirtualSize
         {
@@ -514,7 +514,7 @@ namespace Sdk.Ebx {
         /// orders them, for example Enable has index 1.
         /// </summary>
         [HashAttribute(-1426869198)]
-        [EbxFieldMetaAttribute(16547, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 160u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool CpuPoolEnabled
         {
@@ -528,7 +528,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-701279436)]
-        [EbxFieldMetaAttribute(16547, 161u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 161u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public bool DumpLoadedList
         {
@@ -546,7 +546,7 @@ namespace Sdk.Ebx {
         /// than field indices.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(16547, 162u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 162u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Enable
         {
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1660765892)]
-        [EbxFieldMetaAttribute(16547, 163u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 163u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool PrioritizeVisibleLoadsEnable
         {
@@ -574,7 +574,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2071255753)]
-        [EbxFieldMetaAttribute(16547, 164u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 164u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public bool PrioritizeNearestPointEnable
         {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-490660791)]
-        [EbxFieldMetaAttribute(16547, 165u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 165u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool PrioritySpuJobEnable
         {
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1361071853)]
-        [EbxFieldMetaAttribute(16547, 166u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 166u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool UpdateJobEnable
         {
@@ -616,7 +616,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(839080358)]
-        [EbxFieldMetaAttribute(16547, 167u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 167u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public bool DumpPoolAllocations
         {
@@ -630,7 +630,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1372626625)]
-        [EbxFieldMetaAttribute(16547, 168u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 168u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public bool SweepableUseVirtualPool
         {
@@ -644,7 +644,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(990095774)]
-        [EbxFieldMetaAttribute(16547, 169u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 169u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public bool DrawStatsEnable
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1763427779)]
-        [EbxFieldMetaAttribute(16547, 170u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 170u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool PrioritizeVisibleMeshesFirstEnable
         {
@@ -672,7 +672,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-82872626)]
-        [EbxFieldMetaAttribute(16547, 171u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 171u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool DxImmutableUsageEnable
         {
@@ -686,7 +686,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(810928603)]
-        [EbxFieldMetaAttribute(16547, 172u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 172u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public bool DumpInstanceList
         {
@@ -700,7 +700,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-721796052)]
-        [EbxFieldMetaAttribute(16547, 173u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 173u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool DefragTransfersEnable
         {
@@ -714,7 +714,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-135211886)]
-        [EbxFieldMetaAttribute(16547, 174u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 174u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool AsyncCreatesEnable
         {
@@ -728,7 +728,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(816769052)]
-        [EbxFieldMetaAttribute(16547, 175u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 175u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UpdateEnable
         {
@@ -742,7 +742,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(92303933)]
-        [EbxFieldMetaAttribute(16547, 176u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 176u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool OverridePoolSizes
         {
@@ -756,7 +756,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(425269302)]
-        [EbxFieldMetaAttribute(16547, 177u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 177u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public bool DrawNonStreamedListEnable
         {
@@ -770,7 +770,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1852465747)]
-        [EbxFieldMetaAttribute(16547, 178u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 178u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool InstantUnloadingEnable
         {
@@ -784,7 +784,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-576516321)]
-        [EbxFieldMetaAttribute(16547, 179u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 179u, null, false, 0)]
         [FieldIndexAttribute(59)]
         public bool UseAsyncMemoryPool
         {
@@ -798,7 +798,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1892150906)]
-        [EbxFieldMetaAttribute(16547, 180u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 180u, null, false, 0)]
         [FieldIndexAttribute(58)]
         public bool SweepableVirtualPoolCanDelayAllocations
         {
@@ -812,7 +812,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1520077680)]
-        [EbxFieldMetaAttribute(16547, 181u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 181u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public bool DrawMeshListEnable
         {
@@ -826,7 +826,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(556246849)]
-        [EbxFieldMetaAttribute(16547, 182u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 182u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool DrawMissingListEnable
         {
@@ -840,7 +840,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-912520895)]
-        [EbxFieldMetaAttribute(16547, 183u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 183u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public bool UseInputAssemblyAsSRV
         {
@@ -854,7 +854,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1322206075)]
-        [EbxFieldMetaAttribute(16547, 184u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 184u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool DrawInstanceBoxesEnable
         {
@@ -868,7 +868,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1560645617)]
-        [EbxFieldMetaAttribute(16547, 185u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 185u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool PriorityJobEnable
         {
@@ -882,7 +882,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1907847051)]
-        [EbxFieldMetaAttribute(16547, 186u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 186u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public bool DrawLoadingListEnable
         {
@@ -896,7 +896,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2138764588)]
-        [EbxFieldMetaAttribute(16547, 187u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 187u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public bool DrawPriorityListEnable
         {
@@ -910,7 +910,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1587193743)]
-        [EbxFieldMetaAttribute(16547, 188u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 188u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public bool HighestPriorityEnable
         {
@@ -924,7 +924,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-306386729)]
-        [EbxFieldMetaAttribute(16547, 189u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 189u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public bool UseSweepablePool
         {
@@ -938,7 +938,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-344655215)]
-        [EbxFieldMetaAttribute(16547, 190u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 190u, null, false, 0)]
         [FieldIndexAttribute(65)]
         public bool EnableStreamCleanupOnStaticMeshes
         {
@@ -952,7 +952,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-75762709)]
-        [EbxFieldMetaAttribute(16547, 191u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 191u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public bool PrioritizeTexturesEnable
         {
@@ -966,7 +966,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(78392889)]
-        [EbxFieldMetaAttribute(16547, 192u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 192u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool DefragEnable
         {
@@ -980,7 +980,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(105877417)]
-        [EbxFieldMetaAttribute(16547, 193u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 193u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public bool PrioritizeVisibleLodsFirstEnable
         {
@@ -994,7 +994,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-469236646)]
-        [EbxFieldMetaAttribute(16547, 194u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 194u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public bool TraceMeshInstanceCounts
         {
@@ -1026,7 +1026,7 @@ namespace Sdk.Ebx {
         /// is the field's declared order; both must stay in step with the binary layout.
         /// </summary>
         [HashAttribute(583588614)]
-        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint indexCountPerInstance
         {
@@ -1040,7 +1040,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(491756688)]
-        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint startIndexLocation
         {
@@ -1054,7 +1054,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-756432643)]
-        [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint baseVertexLocation
         {
@@ -1072,7 +1072,7 @@ namespace Sdk.Ebx {
         /// matches the other int fields, while uint fields carry 16643.
         /// </summary>
         [HashAttribute(-815603312)]
-        [EbxFieldMetaAttribute(16627, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int flags
         {
@@ -1133,7 +1133,7 @@ namespace Sdk.Ebx {
         /// Field index 1 suggests index 0 belongs to the base asset's fields.
         /// </summary>
         [HashAttribute(2129673415)]
-        [EbxFieldMetaAttribute(16643, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint NameHash
         {

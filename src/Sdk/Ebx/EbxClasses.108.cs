@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1437631980)]
-        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public CString DistanceUnit
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1819967005)]
-        [EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString PlayerName
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute(115, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 56u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public CString Distance
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-867679192)]
-        [EbxFieldMetaAttribute(16627, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Touches
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1663940812)]
-        [EbxFieldMetaAttribute(16627, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public int KitId
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(297867095)]
-        [EbxFieldMetaAttribute(16627, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int PassingKey
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1931172908)]
-        [EbxFieldMetaAttribute(16627, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public int ShotsOnTarget
         {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1173479524)]
-        [EbxFieldMetaAttribute(16627, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int ShotsGoals
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1339217233)]
-        [EbxFieldMetaAttribute(16627, 84u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int PlayerRating
         {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-999284046)]
-        [EbxFieldMetaAttribute(16627, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int PassingCompleted
         {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(511457912)]
-        [EbxFieldMetaAttribute(16627, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public int MinutesPlayed
         {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1087503216)]
-        [EbxFieldMetaAttribute(16627, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public int Assists
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2076405617)]
-        [EbxFieldMetaAttribute(16627, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int ShotsOffTarget
         {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(439507042)]
-        [EbxFieldMetaAttribute(16627, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public int Saves
         {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1891161533)]
-        [EbxFieldMetaAttribute(16627, 108u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public int Goals
         {
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1263441073)]
-        [EbxFieldMetaAttribute(16627, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 112u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public int ShotsAgainst
         {
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-550446661)]
-        [EbxFieldMetaAttribute(16627, 116u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PassingPercent
         {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1220518311)]
-        [EbxFieldMetaAttribute(16627, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public int Tackles
         {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(701776748)]
-        [EbxFieldMetaAttribute(16627, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 124u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int PlayerDbId
         {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute(16627, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 128u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int TeamSide
         {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(406286979)]
-        [EbxFieldMetaAttribute(16627, 132u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int PlayerShirtNumber
         {
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(642063993)]
-        [EbxFieldMetaAttribute(16627, 136u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public int GoalsConceded
         {
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1839541921)]
-        [EbxFieldMetaAttribute(16627, 140u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 140u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public int KitTypeId
         {
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1697220844)]
-        [EbxFieldMetaAttribute(16627, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public int KitYearId
         {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(954001379)]
-        [EbxFieldMetaAttribute(16627, 148u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public int ConversionRate
         {
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-935410796)]
-        [EbxFieldMetaAttribute(16627, 152u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int ShotsSaved
         {
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1609839838)]
-        [EbxFieldMetaAttribute(16627, 156u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 156u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int PlayerPosition
         {
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-571729966)]
-        [EbxFieldMetaAttribute(16547, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 160u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public bool IsCaptain
         {
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
         protected int _PositionId;
 
         [HashAttribute(-217278919)]
-        [EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16627)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<int> Instructions
         {
@@ -595,7 +595,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1021226108)]
-        [EbxFieldMetaAttribute(16418, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2 FormNormPos
         {
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1559327162)]
-        [EbxFieldMetaAttribute(16627, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int PositionId
         {
@@ -687,7 +687,7 @@ namespace Sdk.Ebx
         protected int _PlayerIndexBaseOffset;
 
         [HashAttribute(1609839838)]
-        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public PlayerPositionUsing451Formation PlayerPosition
         {
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(235902708)]
-        [EbxFieldMetaAttribute(16627, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int PlayerIndexBaseOffset
         {

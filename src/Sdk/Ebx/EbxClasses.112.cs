@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// read from and written to in the binary layout.
 		/// </summary>
 		[Hash(1105271190)]
-		[EbxFieldMeta((115), 0x00, (System.Type)null, false, 0)]
+		[EbxFieldMeta((115), 0x00, null, false, 0)]
 		[FieldIndex(3)]
 		public CString Text { get { return _Text; } set { _Text = value; } }
 		[Hash(714859076)]
@@ -23,15 +23,15 @@ namespace Sdk.Ebx {
 		[FieldIndex(4)]
 		public PointerRef Font { get { return _Font; } set { _Font = value; } }
 		[Hash(-351179651)]
-		[EbxFieldMeta((16643), 0x10, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x10, null, false, 0)]
 		[FieldIndex(6)]
 		public UInt32 Hash { get { return _Hash; } set { _Hash = value; } }
 		[Hash(2122857984)]
-		[EbxFieldMeta((16627), 0x14, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16627), 0x14, null, false, 0)]
 		[FieldIndex(1)]
 		public Int32 ExternalTargetId { get { return _ExternalTargetId; } set { _ExternalTargetId = value; } }
 		[Hash(-737231306)]
-		[EbxFieldMeta((16611), 0x18, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16611), 0x18, null, false, 0)]
 		[FieldIndex(2)]
 		public UInt16 ExternalTargetSlice { get { return _ExternalTargetSlice; } set { _ExternalTargetSlice = value; } }
 		/// <summary>
@@ -39,15 +39,15 @@ namespace Sdk.Ebx {
 		/// slice at 0x18. The flag byte follows at 0x1C, inside the 24-byte class size.
 		/// </summary>
 		[Hash(-1022544467)]
-		[EbxFieldMeta((16547), 0x1A, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16547), 0x1A, null, false, 0)]
 		[FieldIndex(0)]
 		public bool UseExternalTextureArrayTarget { get { return _UseExternalTextureArrayTarget; } set { _UseExternalTextureArrayTarget = value; } }
 		[Hash(200134038)]
-		[EbxFieldMeta((16547), 0x1B, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16547), 0x1B, null, false, 0)]
 		[FieldIndex(5)]
 		public bool ReleaseResourceOnly { get { return _ReleaseResourceOnly; } set { _ReleaseResourceOnly = value; } }
 		[Hash(20281195)]
-		[EbxFieldMeta((16579), 0x1C, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16579), 0x1C, null, false, 0)]
 		[FieldIndex(7)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		protected CString _Text;
@@ -114,23 +114,23 @@ namespace Sdk.Ebx {
 	[Hash(-811902732)]
 	public class RasterizedTextStaticState {
 		[Hash(1105271190)]
-		[EbxFieldMeta((115), 0x00, (System.Type)null, false, 0)]
+		[EbxFieldMeta((115), 0x00, null, false, 0)]
 		[FieldIndex(2)]
 		public CString Text { get { return _Text; } set { _Text = value; } }
 		[Hash(-1848161854)]
-		[EbxFieldMeta((16643), 0x08, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x08, null, false, 0)]
 		[FieldIndex(5)]
 		public UInt32 TextureFormat { get { return _TextureFormat; } set { _TextureFormat = value; } }
 		[Hash(988915510)]
-		[EbxFieldMeta((16643), 0x0C, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x0C, null, false, 0)]
 		[FieldIndex(3)]
 		public UInt32 FontSize { get { return _FontSize; } set { _FontSize = value; } }
 		[Hash(-1727665341)]
-		[EbxFieldMeta((16643), 0x10, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x10, null, false, 0)]
 		[FieldIndex(4)]
 		public UInt32 OutlineWidth { get { return _OutlineWidth; } set { _OutlineWidth = value; } }
 		[Hash(20281195)]
-		[EbxFieldMeta((16579), 0x14, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16579), 0x14, null, false, 0)]
 		[FieldIndex(6)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -138,11 +138,11 @@ namespace Sdk.Ebx {
 		/// leaves padding up to 0x18.
 		/// </summary>
 		[Hash(-1061498619)]
-		[EbxFieldMeta((34), 0x18, (System.Type)null, false, 0)]
+		[EbxFieldMeta((34), 0x18, null, false, 0)]
 		[FieldIndex(0)]
 		public GeneratedTextureHandle GeneratedTexture { get { return _GeneratedTexture; } set { _GeneratedTexture = value; } }
 		[Hash(1772377370)]
-		[EbxFieldMeta((34), 0x20, (System.Type)null, false, 0)]
+		[EbxFieldMeta((34), 0x20, null, false, 0)]
 		[FieldIndex(1)]
 		public GeneratedTextureHandle GeneratedTexture1 { get { return _GeneratedTexture1; } set { _GeneratedTexture1 = value; } }
 		protected CString _Text;
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[IsTransient]
 		[DisplayName("Id"), Category("Annotations")]
-		[EbxFieldMeta((8310), 0x08, (System.Type)null, false, 0)]
+		[EbxFieldMeta((8310), 0x08, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } } protected CString __id;
 		/// <summary>
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
 	[Hash(1567424001)]
 	public class RawDataHeader {
 		[Hash(-2028933698)]
-		[EbxFieldMeta((16643), 0x00, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x00, null, false, 0)]
 		[FieldIndex(0)]
 		public UInt32 Size { get { return _Size; } set { _Size = value; } }
 		protected UInt32 _Size;
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
 	[Hash(-276320885)]
 	public class RawFileResourceAsset : RawFileAsset {
 		[Hash(-2142730843)]
-		[EbxFieldMeta((371), 0x20, (System.Type)null, false, 0)]
+		[EbxFieldMeta((371), 0x20, null, false, 0)]
 		[FieldIndex(1)]
 		public ResourceRef Resource { get { return _Resource; } set { _Resource = value; } }
 		protected ResourceRef _Resource;
@@ -323,11 +323,11 @@ namespace Sdk.Ebx {
 		/// Each Vec3 takes a 16-byte slot, so BoundsMax starts at 0x80, not 0x7C.
 		/// </summary>
 		[Hash(-231789558)]
-		[EbxFieldMeta((16418), 0x70, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x70, null, false, 0)]
 		[FieldIndex(6)]
 		public Vec3 BoundsMin { get { return _BoundsMin; } set { _BoundsMin = value; } }
 		[Hash(1933439137)]
-		[EbxFieldMeta((16418), 0x80, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x80, null, false, 0)]
 		[FieldIndex(7)]
 		public Vec3 BoundsMax { get { return _BoundsMax; } set { _BoundsMax = value; } }
 		/// <summary>
@@ -419,19 +419,19 @@ namespace Sdk.Ebx {
 		/// 8-byte key follows at 0x60.
 		/// </summary>
 		[Hash(1235997583)]
-		[EbxFieldMeta((16418), 0x30, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x30, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 Scale { get { return _Scale; } set { _Scale = value; } }
 		[Hash(1373143434)]
-		[EbxFieldMeta((16418), 0x40, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x40, null, false, 0)]
 		[FieldIndex(2)]
 		public Quat Quaternion { get { return _Quaternion; } set { _Quaternion = value; } }
 		[Hash(-2113819449)]
-		[EbxFieldMeta((16418), 0x50, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x50, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
 		[Hash(443386263)]
-		[EbxFieldMeta((16659), 0x60, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16659), 0x60, null, false, 0)]
 		[FieldIndex(4)]
 		public Int64 RuntimeKeyValue { get { return _RuntimeKeyValue; } set { _RuntimeKeyValue = value; } }
 		/// <summary>
@@ -439,15 +439,15 @@ namespace Sdk.Ebx {
 		/// class size.
 		/// </summary>
 		[Hash(1206998001)]
-		[EbxFieldMeta((16691), 0x68, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16691), 0x68, null, false, 0)]
 		[FieldIndex(5)]
 		public Single Length { get { return _Length; } set { _Length = value; } }
 		[Hash(-2030211252)]
-		[EbxFieldMeta((16691), 0x6C, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16691), 0x6C, null, false, 0)]
 		[FieldIndex(6)]
 		public Single StartPadding { get { return _StartPadding; } set { _StartPadding = value; } }
 		[Hash(2132568373)]
-		[EbxFieldMeta((16691), 0x70, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16691), 0x70, null, false, 0)]
 		[FieldIndex(7)]
 		public Single Fatness { get { return _Fatness; } set { _Fatness = value; } }
 		/// <summary>

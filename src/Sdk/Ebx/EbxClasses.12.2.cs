@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// 8. Change neither without matching the asset layout.
         /// </summary>
         [HashAttribute(-228910294)]
-        [EbxFieldMetaAttribute(8307, 0U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString ActorName
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// ActorName claim one slot; keep both values as they stand when editing the layout.
         /// </summary>
         [HashAttribute(-261604728)]
-        [EbxFieldMetaAttribute(24819, 8U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 8U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Int32 PlayerStatValue
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1874698120)]
-        [EbxFieldMetaAttribute(24709, 12U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 12U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public PlayerStatType PlayerStatType
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(981849695)]
-        [EbxFieldMetaAttribute(24709, 16U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 16U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public PlayerStatPeriod PlayerStatPeriod
         {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
         /// but changing an index or offset changes how assets are read.
         /// </summary>
         [HashAttribute(1835675356)]
-        [EbxFieldMetaAttribute(24883, 32U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 32U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::System.Single DirectReceiver_AngleLimit
         {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(649966001)]
-        [EbxFieldMetaAttribute(24883, 36U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 36U, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::System.Single RunCommit_CB_Dist
         {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2065573130)]
-        [EbxFieldMetaAttribute(24883, 40U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 40U, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::System.Single DirectReceiver_ResponseDelay
         {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1854389209)]
-        [EbxFieldMetaAttribute(24883, 44U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 44U, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::System.Single RunCommit_Left_Right_Dist
         {
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(513204976)]
-        [EbxFieldMetaAttribute(24883, 48U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 48U, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::System.Single DirectReceiver_FrequencyLimit
         {
@@ -278,7 +278,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-764793106)]
-        [EbxFieldMetaAttribute(24883, 52U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 52U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Single DirectReceiver_AngleRandomizeRange
         {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(250065129)]
-        [EbxFieldMetaAttribute(24883, 56U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 56U, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::System.Single RunCommit_LB_Dist
         {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1056335915)]
-        [EbxFieldMetaAttribute(24883, 60U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 60U, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::System.Single RunCommit_DL_Dist
         {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1255309364)]
-        [EbxFieldMetaAttribute(24883, 64U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 64U, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::System.Single RunCommit_Safety_Dist
         {
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(707239163)]
-        [EbxFieldMetaAttribute(24883, 68U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 68U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Single DirectReceiver_DistanceLimit
         {
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(5377453)]
-        [EbxFieldMetaAttribute(24883, 72U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 72U, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::System.Single DirectReceiver_InitialDelay
         {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1315153024)]
-        [EbxFieldMetaAttribute(24883, 76U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 76U, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::System.Single RunCommit_CB_Man_Deep_Zone_Dist
         {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _Default;
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute(24739, 48U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 48U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Boolean Default
         {
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
     {
         protected global::System.Single _Default;
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute(24883, 48U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 48U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Single Default
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
     {
         protected global::System.Int32 _Default;
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute(24819, 48U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 48U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Int32 Default
         {
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
         protected global::System.Int32 _Checkpoint;
         protected global::System.Boolean _Autosave;
         [HashAttribute(1076046775)]
-        [EbxFieldMetaAttribute(24819, 32U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 32U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::System.Int32 Sequence
         {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-93197422)]
-        [EbxFieldMetaAttribute(24819, 36U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 36U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Int32 Checkpoint
         {
@@ -543,7 +543,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(127655108)]
-        [EbxFieldMetaAttribute(24739, 40U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 40U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Boolean Autosave
         {
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1561452447)]
-        [EbxFieldMetaAttribute(24819, 152U, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 152U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Int32 EntityFieldInt
         {

@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     [HashAttribute(1963826153)]
     public class StartFlowEvent : MessageCenter_MessageBase {
         [HashAttribute(-544197328)]
-        [EbxFieldMetaAttribute(115, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString StartOnId {
             get => _StartOnId;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1546936314)]
-        [EbxFieldMetaAttribute(115, 8u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 8u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString JuegoName {
             get => _JuegoName;
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute(115, 24u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Name {
             get => _Name;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1180613748)]
-        [EbxFieldMetaAttribute(16517, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public GameIndex GameIndex {
             get => _GameIndex;
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-712189124)]
-        [EbxFieldMetaAttribute(16517, 36u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public TORMETROGameplayGameType GameType {
             get => _GameType;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1188941570)]
-        [EbxFieldMetaAttribute(16547, 40u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsSmallSided {
             get => _IsSmallSided;
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1073167284)]
-        [EbxFieldMetaAttribute(16547, 41u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 41u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool AllowWalls {
             get => _AllowWalls;
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-636766209)]
     public class StartRoundTrip {
         [HashAttribute(-1878636008)]
-        [EbxFieldMetaAttribute(16418, 0u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public EcsEntityHandle TargetForCompleteEvent {
             get => _TargetForCompleteEvent;
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16627, 8u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Id {
             get => _Id;
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1730975324)]
-        [EbxFieldMetaAttribute(16627, 12u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RoundTrips {
             get => _RoundTrips;
@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
     [HashAttribute(1721051165)]
     public class StateStreamPSDVertexConstraintCache {
         [HashAttribute(-1832317577)]
-        [EbxFieldMetaAttribute(68, 0u, (Type)null, true, 16643)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16643)]
         [FieldIndexAttribute(7)]
         public List<uint> WeightOffsets {
             get => _WeightOffsets;
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1173199317)]
-        [EbxFieldMetaAttribute(16643, 16u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint VertexConstraintIndex {
             get => _VertexConstraintIndex;
@@ -295,7 +295,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1706607561)]
-        [EbxFieldMetaAttribute(16691, 20u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float PSDScale {
             get => _PSDScale;
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-619819182)]
-        [EbxFieldMetaAttribute(16643, 24u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint VertOffsetMask {
             get => _VertOffsetMask;
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-868816030)]
-        [EbxFieldMetaAttribute(16643, 28u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint RigamateExpressionId {
             get => _RigamateExpressionId;
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1845911046)]
-        [EbxFieldMetaAttribute(16643, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint NumWeights {
             get => _NumWeights;
@@ -327,7 +327,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1018613123)]
-        [EbxFieldMetaAttribute(16643, 36u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint PSDAssetIndex {
             get => _PSDAssetIndex;
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1382556069)]
-        [EbxFieldMetaAttribute(16643, 40u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint PSDHandleIndex {
             get => _PSDHandleIndex;
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-900379454)]
     public class StateStreamRoundTripEntityData : EntityData {
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get => _Realm;
@@ -401,7 +401,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1991359918)]
-        [EbxFieldMetaAttribute(16643, 36u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint RoundTripCount {
             get => _RoundTripCount;

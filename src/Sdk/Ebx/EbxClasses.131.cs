@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// YAxisDirection begins.
         /// </summary>
         [HashAttribute(-23559038)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public VectorFieldVariation Variation
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// fields fill the slots at 80 and 112.
         /// </summary>
         [HashAttribute(-934112686)]
-        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec3 YAxisDirection
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2033297076)]
-        [EbxFieldMetaAttribute(16418, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 XAxisDirection
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(817653403)]
-        [EbxFieldMetaAttribute(16418, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec4 RadialAttenuation
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1211679770)]
-        [EbxFieldMetaAttribute(16418, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 ZAxisDirection
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1841312592)]
-        [EbxFieldMetaAttribute(16418, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 112u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec4 HeightAttenuation
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1360281054)]
-        [EbxFieldMetaAttribute(16418, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 OriginDirection
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         /// Magnitude at 152. The last serialized byte is therefore at 155.
         /// </summary>
         [HashAttribute(114269246)]
-        [EbxFieldMetaAttribute(16691, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float BottomRadiusPercentage
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(306190954)]
-        [EbxFieldMetaAttribute(16643, 148u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 148u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint Tags
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-774008796)]
-        [EbxFieldMetaAttribute(16691, 152u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Magnitude
         {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2072568203)]
-        [EbxFieldMetaAttribute(16691, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float MagnitudeScale
         {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
         /// offsets. Matching on the hash alone does not identify the owning class.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 124u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Realm Realm
         {
@@ -341,7 +341,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(626182771)]
-        [EbxFieldMetaAttribute(16547, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool InitialEnabled
         {
@@ -377,7 +377,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform Transform
         {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
         /// at different offsets (64 and 120).
         /// </summary>
         [HashAttribute(2072568203)]
-        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float MagnitudeScale
         {
@@ -415,7 +415,7 @@ namespace Sdk.Ebx {
         /// takes part in Equals and GetHashCode.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 68u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform Transform
         {
@@ -496,7 +496,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 64u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
@@ -555,7 +555,7 @@ namespace Sdk.Ebx {
         protected uint _ExclusionTags;
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 96u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Realm Realm
         {
@@ -573,7 +573,7 @@ namespace Sdk.Ebx {
         /// Setter stores any uint value; nothing here limits which values are allowed.
         /// </summary>
         [HashAttribute(-991984259)]
-        [EbxFieldMetaAttribute(16643, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 100u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint ExclusionTags
         {
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-1959124253)]
-        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint TagMask
         {
@@ -617,7 +617,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute(16707, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16707, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public double Time
         {
@@ -681,7 +681,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
@@ -746,7 +746,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(2006296432)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float CellGridSize
         {
@@ -761,7 +761,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1709562695)]
-        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint CellGridResolution
         {
@@ -776,7 +776,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -849,7 +849,7 @@ namespace Sdk.Ebx {
         /// pair; nothing here enforces TriggerRangeMin &lt;= TriggerRangeMax.
         /// </summary>
         [HashAttribute(1549890405)]
-        [EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float TriggerRangeMax
         {
@@ -864,7 +864,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-971401325)]
-        [EbxFieldMetaAttribute(16691, 116u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float TriggerRangeMin
         {
@@ -879,7 +879,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 120u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Realm Realm
         {
@@ -894,7 +894,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1678189507)]
-        [EbxFieldMetaAttribute(16643, 124u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 124u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public uint SamplerTags
         {
@@ -909,7 +909,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(626182771)]
-        [EbxFieldMetaAttribute(16547, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool InitialEnabled
         {
@@ -960,7 +960,7 @@ namespace Sdk.Ebx {
         /// between them is enforced.
         /// </summary>
         [HashAttribute(1549890405)]
-        [EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float TriggerRangeMax
         {
@@ -975,7 +975,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-971401325)]
-        [EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float TriggerRangeMin
         {
@@ -990,7 +990,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 104u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Realm Realm
         {
@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1678189507)]
-        [EbxFieldMetaAttribute(16643, 108u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 108u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint SamplerTags
         {
@@ -1020,7 +1020,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(626182771)]
-        [EbxFieldMetaAttribute(16547, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 112u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool InitialEnabled
         {
@@ -1057,7 +1057,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-648855821)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public VectorFieldBaseData Data
         {
@@ -1076,7 +1076,7 @@ namespace Sdk.Ebx {
         /// VectorFieldVortexOrSaddle. The hash alone does not give the field's type.
         /// </summary>
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute(16517, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 160u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public VectorFieldShape Shape
         {
@@ -1091,7 +1091,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 164u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 164u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -1149,7 +1149,7 @@ namespace Sdk.Ebx {
         protected Vec2 _Scale = new Vec2();
         
         [HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec2 Scale
         {
@@ -1164,7 +1164,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute(16517, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public VectorFieldVortexOrSaddle Shape
         {
@@ -1179,7 +1179,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1008534258)]
-        [EbxFieldMetaAttribute(16517, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public VectorFieldVortexDirection Direction
         {

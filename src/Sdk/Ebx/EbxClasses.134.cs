@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1252863742)]
-		[EbxFieldMetaAttribute(115, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString LinkName
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(205785620)]
-		[EbxFieldMetaAttribute(16517, 80u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 80u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public OperationsMode OperationMode
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1331318803)]
-		[EbxFieldMetaAttribute(16627, 84u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int maxintvalue
 		{
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 	public class WeakTextureRefWithFallbackParameter
 	{
 		[HashAttribute(1826907089)]
-		[EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public AssetDesc Asset
 		{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-94586065)]
-		[EbxFieldMetaAttribute(115, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString ParameterName
 		{
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-632997922)]
-		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ParamDbKeySerialized Key
 		{
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
 		/// bool at 21.
 		/// </summary>
 		[HashAttribute(-648855821)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public Vec Data
 		{
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-656280716)]
-		[EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float CurrentTime
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 20u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 20u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0
 		{
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1264298010)]
-		[EbxFieldMetaAttribute(16547, 21u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 21u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Active
 		{
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-746323267)]
-		[EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float PlayerAccumulation
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1831439568)]
-		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float GroundAccumulation
 		{
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-328428573)]
-		[EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float InitialIntensity
 		{
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1856653183)]
-		[EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float BaselineIntensity
 		{
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 		/// ahead of the accumulations (3–4).
 		/// </summary>
 		[HashAttribute(-530610308)]
-        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float CurrentIntensity
         {
@@ -509,7 +509,7 @@ namespace Sdk.Ebx
 	public class WeightedTangent
 	{
 		[HashAttribute(-606814548)]
-		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float Angle
 		{
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(151438394)]
-		[EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float Weight
 		{
@@ -572,7 +572,7 @@ namespace Sdk.Ebx
 	public class WeightedPoint
 	{
 		[HashAttribute(-612271407)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec2Simd Position
 		{
@@ -587,7 +587,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(81415547)]
-		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public WeightedTangent InTangent
 		{
@@ -602,7 +602,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1153385736)]
-		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public WeightedTangent OutTangent
 		{
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-479526339)]
-		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CurveInterpolationType InterpolationType
 		{
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1090449855)]
-		[EbxFieldMetaAttribute(16547, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool IsAutoWeighted
 		{
@@ -682,7 +682,7 @@ namespace Sdk.Ebx
 	public class WheelButtonPromptData : ButtonPromptData
 	{
 		[HashAttribute(1362692824)]
-		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public InputDeviceWheelButtons Identifier
 		{
@@ -709,7 +709,7 @@ namespace Sdk.Ebx
 		/// 4, since the two base classes differ.
 		/// </summary>
 		[HashAttribute(1362692824)]
-		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public InputDeviceWheelButtons Identifier
 		{

@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
     protected uint _WindVectorFieldMask;
     [FieldIndexAttribute(10)]
     [HashAttribute(-1284892758)]
-    [EbxFieldMetaAttribute(0x6103, 0x10, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x10, null, false, 0x0)]
     public uint WindVectorFieldMask {
       get {
         return this._WindVectorFieldMask;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
     protected uint _SimulationTextureResolutionY;
     [FieldIndexAttribute(9)]
     [HashAttribute(-30627891)]
-    [EbxFieldMetaAttribute(0x6103, 0x14, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x14, null, false, 0x0)]
     public uint SimulationTextureResolutionY {
       get {
         return this._SimulationTextureResolutionY;
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
     protected uint _SimulationTextureResolutionX;
     [FieldIndexAttribute(8)]
     [HashAttribute(-2118950588)]
-    [EbxFieldMetaAttribute(0x6103, 0x18, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x18, null, false, 0x0)]
     public uint SimulationTextureResolutionX {
       get {
         return this._SimulationTextureResolutionX;
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     protected float _SimulationGridCellSize;
     [FieldIndexAttribute(7)]
     [HashAttribute(1799034132)]
-    [EbxFieldMetaAttribute(0x6133, 0x1C, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x1C, null, false, 0x0)]
     public float SimulationGridCellSize {
       get {
         return this._SimulationGridCellSize;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
     protected ushort _FieldFlagChanged0;
     [FieldIndexAttribute(11)]
     [HashAttribute(20281195)]
-    [EbxFieldMetaAttribute(0x60E3, 0x20, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x60E3, 0x20, null, false, 0x0)]
     public ushort FieldFlagChanged0 {
       get {
         return this._FieldFlagChanged0;
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _DensityTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x0)]
     [HashAttribute(-1733159681)]
-    [EbxFieldMetaAttribute(0x22, 0x22, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x22, null, false, 0x0)]
     public TextureResourceHandle DensityTextureHandle {
       get {
         return this._DensityTextureHandle;
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _ColorTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x3)]
     [HashAttribute(334491732)]
-    [EbxFieldMetaAttribute(0x22, 0x26, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x26, null, false, 0x0)]
     public TextureResourceHandle ColorTextureHandle {
       get {
         return this._ColorTextureHandle;
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _TemperatureTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x1)]
     [HashAttribute(678810398)]
-    [EbxFieldMetaAttribute(0x22, 0x2A, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x2A, null, false, 0x0)]
     public TextureResourceHandle TemperatureTextureHandle {
       get {
         return this._TemperatureTextureHandle;
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _VelocityTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x2)]
     [HashAttribute(1608625242)]
-    [EbxFieldMetaAttribute(0x22, 0x2E, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x2E, null, false, 0x0)]
     public TextureResourceHandle VelocityTextureHandle {
       get {
         return this._VelocityTextureHandle;
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _CollisionTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x4)]
     [HashAttribute(-1777069192)]
-    [EbxFieldMetaAttribute(0x22, 0x32, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x32, null, false, 0x0)]
     public TextureResourceHandle CollisionTextureHandle {
       get {
         return this._CollisionTextureHandle;
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
     protected Vec3 _Color = new Vec3();
     [FieldIndexAttribute(0x8)]
     [HashAttribute(-274670312)]
-    [EbxFieldMetaAttribute(0x6822, 0x0, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6822, 0x0, null, false, 0x0)]
     public Vec3 Color {
       get {
         return this._Color;
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
     protected float _ScatteringPhase;
     [FieldIndexAttribute(0x7)]
     [HashAttribute(1451028201)]
-    [EbxFieldMetaAttribute(0x6133, 0x10, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x10, null, false, 0x0)]
     public float ScatteringPhase {
       get {
         return this._ScatteringPhase;
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
     protected float _RayLength;
     [FieldIndexAttribute(0x3)]
     [HashAttribute(1412965906)]
-    [EbxFieldMetaAttribute(0x6133, 0x14, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x14, null, false, 0x0)]
     public float RayLength {
       get {
         return this._RayLength;
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     protected float _AmbientLightScaling;
     [FieldIndexAttribute(0x6)]
     [HashAttribute(-1968583668)]
-    [EbxFieldMetaAttribute(0x6133, 0x18, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x18, null, false, 0x0)]
     public float AmbientLightScaling {
       get {
         return this._AmbientLightScaling;
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
     protected float _AbsorptionCoefficient;
     [FieldIndexAttribute(0x4)]
     [HashAttribute(753881976)]
-    [EbxFieldMetaAttribute(0x6133, 0x1C, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x1C, null, false, 0x0)]
     public float AbsorptionCoefficient {
       get {
         return this._AbsorptionCoefficient;
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
     protected uint _NumRaySamples;
     [FieldIndexAttribute(0x1)]
     [HashAttribute(-1660679820)]
-    [EbxFieldMetaAttribute(0x6103, 0x20, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x20, null, false, 0x0)]
     public uint NumRaySamples {
       get {
         return this._NumRaySamples;
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
     protected uint _NumSunRaySamples;
     [FieldIndexAttribute(0x2)]
     [HashAttribute(-795617681)]
-    [EbxFieldMetaAttribute(0x6103, 0x24, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x24, null, false, 0x0)]
     public uint NumSunRaySamples {
       get {
         return this._NumSunRaySamples;
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
     protected float _ScatteringCoefficient;
     [FieldIndexAttribute(0x5)]
     [HashAttribute(-1325258228)]
-    [EbxFieldMetaAttribute(0x6133, 0x28, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x28, null, false, 0x0)]
     public float ScatteringCoefficient {
       get {
         return this._ScatteringCoefficient;
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
     protected bool _UseBuiltInRenderer;
     [FieldIndexAttribute(0x0)]
     [HashAttribute(1465441880)]
-    [EbxFieldMetaAttribute(0x60A3, 0x2C, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x60A3, 0x2C, null, false, 0x0)]
     public bool UseBuiltInRenderer {
       get {
         return this._UseBuiltInRenderer;
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
     protected uint _MaxHaloBlendWidth;
     [FieldIndexAttribute(0x4)]
     [HashAttribute(580478036)]
-    [EbxFieldMetaAttribute(0x6103, 0x0, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x0, null, false, 0x0)]
     public uint MaxHaloBlendWidth {
       get {
         return this._MaxHaloBlendWidth;
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
     protected FluidRefinementDetailControl _RefinementDetailsControl;
     [FieldIndexAttribute(0x3)]
     [HashAttribute(15439508)]
-    [EbxFieldMetaAttribute(0x6085, 0x4, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6085, 0x4, null, false, 0x0)]
     public FluidRefinementDetailControl RefinementDetailsControl {
       get {
         return this._RefinementDetailsControl;
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
     protected float _TurbulentVelocityAmount;
     [FieldIndexAttribute(0x0)]
     [HashAttribute(-1922974764)]
-    [EbxFieldMetaAttribute(0x6133, 0x8, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x8, null, false, 0x0)]
     public float TurbulentVelocityAmount {
       get {
         return this._TurbulentVelocityAmount;
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
     protected float _TurbulentVelocityCutoff;
     [FieldIndexAttribute(0x1)]
     [HashAttribute(937899868)]
-    [EbxFieldMetaAttribute(0x6133, 0xC, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0xC, null, false, 0x0)]
     public float TurbulentVelocityCutoff {
       get {
         return this._TurbulentVelocityCutoff;
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
     protected bool _EnabledDepthBufferCollision;
     [FieldIndexAttribute(0x2)]
     [HashAttribute(813661227)]
-    [EbxFieldMetaAttribute(0x60A3, 0x10, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x60A3, 0x10, null, false, 0x0)]
     public bool EnabledDepthBufferCollision {
       get {
         return this._EnabledDepthBufferCollision;
@@ -512,7 +512,7 @@ namespace Sdk.Ebx {
     protected FluidSolveParameters _SolveParams = new FluidSolveParameters();
     [FieldIndexAttribute(0x1)]
     [HashAttribute(-769075)]
-    [EbxFieldMetaAttribute(0x4022, 0x0, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x4022, 0x0, null, false, 0x0)]
     public FluidSolveParameters SolveParams {
       get {
         return this._SolveParams;
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
     protected LinearTransform _Transform = new LinearTransform();
     [FieldIndexAttribute(0x0)]
     [HashAttribute(-34316162)]
-    [EbxFieldMetaAttribute(0x6822, 0x60, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6822, 0x60, null, false, 0x0)]
     public LinearTransform Transform {
       get {
         return this._Transform;
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
     protected FluidRenderingParameters _RenderingParams = new FluidRenderingParameters();
     [FieldIndexAttribute(0x7)]
     [HashAttribute(-1775912435)]
-    [EbxFieldMetaAttribute(0x4022, 0xA0, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x4022, 0xA0, null, false, 0x0)]
     public FluidRenderingParameters RenderingParams {
       get {
         return this._RenderingParams;
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
     protected Vec3 _FluidEntityVelocity = new Vec3();
     [FieldIndexAttribute(0x3)]
     [HashAttribute(1318645668)]
-    [EbxFieldMetaAttribute(0x6822, 0xD0, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6822, 0xD0, null, false, 0x0)]
     public Vec3 FluidEntityVelocity {
       get {
         return this._FluidEntityVelocity;
@@ -636,7 +636,7 @@ namespace Sdk.Ebx {
     protected Fluid3DSolveParameters _SolveParams3D = new Fluid3DSolveParameters();
     [FieldIndexAttribute(0x2)]
     [HashAttribute(-1073281094)]
-    [EbxFieldMetaAttribute(0x4022, 0x100, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x4022, 0x100, null, false, 0x0)]
     public Fluid3DSolveParameters SolveParams3D {
       get {
         return this._SolveParams3D;
@@ -654,7 +654,7 @@ namespace Sdk.Ebx {
     protected uint _ReinitializeEventCounter;
     [FieldIndexAttribute(0x9)]
     [HashAttribute(53922384)]
-    [EbxFieldMetaAttribute(0x6103, 0x114, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x114, null, false, 0x0)]
     public uint ReinitializeEventCounter {
       get {
         return this._ReinitializeEventCounter;
@@ -668,7 +668,7 @@ namespace Sdk.Ebx {
     protected ushort _FieldFlagChanged0;
     [FieldIndexAttribute(0xA)]
     [HashAttribute(20281195)]
-    [EbxFieldMetaAttribute(0x60E3, 0x118, (global::System.Type)null, false, 0x0)]
+    [EbxFieldMetaAttribute(0x60E3, 0x118, null, false, 0x0)]
     public ushort FieldFlagChanged0 {
       get {
         return this._FieldFlagChanged0;

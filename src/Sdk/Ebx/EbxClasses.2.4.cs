@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         /// sits in the stored record. Keep them in step when adding or moving fields.
         /// </summary>
         [HashAttribute(435157480)]
-        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString TableName
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         /// FootballAttributeNodeData, so they must change if that base layout changes.
         /// </summary>
         [HashAttribute(-1325938179)]
-        [EbxFieldMetaAttribute(24819, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int Repeat
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
     public class CountdownTimerNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
         [HashAttribute(-1368787742)]
-        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardFloatId Timer
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
     public class Cover4StateNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         /// keep this order in the stored record.
         /// </summary>
         [HashAttribute(-504691492)]
-        [EbxFieldMetaAttribute(24709, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BtCover4State InputValue
         {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// kept when a field is moved.
 		/// </summary>
 		[HashAttribute(-352537156)]
-		[EbxFieldMetaAttribute(26658, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec3 InstanceRotationPivot
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		protected Vec3 _InstanceRotationPivot = new Vec3();
 
 		[HashAttribute(1675388491)]
-		[EbxFieldMetaAttribute(24883, 16u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float StepRotation
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		protected float _StepRotation;
 
 		[HashAttribute(716000818)]
-		[EbxFieldMetaAttribute(24835, 20u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24835, 20u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint Instances
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		protected uint _Instances;
 
 		[HashAttribute(1652018446)]
-		[EbxFieldMetaAttribute(24883, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 24u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float StartRotation
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		protected float _StartRotation;
 
 		[HashAttribute(-244304389)]
-		[EbxFieldMetaAttribute(24883, 28u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 28u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float RadialStartAngle
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		protected float _RadialStartAngle;
 
 		[HashAttribute(1382060319)]
-		[EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeRepeatShapeDistributionType DistributionType
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		protected RimeRepeatShapeDistributionType _DistributionType;
 
 		[HashAttribute(82917513)]
-		[EbxFieldMetaAttribute(24883, 36u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Spacing
 		{
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		protected float _Spacing;
 
 		[HashAttribute(862666117)]
-		[EbxFieldMetaAttribute(24883, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float RadialStepAngle
 		{
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
 		/// VariationId is the only field, so it alone decides both equality and the hash.
 		/// </summary>
 		[HashAttribute(1009356236)]
-		[EbxFieldMetaAttribute(24835, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24835, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint VariationId
 		{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 		/// 24, and the two floats follow at 28 and 32.
 		/// </summary>
 		[HashAttribute(1712321021)]
-		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString camera
 		{
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
 		protected CString _camera;
 
 		[HashAttribute(475939839)]
-		[EbxFieldMetaAttribute(8307, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString startTimeType
 		{
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 		protected CString _startTimeType;
 
 		[HashAttribute(2019451599)]
-		[EbxFieldMetaAttribute(8307, 16u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString endTimeType
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		protected CString _endTimeType;
 
 		[HashAttribute(1099899875)]
-		[EbxFieldMetaAttribute(24819, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 24u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int playbackSpeed
 		{
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 		protected int _playbackSpeed;
 
 		[HashAttribute(53691737)]
-		[EbxFieldMetaAttribute(24883, 28u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 28u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float startOffset
 		{
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 		protected float _startOffset;
 
 		[HashAttribute(228248191)]
-		[EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float endOffset
 		{
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 		/// The CString occupies offset 0, and the Guid starts at 8.
 		/// </summary>
 		[HashAttribute(-392755781)]
-		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString BoneName
 		{
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
 		protected CString _BoneName;
 
 		[HashAttribute(-1526156454)]
-		[EbxFieldMetaAttribute(24915, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24915, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid NodeId
 		{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
 		/// at 36. FieldIndex order differs from this offset order.
 		/// </summary>
 		[HashAttribute(-1096634718)]
-		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString StringValue
 		{
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
 		protected CString _StringValue;
 
 		[HashAttribute(-1526156454)]
-		[EbxFieldMetaAttribute(24915, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24915, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid NodeId
 		{
@@ -674,7 +674,7 @@ namespace Sdk.Ebx
 		protected global::System.Guid _NodeId;
 
 		[HashAttribute(-972408539)]
-		[EbxFieldMetaAttribute(24819, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 24u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int IntValue
 		{
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
 		protected int _IntValue;
 
 		[HashAttribute(-1550610889)]
-		[EbxFieldMetaAttribute(24709, 28u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 28u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public SPAExpressionParameterType ParameterType
 		{
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 		protected SPAExpressionParameterType _ParameterType;
 
 		[HashAttribute(609390074)]
-		[EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FloatValue
 		{
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
 		/// The bool takes a single byte at offset 36.
 		/// </summary>
 		[HashAttribute(-726742187)]
-		[EbxFieldMetaAttribute(24739, 36u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 36u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool BoolValue
 		{
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 		/// attribute list follows offset order, not FieldIndex order.
 		/// </summary>
 		[HashAttribute(1309106683)]
-		[EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float CircularDofFarBlendingSpeed
 		{
@@ -827,7 +827,7 @@ namespace Sdk.Ebx
 		protected float _CircularDofFarBlendingSpeed;
 
 		[HashAttribute(-1654232123)]
-		[EbxFieldMetaAttribute(24709, 36u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public DofMode DofMode
 		{
@@ -845,7 +845,7 @@ namespace Sdk.Ebx
 		protected DofMode _DofMode;
 
 		[HashAttribute(1460009622)]
-		[EbxFieldMetaAttribute(24883, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float RenderFPS
 		{
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
 		protected float _RenderFPS;
 
 		[HashAttribute(1570045309)]
-		[EbxFieldMetaAttribute(24883, 44u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float LetterBoxScale
 		{
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
 		protected float _LetterBoxScale;
 
 		[HashAttribute(-707637544)]
-		[EbxFieldMetaAttribute(24835, 48u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24835, 48u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public uint TemporalAAJitterCount
 		{
@@ -899,7 +899,7 @@ namespace Sdk.Ebx
 		protected uint _TemporalAAJitterCount;
 
 		[HashAttribute(1483039981)]
-		[EbxFieldMetaAttribute(24883, 52u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 52u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float CircularDofNearBlendingSpeed
 		{
@@ -921,7 +921,7 @@ namespace Sdk.Ebx
 		/// shifting the offsets of all those after it.
 		/// </summary>
 		[HashAttribute(820196257)]
-		[EbxFieldMetaAttribute(24739, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 56u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public bool CircularDofEnableAntiBanding
 		{
@@ -939,7 +939,7 @@ namespace Sdk.Ebx
 		protected bool _CircularDofEnableAntiBanding;
 
 		[HashAttribute(1249117809)]
-		[EbxFieldMetaAttribute(24739, 57u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 57u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool DeferredRenderingEnable
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		protected bool _DeferredRenderingEnable;
 
 		[HashAttribute(-2048964832)]
-		[EbxFieldMetaAttribute(24739, 58u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 58u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool CircularDofEnableFarBlurHighQuality
 		{
@@ -975,7 +975,7 @@ namespace Sdk.Ebx
 		protected bool _CircularDofEnableFarBlurHighQuality;
 
 		[HashAttribute(998815203)]
-		[EbxFieldMetaAttribute(24739, 59u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 59u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool ForwardDepthPassEnable
 		{
@@ -993,7 +993,7 @@ namespace Sdk.Ebx
 		protected bool _ForwardDepthPassEnable;
 
 		[HashAttribute(-193078744)]
-		[EbxFieldMetaAttribute(24739, 60u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 60u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool ShadowmapFixedViewScaledBiasEnable
 		{
@@ -1011,7 +1011,7 @@ namespace Sdk.Ebx
 		protected bool _ShadowmapFixedViewScaledBiasEnable;
 
 		[HashAttribute(39646666)]
-		[EbxFieldMetaAttribute(24739, 61u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 61u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool UseSrgbColorCorrection
 		{
@@ -1029,7 +1029,7 @@ namespace Sdk.Ebx
 		protected bool _UseSrgbColorCorrection;
 
 		[HashAttribute(216556948)]
-		[EbxFieldMetaAttribute(24739, 62u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 62u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool CircularDofEnableHighRes
 		{
@@ -1047,7 +1047,7 @@ namespace Sdk.Ebx
 		protected bool _CircularDofEnableHighRes;
 
 		[HashAttribute(-37016881)]
-		[EbxFieldMetaAttribute(24739, 63u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 63u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool LetterBoxEnable
 		{
@@ -1065,7 +1065,7 @@ namespace Sdk.Ebx
 		protected bool _LetterBoxEnable;
 
 		[HashAttribute(624987306)]
-		[EbxFieldMetaAttribute(24739, 64u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 64u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool LocalLightShadowEnable
 		{
@@ -1083,7 +1083,7 @@ namespace Sdk.Ebx
 		protected bool _LocalLightShadowEnable;
 
 		[HashAttribute(1945954472)]
-		[EbxFieldMetaAttribute(24739, 65u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 65u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool DxShadowmap16BitEnable
 		{
@@ -1101,7 +1101,7 @@ namespace Sdk.Ebx
 		protected bool _DxShadowmap16BitEnable;
 
 		[HashAttribute(906692799)]
-		[EbxFieldMetaAttribute(24739, 66u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 66u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool ShadowmapFixedMovementEnable
 		{
@@ -1165,7 +1165,7 @@ namespace Sdk.Ebx
 		/// The int sits at offset 40 in the data, after the list field at offset 32.
 		/// </summary>
 		[HashAttribute(-1920134615)]
-		[EbxFieldMetaAttribute(24819, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int SettingsIndex
 		{
@@ -1228,7 +1228,7 @@ namespace Sdk.Ebx
 		/// The bool takes one byte at offset 32.
 		/// </summary>
 		[HashAttribute(-133545243)]
-		[EbxFieldMetaAttribute(24739, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool UseCustomArena
 		{

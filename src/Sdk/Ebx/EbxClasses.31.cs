@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
 		protected int _PossibleLPSCount;
 		
 		[HashAttribute(-2021767787)]
-		[EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString CinematicName {
 			get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
 		/// enforced here.
 		/// </summary>
 		[HashAttribute(-808657659)]
-		[EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int AcquiredLPSCount {
 			get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 44u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm {
 			get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1407788013)]
-		[EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int PossibleLPSCount {
 			get {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
 		/// index.
 		/// </summary>
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute(419, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(419, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public BoxedValueRef Value {
 			get {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(106494171)]
-		[EbxFieldMetaAttribute(16517, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public LocalizedStringArgumentType ArgumentType {
 			get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
 		/// added here.
 		/// </summary>
 		[HashAttribute(409957235)]
-		[EbxFieldMetaAttribute(115, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString Sid {
 			get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
 		protected byte _VoicePriority;
 		
 		[HashAttribute(-1656092401)]
-		[EbxFieldMetaAttribute(16579, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 56u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte ChannelCount {
 			get {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-2144082398)]
-		[EbxFieldMetaAttribute(16579, 57u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 57u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public byte StreamingMode {
 			get {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(668666477)]
-		[EbxFieldMetaAttribute(16579, 58u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 58u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte VoicePriority {
 			get {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
 		/// A single flag stored at offset 96, directly after the inherited spatial data.
 		/// </summary>
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute(16547, 96u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Enabled {
 			get {
@@ -414,7 +414,7 @@ namespace Sdk.Ebx {
 		/// 2, 13, 3, …); both must be kept in step with the binary layout.
 		/// </summary>
 		[HashAttribute(-177539822)]
-		[EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float CullDistance {
 			get {
@@ -426,7 +426,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1787975707)]
-		[EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float FarPlane {
 			get {
@@ -438,7 +438,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1200160372)]
-		[EbxFieldMetaAttribute(16691, 104u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float FadeDistance {
 			get {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-572663406)]
-		[EbxFieldMetaAttribute(16691, 108u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float DistanceTolerance {
 			get {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1415914810)]
-		[EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float NormalTolerance {
 			get {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1749323153)]
-		[EbxFieldMetaAttribute(16691, 116u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float FadeScreenArea {
 			get {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1153668757)]
-		[EbxFieldMetaAttribute(16691, 120u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float CullScreenArea {
 			get {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-403406156)]
-		[EbxFieldMetaAttribute(16691, 124u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float DistanceFalloff {
 			get {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(267172919)]
-		[EbxFieldMetaAttribute(16691, 128u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float NormalFalloff {
 			get {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx {
 		/// 135.
 		/// </summary>
 		[HashAttribute(1801454726)]
-		[EbxFieldMetaAttribute(16547, 132u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 132u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool Enable {
 			get {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(564245843)]
-		[EbxFieldMetaAttribute(16547, 133u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 133u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool TerrainReflectionsEnable {
 			get {
@@ -554,7 +554,7 @@ namespace Sdk.Ebx {
 		/// the layout.
 		/// </summary>
 		[HashAttribute(2122573011)]
-		[EbxFieldMetaAttribute(16547, 134u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 134u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool AllowGlobalCullFadeScale {
 			get {
@@ -566,7 +566,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1384430676)]
-		[EbxFieldMetaAttribute(16547, 135u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 135u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool SkyReflectionEnable {
 			get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	public class RasterizedTextEntityData : GeneratedTextureEntityAbstractData
 	{
 		[HashAttribute(1105271190)]
-		[EbxFieldMetaAttribute(115, 224u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 224u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public CString Text
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		/// index, not by position in this file.
 		/// </summary>
 		[HashAttribute(-1848161854)]
-		[EbxFieldMetaAttribute(16517, 240u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 240u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public RasterizedTextureFormat TextureFormat
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1727665341)]
-		[EbxFieldMetaAttribute(16627, 244u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 244u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public int OutlineWidth
 		{
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-492446841)]
-		[EbxFieldMetaAttribute(16627, 248u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 248u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int FontId
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		/// offsets 100 to 110, so every count is limited to 0..65535.
 		/// </summary>
 		[HashAttribute(-298421353)]
-		[EbxFieldMetaAttribute(16643, 96u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 96u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public uint NumKeys
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1100506949)]
-		[EbxFieldMetaAttribute(16611, 100u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 100u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public ushort FloatCount
 		{
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(599457594)]
-		[EbxFieldMetaAttribute(16611, 102u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 102u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public ushort Vec3Count
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-898693757)]
-		[EbxFieldMetaAttribute(16611, 104u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 104u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public ushort QuatCount
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(375529090)]
-		[EbxFieldMetaAttribute(16611, 106u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 106u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public ushort ConstFloatCount
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2017279694)]
-		[EbxFieldMetaAttribute(16611, 108u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 108u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public ushort ConstVec3Count
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-621048052)]
-		[EbxFieldMetaAttribute(16611, 110u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 110u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public ushort ConstQuatCount
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1689044591)]
-		[EbxFieldMetaAttribute(16547, 112u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 112u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool Cycle
 		{
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
 	public class RaytracePipelineSettings : RenderExportedSettings
 	{
 		[HashAttribute(287217908)]
-		[EbxFieldMetaAttribute(16547, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool ComputePositionsInWorldSpaceEnable
 		{
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
 	public class ReachCircle
 	{
 		[HashAttribute(1913654684)]
-		[EbxFieldMetaAttribute(16611, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ushort QuantizedFrontDist
 		{
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-489291013)]
-		[EbxFieldMetaAttribute(16611, 2u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 2u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ushort QuantizedBackDist
 		{
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-989036754)]
-		[EbxFieldMetaAttribute(16611, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 4u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public ushort QuantizedBackDistLimited
 		{
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2085892576)]
-		[EbxFieldMetaAttribute(16611, 6u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 6u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public ushort QuantizedDistLateral
 		{
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 	public class ReachControl
 	{
 		[HashAttribute(-536175579)]
-		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float PreviousReach
 		{
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1514671236)]
-		[EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float DeltaReach
 		{
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 	public class ReactionSyncData
 	{
 		[HashAttribute(-1201419573)]
-		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float MaxOffset
 		{
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2014089500)]
-		[EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint FramesCount
 		{
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
 	public class ReactionData
 	{
 		[HashAttribute(-1271411208)]
-		[EbxFieldMetaAttribute(32, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ReactionSyncData SyncData
 		{
@@ -603,7 +603,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1831805382)]
-		[EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float TransitionTime
 		{
@@ -622,7 +622,7 @@ namespace Sdk.Ebx
 		/// so the index order and the byte order differ.
 		/// </summary>
 		[HashAttribute(-1286569057)]
-		[EbxFieldMetaAttribute(16517, 12u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ReactionType Reaction
 		{
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
 	public class ReactionTimeWidgetData
 	{
 		[HashAttribute(-554451280)]
-		[EbxFieldMetaAttribute(32, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CommonWidgetData CommonWidgetData
 		{
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(549803863)]
-		[EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float ReactionTime
 		{
@@ -786,7 +786,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RealmEx Realm
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// The second EbxFieldMeta value climbs with field size: 0 for the 16-byte Vec4, 16 for the
 		/// enum, then 20 and 21 for the two single bytes. Keep it in step with any type change.
 		/// </summary>
-		[HashAttribute(-274670312), EbxFieldMetaAttribute(16418, 0u, (Type)null, false, 0), FieldIndexAttribute(0)]
+		[HashAttribute(-274670312), EbxFieldMetaAttribute(16418, 0u, null, false, 0), FieldIndexAttribute(0)]
 		public Vec4 Color
 		{
 			get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-529133940), EbxFieldMetaAttribute(16517, 16u, (Type)null, false, 0), FieldIndexAttribute(1)]
+		[HashAttribute(-529133940), EbxFieldMetaAttribute(16517, 16u, null, false, 0), FieldIndexAttribute(1)]
 		public RimeBlendMode BlendMode
 		{
 			get
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// the one after it is index 2. Keep each index tied to its field, not to its position in
 		/// the file.
 		/// </summary>
-		[HashAttribute(20281195), EbxFieldMetaAttribute(16579, 20u, (Type)null, false, 0), FieldIndexAttribute(3)]
+		[HashAttribute(20281195), EbxFieldMetaAttribute(16579, 20u, null, false, 0), FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1913688855), EbxFieldMetaAttribute(16579, 21u, (Type)null, false, 0), FieldIndexAttribute(2)]
+		[HashAttribute(1913688855), EbxFieldMetaAttribute(16579, 21u, null, false, 0), FieldIndexAttribute(2)]
 		public byte FieldFlagTeleported0
 		{
 			get
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 		/// classes (for example HorizontalAlignment is 1119117241 in both arc-bar types). Renaming
 		/// a property here without keeping the hash breaks that link.
 		/// </summary>
-		[HashAttribute(670312518), EbxFieldMetaAttribute(16517, 28u, (Type)null, false, 0), FieldIndexAttribute(16)]
+		[HashAttribute(670312518), EbxFieldMetaAttribute(16517, 28u, null, false, 0), FieldIndexAttribute(16)]
 		public EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment
 		{
 			get
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-706156038), EbxFieldMetaAttribute(16691, 32u, (Type)null, false, 0), FieldIndexAttribute(1)]
+		[HashAttribute(-706156038), EbxFieldMetaAttribute(16691, 32u, null, false, 0), FieldIndexAttribute(1)]
 		public float ProgressEnd
 		{
 			get
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1119117241), EbxFieldMetaAttribute(16517, 36u, (Type)null, false, 0), FieldIndexAttribute(2)]
+		[HashAttribute(1119117241), EbxFieldMetaAttribute(16517, 36u, null, false, 0), FieldIndexAttribute(2)]
 		public RimeHorizontalContentAlignment HorizontalAlignment
 		{
 			get
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(884860887), EbxFieldMetaAttribute(16691, 40u, (Type)null, false, 0), FieldIndexAttribute(17)]
+		[HashAttribute(884860887), EbxFieldMetaAttribute(16691, 40u, null, false, 0), FieldIndexAttribute(17)]
 		public float MinimumSegmentSize
 		{
 			get
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1301997768), EbxFieldMetaAttribute(16691, 44u, (Type)null, false, 0), FieldIndexAttribute(12)]
+		[HashAttribute(-1301997768), EbxFieldMetaAttribute(16691, 44u, null, false, 0), FieldIndexAttribute(12)]
 		public float InnerRadius
 		{
 			get
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1948908907), EbxFieldMetaAttribute(16691, 48u, (Type)null, false, 0), FieldIndexAttribute(0)]
+		[HashAttribute(1948908907), EbxFieldMetaAttribute(16691, 48u, null, false, 0), FieldIndexAttribute(0)]
 		public float ProgressStart
 		{
 			get
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1261997673), EbxFieldMetaAttribute(16691, 52u, (Type)null, false, 0), FieldIndexAttribute(13)]
+		[HashAttribute(-1261997673), EbxFieldMetaAttribute(16691, 52u, null, false, 0), FieldIndexAttribute(13)]
 		public float GlowSize
 		{
 			get
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-511767564), EbxFieldMetaAttribute(16691, 56u, (Type)null, false, 0), FieldIndexAttribute(10)]
+		[HashAttribute(-511767564), EbxFieldMetaAttribute(16691, 56u, null, false, 0), FieldIndexAttribute(10)]
 		public float LineThickness
 		{
 			get
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1298328848), EbxFieldMetaAttribute(16691, 60u, (Type)null, false, 0), FieldIndexAttribute(5)]
+		[HashAttribute(-1298328848), EbxFieldMetaAttribute(16691, 60u, null, false, 0), FieldIndexAttribute(5)]
 		public float SweepAngle
 		{
 			get
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(503701177), EbxFieldMetaAttribute(16517, 64u, (Type)null, false, 0), FieldIndexAttribute(9)]
+		[HashAttribute(503701177), EbxFieldMetaAttribute(16517, 64u, null, false, 0), FieldIndexAttribute(9)]
 		public EcsRimeRadialProgressBarResizeBehavior ResizeBehavior
 		{
 			get
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(507218403), EbxFieldMetaAttribute(16517, 68u, (Type)null, false, 0), FieldIndexAttribute(8)]
+		[HashAttribute(507218403), EbxFieldMetaAttribute(16517, 68u, null, false, 0), FieldIndexAttribute(8)]
 		public EcsRimeRadialProgressBarEndCaps EndCaps
 		{
 			get
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(249839168), EbxFieldMetaAttribute(16517, 72u, (Type)null, false, 0), FieldIndexAttribute(3)]
+		[HashAttribute(249839168), EbxFieldMetaAttribute(16517, 72u, null, false, 0), FieldIndexAttribute(3)]
 		public RimeVerticalContentAlignment VerticalAlignment
 		{
 			get
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1320142620), EbxFieldMetaAttribute(16517, 76u, (Type)null, false, 0), FieldIndexAttribute(6)]
+		[HashAttribute(-1320142620), EbxFieldMetaAttribute(16517, 76u, null, false, 0), FieldIndexAttribute(6)]
 		public EcsRimeRadialProgressBarFillBehavior FillBehavior
 		{
 			get
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-438804448), EbxFieldMetaAttribute(16691, 80u, (Type)null, false, 0), FieldIndexAttribute(15)]
+		[HashAttribute(-438804448), EbxFieldMetaAttribute(16691, 80u, null, false, 0), FieldIndexAttribute(15)]
 		public float SegmentGap
 		{
 			get
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 		/// Unlike the float fields, SegmentCount has no explicit initializer and starts at the int
 		/// default of 0.
 		/// </summary>
-		[HashAttribute(939171009), EbxFieldMetaAttribute(16627, 84u, (Type)null, false, 0), FieldIndexAttribute(14)]
+		[HashAttribute(939171009), EbxFieldMetaAttribute(16627, 84u, null, false, 0), FieldIndexAttribute(14)]
 		public int SegmentCount
 		{
 			get
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1986077522), EbxFieldMetaAttribute(16691, 88u, (Type)null, false, 0), FieldIndexAttribute(4)]
+		[HashAttribute(1986077522), EbxFieldMetaAttribute(16691, 88u, null, false, 0), FieldIndexAttribute(4)]
 		public float StartAngle
 		{
 			get
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(114357526), EbxFieldMetaAttribute(16691, 92u, (Type)null, false, 0), FieldIndexAttribute(7)]
+		[HashAttribute(114357526), EbxFieldMetaAttribute(16691, 92u, null, false, 0), FieldIndexAttribute(7)]
 		public float MinimumFillSize
 		{
 			get
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(90392599), EbxFieldMetaAttribute(16691, 96u, (Type)null, false, 0), FieldIndexAttribute(11)]
+		[HashAttribute(90392599), EbxFieldMetaAttribute(16691, 96u, null, false, 0), FieldIndexAttribute(11)]
 		public float LineProportion
 		{
 			get
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 		/// Placed at 100, after the last four-byte field at 96, so this single bool ends the
 		/// record.
 		/// </summary>
-		[HashAttribute(1476759012), EbxFieldMetaAttribute(16547, 100u, (Type)null, false, 0), FieldIndexAttribute(18)]
+		[HashAttribute(1476759012), EbxFieldMetaAttribute(16547, 100u, null, false, 0), FieldIndexAttribute(18)]
 		public bool WholeSegmentsOnly
 		{
 			get
@@ -437,7 +437,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(16418, 4, 72, "RimeElements"), GuidAttribute("04a06773-fa91-b047-0347-dcf12f568944"), HashAttribute(-2107873359)]
 	public class EcsRimeArcProgressBarDynamicState
 	{
-		[HashAttribute(1119117241), EbxFieldMetaAttribute(16517, 0u, (Type)null, false, 0), FieldIndexAttribute(1)]
+		[HashAttribute(1119117241), EbxFieldMetaAttribute(16517, 0u, null, false, 0), FieldIndexAttribute(1)]
 		public RimeHorizontalContentAlignment HorizontalAlignment
 		{
 			get
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-438804448), EbxFieldMetaAttribute(16691, 4u, (Type)null, false, 0), FieldIndexAttribute(10)]
+		[HashAttribute(-438804448), EbxFieldMetaAttribute(16691, 4u, null, false, 0), FieldIndexAttribute(10)]
 		public float SegmentGap
 		{
 			get
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 		/// Here FieldFlagChanged0 is a uint at offset 8, while in EcsRimeAppearanceDynamicState it
 		/// is a byte. Code handling both classes must not assume one width.
 		/// </summary>
-		[HashAttribute(20281195), EbxFieldMetaAttribute(16643, 8u, (Type)null, false, 0), FieldIndexAttribute(18)]
+		[HashAttribute(20281195), EbxFieldMetaAttribute(16643, 8u, null, false, 0), FieldIndexAttribute(18)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -480,7 +480,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(249839168), EbxFieldMetaAttribute(16517, 12u, (Type)null, false, 0), FieldIndexAttribute(2)]
+		[HashAttribute(249839168), EbxFieldMetaAttribute(16517, 12u, null, false, 0), FieldIndexAttribute(2)]
 		public RimeVerticalContentAlignment VerticalAlignment
 		{
 			get
@@ -493,7 +493,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(507218403), EbxFieldMetaAttribute(16517, 16u, (Type)null, false, 0), FieldIndexAttribute(0)]
+		[HashAttribute(507218403), EbxFieldMetaAttribute(16517, 16u, null, false, 0), FieldIndexAttribute(0)]
 		public EcsRimeRadialProgressBarEndCaps EndCaps
 		{
 			get
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1021318659), EbxFieldMetaAttribute(16691, 20u, (Type)null, false, 0), FieldIndexAttribute(9)]
+		[HashAttribute(1021318659), EbxFieldMetaAttribute(16691, 20u, null, false, 0), FieldIndexAttribute(9)]
 		public float RadialLineData
 		{
 			get
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(114357526), EbxFieldMetaAttribute(16691, 24u, (Type)null, false, 0), FieldIndexAttribute(12)]
+		[HashAttribute(114357526), EbxFieldMetaAttribute(16691, 24u, null, false, 0), FieldIndexAttribute(12)]
 		public float MinimumFillSize
 		{
 			get
@@ -532,7 +532,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1261997673), EbxFieldMetaAttribute(16691, 28u, (Type)null, false, 0), FieldIndexAttribute(13)]
+		[HashAttribute(-1261997673), EbxFieldMetaAttribute(16691, 28u, null, false, 0), FieldIndexAttribute(13)]
 		public float GlowSize
 		{
 			get
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1298328848), EbxFieldMetaAttribute(16691, 32u, (Type)null, false, 0), FieldIndexAttribute(8)]
+		[HashAttribute(-1298328848), EbxFieldMetaAttribute(16691, 32u, null, false, 0), FieldIndexAttribute(8)]
 		public float SweepAngle
 		{
 			get
@@ -558,7 +558,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1516261782), EbxFieldMetaAttribute(16691, 36u, (Type)null, false, 0), FieldIndexAttribute(7)]
+		[HashAttribute(1516261782), EbxFieldMetaAttribute(16691, 36u, null, false, 0), FieldIndexAttribute(7)]
 		public float AngleStart
 		{
 			get
@@ -571,7 +571,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1320142620), EbxFieldMetaAttribute(16517, 40u, (Type)null, false, 0), FieldIndexAttribute(3)]
+		[HashAttribute(-1320142620), EbxFieldMetaAttribute(16517, 40u, null, false, 0), FieldIndexAttribute(3)]
 		public EcsRimeRadialProgressBarFillBehavior FillBehavior
 		{
 			get
@@ -584,7 +584,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(670312518), EbxFieldMetaAttribute(16517, 44u, (Type)null, false, 0), FieldIndexAttribute(5)]
+		[HashAttribute(670312518), EbxFieldMetaAttribute(16517, 44u, null, false, 0), FieldIndexAttribute(5)]
 		public EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment
 		{
 			get
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(-706156038), EbxFieldMetaAttribute(16691, 48u, (Type)null, false, 0), FieldIndexAttribute(15)]
+		[HashAttribute(-706156038), EbxFieldMetaAttribute(16691, 48u, null, false, 0), FieldIndexAttribute(15)]
 		public float ProgressEnd
 		{
 			get
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1948908907), EbxFieldMetaAttribute(16691, 52u, (Type)null, false, 0), FieldIndexAttribute(14)]
+		[HashAttribute(1948908907), EbxFieldMetaAttribute(16691, 52u, null, false, 0), FieldIndexAttribute(14)]
 		public float ProgressStart
 		{
 			get
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(503701177), EbxFieldMetaAttribute(16517, 56u, (Type)null, false, 0), FieldIndexAttribute(4)]
+		[HashAttribute(503701177), EbxFieldMetaAttribute(16517, 56u, null, false, 0), FieldIndexAttribute(4)]
 		public EcsRimeRadialProgressBarResizeBehavior ResizeBehavior
 		{
 			get
@@ -636,7 +636,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(939171009), EbxFieldMetaAttribute(16627, 60u, (Type)null, false, 0), FieldIndexAttribute(6)]
+		[HashAttribute(939171009), EbxFieldMetaAttribute(16627, 60u, null, false, 0), FieldIndexAttribute(6)]
 		public int SegmentCount
 		{
 			get
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(716858459), EbxFieldMetaAttribute(16691, 64u, (Type)null, false, 0), FieldIndexAttribute(11)]
+		[HashAttribute(716858459), EbxFieldMetaAttribute(16691, 64u, null, false, 0), FieldIndexAttribute(11)]
 		public float SegmentMinSize
 		{
 			get
@@ -666,7 +666,7 @@ namespace Sdk.Ebx
 		/// The byte at 68 and the bool at 69 are packed next to each other at the end of the
 		/// layout.
 		/// </summary>
-		[HashAttribute(1913688855), EbxFieldMetaAttribute(16579, 68u, (Type)null, false, 0), FieldIndexAttribute(17)]
+		[HashAttribute(1913688855), EbxFieldMetaAttribute(16579, 68u, null, false, 0), FieldIndexAttribute(17)]
 		public byte FieldFlagTeleported0
 		{
 			get
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[HashAttribute(1476759012), EbxFieldMetaAttribute(16547, 69u, (Type)null, false, 0), FieldIndexAttribute(16)]
+		[HashAttribute(1476759012), EbxFieldMetaAttribute(16547, 69u, null, false, 0), FieldIndexAttribute(16)]
 		public bool WholeSegmentsOnly
 		{
 			get
@@ -794,7 +794,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 8, 24, "RimeShared"), GuidAttribute("82a632b7-566f-3789-5559-65bf51a76d0a"), HashAttribute(395630486)]
 	public class EcsRimeBaseLayoutGroupComponent : EcsComponent
 	{
-		[HashAttribute(843941511), EbxFieldMetaAttribute(16418, 28u, (Type)null, false, 0), FieldIndexAttribute(0)]
+		[HashAttribute(843941511), EbxFieldMetaAttribute(16418, 28u, null, false, 0), FieldIndexAttribute(0)]
 		public RimeEdgeSizes Padding
 		{
 			get
@@ -817,7 +817,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(16418, 4, 16, "RimeShared"), GuidAttribute("b91928e7-048d-438c-ebe7-90c87306f91a"), HashAttribute(6900842)]
 	public class EcsRimeBaseLayoutGroupDynamicData
 	{
-		[HashAttribute(843941511), EbxFieldMetaAttribute(16418, 0u, (Type)null, false, 0), FieldIndexAttribute(0)]
+		[HashAttribute(843941511), EbxFieldMetaAttribute(16418, 0u, null, false, 0), FieldIndexAttribute(0)]
 		public RimeEdgeSizes Padding
 		{
 			get

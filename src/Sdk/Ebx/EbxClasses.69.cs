@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// these offsets, not FieldIndexAttribute.
 		/// </summary>
 		[HashAttribute(-274670312)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec4 Color {
 			get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// index.
 		/// </summary>
 		[HashAttribute(-1081845765)]
-		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public Vec2 Offset {
 			get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1507680730)]
-		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec2 Anchor {
 			get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1384482445)]
-		[EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int SubdivideSegments {
 			get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1955392508)]
-		[EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Curvature {
 			get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(280040152)]
-		[EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeVectorPathCornerType CornerType {
 			get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-815603312)]
-		[EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public uint Flags {
 			get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-551554972)]
-		[EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ExtraGeometry {
 			get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(249839168)]
-		[EbxFieldMetaAttribute(16517, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeVerticalContentAlignment VerticalAlignment {
 			get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1199632093)]
-		[EbxFieldMetaAttribute(16517, 20u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 20u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeVectorShapeResizeMode ResizeMode {
 			get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1119117241)]
-		[EbxFieldMetaAttribute(16517, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeHorizontalContentAlignment HorizontalAlignment {
 			get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1261997673)]
-		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float GlowSize {
 			get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
 		/// Enabled and RenderPass also show.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 32u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
 		/// this layout.
 		/// </summary>
 		[HashAttribute(-596613797)]
-		[EbxFieldMetaAttribute(16517, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RimeScreenRenderingPass RenderPass {
 			get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
 		/// place alone would break that match.
 		/// </summary>
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float FieldOfView {
 			get {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
 		/// identity.
 		/// </summary>
 		[HashAttribute(-2038469858)]
-		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeDisplayProjectionMode ShrinkProjection {
 			get {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1423843590)]
-		[EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeDisplayProjectionMode GrowProjection {
 			get {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1866712609)]
-		[EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeAxisOptions ExpansionAxis {
 			get {
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2015367604)]
-		[EbxFieldMetaAttribute(16547, 44u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool ApplySafeZones {
 			get {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute(16547, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool Enabled {
 			get {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx {
 		/// though not the last declared.
 		/// </summary>
 		[HashAttribute(-1395026772)]
-		[EbxFieldMetaAttribute(16627, 52u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int UpdateOrder {
 			get {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1510905403)]
-		[EbxFieldMetaAttribute(16547, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool IgnoreGlobalFade {
 			get {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
 	[HashAttribute(503093194)]
 	public class EcsRimeViewportScreenDynamicState {
 		[HashAttribute(423980395)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public Vec4 DisplayRect {
 			get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1820538009)]
-		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public Vec2 WidgetScaledRectSize {
 			get {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1889606430)]
-		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec2 PlayerViewportRectSize {
 			get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1257116206)]
-		[EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public Vec2 PlayerScaledRectSize {
 			get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1395026772)]
-		[EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int UpdateOrder {
 			get {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(362960627)]
-		[EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float GlobalFadeValue {
 			get {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1696166910)]
-		[EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float ScreenDisplayScale {
 			get {
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1474787905)]
-		[EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint ScreenIndex {
 			get {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
 		/// layout, or Enabled at 58 and SkipRendering at 59 shift.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16611, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 56u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public ushort FieldFlagChanged0 {
 			get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		/// bool slots of the component.
 		/// </summary>
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute(16547, 58u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 58u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Enabled {
 			get {
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-386156858)]
-		[EbxFieldMetaAttribute(16547, 59u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 59u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool SkipRendering {
 			get {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
 		/// bytes of the layout.
 		/// </summary>
 		[HashAttribute(1098645190)]
-		[EbxFieldMetaAttribute(34, 60u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 60u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public EcsRimeLayoutHandle LayoutDataHandle {
 			get {
@@ -589,7 +589,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1090757012)]
-		[EbxFieldMetaAttribute(16418, 72u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 72u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public ViewportRect PlayerViewportRect {
 			get {
@@ -601,7 +601,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-305199131)]
-		[EbxFieldMetaAttribute(34, 80u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public EcsRimeScreenHandle RootRenderBranchHandle {
 			get {
@@ -613,7 +613,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(568467056)]
-		[EbxFieldMetaAttribute(16418, 88u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 88u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public ViewportRect ViewportRect {
 			get {
@@ -683,7 +683,7 @@ namespace Sdk.Ebx {
 	[HashAttribute(1696519401)]
 	public class EcsRimeViewportScreenStaticData {
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float FieldOfView {
 			get {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx {
 	[HashAttribute(-666187236)]
 	public class EcsRimeViewportScreenStaticState {
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FieldOfView {
 			get {
@@ -738,7 +738,7 @@ namespace Sdk.Ebx {
 		/// matched by hash.
 		/// </summary>
 		[HashAttribute(-596613797)]
-		[EbxFieldMetaAttribute(16517, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeScreenRenderingPass RenderPass {
 			get {
@@ -750,7 +750,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -762,7 +762,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1553341380)]
-		[EbxFieldMetaAttribute(34, 10u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 10u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RenderViewHandle RenderViewHandle {
 			get {
@@ -774,7 +774,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(860945294)]
-		[EbxFieldMetaAttribute(34, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeReverseHandle ReverseHandle {
 			get {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected Vec2 _Scale = new Vec2();
 
         [Hash(1235997583)]
-        [EbxFieldMeta(16418, 32u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
         [FieldIndex(1)]
         public Vec2 Scale {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         protected Vec3 _Color = new Vec3();
 
         [Hash(-274670312)]
-        [EbxFieldMeta(16418, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 48u, null, false, 0)]
         [FieldIndex(4)]
         public Vec3 Color {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         protected Vec2 _Offset = new Vec2();
 
         [Hash(-1081845765)]
-        [EbxFieldMeta(16418, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(2)]
         public Vec2 Offset {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         protected float _Opacity;
 
         [Hash(1275067034)]
-        [EbxFieldMeta(16691, 72u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [FieldIndex(5)]
         public float Opacity {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         protected float _Exponent;
 
         [Hash(-225003981)]
-        [EbxFieldMeta(16691, 76u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [FieldIndex(3)]
         public float Exponent {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta(16579, 80u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 80u, null, false, 0)]
         [FieldIndex(6)]
         public byte FieldFlagOverride0 {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         protected bool _Enable;
 
         [Hash(1801454726)]
-        [EbxFieldMeta(16547, 81u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 81u, null, false, 0)]
         [FieldIndex(0)]
         public bool Enable {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         protected float _Temperature;
 
         [Hash(231502799)]
-        [EbxFieldMeta(16691, 28u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 28u, null, false, 0)]
         [FieldIndex(1)]
         public float Temperature {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         protected float _Tint;
 
         [Hash(1582640918)]
-        [EbxFieldMeta(16691, 32u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(2)]
         public float Tint {
             get {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta(16579, 36u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 36u, null, false, 0)]
         [FieldIndex(3)]
         public byte FieldFlagOverride0 {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         protected bool _Enable;
 
         [Hash(1801454726)]
-        [EbxFieldMeta(16547, 37u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 37u, null, false, 0)]
         [FieldIndex(0)]
         public bool Enable {
             get {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
         protected float _WindDirection;
 
         [Hash(-321602863)]
-        [EbxFieldMeta(16691, 28u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 28u, null, false, 0)]
         [FieldIndex(0)]
         public float WindDirection {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         protected float _WindOscillationAmplitude;
 
         [Hash(-662022126)]
-        [EbxFieldMeta(16691, 32u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(6)]
         public float WindOscillationAmplitude {
             get {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
         protected float _WindMicroVariationMultiplier;
 
         [Hash(-1504573795)]
-        [EbxFieldMeta(16691, 36u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 36u, null, false, 0)]
         [FieldIndex(5)]
         public float WindMicroVariationMultiplier {
             get {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         protected float _WindVariationMultiplier;
 
         [Hash(-804394277)]
-        [EbxFieldMeta(16691, 40u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [FieldIndex(3)]
         public float WindVariationMultiplier {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
         protected float _WindDirectionVariationMultiplier;
 
         [Hash(228972310)]
-        [EbxFieldMeta(16691, 44u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [FieldIndex(1)]
         public float WindDirectionVariationMultiplier {
             get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
         protected float _TurbulenceScale;
 
         [Hash(-1758323257)]
-        [EbxFieldMeta(16691, 48u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [FieldIndex(9)]
         public float TurbulenceScale {
             get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
         protected float _TurbulenceMultiplier;
 
         [Hash(-524695067)]
-        [EbxFieldMeta(16691, 52u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [FieldIndex(8)]
         public float TurbulenceMultiplier {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         protected float _WindStrength;
 
         [Hash(-1879982874)]
-        [EbxFieldMeta(16691, 56u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [FieldIndex(2)]
         public float WindStrength {
             get {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
         protected float _WindVariationRateMultiplier;
 
         [Hash(986291281)]
-        [EbxFieldMeta(16691, 60u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [FieldIndex(4)]
         public float WindVariationRateMultiplier {
             get {
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
         protected float _WindOscillationFrequency;
 
         [Hash(-1027588009)]
-        [EbxFieldMeta(16691, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(7)]
         public float WindOscillationFrequency {
             get {
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
         protected ushort _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta(16611, 68u, (Type)null, false, 0)]
+        [EbxFieldMeta(16611, 68u, null, false, 0)]
         [FieldIndex(10)]
         public ushort FieldFlagOverride0 {
             get {
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
         protected bool _PartialZPassEnabled;
 
         [Hash(1029812226)]
-        [EbxFieldMeta(16547, 25u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 25u, null, false, 0)]
         [FieldIndex(0)]
         public bool PartialZPassEnabled {
             get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         protected bool _CacheDepthForZBufferNodeEnabled;
 
         [Hash(-576320819)]
-        [EbxFieldMeta(16547, 26u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 26u, null, false, 0)]
         [FieldIndex(1)]
         public bool CacheDepthForZBufferNodeEnabled {
             get {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta(16579, 27u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 27u, null, false, 0)]
         [FieldIndex(2)]
         public byte FieldFlagOverride0 {
             get {
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
         protected bool _StopEffectOnExit;
 
         [Hash(-1032798775)]
-        [EbxFieldMeta(16547, 120u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 120u, null, false, 0)]
         [FieldIndex(11)]
         public bool StopEffectOnExit {
             get {
@@ -535,7 +535,7 @@ namespace Sdk.Ebx {
         protected CString _Slot;
 
         [Hash(1203776178)]
-        [EbxFieldMeta(115, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(115, 0u, null, false, 0)]
         [FieldIndex(0)]
         public CString Slot {
             get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
         protected CString _View;
 
         [Hash(145203881)]
-        [EbxFieldMeta(115, 8u, (Type)null, false, 0)]
+        [EbxFieldMeta(115, 8u, null, false, 0)]
         [FieldIndex(1)]
         public CString View {
             get {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
         protected CString _Db;
 
         [Hash(-1615805990)]
-        [EbxFieldMeta(115, 16u, (Type)null, false, 0)]
+        [EbxFieldMeta(115, 16u, null, false, 0)]
         [FieldIndex(2)]
         public CString Db {
             get {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _Direction;
 
         [Hash(-1008534258)]
-        [EbxFieldMeta(16517, 24u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 24u, null, false, 0)]
         [FieldIndex(3)]
         public EcsViewTransitionDirection Direction {
             get {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx {
         protected bool _SkipTransition;
 
         [Hash(681231543)]
-        [EbxFieldMeta(16547, 28u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 28u, null, false, 0)]
         [FieldIndex(4)]
         public bool SkipTransition {
             get {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx {
         protected LoadSlotByNameParams _Params = new LoadSlotByNameParams();
 
         [Hash(1213808624)]
-        [EbxFieldMeta(34, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(34, 0u, null, false, 0)]
         [FieldIndex(0)]
         public LoadSlotByNameParams Params {
             get {
@@ -711,7 +711,7 @@ namespace Sdk.Ebx {
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta(24918, 1u, (Type)null, false, 0)]
+        [EbxFieldMeta(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid => this.__Guid;
 
@@ -766,7 +766,7 @@ namespace Sdk.Ebx {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {
@@ -780,7 +780,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _TransitionDirection;
 
         [Hash(1455349245)]
-        [EbxFieldMeta(16517, 8u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 8u, null, false, 0)]
         [FieldIndex(3)]
         public EcsViewTransitionDirection TransitionDirection {
             get {
@@ -794,7 +794,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionType _TransitionType;
 
         [Hash(-1651771390)]
-        [EbxFieldMeta(16517, 12u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 12u, null, false, 0)]
         [FieldIndex(1)]
         public EcsViewTransitionType TransitionType {
             get {
@@ -808,7 +808,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionState _TransitionState;
 
         [Hash(-2092292083)]
-        [EbxFieldMeta(16517, 16u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 16u, null, false, 0)]
         [FieldIndex(2)]
         public EcsViewTransitionState TransitionState {
             get {
@@ -860,7 +860,7 @@ namespace Sdk.Ebx {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {
@@ -897,7 +897,7 @@ namespace Sdk.Ebx {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {
@@ -911,7 +911,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _TransitionDirection;
 
         [Hash(1455349245)]
-        [EbxFieldMeta(16517, 8u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 8u, null, false, 0)]
         [FieldIndex(1)]
         public EcsViewTransitionDirection TransitionDirection {
             get {
@@ -953,7 +953,7 @@ namespace Sdk.Ebx {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// index 0 but sits at offset 4. Keep both values when reordering properties.
 		/// </summary>
 		[HashAttribute(1036170159)]
-		[EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Priority
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1530040155)]
-		[EbxFieldMetaAttribute(34, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public MeshHandle Handle
 		{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		protected ModelHandle _Handle = new ModelHandle();
 
 		[HashAttribute(1036170159)]
-		[EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Priority
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1530040155)]
-		[EbxFieldMetaAttribute(34, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ModelHandle Handle
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(806026980)]
-		[EbxFieldMetaAttribute(34, 12u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 12u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ParamDbBlockHandle SourceBlock
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 		protected bool _RankPrimaryCharactersLast;
 
 		[HashAttribute(-592694859)]
-		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public RankedRandomizationType RandomizationType
 		{
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-765858882)]
-		[EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RankedSortingType SortType
 		{
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(268488400)]
-		[EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int KitYear
 		{
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1663940812)]
-		[EbxFieldMetaAttribute(16627, 44u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int KitID
 		{
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(362472656)]
-		[EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int KitType
 		{
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1547347942)]
-		[EbxFieldMetaAttribute(16547, 52u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool RankPrimaryCharactersLast
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 		protected Realm _Realm;
 
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
 		protected bool _IsFirstPerson;
 
 		[HashAttribute(2003220366)]
-		[EbxFieldMetaAttribute(16547, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsFirstPerson
 		{
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
 		protected CString _mod;
 
 		[HashAttribute(-2047394061)]
-		[EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public CString subgrp
 		{
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-500480728)]
-		[EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public CString grp
 		{
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-977599886)]
-		[EbxFieldMetaAttribute(115, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString mod
 		{
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 		/// computed from the field name and not from the owning class.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1446314914)]
-		[EbxFieldMetaAttribute(16547, 68u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 68u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool HasTelemetrySdk3EventFields
 		{
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
 		protected bool _Autocommit;
 
 		[HashAttribute(-185473135)]
-		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TelemetryTransactionMode TransactionMode
 		{
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1780506720)]
-		[EbxFieldMetaAttribute(16547, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Autocommit
 		{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
 		protected SoundGraphPluginRef _Plugin = new SoundGraphPluginRef();
 
 		[HashAttribute(-469465060)]
-		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public AudioGraphNodePort ModulationDepth
 		{
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In
 		{
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1103172410)]
-		[EbxFieldMetaAttribute(16418, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public AudioGraphNodePort DelayTime
 		{
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-506844149)]
-		[EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public AudioGraphNodePort ModulationFrequency
 		{
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute(16418, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Out
 		{
@@ -713,7 +713,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(568620831)]
-		[EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float MaxDelay
 		{
@@ -728,7 +728,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2082304378)]
-		[EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float MaxModulationDepth
 		{
@@ -743,7 +743,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1504452611)]
-		[EbxFieldMetaAttribute(16418, 72u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 72u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public SoundGraphPluginRef Plugin
 		{
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
 		protected AudioSignalFormat _SignalFormat;
 
 		[HashAttribute(-1585567276)]
-		[EbxFieldMetaAttribute(16675, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16675, 0u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public ulong InterpolatingDelayLineKernel
 		{
@@ -803,7 +803,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-614728757)]
-		[EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float PreviousDelay
 		{
@@ -818,7 +818,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(414738555)]
-		[EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float LargestDelayCurrentFeedback
 		{
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(425043124)]
-		[EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float LargestDelayCurrent
 		{
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(227323331)]
-		[EbxFieldMetaAttribute(16691, 20u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float PreviousFeedback
 		{
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1091602630)]
-		[EbxFieldMetaAttribute(16643, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public uint RemainingDecaySampleCount
 		{
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(729932666)]
-		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float DelayMax
 		{
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1063417831)]
-		[EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float PreviousModulationFrequency
 		{
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1185115820)]
-		[EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public InterpolatingDelayLineFeedbackMode FeedbackMode
 		{
@@ -923,7 +923,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(644500752)]
-		[EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public AudioSignalFormat SignalFormat
 		{
@@ -1015,7 +1015,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1448985812)]
-		[EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float ReverbGain
 		{
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(95728055)]
-		[EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float WorldAngle
 		{
@@ -1045,7 +1045,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-606814548)]
-		[EbxFieldMetaAttribute(16691, 104u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float Angle
 		{
@@ -1060,7 +1060,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1829515465)]
-		[EbxFieldMetaAttribute(16547, 108u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 108u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool IsWorldAligned
 		{

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// themselves only to match the real layout.
 		/// </summary>
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute(16418, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AudioGraphNodePort In
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.AudioGraphNodePort _In = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.AudioGraphNodePort Out
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Out = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1234573425)]
-		[EbxFieldMetaAttribute(16418, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.AudioGraphNodePort ReleaseTime
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _ReleaseTime = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-348014399)]
-		[EbxFieldMetaAttribute(16418, 48u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.AudioGraphNodePort Sidechain
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Sidechain = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1132709384)]
-		[EbxFieldMetaAttribute(16418, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.AudioGraphNodePort Threshold
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Threshold = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-830434804)]
-		[EbxFieldMetaAttribute(16418, 64u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.AudioGraphNodePort UseSidechain
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		/// That gives this enum field four bytes.
 		/// </summary>
 		[HashAttribute(1351659320)]
-		[EbxFieldMetaAttribute(16517, 72u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 72u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.LimiterChannelMode ChannelMode
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.LimiterChannelMode _ChannelMode;
 		[HashAttribute(1504452611)]
-		[EbxFieldMetaAttribute(16418, 76u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 76u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.SoundGraphPluginRef Plugin
 		{
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 		/// bytes apart. The pointer at 72 and the bool at 80 follow.
 		/// </summary>
 		[HashAttribute(-881628281)]
-		[EbxFieldMetaAttribute(34, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.DynamicCameraFloat DecompressionDampingFactor
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.DynamicCameraFloat _DecompressionDampingFactor = new global::Sdk.Ebx.DynamicCameraFloat();
 		[HashAttribute(-1892000243)]
-		[EbxFieldMetaAttribute(34, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.DynamicCameraFloat CompressionDampingFactor
 		{
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _CompressionTarget;
 		[HashAttribute(1146544433)]
-		[EbxFieldMetaAttribute(16547, 80u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 80u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool UseAsyncQuery
 		{
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		/// enum fields at 76 and 80.
 		/// </summary>
 		[HashAttribute(-292743973)]
-		[EbxFieldMetaAttribute(16418, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.Vec2 NextDirection
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Vec2 _NextDirection = new global::Sdk.Ebx.Vec2();
 		[HashAttribute(-948986787)]
-		[EbxFieldMetaAttribute(16418, 64u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.Vec2 PreviousDirection
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		/// it cannot identify a field on its own.
 		/// </summary>
 		[HashAttribute(-1132709384)]
-		[EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float Threshold
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		}
 		protected float _Threshold;
 		[HashAttribute(1695452643)]
-		[EbxFieldMetaAttribute(16517, 76u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 76u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.FocusItemOrientation Orientation
 		{
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.FocusItemOrientation _Orientation;
 		[HashAttribute(1910227255)]
-		[EbxFieldMetaAttribute(16517, 80u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 80u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.EdgeBehavior EdgeBehavior
 		{
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _SignalAsset;
 		[HashAttribute(-1132709384)]
-		[EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Threshold
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		/// bytes here.
 		/// </summary>
 		[HashAttribute(-1140745936)]
-		[EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.DynamicCameraVec3 BeginPosition
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.DynamicCameraVec3 _BeginPosition = new global::Sdk.Ebx.DynamicCameraVec3();
 		[HashAttribute(1580368984)]
-		[EbxFieldMetaAttribute(34, 64u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.DynamicCameraVec3 EndPosition
 		{
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
 		/// TargetBone is at 104 and MoveSingleBone at 108.
 		/// </summary>
 		[HashAttribute(1735264509)]
-		[EbxFieldMetaAttribute(16517, 104u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 104u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.CameraBoneName TargetBone
 		{
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.CameraBoneName _TargetBone;
 		[HashAttribute(-896022937)]
-		[EbxFieldMetaAttribute(16547, 108u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 108u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool MoveSingleBone
 		{
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
 	public class LinearTransformNodeData : global::Sdk.Ebx.AudioGraphNodeData
 	{
 		[HashAttribute(1847424879)]
-		[EbxFieldMetaAttribute(16418, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.AudioGraphNodePort Y
 		{
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Y = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1551432223)]
-		[EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AudioGraphNodePort X
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _X = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1473587251)]
-		[EbxFieldMetaAttribute(16418, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.AudioGraphNodePort K
 		{
@@ -535,7 +535,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _K = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(28417761)]
-		[EbxFieldMetaAttribute(16418, 48u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.AudioGraphNodePort M
 		{
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
 		/// The only field this packer adds, at offset 24.
 		/// </summary>
 		[HashAttribute(110222070)]
-		[EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint RotationComponentBitCount
 		{
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 		/// Material, Style and Colour follow at 32, 36 and 40.
 		/// </summary>
 		[HashAttribute(169988962)]
-		[EbxFieldMetaAttribute(16418, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 Start
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Vec3 _Start = new global::Sdk.Ebx.Vec3();
 		[HashAttribute(1857301854)]
-		[EbxFieldMetaAttribute(16418, 16u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec3 End
 		{
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
 		/// and byte offset are independent, so neither can be inferred from declaration order.
 		/// </summary>
 		[HashAttribute(631174267)]
-		[EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int Material
 		{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
 		}
 		protected int _Material;
 		[HashAttribute(1824727112)]
-		[EbxFieldMetaAttribute(16627, 36u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int Style
 		{
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		}
 		protected int _Style;
 		[HashAttribute(-1276547421)]
-		[EbxFieldMetaAttribute(16643, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint Colour
 		{
@@ -714,7 +714,7 @@ namespace Sdk.Ebx
 		/// hash in each, and in LinkCastEntityData as well.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
 	public class LinkArrayOverrideEntityData : global::Sdk.Ebx.VariableTypeOutputLinkArrayEntityData
 	{
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 		/// The bool takes the slot right after the four-byte Realm, at offset 36.
 		/// </summary>
 		[HashAttribute(-1320439445)]
-		[EbxFieldMetaAttribute(16547, 36u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Open
 		{
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
 		/// OutputType is a TypeRef at offset 32, so Realm moves to 40 in this class.
 		/// </summary>
 		[HashAttribute(2088675670)]
-		[EbxFieldMetaAttribute(403, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(403, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TypeRef OutputType
 		{
@@ -804,7 +804,7 @@ namespace Sdk.Ebx
 		}
 		protected TypeRef _OutputType = new TypeRef();
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute(16517, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
 		/// lies at offset 40, after both pointers.
 		/// </summary>
 		[HashAttribute(1656451234)]
-		[EbxFieldMetaAttribute(16643, 40u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint LayerMask
 		{
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _LayerMask;
 		[HashAttribute(-1026075660)]
-		[EbxFieldMetaAttribute(16691, 44u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float MaxSnapDist
 		{
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
 		}
 		protected float _MaxSnapDist;
 		[HashAttribute(920634326)]
-		[EbxFieldMetaAttribute(16691, 48u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float PenaltyMult
 		{
@@ -912,7 +912,7 @@ namespace Sdk.Ebx
 		/// bit meaning is applied by whatever reads them.
 		/// </summary>
 		[HashAttribute(2055463185)]
-		[EbxFieldMetaAttribute(16643, 52u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint BackwardLinkUsageFlags
 		{
@@ -927,7 +927,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _BackwardLinkUsageFlags;
 		[HashAttribute(1948572828)]
-		[EbxFieldMetaAttribute(16517, 56u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.NavLinkType LinkType
 		{
@@ -942,7 +942,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.NavLinkType _LinkType;
 		[HashAttribute(1753674721)]
-		[EbxFieldMetaAttribute(16691, 60u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float MayUseDist
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		}
 		protected float _MayUseDist;
 		[HashAttribute(240355170)]
-		[EbxFieldMetaAttribute(16643, 64u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint ForwardLinkUsageFlags
 		{
@@ -972,7 +972,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _ForwardLinkUsageFlags;
 		[HashAttribute(1607760587)]
-		[EbxFieldMetaAttribute(16691, 68u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float MustUseDist
 		{
@@ -990,7 +990,7 @@ namespace Sdk.Ebx
 		/// StopToUseLink and Bidirectional sit in adjacent single bytes, 72 and 73.
 		/// </summary>
 		[HashAttribute(682990199)]
-		[EbxFieldMetaAttribute(16547, 72u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool StopToUseLink
 		{
@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx
 		}
 		protected bool _StopToUseLink;
 		[HashAttribute(538986406)]
-		[EbxFieldMetaAttribute(16547, 73u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 73u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool Bidirectional
 		{

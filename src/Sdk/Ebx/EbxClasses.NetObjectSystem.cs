@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// instance shared with another record.
         /// </summary>
         [HashAttribute(188132431)]
-        [EbxFieldMetaAttribute(34, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public Sdk.Ebx.FragmentationDebugSettings FragmentationDebug {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(718447441)]
-        [EbxFieldMetaAttribute(16675, 16u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16675, 16u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public ulong NetStateLogInterval {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// as equal.
         /// </summary>
         [HashAttribute(1541341194)]
-        [EbxFieldMetaAttribute(115, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString IncomingReplicationStatusReportFilter {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1003512439)]
-        [EbxFieldMetaAttribute(16643, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint ReportReplicationWarningsAfterFrames {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         /// Float field: a NaN here makes Equals false even when a record is compared with itself.
         /// </summary>
         [HashAttribute(-872380237)]
-        [EbxFieldMetaAttribute(16691, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float IncomingReplicationStatusReportMaxDelta {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(967829456)]
-        [EbxFieldMetaAttribute(16691, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float IncomingReplicationStatusReportViewDistance {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1131660361)]
-        [EbxFieldMetaAttribute(16643, 44u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public uint InitialGraceTimeInFrames {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1874914151)]
-        [EbxFieldMetaAttribute(16547, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool EnableIncomingReplicationStatusReport {
             get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1662245625)]
-        [EbxFieldMetaAttribute(16547, 49u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool WarnOnMissingInitDependency {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2078395349)]
-        [EbxFieldMetaAttribute(16547, 50u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 50u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool EnableReplicationWarnings {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-351103028)]
-        [EbxFieldMetaAttribute(16547, 51u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 51u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool OutputObjectProtocols {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2050600867)]
-        [EbxFieldMetaAttribute(16547, 52u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool IncomingReplicationStatusReportDrawName {
             get {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1500697352)]
-        [EbxFieldMetaAttribute(16547, 53u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IncomingReplicationStatusReportIncludeNonSpatial {
             get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1928988937)]
-        [EbxFieldMetaAttribute(16547, 54u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 54u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool WarnOnWaitingForCreationAck {
             get {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1958332239)]
-        [EbxFieldMetaAttribute(16547, 55u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 55u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IncomingReplicationStatusReportIncludeSpatial {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1544147771)]
-        [EbxFieldMetaAttribute(16547, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool WarnOnNoStateCanBeSent {
             get {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1241288855)]
-        [EbxFieldMetaAttribute(16547, 57u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 57u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool WarnOnTooLargeNetObject {
             get {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(221040705)]
-        [EbxFieldMetaAttribute(16547, 58u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 58u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool IncomingReplicationStatusReportIncludeStatic {
             get {

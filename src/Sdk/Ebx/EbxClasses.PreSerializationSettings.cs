@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         protected bool _SupportNetStats;
         protected bool _Enable;
         [HashAttribute(494150121)]
-        [EbxFieldMetaAttribute(16643, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint NetStatsMaxCount {
             get {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-293983244)]
-        [EbxFieldMetaAttribute(16643, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint BufferSize {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1232990229)]
-        [EbxFieldMetaAttribute(16643, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint RedundancyCount {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1182289439)]
-        [EbxFieldMetaAttribute(16547, 12u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool SupportNetStats {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(16547, 13u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 13u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable {
             get {

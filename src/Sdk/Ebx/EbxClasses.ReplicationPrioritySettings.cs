@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
         protected float _MinimumPriorityToReplicate;
         protected float _StaticNetObjectPriority;
         [HashAttribute(-17754045)]
-        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float MinimumPriorityToReplicate {
             get {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1929035673)]
-        [EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float StaticNetObjectPriority {
             get {

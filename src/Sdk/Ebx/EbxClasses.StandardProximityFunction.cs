@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// that layout.
         /// </summary>
         [HashAttribute(1753002768)]
-        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MaxCameraFovDegrees {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1339538487)]
-        [EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MaxFrequencyFactorRadius {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2008922073)]
-        [EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float MinFrequencyFactor {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1572939267)]
-        [EbxFieldMetaAttribute(16691, 12u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float CameraFovBiasDegrees {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-363516390)]
-        [EbxFieldMetaAttribute(16691, 16u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MaxFrequencyFactorConeRadius {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-407084217)]
-        [EbxFieldMetaAttribute(16691, 20u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float MinCameraFovDegrees {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2101737073)]
-        [EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float MaxFrequencyFactor {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1879025871)]
-        [EbxFieldMetaAttribute(16691, 28u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float MinFrequencyFactorRadius {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2114288422)]
-        [EbxFieldMetaAttribute(16691, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float MinConeFrequencyFactor {
             get {

@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _Count;
 		[HashAttribute(707760948)]
-		[EbxFieldMetaAttribute(16627, 64, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 64, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int Count {
 			get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 	public class RigamateDynamicState {
 		protected List<float> _FloatChannelValues = new List<float>();
 		[HashAttribute(-1194522341)]
-		[EbxFieldMetaAttribute(68, 0, (Type)null, true, 16691)]
+		[EbxFieldMetaAttribute(68, 0, null, true, 16691)]
 		[FieldIndexAttribute(0)]
 		public List<float> FloatChannelValues {
 			get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		}
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 8, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 8, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ushort> _BoundingJointIds = new List<ushort>();
 		[HashAttribute(-909455804)]
-		[EbxFieldMetaAttribute(68, 112, (Type)null, true, 16611)]
+		[EbxFieldMetaAttribute(68, 112, null, true, 16611)]
 		[FieldIndexAttribute(9)]
 		public List<ushort> BoundingJointIds {
 			get {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<CString> _TensorNames = new List<CString>();
 		[HashAttribute(-1860309323)]
-		[EbxFieldMetaAttribute(68, 16, (Type)null, true, 115)]
+		[EbxFieldMetaAttribute(68, 16, null, true, 115)]
 		[FieldIndexAttribute(5)]
 		public List<CString> TensorNames {
 			get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<CString> _PoseNames = new List<CString>();
 		[HashAttribute(-1329983784)]
-		[EbxFieldMetaAttribute(68, 24, (Type)null, true, 115)]
+		[EbxFieldMetaAttribute(68, 24, null, true, 115)]
 		[FieldIndexAttribute(3)]
 		public List<CString> PoseNames {
 			get {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ulong> _ChannelGroupNameHashes = new List<ulong>();
 		[HashAttribute(1487299823)]
-		[EbxFieldMetaAttribute(68, 32, (Type)null, true, 16675)]
+		[EbxFieldMetaAttribute(68, 32, null, true, 16675)]
 		[FieldIndexAttribute(1)]
 		public List<ulong> ChannelGroupNameHashes {
 			get {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ulong> _ChannelNameHashes = new List<ulong>();
 		[HashAttribute(1384779017)]
-		[EbxFieldMetaAttribute(68, 40, (Type)null, true, 16675)]
+		[EbxFieldMetaAttribute(68, 40, null, true, 16675)]
 		[FieldIndexAttribute(2)]
 		public List<ulong> ChannelNameHashes {
 			get {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<CString> _PoseSetNames = new List<CString>();
 		[HashAttribute(752396516)]
-		[EbxFieldMetaAttribute(68, 48, (Type)null, true, 115)]
+		[EbxFieldMetaAttribute(68, 48, null, true, 115)]
 		[FieldIndexAttribute(4)]
 		public List<CString> PoseSetNames {
 			get {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 		}
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 56, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 56, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -386,7 +386,7 @@ namespace Sdk.Ebx {
 	public class RigamatePoseCorrectionJointSetting {
 		protected CString _JointName;
 		[HashAttribute(-1556779704)]
-		[EbxFieldMetaAttribute(115, 0, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString JointName {
 			get {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _Enabled;
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute(16547, 8, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 8, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Enabled {
 			get {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
 	public class RigamatePoseCorrectionRegion {
 		protected CString _Name;
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute(115, 0, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name {
 			get {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
 	public class RigamatePoseSetAssetInput {
 		protected CString _PoseSetParamName;
 		[HashAttribute(765198997)]
-		[EbxFieldMetaAttribute(115, 0, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString PoseSetParamName {
 			get {
@@ -537,7 +537,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<CString> _PoseNames = new List<CString>();
 		[HashAttribute(-1329983784)]
-		[EbxFieldMetaAttribute(68, 0, (Type)null, true, 115)]
+		[EbxFieldMetaAttribute(68, 0, null, true, 115)]
 		[FieldIndexAttribute(8)]
 		public List<CString> PoseNames {
 			get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<CString> _PoseSetNames = new List<CString>();
 		[HashAttribute(752396516)]
-		[EbxFieldMetaAttribute(68, 8, (Type)null, true, 115)]
+		[EbxFieldMetaAttribute(68, 8, null, true, 115)]
 		[FieldIndexAttribute(10)]
 		public List<CString> PoseSetNames {
 			get {
@@ -585,7 +585,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ulong> _FloatChannelNameHashes = new List<ulong>();
 		[HashAttribute(826985310)]
-		[EbxFieldMetaAttribute(68, 32, (Type)null, true, 16675)]
+		[EbxFieldMetaAttribute(68, 32, null, true, 16675)]
 		[FieldIndexAttribute(6)]
 		public List<ulong> FloatChannelNameHashes {
 			get {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ushort> _BoundingJointIndices = new List<ushort>();
 		[HashAttribute(1148218572)]
-		[EbxFieldMetaAttribute(68, 40, (Type)null, true, 16611)]
+		[EbxFieldMetaAttribute(68, 40, null, true, 16611)]
 		[FieldIndexAttribute(14)]
 		public List<ushort> BoundingJointIndices {
 			get {
@@ -649,7 +649,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<int> _SimToRenderChannelIndices = new List<int>();
 		[HashAttribute(1949424349)]
-		[EbxFieldMetaAttribute(68, 72, (Type)null, true, 16627)]
+		[EbxFieldMetaAttribute(68, 72, null, true, 16627)]
 		[FieldIndexAttribute(5)]
 		public List<int> SimToRenderChannelIndices {
 			get {
@@ -673,7 +673,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _AnimatableID;
 		[HashAttribute(8645982)]
-		[EbxFieldMetaAttribute(16627, 88, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 88, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int AnimatableID {
 			get {
@@ -685,7 +685,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _SimFloatChannelCount;
 		[HashAttribute(-868473554)]
-		[EbxFieldMetaAttribute(16627, 92, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 92, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int SimFloatChannelCount {
 			get {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _RenderFloatChannelCount;
 		[HashAttribute(632400366)]
-		[EbxFieldMetaAttribute(16627, 96, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 96, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int RenderFloatChannelCount {
 			get {
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected ushort _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16611, 100, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 100, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public ushort FieldFlagChanged0 {
 			get {
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 		[HashAttribute(55499087)]
-		[EbxFieldMetaAttribute(34, 104, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 104, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TransformSpaceHandle TransformSpace {
 			get {

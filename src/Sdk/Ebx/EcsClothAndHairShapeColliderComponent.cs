@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(532542643)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(16418, 24, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24, null, false, 0)]
 		public EcsEntityHandle TargetEntity
 		{
 			get

@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-783966142)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(16418, 40, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40, null, false, 0)]
 		public ClothParams ClothConfiguration
 		{
 			get

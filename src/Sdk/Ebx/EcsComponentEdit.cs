@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-462225802)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(34, 0, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 0, null, false, 0)]
 		public EcsComponentType ComponentType
 		{
 			get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1093157242)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(16517, 24, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 24, null, false, 0)]
 		public EcsEditType EditType
 		{
 			get
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(866261768)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(16547, 28, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 28, null, false, 0)]
 		public bool IsImplicit
 		{
 			get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-746366766)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(16547, 29, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 29, null, false, 0)]
 		public bool IsNetworked
 		{
 			get

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(502923214)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute(419, 0, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(419, 0, null, false, 0)]
 		public BoxedValueRef Default
 		{
 			get
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(326499829)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(34, 16, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 16, null, false, 0)]
 		public TypeInfoRef TypeRef
 		{
 			get
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-632997922)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(115, 40, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
 		public CString Key
 		{
 			get
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1759834781)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(16627, 48, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 48, null, false, 0)]
 		public int InspectorPriority
 		{
 			get
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(2083458657)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(16643, 52, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 52, null, false, 0)]
 		public uint KeyHash
 		{
 			get
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-582174774)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(16517, 56, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 56, null, false, 0)]
 		public EcsComponentPropertyAccessType AccessType
 		{
 			get
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1533724579)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(16547, 60, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 60, null, false, 0)]
 		public bool IsArray
 		{
 			get
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(456309002)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(16547, 61, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 61, null, false, 0)]
 		public bool IsNativelyDeclared
 		{
 			get

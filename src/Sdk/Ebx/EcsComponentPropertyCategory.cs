@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1407044512)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(115, 0, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		public CString DisplayName
 		{
 			get
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1759834781)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(16627, 8, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 8, null, false, 0)]
 		public int InspectorPriority
 		{
 			get

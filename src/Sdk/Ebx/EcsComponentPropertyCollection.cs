@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		[Category("Annotations")]
 		[IsTransientAttribute()]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		public Id __Id
 		{
 			get

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-360886857)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(16418, 0, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		public LinearTransform ComposedTransform
 		{
 			get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1945151028)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(16418, 64, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 64, null, false, 0)]
 		public EcsEntityHandle RootScreenHandle
 		{
 			get
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1409049562)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(16418, 72, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 72, null, false, 0)]
 		public Vec2 PivotPoint
 		{
 			get

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		[Category("Annotations")]
 		[IsTransientAttribute()]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		public Id __Id
 		{
 			get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1158264660)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(16418, 32, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
 		public MaterialDecl DamagedMaterial
 		{
 			get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-22609505)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(16691, 36, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
 		public float OriginalHealth
 		{
 			get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(910075551)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(16691, 40, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 40, null, false, 0)]
 		public float HealthReduction
 		{
 			get

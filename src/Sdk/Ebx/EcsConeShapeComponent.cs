@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1234192038)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(16691, 28, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28, null, false, 0)]
 		public float Radius
 		{
 			get
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(62218918)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(16691, 32, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
 		public float Height
 		{
 			get

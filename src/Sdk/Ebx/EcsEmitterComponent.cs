@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-732475497)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16691, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         public float StartDelay {
             get {
                 return _StartDelay;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-685037533)]
         [FieldIndex(24)]
-        [EbxFieldMeta(34, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(34, 40u, null, false, 0)]
         public EcsPropertyBagEdit ExtendableStoragePrototype {
             get {
                 return _ExtendableStoragePrototype;
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1328536457)]
         [FieldIndex(19)]
-        [EbxFieldMeta(16418, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         public Vec3 LightProbeSampleOffset {
             get {
                 return _LightProbeSampleOffset;
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-1211462153)]
         [FieldIndex(18)]
-        [EbxFieldMeta(16517, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 128u, null, false, 0)]
         public LightProbeSampleOffsetMethod LightProbeSampleOffsetMethod {
             get {
                 return _LightProbeSampleOffsetMethod;
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
 
         [Hash(255536961)]
         [FieldIndex(17)]
-        [EbxFieldMeta(16517, 132u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 132u, null, false, 0)]
         public LightProbeSampleMethod LightProbeSampleMethod {
             get {
                 return _LightProbeSampleMethod;
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
 
         [Hash(-177539822)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16418, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         public QualityScalableFloat CullDistance {
             get {
                 return _CullDistance;
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
 
         [Hash(-248111207)]
         [FieldIndex(15)]
-        [EbxFieldMeta(16643, 136u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16643, 136u, null, false, 0)]
         public uint MaxNearbyInstanceCount {
             get {
                 return _MaxNearbyInstanceCount;
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1694650702)]
         [FieldIndex(13)]
-        [EbxFieldMeta(16691, 140u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         public float SpawnOutsideViewRadius {
             get {
                 return _SpawnOutsideViewRadius;
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
 
         [Hash(151153706)]
         [FieldIndex(7)]
-        [EbxFieldMeta(16418, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 96u, null, false, 0)]
         public QualityScalableFloat SpawnProbability {
             get {
                 return _SpawnProbability;
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1905802583)]
         [FieldIndex(6)]
-        [EbxFieldMeta(16418, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 112u, null, false, 0)]
         public QualityScalableFloat SpawnProbabilityRangeMin {
             get {
                 return _SpawnProbabilityRangeMin;
@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1889784597)]
         [FieldIndex(5)]
-        [EbxFieldMeta(16517, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 144u, null, false, 0)]
         public SpawnProbabilityRandomType SpawnProbabilityRandomType {
             get {
                 return _SpawnProbabilityRandomType;
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
 
         [Hash(458069362)]
         [FieldIndex(9)]
-        [EbxFieldMeta(16691, 148u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         public float DrawCameraOffset {
             get {
                 return _DrawCameraOffset;
@@ -220,7 +220,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1422088216)]
         [FieldIndex(16)]
-        [EbxFieldMeta(16691, 152u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 152u, null, false, 0)]
         public float NearbyRadius {
             get {
                 return _NearbyRadius;
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
 
         [Hash(1801454726)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16418, 156u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 156u, null, false, 0)]
         public QualityScalableBool Enable {
             get {
                 return _Enable;
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1663190)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16547, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 160u, null, false, 0)]
         public bool AffectedByLightprobeVisibility {
             get {
                 return _AffectedByLightprobeVisibility;
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1761978927)]
         [FieldIndex(14)]
-        [EbxFieldMeta(16579, 161u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16579, 161u, null, false, 0)]
         public byte DrawOrderSlot {
             get {
                 return _DrawOrderSlot;
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1946377145)]
         [FieldIndex(20)]
-        [EbxFieldMeta(16547, 162u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 162u, null, false, 0)]
         public bool RaytraceOpaque {
             get {
                 return _RaytraceOpaque;
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
 
         [Hash(-400187948)]
         [FieldIndex(12)]
-        [EbxFieldMeta(16547, 163u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 163u, null, false, 0)]
         public bool KillWhenDistanceCulled {
             get {
                 return _KillWhenDistanceCulled;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
 
         [Hash(1700660791)]
         [FieldIndex(11)]
-        [EbxFieldMeta(16547, 164u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 164u, null, false, 0)]
         public bool LocalPlayerOnly {
             get {
                 return _LocalPlayerOnly;
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
 
         [Hash(1699336562)]
         [FieldIndex(23)]
-        [EbxFieldMeta(16547, 165u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 165u, null, false, 0)]
         public bool AutoStart {
             get {
                 return _AutoStart;
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
 
         [Hash(-451406028)]
         [FieldIndex(10)]
-        [EbxFieldMeta(16547, 166u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 166u, null, false, 0)]
         public bool KeepAlive {
             get {
                 return _KeepAlive;
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
 
         [Hash(819055913)]
         [FieldIndex(8)]
-        [EbxFieldMeta(16547, 167u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 167u, null, false, 0)]
         public bool OverrideDrawOrder {
             get {
                 return _OverrideDrawOrder;
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
 
         [Hash(-935427836)]
         [FieldIndex(22)]
-        [EbxFieldMeta(16547, 168u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 168u, null, false, 0)]
         public bool RaytraceTransparent {
             get {
                 return _RaytraceTransparent;
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
 
         [Hash(61864255)]
         [FieldIndex(21)]
-        [EbxFieldMeta(16547, 169u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 169u, null, false, 0)]
         public bool RaytraceAlphaTest {
             get {
                 return _RaytraceAlphaTest;

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(883009459)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         public Vec4 Value {
             get {
                 return _Value;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(20281195)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16579, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16579, 24u, null, false, 0)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 
         [Hash(-479240043)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16579, 25u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16579, 25u, null, false, 0)]
         public byte FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;

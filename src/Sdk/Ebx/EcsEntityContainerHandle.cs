@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
         [Hash(-701016415)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16643, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16643, 0u, null, false, 0)]
         public uint State {
             get {
                 return _State;

@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 
         [Hash(1311829619)]
         [FieldIndex(0)]
-        [EbxFieldMeta(115, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
         public CString Name {
             get {
                 return _Name;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 
         [Hash(-2090396534)]
         [FieldIndex(5)]
-        [EbxFieldMeta(34, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(34, 32u, null, false, 0)]
         public EcsEntityRef PrevSibling {
             get {
                 return _PrevSibling;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 
         [Hash(765291087)]
         [FieldIndex(4)]
-        [EbxFieldMeta(34, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(34, 72u, null, false, 0)]
         public EcsEntityRef Parent {
             get {
                 return _Parent;
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1320653080)]
         [FieldIndex(6)]
-        [EbxFieldMeta(16517, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 88u, null, false, 0)]
         public EcsPrevSiblingType PrevSiblingType {
             get {
                 return _PrevSiblingType;
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
 
         [Hash(308958648)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16517, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 92u, null, false, 0)]
         public Realm InstantiationRealm {
             get {
                 return _InstantiationRealm;
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
 
         [Hash(2023313726)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16517, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 96u, null, false, 0)]
         public EcsNetworkLifetimeReplication NetworkLifetimeReplication {
             get {
                 return _NetworkLifetimeReplication;
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1377775483)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16547, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 100u, null, false, 0)]
         public bool Enabled {
             get {
                 return _Enabled;

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1692670471)]
         [FieldIndex(0)]
-        [EbxFieldMeta(34, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(34, 0u, null, false, 0)]
         public EcsEntityRef ChildPath {
             get {
                 return _ChildPath;

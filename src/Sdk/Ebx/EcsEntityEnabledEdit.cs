@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1692670471)]
         [FieldIndex(0)]
-        [EbxFieldMeta(34, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(34, 0u, null, false, 0)]
         public EcsEntityRef ChildPath {
             get {
                 return _ChildPath;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 
         [Hash(-2046015037)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16547, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 8u, null, false, 0)]
         public bool EnabledState {
             get {
                 return _EnabledState;

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1692670471)]
         [FieldIndex(0)]
-        [EbxFieldMeta(34, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(34, 0u, null, false, 0)]
         public EcsEntityRef ChildPath {
             get {
                 return _ChildPath;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 
         [Hash(1311829619)]
         [FieldIndex(1)]
-        [EbxFieldMeta(115, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(115, 8u, null, false, 0)]
         public CString Name {
             get {
                 return _Name;

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(4511917)]
-		[EbxFieldMeta(0x73, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(0x73, 48, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString RawText
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-274670312)]
-		[EbxFieldMeta(0x4022, 64, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 64, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public ColorRgb Color
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1135777671)]
-		[EbxFieldMeta(0x4133, 80, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 80, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float LetterSpacing
 		{
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1515317764)]
-		[EbxFieldMeta(0x4133, 88, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 88, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float PointSize
 		{
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1612291705)]
-		[EbxFieldMeta(0x4133, 84, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 84, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float LineHeight
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-738180563)]
-		[EbxFieldMeta(0x4085, 92, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 92, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public RimeTextDecoration Decoration
 		{
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-892544638)]
-		[EbxFieldMeta(0x4085, 96, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 96, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public RimeTextProcessingMode ProcessingMode
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(249839168)]
-		[EbxFieldMeta(0x4085, 100, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 100, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public RimeVerticalTextAlignment VerticalAlignment
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1449931727)]
-		[EbxFieldMeta(0x4085, 104, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 104, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public RimeTextOverflowMode TextOverflowFallbackMode
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1119117241)]
-		[EbxFieldMeta(0x4085, 108, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 108, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public RimeHorizontalTextAlignment HorizontalAlignment
 		{
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(62309804)]
-		[EbxFieldMeta(0x4085, 112, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 112, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public RimeTextCapitalization Capitalization
 		{
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1829823333)]
-		[EbxFieldMeta(0x4085, 116, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 116, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public RimeTextOverflowMode TextOverflowMode
 		{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1741426836)]
-		[EbxFieldMeta(0x4085, 120, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 120, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public RimeLineHeightMode LineHeightMode
 		{
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1778745337)]
-		[EbxFieldMeta(0x4133, 124, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 124, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float Alpha
 		{
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(823231596)]
-		[EbxFieldMeta(0x4085, 128, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 128, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public RimeVerticalTextTrim VerticalTrim
 		{
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1738766)]
-		[EbxFieldMeta(0x40a3, 132, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40a3, 132, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool WordWrap
 		{
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-961678883)]
-		[EbxFieldMeta(0x40a3, 133, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40a3, 133, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool UseLocaleDirection
 		{
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1896173579)]
-		[EbxFieldMeta(0x40a3, 134, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40a3, 134, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public bool ParseMarkup
 		{
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1701794206)]
-		[EbxFieldMeta(0x40a3, 135, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40a3, 135, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool SnapToPixel
 		{

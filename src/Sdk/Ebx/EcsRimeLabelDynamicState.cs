@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class EcsRimeLabelDynamicState
 	{
 		[Hash(508182216)]
-		[EbxFieldMeta(0x4022, 0, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec4 TextColor
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1105271190)]
-		[EbxFieldMeta(0x73, 16, (Type)null, false, 0)]
+		[EbxFieldMeta(0x73, 16, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Text
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1253071291)]
-		[EbxFieldMeta(0x44, 32, (Type)null, true, 0x73)]
+		[EbxFieldMeta(0x44, 32, null, true, 0x73)]
 		[FieldIndexAttribute(11)]
 		public List<CString> FontPaths
 		{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1545404389)]
-		[EbxFieldMeta(0x4022, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 48, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public Vec2 ScreenPosition
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1515317764)]
-		[EbxFieldMeta(0x4133, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 56, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float PointSize
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1119117241)]
-		[EbxFieldMeta(0x4085, 60, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 60, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeHorizontalTextAlignment HorizontalAlignment
 		{
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1925917139)]
-		[EbxFieldMeta(0x4103, 64, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4103, 64, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public uint ForceMarkupDirtyCounter
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(62309804)]
-		[EbxFieldMeta(0x4085, 68, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 68, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public RimeTextCapitalization Capitalization
 		{
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-738180563)]
-		[EbxFieldMeta(0x4085, 72, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 72, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public RimeTextDecoration Decoration
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1741426836)]
-		[EbxFieldMeta(0x4085, 76, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 76, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public RimeLineHeightMode LineHeightMode
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1829823333)]
-		[EbxFieldMeta(0x4085, 80, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 80, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public RimeTextOverflowMode TextOverflowMode
 		{
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(20281195)]
-		[EbxFieldMeta(0x4103, 84, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4103, 84, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public uint FieldFlagChanged0
 		{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-815603312)]
-		[EbxFieldMeta(0x4103, 88, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4103, 88, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public uint Flags
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-892544638)]
-		[EbxFieldMeta(0x4085, 92, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 92, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public RimeTextProcessingMode ProcessingMode
 		{
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1449931727)]
-		[EbxFieldMeta(0x4085, 96, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 96, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public RimeTextOverflowMode TextOverflowFallbackMode
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(249839168)]
-		[EbxFieldMeta(0x4085, 100, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 100, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public RimeVerticalTextAlignment VerticalAlignment
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1135777671)]
-		[EbxFieldMeta(0x4133, 104, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 104, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float LetterSpacing
 		{
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(650654827)]
-		[EbxFieldMeta(0x4085, 108, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 108, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public LanguageFormat Language
 		{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1576505325)]
-		[EbxFieldMeta(0x4103, 112, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4103, 112, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public uint ForceFontRefreshCounter
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(823231596)]
-		[EbxFieldMeta(0x4085, 116, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 116, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RimeVerticalTextTrim VerticalTrim
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1612291705)]
-		[EbxFieldMeta(0x4133, 120, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4133, 120, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float LineHeight
 		{
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1329938714)]
-		[EbxFieldMeta(0x22, 124, (Type)null, false, 0)]
+		[EbxFieldMeta(0x22, 124, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public RimeReverseHandle RenderCounterHandle
 		{

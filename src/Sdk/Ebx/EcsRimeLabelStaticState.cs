@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class EcsRimeLabelStaticState
 	{
 		[Hash(-288371425)]
-		[EbxFieldMeta(0x4085, 0, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4085, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RealmEx CachedRealm
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(20281195)]
-		[EbxFieldMeta(0x40c3, 4, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40c3, 4, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0
 		{

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-791592947)]
-		[EbxFieldMeta(0x4103, 16, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4103, 16, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint HierarchyEditCounter
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(20281195)]
-		[EbxFieldMeta(0x40c3, 20, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40c3, 20, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(1913688855)]
-		[EbxFieldMeta(0x40c3, 21, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40c3, 21, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public byte FieldFlagTeleported0
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class EcsRimeLayoutItemComponent : EcsComponent
 	{
 		[Hash(-1365404398)]
-		[EbxFieldMeta(0x4022, 28, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 28, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeLayoutSizeData HorizontalSize
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(244125412)]
-		[EbxFieldMeta(0x4022, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 40, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeLayoutSizeData VerticalSize
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(3909559)]
-		[EbxFieldMeta(0x40a3, 52, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40a3, 52, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Visible
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class EcsRimeLayoutItemDynamicData
 	{
 		[Hash(244125412)]
-		[EbxFieldMeta(0x4022, 0, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 0, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeLayoutSizeData VerticalSize
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1365404398)]
-		[EbxFieldMeta(0x4022, 12, (Type)null, false, 0)]
+		[EbxFieldMeta(0x4022, 12, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeLayoutSizeData HorizontalSize
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
 
 		[Hash(3909559)]
-		[EbxFieldMeta(0x40a3, 24, (Type)null, false, 0)]
+		[EbxFieldMeta(0x40a3, 24, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Visible
 		{

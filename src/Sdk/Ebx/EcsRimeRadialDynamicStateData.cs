@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// unchanged when editing.
         /// </summary>
         [Hash(1021318659)]
-        [EbxFieldMeta(16691, 0, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 0, null, false, 0)]
         [FieldIndex(9)]
         public float RadialLineData {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(716858459)]
-        [EbxFieldMeta(16691, 4, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 4, null, false, 0)]
         [FieldIndex(11)]
         public float SegmentMinSize {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         /// every float uses 16691, the int uses 16627 and the bool uses 16547.
         /// </summary>
         [Hash(1119117241)]
-        [EbxFieldMeta(16517, 8, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 8, null, false, 0)]
         [FieldIndex(1)]
         public RimeHorizontalContentAlignment HorizontalAlignment {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(507218403)]
-        [EbxFieldMeta(16517, 12, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 12, null, false, 0)]
         [FieldIndex(0)]
         public EcsRimeRadialProgressBarEndCaps EndCaps {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         /// stored data.
         /// </summary>
         [Hash(-1298328848)]
-        [EbxFieldMeta(16691, 16, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 16, null, false, 0)]
         [FieldIndex(8)]
         public float SweepAngle {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(503701177)]
-        [EbxFieldMeta(16517, 20, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 20, null, false, 0)]
         [FieldIndex(4)]
         public EcsRimeRadialProgressBarResizeBehavior ResizeBehavior {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1948908907)]
-        [EbxFieldMeta(16691, 24, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 24, null, false, 0)]
         [FieldIndex(14)]
         public float ProgressStart {
             get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1516261782)]
-        [EbxFieldMeta(16691, 28, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 28, null, false, 0)]
         [FieldIndex(7)]
         public float AngleStart {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(939171009)]
-        [EbxFieldMeta(16627, 32, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 32, null, false, 0)]
         [FieldIndex(6)]
         public int SegmentCount {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(249839168)]
-        [EbxFieldMeta(16517, 36, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 36, null, false, 0)]
         [FieldIndex(2)]
         public RimeVerticalContentAlignment VerticalAlignment {
             get {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-706156038)]
-        [EbxFieldMeta(16691, 40, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(15)]
         public float ProgressEnd {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1261997673)]
-        [EbxFieldMeta(16691, 44, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 44, null, false, 0)]
         [FieldIndex(13)]
         public float GlowSize {
             get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(114357526)]
-        [EbxFieldMeta(16691, 48, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(12)]
         public float MinimumFillSize {
             get {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1320142620)]
-        [EbxFieldMeta(16517, 52, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 52, null, false, 0)]
         [FieldIndex(3)]
         public EcsRimeRadialProgressBarFillBehavior FillBehavior {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(670312518)]
-        [EbxFieldMeta(16517, 56, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 56, null, false, 0)]
         [FieldIndex(5)]
         public EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment {
             get {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-438804448)]
-        [EbxFieldMeta(16691, 60, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(10)]
         public float SegmentGap {
             get {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx {
         /// padding.
         /// </summary>
         [Hash(1476759012)]
-        [EbxFieldMeta(16547, 64, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 64, null, false, 0)]
         [FieldIndex(16)]
         public bool WholeSegmentsOnly {
             get {

@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// is index 16 here but index 5 there.
         /// </summary>
         [Hash(670312518)]
-        [EbxFieldMeta(16517, 28, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 28, null, false, 0)]
         [FieldIndex(16)]
         public EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// bytes in the record.
         /// </summary>
         [Hash(-706156038)]
-        [EbxFieldMeta(16691, 32, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 32, null, false, 0)]
         [FieldIndex(1)]
         public float ProgressEnd {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1119117241)]
-        [EbxFieldMeta(16517, 36, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 36, null, false, 0)]
         [FieldIndex(2)]
         public RimeHorizontalContentAlignment HorizontalAlignment {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         /// matched separately.
         /// </summary>
         [Hash(884860887)]
-        [EbxFieldMeta(16691, 40, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(17)]
         public float MinimumSegmentSize {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1301997768)]
-        [EbxFieldMeta(16691, 44, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 44, null, false, 0)]
         [FieldIndex(12)]
         public float InnerRadius {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1948908907)]
-        [EbxFieldMeta(16691, 48, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(0)]
         public float ProgressStart {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1261997673)]
-        [EbxFieldMeta(16691, 52, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(13)]
         public float GlowSize {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-511767564)]
-        [EbxFieldMeta(16691, 56, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(10)]
         public float LineThickness {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1298328848)]
-        [EbxFieldMeta(16691, 60, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(5)]
         public float SweepAngle {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(503701177)]
-        [EbxFieldMeta(16517, 64, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 64, null, false, 0)]
         [FieldIndex(9)]
         public EcsRimeRadialProgressBarResizeBehavior ResizeBehavior {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(507218403)]
-        [EbxFieldMeta(16517, 68, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 68, null, false, 0)]
         [FieldIndex(8)]
         public EcsRimeRadialProgressBarEndCaps EndCaps {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(249839168)]
-        [EbxFieldMeta(16517, 72, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 72, null, false, 0)]
         [FieldIndex(3)]
         public RimeVerticalContentAlignment VerticalAlignment {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1320142620)]
-        [EbxFieldMeta(16517, 76, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 76, null, false, 0)]
         [FieldIndex(6)]
         public EcsRimeRadialProgressBarFillBehavior FillBehavior {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-438804448)]
-        [EbxFieldMeta(16691, 80, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 80, null, false, 0)]
         [FieldIndex(15)]
         public float SegmentGap {
             get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(939171009)]
-        [EbxFieldMeta(16627, 84, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 84, null, false, 0)]
         [FieldIndex(14)]
         public int SegmentCount {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
         /// field names.
         /// </summary>
         [Hash(1986077522)]
-        [EbxFieldMeta(16691, 88, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 88, null, false, 0)]
         [FieldIndex(4)]
         public float StartAngle {
             get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(114357526)]
-        [EbxFieldMeta(16691, 92, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 92, null, false, 0)]
         [FieldIndex(7)]
         public float MinimumFillSize {
             get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(90392599)]
-        [EbxFieldMeta(16691, 96, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         [FieldIndex(11)]
         public float LineProportion {
             get {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         /// this class.
         /// </summary>
         [Hash(1476759012)]
-        [EbxFieldMeta(16547, 100, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 100, null, false, 0)]
         [FieldIndex(18)]
         public bool WholeSegmentsOnly {
             get {

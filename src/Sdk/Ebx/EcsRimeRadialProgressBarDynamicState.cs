@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// offset 8 there.
         /// </summary>
         [Hash(1119117241)]
-        [EbxFieldMeta(16517, 0, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 0, null, false, 0)]
         [FieldIndex(1)]
         public RimeHorizontalContentAlignment HorizontalAlignment {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-438804448)]
-        [EbxFieldMeta(16691, 4, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 4, null, false, 0)]
         [FieldIndex(10)]
         public float SegmentGap {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         /// rather than at the end of the record.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(16643, 8, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16643, 8, null, false, 0)]
         [FieldIndex(18)]
         public uint FieldFlagChanged0 {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(249839168)]
-        [EbxFieldMeta(16517, 12, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 12, null, false, 0)]
         [FieldIndex(2)]
         public RimeVerticalContentAlignment VerticalAlignment {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(507218403)]
-        [EbxFieldMeta(16517, 16, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 16, null, false, 0)]
         [FieldIndex(0)]
         public EcsRimeRadialProgressBarEndCaps EndCaps {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1021318659)]
-        [EbxFieldMeta(16691, 20, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 20, null, false, 0)]
         [FieldIndex(9)]
         public float RadialLineData {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(114357526)]
-        [EbxFieldMeta(16691, 24, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 24, null, false, 0)]
         [FieldIndex(12)]
         public float MinimumFillSize {
             get {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1261997673)]
-        [EbxFieldMeta(16691, 28, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 28, null, false, 0)]
         [FieldIndex(13)]
         public float GlowSize {
             get {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1298328848)]
-        [EbxFieldMeta(16691, 32, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 32, null, false, 0)]
         [FieldIndex(8)]
         public float SweepAngle {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1516261782)]
-        [EbxFieldMeta(16691, 36, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 36, null, false, 0)]
         [FieldIndex(7)]
         public float AngleStart {
             get {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1320142620)]
-        [EbxFieldMeta(16517, 40, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 40, null, false, 0)]
         [FieldIndex(3)]
         public EcsRimeRadialProgressBarFillBehavior FillBehavior {
             get {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(670312518)]
-        [EbxFieldMeta(16517, 44, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 44, null, false, 0)]
         [FieldIndex(5)]
         public EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment {
             get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-706156038)]
-        [EbxFieldMeta(16691, 48, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(15)]
         public float ProgressEnd {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1948908907)]
-        [EbxFieldMeta(16691, 52, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(14)]
         public float ProgressStart {
             get {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(503701177)]
-        [EbxFieldMeta(16517, 56, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 56, null, false, 0)]
         [FieldIndex(4)]
         public EcsRimeRadialProgressBarResizeBehavior ResizeBehavior {
             get {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(939171009)]
-        [EbxFieldMeta(16627, 60, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16627, 60, null, false, 0)]
         [FieldIndex(6)]
         public int SegmentCount {
             get {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(716858459)]
-        [EbxFieldMeta(16691, 64, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(11)]
         public float SegmentMinSize {
             get {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
         /// packed directly after it at 69 with no padding.
         /// </summary>
         [Hash(1913688855)]
-        [EbxFieldMeta(16579, 68, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16579, 68, null, false, 0)]
         [FieldIndex(17)]
         public byte FieldFlagTeleported0 {
             get {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
         /// one-byte field.
         /// </summary>
         [Hash(1476759012)]
-        [EbxFieldMeta(16547, 69, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 69, null, false, 0)]
         [FieldIndex(16)]
         public bool WholeSegmentsOnly {
             get {

@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// which gives each colour 16 bytes.
         /// </summary>
         [Hash(-1767480942)]
-        [EbxFieldMeta(16418, 28, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 28, null, false, 0)]
         [FieldIndex(4)]
         public ColorRgb EndColor {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(288036610)]
-        [EbxFieldMeta(16418, 44, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 44, null, false, 0)]
         [FieldIndex(2)]
         public ColorRgb StartColor {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// bytes.
         /// </summary>
         [Hash(-1081845765)]
-        [EbxFieldMeta(16418, 60, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 60, null, false, 0)]
         [FieldIndex(6)]
         public Vec2 Offset {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1180609490)]
-        [EbxFieldMeta(16517, 68, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 68, null, false, 0)]
         [FieldIndex(0)]
         public RimeColorFillMode ColorFillMode {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(939692221)]
-        [EbxFieldMeta(16691, 72, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 72, null, false, 0)]
         [FieldIndex(7)]
         public float Expand {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(729311557)]
-        [EbxFieldMeta(16517, 76, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16517, 76, null, false, 0)]
         [FieldIndex(1)]
         public RimeGradientDirection GradientDirection {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-748733502)]
-        [EbxFieldMeta(16691, 80, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 80, null, false, 0)]
         [FieldIndex(3)]
         public float StartAlpha {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-914314)]
-        [EbxFieldMeta(16691, 84, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16691, 84, null, false, 0)]
         [FieldIndex(5)]
         public float EndAlpha {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
         /// are the highest indices in this class.
         /// </summary>
         [Hash(-258885300)]
-        [EbxFieldMeta(16547, 88, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 88, null, false, 0)]
         [FieldIndex(8)]
         public bool SmoothEdges {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-961678883)]
-        [EbxFieldMeta(16547, 89, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 89, null, false, 0)]
         [FieldIndex(9)]
         public bool UseLocaleDirection {
             get {

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// 1, this flag byte 2.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta(16579, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(16579, 0u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-219792685)]
-		[EbxFieldMeta(16547, 1u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(16547, 1u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool CheckForIdle
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1670377401)]
-		[EbxFieldMeta(34, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(34, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public SimSignalHandle CompleteCallback
 		{
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
 	public class EnlightenRuntimeConfig : EnlightenRuntimeConfigBaseAsset
 	{
 		[Hash(1957402474)]
-		[EbxFieldMeta(16643, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMeta(16643, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint JobCount
 		{

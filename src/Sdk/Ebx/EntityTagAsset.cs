@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 
         [Hash(-142515815)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16418, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 48u, null, false, 0)]
         public Vec4 IconColor {
             get {
                 return _IconColor;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 
         [Hash(2002905945)]
         [FieldIndex(5)]
-        [EbxFieldMeta(16547, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 64u, null, false, 0)]
         public bool RestrictedToPrefabRoot {
             get {
                 return _RestrictedToPrefabRoot;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 
         [Hash(-155232663)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16547, 65u, (System.Type)null, false, 0)]
+        [EbxFieldMeta(16547, 65u, null, false, 0)]
         public bool AvailableInRuntime {
             get {
                 return _AvailableInRuntime;

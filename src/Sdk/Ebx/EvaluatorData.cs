@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(93684183)]
-        [EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool SchematicsEnable
         {

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		protected bool _AutoObserve;
 
 		[Hash(-1894004285)]
-		[EbxFieldMeta(32, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 32, null, false, 0)]
 		[FieldIndex(5)]
 		public SchematicsNestedFieldOffset EventDispatcherFieldOffset {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 56, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm {
 			get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(532234089)]
-		[EbxFieldMeta(16643, 60, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 60, null, false, 0)]
 		[FieldIndex(4)]
 		public uint EventObserverIndex {
 			get {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-627717725)]
-		[EbxFieldMeta(16547, 64, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 64, null, false, 0)]
 		[FieldIndex(6)]
 		public bool AutoObserve {
 			get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 		protected ObserverType _ObserverType;
 
 		[Hash(-1781251578)]
-		[EbxFieldMeta(32, 0, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public FunctionTypeInfoRef Function {
 			get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1092791574)]
-		[EbxFieldMeta(32, 16, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 16, null, false, 0)]
 		[FieldIndex(5)]
 		public TypeInfoRef EventType {
 			get {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-411641986)]
-		[EbxFieldMeta(16723, 64, (Type)null, false, 0)]
+		[EbxFieldMeta(16723, 64, null, false, 0)]
 		[FieldIndex(6)]
 		public Guid Guid {
 			get {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-336333825)]
-		[EbxFieldMeta(16517, 80, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 80, null, false, 0)]
 		[FieldIndex(4)]
 		public ObserverType ObserverType {
 			get {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
 		protected List<uint> _EventCountdowns = new List<uint>();
 
 		[Hash(-503837444)]
-		[EbxFieldMeta(68, 32, (Type)null, true, 16627)]
+		[EbxFieldMeta(68, 32, null, true, 16627)]
 		[FieldIndex(7)]
 		public List<int> SourceHashes {
 			get {
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1599216893)]
-		[EbxFieldMeta(68, 40, (Type)null, true, 16643)]
+		[EbxFieldMeta(68, 40, null, true, 16643)]
 		[FieldIndex(6)]
 		public List<uint> EventCountdowns {
 			get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 48, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm {
 			get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1304067894)]
-		[EbxFieldMeta(16643, 52, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 52, null, false, 0)]
 		[FieldIndex(2)]
 		public uint EventCount {
 			get {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1562394545)]
-		[EbxFieldMeta(16547, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 56, null, false, 0)]
 		[FieldIndex(4)]
 		public bool DisableOnOpen {
 			get {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1377775483)]
-		[EbxFieldMeta(16547, 57, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 57, null, false, 0)]
 		[FieldIndex(3)]
 		public bool Enabled {
 			get {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(283029005)]
-		[EbxFieldMeta(16547, 58, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 58, null, false, 0)]
 		[FieldIndex(5)]
 		public bool AssertOnOutOfOrderIn {
 			get {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
 		protected bool _OutClientAndServer;
 
 		[Hash(-1731519061)]
-		[EbxFieldMeta(16517, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public LocalPlayerId LocalPlayerId {
 			get {
@@ -378,7 +378,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(698752766)]
-		[EbxFieldMeta(16547, 36, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 36, null, false, 0)]
 		[FieldIndex(2)]
 		public bool OutClientAndServer {
 			get {
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1706791071)]
-		[EbxFieldMeta(16627, 88, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 88, null, false, 0)]
 		[FieldIndex(17)]
 		public int UndoEventId {
 			get {
@@ -437,7 +437,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1671253634)]
-		[EbxFieldMeta(16627, 92, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 92, null, false, 0)]
 		[FieldIndex(16)]
 		public int AntiEventId {
 			get {
@@ -449,7 +449,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(882185874)]
-		[EbxFieldMeta(16547, 96, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 96, null, false, 0)]
 		[FieldIndex(14)]
 		public bool FireEventsUponSkip {
 			get {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(798563444)]
-		[EbxFieldMeta(16547, 97, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 97, null, false, 0)]
 		[FieldIndex(15)]
 		public bool UpdatePropertiesAtEvents {
 			get {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
 		protected uint _TagMask;
 
 		[Hash(-268509694)]
-		[EbxFieldMeta(68, 96, (Type)null, true, 115)]
+		[EbxFieldMeta(68, 96, null, true, 115)]
 		[FieldIndex(2)]
 		public List<CString> VolumeTags {
 			get {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1959124253)]
-		[EbxFieldMeta(16643, 104, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 104, null, false, 0)]
 		[FieldIndex(3)]
 		public uint TagMask {
 			get {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-946347072)]
-		[EbxFieldMeta(115, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public CString DefaultVolumeTag {
 			get {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		protected bool _RunOnce;
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 32, null, false, 0)]
 		[FieldIndex(2)]
 		public Realm Realm {
 			get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1863558261)]
-		[EbxFieldMeta(16547, 36, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 36, null, false, 0)]
 		[FieldIndex(1)]
 		public bool RunOnce {
 			get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		protected bool _AutoIncrement;
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm {
 			get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1509550531)]
-		[EbxFieldMeta(16643, 36, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 36, null, false, 0)]
 		[FieldIndex(2)]
 		public uint OutEvents {
 			get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-2142408810)]
-		[EbxFieldMeta(16547, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 40, null, false, 0)]
 		[FieldIndex(4)]
 		public bool Looping {
 			get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(666084083)]
-		[EbxFieldMeta(16547, 41, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 41, null, false, 0)]
 		[FieldIndex(3)]
 		public bool AutoIncrement {
 			get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-2031451514)]
-		[EbxFieldMeta(32, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public AudioGraphNodePort Triggered {
 			get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(883009459)]
-		[EbxFieldMeta(32, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public AudioGraphNodePort Value {
 			get {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1191034173)]
-		[EbxFieldMeta(16691, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 48, null, false, 0)]
 		[FieldIndex(3)]
 		public float DefaultValue {
 			get {

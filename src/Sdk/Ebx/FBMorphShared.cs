@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-94586065)]
-    [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public CString ParameterName {
       get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
     /// A Guid is 16 bytes, which is why the next layout value jumps from 32 to 48.
     /// </summary>
     [HashAttribute(-1526156454)]
-    [EbxFieldMetaAttribute(16723, 32u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16723, 32u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public System.Guid NodeId {
       get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-520151233)]
-    [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public uint NodeIndex {
       get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
     /// changes nothing.
     /// </summary>
     [HashAttribute(-1692934917)]
-    [EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint FieldHash {
       get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2020056497)]
-    [EbxFieldMetaAttribute(16547, 56u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public bool IsGlobal {
       get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
   [HashAttribute(1245695392)]
   public class FBMorphResourceAsset : Asset {
     [HashAttribute(-2142730843)]
-    [EbxFieldMetaAttribute(371, 32u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(371, 32u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public ResourceRef Resource {
       get {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
     /// Field index 2 follows this class's own base, which ends at index 1 with Resource.
     /// </summary>
     [HashAttribute(-8428094)]
-    [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public FBMorphDataUsage DataUsage {
       get {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1311829619)]
-    [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public CString Name {
       get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
     /// The stored Guid of the node. It is separate from the transient display id __Id.
     /// </summary>
     [HashAttribute(1663446398)]
-    [EbxFieldMetaAttribute(16723, 32u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16723, 32u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public System.Guid Id {
       get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2129673415)]
-    [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public uint NameHash {
       get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2020056497)]
-    [EbxFieldMetaAttribute(16547, 52u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public bool IsGlobal {
       get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
     /// to 6.
     /// </summary>
     [HashAttribute(216507864)]
-    [EbxFieldMetaAttribute(49, 56u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(49, 56u, null, false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef MorphBlends {
       get {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
     /// carries, matching the float elements of this list.
     /// </summary>
     [HashAttribute(-199708691)]
-    [EbxFieldMetaAttribute(68, 72u, (System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 72u, null, true, 16691)]
     [FieldIndexAttribute(5)]
     public System.Collections.Generic.List<float> Weights {
       get {
@@ -441,7 +441,7 @@ namespace Sdk.Ebx {
   [HashAttribute(1240036754)]
   public class FBMorphCompositorNodeData : FBMorphNodeData {
     [HashAttribute(-557567226)]
-    [EbxFieldMetaAttribute(49, 56u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(49, 56u, null, false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef OutputResultData {
       get {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-257229653)]
-    [EbxFieldMetaAttribute(68, 64u, (System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 64u, null, true, 16691)]
     [FieldIndexAttribute(4)]
     public System.Collections.Generic.List<float> PreviousWeights {
       get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
     /// and field index.
     /// </summary>
     [HashAttribute(216507864)]
-    [EbxFieldMetaAttribute(49, 72u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(49, 72u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef MorphBlends {
       get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(130089017)]
-    [EbxFieldMetaAttribute(49, 80u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(49, 80u, null, false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef InputResultData {
       get {
@@ -507,7 +507,7 @@ namespace Sdk.Ebx {
   [HashAttribute(-747768730)]
   public class FBMorphConnection {
     [HashAttribute(1411197140)]
-    [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public uint DstMemberHash {
       get {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1884327649)]
-    [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint SrcNode {
       get {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-127035499)]
-    [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint DstNode {
       get {
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1274845348)]
-    [EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public uint SrcMemberHash {
       get {
@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
   [HashAttribute(330490808)]
   public class FBMorphFloatParameter : FBMorphPresetParameter {
     [HashAttribute(883009459)]
-    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float Value {
       get {
@@ -644,7 +644,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1846721445)]
-    [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public uint OutputNodeIndex {
       get {
@@ -656,7 +656,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-426751304)]
-    [EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public uint InputNodeIndex {
       get {
@@ -693,7 +693,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1210736090)]
-    [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint DataFieldNameHash {
       get {
@@ -749,7 +749,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1486457018)]
-    [EbxFieldMetaAttribute(16547, 40u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool EnablePropertyPins {
       get {
@@ -773,7 +773,7 @@ namespace Sdk.Ebx {
   [HashAttribute(-1773894613)]
   public class FBMorphGraphDataMappingTarget {
     [HashAttribute(-327206549)]
-    [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float MaxValue {
       get {
@@ -785,7 +785,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-566907732)]
-    [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MinValue {
       get {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1305097332)]
-    [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint GraphFieldHash {
       get {
@@ -809,7 +809,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1276135735)]
-    [EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint GraphNodeNameHash {
       get {
@@ -821,7 +821,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1909875075)]
-    [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float Multiplier {
       get {
@@ -900,7 +900,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {

@@ -15,7 +15,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// which matches the 16-byte alignment of the record.
 	/// </summary>
 	[HashAttribute(-274670312)]
-	[EbxFieldMetaAttribute(16418, 0u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public global::Sdk.Ebx.Vec3 Color {
 		get {
@@ -27,7 +27,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(106569212)]
-	[EbxFieldMetaAttribute(16418, 16u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 	[FieldIndexAttribute(20)]
 	public global::Sdk.Ebx.Vec3 ParticleColorScale {
 		get {
@@ -39,7 +39,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-896377510)]
-	[EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 	[FieldIndexAttribute(38)]
 	public global::Sdk.Ebx.Vec3 RadiosityColorScale {
 		get {
@@ -70,7 +70,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// The scalar floats are 4 bytes each, so from here on the offsets step by 4.
 	/// </summary>
 	[HashAttribute(1153668757)]
-	[EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 	[FieldIndexAttribute(57)]
 	public float CullScreenArea {
 		get {
@@ -86,7 +86,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// CastContactShadowsEnable at 217, and both are kept and compared separately.
 	/// </summary>
 	[HashAttribute(1527439099)]
-	[EbxFieldMetaAttribute(16517, 60u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 60u, null, false, 0)]
 	[FieldIndexAttribute(27)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows {
 		get {
@@ -98,7 +98,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1368918827)]
-	[EbxFieldMetaAttribute(16691, 64u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public float DiscRadius {
 		get {
@@ -110,7 +110,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(82205097)]
-	[EbxFieldMetaAttribute(16517, 68u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public global::Sdk.Ebx.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel {
 		get {
@@ -126,7 +126,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// like any other member.
 	/// </summary>
 	[HashAttribute(20281195)]
-	[EbxFieldMetaAttribute(16643, 72u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 72u, null, false, 0)]
 	[FieldIndexAttribute(62)]
 	public uint FieldFlagChanged0 {
 		get {
@@ -142,7 +142,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// This class does not convert between units.
 	/// </summary>
 	[HashAttribute(-1142069690)]
-	[EbxFieldMetaAttribute(16517, 76u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 76u, null, false, 0)]
 	[FieldIndexAttribute(17)]
 	public global::Sdk.Ebx.LightUnitType LightUnit {
 		get {
@@ -154,7 +154,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1482574217)]
-	[EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public float Intensity {
 		get {
@@ -166,7 +166,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-931312072)]
-	[EbxFieldMetaAttribute(16517, 84u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
 	[FieldIndexAttribute(22)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric {
 		get {
@@ -178,7 +178,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1470397198)]
-	[EbxFieldMetaAttribute(16691, 88u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 	[FieldIndexAttribute(41)]
 	public float ShadowFadeScreenArea {
 		get {
@@ -194,7 +194,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// enforced here.
 	/// </summary>
 	[HashAttribute(-1298187864)]
-	[EbxFieldMetaAttribute(16691, 92u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public float OuterAngle {
 		get {
@@ -209,7 +209,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// The enum picks a quality level for shadow resolution. It is stored at offset 96.
 	/// </summary>
 	[HashAttribute(1581391672)]
-	[EbxFieldMetaAttribute(16517, 96u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 96u, null, false, 0)]
 	[FieldIndexAttribute(29)]
 	public global::Sdk.Ebx.QualityLevel ShadowResolution {
 		get {
@@ -221,7 +221,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-659654551)]
-	[EbxFieldMetaAttribute(16691, 100u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
 	[FieldIndexAttribute(31)]
 	public float ShadowFarRadius {
 		get {
@@ -233,7 +233,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(565242492)]
-	[EbxFieldMetaAttribute(16691, 104u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public float ShadowMaxAngle {
 		get {
@@ -245,7 +245,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-978671644)]
-	[EbxFieldMetaAttribute(16517, 108u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 108u, null, false, 0)]
 	[FieldIndexAttribute(25)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric {
 		get {
@@ -261,7 +261,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// GetHashCode.
 	/// </summary>
 	[HashAttribute(-1942098821)]
-	[EbxFieldMetaAttribute(16643, 112u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 112u, null, false, 0)]
 	[FieldIndexAttribute(63)]
 	public uint FieldFlagChanged1 {
 		get {
@@ -273,7 +273,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1945218861)]
-	[EbxFieldMetaAttribute(16691, 116u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
 	[FieldIndexAttribute(40)]
 	public float ShadowCullScreenArea {
 		get {
@@ -285,7 +285,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1705925904)]
-	[EbxFieldMetaAttribute(16691, 120u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
 	[FieldIndexAttribute(46)]
 	public float OverrideExposure {
 		get {
@@ -297,7 +297,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1937609839)]
-	[EbxFieldMetaAttribute(16691, 124u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public float InnerAngle {
 		get {
@@ -309,7 +309,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-2036861721)]
-	[EbxFieldMetaAttribute(16691, 128u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public float ShadowFadeOutRange {
 		get {
@@ -321,7 +321,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(1453795681)]
-	[EbxFieldMetaAttribute(16691, 132u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
 	[FieldIndexAttribute(42)]
 	public float ShadowCullDistance {
 		get {
@@ -333,7 +333,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(1749323153)]
-	[EbxFieldMetaAttribute(16691, 136u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
 	[FieldIndexAttribute(58)]
 	public float FadeScreenArea {
 		get {
@@ -345,7 +345,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1792560905)]
-	[EbxFieldMetaAttribute(16691, 140u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
 	[FieldIndexAttribute(43)]
 	public float ShadowFadeDistance {
 		get {
@@ -361,7 +361,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// checks that near is below far.
 	/// </summary>
 	[HashAttribute(-128406291)]
-	[EbxFieldMetaAttribute(16691, 144u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
 	[FieldIndexAttribute(30)]
 	public float ShadowNearRadius {
 		get {
@@ -373,7 +373,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-199246828)]
-	[EbxFieldMetaAttribute(16691, 148u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
 	[FieldIndexAttribute(54)]
 	public float ShadowUserSortPriority {
 		get {
@@ -385,7 +385,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(185942493)]
-	[EbxFieldMetaAttribute(16691, 152u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public float HairHeroExponentialShadowExponent {
 		get {
@@ -397,7 +397,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1872891123)]
-	[EbxFieldMetaAttribute(16691, 156u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
 	[FieldIndexAttribute(39)]
 	public float Dimmer {
 		get {
@@ -409,7 +409,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1207488624)]
-	[EbxFieldMetaAttribute(16691, 160u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public float IESMultiplier {
 		get {
@@ -421,7 +421,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-847448711)]
-	[EbxFieldMetaAttribute(16691, 164u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
 	[FieldIndexAttribute(16)]
 	public float AttenuationOffset {
 		get {
@@ -433,7 +433,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(184658771)]
-	[EbxFieldMetaAttribute(16691, 168u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
 	[FieldIndexAttribute(51)]
 	public float IntensityMultiplier {
 		get {
@@ -449,7 +449,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// this class.
 	/// </summary>
 	[HashAttribute(-693570974)]
-	[EbxFieldMetaAttribute(16643, 172u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 172u, null, false, 0)]
 	[FieldIndexAttribute(47)]
 	public uint ShadowMask {
 		get {
@@ -461,7 +461,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1754240306)]
-	[EbxFieldMetaAttribute(16691, 176u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
 	[FieldIndexAttribute(28)]
 	public float ContactShadowLength {
 		get {
@@ -477,7 +477,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// them is left to the data.
 	/// </summary>
 	[HashAttribute(1200160372)]
-	[EbxFieldMetaAttribute(16691, 180u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
 	[FieldIndexAttribute(60)]
 	public float FadeDistance {
 		get {
@@ -489,7 +489,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1056845748)]
-	[EbxFieldMetaAttribute(16517, 184u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 184u, null, false, 0)]
 	[FieldIndexAttribute(21)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastShadows {
 		get {
@@ -501,7 +501,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-345084179)]
-	[EbxFieldMetaAttribute(16691, 188u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 188u, null, false, 0)]
 	[FieldIndexAttribute(32)]
 	public float ShadowDimmer {
 		get {
@@ -513,7 +513,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(648719875)]
-	[EbxFieldMetaAttribute(16517, 192u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 192u, null, false, 0)]
 	[FieldIndexAttribute(26)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows {
 		get {
@@ -525,7 +525,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-85067307)]
-	[EbxFieldMetaAttribute(16517, 196u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 196u, null, false, 0)]
 	[FieldIndexAttribute(24)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows {
 		get {
@@ -537,7 +537,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-177539822)]
-	[EbxFieldMetaAttribute(16691, 200u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 200u, null, false, 0)]
 	[FieldIndexAttribute(59)]
 	public float CullDistance {
 		get {
@@ -553,7 +553,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// and will usually hash differently.
 	/// </summary>
 	[HashAttribute(-140683229)]
-	[EbxFieldMetaAttribute(16643, 204u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 204u, null, false, 0)]
 	[FieldIndexAttribute(53)]
 	public uint ShadowCacheUpdateCounter {
 		get {
@@ -565,7 +565,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(122695422)]
-	[EbxFieldMetaAttribute(16691, 208u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 208u, null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public float AttenuationRadius {
 		get {
@@ -577,7 +577,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1479721218)]
-	[EbxFieldMetaAttribute(16691, 212u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 212u, null, false, 0)]
 	[FieldIndexAttribute(23)]
 	public float VolumetricScatteringIntensity {
 		get {
@@ -593,7 +593,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// them.
 	/// </summary>
 	[HashAttribute(2003220366)]
-	[EbxFieldMetaAttribute(16547, 216u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 216u, null, false, 0)]
 	[FieldIndexAttribute(49)]
 	public bool IsFirstPerson {
 		get {
@@ -605,7 +605,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(394258169)]
-	[EbxFieldMetaAttribute(16547, 217u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 217u, null, false, 0)]
 	[FieldIndexAttribute(35)]
 	public bool CastContactShadowsEnable {
 		get {
@@ -617,7 +617,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(1006933623)]
-	[EbxFieldMetaAttribute(16547, 218u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 218u, null, false, 0)]
 	[FieldIndexAttribute(50)]
 	public bool IsEnabled {
 		get {
@@ -629,7 +629,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(415521311)]
-	[EbxFieldMetaAttribute(16547, 219u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 219u, null, false, 0)]
 	[FieldIndexAttribute(19)]
 	public bool AffectSpecular {
 		get {
@@ -641,7 +641,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-347183842)]
-	[EbxFieldMetaAttribute(16547, 220u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 220u, null, false, 0)]
 	[FieldIndexAttribute(44)]
 	public bool AllowGlobalShadowCullFadeScale {
 		get {
@@ -653,7 +653,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(1604079665)]
-	[EbxFieldMetaAttribute(16547, 221u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 221u, null, false, 0)]
 	[FieldIndexAttribute(52)]
 	public bool ShadowCacheEnable {
 		get {
@@ -665,7 +665,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(871406680)]
-	[EbxFieldMetaAttribute(16547, 222u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 222u, null, false, 0)]
 	[FieldIndexAttribute(18)]
 	public bool AffectDiffuse {
 		get {
@@ -677,7 +677,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1166006531)]
-	[EbxFieldMetaAttribute(16547, 223u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 223u, null, false, 0)]
 	[FieldIndexAttribute(34)]
 	public bool CastVolumetricShadowsEnable {
 		get {
@@ -689,7 +689,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(1097686174)]
-	[EbxFieldMetaAttribute(16547, 224u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 224u, null, false, 0)]
 	[FieldIndexAttribute(15)]
 	public bool EmissiveShapeEnable {
 		get {
@@ -705,7 +705,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// referenced.
 	/// </summary>
 	[HashAttribute(1914031786)]
-	[EbxFieldMetaAttribute(16547, 225u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 225u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public bool UseIESProfileAsMask {
 		get {
@@ -717,7 +717,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(217997992)]
-	[EbxFieldMetaAttribute(16547, 226u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 226u, null, false, 0)]
 	[FieldIndexAttribute(48)]
 	public bool DoNotBakeShadowMask {
 		get {
@@ -729,7 +729,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1350414498)]
-	[EbxFieldMetaAttribute(16547, 227u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 227u, null, false, 0)]
 	[FieldIndexAttribute(33)]
 	public bool CastShadowsEnable {
 		get {
@@ -741,7 +741,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(1403378456)]
-	[EbxFieldMetaAttribute(16547, 228u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 228u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public bool CastHairHeroShadow {
 		get {
@@ -753,7 +753,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-577085717)]
-	[EbxFieldMetaAttribute(16547, 229u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 229u, null, false, 0)]
 	[FieldIndexAttribute(36)]
 	public bool AffectRadiosity {
 		get {
@@ -765,7 +765,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-666108228)]
-	[EbxFieldMetaAttribute(16547, 230u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 230u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public bool ReflectorEnable {
 		get {
@@ -777,7 +777,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(109770083)]
-	[EbxFieldMetaAttribute(16547, 231u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 231u, null, false, 0)]
 	[FieldIndexAttribute(45)]
 	public bool DirectLightmapEnable {
 		get {
@@ -789,7 +789,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(-1111076675)]
-	[EbxFieldMetaAttribute(16547, 232u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 232u, null, false, 0)]
 	[FieldIndexAttribute(37)]
 	public bool AffectDynamicEnlighten {
 		get {
@@ -801,7 +801,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(2122573011)]
-	[EbxFieldMetaAttribute(16547, 233u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 233u, null, false, 0)]
 	[FieldIndexAttribute(61)]
 	public bool AllowGlobalCullFadeScale {
 		get {
@@ -817,7 +817,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// sit at 236 and 244.
 	/// </summary>
 	[HashAttribute(42830868)]
-	[EbxFieldMetaAttribute(34, 236u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 236u, null, false, 0)]
 	[FieldIndexAttribute(55)]
 	public global::Sdk.Ebx.CullIdHandle IncludedCullId {
 		get {
@@ -829,7 +829,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	}
 
 	[HashAttribute(447085693)]
-	[EbxFieldMetaAttribute(34, 244u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 244u, null, false, 0)]
 	[FieldIndexAttribute(56)]
 	public global::Sdk.Ebx.CullIdHandle ExcludedCullId {
 		get {

@@ -15,30 +15,30 @@ protected uint _BakedVisibilityMapHeight;
 protected uint _EnlightenMapWidth;
 protected uint _ProcessingPassIndex;
 protected bool _Valid;
-[Hash(1803255386), EbxFieldMeta(16675, 0, (System.Type)null, false, 0), FieldIndex(4)]
+[Hash(1803255386), EbxFieldMeta(16675, 0, null, false, 0), FieldIndex(4)]
 public ulong EnlightenProcessingShaderInstanceKey { get => _EnlightenProcessingShaderInstanceKey; set => _EnlightenProcessingShaderInstanceKey = value; }
-[Hash(-809144353), EbxFieldMeta(115, 8, (System.Type)null, false, 0), FieldIndex(2)]
+[Hash(-809144353), EbxFieldMeta(115, 8, null, false, 0), FieldIndex(2)]
 public CString EnlightenProcessingShaderName { get => _EnlightenProcessingShaderName; set => _EnlightenProcessingShaderName = value; }
-[Hash(254688717), EbxFieldMeta(115, 16, (System.Type)null, false, 0), FieldIndex(3)]
+[Hash(254688717), EbxFieldMeta(115, 16, null, false, 0), FieldIndex(3)]
 public CString BakedVisibilityProcessingShaderName { get => _BakedVisibilityProcessingShaderName; set => _BakedVisibilityProcessingShaderName = value; }
-[Hash(-628368325), EbxFieldMeta(16675, 24, (System.Type)null, false, 0), FieldIndex(5)]
+[Hash(-628368325), EbxFieldMeta(16675, 24, null, false, 0), FieldIndex(5)]
 public ulong BakedVisibilityProcessingShaderInstanceKey { get => _BakedVisibilityProcessingShaderInstanceKey; set => _BakedVisibilityProcessingShaderInstanceKey = value; }
-[Hash(334553765), EbxFieldMeta(16643, 32, (System.Type)null, false, 0), FieldIndex(8)]
+[Hash(334553765), EbxFieldMeta(16643, 32, null, false, 0), FieldIndex(8)]
 public uint BakedVisibilityMapWidth { get => _BakedVisibilityMapWidth; set => _BakedVisibilityMapWidth = value; }
-[Hash(-1271934459), EbxFieldMeta(16643, 36, (System.Type)null, false, 0), FieldIndex(7)]
+[Hash(-1271934459), EbxFieldMeta(16643, 36, null, false, 0), FieldIndex(7)]
 public uint EnlightenMapHeight { get => _EnlightenMapHeight; set => _EnlightenMapHeight = value; }
-[Hash(-761506939), EbxFieldMeta(16643, 40, (System.Type)null, false, 0), FieldIndex(9)]
+[Hash(-761506939), EbxFieldMeta(16643, 40, null, false, 0), FieldIndex(9)]
 public uint BakedVisibilityMapHeight { get => _BakedVisibilityMapHeight; set => _BakedVisibilityMapHeight = value; }
-[Hash(-1115994398), EbxFieldMeta(16643, 44, (System.Type)null, false, 0), FieldIndex(6)]
+[Hash(-1115994398), EbxFieldMeta(16643, 44, null, false, 0), FieldIndex(6)]
 public uint EnlightenMapWidth { get => _EnlightenMapWidth; set => _EnlightenMapWidth = value; }
-[Hash(1326249535), EbxFieldMeta(16643, 48, (System.Type)null, false, 0), FieldIndex(1)]
+[Hash(1326249535), EbxFieldMeta(16643, 48, null, false, 0), FieldIndex(1)]
 public uint ProcessingPassIndex { get => _ProcessingPassIndex; set => _ProcessingPassIndex = value; }
 /// <summary>
 /// FieldIndex gives the serialized field order, which differs from declaration order. The second
 /// EbxFieldMeta argument reads as a byte offset, rising from 0 to 52 in declaration order; keep
 /// both in step with the stored layout when fields change.
 /// </summary>
-[Hash(620389683), EbxFieldMeta(16547, 52, (System.Type)null, false, 0), FieldIndex(0)]
+[Hash(620389683), EbxFieldMeta(16547, 52, null, false, 0), FieldIndex(0)]
 public bool Valid { get => _Valid; set => _Valid = value; }
 public override bool Equals(object obj) {
 // A null or a different type is never equal. The is test already rejects null, so the null check

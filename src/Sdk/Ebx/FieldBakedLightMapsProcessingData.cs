@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// differ by design of the metadata.
         /// </summary>
         [HashAttribute(-1939798633)]
-        [EbxFieldMetaAttribute(16675, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16675, 0u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public ulong BakedVisibilityProcessingInstanceKey {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(345833549)]
-        [EbxFieldMetaAttribute(16675, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16675, 8u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ulong EnlightenProcessingInstanceKey {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// visibility shader at 32.
         /// </summary>
         [HashAttribute(-809144353)]
-        [EbxFieldMetaAttribute(115, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString EnlightenProcessingShaderName {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(679875499)]
-        [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString PitchMaterialName {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(254688717)]
-        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString BakedVisibilityProcessingShaderName {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// Stored last at offset 40 yet carries FieldIndex 0.
         /// </summary>
         [HashAttribute(620389683)]
-        [EbxFieldMetaAttribute(16547, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Valid {
             get {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// 16 bytes.
         /// </summary>
         [HashAttribute(1817640655)]
-        [EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public DynamicCameraFloat FOV {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1569592652)]
-        [EbxFieldMetaAttribute(32, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public DynamicCameraFloat FOVMultiplier {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// (IsAdditive is at 72).
         /// </summary>
         [HashAttribute(1607103897)]
-        [EbxFieldMetaAttribute(49, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 64u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef InputComponent {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2043453404)]
-        [EbxFieldMetaAttribute(16547, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsAdditive {
             get {

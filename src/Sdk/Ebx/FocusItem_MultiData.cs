@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// FieldIndex carries the player order.
 		/// </summary>
 		[Hash(1890045717)]
-		[EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(6)]
 		public FocusItem_SingleData Player6 {
 			get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1647414731)]
-		[EbxFieldMeta(16418, 2u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 2u, null, false, 0)]
 		[FieldIndex(0)]
 		public FocusItem_SingleData Player0 {
 			get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1485554068)]
-		[EbxFieldMeta(16418, 4u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 4u, null, false, 0)]
 		[FieldIndex(5)]
 		public FocusItem_SingleData Player5 {
 			get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(401456781)]
-		[EbxFieldMeta(16418, 6u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 6u, null, false, 0)]
 		[FieldIndex(3)]
 		public FocusItem_SingleData Player3 {
 			get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-100043596)]
-		[EbxFieldMeta(16418, 8u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 8u, null, false, 0)]
 		[FieldIndex(7)]
 		public FocusItem_SingleData Player7 {
 			get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1136479765)]
-		[EbxFieldMeta(16418, 10u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 10u, null, false, 0)]
 		[FieldIndex(1)]
 		public FocusItem_SingleData Player1 {
 			get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-329722344)]
-		[EbxFieldMeta(16418, 12u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 12u, null, false, 0)]
 		[FieldIndex(2)]
 		public FocusItem_SingleData Player2 {
 			get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1509123673)]
-		[EbxFieldMeta(16418, 14u, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 14u, null, false, 0)]
 		[FieldIndex(4)]
 		public FocusItem_SingleData Player4 {
 			get {

@@ -28,7 +28,7 @@ public class FootballAudioFmvSnapshot
     /// <summary>
     /// Name at offset 0, SnapshotType at offset 8.
     /// </summary>
-    [EbxFieldMetaAttribute(8307, 0, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8307, 0, null, false, 0)]
     [FieldIndexAttribute(0)]
     [HashAttribute(1835484523)]
     public CString Name
@@ -42,7 +42,7 @@ public class FootballAudioFmvSnapshot
     }
 
     protected int _SnapshotType;
-    [EbxFieldMetaAttribute(24819, 8, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(24819, 8, null, false, 0)]
     [FieldIndexAttribute(1)]
     [HashAttribute(1082242290)]
     public int SnapshotType

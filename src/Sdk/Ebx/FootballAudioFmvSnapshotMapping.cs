@@ -30,7 +30,7 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
         return GetType().Name;
     }
     protected CString __id;
-    [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
     [FieldIndexAttribute( -2)]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
@@ -51,7 +51,7 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
     /// Starts with a fresh instance, so Snapshot is never null unless a caller assigns null.
     /// </summary>
     protected FootballAudioFmvSnapshot _Snapshot = new FootballAudioFmvSnapshot();
-    [EbxFieldMetaAttribute(34, 24, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(34, 24, null, false, 0)]
     [FieldIndexAttribute(1)]
     [HashAttribute(1970024400)]
     public FootballAudioFmvSnapshot Snapshot
@@ -68,7 +68,7 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
     /// <summary>
     /// Name is stored after Snapshot at offset 40 but has field index 0.
     /// </summary>
-    [EbxFieldMetaAttribute(8307, 40, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
     [FieldIndexAttribute(0)]
     [HashAttribute(1835484523)]
     public CString Name

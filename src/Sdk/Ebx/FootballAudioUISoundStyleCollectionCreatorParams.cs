@@ -18,7 +18,7 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
     /// Transient annotation at index -2, shown as "Id" in the editor; reading it goes through
     /// GetId.
     /// </summary>
-    [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
     [FieldIndexAttribute( -2)]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
@@ -35,7 +35,7 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
         }
     }
     [HashAttribute(975773265)]
-    [EbxFieldMetaAttribute(8307, 24, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8307, 24, null, false, 0)]
     [FieldIndexAttribute(0)]
     public CString AssetName
     {

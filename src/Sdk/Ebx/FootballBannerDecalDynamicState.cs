@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 public class FootballBannerDecalDynamicState
 {
     protected global::Sdk.Ebx.BannerDecalSpecificStateData _BannerState = new global::Sdk.Ebx.BannerDecalSpecificStateData();
-    [EbxFieldMetaAttribute(16418, 0, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
     [FieldIndexAttribute(1)]
     [HashAttribute(909488698)]
     public global::Sdk.Ebx.BannerDecalSpecificStateData BannerState
@@ -23,7 +23,7 @@ public class FootballBannerDecalDynamicState
     }
 
     protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
-    [EbxFieldMetaAttribute(16418, 320, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 320, null, false, 0)]
     [FieldIndexAttribute(0)]
     [HashAttribute(1564850650)]
     public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
@@ -41,7 +41,7 @@ public class FootballBannerDecalDynamicState
     /// states unequal.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [EbxFieldMetaAttribute(24771, 608, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(24771, 608, null, false, 0)]
     [FieldIndexAttribute(2)]
     [HashAttribute(-673607336)]
     public byte FieldFlagChanged0

@@ -12,7 +12,7 @@ public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
     /// Field index 3 though stored first; index and offset order differ.
     /// </summary>
     protected int _Id;
-    [EbxFieldMetaAttribute(24819, 96, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(24819, 96, null, false, 0)]
     [FieldIndexAttribute(3)]
     [HashAttribute(1357574122)]
     public int Id
@@ -26,7 +26,7 @@ public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
     }
 
     protected bool _RenderOnTop;
-    [EbxFieldMetaAttribute(24739, 100, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(24739, 100, null, false, 0)]
     [FieldIndexAttribute(2)]
     [HashAttribute(-1854481287)]
     public bool RenderOnTop

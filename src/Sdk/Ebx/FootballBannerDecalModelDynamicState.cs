@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 public class FootballBannerDecalModelDynamicState
 {
     protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
-    [EbxFieldMetaAttribute(16418, 0, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
     [FieldIndexAttribute(0)]
     [HashAttribute(1564850650)]
     public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
@@ -23,7 +23,7 @@ public class FootballBannerDecalModelDynamicState
     }
 
     protected global::Sdk.Ebx.BannerDecalModelStateData _BannerState = new global::Sdk.Ebx.BannerDecalModelStateData();
-    [EbxFieldMetaAttribute(16418, 288, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 288, null, false, 0)]
     [FieldIndexAttribute(1)]
     [HashAttribute(909488698)]
     public global::Sdk.Ebx.BannerDecalModelStateData BannerState
@@ -40,7 +40,7 @@ public class FootballBannerDecalModelDynamicState
     /// Changed-field flags take part in equality and hashing.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [EbxFieldMetaAttribute(24771, 384, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(24771, 384, null, false, 0)]
     [FieldIndexAttribute(2)]
     [HashAttribute(-673607336)]
     public byte FieldFlagChanged0

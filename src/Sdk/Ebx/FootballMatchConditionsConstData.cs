@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// file. Change a Hash, offset or FieldIndex only together with the data it has to match.
         /// </summary>
         [Hash(527475737)]
-        [EbxFieldMeta(8307, 32u, (Type) null, false, 0)]
+        [EbxFieldMeta(8307, 32u, null, false, 0)]
         [FieldIndex(11)]
         public CString SuperBowlLogo
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// unit or range.
         /// </summary>
         [Hash(2118455897)]
-        [EbxFieldMeta(24883, 40u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 40u, null, false, 0)]
         [FieldIndex(4)]
         public float Temperature
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// No range is checked here. Zero or negative values pass through unchanged.
         /// </summary>
         [Hash(782063418)]
-        [EbxFieldMeta(24883, 44u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 44u, null, false, 0)]
         [FieldIndex(6)]
         public float QuarterLength
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// (40, 44, 48).
         /// </summary>
         [Hash(-266096344)]
-        [EbxFieldMeta(24883, 48u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 48u, null, false, 0)]
         [FieldIndex(3)]
         public float PrecipitationLevel
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         /// Plain int with no enum behind it. Any value, including negative ones, is accepted.
         /// </summary>
         [Hash(1481131863)]
-        [EbxFieldMeta(24819, 52u, (Type) null, false, 0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(2)]
         public int CloudCover
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         /// Plain int id. Nothing here checks it against a list of stadium skins.
         /// </summary>
         [Hash(387795146)]
-        [EbxFieldMeta(24819, 56u, (Type) null, false, 0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(22)]
         public int StadiumSkinId
         {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
         /// here.
         /// </summary>
         [Hash(1511200764)]
-        [EbxFieldMeta(24883, 60u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 60u, null, false, 0)]
         [FieldIndex(15)]
         public float WindDirection
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         protected float _WindDirection;
 
         [Hash(-506355393)]
-        [EbxFieldMeta(24883, 64u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 64u, null, false, 0)]
         [FieldIndex(16)]
         public float WindPower
         {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
         /// Kept next to CurrentGameMode as a separate field. Setting one never updates the other.
         /// </summary>
         [Hash(1595963765)]
-        [EbxFieldMeta(24709, 68u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 68u, null, false, 0)]
         [FieldIndex(19)]
         public GameMode UnmaskedCurrentGameMode
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         /// Float with no range check. Values past one day's span are stored as given.
         /// </summary>
         [Hash(-766555347)]
-        [EbxFieldMeta(24883, 72u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 72u, null, false, 0)]
         [FieldIndex(7)]
         public float InitialTimeOfDay
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         /// Plain int. No calendar validation happens here.
         /// </summary>
         [Hash(-2017057950)]
-        [EbxFieldMeta(24819, 76u, (Type) null, false, 0)]
+        [EbxFieldMeta(24819, 76u, null, false, 0)]
         [FieldIndex(10)]
         public int CalendarYear
         {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
         /// Enum value stored as given. An undefined enum value is not rejected.
         /// </summary>
         [Hash(-1869374657)]
-        [EbxFieldMeta(24709, 80u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(21)]
         public StadiumRoof_DBE StadiumRoof
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         protected StadiumRoof_DBE _StadiumRoof;
 
         [Hash(-1541246483)]
-        [EbxFieldMeta(24709, 84u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 84u, null, false, 0)]
         [FieldIndex(18)]
         public GameMode CurrentGameMode
         {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
         /// Setting this does not change IsKickoffTheme or any other flag.
         /// </summary>
         [Hash(-1417350651)]
-        [EbxFieldMeta(24709, 88u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 88u, null, false, 0)]
         [FieldIndex(17)]
         public ThemeType CurrentTheme
         {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         /// An int, not an enum. Out-of-set numbers are kept as given.
         /// </summary>
         [Hash(140069495)]
-        [EbxFieldMeta(24819, 92u, (Type) null, false, 0)]
+        [EbxFieldMeta(24819, 92u, null, false, 0)]
         [FieldIndex(5)]
         public int WeatherType
         {
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         /// or reading and writing will swap flags.
         /// </summary>
         [Hash(475325275)]
-        [EbxFieldMeta(24739, 96u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 96u, null, false, 0)]
         [FieldIndex(9)]
         public bool RotateField
         {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
         /// All flags default to false when this asset is created in code.
         /// </summary>
         [Hash(-1395575286)]
-        [EbxFieldMeta(24739, 97u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 97u, null, false, 0)]
         [FieldIndex(1)]
         public bool IsGrass
         {
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
         protected bool _IsGrass;
 
         [Hash(751181517)]
-        [EbxFieldMeta(24739, 98u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 98u, null, false, 0)]
         [FieldIndex(13)]
         public bool IsFirstSeason
         {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
         protected bool _IsFirstSeason;
 
         [Hash(-1471728189)]
-        [EbxFieldMeta(24739, 99u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 99u, null, false, 0)]
         [FieldIndex(12)]
         public bool IsAfcChampionship
         {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
         /// Stored like the other flags. This class attaches no load behavior to it.
         /// </summary>
         [Hash(337811823)]
-        [EbxFieldMeta(24739, 100u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 100u, null, false, 0)]
         [FieldIndex(20)]
         public bool IsLoadingSavedGame
         {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
         protected bool _IsLoadingSavedGame;
 
         [Hash(-510636679)]
-        [EbxFieldMeta(24739, 101u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 101u, null, false, 0)]
         [FieldIndex(8)]
         public bool StadiumInvertSidelines
         {
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
         protected bool _StadiumInvertSidelines;
 
         [Hash(-1232378044)]
-        [EbxFieldMeta(24739, 102u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 102u, null, false, 0)]
         [FieldIndex(14)]
         public bool IsKickoffTheme
         {

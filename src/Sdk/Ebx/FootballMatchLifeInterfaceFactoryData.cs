@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     public class FootballMatchLifeInterfaceFactoryData : EntityData
     {
         [Hash(-1004775482)]
-        [EbxFieldMeta(16418, 32u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
         [FieldIndex(1)]
         public FootballInterfaceFactoryHandle InterfaceFactory
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// An override value stored as given. This class does not decide when it applies.
         /// </summary>
         [Hash(-1251616014)]
-        [EbxFieldMeta(24709, 32u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 32u, null, false, 0)]
         [FieldIndex(7)]
         public FootballBallType_DBE BallTypeOverride
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         protected FootballBallType_DBE _BallTypeOverride;
 
         [Hash(-454251390)]
-        [EbxFieldMeta(24709, 36u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 36u, null, false, 0)]
         [FieldIndex(1)]
         public GameFormat GameFormat
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         protected GameFormat _GameFormat;
 
         [Hash(615425155)]
-        [EbxFieldMeta(24709, 40u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 40u, null, false, 0)]
         [FieldIndex(6)]
         public PlayerBottom_DBE PlayerBottomOption
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         protected PlayerBottom_DBE _PlayerBottomOption;
 
         [Hash(1702320937)]
-        [EbxFieldMeta(24709, 44u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 44u, null, false, 0)]
         [FieldIndex(4)]
         public PlayerHelmet PlayerHelmetOption
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// Plain int with no range check. Zero or negative counts are stored as given.
         /// </summary>
         [Hash(590325624)]
-        [EbxFieldMeta(24819, 48u, (Type) null, false, 0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(2)]
         public int NumOnFieldPlayers
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         protected int _NumOnFieldPlayers;
 
         [Hash(-920144718)]
-        [EbxFieldMeta(24709, 52u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 52u, null, false, 0)]
         [FieldIndex(5)]
         public PlayerTop_DBE PlayerTopOption
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         /// leaves those values unchanged.
         /// </summary>
         [Hash(-917409360)]
-        [EbxFieldMeta(24739, 56u, (Type) null, false, 0)]
+        [EbxFieldMeta(24739, 56u, null, false, 0)]
         [FieldIndex(3)]
         public bool NoProtectiveGear
         {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     public class FootballMatchThemeData : Asset
     {
         [Hash(776789343)]
-        [EbxFieldMeta(34, 32u, (Type) null, false, 0)]
+        [EbxFieldMeta(34, 32u, null, false, 0)]
         [FieldIndex(1)]
         public ThemeData MatchThemeData
         {

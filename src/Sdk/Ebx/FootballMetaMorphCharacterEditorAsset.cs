@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     public class FootballMetaMorphCharacterEditorAsset : Asset
     {
         [Hash(-1085589378)]
-        [EbxFieldMeta(8307, 32u, (Type) null, false, 0)]
+        [EbxFieldMeta(8307, 32u, null, false, 0)]
         [FieldIndex(2)]
         public CString PlayerName
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         protected CString _PlayerName;
 
         [Hash(474294650)]
-        [EbxFieldMeta(16418, 40u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 40u, null, false, 0)]
         [FieldIndex(3)]
         public FootballMetaMorphTuningBlendRegion FeetRegion
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningBlendRegion _FeetRegion = new FootballMetaMorphTuningBlendRegion();
 
         [Hash(807315712)]
-        [EbxFieldMeta(16418, 48u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 48u, null, false, 0)]
         [FieldIndex(6)]
         public FootballMetaMorphTuningBlendRegion GluteRegion
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningBlendRegion _GluteRegion = new FootballMetaMorphTuningBlendRegion();
 
         [Hash(-58102926)]
-        [EbxFieldMeta(16418, 56u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 56u, null, false, 0)]
         [FieldIndex(9)]
         public FootballMetaMorphTuningBlendRegion GutRegion
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningBlendRegion _GutRegion = new FootballMetaMorphTuningBlendRegion();
 
         [Hash(302301329)]
-        [EbxFieldMeta(16418, 64u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(4)]
         public FootballMetaMorphTuningBlendRegion CalfRegion
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningBlendRegion _CalfRegion = new FootballMetaMorphTuningBlendRegion();
 
         [Hash(-424203135)]
-        [EbxFieldMeta(16418, 72u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 72u, null, false, 0)]
         [FieldIndex(7)]
         public FootballMetaMorphTuningBlendRegion ArmsRegion
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningBlendRegion _ArmsRegion = new FootballMetaMorphTuningBlendRegion();
 
         [Hash(1139567632)]
-        [EbxFieldMeta(16418, 80u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(5)]
         public FootballMetaMorphTuningBlendRegion ThighRegion
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningBlendRegion _ThighRegion = new FootballMetaMorphTuningBlendRegion();
 
         [Hash(947125245)]
-        [EbxFieldMeta(16418, 88u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 88u, null, false, 0)]
         [FieldIndex(8)]
         public FootballMetaMorphTuningBlendRegion ChestRegion
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         /// must match the data file, not the FieldIndex numbers.
         /// </summary>
         [Hash(-1145471997)]
-        [EbxFieldMeta(16418, 96u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 96u, null, false, 0)]
         [FieldIndex(19)]
         public FootballMetaMorphTuningStaticBlend ThighPadSmall
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         /// which this class does not keep in step with it.
         /// </summary>
         [Hash(1101110722)]
-        [EbxFieldMeta(24709, 100u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 100u, null, false, 0)]
         [FieldIndex(17)]
         public MetaMorphStaticBlendKneePad KneePads
         {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         protected MetaMorphStaticBlendKneePad _KneePads;
 
         [Hash(-16609869)]
-        [EbxFieldMeta(16418, 104u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 104u, null, false, 0)]
         [FieldIndex(18)]
         public FootballMetaMorphTuningStaticBlend ThighPadLarge
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningStaticBlend _ThighPadLarge = new FootballMetaMorphTuningStaticBlend();
 
         [Hash(-1900953387)]
-        [EbxFieldMeta(16418, 108u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 108u, null, false, 0)]
         [FieldIndex(13)]
         public FootballMetaMorphTuningStaticBlend FlakJacket
         {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
         /// Plain int id with no check against any database here.
         /// </summary>
         [Hash(78396404)]
-        [EbxFieldMeta(24819, 112u, (Type) null, false, 0)]
+        [EbxFieldMeta(24819, 112u, null, false, 0)]
         [FieldIndex(1)]
         public int CharacterDataBaseId
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         /// change either weight.
         /// </summary>
         [Hash(-281244940)]
-        [EbxFieldMeta(24709, 116u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 116u, null, false, 0)]
         [FieldIndex(20)]
         public MetaMorphStaticBlendThighPad ThighPads
         {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         /// Enum stored as given. Undefined values are not rejected.
         /// </summary>
         [Hash(1580267642)]
-        [EbxFieldMeta(24709, 120u, (Type) null, false, 0)]
+        [EbxFieldMeta(24709, 120u, null, false, 0)]
         [FieldIndex(14)]
         public MetaMorphStaticBlendMidSection MidSection
         {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         /// Width and height are separate blends. Neither is derived from the other.
         /// </summary>
         [Hash(-1205113742)]
-        [EbxFieldMeta(16418, 124u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 124u, null, false, 0)]
         [FieldIndex(11)]
         public FootballMetaMorphTuningStaticBlend ShoulderPadWidth
         {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningStaticBlend _ShoulderPadWidth = new FootballMetaMorphTuningStaticBlend();
 
         [Hash(1639262499)]
-        [EbxFieldMeta(16418, 128u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 128u, null, false, 0)]
         [FieldIndex(10)]
         public FootballMetaMorphTuningStaticBlend ShoulderPadHeight
         {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningStaticBlend _ShoulderPadHeight = new FootballMetaMorphTuningStaticBlend();
 
         [Hash(1686923633)]
-        [EbxFieldMeta(16418, 132u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 132u, null, false, 0)]
         [FieldIndex(16)]
         public FootballMetaMorphTuningStaticBlend KneePadSmall
         {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningStaticBlend _KneePadSmall = new FootballMetaMorphTuningStaticBlend();
 
         [Hash(-1410807345)]
-        [EbxFieldMeta(16418, 136u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 136u, null, false, 0)]
         [FieldIndex(15)]
         public FootballMetaMorphTuningStaticBlend KneePadLarge
         {
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
         protected FootballMetaMorphTuningStaticBlend _KneePadLarge = new FootballMetaMorphTuningStaticBlend();
 
         [Hash(1661119259)]
-        [EbxFieldMeta(16418, 140u, (Type) null, false, 0)]
+        [EbxFieldMeta(16418, 140u, null, false, 0)]
         [FieldIndex(12)]
         public FootballMetaMorphTuningStaticBlend BackPlate
         {

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1903951449)]
-        [EbxFieldMeta(24883, 0u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 0u, null, false, 0)]
         [FieldIndex(0)]
         public float BarycentricBlend
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         protected float _BarycentricBlend;
 
         [Hash(-1508080004)]
-        [EbxFieldMeta(24883, 4u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 4u, null, false, 0)]
         [FieldIndex(1)]
         public float BaseBlend
         {

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1887255543)]
-        [EbxFieldMeta(24883, 0u, (Type) null, false, 0)]
+        [EbxFieldMeta(24883, 0u, null, false, 0)]
         [FieldIndex(0)]
         public float Weight
         {

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// class; index and offset order are independent and both must be kept when moving a field.
         /// </summary>
         [HashAttribute(-1004775482)]
-        [EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {

@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// leave the indices alone.
         /// </summary>
         [HashAttribute(1998752183)]
-        [EbxFieldMetaAttribute(24819, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int SettingValue {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// fields.
         /// </summary>
         [HashAttribute(91467874)]
-        [EbxFieldMetaAttribute(24709, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.OptionType SettingType {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1973236463)]
-        [EbxFieldMetaAttribute(24709, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.OptionId SettingIndex {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(614322340)]
-        [EbxFieldMetaAttribute(24709, 44u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TeamToQueryForOption TeamToAffect {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// 44.
         /// </summary>
         [HashAttribute(2069726529)]
-        [EbxFieldMetaAttribute(24739, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 48u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool KeepInSettings {
             get {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// TeamToQuery comes first in storage but has index 3, after the two shared setting fields.
         /// </summary>
         [HashAttribute(1520474010)]
-        [EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TeamToQueryForOption TeamToQuery {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(91467874)]
-        [EbxFieldMetaAttribute(24709, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.OptionType SettingType {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1973236463)]
-        [EbxFieldMetaAttribute(24709, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.OptionId SettingIndex {
             get {

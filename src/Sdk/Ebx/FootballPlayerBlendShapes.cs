@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// instead.
         /// </summary>
         [HashAttribute(1985845031)]
-        [EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ChestBase {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// storage order and index order differ throughout.
         /// </summary>
         [HashAttribute(1669553330)]
-        [EbxFieldMetaAttribute(24883, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float ReservedBase {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// in the class.
         /// </summary>
         [HashAttribute(-1900953387)]
-        [EbxFieldMetaAttribute(24819, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 40u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public int FlakJacket {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(20028290)]
-        [EbxFieldMetaAttribute(24883, 44u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float GutBase {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1369640192)]
-        [EbxFieldMetaAttribute(24883, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float CalfsBase {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-714236961)]
-        [EbxFieldMetaAttribute(24883, 52u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 52u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float GutBarycentric {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2091204446)]
-        [EbxFieldMetaAttribute(24883, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float FeetBase {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1545782187)]
-        [EbxFieldMetaAttribute(24883, 60u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 60u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float ReservedBarycentric {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         /// ShoulderMass (19) in index order.
         /// </summary>
         [HashAttribute(-1844781881)]
-        [EbxFieldMetaAttribute(24883, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float QuadMass {
             get {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
         /// one body part tend to take adjacent indices.
         /// </summary>
         [HashAttribute(-585802483)]
-        [EbxFieldMetaAttribute(24883, 68u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float ChestBarycentric {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         /// a float in this layout.
         /// </summary>
         [HashAttribute(1661119259)]
-        [EbxFieldMetaAttribute(24819, 72u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 72u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public int Backplate {
             get {
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(163242355)]
-        [EbxFieldMetaAttribute(24883, 76u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 76u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float ShoulderWidth {
             get {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-755639845)]
-        [EbxFieldMetaAttribute(24883, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 80u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float GutMass {
             get {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-513605957)]
-        [EbxFieldMetaAttribute(24883, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 84u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float ThighsBarycentric {
             get {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(861962803)]
-        [EbxFieldMetaAttribute(24883, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 88u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float ArmsBarycentric {
             get {
@@ -241,7 +241,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1580197598)]
-        [EbxFieldMetaAttribute(24883, 92u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 92u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float FeetBarycentric {
             get {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(413754364)]
-        [EbxFieldMetaAttribute(24883, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float GluteBarycentric {
             get {
@@ -265,7 +265,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2144157576)]
-        [EbxFieldMetaAttribute(24883, 100u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 100u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float ThighsBase {
             get {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(595361640)]
-        [EbxFieldMetaAttribute(24883, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 104u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float ShoulderMass {
             get {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(643996182)]
-        [EbxFieldMetaAttribute(24883, 108u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 108u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float ShoulderHeight {
             get {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx {
         /// by that figure; keep both as given when editing.
         /// </summary>
         [HashAttribute(-2039245878)]
-        [EbxFieldMetaAttribute(24883, 112u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 112u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float GluteBase {
             get {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2050579647)]
-        [EbxFieldMetaAttribute(24883, 116u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 116u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float CalfsBarycentric {
             get {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         /// new unused index, 24 being the next free.
         /// </summary>
         [HashAttribute(757333684)]
-        [EbxFieldMetaAttribute(24883, 120u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 120u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float ArmsBase {
             get {

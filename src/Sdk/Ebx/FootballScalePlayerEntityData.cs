@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _PlayerHeight;
         [HashAttribute(21104660)]
-        [EbxFieldMetaAttribute(24819, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerHeight {
             get {

@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         protected PointerRef _MixMatchHomeActiveAsset;
         protected int _Choice;
         [HashAttribute(1671671502)]
-        [EbxFieldMetaAttribute(49, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef HomeCoach {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1756917937)]
-        [EbxFieldMetaAttribute(49, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef HomeTeam {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(492952560)]
-        [EbxFieldMetaAttribute(49, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 56u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef AwayCoach {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-870129469)]
-        [EbxFieldMetaAttribute(49, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 64u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef AwayTeam {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         /// and 104 for the home side.
         /// </summary>
         [HashAttribute(2033728144)]
-        [EbxFieldMetaAttribute(49, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 80u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef MixMatchAwayActiveAsset {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-951338458)]
-        [EbxFieldMetaAttribute(49, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 88u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef HomePlayers {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(805412287)]
-        [EbxFieldMetaAttribute(49, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 96u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef AwayPlayers {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-955166701)]
-        [EbxFieldMetaAttribute(49, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 104u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef MixMatchHomeActiveAsset {
             get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         /// code that reads the asset.
         /// </summary>
         [HashAttribute(81667939)]
-        [EbxFieldMetaAttribute(24819, 112u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 112u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int Choice {
             get {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected uint _PlayerCObjHandle;
         [HashAttribute(635778985)]
-        [EbxFieldMetaAttribute(24819, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamSide {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2073679630)]
-        [EbxFieldMetaAttribute(24835, 44u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint PlayerCObjHandle {
             get {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected float _SimUpdateFrequency;
         [HashAttribute(-192714098)]
-        [EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float SimUpdateFrequency {
             get {

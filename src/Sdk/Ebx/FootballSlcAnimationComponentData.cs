@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum sits at 280, right after the last pointer slot at 272 plus 8.
         /// </summary>
-        [HashAttribute(-2088190772)][EbxFieldMetaAttribute(24709, 280u, (System.Type)null, false, 0)][FieldIndexAttribute(38)]
+        [HashAttribute(-2088190772)][EbxFieldMetaAttribute(24709, 280u, null, false, 0)][FieldIndexAttribute(38)]
         public FootballSlcAnimationComponentAnimatableType ComponentAnimatableType {
             get {
                 return _ComponentAnimatableType;

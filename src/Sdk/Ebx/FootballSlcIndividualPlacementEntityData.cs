@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// Vec3 slots are 16 bytes each, so the four colors take 128 to 191 and the settings
         /// pointer starts at 192.
         /// </summary>
-        [HashAttribute(675618084)][EbxFieldMetaAttribute(34, 128u, (System.Type)null, false, 0)][FieldIndexAttribute(23)]
+        [HashAttribute(675618084)][EbxFieldMetaAttribute(34, 128u, null, false, 0)][FieldIndexAttribute(23)]
         public Vec3 AwayPrimaryColor {
             get {
                 return _AwayPrimaryColor;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
                 _AwayPrimaryColor = value;
             }
         }
-        [HashAttribute(-1426639758)][EbxFieldMetaAttribute(34, 144u, (System.Type)null, false, 0)][FieldIndexAttribute(22)]
+        [HashAttribute(-1426639758)][EbxFieldMetaAttribute(34, 144u, null, false, 0)][FieldIndexAttribute(22)]
         public Vec3 HomeSecondaryColor {
             get {
                 return _HomeSecondaryColor;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
                 _HomeSecondaryColor = value;
             }
         }
-        [HashAttribute(1698227099)][EbxFieldMetaAttribute(34, 160u, (System.Type)null, false, 0)][FieldIndexAttribute(24)]
+        [HashAttribute(1698227099)][EbxFieldMetaAttribute(34, 160u, null, false, 0)][FieldIndexAttribute(24)]
         public Vec3 AwaySecondaryColor {
             get {
                 return _AwaySecondaryColor;
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
                 _AwaySecondaryColor = value;
             }
         }
-        [HashAttribute(-686657047)][EbxFieldMetaAttribute(34, 176u, (System.Type)null, false, 0)][FieldIndexAttribute(21)]
+        [HashAttribute(-686657047)][EbxFieldMetaAttribute(34, 176u, null, false, 0)][FieldIndexAttribute(21)]
         public Vec3 HomePrimaryColor {
             get {
                 return _HomePrimaryColor;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum and the two ints are 4 bytes each: 200, 204, 208.
         /// </summary>
-        [HashAttribute(-73891285)][EbxFieldMetaAttribute(24709, 200u, (System.Type)null, false, 0)][FieldIndexAttribute(20)]
+        [HashAttribute(-73891285)][EbxFieldMetaAttribute(24709, 200u, null, false, 0)][FieldIndexAttribute(20)]
         public FootballSlcTypeList FootballSlcType {
             get {
                 return _FootballSlcType;
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// WeatherType and DownNumber are plain ints with no range enforced here; any value,
         /// including negative ones, is stored as given.
         /// </summary>
-        [HashAttribute(140069495)][EbxFieldMetaAttribute(24819, 204u, (System.Type)null, false, 0)][FieldIndexAttribute(18)]
+        [HashAttribute(140069495)][EbxFieldMetaAttribute(24819, 204u, null, false, 0)][FieldIndexAttribute(18)]
         public int WeatherType {
             get {
                 return _WeatherType;
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
                 _WeatherType = value;
             }
         }
-        [HashAttribute(-666745179)][EbxFieldMetaAttribute(24819, 208u, (System.Type)null, false, 0)][FieldIndexAttribute(19)]
+        [HashAttribute(-666745179)][EbxFieldMetaAttribute(24819, 208u, null, false, 0)][FieldIndexAttribute(19)]
         public int DownNumber {
             get {
                 return _DownNumber;

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Only a stored flag; this type has no logic that acts on it.
         /// </summary>
-        [HashAttribute(-1462039659)][EbxFieldMetaAttribute(24739, 64u, (System.Type)null, false, 0)][FieldIndexAttribute(5)]
+        [HashAttribute(-1462039659)][EbxFieldMetaAttribute(24739, 64u, null, false, 0)][FieldIndexAttribute(5)]
         public bool DisableSLCInterfaceEntity {
             get {
                 return _DisableSLCInterfaceEntity;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Each Vec3 takes a 16-byte slot, which is why these offsets go 160, 176, 192, 208.
         /// </summary>
-        [HashAttribute(1698227099)][EbxFieldMetaAttribute(34, 160u, (System.Type)null, false, 0)][FieldIndexAttribute(16)]
+        [HashAttribute(1698227099)][EbxFieldMetaAttribute(34, 160u, null, false, 0)][FieldIndexAttribute(16)]
         public Vec3 AwaySecondaryColor {
             get {
                 return _AwaySecondaryColor;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 _AwaySecondaryColor = value;
             }
         }
-        [HashAttribute(-1426639758)][EbxFieldMetaAttribute(34, 176u, (System.Type)null, false, 0)][FieldIndexAttribute(14)]
+        [HashAttribute(-1426639758)][EbxFieldMetaAttribute(34, 176u, null, false, 0)][FieldIndexAttribute(14)]
         public Vec3 HomeSecondaryColor {
             get {
                 return _HomeSecondaryColor;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
                 _HomeSecondaryColor = value;
             }
         }
-        [HashAttribute(-686657047)][EbxFieldMetaAttribute(34, 192u, (System.Type)null, false, 0)][FieldIndexAttribute(13)]
+        [HashAttribute(-686657047)][EbxFieldMetaAttribute(34, 192u, null, false, 0)][FieldIndexAttribute(13)]
         public Vec3 HomePrimaryColor {
             get {
                 return _HomePrimaryColor;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
                 _HomePrimaryColor = value;
             }
         }
-        [HashAttribute(675618084)][EbxFieldMetaAttribute(34, 208u, (System.Type)null, false, 0)][FieldIndexAttribute(15)]
+        [HashAttribute(675618084)][EbxFieldMetaAttribute(34, 208u, null, false, 0)][FieldIndexAttribute(15)]
         public Vec3 AwayPrimaryColor {
             get {
                 return _AwayPrimaryColor;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
                 _SlcVariations = value;
             }
         }
-        [HashAttribute(599735405)][EbxFieldMetaAttribute(24739, 232u, (System.Type)null, false, 0)][FieldIndexAttribute(17)]
+        [HashAttribute(599735405)][EbxFieldMetaAttribute(24739, 232u, null, false, 0)][FieldIndexAttribute(17)]
         public bool CrowdUserDataAllocateEnabled {
             get {
                 return _CrowdUserDataAllocateEnabled;

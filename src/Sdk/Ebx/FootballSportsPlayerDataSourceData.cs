@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// The handle is a value-style field at offset 32, and the int id follows at 40, so the
         /// handle takes 8 bytes.
         /// </summary>
-        [HashAttribute(-1004775482)][EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(2)]
+        [HashAttribute(-1004775482)][EbxFieldMetaAttribute(34, 32u, null, false, 0)][FieldIndexAttribute(2)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return _InterfaceFactory;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 _InterfaceFactory = value;
             }
         }
-        [HashAttribute(189550928)][EbxFieldMetaAttribute(24819, 40u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
+        [HashAttribute(189550928)][EbxFieldMetaAttribute(24819, 40u, null, false, 0)][FieldIndexAttribute(1)]
         public int SportsPlayerId {
             get {
                 return _SportsPlayerId;

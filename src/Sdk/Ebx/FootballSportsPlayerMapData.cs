@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
                 _SportsPlayerMap = value;
             }
         }
-        [HashAttribute(987230850)][EbxFieldMetaAttribute(24709, 40u, (System.Type)null, false, 0)][FieldIndexAttribute(2)]
+        [HashAttribute(987230850)][EbxFieldMetaAttribute(24709, 40u, null, false, 0)][FieldIndexAttribute(2)]
         public SportsPlayerMapGameMode GameMode {
             get {
                 return _GameMode;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected FootballDataProviderStorage _Storage;
         protected FootballDataProviderUpdate _Update;
         protected bool _Cached;
-        [HashAttribute(-2032319993)][EbxFieldMetaAttribute(8307, 24u, (System.Type)null, false, 0)][FieldIndexAttribute(3)]
+        [HashAttribute(-2032319993)][EbxFieldMetaAttribute(8307, 24u, null, false, 0)][FieldIndexAttribute(3)]
         public CString String {
             get {
                 return _String;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 _String = value;
             }
         }
-        [HashAttribute(-303200756)][EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(0)]
+        [HashAttribute(-303200756)][EbxFieldMetaAttribute(24709, 32u, null, false, 0)][FieldIndexAttribute(0)]
         public FootballDataProviderStorage Storage {
             get {
                 return _Storage;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Storage and Update are 4-byte enums at 32 and 36, so the bool lands at 40.
         /// </summary>
-        [HashAttribute(-78571730)][EbxFieldMetaAttribute(24709, 36u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
+        [HashAttribute(-78571730)][EbxFieldMetaAttribute(24709, 36u, null, false, 0)][FieldIndexAttribute(1)]
         public FootballDataProviderUpdate Update {
             get {
                 return _Update;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
                 _Update = value;
             }
         }
-        [HashAttribute(1999077623)][EbxFieldMetaAttribute(24739, 40u, (System.Type)null, false, 0)][FieldIndexAttribute(2)]
+        [HashAttribute(1999077623)][EbxFieldMetaAttribute(24739, 40u, null, false, 0)][FieldIndexAttribute(2)]
         public bool Cached {
             get {
                 return _Cached;

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
         /// Same hash as InterfaceFactory on the player data source, but here it is at field index 1
         /// because this class has no id field.
         /// </summary>
-        [HashAttribute(-1004775482)][EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
+        [HashAttribute(-1004775482)][EbxFieldMetaAttribute(34, 32u, null, false, 0)][FieldIndexAttribute(1)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return _InterfaceFactory;

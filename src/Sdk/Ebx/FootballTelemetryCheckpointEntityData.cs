@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// names.
         /// </summary>
         protected CString _CheckpointName;
-        [HashAttribute(675377366)][EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
+        [HashAttribute(675377366)][EbxFieldMetaAttribute(8307, 32u, null, false, 0)][FieldIndexAttribute(1)]
         public CString CheckpointName {
             get {
                 return _CheckpointName;

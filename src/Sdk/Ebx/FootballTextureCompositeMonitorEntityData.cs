@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Stored as a plain int handle with no validation here.
         /// </summary>
         protected int _TextureHandleCompositeResult;
-        [HashAttribute(-1061228866)][EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
+        [HashAttribute(-1061228866)][EbxFieldMetaAttribute(8307, 32u, null, false, 0)][FieldIndexAttribute(1)]
         public CString MonitorEntityName {
             get {
                 return _MonitorEntityName;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
                 _InputEntries = value;
             }
         }
-        [HashAttribute(2003178685)][EbxFieldMetaAttribute(24819, 48u, (System.Type)null, false, 0)][FieldIndexAttribute(3)]
+        [HashAttribute(2003178685)][EbxFieldMetaAttribute(24819, 48u, null, false, 0)][FieldIndexAttribute(3)]
         public int TextureHandleCompositeResult {
             get {
                 return _TextureHandleCompositeResult;

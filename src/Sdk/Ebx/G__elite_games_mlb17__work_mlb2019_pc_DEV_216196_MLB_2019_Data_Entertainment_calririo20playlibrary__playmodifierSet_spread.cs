@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1358121958)]
-        [EbxFieldMetaAttribute(26658, 32, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 32, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 TeamColor
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1914657403)]
-        [EbxFieldMetaAttribute(8307, 48, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString FirstName
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1887255543)]
-        [EbxFieldMetaAttribute(8307, 56, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         [FieldIndexAttribute(11)]
         public CString Weight
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(679509184)]
-        [EbxFieldMetaAttribute(8307, 64, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString LastName
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1759951954)]
-        [EbxFieldMetaAttribute(8307, 72, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 72, null, false, 0)]
         [FieldIndexAttribute(15)]
         public CString DevTraitDesc
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1274825839)]
-        [EbxFieldMetaAttribute(8307, 80, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 80, null, false, 0)]
         [FieldIndexAttribute(13)]
         public CString DevTraitName
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1687989751)]
-        [EbxFieldMetaAttribute(8307, 88, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 88, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString Position
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-180015182)]
-        [EbxFieldMetaAttribute(8307, 96, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 96, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString Height
         {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-896492209)]
-        [EbxFieldMetaAttribute(24883, 104, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 104, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float CombineScore
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-94827021)]
-        [EbxFieldMetaAttribute(24709, 108, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 108, null, false, 0)]
         [FieldIndexAttribute(0)]
         public PlayerModuleType ModuleType
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(860764723)]
-        [EbxFieldMetaAttribute(24819, 112, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 112, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int Age
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1093925927)]
-        [EbxFieldMetaAttribute(24819, 116, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 116, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int TeamLogo
         {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-23033007)]
-        [EbxFieldMetaAttribute(24819, 120, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 120, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int OVR
         {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(957709758)]
-        [EbxFieldMetaAttribute(24819, 124, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 124, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int JerseyNumber
         {
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1144051305)]
-        [EbxFieldMetaAttribute(24819, 128, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 128, null, false, 0)]
         [FieldIndexAttribute(14)]
         public int DevTraitIcon
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1293989930)]
-        [EbxFieldMetaAttribute(24819, 132, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 132, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int Portrait
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-106644081)]
-        [EbxFieldMetaAttribute(24739, 136, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 136, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool IsSchemeFit
         {
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -383,7 +383,7 @@ namespace Sdk.Ebx
     public class PlayerNameIndicatorData : CalririoIndicatorData
     {
         [HashAttribute(-1085589378)]
-        [EbxFieldMetaAttribute(8307, 48, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString PlayerName
         {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1414133954)]
-        [EbxFieldMetaAttribute(8307, 56, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString UserName
         {
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(635778985)]
-        [EbxFieldMetaAttribute(24819, 64, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 64, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int TeamSide
         {
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1443098078)]
-        [EbxFieldMetaAttribute(24819, 68, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 68, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int PlayerDbId
         {
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(684245924)]
-        [EbxFieldMetaAttribute(24739, 72, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 72, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool CanShowUserName
         {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
         /// Shares the same 8-byte slot as CanShowUserName, at the next byte offset.
         /// </summary>
         [HashAttribute(1280739611)]
-        [EbxFieldMetaAttribute(24739, 73, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 73, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool EnableFading
         {
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute(24918, 1, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
     public class PlayerRatingAdjustment
     {
         [HashAttribute(495263778)]
-        [EbxFieldMetaAttribute(24819, 0, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int playerId
         {
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(150542872)]
-        [EbxFieldMetaAttribute(24883, 4, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float scale
         {
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
         /// first.
         /// </summary>
         [HashAttribute(1996801157)]
-        [EbxFieldMetaAttribute(24883, 48, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 48, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float AwayTeamRatingScale
         {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(57252891)]
-        [EbxFieldMetaAttribute(24883, 52, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 52, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float HomeTeamRatingScale
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-565938972)]
-        [EbxFieldMetaAttribute(24709, 56, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 56, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm
         {
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
     public class PlayerSignatureAbilityData : Asset
     {
         [HashAttribute(1358121958)]
-        [EbxFieldMetaAttribute(26658, 32, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 32, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec3 TeamColor
         {
@@ -707,7 +707,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(977460609)]
-        [EbxFieldMetaAttribute(8307, 48, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString LongDescription
         {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2035417252)]
-        [EbxFieldMetaAttribute(8307, 56, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString ShortDescription
         {
@@ -737,7 +737,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1327034125)]
-        [EbxFieldMetaAttribute(24883, 64, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 64, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float ZoneProgress
         {
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-657033953)]
-        [EbxFieldMetaAttribute(24819, 68, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 68, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int CurrentCharges
         {
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1217113151)]
-        [EbxFieldMetaAttribute(24819, 72, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 72, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int LogoId
         {
@@ -782,7 +782,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-882949418)]
-        [EbxFieldMetaAttribute(24819, 76, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 76, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int MaxCharges
         {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1467718619)]
-        [EbxFieldMetaAttribute(24739, 80, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 80, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasAbility
         {
@@ -812,7 +812,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-142852740)]
-        [EbxFieldMetaAttribute(24739, 81, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 81, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool HasActiveAbility
         {
@@ -876,7 +876,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute(24709, 16, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 16, null, false, 0)]
         [FieldIndexAttribute(3)]
         public AvatarBodyType BodyType
         {
@@ -891,7 +891,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(70313646)]
-        [EbxFieldMetaAttribute(24739, 20, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 20, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UseBodyType
         {
@@ -936,7 +936,7 @@ namespace Sdk.Ebx
     public class PlayerStyle
     {
         [HashAttribute(-752850979)]
-        [EbxFieldMetaAttribute(34, 0, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(34, 0, null, false, 0)]
         [FieldIndexAttribute(4)]
         public PlayerStyleUnlockCriteria UnlockCriteria
         {
@@ -951,7 +951,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-396519504)]
-        [EbxFieldMetaAttribute(8307, 24, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString PlayerStyleName
         {
@@ -966,7 +966,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1570912070)]
-        [EbxFieldMetaAttribute(8307, 32, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString PlayerStyleDescription
         {
@@ -981,7 +981,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1885342923)]
-        [EbxFieldMetaAttribute(8307, 40, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString PlayerStyleIcon
         {
@@ -996,7 +996,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1337071999)]
-        [EbxFieldMetaAttribute(24709, 48, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CalririoStaticTeams_DBE TeamId
         {
@@ -1044,7 +1044,7 @@ namespace Sdk.Ebx
     public class PlayerSub
     {
         [HashAttribute(-1141598996)]
-        [EbxFieldMetaAttribute(24819, 0, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 0, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int depth
         {
@@ -1059,7 +1059,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(495263778)]
-        [EbxFieldMetaAttribute(24819, 4, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 4, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int playerId
         {
@@ -1074,7 +1074,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1687989751)]
-        [EbxFieldMetaAttribute(24709, 8, (Type) null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 8, null, false, 0)]
         [FieldIndexAttribute(1)]
         public FootballPosition position
         {

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reading returns the derived id when none was set, so a get after setting an empty
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         /// of the matching lists, so the two can disagree.
         /// </summary>
         [HashAttribute(1681015215)]
-        [EbxFieldMetaAttribute(16627, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int NumWedges {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1153063991)]
-        [EbxFieldMetaAttribute(16627, 92u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int NumTrafficCones {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1437912479)]
-        [EbxFieldMetaAttribute(16627, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int NumPadArrows {
             get {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(875575262)]
-        [EbxFieldMetaAttribute(16627, 100u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int NumCircles {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1610486183)]
-        [EbxFieldMetaAttribute(16627, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int NumLines {
             get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1311294322)]
-        [EbxFieldMetaAttribute(16627, 108u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int NumArrows {
             get {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1328463916)]
-        [EbxFieldMetaAttribute(16627, 112u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 112u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int NumZones {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1867011106)]
-        [EbxFieldMetaAttribute(16627, 116u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int NumIconIndicators {
             get {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         /// A single bool at offset 120 ends the laid-out fields, after the last int at 116.
         /// </summary>
         [HashAttribute(-352825743)]
-        [EbxFieldMetaAttribute(16547, 120u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 120u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool RenderLinesInRime {
             get {

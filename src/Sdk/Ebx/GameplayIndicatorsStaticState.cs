@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         /// Byte at offset 56 after the last list; compared and hashed like the other fields.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 56u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
             get {

@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
     /// PathTicks field, so name hashes match across classes.
     /// </summary>
     [HashAttribute(1235913010)]
-    [EbxFieldMetaAttribute(16691, 144u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
     [FieldIndexAttribute(14)]
     public float PathTicks {
       get {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
     /// Renaming the property alone does not change the hash the file is matched on.
     /// </summary>
     [HashAttribute(-154541207)]
-    [EbxFieldMetaAttribute(16691, 148u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
     [FieldIndexAttribute(15)]
     public float FacingRotationSpeed {
       get {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1278402968)]
-    [EbxFieldMetaAttribute(16691, 152u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
     [FieldIndexAttribute(16)]
     public float VelocityHalflife {
       get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1385192232)]
-    [EbxFieldMetaAttribute(16691, 156u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
     [FieldIndexAttribute(17)]
     public float RunForwardSpeed {
       get {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1021214413)]
-    [EbxFieldMetaAttribute(16691, 160u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
     [FieldIndexAttribute(18)]
     public float RunSidewaysSpeed {
       get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1190790752)]
-    [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
     [FieldIndexAttribute(19)]
     public float RunBackwardsSpeed {
       get {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2099258865)]
-    [EbxFieldMetaAttribute(16691, 168u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
     [FieldIndexAttribute(20)]
     public float WalkForwardSpeed {
       get {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1978866747)]
-    [EbxFieldMetaAttribute(16691, 172u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
     [FieldIndexAttribute(21)]
     public float WalkSidewaysSpeed {
       get {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(995952060)]
-    [EbxFieldMetaAttribute(16691, 176u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
     [FieldIndexAttribute(22)]
     public float WalkBackwardsSpeed {
       get {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-492612747)]
-    [EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
     [FieldIndexAttribute(23)]
     public float RequestBlendWeight {
       get {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
     /// last float, which ends at 183.
     /// </summary>
     [HashAttribute(-1455240337)]
-    [EbxFieldMetaAttribute(16547, 184u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 184u, null, false, 0)]
     [FieldIndexAttribute(24)]
     public bool UseWalkSpeedConstant {
       get {
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
     /// reference, not by this flag, which has its own hash.
     /// </summary>
     [HashAttribute(-1976624490)]
-    [EbxFieldMetaAttribute(16547, 185u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 185u, null, false, 0)]
     [FieldIndexAttribute(25)]
     public bool AutoFaceVelocityConstant {
       get {

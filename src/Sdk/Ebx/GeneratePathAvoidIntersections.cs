@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
     /// Floats start at 64, directly after the last 8-byte reference, which ends at 63.
     /// </summary>
     [HashAttribute(-553480555)]
-    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float PrimarySlotBlendWeight {
       get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1634535916)]
-    [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float PreserveBlendedSpeed {
       get {

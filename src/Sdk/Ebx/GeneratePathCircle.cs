@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(846364312)]
-    [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MaxAccel {
       get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1746609319)]
-    [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float DesiredSpeed {
       get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1822228302)]
-    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float RotationSpeed {
       get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
     /// offset here is 68.
     /// </summary>
     [HashAttribute(1235913010)]
-    [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float PathTicks {
       get {

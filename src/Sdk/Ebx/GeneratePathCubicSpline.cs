@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
     /// the float at 108.
     /// </summary>
     [HashAttribute(-1620419822)]
-    [EbxFieldMetaAttribute(16517, 104u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 104u, null, false, 0)]
     [FieldIndexAttribute(9)]
     public PTMCurveUnits CurveUnit {
       get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-154541207)]
-    [EbxFieldMetaAttribute(16691, 108u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
     [FieldIndexAttribute(10)]
     public float FacingRotationSpeed {
       get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
     /// CurveUnitFacing has hash 1634708286, the same as in the extrapolate asset.
     /// </summary>
     [HashAttribute(1634708286)]
-    [EbxFieldMetaAttribute(16517, 112u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
     [FieldIndexAttribute(11)]
     public PTMCurveUnits CurveUnitFacing {
       get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
     /// This is the last field; one byte at 116.
     /// </summary>
     [HashAttribute(-1976624490)]
-    [EbxFieldMetaAttribute(16547, 116u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 116u, null, false, 0)]
     [FieldIndexAttribute(12)]
     public bool AutoFaceVelocityConstant {
       get {

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
     /// PathTicks keeps the shared hash 1235913010 at offset 56 in this asset.
     /// </summary>
     [HashAttribute(1235913010)]
-    [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float PathTicks {
       get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1726989123)]
-    [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float AccelerationExtrapolationStrength {
       get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-154541207)]
-    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float FacingRotationSpeed {
       get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     /// bytes.
     /// </summary>
     [HashAttribute(1634708286)]
-    [EbxFieldMetaAttribute(16517, 68u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
     [FieldIndexAttribute(6)]
     public PTMCurveUnits CurveUnitFacing {
       get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1180641525)]
-    [EbxFieldMetaAttribute(16547, 72u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
     [FieldIndexAttribute(7)]
     public bool AutoFaceVelocity {
       get {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
     /// Type code 16517 is the same code the PTMCurveUnits fields use for enum values.
     /// </summary>
     [HashAttribute(-907154446)]
-    [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public PTMPathSource PathSource {
       get {

@@ -11,10 +11,10 @@ namespace Sdk.Ebx
 [Hash(567989423)]
 public class GpuComputeBaseInputSetting : Asset
 {
-    [EbxFieldMeta(16517, 32, (Type)null, false, 0), FieldIndex(1), Hash(-401446872)]
+    [EbxFieldMeta(16517, 32, null, false, 0), FieldIndex(1), Hash(-401446872)]
     public GpuComputeType ComputeType { get => _ComputeType; set => _ComputeType = value; }
     protected GpuComputeType _ComputeType;
-    [EbxFieldMeta(16547, 36, (Type)null, false, 0), FieldIndex(2), Hash(-1377775483)]
+    [EbxFieldMeta(16547, 36, null, false, 0), FieldIndex(2), Hash(-1377775483)]
     public bool Enabled { get => _Enabled; set => _Enabled = value; }
     protected bool _Enabled;
 }

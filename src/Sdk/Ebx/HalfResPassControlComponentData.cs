@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagOverride0;
     
         [HashAttribute(1250190192)]
-        [EbxFieldMetaAttribute(16547, 128, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 128, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool AllowHalfResPass
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(16579, 129, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 129, null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte FieldFlagOverride0
         {

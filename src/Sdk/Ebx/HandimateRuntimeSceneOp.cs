@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// so each entry is a string joint name.
         /// </summary>
         [HashAttribute(920899863)]
-        [EbxFieldMetaAttribute(68, 56, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 56, null, true, 115)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<CString> InputJointList
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<CString> _OutputJointList = new global::System.Collections.Generic.List<CString>();
     
         [HashAttribute(-1539866918)]
-        [EbxFieldMetaAttribute(68, 64, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 115)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> OutputJointList
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _ModelOutput = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(-148415217)]
-        [EbxFieldMetaAttribute(68, 88, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 88, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> ModelOutput
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _PrevAITrajMatrix = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(1155272140)]
-        [EbxFieldMetaAttribute(68, 96, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 96, null, true, 16691)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<float> PrevAITrajMatrix
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _InputMeanVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(-1630920793)]
-        [EbxFieldMetaAttribute(68, 104, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 104, null, true, 16691)]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<float> InputMeanVals
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _InputScaleVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(1445121930)]
-        [EbxFieldMetaAttribute(68, 112, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 112, null, true, 16691)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<float> InputScaleVals
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _OutputMeanVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(1516877427)]
-        [EbxFieldMetaAttribute(68, 120, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 120, null, true, 16691)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> OutputMeanVals
         {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _OutputScaleVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(-602185739)]
-        [EbxFieldMetaAttribute(68, 128, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 128, null, true, 16691)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> OutputScaleVals
         {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         /// Unsigned, so a negative batch size cannot be stored; zero is accepted unchecked.
         /// </summary>
         [HashAttribute(1726483292)]
-        [EbxFieldMetaAttribute(16643, 136, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 136, null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint BatchSize
         {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
         /// Enum stored at offset 140, four bytes after BatchSize at 136.
         /// </summary>
         [HashAttribute(-598465532)]
-        [EbxFieldMetaAttribute(16517, 140, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 140, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Unit AnimationUnit
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         /// relative to its base layout.
         /// </summary>
         [HashAttribute(70184361)]
-        [EbxFieldMetaAttribute(16547, 144, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 144, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool ExternalNormalize
         {

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// pair as declared.
         /// </summary>
         [HashAttribute(-217650506)]
-        [EbxFieldMetaAttribute(115, 24, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString StopReverbParameterName
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// Index 0, so Name is first in field order even though it is stored at offset 32.
         /// </summary>
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute(115, 32, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-2002756594)]
-        [EbxFieldMetaAttribute(115, 40, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString ApplyReverbParameterName
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(1021665009)]
-        [EbxFieldMetaAttribute(115, 48, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString InterfaceName
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-388167224)]
-        [EbxFieldMetaAttribute(115, 64, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString PatchName
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(763901183)]
-        [EbxFieldMetaAttribute(115, 72, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 72, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString ImpulseResponseParameterName
         {

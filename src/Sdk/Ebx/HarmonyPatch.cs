@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1227937163)]
-        [EbxFieldMetaAttribute(16611, 24, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ushort PtcChunkIndex
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1648073821)]
-        [EbxFieldMetaAttribute(16611, 26, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 26, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ushort PtcDebugChunkIndex
         {

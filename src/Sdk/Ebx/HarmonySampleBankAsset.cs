@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected byte _DebugChunkIndex;
     
         [HashAttribute(798016549)]
-        [EbxFieldMetaAttribute(16579, 56, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 56, null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte StreamChunkIndex
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// the pairs as they are.
         /// </summary>
         [HashAttribute(65547352)]
-        [EbxFieldMetaAttribute(16579, 57, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 57, null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte RamChunkIndex
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(21262090)]
-        [EbxFieldMetaAttribute(16579, 58, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 58, null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte DebugChunkIndex
         {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1400639963)]
-        [EbxFieldMetaAttribute(115, 24, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString UniqueId
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-94247069)]
-        [EbxFieldMetaAttribute(115, 32, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString SuperBundle
         {

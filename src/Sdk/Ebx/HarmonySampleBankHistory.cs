@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1071566299)]
-        [EbxFieldMetaAttribute(16611, 24, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ushort ChunkIndex
         {

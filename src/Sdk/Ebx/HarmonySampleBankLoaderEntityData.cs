@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<CString> _SampleBanksToLoad = new global::System.Collections.Generic.List<CString>();
     
         [HashAttribute(772072359)]
-        [EbxFieldMetaAttribute(68, 40, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 115)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> SampleBanksToLoad
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// Enum at offset 48, ahead of the two one-byte flags at 52 and 53.
         /// </summary>
         [HashAttribute(907358720)]
-        [EbxFieldMetaAttribute(16517, 48, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.SampleBankLoadType LoadType
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-624072915)]
-        [EbxFieldMetaAttribute(16547, 52, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool LoadOnCreate
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         /// Flag only; its effect is not defined by this class.
         /// </summary>
         [HashAttribute(2077474322)]
-        [EbxFieldMetaAttribute(16547, 53, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 53, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AssertIfNotInstalled
         {

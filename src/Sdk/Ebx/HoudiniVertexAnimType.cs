@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get => this.GetId();
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1255533910)]
-        [EbxFieldMetaAttribute(115, 24u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndex(0)]
         public CString TypeName {
             get => this._TypeName;
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// index is set by the attribute and not by the order of members.
         /// </summary>
         [Hash(-1906208851)]
-        [EbxFieldMetaAttribute(16643, 40u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndex(5)]
         public uint AdditionalParameters {
             get => this._AdditionalParameters;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-313411665)]
-        [EbxFieldMetaAttribute(16643, 44u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
         [FieldIndex(4)]
         public uint AdditionalTextures {
             get => this._AdditionalTextures;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// and 44.
         /// </summary>
         [Hash(-1695781975)]
-        [EbxFieldMetaAttribute(16547, 48u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndex(2)]
         public bool Require2ndBoundingBox {
             get => this._Require2ndBoundingBox;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(220992021)]
-        [EbxFieldMetaAttribute(16547, 49u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
         [FieldIndex(3)]
         public bool RequireNormalTexture {
             get => this._RequireNormalTexture;

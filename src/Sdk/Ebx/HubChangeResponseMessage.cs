@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// Stored by value at offset 32, the first field after the base message data.
         /// </summary>
         [Hash(900036603)]
-        [EbxFieldMetaAttribute(16517, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndex(1)]
         public HubChangeResponse ChangeResponse {
             get => this._ChangeResponse;

@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get => this.GetId();

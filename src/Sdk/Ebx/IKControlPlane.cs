@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// Type.EBX= Sdk.Ebx.IKControlRange
         /// </summary>
         [Hash(3911187366)]
-        [EbxFieldMeta(16418, 0, (global::System.Type)null, false, 0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.IKControlRange Range {
             get => this._Range;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.Vec3 _Center = new global::Sdk.Ebx.Vec3();
 
         [Hash(3923438842)]
-        [EbxFieldMeta(32, 32, (global::System.Type)null, false, 0)]
+        [EbxFieldMeta(32, 32, null, false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.Vec3 Center {
             get => this._Center;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.Vec3 _Offset = new global::Sdk.Ebx.Vec3();
 
         [Hash(3213121531)]
-        [EbxFieldMeta(32, 48, (global::System.Type)null, false, 0)]
+        [EbxFieldMeta(32, 48, null, false, 0)]
         [FieldIndex(2)]
         public global::Sdk.Ebx.Vec3 Offset {
             get => this._Offset;

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.Vec2Simd _TolPos = new global::Sdk.Ebx.Vec2Simd();
 
         [Hash(3860071537)]
-        [EbxFieldMeta(32, 0, (global::System.Type)null, false, 0)]
+        [EbxFieldMeta(32, 0, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.Vec2Simd TolPos {
             get => this._TolPos;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.Vec2Simd _TolNeg = new global::Sdk.Ebx.Vec2Simd();
 
         [Hash(1492458406)]
-        [EbxFieldMeta(32, 16, (global::System.Type)null, false, 0)]
+        [EbxFieldMeta(32, 16, null, false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.Vec2Simd TolNeg {
             get => this._TolNeg;

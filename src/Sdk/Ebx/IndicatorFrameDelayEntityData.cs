@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [Hash(1588647708)]
     public class IndicatorFrameDelayEntityData : EntityData
     {
-        [Hash(912621214), EbxFieldMeta(32, 32u, (System.Type)null, false, 0), FieldIndex(11)]
+        [Hash(912621214), EbxFieldMeta(32, 32u, null, false, 0), FieldIndex(11)]
         public Vec3 HumanFrameDeviceColor
         {
 #if _UI_HELPERS
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
             set;
 #endif
         }
-        [Hash(-619321758), EbxFieldMeta(16627, 48u, (System.Type)null, false, 0), FieldIndex(1)]
+        [Hash(-619321758), EbxFieldMeta(16627, 48u, null, false, 0), FieldIndex(1)]
         public int CurrentFrameUserId
         {
 #if _UI_HELPERS
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(70161629), EbxFieldMeta(16627, 52u, (System.Type)null, false, 0), FieldIndex(7)]
+        [Hash(70161629), EbxFieldMeta(16627, 52u, null, false, 0), FieldIndex(7)]
         public int HumanFrameTeamSide
         {
 #if _UI_HELPERS
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(1734153972), EbxFieldMeta(16627, 56u, (System.Type)null, false, 0), FieldIndex(6)]
+        [Hash(1734153972), EbxFieldMeta(16627, 56u, null, false, 0), FieldIndex(6)]
         public int HumanFrameControllerId
         {
 #if _UI_HELPERS
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(700268495), EbxFieldMeta(16627, 60u, (System.Type)null, false, 0), FieldIndex(2)]
+        [Hash(700268495), EbxFieldMeta(16627, 60u, null, false, 0), FieldIndex(2)]
         public int CurrentFrameUserControlledId
         {
 #if _UI_HELPERS
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-731962535), EbxFieldMeta(16691, 64u, (System.Type)null, false, 0), FieldIndex(10)]
+        [Hash(-731962535), EbxFieldMeta(16691, 64u, null, false, 0), FieldIndex(10)]
         public float HumanFrameShortTermFatigue
         {
 #if _UI_HELPERS
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1209901564), EbxFieldMeta(16627, 68u, (System.Type)null, false, 0), FieldIndex(9)]
+        [Hash(-1209901564), EbxFieldMeta(16627, 68u, null, false, 0), FieldIndex(9)]
         public int HumanFrameUserType
         {
 #if _UI_HELPERS
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-763007857), EbxFieldMeta(16627, 72u, (System.Type)null, false, 0), FieldIndex(3)]
+        [Hash(-763007857), EbxFieldMeta(16627, 72u, null, false, 0), FieldIndex(3)]
         public int CurrentFramePlayerId
         {
 #if _UI_HELPERS
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1788912796), EbxFieldMeta(16627, 76u, (System.Type)null, false, 0), FieldIndex(5)]
+        [Hash(-1788912796), EbxFieldMeta(16627, 76u, null, false, 0), FieldIndex(5)]
         public int HumanFramePlayerId
         {
 #if _UI_HELPERS
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-85734235), EbxFieldMeta(16627, 80u, (System.Type)null, false, 0), FieldIndex(8)]
+        [Hash(-85734235), EbxFieldMeta(16627, 80u, null, false, 0), FieldIndex(8)]
         public int HumanFrameUserId
         {
 #if _UI_HELPERS
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1788253171), EbxFieldMeta(16547, 84u, (System.Type)null, false, 0), FieldIndex(4)]
+        [Hash(-1788253171), EbxFieldMeta(16547, 84u, null, false, 0), FieldIndex(4)]
         public bool CurrentFrameIsUserTransientLocked
         {
 #if _UI_HELPERS
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 #endif
         }
 
-        [Hash(-1212438637), EbxFieldMeta(16547, 85u, (System.Type)null, false, 0), FieldIndex(12)]
+        [Hash(-1212438637), EbxFieldMeta(16547, 85u, null, false, 0), FieldIndex(12)]
         public bool HumanFrameIsVeryTired
         {
 #if _UI_HELPERS

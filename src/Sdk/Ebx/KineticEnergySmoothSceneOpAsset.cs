@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// Enum stored inline rather than by reference, as the fallback control switch value.
         /// </summary>
         [HashAttribute(1834555790)]
-        [EbxFieldMetaAttribute(16517, 96u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 96u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.SmootherControlSwitchType DefaultControlSwitch { get { return this._DefaultControlSwitch; } set { this._DefaultControlSwitch = value; } }
     }

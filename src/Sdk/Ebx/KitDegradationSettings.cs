@@ -26,22 +26,22 @@ namespace Sdk.Ebx {
         /// example 52.5 gives 105.
         /// </summary>
         [HashAttribute(-58354693)]
-        [EbxFieldMetaAttribute(16691, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float PitchHalfLength { get { return this._PitchHalfLength; } set { this._PitchHalfLength = value; } }
 
         [HashAttribute(-1502520082)]
-        [EbxFieldMetaAttribute(16691, 36u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float PitchHalfWidth { get { return this._PitchHalfWidth; } set { this._PitchHalfWidth = value; } }
 
         [HashAttribute(1578726083)]
-        [EbxFieldMetaAttribute(16691, 40u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float AccumulationRate { get { return this._AccumulationRate; } set { this._AccumulationRate = value; } }
 
         [HashAttribute(258276392)]
-        [EbxFieldMetaAttribute(16691, 44u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ContactRate { get { return this._ContactRate; } set { this._ContactRate = value; } }
 
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// adding fields.
         /// </summary>
         [HashAttribute(-537677903)]
-        [EbxFieldMetaAttribute(16691, 48u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float YThreshold { get { return this._YThreshold; } set { this._YThreshold = value; } }
     }

@@ -117,7 +117,7 @@ namespace Sdk.Ebx
     /// Vec3 slots are 16 apart: 32, then 48, then the standings at 64.
     /// </summary>
     [Hash(-182660544)]
-    [EbxFieldMeta(32, 32, (Type)null, false, 0)]
+    [EbxFieldMeta(32, 32, null, false, 0)]
     [FieldIndex(50)]
     public Vec3 CompetitionSecondaryColour
     {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1303509546)]
-    [EbxFieldMeta(32, 48, (Type)null, false, 0)]
+    [EbxFieldMeta(32, 48, null, false, 0)]
     [FieldIndex(49)]
     public Vec3 CompetitionPrimaryColour
     {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
     /// Standings start at 64 and the first list at 80, which leaves this member a 16-offset span.
     /// </summary>
     [Hash(-988461762)]
-    [EbxFieldMeta(32, 64, (Type)null, false, 0)]
+    [EbxFieldMeta(32, 64, null, false, 0)]
     [FieldIndex(54)]
     public LeagueStandings LeagueStandings
     {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
     /// the UInt32 SeasonPercentage, so changing the element type means changing this number too.
     /// </summary>
     [Hash(-893474277)]
-    [EbxFieldMeta(68, 80, (Type)null, true, 16643)]
+    [EbxFieldMeta(68, 80, null, true, 16643)]
     [FieldIndex(25)]
     public List<UInt32> SituationFlag
     {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
     /// value. List slots sit 8 apart, from 80 up to 136.
     /// </summary>
     [Hash(-1996319072)]
-    [EbxFieldMeta(68, 88, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 88, null, true, 16627)]
     [FieldIndex(22)]
     public List<Int32> TeamLeaguePositions
     {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(495531432)]
-    [EbxFieldMeta(68, 96, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 96, null, true, 16627)]
     [FieldIndex(21)]
     public List<Int32> TeamOverall
     {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
     /// 144, 152, 160 and 200.
     /// </summary>
     [Hash(262948278)]
-    [EbxFieldMeta(115, 104, (Type)null, false, 0)]
+    [EbxFieldMeta(115, 104, null, false, 0)]
     [FieldIndex(46)]
     public CString CompetitionName
     {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1849298131)]
-    [EbxFieldMeta(68, 112, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 112, null, true, 16627)]
     [FieldIndex(40)]
     public List<Int32> PrevScore
     {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(360767462)]
-    [EbxFieldMeta(68, 120, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 120, null, true, 16627)]
     [FieldIndex(29)]
     public List<Int32> TeamDbId
     {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-857852102)]
-    [EbxFieldMeta(68, 128, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 128, null, true, 16627)]
     [FieldIndex(31)]
     public List<Int32> CountryDbId
     {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1181175047)]
-    [EbxFieldMeta(68, 136, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 136, null, true, 16627)]
     [FieldIndex(3)]
     public List<Int32> MatchTier
     {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(563945051)]
-    [EbxFieldMeta(115, 144, (Type)null, false, 0)]
+    [EbxFieldMeta(115, 144, null, false, 0)]
     [FieldIndex(58)]
     public CString MatchTypeLocalizedText
     {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1943825715)]
-    [EbxFieldMeta(115, 152, (Type)null, false, 0)]
+    [EbxFieldMeta(115, 152, null, false, 0)]
     [FieldIndex(51)]
     public CString CurrentStageNameId
     {
@@ -319,7 +319,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1050137750)]
-    [EbxFieldMeta(115, 160, (Type)null, false, 0)]
+    [EbxFieldMeta(115, 160, null, false, 0)]
     [FieldIndex(47)]
     public CString CompetitionGroupName
     {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-458151196)]
-    [EbxFieldMeta(68, 168, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 168, null, true, 16627)]
     [FieldIndex(23)]
     public List<Int32> TeamType
     {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(2137133634)]
-    [EbxFieldMeta(68, 176, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 176, null, true, 16627)]
     [FieldIndex(39)]
     public List<Int32> ClubCommentaryId
     {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-997314305)]
-    [EbxFieldMeta(68, 184, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 184, null, true, 16627)]
     [FieldIndex(32)]
     public List<Int32> CityDbId
     {
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1683050964)]
-    [EbxFieldMeta(68, 192, (Type)null, true, 16627)]
+    [EbxFieldMeta(68, 192, null, true, 16627)]
     [FieldIndex(30)]
     public List<Int32> LeagueDbId
     {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1494080833)]
-    [EbxFieldMeta(115, 200, (Type)null, false, 0)]
+    [EbxFieldMeta(115, 200, null, false, 0)]
     [FieldIndex(48)]
     public CString CompetitionGLTName
     {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
     /// 208).
     /// </summary>
     [Hash(-712189124)]
-    [EbxFieldMeta(16627, 208, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 208, null, false, 0)]
     [FieldIndex(2)]
     public Int32 GameType
     {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1593980310)]
-    [EbxFieldMeta(16627, 212, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 212, null, false, 0)]
     [FieldIndex(17)]
     public Int32 Date
     {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1289208245)]
-    [EbxFieldMeta(16627, 216, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 216, null, false, 0)]
     [FieldIndex(4)]
     public Int32 HomeCelebrationType
     {
@@ -449,7 +449,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1080643663)]
-    [EbxFieldMeta(16627, 220, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 220, null, false, 0)]
     [FieldIndex(60)]
     public Int32 LockerRoomScene
     {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1010931300)]
-    [EbxFieldMeta(16627, 224, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 224, null, false, 0)]
     [FieldIndex(41)]
     public Int32 TimeOfDay
     {
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-24620994)]
-    [EbxFieldMeta(16627, 228, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 228, null, false, 0)]
     [FieldIndex(52)]
     public Int32 ManagerSeasonCounter
     {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-2022364)]
-    [EbxFieldMeta(16627, 232, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 232, null, false, 0)]
     [FieldIndex(18)]
     public Int32 WeekDay
     {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-451164805)]
-    [EbxFieldMeta(16627, 236, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 236, null, false, 0)]
     [FieldIndex(74)]
     public Int32 AltRulesGoalsToWin
     {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(2115299913)]
-    [EbxFieldMeta(16627, 240, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 240, null, false, 0)]
     [FieldIndex(1)]
     public Int32 MatchType
     {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1397010240)]
-    [EbxFieldMeta(16627, 244, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 244, null, false, 0)]
     [FieldIndex(26)]
     public Int32 UserTeamDbId
     {
@@ -547,7 +547,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(2132260981)]
-    [EbxFieldMeta(16627, 248, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 248, null, false, 0)]
     [FieldIndex(44)]
     public Int32 FavouriteTeamId
     {
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-821123249)]
-    [EbxFieldMeta(16627, 252, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 252, null, false, 0)]
     [FieldIndex(33)]
     public Int32 NumUserLeagueGames
     {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(544744097)]
-    [EbxFieldMeta(16627, 256, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 256, null, false, 0)]
     [FieldIndex(35)]
     public Int32 StadiumId
     {
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-2053137986)]
-    [EbxFieldMeta(16627, 260, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 260, null, false, 0)]
     [FieldIndex(73)]
     public Int32 SSFSquadType
     {
@@ -603,7 +603,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-99040397)]
-    [EbxFieldMeta(16627, 264, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 264, null, false, 0)]
     [FieldIndex(72)]
     public Int32 SSFPitchSize
     {
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-690882836)]
-    [EbxFieldMeta(16627, 268, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 268, null, false, 0)]
     [FieldIndex(57)]
     public Int32 AwayTeamMatchImportanceGroup
     {
@@ -631,7 +631,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-98960169)]
-    [EbxFieldMeta(16627, 272, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 272, null, false, 0)]
     [FieldIndex(27)]
     public Int32 OpponentTeamDbId
     {
@@ -645,7 +645,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1625248449)]
-    [EbxFieldMeta(16627, 276, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 276, null, false, 0)]
     [FieldIndex(56)]
     public Int32 HomeTeamMatchImportanceGroup
     {
@@ -659,7 +659,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1442159329)]
-    [EbxFieldMeta(16627, 280, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 280, null, false, 0)]
     [FieldIndex(16)]
     public Int32 AssetId
     {
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1402422572)]
-    [EbxFieldMeta(16627, 284, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 284, null, false, 0)]
     [FieldIndex(55)]
     public Int32 IntroLength
     {
@@ -691,7 +691,7 @@ namespace Sdk.Ebx
     /// type means changing both the field type and the 16643 here.
     /// </summary>
     [Hash(1390236978)]
-    [EbxFieldMeta(16643, 288, (Type)null, false, 0)]
+    [EbxFieldMeta(16643, 288, null, false, 0)]
     [FieldIndex(53)]
     public UInt32 SeasonPercentage
     {
@@ -705,7 +705,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-773116131)]
-    [EbxFieldMeta(16627, 292, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 292, null, false, 0)]
     [FieldIndex(14)]
     public Int32 MatchNumber
     {
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-332037830)]
-    [EbxFieldMeta(16627, 296, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 296, null, false, 0)]
     [FieldIndex(37)]
     public Int32 MatchBallId
     {
@@ -733,7 +733,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-863042809)]
-    [EbxFieldMeta(16627, 300, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 300, null, false, 0)]
     [FieldIndex(15)]
     public Int32 MatchTotal
     {
@@ -747,7 +747,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1357445340)]
-    [EbxFieldMeta(16627, 304, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 304, null, false, 0)]
     [FieldIndex(5)]
     public Int32 AwayCelebrationType
     {
@@ -761,7 +761,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-607574338)]
-    [EbxFieldMeta(16627, 308, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 308, null, false, 0)]
     [FieldIndex(43)]
     public Int32 WeatherTypeLegacy
     {
@@ -775,7 +775,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-2119026445)]
-    [EbxFieldMeta(16627, 312, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 312, null, false, 0)]
     [FieldIndex(28)]
     public Int32 HeroPlayerDbId
     {
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(2087335717)]
-    [EbxFieldMeta(16627, 316, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 316, null, false, 0)]
     [FieldIndex(42)]
     public Int32 WeatherType
     {
@@ -803,7 +803,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-140502195)]
-    [EbxFieldMeta(16627, 320, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 320, null, false, 0)]
     [FieldIndex(34)]
     public Int32 RefereeId
     {
@@ -817,7 +817,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-852897632)]
-    [EbxFieldMeta(16627, 324, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 324, null, false, 0)]
     [FieldIndex(59)]
     public Int32 Currency
     {
@@ -831,7 +831,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1677821699)]
-    [EbxFieldMeta(16627, 328, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 328, null, false, 0)]
     [FieldIndex(20)]
     public Int32 TournamentType
     {
@@ -845,7 +845,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-232451309)]
-    [EbxFieldMeta(16627, 332, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 332, null, false, 0)]
     [FieldIndex(76)]
     public Int32 BroadcastPackageType
     {
@@ -859,7 +859,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-145655336)]
-    [EbxFieldMeta(16627, 336, (Type)null, false, 0)]
+    [EbxFieldMeta(16627, 336, null, false, 0)]
     [FieldIndex(19)]
     public Int32 FixtureDaySituation
     {
@@ -876,7 +876,7 @@ namespace Sdk.Ebx
     /// Booleans start at 340, right after the last 4-byte value at 336 (336 + 4 = 340).
     /// </summary>
     [Hash(-698488459)]
-    [EbxFieldMeta(16547, 340, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 340, null, false, 0)]
     [FieldIndex(13)]
     public Boolean IsInternationalLeague
     {
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1228950276)]
-    [EbxFieldMeta(16547, 341, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 341, null, false, 0)]
     [FieldIndex(24)]
     public Boolean RecordTelemetryForMatch
     {
@@ -904,7 +904,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(639467280)]
-    [EbxFieldMeta(16547, 342, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 342, null, false, 0)]
     [FieldIndex(36)]
     public Boolean StadiumHasModernLockerRoom
     {
@@ -918,7 +918,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1740917231)]
-    [EbxFieldMeta(16547, 343, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 343, null, false, 0)]
     [FieldIndex(8)]
     public Boolean UseHomeFanFlags
     {
@@ -932,7 +932,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1138805294)]
-    [EbxFieldMeta(16547, 344, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 344, null, false, 0)]
     [FieldIndex(75)]
     public Boolean IsFutCoopMatch
     {
@@ -946,7 +946,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1121949913)]
-    [EbxFieldMeta(16547, 345, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 345, null, false, 0)]
     [FieldIndex(6)]
     public Boolean UseHomeFanCards
     {
@@ -960,7 +960,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1078668559)]
-    [EbxFieldMeta(16547, 346, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 346, null, false, 0)]
     [FieldIndex(7)]
     public Boolean UseAwayFanCards
     {
@@ -974,7 +974,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1538551021)]
-    [EbxFieldMeta(16547, 347, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 347, null, false, 0)]
     [FieldIndex(66)]
     public Boolean IsPitchItemEnabled
     {
@@ -988,7 +988,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1092974936)]
-    [EbxFieldMeta(16547, 348, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 348, null, false, 0)]
     [FieldIndex(71)]
     public Boolean UseKidsInIntro
     {
@@ -1002,7 +1002,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1705917104)]
-    [EbxFieldMeta(16547, 349, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 349, null, false, 0)]
     [FieldIndex(38)]
     public Boolean IsModernStadium
     {
@@ -1016,7 +1016,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1342550138)]
-    [EbxFieldMeta(16547, 350, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 350, null, false, 0)]
     [FieldIndex(80)]
     public Boolean IsInWorldTelstar
     {
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1184597291)]
-    [EbxFieldMeta(16547, 351, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 351, null, false, 0)]
     [FieldIndex(69)]
     public Boolean IsChampionNISPodium
     {
@@ -1044,7 +1044,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-2007556301)]
-    [EbxFieldMeta(16547, 352, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 352, null, false, 0)]
     [FieldIndex(79)]
     public Boolean IsFUTImportantMatch
     {
@@ -1058,7 +1058,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1196211453)]
-    [EbxFieldMeta(16547, 353, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 353, null, false, 0)]
     [FieldIndex(70)]
     public Boolean IsPitchDirectionSwapped
     {
@@ -1072,7 +1072,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(295752703)]
-    [EbxFieldMeta(16547, 354, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 354, null, false, 0)]
     [FieldIndex(67)]
     public Boolean UseAnthemIdle
     {
@@ -1086,7 +1086,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-2042756007)]
-    [EbxFieldMeta(16547, 355, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 355, null, false, 0)]
     [FieldIndex(78)]
     public Boolean IsEsportsGameMode
     {
@@ -1100,7 +1100,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-808518915)]
-    [EbxFieldMeta(16547, 356, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 356, null, false, 0)]
     [FieldIndex(45)]
     public Boolean ShowTournamentTree
     {
@@ -1114,7 +1114,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-225892758)]
-    [EbxFieldMeta(16547, 357, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 357, null, false, 0)]
     [FieldIndex(11)]
     public Boolean UseAwayCrowdScarves
     {
@@ -1128,7 +1128,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-701207068)]
-    [EbxFieldMeta(16547, 358, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 358, null, false, 0)]
     [FieldIndex(12)]
     public Boolean IsWomensLeague
     {
@@ -1142,7 +1142,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(1258168383)]
-    [EbxFieldMeta(16547, 359, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 359, null, false, 0)]
     [FieldIndex(10)]
     public Boolean UseHomeCrowdScarves
     {
@@ -1156,7 +1156,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(875634025)]
-    [EbxFieldMeta(16547, 360, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 360, null, false, 0)]
     [FieldIndex(65)]
     public Boolean UseOnPitchGraphics
     {
@@ -1170,7 +1170,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1234421192)]
-    [EbxFieldMeta(16547, 361, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 361, null, false, 0)]
     [FieldIndex(62)]
     public Boolean UseGoalLineTech
     {
@@ -1184,7 +1184,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-272158376)]
-    [EbxFieldMeta(16547, 362, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 362, null, false, 0)]
     [FieldIndex(61)]
     public Boolean IsScenario
     {
@@ -1198,7 +1198,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1230281096)]
-    [EbxFieldMeta(16547, 363, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 363, null, false, 0)]
     [FieldIndex(64)]
     public Boolean Is360ReplayEnabled
     {
@@ -1212,7 +1212,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-1826166870)]
-    [EbxFieldMeta(16547, 364, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 364, null, false, 0)]
     [FieldIndex(9)]
     public Boolean UseAwayFanFlags
     {
@@ -1226,7 +1226,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(68274215)]
-    [EbxFieldMeta(16547, 365, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 365, null, false, 0)]
     [FieldIndex(77)]
     public Boolean IsCgeBroadcastPackage
     {
@@ -1240,7 +1240,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(-996979019)]
-    [EbxFieldMeta(16547, 366, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 366, null, false, 0)]
     [FieldIndex(63)]
     public Boolean UseVanishingSpray
     {
@@ -1254,7 +1254,7 @@ namespace Sdk.Ebx
       }
     }
     [Hash(499748867)]
-    [EbxFieldMeta(16547, 367, (Type)null, false, 0)]
+    [EbxFieldMeta(16547, 367, null, false, 0)]
     [FieldIndex(68)]
     public Boolean UseTunnel
     {

@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// class's 16-byte alignment.
         /// </summary>
         [HashAttribute(397227847)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public Vec4 ProceduralAnimationInstanceParamOverride {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// padding.
         /// </summary>
         [HashAttribute(-2132830594)]
-        [EbxFieldMetaAttribute(16643, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint ParentRenderFlagsMask {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1538434905)]
-        [EbxFieldMetaAttribute(16643, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint ObjectSubVariationNameHash {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         /// state classes, but here it is 4 bytes wide rather than 1.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public uint FieldFlagChanged0 {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1814168059)]
-        [EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public uint FirstSkinnedProceduralAnimationExpressionIndex {
             get {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
         /// The 4-byte float at 56 and int at 60 fill the gap up to RenderFlags at 64.
         /// </summary>
         [HashAttribute(-830781812)]
-        [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float StreamingPriority {
             get {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(87355934)]
-        [EbxFieldMetaAttribute(16627, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public int ProceduralAnimationMeshLinkOverride {
             get {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1151495038)]
-        [EbxFieldMetaAttribute(16643, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint RenderFlags {
             get {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
         /// The ushort at 68 takes two bytes, so the first bool lands at 70.
         /// </summary>
         [HashAttribute(29188361)]
-        [EbxFieldMetaAttribute(16611, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 68u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public ushort UserInstanceId {
             get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
         /// begin 8-aligned at 80.
         /// </summary>
         [HashAttribute(1281096621)]
-        [EbxFieldMetaAttribute(16547, 70u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 70u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool OverrideProceduralAnimationInstanceParam {
             get {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1642342319)]
-        [EbxFieldMetaAttribute(16547, 71u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 71u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsStreaming {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-62842622)]
-        [EbxFieldMetaAttribute(16579, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 72u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public byte StencilBits {
             get {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1777089177)]
-        [EbxFieldMetaAttribute(16547, 73u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 73u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool ForceDisableProceduralAnimation {
             get {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute(16547, 74u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 74u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool IsVisible {
             get {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-445405266)]
-        [EbxFieldMetaAttribute(16547, 75u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 75u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool OverrideRenderAsRigid {
             get {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-66739940)]
-        [EbxFieldMetaAttribute(16579, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 76u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public byte GlobalSubVariationOverrideTrigger {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1720964040)]
-        [EbxFieldMetaAttribute(16579, 77u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 77u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public byte RenderObjectStencilMask {
             get {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
         /// The four handle fields sit 8 bytes apart, at offsets 80, 88, 96 and 104.
         /// </summary>
         [HashAttribute(743754319)]
-        [EbxFieldMetaAttribute(34, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 80u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public MeshDeformerHandle OverrideMeshDeformerHandle {
             get {
@@ -318,7 +318,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(42830868)]
-        [EbxFieldMetaAttribute(34, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 88u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CullIdHandle IncludedCullId {
             get {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
         /// field and the type share a name.
         /// </summary>
         [HashAttribute(-839865031)]
-        [EbxFieldMetaAttribute(34, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 96u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public SkinnedProceduralAnimationHandle SkinnedProceduralAnimationHandle {
             get {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(447085693)]
-        [EbxFieldMetaAttribute(34, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 104u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CullIdHandle ExcludedCullId {
             get {

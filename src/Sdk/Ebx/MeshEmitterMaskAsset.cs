@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// reference to that resource type.
         /// </summary>
         [HashAttribute(1254226755)]
-        [EbxFieldMetaAttribute(371, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(371, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ResourceRef MeshEmitterMaskResource {
             get {

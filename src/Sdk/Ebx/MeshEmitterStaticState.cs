@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0 {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(55499087)]
-        [EbxFieldMetaAttribute(34, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public TransformSpaceHandle TransformSpace {
             get {

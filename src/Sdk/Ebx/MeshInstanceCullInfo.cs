@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected float _pad;
 
         [HashAttribute(2019658496)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Float3 bboxMin {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-720793387)]
-        [EbxFieldMetaAttribute(16418, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public HlslBool isSkinned {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-385945467)]
-        [EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Float3 bboxMax {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// GetHashCode.
         /// </summary>
         [HashAttribute(-21426173)]
-        [EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float pad {
             get {

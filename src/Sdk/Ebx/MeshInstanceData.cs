@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected uint _packedPermutationSubset;
 
         [HashAttribute(2142476761)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Uint2 visibleViews {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1246778955)]
-        [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint packedRenderFlags {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1923704391)]
-        [EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint packedPermutationSubset {
             get {

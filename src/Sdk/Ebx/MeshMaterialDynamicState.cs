@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(1147697825)]
-        [EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public MeshVariationMaterialData DynamicMaterials {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

@@ -15,13 +15,13 @@ public class MetaDataComponentData : GameComponentData
     /// <summary>
     /// Realm and ObjectType are enums at 4-byte steps, followed by a one-byte bool at 120.
     /// </summary>
-    [EbxFieldMeta(16517, 112, (Type)null, false, 0), FieldIndex(6), Hash(1006414986)]
+    [EbxFieldMeta(16517, 112, null, false, 0), FieldIndex(6), Hash(1006414986)]
     public Realm Realm { get => _Realm; set => _Realm = value; }
     protected Realm _Realm;
-    [EbxFieldMeta(16517, 116, (Type)null, false, 0), FieldIndex(7), Hash(1087024564)]
+    [EbxFieldMeta(16517, 116, null, false, 0), FieldIndex(7), Hash(1087024564)]
     public ObjectType ObjectType { get => _ObjectType; set => _ObjectType = value; }
     protected ObjectType _ObjectType;
-    [EbxFieldMeta(16547, 120, (Type)null, false, 0), FieldIndex(8), Hash(738183043)]
+    [EbxFieldMeta(16547, 120, null, false, 0), FieldIndex(8), Hash(738183043)]
     public bool EnableDefaultRegistration { get => _EnableDefaultRegistration; set => _EnableDefaultRegistration = value; }
     protected bool _EnableDefaultRegistration;
 }

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	public class MetaMorphWeights
 	{
 		[HashAttribute(479950324)]
-		[EbxFieldMetaAttribute(68, 0u, (global::System.Type)null, true, 24883)]
+		[EbxFieldMetaAttribute(68, 0u, null, true, 24883)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<float> Weights
 		{

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1568441893)]
-		[EbxFieldMetaAttribute(8307, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString SourceFile
 		{

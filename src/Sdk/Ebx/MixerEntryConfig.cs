@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(1)]
         public PointerRef GraphParameter { get { return _GraphParameter; } set { _GraphParameter = value; } }
         [HashAttribute(-1921947438)]
-        [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.MixerInstanceSelector InstanceSelector { get { return _InstanceSelector; } set { _InstanceSelector = value; } }
         /// <summary>

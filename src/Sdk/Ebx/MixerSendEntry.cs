@@ -22,11 +22,11 @@ namespace Sdk.Ebx {
         /// fields breaks the layout.
         /// </summary>
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute(16418, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort In { get { return _In; } set { _In = value; } }
         [HashAttribute(-1921947438)]
-        [EbxFieldMetaAttribute(16517, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.MixerInstanceSelector InstanceSelector { get { return _InstanceSelector; } set { _InstanceSelector = value; } }
         /// <summary>

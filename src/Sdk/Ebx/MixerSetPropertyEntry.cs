@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(2)]
         public PointerRef Group { get { return _Group; } set { _Group = value; } }
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort In { get { return _In; } set { _In = value; } }
         /// <summary>
@@ -24,18 +24,18 @@ namespace Sdk.Ebx {
         /// Target at 48.
         /// </summary>
         [HashAttribute(-1234573425)]
-        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ReleaseTime { get { return _ReleaseTime; } set { _ReleaseTime = value; } }
         [HashAttribute(1856849704)]
-        [EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float AttackTime { get { return _AttackTime; } set { _AttackTime = value; } }
         /// <summary>
         /// Display order puts Target second, after In, although it is stored last.
         /// </summary>
         [HashAttribute(-1387760025)]
-        [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Target { get { return _Target; } set { _Target = value; } }
         /// <summary>

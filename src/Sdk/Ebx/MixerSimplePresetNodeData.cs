@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> Presets { get { return _Presets; } set { _Presets = value; } }
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Index { get { return _Index; } set { _Index = value; } }
         /// <summary>

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// are assigned out of declaration order.
 		/// </summary>
 		[HashAttribute(-180095793)]
-		[EbxFieldMetaAttribute(16418, 160u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 160u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public global::Sdk.Ebx.BodyBlend Calf_Blend
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-818830608)]
-		[EbxFieldMetaAttribute(16418, 168u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 168u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public global::Sdk.Ebx.BodyBlend Gut_Blend
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1517792853)]
-		[EbxFieldMetaAttribute(16418, 176u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 176u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public global::Sdk.Ebx.BodyBlend Thigh_Blend
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1908451408)]
-		[EbxFieldMetaAttribute(16418, 184u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 184u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.BodyBlend Glute_Blend
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-362296598)]
-		[EbxFieldMetaAttribute(16418, 192u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 192u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public global::Sdk.Ebx.BodyBlend Feet_Blend
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-519105321)]
-		[EbxFieldMetaAttribute(16418, 200u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 200u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public global::Sdk.Ebx.BodyBlend Chest_Blend
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(228596745)]
-		[EbxFieldMetaAttribute(16418, 208u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 208u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public global::Sdk.Ebx.BodyBlend Arms_Blend
 		{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// not follow the offsets; MinWeight is index 19 at offset 216.
 		/// </summary>
 		[HashAttribute(-872776520)]
-		[EbxFieldMetaAttribute(24819, 216u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 216u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public int MinWeight
 		{
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		/// MinWeight or MaxWeight.
 		/// </summary>
 		[HashAttribute(1210242075)]
-		[EbxFieldMetaAttribute(24819, 220u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 220u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public int DefaultWeight
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		/// Weight is index 25, although it comes third in offset order.
 		/// </summary>
 		[HashAttribute(-1887255543)]
-		[EbxFieldMetaAttribute(24819, 224u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 224u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public int Weight
 		{
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-180015182)]
-		[EbxFieldMetaAttribute(24819, 228u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 228u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public int Height
 		{
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
 		/// MaxWeight is index 21 at offset 232, after Weight and Height in memory.
 		/// </summary>
 		[HashAttribute(-591540614)]
-		[EbxFieldMetaAttribute(24819, 232u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 232u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public int MaxWeight
 		{
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
 		/// DefaultHeight is index 23; nothing here checks it against MinHeight or MaxHeight.
 		/// </summary>
 		[HashAttribute(-1031895997)]
-		[EbxFieldMetaAttribute(24819, 236u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 236u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public int DefaultHeight
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1720120393)]
-		[EbxFieldMetaAttribute(24819, 240u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 240u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public int MinHeight
 		{
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1284498484)]
-		[EbxFieldMetaAttribute(24819, 244u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 244u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public int MaxHeight
 		{

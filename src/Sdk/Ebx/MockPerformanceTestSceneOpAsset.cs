@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// offsets.
         /// </summary>
         [HashAttribute(1831166057)]
-        [EbxFieldMetaAttribute(16547, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IsPerGroup { get { return _IsPerGroup; } set { _IsPerGroup = value; } }
         public MockPerformanceTestSceneOpAsset() { }

@@ -16,18 +16,18 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         [HashAttribute(848062001)]
-        [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Desc { get { return _Desc; } set { _Desc = value; } }
         /// <summary>
         /// Info shows first in the editor although it is stored after Desc (offset 32 against 24).
         /// </summary>
         [HashAttribute(61210798)]
-        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.BackgroundInfo Info { get { return _Info; } set { _Info = value; } }
         /// <summary>

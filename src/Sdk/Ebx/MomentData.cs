@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected long _CaptureTimestamp;
         [HashAttribute(-1973934185)]
-        [EbxFieldMetaAttribute(24851, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24851, 24, null, false, 0)]
         [FieldIndexAttribute(3)]
         public long CaptureTimestamp
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 
         protected CString _Title;
         [HashAttribute(-840889572)]
-        [EbxFieldMetaAttribute(8307, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Title
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 
         protected double _Duration;
         [HashAttribute(255643120)]
-        [EbxFieldMetaAttribute(24899, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public double Duration
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Guid _Id;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(24915, 56, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24915, 56, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Guid Id
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 
         protected Guid _SessionId;
         [HashAttribute(-1210971215)]
-        [EbxFieldMetaAttribute(24915, 72, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24915, 72, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Guid SessionId
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 
         protected int _Size;
         [HashAttribute(-2028933698)]
-        [EbxFieldMetaAttribute(24819, 88, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 88, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int Size
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IsCurrentLevel;
         [HashAttribute(-146295483)]
-        [EbxFieldMetaAttribute(24739, 92, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 92, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IsCurrentLevel
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
 
         protected bool _IsExpired;
         [HashAttribute(466050705)]
-        [EbxFieldMetaAttribute(24739, 93, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 93, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool IsExpired
         {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	public class MostOpenReceiverNodeData : global::Sdk.Ebx.FootballAttributeNodeData
 	{
 		[HashAttribute(2065448924)]
-		[EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BtReadWrite ReadWrite
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2128928135)]
-		[EbxFieldMetaAttribute(24709, 84u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId MostOpenReceiver
 		{

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	public class MultiShoutListenerEntityData : global::Sdk.Ebx.EntityData
 	{
 		[HashAttribute(-1821410463)]
-		[EbxFieldMetaAttribute(68, 32u, (global::System.Type)null, true, 8307)]
+		[EbxFieldMetaAttribute(68, 32u, null, true, 8307)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<CString> EventTags
 		{

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	public class MuseDynamicVarFunctionDataProviderData : global::FrostySdk.Ebx.IFunctionDataProviderData
 	{
 		[HashAttribute(992499478)]
-		[EbxFieldMetaAttribute(24819, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int FunctionIdOverride
 		{

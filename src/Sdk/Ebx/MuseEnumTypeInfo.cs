@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	public class MuseEnumTypeInfo
 	{
 		[HashAttribute(1317795074)]
-		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString EnumTypeName
 		{

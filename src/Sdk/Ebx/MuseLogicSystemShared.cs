@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// An 8-byte double at offset 32 ends where MessageData begins at 40.
         /// </summary>
         [Hash(1707496730)]
-        [EbxFieldMeta(16707, 32u, (Type)null, false, 0)]
+        [EbxFieldMeta(16707, 32u, null, false, 0)]
         [FieldIndex(1)]
         public double MessageTime
         {

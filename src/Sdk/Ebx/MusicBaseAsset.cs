@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         /// field index must not be assumed to match.
         /// </summary>
         [Hash(1212659889)]
-        [EbxFieldMeta(16517, 64u, (Type)null, false, 0)]
+        [EbxFieldMeta(16517, 64u, null, false, 0)]
         [FieldIndex(7)]
         public MusicTrackCount MultitrackLayerChannelCount
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1506799865)]
-        [EbxFieldMeta(16643, 68u, (Type)null, false, 0)]
+        [EbxFieldMeta(16643, 68u, null, false, 0)]
         [FieldIndex(5)]
         public uint MaxOverlayTrackCount
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// The three byte counts are packed together at offsets 72, 73 and 74.
         /// </summary>
         [Hash(-1656092401)]
-        [EbxFieldMeta(16579, 72u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 72u, null, false, 0)]
         [FieldIndex(8)]
         public byte ChannelCount
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1128474038)]
-        [EbxFieldMeta(16579, 73u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 73u, null, false, 0)]
         [FieldIndex(9)]
         public byte OverlayChannelCount
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-134097543)]
-        [EbxFieldMeta(16579, 74u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 74u, null, false, 0)]
         [FieldIndex(6)]
         public byte MaxStreamTrackCount
         {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1663446398)]
-        [EbxFieldMeta(16627, 8u, (Type)null, false, 0)]
+        [EbxFieldMeta(16627, 8u, null, false, 0)]
         [FieldIndex(0)]
         public int Id
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(673221982)]
-        [EbxFieldMeta(16547, 12u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 12u, null, false, 0)]
         [FieldIndex(3)]
         public bool IsLimitedModePlayable
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(485298998)]
-        [EbxFieldMeta(16547, 13u, (Type)null, false, 0)]
+        [EbxFieldMeta(16547, 13u, null, false, 0)]
         [FieldIndex(2)]
         public bool IsEnable
         {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {

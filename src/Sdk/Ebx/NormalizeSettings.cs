@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// but sits last, at offset 20.
         /// </summary>
         [HashAttribute(-1730194458)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Velocity
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1847746217)]
-        [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Upper
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1493145902)]
-        [EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Maximum
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(238173467)]
-        [EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Minimum
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1548517887)]
-        [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Lower
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-252992659)]
-        [EbxFieldMetaAttribute(16547, 20u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 20u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Normalize
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         protected OverlayDepthState _DepthState;
         [HashAttribute(871875765)]
-        [EbxFieldMetaAttribute(24709, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public OverlayDepthState DepthState
         {

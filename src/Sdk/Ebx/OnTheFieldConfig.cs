@@ -49,7 +49,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected CString _AwayTeam;
 	[HashAttribute(-870129469)]
-	[EbxFieldMetaAttribute(8307, 48u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 48u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public CString AwayTeam {
 		get {
@@ -66,7 +66,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected CString _HomeTeam;
 	[HashAttribute(-1756917937)]
-	[EbxFieldMetaAttribute(8307, 56u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 56u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public CString HomeTeam {
 		get {
@@ -79,7 +79,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected CString _CameraDirFileOverride;
 	[HashAttribute(115022414)]
-	[EbxFieldMetaAttribute(8307, 64u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 64u, null, false, 0)]
 	[FieldIndexAttribute(155)]
 	public CString CameraDirFileOverride {
 		get {
@@ -109,7 +109,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected CString _Stadium;
 	[HashAttribute(-2026912620)]
-	[EbxFieldMetaAttribute(8307, 80u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 80u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public CString Stadium {
 		get {
@@ -122,7 +122,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected CString _HomeCoachAssetOverrideName;
 	[HashAttribute(12096574)]
-	[EbxFieldMetaAttribute(8307, 88u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 88u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public CString HomeCoachAssetOverrideName {
 		get {
@@ -148,7 +148,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected CString _JumbotronPrefix;
 	[HashAttribute(-565422211)]
-	[EbxFieldMetaAttribute(8307, 104u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 104u, null, false, 0)]
 	[FieldIndexAttribute(152)]
 	public CString JumbotronPrefix {
 		get {
@@ -174,7 +174,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected CString _AwayCoachAssetOverrideName;
 	[HashAttribute(-72104975)]
-	[EbxFieldMetaAttribute(8307, 120u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(8307, 120u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public CString AwayCoachAssetOverrideName {
 		get {
@@ -234,7 +234,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected int _PlayerLockOrigId;
 	[HashAttribute(-119653036)]
-	[EbxFieldMetaAttribute(24819, 152u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 152u, null, false, 0)]
 	[FieldIndexAttribute(61)]
 	public int PlayerLockOrigId {
 		get {
@@ -251,7 +251,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected Sdk.Ebx.GameStyle_DBE _GameStyleOverride;
 	[HashAttribute(981005205)]
-	[EbxFieldMetaAttribute(24709, 156u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 156u, null, false, 0)]
 	[FieldIndexAttribute(28)]
 	public Sdk.Ebx.GameStyle_DBE GameStyleOverride {
 		get {
@@ -264,7 +264,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _DownsPerPossession;
 	[HashAttribute(268555159)]
-	[EbxFieldMetaAttribute(24819, 160u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 160u, null, false, 0)]
 	[FieldIndexAttribute(43)]
 	public int DownsPerPossession {
 		get {
@@ -277,7 +277,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _OverrideTimeouts;
 	[HashAttribute(373381053)]
-	[EbxFieldMetaAttribute(24819, 164u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 164u, null, false, 0)]
 	[FieldIndexAttribute(93)]
 	public int OverrideTimeouts {
 		get {
@@ -294,7 +294,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected int _Hour;
 	[HashAttribute(838624977)]
-	[EbxFieldMetaAttribute(24819, 168u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 168u, null, false, 0)]
 	[FieldIndexAttribute(20)]
 	public int Hour {
 		get {
@@ -307,7 +307,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PlayerDownRequirement;
 	[HashAttribute(-1773800734)]
-	[EbxFieldMetaAttribute(24819, 172u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 172u, null, false, 0)]
 	[FieldIndexAttribute(100)]
 	public int PlayerDownRequirement {
 		get {
@@ -320,7 +320,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _FumbleAdvancementPlayerRequirement;
 	[HashAttribute(-185126164)]
-	[EbxFieldMetaAttribute(24819, 176u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 176u, null, false, 0)]
 	[FieldIndexAttribute(101)]
 	public int FumbleAdvancementPlayerRequirement {
 		get {
@@ -333,7 +333,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.PracticeType _PracticeType;
 	[HashAttribute(106244445)]
-	[EbxFieldMetaAttribute(24709, 180u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 180u, null, false, 0)]
 	[FieldIndexAttribute(132)]
 	public Sdk.Ebx.PracticeType PracticeType {
 		get {
@@ -346,7 +346,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _InitialTutorial;
 	[HashAttribute(442090384)]
-	[EbxFieldMetaAttribute(24819, 184u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 184u, null, false, 0)]
 	[FieldIndexAttribute(133)]
 	public int InitialTutorial {
 		get {
@@ -359,7 +359,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _DoublePassPoints;
 	[HashAttribute(-644334212)]
-	[EbxFieldMetaAttribute(24819, 188u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 188u, null, false, 0)]
 	[FieldIndexAttribute(117)]
 	public int DoublePassPoints {
 		get {
@@ -376,7 +376,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _HomeTeamId;
 	[HashAttribute(-279396290)]
-	[EbxFieldMetaAttribute(24709, 192u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 192u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE HomeTeamId {
 		get {
@@ -389,7 +389,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _HomeTeamOffensePlaybookID;
 	[HashAttribute(-991590917)]
-	[EbxFieldMetaAttribute(24819, 196u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 196u, null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public int HomeTeamOffensePlaybookID {
 		get {
@@ -402,7 +402,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _SkipKickoffYardline;
 	[HashAttribute(-212553755)]
-	[EbxFieldMetaAttribute(24819, 200u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 200u, null, false, 0)]
 	[FieldIndexAttribute(54)]
 	public int SkipKickoffYardline {
 		get {
@@ -415,7 +415,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _RushingTDMediumDistance;
 	[HashAttribute(1723677904)]
-	[EbxFieldMetaAttribute(24819, 204u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 204u, null, false, 0)]
 	[FieldIndexAttribute(50)]
 	public int RushingTDMediumDistance {
 		get {
@@ -428,7 +428,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _Month;
 	[HashAttribute(-1629304555)]
-	[EbxFieldMetaAttribute(24819, 208u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 208u, null, false, 0)]
 	[FieldIndexAttribute(18)]
 	public int Month {
 		get {
@@ -441,7 +441,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _Year;
 	[HashAttribute(548771149)]
-	[EbxFieldMetaAttribute(24819, 212u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 212u, null, false, 0)]
 	[FieldIndexAttribute(17)]
 	public int Year {
 		get {
@@ -454,7 +454,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.FootballBallType_DBE _BallType;
 	[HashAttribute(1206084415)]
-	[EbxFieldMetaAttribute(24709, 216u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 216u, null, false, 0)]
 	[FieldIndexAttribute(30)]
 	public Sdk.Ebx.FootballBallType_DBE BallType {
 		get {
@@ -467,7 +467,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.Weather_DBE _Weather;
 	[HashAttribute(-870641763)]
-	[EbxFieldMetaAttribute(24709, 220u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 220u, null, false, 0)]
 	[FieldIndexAttribute(22)]
 	public Sdk.Ebx.Weather_DBE Weather {
 		get {
@@ -480,7 +480,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _DistanceFactor;
 	[HashAttribute(-860990661)]
-	[EbxFieldMetaAttribute(24819, 224u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 224u, null, false, 0)]
 	[FieldIndexAttribute(124)]
 	public int DistanceFactor {
 		get {
@@ -493,7 +493,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _AwayTeamUniformVariation;
 	[HashAttribute(-2114268568)]
-	[EbxFieldMetaAttribute(24819, 228u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 228u, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public int AwayTeamUniformVariation {
 		get {
@@ -506,7 +506,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _DefensiveTDMediumDistance;
 	[HashAttribute(458347105)]
-	[EbxFieldMetaAttribute(24819, 232u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 232u, null, false, 0)]
 	[FieldIndexAttribute(52)]
 	public int DefensiveTDMediumDistance {
 		get {
@@ -519,7 +519,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _HomeTeamUniformVariation;
 	[HashAttribute(-1138730639)]
-	[EbxFieldMetaAttribute(24819, 236u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 236u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public int HomeTeamUniformVariation {
 		get {
@@ -532,7 +532,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.PlayerBottom_DBE _PlayerBottomOption;
 	[HashAttribute(615425155)]
-	[EbxFieldMetaAttribute(24709, 240u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 240u, null, false, 0)]
 	[FieldIndexAttribute(59)]
 	public Sdk.Ebx.PlayerBottom_DBE PlayerBottomOption {
 		get {
@@ -549,7 +549,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected float _OverrideHashMarks;
 	[HashAttribute(-572643406)]
-	[EbxFieldMetaAttribute(24883, 244u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 244u, null, false, 0)]
 	[FieldIndexAttribute(94)]
 	public float OverrideHashMarks {
 		get {
@@ -562,7 +562,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.PlayerTop_DBE _PlayerTopOption;
 	[HashAttribute(-920144718)]
-	[EbxFieldMetaAttribute(24709, 248u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 248u, null, false, 0)]
 	[FieldIndexAttribute(58)]
 	public Sdk.Ebx.PlayerTop_DBE PlayerTopOption {
 		get {
@@ -575,7 +575,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.PlaycallScreenStyle _PlaycallScreenStyle;
 	[HashAttribute(-2059001471)]
-	[EbxFieldMetaAttribute(24709, 252u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 252u, null, false, 0)]
 	[FieldIndexAttribute(161)]
 	public Sdk.Ebx.PlaycallScreenStyle PlaycallScreenStyle {
 		get {
@@ -588,7 +588,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _DefensiveTDMediumPoints;
 	[HashAttribute(1010773523)]
-	[EbxFieldMetaAttribute(24819, 256u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 256u, null, false, 0)]
 	[FieldIndexAttribute(51)]
 	public int DefensiveTDMediumPoints {
 		get {
@@ -601,7 +601,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _AwayTemplateTeamId;
 	[HashAttribute(-1476071157)]
-	[EbxFieldMetaAttribute(24709, 260u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 260u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE AwayTemplateTeamId {
 		get {
@@ -614,7 +614,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.CloudCover_DBE _CloudCover;
 	[HashAttribute(1481131863)]
-	[EbxFieldMetaAttribute(24709, 264u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 264u, null, false, 0)]
 	[FieldIndexAttribute(25)]
 	public Sdk.Ebx.CloudCover_DBE CloudCover {
 		get {
@@ -631,7 +631,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected float _OverrideYardsToEndzone;
 	[HashAttribute(-1362840601)]
-	[EbxFieldMetaAttribute(24883, 268u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 268u, null, false, 0)]
 	[FieldIndexAttribute(95)]
 	public float OverrideYardsToEndzone {
 		get {
@@ -644,7 +644,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _Day;
 	[HashAttribute(-1998740572)]
-	[EbxFieldMetaAttribute(24819, 272u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 272u, null, false, 0)]
 	[FieldIndexAttribute(19)]
 	public int Day {
 		get {
@@ -657,7 +657,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _HomeTeamDefensePlaybookID;
 	[HashAttribute(1369544194)]
-	[EbxFieldMetaAttribute(24819, 276u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 276u, null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public int HomeTeamDefensePlaybookID {
 		get {
@@ -670,7 +670,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.Precipitation_DBE _Precipitation;
 	[HashAttribute(-1559330901)]
-	[EbxFieldMetaAttribute(24709, 280u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 280u, null, false, 0)]
 	[FieldIndexAttribute(24)]
 	public Sdk.Ebx.Precipitation_DBE Precipitation {
 		get {
@@ -683,7 +683,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.CameraMode _OffensiveInitialCamera;
 	[HashAttribute(1011686161)]
-	[EbxFieldMetaAttribute(24709, 284u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 284u, null, false, 0)]
 	[FieldIndexAttribute(150)]
 	public Sdk.Ebx.CameraMode OffensiveInitialCamera {
 		get {
@@ -696,7 +696,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.PlayerHelmet _PlayerHelmetOption;
 	[HashAttribute(1702320937)]
-	[EbxFieldMetaAttribute(24709, 288u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 288u, null, false, 0)]
 	[FieldIndexAttribute(57)]
 	public Sdk.Ebx.PlayerHelmet PlayerHelmetOption {
 		get {
@@ -713,7 +713,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected int _NumberOfPATSpots;
 	[HashAttribute(404445493)]
-	[EbxFieldMetaAttribute(24819, 292u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 292u, null, false, 0)]
 	[FieldIndexAttribute(120)]
 	public int NumberOfPATSpots {
 		get {
@@ -726,7 +726,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected float _PATSpot;
 	[HashAttribute(-2033554053)]
-	[EbxFieldMetaAttribute(24883, 296u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 296u, null, false, 0)]
 	[FieldIndexAttribute(118)]
 	public float PATSpot {
 		get {
@@ -739,7 +739,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PATPointFormula;
 	[HashAttribute(-1911453577)]
-	[EbxFieldMetaAttribute(24819, 300u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 300u, null, false, 0)]
 	[FieldIndexAttribute(121)]
 	public int PATPointFormula {
 		get {
@@ -752,7 +752,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected float _OverrideYardsToSideline;
 	[HashAttribute(939364811)]
-	[EbxFieldMetaAttribute(24883, 304u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 304u, null, false, 0)]
 	[FieldIndexAttribute(97)]
 	public float OverrideYardsToSideline {
 		get {
@@ -765,7 +765,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _DriveCount;
 	[HashAttribute(-1204940519)]
-	[EbxFieldMetaAttribute(24819, 308u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 308u, null, false, 0)]
 	[FieldIndexAttribute(115)]
 	public int DriveCount {
 		get {
@@ -778,7 +778,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _HomeTemplateTeamId;
 	[HashAttribute(1611710616)]
-	[EbxFieldMetaAttribute(24709, 312u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 312u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE HomeTemplateTeamId {
 		get {
@@ -791,7 +791,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.OvertimeRules _OvertimeRules;
 	[HashAttribute(-1772698637)]
-	[EbxFieldMetaAttribute(24709, 316u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 316u, null, false, 0)]
 	[FieldIndexAttribute(29)]
 	public Sdk.Ebx.OvertimeRules OvertimeRules {
 		get {
@@ -804,7 +804,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PATPointFactor;
 	[HashAttribute(-1271094766)]
-	[EbxFieldMetaAttribute(24819, 320u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 320u, null, false, 0)]
 	[FieldIndexAttribute(122)]
 	public int PATPointFactor {
 		get {
@@ -817,7 +817,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PlayToType;
 	[HashAttribute(10078826)]
-	[EbxFieldMetaAttribute(24819, 324u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 324u, null, false, 0)]
 	[FieldIndexAttribute(116)]
 	public int PlayToType {
 		get {
@@ -830,7 +830,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _RushingTDMediumPoints;
 	[HashAttribute(-614084614)]
-	[EbxFieldMetaAttribute(24819, 328u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 328u, null, false, 0)]
 	[FieldIndexAttribute(49)]
 	public int RushingTDMediumPoints {
 		get {
@@ -843,7 +843,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.CameraMode _DefensiveInitialCamera;
 	[HashAttribute(1447908430)]
-	[EbxFieldMetaAttribute(24709, 332u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 332u, null, false, 0)]
 	[FieldIndexAttribute(151)]
 	public Sdk.Ebx.CameraMode DefensiveInitialCamera {
 		get {
@@ -856,7 +856,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _AwayTeamId;
 	[HashAttribute(1867042)]
-	[EbxFieldMetaAttribute(24709, 336u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 336u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE AwayTeamId {
 		get {
@@ -869,7 +869,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _FirstDownDistance;
 	[HashAttribute(-226104160)]
-	[EbxFieldMetaAttribute(24819, 340u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 340u, null, false, 0)]
 	[FieldIndexAttribute(42)]
 	public int FirstDownDistance {
 		get {
@@ -882,7 +882,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.GameFormat _GameFormat;
 	[HashAttribute(-454251390)]
-	[EbxFieldMetaAttribute(24709, 344u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 344u, null, false, 0)]
 	[FieldIndexAttribute(27)]
 	public Sdk.Ebx.GameFormat GameFormat {
 		get {
@@ -895,7 +895,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PassTimerLength;
 	[HashAttribute(784823772)]
-	[EbxFieldMetaAttribute(24819, 348u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 348u, null, false, 0)]
 	[FieldIndexAttribute(46)]
 	public int PassTimerLength {
 		get {
@@ -908,7 +908,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _AwayTeamOffensePlaybookID;
 	[HashAttribute(1859376775)]
-	[EbxFieldMetaAttribute(24819, 352u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 352u, null, false, 0)]
 	[FieldIndexAttribute(15)]
 	public int AwayTeamOffensePlaybookID {
 		get {
@@ -921,7 +921,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PreventPassRushTimer;
 	[HashAttribute(202146382)]
-	[EbxFieldMetaAttribute(24819, 356u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 356u, null, false, 0)]
 	[FieldIndexAttribute(91)]
 	public int PreventPassRushTimer {
 		get {
@@ -938,7 +938,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected int _DisablePenalties;
 	[HashAttribute(-432139282)]
-	[EbxFieldMetaAttribute(24819, 360u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 360u, null, false, 0)]
 	[FieldIndexAttribute(63)]
 	public int DisablePenalties {
 		get {
@@ -951,7 +951,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PassingTDMediumPoints;
 	[HashAttribute(1770341121)]
-	[EbxFieldMetaAttribute(24819, 364u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 364u, null, false, 0)]
 	[FieldIndexAttribute(47)]
 	public int PassingTDMediumPoints {
 		get {
@@ -964,7 +964,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _AwayTeamDefensePlaybookID;
 	[HashAttribute(1134575559)]
-	[EbxFieldMetaAttribute(24819, 368u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 368u, null, false, 0)]
 	[FieldIndexAttribute(16)]
 	public int AwayTeamDefensePlaybookID {
 		get {
@@ -977,7 +977,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PointsForINT;
 	[HashAttribute(-2111348790)]
-	[EbxFieldMetaAttribute(24819, 372u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 372u, null, false, 0)]
 	[FieldIndexAttribute(55)]
 	public int PointsForINT {
 		get {
@@ -990,7 +990,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.ThemeType _PresentationTheme;
 	[HashAttribute(1522758956)]
-	[EbxFieldMetaAttribute(24709, 376u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 376u, null, false, 0)]
 	[FieldIndexAttribute(153)]
 	public Sdk.Ebx.ThemeType PresentationTheme {
 		get {
@@ -1003,7 +1003,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PassingTDMediumDistance;
 	[HashAttribute(-517449729)]
-	[EbxFieldMetaAttribute(24819, 380u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 380u, null, false, 0)]
 	[FieldIndexAttribute(48)]
 	public int PassingTDMediumDistance {
 		get {
@@ -1016,7 +1016,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.Wind_DBE _Wind;
 	[HashAttribute(170407032)]
-	[EbxFieldMetaAttribute(24709, 384u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 384u, null, false, 0)]
 	[FieldIndexAttribute(26)]
 	public Sdk.Ebx.Wind_DBE Wind {
 		get {
@@ -1029,7 +1029,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _Temperature;
 	[HashAttribute(2118455897)]
-	[EbxFieldMetaAttribute(24819, 388u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 388u, null, false, 0)]
 	[FieldIndexAttribute(23)]
 	public int Temperature {
 		get {
@@ -1042,7 +1042,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _PATDistanceFormula;
 	[HashAttribute(1226756837)]
-	[EbxFieldMetaAttribute(24819, 392u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 392u, null, false, 0)]
 	[FieldIndexAttribute(123)]
 	public int PATDistanceFormula {
 		get {
@@ -1055,7 +1055,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _Minute;
 	[HashAttribute(-1237065125)]
-	[EbxFieldMetaAttribute(24819, 396u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 396u, null, false, 0)]
 	[FieldIndexAttribute(21)]
 	public int Minute {
 		get {
@@ -1068,7 +1068,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected Sdk.Ebx.TeamSide _PlayerControlsTeam;
 	[HashAttribute(-1364781600)]
-	[EbxFieldMetaAttribute(24709, 400u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24709, 400u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public Sdk.Ebx.TeamSide PlayerControlsTeam {
 		get {
@@ -1081,7 +1081,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected float _OverrideYardsToEndline;
 	[HashAttribute(56473080)]
-	[EbxFieldMetaAttribute(24883, 404u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 404u, null, false, 0)]
 	[FieldIndexAttribute(96)]
 	public float OverrideYardsToEndline {
 		get {
@@ -1094,7 +1094,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected int _QuarterLength;
 	[HashAttribute(782063418)]
-	[EbxFieldMetaAttribute(24819, 408u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 408u, null, false, 0)]
 	[FieldIndexAttribute(41)]
 	public int QuarterLength {
 		get {
@@ -1111,7 +1111,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected int _TouchbackSpot;
 	[HashAttribute(794578941)]
-	[EbxFieldMetaAttribute(24819, 412u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24819, 412u, null, false, 0)]
 	[FieldIndexAttribute(98)]
 	public int TouchbackSpot {
 		get {
@@ -1128,7 +1128,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _FatigueEnabled;
 	[HashAttribute(211985436)]
-	[EbxFieldMetaAttribute(24739, 416u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 416u, null, false, 0)]
 	[FieldIndexAttribute(81)]
 	public bool FatigueEnabled {
 		get {
@@ -1141,7 +1141,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _ApplyDropbackExploitPrevention;
 	[HashAttribute(-1382599571)]
-	[EbxFieldMetaAttribute(24739, 417u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 417u, null, false, 0)]
 	[FieldIndexAttribute(90)]
 	public bool ApplyDropbackExploitPrevention {
 		get {
@@ -1154,7 +1154,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _OnTurnoverChooseTouchback;
 	[HashAttribute(-359025458)]
-	[EbxFieldMetaAttribute(24739, 418u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 418u, null, false, 0)]
 	[FieldIndexAttribute(126)]
 	public bool OnTurnoverChooseTouchback {
 		get {
@@ -1167,7 +1167,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableBackwardsPass;
 	[HashAttribute(781898935)]
-	[EbxFieldMetaAttribute(24739, 419u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 419u, null, false, 0)]
 	[FieldIndexAttribute(103)]
 	public bool DisableBackwardsPass {
 		get {
@@ -1184,7 +1184,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _NoClockMode;
 	[HashAttribute(-2123579372)]
-	[EbxFieldMetaAttribute(24739, 420u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 420u, null, false, 0)]
 	[FieldIndexAttribute(114)]
 	public bool NoClockMode {
 		get {
@@ -1197,7 +1197,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoPassblockOnMotionSnap;
 	[HashAttribute(432866408)]
-	[EbxFieldMetaAttribute(24739, 421u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 421u, null, false, 0)]
 	[FieldIndexAttribute(65)]
 	public bool DisableAutoPassblockOnMotionSnap {
 		get {
@@ -1210,7 +1210,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _Injuries;
 	[HashAttribute(-1718967378)]
-	[EbxFieldMetaAttribute(24739, 422u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 422u, null, false, 0)]
 	[FieldIndexAttribute(37)]
 	public bool Injuries {
 		get {
@@ -1223,7 +1223,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableSnapFakes;
 	[HashAttribute(-523853369)]
-	[EbxFieldMetaAttribute(24739, 423u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 423u, null, false, 0)]
 	[FieldIndexAttribute(109)]
 	public bool DisableSnapFakes {
 		get {
@@ -1240,7 +1240,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _NoProtectiveGear;
 	[HashAttribute(-917409360)]
-	[EbxFieldMetaAttribute(24739, 424u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 424u, null, false, 0)]
 	[FieldIndexAttribute(56)]
 	public bool NoProtectiveGear {
 		get {
@@ -1253,7 +1253,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoHudDuringPlay;
 	[HashAttribute(1003708468)]
-	[EbxFieldMetaAttribute(24739, 425u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 425u, null, false, 0)]
 	[FieldIndexAttribute(146)]
 	public bool DisableAutoHudDuringPlay {
 		get {
@@ -1266,7 +1266,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PostGamePresentation;
 	[HashAttribute(1113834382)]
-	[EbxFieldMetaAttribute(24739, 426u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 426u, null, false, 0)]
 	[FieldIndexAttribute(141)]
 	public bool PostGamePresentation {
 		get {
@@ -1279,7 +1279,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableTargetPassing;
 	[HashAttribute(-682954382)]
-	[EbxFieldMetaAttribute(24739, 427u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 427u, null, false, 0)]
 	[FieldIndexAttribute(112)]
 	public bool DisableTargetPassing {
 		get {
@@ -1292,7 +1292,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PreventUserOffsides;
 	[HashAttribute(895863982)]
-	[EbxFieldMetaAttribute(24739, 428u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 428u, null, false, 0)]
 	[FieldIndexAttribute(111)]
 	public bool PreventUserOffsides {
 		get {
@@ -1305,7 +1305,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _AllowThrowOutOfTackles;
 	[HashAttribute(-537843807)]
-	[EbxFieldMetaAttribute(24739, 429u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 429u, null, false, 0)]
 	[FieldIndexAttribute(88)]
 	public bool AllowThrowOutOfTackles {
 		get {
@@ -1318,7 +1318,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _CoachChallenges;
 	[HashAttribute(-1406926012)]
-	[EbxFieldMetaAttribute(24739, 430u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 430u, null, false, 0)]
 	[FieldIndexAttribute(40)]
 	public bool CoachChallenges {
 		get {
@@ -1331,7 +1331,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePlayerNames;
 	[HashAttribute(2080683189)]
-	[EbxFieldMetaAttribute(24739, 431u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 431u, null, false, 0)]
 	[FieldIndexAttribute(138)]
 	public bool DisablePlayerNames {
 		get {
@@ -1348,7 +1348,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _MultiPlayerCathingEnabled;
 	[HashAttribute(-2137766695)]
-	[EbxFieldMetaAttribute(24739, 432u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 432u, null, false, 0)]
 	[FieldIndexAttribute(83)]
 	public bool MultiPlayerCathingEnabled {
 		get {
@@ -1361,7 +1361,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _FieldBasedDown;
 	[HashAttribute(-144416615)]
-	[EbxFieldMetaAttribute(24739, 433u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 433u, null, false, 0)]
 	[FieldIndexAttribute(45)]
 	public bool FieldBasedDown {
 		get {
@@ -1374,7 +1374,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableLBShift;
 	[HashAttribute(-1705945481)]
-	[EbxFieldMetaAttribute(24739, 434u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 434u, null, false, 0)]
 	[FieldIndexAttribute(72)]
 	public bool DisableLBShift {
 		get {
@@ -1387,7 +1387,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableSpecialMoveContact;
 	[HashAttribute(104662249)]
-	[EbxFieldMetaAttribute(24739, 435u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 435u, null, false, 0)]
 	[FieldIndexAttribute(107)]
 	public bool DisableSpecialMoveContact {
 		get {
@@ -1400,7 +1400,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PreventPassRush;
 	[HashAttribute(-1797985289)]
-	[EbxFieldMetaAttribute(24739, 436u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 436u, null, false, 0)]
 	[FieldIndexAttribute(110)]
 	public bool PreventPassRush {
 		get {
@@ -1413,7 +1413,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _EarlyReleaseTackles;
 	[HashAttribute(-269686102)]
-	[EbxFieldMetaAttribute(24739, 437u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 437u, null, false, 0)]
 	[FieldIndexAttribute(77)]
 	public bool EarlyReleaseTackles {
 		get {
@@ -1426,7 +1426,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoHudPostGame;
 	[HashAttribute(1256553188)]
-	[EbxFieldMetaAttribute(24739, 438u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 438u, null, false, 0)]
 	[FieldIndexAttribute(149)]
 	public bool DisableAutoHudPostGame {
 		get {
@@ -1439,7 +1439,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _TutorialFreePlay;
 	[HashAttribute(2065359369)]
-	[EbxFieldMetaAttribute(24739, 439u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 439u, null, false, 0)]
 	[FieldIndexAttribute(134)]
 	public bool TutorialFreePlay {
 		get {
@@ -1452,7 +1452,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAptScoreHud;
 	[HashAttribute(2073894139)]
-	[EbxFieldMetaAttribute(24739, 440u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 440u, null, false, 0)]
 	[FieldIndexAttribute(157)]
 	public bool DisableAptScoreHud {
 		get {
@@ -1465,7 +1465,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableQBScramblePastLOS;
 	[HashAttribute(468766743)]
-	[EbxFieldMetaAttribute(24739, 441u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 441u, null, false, 0)]
 	[FieldIndexAttribute(64)]
 	public bool DisableQBScramblePastLOS {
 		get {
@@ -1478,7 +1478,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAptOnFieldPlayerDetails;
 	[HashAttribute(192629360)]
-	[EbxFieldMetaAttribute(24739, 442u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 442u, null, false, 0)]
 	[FieldIndexAttribute(159)]
 	public bool DisableAptOnFieldPlayerDetails {
 		get {
@@ -1491,7 +1491,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePassProtection;
 	[HashAttribute(1145809530)]
-	[EbxFieldMetaAttribute(24739, 443u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 443u, null, false, 0)]
 	[FieldIndexAttribute(69)]
 	public bool DisablePassProtection {
 		get {
@@ -1504,7 +1504,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _SpawnReferees;
 	[HashAttribute(916771487)]
-	[EbxFieldMetaAttribute(24739, 444u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 444u, null, false, 0)]
 	[FieldIndexAttribute(143)]
 	public bool SpawnReferees {
 		get {
@@ -1517,7 +1517,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _BufferedPassEnabled;
 	[HashAttribute(-588826828)]
-	[EbxFieldMetaAttribute(24739, 445u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 445u, null, false, 0)]
 	[FieldIndexAttribute(125)]
 	public bool BufferedPassEnabled {
 		get {
@@ -1530,7 +1530,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableDefensiveAlignment;
 	[HashAttribute(-843231040)]
-	[EbxFieldMetaAttribute(24739, 446u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 446u, null, false, 0)]
 	[FieldIndexAttribute(75)]
 	public bool DisableDefensiveAlignment {
 		get {
@@ -1543,7 +1543,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _AllowReturningDuringMotion;
 	[HashAttribute(-334992486)]
-	[EbxFieldMetaAttribute(24739, 447u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 447u, null, false, 0)]
 	[FieldIndexAttribute(84)]
 	public bool AllowReturningDuringMotion {
 		get {
@@ -1560,7 +1560,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _ForceCoinTossResult;
 	[HashAttribute(1680326504)]
-	[EbxFieldMetaAttribute(24739, 448u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 448u, null, false, 0)]
 	[FieldIndexAttribute(129)]
 	public bool ForceCoinTossResult {
 		get {
@@ -1573,7 +1573,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableLineShift;
 	[HashAttribute(-1388980376)]
-	[EbxFieldMetaAttribute(24739, 449u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 449u, null, false, 0)]
 	[FieldIndexAttribute(71)]
 	public bool DisableLineShift {
 		get {
@@ -1586,7 +1586,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _AllowPhysicsKnockout;
 	[HashAttribute(293195970)]
-	[EbxFieldMetaAttribute(24739, 450u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 450u, null, false, 0)]
 	[FieldIndexAttribute(85)]
 	public bool AllowPhysicsKnockout {
 		get {
@@ -1599,7 +1599,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableHurryUpOffense;
 	[HashAttribute(-709219107)]
-	[EbxFieldMetaAttribute(24739, 451u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 451u, null, false, 0)]
 	[FieldIndexAttribute(108)]
 	public bool DisableHurryUpOffense {
 		get {
@@ -1612,7 +1612,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PreventSpecialTeamsOnPAT;
 	[HashAttribute(-1237280096)]
-	[EbxFieldMetaAttribute(24739, 452u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 452u, null, false, 0)]
 	[FieldIndexAttribute(164)]
 	public bool PreventSpecialTeamsOnPAT {
 		get {
@@ -1625,7 +1625,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableFalling;
 	[HashAttribute(-1210248505)]
-	[EbxFieldMetaAttribute(24739, 453u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 453u, null, false, 0)]
 	[FieldIndexAttribute(79)]
 	public bool DisableFalling {
 		get {
@@ -1638,7 +1638,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableMatchupStick;
 	[HashAttribute(-1279092584)]
-	[EbxFieldMetaAttribute(24739, 454u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 454u, null, false, 0)]
 	[FieldIndexAttribute(113)]
 	public bool DisableMatchupStick {
 		get {
@@ -1651,7 +1651,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _AllowMultiPass;
 	[HashAttribute(1201329113)]
-	[EbxFieldMetaAttribute(24739, 455u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 455u, null, false, 0)]
 	[FieldIndexAttribute(86)]
 	public bool AllowMultiPass {
 		get {
@@ -1664,7 +1664,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _EnableTeamCelebrations;
 	[HashAttribute(1993459504)]
-	[EbxFieldMetaAttribute(24739, 456u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 456u, null, false, 0)]
 	[FieldIndexAttribute(131)]
 	public bool EnableTeamCelebrations {
 		get {
@@ -1677,7 +1677,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableSecondaryAdjustments;
 	[HashAttribute(-2146790751)]
-	[EbxFieldMetaAttribute(24739, 457u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 457u, null, false, 0)]
 	[FieldIndexAttribute(70)]
 	public bool DisableSecondaryAdjustments {
 		get {
@@ -1690,7 +1690,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoHudPlayCall;
 	[HashAttribute(-918028054)]
-	[EbxFieldMetaAttribute(24739, 458u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 458u, null, false, 0)]
 	[FieldIndexAttribute(148)]
 	public bool DisableAutoHudPlayCall {
 		get {
@@ -1703,7 +1703,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePlayerIndicators;
 	[HashAttribute(-1702383635)]
-	[EbxFieldMetaAttribute(24739, 459u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 459u, null, false, 0)]
 	[FieldIndexAttribute(139)]
 	public bool DisablePlayerIndicators {
 		get {
@@ -1716,7 +1716,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableFootballSLC;
 	[HashAttribute(-1321430425)]
-	[EbxFieldMetaAttribute(24739, 460u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 460u, null, false, 0)]
 	[FieldIndexAttribute(66)]
 	public bool DisableFootballSLC {
 		get {
@@ -1729,7 +1729,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableDownAndDistanceOverlay;
 	[HashAttribute(-544806262)]
-	[EbxFieldMetaAttribute(24739, 461u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 461u, null, false, 0)]
 	[FieldIndexAttribute(156)]
 	public bool DisableDownAndDistanceOverlay {
 		get {
@@ -1742,7 +1742,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAudiblesDef;
 	[HashAttribute(679971208)]
-	[EbxFieldMetaAttribute(24739, 462u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 462u, null, false, 0)]
 	[FieldIndexAttribute(68)]
 	public bool DisableAudiblesDef {
 		get {
@@ -1755,7 +1755,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoHudPostPlay;
 	[HashAttribute(-1273129250)]
-	[EbxFieldMetaAttribute(24739, 463u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 463u, null, false, 0)]
 	[FieldIndexAttribute(147)]
 	public bool DisableAutoHudPostPlay {
 		get {
@@ -1768,7 +1768,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _ForwardProgressEnabled;
 	[HashAttribute(234645183)]
-	[EbxFieldMetaAttribute(24739, 464u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 464u, null, false, 0)]
 	[FieldIndexAttribute(82)]
 	public bool ForwardProgressEnabled {
 		get {
@@ -1781,7 +1781,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _Penalties;
 	[HashAttribute(1778821050)]
-	[EbxFieldMetaAttribute(24739, 465u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 465u, null, false, 0)]
 	[FieldIndexAttribute(38)]
 	public bool Penalties {
 		get {
@@ -1794,7 +1794,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableDefKeys;
 	[HashAttribute(-1070449608)]
-	[EbxFieldMetaAttribute(24739, 466u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 466u, null, false, 0)]
 	[FieldIndexAttribute(73)]
 	public bool DisableDefKeys {
 		get {
@@ -1807,7 +1807,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePrePlayAdjustments;
 	[HashAttribute(-1506253680)]
-	[EbxFieldMetaAttribute(24739, 467u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 467u, null, false, 0)]
 	[FieldIndexAttribute(76)]
 	public bool DisablePrePlayAdjustments {
 		get {
@@ -1820,7 +1820,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoMoves;
 	[HashAttribute(983589524)]
-	[EbxFieldMetaAttribute(24739, 468u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 468u, null, false, 0)]
 	[FieldIndexAttribute(105)]
 	public bool DisableAutoMoves {
 		get {
@@ -1833,7 +1833,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableCameraToggle;
 	[HashAttribute(2013820364)]
-	[EbxFieldMetaAttribute(24739, 469u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 469u, null, false, 0)]
 	[FieldIndexAttribute(154)]
 	public bool DisableCameraToggle {
 		get {
@@ -1846,7 +1846,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DefaultHomeTeamDefendLeft;
 	[HashAttribute(2014475133)]
-	[EbxFieldMetaAttribute(24739, 470u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 470u, null, false, 0)]
 	[FieldIndexAttribute(130)]
 	public bool DefaultHomeTeamDefendLeft {
 		get {
@@ -1859,7 +1859,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _Championship;
 	[HashAttribute(820441360)]
-	[EbxFieldMetaAttribute(24739, 471u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 471u, null, false, 0)]
 	[FieldIndexAttribute(140)]
 	public bool Championship {
 		get {
@@ -1872,7 +1872,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableDiving;
 	[HashAttribute(1529061431)]
-	[EbxFieldMetaAttribute(24739, 472u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 472u, null, false, 0)]
 	[FieldIndexAttribute(80)]
 	public bool DisableDiving {
 		get {
@@ -1885,7 +1885,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePointAfterTouchdown;
 	[HashAttribute(-524459480)]
-	[EbxFieldMetaAttribute(24739, 473u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 473u, null, false, 0)]
 	[FieldIndexAttribute(78)]
 	public bool DisablePointAfterTouchdown {
 		get {
@@ -1898,7 +1898,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAptPreplayHints;
 	[HashAttribute(557360312)]
-	[EbxFieldMetaAttribute(24739, 474u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 474u, null, false, 0)]
 	[FieldIndexAttribute(158)]
 	public bool DisableAptPreplayHints {
 		get {
@@ -1911,7 +1911,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _Force1stDownMaxOn3;
 	[HashAttribute(-1394595553)]
-	[EbxFieldMetaAttribute(24739, 475u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 475u, null, false, 0)]
 	[FieldIndexAttribute(44)]
 	public bool Force1stDownMaxOn3 {
 		get {
@@ -1924,7 +1924,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableFumble;
 	[HashAttribute(-48630542)]
-	[EbxFieldMetaAttribute(24739, 476u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 476u, null, false, 0)]
 	[FieldIndexAttribute(102)]
 	public bool DisableFumble {
 		get {
@@ -1937,7 +1937,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePylons;
 	[HashAttribute(-1077851563)]
-	[EbxFieldMetaAttribute(24739, 477u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 477u, null, false, 0)]
 	[FieldIndexAttribute(135)]
 	public bool DisablePylons {
 		get {
@@ -1950,7 +1950,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PlayerLockQuarterback;
 	[HashAttribute(-1753862161)]
-	[EbxFieldMetaAttribute(24739, 478u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 478u, null, false, 0)]
 	[FieldIndexAttribute(60)]
 	public bool PlayerLockQuarterback {
 		get {
@@ -1963,7 +1963,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableTackleConeOverlay;
 	[HashAttribute(-1654220507)]
-	[EbxFieldMetaAttribute(24739, 479u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 479u, null, false, 0)]
 	[FieldIndexAttribute(137)]
 	public bool DisableTackleConeOverlay {
 		get {
@@ -1976,7 +1976,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableFieldGoalPosts;
 	[HashAttribute(-864097093)]
-	[EbxFieldMetaAttribute(24739, 480u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 480u, null, false, 0)]
 	[FieldIndexAttribute(136)]
 	public bool DisableFieldGoalPosts {
 		get {
@@ -1989,7 +1989,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisablePresentationAdvance;
 	[HashAttribute(-1510726468)]
-	[EbxFieldMetaAttribute(24739, 481u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 481u, null, false, 0)]
 	[FieldIndexAttribute(144)]
 	public bool DisablePresentationAdvance {
 		get {
@@ -2002,7 +2002,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableMoveAssist;
 	[HashAttribute(-1811397575)]
-	[EbxFieldMetaAttribute(24739, 482u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 482u, null, false, 0)]
 	[FieldIndexAttribute(106)]
 	public bool DisableMoveAssist {
 		get {
@@ -2015,7 +2015,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _LimitMultiPassBehindLOS;
 	[HashAttribute(232543627)]
-	[EbxFieldMetaAttribute(24739, 483u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 483u, null, false, 0)]
 	[FieldIndexAttribute(89)]
 	public bool LimitMultiPassBehindLOS {
 		get {
@@ -2028,7 +2028,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _UseFieldDistanceForPATPoints;
 	[HashAttribute(-1783836927)]
-	[EbxFieldMetaAttribute(24739, 484u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 484u, null, false, 0)]
 	[FieldIndexAttribute(119)]
 	public bool UseFieldDistanceForPATPoints {
 		get {
@@ -2041,7 +2041,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _OnlyShowLockOnCoverage;
 	[HashAttribute(258394603)]
-	[EbxFieldMetaAttribute(24739, 485u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 485u, null, false, 0)]
 	[FieldIndexAttribute(128)]
 	public bool OnlyShowLockOnCoverage {
 		get {
@@ -2058,7 +2058,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _SkipKickoff;
 	[HashAttribute(1018604536)]
-	[EbxFieldMetaAttribute(24739, 486u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 486u, null, false, 0)]
 	[FieldIndexAttribute(53)]
 	public bool SkipKickoff {
 		get {
@@ -2075,7 +2075,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _OnTurnoverChooseBestTouchbackOrEndOfPlay;
 	[HashAttribute(-599590374)]
-	[EbxFieldMetaAttribute(24739, 487u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 487u, null, false, 0)]
 	[FieldIndexAttribute(99)]
 	public bool OnTurnoverChooseBestTouchbackOrEndOfPlay {
 		get {
@@ -2088,7 +2088,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAutoHudPrePlay;
 	[HashAttribute(1792184398)]
-	[EbxFieldMetaAttribute(24739, 488u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 488u, null, false, 0)]
 	[FieldIndexAttribute(145)]
 	public bool DisableAutoHudPrePlay {
 		get {
@@ -2101,7 +2101,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _AllowSnapToAny;
 	[HashAttribute(208169163)]
-	[EbxFieldMetaAttribute(24739, 489u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 489u, null, false, 0)]
 	[FieldIndexAttribute(87)]
 	public bool AllowSnapToAny {
 		get {
@@ -2114,7 +2114,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PreventSpecialTeams;
 	[HashAttribute(1989110461)]
-	[EbxFieldMetaAttribute(24739, 490u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 490u, null, false, 0)]
 	[FieldIndexAttribute(92)]
 	public bool PreventSpecialTeams {
 		get {
@@ -2127,7 +2127,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableBlocking;
 	[HashAttribute(2087348790)]
-	[EbxFieldMetaAttribute(24739, 491u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 491u, null, false, 0)]
 	[FieldIndexAttribute(74)]
 	public bool DisableBlocking {
 		get {
@@ -2140,7 +2140,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableSlide;
 	[HashAttribute(1155585526)]
-	[EbxFieldMetaAttribute(24739, 492u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 492u, null, false, 0)]
 	[FieldIndexAttribute(127)]
 	public bool DisableSlide {
 		get {
@@ -2153,7 +2153,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _RestrictQuarterbackToLineOfScrimmage;
 	[HashAttribute(-1121666233)]
-	[EbxFieldMetaAttribute(24739, 493u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 493u, null, false, 0)]
 	[FieldIndexAttribute(104)]
 	public bool RestrictQuarterbackToLineOfScrimmage {
 		get {
@@ -2166,7 +2166,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAudiblesOff;
 	[HashAttribute(1256160267)]
-	[EbxFieldMetaAttribute(24739, 494u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 494u, null, false, 0)]
 	[FieldIndexAttribute(67)]
 	public bool DisableAudiblesOff {
 		get {
@@ -2179,7 +2179,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _DisableAptWeeklyGameBoost;
 	[HashAttribute(-124902823)]
-	[EbxFieldMetaAttribute(24739, 495u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 495u, null, false, 0)]
 	[FieldIndexAttribute(160)]
 	public bool DisableAptWeeklyGameBoost {
 		get {
@@ -2192,7 +2192,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _PostPlayReactions;
 	[HashAttribute(1296147013)]
-	[EbxFieldMetaAttribute(24739, 496u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 496u, null, false, 0)]
 	[FieldIndexAttribute(142)]
 	public bool PostPlayReactions {
 		get {
@@ -2205,7 +2205,7 @@ public class OnTheFieldConfig : Asset {
 	
 	protected bool _AllowFalseStart;
 	[HashAttribute(-1774585894)]
-	[EbxFieldMetaAttribute(24739, 497u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 497u, null, false, 0)]
 	[FieldIndexAttribute(39)]
 	public bool AllowFalseStart {
 		get {
@@ -2221,7 +2221,7 @@ public class OnTheFieldConfig : Asset {
 	/// </summary>
 	protected bool _NoCPUPenalties;
 	[HashAttribute(-745278402)]
-	[EbxFieldMetaAttribute(24739, 498u, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24739, 498u, null, false, 0)]
 	[FieldIndexAttribute(62)]
 	public bool NoCPUPenalties {
 		get {

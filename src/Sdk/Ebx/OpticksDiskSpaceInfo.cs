@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected long _UsedDiskSize;
         [HashAttribute(571959976)]
-        [EbxFieldMetaAttribute(24851, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24851, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public long UsedDiskSize
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
         protected long _MaxDiskSize;
         [HashAttribute(944062374)]
-        [EbxFieldMetaAttribute(24851, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24851, 8, null, false, 0)]
         [FieldIndexAttribute(1)]
         public long MaxDiskSize
         {

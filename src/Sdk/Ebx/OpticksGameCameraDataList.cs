@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {

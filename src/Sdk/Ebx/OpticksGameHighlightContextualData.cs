@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected double _ShotDistance;
         [HashAttribute(872642248)]
-        [EbxFieldMetaAttribute(24899, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 32, null, false, 0)]
         [FieldIndexAttribute(10)]
         public double ShotDistance
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 
         protected double _UCCPeakTime;
         [HashAttribute(-1819455943)]
-        [EbxFieldMetaAttribute(24899, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 40, null, false, 0)]
         [FieldIndexAttribute(15)]
         public double UCCPeakTime
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 
         protected double _ShotTime;
         [HashAttribute(-517482283)]
-        [EbxFieldMetaAttribute(24899, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 48, null, false, 0)]
         [FieldIndexAttribute(13)]
         public double ShotTime
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 
         protected double _GoalTime;
         [HashAttribute(-2059546712)]
-        [EbxFieldMetaAttribute(24899, 56, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 56, null, false, 0)]
         [FieldIndexAttribute(14)]
         public double GoalTime
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected double _AudioEndTime;
         [HashAttribute(550471628)]
-        [EbxFieldMetaAttribute(24899, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 64, null, false, 0)]
         [FieldIndexAttribute(12)]
         public double AudioEndTime
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 
         protected double _AudioStartTime;
         [HashAttribute(334631296)]
-        [EbxFieldMetaAttribute(24899, 72, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 72, null, false, 0)]
         [FieldIndexAttribute(11)]
         public double AudioStartTime
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected OpticksGameHighlightType _HighlightType;
         [HashAttribute(-1331820019)]
-        [EbxFieldMetaAttribute(24709, 88, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 88, null, false, 0)]
         [FieldIndexAttribute(0)]
         public OpticksGameHighlightType HighlightType
         {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _Quality;
         [HashAttribute(571114035)]
-        [EbxFieldMetaAttribute(24819, 92, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 92, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Quality
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 
         protected OpticksGameFoulType _FoulType;
         [HashAttribute(-1779794405)]
-        [EbxFieldMetaAttribute(24709, 96, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 96, null, false, 0)]
         [FieldIndexAttribute(7)]
         public OpticksGameFoulType FoulType
         {
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 
         protected int _FocusPlayerId;
         [HashAttribute(97565301)]
-        [EbxFieldMetaAttribute(24819, 100, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 100, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int FocusPlayerId
         {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 
         protected int _TeamSide;
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute(24819, 104, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 104, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamSide
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _AwayScore;
         [HashAttribute(-41343760)]
-        [EbxFieldMetaAttribute(24819, 108, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 108, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int AwayScore
         {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 
         protected int _HomeScore;
         [HashAttribute(-227711019)]
-        [EbxFieldMetaAttribute(24819, 112, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 112, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int HomeScore
         {
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _EventClockMinute;
         [HashAttribute(44185953)]
-        [EbxFieldMetaAttribute(24819, 116, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 116, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int EventClockMinute
         {

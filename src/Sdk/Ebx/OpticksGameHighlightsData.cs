@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected double _EndTime;
         [HashAttribute(-1295877423)]
-        [EbxFieldMetaAttribute(24899, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 24, null, false, 0)]
         [FieldIndexAttribute(5)]
         public double EndTime
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 
         protected double _StartTime;
         [HashAttribute(-1599903121)]
-        [EbxFieldMetaAttribute(24899, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public double StartTime
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Guid _Id;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(24915, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24915, 48, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Guid Id
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _GameIndex;
         [HashAttribute(1180613748)]
-        [EbxFieldMetaAttribute(24819, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int GameIndex
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 
         protected int _Index;
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute(24819, 68, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 68, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Index
         {

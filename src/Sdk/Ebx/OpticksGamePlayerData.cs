@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected CString _FullName;
         [HashAttribute(484382212)]
-        [EbxFieldMetaAttribute(8307, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 24, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString FullName
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
         protected CString _CommonName;
         [HashAttribute(-745263431)]
-        [EbxFieldMetaAttribute(8307, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString CommonName
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 
         protected CString _FirstName;
         [HashAttribute(-148597245)]
-        [EbxFieldMetaAttribute(8307, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString FirstName
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 
         protected CString _LastName;
         [HashAttribute(-1253253953)]
-        [EbxFieldMetaAttribute(8307, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString LastName
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _Side;
         [HashAttribute(110051292)]
-        [EbxFieldMetaAttribute(24819, 56, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 56, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Side
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _PlayerDbId;
         [HashAttribute(701776748)]
-        [EbxFieldMetaAttribute(24819, 60, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 60, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerDbId
         {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected double _StartFrame;
         [HashAttribute(-1241040301)]
-        [EbxFieldMetaAttribute(24899, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public double StartFrame
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
         protected double _EndFrame;
         [HashAttribute(860575851)]
-        [EbxFieldMetaAttribute(24899, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public double EndFrame
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _SkipType;
         [HashAttribute(-1130688033)]
-        [EbxFieldMetaAttribute(24819, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int SkipType
         {

@@ -150,7 +150,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets OuterSpaceSunIlluminance1.
     /// </summary>
     [Hash(-1085331867)]
-    [EbxFieldMeta(32, 128u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 128u, null, false, 0)]
     [FieldIndex(21)]
     public Vec3 OuterSpaceSunIlluminance1
     {
@@ -164,7 +164,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets OuterSpaceSunLuminance.
     /// </summary>
     [Hash(-1609035292)]
-    [EbxFieldMeta(32, 144u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 144u, null, false, 0)]
     [FieldIndex(20)]
     public Vec3 OuterSpaceSunLuminance
     {
@@ -176,7 +176,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunColor.
     /// </summary>
     [Hash(1646472444)]
-    [EbxFieldMeta(32, 160u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 160u, null, false, 0)]
     [FieldIndex(16)]
     public Vec3 SunColor
     {
@@ -188,7 +188,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets FinalSunLuminance.
     /// </summary>
     [Hash(690314183)]
-    [EbxFieldMeta(32, 176u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 176u, null, false, 0)]
     [FieldIndex(18)]
     public Vec3 FinalSunLuminance
     {
@@ -200,7 +200,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets FinalSunIlluminance.
     /// </summary>
     [Hash(574008901)]
-    [EbxFieldMeta(32, 192u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 192u, null, false, 0)]
     [FieldIndex(19)]
     public Vec3 FinalSunIlluminance
     {
@@ -212,7 +212,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets OuterSpaceSunIlluminance2.
     /// </summary>
     [Hash(1584638912)]
-    [EbxFieldMeta(32, 208u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 208u, null, false, 0)]
     [FieldIndex(22)]
     public Vec3 OuterSpaceSunIlluminance2
     {
@@ -252,7 +252,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudShadowSpeed.
     /// </summary>
     [Hash(-55349029)]
-    [EbxFieldMeta(32, 240u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 240u, null, false, 0)]
     [FieldIndex(62)]
     public Vec2 SecondaryCloudShadowSpeed
     {
@@ -264,7 +264,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudXZTranslation.
     /// </summary>
     [Hash(-1539378475)]
-    [EbxFieldMeta(32, 248u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 248u, null, false, 0)]
     [FieldIndex(67)]
     public Vec2 SecondaryCloudXZTranslation
     {
@@ -276,7 +276,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudXZTranslation.
     /// </summary>
     [Hash(-162938587)]
-    [EbxFieldMeta(32, 256u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 256u, null, false, 0)]
     [FieldIndex(58)]
     public Vec2 CloudXZTranslation
     {
@@ -288,7 +288,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowSpeed.
     /// </summary>
     [Hash(-1810569756)]
-    [EbxFieldMeta(32, 264u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 264u, null, false, 0)]
     [FieldIndex(48)]
     public Vec2 CloudShadowSpeed
     {
@@ -300,7 +300,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets FieldFlagOverride1.
     /// </summary>
     [Hash(-1994821776)]
-    [EbxFieldMeta(16643, 272u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16643, 272u, null, false, 0)]
     [FieldIndex(74)]
     public uint FieldFlagOverride1
     {
@@ -313,7 +313,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunContactShadowFeatherScale.
     /// </summary>
     [Hash(453868626)]
-    [EbxFieldMeta(16691, 276u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 276u, null, false, 0)]
     [FieldIndex(39)]
     public float SunContactShadowFeatherScale
     {
@@ -325,7 +325,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets FieldFlagOverride0.
     /// </summary>
     [Hash(-479240043)]
-    [EbxFieldMeta(16643, 280u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16643, 280u, null, false, 0)]
     [FieldIndex(73)]
     public uint FieldFlagOverride0
     {
@@ -337,7 +337,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets ShadowSunRotationX.
     /// </summary>
     [Hash(862836748)]
-    [EbxFieldMeta(16691, 284u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 284u, null, false, 0)]
     [FieldIndex(11)]
     public float ShadowSunRotationX
     {
@@ -349,7 +349,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudShadowCoverage.
     /// </summary>
     [Hash(336000794)]
-    [EbxFieldMeta(16691, 288u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 288u, null, false, 0)]
     [FieldIndex(64)]
     public float SecondaryCloudShadowCoverage
     {
@@ -361,7 +361,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunPcssBlockerSearchScale.
     /// </summary>
     [Hash(624713361)]
-    [EbxFieldMeta(16691, 292u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 292u, null, false, 0)]
     [FieldIndex(31)]
     public float SunPcssBlockerSearchScale
     {
@@ -373,7 +373,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunShadowFilterType.
     /// </summary>
     [Hash(1335153368)]
-    [EbxFieldMeta(16517, 296u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16517, 296u, null, false, 0)]
     [FieldIndex(28)]
     public ShadowFilteringType SunShadowFilterType
     {
@@ -387,7 +387,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunPenumbraSize.
     /// </summary>
     [Hash(1498515883)]
-    [EbxFieldMeta(16691, 300u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 300u, null, false, 0)]
     [FieldIndex(34)]
     public float SunPenumbraSize
     {
@@ -399,7 +399,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets ShadowSunRotationY.
     /// </summary>
     [Hash(-2042730325)]
-    [EbxFieldMeta(16691, 304u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 304u, null, false, 0)]
     [FieldIndex(12)]
     public float ShadowSunRotationY
     {
@@ -411,7 +411,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunRotationY.
     /// </summary>
     [Hash(-1050166524)]
-    [EbxFieldMeta(16691, 308u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 308u, null, false, 0)]
     [FieldIndex(9)]
     public float SunRotationY
     {
@@ -423,7 +423,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunShadowHeightScale.
     /// </summary>
     [Hash(1471667867)]
-    [EbxFieldMeta(16691, 312u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 312u, null, false, 0)]
     [FieldIndex(27)]
     public float SunShadowHeightScale
     {
@@ -435,7 +435,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowsFadeDistance.
     /// </summary>
     [Hash(1146716788)]
-    [EbxFieldMeta(16691, 316u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 316u, null, false, 0)]
     [FieldIndex(54)]
     public float CloudShadowsFadeDistance
     {
@@ -447,7 +447,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets ParticleSunShadowFactor.
     /// </summary>
     [Hash(-1922470006)]
-    [EbxFieldMeta(16691, 320u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 320u, null, false, 0)]
     [FieldIndex(70)]
     public float ParticleSunShadowFactor
     {
@@ -459,7 +459,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowStartFade.
     /// </summary>
     [Hash(1362725091)]
-    [EbxFieldMeta(16691, 324u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 324u, null, false, 0)]
     [FieldIndex(53)]
     public float CloudShadowStartFade
     {
@@ -471,7 +471,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunPcssFilterSampleCount.
     /// </summary>
     [Hash(-113565604)]
-    [EbxFieldMeta(16627, 328u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16627, 328u, null, false, 0)]
     [FieldIndex(29)]
     public int SunPcssFilterSampleCount
     {
@@ -484,7 +484,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets VisualSunRotationY.
     /// </summary>
     [Hash(-76996245)]
-    [EbxFieldMeta(16691, 332u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 332u, null, false, 0)]
     [FieldIndex(15)]
     public float VisualSunRotationY
     {
@@ -496,7 +496,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SkyEnvmapShadowScale.
     /// </summary>
     [Hash(-164902189)]
-    [EbxFieldMeta(16691, 336u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 336u, null, false, 0)]
     [FieldIndex(26)]
     public float SkyEnvmapShadowScale
     {
@@ -508,7 +508,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunRotationX.
     /// </summary>
     [Hash(-229341422)]
-    [EbxFieldMeta(16691, 340u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 340u, null, false, 0)]
     [FieldIndex(8)]
     public float SunRotationX
     {
@@ -520,7 +520,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunIntensity.
     /// </summary>
     [Hash(216002496)]
-    [EbxFieldMeta(16691, 344u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 344u, null, false, 0)]
     [FieldIndex(17)]
     public float SunIntensity
     {
@@ -532,7 +532,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowExponent.
     /// </summary>
     [Hash(-728932665)]
-    [EbxFieldMeta(16691, 348u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 348u, null, false, 0)]
     [FieldIndex(51)]
     public float CloudShadowExponent
     {
@@ -544,7 +544,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowsHeightFadeDistance.
     /// </summary>
     [Hash(1394184212)]
-    [EbxFieldMeta(16691, 352u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 352u, null, false, 0)]
     [FieldIndex(57)]
     public float CloudShadowsHeightFadeDistance
     {
@@ -556,7 +556,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowContribution.
     /// </summary>
     [Hash(-1247842378)]
-    [EbxFieldMeta(16691, 356u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 356u, null, false, 0)]
     [FieldIndex(46)]
     public float CloudShadowContribution
     {
@@ -568,7 +568,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SkyLightAngleFactor.
     /// </summary>
     [Hash(530760131)]
-    [EbxFieldMeta(16691, 360u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 360u, null, false, 0)]
     [FieldIndex(24)]
     public float SkyLightAngleFactor
     {
@@ -580,7 +580,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunShadowDenoiserHistoryWeightingSigma.
     /// </summary>
     [Hash(-836087244)]
-    [EbxFieldMeta(16691, 364u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 364u, null, false, 0)]
     [FieldIndex(43)]
     public float SunShadowDenoiserHistoryWeightingSigma
     {
@@ -592,7 +592,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowSize.
     /// </summary>
     [Hash(-462729356)]
-    [EbxFieldMeta(16691, 368u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 368u, null, false, 0)]
     [FieldIndex(49)]
     public float CloudShadowSize
     {
@@ -604,7 +604,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunShadowDenoiserDepthSimilaritySigma.
     /// </summary>
     [Hash(-1993188237)]
-    [EbxFieldMeta(16691, 372u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 372u, null, false, 0)]
     [FieldIndex(44)]
     public float SunShadowDenoiserDepthSimilaritySigma
     {
@@ -616,7 +616,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunRaytracedContactShadowMaxRayLength.
     /// </summary>
     [Hash(1756123980)]
-    [EbxFieldMeta(16691, 376u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 376u, null, false, 0)]
     [FieldIndex(41)]
     public float SunRaytracedContactShadowMaxRayLength
     {
@@ -628,7 +628,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudShadowAddressingMode.
     /// </summary>
     [Hash(-452951458)]
-    [EbxFieldMeta(16517, 380u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16517, 380u, null, false, 0)]
     [FieldIndex(68)]
     public TextureAddress SecondaryCloudShadowAddressingMode
     {
@@ -640,7 +640,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowCoverage.
     /// </summary>
     [Hash(-1946914001)]
-    [EbxFieldMeta(16691, 384u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 384u, null, false, 0)]
     [FieldIndex(50)]
     public float CloudShadowCoverage
     {
@@ -652,7 +652,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets VisualSunRotationX.
     /// </summary>
     [Hash(-894656961)]
-    [EbxFieldMeta(16691, 388u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 388u, null, false, 0)]
     [FieldIndex(14)]
     public float VisualSunRotationX
     {
@@ -664,7 +664,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunSpecularScale.
     /// </summary>
     [Hash(202992169)]
-    [EbxFieldMeta(16691, 392u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 392u, null, false, 0)]
     [FieldIndex(25)]
     public float SunSpecularScale
     {
@@ -676,7 +676,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudShadowSize.
     /// </summary>
     [Hash(-110752526)]
-    [EbxFieldMeta(16691, 396u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 396u, null, false, 0)]
     [FieldIndex(63)]
     public float SecondaryCloudShadowSize
     {
@@ -688,7 +688,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowAddressingMode.
     /// </summary>
     [Hash(-1738522038)]
-    [EbxFieldMeta(16517, 400u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16517, 400u, null, false, 0)]
     [FieldIndex(59)]
     public TextureAddress CloudShadowAddressingMode
     {
@@ -700,7 +700,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunContactShadowLength.
     /// </summary>
     [Hash(961698970)]
-    [EbxFieldMeta(16691, 404u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 404u, null, false, 0)]
     [FieldIndex(38)]
     public float SunContactShadowLength
     {
@@ -712,7 +712,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets EmitterSunTransmittanceMapResolution.
     /// </summary>
     [Hash(2022188863)]
-    [EbxFieldMeta(16643, 408u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16643, 408u, null, false, 0)]
     [FieldIndex(72)]
     public uint EmitterSunTransmittanceMapResolution
     {
@@ -725,7 +725,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunPcssBlockerSampleCount.
     /// </summary>
     [Hash(-272225165)]
-    [EbxFieldMeta(16627, 412u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16627, 412u, null, false, 0)]
     [FieldIndex(30)]
     public int SunPcssBlockerSampleCount
     {
@@ -738,7 +738,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowStartHeightFade.
     /// </summary>
     [Hash(-1541541811)]
-    [EbxFieldMeta(16691, 416u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 416u, null, false, 0)]
     [FieldIndex(56)]
     public float CloudShadowStartHeightFade
     {
@@ -750,7 +750,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunAngularRadius.
     /// </summary>
     [Hash(1211255749)]
-    [EbxFieldMeta(16691, 420u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 420u, null, false, 0)]
     [FieldIndex(23)]
     public float SunAngularRadius
     {
@@ -762,7 +762,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets ParticleSunShadowSmoothing.
     /// </summary>
     [Hash(-1338352355)]
-    [EbxFieldMeta(16691, 424u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 424u, null, false, 0)]
     [FieldIndex(71)]
     public float ParticleSunShadowSmoothing
     {
@@ -774,7 +774,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudShadowExponent.
     /// </summary>
     [Hash(493591867)]
-    [EbxFieldMeta(16691, 428u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 428u, null, false, 0)]
     [FieldIndex(65)]
     public float SecondaryCloudShadowExponent
     {
@@ -786,7 +786,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunPcssShadowFilterScale.
     /// </summary>
     [Hash(-4059188)]
-    [EbxFieldMeta(16691, 432u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16691, 432u, null, false, 0)]
     [FieldIndex(32)]
     public float SunPcssShadowFilterScale
     {
@@ -798,7 +798,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunRaytracedContactShadowsEnable.
     /// </summary>
     [Hash(1747957301)]
-    [EbxFieldMeta(32, 436u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(32, 436u, null, false, 0)]
     [FieldIndex(40)]
     public QualityScalableBool SunRaytracedContactShadowsEnable
     {
@@ -812,7 +812,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowEnable.
     /// </summary>
     [Hash(-2048285740)]
-    [EbxFieldMeta(16547, 440u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 440u, null, false, 0)]
     [FieldIndex(45)]
     public bool CloudShadowEnable
     {
@@ -824,7 +824,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowHeightFadeEnable.
     /// </summary>
     [Hash(-1872268589)]
-    [EbxFieldMeta(16547, 441u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 441u, null, false, 0)]
     [FieldIndex(55)]
     public bool CloudShadowHeightFadeEnable
     {
@@ -836,7 +836,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CastTerrainShadowsEnable.
     /// </summary>
     [Hash(-1112761319)]
-    [EbxFieldMeta(16547, 442u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 442u, null, false, 0)]
     [FieldIndex(69)]
     public bool CastTerrainShadowsEnable
     {
@@ -848,7 +848,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets Enable.
     /// </summary>
     [Hash(1801454726)]
-    [EbxFieldMeta(16547, 443u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 443u, null, false, 0)]
     [FieldIndex(7)]
     public bool Enable
     {
@@ -862,7 +862,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunContactShadowsEnableTranslucency.
     /// </summary>
     [Hash(-537457919)]
-    [EbxFieldMeta(16547, 444u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 444u, null, false, 0)]
     [FieldIndex(37)]
     public bool SunContactShadowsEnableTranslucency
     {
@@ -874,7 +874,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudShadowIsTopDown.
     /// </summary>
     [Hash(361116278)]
-    [EbxFieldMeta(16547, 445u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 445u, null, false, 0)]
     [FieldIndex(52)]
     public bool CloudShadowIsTopDown
     {
@@ -886,7 +886,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets CloudRadiosityEnable.
     /// </summary>
     [Hash(-1308008444)]
-    [EbxFieldMeta(16547, 446u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 446u, null, false, 0)]
     [FieldIndex(60)]
     public bool CloudRadiosityEnable
     {
@@ -898,7 +898,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SecondaryCloudShadowIsTopDown.
     /// </summary>
     [Hash(-1161651357)]
-    [EbxFieldMeta(16547, 447u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 447u, null, false, 0)]
     [FieldIndex(66)]
     public bool SecondaryCloudShadowIsTopDown
     {
@@ -910,7 +910,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets VisualSunRotationEnable.
     /// </summary>
     [Hash(-1585232635)]
-    [EbxFieldMeta(16547, 448u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 448u, null, false, 0)]
     [FieldIndex(13)]
     public bool VisualSunRotationEnable
     {
@@ -922,7 +922,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets FieldFlagOverride2.
     /// </summary>
     [Hash(-492622258)]
-    [EbxFieldMeta(16579, 449u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16579, 449u, null, false, 0)]
     [FieldIndex(75)]
     public byte FieldFlagOverride2
     {
@@ -935,7 +935,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SelectiveScreenSpaceContactShadowsEnable.
     /// </summary>
     [Hash(-39028822)]
-    [EbxFieldMeta(16547, 450u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 450u, null, false, 0)]
     [FieldIndex(36)]
     public bool SelectiveScreenSpaceContactShadowsEnable
     {
@@ -947,7 +947,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets ShadowSunRotationEnable.
     /// </summary>
     [Hash(666704621)]
-    [EbxFieldMeta(16547, 451u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 451u, null, false, 0)]
     [FieldIndex(10)]
     public bool ShadowSunRotationEnable
     {
@@ -959,7 +959,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunShadowDenoiserEnable.
     /// </summary>
     [Hash(462900351)]
-    [EbxFieldMeta(16547, 452u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 452u, null, false, 0)]
     [FieldIndex(42)]
     public bool SunShadowDenoiserEnable
     {
@@ -971,7 +971,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunContactShadowsEnable.
     /// </summary>
     [Hash(-865649504)]
-    [EbxFieldMeta(16547, 453u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 453u, null, false, 0)]
     [FieldIndex(35)]
     public bool SunContactShadowsEnable
     {
@@ -983,7 +983,7 @@ public class OutdoorLightComponentData : VisualEnvironmentComponentData
     /// Gets or sets SunPcssApplyToDistantShadowCache.
     /// </summary>
     [Hash(907282193)]
-    [EbxFieldMeta(16547, 454u, (System.Type)null, false, 0)]
+    [EbxFieldMeta(16547, 454u, null, false, 0)]
     [FieldIndex(33)]
     public bool SunPcssApplyToDistantShadowCache
     {

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         /// from the byte layout.
         /// </summary>
         [HashAttribute(1624300721)]
-        [EbxFieldMetaAttribute(16691, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float MaxDTerm {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(823331993)]
-        [EbxFieldMetaAttribute(16691, 4, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float P {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-114158444)]
-        [EbxFieldMetaAttribute(16691, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float MaxITerm {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1003906880)]
-        [EbxFieldMetaAttribute(16691, 12, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MaxError {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-752198862)]
-        [EbxFieldMetaAttribute(16691, 16, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MaxSumError {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-357054908)]
-        [EbxFieldMetaAttribute(16691, 20, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float I {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1306885414)]
-        [EbxFieldMetaAttribute(16691, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float D {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1654916981)]
-        [EbxFieldMetaAttribute(16691, 28, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MaxPTerm {
             get {

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
     /// sits at 76.
     /// </summary>
     [HashAttribute(1489555345)]
-    [EbxFieldMetaAttribute(16627, 24U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 24U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public int FUTCrestID
     {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-12163437)]
-    [EbxFieldMetaAttribute(16627, 28U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 28U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public int FUTKitID
     {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
     /// Vec3 takes 16 bytes here (32 to 48), so the next int starts at 48 rather than 44.
     /// </summary>
     [HashAttribute(1228825878)]
-    [EbxFieldMetaAttribute(16418, 32U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 32U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public Vec3 FUTVanityColor
     {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-647643710)]
-    [EbxFieldMetaAttribute(16627, 48U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
     [FieldIndexAttribute(9)]
     public int FUTVanityType
     {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-260036038)]
-    [EbxFieldMetaAttribute(16627, 52U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 52U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public int FUTBannerID
     {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-297185602)]
-    [EbxFieldMetaAttribute(16627, 56U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 56U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int FUTKitSide
     {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1885410851)]
-    [EbxFieldMetaAttribute(16627, 60U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 60U, null, false, 0)]
     [FieldIndexAttribute(10)]
     public int FUTVanityId
     {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1500644469)]
-    [EbxFieldMetaAttribute(16627, 64U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 64U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public int FUTSecondaryKitSide
     {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1593762895)]
-    [EbxFieldMetaAttribute(16627, 68U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 68U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public int FUTKitYear
     {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-180553850)]
-    [EbxFieldMetaAttribute(16627, 72U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 72U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public int FUTBallID
     {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
     /// Single-byte bool at the last offset, 76.
     /// </summary>
     [HashAttribute(112314998)]
-    [EbxFieldMetaAttribute(16547, 76U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 76U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public bool FUTVanityAuthenticity
     {

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1885958287)]
-    [EbxFieldMetaAttribute(16627, 24U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 24U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public int PackRevealTimingId
     {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(9392951)]
-    [EbxFieldMetaAttribute(16627, 28U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 28U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public int PackTypeID
     {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
     /// The two bools are packed one byte apart, at 32 and 33, right after the ints at 24 and 28.
     /// </summary>
     [HashAttribute(644260277)]
-    [EbxFieldMetaAttribute(16547, 32U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public bool PackIsVanityPack
     {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1933404557)]
-    [EbxFieldMetaAttribute(16547, 33U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 33U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool PackIsKitPack
     {

@@ -33,7 +33,7 @@ namespace Sdk.Ebx
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
     /// changing a type shifts every later offset.
     /// </summary>
     [HashAttribute(1646638844)]
-    [EbxFieldMetaAttribute(16627, 24U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 24U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public int PlayerID
     {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
     /// inferred from the other.
     /// </summary>
     [HashAttribute(1616559778)]
-    [EbxFieldMetaAttribute(16627, 28U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 28U, null, false, 0)]
     [FieldIndexAttribute(13)]
     public int PlayStyle
     {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1318072006)]
-    [EbxFieldMetaAttribute(16627, 32U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int SecondPlayerID
     {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1889642181)]
-    [EbxFieldMetaAttribute(16627, 36U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public int PlayerShellType
     {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-544079902)]
-    [EbxFieldMetaAttribute(16627, 40U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 40U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public int PlayerCardLevel
     {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-973811363)]
-    [EbxFieldMetaAttribute(16627, 44U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 44U, null, false, 0)]
     [FieldIndexAttribute(12)]
     public int PlayerEmbellishment
     {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1553551369)]
-    [EbxFieldMetaAttribute(16627, 48U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public int SecondaryPlayerGender
     {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1440393901)]
-    [EbxFieldMetaAttribute(16627, 52U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 52U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public int PrimaryPlayerGender
     {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(289793054)]
-    [EbxFieldMetaAttribute(16627, 56U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 56U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public int PlayerRarity
     {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-694316058)]
-    [EbxFieldMetaAttribute(16627, 60U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 60U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public int PlayerWalkOutType
     {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
     /// First of four single-byte bools packed at 64, 65, 66 and 67.
     /// </summary>
     [HashAttribute(1814261543)]
-    [EbxFieldMetaAttribute(16547, 64U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 64U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public bool PlayerDoWalkOut
     {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1379806941)]
-    [EbxFieldMetaAttribute(16547, 65U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 65U, null, false, 0)]
     [FieldIndexAttribute(11)]
     public bool IsSBC
     {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1754091144)]
-    [EbxFieldMetaAttribute(16547, 66U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 66U, null, false, 0)]
     [FieldIndexAttribute(10)]
     public bool PlayerDoDualPlayerWalkOut
     {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(769114135)]
-    [EbxFieldMetaAttribute(16547, 67U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 67U, null, false, 0)]
     [FieldIndexAttribute(9)]
     public bool IsLoanPlayer
     {

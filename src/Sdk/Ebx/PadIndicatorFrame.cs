@@ -31,7 +31,7 @@ namespace Sdk.Ebx
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
     /// keeps offsets but changes the stored type code.
     /// </summary>
     [HashAttribute(-241482394)]
-    [EbxFieldMetaAttribute(16691, 24U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 24U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float LeftStickRawAngle1
     {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1405121241)]
-    [EbxFieldMetaAttribute(16691, 28U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
     [FieldIndexAttribute(9)]
     public float RightStickMagnitude0
     {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-2061449707)]
-    [EbxFieldMetaAttribute(16691, 32U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 32U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float LeftStickMagnitude0
     {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
     /// floats'.
     /// </summary>
     [HashAttribute(773949858)]
-    [EbxFieldMetaAttribute(16627, 36U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int ButtonStates0
     {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1578719677)]
-    [EbxFieldMetaAttribute(16691, 40U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public float RightStickRawAngle1
     {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-563391206)]
-    [EbxFieldMetaAttribute(16691, 44U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
     [FieldIndexAttribute(10)]
     public float RightStickMagnitude1
     {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(852129540)]
-    [EbxFieldMetaAttribute(16691, 48U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float RightStickRawAngle0
     {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1046186826)]
-    [EbxFieldMetaAttribute(16627, 52U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 52U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public int ButtonStates1
     {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1679695469)]
-    [EbxFieldMetaAttribute(16691, 56U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 56U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float LeftStickRawAngle0
     {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-58168115)]
-    [EbxFieldMetaAttribute(16691, 60U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 60U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float LeftStickMagnitude1
     {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
     /// field by index.
     /// </summary>
     [HashAttribute(215033210)]
-    [EbxFieldMetaAttribute(16547, 64U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 64U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public bool IsValid
     {

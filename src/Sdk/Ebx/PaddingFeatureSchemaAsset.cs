@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     /// Unsigned 32-bit field at offset 48; FieldIndex 1 follows whatever index the base type uses.
     /// </summary>
     [HashAttribute(-1339773384)]
-    [EbxFieldMetaAttribute(16643, 48U, (System.Type) null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 48U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint PaddingSize
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [Hash(-696198001)]
     public class PbrRectangularLightStaticState
     {
-        [EbxFieldMeta(34, 4u, (Type)null, false, 0)]
+        [EbxFieldMeta(34, 4u, null, false, 0)]
         [FieldIndex(0)]
         [Hash(55499087)]
         public TransformSpaceHandle TransformSpace
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 
         protected byte _FieldFlagChanged0;
 
-        [EbxFieldMeta(16579, 0u, (Type)null, false, 0)]
+        [EbxFieldMeta(16579, 0u, null, false, 0)]
         [FieldIndex(1)]
         [Hash(20281195)]
         public byte FieldFlagChanged0

@@ -17,7 +17,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// orderings are independent, so sorting by one does not give the other.
 	/// </summary>
 	[HashAttribute(-896377510)]
-	[EbxFieldMetaAttribute(32, 112u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 112u, null, false, 0)]
 	[FieldIndexAttribute(34)]
 	public global::Sdk.Ebx.Vec3 RadiosityColorScale
 	{
@@ -34,7 +34,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-274670312)]
-	[EbxFieldMetaAttribute(32, 128u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 128u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public global::Sdk.Ebx.Vec3 Color
 	{
@@ -49,7 +49,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(106569212)]
-	[EbxFieldMetaAttribute(32, 144u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 144u, null, false, 0)]
 	[FieldIndexAttribute(16)]
 	public global::Sdk.Ebx.Vec3 ParticleColorScale
 	{
@@ -87,7 +87,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// keeps its own value, and setting one never changes the other.
 	/// </summary>
 	[HashAttribute(-1056845748)]
-	[EbxFieldMetaAttribute(16517, 168u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 168u, null, false, 0)]
 	[FieldIndexAttribute(17)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastShadows
 	{
@@ -106,7 +106,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// are stored exactly as assigned.
 	/// </summary>
 	[HashAttribute(-1872891123)]
-	[EbxFieldMetaAttribute(16691, 172u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
 	[FieldIndexAttribute(35)]
 	public float Dimmer
 	{
@@ -121,7 +121,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1142069690)]
-	[EbxFieldMetaAttribute(16517, 176u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 176u, null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public global::Sdk.Ebx.LightUnitType LightUnit
 	{
@@ -136,7 +136,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-847448711)]
-	[EbxFieldMetaAttribute(16691, 180u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public float AttenuationOffset
 	{
@@ -151,7 +151,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1792560905)]
-	[EbxFieldMetaAttribute(16691, 184u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 184u, null, false, 0)]
 	[FieldIndexAttribute(39)]
 	public float ShadowFadeDistance
 	{
@@ -166,7 +166,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-345084179)]
-	[EbxFieldMetaAttribute(16691, 188u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 188u, null, false, 0)]
 	[FieldIndexAttribute(28)]
 	public float ShadowDimmer
 	{
@@ -181,7 +181,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1479721218)]
-	[EbxFieldMetaAttribute(16691, 192u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 192u, null, false, 0)]
 	[FieldIndexAttribute(19)]
 	public float VolumetricScatteringIntensity
 	{
@@ -200,7 +200,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// larger than the other.
 	/// </summary>
 	[HashAttribute(-903489809)]
-	[EbxFieldMetaAttribute(16691, 196u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 196u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public float SphereRadius
 	{
@@ -215,7 +215,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-199246828)]
-	[EbxFieldMetaAttribute(16691, 200u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 200u, null, false, 0)]
 	[FieldIndexAttribute(47)]
 	public float ShadowUserSortPriority
 	{
@@ -234,7 +234,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// unsigned value, so arithmetic done elsewhere wraps at 4294967295.
 	/// </summary>
 	[HashAttribute(-693570974)]
-	[EbxFieldMetaAttribute(16643, 204u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 204u, null, false, 0)]
 	[FieldIndexAttribute(43)]
 	public uint ShadowMask
 	{
@@ -249,7 +249,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1749323153)]
-	[EbxFieldMetaAttribute(16691, 208u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 208u, null, false, 0)]
 	[FieldIndexAttribute(49)]
 	public float FadeScreenArea
 	{
@@ -264,7 +264,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1754240306)]
-	[EbxFieldMetaAttribute(16691, 212u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 212u, null, false, 0)]
 	[FieldIndexAttribute(24)]
 	public float ContactShadowLength
 	{
@@ -279,7 +279,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1482574217)]
-	[EbxFieldMetaAttribute(16691, 216u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public float Intensity
 	{
@@ -294,7 +294,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1453795681)]
-	[EbxFieldMetaAttribute(16691, 220u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
 	[FieldIndexAttribute(38)]
 	public float ShadowCullDistance
 	{
@@ -314,7 +314,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// derived from the other.
 	/// </summary>
 	[HashAttribute(-85067307)]
-	[EbxFieldMetaAttribute(16517, 224u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 224u, null, false, 0)]
 	[FieldIndexAttribute(20)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows
 	{
@@ -329,7 +329,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(122695422)]
-	[EbxFieldMetaAttribute(16691, 228u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public float AttenuationRadius
 	{
@@ -344,7 +344,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-659654551)]
-	[EbxFieldMetaAttribute(16691, 232u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
 	[FieldIndexAttribute(27)]
 	public float ShadowFarRadius
 	{
@@ -359,7 +359,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1207488624)]
-	[EbxFieldMetaAttribute(16691, 236u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public float IESMultiplier
 	{
@@ -374,7 +374,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-140683229)]
-	[EbxFieldMetaAttribute(16643, 240u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 240u, null, false, 0)]
 	[FieldIndexAttribute(46)]
 	public uint ShadowCacheUpdateCounter
 	{
@@ -389,7 +389,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1581391672)]
-	[EbxFieldMetaAttribute(16517, 244u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 244u, null, false, 0)]
 	[FieldIndexAttribute(25)]
 	public global::Sdk.Ebx.QualityLevel ShadowResolution
 	{
@@ -404,7 +404,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1945218861)]
-	[EbxFieldMetaAttribute(16691, 248u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 248u, null, false, 0)]
 	[FieldIndexAttribute(36)]
 	public float ShadowCullScreenArea
 	{
@@ -419,7 +419,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1527439099)]
-	[EbxFieldMetaAttribute(16517, 252u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 252u, null, false, 0)]
 	[FieldIndexAttribute(23)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows
 	{
@@ -434,7 +434,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1705925904)]
-	[EbxFieldMetaAttribute(16691, 256u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 256u, null, false, 0)]
 	[FieldIndexAttribute(42)]
 	public float OverrideExposure
 	{
@@ -449,7 +449,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-931312072)]
-	[EbxFieldMetaAttribute(16517, 260u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 260u, null, false, 0)]
 	[FieldIndexAttribute(18)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric
 	{
@@ -464,7 +464,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-128406291)]
-	[EbxFieldMetaAttribute(16691, 264u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 264u, null, false, 0)]
 	[FieldIndexAttribute(26)]
 	public float ShadowNearRadius
 	{
@@ -479,7 +479,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(648719875)]
-	[EbxFieldMetaAttribute(16517, 268u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 268u, null, false, 0)]
 	[FieldIndexAttribute(22)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows
 	{
@@ -494,7 +494,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1470397198)]
-	[EbxFieldMetaAttribute(16691, 272u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 272u, null, false, 0)]
 	[FieldIndexAttribute(37)]
 	public float ShadowFadeScreenArea
 	{
@@ -509,7 +509,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-177539822)]
-	[EbxFieldMetaAttribute(16691, 276u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 276u, null, false, 0)]
 	[FieldIndexAttribute(50)]
 	public float CullDistance
 	{
@@ -524,7 +524,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1200160372)]
-	[EbxFieldMetaAttribute(16691, 280u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 280u, null, false, 0)]
 	[FieldIndexAttribute(51)]
 	public float FadeDistance
 	{
@@ -539,7 +539,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1153668757)]
-	[EbxFieldMetaAttribute(16691, 284u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 284u, null, false, 0)]
 	[FieldIndexAttribute(48)]
 	public float CullScreenArea
 	{
@@ -558,7 +558,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// of the class's EbxClassMetaAttribute.
 	/// </summary>
 	[HashAttribute(-978671644)]
-	[EbxFieldMetaAttribute(16517, 288u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 288u, null, false, 0)]
 	[FieldIndexAttribute(21)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric
 	{
@@ -577,7 +577,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// flag shifts that run, so the values of every later flag would need to change with it.
 	/// </summary>
 	[HashAttribute(-1111076675)]
-	[EbxFieldMetaAttribute(16547, 292u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 292u, null, false, 0)]
 	[FieldIndexAttribute(33)]
 	public bool AffectDynamicEnlighten
 	{
@@ -596,7 +596,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// go together.
 	/// </summary>
 	[HashAttribute(-914446560)]
-	[EbxFieldMetaAttribute(16547, 293u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 293u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public bool OnlyHempishere
 	{
@@ -611,7 +611,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(109770083)]
-	[EbxFieldMetaAttribute(16547, 294u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 294u, null, false, 0)]
 	[FieldIndexAttribute(41)]
 	public bool DirectLightmapEnable
 	{
@@ -626,7 +626,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(2122573011)]
-	[EbxFieldMetaAttribute(16547, 295u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 295u, null, false, 0)]
 	[FieldIndexAttribute(52)]
 	public bool AllowGlobalCullFadeScale
 	{
@@ -641,7 +641,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(415521311)]
-	[EbxFieldMetaAttribute(16547, 296u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 296u, null, false, 0)]
 	[FieldIndexAttribute(15)]
 	public bool AffectSpecular
 	{
@@ -656,7 +656,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1604079665)]
-	[EbxFieldMetaAttribute(16547, 297u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 297u, null, false, 0)]
 	[FieldIndexAttribute(45)]
 	public bool ShadowCacheEnable
 	{
@@ -671,7 +671,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1350414498)]
-	[EbxFieldMetaAttribute(16547, 298u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 298u, null, false, 0)]
 	[FieldIndexAttribute(29)]
 	public bool CastShadowsEnable
 	{
@@ -686,7 +686,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1097686174)]
-	[EbxFieldMetaAttribute(16547, 299u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 299u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public bool EmissiveShapeEnable
 	{
@@ -701,7 +701,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(1914031786)]
-	[EbxFieldMetaAttribute(16547, 300u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 300u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public bool UseIESProfileAsMask
 	{
@@ -716,7 +716,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-347183842)]
-	[EbxFieldMetaAttribute(16547, 301u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 301u, null, false, 0)]
 	[FieldIndexAttribute(40)]
 	public bool AllowGlobalShadowCullFadeScale
 	{
@@ -731,7 +731,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-1166006531)]
-	[EbxFieldMetaAttribute(16547, 302u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 302u, null, false, 0)]
 	[FieldIndexAttribute(30)]
 	public bool CastVolumetricShadowsEnable
 	{
@@ -746,7 +746,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(394258169)]
-	[EbxFieldMetaAttribute(16547, 303u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 303u, null, false, 0)]
 	[FieldIndexAttribute(31)]
 	public bool CastContactShadowsEnable
 	{
@@ -761,7 +761,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(217997992)]
-	[EbxFieldMetaAttribute(16547, 304u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 304u, null, false, 0)]
 	[FieldIndexAttribute(44)]
 	public bool DoNotBakeShadowMask
 	{
@@ -776,7 +776,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(871406680)]
-	[EbxFieldMetaAttribute(16547, 305u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 305u, null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public bool AffectDiffuse
 	{
@@ -791,7 +791,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	}
 
 	[HashAttribute(-577085717)]
-	[EbxFieldMetaAttribute(16547, 306u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 306u, null, false, 0)]
 	[FieldIndexAttribute(32)]
 	public bool AffectRadiosity
 	{

@@ -60,7 +60,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
         /// Index 13 sorts after ExposureMode, which is at index 12, though its offset comes first.
         /// </summary>
         [HashAttribute(1663671808)]
-        [EbxFieldMetaAttribute(16517, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 88u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.AutoExposureMethod AutoExposureMethod {
             get {
@@ -71,7 +71,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
             }
         }
         [HashAttribute(-831597377)]
-        [EbxFieldMetaAttribute(16517, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 92u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.ExposureMode ExposureMode {
             get {

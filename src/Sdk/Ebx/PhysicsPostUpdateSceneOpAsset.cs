@@ -17,7 +17,7 @@ public class PhysicsPostUpdateSceneOpAsset : SceneOpAsset
     [EbxFieldMeta(49, 48, typeof(PhysicsPipelineDataAsset), false, 0), FieldIndex(2), Hash(-107398859)]
     public PointerRef PipelineConfiguration { get => _PipelineConfiguration; set => _PipelineConfiguration = value; }
     protected PointerRef _PipelineConfiguration;
-    [EbxFieldMeta(16547, 56, (Type)null, false, 0), FieldIndex(3), Hash(652960028)]
+    [EbxFieldMeta(16547, 56, null, false, 0), FieldIndex(3), Hash(652960028)]
     public bool UsePerAnimatableScheduler { get => _UsePerAnimatableScheduler; set => _UsePerAnimatableScheduler = value; }
     protected bool _UsePerAnimatableScheduler;
 }

@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-249726637)]
-        [EbxFieldMetaAttribute(16691, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float SelfCollisionForceThreshold {
             get {

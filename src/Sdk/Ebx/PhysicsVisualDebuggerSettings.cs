@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// them; it differs from the byte order.
         /// </summary>
         [HashAttribute(1060694468)]
-        [EbxFieldMetaAttribute(16643, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint ConnectionTimeOut {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1978545351)]
-        [EbxFieldMetaAttribute(16643, 36, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint ServerPort {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1000676589)]
-        [EbxFieldMetaAttribute(16643, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint ClientPort {
             get {

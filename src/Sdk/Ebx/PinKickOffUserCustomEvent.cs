@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// Type code 115 marks a string field; each string takes 8 bytes, so regc starts at 264.
         /// </summary>
         [HashAttribute(889753733)]
-        [EbxFieldMetaAttribute(115, 256, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 256, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString type {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-229181917)]
-        [EbxFieldMetaAttribute(16643, 264, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 264, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint regc {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1147393128)]
-        [EbxFieldMetaAttribute(16643, 268, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 268, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint uregc {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// at byte 272.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 272, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 272, null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {

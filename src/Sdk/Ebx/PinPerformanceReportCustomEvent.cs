@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected uint _renderDuration;
         protected byte _FieldFlagChanged0;
         [HashAttribute(815910455)]
-        [EbxFieldMetaAttribute(16643, 256, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 256, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint simDuration {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-659855386)]
-        [EbxFieldMetaAttribute(16643, 260, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 260, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint renderDuration {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// other pin events.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 264, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 264, null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {

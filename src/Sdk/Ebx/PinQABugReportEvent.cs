@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected CString _description;
         protected byte _FieldFlagChanged0;
         [HashAttribute(585677261)]
-        [EbxFieldMetaAttribute(115, 256, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 256, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString description {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// This flag byte sits right after the 8-byte string, at offset 264.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 264, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 264, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0 {
             get {

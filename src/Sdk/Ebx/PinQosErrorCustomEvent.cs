@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// a string, not a number.
         /// </summary>
         [HashAttribute(889753733)]
-        [EbxFieldMetaAttribute(115, 256, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 256, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString type {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-684825881)]
-        [EbxFieldMetaAttribute(115, 264, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 264, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString status_code {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1569446041)]
-        [EbxFieldMetaAttribute(115, 272, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 272, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString status {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// The flag byte follows the three strings at offset 280.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 280, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 280, null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {

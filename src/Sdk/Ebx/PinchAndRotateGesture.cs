@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected GestureState _GestureState;
         protected LocalPlayerId _PlayerId;
         [HashAttribute(-2143550620)]
-        [EbxFieldMetaAttribute(16418, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(4)]
         public LinearTransform CurrentTransform {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1243853704)]
-        [EbxFieldMetaAttribute(16418, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
         [FieldIndexAttribute(3)]
         public LinearTransform StartTransform {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// takes 8 before Pivot at 136.
         /// </summary>
         [HashAttribute(-265381918)]
-        [EbxFieldMetaAttribute(16418, 128, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
         [FieldIndexAttribute(0)]
         public EcsEntityHandle SourceEntity {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-696565094)]
-        [EbxFieldMetaAttribute(16418, 136, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 136, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec2 Pivot {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1240162284)]
-        [EbxFieldMetaAttribute(16517, 144, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 144, null, false, 0)]
         [FieldIndexAttribute(2)]
         public GestureState GestureState {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(16517, 148, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 148, null, false, 0)]
         [FieldIndexAttribute(1)]
         public LocalPlayerId PlayerId {
             get {

@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reads go through GetId, so an empty stored id still yields a readable name.
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// which differs from the byte-offset order.
         /// </summary>
         [HashAttribute(1996082030)]
-        [EbxFieldMetaAttribute(16627, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int IntentionType {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(16627, 28, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int PlayerId {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// at 64.
         /// </summary>
         [HashAttribute(1764490303)]
-        [EbxFieldMetaAttribute(16418, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 UserColor {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1609839838)]
-        [EbxFieldMetaAttribute(16418, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec3 PlayerPosition {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1063837996)]
-        [EbxFieldMetaAttribute(16627, 64, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int UserId {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-606814548)]
-        [EbxFieldMetaAttribute(16691, 68, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Angle {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute(16627, 72, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 72, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int TeamSide {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1354386113)]
-        [EbxFieldMetaAttribute(16547, 76, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 76, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool ShowIndicator {
             get {

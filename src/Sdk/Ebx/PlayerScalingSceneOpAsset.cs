@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
 		/// Type code 16517 marks an inline enum value, with no target type needed.
 		/// </summary>
 		[HashAttribute(1078538821)]
-		[EbxFieldMetaAttribute(16517, 176u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 176u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public ExecutionMode ExecMode
 		{
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
 		/// these files.
 		/// </summary>
 		[HashAttribute(-1945888736)]
-		[EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float HeightScale
 		{
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1448859587)]
-		[EbxFieldMetaAttribute(16691, 184u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 184u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float LegLengthAdj
 		{
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-655297032)]
-		[EbxFieldMetaAttribute(16691, 188u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 188u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float HipHeightAdj
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(586985043)]
-		[EbxFieldMetaAttribute(16691, 192u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 192u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public float HipWidthAdj
 		{
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(320833931)]
-		[EbxFieldMetaAttribute(16691, 196u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 196u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float SpineLengthAdj
 		{
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-439576334)]
-		[EbxFieldMetaAttribute(16691, 200u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 200u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float Spine1LengthAdj
 		{
@@ -408,7 +408,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1428122291)]
-		[EbxFieldMetaAttribute(16691, 204u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 204u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public float Spine2LengthAdj
 		{
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1809166896)]
-		[EbxFieldMetaAttribute(16691, 208u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 208u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public float Spine3LengthAdj
 		{
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(726437473)]
-		[EbxFieldMetaAttribute(16691, 212u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 212u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float Shoulder1WidthAdj
 		{
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2144977873)]
-		[EbxFieldMetaAttribute(16691, 216u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float Shoulder1HeightAdj
 		{
@@ -464,7 +464,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1493093183)]
-		[EbxFieldMetaAttribute(16691, 220u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public float Shoulder2WidthAdj
 		{
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1156222439)]
-		[EbxFieldMetaAttribute(16691, 224u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 224u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public float ArmLengthAdj
 		{
@@ -492,7 +492,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1791896140)]
-		[EbxFieldMetaAttribute(16691, 228u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public float ForearmLengthAdj
 		{
@@ -506,7 +506,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-31401611)]
-		[EbxFieldMetaAttribute(16691, 232u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public float NeckLengthAdj
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1763349971)]
-		[EbxFieldMetaAttribute(16691, 236u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float Neck1LengthAdj
 		{
@@ -534,7 +534,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-408034513)]
-		[EbxFieldMetaAttribute(16691, 240u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 240u, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public float HeadLengthAdj
 		{
@@ -548,7 +548,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-787247310)]
-		[EbxFieldMetaAttribute(16691, 244u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float HeadScale
 		{
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1411416408)]
-		[EbxFieldMetaAttribute(16691, 248u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 248u, null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public float HandScale
 		{
@@ -576,7 +576,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-975673769)]
-		[EbxFieldMetaAttribute(16691, 252u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 252u, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public float FootScale
 		{
@@ -593,7 +593,7 @@ namespace Sdk.Ebx {
 		/// Type code 16547 marks an inline bool stored as a single byte.
 		/// </summary>
 		[HashAttribute(1559253767)]
-		[EbxFieldMetaAttribute(16547, 256u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 256u, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public bool EnableScaling
 		{
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(10514193)]
-		[EbxFieldMetaAttribute(16547, 257u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 257u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public bool EnableHipsYScaling
 		{
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1360636168)]
-		[EbxFieldMetaAttribute(16547, 258u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 258u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public bool DoSanityChecks
 		{
@@ -635,7 +635,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(691186120)]
-		[EbxFieldMetaAttribute(16547, 259u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 259u, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public bool EnableNonCriticalAsserts
 		{
@@ -649,7 +649,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(379222916)]
-		[EbxFieldMetaAttribute(16547, 260u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 260u, null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public bool EnableGlobalOverride
 		{

@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// float array held at offset 40.
 		/// </summary>
 		[HashAttribute(550022214)]
-		[EbxFieldMetaAttribute(68, 40u, (System.Type)null, true, 16691)]
+		[EbxFieldMetaAttribute(68, 40u, null, true, 16691)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<float> PartForceMultipliers
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		/// on up to 92.
 		/// </summary>
 		[HashAttribute(-3282749)]
-		[EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float DefaultBodyTension
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-878364982)]
-		[EbxFieldMetaAttribute(16691, 52u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float BodyTensionPullBackAccel
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-939554691)]
-		[EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float HipsTwistForceMultiplier
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1300306935)]
-		[EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float HipsSwingForceMultiplier
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(627914586)]
-		[EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float HipsPullbackLinear
 		{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(2097613041)]
-		[EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float HipsPullbackAngular
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1275711046)]
-		[EbxFieldMetaAttribute(16691, 72u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float HipsLinearXZTensionOverride
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-899220430)]
-		[EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float HipsLinearYTensionOverride
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(948175296)]
-		[EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float HipsAngularSwingTensionOverride
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1262933275)]
-		[EbxFieldMetaAttribute(16691, 84u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float HipsAngularTwistTensionOverride
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2096039699)]
-		[EbxFieldMetaAttribute(16691, 88u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float BodyMassMultiplier
 		{
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-202067689)]
-		[EbxFieldMetaAttribute(16691, 92u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float ArmFrictionAdjust
 		{

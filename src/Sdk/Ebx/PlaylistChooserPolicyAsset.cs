@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		/// counted from the base data.
 		/// </summary>
 		[HashAttribute(-2097753011)]
-		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public PlaylistMode PlaylistModeOption
 		{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310 /*0x2076*/, 8 /*0x08*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(8310 /*0x2076*/, 8 /*0x08*/, null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{

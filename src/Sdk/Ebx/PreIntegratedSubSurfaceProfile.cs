@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// numbering (variances 0 to 5, then the curve weights), separate from the byte layout.
         /// </summary>
         [HashAttribute(-1012313999)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float CurveRWeight0 {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// match by chance for a few fields.
         /// </summary>
         [HashAttribute(1892599349)]
-        [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float ComponentVariance1 {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-266733830)]
-        [EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float CurveGWeight3 {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2082118532)]
-        [EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float ComponentVariance3 {
             get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1702598391)]
-        [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float CurveBWeight3 {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1935046543)]
-        [EbxFieldMetaAttribute(16691, 20u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float CurveGWeight1 {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(984315317)]
-        [EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ComponentVariance2 {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1427295546)]
-        [EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float CurveRWeight1 {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(109786109)]
-        [EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float CurveRWeight3 {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(465158215)]
-        [EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float CurveRWeight2 {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         /// order and byte order are independent.
         /// </summary>
         [HashAttribute(1614474676)]
-        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float ComponentVariance0 {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         /// each stay unique within the class.
         /// </summary>
         [HashAttribute(2025113882)]
-        [EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float CurveBWeight5 {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1159591925)]
-        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float CurveRWeight5 {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1450482282)]
-        [EbxFieldMetaAttribute(16691, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float CurveGWeight5 {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-90139577)]
-        [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float CurveBWeight4 {
             get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1620480895)]
-        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float CurveGWeight2 {
             get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1576736993)]
-        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float CurveBWeight1 {
             get {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(755591705)]
-        [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ComponentVariance4 {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(785022652)]
-        [EbxFieldMetaAttribute(16691, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float CurveGWeight0 {
             get {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(456525618)]
-        [EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float CurveGWeight4 {
             get {
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1496528028)]
-        [EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float CurveRWeight4 {
             get {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1256180971)]
-        [EbxFieldMetaAttribute(16691, 84u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float ComponentVariance5 {
             get {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1759105134)]
-        [EbxFieldMetaAttribute(16691, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float CurveBWeight0 {
             get {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         /// class.
         /// </summary>
         [HashAttribute(2127555528)]
-        [EbxFieldMetaAttribute(16691, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float CurveBWeight2 {
             get {

@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// the byte order.
         /// </summary>
         [HashAttribute(-755421458)]
-        [EbxFieldMetaAttribute(32, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 128u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public PreIntegratedSubSurfaceProfile Profile6 {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-750141580)]
-        [EbxFieldMetaAttribute(32, 224u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 224u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public PreIntegratedSubSurfaceProfile Profile0 {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1660291435)]
-        [EbxFieldMetaAttribute(32, 320u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 320u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public PreIntegratedSubSurfaceProfile Profile5 {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2101623826)]
-        [EbxFieldMetaAttribute(32, 416u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 416u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public PreIntegratedSubSurfaceProfile Profile3 {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-442996383)]
-        [EbxFieldMetaAttribute(32, 512u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 512u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public PreIntegratedSubSurfaceProfile Profile1 {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1954474239)]
-        [EbxFieldMetaAttribute(32, 608u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 608u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public PreIntegratedSubSurfaceProfile Profile2 {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// flag byte starts.
         /// </summary>
         [HashAttribute(-524502722)]
-        [EbxFieldMetaAttribute(32, 704u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 704u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public PreIntegratedSubSurfaceProfile Profile4 {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// The flag byte has the highest field index, 14, and sits right after the profile block.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(16579, 800u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 800u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public byte FieldFlagOverride0 {
             get {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// This is the single field added to the message base, numbered with field index 1.
         /// </summary>
         [HashAttribute(-2021767787)]
-        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString CinematicName {
             get {

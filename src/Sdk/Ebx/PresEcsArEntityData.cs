@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// This boolean is stored at offset 32 with field index 1, the only field this type adds.
         /// </summary>
         [HashAttribute(-699631779)]
-        [EbxFieldMetaAttribute(16547, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool UpdateOnPropertyChanged {
             get {

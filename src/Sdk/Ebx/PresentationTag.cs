@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1059509956)]
-        [EbxFieldMetaAttribute(16691, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float AngleOffset {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-193880723)]
-        [EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float AngleOffset2 {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2022259550)]
-        [EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float AngleOffset3 {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-957014954)]
-        [EbxFieldMetaAttribute(16691, 84u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float AngleOffset4 {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         /// next float starts at 92.
         /// </summary>
         [HashAttribute(1416241164)]
-        [EbxFieldMetaAttribute(16517, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 88u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public CameraFraming CameraFraming {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute(16691, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float Distance {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-606814548)]
-        [EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float Angle {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1259318990)]
-        [EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float FacingAngle {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
         /// in step with offset.
         /// </summary>
         [HashAttribute(1017611905)]
-        [EbxFieldMetaAttribute(16691, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float PeakTime {
             get {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// has the same meaning as a bare null.
 		/// </summary>
 		[Hash(953936160)]
-		[EbxFieldMeta(16547, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public bool ClearPlayerAssets {
 			get => _ClearPlayerAssets;

@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		/// The two scalar fields follow the last pointer directly: one byte each at 144 and 145.
 		/// </summary>
 		[Hash(-1752431791)]
-        [EbxFieldMeta(16547, 144u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 144u, null, false, 0)]
         [FieldIndex(13)]
 		public bool EnableSwimOvers { get; set; }
 
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// Signed byte, so only values from -128 to 127 fit.
 		/// </summary>
 		[Hash(-1448730714)]
-        [EbxFieldMeta(16563, 145u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16563, 145u, null, false, 0)]
         [FieldIndex(14)]
 		public sbyte ForcedAction { get; set; }
 	}

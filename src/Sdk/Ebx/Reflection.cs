@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // The getter and setter are not symmetric: writing "" and reading back gives the
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         * <summary> Alias for gamer tag string </summary>
         */
         [HashAttribute(338679720)]
-        [EbxFieldMetaAttribute(115, 24u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString Gamertag {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         * <summary> Number of goals scored by the away team in the last game of the streak </summary>
         */
         [HashAttribute(-1831505795)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public int GameThreeAwayTeamGoals {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         * <summary> Number of goals scored by the home team in the last game of the streak </summary>
         */
         [HashAttribute(309156178)]
-        [EbxFieldMetaAttribute(16627, 36u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public int GameThreeHomeTeamGoals {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         * <summary> Team DBID connected to the Story. Set to zero if the Story is not connected to a Team. </summary>
         */
         [HashAttribute(360767462)]
-        [EbxFieldMetaAttribute(16627, 40u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int TeamDBID {
             // Zero means the story has no team, so a real team DBID can never be 0.
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         Set to zero if the Story is not connected to a Team. </summary>
         */
         [HashAttribute(-1438238708)]
-        [EbxFieldMetaAttribute(16627, 44u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamCrestID {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
         * <summary> The DBID of the Away team in the last game of the streak </summary>
         */
         [HashAttribute(-555669917)]
-        [EbxFieldMetaAttribute(16627, 48u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public int GameThreeAwayTeamDBID {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         * <summary> The DBID of the Away team in the second game of the streak </summary>
         */
         [HashAttribute(-1965255025)]
-        [EbxFieldMetaAttribute(16627, 52u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int GameTwoAwayTeamDBID {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         * <summary> Value (from KickOffStreakStoryType enum) describing type of Story. </summary>
         */
         [HashAttribute(-1973457583)]
-        [EbxFieldMetaAttribute(16627, 56u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int StoryType {
             // Stored as a plain int, not the enum type, so any int is accepted here with no range
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         * <summary> Is the local player the home team(1) in Game Number 3 (0)? </summary>
         */
         [HashAttribute(1103813173)]
-        [EbxFieldMetaAttribute(16627, 60u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public int GameThreeIsUserHomeTeam {
             // Encoded as an int flag: 1 means the user was the home team and 0 means away. Other
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         * <summary> Number of goals scored by the away team in the second game of the streak </summary>
         */
         [HashAttribute(1659535585)]
-        [EbxFieldMetaAttribute(16627, 64u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public int GameTwoAwayTeamGoals {
             get {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
         * <summary> The DBID of the Home team in the second game of the streak </summary>
         */
         [HashAttribute(259182878)]
-        [EbxFieldMetaAttribute(16627, 68u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int GameTwoHomeTeamDBID {
             get {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
         * <summary> The DBID of the Home team in the first game of the streak </summary>
         */
         [HashAttribute(-1764637625)]
-        [EbxFieldMetaAttribute(16627, 72u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int GameOneHomeTeamDBID {
             get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
         * <summary> Is the local player the home team(1) in Game Number 1 (0)? </summary>
         */
         [HashAttribute(-894327932)]
-        [EbxFieldMetaAttribute(16627, 76u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int GameOneIsUserHomeTeam {
             // Same 1/0 home flag as GameThreeIsUserHomeTeam, for the first game.
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
         * <summary> Number of goals scored by the away team in the first game of the streak </summary>
         */
         [HashAttribute(-275098275)]
-        [EbxFieldMetaAttribute(16627, 80u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int GameOneAwayTeamGoals {
             get {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
         * <summary> Number of goals scored by the home team in the first game of the streak </summary>
         */
         [HashAttribute(-1538781033)]
-        [EbxFieldMetaAttribute(16627, 84u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int GameOneHomeTeamGoals {
             get {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx {
         * <summary> The DBID of the Home team in the last game of the streak </summary>
         */
         [HashAttribute(-317182949)]
-        [EbxFieldMetaAttribute(16627, 88u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public int GameThreeHomeTeamDBID {
             get {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
         * <summary> Is the local player the home team(1) in Game Number 2 (0)? </summary>
         */
         [HashAttribute(1181502743)]
-        [EbxFieldMetaAttribute(16627, 92u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public int GameTwoIsUserHomeTeam {
             // Same 1/0 home flag, for the second game.
@@ -315,7 +315,7 @@ namespace Sdk.Ebx {
         * <summary> Value (integer) describing the number of games in the streak. </summary>
         */
         [HashAttribute(-454029451)]
-        [EbxFieldMetaAttribute(16627, 96u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int NumStreakGames {
             // The per-game fields cover games one to three only, so a streak count above 3 has no
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         * <summary> The DBID of the Away team in the first game of the streak </summary>
         */
         [HashAttribute(55439755)]
-        [EbxFieldMetaAttribute(16627, 100u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int GameOneAwayTeamDBID {
             get {
@@ -349,7 +349,7 @@ namespace Sdk.Ebx {
         * <summary> Number of goals scored by the Home team in the second game of the streak </summary>
         */
         [HashAttribute(-53509144)]
-        [EbxFieldMetaAttribute(16627, 104u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int GameTwoHomeTeamGoals {
             get {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
     [HashAttribute(879671662)]
     public class KillAllEntityData : EntityData {
         [HashAttribute(396799313)]
-        [EbxFieldMetaAttribute(16517, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public TeamId Team {
             get {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
         protected TeamId _Team;
 
         [HashAttribute(1882686270)]
-        [EbxFieldMetaAttribute(16517, 36u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public KillAllPlayerEnum KillPlayers {
             get {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
         * <summary> kit name </summary>
         */
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute(115, 0u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name {
             get {
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
         * <summary> kit variant </summary>
         */
         [HashAttribute(362472656)]
-        [EbxFieldMetaAttribute(16517, 8u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public KitVariant KitType {
             get {
@@ -468,7 +468,7 @@ namespace Sdk.Ebx {
         * <summary> team id of the team that owns the kit </summary>
         */
         [HashAttribute(1009982918)]
-        [EbxFieldMetaAttribute(16627, 12u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int TeamID {
             // The team and colour ids are plain ints. Colour values index the SquadColour table
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
         * <summary> secondary color of the kit (see SquadColour table) </summary>
         */
         [HashAttribute(-16120410)]
-        [EbxFieldMetaAttribute(16627, 16u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int SecondaryColor {
             get {
@@ -502,7 +502,7 @@ namespace Sdk.Ebx {
         * <summary> kit year </summary>
         */
         [HashAttribute(268488400)]
-        [EbxFieldMetaAttribute(16627, 20u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 20u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int KitYear {
             get {
@@ -518,7 +518,7 @@ namespace Sdk.Ebx {
         * <summary> technical kit id </summary>
         */
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16627, 24u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ID {
             get {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx {
         * <summary> primary color of the kit (see SquadColour table) </summary>
         */
         [HashAttribute(-1649769928)]
-        [EbxFieldMetaAttribute(16627, 28u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 28u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int PrimaryColor {
             get {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx {
         * <summary> tertiary color of the kit (see SquadColour table) </summary>
         */
         [HashAttribute(2096412832)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int TertiaryColor {
             get {
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-1455467194)]
     public class KitInfoDT {
         [HashAttribute(-2084362572)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public ColourDT TextColour2 {
             get {
@@ -625,7 +625,7 @@ namespace Sdk.Ebx {
         protected ColourDT _TextColour2 = new ColourDT();
 
         [HashAttribute(1055797726)]
-        [EbxFieldMetaAttribute(16418, 16u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ColourDT PrimaryColour {
             get {
@@ -638,7 +638,7 @@ namespace Sdk.Ebx {
         protected ColourDT _PrimaryColour = new ColourDT();
 
         [HashAttribute(-609141873)]
-        [EbxFieldMetaAttribute(16418, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public ColourDT TextColour1 {
             get {
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
         protected ColourDT _TextColour1 = new ColourDT();
 
         [HashAttribute(-642952183)]
-        [EbxFieldMetaAttribute(16418, 48u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ColourDT SecondaryColour {
             get {
@@ -664,7 +664,7 @@ namespace Sdk.Ebx {
         protected ColourDT _SecondaryColour = new ColourDT();
 
         [HashAttribute(376786157)]
-        [EbxFieldMetaAttribute(16418, 64u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public ColourDT TertiaryColour {
             get {
@@ -680,7 +680,7 @@ namespace Sdk.Ebx {
         * <summary> Value (from KitVariant enum) describing the kit type. </summary>
         */
         [HashAttribute(362472656)]
-        [EbxFieldMetaAttribute(16627, 80u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int KitType {
             // Kept as an int holding a KitVariant value, unlike KitCycleItem, which uses the enum
@@ -695,7 +695,7 @@ namespace Sdk.Ebx {
         protected int _KitType;
 
         [HashAttribute(1759447270)]
-        [EbxFieldMetaAttribute(16627, 84u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int TeamTechId {
             get {
@@ -711,7 +711,7 @@ namespace Sdk.Ebx {
         * <summary> Value (integer) describing the pattern displayed on the kit. </summary>
         */
         [HashAttribute(1015195760)]
-        [EbxFieldMetaAttribute(16627, 88u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int KitPattern {
             get {
@@ -778,7 +778,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -794,7 +794,7 @@ namespace Sdk.Ebx {
         * <summary> Vertical velocity tolerance (see...)  </summary>
         */
         [HashAttribute(641877523)]
-        [EbxFieldMetaAttribute(16691, 24u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float VelocityTolerance {
             get {
@@ -810,7 +810,7 @@ namespace Sdk.Ebx {
         * <summary> Height above terrain, below which landing flaps movable parts blocked from opening (where applicable).  </summary>
         */
         [HashAttribute(590282302)]
-        [EbxFieldMetaAttribute(16691, 28u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float ActivationHeight {
             // Below this height above terrain the flap parts stay closed.
@@ -827,7 +827,7 @@ namespace Sdk.Ebx {
         * <summary> Terrain height tolerance for playing landing flaps anims  </summary>
         */
         [HashAttribute(1968946452)]
-        [EbxFieldMetaAttribute(16691, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float HeightTolerance {
             get {
@@ -843,7 +843,7 @@ namespace Sdk.Ebx {
         * <summary> Vertical velocity that has to be exceeded by largest contact point, to activate landing flaps (where applicable).  </summary>
         */
         [HashAttribute(-400787834)]
-        [EbxFieldMetaAttribute(16691, 36u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ActivationVelocity {
             // The largest contact point's vertical speed must exceed this value before the flaps
@@ -886,7 +886,7 @@ namespace Sdk.Ebx {
         * <summary> Angle of the vehicle chassis from vertical that exceeds threshold for pulling wheels into the body for smooth landing </summary>
         */
         [HashAttribute(-606814548)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Angle {
             get {
@@ -902,7 +902,7 @@ namespace Sdk.Ebx {
         * <summary> Height from terrain, below which vehicle landing gears move to match the terrain position (if Landing gear conditions allow)  </summary>
         */
         [HashAttribute(62218918)]
-        [EbxFieldMetaAttribute(16691, 4u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Height {
             // Below this height the landing gears follow the terrain, but only when the other gear
@@ -917,7 +917,7 @@ namespace Sdk.Ebx {
         protected float _Height;
 
         [HashAttribute(-1730194458)]
-        [EbxFieldMetaAttribute(16691, 8u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Velocity {
             get {
@@ -975,7 +975,7 @@ namespace Sdk.Ebx {
         </summary>
         */
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int out_output {
             get {
@@ -997,7 +997,7 @@ namespace Sdk.Ebx {
         </summary>
         */
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int out_output {
             get {
@@ -1015,7 +1015,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-280933636)]
     public class LayerDecalInstanceData {
         [HashAttribute(-1126676725)]
-        [EbxFieldMetaAttribute(16643, 0u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint elementCount {
             get {
@@ -1028,7 +1028,7 @@ namespace Sdk.Ebx {
         protected uint _elementCount;
 
         [HashAttribute(-1361844987)]
-        [EbxFieldMetaAttribute(16643, 4u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint vertexOffset {
             get {
@@ -1045,7 +1045,7 @@ namespace Sdk.Ebx {
         /// unpack it themselves.
         /// </summary>
         [HashAttribute(-470880095)]
-        [EbxFieldMetaAttribute(16643, 8u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint vertexBufferIndex_layerIndex_groupLevel {
             get {
@@ -1062,7 +1062,7 @@ namespace Sdk.Ebx {
         /// fields.
         /// </summary>
         [HashAttribute(-351179651)]
-        [EbxFieldMetaAttribute(16643, 12u, (System.Type) null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint hash {
             get {

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// at all.
 		/// </summary>
 		[HashAttribute(49369492)]
-		[EbxFieldMetaAttribute(115, 32u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(43)]
 		public CString Platform
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// default until assigned.
 		/// </summary>
 		[HashAttribute(-1867221606)]
-		[EbxFieldMetaAttribute(115, 48u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 48u, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public CString Config
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		/// no combining logic in this class; any name built from them is assembled by the reader.
 		/// </summary>
 		[HashAttribute(-1950095977)]
-		[EbxFieldMetaAttribute(115, 56u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 56u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString FilePath
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1719070854)]
-		[EbxFieldMetaAttribute(115, 72u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 72u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public CString FilePostfix
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-978701326)]
-		[EbxFieldMetaAttribute(115, 80u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 80u, null, false, 0)]
 		[FieldIndexAttribute(45)]
 		public CString AdHocCommandLine
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(828012001)]
-		[EbxFieldMetaAttribute(115, 88u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 88u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public CString FilePrefix
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1497660552)]
-		[EbxFieldMetaAttribute(115, 96u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 96u, null, false, 0)]
 		[FieldIndexAttribute(46)]
 		public CString StartFrom
 		{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1592229177)]
-		[EbxFieldMetaAttribute(115, 104u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 104u, null, false, 0)]
 		[FieldIndexAttribute(47)]
 		public CString StartPointCategory
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(657118636)]
-		[EbxFieldMetaAttribute(115, 112u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 112u, null, false, 0)]
 		[FieldIndexAttribute(44)]
 		public CString ViewDefinition
 		{
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 		/// unchanged.
 		/// </summary>
 		[HashAttribute(-1727111266)]
-		[EbxFieldMetaAttribute(16627, 120u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public int CullScreenAreaScale
 		{
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-239672646)]
-		[EbxFieldMetaAttribute(16517, 124u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 124u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public LayerModeEnum LayerMode
 		{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(273177575)]
-		[EbxFieldMetaAttribute(16517, 128u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 128u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public ImageTypeEnum ImageType
 		{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1671678851)]
-		[EbxFieldMetaAttribute(16517, 132u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 132u, null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public DataTypeEnum DataType
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(715930288)]
-		[EbxFieldMetaAttribute(16627, 136u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public int MeshForceVALRONO
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		/// special-cased here.
 		/// </summary>
 		[HashAttribute(-1830063125)]
-		[EbxFieldMetaAttribute(16643, 140u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 140u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public uint FileByFrame
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2041331612)]
-		[EbxFieldMetaAttribute(16627, 144u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public int ShaderMipBias
 		{
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1100008928)]
-		[EbxFieldMetaAttribute(16517, 148u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 148u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public PixelFormatEnum PixelFormat
 		{
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1781374931)]
-		[EbxFieldMetaAttribute(16691, 152u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float EnterLevelDisableEffectTime
 		{
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
 		/// class guards a product with the window size against overflow.
 		/// </summary>
 		[HashAttribute(-325624798)]
-		[EbxFieldMetaAttribute(16643, 156u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 156u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint ResolutionMultiplier
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(865513773)]
-		[EbxFieldMetaAttribute(16643, 160u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 160u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public uint CameraCutFrameDelay
 		{
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1782870238)]
-		[EbxFieldMetaAttribute(16627, 164u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 164u, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public int HBAORandomDirVariation
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		/// Unsigned, so negative padding cannot be stored; zero is accepted as is.
 		/// </summary>
 		[HashAttribute(-905898906)]
-		[EbxFieldMetaAttribute(16643, 168u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 168u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public uint FileFramePadding
 		{
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
 		/// positive or ties them to ResolutionMultiplier.
 		/// </summary>
 		[HashAttribute(-1492282011)]
-		[EbxFieldMetaAttribute(16627, 172u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 172u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public int WindowWidth
 		{
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(236595656)]
-		[EbxFieldMetaAttribute(16517, 176u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 176u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public FileFrameNamingEnum FileFrameNaming
 		{
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1940930440)]
-		[EbxFieldMetaAttribute(16517, 180u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 180u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public VideoCodecEnum VideoCodec
 		{
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 		/// no upper bound enforced in this class.
 		/// </summary>
 		[HashAttribute(940701712)]
-		[EbxFieldMetaAttribute(16643, 184u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 184u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public uint FrameDelayPerFrame
 		{
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1304111756)]
-		[EbxFieldMetaAttribute(16643, 188u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 188u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public uint AutoStartDelaySeconds
 		{
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
 		/// Unsigned like ResolutionMultiplier, and zero is stored without adjustment.
 		/// </summary>
 		[HashAttribute(587515860)]
-		[EbxFieldMetaAttribute(16643, 192u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 192u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint AntialiasMultiplier
 		{
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-874454782)]
-		[EbxFieldMetaAttribute(16627, 196u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 196u, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public int MeshVALRONOScale
 		{
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
 		/// given.
 		/// </summary>
 		[HashAttribute(-2097960293)]
-		[EbxFieldMetaAttribute(16691, 200u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 200u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float FrameRate
 		{
@@ -549,7 +549,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-488910006)]
-		[EbxFieldMetaAttribute(16517, 204u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 204u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public CoreLogLevel LogLevel
 		{
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1567021063)]
-		[EbxFieldMetaAttribute(16627, 208u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 208u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public int WindowHeight
 		{
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1336060877)]
-		[EbxFieldMetaAttribute(16517, 212u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 212u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public HardwareProfile HardwareProfile
 		{
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
 		/// inserting a flag means renumbering the ones after it.
 		/// </summary>
 		[HashAttribute(-406721506)]
-		[EbxFieldMetaAttribute(16547, 216u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 216u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool DeletePreviousFiles
 		{
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(50997449)]
-		[EbxFieldMetaAttribute(16547, 217u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 217u, null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public bool FXAAEnable
 		{
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1384116482)]
-		[EbxFieldMetaAttribute(16547, 218u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 218u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public bool ShowFrameNumber
 		{
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1265166347)]
-		[EbxFieldMetaAttribute(16547, 219u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 219u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public bool DrawFPS
 		{
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1641502962)]
-		[EbxFieldMetaAttribute(16547, 220u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 220u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool SurroundCapture
 		{
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1066315608)]
-		[EbxFieldMetaAttribute(16547, 221u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 221u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public bool DebugDraw
 		{
@@ -688,7 +688,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(835952644)]
-		[EbxFieldMetaAttribute(16547, 222u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 222u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public bool GameUI
 		{
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1447309718)]
-		[EbxFieldMetaAttribute(16547, 223u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 223u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public bool EmitterQuadHalfResEnable
 		{
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1039445446)]
-		[EbxFieldMetaAttribute(16547, 224u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 224u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public bool Asserts
 		{
@@ -733,7 +733,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-204315275)]
-		[EbxFieldMetaAttribute(16547, 225u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 225u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public bool ShutdownOnFinish
 		{
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-997137372)]
-		[EbxFieldMetaAttribute(16547, 226u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 226u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public bool MotionBlur
 		{
@@ -763,7 +763,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1965123959)]
-		[EbxFieldMetaAttribute(16547, 227u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 227u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool StitchFrames
 		{
@@ -778,7 +778,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1628593370)]
-		[EbxFieldMetaAttribute(16547, 228u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 228u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public bool UseExternalViewport
 		{

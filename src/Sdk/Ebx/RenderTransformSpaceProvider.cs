@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[CategoryAttribute("Annotations")]
 		[IsTransientAttribute]
 		[IsReadOnlyAttribute]
-		[EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Stored as type code 16627, the int code also used by the DofIndex fields.
         /// </summary>
         [HashAttribute(1593535963)]
-        [EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Checksum {
             get {

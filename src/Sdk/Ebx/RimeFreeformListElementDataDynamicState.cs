@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			0, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			68, 
 			256, 
-			(global::System.Type)null, 
+			null, 
 			(bool)true, 
 			16643
 		)]
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16418, 
 			288, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			360, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16418, 
 			312, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16418, 
 			328, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			364, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16418, 
 			336, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16418, 
 			344, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16627, 
 			368, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16627, 
 			372, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16643, 
 			376, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			380, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16627, 
 			384, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16643, 
 			388, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -388,7 +388,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16418, 
 			352, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			392, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -424,7 +424,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			396, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -446,7 +446,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16579, 
 			400, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -464,7 +464,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16547, 
 			401, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]

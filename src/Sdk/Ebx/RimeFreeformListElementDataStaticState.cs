@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16579, 
 			0, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			4, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			12, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			20, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			28, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			36, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			44, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			34, 
 			52, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			8310, 
 			8, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			115, 
 			24, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			32, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16627, 
 			36, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]

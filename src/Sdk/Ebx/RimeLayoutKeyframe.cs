@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         protected PropertyInterpolationType _InterpolationType;
 
         [Hash(1182954370)]
-        [EbxFieldMeta(0x20, 0x0, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x20, 0x0, null, false, 0x0)]
         [FieldIndex(1)]
         public RimeAxisLayoutData Layout 
         { 
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// in the asset comes only from this attribute.
         /// </summary>
         [Hash(240563906)]
-        [EbxFieldMeta(0x4085, 0x18, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x18, null, false, 0x0)]
         [FieldIndex(3)]
         public PropertyInterpolationMode InterpolationMode 
         { 
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-147690574)]
-        [EbxFieldMeta(0x4133, 0x1c, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x1c, null, false, 0x0)]
         [FieldIndex(0)]
         public float Time 
         { 
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-479526339)]
-        [EbxFieldMeta(0x4085, 0x20, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x20, null, false, 0x0)]
         [FieldIndex(2)]
         public PropertyInterpolationType InterpolationType 
         { 

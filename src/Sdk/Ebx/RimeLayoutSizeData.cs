@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected float _Ratio;
 
         [Hash(-2028933698)]
-        [EbxFieldMeta(0x4133, 0x0, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x0, null, false, 0x0)]
         [FieldIndex(2)]
         public float Size 
         { 
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1151584595)]
-        [EbxFieldMeta(0x4085, 0x4, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x4, null, false, 0x0)]
         [FieldIndex(0)]
         public RimeLayoutSizingMode SizingMode 
         { 
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(38379160)]
-        [EbxFieldMeta(0x4133, 0x8, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x8, null, false, 0x0)]
         [FieldIndex(1)]
         public float Ratio 
         { 

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1191034173)]
-        [EbxFieldMeta(0x20, 0x60, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x20, 0x60, null, false, 0x0)]
         [FieldIndex(15)]
         public RimeAxisLayoutData DefaultValue 
         { 

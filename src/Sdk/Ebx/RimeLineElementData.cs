@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1758778811)]
-        [EbxFieldMeta(0x4085, 0x148, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x148, null, false, 0x0)]
         [FieldIndex(22)]
         public LineElementCapType CapType 
         { 
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(417282997)]
-        [EbxFieldMeta(0x4133, 0x14c, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x14c, null, false, 0x0)]
         [FieldIndex(19)]
         public float LineWidth 
         { 
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1261997673)]
-        [EbxFieldMeta(0x4133, 0x150, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x150, null, false, 0x0)]
         [FieldIndex(25)]
         public float GlowSize 
         { 
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// start below end.
         /// </summary>
         [Hash(1133006542)]
-        [EbxFieldMeta(0x4133, 0x154, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x154, null, false, 0x0)]
         [FieldIndex(20)]
         public float StartProgress 
         { 
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1269370408)]
-        [EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x158, null, false, 0x0)]
         [FieldIndex(21)]
         public float EndProgress 
         { 
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// shifts the packed layout.
         /// </summary>
         [Hash(725239896)]
-        [EbxFieldMeta(0x40a3, 0x15c, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x15c, null, false, 0x0)]
         [FieldIndex(27)]
         public bool UseDpiScale 
         { 
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(690854319)]
-        [EbxFieldMeta(0x40a3, 0x15d, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x15d, null, false, 0x0)]
         [FieldIndex(23)]
         public bool RelativeCoordinates 
         { 
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-188580193)]
-        [EbxFieldMeta(0x40a3, 0x15e, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x15e, null, false, 0x0)]
         [FieldIndex(26)]
         public bool IsSinglePixel 
         { 
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-961678883)]
-        [EbxFieldMeta(0x40a3, 0x15f, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x15f, null, false, 0x0)]
         [FieldIndex(28)]
         public bool UseLocaleDirection 
         { 
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1958896049)]
-        [EbxFieldMeta(0x40a3, 0x160, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x160, null, false, 0x0)]
         [FieldIndex(24)]
         public bool CloseLineShape 
         { 

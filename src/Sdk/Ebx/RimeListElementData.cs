@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// FieldIndex continues from 44 after the base list data, and offsets begin at 0x1b0.
         /// </summary>
         [Hash(-121133890)]
-        [EbxFieldMeta(0x4085, 0x1b0, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x1b0, null, false, 0x0)]
         [FieldIndex(48)]
         public RimeFlowDirection FlowDirection 
         { 
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1634056666)]
-        [EbxFieldMeta(0x4133, 0x1b4, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x1b4, null, false, 0x0)]
         [FieldIndex(46)]
         public float ItemSize 
         { 
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1695452643)]
-        [EbxFieldMeta(0x4085, 0x1b8, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x1b8, null, false, 0x0)]
         [FieldIndex(44)]
         public RimeOrientation Orientation 
         { 
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(31960446)]
-        [EbxFieldMeta(0x4085, 0x1bc, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x1bc, null, false, 0x0)]
         [FieldIndex(45)]
         public RimeStackSizeDistribution SizeDistribution 
         { 
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2000427129)]
-        [EbxFieldMeta(0x4133, 0x1c0, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x1c0, null, false, 0x0)]
         [FieldIndex(47)]
         public float ItemSpacing 
         { 
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// fields are added.
         /// </summary>
         [Hash(-926748338)]
-        [EbxFieldMeta(0x40a3, 0x1c4, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x1c4, null, false, 0x0)]
         [FieldIndex(49)]
         public bool Wrappable 
         { 

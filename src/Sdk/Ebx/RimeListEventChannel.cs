@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected int _Id;
 
         [Hash(1663446398)]
-        [EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40f3, 0x0, null, false, 0x0)]
         [FieldIndex(0)]
         public int Id 
         { 

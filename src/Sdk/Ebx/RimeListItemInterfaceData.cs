@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected bool _SupportsFocus;
 
         [Hash(1655981693)]
-        [EbxFieldMeta(0x193, 0x20, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x193, 0x20, null, false, 0x0)]
         [FieldIndex(1)]
         public TypeRef ListItemDataType 
         { 
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// reference changes.
         /// </summary>
         [Hash(-165518809)]
-        [EbxFieldMeta(0x40f3, 0x30, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40f3, 0x30, null, false, 0x0)]
         [FieldIndex(4)]
         public int DataTypeHash 
         { 
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-317675098)]
-        [EbxFieldMeta(0x40a3, 0x34, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x34, null, false, 0x0)]
         [FieldIndex(3)]
         public bool SupportsFocus 
         { 

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected int _FieldTypeHash;
 
         [Hash(1663446398)]
-        [EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40f3, 0x0, null, false, 0x0)]
         [FieldIndex(0)]
         public int Id 
         { 
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-891737264)]
-        [EbxFieldMeta(0x40f3, 0x4, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40f3, 0x4, null, false, 0x0)]
         [FieldIndex(1)]
         public int FieldTypeHash 
         { 

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(227270353)]
-        [EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x158, null, false, 0x0)]
         [FieldIndex(25)]
         public float GradientEnd 
         { 
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// positions in the asset.
         /// </summary>
         [Hash(2114178595)]
-        [EbxFieldMeta(0x4133, 0x15c, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x15c, null, false, 0x0)]
         [FieldIndex(24)]
         public float GradientStart 
         { 
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-20330153)]
-        [EbxFieldMeta(0x4085, 0x160, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4085, 0x160, null, false, 0x0)]
         [FieldIndex(21)]
         public RimeMaskingMode MaskingMode 
         { 
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// renderer expects pass through unchanged.
         /// </summary>
         [Hash(-1022144466)]
-        [EbxFieldMeta(0x4133, 0x164, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x4133, 0x164, null, false, 0x0)]
         [FieldIndex(23)]
         public float MaskThreshold 
         { 
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1015704012)]
-        [EbxFieldMeta(0x40a3, 0x168, (Type)null, false, 0x0)]
+        [EbxFieldMeta(0x40a3, 0x168, null, false, 0x0)]
         [FieldIndex(22)]
         public bool InvertMask 
         { 

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16691, 
 			48, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMetaAttribute(
 			16517, 
 			52, 
-			(global::System.Type)null, 
+			null, 
 			(bool)false, 
 			0
 		)]

@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// lands in the binary layout.
         /// </summary>
         [HashAttribute(-1230092885)]
-        [EbxFieldMetaAttribute(16418, 0, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec4 UserMaskRight {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 
         
         [HashAttribute(1225412109)]
-        [EbxFieldMetaAttribute(16418, 16, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec4 UserMaskLeft {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 
         
         [HashAttribute(1728903584)]
-        [EbxFieldMetaAttribute(16691, 32, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Left {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(519993196)]
-        [EbxFieldMetaAttribute(16691, 36, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Right {
             get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
         /// argument (16643) matches the type code that DrawOrderIndex, a uint, carries.
         /// </summary>
         [HashAttribute(-21722357)]
-        [EbxFieldMetaAttribute(68, 24, (System.Type)null, true, 16643)]
+        [EbxFieldMetaAttribute(68, 24, null, true, 16643)]
         [FieldIndexAttribute(16)]
         public List<uint> PathfindingLayerIndices {
             get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(218186221)]
-        [EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Width {
             get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1356508108)]
-        [EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ErrorTolerance {
             get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(657740161)]
-        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float PathfindingTerrainSamplingDistance {
             get {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1638310254)]
-        [EbxFieldMetaAttribute(16643, 68, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 68, null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint DrawOrderIndex {
             get {
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1769466580)]
-        [EbxFieldMetaAttribute(16691, 72, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float UvTileFactor {
             get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2030626128)]
-        [EbxFieldMetaAttribute(16691, 76, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Tension {
             get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
         /// 76.
         /// </summary>
         [HashAttribute(12867998)]
-        [EbxFieldMetaAttribute(16547, 80, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 80, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool UseConstantWidth {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(412979383)]
-        [EbxFieldMetaAttribute(16547, 81, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 81, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool PathfindingEnabled {
             get {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-60088309)]
-        [EbxFieldMetaAttribute(16547, 82, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 82, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsClosed {
             get {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2074243127)]
-        [EbxFieldMetaAttribute(16547, 83, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 83, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool StickToTerrain {
             get {

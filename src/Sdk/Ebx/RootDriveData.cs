@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// order, and the last one ends at 52, the size given in the class metadata.
         /// </summary>
         [HashAttribute(1196140948)]
-        [EbxFieldMetaAttribute(16691, 0, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float velCompLinear {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2109421223)]
-        [EbxFieldMetaAttribute(16691, 4, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float velCompBlendLinear {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-582866106)]
-        [EbxFieldMetaAttribute(16691, 8, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float velCompAngular {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1485182060)]
-        [EbxFieldMetaAttribute(16691, 12, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float velCompBlendAngular {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2015293180)]
-        [EbxFieldMetaAttribute(16691, 16, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float spring {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1583954514)]
-        [EbxFieldMetaAttribute(16691, 20, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float damping {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(942584471)]
-        [EbxFieldMetaAttribute(16691, 24, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float swingLimit {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(248161275)]
-        [EbxFieldMetaAttribute(16691, 28, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float twistLimit {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-273680904)]
-        [EbxFieldMetaAttribute(16691, 32, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float linSpring {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-965376635)]
-        [EbxFieldMetaAttribute(16691, 36, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float linDamping {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1433007632)]
-        [EbxFieldMetaAttribute(16691, 40, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float forwardLimit {
             get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(962616688)]
-        [EbxFieldMetaAttribute(16691, 44, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float backwardLimit {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1061459236)]
-        [EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float radialLimit {
             get {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         /// comparing instances uses whatever the base type provides.
         /// </summary>
         [HashAttribute(2031634364)]
-        [EbxFieldMetaAttribute(16691, 40, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float VelocityCompensationLevel {
             get {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2123930756)]
-        [EbxFieldMetaAttribute(16691, 44, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float VelocityCompensationLocalBlend {
             get {
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1744050431)]
-        [EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float VelocityCompensationAngularLevel {
             get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(676871364)]
-        [EbxFieldMetaAttribute(16691, 52, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float VelocityCompensationAngularLocalBlend {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1874026536)]
-        [EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float NormalizedAngularSpring {
             get {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-297269762)]
-        [EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float AngularDamping {
             get {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1153403314)]
-        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float SwingTorqueLimit {
             get {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(449861095)]
-        [EbxFieldMetaAttribute(16691, 68, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float TwistTorqueLimit {
             get {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(533675941)]
-        [EbxFieldMetaAttribute(16691, 72, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float NormalizedLinearSpring {
             get {
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-474691504)]
-        [EbxFieldMetaAttribute(16691, 76, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float LinearDamping {
             get {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-52704102)]
-        [EbxFieldMetaAttribute(16691, 80, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float ForwardForceLimit {
             get {
@@ -386,7 +386,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-257709597)]
-        [EbxFieldMetaAttribute(16691, 84, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float BackwardForceLimit {
             get {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
         /// size, so that figure does not measure the end offset directly.
         /// </summary>
         [HashAttribute(1733206977)]
-        [EbxFieldMetaAttribute(16691, 88, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float RadialForceLimit {
             get {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// DynamicCameraFloat values and 8 for each PointerRef.
         /// </summary>
         [HashAttribute(547542053)]
-        [EbxFieldMetaAttribute(34, 32, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public DynamicCameraFloat InitialPitch {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2028767926)]
-        [EbxFieldMetaAttribute(34, 48, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public DynamicCameraFloat InitialYaw {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-224500536)]
-        [EbxFieldMetaAttribute(16517, 88, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 88, null, false, 0)]
         [FieldIndexAttribute(4)]
         public InitializeInputValueMode InitializeYawPitchMode {
             get {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// 14, so inserting a field here shifts their indices.
         /// </summary>
         [HashAttribute(-201927411)]
-        [EbxFieldMetaAttribute(0x4103, 0x50, (Type)null, false, 0x0)] // LayerHash
+        [EbxFieldMetaAttribute(0x4103, 0x50, null, false, 0x0)] // LayerHash
         [FieldIndex(13)]
         public uint LayerHash {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(882185874)]
-        [EbxFieldMetaAttribute(0x40a3, 0x60, (Type)null, false, 0x0)] // FireEventsUponSkip
+        [EbxFieldMetaAttribute(0x40a3, 0x60, null, false, 0x0)] // FireEventsUponSkip
         [FieldIndex(15)]
         public bool FireEventsUponSkip {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(882185874)]
-        [EbxFieldMetaAttribute(0x40a3, 0x60, (Type)null, false, 0x0)] // FireEventsUponSkip
+        [EbxFieldMetaAttribute(0x40a3, 0x60, null, false, 0x0)] // FireEventsUponSkip
         [FieldIndex(15)]
         public bool FireEventsUponSkip {
             get {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
         protected uint _LayerHash;
 
         [HashAttribute(-201927411)]
-        [EbxFieldMetaAttribute(0x4103, 0xb0, (Type)null, false, 0x0)] // LayerHash
+        [EbxFieldMetaAttribute(0x4103, 0xb0, null, false, 0x0)] // LayerHash
         [FieldIndex(19)]
         public uint LayerHash {
             get {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
         /// index and the offset must each stay as written.
         /// </summary>
         [HashAttribute(823423691)]
-        [EbxFieldMetaAttribute(0x4103, 0x28, (Type)null, false, 0x0)] // PluginCount
+        [EbxFieldMetaAttribute(0x4103, 0x28, null, false, 0x0)] // PluginCount
         [FieldIndex(6)]
         public uint PluginCount {
             get {
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1335302886)]
-        [EbxFieldMetaAttribute(0x4103, 0x2c, (Type)null, false, 0x0)] // PluginsParamCount
+        [EbxFieldMetaAttribute(0x4103, 0x2c, null, false, 0x0)] // PluginsParamCount
         [FieldIndex(5)]
         public uint PluginsParamCount {
             get {
@@ -331,7 +331,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1256639201)]
-        [EbxFieldMetaAttribute(0x4103, 0x30, (Type)null, false, 0x0)] // DynamicSendCount
+        [EbxFieldMetaAttribute(0x4103, 0x30, null, false, 0x0)] // DynamicSendCount
         [FieldIndex(7)]
         public uint DynamicSendCount {
             get {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
         protected List<PointerRef> _OutputParameters = new List<PointerRef>();
 
         [HashAttribute(61210798)]
-        [EbxFieldMetaAttribute(0x0020, 0x40, (Type)null, false, 0x0)] // Info
+        [EbxFieldMetaAttribute(0x0020, 0x40, null, false, 0x0)] // Info
         [FieldIndex(6)]
         public SoundGraphInfo Info {
             get {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx {
         protected byte _VoiceIndex;
 
         [HashAttribute(-1970795703)]
-        [EbxFieldMetaAttribute(0x4133, 0x0, (Type)null, false, 0x0)] // UnconnectedValue
+        [EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)] // UnconnectedValue
         [FieldIndex(0)]
         public float UnconnectedValue {
             get {
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
         /// purpose of layout and must both be kept.
         /// </summary>
         [HashAttribute(-1247798196)]
-        [EbxFieldMetaAttribute(0x40e3, 0x4, (Type)null, false, 0x0)] // NodeIndexAndFlags
+        [EbxFieldMetaAttribute(0x40e3, 0x4, null, false, 0x0)] // NodeIndexAndFlags
         [FieldIndex(2)]
         public ushort NodeIndexAndFlags {
             get {
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1485878505)]
-        [EbxFieldMetaAttribute(0x40e3, 0x6, (Type)null, false, 0x0)] // ValueIndex
+        [EbxFieldMetaAttribute(0x40e3, 0x6, null, false, 0x0)] // ValueIndex
         [FieldIndex(1)]
         public ushort ValueIndex {
             get {
@@ -545,7 +545,7 @@ namespace Sdk.Ebx {
         /// in reverse of their offsets (0x8, 0x9, 0xa).
         /// </summary>
         [HashAttribute(-1913586440)]
-        [EbxFieldMetaAttribute(0x40c3, 0x8, (Type)null, false, 0x0)] // AttributeIndex
+        [EbxFieldMetaAttribute(0x40c3, 0x8, null, false, 0x0)] // AttributeIndex
         [FieldIndex(5)]
         public byte AttributeIndex {
             get {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(347924680)]
-        [EbxFieldMetaAttribute(0x40c3, 0x9, (Type)null, false, 0x0)] // PluginIndex
+        [EbxFieldMetaAttribute(0x40c3, 0x9, null, false, 0x0)] // PluginIndex
         [FieldIndex(4)]
         public byte PluginIndex {
             get {
@@ -569,7 +569,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1801014911)]
-        [EbxFieldMetaAttribute(0x40c3, 0xa, (Type)null, false, 0x0)] // VoiceIndex
+        [EbxFieldMetaAttribute(0x40c3, 0xa, null, false, 0x0)] // VoiceIndex
         [FieldIndex(3)]
         public byte VoiceIndex {
             get {

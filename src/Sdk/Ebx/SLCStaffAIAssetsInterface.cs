@@ -72,12 +72,12 @@ namespace Sdk.Ebx
     public class TweakerScaleValue
     {
         [Hash( 0x0434bdf2)]
-        [EbxFieldMeta( 0x6133, 0, (System.Type)null)]
+        [EbxFieldMeta( 0x6133, 0, null)]
         [FieldIndex( 0)]
         public float maxScale { get; set; }
 
         [Hash( unchecked((int)0x9d041791))]
-        [EbxFieldMeta( 0x6133, 4, (System.Type)null)]
+        [EbxFieldMeta( 0x6133, 4, null)]
         [FieldIndex( 1)]
         public float minScale { get; set; }
 
@@ -129,27 +129,27 @@ namespace Sdk.Ebx
         /// first at offset 0 while its index is 5.
         /// </summary>
         [Hash( 0x0bead466)]
-        [EbxFieldMeta( 0x22, 0, (System.Type)null)]
+        [EbxFieldMeta( 0x22, 0, null)]
         [FieldIndex( 5)]
         public TweakerScaleValue Tweak_e { get; set; } = new TweakerScaleValue();
 
         [Hash( unchecked((int)0xeaa4efa9))]
-        [EbxFieldMeta( 0x22, 8, (System.Type)null)]
+        [EbxFieldMeta( 0x22, 8, null)]
         [FieldIndex( 4)]
         public TweakerScaleValue Tweak_d { get; set; } = new TweakerScaleValue();
 
         [Hash( unchecked((int)0xc5129dbc))]
-        [EbxFieldMeta( 0x22, 16, (System.Type)null)]
+        [EbxFieldMeta( 0x22, 16, null)]
         [FieldIndex( 2)]
         public TweakerScaleValue Tweak_b { get; set; } = new TweakerScaleValue();
 
         [Hash( 0x51df97ea)]
-        [EbxFieldMeta( 0x22, 24, (System.Type)null)]
+        [EbxFieldMeta( 0x22, 24, null)]
         [FieldIndex( 1)]
         public TweakerScaleValue Tweak_a { get; set; } = new TweakerScaleValue();
 
         [Hash( 0x04d45f90)]
-        [EbxFieldMeta( 0x22, 32, (System.Type)null)]
+        [EbxFieldMeta( 0x22, 32, null)]
         [FieldIndex( 3)]
         public TweakerScaleValue Tweak_c { get; set; } = new TweakerScaleValue();
 
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
         /// binary layout.
         /// </summary>
         [Hash( 0x770ed849)]
-        [EbxFieldMeta( 0x6103, 40, (System.Type)null)]
+        [EbxFieldMeta( 0x6103, 40, null)]
         [FieldIndex( 0)]
         public uint Preset { get; set; }
 
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         /// RegionName is stored after the 8-byte list slot, at offset 8.
         /// </summary>
         [Hash( unchecked((int)0xcd32baf4))]
-        [EbxFieldMeta( 0x6085, 8, (System.Type)null)]
+        [EbxFieldMeta( 0x6085, 8, null)]
         [FieldIndex( 0)]
         public RegionNameEnum RegionName { get; set; }
 
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
         public PointerRef Value { get; set; }
 
         [Hash( 0x7907b4f4)]
-        [EbxFieldMeta( 0x6085, 40, (System.Type)null)]
+        [EbxFieldMeta( 0x6085, 40, null)]
         [FieldIndex( 2)]
         public CameraAxis Axis { get; set; }
     }
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
         public PointerRef Shape { get; set; }
 
         [Hash( unchecked((int)0x8e1fbbea))]
-        [EbxFieldMeta( 0x6133, 8, (System.Type)null)]
+        [EbxFieldMeta( 0x6133, 8, null)]
         [FieldIndex( 1)]
         public float DistanceFromPrevious { get; set; }
 
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
         /// last.
         /// </summary>
         [Hash( 0x33231171)]
-        [EbxFieldMeta( 0x60a3, 12, (System.Type)null)]
+        [EbxFieldMeta( 0x60a3, 12, null)]
         [FieldIndex( 0)]
         public bool IsControlPoint { get; set; }
 
@@ -331,12 +331,12 @@ namespace Sdk.Ebx
         public PointerRef Shape { get; set; }
 
         [Hash( unchecked((int)0x8e1fbbea))]
-        [EbxFieldMeta( 0x6133, 8, (System.Type)null)]
+        [EbxFieldMeta( 0x6133, 8, null)]
         [FieldIndex( 1)]
         public float DistanceFromPrevious { get; set; }
 
         [Hash( 0x33231171)]
-        [EbxFieldMeta( 0x60a3, 12, (System.Type)null)]
+        [EbxFieldMeta( 0x60a3, 12, null)]
         [FieldIndex( 0)]
         public bool IsControlPoint { get; set; }
 
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName( "Id")]
         [Category( "Annotations")]
-        [EbxFieldMeta( 0x2076, 8, (System.Type)null)]
+        [EbxFieldMeta( 0x2076, 8, null)]
         [FieldIndex( -2)]
         public CString __Id
         {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
         /// IsEnabled sits at offset 24 and the transform at 32, after the id data that starts at 8.
         /// </summary>
         [Hash( 0x3c049677)]
-        [EbxFieldMeta( 0x60a3, 24, (System.Type)null)]
+        [EbxFieldMeta( 0x60a3, 24, null)]
         [FieldIndex( 1)]
         public bool IsEnabled { get; set; }
 
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
         /// Initialised to a new Mat4 so a new instance carries a transform value rather than null.
         /// </summary>
         [Hash( 0x18630b3d)]
-        [EbxFieldMeta( 0x6822, 32, (System.Type)null)]
+        [EbxFieldMeta( 0x6822, 32, null)]
         [FieldIndex( 0)]
         public Mat4 EntityTransform { get; set; } = new Mat4();
 

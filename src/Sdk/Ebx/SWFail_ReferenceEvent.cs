@@ -24,7 +24,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	protected int _rpcID;
 	protected int _conn_type;
 	[HashAttribute(-1210971215)]
-	[EbxFieldMetaAttribute(115, 40u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public CString sessionid {
 		get {
@@ -36,7 +36,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(1593681019)]
-	[EbxFieldMetaAttribute(115, 48u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(115, 48u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public CString context {
 		get {
@@ -48,7 +48,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(-666304064)]
-	[EbxFieldMetaAttribute(115, 56u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(115, 56u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public CString debug_name {
 		get {
@@ -64,7 +64,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// identifies the field.
 	/// </summary>
 	[HashAttribute(308119985)]
-	[EbxFieldMetaAttribute(16627, 64u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public int socError {
 		get {
@@ -76,7 +76,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(915080381)]
-	[EbxFieldMetaAttribute(16627, 68u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public int code {
 		get {
@@ -91,7 +91,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// Stored as a float, unlike the int fields around it, at offset 72.
 	/// </summary>
 	[HashAttribute(1277370984)]
-	[EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public float calltime {
 		get {
@@ -103,7 +103,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(792165176)]
-	[EbxFieldMetaAttribute(16627, 76u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public int timeout {
 		get {
@@ -115,7 +115,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(1515989932)]
-	[EbxFieldMetaAttribute(16627, 80u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public int rpcID {
 		get {
@@ -131,7 +131,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// metadata alignment.
 	/// </summary>
 	[HashAttribute(2091614392)]
-	[EbxFieldMetaAttribute(16627, 84u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public int conn_type {
 		get {

@@ -12,18 +12,18 @@ namespace Sdk.Ebx {
 		/// Offset 0. The next field sits at 16, so this slot takes 16 bytes.
 		/// </summary>
 		[HashAttribute(-1354468719)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public Vec3 ActivePosition { get { return _ActivePosition; } set { _ActivePosition = value; } }
 		[HashAttribute(-308548481)]
-		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public Vec4 ScreenEffectParams { get { return _ScreenEffectParams; } set { _ScreenEffectParams = value; } }
 		/// <summary>
 		/// Offset 32. Shader follows at 56, so the nested state takes 24 bytes.
 		/// </summary>
 		[HashAttribute(338000567)]
-		[EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public ShaderExpressionVisualEnvironmentInstanceState ShaderExpressionState { get { return _ShaderExpressionState; } set { _ShaderExpressionState = value; } }
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 		[FieldIndexAttribute(2)]
 		public PointerRef Shader { get { return _Shader; } set { _Shader = value; } }
 		[HashAttribute(-2042472547)]
-		[EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ScreenEffectFrameType FrameType { get { return _FrameType; } set { _FrameType = value; } }
 		/// <summary>
@@ -43,31 +43,31 @@ namespace Sdk.Ebx {
 		/// would break lookups by name.
 		/// </summary>
 		[HashAttribute(-218629846)]
-		[EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float Visibilty { get { return _Visibilty; } set { _Visibilty = value; } }
 		[HashAttribute(-447001438)]
-		[EbxFieldMetaAttribute(16517, 72u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 72u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ScreenEffectBlendLocation BlendLocation { get { return _BlendLocation; } set { _BlendLocation = value; } }
 		[HashAttribute(872623619)]
-		[EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float InnerFrameOpacity { get { return _InnerFrameOpacity; } set { _InnerFrameOpacity = value; } }
 		[HashAttribute(-606814548)]
-		[EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float Angle { get { return _Angle; } set { _Angle = value; } }
 		[HashAttribute(1818600374)]
-		[EbxFieldMetaAttribute(16691, 84u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float FrameWidth { get { return _FrameWidth; } set { _FrameWidth = value; } }
 		[HashAttribute(-1784613158)]
-		[EbxFieldMetaAttribute(16643, 88u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public uint StateId { get { return _StateId; } set { _StateId = value; } }
 		[HashAttribute(621405422)]
-		[EbxFieldMetaAttribute(16691, 92u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float OuterFrameOpacity { get { return _OuterFrameOpacity; } set { _OuterFrameOpacity = value; } }
 		/// <summary>
@@ -75,15 +75,15 @@ namespace Sdk.Ebx {
 		/// the field name, not the owning type.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16611, 96u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 96u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public ushort FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		[HashAttribute(-479240043)]
-		[EbxFieldMetaAttribute(16611, 98u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 98u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public ushort FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 		[HashAttribute(1644771999)]
-		[EbxFieldMetaAttribute(16547, 100u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 100u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool EnableFinalColorSampling { get { return _EnableFinalColorSampling; } set { _EnableFinalColorSampling = value; } }
 		/// <summary>

@@ -10,37 +10,37 @@ namespace Sdk.Ebx {
 		/// Offset 0 with an 8-byte slot, since the enum follows at 8.
 		/// </summary>
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString Name { get { return _Name; } set { _Name = value; } }
 		[HashAttribute(37790024)]
-		[EbxFieldMetaAttribute(16517, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ScreenGrabType ScreenGrabType { get { return _ScreenGrabType; } set { _ScreenGrabType = value; } }
 		[HashAttribute(-2021638617)]
-		[EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public uint ParamHandle { get { return _ParamHandle; } set { _ParamHandle = value; } }
 		[HashAttribute(564826613)]
-		[EbxFieldMetaAttribute(16517, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RenderFormat Format { get { return _Format; } set { _Format = value; } }
 		/// <summary>
 		/// Width and Height are plain ints. Nothing here rejects zero or negative sizes.
 		/// </summary>
 		[HashAttribute(218186221)]
-		[EbxFieldMetaAttribute(16627, 20u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 20u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Width { get { return _Width; } set { _Width = value; } }
 		[HashAttribute(62218918)]
-		[EbxFieldMetaAttribute(16627, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int Height { get { return _Height; } set { _Height = value; } }
 		/// <summary>
 		/// A single byte at 28, ending the field layout.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 28u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 28u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>

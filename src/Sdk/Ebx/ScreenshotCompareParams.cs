@@ -10,26 +10,26 @@ namespace Sdk.Ebx {
 		/// An 8-byte slot at 0, since the name follows at 8.
 		/// </summary>
 		[HashAttribute(-596503923)]
-		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; } }
 		[HashAttribute(601548110)]
-		[EbxFieldMetaAttribute(115, 8u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString ScreenshotName { get { return _ScreenshotName; } set { _ScreenshotName = value; } }
 		[HashAttribute(1916838224)]
-		[EbxFieldMetaAttribute(16627, 16u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 16u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int WaitFrames { get { return _WaitFrames; } set { _WaitFrames = value; } }
 		/// <summary>
 		/// A plain int with no clamping here, so values outside 0 to 100 pass through unchanged.
 		/// </summary>
 		[HashAttribute(1233681895)]
-		[EbxFieldMetaAttribute(16627, 20u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 20u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int AllowedDiffPercentage { get { return _AllowedDiffPercentage; } set { _AllowedDiffPercentage = value; } }
 		[HashAttribute(1914982706)]
-		[EbxFieldMetaAttribute(16547, 24u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool EnableDebugRendering { get { return _EnableDebugRendering; } set { _EnableDebugRendering = value; } }
 		/// <summary>

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// given.
 		/// </summary>
 		[HashAttribute(-1193928885)]
-		[EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int TriggerAutoRenderDelay { get { return _TriggerAutoRenderDelay; } set { _TriggerAutoRenderDelay = value; } }
 		/// <summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		/// (4).
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -28,15 +28,15 @@ namespace Sdk.Ebx {
 		/// stops them from being set together.
 		/// </summary>
 		[HashAttribute(-811747392)]
-		[EbxFieldMetaAttribute(16547, 5u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsFrozen { get { return _IsFrozen; } set { _IsFrozen = value; } }
 		[HashAttribute(1870462005)]
-		[EbxFieldMetaAttribute(16547, 6u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 6u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool ForceAutoRender { get { return _ForceAutoRender; } set { _ForceAutoRender = value; } }
 		[HashAttribute(1992562280)]
-		[EbxFieldMetaAttribute(16547, 7u, (System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 7u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsAutoRenderPaused { get { return _IsAutoRenderPaused; } set { _IsAutoRenderPaused = value; } }
 		/// <summary>

@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<DecalCategoryConstructionInfo> DecalCategoryConstructionInfo { get {return _DecalCategoryConstructionInfo;} set {_DecalCategoryConstructionInfo = value;} }
 [HashAttribute(1461108106)]
-[EbxFieldMetaAttribute(8307, 8u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public CString MaterialName { get {return _MaterialName;} set {_MaterialName = value;} }
 [HashAttribute(-1962644284)]
@@ -97,11 +97,11 @@ namespace Sdk.Ebx {
 /// 0.
 /// </summary>
 [HashAttribute(1737622346)]
-[EbxFieldMetaAttribute(34, 48u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 48u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public Vec3 UnitMassInertia { get {return _UnitMassInertia;} set {_UnitMassInertia = value;} }
 [HashAttribute(1832576932)]
-[EbxFieldMetaAttribute(34, 64u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 [FieldIndexAttribute(2)]
     public LinearTransform InverseBodyLTM { get {return _InverseBodyLTM;} set {_InverseBodyLTM = value;} }
 [HashAttribute(612037364)]
@@ -113,11 +113,11 @@ namespace Sdk.Ebx {
 /// value, including negative or NaN, is stored as given.
 /// </summary>
 [HashAttribute(-2103000600)]
-[EbxFieldMetaAttribute(24883, 136u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 136u, null, false, 0)]
 [FieldIndexAttribute(4)]
     public float Mass { get {return _Mass;} set {_Mass = value;} }
 [HashAttribute(-1095893008)]
-[EbxFieldMetaAttribute(24883, 140u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 140u, null, false, 0)]
 [FieldIndexAttribute(5)]
     public float Density { get {return _Density;} set {_Density = value;} }
 /// <summary>
@@ -125,35 +125,35 @@ namespace Sdk.Ebx {
 /// share one enum-style encoding.
 /// </summary>
 [HashAttribute(-1709499288)]
-[EbxFieldMetaAttribute(24709, 144u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24709, 144u, null, false, 0)]
 [FieldIndexAttribute(6)]
     public BodyState_t BodyState { get {return _BodyState;} set {_BodyState = value;} }
 [HashAttribute(-1886152484)]
-[EbxFieldMetaAttribute(24883, 148u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 148u, null, false, 0)]
 [FieldIndexAttribute(7)]
     public float MaxLinearVelocity { get {return _MaxLinearVelocity;} set {_MaxLinearVelocity = value;} }
 [HashAttribute(697326651)]
-[EbxFieldMetaAttribute(24883, 152u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 152u, null, false, 0)]
 [FieldIndexAttribute(8)]
     public float MaxAngularVelocity { get {return _MaxAngularVelocity;} set {_MaxAngularVelocity = value;} }
 [HashAttribute(1677713100)]
-[EbxFieldMetaAttribute(24883, 156u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 156u, null, false, 0)]
 [FieldIndexAttribute(9)]
     public float LinearDragRate { get {return _LinearDragRate;} set {_LinearDragRate = value;} }
 [HashAttribute(-1462514056)]
-[EbxFieldMetaAttribute(24883, 160u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 160u, null, false, 0)]
 [FieldIndexAttribute(10)]
     public float AngularDragRate { get {return _AngularDragRate;} set {_AngularDragRate = value;} }
 [HashAttribute(-724371113)]
-[EbxFieldMetaAttribute(24883, 164u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 164u, null, false, 0)]
 [FieldIndexAttribute(11)]
     public float Restitution { get {return _Restitution;} set {_Restitution = value;} }
 [HashAttribute(348249532)]
-[EbxFieldMetaAttribute(24883, 168u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 168u, null, false, 0)]
 [FieldIndexAttribute(12)]
     public float StaticFriction { get {return _StaticFriction;} set {_StaticFriction = value;} }
 [HashAttribute(-1266045374)]
-[EbxFieldMetaAttribute(24883, 172u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 172u, null, false, 0)]
 [FieldIndexAttribute(13)]
     public float DynamicFriction { get {return _DynamicFriction;} set {_DynamicFriction = value;} }  }
 
@@ -181,15 +181,15 @@ namespace Sdk.Ebx {
     protected ushort _ValueFieldReaderIndex;
     protected ushort _ValueType;
 [HashAttribute(-1104475015)]
-[EbxFieldMetaAttribute(24835, 0u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24835, 0u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public uint RelevantSlotsMask { get {return _RelevantSlotsMask;} set {_RelevantSlotsMask = value;} }
 [HashAttribute(-2090974630)]
-[EbxFieldMetaAttribute(24803, 4u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24803, 4u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public ushort ValueFieldReaderIndex { get {return _ValueFieldReaderIndex;} set {_ValueFieldReaderIndex = value;} }
 [HashAttribute(-1532521405)]
-[EbxFieldMetaAttribute(24803, 6u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24803, 6u, null, false, 0)]
 [FieldIndexAttribute(2)]
     public ushort ValueType { get {return _ValueType;} set {_ValueType = value;} }
 
@@ -229,11 +229,11 @@ namespace Sdk.Ebx {
     protected long _CaptureDateTime;
     protected CString _Message;
 [HashAttribute(-1552391184)]
-[EbxFieldMetaAttribute(24851, 0u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24851, 0u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public long CaptureDateTime { get {return _CaptureDateTime;} set {_CaptureDateTime = value;} }
 [HashAttribute(432912314)]
-[EbxFieldMetaAttribute(8307, 8u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public CString Message { get {return _Message;} set {_Message = value;} }
 
@@ -275,19 +275,19 @@ namespace Sdk.Ebx {
 /// differ, so change neither one based on the other.
 /// </summary>
 [HashAttribute(-572359165)]
-[EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 [FieldIndexAttribute(4)]
     public ShareMetadata Metadata { get {return _Metadata;} set {_Metadata = value;} }
 [HashAttribute(-1373455239)]
-[EbxFieldMetaAttribute(8307, 48u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8307, 48u, null, false, 0)]
 [FieldIndexAttribute(2)]
     public CString ContentPath { get {return _ContentPath;} set {_ContentPath = value;} }
 [HashAttribute(-610156500)]
-[EbxFieldMetaAttribute(8307, 56u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8307, 56u, null, false, 0)]
 [FieldIndexAttribute(3)]
     public CString ThumbnailPath { get {return _ThumbnailPath;} set {_ThumbnailPath = value;} }
 [HashAttribute(598088187)]
-[EbxFieldMetaAttribute(24915, 64u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24915, 64u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public System.Guid EndpointId { get {return _EndpointId;} set {_EndpointId = value;} }  }
 
@@ -308,15 +308,15 @@ namespace Sdk.Ebx {
     /// </summary>
     protected int _ParentIndex;
 [HashAttribute(244233405)]
-[EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public LinearTransform Pose { get {return _Pose;} set {_Pose = value;} }
 [HashAttribute(521466779)]
-[EbxFieldMetaAttribute(34, 64u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public LinearTransform LocalPose { get {return _LocalPose;} set {_LocalPose = value;} }
 [HashAttribute(-981297927)]
-[EbxFieldMetaAttribute(24819, 128u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24819, 128u, null, false, 0)]
 [FieldIndexAttribute(2)]
     public int ParentIndex { get {return _ParentIndex;} set {_ParentIndex = value;} }
 
@@ -364,15 +364,15 @@ namespace Sdk.Ebx {
 /// the scalar int fields.
 /// </summary>
 [HashAttribute(933457904)]
-[EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 24819)]
+[EbxFieldMetaAttribute(68, 0u, null, true, 24819)]
 [FieldIndexAttribute(4)]
     public System.Collections.Generic.List<int> BoneIndices { get {return _BoneIndices;} set {_BoneIndices = value;} }
 [HashAttribute(582325161)]
-[EbxFieldMetaAttribute(68, 8u, (System.Type)null, true, 24819)]
+[EbxFieldMetaAttribute(68, 8u, null, true, 24819)]
 [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<int> BoneInputNodeHashes { get {return _BoneInputNodeHashes;} set {_BoneInputNodeHashes = value;} }
 [HashAttribute(1294633442)]
-[EbxFieldMetaAttribute(49, 16u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(49, 16u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public PointerRef Graph { get {return _Graph;} set {_Graph = value;} }
 [HashAttribute(-388745191)]
@@ -380,11 +380,11 @@ namespace Sdk.Ebx {
 [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<SPAExpressionRuntimeParameter> RuntimeParameters { get {return _RuntimeParameters;} set {_RuntimeParameters = value;} }
 [HashAttribute(1621879120)]
-[EbxFieldMetaAttribute(68, 32u, (System.Type)null, true, 24819)]
+[EbxFieldMetaAttribute(68, 32u, null, true, 24819)]
 [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<int> BoneOutputNodeHashes { get {return _BoneOutputNodeHashes;} set {_BoneOutputNodeHashes = value;} }
 [HashAttribute(810075837)]
-[EbxFieldMetaAttribute(24819, 40u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24819, 40u, null, false, 0)]
 [FieldIndexAttribute(5)]
     public int GlobalsNodeHash { get {return _GlobalsNodeHash;} set {_GlobalsNodeHash = value;} }
 
@@ -435,11 +435,11 @@ namespace Sdk.Ebx {
     protected LinearTransform _LocalPose = new LinearTransform();
     protected int _Index;
 [HashAttribute(521466779)]
-[EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public LinearTransform LocalPose { get {return _LocalPose;} set {_LocalPose = value;} }
 [HashAttribute(-403637590)]
-[EbxFieldMetaAttribute(24819, 64u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24819, 64u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public int Index { get {return _Index;} set {_Index = value;} }
 
@@ -477,23 +477,23 @@ namespace Sdk.Ebx {
     protected int _IntValue;
     protected bool _BoolValue;
 [HashAttribute(-1550610889)]
-[EbxFieldMetaAttribute(24709, 0u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24709, 0u, null, false, 0)]
 [FieldIndexAttribute(4)]
     public SPAExpressionParameterType ParameterType { get {return _ParameterType;} set {_ParameterType = value;} }
 [HashAttribute(1563078963)]
-[EbxFieldMetaAttribute(24819, 4u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24819, 4u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public int NodeHash { get {return _NodeHash;} set {_NodeHash = value;} }
 [HashAttribute(609390074)]
-[EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public float FloatValue { get {return _FloatValue;} set {_FloatValue = value;} }
 [HashAttribute(-972408539)]
-[EbxFieldMetaAttribute(24819, 12u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24819, 12u, null, false, 0)]
 [FieldIndexAttribute(2)]
     public int IntValue { get {return _IntValue;} set {_IntValue = value;} }
 [HashAttribute(-726742187)]
-[EbxFieldMetaAttribute(24739, 16u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(24739, 16u, null, false, 0)]
 [FieldIndexAttribute(3)]
     public bool BoolValue { get {return _BoolValue;} set {_BoolValue = value;} }
 
@@ -541,11 +541,11 @@ namespace Sdk.Ebx {
     protected BoxedValueRef _Value = new BoxedValueRef();
     protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
 [HashAttribute(883009459)]
-[EbxFieldMetaAttribute(8611, 0u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8611, 0u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public BoxedValueRef Value { get {return _Value;} set {_Value = value;} }
 [HashAttribute(-632997922)]
-[EbxFieldMetaAttribute(34, 16u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(34, 16u, null, false, 0)]
 [FieldIndexAttribute(0)]
     public ParamDbKeySerialized Key { get {return _Key;} set {_Key = value;} }
 
@@ -602,15 +602,15 @@ namespace Sdk.Ebx {
 /// offset separate when editing.
 /// </summary>
 [HashAttribute(981177753)]
-[EbxFieldMetaAttribute(68, 32u, (System.Type)null, true, 8307)]
+[EbxFieldMetaAttribute(68, 32u, null, true, 8307)]
 [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<CString> LocalURLs { get {return _LocalURLs;} set {_LocalURLs = value;} }
 [HashAttribute(2064014320)]
-[EbxFieldMetaAttribute(8307, 40u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public CString BundlePath { get {return _BundlePath;} set {_BundlePath = value;} }
 [HashAttribute(-798274365)]
-[EbxFieldMetaAttribute(68, 48u, (System.Type)null, true, 8307)]
+[EbxFieldMetaAttribute(68, 48u, null, true, 8307)]
 [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<CString> Fonts { get {return _Fonts;} set {_Fonts = value;} }  }
 
@@ -626,7 +626,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected PointerRef _File;
 [HashAttribute(-1471116190)]
-[EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)]
+[EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
 [FieldIndexAttribute(1)]
     public CString LocalPath { get {return _LocalPath;} set {_LocalPath = value;} }
 [HashAttribute(1163824463)]

@@ -211,7 +211,7 @@ public class ServerSettings : SystemSettings
 	/// <summary>
 	/// ShutdownSettings starts at 248 and the next field at 260, leaving 12 bytes for it.
 	/// </summary>
-	[EbxFieldMetaAttribute(16418, 248, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16418, 248, null, false, 0)]
 	[FieldIndexAttribute(44)]
 	[HashAttribute(1191211395)]
 	public ShutdownSettings ShutdownSettings

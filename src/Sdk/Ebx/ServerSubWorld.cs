@@ -12,7 +12,7 @@ public class ServerSubWorld
 
 	protected bool _OwnedByClient;
 
-	[EbxFieldMetaAttribute(115, 0, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	[HashAttribute(1311829619)]
 	public CString Name
@@ -27,7 +27,7 @@ public class ServerSubWorld
 		}
 	}
 
-	[EbxFieldMetaAttribute(16547, 8, (System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 8, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	[HashAttribute(-1876244628)]
 	public bool OwnedByClient

@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// both must match the stored type info.
         /// </summary>
         [HashAttribute(-1731519061)]
-        [EbxFieldMetaAttribute(16517, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 96u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public LocalPlayerId LocalPlayerId {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         /// Four-byte scalars run from 96 to 112 with no gaps: 96, 100, 104, 108, 112.
         /// </summary>
         [HashAttribute(-702932797)]
-        [EbxFieldMetaAttribute(16691, 100u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float RenderTargetAspectRatio {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1775368210)]
-        [EbxFieldMetaAttribute(16517, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 104u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public VariableShotLengthModeType VariableShotLengthMode {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(412431728)]
-        [EbxFieldMetaAttribute(16517, 108u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 108u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public CameraCutBehavior PostTimelineCameraCutBehavior {
             get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(814262025)]
-        [EbxFieldMetaAttribute(16691, 112u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float CameraBlendOutTimeOffset {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         /// stay 8-byte aligned.
         /// </summary>
         [HashAttribute(1912633552)]
-        [EbxFieldMetaAttribute(16547, 116u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 116u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool AlwaysUseCameraRig {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1830594024)]
-        [EbxFieldMetaAttribute(16547, 117u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 117u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool IgnoreResolutionScale {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1374571747)]
-        [EbxFieldMetaAttribute(16547, 118u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 118u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool ExposeCameraTransformAndFOV {
             get {

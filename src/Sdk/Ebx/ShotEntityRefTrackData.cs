@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1847370962)]
-        [EbxFieldMetaAttribute(16547, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool AutoHideWhenExcludedFromShot {
             get {

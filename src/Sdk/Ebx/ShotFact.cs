@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _ShotFlags;
         protected int _ShotFlagsTwo;
         [HashAttribute(1381505718)]
-        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int ShotFlagsThree {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(196493787)]
-        [EbxFieldMetaAttribute(16627, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ShotFlags {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1827544380)]
-        [EbxFieldMetaAttribute(16627, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ShotFlagsTwo {
             get {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected int _ShotType;
         protected float _DistFt;
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute(32, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec2 Position {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1609202315)]
-        [EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float DistM {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-396794610)]
-        [EbxFieldMetaAttribute(16627, 12u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ShotType {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1451427257)]
-        [EbxFieldMetaAttribute(16691, 16u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DistFt {
             get {

@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.Vec3 _CrowdPositionReaction = new global::Sdk.Ebx.Vec3();
         [HashAttribute(-466129100)]
-        [EbxFieldMetaAttribute(32, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec3 CrowdPositionReaction {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// misread every later field.
         /// </summary>
         [HashAttribute(-836738173)]
-        [EbxFieldMetaAttribute(16691, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float ContentiousBallHitTicksFloat {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(977915504)]
-        [EbxFieldMetaAttribute(16627, 52u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ShooterId {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1853605371)]
-        [EbxFieldMetaAttribute(16627, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public int ContentiousDefender {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(943261557)]
-        [EbxFieldMetaAttribute(16627, 60u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ShooterTeamId {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// one does not update the other.
         /// </summary>
         [HashAttribute(-2116865313)]
-        [EbxFieldMetaAttribute(16627, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int EventClockTimeMin_SSF {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-998358059)]
-        [EbxFieldMetaAttribute(16627, 68u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int EventClockHalfType {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-919497752)]
-        [EbxFieldMetaAttribute(16627, 72u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int EventClockTimeSec_SSF {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1904291889)]
-        [EbxFieldMetaAttribute(16627, 76u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int ContentiousShooter {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1203394332)]
-        [EbxFieldMetaAttribute(16627, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int ContentiousGoalType {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(561252430)]
-        [EbxFieldMetaAttribute(16627, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int EventClockTimeSec {
             get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(827558099)]
-        [EbxFieldMetaAttribute(16627, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int EventClockTimeMin {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
         /// The three bools are packed into single bytes at 92, 93 and 94.
         /// </summary>
         [HashAttribute(1375634720)]
-        [EbxFieldMetaAttribute(16547, 92u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 92u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool PenalityMiss {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2114370447)]
-        [EbxFieldMetaAttribute(16547, 93u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 93u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool WasShotOnTarget {
             get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1594773033)]
-        [EbxFieldMetaAttribute(16547, 94u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 94u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool ContentiousEvalIsGoal {
             get {

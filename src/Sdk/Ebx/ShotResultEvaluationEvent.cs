@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         protected bool _IsCorner;
         protected global::Sdk.Ebx.Vec3 _Pos = new global::Sdk.Ebx.Vec3();
         [HashAttribute(956836214)]
-        [EbxFieldMetaAttribute(32, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 Pos {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// The name is kept as spelled because the hash attribute is tied to the stored field name.
         /// </summary>
         [HashAttribute(1028861579)]
-        [EbxFieldMetaAttribute(16627, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int GameMintue {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-783311980)]
-        [EbxFieldMetaAttribute(16627, 60u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int GkId {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(16627, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int PlayerId {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// Five single-byte bools occupy 68 through 72.
         /// </summary>
         [HashAttribute(1857981635)]
-        [EbxFieldMetaAttribute(16547, 68u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 68u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IsFreeKick {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1182285964)]
-        [EbxFieldMetaAttribute(16547, 69u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 69u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool IsGoal {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-502691114)]
-        [EbxFieldMetaAttribute(16547, 70u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 70u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IsOnTarget {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(824924494)]
-        [EbxFieldMetaAttribute(16547, 71u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 71u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsPenalty {
             get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-412119048)]
-        [EbxFieldMetaAttribute(16547, 72u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool IsCorner {
             get {

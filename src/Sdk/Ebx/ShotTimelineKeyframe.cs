@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// A Guid takes 16 bytes, which is why the next field starts at 64.
         /// </summary>
         [HashAttribute(-1282552550)]
-        [EbxFieldMetaAttribute(16723, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16723, 48u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::System.Guid TimelineEntityGuid {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// position, ties it to the type info.
         /// </summary>
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute(16691, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Time {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         /// Whether this timeout is used is set by the separate flag at offset 96.
         /// </summary>
         [HashAttribute(623318887)]
-        [EbxFieldMetaAttribute(16691, 68u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float TimeOutFailSafeSeconds {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2042144532)]
-        [EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float ShotTimelineStartTime {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1908028609)]
-        [EbxFieldMetaAttribute(16627, 76u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int GoToShotEventPinID {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         /// Floats, ints and enums fill 64 to 92 in 4-byte steps with no gaps.
         /// </summary>
         [HashAttribute(1206998001)]
-        [EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Length {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-105653542)]
-        [EbxFieldMetaAttribute(16517, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public ShotEndRuleType EndRuleMode {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(321882908)]
-        [EbxFieldMetaAttribute(16691, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PlaybackRate {
             get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1140829670)]
-        [EbxFieldMetaAttribute(16517, 92u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 92u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CameraCutBehavior CameraCutBehavior {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
         /// The only bool, placed last at 96.
         /// </summary>
         [HashAttribute(-444689445)]
-        [EbxFieldMetaAttribute(16547, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UseTimeOutFailSafe {
             get {

@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get {
             // Reads go through GetId, so an empty stored id still yields a readable name.
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// fifth.
         /// </summary>
         [HashAttribute(-53020952)]
-        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int ShootingPlayerId { get {
             return _ShootingPlayerId;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1258389701)]
-        [EbxFieldMetaAttribute(16691, 28u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float SweetSpotScore { get {
             return _SweetSpotScore;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// The transform takes offsets 32 to 95, so SweetSpotMeter starts at 96.
         /// </summary>
         [HashAttribute(-1358912362)]
-        [EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public LinearTransform WorldTransform { get {
             return _WorldTransform;
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2124833975)]
-        [EbxFieldMetaAttribute(16691, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float SweetSpotMeter { get {
             return _SweetSpotMeter;
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-563790487)]
-        [EbxFieldMetaAttribute(16627, 100u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int ScaleSetting { get {
             return _ScaleSetting;
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         /// The five bools take one byte each, offsets 104 to 108, with field indexes 0 to 3 and 9.
         /// </summary>
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute(16547, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsValid { get {
             return _IsValid;
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(849955088)]
-        [EbxFieldMetaAttribute(16547, 105u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 105u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsTrainerShotTimingEnabled { get {
             return _IsTrainerShotTimingEnabled;
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1831187627)]
-        [EbxFieldMetaAttribute(16547, 106u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 106u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool ShowArrowHighlight { get {
             return _ShowArrowHighlight;
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(656810363)]
-        [EbxFieldMetaAttribute(16547, 107u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 107u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsShowShotTimingIndicator { get {
             return _IsShowShotTimingIndicator;
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1442113240)]
-        [EbxFieldMetaAttribute(16547, 108u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 108u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool LatePress { get {
             return _LatePress;

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _out_output;
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int out_output { get {
             return _out_output;

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     public class ShowCraniumUI {
         protected bool _Visible;
         [HashAttribute(3909559)]
-        [EbxFieldMetaAttribute(16547, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Visible { get {
             return _Visible;

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     public class SideSelect : GamePlay_MessageBase {
         protected int _teamChanged;
         [HashAttribute(1646922086)]
-        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int teamChanged { get {
             return _teamChanged;

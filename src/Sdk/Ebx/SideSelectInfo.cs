@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         protected int _ControllerId;
         protected TeamSide _TeamSide;
         [HashAttribute(1222697798)]
-        [EbxFieldMetaAttribute(16627, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int ControllerId { get {
             return _ControllerId;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute(16517, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public TeamSide TeamSide { get {
             return _TeamSide;

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected float _Value;
         protected bool _Enabled;
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Value {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute(16547, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Enabled {
             get {

@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// here enforces a range.
         /// </summary>
         [HashAttribute(-1219749707)]
-        [EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float PositiveSignalDamping { get {
             return _PositiveSignalDamping;
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1455383642)]
-        [EbxFieldMetaAttribute(16691, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float NegativeSignalDamping { get {
             return _NegativeSignalDamping;
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         /// outside them is not rejected here.
         /// </summary>
         [HashAttribute(-566907732)]
-        [EbxFieldMetaAttribute(16691, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MinValue { get {
             return _MinValue;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-327206549)]
-        [EbxFieldMetaAttribute(16691, 92u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float MaxValue { get {
             return _MaxValue;
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16691, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float DefaultValue { get {
             return _DefaultValue;
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(542933004)]
-        [EbxFieldMetaAttribute(16691, 100u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MasterLength { get {
             return _MasterLength;
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         /// Field indexes run 2 to 12 in offset order here, unlike in some other classes.
         /// </summary>
         [HashAttribute(-374652657)]
-        [EbxFieldMetaAttribute(16547, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool Mirrored { get {
             return _Mirrored;
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1822087264)]
-        [EbxFieldMetaAttribute(16547, 105u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 105u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool FreezeInputsOnBlendOut { get {
             return _FreezeInputsOnBlendOut;

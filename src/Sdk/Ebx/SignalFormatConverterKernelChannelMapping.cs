@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected byte _SourceIndex;
         protected byte _TargetIndex;
         [HashAttribute(-1856664340)]
-        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Gain { get {
             return _Gain;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// Byte fields limit channel indexes to 0 to 255.
         /// </summary>
         [HashAttribute(423464880)]
-        [EbxFieldMetaAttribute(16579, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte SourceIndex { get {
             return _SourceIndex;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1204358178)]
-        [EbxFieldMetaAttribute(16579, 5u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 5u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte TargetIndex { get {
             return _TargetIndex;

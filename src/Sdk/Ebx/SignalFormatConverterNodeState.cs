@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected AudioSignalFormat _SignalFormat;
         protected global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> _ChannelMappings = new global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping>();
         [HashAttribute(1017551780)]
-        [EbxFieldMetaAttribute(16675, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16675, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ulong SignalFormatConverterKernel { get {
             return _SignalFormatConverterKernel;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(644500752)]
-        [EbxFieldMetaAttribute(16517, 16u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AudioSignalFormat SignalFormat { get {
             return _SignalFormat;

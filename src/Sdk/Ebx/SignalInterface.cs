@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Array of strings, with element type code 115 and no element class.
         /// </summary>
         [HashAttribute(1389036504)]
-        [EbxFieldMetaAttribute(68, 32u, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 115)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CString> SignalNames { get {
             return _SignalNames;

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// SignalOnPropertyChanged is at offset 48 but listed after SignalOnInit.
         /// </summary>
         [HashAttribute(943736555)]
-        [EbxFieldMetaAttribute(16547, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool SignalOnPropertyChanged { get {
             return _SignalOnPropertyChanged;
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1925787606)]
-        [EbxFieldMetaAttribute(16547, 49u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool SignalOnInit { get {
             return _SignalOnInit;

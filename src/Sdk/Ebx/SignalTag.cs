@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Value { get {
             return _Value;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// EaseOut comes before EaseIn in both offset and field order.
         /// </summary>
         [HashAttribute(351743310)]
-        [EbxFieldMetaAttribute(16691, 76u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float EaseOut { get {
             return _EaseOut;
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1282111359)]
-        [EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float EaseIn { get {
             return _EaseIn;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         /// The two flags take single bytes at 84 and 85.
         /// </summary>
         [HashAttribute(-961392081)]
-        [EbxFieldMetaAttribute(16547, 84u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 84u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool EdgeTriggered { get {
             return _EdgeTriggered;
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute(16547, 85u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 85u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool Enabled { get {
             return _Enabled;

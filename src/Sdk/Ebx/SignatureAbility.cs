@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected bool _IsActivated;
         protected bool _IsIcon;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16627, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Id { get {
             return _Id;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// IsActivated is stored before IsIcon but listed after it.
         /// </summary>
         [HashAttribute(-160850305)]
-        [EbxFieldMetaAttribute(16547, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsActivated { get {
             return _IsActivated;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(632745501)]
-        [EbxFieldMetaAttribute(16547, 5u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsIcon { get {
             return _IsIcon;

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         protected int _Id;
         protected bool _IsIcon;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16627, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Id { get {
             return _Id;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(632745501)]
-        [EbxFieldMetaAttribute(16547, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsIcon { get {
             return _IsIcon;

@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		/// <summary>
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		/// after PlayerId (6) at index 7.
 		/// </summary>
 		[HashAttribute(265554983)]
-		[EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int PlayerGameId {
 			get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-861311822)]
-		[EbxFieldMetaAttribute(16627, 28u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 28u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int SignatureAbilityId {
 			get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-737969554)]
-		[EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public LinearTransform IndicatorTransform {
 			get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute(16627, 96u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int PlayerId {
 			get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-889011029)]
-		[EbxFieldMetaAttribute(16627, 100u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int PlayerTeamSide {
 			get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
 		/// PlayerTeamSide at offset 100.
 		/// </summary>
 		[HashAttribute(-2065406521)]
-		[EbxFieldMetaAttribute(16547, 104u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsStarActive {
 			get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1208127598)]
-		[EbxFieldMetaAttribute(16547, 105u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 105u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool IsCommsMessageActive {
 			get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(632745501)]
-		[EbxFieldMetaAttribute(16547, 106u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 106u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsIcon {
 			get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1964655667)]
-		[EbxFieldMetaAttribute(16547, 107u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 107u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsUserControlled {
 			get {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// Offsets 32 and 33 hold one byte each, next to EnableLogging.
 		/// </summary>
 		[HashAttribute(-1183733221)]
-		[EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool SilenceAsserts {
 			get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(707401091)]
-		[EbxFieldMetaAttribute(16547, 33u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool EnableLogging {
 			get {

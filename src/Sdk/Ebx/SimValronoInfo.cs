@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		/// The three floats fill offsets 0, 4 and 8, and the bools follow at 12 to 14.
 		/// </summary>
 		[HashAttribute(-1742164153)]
-		[EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float SimStrandReduction {
 			get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1858860073)]
-		[EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float MinCameraDistance {
 			get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1200160372)]
-		[EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float FadeDistance {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1593777755)]
-		[EbxFieldMetaAttribute(16547, 12u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 12u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsStrandVALRONO {
 			get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-763090104)]
-		[EbxFieldMetaAttribute(16547, 13u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 13u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool DisableGrid {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(392069740)]
-		[EbxFieldMetaAttribute(16547, 14u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 14u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool SkinAll {
 			get {

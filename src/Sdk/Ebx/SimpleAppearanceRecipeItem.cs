@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected CString _SimpleAsset;
 		[HashAttribute(-457229941)]
-		[EbxFieldMetaAttribute(115, 72u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(115, 72u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public CString SimpleAsset {
 			get {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		protected BlendShapeDecodeType _DecodeType;
 		protected bool _NormalizeDeltas;
 		[HashAttribute(1908318605)]
-		[EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float ZeroEpsilon {
 			get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-342244686)]
-		[EbxFieldMetaAttribute(16517, 28u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 28u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public BlendShapeDecodeType DecodeType {
 			get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(585889279)]
-		[EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool NormalizeDeltas {
 			get {

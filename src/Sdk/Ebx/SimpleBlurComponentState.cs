@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		protected bool _VisibilityUsesDeviation;
 		protected bool _EnableScaleWithResolution;
 		[HashAttribute(2024264753)]
-		[EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float BlurVisibility {
 			get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2079530383)]
-		[EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FadeInTime {
 			get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(45776620)]
-		[EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float MaxBlur {
 			get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-911191080)]
-		[EbxFieldMetaAttribute(16517, 12u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public BlurFilter BlurFilter {
 			get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2098225415)]
-		[EbxFieldMetaAttribute(16691, 16u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float BlurBaseResolution {
 			get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(579052361)]
-		[EbxFieldMetaAttribute(16691, 20u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float FadeOutTime {
 			get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-299327218)]
-		[EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float BlurFactor {
 			get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 		/// though they sit before the bools in layout.
 		/// </summary>
 		[HashAttribute(-479240043)]
-		[EbxFieldMetaAttribute(16611, 28u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 28u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public ushort FieldFlagOverride0 {
 			get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16611, 30u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 30u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public ushort FieldFlagChanged0 {
 			get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1801454726)]
-		[EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Enable {
 			get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1865557569)]
-		[EbxFieldMetaAttribute(16547, 33u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool VisibilityUsesDeviation {
 			get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1490183339)]
-		[EbxFieldMetaAttribute(16547, 34u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 34u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool EnableScaleWithResolution {
 			get {

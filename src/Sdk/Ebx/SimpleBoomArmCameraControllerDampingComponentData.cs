@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected DynamicCameraFloat _BoomLengthDampingFactor = new DynamicCameraFloat();
 		[HashAttribute(896014489)]
-		[EbxFieldMetaAttribute(34, 72u, (global::System.Type)null, false, 0)]
+		[EbxFieldMetaAttribute(34, 72u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public DynamicCameraFloat BoomLengthDampingFactor {
 			get {

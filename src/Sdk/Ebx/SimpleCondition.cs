@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Transient editor label. FieldIndex -2 places it outside the serialized field order, and
         /// reads go through GetId.
         /// </summary>
-        [IsTransient, DisplayName("Id"), Category("Annotations"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+        [IsTransient, DisplayName("Id"), Category("Annotations"), FieldIndex(-2), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get { return this.GetId(); } set { this.__id = value; } }
         protected PointerRef _ComparisonParameter = default(PointerRef);
         /// <summary>
@@ -30,10 +30,10 @@ namespace Sdk.Ebx
         [Hash(289064884), FieldIndex(0), EbxFieldMeta(49, 24, typeof(ContextParameterReference), false, 0)]
         public PointerRef ComparisonParameter { get { return _ComparisonParameter; } set { _ComparisonParameter = (PointerRef)value; } }
         protected int _ConditionValue = default(int);
-        [Hash(1183330024), FieldIndex(2), EbxFieldMeta(16627, 32, (Type)null, false, 0)]
+        [Hash(1183330024), FieldIndex(2), EbxFieldMeta(16627, 32, null, false, 0)]
         public int ConditionValue { get { return _ConditionValue; } set { _ConditionValue = (int)value; } }
         protected SimpleConditionComparator _ConditionComparator = default(SimpleConditionComparator);
-        [Hash(2030495211), FieldIndex(1), EbxFieldMeta(16517, 36, (Type)null, false, 0)]
+        [Hash(2030495211), FieldIndex(1), EbxFieldMeta(16517, 36, null, false, 0)]
         public SimpleConditionComparator ConditionComparator { get { return _ConditionComparator; } set { _ConditionComparator = (SimpleConditionComparator)value; } }
         protected virtual CString GetId()
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     public class SimpleFixedTimeCameraBlendData : SimpleCameraBlendData
     {
         protected float _BlendTime = default(float);
-        [Hash(639753184), FieldIndex(3), EbxFieldMeta(16691, 48, (Type)null, false, 0)]
+        [Hash(639753184), FieldIndex(3), EbxFieldMeta(16691, 48, null, false, 0)]
         public float BlendTime { get { return _BlendTime; } set { _BlendTime = (float)value; } }
     }
 }

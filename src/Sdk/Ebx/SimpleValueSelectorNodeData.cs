@@ -19,16 +19,16 @@ namespace Sdk.Ebx
         /// The array flag is true and the element type code is 16691, the same code used for the
         /// scalar float fields.
         /// </summary>
-        [Hash(2109861814), FieldIndex(0), EbxFieldMeta(68, 24, (Type)null, true, 16691)]
+        [Hash(2109861814), FieldIndex(0), EbxFieldMeta(68, 24, null, true, 16691)]
         public List<float> OutValues { get { return _OutValues; } set { _OutValues = (List<float>)value; } }
         protected AudioGraphNodePort _Out = new AudioGraphNodePort();
         /// <summary>
         /// Out has a higher FieldIndex than Index but sits at a lower offset (32 against 40).
         /// </summary>
-        [Hash(819489031), FieldIndex(2), EbxFieldMeta(32, 32, (Type)null, false, 0)]
+        [Hash(819489031), FieldIndex(2), EbxFieldMeta(32, 32, null, false, 0)]
         public AudioGraphNodePort Out { get { return _Out; } set { _Out = (AudioGraphNodePort)value; } }
         protected AudioGraphNodePort _Index = new AudioGraphNodePort();
-        [Hash(-403637590), FieldIndex(1), EbxFieldMeta(32, 40, (Type)null, false, 0)]
+        [Hash(-403637590), FieldIndex(1), EbxFieldMeta(32, 40, null, false, 0)]
         public AudioGraphNodePort Index { get { return _Index; } set { _Index = (AudioGraphNodePort)value; } }
     }
 }

@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         /// of these share type code 32.
         /// </summary>
         [HashAttribute(1995598224)]
-        [EbxFieldMetaAttribute(32, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 128u, null, false, 0)]
         [FieldIndexAttribute(102)]
         public global::Sdk.Ebx.Vec3 OutdoorLightScale {
             // The getter returns the stored value as it is, with no copy or validation of its own.
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1394307184)]
-        [EbxFieldMetaAttribute(32, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 144u, null, false, 0)]
         [FieldIndexAttribute(109)]
         public global::Sdk.Ebx.Vec3 HeightFogColorAdd {
             get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1815319039)]
-        [EbxFieldMetaAttribute(32, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 160u, null, false, 0)]
         [FieldIndexAttribute(87)]
         public global::Sdk.Ebx.Vec3 Light1Color {
             get {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
         /// does not link the two, so setting the color alone changes nothing about the flag.
         /// </summary>
         [HashAttribute(118034536)]
-        [EbxFieldMetaAttribute(32, 176u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 176u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.Vec3 CaptureForceLowerColor {
             get {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-586254276)]
-        [EbxFieldMetaAttribute(32, 192u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 192u, null, false, 0)]
         [FieldIndexAttribute(110)]
         public global::Sdk.Ebx.Vec3 HeightFogColorMult {
             get {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2040808428)]
-        [EbxFieldMetaAttribute(32, 208u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 208u, null, false, 0)]
         [FieldIndexAttribute(108)]
         public global::Sdk.Ebx.Vec3 ForwardScatteringOutdoorLightTint {
             get {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-644970635)]
-        [EbxFieldMetaAttribute(32, 224u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 224u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public global::Sdk.Ebx.Vec3 CloudLayerSunColor {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         /// so the next property starts at 256.
         /// </summary>
         [HashAttribute(-642742301)]
-        [EbxFieldMetaAttribute(32, 240u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 240u, null, false, 0)]
         [FieldIndexAttribute(104)]
         public global::Sdk.Ebx.Vec4 ForwardScatteringDepthVisibility {
             get {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1503803148)]
-        [EbxFieldMetaAttribute(32, 256u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 256u, null, false, 0)]
         [FieldIndexAttribute(77)]
         public global::Sdk.Ebx.Vec3 RayleighScatteringCoefficient {
             get {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1837777474)]
-        [EbxFieldMetaAttribute(32, 272u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 272u, null, false, 0)]
         [FieldIndexAttribute(94)]
         public global::Sdk.Ebx.Vec3 Light2Color {
             get {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1908555575)]
-        [EbxFieldMetaAttribute(32, 288u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 288u, null, false, 0)]
         [FieldIndexAttribute(101)]
         public global::Sdk.Ebx.Vec3 MiePolarization {
             get {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-468166297)]
-        [EbxFieldMetaAttribute(32, 304u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 304u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public global::Sdk.Ebx.Vec3 CloudLayer2Color {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-435226133)]
-        [EbxFieldMetaAttribute(32, 320u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 320u, null, false, 0)]
         [FieldIndexAttribute(100)]
         public global::Sdk.Ebx.Vec3 RayleighPolarization {
             get {
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-496707857)]
-        [EbxFieldMetaAttribute(32, 336u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 336u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public global::Sdk.Ebx.Vec3 CloudLayer1Color {
             get {
@@ -438,7 +438,7 @@ namespace Sdk.Ebx {
         /// uint, and this class gives no meaning to its bits.
         /// </summary>
         [HashAttribute(-1258838249)]
-        [EbxFieldMetaAttribute(16643, 424u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 424u, null, false, 0)]
         [FieldIndexAttribute(115)]
         public uint FieldFlagOverride3 {
             get {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
         /// inserting a float after this one would shift every later offset by 4.
         /// </summary>
         [HashAttribute(620693038)]
-        [EbxFieldMetaAttribute(16691, 428u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 428u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public float CloudLayer2Absorption {
             get {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1427467440)]
-        [EbxFieldMetaAttribute(16691, 432u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 432u, null, false, 0)]
         [FieldIndexAttribute(82)]
         public float OzonePercentage {
             get {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-265768772)]
-        [EbxFieldMetaAttribute(16691, 436u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 436u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public float CloudLayer1SunLightIntensity {
             get {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(671329880)]
-        [EbxFieldMetaAttribute(16691, 440u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 440u, null, false, 0)]
         [FieldIndexAttribute(99)]
         public float FogStartDistance {
             get {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1960907124)]
-        [EbxFieldMetaAttribute(16691, 444u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 444u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float PanoramicTileFactor {
             get {
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1810106459)]
-        [EbxFieldMetaAttribute(16691, 448u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 448u, null, false, 0)]
         [FieldIndexAttribute(84)]
         public float AerialPerspectiveScale {
             get {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1402473682)]
-        [EbxFieldMetaAttribute(16691, 452u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 452u, null, false, 0)]
         [FieldIndexAttribute(91)]
         public float Light1RotX {
             get {
@@ -539,7 +539,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1916697021)]
-        [EbxFieldMetaAttribute(16691, 456u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 456u, null, false, 0)]
         [FieldIndexAttribute(96)]
         public float Light2RotX {
             get {
@@ -551,7 +551,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1832847427)]
-        [EbxFieldMetaAttribute(16691, 460u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 460u, null, false, 0)]
         [FieldIndexAttribute(76)]
         public float ScaleHeightMie {
             get {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1254344219)]
-        [EbxFieldMetaAttribute(16691, 464u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 464u, null, false, 0)]
         [FieldIndexAttribute(105)]
         public float ForwardScatteringStartDepth {
             get {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(200490369)]
-        [EbxFieldMetaAttribute(16691, 468u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 468u, null, false, 0)]
         [FieldIndexAttribute(70)]
         public float EarthRadius {
             get {
@@ -587,7 +587,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(672627156)]
-        [EbxFieldMetaAttribute(16691, 472u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 472u, null, false, 0)]
         [FieldIndexAttribute(59)]
         public float CloudLayer2SunLightPower {
             get {
@@ -599,7 +599,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(976665586)]
-        [EbxFieldMetaAttribute(16691, 476u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 476u, null, false, 0)]
         [FieldIndexAttribute(58)]
         public float CloudLayer2SunLightIntensity {
             get {
@@ -611,7 +611,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(188056427)]
-        [EbxFieldMetaAttribute(16691, 480u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 480u, null, false, 0)]
         [FieldIndexAttribute(56)]
         public float CloudLayer2Rotation {
             get {
@@ -623,7 +623,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1709183931)]
-        [EbxFieldMetaAttribute(16691, 484u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 484u, null, false, 0)]
         [FieldIndexAttribute(79)]
         public float RayleighExtinctionCoefficientRelation {
             get {
@@ -635,7 +635,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1206189050)]
-        [EbxFieldMetaAttribute(16691, 488u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 488u, null, false, 0)]
         [FieldIndexAttribute(106)]
         public float ForwardScatteringEndDepth {
             get {
@@ -647,7 +647,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2078236301)]
-        [EbxFieldMetaAttribute(16691, 492u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 492u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float HdriRotation {
             get {
@@ -663,7 +663,7 @@ namespace Sdk.Ebx {
         /// and MaxY at 568. Nothing here enforces Min ≤ Max.
         /// </summary>
         [HashAttribute(365037129)]
-        [EbxFieldMetaAttribute(16691, 496u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 496u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float PanoramicUVMaxX {
             get {
@@ -675,7 +675,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2037239982)]
-        [EbxFieldMetaAttribute(16691, 500u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 500u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public float CloudLayer2TileFactor {
             get {
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-809755960)]
-        [EbxFieldMetaAttribute(16691, 504u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 504u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float SunSize {
             get {
@@ -703,7 +703,7 @@ namespace Sdk.Ebx {
         /// the 40s and 10s, which shows that the field index does not follow the offset.
         /// </summary>
         [HashAttribute(-492622258)]
-        [EbxFieldMetaAttribute(16643, 508u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 508u, null, false, 0)]
         [FieldIndexAttribute(114)]
         public uint FieldFlagOverride2 {
             get {
@@ -715,7 +715,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(122570926)]
-        [EbxFieldMetaAttribute(16691, 512u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 512u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public float CloudLayer1SunLightPower {
             get {
@@ -727,7 +727,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1502385993)]
-        [EbxFieldMetaAttribute(16691, 516u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 516u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public float CloudLayer1AlphaMul {
             get {
@@ -739,7 +739,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1348967152)]
-        [EbxFieldMetaAttribute(16691, 520u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 520u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public float CloudLayer1Thickness {
             get {
@@ -751,7 +751,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-121133890)]
-        [EbxFieldMetaAttribute(16691, 524u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 524u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float FlowDirection {
             get {
@@ -763,7 +763,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1664434965)]
-        [EbxFieldMetaAttribute(16691, 528u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 528u, null, false, 0)]
         [FieldIndexAttribute(75)]
         public float MieExtinctionCoefficientRelation {
             get {
@@ -775,7 +775,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-745942076)]
-        [EbxFieldMetaAttribute(16691, 532u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 532u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float FlowHeightMaskBias {
             get {
@@ -787,7 +787,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1131875821)]
-        [EbxFieldMetaAttribute(16691, 536u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 536u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public float CloudLayer1Rotation {
             get {
@@ -799,7 +799,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(685767598)]
-        [EbxFieldMetaAttribute(16691, 540u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 540u, null, false, 0)]
         [FieldIndexAttribute(97)]
         public float Light2RotY {
             get {
@@ -815,7 +815,7 @@ namespace Sdk.Ebx {
         /// members of the enum.
         /// </summary>
         [HashAttribute(-1743934277)]
-        [EbxFieldMetaAttribute(16517, 544u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 544u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.AlphaOutputMode AlphaOutput {
             get {
@@ -831,7 +831,7 @@ namespace Sdk.Ebx {
         /// offset 548, after FieldFlagOverride2.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(16643, 548u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 548u, null, false, 0)]
         [FieldIndexAttribute(112)]
         public uint FieldFlagOverride0 {
             get {
@@ -843,7 +843,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1175414372)]
-        [EbxFieldMetaAttribute(16691, 552u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 552u, null, false, 0)]
         [FieldIndexAttribute(92)]
         public float Light1RotY {
             get {
@@ -855,7 +855,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-447675626)]
-        [EbxFieldMetaAttribute(16691, 556u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 556u, null, false, 0)]
         [FieldIndexAttribute(52)]
         public float CloudLayer1Phase {
             get {
@@ -867,7 +867,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1047313748)]
-        [EbxFieldMetaAttribute(16691, 560u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 560u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public float CloudLayer1Speed {
             get {
@@ -879,7 +879,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2059447457)]
-        [EbxFieldMetaAttribute(16691, 564u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 564u, null, false, 0)]
         [FieldIndexAttribute(73)]
         public float MieG {
             get {
@@ -891,7 +891,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(30153580)]
-        [EbxFieldMetaAttribute(16691, 568u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 568u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float PanoramicUVMaxY {
             get {
@@ -903,7 +903,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1871536374)]
-        [EbxFieldMetaAttribute(16691, 572u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 572u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float FlowHeightMaskScale {
             get {
@@ -915,7 +915,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1337202091)]
-        [EbxFieldMetaAttribute(16691, 576u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 576u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public float CloudLayer2AlphaMul {
             get {
@@ -927,7 +927,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1326073175)]
-        [EbxFieldMetaAttribute(16691, 580u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 580u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float CloudLayer1Altitude {
             get {
@@ -939,7 +939,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1366184978)]
-        [EbxFieldMetaAttribute(16691, 584u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 584u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public float CloudLayer2Speed {
             get {
@@ -951,7 +951,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1483036917)]
-        [EbxFieldMetaAttribute(16691, 588u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 588u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float PanoramicAlphaBias {
             get {
@@ -963,7 +963,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1299047374)]
-        [EbxFieldMetaAttribute(16691, 592u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 592u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public float CloudLayer2AmbientLightIntensity {
             get {
@@ -975,7 +975,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1007278033)]
-        [EbxFieldMetaAttribute(16691, 596u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 596u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float PanoramicRotation {
             get {
@@ -987,7 +987,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-644241422)]
-        [EbxFieldMetaAttribute(16691, 600u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 600u, null, false, 0)]
         [FieldIndexAttribute(51)]
         public float CloudLayer1Scattering {
             get {
@@ -1003,7 +1003,7 @@ namespace Sdk.Ebx {
         /// FieldFlagOverride1.
         /// </summary>
         [HashAttribute(-1660168035)]
-        [EbxFieldMetaAttribute(16517, 604u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 604u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.SkyType SkyType {
             get {
@@ -1018,7 +1018,7 @@ namespace Sdk.Ebx {
         /// This is the last FieldFlagOverride slot, at 608. The float that follows starts at 612.
         /// </summary>
         [HashAttribute(-1994821776)]
-        [EbxFieldMetaAttribute(16643, 608u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 608u, null, false, 0)]
         [FieldIndexAttribute(113)]
         public uint FieldFlagOverride1 {
             get {
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1683483682)]
-        [EbxFieldMetaAttribute(16691, 612u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 612u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float PanoramicUVMinY {
             get {
@@ -1042,7 +1042,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1199068336)]
-        [EbxFieldMetaAttribute(16691, 616u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 616u, null, false, 0)]
         [FieldIndexAttribute(66)]
         public float CloudLayer2Phase {
             get {
@@ -1054,7 +1054,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1463382739)]
-        [EbxFieldMetaAttribute(16691, 620u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 620u, null, false, 0)]
         [FieldIndexAttribute(86)]
         public float AerialPerspectiveDithering {
             get {
@@ -1066,7 +1066,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1040514855)]
-        [EbxFieldMetaAttribute(16691, 624u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 624u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float CloudLayer1TileFactor {
             get {
@@ -1078,7 +1078,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1833628218)]
-        [EbxFieldMetaAttribute(16691, 628u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 628u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float PanoramicUVMinX {
             get {
@@ -1090,7 +1090,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1842340973)]
-        [EbxFieldMetaAttribute(16691, 632u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 632u, null, false, 0)]
         [FieldIndexAttribute(95)]
         public float Light2Intensity {
             get {
@@ -1106,7 +1106,7 @@ namespace Sdk.Ebx {
         /// a bool.
         /// </summary>
         [HashAttribute(-1595245792)]
-        [EbxFieldMetaAttribute(16691, 636u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 636u, null, false, 0)]
         [FieldIndexAttribute(107)]
         public float ForwardScatteringTakesColorFromOutdoorLight {
             get {
@@ -1118,7 +1118,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(168775564)]
-        [EbxFieldMetaAttribute(16691, 640u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 640u, null, false, 0)]
         [FieldIndexAttribute(88)]
         public float Light1Intensity {
             get {
@@ -1130,7 +1130,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-947751303)]
-        [EbxFieldMetaAttribute(16691, 644u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 644u, null, false, 0)]
         [FieldIndexAttribute(78)]
         public float RayleighScatteringCoefficientScale {
             get {
@@ -1142,7 +1142,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1169479066)]
-        [EbxFieldMetaAttribute(16691, 648u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 648u, null, false, 0)]
         [FieldIndexAttribute(71)]
         public float AtmosphereRadius {
             get {
@@ -1154,7 +1154,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-289622577)]
-        [EbxFieldMetaAttribute(16691, 652u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 652u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float PanoramicAlphaScale {
             get {
@@ -1166,7 +1166,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-202906763)]
-        [EbxFieldMetaAttribute(16691, 656u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 656u, null, false, 0)]
         [FieldIndexAttribute(80)]
         public float ScaleHeightRayleigh {
             get {
@@ -1178,7 +1178,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(692357756)]
-        [EbxFieldMetaAttribute(16691, 660u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 660u, null, false, 0)]
         [FieldIndexAttribute(85)]
         public float AerialPerspectiveIntensity {
             get {
@@ -1190,7 +1190,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-599054593)]
-        [EbxFieldMetaAttribute(16691, 664u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 664u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float SunScale {
             get {
@@ -1202,7 +1202,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1895057169)]
-        [EbxFieldMetaAttribute(16691, 668u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 668u, null, false, 0)]
         [FieldIndexAttribute(69)]
         public float StaticEnvmapScale {
             get {
@@ -1214,7 +1214,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-808382676)]
-        [EbxFieldMetaAttribute(16691, 672u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 672u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float LuminanceScale {
             get {
@@ -1226,7 +1226,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(911832702)]
-        [EbxFieldMetaAttribute(16691, 676u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 676u, null, false, 0)]
         [FieldIndexAttribute(67)]
         public float CloudLayer2Thickness {
             get {
@@ -1238,7 +1238,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1219746999)]
-        [EbxFieldMetaAttribute(16691, 680u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 680u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public float CloudLayer1AmbientLightIntensity {
             get {
@@ -1250,7 +1250,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1908553141)]
-        [EbxFieldMetaAttribute(16691, 684u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 684u, null, false, 0)]
         [FieldIndexAttribute(65)]
         public float CloudLayer2Scattering {
             get {
@@ -1262,7 +1262,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1719805002)]
-        [EbxFieldMetaAttribute(16691, 688u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 688u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public float CloudLayer2Altitude {
             get {
@@ -1274,7 +1274,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1680758356)]
-        [EbxFieldMetaAttribute(16691, 692u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 692u, null, false, 0)]
         [FieldIndexAttribute(74)]
         public float FogMieGScale {
             get {
@@ -1286,7 +1286,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2067415523)]
-        [EbxFieldMetaAttribute(16691, 696u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 696u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float FlowDistance {
             get {
@@ -1298,7 +1298,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1983253642)]
-        [EbxFieldMetaAttribute(16691, 700u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 700u, null, false, 0)]
         [FieldIndexAttribute(50)]
         public float CloudLayer1Absorption {
             get {
@@ -1310,7 +1310,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-815159359)]
-        [EbxFieldMetaAttribute(16691, 704u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 704u, null, false, 0)]
         [FieldIndexAttribute(111)]
         public float MinHeightFogTransmittance {
             get {
@@ -1322,7 +1322,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1826753321)]
-        [EbxFieldMetaAttribute(16691, 708u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 708u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float FlowPeriod {
             get {
@@ -1338,7 +1338,7 @@ namespace Sdk.Ebx {
         /// after it.
         /// </summary>
         [HashAttribute(-1339918480)]
-        [EbxFieldMetaAttribute(16691, 712u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 712u, null, false, 0)]
         [FieldIndexAttribute(72)]
         public float MieScatteringCoefficient {
             get {
@@ -1353,7 +1353,7 @@ namespace Sdk.Ebx {
         /// Type code 16547 marks the booleans. Each takes exactly one byte: 716, 717, and so on.
         /// </summary>
         [HashAttribute(1577986211)]
-        [EbxFieldMetaAttribute(16547, 716u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 716u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public bool SkyGradientFollowsPanoramicUVs {
             get {
@@ -1365,7 +1365,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-705040457)]
-        [EbxFieldMetaAttribute(16547, 717u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 717u, null, false, 0)]
         [FieldIndexAttribute(83)]
         public bool UseAerialPerspective {
             get {
@@ -1381,7 +1381,7 @@ namespace Sdk.Ebx {
         /// the boolean block at 718.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(16547, 718u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 718u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool Enable {
             get {
@@ -1393,7 +1393,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1948331546)]
-        [EbxFieldMetaAttribute(16547, 719u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 719u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool CaptureForceLowerColorEnabled {
             get {
@@ -1405,7 +1405,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-368911338)]
-        [EbxFieldMetaAttribute(16547, 720u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 720u, null, false, 0)]
         [FieldIndexAttribute(93)]
         public bool UseLightSource2 {
             get {
@@ -1417,7 +1417,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1725776767)]
-        [EbxFieldMetaAttribute(16547, 721u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 721u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool DrawSkyGeo {
             get {
@@ -1429,7 +1429,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(843891629)]
-        [EbxFieldMetaAttribute(16547, 722u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 722u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public bool PanoramicTextureOverridePhysicalSky {
             get {
@@ -1441,7 +1441,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1904860278)]
-        [EbxFieldMetaAttribute(16547, 723u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 723u, null, false, 0)]
         [FieldIndexAttribute(103)]
         public bool DrawSunDisc {
             get {
@@ -1453,7 +1453,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-203572070)]
-        [EbxFieldMetaAttribute(16547, 724u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 724u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool AllowEnergyIncreaseInNormalization {
             get {
@@ -1465,7 +1465,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-940933045)]
-        [EbxFieldMetaAttribute(16547, 725u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 725u, null, false, 0)]
         [FieldIndexAttribute(81)]
         public bool UseOzone {
             get {
@@ -1477,7 +1477,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-621039059)]
-        [EbxFieldMetaAttribute(16547, 726u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 726u, null, false, 0)]
         [FieldIndexAttribute(90)]
         public bool Light1TakesColorFromOutdoorLight {
             get {
@@ -1489,7 +1489,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1456633475)]
-        [EbxFieldMetaAttribute(16547, 727u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 727u, null, false, 0)]
         [FieldIndexAttribute(98)]
         public bool UseNoise {
             get {
@@ -1504,7 +1504,7 @@ namespace Sdk.Ebx {
         /// This is the last serialized field, at offset 728.
         /// </summary>
         [HashAttribute(1778127613)]
-        [EbxFieldMetaAttribute(16547, 728u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 728u, null, false, 0)]
         [FieldIndexAttribute(89)]
         public bool Light1FollowOutdoorLight {
             get {

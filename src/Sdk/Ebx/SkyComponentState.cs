@@ -14,27 +14,27 @@ public class SkyComponentState {
 	/// 8 per texture reference, 4 per float, uint or enum, and 1 per bool. A property inserted or
 	/// resized here shifts every later value.
 	/// </summary>
-	[Hash(-468166297),EbxFieldMeta(16418,0,(Type)null,false,0),FieldIndex(54)]
+	[Hash(-468166297),EbxFieldMeta(16418,0,null,false,0),FieldIndex(54)]
 	public Vec3 CloudLayer2Color { get { return _CloudLayer2Color; } set { _CloudLayer2Color = value; } }
 
 
-	[Hash(1815319039),EbxFieldMeta(16418,16,(Type)null,false,0),FieldIndex(80)]
+	[Hash(1815319039),EbxFieldMeta(16418,16,null,false,0),FieldIndex(80)]
 	public Vec3 Light1Color { get { return _Light1Color; } set { _Light1Color = value; } }
 
 
-	[Hash(118034536),EbxFieldMeta(16418,32,(Type)null,false,0),FieldIndex(3)]
+	[Hash(118034536),EbxFieldMeta(16418,32,null,false,0),FieldIndex(3)]
 	public Vec3 CaptureForceLowerColor { get { return _CaptureForceLowerColor; } set { _CaptureForceLowerColor = value; } }
 
 
-	[Hash(1837777474),EbxFieldMeta(16418,48,(Type)null,false,0),FieldIndex(87)]
+	[Hash(1837777474),EbxFieldMeta(16418,48,null,false,0),FieldIndex(87)]
 	public Vec3 Light2Color { get { return _Light2Color; } set { _Light2Color = value; } }
 
 
-	[Hash(-1394307184),EbxFieldMeta(16418,64,(Type)null,false,0),FieldIndex(102)]
+	[Hash(-1394307184),EbxFieldMeta(16418,64,null,false,0),FieldIndex(102)]
 	public Vec3 HeightFogColorAdd { get { return _HeightFogColorAdd; } set { _HeightFogColorAdd = value; } }
 
 
-	[Hash(-644970635),EbxFieldMeta(16418,80,(Type)null,false,0),FieldIndex(31)]
+	[Hash(-644970635),EbxFieldMeta(16418,80,null,false,0),FieldIndex(31)]
 	public Vec3 CloudLayerSunColor { get { return _CloudLayerSunColor; } set { _CloudLayerSunColor = value; } }
 
 
@@ -42,35 +42,35 @@ public class SkyComponentState {
 	/// This is the only four-component vector. It still takes a 16-step like the three-component
 	/// ones above.
 	/// </summary>
-	[Hash(-642742301),EbxFieldMeta(16418,96,(Type)null,false,0),FieldIndex(97)]
+	[Hash(-642742301),EbxFieldMeta(16418,96,null,false,0),FieldIndex(97)]
 	public Vec4 ForwardScatteringDepthVisibility { get { return _ForwardScatteringDepthVisibility; } set { _ForwardScatteringDepthVisibility = value; } }
 
 
-	[Hash(-435226133),EbxFieldMeta(16418,112,(Type)null,false,0),FieldIndex(93)]
+	[Hash(-435226133),EbxFieldMeta(16418,112,null,false,0),FieldIndex(93)]
 	public Vec3 RayleighPolarization { get { return _RayleighPolarization; } set { _RayleighPolarization = value; } }
 
 
-	[Hash(-496707857),EbxFieldMeta(16418,128,(Type)null,false,0),FieldIndex(40)]
+	[Hash(-496707857),EbxFieldMeta(16418,128,null,false,0),FieldIndex(40)]
 	public Vec3 CloudLayer1Color { get { return _CloudLayer1Color; } set { _CloudLayer1Color = value; } }
 
 
-	[Hash(2040808428),EbxFieldMeta(16418,144,(Type)null,false,0),FieldIndex(101)]
+	[Hash(2040808428),EbxFieldMeta(16418,144,null,false,0),FieldIndex(101)]
 	public Vec3 ForwardScatteringOutdoorLightTint { get { return _ForwardScatteringOutdoorLightTint; } set { _ForwardScatteringOutdoorLightTint = value; } }
 
 
-	[Hash(1995598224),EbxFieldMeta(16418,160,(Type)null,false,0),FieldIndex(95)]
+	[Hash(1995598224),EbxFieldMeta(16418,160,null,false,0),FieldIndex(95)]
 	public Vec3 OutdoorLightScale { get { return _OutdoorLightScale; } set { _OutdoorLightScale = value; } }
 
 
-	[Hash(1908555575),EbxFieldMeta(16418,176,(Type)null,false,0),FieldIndex(94)]
+	[Hash(1908555575),EbxFieldMeta(16418,176,null,false,0),FieldIndex(94)]
 	public Vec3 MiePolarization { get { return _MiePolarization; } set { _MiePolarization = value; } }
 
 
-	[Hash(1503803148),EbxFieldMeta(16418,192,(Type)null,false,0),FieldIndex(70)]
+	[Hash(1503803148),EbxFieldMeta(16418,192,null,false,0),FieldIndex(70)]
 	public Vec3 RayleighScatteringCoefficient { get { return _RayleighScatteringCoefficient; } set { _RayleighScatteringCoefficient = value; } }
 
 
-	[Hash(-586254276),EbxFieldMeta(16418,208,(Type)null,false,0),FieldIndex(103)]
+	[Hash(-586254276),EbxFieldMeta(16418,208,null,false,0),FieldIndex(103)]
 	public Vec3 HeightFogColorMult { get { return _HeightFogColorMult; } set { _HeightFogColorMult = value; } }
 
 
@@ -138,11 +138,11 @@ public class SkyComponentState {
 	/// Scalars from here on step by 4. Floats, uints and enums are mixed in one run, so the uint
 	/// flag words and enum fields sit between floats.
 	/// </summary>
-	[Hash(-1337202091),EbxFieldMeta(16691,336,(Type)null,false,0),FieldIndex(55)]
+	[Hash(-1337202091),EbxFieldMeta(16691,336,null,false,0),FieldIndex(55)]
 	public float CloudLayer2AlphaMul { get { return _CloudLayer2AlphaMul; } set { _CloudLayer2AlphaMul = value; } }
 
 
-	[Hash(692357756),EbxFieldMeta(16691,340,(Type)null,false,0),FieldIndex(78)]
+	[Hash(692357756),EbxFieldMeta(16691,340,null,false,0),FieldIndex(78)]
 	public float AerialPerspectiveIntensity { get { return _AerialPerspectiveIntensity; } set { _AerialPerspectiveIntensity = value; } }
 
 
@@ -150,377 +150,377 @@ public class SkyComponentState {
 	/// The FieldFlagChanged0..3 and FieldFlagOverride0..3 words are spread through the float run
 	/// rather than grouped. Each one's offset and FieldIndex (114 to 121) must stay as given.
 	/// </summary>
-	[Hash(20281195),EbxFieldMeta(16643,344,(Type)null,false,0),FieldIndex(118)]
+	[Hash(20281195),EbxFieldMeta(16643,344,null,false,0),FieldIndex(118)]
 	public uint FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
 
-	[Hash(-809755960),EbxFieldMeta(16691,348,(Type)null,false,0),FieldIndex(11)]
+	[Hash(-809755960),EbxFieldMeta(16691,348,null,false,0),FieldIndex(11)]
 	public float SunSize { get { return _SunSize; } set { _SunSize = value; } }
 
 
-	[Hash(-1348967152),EbxFieldMeta(16691,352,(Type)null,false,0),FieldIndex(46)]
+	[Hash(-1348967152),EbxFieldMeta(16691,352,null,false,0),FieldIndex(46)]
 	public float CloudLayer1Thickness { get { return _CloudLayer1Thickness; } set { _CloudLayer1Thickness = value; } }
 
 
-	[Hash(-55975428),EbxFieldMeta(16643,356,(Type)null,false,0),FieldIndex(121)]
+	[Hash(-55975428),EbxFieldMeta(16643,356,null,false,0),FieldIndex(121)]
 	public uint FieldFlagChanged3 { get { return _FieldFlagChanged3; } set { _FieldFlagChanged3 = value; } }
 
 
-	[Hash(1206189050),EbxFieldMeta(16691,360,(Type)null,false,0),FieldIndex(99)]
+	[Hash(1206189050),EbxFieldMeta(16691,360,null,false,0),FieldIndex(99)]
 	public float ForwardScatteringEndDepth { get { return _ForwardScatteringEndDepth; } set { _ForwardScatteringEndDepth = value; } }
 
 
-	[Hash(-1047313748),EbxFieldMeta(16691,364,(Type)null,false,0),FieldIndex(36)]
+	[Hash(-1047313748),EbxFieldMeta(16691,364,null,false,0),FieldIndex(36)]
 	public float CloudLayer1Speed { get { return _CloudLayer1Speed; } set { _CloudLayer1Speed = value; } }
 
 
-	[Hash(-947751303),EbxFieldMeta(16691,368,(Type)null,false,0),FieldIndex(71)]
+	[Hash(-947751303),EbxFieldMeta(16691,368,null,false,0),FieldIndex(71)]
 	public float RayleighScatteringCoefficientScale { get { return _RayleighScatteringCoefficientScale; } set { _RayleighScatteringCoefficientScale = value; } }
 
 
-	[Hash(1983253642),EbxFieldMeta(16691,372,(Type)null,false,0),FieldIndex(43)]
+	[Hash(1983253642),EbxFieldMeta(16691,372,null,false,0),FieldIndex(43)]
 	public float CloudLayer1Absorption { get { return _CloudLayer1Absorption; } set { _CloudLayer1Absorption = value; } }
 
 
-	[Hash(30153580),EbxFieldMeta(16691,376,(Type)null,false,0),FieldIndex(16)]
+	[Hash(30153580),EbxFieldMeta(16691,376,null,false,0),FieldIndex(16)]
 	public float PanoramicUVMaxY { get { return _PanoramicUVMaxY; } set { _PanoramicUVMaxY = value; } }
 
 
-	[Hash(-1366184978),EbxFieldMeta(16691,380,(Type)null,false,0),FieldIndex(50)]
+	[Hash(-1366184978),EbxFieldMeta(16691,380,null,false,0),FieldIndex(50)]
 	public float CloudLayer2Speed { get { return _CloudLayer2Speed; } set { _CloudLayer2Speed = value; } }
 
 
-	[Hash(-121133890),EbxFieldMeta(16691,384,(Type)null,false,0),FieldIndex(27)]
+	[Hash(-121133890),EbxFieldMeta(16691,384,null,false,0),FieldIndex(27)]
 	public float FlowDirection { get { return _FlowDirection; } set { _FlowDirection = value; } }
 
 
-	[Hash(-106146991),EbxFieldMeta(16691,388,(Type)null,false,0),FieldIndex(105)]
+	[Hash(-106146991),EbxFieldMeta(16691,388,null,false,0),FieldIndex(105)]
 	public float GradientTextureBlendFactor { get { return _GradientTextureBlendFactor; } set { _GradientTextureBlendFactor = value; } }
 
 
-	[Hash(-1339918480),EbxFieldMeta(16691,392,(Type)null,false,0),FieldIndex(65)]
+	[Hash(-1339918480),EbxFieldMeta(16691,392,null,false,0),FieldIndex(65)]
 	public float MieScatteringCoefficient { get { return _MieScatteringCoefficient; } set { _MieScatteringCoefficient = value; } }
 
 
-	[Hash(-1254344219),EbxFieldMeta(16691,396,(Type)null,false,0),FieldIndex(98)]
+	[Hash(-1254344219),EbxFieldMeta(16691,396,null,false,0),FieldIndex(98)]
 	public float ForwardScatteringStartDepth { get { return _ForwardScatteringStartDepth; } set { _ForwardScatteringStartDepth = value; } }
 
 
-	[Hash(-2078236301),EbxFieldMeta(16691,400,(Type)null,false,0),FieldIndex(9)]
+	[Hash(-2078236301),EbxFieldMeta(16691,400,null,false,0),FieldIndex(9)]
 	public float HdriRotation { get { return _HdriRotation; } set { _HdriRotation = value; } }
 
 
-	[Hash(-202906763),EbxFieldMeta(16691,404,(Type)null,false,0),FieldIndex(73)]
+	[Hash(-202906763),EbxFieldMeta(16691,404,null,false,0),FieldIndex(73)]
 	public float ScaleHeightRayleigh { get { return _ScaleHeightRayleigh; } set { _ScaleHeightRayleigh = value; } }
 
 
-	[Hash(-1810106459),EbxFieldMeta(16691,408,(Type)null,false,0),FieldIndex(77)]
+	[Hash(-1810106459),EbxFieldMeta(16691,408,null,false,0),FieldIndex(77)]
 	public float AerialPerspectiveScale { get { return _AerialPerspectiveScale; } set { _AerialPerspectiveScale = value; } }
 
 
-	[Hash(976665586),EbxFieldMeta(16691,412,(Type)null,false,0),FieldIndex(51)]
+	[Hash(976665586),EbxFieldMeta(16691,412,null,false,0),FieldIndex(51)]
 	public float CloudLayer2SunLightIntensity { get { return _CloudLayer2SunLightIntensity; } set { _CloudLayer2SunLightIntensity = value; } }
 
 
-	[Hash(-475086804),EbxFieldMeta(16691,416,(Type)null,false,0),FieldIndex(110)]
+	[Hash(-475086804),EbxFieldMeta(16691,416,null,false,0),FieldIndex(110)]
 	public float PanoramicAlphaBlendScale { get { return _PanoramicAlphaBlendScale; } set { _PanoramicAlphaBlendScale = value; } }
 
 
-	[Hash(1842340973),EbxFieldMeta(16691,420,(Type)null,false,0),FieldIndex(88)]
+	[Hash(1842340973),EbxFieldMeta(16691,420,null,false,0),FieldIndex(88)]
 	public float Light2Intensity { get { return _Light2Intensity; } set { _Light2Intensity = value; } }
 
 
-	[Hash(-599054593),EbxFieldMeta(16691,424,(Type)null,false,0),FieldIndex(12)]
+	[Hash(-599054593),EbxFieldMeta(16691,424,null,false,0),FieldIndex(12)]
 	public float SunScale { get { return _SunScale; } set { _SunScale = value; } }
 
 
 	/// <summary>
 	/// An enum field takes the same 4-step as the floats around it.
 	/// </summary>
-	[Hash(-1743934277),EbxFieldMeta(16517,428,(Type)null,false,0),FieldIndex(7)]
+	[Hash(-1743934277),EbxFieldMeta(16517,428,null,false,0),FieldIndex(7)]
 	public AlphaOutputMode AlphaOutput { get { return _AlphaOutput; } set { _AlphaOutput = value; } }
 
 
-	[Hash(1007278033),EbxFieldMeta(16691,432,(Type)null,false,0),FieldIndex(18)]
+	[Hash(1007278033),EbxFieldMeta(16691,432,null,false,0),FieldIndex(18)]
 	public float PanoramicRotation { get { return _PanoramicRotation; } set { _PanoramicRotation = value; } }
 
 
-	[Hash(620693038),EbxFieldMeta(16691,436,(Type)null,false,0),FieldIndex(57)]
+	[Hash(620693038),EbxFieldMeta(16691,436,null,false,0),FieldIndex(57)]
 	public float CloudLayer2Absorption { get { return _CloudLayer2Absorption; } set { _CloudLayer2Absorption = value; } }
 
 
-	[Hash(1326073175),EbxFieldMeta(16691,440,(Type)null,false,0),FieldIndex(33)]
+	[Hash(1326073175),EbxFieldMeta(16691,440,null,false,0),FieldIndex(33)]
 	public float CloudLayer1Altitude { get { return _CloudLayer1Altitude; } set { _CloudLayer1Altitude = value; } }
 
 
-	[Hash(-1833628218),EbxFieldMeta(16691,444,(Type)null,false,0),FieldIndex(13)]
+	[Hash(-1833628218),EbxFieldMeta(16691,444,null,false,0),FieldIndex(13)]
 	public float PanoramicUVMinX { get { return _PanoramicUVMinX; } set { _PanoramicUVMinX = value; } }
 
 
-	[Hash(168775564),EbxFieldMeta(16691,448,(Type)null,false,0),FieldIndex(81)]
+	[Hash(168775564),EbxFieldMeta(16691,448,null,false,0),FieldIndex(81)]
 	public float Light1Intensity { get { return _Light1Intensity; } set { _Light1Intensity = value; } }
 
 
-	[Hash(1169479066),EbxFieldMeta(16691,452,(Type)null,false,0),FieldIndex(64)]
+	[Hash(1169479066),EbxFieldMeta(16691,452,null,false,0),FieldIndex(64)]
 	public float AtmosphereRadius { get { return _AtmosphereRadius; } set { _AtmosphereRadius = value; } }
 
 
-	[Hash(911832702),EbxFieldMeta(16691,456,(Type)null,false,0),FieldIndex(60)]
+	[Hash(911832702),EbxFieldMeta(16691,456,null,false,0),FieldIndex(60)]
 	public float CloudLayer2Thickness { get { return _CloudLayer2Thickness; } set { _CloudLayer2Thickness = value; } }
 
 
-	[Hash(-1908553141),EbxFieldMeta(16691,460,(Type)null,false,0),FieldIndex(58)]
+	[Hash(-1908553141),EbxFieldMeta(16691,460,null,false,0),FieldIndex(58)]
 	public float CloudLayer2Scattering { get { return _CloudLayer2Scattering; } set { _CloudLayer2Scattering = value; } }
 
 
-	[Hash(-1502385993),EbxFieldMeta(16691,464,(Type)null,false,0),FieldIndex(41)]
+	[Hash(-1502385993),EbxFieldMeta(16691,464,null,false,0),FieldIndex(41)]
 	public float CloudLayer1AlphaMul { get { return _CloudLayer1AlphaMul; } set { _CloudLayer1AlphaMul = value; } }
 
 
-	[Hash(-1595245792),EbxFieldMeta(16691,468,(Type)null,false,0),FieldIndex(100)]
+	[Hash(-1595245792),EbxFieldMeta(16691,468,null,false,0),FieldIndex(100)]
 	public float ForwardScatteringTakesColorFromOutdoorLight { get { return _ForwardScatteringTakesColorFromOutdoorLight; } set { _ForwardScatteringTakesColorFromOutdoorLight = value; } }
 
 
-	[Hash(1175414372),EbxFieldMeta(16691,472,(Type)null,false,0),FieldIndex(85)]
+	[Hash(1175414372),EbxFieldMeta(16691,472,null,false,0),FieldIndex(85)]
 	public float Light1RotY { get { return _Light1RotY; } set { _Light1RotY = value; } }
 
 
-	[Hash(-479240043),EbxFieldMeta(16643,476,(Type)null,false,0),FieldIndex(114)]
+	[Hash(-479240043),EbxFieldMeta(16643,476,null,false,0),FieldIndex(114)]
 	public uint FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 
 
-	[Hash(-1660168035),EbxFieldMeta(16517,480,(Type)null,false,0),FieldIndex(4)]
+	[Hash(-1660168035),EbxFieldMeta(16517,480,null,false,0),FieldIndex(4)]
 	public SkyType SkyType { get { return _SkyType; } set { _SkyType = value; } }
 
 
-	[Hash(1719805002),EbxFieldMeta(16691,484,(Type)null,false,0),FieldIndex(47)]
+	[Hash(1719805002),EbxFieldMeta(16691,484,null,false,0),FieldIndex(47)]
 	public float CloudLayer2Altitude { get { return _CloudLayer2Altitude; } set { _CloudLayer2Altitude = value; } }
 
 
-	[Hash(-2118726891),EbxFieldMeta(16691,488,(Type)null,false,0),FieldIndex(106)]
+	[Hash(-2118726891),EbxFieldMeta(16691,488,null,false,0),FieldIndex(106)]
 	public float PanoramicBlendRotation { get { return _PanoramicBlendRotation; } set { _PanoramicBlendRotation = value; } }
 
 
-	[Hash(-1876602281),EbxFieldMeta(16691,492,(Type)null,false,0),FieldIndex(111)]
+	[Hash(-1876602281),EbxFieldMeta(16691,492,null,false,0),FieldIndex(111)]
 	public float PanoramicAlphaBlendBias { get { return _PanoramicAlphaBlendBias; } set { _PanoramicAlphaBlendBias = value; } }
 
 
-	[Hash(-1131875821),EbxFieldMeta(16691,496,(Type)null,false,0),FieldIndex(35)]
+	[Hash(-1131875821),EbxFieldMeta(16691,496,null,false,0),FieldIndex(35)]
 	public float CloudLayer1Rotation { get { return _CloudLayer1Rotation; } set { _CloudLayer1Rotation = value; } }
 
 
-	[Hash(-1916697021),EbxFieldMeta(16691,500,(Type)null,false,0),FieldIndex(89)]
+	[Hash(-1916697021),EbxFieldMeta(16691,500,null,false,0),FieldIndex(89)]
 	public float Light2RotX { get { return _Light2RotX; } set { _Light2RotX = value; } }
 
 
-	[Hash(188056427),EbxFieldMeta(16691,504,(Type)null,false,0),FieldIndex(49)]
+	[Hash(188056427),EbxFieldMeta(16691,504,null,false,0),FieldIndex(49)]
 	public float CloudLayer2Rotation { get { return _CloudLayer2Rotation; } set { _CloudLayer2Rotation = value; } }
 
 
-	[Hash(122570926),EbxFieldMeta(16691,508,(Type)null,false,0),FieldIndex(38)]
+	[Hash(122570926),EbxFieldMeta(16691,508,null,false,0),FieldIndex(38)]
 	public float CloudLayer1SunLightPower { get { return _CloudLayer1SunLightPower; } set { _CloudLayer1SunLightPower = value; } }
 
 
-	[Hash(1161099577),EbxFieldMeta(16643,512,(Type)null,false,0),FieldIndex(120)]
+	[Hash(1161099577),EbxFieldMeta(16643,512,null,false,0),FieldIndex(120)]
 	public uint FieldFlagChanged2 { get { return _FieldFlagChanged2; } set { _FieldFlagChanged2 = value; } }
 
 
-	[Hash(-1463382739),EbxFieldMeta(16691,516,(Type)null,false,0),FieldIndex(79)]
+	[Hash(-1463382739),EbxFieldMeta(16691,516,null,false,0),FieldIndex(79)]
 	public float AerialPerspectiveDithering { get { return _AerialPerspectiveDithering; } set { _AerialPerspectiveDithering = value; } }
 
 
-	[Hash(-492622258),EbxFieldMeta(16643,520,(Type)null,false,0),FieldIndex(116)]
+	[Hash(-492622258),EbxFieldMeta(16643,520,null,false,0),FieldIndex(116)]
 	public uint FieldFlagOverride2 { get { return _FieldFlagOverride2; } set { _FieldFlagOverride2 = value; } }
 
 
-	[Hash(-1040514855),EbxFieldMeta(16691,524,(Type)null,false,0),FieldIndex(34)]
+	[Hash(-1040514855),EbxFieldMeta(16691,524,null,false,0),FieldIndex(34)]
 	public float CloudLayer1TileFactor { get { return _CloudLayer1TileFactor; } set { _CloudLayer1TileFactor = value; } }
 
 
-	[Hash(1680758356),EbxFieldMeta(16691,528,(Type)null,false,0),FieldIndex(67)]
+	[Hash(1680758356),EbxFieldMeta(16691,528,null,false,0),FieldIndex(67)]
 	public float FogMieGScale { get { return _FogMieGScale; } set { _FogMieGScale = value; } }
 
 
-	[Hash(-1219746999),EbxFieldMeta(16691,532,(Type)null,false,0),FieldIndex(39)]
+	[Hash(-1219746999),EbxFieldMeta(16691,532,null,false,0),FieldIndex(39)]
 	public float CloudLayer1AmbientLightIntensity { get { return _CloudLayer1AmbientLightIntensity; } set { _CloudLayer1AmbientLightIntensity = value; } }
 
 
-	[Hash(-1199068336),EbxFieldMeta(16691,536,(Type)null,false,0),FieldIndex(59)]
+	[Hash(-1199068336),EbxFieldMeta(16691,536,null,false,0),FieldIndex(59)]
 	public float CloudLayer2Phase { get { return _CloudLayer2Phase; } set { _CloudLayer2Phase = value; } }
 
 
-	[Hash(-1942098821),EbxFieldMeta(16643,540,(Type)null,false,0),FieldIndex(119)]
+	[Hash(-1942098821),EbxFieldMeta(16643,540,null,false,0),FieldIndex(119)]
 	public uint FieldFlagChanged1 { get { return _FieldFlagChanged1; } set { _FieldFlagChanged1 = value; } }
 
 
-	[Hash(200490369),EbxFieldMeta(16691,544,(Type)null,false,0),FieldIndex(63)]
+	[Hash(200490369),EbxFieldMeta(16691,544,null,false,0),FieldIndex(63)]
 	public float EarthRadius { get { return _EarthRadius; } set { _EarthRadius = value; } }
 
 
-	[Hash(-289622577),EbxFieldMeta(16691,548,(Type)null,false,0),FieldIndex(22)]
+	[Hash(-289622577),EbxFieldMeta(16691,548,null,false,0),FieldIndex(22)]
 	public float PanoramicAlphaScale { get { return _PanoramicAlphaScale; } set { _PanoramicAlphaScale = value; } }
 
 
-	[Hash(672627156),EbxFieldMeta(16691,552,(Type)null,false,0),FieldIndex(52)]
+	[Hash(672627156),EbxFieldMeta(16691,552,null,false,0),FieldIndex(52)]
 	public float CloudLayer2SunLightPower { get { return _CloudLayer2SunLightPower; } set { _CloudLayer2SunLightPower = value; } }
 
 
-	[Hash(-808382676),EbxFieldMeta(16691,556,(Type)null,false,0),FieldIndex(5)]
+	[Hash(-808382676),EbxFieldMeta(16691,556,null,false,0),FieldIndex(5)]
 	public float LuminanceScale { get { return _LuminanceScale; } set { _LuminanceScale = value; } }
 
 
-	[Hash(-2067415523),EbxFieldMeta(16691,560,(Type)null,false,0),FieldIndex(26)]
+	[Hash(-2067415523),EbxFieldMeta(16691,560,null,false,0),FieldIndex(26)]
 	public float FlowDistance { get { return _FlowDistance; } set { _FlowDistance = value; } }
 
 
-	[Hash(-1994821776),EbxFieldMeta(16643,564,(Type)null,false,0),FieldIndex(115)]
+	[Hash(-1994821776),EbxFieldMeta(16643,564,null,false,0),FieldIndex(115)]
 	public uint FieldFlagOverride1 { get { return _FieldFlagOverride1; } set { _FieldFlagOverride1 = value; } }
 
 
-	[Hash(-1960907124),EbxFieldMeta(16691,568,(Type)null,false,0),FieldIndex(17)]
+	[Hash(-1960907124),EbxFieldMeta(16691,568,null,false,0),FieldIndex(17)]
 	public float PanoramicTileFactor { get { return _PanoramicTileFactor; } set { _PanoramicTileFactor = value; } }
 
 
-	[Hash(1832847427),EbxFieldMeta(16691,572,(Type)null,false,0),FieldIndex(69)]
+	[Hash(1832847427),EbxFieldMeta(16691,572,null,false,0),FieldIndex(69)]
 	public float ScaleHeightMie { get { return _ScaleHeightMie; } set { _ScaleHeightMie = value; } }
 
 
-	[Hash(1683483682),EbxFieldMeta(16691,576,(Type)null,false,0),FieldIndex(15)]
+	[Hash(1683483682),EbxFieldMeta(16691,576,null,false,0),FieldIndex(15)]
 	public float PanoramicUVMinY { get { return _PanoramicUVMinY; } set { _PanoramicUVMinY = value; } }
 
 
-	[Hash(-1483036917),EbxFieldMeta(16691,580,(Type)null,false,0),FieldIndex(23)]
+	[Hash(-1483036917),EbxFieldMeta(16691,580,null,false,0),FieldIndex(23)]
 	public float PanoramicAlphaBias { get { return _PanoramicAlphaBias; } set { _PanoramicAlphaBias = value; } }
 
 
-	[Hash(-1826753321),EbxFieldMeta(16691,584,(Type)null,false,0),FieldIndex(25)]
+	[Hash(-1826753321),EbxFieldMeta(16691,584,null,false,0),FieldIndex(25)]
 	public float FlowPeriod { get { return _FlowPeriod; } set { _FlowPeriod = value; } }
 
 
-	[Hash(-1402473682),EbxFieldMeta(16691,588,(Type)null,false,0),FieldIndex(84)]
+	[Hash(-1402473682),EbxFieldMeta(16691,588,null,false,0),FieldIndex(84)]
 	public float Light1RotX { get { return _Light1RotX; } set { _Light1RotX = value; } }
 
 
-	[Hash(685767598),EbxFieldMeta(16691,592,(Type)null,false,0),FieldIndex(90)]
+	[Hash(685767598),EbxFieldMeta(16691,592,null,false,0),FieldIndex(90)]
 	public float Light2RotY { get { return _Light2RotY; } set { _Light2RotY = value; } }
 
 
-	[Hash(365037129),EbxFieldMeta(16691,596,(Type)null,false,0),FieldIndex(14)]
+	[Hash(365037129),EbxFieldMeta(16691,596,null,false,0),FieldIndex(14)]
 	public float PanoramicUVMaxX { get { return _PanoramicUVMaxX; } set { _PanoramicUVMaxX = value; } }
 
 
-	[Hash(-265768772),EbxFieldMeta(16691,600,(Type)null,false,0),FieldIndex(37)]
+	[Hash(-265768772),EbxFieldMeta(16691,600,null,false,0),FieldIndex(37)]
 	public float CloudLayer1SunLightIntensity { get { return _CloudLayer1SunLightIntensity; } set { _CloudLayer1SunLightIntensity = value; } }
 
 
-	[Hash(-1895057169),EbxFieldMeta(16691,604,(Type)null,false,0),FieldIndex(62)]
+	[Hash(-1895057169),EbxFieldMeta(16691,604,null,false,0),FieldIndex(62)]
 	public float StaticEnvmapScale { get { return _StaticEnvmapScale; } set { _StaticEnvmapScale = value; } }
 
 
-	[Hash(-1664434965),EbxFieldMeta(16691,608,(Type)null,false,0),FieldIndex(68)]
+	[Hash(-1664434965),EbxFieldMeta(16691,608,null,false,0),FieldIndex(68)]
 	public float MieExtinctionCoefficientRelation { get { return _MieExtinctionCoefficientRelation; } set { _MieExtinctionCoefficientRelation = value; } }
 
 
-	[Hash(-644241422),EbxFieldMeta(16691,612,(Type)null,false,0),FieldIndex(44)]
+	[Hash(-644241422),EbxFieldMeta(16691,612,null,false,0),FieldIndex(44)]
 	public float CloudLayer1Scattering { get { return _CloudLayer1Scattering; } set { _CloudLayer1Scattering = value; } }
 
 
-	[Hash(2059447457),EbxFieldMeta(16691,616,(Type)null,false,0),FieldIndex(66)]
+	[Hash(2059447457),EbxFieldMeta(16691,616,null,false,0),FieldIndex(66)]
 	public float MieG { get { return _MieG; } set { _MieG = value; } }
 
 
-	[Hash(-1299047374),EbxFieldMeta(16691,620,(Type)null,false,0),FieldIndex(53)]
+	[Hash(-1299047374),EbxFieldMeta(16691,620,null,false,0),FieldIndex(53)]
 	public float CloudLayer2AmbientLightIntensity { get { return _CloudLayer2AmbientLightIntensity; } set { _CloudLayer2AmbientLightIntensity = value; } }
 
 
-	[Hash(671329880),EbxFieldMeta(16691,624,(Type)null,false,0),FieldIndex(92)]
+	[Hash(671329880),EbxFieldMeta(16691,624,null,false,0),FieldIndex(92)]
 	public float FogStartDistance { get { return _FogStartDistance; } set { _FogStartDistance = value; } }
 
 
-	[Hash(-1427467440),EbxFieldMeta(16691,628,(Type)null,false,0),FieldIndex(75)]
+	[Hash(-1427467440),EbxFieldMeta(16691,628,null,false,0),FieldIndex(75)]
 	public float OzonePercentage { get { return _OzonePercentage; } set { _OzonePercentage = value; } }
 
 
-	[Hash(-745942076),EbxFieldMeta(16691,632,(Type)null,false,0),FieldIndex(29)]
+	[Hash(-745942076),EbxFieldMeta(16691,632,null,false,0),FieldIndex(29)]
 	public float FlowHeightMaskBias { get { return _FlowHeightMaskBias; } set { _FlowHeightMaskBias = value; } }
 
 
-	[Hash(-2037239982),EbxFieldMeta(16691,636,(Type)null,false,0),FieldIndex(48)]
+	[Hash(-2037239982),EbxFieldMeta(16691,636,null,false,0),FieldIndex(48)]
 	public float CloudLayer2TileFactor { get { return _CloudLayer2TileFactor; } set { _CloudLayer2TileFactor = value; } }
 
 
-	[Hash(-1258838249),EbxFieldMeta(16643,640,(Type)null,false,0),FieldIndex(117)]
+	[Hash(-1258838249),EbxFieldMeta(16643,640,null,false,0),FieldIndex(117)]
 	public uint FieldFlagOverride3 { get { return _FieldFlagOverride3; } set { _FieldFlagOverride3 = value; } }
 
 
-	[Hash(-815159359),EbxFieldMeta(16691,644,(Type)null,false,0),FieldIndex(104)]
+	[Hash(-815159359),EbxFieldMeta(16691,644,null,false,0),FieldIndex(104)]
 	public float MinHeightFogTransmittance { get { return _MinHeightFogTransmittance; } set { _MinHeightFogTransmittance = value; } }
 
 
-	[Hash(1871536374),EbxFieldMeta(16691,648,(Type)null,false,0),FieldIndex(28)]
+	[Hash(1871536374),EbxFieldMeta(16691,648,null,false,0),FieldIndex(28)]
 	public float FlowHeightMaskScale { get { return _FlowHeightMaskScale; } set { _FlowHeightMaskScale = value; } }
 
 
-	[Hash(-447675626),EbxFieldMeta(16691,652,(Type)null,false,0),FieldIndex(45)]
+	[Hash(-447675626),EbxFieldMeta(16691,652,null,false,0),FieldIndex(45)]
 	public float CloudLayer1Phase { get { return _CloudLayer1Phase; } set { _CloudLayer1Phase = value; } }
 
 
-	[Hash(-1709183931),EbxFieldMeta(16691,656,(Type)null,false,0),FieldIndex(72)]
+	[Hash(-1709183931),EbxFieldMeta(16691,656,null,false,0),FieldIndex(72)]
 	public float RayleighExtinctionCoefficientRelation { get { return _RayleighExtinctionCoefficientRelation; } set { _RayleighExtinctionCoefficientRelation = value; } }
 
 
 	/// <summary>
 	/// Bools step by 1, so these last thirteen take consecutive values from 660 to 672.
 	/// </summary>
-	[Hash(1801454726),EbxFieldMeta(16547,660,(Type)null,false,0),FieldIndex(0)]
+	[Hash(1801454726),EbxFieldMeta(16547,660,null,false,0),FieldIndex(0)]
 	public bool Enable { get { return _Enable; } set { _Enable = value; } }
 
 
-	[Hash(-1904860278),EbxFieldMeta(16547,661,(Type)null,false,0),FieldIndex(96)]
+	[Hash(-1904860278),EbxFieldMeta(16547,661,null,false,0),FieldIndex(96)]
 	public bool DrawSunDisc { get { return _DrawSunDisc; } set { _DrawSunDisc = value; } }
 
 
-	[Hash(843891629),EbxFieldMeta(16547,662,(Type)null,false,0),FieldIndex(21)]
+	[Hash(843891629),EbxFieldMeta(16547,662,null,false,0),FieldIndex(21)]
 	public bool PanoramicTextureOverridePhysicalSky { get { return _PanoramicTextureOverridePhysicalSky; } set { _PanoramicTextureOverridePhysicalSky = value; } }
 
 
-	[Hash(1948331546),EbxFieldMeta(16547,663,(Type)null,false,0),FieldIndex(2)]
+	[Hash(1948331546),EbxFieldMeta(16547,663,null,false,0),FieldIndex(2)]
 	public bool CaptureForceLowerColorEnabled { get { return _CaptureForceLowerColorEnabled; } set { _CaptureForceLowerColorEnabled = value; } }
 
 
-	[Hash(-705040457),EbxFieldMeta(16547,664,(Type)null,false,0),FieldIndex(76)]
+	[Hash(-705040457),EbxFieldMeta(16547,664,null,false,0),FieldIndex(76)]
 	public bool UseAerialPerspective { get { return _UseAerialPerspective; } set { _UseAerialPerspective = value; } }
 
 
-	[Hash(1577986211),EbxFieldMeta(16547,665,(Type)null,false,0),FieldIndex(24)]
+	[Hash(1577986211),EbxFieldMeta(16547,665,null,false,0),FieldIndex(24)]
 	public bool SkyGradientFollowsPanoramicUVs { get { return _SkyGradientFollowsPanoramicUVs; } set { _SkyGradientFollowsPanoramicUVs = value; } }
 
 
-	[Hash(1725776767),EbxFieldMeta(16547,666,(Type)null,false,0),FieldIndex(1)]
+	[Hash(1725776767),EbxFieldMeta(16547,666,null,false,0),FieldIndex(1)]
 	public bool DrawSkyGeo { get { return _DrawSkyGeo; } set { _DrawSkyGeo = value; } }
 
 
-	[Hash(-368911338),EbxFieldMeta(16547,667,(Type)null,false,0),FieldIndex(86)]
+	[Hash(-368911338),EbxFieldMeta(16547,667,null,false,0),FieldIndex(86)]
 	public bool UseLightSource2 { get { return _UseLightSource2; } set { _UseLightSource2 = value; } }
 
 
-	[Hash(-203572070),EbxFieldMeta(16547,668,(Type)null,false,0),FieldIndex(8)]
+	[Hash(-203572070),EbxFieldMeta(16547,668,null,false,0),FieldIndex(8)]
 	public bool AllowEnergyIncreaseInNormalization { get { return _AllowEnergyIncreaseInNormalization; } set { _AllowEnergyIncreaseInNormalization = value; } }
 
 
-	[Hash(1456633475),EbxFieldMeta(16547,669,(Type)null,false,0),FieldIndex(91)]
+	[Hash(1456633475),EbxFieldMeta(16547,669,null,false,0),FieldIndex(91)]
 	public bool UseNoise { get { return _UseNoise; } set { _UseNoise = value; } }
 
 
-	[Hash(-621039059),EbxFieldMeta(16547,670,(Type)null,false,0),FieldIndex(83)]
+	[Hash(-621039059),EbxFieldMeta(16547,670,null,false,0),FieldIndex(83)]
 	public bool Light1TakesColorFromOutdoorLight { get { return _Light1TakesColorFromOutdoorLight; } set { _Light1TakesColorFromOutdoorLight = value; } }
 
 
-	[Hash(1778127613),EbxFieldMeta(16547,671,(Type)null,false,0),FieldIndex(82)]
+	[Hash(1778127613),EbxFieldMeta(16547,671,null,false,0),FieldIndex(82)]
 	public bool Light1FollowOutdoorLight { get { return _Light1FollowOutdoorLight; } set { _Light1FollowOutdoorLight = value; } }
 
 
-	[Hash(-940933045),EbxFieldMeta(16547,672,(Type)null,false,0),FieldIndex(74)]
+	[Hash(-940933045),EbxFieldMeta(16547,672,null,false,0),FieldIndex(74)]
 	public bool UseOzone { get { return _UseOzone; } set { _UseOzone = value; } }
 
 

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		protected CString __id;
 
 		[Hash(1311829619)]
-		[EbxFieldMeta(115, 24, (Type)null, false, 0)]
+		[EbxFieldMeta(115, 24, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Name {
 			get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1914982706)]
-		[EbxFieldMeta(16547, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public bool EnableDebugRendering {
 			get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta(8310, 8, (Type)null, false, 0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id {
 			get {

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// offset order: BakedTexture at offset 16 has index 21.
         /// </summary>
         [HashAttribute(-1487121637)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 LocalOffset {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// starts at 48.
         /// </summary>
         [HashAttribute(-411641986)]
-        [EbxFieldMetaAttribute(16723, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16723, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public System.Guid Guid {
             get {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1438807820)]
-        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float InfluenceExpandDistance {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-742115394)]
-        [EbxFieldMetaAttribute(16517, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 52u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public LocalIBLMode Mode {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1244775765)]
-        [EbxFieldMetaAttribute(16643, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public uint RenderPriority {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-903817631)]
-        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float UpdatePriorityBias {
             get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         /// so the hash depends on the name and not on the width, here uint and there ushort.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16643, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public uint FieldFlagChanged0 {
             get {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-496711533)]
-        [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float CaptureDistance {
             get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-670306575)]
-        [EbxFieldMetaAttribute(16691, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float InfluenceFadeDistance {
             get {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2059187817)]
-        [EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float CaptureFadeDistance {
             get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
         /// from 84 to 92.
         /// </summary>
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute(16611, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 80u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public ushort ObjectLayers {
             get {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1731456877)]
-        [EbxFieldMetaAttribute(16611, 82u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 82u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public ushort StaticIblGroupPriority {
             get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1431731201)]
-        [EbxFieldMetaAttribute(16547, 84u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 84u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool CaptureGBuffer {
             get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-40559937)]
-        [EbxFieldMetaAttribute(16547, 85u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 85u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool CaptureIndirectLighting {
             get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1648842316)]
-        [EbxFieldMetaAttribute(16547, 86u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 86u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool CaptureFog {
             get {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(146663501)]
-        [EbxFieldMetaAttribute(16547, 87u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 87u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool CaptureSkyMask {
             get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1408327002)]
-        [EbxFieldMetaAttribute(16547, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool DoNotUpdateBakedTexture {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-274563178)]
-        [EbxFieldMetaAttribute(16547, 89u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 89u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool UseProxyReprojection {
             get {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1318742772)]
-        [EbxFieldMetaAttribute(16547, 90u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 90u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool CaptureSky {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(538083383)]
-        [EbxFieldMetaAttribute(16547, 91u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 91u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool UpdateWhenMoving {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-203572070)]
-        [EbxFieldMetaAttribute(16547, 92u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 92u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool AllowEnergyIncreaseInNormalization {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(55499087)]
-        [EbxFieldMetaAttribute(34, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 96u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public TransformSpaceHandle TransformSpace {
             get {

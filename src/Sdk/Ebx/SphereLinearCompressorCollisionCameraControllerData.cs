@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// order differs from offset order.
         /// </summary>
         [HashAttribute(-1017624840)]
-        [EbxFieldMetaAttribute(34, 88u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 88u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public DynamicCameraFloat SphereCastColliderRadiusAtStart {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(787624581)]
-        [EbxFieldMetaAttribute(34, 104u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 104u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public DynamicCameraFloat ColliderRadius {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1355349442)]
-        [EbxFieldMetaAttribute(34, 120u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 120u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public DynamicCameraFloat IgnoreThreshold {
             get {

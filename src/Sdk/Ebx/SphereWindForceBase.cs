@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected Vec3 _Position = new Vec3();
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 Position {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1752483411)]
-        [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Strength {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(369267909)]
-        [EbxFieldMetaAttribute(16691, 20u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float Hardness {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(535519903)]
-        [EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MicroVariation {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16643, 28u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint Id {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(166348277)]
-        [EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float VariationRate {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Radius {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(450087344)]
-        [EbxFieldMetaAttribute(16643, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint Groups {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-23559038)]
-        [EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Variation {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         /// their types in the metadata would shift the reads.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16611, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 48u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public ushort FieldFlagChanged0 {
             get {

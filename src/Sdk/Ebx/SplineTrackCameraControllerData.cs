@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// type codes shown in these files.
         /// </summary>
         [HashAttribute(1252863742)]
-        [EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString LinkName {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// Facing shares type code 16517 with the other enum fields, Mode and Realm.
         /// </summary>
         [HashAttribute(-2074274187)]
-        [EbxFieldMetaAttribute(16517, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public SplineFacingMode Facing {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(525822101)]
-        [EbxFieldMetaAttribute(16547, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool UsePitch {
             get {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected uint _DesiredLocalPlayersMaskToSet;
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-585582816)]
-        [EbxFieldMetaAttribute(16643, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DesiredLocalPlayersMaskToSet {
             get {

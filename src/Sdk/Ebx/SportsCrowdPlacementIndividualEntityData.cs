@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected bool _OverrideMaxAnimationOffset;
 
         [Hash(-152536776)]
-        [EbxFieldMeta(16643, 128u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 128u, null, false, 0)]
         [FieldIndex(22)]
         public uint RandomizeAttendanceMin
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1479136011)]
-        [EbxFieldMeta(16691, 132u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [FieldIndex(27)]
         public float MinUniformScale
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2087455071)]
-        [EbxFieldMeta(16643, 136u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 136u, null, false, 0)]
         [FieldIndex(23)]
         public uint RandomizeAttendanceMax
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1054603529)]
-        [EbxFieldMeta(16691, 140u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(28)]
         public float MaxUniformScale
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(187697671)]
-        [EbxFieldMeta(16691, 144u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [FieldIndex(25)]
         public float MaxAnimationOffset
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1549392858)]
-        [EbxFieldMeta(16643, 148u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 148u, null, false, 0)]
         [FieldIndex(20)]
         public uint DefaultAttendance
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1356679962)]
-        [EbxFieldMeta(16547, 152u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 152u, null, false, 0)]
         [FieldIndex(18)]
         public bool HiddenOnSpawn
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1097692563)]
-        [EbxFieldMeta(16547, 153u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 153u, null, false, 0)]
         [FieldIndex(19)]
         public bool AgentsAreStanding
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-755141731)]
-        [EbxFieldMeta(16547, 154u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 154u, null, false, 0)]
         [FieldIndex(26)]
         public bool OverrideUniformScale
         {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1940598918)]
-        [EbxFieldMeta(16547, 155u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 155u, null, false, 0)]
         [FieldIndex(21)]
         public bool RandomizeAttendance
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1831051919)]
-        [EbxFieldMeta(16547, 156u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 156u, null, false, 0)]
         [FieldIndex(24)]
         public bool OverrideMaxAnimationOffset
         {

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected bool _OverrideMaxAnimationOffset;
 
         [Hash(-152536776)]
-        [EbxFieldMeta(16643, 160u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 160u, null, false, 0)]
         [FieldIndex(25)]
         public uint RandomizeAttendanceMin
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1479136011)]
-        [EbxFieldMeta(16691, 164u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 164u, null, false, 0)]
         [FieldIndex(30)]
         public float MinUniformScale
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2087455071)]
-        [EbxFieldMeta(16643, 168u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 168u, null, false, 0)]
         [FieldIndex(26)]
         public uint RandomizeAttendanceMax
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1054603529)]
-        [EbxFieldMeta(16691, 172u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 172u, null, false, 0)]
         [FieldIndex(31)]
         public float MaxUniformScale
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(187697671)]
-        [EbxFieldMeta(16691, 176u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [FieldIndex(28)]
         public float MaxAnimationOffset
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1549392858)]
-        [EbxFieldMeta(16643, 180u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 180u, null, false, 0)]
         [FieldIndex(23)]
         public uint DefaultAttendance
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1356679962)]
-        [EbxFieldMeta(16547, 184u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 184u, null, false, 0)]
         [FieldIndex(21)]
         public bool HiddenOnSpawn
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1097692563)]
-        [EbxFieldMeta(16547, 185u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 185u, null, false, 0)]
         [FieldIndex(22)]
         public bool AgentsAreStanding
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-755141731)]
-        [EbxFieldMeta(16547, 186u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 186u, null, false, 0)]
         [FieldIndex(29)]
         public bool OverrideUniformScale
         {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1940598918)]
-        [EbxFieldMeta(16547, 187u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 187u, null, false, 0)]
         [FieldIndex(24)]
         public bool RandomizeAttendance
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1831051919)]
-        [EbxFieldMeta(16547, 188u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 188u, null, false, 0)]
         [FieldIndex(27)]
         public bool OverrideMaxAnimationOffset
         {

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         protected List<CrowdPartType> _PartTypesToCull = new List<CrowdPartType>();
 
         [Hash(3909559)]
-        [EbxFieldMeta(16547, 40u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 40u, null, false, 0)]
         [FieldIndex(2)]
         public bool Visible
         {

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
       protected bool _IsWomenCompetition;
 
         [Hash(1361988792)]
-        [EbxFieldMeta(32, 192u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 192u, null, false, 0)]
         [FieldIndex(43)]
         public Vec3 AwayUltraTertiaryColor
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(947537589)]
-        [EbxFieldMeta(32, 208u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 208u, null, false, 0)]
         [FieldIndex(63)]
         public Vec3 SeatColorOverride
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(514146716)]
-        [EbxFieldMeta(32, 224u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 224u, null, false, 0)]
         [FieldIndex(45)]
         public Vec3 AwayHardcorePrimaryColor
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1272811377)]
-        [EbxFieldMeta(32, 240u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 240u, null, false, 0)]
         [FieldIndex(41)]
         public Vec3 AwayUltraSecondaryColor
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-219188030)]
-        [EbxFieldMeta(32, 256u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 256u, null, false, 0)]
         [FieldIndex(38)]
         public Vec3 HomeUltraPrimaryColor
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-116578924)]
-        [EbxFieldMeta(32, 272u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 272u, null, false, 0)]
         [FieldIndex(35)]
         public Vec3 AwayCrestPrimaryColor
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1305216772)]
-        [EbxFieldMeta(32, 288u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 288u, null, false, 0)]
         [FieldIndex(34)]
         public Vec3 HomeCrestPrimaryColor
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1591535941)]
-        [EbxFieldMeta(32, 304u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 304u, null, false, 0)]
         [FieldIndex(47)]
         public Vec3 AwayHardcoreSecondaryColor
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1038260591)]
-        [EbxFieldMeta(32, 320u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 320u, null, false, 0)]
         [FieldIndex(42)]
         public Vec3 HomeUltraTertiaryColor
         {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1420137093)]
-        [EbxFieldMeta(32, 336u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 336u, null, false, 0)]
         [FieldIndex(39)]
         public Vec3 AwayUltraPrimaryColor
         {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1631296216)]
-        [EbxFieldMeta(32, 352u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 352u, null, false, 0)]
         [FieldIndex(48)]
         public Vec3 HomeHardcoreTertiaryColor
         {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(64005564)]
-        [EbxFieldMeta(32, 368u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 368u, null, false, 0)]
         [FieldIndex(40)]
         public Vec3 HomeUltraSecondaryColor
         {
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-16763676)]
-        [EbxFieldMeta(32, 384u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 384u, null, false, 0)]
         [FieldIndex(37)]
         public Vec3 AwayCrestSecondaryColor
         {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1193033052)]
-        [EbxFieldMeta(32, 400u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 400u, null, false, 0)]
         [FieldIndex(49)]
         public Vec3 AwayHardcoreTertiaryColor
         {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-557976464)]
-        [EbxFieldMeta(32, 416u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 416u, null, false, 0)]
         [FieldIndex(44)]
         public Vec3 HomeHardcorePrimaryColor
         {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(871518495)]
-        [EbxFieldMeta(32, 432u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 432u, null, false, 0)]
         [FieldIndex(36)]
         public Vec3 HomeCrestSecondaryColor
         {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-880790386)]
-        [EbxFieldMeta(32, 448u, (Type) null, false, 0)]
+        [EbxFieldMeta(32, 448u, null, false, 0)]
         [FieldIndex(46)]
         public Vec3 HomeHardcoreSecondaryColor
         {
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-158136414)]
-        [EbxFieldMeta(16691, 480u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 480u, null, false, 0)]
         [FieldIndex(27)]
         public float TeenMaxUniformScale
         {
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(656133774)]
-        [EbxFieldMeta(16627, 484u, (Type) null, false, 0)]
+        [EbxFieldMeta(16627, 484u, null, false, 0)]
         [FieldIndex(52)]
         public int playerBanner0Side
         {
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(77397096)]
-        [EbxFieldMeta(16627, 488u, (Type) null, false, 0)]
+        [EbxFieldMeta(16627, 488u, null, false, 0)]
         [FieldIndex(28)]
         public int Weather
         {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(802534889)]
-        [EbxFieldMeta(16691, 492u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 492u, null, false, 0)]
         [FieldIndex(31)]
         public float PredominantGenderSelectFactor
         {
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1897799003)]
-        [EbxFieldMeta(16627, 496u, (Type) null, false, 0)]
+        [EbxFieldMeta(16627, 496u, null, false, 0)]
         [FieldIndex(29)]
         public int Region
         {
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-777616320)]
-        [EbxFieldMeta(16691, 500u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 500u, null, false, 0)]
         [FieldIndex(23)]
         public float AlternativeHardcoreProbability
         {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-169557478)]
-        [EbxFieldMeta(16691, 504u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 504u, null, false, 0)]
         [FieldIndex(25)]
         public float KidMaxUniformScale
         {
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1554882311)]
-        [EbxFieldMeta(16691, 508u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 508u, null, false, 0)]
         [FieldIndex(26)]
         public float TeenMinUniformScale
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1555048066)]
-        [EbxFieldMeta(16691, 512u, (Type) null, false, 0)]
+        [EbxFieldMeta(16691, 512u, null, false, 0)]
         [FieldIndex(24)]
         public float KidMinUniformScale
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(346189684)]
-        [EbxFieldMeta(16643, 516u, (Type) null, false, 0)]
+        [EbxFieldMeta(16643, 516u, null, false, 0)]
         [FieldIndex(22)]
         public uint OutfitSelectionRNGSeed
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1085925127)]
-        [EbxFieldMeta(16627, 520u, (Type) null, false, 0)]
+        [EbxFieldMeta(16627, 520u, null, false, 0)]
         [FieldIndex(53)]
         public int playerBanner1Side
         {
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2126355507)]
-        [EbxFieldMeta(16627, 524u, (Type) null, false, 0)]
+        [EbxFieldMeta(16627, 524u, null, false, 0)]
         [FieldIndex(56)]
         public int CrowdMapType
         {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(585746755)]
-        [EbxFieldMeta(16547, 528u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 528u, null, false, 0)]
         [FieldIndex(32)]
         public bool EnableOutfitLoading
         {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(457003214)]
-        [EbxFieldMeta(16547, 529u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 529u, null, false, 0)]
         [FieldIndex(50)]
         public bool playerBanner0Valid
         {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1837730122)]
-        [EbxFieldMeta(16547, 530u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 530u, null, false, 0)]
         [FieldIndex(51)]
         public bool playerBanner1Valid
         {
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1579669768)]
-        [EbxFieldMeta(16547, 531u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 531u, null, false, 0)]
         [FieldIndex(60)]
         public bool UseChairsOnly
         {
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1537942779)]
-        [EbxFieldMeta(16547, 532u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 532u, null, false, 0)]
         [FieldIndex(55)]
         public bool FanCardsAllocateEnabled
         {
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1078668559)]
-        [EbxFieldMeta(16547, 533u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 533u, null, false, 0)]
         [FieldIndex(58)]
         public bool UseAwayFanCards
         {
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1121949913)]
-        [EbxFieldMeta(16547, 534u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 534u, null, false, 0)]
         [FieldIndex(57)]
         public bool UseHomeFanCards
         {
@@ -624,7 +624,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1283466927)]
-        [EbxFieldMeta(16547, 535u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 535u, null, false, 0)]
         [FieldIndex(54)]
         public bool UseCustomCrests
         {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-552368234)]
-        [EbxFieldMeta(16547, 536u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 536u, null, false, 0)]
         [FieldIndex(33)]
         public bool ReplaceAgentClassBodiesWithNeutralBodies
         {
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(397807138)]
-        [EbxFieldMeta(16547, 537u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 537u, null, false, 0)]
         [FieldIndex(62)]
         public bool UseSeatColorOverride
         {
@@ -669,7 +669,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2082869438)]
-        [EbxFieldMeta(16547, 538u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 538u, null, false, 0)]
         [FieldIndex(59)]
         public bool FanPlacementSwapped
         {
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(949861032)]
-        [EbxFieldMeta(16547, 539u, (Type) null, false, 0)]
+        [EbxFieldMeta(16547, 539u, null, false, 0)]
         [FieldIndex(30)]
         public bool IsWomenCompetition
         {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     public class StaminaPlayerInfoData
     {
         [HashAttribute(175962042)]
-        [EbxFieldMetaAttribute(8307, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString PlayerRole {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1937319308)]
-        [EbxFieldMetaAttribute(8307, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString PlayerLastName {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1331284911)]
-        [EbxFieldMetaAttribute(8307, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString PlayerFirstName {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-547372047)]
-        [EbxFieldMetaAttribute(8307, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 24u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString PlayerCommonName {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// order is kept apart from the offset order.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(24819, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int PlayerId {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1339217233)]
-        [EbxFieldMetaAttribute(24819, 36u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 36u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int PlayerRating {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(102173906)]
-        [EbxFieldMetaAttribute(24883, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float StaminaPercent {
             get {

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 48 follows the three 8-byte pointer references at offsets 24, 32 and 40.
         /// </summary>
-        [Hash(1950942483), EbxFieldMeta(16517, 48, (Type)null, false, 0), FieldIndex(0)]
+        [Hash(1950942483), EbxFieldMeta(16517, 48, null, false, 0), FieldIndex(0)]
         public StopCameraVariableBlendRequestType StopBlendingMode
         {
             get
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// This bool sits at 52, straight after the enum at 48, so the enum takes 4 bytes.
         /// </summary>
-        [Hash(-1346988425), EbxFieldMeta(16547, 52, (Type)null, false, 0), FieldIndex(2)]
+        [Hash(-1346988425), EbxFieldMeta(16547, 52, null, false, 0), FieldIndex(2)]
         public bool FreezeBlendDuringEaseOut
         {
             get

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex 5 comes right after 4 here, and no index below 2 is declared in this class.
         /// </summary>
-        [Hash(1801454726), EbxFieldMeta(16547, 80, (Type)null, false, 0), FieldIndex(5)]
+        [Hash(1801454726), EbxFieldMeta(16547, 80, null, false, 0), FieldIndex(5)]
         public bool Enable
         {
             get

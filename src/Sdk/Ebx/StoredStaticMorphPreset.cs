@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
         protected PointerRef _PresetMesh;
         
-        [Hash(133765313), EbxFieldMeta(16723, 8, (Type)null, false, 0), FieldIndex(0)]
+        [Hash(133765313), EbxFieldMeta(16723, 8, null, false, 0), FieldIndex(0)]
         public System.Guid PresetId
         {
             get

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(693751596)]
     public class StoryActorCustomizationSourceEntityData : EntityData
     {
-        [Hash(-1041132610), EbxFieldMeta(115, 32, (Type)null, false, 0), FieldIndex(1)]
+        [Hash(-1041132610), EbxFieldMeta(115, 32, null, false, 0), FieldIndex(1)]
         public CString ActorName
         {
             get

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         /// Transient and given a negative FieldIndex, so it is editor-only data. The getter may
         /// return a derived name and not what was last set.
         /// </summary>
-        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, (Type)null, false, 0), FieldIndex(-2)]
+        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
             get
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The four ints fill offsets 24 to 36 back to back, 4 bytes apart.
         /// </summary>
-        [Hash(-1567979863), EbxFieldMeta(16627, 24, (Type)null, false, 0), FieldIndex(3)]
+        [Hash(-1567979863), EbxFieldMeta(16627, 24, null, false, 0), FieldIndex(3)]
         public int UsageFlags
         {
             get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         }
         protected int _UsageFlags;
         
-        [Hash(1646638844), EbxFieldMeta(16627, 28, (Type)null, false, 0), FieldIndex(0)]
+        [Hash(1646638844), EbxFieldMeta(16627, 28, null, false, 0), FieldIndex(0)]
         public int PlayerId
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
         protected int _PlayerId;
         
-        [Hash(522521153), EbxFieldMeta(16627, 32, (Type)null, false, 0), FieldIndex(1)]
+        [Hash(522521153), EbxFieldMeta(16627, 32, null, false, 0), FieldIndex(1)]
         public int StoryId
         {
             get
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
         protected int _StoryId;
         
-        [Hash(-490383737), EbxFieldMeta(16627, 36, (Type)null, false, 0), FieldIndex(2)]
+        [Hash(-490383737), EbxFieldMeta(16627, 36, null, false, 0), FieldIndex(2)]
         public int StoryHeat
         {
             get

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(1228567907)]
     public class StoryHeroSelectionUpdate : MessageCenter_MessageBase
     {
-        [Hash(-1515976816), EbxFieldMeta(16627, 32, (Type)null, false, 0), FieldIndex(1)]
+        [Hash(-1515976816), EbxFieldMeta(16627, 32, null, false, 0), FieldIndex(1)]
         public int CityId
         {
             get

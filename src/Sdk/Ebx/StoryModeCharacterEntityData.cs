@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(-248704978)]
     public class StoryModeCharacterEntityData : EntityData
     {
-        [Hash(478667017), EbxFieldMeta(16517, 32, (Type)null, false, 0), FieldIndex(1)]
+        [Hash(478667017), EbxFieldMeta(16517, 32, null, false, 0), FieldIndex(1)]
         public CharacterSelection CharacterChoice
         {
             get

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(284788963)]
     public class StoryModeMatchSettings
     {
-        [Hash(-2119026445), EbxFieldMeta(16418, 0, (Type)null, false, 0), FieldIndex(0)]
+        [Hash(-2119026445), EbxFieldMeta(16418, 0, null, false, 0), FieldIndex(0)]
         public DatabaseId HeroPlayerDbId
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected DatabaseId _HeroPlayerDbId = new DatabaseId();
         
-        [Hash(703792429), EbxFieldMeta(16418, 4, (Type)null, false, 0), FieldIndex(1)]
+        [Hash(703792429), EbxFieldMeta(16418, 4, null, false, 0), FieldIndex(1)]
         public DatabaseId SubbedOutForHeroPlayerDbId
         {
             get

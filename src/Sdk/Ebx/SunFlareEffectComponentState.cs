@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// below, the stated class size works out to 432.
         /// </summary>
         [HashAttribute(-1159102535)]
-        [EbxFieldMetaAttribute(26658, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public Vec4 Element4SizeOccluderCurve {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(65014293)]
-        [EbxFieldMetaAttribute(26658, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 48u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec4 Element1SizeOccluderCurve {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1456501570)]
-        [EbxFieldMetaAttribute(26658, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 64u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public Vec4 Element5AlphaScreenPosCurve {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(864058714)]
-        [EbxFieldMetaAttribute(26658, 80u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec4 Element1AlphaScreenPosCurve {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1867776699)]
-        [EbxFieldMetaAttribute(26658, 96u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 96u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public Vec4 Element3SizeScreenPosCurve {
             get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1376722596)]
-        [EbxFieldMetaAttribute(26658, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 112u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec4 Element1SizeScreenPosCurve {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(583068589)]
-        [EbxFieldMetaAttribute(26658, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 128u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public Vec4 Element5SizeOccluderCurve {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1888598316)]
-        [EbxFieldMetaAttribute(26658, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 144u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public Vec4 Element2AlphaOccluderCurve {
             get {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-237245030)]
-        [EbxFieldMetaAttribute(26658, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 160u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public Vec4 Element4AlphaScreenPosCurve {
             get {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1484929549)]
-        [EbxFieldMetaAttribute(26658, 176u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 176u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public Vec4 Element3AlphaScreenPosCurve {
             get {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(972276170)]
-        [EbxFieldMetaAttribute(26658, 192u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 192u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public Vec4 Element2AlphaScreenPosCurve {
             get {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1447200001)]
-        [EbxFieldMetaAttribute(26658, 208u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 208u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public Vec4 Element4AlphaOccluderCurve {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-673185072)]
-        [EbxFieldMetaAttribute(26658, 224u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 224u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public Vec4 Element4SizeScreenPosCurve {
             get {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-391196056)]
-        [EbxFieldMetaAttribute(26658, 240u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 240u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public Vec4 Element2SizeScreenPosCurve {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1311498531)]
-        [EbxFieldMetaAttribute(26658, 256u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 256u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public Vec4 Element3SizeOccluderCurve {
             get {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1777588119)]
-        [EbxFieldMetaAttribute(26658, 272u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 272u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public Vec4 Element5SizeScreenPosCurve {
             get {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(802377703)]
-        [EbxFieldMetaAttribute(26658, 288u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 288u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public Vec4 Element5AlphaOccluderCurve {
             get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(850569079)]
-        [EbxFieldMetaAttribute(26658, 304u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 304u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec4 Element1AlphaOccluderCurve {
             get {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1065326585)]
-        [EbxFieldMetaAttribute(26658, 320u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 320u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public Vec4 Element2SizeOccluderCurve {
             get {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2125432865)]
-        [EbxFieldMetaAttribute(26658, 336u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 336u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public Vec4 Element3AlphaOccluderCurve {
             get {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
         /// 424 to 444.
         /// </summary>
         [HashAttribute(-720282576)]
-        [EbxFieldMetaAttribute(26658, 384u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 384u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public Vec2 Element3Size {
             get {
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1663979027)]
-        [EbxFieldMetaAttribute(26658, 392u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 392u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Vec2 Element1Size {
             get {
@@ -367,7 +367,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1581869703)]
-        [EbxFieldMetaAttribute(26658, 400u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 400u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public Vec2 Element4Size {
             get {
@@ -378,7 +378,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-516226623)]
-        [EbxFieldMetaAttribute(26658, 408u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 408u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public Vec2 Element2Size {
             get {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(884018461)]
-        [EbxFieldMetaAttribute(26658, 416u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 416u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public Vec2 Element5Size {
             get {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-877691136)]
-        [EbxFieldMetaAttribute(24883, 424u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 424u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float Element4RayDistance {
             get {
@@ -411,7 +411,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1680120844)]
-        [EbxFieldMetaAttribute(24883, 428u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 428u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float OccluderSize {
             get {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1995710576)]
-        [EbxFieldMetaAttribute(24883, 432u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 432u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float Element5RayDistance {
             get {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1145678979)]
-        [EbxFieldMetaAttribute(24883, 436u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 436u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float Element2RayDistance {
             get {
@@ -444,7 +444,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1976023455)]
-        [EbxFieldMetaAttribute(24883, 440u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 440u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Element1RayDistance {
             get {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(616323649)]
-        [EbxFieldMetaAttribute(24883, 444u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 444u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float Element3RayDistance {
             get {
@@ -470,7 +470,7 @@ namespace Sdk.Ebx {
         /// element numbering, so match each flag by name, not by position.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(24739, 448u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 448u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable {
             get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1977997766)]
-        [EbxFieldMetaAttribute(24739, 449u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 449u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool Element2Enable {
             get {
@@ -492,7 +492,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(970944430)]
-        [EbxFieldMetaAttribute(24739, 450u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 450u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Element1Enable {
             get {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(808202259)]
-        [EbxFieldMetaAttribute(24739, 451u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 451u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public bool Element4Enable {
             get {
@@ -514,7 +514,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1318012955)]
-        [EbxFieldMetaAttribute(24739, 452u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 452u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool DebugDrawOccluder {
             get {
@@ -525,7 +525,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1621460136)]
-        [EbxFieldMetaAttribute(24739, 453u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 453u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public bool Element3Enable {
             get {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1282256720)]
-        [EbxFieldMetaAttribute(24739, 454u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 454u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public bool Element5Enable {
             get {

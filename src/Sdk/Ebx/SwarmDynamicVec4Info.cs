@@ -18,7 +18,7 @@ public class SwarmDynamicVec4Info
 	protected CString _ShaderParameterName;
 	protected ParamDbKeySerialized _ShaderExpressionDynamicVec4Key = new ParamDbKeySerialized();
 	[HashAttribute(1709969159)]
-	[EbxFieldMetaAttribute(115, 0u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public CString DynamicVec4Name {
 		get {
@@ -30,7 +30,7 @@ public class SwarmDynamicVec4Info
 	}
 	
 	[HashAttribute(-1944905861)]
-	[EbxFieldMetaAttribute(115, 8u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public CString ShaderParameterName {
 		get {
@@ -42,7 +42,7 @@ public class SwarmDynamicVec4Info
 	}
 	
 	[HashAttribute(815176560)]
-	[EbxFieldMetaAttribute(32, 16u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 16u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public ParamDbKeySerialized ShaderExpressionDynamicVec4Key {
 		get {

@@ -67,7 +67,7 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	/// Blend time between movement groups, stored as a float at offset 56 after the two lists.
 	/// </summary>
 	[HashAttribute(2108710648)]
-	[EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public float MovementGroupsBlendTime {
 		get {

@@ -52,7 +52,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// Offset 153 packs this bool between Priority at 152 and IsPropItem at 154.
 	/// </summary>
 	[HashAttribute(-1629216827)]
-	[EbxFieldMetaAttribute(16547, 153u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 153u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public bool TargetTrackingEnabled {
 		get {
@@ -67,7 +67,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// An override value, not a plain bool, stored at 144 before VariationHash at 148.
 	/// </summary>
 	[HashAttribute(-186806788)]
-	[EbxFieldMetaAttribute(16517, 144u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 144u, null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public FrostySdk.Ebx.BoolOverride ClampMaximumValrono {
 		get {
@@ -82,7 +82,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// A stored hash value. It is not computed from the other fields here.
 	/// </summary>
 	[HashAttribute(-1232232501)]
-	[EbxFieldMetaAttribute(16643, 148u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 148u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public uint VariationHash {
 		get {
@@ -94,7 +94,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	}
 	
 	[HashAttribute(1136236660)]
-	[EbxFieldMetaAttribute(16547, 154u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 154u, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public bool IsPropItem {
 		get {
@@ -109,7 +109,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// Byte range, 0 to 255.
 	/// </summary>
 	[HashAttribute(1036170159)]
-	[EbxFieldMetaAttribute(16579, 152u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16579, 152u, null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public byte Priority {
 		get {

@@ -15,7 +15,7 @@ public class SwarmMetaDataComponentData : MetaDataComponentData
 	/// Only field of its own, at offset 128, directly after the base data.
 	/// </summary>
 	[HashAttribute(1333510474)]
-	[EbxFieldMetaAttribute(16547, 128u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public bool AllowPlacementAnimDataDeserialization {
 		get {

@@ -14,7 +14,7 @@ public class SwarmPipelineSettings : RenderExportedSettings
 	/// Platform-scaled flag at offset 24, the first slot after the base settings.
 	/// </summary>
 	[HashAttribute(1943148401)]
-	[EbxFieldMetaAttribute(32, 24u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 24u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public global::Sdk.Ebx.PlatformScalableBool EnableTargetTracking {
 		get {

@@ -16,7 +16,7 @@ public class SwarmTintColorSet
 	protected Vec3 _TintColor1 = new Vec3();
 	protected Vec3 _TintColor2 = new Vec3();
 	[HashAttribute(-1757116222)]
-	[EbxFieldMetaAttribute(32, 0u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public Vec3 TintColor3 {
 		get {
@@ -28,7 +28,7 @@ public class SwarmTintColorSet
 	}
 	
 	[HashAttribute(-1568412110)]
-	[EbxFieldMetaAttribute(32, 16u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 16u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public Vec3 TintColor1 {
 		get {
@@ -40,7 +40,7 @@ public class SwarmTintColorSet
 	}
 	
 	[HashAttribute(-1650490230)]
-	[EbxFieldMetaAttribute(32, 32u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 32u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public Vec3 TintColor2 {
 		get {

@@ -54,7 +54,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	/// The serialized key occupies offsets 48 to 63, which is why ArrayMipCount begins at 64.
 	/// </summary>
 	[HashAttribute(-542318019)]
-	[EbxFieldMetaAttribute(32, 48u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(32, 48u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public global::Sdk.Ebx.ParamDbKeySerialized ShaderExpressionTextureArrayKey {
 		get {
@@ -66,7 +66,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(-1489271856)]
-	[EbxFieldMetaAttribute(16643, 64u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public uint ArrayMipCount {
 		get {
@@ -78,7 +78,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(-584662214)]
-	[EbxFieldMetaAttribute(16643, 68u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 68u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public uint ArrayDepth {
 		get {
@@ -90,7 +90,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(1757782434)]
-	[EbxFieldMetaAttribute(16643, 72u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 72u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public uint ArrayWidth {
 		get {
@@ -105,7 +105,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	/// Stored at 76, between ArrayWidth at 72 and ArrayHeight at 80.
 	/// </summary>
 	[HashAttribute(1969381129)]
-	[EbxFieldMetaAttribute(16517, 76u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16517, 76u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public global::Sdk.Ebx.RenderFormat ArrayRenderFormat {
 		get {
@@ -117,7 +117,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(-471404619)]
-	[EbxFieldMetaAttribute(16643, 80u, (global::System.Type)null, false, 0)]
+	[EbxFieldMetaAttribute(16643, 80u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public uint ArrayHeight {
 		get {

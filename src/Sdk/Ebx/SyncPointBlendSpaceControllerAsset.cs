@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(542933004)]
-		[EbxFieldMeta(16691, 136u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		[FieldIndex(11)]
 		public float MasterLength
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-381133046)]
-		[EbxFieldMeta(16691, 140u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 140u, null, false, 0)]
 		[FieldIndex(12)]
 		public float SignalXMaxInc
 		{
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1920336813)]
-		[EbxFieldMeta(16691, 144u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[FieldIndex(13)]
 		public float SignalXMaxDec
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-806933027)]
-		[EbxFieldMeta(16691, 148u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 148u, null, false, 0)]
 		[FieldIndex(14)]
 		public float SignalYMaxInc
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1912719231)]
-		[EbxFieldMeta(16691, 152u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 152u, null, false, 0)]
 		[FieldIndex(15)]
 		public float SignalYMaxDec
 		{
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-262743689)]
-		[EbxFieldMeta(16691, 156u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 156u, null, false, 0)]
 		[FieldIndex(16)]
 		public float BlendSpaceRegionXMin
 		{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-550733058)]
-		[EbxFieldMeta(16691, 160u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 160u, null, false, 0)]
 		[FieldIndex(17)]
 		public float BlendSpaceRegionXMax
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1951913206)]
-		[EbxFieldMeta(16691, 164u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 164u, null, false, 0)]
 		[FieldIndex(18)]
 		public float BlendSpaceRegionYMin
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-891952849)]
-		[EbxFieldMeta(16691, 168u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 168u, null, false, 0)]
 		[FieldIndex(19)]
 		public float BlendSpaceRegionYMax
 		{
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1587559685)]
-		[EbxFieldMeta(16547, 172u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 172u, null, false, 0)]
 		[FieldIndex(20)]
 		public bool IsWrapX
 		{
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1887974277)]
-		[EbxFieldMeta(16547, 173u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 173u, null, false, 0)]
 		[FieldIndex(21)]
 		public bool IsWrapY
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1822087264)]
-		[EbxFieldMeta(16547, 174u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 174u, null, false, 0)]
 		[FieldIndex(22)]
 		public bool FreezeInputsOnBlendOut
 		{
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1319324552)]
-		[EbxFieldMeta(16547, 175u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 175u, null, false, 0)]
 		[FieldIndex(23)]
 		public bool ForceSyncPointsToFullFrames
 		{
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-703656572)]
-		[EbxFieldMeta(16547, 176u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 176u, null, false, 0)]
 		[FieldIndex(24)]
 		public bool SupportsCycles
 		{

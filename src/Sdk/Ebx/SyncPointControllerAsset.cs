@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(927025919)]
-		[EbxFieldMeta(68, 64u, (Type)null, true, 16691)]
+		[EbxFieldMeta(68, 64u, null, true, 16691)]
 		[FieldIndex(2)]
 		public List<float> SyncPoints
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-2119659602)]
-		[EbxFieldMeta(16627, 88u, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 88u, null, false, 0)]
 		[FieldIndex(5)]
 		public int NumCycles
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(303672770)]
-		[EbxFieldMeta(16547, 92u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 92u, null, false, 0)]
 		[FieldIndex(6)]
 		public bool MirrorSubject
 		{
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-703656572)]
-		[EbxFieldMeta(16547, 93u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 93u, null, false, 0)]
 		[FieldIndex(7)]
 		public bool SupportsCycles
 		{

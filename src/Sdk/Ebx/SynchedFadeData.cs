@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(415811547)]
-		[EbxFieldMeta(16517, 48u, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 48u, null, false, 0)]
 		[FieldIndex(5)]
 		public MusicSyncType SyncType
 		{

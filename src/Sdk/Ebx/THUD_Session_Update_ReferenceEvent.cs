@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// them without the others breaks reading existing data.
         /// </summary>
         [HashAttribute(2093397497)]
-        [EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int gmod {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(843335717)]
-        [EbxFieldMetaAttribute(16627, 44u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int cmtm {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1464585167)]
-        [EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int gcid {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-458805465)]
-        [EbxFieldMetaAttribute(16627, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int hflg {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(526726204)]
-        [EbxFieldMetaAttribute(16627, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int ctid {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-46927356)]
-        [EbxFieldMetaAttribute(16627, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int msgo {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(382144419)]
-        [EbxFieldMetaAttribute(16627, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int hlvl {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1772174650)]
-        [EbxFieldMetaAttribute(16627, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int diff {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1809641957)]
-        [EbxFieldMetaAttribute(16627, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int dvty {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-423728977)]
-        [EbxFieldMetaAttribute(16627, 76u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int havl {
             get {

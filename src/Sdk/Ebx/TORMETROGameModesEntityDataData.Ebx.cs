@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 1 here; index 0 is not declared in this class.
 		/// </summary>
 		[Hash(1006414986)]
-        [EbxFieldMeta(16517, 32u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16517, 32u, null, false, 0)]
         [FieldIndex(1)]
 		public Realm Realm { get; set; }
 		// End of members

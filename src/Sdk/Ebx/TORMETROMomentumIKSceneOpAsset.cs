@@ -60,22 +60,22 @@ public class TORMETROMomentumIKSceneOpAsset : SceneOpAsset
     /// Six floats at 4-byte steps from 136 to 159; FieldIndex here runs in the same order as the
     /// offsets.
     /// </summary>
-    [EbxFieldMeta(16691, 136, (Type)null, false, 0), FieldIndex(13), Hash(-1972942971)]
+    [EbxFieldMeta(16691, 136, null, false, 0), FieldIndex(13), Hash(-1972942971)]
     public float HeightForFeetConstraints { get => _HeightForFeetConstraints; set => _HeightForFeetConstraints = value; }
     protected float _HeightForFeetConstraints;
-    [EbxFieldMeta(16691, 140, (Type)null, false, 0), FieldIndex(14), Hash(-730278581)]
+    [EbxFieldMeta(16691, 140, null, false, 0), FieldIndex(14), Hash(-730278581)]
     public float HeightForToeConstraints { get => _HeightForToeConstraints; set => _HeightForToeConstraints = value; }
     protected float _HeightForToeConstraints;
-    [EbxFieldMeta(16691, 144, (Type)null, false, 0), FieldIndex(15), Hash(530548238)]
+    [EbxFieldMeta(16691, 144, null, false, 0), FieldIndex(15), Hash(530548238)]
     public float HeightForHandsConstraints { get => _HeightForHandsConstraints; set => _HeightForHandsConstraints = value; }
     protected float _HeightForHandsConstraints;
-    [EbxFieldMeta(16691, 148, (Type)null, false, 0), FieldIndex(16), Hash(1121271134)]
+    [EbxFieldMeta(16691, 148, null, false, 0), FieldIndex(16), Hash(1121271134)]
     public float HeightForHipConstraints { get => _HeightForHipConstraints; set => _HeightForHipConstraints = value; }
     protected float _HeightForHipConstraints;
-    [EbxFieldMeta(16691, 152, (Type)null, false, 0), FieldIndex(17), Hash(-1622194143)]
+    [EbxFieldMeta(16691, 152, null, false, 0), FieldIndex(17), Hash(-1622194143)]
     public float HeightForHeadConstraints { get => _HeightForHeadConstraints; set => _HeightForHeadConstraints = value; }
     protected float _HeightForHeadConstraints;
-    [EbxFieldMeta(16691, 156, (Type)null, false, 0), FieldIndex(18), Hash(2089966270)]
+    [EbxFieldMeta(16691, 156, null, false, 0), FieldIndex(18), Hash(2089966270)]
     public float HeightForCOMConstraints { get => _HeightForCOMConstraints; set => _HeightForCOMConstraints = value; }
     protected float _HeightForCOMConstraints;
 }

@@ -17,17 +17,17 @@ public class TORMETROMultiAvatarAnimEntityData : EntityData
     /// written without null checks.
     /// </summary>
     protected AntRef _AvatarAnimationStatePtrGameState = new AntRef();
-    [EbxFieldMeta(32, 32, (Type)null, false, 0), FieldIndex(3), Hash(1430651293)]
+    [EbxFieldMeta(32, 32, null, false, 0), FieldIndex(3), Hash(1430651293)]
     public AntRef AvatarAnimationStatePtrGameState { get => _AvatarAnimationStatePtrGameState; set => _AvatarAnimationStatePtrGameState = value; }
     protected AntRef _AvatarGameState = new AntRef();
     /// <summary>
     /// FieldIndex order (1, 2, 3) differs from the offset order (40, 48, 32); keep both values when
     /// reordering.
     /// </summary>
-    [EbxFieldMeta(32, 40, (Type)null, false, 0), FieldIndex(1), Hash(216419561)]
+    [EbxFieldMeta(32, 40, null, false, 0), FieldIndex(1), Hash(216419561)]
     public AntRef AvatarGameState { get => _AvatarGameState; set => _AvatarGameState = value; }
     protected AntRef _AvatarDbidGameState = new AntRef();
-    [EbxFieldMeta(32, 48, (Type)null, false, 0), FieldIndex(2), Hash(1548639019)]
+    [EbxFieldMeta(32, 48, null, false, 0), FieldIndex(2), Hash(1548639019)]
     public AntRef AvatarDbidGameState { get => _AvatarDbidGameState; set => _AvatarDbidGameState = value; }
 }
 }

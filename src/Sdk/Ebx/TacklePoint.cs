@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1286873864)]
-		[EbxFieldMeta(32, 0u, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public IKCage IKCage
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(472519955)]
-		[EbxFieldMeta(32, 80u, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 80u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 TouchPlaneNormal
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-948182340)]
-		[EbxFieldMeta(32, 96u, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 96u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec3 FootVelocity
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1611475502)]
-		[EbxFieldMeta(16691, 112u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 112u, null, false, 0)]
 		[FieldIndex(3)]
 		public float TouchPlaneYaw
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-2053246513)]
-		[EbxFieldMeta(16691, 116u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 116u, null, false, 0)]
 		[FieldIndex(4)]
 		public float TouchPlanePitch
 		{

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1479226497)]
-		[EbxFieldMeta(16517, 168u, (Type)null, false, 0)]
+		[EbxFieldMeta(16517, 168u, null, false, 0)]
 		[FieldIndex(23)]
 		public TackleFootPath FootPath
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1282111359)]
-		[EbxFieldMeta(16691, 172u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 172u, null, false, 0)]
 		[FieldIndex(24)]
 		public float EaseIn
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(351743310)]
-		[EbxFieldMeta(16691, 176u, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 176u, null, false, 0)]
 		[FieldIndex(25)]
 		public float EaseOut
 		{

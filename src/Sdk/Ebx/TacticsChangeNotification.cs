@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-736836321)]
-		[EbxFieldMeta(16627, 40u, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
 		[FieldIndex(4)]
 		public int NewMentality
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(892484179)]
-		[EbxFieldMeta(16627, 44u, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
 		[FieldIndex(1)]
 		public int TeamSide
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1122920322)]
-		[EbxFieldMeta(16627, 48u, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 48u, null, false, 0)]
 		[FieldIndex(2)]
 		public int NotificationType
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(74366346)]
-		[EbxFieldMeta(16627, 52u, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 52u, null, false, 0)]
 		[FieldIndex(3)]
 		public int PreMentality
 		{

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(898404909)]
-		[EbxFieldMeta(16627, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(16627, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public int CullGroupTag
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1801454726)]
-		[EbxFieldMeta(16547, 36u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 36u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool Enable
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(182809988)]
-		[EbxFieldMeta(16547, 37u, (Type)null, false, 0)]
+		[EbxFieldMeta(16547, 37u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool NotCullForLRV
 		{

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-565239792)]
-		[EbxFieldMeta(115, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(115, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString FileName
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(323485529)]
-		[EbxFieldMeta(16675, 40u, (Type)null, false, 0)]
+		[EbxFieldMeta(16675, 40u, null, false, 0)]
 		[FieldIndex(2)]
 		public ulong FileBuffer
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(113616371)]
-		[EbxFieldMeta(16643, 48u, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 48u, null, false, 0)]
 		[FieldIndex(3)]
 		public uint FileBufferSize
 		{

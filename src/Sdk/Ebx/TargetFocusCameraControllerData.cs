@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1062183117)]
-		[EbxFieldMeta(32, 32u, (Type)null, false, 0)]
+		[EbxFieldMeta(32, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public DynamicCameraFloat FocusDistanceMultiplier
 		{

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     public class TeleportEntity
     {
         [HashAttribute(595578098)]
-        [EbxFieldMetaAttribute(26658, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 NewPosition {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1326337993)]
-        [EbxFieldMetaAttribute(26658, 16u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Quat NewOrientation {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1911377914)]
-        [EbxFieldMetaAttribute(24739, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool WakeEntity {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1686313159)]
-        [EbxFieldMetaAttribute(24739, 33u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 33u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool ResetVelocity {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-751161647)]
-        [EbxFieldMetaAttribute(24739, 34u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 34u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UseOrientation {
             get {

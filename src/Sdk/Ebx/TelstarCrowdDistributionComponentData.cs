@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     public class TelstarCrowdDistributionComponentData : BaseSwarmComponentData {
         protected float _Reputation;
         [HashAttribute(1544238615)]
-        [EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Reputation {
             get {

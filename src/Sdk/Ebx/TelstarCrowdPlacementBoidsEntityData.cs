@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// by every ReputationWeight, so a field is matched by name, not by owning class.
         /// </summary>
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute(16627, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public int Key1 {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float ReputationWeight {
             get {

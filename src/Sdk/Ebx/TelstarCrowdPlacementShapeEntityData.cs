@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected int _Key1;
         protected float _ReputationWeight;
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute(16627, 160u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public int Key1 {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float ReputationWeight {
             get {

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Key0 shares hash -724413135 with Key0 in TelstarCrowdVariationSettingsListItem.
         /// </summary>
         [HashAttribute(-724413135)]
-        [EbxFieldMetaAttribute(16627, 216u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 216u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public int Key0 {
             get {

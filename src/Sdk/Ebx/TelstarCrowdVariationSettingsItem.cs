@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Key1 {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2016606180)]
-        [EbxFieldMetaAttribute(16547, 12u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 12u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsReputationDriven {
             get {

@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Index 0 but offset 8: Key0 comes first by index while the list occupies the first bytes.
         /// </summary>
         [HashAttribute(-724413135)]
-        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Key0 {
             get {

@@ -25,12 +25,12 @@ namespace Sdk.Ebx
 		/// differs from the memory order.
 		/// </summary>
 		[Hash(-875012637)]
-		[EbxFieldMeta(16723, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(16723, 48, null, false, 0)]
 		[FieldIndex(1)]
 		public Guid TargetAssetRef { get { return _TargetAssetRef; } set { _TargetAssetRef = value; }}
 
 		[Hash(1372659817)]
-		[EbxFieldMeta(403, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(403, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public TypeRef TargetAssetType { get { return _TargetAssetType; } set { _TargetAssetType = value; }}
 

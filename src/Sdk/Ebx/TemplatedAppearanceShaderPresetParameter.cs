@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		protected List<TemplateHashNames> _AssetNameHashes = new List<TemplateHashNames>();
 
 		[Hash(408011641)]
-		[EbxFieldMeta(34, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(34, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public AssetDesc TemplatedAppearanceShaderPreset { get { return _TemplatedAppearanceShaderPreset; } set { _TemplatedAppearanceShaderPreset = value; }}
 

@@ -15,12 +15,12 @@ namespace Sdk.Ebx
 		protected uint _FieldNameHash;
 
 		[Hash(1063658314)]
-		[EbxFieldMeta(115, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public CString FieldName { get { return _FieldName; } set { _FieldName = value; }}
 
 		[Hash(1588675786)]
-		[EbxFieldMeta(16643, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public uint FieldNameHash { get { return _FieldNameHash; } set { _FieldNameHash = value; }}
 

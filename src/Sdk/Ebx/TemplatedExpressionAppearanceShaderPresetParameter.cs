@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// base class.
 		/// </summary>
 		[Hash(-1985506074)]
-		[EbxFieldMeta(34, 24, (Type)null, false, 0)]
+		[EbxFieldMeta(34, 24, null, false, 0)]
 		[FieldIndex(0)]
 		public AssetDesc ShaderPreset { get { return _ShaderPreset; } set { _ShaderPreset = value; }}
 

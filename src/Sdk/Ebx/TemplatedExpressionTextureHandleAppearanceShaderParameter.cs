@@ -17,17 +17,17 @@ namespace Sdk.Ebx
 		protected uint _FieldNameHash;
 
 		[Hash(1063658314)]
-		[EbxFieldMeta(115, 24, (Type)null, false, 0)]
+		[EbxFieldMeta(115, 24, null, false, 0)]
 		[FieldIndex(0)]
 		public CString FieldName { get { return _FieldName; } set { _FieldName = value; }}
 
 		[Hash(-908200103)]
-		[EbxFieldMeta(115, 32, (Type)null, false, 0)]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(2)]
 		public CString ParamName { get { return _ParamName; } set { _ParamName = value; }}
 
 		[Hash(1120630386)]
-		[EbxFieldMeta(16418, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(16418, 40, null, false, 0)]
 		[FieldIndex(3)]
 		public ParamDbKeySerialized ParamKey { get { return _ParamKey; } set { _ParamKey = value; }}
 
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// Declared last but serialized second, with index 1.
 		/// </summary>
 		[Hash(1588675786)]
-		[EbxFieldMeta(16643, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(16643, 56, null, false, 0)]
 		[FieldIndex(1)]
 		public uint FieldNameHash { get { return _FieldNameHash; } set { _FieldNameHash = value; }}
 

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// up to 56, and the culling mode enum sits at 72.
         /// </summary>
         [HashAttribute(481199093)]
-        [EbxFieldMetaAttribute(24867, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24867, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ulong TextureSetId {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-242572482)]
-        [EbxFieldMetaAttribute(26658, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Uint4 Writes {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-612719645)]
-        [EbxFieldMetaAttribute(26658, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Uint4 Reads {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(526238960)]
-        [EbxFieldMetaAttribute(26658, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Uint4 OpaqueReads {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1843332559)]
-        [EbxFieldMetaAttribute(26658, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(26658, 56u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Uint4 TransparentWrites {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1507096580)]
-        [EbxFieldMetaAttribute(24709, 72u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public TerrainLayerCullingMode CullingMode {
             get {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// The index order (TifoId 0, TifoType 1, TifoTeamId 2) differs from declaration order.
         /// </summary>
         [HashAttribute(893474960)]
-        [EbxFieldMetaAttribute(16627, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TifoTeamId {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1288363972)]
-        [EbxFieldMetaAttribute(16627, 28u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int TifoId {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1114025905)]
-        [EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int TifoType {
             get {

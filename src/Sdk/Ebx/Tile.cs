@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// Dest is declared first but has index 3. Title, Desc and Asset take indices 0 to 2.
         /// </summary>
         [HashAttribute(-2060022210)]
-        [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString Dest {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-840889572)]
-        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Title {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(848062001)]
-        [EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Desc {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1826907089)]
-        [EbxFieldMetaAttribute(115, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString Asset {
             get {

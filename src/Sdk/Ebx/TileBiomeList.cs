@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected List<byte> _Biomes = new List<byte>();
         
         [HashAttribute(-93864576)]
-        [EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 16579)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16579)]
         [FieldIndexAttribute(1)]
         public List<byte> Biomes {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         protected int _Hash;
         
         [HashAttribute(-351179651)]
-        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Hash {
             get {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected uint _SizeShift;
         
         [HashAttribute(423743597)]
-        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint SizeX {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-109478812)]
-        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint SizeShift {
             get {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// The index order (Enable 0, DeltaType 1) is the reverse of declaration order.
         /// </summary>
         [HashAttribute(1497528127)]
-        [EbxFieldMetaAttribute(16517, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public TimeDeltaType TimeDilationDeltaType {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(761767439)]
-        [EbxFieldMetaAttribute(16547, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool EnableTimeDilation {
             get {

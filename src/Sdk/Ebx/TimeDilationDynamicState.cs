@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(1637820178)]
-        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float TimeDilationValue {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

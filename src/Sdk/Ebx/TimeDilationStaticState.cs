@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(85019070)]
-        [EbxFieldMetaAttribute(16517, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public TimeDeltaType TimeDilationType {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Shares the same hash attribute as the dynamic state's flag field.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

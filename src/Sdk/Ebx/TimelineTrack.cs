@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {

@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         /// same field in both classes.
         /// </summary>
         [Hash(2078901137)]
-        [EbxFieldMeta(115, 32u, (Type)null, false, 0)] 
+        [EbxFieldMeta(115, 32u, null, false, 0)] 
         [FieldIndex(1)]
         public CString Path
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(85458146)]
-        [EbxFieldMeta(16627, 40u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 40u, null, false, 0)] 
         [FieldIndex(2)]
         public int StadiumDbId
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
     public class TormetroChoreoLocatorsSerializerEntityData : EntityData 
     { 
         [Hash(2078901137)]
-        [EbxFieldMeta(115, 32u, (Type)null, false, 0)] 
+        [EbxFieldMeta(115, 32u, null, false, 0)] 
         [FieldIndex(1)]
         public CString Path
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(85458146)]
-        [EbxFieldMeta(16627, 40u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 40u, null, false, 0)] 
         [FieldIndex(2)]
         public int StadiumDbId
         {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-2096864815)]
-        [EbxFieldMeta(115, 40u, (Type)null, false, 0)] 
+        [EbxFieldMeta(115, 40u, null, false, 0)] 
         [FieldIndex(2)]
         public CString TimelineName
         {
@@ -399,7 +399,7 @@ namespace Sdk.Ebx {
         /// order, so edit both with care.
         /// </summary>
         [Hash(-1341334302)]
-        [EbxFieldMeta(16627, 40u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 40u, null, false, 0)] 
         [FieldIndex(22)]
         public int HomeFacePaintType2
         {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-774724960)]
-        [EbxFieldMeta(16627, 44u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 44u, null, false, 0)] 
         [FieldIndex(21)]
         public int HomeFacePaintType1
         {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-2117743594)]
-        [EbxFieldMeta(16418, 48u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 48u, null, false, 0)] 
         [FieldIndex(4)]
         public Vec3 AwayKitTertiaryColor
         {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(153997329)]
-        [EbxFieldMeta(16418, 64u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 64u, null, false, 0)] 
         [FieldIndex(3)]
         public Vec3 AwayKitSecondaryColor
         {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1567709394)]
-        [EbxFieldMeta(16418, 80u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 80u, null, false, 0)] 
         [FieldIndex(2)]
         public Vec3 AwayKitPrimaryColor
         {
@@ -449,7 +449,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(2137772805)]
-        [EbxFieldMeta(16418, 96u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 96u, null, false, 0)] 
         [FieldIndex(13)]
         public Vec3 SeatsColor
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1960122792)]
-        [EbxFieldMeta(16418, 112u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 112u, null, false, 0)] 
         [FieldIndex(7)]
         public Vec3 HomeKitTertiaryColor
         {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-501292683)]
-        [EbxFieldMeta(16418, 128u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 128u, null, false, 0)] 
         [FieldIndex(5)]
         public Vec3 HomeKitPrimaryColor
         {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1399393105)]
-        [EbxFieldMeta(16418, 144u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16418, 144u, null, false, 0)] 
         [FieldIndex(6)]
         public Vec3 HomeKitSecondaryColor
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1061996843)]
-        [EbxFieldMeta(16627, 160u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 160u, null, false, 0)] 
         [FieldIndex(20)]
         public int HomeFacePaintType0
         {
@@ -499,7 +499,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1232599019)]
-        [EbxFieldMeta(16627, 164u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 164u, null, false, 0)] 
         [FieldIndex(19)]
         public int AwayFacePaintType2
         {
@@ -513,7 +513,7 @@ namespace Sdk.Ebx {
         /// keep AwayFacePaintType1 at 172.
         /// </summary>
         [Hash(-1069388340)]
-        [EbxFieldMeta(16517, 168u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16517, 168u, null, false, 0)] 
         [FieldIndex(8)]
         public CrowdMapOverride MapOverride
         {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1651115164)]
-        [EbxFieldMeta(16627, 172u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 172u, null, false, 0)] 
         [FieldIndex(18)]
         public int AwayFacePaintType1
         {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-18943547)]
-        [EbxFieldMeta(16627, 176u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16627, 176u, null, false, 0)] 
         [FieldIndex(17)]
         public int AwayFacePaintType0
         {
@@ -547,7 +547,7 @@ namespace Sdk.Ebx {
         /// Inserting a wider field here shifts every later offset.
         /// </summary>
         [Hash(459850641)]
-        [EbxFieldMeta(16547, 180u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 180u, null, false, 0)] 
         [FieldIndex(15)]
         public bool UseOversizeFlags
         {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-492687389)]
-        [EbxFieldMeta(16547, 181u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 181u, null, false, 0)] 
         [FieldIndex(10)]
         public bool UseAwayScarves
         {
@@ -567,7 +567,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1993148413)]
-        [EbxFieldMeta(16547, 182u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 182u, null, false, 0)] 
         [FieldIndex(16)]
         public bool UseEqualGenderSelectFactor
         {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-80972130)]
-        [EbxFieldMeta(16547, 183u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 183u, null, false, 0)] 
         [FieldIndex(12)]
         public bool UseHomeScarves
         {
@@ -587,7 +587,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1740917231)]
-        [EbxFieldMeta(16547, 184u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 184u, null, false, 0)] 
         [FieldIndex(11)]
         public bool UseHomeFanFlags
         {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1826166870)]
-        [EbxFieldMeta(16547, 185u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 185u, null, false, 0)] 
         [FieldIndex(9)]
         public bool UseAwayFanFlags
         {
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1650852308)]
-        [EbxFieldMeta(16547, 186u, (Type)null, false, 0)] 
+        [EbxFieldMeta(16547, 186u, null, false, 0)] 
         [FieldIndex(14)]
         public bool UseSeatsColor
         {

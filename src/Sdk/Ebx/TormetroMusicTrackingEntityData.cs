@@ -21,17 +21,17 @@ public class TormetroMusicTrackingEntityData : ArrayElementEntityData
     [EbxFieldMeta(68, 56, typeof(MusicAssetItem), true, 32), FieldIndex(7), Hash(578696133)]
     public List<MusicAssetItem> AssetItems { get => _AssetItems; set => _AssetItems = value; }
     protected int _TargetSongID;
-    [EbxFieldMeta(16627, 64, (Type)null, false, 0), FieldIndex(9), Hash(-886683820)]
+    [EbxFieldMeta(16627, 64, null, false, 0), FieldIndex(9), Hash(-886683820)]
     public int TargetSongID { get => _TargetSongID; set => _TargetSongID = value; }
     /// <summary>
     /// The two flags share 68 and 69 one byte apart; FieldIndex puts ExtraTormetroSongTrackCheck (8)
     /// before TargetSongID (9).
     /// </summary>
     protected bool _IsLimitedMode;
-    [EbxFieldMeta(16547, 68, (Type)null, false, 0), FieldIndex(10), Hash(-1537912625)]
+    [EbxFieldMeta(16547, 68, null, false, 0), FieldIndex(10), Hash(-1537912625)]
     public bool IsLimitedMode { get => _IsLimitedMode; set => _IsLimitedMode = value; }
     protected bool _ExtraTormetroSongTrackCheck;
-    [EbxFieldMeta(16547, 69, (Type)null, false, 0), FieldIndex(8), Hash(1955634756)]
+    [EbxFieldMeta(16547, 69, null, false, 0), FieldIndex(8), Hash(1955634756)]
     public bool ExtraTormetroSongTrackCheck { get => _ExtraTormetroSongTrackCheck; set => _ExtraTormetroSongTrackCheck = value; }
 }
 }

@@ -22,13 +22,13 @@ public class TormetroPhysicsActivatorEntityData : EntityData
     /// Starts as a new instance so the vector is never null when written.
     /// </summary>
     protected Vec2 _DebugRenderFilterRange = new Vec2();
-    [EbxFieldMeta(32, 40, (Type)null, false, 0), FieldIndex(4), Hash(869983191)]
+    [EbxFieldMeta(32, 40, null, false, 0), FieldIndex(4), Hash(869983191)]
     public Vec2 DebugRenderFilterRange { get => _DebugRenderFilterRange; set => _DebugRenderFilterRange = value; }
     protected bool _RenderActiveOnly;
-    [EbxFieldMeta(16547, 48, (Type)null, false, 0), FieldIndex(1), Hash(-1796417364)]
+    [EbxFieldMeta(16547, 48, null, false, 0), FieldIndex(1), Hash(-1796417364)]
     public bool RenderActiveOnly { get => _RenderActiveOnly; set => _RenderActiveOnly = value; }
     protected bool _EnableCullablesDebugRender;
-    [EbxFieldMeta(16547, 49, (Type)null, false, 0), FieldIndex(2), Hash(1844961665)]
+    [EbxFieldMeta(16547, 49, null, false, 0), FieldIndex(2), Hash(1844961665)]
     public bool EnableCullablesDebugRender { get => _EnableCullablesDebugRender; set => _EnableCullablesDebugRender = value; }
 }
 }

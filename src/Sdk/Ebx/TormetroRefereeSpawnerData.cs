@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// match the other.
         /// </summary>
         [Hash(-264605501)]
-        [EbxFieldMeta(16547, 432u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 432u, null, false, 0)]
         [FieldIndex(64)]
         public bool PenLeft
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(540629450)]
-        [EbxFieldMeta(16547, 433u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 433u, null, false, 0)]
         [FieldIndex(58)]
         public bool RedCardLeft
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(455467924)]
-        [EbxFieldMeta(16547, 434u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 434u, null, false, 0)]
         [FieldIndex(63)]
         public bool BookRight
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         /// Each flag takes one byte: offset 435 here, 436 for the next field.
         /// </summary>
         [Hash(-672973112)]
-        [EbxFieldMeta(16547, 435u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 435u, null, false, 0)]
         [FieldIndex(61)]
         public bool YellowCardRight
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-845057053)]
-        [EbxFieldMeta(16547, 436u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 436u, null, false, 0)]
         [FieldIndex(65)]
         public bool PenRight
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-248047752)]
-        [EbxFieldMeta(16547, 437u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 437u, null, false, 0)]
         [FieldIndex(59)]
         public bool RedCardRight
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(982485740)]
-        [EbxFieldMeta(16547, 438u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 438u, null, false, 0)]
         [FieldIndex(60)]
         public bool YellowCardLeft
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(56096206)]
-        [EbxFieldMeta(16547, 439u, (global::System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 439u, null, false, 0)]
         [FieldIndex(62)]
         public bool BookLeft
         {

@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		/// index 0 sits at offset 113.
 		/// </summary>
 		[Hash(121128831)]
-        [EbxFieldMeta(16627, 32u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 32u, null, false, 0)]
         [FieldIndex(34)]
 		public int RenderProfileOverride { get; set; }
 
@@ -35,97 +35,97 @@ namespace Sdk.Ebx
 		/// Unsigned and signed 4-byte fields share one 4-byte stride, from 36 up to 108.
 		/// </summary>
 		[Hash(1663798932)]
-        [EbxFieldMeta(16643, 36u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16643, 36u, null, false, 0)]
         [FieldIndex(5)]
 		public uint ForwardShadowmapResolution { get; set; }
 
 		[Hash(1922144146)]
-        [EbxFieldMeta(16643, 40u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16643, 40u, null, false, 0)]
         [FieldIndex(6)]
 		public uint ForwardShadowmapSliceCount { get; set; }
 
 		[Hash(414686537)]
-        [EbxFieldMeta(16627, 44u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 44u, null, false, 0)]
         [FieldIndex(31)]
 		public int FullClothInGameplayOverride { get; set; }
 
 		[Hash(-458915512)]
-        [EbxFieldMeta(16627, 48u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 48u, null, false, 0)]
         [FieldIndex(23)]
 		public int RenderProfile { get; set; }
 
 		[Hash(1848829900)]
-        [EbxFieldMeta(16627, 52u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 52u, null, false, 0)]
         [FieldIndex(29)]
 		public int DynamicAOEnableOverride { get; set; }
 
 		[Hash(1034973477)]
-        [EbxFieldMeta(16627, 56u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 56u, null, false, 0)]
         [FieldIndex(15)]
 		public int MeshComputeManagerSlotCount { get; set; }
 
 		[Hash(-567800583)]
-        [EbxFieldMeta(16627, 60u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 60u, null, false, 0)]
         [FieldIndex(3)]
 		public int PitchCombinedWearMowWidth { get; set; }
 
 		[Hash(-1160207552)]
-        [EbxFieldMeta(16643, 64u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16643, 64u, null, false, 0)]
         [FieldIndex(11)]
 		public uint GameplayShadowmapResolution { get; set; }
 
 		[Hash(-568468791)]
-        [EbxFieldMeta(16627, 68u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 68u, null, false, 0)]
         [FieldIndex(4)]
 		public int PitchCombinedWearMowHeight { get; set; }
 
 		[Hash(-963375460)]
-        [EbxFieldMeta(16643, 72u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16643, 72u, null, false, 0)]
         [FieldIndex(7)]
 		public uint DeferredShadowmapResolution { get; set; }
 
 		[Hash(-26487628)]
-        [EbxFieldMeta(16627, 76u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 76u, null, false, 0)]
         [FieldIndex(28)]
 		public int CircularDofQualityOverride { get; set; }
 
 		[Hash(1898107441)]
-        [EbxFieldMeta(16627, 80u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 80u, null, false, 0)]
         [FieldIndex(27)]
 		public int TaaEnableOverride { get; set; }
 
 		[Hash(-376023597)]
-        [EbxFieldMeta(16643, 84u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16643, 84u, null, false, 0)]
         [FieldIndex(10)]
 		public uint GameplayMaxShadowmapsLightCount { get; set; }
 
 		[Hash(487655261)]
-        [EbxFieldMeta(16627, 88u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 88u, null, false, 0)]
         [FieldIndex(16)]
 		public int MeshComputeManagerSlotCountOverride { get; set; }
 
 		[Hash(1089270674)]
-        [EbxFieldMeta(16627, 92u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 92u, null, false, 0)]
         [FieldIndex(32)]
 		public int RimLightEnableOverride { get; set; }
 
 		[Hash(-1696976647)]
-        [EbxFieldMeta(16691, 96u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(20)]
 		public float WarpClothInGameplayAnchorDistanceScale { get; set; }
 
 		[Hash(1245579638)]
-        [EbxFieldMeta(16627, 100u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 100u, null, false, 0)]
         [FieldIndex(33)]
 		public int LocalExposureEnableOverride { get; set; }
 
 		[Hash(2055900876)]
-        [EbxFieldMeta(16627, 104u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16627, 104u, null, false, 0)]
         [FieldIndex(30)]
 		public int DynamicShadowsForceOverride { get; set; }
 
 		[Hash(964401200)]
-        [EbxFieldMeta(16643, 108u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16643, 108u, null, false, 0)]
         [FieldIndex(8)]
 		public uint DeferredShadowmapSliceCount { get; set; }
 
@@ -134,87 +134,87 @@ namespace Sdk.Ebx
 		/// them.
 		/// </summary>
 		[Hash(-1162794182)]
-        [EbxFieldMeta(16547, 112u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 112u, null, false, 0)]
         [FieldIndex(19)]
 		public bool FullClothInGameplayEnable { get; set; }
 
 		[Hash(-1387707827)]
-        [EbxFieldMeta(16547, 113u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 113u, null, false, 0)]
         [FieldIndex(0)]
 		public bool UseGoalNets3d { get; set; }
 
 		[Hash(1515358642)]
-        [EbxFieldMeta(16547, 114u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 114u, null, false, 0)]
         [FieldIndex(18)]
 		public bool RimLightEnable { get; set; }
 
 		[Hash(2132114334)]
-        [EbxFieldMeta(16547, 115u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 115u, null, false, 0)]
         [FieldIndex(26)]
 		public bool ForceRunNISat60fps { get; set; }
 
 		[Hash(619277007)]
-        [EbxFieldMeta(16547, 116u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 116u, null, false, 0)]
         [FieldIndex(12)]
 		public bool HighResCrowdFanEnabled { get; set; }
 
 		[Hash(-1659962170)]
-        [EbxFieldMeta(16547, 117u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 117u, null, false, 0)]
         [FieldIndex(17)]
 		public bool MeshComputeManagerEnablePSD { get; set; }
 
 		[Hash(-1580679355)]
-        [EbxFieldMeta(16547, 118u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 118u, null, false, 0)]
         [FieldIndex(9)]
 		public bool GameplayShadowmapsEnable { get; set; }
 
 		[Hash(1486394849)]
-        [EbxFieldMeta(16547, 119u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 119u, null, false, 0)]
         [FieldIndex(21)]
 		public bool RenderProfileDebugEnable { get; set; }
 
 		[Hash(-1783678751)]
-        [EbxFieldMeta(16547, 120u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 120u, null, false, 0)]
         [FieldIndex(25)]
 		public bool RunNISat60fps { get; set; }
 
 		[Hash(1725073429)]
-        [EbxFieldMeta(16547, 121u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 121u, null, false, 0)]
         [FieldIndex(2)]
 		public bool PitchWearEnabled { get; set; }
 
 		[Hash(-1236044412)]
-        [EbxFieldMeta(16547, 122u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 122u, null, false, 0)]
         [FieldIndex(14)]
 		public bool EnableIndexCull { get; set; }
 
 		[Hash(1031644982)]
-        [EbxFieldMeta(16547, 123u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 123u, null, false, 0)]
         [FieldIndex(37)]
 		public bool StadiumHigh_Enable { get; set; }
 
 		[Hash(-780948683)]
-        [EbxFieldMeta(16547, 124u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 124u, null, false, 0)]
         [FieldIndex(1)]
 		public bool PitchClumpsEnabled { get; set; }
 
 		[Hash(1955045216)]
-        [EbxFieldMeta(16547, 125u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 125u, null, false, 0)]
         [FieldIndex(35)]
 		public bool ForceAdTechOverride { get; set; }
 
 		[Hash(537777334)]
-        [EbxFieldMeta(16547, 126u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 126u, null, false, 0)]
         [FieldIndex(36)]
 		public bool ForceUpdateRenderProfileSettings { get; set; }
 
 		[Hash(-1435200195)]
-        [EbxFieldMeta(16547, 127u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 127u, null, false, 0)]
         [FieldIndex(13)]
 		public bool SetPieceActorEnabled { get; set; }
 
 		[Hash(143819531)]
-        [EbxFieldMeta(16547, 128u, (System.Type) null, false, 0)]
+        [EbxFieldMeta(16547, 128u, null, false, 0)]
         [FieldIndex(22)]
 		public bool RenderProfileFeatureEnable { get; set; }
 		// End of members from TormetroRenderingSettings.ebx
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-        [EbxFieldMeta(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{

@@ -32,40 +32,40 @@ namespace Sdk.Ebx
         /// so reordering the members here changes neither the index nor the offset.
         /// </summary>
         protected DynamicCameraFloat _ClampXMax = new DynamicCameraFloat();
-        [Hash(-1648531667), FieldIndex(14), EbxFieldMeta(32, 32, (Type)null, false, 0)]
+        [Hash(-1648531667), FieldIndex(14), EbxFieldMeta(32, 32, null, false, 0)]
         public DynamicCameraFloat ClampXMax { get { return _ClampXMax; } set { _ClampXMax = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _InitialValueX = new DynamicCameraFloat();
-        [Hash(1594345322), FieldIndex(8), EbxFieldMeta(32, 48, (Type)null, false, 0)]
+        [Hash(1594345322), FieldIndex(8), EbxFieldMeta(32, 48, null, false, 0)]
         public DynamicCameraFloat InitialValueX { get { return _InitialValueX; } set { _InitialValueX = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _MouseUnitsPerSecondXMultiplier = new DynamicCameraFloat();
-        [Hash(1210135033), FieldIndex(5), EbxFieldMeta(32, 64, (Type)null, false, 0)]
+        [Hash(1210135033), FieldIndex(5), EbxFieldMeta(32, 64, null, false, 0)]
         public DynamicCameraFloat MouseUnitsPerSecondXMultiplier { get { return _MouseUnitsPerSecondXMultiplier; } set { _MouseUnitsPerSecondXMultiplier = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _UnitsPerSecondX = new DynamicCameraFloat();
-        [Hash(774034471), FieldIndex(4), EbxFieldMeta(32, 80, (Type)null, false, 0)]
+        [Hash(774034471), FieldIndex(4), EbxFieldMeta(32, 80, null, false, 0)]
         public DynamicCameraFloat UnitsPerSecondX { get { return _UnitsPerSecondX; } set { _UnitsPerSecondX = (DynamicCameraFloat)value; } }
         protected DynamicCameraBoolean _ReverseY = new DynamicCameraBoolean();
-        [Hash(279553674), FieldIndex(11), EbxFieldMeta(32, 96, (Type)null, false, 0)]
+        [Hash(279553674), FieldIndex(11), EbxFieldMeta(32, 96, null, false, 0)]
         public DynamicCameraBoolean ReverseY { get { return _ReverseY; } set { _ReverseY = (DynamicCameraBoolean)value; } }
         protected DynamicCameraFloat _MouseUnitsPerSecondYMultiplier = new DynamicCameraFloat();
-        [Hash(-1133604213), FieldIndex(7), EbxFieldMeta(32, 112, (Type)null, false, 0)]
+        [Hash(-1133604213), FieldIndex(7), EbxFieldMeta(32, 112, null, false, 0)]
         public DynamicCameraFloat MouseUnitsPerSecondYMultiplier { get { return _MouseUnitsPerSecondYMultiplier; } set { _MouseUnitsPerSecondYMultiplier = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _ClampYMax = new DynamicCameraFloat();
-        [Hash(1257444205), FieldIndex(17), EbxFieldMeta(32, 128, (Type)null, false, 0)]
+        [Hash(1257444205), FieldIndex(17), EbxFieldMeta(32, 128, null, false, 0)]
         public DynamicCameraFloat ClampYMax { get { return _ClampYMax; } set { _ClampYMax = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _ClampXMin = new DynamicCameraFloat();
-        [Hash(-1537964083), FieldIndex(13), EbxFieldMeta(32, 144, (Type)null, false, 0)]
+        [Hash(-1537964083), FieldIndex(13), EbxFieldMeta(32, 144, null, false, 0)]
         public DynamicCameraFloat ClampXMin { get { return _ClampXMin; } set { _ClampXMin = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _InitialValueY = new DynamicCameraFloat();
-        [Hash(2018740718), FieldIndex(9), EbxFieldMeta(32, 160, (Type)null, false, 0)]
+        [Hash(2018740718), FieldIndex(9), EbxFieldMeta(32, 160, null, false, 0)]
         public DynamicCameraFloat InitialValueY { get { return _InitialValueY; } set { _InitialValueY = (DynamicCameraFloat)value; } }
         protected DynamicCameraFloat _UnitsPerSecondY = new DynamicCameraFloat();
-        [Hash(1513130184), FieldIndex(6), EbxFieldMeta(32, 176, (Type)null, false, 0)]
+        [Hash(1513130184), FieldIndex(6), EbxFieldMeta(32, 176, null, false, 0)]
         public DynamicCameraFloat UnitsPerSecondY { get { return _UnitsPerSecondY; } set { _UnitsPerSecondY = (DynamicCameraFloat)value; } }
         protected DynamicCameraBoolean _ReverseX = new DynamicCameraBoolean();
-        [Hash(-91775096), FieldIndex(10), EbxFieldMeta(32, 192, (Type)null, false, 0)]
+        [Hash(-91775096), FieldIndex(10), EbxFieldMeta(32, 192, null, false, 0)]
         public DynamicCameraBoolean ReverseX { get { return _ReverseX; } set { _ReverseX = (DynamicCameraBoolean)value; } }
         protected DynamicCameraFloat _ClampYMin = new DynamicCameraFloat();
-        [Hash(-314452161), FieldIndex(16), EbxFieldMeta(32, 208, (Type)null, false, 0)]
+        [Hash(-314452161), FieldIndex(16), EbxFieldMeta(32, 208, null, false, 0)]
         public DynamicCameraFloat ClampYMin { get { return _ClampYMin; } set { _ClampYMin = (DynamicCameraFloat)value; } }
         /// <summary>
         /// WriteValueY and WriteValueX are 8-byte pointer references to CameraFloatAsset, at
@@ -82,28 +82,28 @@ namespace Sdk.Ebx
         /// bytes.
         /// </summary>
         protected Bounds _NormalizeX = new Bounds();
-        [Hash(-53503346), FieldIndex(19), EbxFieldMeta(32, 240, (Type)null, false, 0)]
+        [Hash(-53503346), FieldIndex(19), EbxFieldMeta(32, 240, null, false, 0)]
         public Bounds NormalizeX { get { return _NormalizeX; } set { _NormalizeX = (Bounds)value; } }
         protected Bounds _NormalizeY = new Bounds();
-        [Hash(-1561259257), FieldIndex(21), EbxFieldMeta(32, 248, (Type)null, false, 0)]
+        [Hash(-1561259257), FieldIndex(21), EbxFieldMeta(32, 248, null, false, 0)]
         public Bounds NormalizeY { get { return _NormalizeY; } set { _NormalizeY = (Bounds)value; } }
         /// <summary>
         /// The enum fields are 4 bytes each, from offset 256 through 272.
         /// </summary>
         protected InputValueType _ValueType = default(InputValueType);
-        [Hash(-1532521405), FieldIndex(3), EbxFieldMeta(16517, 256, (Type)null, false, 0)]
+        [Hash(-1532521405), FieldIndex(3), EbxFieldMeta(16517, 256, null, false, 0)]
         public InputValueType ValueType { get { return _ValueType; } set { _ValueType = (InputValueType)value; } }
         protected EntryInputAction _EntryInputActionY = default(EntryInputAction);
-        [Hash(412759507), FieldIndex(2), EbxFieldMeta(16517, 260, (Type)null, false, 0)]
+        [Hash(412759507), FieldIndex(2), EbxFieldMeta(16517, 260, null, false, 0)]
         public EntryInputAction EntryInputActionY { get { return _EntryInputActionY; } set { _EntryInputActionY = (EntryInputAction)value; } }
         protected EntryInputAction _EntryInputActionX = default(EntryInputAction);
-        [Hash(-1443462887), FieldIndex(1), EbxFieldMeta(16517, 264, (Type)null, false, 0)]
+        [Hash(-1443462887), FieldIndex(1), EbxFieldMeta(16517, 264, null, false, 0)]
         public EntryInputAction EntryInputActionX { get { return _EntryInputActionX; } set { _EntryInputActionX = (EntryInputAction)value; } }
         protected InitializeInputValueMode _InitializeInputValueMode = default(InitializeInputValueMode);
-        [Hash(-1622570726), FieldIndex(23), EbxFieldMeta(16517, 268, (Type)null, false, 0)]
+        [Hash(-1622570726), FieldIndex(23), EbxFieldMeta(16517, 268, null, false, 0)]
         public InitializeInputValueMode InitializeInputValueMode { get { return _InitializeInputValueMode; } set { _InitializeInputValueMode = (InitializeInputValueMode)value; } }
         protected CameraVariableAngularity _YawPitchAngularity = default(CameraVariableAngularity);
-        [Hash(28534623), FieldIndex(24), EbxFieldMeta(16517, 272, (Type)null, false, 0)]
+        [Hash(28534623), FieldIndex(24), EbxFieldMeta(16517, 272, null, false, 0)]
         public CameraVariableAngularity YawPitchAngularity { get { return _YawPitchAngularity; } set { _YawPitchAngularity = (CameraVariableAngularity)value; } }
         /// <summary>
         /// The booleans pack one byte each at offsets 276 through 280. In index order, each
@@ -111,19 +111,19 @@ namespace Sdk.Ebx
         /// before that axis's Normalize bounds.
         /// </summary>
         protected bool _IsNormalizedX = default(bool);
-        [Hash(1748704889), FieldIndex(18), EbxFieldMeta(16547, 276, (Type)null, false, 0)]
+        [Hash(1748704889), FieldIndex(18), EbxFieldMeta(16547, 276, null, false, 0)]
         public bool IsNormalizedX { get { return _IsNormalizedX; } set { _IsNormalizedX = (bool)value; } }
         protected bool _IsClampedX = default(bool);
-        [Hash(-933415435), FieldIndex(12), EbxFieldMeta(16547, 277, (Type)null, false, 0)]
+        [Hash(-933415435), FieldIndex(12), EbxFieldMeta(16547, 277, null, false, 0)]
         public bool IsClampedX { get { return _IsClampedX; } set { _IsClampedX = (bool)value; } }
         protected bool _IsNormalizedY = default(bool);
-        [Hash(594701912), FieldIndex(20), EbxFieldMeta(16547, 278, (Type)null, false, 0)]
+        [Hash(594701912), FieldIndex(20), EbxFieldMeta(16547, 278, null, false, 0)]
         public bool IsNormalizedY { get { return _IsNormalizedY; } set { _IsNormalizedY = (bool)value; } }
         protected bool _IsClampedY = default(bool);
-        [Hash(625741219), FieldIndex(15), EbxFieldMeta(16547, 279, (Type)null, false, 0)]
+        [Hash(625741219), FieldIndex(15), EbxFieldMeta(16547, 279, null, false, 0)]
         public bool IsClampedY { get { return _IsClampedY; } set { _IsClampedY = (bool)value; } }
         protected bool _IsYawPitchValues = default(bool);
-        [Hash(-1395582918), FieldIndex(22), EbxFieldMeta(16547, 280, (Type)null, false, 0)]
+        [Hash(-1395582918), FieldIndex(22), EbxFieldMeta(16547, 280, null, false, 0)]
         public bool IsYawPitchValues { get { return _IsYawPitchValues; } set { _IsYawPitchValues = (bool)value; } }
     }
 }

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get => this.__Guid;

@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         /// 16691 is the same code the scalar float fields in other classes use.
         /// </summary>
         [HashAttribute(35574695)]
-        [EbxFieldMetaAttribute(68, 88u, (global::System.Type)null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> InputBufferDoubleTapHold
         {

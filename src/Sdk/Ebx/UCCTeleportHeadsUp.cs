@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _TimeToEnd;
         [HashAttribute(-132480460)]
-        [EbxFieldMetaAttribute(16691, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float TimeToEnd
         {

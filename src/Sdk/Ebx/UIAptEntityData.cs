@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// type and offset are still told apart by hash.
         /// </summary>
         [HashAttribute(445362341)]
-        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString AssetPath
         {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
     /// Indices are 16-bit, so an index can address at most 65,536 vertices (0 to 65535).
     /// </summary>
     [Hash(81797143)]
-    [EbxFieldMeta(0x0044, 0x00000000, (System.Type) null, true, 0x40E3)]
+    [EbxFieldMeta(0x0044, 0x00000000, null, true, 0x40E3)]
     [FieldIndex(3)]
     public List<ushort> Indices { get; set; } = new List<ushort>();
     /// <summary>

@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Modulation color. </summary>
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute(16418, 208u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 208u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public Vec3 Color {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Pivot point around which the rectangle is rotated. </summary>
         [HashAttribute(-2013290334)]
-        [EbxFieldMetaAttribute(16418, 224u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 224u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public Vec3 TransformPivot {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   If exclude this from build. </summary>
         [HashAttribute(792608734)]
-        [EbxFieldMetaAttribute(34, 240u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 240u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public UIElementInclusionSettings InclusionSettings {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Custom name for this widget. </summary>
         [HashAttribute(1836170883)]
-        [EbxFieldMetaAttribute(115, 256u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 256u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public CString InstanceName {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Optional code access identifier. </summary>
         [HashAttribute(1438221201)]
-        [EbxFieldMetaAttribute(115, 264u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 264u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public CString CodeAccessIdentifier {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   How much to expand the rect to ensure anti-aliased edge is visible. </summary>
         [HashAttribute(1817054682)]
-        [EbxFieldMetaAttribute(16418, 272u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 272u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public UIElementRectExpansion Expansion {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Size of rectangle. </summary>
         [HashAttribute(-2028933698)]
-        [EbxFieldMetaAttribute(16418, 288u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 288u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public Vec2 Size {
             get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   How should the size be interpreted. </summary>
         [HashAttribute(-1081845765)]
-        [EbxFieldMetaAttribute(16418, 296u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 296u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public UIElementOffset Offset {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   How should the position be interpreted. </summary>
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute(16418, 304u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 304u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public UIElementOffset Position {
             get {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   How should the rectangle be anchored. </summary>
         [HashAttribute(1507680730)]
-        [EbxFieldMetaAttribute(16418, 312u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 312u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public UIElementAnchor Anchor {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Optional instance name hash. </summary>
         [HashAttribute(-1951417549)]
-        [EbxFieldMetaAttribute(16643, 320u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 320u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public uint InstanceNameHash {
             get {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   How to layout this element. </summary>
         [HashAttribute(-755653602)]
-        [EbxFieldMetaAttribute(16517, 324u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 324u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public UILayoutMode LayoutMode {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   How transparent this element. </summary>
         [HashAttribute(-1778745337)]
-        [EbxFieldMetaAttribute(16691, 328u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 328u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float Alpha {
             get {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   If ignore anchoring and use the element's size. </summary>
         [HashAttribute(-108588597)]
-        [EbxFieldMetaAttribute(16547, 332u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 332u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool UseElementSize {
             get {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   The name used for the representation in the IMM. </summary>
         [HashAttribute(-1769309252)]
-        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString NameTag {
             get {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         
         /// <summary>   The Group path Id. </summary>
         [HashAttribute(-1416347041)]
-        [EbxFieldMetaAttribute(68, 24u, (System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 115)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<CString> GroupPathIdInternal {
             get {

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Transform for rendering a single UI element. </summary>
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Mat4 Transform {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Combined view + projection matrix. </summary>
         [HashAttribute(600572132)]
-        [EbxFieldMetaAttribute(16418, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Mat4 ViewProjection {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Bounds of the UI element after layout. </summary>
         [HashAttribute(1272015745)]
-        [EbxFieldMetaAttribute(16418, 128u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec4 Rect {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 144u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 144u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {

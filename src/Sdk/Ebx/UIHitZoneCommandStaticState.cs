@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   The measure command handle. </summary>
         [HashAttribute(-809517677)]
-        [EbxFieldMetaAttribute(34, 2u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 2u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public UIImReverseHandle MeasureHandle {
             get {

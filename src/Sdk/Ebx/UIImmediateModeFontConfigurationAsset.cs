@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Column widths of the renderer... </summary>
         [HashAttribute(-1047013384)]
-        [EbxFieldMetaAttribute(68, 40u, (System.Type)null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 40u, null, true, 16627)]
         [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<int> GlyphCacheColumnWidths {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         
         /// <summary>   Padding between glyp in the glyph cache. </summary>
         [HashAttribute(-49259673)]
-        [EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int GlyphCachePadding {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1004222256)]
-        [EbxFieldMetaAttribute(16627, 52u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int GlyphCacheSize {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1233166661)]
-        [EbxFieldMetaAttribute(16627, 56u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int FontDpi {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-904044360)]
-        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float FontDpiScale {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(546197296)]
-        [EbxFieldMetaAttribute(16627, 64u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int GlyphCacheSizeLowEnd {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(966732650)]
-        [EbxFieldMetaAttribute(16547, 68u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 68u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool AutoHinting {
             get {

@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Filesystem path to dina font asset </summary>
         [HashAttribute(-1159366954)]
-        [EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString FontAssetPath {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Language ID. </summary>
         [HashAttribute(650654827)]
-        [EbxFieldMetaAttribute(16517, 8u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LanguageFormat Language {
             get {

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// bytes each, at offsets 48 and 52.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(16517, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public LocalPlayerId PlayerId
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// The bool fields use type code 16547 and are packed one byte apart from offset 56 to 65.
         /// </summary>
         [HashAttribute(-323467712)]
-        [EbxFieldMetaAttribute(16547, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool ListenForScrollWheel
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// at byte 64.
         /// </summary>
         [HashAttribute(-1626949101)]
-        [EbxFieldMetaAttribute(16547, 57u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 57u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool ListenForX2Button
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// field.
         /// </summary>
         [HashAttribute(-789195848)]
-        [EbxFieldMetaAttribute(16517, 52u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 52u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public CursorStyle CursorStyle
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1182260965)]
-        [EbxFieldMetaAttribute(16547, 58u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 58u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool UseDefaultHitZoneCursor
         {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1477378840)]
-        [EbxFieldMetaAttribute(16547, 59u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 59u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool ListenForMiddleButton
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         /// secondary at 5, middle at 6, X1 at 7, X2 at 8 and scroll wheel at 9.
         /// </summary>
         [HashAttribute(-48421674)]
-        [EbxFieldMetaAttribute(16547, 60u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool ListenForPrimaryButton
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(284511395)]
-        [EbxFieldMetaAttribute(16547, 61u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 61u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool ChangeMouseCursor
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         /// input does not also set hover consumption.
         /// </summary>
         [HashAttribute(138839051)]
-        [EbxFieldMetaAttribute(16547, 62u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 62u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool ConsumeHover
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-975001670)]
-        [EbxFieldMetaAttribute(16547, 63u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 63u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool ListenForSecondaryButton
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(245580608)]
-        [EbxFieldMetaAttribute(16547, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 64u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool ListenForX1Button
         {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1840665970)]
-        [EbxFieldMetaAttribute(16547, 65u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 65u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool ConsumeInput
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [HashAttribute(354930070)]
     public class UIOptionTag {
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute(115, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// null.
         /// </summary>
         [HashAttribute(306190954)]
-        [EbxFieldMetaAttribute(68, 8u, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 8u, null, true, 115)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CString> Tags {
             get {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// List of ids, starting empty, at offset 24 before DisplayName at 32.
         /// </summary>
         [HashAttribute(-1232084900)]
-        [EbxFieldMetaAttribute(68, 24u, (global::System.Type)null, true, 115)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 115)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<CString> IdInternal {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1407044512)]
-        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString DisplayName {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// UserAdded, Inline.
         /// </summary>
         [HashAttribute(1600567518)]
-        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool Inline {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1452726470)]
-        [EbxFieldMetaAttribute(16547, 41u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 41u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UserAdded {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(19664749)]
-        [EbxFieldMetaAttribute(16547, 42u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 42u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool ShowName {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-542399604)]
-        [EbxFieldMetaAttribute(16547, 43u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 43u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Hidden {
             get {

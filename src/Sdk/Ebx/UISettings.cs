@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// Language is a 4-byte enum at offset 64, so the bools begin at 68.
         /// </summary>
         [HashAttribute(650654827)]
-        [EbxFieldMetaAttribute(16517, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LanguageFormat Language
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// of them.
         /// </summary>
         [HashAttribute(2049502000)]
-        [EbxFieldMetaAttribute(16547, 70u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 70u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool DrawEnable
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-784094370)]
-        [EbxFieldMetaAttribute(16547, 72u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool EnableJobs
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(896562180)]
-        [EbxFieldMetaAttribute(16547, 68u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 68u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool ScaleformSafeMode
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// for this reference.
         /// </summary>
         [HashAttribute(1454209716)]
-        [EbxFieldMetaAttribute(49, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(49, 40u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef LoadScreenConfig
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(101621200)]
-        [EbxFieldMetaAttribute(16547, 69u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 69u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool AllowSlowTextureLoadingPath
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-109744640)]
-        [EbxFieldMetaAttribute(16547, 71u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 71u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool AllowLayerNameAccess
         {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// The 8-byte value at offset 24 brings the class size to 16 past the 8-byte base region.
         /// </summary>
         [HashAttribute(-898919311)]
-        [EbxFieldMetaAttribute(16675, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16675, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ulong ConstValue {
             get {

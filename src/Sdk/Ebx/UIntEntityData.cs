@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// In comes first in the layout (offset 32) but is listed last (index 4).
         /// </summary>
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute(16643, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint In {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16643, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DefaultValue {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// Signed, so the step can be negative while the stored values stay unsigned.
         /// </summary>
         [HashAttribute(687740567)]
-        [EbxFieldMetaAttribute(16627, 44u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int IncDecValue {
             get {

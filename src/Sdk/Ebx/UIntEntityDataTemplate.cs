@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// Offsets here start at 24, not 32, because the base type differs from UIntEntityData.
         /// </summary>
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint In {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 28u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(16643, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DefaultValue {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(687740567)]
-        [EbxFieldMetaAttribute(16627, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int IncDecValue {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// The four Has* flags are one byte each, at offsets 40 to 43.
         /// </summary>
         [HashAttribute(-380175853)]
-        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool HasIncDecValue {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(88332066)]
-        [EbxFieldMetaAttribute(16547, 41u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 41u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool HasDefaultValue {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1806638840)]
-        [EbxFieldMetaAttribute(16547, 42u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 42u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool HasIn {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1972354778)]
-        [EbxFieldMetaAttribute(16547, 43u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 43u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasRealm {
             get {

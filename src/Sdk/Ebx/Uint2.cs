@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected uint _y;
 
         [HashAttribute(-1551432223)]
-        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint x {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1847424879)]
-        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint y {
             get {

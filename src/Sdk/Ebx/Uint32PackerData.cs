@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// existing records.
         /// </summary>
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// field.
         /// </summary>
         [HashAttribute(-1551432223)]
-        [EbxFieldMetaAttribute(16643, 0u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint x {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1847424879)]
-        [EbxFieldMetaAttribute(16643, 4u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint y {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1667036976)]
-        [EbxFieldMetaAttribute(16643, 8u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint z {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-500641300)]
-        [EbxFieldMetaAttribute(16643, 12u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint w {
             get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// FieldIndex gives the editor order instead: BitCount 0, LowerLimit 1, UpperLimit 2.
         /// </summary>
         [HashAttribute(-1764737113)]
-        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int UpperLimit {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute(16643, 28u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1147586192)]
-        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int LowerLimit {
             get {

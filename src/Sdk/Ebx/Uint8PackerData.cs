@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [HashAttribute(1636350796)]
     public class Uint8PackerData : NetPackerData {
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// Realm at 32 and Value at 36 are 4 bytes each, so AlwaysSend lands at 40.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(16517, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(16643, 36u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint Value {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// AlwaysSend is a single byte at offset 40.
         /// </summary>
         [HashAttribute(357530855)]
-        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AlwaysSend {
             get {

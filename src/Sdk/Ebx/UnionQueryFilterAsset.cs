@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// Action is an enum whose meaning comes from UnionFilterBlock_ActionMode.
         /// </summary>
         [HashAttribute(654672423)]
-        [EbxFieldMetaAttribute(16517, 88u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 88u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public UnionFilterBlock_ActionMode Action
         {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// field the same way.
         /// </summary>
         [HashAttribute(807605870)]
-        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString SlotId
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1455349245)]
-        [EbxFieldMetaAttribute(16517, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public EcsViewTransitionDirection TransitionDirection
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// is lower.
         /// </summary>
         [HashAttribute(681231543)]
-        [EbxFieldMetaAttribute(16547, 45u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 45u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool SkipTransition
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-50446182)]
-        [EbxFieldMetaAttribute(16547, 44u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UnloadOnInit
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// The value is a ContentLayer enum with type code 16517.
         /// </summary>
         [HashAttribute(1303406418)]
-        [EbxFieldMetaAttribute(16517, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ContentLayer ContentLayer
         {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// ViewId has the highest index, 4, while UnloadOnInit has 5.
         /// </summary>
         [HashAttribute(-1814698439)]
-        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString ViewId
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(807605870)]
-        [EbxFieldMetaAttribute(115, 40u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString SlotId
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1455349245)]
-        [EbxFieldMetaAttribute(16517, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public EcsViewTransitionDirection TransitionDirection
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// The bools sit at 53 and 52, reversed compared with their indices of 2 and 5.
         /// </summary>
         [HashAttribute(681231543)]
-        [EbxFieldMetaAttribute(16547, 53u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool SkipTransition
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-50446182)]
-        [EbxFieldMetaAttribute(16547, 52u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool UnloadOnInit
         {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _Exponent;
         [HashAttribute(-225003981)]
-        [EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Exponent
         {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _State;
         [HashAttribute(-701016415)]
-        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int State
         {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// The three flag fields are plain ints at consecutive 4-byte offsets 0x38, 0x3c and 0x40.
         /// </summary>
         [HashAttribute(362425663)]
-        [EbxFieldMetaAttribute(0x40f3, 0x38, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x38, null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public int RoleFlags
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1236642703)]
-        [EbxFieldMetaAttribute(0x40f3, 0x3c, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x3c, null, false, 0x0000)]
         [FieldIndexAttribute(6)]
         public int AttribFlags
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(628580767)]
-        [EbxFieldMetaAttribute(0x40f3, 0x40, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x40, null, false, 0x0000)]
         [FieldIndexAttribute(7)]
         public int IntensityFlags
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// the next int at 0x48.
         /// </summary>
         [HashAttribute(-735292068)]
-        [EbxFieldMetaAttribute(0x4085, 0x44, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x44, null, false, 0x0000)]
         [FieldIndexAttribute(8)]
         public UCCEndState EndState
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1266534536)]
-        [EbxFieldMetaAttribute(0x40f3, 0x48, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x48, null, false, 0x0000)]
         [FieldIndexAttribute(9)]
         public int AnimID
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(941421332)]
-        [EbxFieldMetaAttribute(0x40f3, 0x4c, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x4c, null, false, 0x0000)]
         [FieldIndexAttribute(10)]
         public int CameraID
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(672055486)]
-        [EbxFieldMetaAttribute(0x40f3, 0x50, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x50, null, false, 0x0000)]
         [FieldIndexAttribute(11)]
         public int UnlockID
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         /// Another enum field (0x4085), placed between the int ids and the two bools.
         /// </summary>
         [HashAttribute(136833786)]
-        [EbxFieldMetaAttribute(0x4085, 0x54, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x54, null, false, 0x0000)]
         [FieldIndexAttribute(12)]
         public UCCZoomLevel Zoom
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         /// by the ints.
         /// </summary>
         [HashAttribute(1178407725)]
-        [EbxFieldMetaAttribute(0x40a3, 0x58, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x58, null, false, 0x0000)]
         [FieldIndexAttribute(13)]
         public bool IsHighAgilityMove
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(844127724)]
-        [EbxFieldMetaAttribute(0x40a3, 0x59, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x59, null, false, 0x0000)]
         [FieldIndexAttribute(14)]
         public bool RequiresHands
         {

@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       // The getter can return something other than what was last set: an empty id reads back as
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
     /// the property sits in this file. Each index here is distinct.
     /// </summary>
     [HashAttribute(-237786204)]
-    [EbxFieldMetaAttribute(16418, 32, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
     [FieldIndexAttribute(102)]
     public Vec3 DefendingTrainerPos {
       get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(569180846)]
-    [EbxFieldMetaAttribute(16418, 48, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
     [FieldIndexAttribute(111)]
     public Vec3 PentaTrainerTarget {
       get {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(56000707)]
-    [EbxFieldMetaAttribute(16418, 64, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
     [FieldIndexAttribute(60)]
     public Vec3 PassKickPos {
       get {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1102339995)]
-    [EbxFieldMetaAttribute(16418, 80, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 80, null, false, 0)]
     [FieldIndexAttribute(49)]
     public Vec3 ShotTargetPos {
       get {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-274490618)]
-    [EbxFieldMetaAttribute(16418, 96, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
     [FieldIndexAttribute(59)]
     public Vec3 PassAimPos {
       get {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-928062770)]
-    [EbxFieldMetaAttribute(16418, 112, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 112, null, false, 0)]
     [FieldIndexAttribute(30)]
     public Vec3 AdaptiveSwitchingStartPos {
       get {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1523806360)]
-    [EbxFieldMetaAttribute(16418, 128, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
     [FieldIndexAttribute(93)]
     public Vec3 DynamicPosTrainerPosition {
       get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1244102235)]
-    [EbxFieldMetaAttribute(16418, 144, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 144, null, false, 0)]
     [FieldIndexAttribute(31)]
     public Vec3 AdaptiveSwitchingSearchPos {
       get {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(164963571)]
-    [EbxFieldMetaAttribute(16418, 160, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 160, null, false, 0)]
     [FieldIndexAttribute(50)]
     public Vec3 ShotSourcePos {
       get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-740720068)]
-    [EbxFieldMetaAttribute(16418, 176, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 176, null, false, 0)]
     [FieldIndexAttribute(71)]
     public Vec3 PrecisionPassAimPos {
       get {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1514343218)]
-    [EbxFieldMetaAttribute(16418, 192, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 192, null, false, 0)]
     [FieldIndexAttribute(45)]
     public Vec3 ShotPlayerPosition {
       get {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1095951859)]
-    [EbxFieldMetaAttribute(16418, 208, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 208, null, false, 0)]
     [FieldIndexAttribute(110)]
     public Vec3 PentaTrainerSource {
       get {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
     /// references in the attribute sequence.
     /// </summary>
     [HashAttribute(-1117499430)]
-    [EbxFieldMetaAttribute(115, 224, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(115, 224, null, false, 0)]
     [FieldIndexAttribute(97)]
     public CString HoldToSkipKeyboardKey {
       get {
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
     /// code used on the plain int fields, so the elements are read as ints.
     /// </summary>
     [HashAttribute(1554158681)]
-    [EbxFieldMetaAttribute(68, 240, (global::System.Type)null, true, 16627)]
+    [EbxFieldMetaAttribute(68, 240, null, true, 16627)]
     [FieldIndexAttribute(43)]
     public global::System.Collections.Generic.List<int> IconSwitchPlayerIds {
       get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
     /// Nothing here keeps their lengths equal.
     /// </summary>
     [HashAttribute(1246867626)]
-    [EbxFieldMetaAttribute(68, 248, (global::System.Type)null, true, 16627)]
+    [EbxFieldMetaAttribute(68, 248, null, true, 16627)]
     [FieldIndexAttribute(61)]
     public global::System.Collections.Generic.List<int> PassReceiverId {
       get {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
     /// The element code here matches the code on the plain float fields.
     /// </summary>
     [HashAttribute(1602836890)]
-    [EbxFieldMetaAttribute(68, 272, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 272, null, true, 16691)]
     [FieldIndexAttribute(62)]
     public global::System.Collections.Generic.List<float> PassReceiverProbability {
       get {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
     /// fields in the attribute sequence.
     /// </summary>
     [HashAttribute(-441162681)]
-    [EbxFieldMetaAttribute(16627, 280, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 280, null, false, 0)]
     [FieldIndexAttribute(0)]
     public int UserType {
       get {
@@ -447,7 +447,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1222697798)]
-    [EbxFieldMetaAttribute(16627, 284, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 284, null, false, 0)]
     [FieldIndexAttribute(8)]
     public int ControllerId {
       get {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx {
     /// up to the bools. The two kinds are interleaved, not grouped.
     /// </summary>
     [HashAttribute(-1299602076)]
-    [EbxFieldMetaAttribute(16691, 288, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 288, null, false, 0)]
     [FieldIndexAttribute(55)]
     public float FinalPendingTouchTime {
       get {
@@ -475,7 +475,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1362051099)]
-    [EbxFieldMetaAttribute(16691, 292, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 292, null, false, 0)]
     [FieldIndexAttribute(113)]
     public float GkBAGHorizontalPan {
       get {
@@ -487,7 +487,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1462641943)]
-    [EbxFieldMetaAttribute(16627, 296, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 296, null, false, 0)]
     [FieldIndexAttribute(29)]
     public int NextDefenderPlayerId {
       get {
@@ -502,7 +502,7 @@ namespace Sdk.Ebx {
     /// Stored exactly as given. No range is enforced on angles or magnitudes in this class.
     /// </summary>
     [HashAttribute(-447101649)]
-    [EbxFieldMetaAttribute(16691, 300, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 300, null, false, 0)]
     [FieldIndexAttribute(19)]
     public float LeftStickAngle {
       get {
@@ -514,7 +514,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1947229446)]
-    [EbxFieldMetaAttribute(16627, 304, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 304, null, false, 0)]
     [FieldIndexAttribute(39)]
     public int PlayerId_PressingIndicator_2 {
       get {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-809904247)]
-    [EbxFieldMetaAttribute(16691, 308, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 308, null, false, 0)]
     [FieldIndexAttribute(77)]
     public float PrecisionPassLobRadius {
       get {
@@ -542,7 +542,7 @@ namespace Sdk.Ebx {
     /// them or updates one from the other.
     /// </summary>
     [HashAttribute(-173251144)]
-    [EbxFieldMetaAttribute(16627, 312, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 312, null, false, 0)]
     [FieldIndexAttribute(107)]
     public int CurrentInputFrameId {
       get {
@@ -554,7 +554,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1871944861)]
-    [EbxFieldMetaAttribute(16627, 316, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 316, null, false, 0)]
     [FieldIndexAttribute(74)]
     public int PrecisionPassRecievingPlayerId {
       get {
@@ -566,7 +566,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(536455707)]
-    [EbxFieldMetaAttribute(16691, 320, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 320, null, false, 0)]
     [FieldIndexAttribute(38)]
     public float Percentage_PressingIndicator_1 {
       get {
@@ -578,7 +578,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(279426006)]
-    [EbxFieldMetaAttribute(16627, 324, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 324, null, false, 0)]
     [FieldIndexAttribute(109)]
     public int PentaTrainerMode {
       get {
@@ -594,7 +594,7 @@ namespace Sdk.Ebx {
     /// indices next to the plain raw angles.
     /// </summary>
     [HashAttribute(-406467836)]
-    [EbxFieldMetaAttribute(16691, 328, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 328, null, false, 0)]
     [FieldIndexAttribute(91)]
     public float RightStickRawAngle2 {
       get {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-2074738190)]
-    [EbxFieldMetaAttribute(16691, 332, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 332, null, false, 0)]
     [FieldIndexAttribute(92)]
     public float RightStickMagnitude {
       get {
@@ -618,7 +618,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1534132932)]
-    [EbxFieldMetaAttribute(16691, 336, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 336, null, false, 0)]
     [FieldIndexAttribute(90)]
     public float RightStickRawAngle {
       get {
@@ -630,7 +630,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1501077984)]
-    [EbxFieldMetaAttribute(16627, 340, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 340, null, false, 0)]
     [FieldIndexAttribute(56)]
     public int FinalPendingTouchType {
       get {
@@ -642,7 +642,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(918668540)]
-    [EbxFieldMetaAttribute(16627, 344, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 344, null, false, 0)]
     [FieldIndexAttribute(10)]
     public int PlayerSwitchingType {
       get {
@@ -654,7 +654,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(266693221)]
-    [EbxFieldMetaAttribute(16627, 348, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 348, null, false, 0)]
     [FieldIndexAttribute(5)]
     public int ControllerType {
       get {
@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
     /// The only unsigned field. Its attribute uses a type code different from the signed ints.
     /// </summary>
     [HashAttribute(-549092738)]
-    [EbxFieldMetaAttribute(16643, 352, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 352, null, false, 0)]
     [FieldIndexAttribute(15)]
     public uint DeviceColor_rgba {
       get {
@@ -681,7 +681,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1659180573)]
-    [EbxFieldMetaAttribute(16627, 356, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 356, null, false, 0)]
     [FieldIndexAttribute(11)]
     public int DefenderId {
       get {
@@ -693,7 +693,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1962764642)]
-    [EbxFieldMetaAttribute(16627, 360, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 360, null, false, 0)]
     [FieldIndexAttribute(17)]
     public int TrainerContext {
       get {
@@ -705,7 +705,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1673637684)]
-    [EbxFieldMetaAttribute(16691, 364, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 364, null, false, 0)]
     [FieldIndexAttribute(51)]
     public float ShotXZAngle {
       get {
@@ -717,7 +717,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1676551352)]
-    [EbxFieldMetaAttribute(16691, 368, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 368, null, false, 0)]
     [FieldIndexAttribute(99)]
     public float RightTriggerMagnitude {
       get {
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1025075534)]
-    [EbxFieldMetaAttribute(16691, 372, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 372, null, false, 0)]
     [FieldIndexAttribute(103)]
     public float DefendingTrainerAngle {
       get {
@@ -744,7 +744,7 @@ namespace Sdk.Ebx {
     /// Held as a single int. Any per-button meaning is up to the code that reads it.
     /// </summary>
     [HashAttribute(-898529222)]
-    [EbxFieldMetaAttribute(16627, 376, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 376, null, false, 0)]
     [FieldIndexAttribute(86)]
     public int ButtonStates {
       get {
@@ -756,7 +756,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1646638844)]
-    [EbxFieldMetaAttribute(16627, 380, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 380, null, false, 0)]
     [FieldIndexAttribute(3)]
     public int PlayerId {
       get {
@@ -768,7 +768,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(892484179)]
-    [EbxFieldMetaAttribute(16627, 384, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 384, null, false, 0)]
     [FieldIndexAttribute(2)]
     public int TeamSide {
       get {
@@ -780,7 +780,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-256734086)]
-    [EbxFieldMetaAttribute(16691, 388, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 388, null, false, 0)]
     [FieldIndexAttribute(52)]
     public float ShotTargetRadius {
       get {
@@ -792,7 +792,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(2108143258)]
-    [EbxFieldMetaAttribute(16627, 392, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 392, null, false, 0)]
     [FieldIndexAttribute(12)]
     public int AttackerId {
       get {
@@ -807,7 +807,7 @@ namespace Sdk.Ebx {
     /// Field index 1, right after UserType, although its attribute value places it much later.
     /// </summary>
     [HashAttribute(-1063837996)]
-    [EbxFieldMetaAttribute(16627, 396, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 396, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int UserId {
       get {
@@ -819,7 +819,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(265430079)]
-    [EbxFieldMetaAttribute(16691, 400, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 400, null, false, 0)]
     [FieldIndexAttribute(104)]
     public float DefendingTrainerArcLength {
       get {
@@ -831,7 +831,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1900218573)]
-    [EbxFieldMetaAttribute(16691, 404, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 404, null, false, 0)]
     [FieldIndexAttribute(83)]
     public float PowerBarSweetSpotMeter {
       get {
@@ -843,7 +843,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1302011143)]
-    [EbxFieldMetaAttribute(16627, 408, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 408, null, false, 0)]
     [FieldIndexAttribute(7)]
     public int DeviceType {
       get {
@@ -855,7 +855,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1605029069)]
-    [EbxFieldMetaAttribute(16627, 412, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 412, null, false, 0)]
     [FieldIndexAttribute(108)]
     public int PreviousInputFrameId {
       get {
@@ -867,7 +867,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1630138660)]
-    [EbxFieldMetaAttribute(16627, 416, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 416, null, false, 0)]
     [FieldIndexAttribute(35)]
     public int PlayerId_PressingIndicator_1 {
       get {
@@ -879,7 +879,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(514532250)]
-    [EbxFieldMetaAttribute(16691, 420, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 420, null, false, 0)]
     [FieldIndexAttribute(112)]
     public float GkBAGVerticalPan {
       get {
@@ -891,7 +891,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1989662305)]
-    [EbxFieldMetaAttribute(16691, 424, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 424, null, false, 0)]
     [FieldIndexAttribute(18)]
     public float MovementMagnitude {
       get {
@@ -903,7 +903,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1509426895)]
-    [EbxFieldMetaAttribute(16627, 428, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 428, null, false, 0)]
     [FieldIndexAttribute(9)]
     public int LocalControllerId {
       get {
@@ -915,7 +915,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1240757062)]
-    [EbxFieldMetaAttribute(16627, 432, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 432, null, false, 0)]
     [FieldIndexAttribute(80)]
     public int PowerBarSweetSpotPlayerId {
       get {
@@ -927,7 +927,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1438901177)]
-    [EbxFieldMetaAttribute(16691, 436, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 436, null, false, 0)]
     [FieldIndexAttribute(89)]
     public float LeftStickMagnitude {
       get {
@@ -939,7 +939,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1133304525)]
-    [EbxFieldMetaAttribute(16691, 440, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 440, null, false, 0)]
     [FieldIndexAttribute(48)]
     public float ShotDirection {
       get {
@@ -951,7 +951,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1154412273)]
-    [EbxFieldMetaAttribute(16691, 444, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 444, null, false, 0)]
     [FieldIndexAttribute(47)]
     public float ShotElevation {
       get {
@@ -963,7 +963,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(2097267297)]
-    [EbxFieldMetaAttribute(16627, 448, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 448, null, false, 0)]
     [FieldIndexAttribute(4)]
     public int PreviousPlayerId {
       get {
@@ -975,7 +975,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1241707896)]
-    [EbxFieldMetaAttribute(16691, 452, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 452, null, false, 0)]
     [FieldIndexAttribute(85)]
     public float PowerBarSweetSpotSyncedScore {
       get {
@@ -987,7 +987,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1921342124)]
-    [EbxFieldMetaAttribute(16691, 456, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 456, null, false, 0)]
     [FieldIndexAttribute(14)]
     public float ShotPower {
       get {
@@ -999,7 +999,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1935497065)]
-    [EbxFieldMetaAttribute(16627, 460, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 460, null, false, 0)]
     [FieldIndexAttribute(94)]
     public int DynamicPosTrainerHudAction {
       get {
@@ -1011,7 +1011,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-86540583)]
-    [EbxFieldMetaAttribute(16691, 464, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 464, null, false, 0)]
     [FieldIndexAttribute(88)]
     public float LeftStickRawAngle2 {
       get {
@@ -1023,7 +1023,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1683105588)]
-    [EbxFieldMetaAttribute(16691, 468, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 468, null, false, 0)]
     [FieldIndexAttribute(76)]
     public float PrecisionPassDifficulty {
       get {
@@ -1035,7 +1035,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(633325682)]
-    [EbxFieldMetaAttribute(16691, 472, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 472, null, false, 0)]
     [FieldIndexAttribute(84)]
     public float PowerBarSweetSpotScore {
       get {
@@ -1047,7 +1047,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1810819099)]
-    [EbxFieldMetaAttribute(16691, 476, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 476, null, false, 0)]
     [FieldIndexAttribute(96)]
     public float HoldToSkipPercentage {
       get {
@@ -1059,7 +1059,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1316685367)]
-    [EbxFieldMetaAttribute(16627, 480, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 480, null, false, 0)]
     [FieldIndexAttribute(6)]
     public int ControllerStyle {
       get {
@@ -1071,7 +1071,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(455714531)]
-    [EbxFieldMetaAttribute(16691, 484, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 484, null, false, 0)]
     [FieldIndexAttribute(87)]
     public float LeftStickRawAngle {
       get {
@@ -1083,7 +1083,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1071740698)]
-    [EbxFieldMetaAttribute(16691, 488, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 488, null, false, 0)]
     [FieldIndexAttribute(98)]
     public float LeftTriggerMagnitude {
       get {
@@ -1095,7 +1095,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1748439494)]
-    [EbxFieldMetaAttribute(16691, 492, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 492, null, false, 0)]
     [FieldIndexAttribute(42)]
     public float Percentage_PressingIndicator_2 {
       get {
@@ -1111,7 +1111,7 @@ namespace Sdk.Ebx {
     /// end of the sequence.
     /// </summary>
     [HashAttribute(519272558)]
-    [EbxFieldMetaAttribute(16547, 496, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 496, null, false, 0)]
     [FieldIndexAttribute(95)]
     public bool HoldToSkipIndicatorVisible {
       get {
@@ -1123,7 +1123,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(2140489563)]
-    [EbxFieldMetaAttribute(16547, 497, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 497, null, false, 0)]
     [FieldIndexAttribute(75)]
     public bool PrecisionPassValidReciever {
       get {
@@ -1135,7 +1135,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1730678849)]
-    [EbxFieldMetaAttribute(16547, 498, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 498, null, false, 0)]
     [FieldIndexAttribute(53)]
     public bool DrawShotTrainer {
       get {
@@ -1147,7 +1147,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1394317550)]
-    [EbxFieldMetaAttribute(16547, 499, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 499, null, false, 0)]
     [FieldIndexAttribute(81)]
     public bool PowerBarShowSweetSpotMeter {
       get {
@@ -1159,7 +1159,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1958657569)]
-    [EbxFieldMetaAttribute(16547, 500, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 500, null, false, 0)]
     [FieldIndexAttribute(101)]
     public bool DefendingTrainerInGoodPosition {
       get {
@@ -1171,7 +1171,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(283989044)]
-    [EbxFieldMetaAttribute(16547, 501, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 501, null, false, 0)]
     [FieldIndexAttribute(65)]
     public bool IsLobPass {
       get {
@@ -1183,7 +1183,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(328695323)]
-    [EbxFieldMetaAttribute(16547, 502, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 502, null, false, 0)]
     [FieldIndexAttribute(67)]
     public bool IsJockey {
       get {
@@ -1195,7 +1195,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1091400312)]
-    [EbxFieldMetaAttribute(16547, 503, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 503, null, false, 0)]
     [FieldIndexAttribute(70)]
     public bool IsLetBallRun {
       get {
@@ -1207,7 +1207,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1678615747)]
-    [EbxFieldMetaAttribute(16547, 504, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 504, null, false, 0)]
     [FieldIndexAttribute(79)]
     public bool PrecisionPassIsPrecisionPassing {
       get {
@@ -1219,7 +1219,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-120865755)]
-    [EbxFieldMetaAttribute(16547, 505, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 505, null, false, 0)]
     [FieldIndexAttribute(82)]
     public bool PowerBarSweetSpotLatePress {
       get {
@@ -1231,7 +1231,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(318986903)]
-    [EbxFieldMetaAttribute(16547, 506, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 506, null, false, 0)]
     [FieldIndexAttribute(32)]
     public bool IsShowAdaptiveSwitching {
       get {
@@ -1243,7 +1243,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-457810419)]
-    [EbxFieldMetaAttribute(16547, 507, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 507, null, false, 0)]
     [FieldIndexAttribute(46)]
     public bool IsLowShot {
       get {
@@ -1255,7 +1255,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-817922654)]
-    [EbxFieldMetaAttribute(16547, 508, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 508, null, false, 0)]
     [FieldIndexAttribute(21)]
     public bool IsPaintingRun {
       get {
@@ -1267,7 +1267,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-866097998)]
-    [EbxFieldMetaAttribute(16547, 509, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 509, null, false, 0)]
     [FieldIndexAttribute(33)]
     public bool PentaGKMovementActivated {
       get {
@@ -1279,7 +1279,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1909305310)]
-    [EbxFieldMetaAttribute(16547, 510, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 510, null, false, 0)]
     [FieldIndexAttribute(69)]
     public bool IsProtectBall {
       get {
@@ -1291,7 +1291,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-839516374)]
-    [EbxFieldMetaAttribute(16547, 511, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 511, null, false, 0)]
     [FieldIndexAttribute(44)]
     public bool IsShotTrainerRequested {
       get {
@@ -1307,7 +1307,7 @@ namespace Sdk.Ebx {
     /// nothing here makes them exclusive.
     /// </summary>
     [HashAttribute(-2002258611)]
-    [EbxFieldMetaAttribute(16547, 512, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 512, null, false, 0)]
     [FieldIndexAttribute(105)]
     public bool HasDroppedInput {
       get {
@@ -1323,7 +1323,7 @@ namespace Sdk.Ebx {
     /// flag. Changing one indicator's fields leaves the other's untouched.
     /// </summary>
     [HashAttribute(928649151)]
-    [EbxFieldMetaAttribute(16547, 513, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 513, null, false, 0)]
     [FieldIndexAttribute(40)]
     public bool Show_PressingIndicator_2 {
       get {
@@ -1335,7 +1335,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(756786807)]
-    [EbxFieldMetaAttribute(16547, 514, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 514, null, false, 0)]
     [FieldIndexAttribute(36)]
     public bool Show_PressingIndicator_1 {
       get {
@@ -1347,7 +1347,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(386514230)]
-    [EbxFieldMetaAttribute(16547, 515, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 515, null, false, 0)]
     [FieldIndexAttribute(54)]
     public bool DrawShotTrainerGoalPlane {
       get {
@@ -1359,7 +1359,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(719855508)]
-    [EbxFieldMetaAttribute(16547, 516, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 516, null, false, 0)]
     [FieldIndexAttribute(25)]
     public bool ToggleSetPieceAimOn {
       get {
@@ -1371,7 +1371,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-139927048)]
-    [EbxFieldMetaAttribute(16547, 517, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 517, null, false, 0)]
     [FieldIndexAttribute(57)]
     public bool PassStarting {
       get {
@@ -1383,7 +1383,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(405552685)]
-    [EbxFieldMetaAttribute(16547, 518, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 518, null, false, 0)]
     [FieldIndexAttribute(20)]
     public bool IsPlayerOnOffense {
       get {
@@ -1395,7 +1395,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(281617618)]
-    [EbxFieldMetaAttribute(16547, 519, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 519, null, false, 0)]
     [FieldIndexAttribute(24)]
     public bool ToggleFreeKickAimTutorialOn {
       get {
@@ -1407,7 +1407,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-629763985)]
-    [EbxFieldMetaAttribute(16547, 520, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 520, null, false, 0)]
     [FieldIndexAttribute(27)]
     public bool IsSwitchingWheelActive {
       get {
@@ -1419,7 +1419,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-82479606)]
-    [EbxFieldMetaAttribute(16547, 521, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 521, null, false, 0)]
     [FieldIndexAttribute(16)]
     public bool Calling2ndDefender {
       get {
@@ -1431,7 +1431,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-467757079)]
-    [EbxFieldMetaAttribute(16547, 522, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 522, null, false, 0)]
     [FieldIndexAttribute(37)]
     public bool IsPenalty_PressingIndicator_1 {
       get {
@@ -1443,7 +1443,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1953126147)]
-    [EbxFieldMetaAttribute(16547, 523, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 523, null, false, 0)]
     [FieldIndexAttribute(106)]
     public bool HasReceivedNewInput {
       get {
@@ -1455,7 +1455,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(647924008)]
-    [EbxFieldMetaAttribute(16547, 524, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 524, null, false, 0)]
     [FieldIndexAttribute(22)]
     public bool TogglePenaltyKickAimOn {
       get {
@@ -1471,7 +1471,7 @@ namespace Sdk.Ebx {
     /// existing ones.
     /// </summary>
     [HashAttribute(1930872329)]
-    [EbxFieldMetaAttribute(16547, 525, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 525, null, false, 0)]
     [FieldIndexAttribute(114)]
     public bool GkBAGIsPanActive {
       get {
@@ -1483,7 +1483,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-111313704)]
-    [EbxFieldMetaAttribute(16547, 526, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 526, null, false, 0)]
     [FieldIndexAttribute(100)]
     public bool DrawDefendingTrainer {
       get {
@@ -1495,7 +1495,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1034987716)]
-    [EbxFieldMetaAttribute(16547, 527, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 527, null, false, 0)]
     [FieldIndexAttribute(23)]
     public bool ToggleFreeKickAimOn {
       get {
@@ -1507,7 +1507,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(388953595)]
-    [EbxFieldMetaAttribute(16547, 528, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 528, null, false, 0)]
     [FieldIndexAttribute(78)]
     public bool PrecisionPassIsPrecisionShooting {
       get {
@@ -1519,7 +1519,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-564235880)]
-    [EbxFieldMetaAttribute(16547, 529, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 529, null, false, 0)]
     [FieldIndexAttribute(34)]
     public bool IsPartialTeamPress {
       get {
@@ -1531,7 +1531,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(852699963)]
-    [EbxFieldMetaAttribute(16547, 530, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 530, null, false, 0)]
     [FieldIndexAttribute(66)]
     public bool IsDribble {
       get {
@@ -1543,7 +1543,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-2020348084)]
-    [EbxFieldMetaAttribute(16547, 531, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 531, null, false, 0)]
     [FieldIndexAttribute(58)]
     public bool PassAnimStarted {
       get {
@@ -1555,7 +1555,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1871136870)]
-    [EbxFieldMetaAttribute(16547, 532, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 532, null, false, 0)]
     [FieldIndexAttribute(64)]
     public bool IsThroughPass {
       get {
@@ -1567,7 +1567,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(1238920289)]
-    [EbxFieldMetaAttribute(16547, 533, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 533, null, false, 0)]
     [FieldIndexAttribute(41)]
     public bool IsPenalty_PressingIndicator_2 {
       get {
@@ -1579,7 +1579,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(718015578)]
-    [EbxFieldMetaAttribute(16547, 534, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 534, null, false, 0)]
     [FieldIndexAttribute(28)]
     public bool IsPrimaryUser {
       get {
@@ -1591,7 +1591,7 @@ namespace Sdk.Ebx {
     }
     
     [HashAttribute(-1050365514)]
-    [EbxFieldMetaAttribute(16547, 535, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 535, null, false, 0)]
     [FieldIndexAttribute(26)]
     public bool IsIndicatorVisible {
       get {
@@ -1606,7 +1606,7 @@ namespace Sdk.Ebx {
     /// The last field in the attribute sequence.
     /// </summary>
     [HashAttribute(2016073903)]
-    [EbxFieldMetaAttribute(16547, 536, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 536, null, false, 0)]
     [FieldIndexAttribute(68)]
     public bool IsRunningJockey {
       get {

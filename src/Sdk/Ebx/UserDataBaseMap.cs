@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Transient and with index -2, so it is shown under Annotations but kept apart from the
         /// ordered data fields; the getter may return a derived value rather than what was set.
         /// </summary>
-        [EbxFieldMetaAttribute(0x2076, 0x08, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x2076, 0x08, null, false, 0x0000)]
         [IsTransientAttribute]
         [FieldIndexAttribute(-2)]
         [DisplayNameAttribute("Id")]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute(0x73, 0x18, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x73, 0x18, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public CString Name
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, null, false, 0x0000)]
         [FieldIndexAttribute(0)]
         public int Id
         {

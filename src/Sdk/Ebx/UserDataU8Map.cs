@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// rather than null.
         /// </summary>
         [HashAttribute(1146251271)]
-        [EbxFieldMetaAttribute(0x44, 0x28, (System.Type)null, true, 0x40c3)]
+        [EbxFieldMetaAttribute(0x44, 0x28, null, true, 0x40c3)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<System.Byte> val
         {

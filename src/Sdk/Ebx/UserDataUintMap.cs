@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// element type differ.
         /// </summary>
         [HashAttribute(1146251271)]
-        [EbxFieldMetaAttribute(0x44, 0x28, (System.Type)null, true, 0x4103)]
+        [EbxFieldMetaAttribute(0x44, 0x28, null, true, 0x4103)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<System.UInt32> val
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// across classes.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public int PlayerId
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1244483609)]
-        [EbxFieldMetaAttribute(0x40a3, 0x24, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x24, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public bool IsSelfDummy
         {

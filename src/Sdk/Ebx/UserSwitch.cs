@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
     public class UserSwitch : GamePlay_MessageBase
     {
         [HashAttribute(-1063837996)]
-        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public int UserId
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1222697798)]
-        [EbxFieldMetaAttribute(0x40f3, 0x24, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x24, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public int ControllerId
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// first.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute(0x40f3, 0x28, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x28, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public int PlayerId
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1604266833)]
-        [EbxFieldMetaAttribute(0x40a3, 0x2c, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x2c, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public bool IsUserTransientLocked
         {

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// Comparison and CompareType are 4-byte enums (0x4085) at 0x50 and 0x54.
         /// </summary>
         [HashAttribute(-894758143)]
-        [EbxFieldMetaAttribute(0x4085, 0x50, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x50, null, false, 0x0000)]
         [FieldIndexAttribute(8)]
         public ComparisonOperator Comparison
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-199549035)]
-        [EbxFieldMetaAttribute(0x4085, 0x54, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x54, null, false, 0x0000)]
         [FieldIndexAttribute(9)]
         public QueryCompareType CompareType
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// between them, but the data holds both regardless.
         /// </summary>
         [HashAttribute(407943649)]
-        [EbxFieldMetaAttribute(0x40f3, 0x58, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x58, null, false, 0x0000)]
         [FieldIndexAttribute(10)]
         public int CompareIntValue
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// Type code 0x4133 marks a 4-byte float, the last field at 0x5c.
         /// </summary>
         [HashAttribute(503204936)]
-        [EbxFieldMetaAttribute(0x4133, 0x5c, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x5c, null, false, 0x0000)]
         [FieldIndexAttribute(11)]
         public float CompareFloatValue
         {

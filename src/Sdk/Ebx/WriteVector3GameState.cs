@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// offset and index order are independent.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000020, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000020, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 Value
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1311032440)]
-        [EbxFieldMetaAttribute(0x0022, 0x00000030, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x0022, 0x00000030, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef GameState
         {

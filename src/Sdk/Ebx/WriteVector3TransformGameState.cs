@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.AntRef _GameState = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000020, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000020, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.LinearTransform Value
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// the transform size does.
         /// </summary>
         [HashAttribute(-1311032440)]
-        [EbxFieldMetaAttribute(0x0022, 0x00000060, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x0022, 0x00000060, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef GameState
         {

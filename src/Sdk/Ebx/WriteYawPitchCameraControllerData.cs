@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// The enum takes 4 bytes at 0x30, which puts the bool at 0x34.
         /// </summary>
         [HashAttribute(680241811)]
-        [EbxFieldMetaAttribute(0x4085, 0x00000030, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x00000030, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.YawPitchUnit Unit
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-420651362)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000034, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000034, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public bool UseCurrentCameraPose
         {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// FieldIndex 1 makes Realm come first in index order.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(0x4085, 0x00000020, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x00000020, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// apart when reordering.
         /// </summary>
         [HashAttribute(-474810036)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000024, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000024, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public bool In2
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(856826116)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000025, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000025, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public bool In1
         {

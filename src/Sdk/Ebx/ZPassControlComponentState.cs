@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// Byte type code 0x40c3 differs from the bool fields' 0x40a3, so keep it byte-typed.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(0x40c3, 0x00000000, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40c3, 0x00000000, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1029812226)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000001, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000001, null, false, 0x0000)]
         [FieldIndexAttribute(0)]
         public bool PartialZPassEnabled
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-576320819)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000002, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000002, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public bool CacheDepthForZBufferNodeEnabled
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(0x40c3, 0x00000003, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40c3, 0x00000003, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagOverride0
         {

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Vec3 _Pos4 = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(956836214)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000000, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000000, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 Pos
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1243622584)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000010, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000010, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.Vec3 Pos3
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1353375420)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000020, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000020, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 Pos2
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-870690800)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000030, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000030, null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.Vec3 Pos4
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         /// share 0x68 and 0x69, inside the 0x70 size.
         /// </summary>
         [HashAttribute(2135486936)]
-        [EbxFieldMetaAttribute(0x4133, 0x00000040, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000040, null, false, 0x0000)]
         [FieldIndexAttribute(8)]
         public float BaseAlpha
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(828158127)]
-        [EbxFieldMetaAttribute(0x4133, 0x00000044, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000044, null, false, 0x0000)]
         [FieldIndexAttribute(10)]
         public float LineAlpha
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1594072106)]
-        [EbxFieldMetaAttribute(0x4133, 0x00000048, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000048, null, false, 0x0000)]
         [FieldIndexAttribute(15)]
         public float BottomRightAlpha
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1562179143)]
-        [EbxFieldMetaAttribute(0x4103, 0x0000004c, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x0000004c, null, false, 0x0000)]
         [FieldIndexAttribute(7)]
         public uint BaseColor
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-185451322)]
-        [EbxFieldMetaAttribute(0x4133, 0x00000050, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000050, null, false, 0x0000)]
         [FieldIndexAttribute(13)]
         public float BottomLeftAlpha
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(631174267)]
-        [EbxFieldMetaAttribute(0x40f3, 0x00000054, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x00000054, null, false, 0x0000)]
         [FieldIndexAttribute(6)]
         public int Material
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1970455859)]
-        [EbxFieldMetaAttribute(0x4133, 0x00000058, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000058, null, false, 0x0000)]
         [FieldIndexAttribute(14)]
         public float TopRightAlpha
         {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2028383130)]
-        [EbxFieldMetaAttribute(0x4133, 0x0000005c, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x0000005c, null, false, 0x0000)]
         [FieldIndexAttribute(12)]
         public float TopLeftAlpha
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1540474547)]
-        [EbxFieldMetaAttribute(0x4103, 0x00000060, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x00000060, null, false, 0x0000)]
         [FieldIndexAttribute(11)]
         public uint ZoneAnimation
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-538624528)]
-        [EbxFieldMetaAttribute(0x4103, 0x00000064, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x00000064, null, false, 0x0000)]
         [FieldIndexAttribute(9)]
         public uint LineColor
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         /// memory.
         /// </summary>
         [HashAttribute(938836225)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000068, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000068, null, false, 0x0000)]
         [FieldIndexAttribute(0)]
         public bool UseRime
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(239662314)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000069, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000069, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public bool InZone
         {

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// Has the highest FieldIndex, 7, yet sits at the lowest offset.
         /// </summary>
         [HashAttribute(305311970)]
-        [EbxFieldMetaAttribute(0x4022, 0x00000030, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000030, null, false, 0x0000)]
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec2 LocalSpaceOrigin
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// The FieldIndex values here run 6, 3, 4, 5, which is not the byte order 0x38 to 0x3b.
         /// </summary>
         [HashAttribute(1909623042)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000038, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000038, null, false, 0x0000)]
         [FieldIndexAttribute(6)]
         public bool RememberTransforms
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1961301720)]
-        [EbxFieldMetaAttribute(0x40a3, 0x00000039, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000039, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public bool EnablePanning
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-20044508)]
-        [EbxFieldMetaAttribute(0x40a3, 0x0000003a, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x0000003a, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public bool EnableRotation
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1559253767)]
-        [EbxFieldMetaAttribute(0x40a3, 0x0000003b, (global::System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x0000003b, null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public bool EnableScaling
         {

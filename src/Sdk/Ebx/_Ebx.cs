@@ -26,7 +26,7 @@ namespace Sdk.Ebx
                 _StreamedAnim = value;
             } }
         protected float _StreamBufferStartTick;
-        [Hash(-1815908611)][EbxFieldMeta(0x4133, 0x70, (System.Type)null, false, 0x0)][FieldIndex(12)]
+        [Hash(-1815908611)][EbxFieldMeta(0x4133, 0x70, null, false, 0x0)][FieldIndex(12)]
         public float StreamBufferStartTick { get { return _StreamBufferStartTick; } set {
                 _StreamBufferStartTick = value;
             } }
@@ -34,17 +34,17 @@ namespace Sdk.Ebx
         /// The Guid takes 16 bytes, 0x74 to 0x84, which is why StreamDataSize sits at 0x84.
         /// </summary>
         protected System.Guid _StreamAnimGuid;
-        [Hash(-2019401753)][EbxFieldMeta(0x4153, 0x74, (System.Type)null, false, 0x0)][FieldIndex(13)]
+        [Hash(-2019401753)][EbxFieldMeta(0x4153, 0x74, null, false, 0x0)][FieldIndex(13)]
         public System.Guid StreamAnimGuid { get { return _StreamAnimGuid; } set {
                 _StreamAnimGuid = value;
             } }
         protected int _StreamDataSize;
-        [Hash(-874305759)][EbxFieldMeta(0x40f3, 0x84, (System.Type)null, false, 0x0)][FieldIndex(14)]
+        [Hash(-874305759)][EbxFieldMeta(0x40f3, 0x84, null, false, 0x0)][FieldIndex(14)]
         public int StreamDataSize { get { return _StreamDataSize; } set {
                 _StreamDataSize = value;
             } }
         protected int _StreamFixupSize;
-        [Hash(-1310355399)][EbxFieldMeta(0x40f3, 0x88, (System.Type)null, false, 0x0)][FieldIndex(15)]
+        [Hash(-1310355399)][EbxFieldMeta(0x40f3, 0x88, null, false, 0x0)][FieldIndex(15)]
         public int StreamFixupSize { get { return _StreamFixupSize; } set {
                 _StreamFixupSize = value;
             } }
@@ -65,15 +65,15 @@ namespace Sdk.Ebx
         /// numbered data fields. Its getter and setter are not symmetric. Reading goes through
         /// GetId, while writing only stores __id. Setting it back to "" restores the derived name.
         /// </summary>
-        [IsTransient][DisplayName("Id")][Category("Annotations")][EbxFieldMeta(0x2076, 0x8, (System.Type)null, false, 0x0)][FieldIndex(-2)]
+        [IsTransient][DisplayName("Id")][Category("Annotations")][EbxFieldMeta(0x2076, 0x8, null, false, 0x0)][FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         protected CString _BasePath;
-        [Hash(-1564633874)][EbxFieldMeta(0x73, 0x18, (System.Type)null, false, 0x0)][FieldIndex(0)]
+        [Hash(-1564633874)][EbxFieldMeta(0x73, 0x18, null, false, 0x0)][FieldIndex(0)]
         public CString BasePath { get { return _BasePath; } set {
                 _BasePath = value;
             } }
         protected CString _SubDirectory;
-        [Hash(191094014)][EbxFieldMeta(0x73, 0x20, (System.Type)null, false, 0x0)][FieldIndex(1)]
+        [Hash(191094014)][EbxFieldMeta(0x73, 0x20, null, false, 0x0)][FieldIndex(1)]
         public CString SubDirectory { get { return _SubDirectory; } set {
                 _SubDirectory = value;
             } }
@@ -83,12 +83,12 @@ namespace Sdk.Ebx
         /// field when reordering.
         /// </summary>
         protected uint _JournalSizeUntilSnapshotKb;
-        [Hash(337486124)][EbxFieldMeta(0x4103, 0x28, (System.Type)null, false, 0x0)][FieldIndex(3)]
+        [Hash(337486124)][EbxFieldMeta(0x4103, 0x28, null, false, 0x0)][FieldIndex(3)]
         public uint JournalSizeUntilSnapshotKb { get { return _JournalSizeUntilSnapshotKb; } set {
                 _JournalSizeUntilSnapshotKb = value;
             } }
         protected uint _MaxSizeMb;
-        [Hash(-680181527)][EbxFieldMeta(0x4103, 0x2c, (System.Type)null, false, 0x0)][FieldIndex(2)]
+        [Hash(-680181527)][EbxFieldMeta(0x4103, 0x2c, null, false, 0x0)][FieldIndex(2)]
         public uint MaxSizeMb { get { return _MaxSizeMb; } set {
                 _MaxSizeMb = value;
             } }
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _Timeout;
         /// <summary>Maximum time allowed to acquire all streaming sources, secs.</summary>
-        [Hash(792165176)][EbxFieldMeta(0x4133, 0x20, (System.Type)null, false, 0x0)][FieldIndex(1)]
+        [Hash(792165176)][EbxFieldMeta(0x4133, 0x20, null, false, 0x0)][FieldIndex(1)]
         public float Timeout { get { return _Timeout; } set {
                 _Timeout = value;
             } }
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
     public class StreamingValronoRatios {
         protected float _StrandRatio;
         /// <summary>Strand percentage in VALRONO0.</summary>
-        [Hash(787251431)][EbxFieldMeta(0x4133, 0x0, (System.Type)null, false, 0x0)][FieldIndex(0)]
+        [Hash(787251431)][EbxFieldMeta(0x4133, 0x0, null, false, 0x0)][FieldIndex(0)]
         public float StrandRatio { get { return _StrandRatio; } set {
                 _StrandRatio = value;
             } }
@@ -163,17 +163,17 @@ namespace Sdk.Ebx
         /// bools pack into 0xc to 0x10.
         /// </summary>
         protected uint _SeekId;
-        [Hash(1249499229)][EbxFieldMeta(0x4103, 0x0, (System.Type)null, false, 0x0)][FieldIndex(5)]
+        [Hash(1249499229)][EbxFieldMeta(0x4103, 0x0, null, false, 0x0)][FieldIndex(5)]
         public uint SeekId { get { return _SeekId; } set {
                 _SeekId = value;
             } }
         protected uint _SeekOffset;
-        [Hash(-1359043354)][EbxFieldMeta(0x4103, 0x4, (System.Type)null, false, 0x0)][FieldIndex(3)]
+        [Hash(-1359043354)][EbxFieldMeta(0x4103, 0x4, null, false, 0x0)][FieldIndex(3)]
         public uint SeekOffset { get { return _SeekOffset; } set {
                 _SeekOffset = value;
             } }
         protected uint _SeekFrame;
-        [Hash(1085470277)][EbxFieldMeta(0x4103, 0x8, (System.Type)null, false, 0x0)][FieldIndex(4)]
+        [Hash(1085470277)][EbxFieldMeta(0x4103, 0x8, null, false, 0x0)][FieldIndex(4)]
         public uint SeekFrame { get { return _SeekFrame; } set {
                 _SeekFrame = value;
             } }
@@ -183,27 +183,27 @@ namespace Sdk.Ebx
         /// memory.
         /// </summary>
         protected byte _FieldFlagOverride0;
-        [Hash(-479240043)][EbxFieldMeta(0x40c3, 0xc, (System.Type)null, false, 0x0)][FieldIndex(6)]
+        [Hash(-479240043)][EbxFieldMeta(0x40c3, 0xc, null, false, 0x0)][FieldIndex(6)]
         public byte FieldFlagOverride0 { get { return _FieldFlagOverride0; } set {
                 _FieldFlagOverride0 = value;
             } }
         protected bool _Buffering;
-        [Hash(-450287142)][EbxFieldMeta(0x40a3, 0xd, (System.Type)null, false, 0x0)][FieldIndex(0)]
+        [Hash(-450287142)][EbxFieldMeta(0x40a3, 0xd, null, false, 0x0)][FieldIndex(0)]
         public bool Buffering { get { return _Buffering; } set {
                 _Buffering = value;
             } }
         protected byte _FieldFlagChanged0;
-        [Hash(20281195)][EbxFieldMeta(0x40c3, 0xe, (System.Type)null, false, 0x0)][FieldIndex(7)]
+        [Hash(20281195)][EbxFieldMeta(0x40c3, 0xe, null, false, 0x0)][FieldIndex(7)]
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set {
                 _FieldFlagChanged0 = value;
             } }
         protected bool _Paused;
-        [Hash(580652946)][EbxFieldMeta(0x40a3, 0xf, (System.Type)null, false, 0x0)][FieldIndex(1)]
+        [Hash(580652946)][EbxFieldMeta(0x40a3, 0xf, null, false, 0x0)][FieldIndex(1)]
         public bool Paused { get { return _Paused; } set {
                 _Paused = value;
             } }
         protected bool _PlayFullScreen;
-        [Hash(-1583083014)][EbxFieldMeta(0x40a3, 0x10, (System.Type)null, false, 0x0)][FieldIndex(2)]
+        [Hash(-1583083014)][EbxFieldMeta(0x40a3, 0x10, null, false, 0x0)][FieldIndex(2)]
         public bool PlayFullScreen { get { return _PlayFullScreen; } set {
                 _PlayFullScreen = value;
             } }
@@ -241,12 +241,12 @@ namespace Sdk.Ebx
         /// one is assigned later.
         /// </summary>
         protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
-        [Hash(-596503923)][EbxFieldMeta(0x4022, 0x0, (System.Type)null, false, 0x0)][FieldIndex(0)]
+        [Hash(-596503923)][EbxFieldMeta(0x4022, 0x0, null, false, 0x0)][FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set {
                 _EntityHandle = value;
             } }
         protected int _ErrorCode;
-        [Hash(538974291)][EbxFieldMeta(0x40f3, 0x8, (System.Type)null, false, 0x0)][FieldIndex(1)]
+        [Hash(538974291)][EbxFieldMeta(0x40f3, 0x8, null, false, 0x0)][FieldIndex(1)]
         public int ErrorCode { get { return _ErrorCode; } set {
                 _ErrorCode = value;
             } }
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         /// The handle is created up front for the same reason as in StreamingMovieError.
         /// </summary>
         protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
-        [Hash(-596503923)][EbxFieldMeta(0x4022, 0x0, (System.Type)null, false, 0x0)][FieldIndex(0)]
+        [Hash(-596503923)][EbxFieldMeta(0x4022, 0x0, null, false, 0x0)][FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set {
                 _EntityHandle = value;
             } }
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         /// This is a URL string held as a CString at offset 0x28.
         /// </summary>
         protected CString _Url;
-        [Hash(-742465497)][EbxFieldMeta(0x73, 0x28, (System.Type)null, false, 0x0)][FieldIndex(2)]
+        [Hash(-742465497)][EbxFieldMeta(0x73, 0x28, null, false, 0x0)][FieldIndex(2)]
         public CString Url { get { return _Url; } set {
                 _Url = value;
             } }
@@ -321,12 +321,12 @@ namespace Sdk.Ebx
         protected Vec4 _DefaultColor = new Vec4();
         /// <summary>DefaultColor The default display color of the movie when compiled directly to RenderTarget.
         /// </summary>
-        [Hash(-149338281)][EbxFieldMeta(0x4022, 0x30, (System.Type)null, false, 0x0)][FieldIndex(10)]
+        [Hash(-149338281)][EbxFieldMeta(0x4022, 0x30, null, false, 0x0)][FieldIndex(10)]
         public Vec4 DefaultColor { get { return _DefaultColor; } set {
                 _DefaultColor = value;
             } }
         protected CString _SubtitleUrl;
-        [Hash(-558743717)][EbxFieldMeta(0x73, 0x40, (System.Type)null, false, 0x0)][FieldIndex(3)]
+        [Hash(-558743717)][EbxFieldMeta(0x73, 0x40, null, false, 0x0)][FieldIndex(3)]
         public CString SubtitleUrl { get { return _SubtitleUrl; } set {
                 _SubtitleUrl = value;
             } }
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         /// not rejected by these setters.
         /// </summary>
         protected int _StreamBufferSize;
-        [Hash(-47228553)][EbxFieldMeta(0x40f3, 0x48, (System.Type)null, false, 0x0)][FieldIndex(11)]
+        [Hash(-47228553)][EbxFieldMeta(0x40f3, 0x48, null, false, 0x0)][FieldIndex(11)]
         public int StreamBufferSize { get { return _StreamBufferSize; } set {
                 _StreamBufferSize = value;
             } }
@@ -345,18 +345,18 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _OnBufferStreamedThreshold;
         /// <summary>Buffered packet count to stop decoding to avoid buffer overflow.</summary>
-        [Hash(162818473)][EbxFieldMeta(0x40f3, 0x4c, (System.Type)null, false, 0x0)][FieldIndex(14)]
+        [Hash(162818473)][EbxFieldMeta(0x40f3, 0x4c, null, false, 0x0)][FieldIndex(14)]
         public int OnBufferStreamedThreshold { get { return _OnBufferStreamedThreshold; } set {
                 _OnBufferStreamedThreshold = value;
             } }
         protected int _FramesDecodedBeforePlay;
-        [Hash(-1567862366)][EbxFieldMeta(0x40f3, 0x50, (System.Type)null, false, 0x0)][FieldIndex(15)]
+        [Hash(-1567862366)][EbxFieldMeta(0x40f3, 0x50, null, false, 0x0)][FieldIndex(15)]
         public int FramesDecodedBeforePlay { get { return _FramesDecodedBeforePlay; } set {
                 _FramesDecodedBeforePlay = value;
             } }
         protected float _SeekTime;
         /// <summary>Seek at the start of the movie playback.</summary>
-        [Hash(-281031222)][EbxFieldMeta(0x4133, 0x54, (System.Type)null, false, 0x0)][FieldIndex(4)]
+        [Hash(-281031222)][EbxFieldMeta(0x4133, 0x54, null, false, 0x0)][FieldIndex(4)]
         public float SeekTime { get { return _SeekTime; } set {
                 _SeekTime = value;
             } }
@@ -367,24 +367,24 @@ namespace Sdk.Ebx
         protected uint _SoftwareDecodeThreadCount;
         /// <summary>0: disable software decoding;
         /// x: The number of threads allocated for software decoding;</summary>
-        [Hash(-230300901)][EbxFieldMeta(0x4103, 0x58, (System.Type)null, false, 0x0)][FieldIndex(6)]
+        [Hash(-230300901)][EbxFieldMeta(0x4103, 0x58, null, false, 0x0)][FieldIndex(6)]
         public uint SoftwareDecodeThreadCount { get { return _SoftwareDecodeThreadCount; } set {
                 _SoftwareDecodeThreadCount = value;
             } }
         protected int _OnBufferDecodedThreshold;
         /// <summary>Bufferd Frame count to stop decoding to avoid buffer overflow.</summary>
-        [Hash(-588434220)][EbxFieldMeta(0x40f3, 0x5c, (System.Type)null, false, 0x0)][FieldIndex(13)]
+        [Hash(-588434220)][EbxFieldMeta(0x40f3, 0x5c, null, false, 0x0)][FieldIndex(13)]
         public int OnBufferDecodedThreshold { get { return _OnBufferDecodedThreshold; } set {
                 _OnBufferDecodedThreshold = value;
             } }
         protected int _StreamReadSize;
-        [Hash(463329060)][EbxFieldMeta(0x40f3, 0x60, (System.Type)null, false, 0x0)][FieldIndex(12)]
+        [Hash(463329060)][EbxFieldMeta(0x40f3, 0x60, null, false, 0x0)][FieldIndex(12)]
         public int StreamReadSize { get { return _StreamReadSize; } set {
                 _StreamReadSize = value;
             } }
         protected uint _RenderableCount;
         /// <summary>Target instance of the movie, indicating how many materials refer to the movie.</summary>
-        [Hash(1037766093)][EbxFieldMeta(0x4103, 0x64, (System.Type)null, false, 0x0)][FieldIndex(5)]
+        [Hash(1037766093)][EbxFieldMeta(0x4103, 0x64, null, false, 0x0)][FieldIndex(5)]
         public uint RenderableCount { get { return _RenderableCount; } set {
                 _RenderableCount = value;
             } }
@@ -392,12 +392,12 @@ namespace Sdk.Ebx
         /// The four bools pack into consecutive bytes 0x68 to 0x6b.
         /// </summary>
         protected bool _PlayFullScreen;
-        [Hash(-1583083014)][EbxFieldMeta(0x40a3, 0x68, (System.Type)null, false, 0x0)][FieldIndex(8)]
+        [Hash(-1583083014)][EbxFieldMeta(0x40a3, 0x68, null, false, 0x0)][FieldIndex(8)]
         public bool PlayFullScreen { get { return _PlayFullScreen; } set {
                 _PlayFullScreen = value;
             } }
         protected bool _Seekable;
-        [Hash(988656514)][EbxFieldMeta(0x40a3, 0x69, (System.Type)null, false, 0x0)][FieldIndex(16)]
+        [Hash(988656514)][EbxFieldMeta(0x40a3, 0x69, null, false, 0x0)][FieldIndex(16)]
         public bool Seekable { get { return _Seekable; } set {
                 _Seekable = value;
             } }
@@ -405,13 +405,13 @@ namespace Sdk.Ebx
         /// <summary>Whether to prevent the entity from rendering. It is usually appropriate to set this option to true, 
         /// when the entity is sampled by Renderable.
         /// </summary>
-        [Hash(-313201454)][EbxFieldMeta(0x40a3, 0x6a, (System.Type)null, false, 0x0)][FieldIndex(9)]
+        [Hash(-313201454)][EbxFieldMeta(0x40a3, 0x6a, null, false, 0x0)][FieldIndex(9)]
         public bool DisableWorldRender { get { return _DisableWorldRender; } set {
                 _DisableWorldRender = value;
             } }
         protected bool _IsNormalMap;
         /// <summary>Determines if the Renderable should be considered as a normal map.</summary>
-        [Hash(-701066619)][EbxFieldMeta(0x40a3, 0x6b, (System.Type)null, false, 0x0)][FieldIndex(7)]
+        [Hash(-701066619)][EbxFieldMeta(0x40a3, 0x6b, null, false, 0x0)][FieldIndex(7)]
         public bool IsNormalMap { get { return _IsNormalMap; } set {
                 _IsNormalMap = value;
             } }

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
     /// by 8.
     /// </summary>
     [HashAttribute(-1828958792)]
-    [EbxFieldMetaAttribute(68, 40u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 40u, null, true, 16691)]
     [FieldIndexAttribute(12)]
     public global::System.Collections.Generic.List<float> MedDistanceToMarkPassReceiverTightlyForFW { get {
       return this._MedDistanceToMarkPassReceiverTightlyForFW;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
     /// the hash and index attributes, not from where the property sits in the class.
     /// </summary>
     [HashAttribute(-316070032)]
-    [EbxFieldMetaAttribute(68, 48u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 48u, null, true, 16691)]
     [FieldIndexAttribute(7)]
     public global::System.Collections.Generic.List<float> MaxDistanceToMarkPassReceiverTightlyForDF { get {
       return this._MaxDistanceToMarkPassReceiverTightlyForDF;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MaxDistanceToMarkPassReceiverTightlyForDF = new System.Collections.Generic.List<float>();
     [HashAttribute(-452089780)]
-    [EbxFieldMetaAttribute(68, 56u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 56u, null, true, 16691)]
     [FieldIndexAttribute(8)]
     public global::System.Collections.Generic.List<float> MinDistanceToMarkPassReceiverTightly { get {
       return this._MinDistanceToMarkPassReceiverTightly;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
     /// outside it.
     /// </summary>
     [HashAttribute(-1512020774)]
-    [EbxFieldMetaAttribute(68, 64u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 64u, null, true, 16691)]
     [FieldIndexAttribute(13)]
     public global::System.Collections.Generic.List<float> MaxDistanceToMarkPassReceiverTightlyForFW { get {
       return this._MaxDistanceToMarkPassReceiverTightlyForFW;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MaxDistanceToMarkPassReceiverTightlyForFW = new System.Collections.Generic.List<float>();
     [HashAttribute(-778958266)]
-    [EbxFieldMetaAttribute(68, 72u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 72u, null, true, 16691)]
     [FieldIndexAttribute(5)]
     public global::System.Collections.Generic.List<float> MinDistanceToMarkPassReceiverTightlyForDF { get {
       return this._MinDistanceToMarkPassReceiverTightlyForDF;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MinDistanceToMarkPassReceiverTightlyForDF = new System.Collections.Generic.List<float>();
     [HashAttribute(688371019)]
-    [EbxFieldMetaAttribute(68, 80u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 80u, null, true, 16691)]
     [FieldIndexAttribute(11)]
     public global::System.Collections.Generic.List<float> MinDistanceToMarkPassReceiverTightlyForFW { get {
       return this._MinDistanceToMarkPassReceiverTightlyForFW;
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MinDistanceToMarkPassReceiverTightlyForFW = new System.Collections.Generic.List<float>();
     [HashAttribute(-996238528)]
-    [EbxFieldMetaAttribute(68, 88u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 88u, null, true, 16691)]
     [FieldIndexAttribute(10)]
     public global::System.Collections.Generic.List<float> MaxDistanceToMarkPassReceiverTightly { get {
       return this._MaxDistanceToMarkPassReceiverTightly;
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MaxDistanceToMarkPassReceiverTightly = new System.Collections.Generic.List<float>();
     [HashAttribute(596745024)]
-    [EbxFieldMetaAttribute(68, 96u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 96u, null, true, 16691)]
     [FieldIndexAttribute(6)]
     public global::System.Collections.Generic.List<float> MedDistanceToMarkPassReceiverTightlyForDF { get {
       return this._MedDistanceToMarkPassReceiverTightlyForDF;
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MedDistanceToMarkPassReceiverTightlyForDF = new System.Collections.Generic.List<float>();
     [HashAttribute(735731522)]
-    [EbxFieldMetaAttribute(68, 104u, (global::System.Type)null, true, 16691)]
+    [EbxFieldMetaAttribute(68, 104u, null, true, 16691)]
     [FieldIndexAttribute(9)]
     public global::System.Collections.Generic.List<float> MedDistanceToMarkPassReceiverTightly { get {
       return this._MedDistanceToMarkPassReceiverTightly;
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
     /// 116, 120, 124, right after the last list at 104 + 8 = 112.
     /// </summary>
     [HashAttribute(-1436875682)]
-    [EbxFieldMetaAttribute(16691, 112u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float MinPassReceiverTouchTime { get {
       return this._MinPassReceiverTouchTime;
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
     /// after every list field. Offset order and index order are independent.
     /// </summary>
     [HashAttribute(-793291470)]
-    [EbxFieldMetaAttribute(16691, 116u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
     [FieldIndexAttribute(14)]
     public float MaxContactTimeToConsiderPotentialPass { get {
       return this._MaxContactTimeToConsiderPotentialPass;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MaxContactTimeToConsiderPotentialPass;
     [HashAttribute(-1296465902)]
-    [EbxFieldMetaAttribute(16691, 120u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MedPassReceiverTouchTime { get {
       return this._MedPassReceiverTouchTime;
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MedPassReceiverTouchTime;
     [HashAttribute(-1812913147)]
-    [EbxFieldMetaAttribute(16691, 124u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float MaxPassReceiverTouchTime { get {
       return this._MaxPassReceiverTouchTime;
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
     /// them in the layout.
     /// </summary>
     [HashAttribute(-1786403332)]
-    [EbxFieldMetaAttribute(16691, 136u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MinDepthToUseKickInfo { get {
       return this._MinDepthToUseKickInfo;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToUseKickInfo;
     [HashAttribute(835161163)]
-    [EbxFieldMetaAttribute(16691, 140u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
     [FieldIndexAttribute(19)]
     public float MaxPushUpTowardsNextLineRatio { get {
       return this._MaxPushUpTowardsNextLineRatio;
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     /// used once, so a new field needs a fresh index.
     /// </summary>
     [HashAttribute(1225435702)]
-    [EbxFieldMetaAttribute(16691, 144u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
     [FieldIndexAttribute(20)]
     public float MaxDistRunnerBeyondOffsideLineToMoveUp { get {
       return this._MaxDistRunnerBeyondOffsideLineToMoveUp;
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
     /// middle of the float block.
     /// </summary>
     [HashAttribute(929658589)]
-    [EbxFieldMetaAttribute(16691, 148u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float MinDepthToPlayOffside { get {
       return this._MinDepthToPlayOffside;
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToPlayOffside;
     [HashAttribute(1366637385)]
-    [EbxFieldMetaAttribute(16691, 152u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
     [FieldIndexAttribute(14)]
     public float MinDepthToPreventFromRetreating { get {
       return this._MinDepthToPreventFromRetreating;
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToPreventFromRetreating;
     [HashAttribute(-1377239830)]
-    [EbxFieldMetaAttribute(16691, 156u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
     [FieldIndexAttribute(15)]
     public float MinDepthToUseRunOkSpeed { get {
       return this._MinDepthToUseRunOkSpeed;
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToUseRunOkSpeed;
     [HashAttribute(-1213192883)]
-    [EbxFieldMetaAttribute(16691, 160u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
     [FieldIndexAttribute(16)]
     public float MinDepthToUseHoldLineSpeed { get {
       return this._MinDepthToUseHoldLineSpeed;
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
     /// it stands, because the hash attribute belongs to the existing name.
     /// </summary>
     [HashAttribute(1481491504)]
-    [EbxFieldMetaAttribute(16691, 40u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
     [FieldIndexAttribute(8)]
     public float LineLengthModifierForLongBall { get {
       return this._LineLengthModifierForLongBall;
@@ -423,7 +423,7 @@ namespace Sdk.Ebx {
     /// Their offsets interleave the two groups instead.
     /// </summary>
     [HashAttribute(-986352805)]
-    [EbxFieldMetaAttribute(16691, 44u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float lineWidthModifier { get {
       return this._lineWidthModifier;
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected float _lineWidthModifier;
     [HashAttribute(604081914)]
-    [EbxFieldMetaAttribute(16691, 48u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float LineLengthModifierForBalanced { get {
       return this._LineLengthModifierForBalanced;
@@ -444,7 +444,7 @@ namespace Sdk.Ebx {
     }}
     protected float _LineLengthModifierForBalanced;
     [HashAttribute(1009907421)]
-    [EbxFieldMetaAttribute(16691, 52u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float lineWidthModifierForBack5 { get {
       return this._lineWidthModifierForBack5;
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
     }}
     protected float _lineWidthModifierForBack5;
     [HashAttribute(1123768182)]
-    [EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
     [FieldIndexAttribute(9)]
     public float LineLengthModifierForFastBuildUp { get {
       return this._LineLengthModifierForFastBuildUp;
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
     }}
     protected float _LineLengthModifierForFastBuildUp;
     [HashAttribute(-736189951)]
-    [EbxFieldMetaAttribute(16691, 60u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float lineWidthModifierForCB { get {
       return this._lineWidthModifierForCB;
@@ -471,7 +471,7 @@ namespace Sdk.Ebx {
     }}
     protected float _lineWidthModifierForCB;
     [HashAttribute(-884589407)]
-    [EbxFieldMetaAttribute(16691, 64u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float lineWidthModifierForBack3 { get {
       return this._lineWidthModifierForBack3;
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
     /// The last float, at offset 68. Any new float would go at 72, which is 68 + 4.
     /// </summary>
     [HashAttribute(-1864494974)]
-    [EbxFieldMetaAttribute(16691, 68u, (global::System.Type)null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float LineLengthModifierForPossession { get {
       return this._LineLengthModifierForPossession;

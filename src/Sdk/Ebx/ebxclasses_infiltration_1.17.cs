@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// would shift every later value.
         /// </summary>
         [HashAttribute(-1693070578)] // (int)HashFrom(ClipAssetId)
-        [EbxFieldMetaAttribute(16675, 48, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16675, 48, null, false, 0 )]
         [FieldIndexAttribute(2)]
         public global::System.UInt64 ClipAssetId
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<IntVec> _FeaturesBlob = new global::System.Collections.Generic.List<IntVec>();
 		
         [HashAttribute(-1189904254)] // (int)HashFrom(MetaDataBlob)
-        [EbxFieldMetaAttribute(68, 80, (global::System.Type)null, true, 16579 )]
+        [EbxFieldMetaAttribute(68, 80, null, true, 16579 )]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<Byte> MetaDataBlob
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<Byte> _MetaDataBlob = new global::System.Collections.Generic.List<Byte>();
 		
         [HashAttribute(1613386809)] // (int)HashFrom(PhaseQuotient)
-        [EbxFieldMetaAttribute(68, 88, (global::System.Type)null, true, 16579 )]
+        [EbxFieldMetaAttribute(68, 88, null, true, 16579 )]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<Byte> PhaseQuotient
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
         /// after the eight list fields at 56 through 112, which are 8 apart.
         /// </summary>
         [HashAttribute(1305251995)] // (int)HashFrom(FeaturesBlobNumInts)
-        [EbxFieldMetaAttribute(16643, 120, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16643, 120, null, false, 0 )]
         [FieldIndexAttribute(11)]
         public global::System.UInt32 FeaturesBlobNumInts
 		{
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
 		protected global::System.UInt32 _FeaturesBlobNumInts;
 		
         [HashAttribute(-1380744276)] // (int)HashFrom(MirrorType)
-        [EbxFieldMetaAttribute(16517, 124, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 124, null, false, 0 )]
         [FieldIndexAttribute(12)]
         public PTMMirrorType MirrorType
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		protected PTMMirrorType _MirrorType;
 		
         [HashAttribute(684964333)] // (int)HashFrom(NumClipTicks)
-        [EbxFieldMetaAttribute(16691, 128, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0 )]
         [FieldIndexAttribute(13)]
         public global::System.Single NumClipTicks
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _NumClipTicks;
 		
         [HashAttribute(-1035753823)] // (int)HashFrom(NumTicks)
-        [EbxFieldMetaAttribute(16691, 132, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0 )]
         [FieldIndexAttribute(14)]
         public global::System.Single NumTicks
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _NumTicks;
 		
         [HashAttribute(586241386)] // (int)HashFrom(FrameTypes)
-        [EbxFieldMetaAttribute(16627, 136, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16627, 136, null, false, 0 )]
         [FieldIndexAttribute(15)]
         public global::System.Int32 FrameTypes
 		{
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
         /// step. NumClipTicks, NumTicks and FrameTypes before them step by 4 (128, 132, 136).
         /// </summary>
         [HashAttribute(-1488781383)] // (int)HashFrom(IsLooping)
-        [EbxFieldMetaAttribute(16547, 140, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 140, null, false, 0 )]
         [FieldIndexAttribute(16)]
         public global::System.Boolean IsLooping
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _IsLooping;
 		
         [HashAttribute(1524799001)] // (int)HashFrom(IsUsed)
-        [EbxFieldMetaAttribute(16547, 141, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 141, null, false, 0 )]
         [FieldIndexAttribute(17)]
         public global::System.Boolean IsUsed
 		{
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         /// at construction, but its setter accepts null.
         /// </summary>
         [HashAttribute(95481661)] // (int)HashFrom(Phase)
-        [EbxFieldMetaAttribute(68, 0, (global::System.Type)null, true, 16579 )]
+        [EbxFieldMetaAttribute(68, 0, null, true, 16579 )]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<Byte> Phase
 		{
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         /// supplies the earlier fields.
         /// </summary>
         [HashAttribute(2025005493)] // (int)HashFrom(Button)
-        [EbxFieldMetaAttribute(16517, 40, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0 )]
         [FieldIndexAttribute(5)]
         public InputDeviceMotionControllerButtons Button
 		{
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
         /// come first. TerminalEvent follows at 68 because an Int32 takes 4.
         /// </summary>
         [HashAttribute(645932505)] // (int)HashFrom(MotionEventType)
-        [EbxFieldMetaAttribute(16627, 64, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16627, 64, null, false, 0 )]
         [FieldIndexAttribute(6)]
         public global::System.Int32 MotionEventType
 		{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 		protected global::System.Int32 _MotionEventType;
 		
         [HashAttribute(354109474)] // (int)HashFrom(TerminalEvent)
-        [EbxFieldMetaAttribute(16547, 68, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 68, null, false, 0 )]
         [FieldIndexAttribute(7)]
         public global::System.Boolean TerminalEvent
 		{
@@ -476,7 +476,7 @@ namespace Sdk.Ebx {
         /// changes this spacing for every field after it.
         /// </summary>
         [HashAttribute(886501214)] // (int)HashFrom(MinClampValue)
-        [EbxFieldMetaAttribute(16691, 64, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0 )]
         [FieldIndexAttribute(8)]
         public global::System.Single MinClampValue
 		{
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
         /// position are independent, so moving a declaration does not change either value.
         /// </summary>
         [HashAttribute(2088675670)] // (int)HashFrom(OutputType)
-        [EbxFieldMetaAttribute(16517, 68, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 68, null, false, 0 )]
         [FieldIndexAttribute(7)]
         public MouseGestureOutputType OutputType
 		{
@@ -500,7 +500,7 @@ namespace Sdk.Ebx {
 		protected MouseGestureOutputType _OutputType;
 		
         [HashAttribute(2115299913)] // (int)HashFrom(MatchType)
-        [EbxFieldMetaAttribute(16517, 72, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 72, null, false, 0 )]
         [FieldIndexAttribute(5)]
         public MouseGestureMatchType MatchType
 		{
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 		protected MouseGestureMatchType _MatchType;
 		
         [HashAttribute(920954541)] // (int)HashFrom(Sensitivity)
-        [EbxFieldMetaAttribute(16691, 76, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16691, 76, null, false, 0 )]
         [FieldIndexAttribute(11)]
         public global::System.Single Sensitivity
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _Sensitivity;
 		
         [HashAttribute(346884900)] // (int)HashFrom(AngleType)
-        [EbxFieldMetaAttribute(16517, 80, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 80, null, false, 0 )]
         [FieldIndexAttribute(6)]
         public MouseGestureAngleType AngleType
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
 		protected MouseGestureAngleType _AngleType;
 		
         [HashAttribute(-405686791)] // (int)HashFrom(MaxClampValue)
-        [EbxFieldMetaAttribute(16691, 84, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0 )]
         [FieldIndexAttribute(9)]
         public global::System.Single MaxClampValue
 		{
@@ -540,7 +540,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _MaxClampValue;
 		
         [HashAttribute(1461671527)] // (int)HashFrom(AccumulateMotion)
-        [EbxFieldMetaAttribute(16547, 88, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 88, null, false, 0 )]
         [FieldIndexAttribute(12)]
         public global::System.Boolean AccumulateMotion
 		{
@@ -550,7 +550,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _AccumulateMotion;
 		
         [HashAttribute(-1298988476)] // (int)HashFrom(ClampSignal)
-        [EbxFieldMetaAttribute(16547, 89, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 89, null, false, 0 )]
         [FieldIndexAttribute(10)]
         public global::System.Boolean ClampSignal
 		{
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _ClampSignal;
 		
         [HashAttribute(-22202248)] // (int)HashFrom(InvertSignal)
-        [EbxFieldMetaAttribute(16547, 90, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 90, null, false, 0 )]
         [FieldIndexAttribute(13)]
         public global::System.Boolean InvertSignal
 		{
@@ -600,7 +600,7 @@ namespace Sdk.Ebx {
         /// from each class's own field order, not from the name.
         /// </summary>
         [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
-        [EbxFieldMetaAttribute(16517, 56, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0 )]
         [FieldIndexAttribute(4)]
         public InputDeviceMouseButtons Identifier
 		{
@@ -623,7 +623,7 @@ namespace Sdk.Ebx {
         #region Class Members
 		
         [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
-        [EbxFieldMetaAttribute(16517, 56, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0 )]
         [FieldIndexAttribute(3)]
         public InputDeviceMouseButtons Identifier
 		{
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
         /// at position value 40 after the shared AxesInputActionData base.
         /// </summary>
         [HashAttribute(2025005493)] // (int)HashFrom(Button)
-        [EbxFieldMetaAttribute(16517, 40, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0 )]
         [FieldIndexAttribute(5)]
         public InputDeviceMouseButtons Button
 		{
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         /// declaration order, and must be left as they are.
         /// </summary>
         [HashAttribute(-1367129160)] // (int)HashFrom(ScaleScrollWheelAxisInput)
-        [EbxFieldMetaAttribute(16547, 44, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0 )]
         [FieldIndexAttribute(8)]
         public global::System.Boolean ScaleScrollWheelAxisInput
 		{
@@ -676,7 +676,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _ScaleScrollWheelAxisInput;
 		
         [HashAttribute(1712869845)] // (int)HashFrom(SimulateJoystickAxis)
-        [EbxFieldMetaAttribute(16547, 45, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 45, null, false, 0 )]
         [FieldIndexAttribute(6)]
         public global::System.Boolean SimulateJoystickAxis
 		{
@@ -686,7 +686,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _SimulateJoystickAxis;
 		
         [HashAttribute(1391505282)] // (int)HashFrom(RememberExcessInput)
-        [EbxFieldMetaAttribute(16547, 46, (global::System.Type)null, false, 0 )]
+        [EbxFieldMetaAttribute(16547, 46, null, false, 0 )]
         [FieldIndexAttribute(7)]
         public global::System.Boolean RememberExcessInput
 		{

@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         /// lists begin at 80.
         /// </summary>
         [HashAttribute(494077367)]
-        [EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public global::Sdk.Ebx.Vec3 Scrim_SpotSafetyKick {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1891550725)]
-        [EbxFieldMetaAttribute(34, 48u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 48u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public global::Sdk.Ebx.Vec3 Scrim_SpotFreeKick {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1977341408)]
-        [EbxFieldMetaAttribute(34, 64u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(34, 64u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public global::Sdk.Ebx.Vec3 Scrim_SpotPAT {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         /// the one used by the float properties below.
         /// </summary>
         [HashAttribute(1396073785)]
-        [EbxFieldMetaAttribute(68, 80u, (global::System.Type)null, true, 24883)]
+        [EbxFieldMetaAttribute(68, 80u, null, true, 24883)]
         [FieldIndexAttribute(31)]
         public global::System.Collections.Generic.List<float> Scrim_FirstDownFixedLOS {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         /// their own contents and setting one never touches the other.
         /// </summary>
         [HashAttribute(-1764897227)]
-        [EbxFieldMetaAttribute(68, 88u, (global::System.Type)null, true, 24883)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 24883)]
         [FieldIndexAttribute(39)]
         public global::System.Collections.Generic.List<float> Scrim_PaConvertLOS {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         /// 24883, the same element code the lists carry.
         /// </summary>
         [HashAttribute(-1527396741)]
-        [EbxFieldMetaAttribute(24883, 96u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float Clock_PlayClockLengthDefault {
             get {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         /// either width shifts every later offset.
         /// </summary>
         [HashAttribute(1790147410)]
-        [EbxFieldMetaAttribute(24819, 100u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 100u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Ball_FumbleAdvancementPlayerRequirement {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         /// misplace the following fields.
         /// </summary>
         [HashAttribute(996763616)]
-        [EbxFieldMetaAttribute(24883, 104u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 104u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float Scrim_FirstDownIncrement {
             get {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-595855358)]
-        [EbxFieldMetaAttribute(24883, 108u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 108u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float Clock_InjuryTimeoutClockRunoff {
             get {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         /// before, so do not derive one from the other.
         /// </summary>
         [HashAttribute(-627911715)]
-        [EbxFieldMetaAttribute(24883, 112u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 112u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public float Kicking_PATkick_YardDistanceFrom2ptTry {
             get {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(557471035)]
-        [EbxFieldMetaAttribute(24819, 116u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 116u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public int Clock_OvertimeTimeouts {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(312934647)]
-        [EbxFieldMetaAttribute(24819, 120u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 120u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public int EndPlay_ForwardFumbleEZRule {
             get {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(973540041)]
-        [EbxFieldMetaAttribute(24819, 124u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 124u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int BallCarrier_CatchFeetRequirement {
             get {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
         /// range on it.
         /// </summary>
         [HashAttribute(18876473)]
-        [EbxFieldMetaAttribute(24819, 128u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 128u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public int Scrim_PaConvertType {
             get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1473713967)]
-        [EbxFieldMetaAttribute(24883, 132u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 132u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float Scrim_FreeKickFromKick_IllegalProcedure {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1823839032)]
-        [EbxFieldMetaAttribute(24883, 136u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 136u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float Clock_PlayClockLengthTimeout {
             get {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-833134891)]
-        [EbxFieldMetaAttribute(24883, 140u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 140u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float Scrim_NeutralZoneLength {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2061412446)]
-        [EbxFieldMetaAttribute(24819, 144u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 144u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int BallCarrier_PlayerDownRequirement {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1019382498)]
-        [EbxFieldMetaAttribute(24883, 148u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 148u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public float Scrim_SafetyKickMinYard_OOB {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(336801325)]
-        [EbxFieldMetaAttribute(24883, 152u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 152u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float Clock_StartOnSnap1stHalfTimeRemaining {
             get {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
         /// here, unlike the neighbouring ints.
         /// </summary>
         [HashAttribute(-2126906093)]
-        [EbxFieldMetaAttribute(24835, 156u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 156u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public uint Scrim_FirstDownLimit {
             get {
@@ -339,7 +339,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-745384742)]
-        [EbxFieldMetaAttribute(24883, 160u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 160u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float Clock_PlayClockLengthShort {
             get {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1621044210)]
-        [EbxFieldMetaAttribute(24883, 164u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 164u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float Clock_StartOnSnap2ndHalfTimeRemaining {
             get {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
         /// known set.
         /// </summary>
         [HashAttribute(-520128903)]
-        [EbxFieldMetaAttribute(24819, 168u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 168u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public int Scrim_FirstDownType {
             get {
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(630294266)]
-        [EbxFieldMetaAttribute(24883, 172u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24883, 172u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public float Scrim_YardsToTackle {
             get {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1830231509)]
-        [EbxFieldMetaAttribute(24819, 176u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 176u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public int Clock_RegularTimeouts {
             get {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(584690694)]
-        [EbxFieldMetaAttribute(24819, 180u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 180u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public int Scrim_ReplayChallengeType {
             get {
@@ -413,7 +413,7 @@ namespace Sdk.Ebx {
         /// inserting one shifts every later flag by a byte.
         /// </summary>
         [HashAttribute(-101560951)]
-        [EbxFieldMetaAttribute(24739, 184u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 184u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool Clock_KickoffClockStart {
             get {
@@ -424,7 +424,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(492766598)]
-        [EbxFieldMetaAttribute(24739, 185u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 185u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public bool Scrim_OutOfSideLineBoundsRuleEnabled {
             get {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(467413395)]
-        [EbxFieldMetaAttribute(24739, 186u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 186u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public bool Scrim_AllowSecondOnsideKick {
             get {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
         /// the bool block.
         /// </summary>
         [HashAttribute(746903759)]
-        [EbxFieldMetaAttribute(24739, 187u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 187u, null, false, 0)]
         [FieldIndexAttribute(49)]
         public bool FaircatchKickoffInsideTouchBackResultsInTouchBack {
             get {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1061283484)]
-        [EbxFieldMetaAttribute(24739, 188u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 188u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool Clock_FirstDownStopClock {
             get {
@@ -472,7 +472,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-930499659)]
-        [EbxFieldMetaAttribute(24739, 189u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 189u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool EndPlay_DefensiveConvertReturn {
             get {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-307856078)]
-        [EbxFieldMetaAttribute(24739, 190u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 190u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public bool Scrim_KickOffBallDeadInEZ {
             get {
@@ -494,7 +494,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2003086004)]
-        [EbxFieldMetaAttribute(24739, 191u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 191u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public bool Scrim_SafetyKick_IllegalProcedure {
             get {
@@ -508,7 +508,7 @@ namespace Sdk.Ebx {
         /// Offset 192 matches the class metadata value 192, but flags continue up to 205 beyond it.
         /// </summary>
         [HashAttribute(1832145579)]
-        [EbxFieldMetaAttribute(24739, 192u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 192u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Ball_AllowQBFumbleOnWrap {
             get {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1994402103)]
-        [EbxFieldMetaAttribute(24739, 193u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 193u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool Clock_ConsecutiveTimeouts {
             get {
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-299710496)]
-        [EbxFieldMetaAttribute(24739, 194u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 194u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool Clock_DoTwoMinuteWarning {
             get {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-856480279)]
-        [EbxFieldMetaAttribute(24739, 195u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 195u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool Clock_StartClockOnBallSpottedOnOOBFumbles {
             get {
@@ -552,7 +552,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1404488790)]
-        [EbxFieldMetaAttribute(24739, 196u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 196u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool Clock_DoAutoSnap {
             get {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-746152827)]
-        [EbxFieldMetaAttribute(24739, 197u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 197u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool Clock_RunPlayClockForKickoff {
             get {
@@ -574,7 +574,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(85850392)]
-        [EbxFieldMetaAttribute(24739, 198u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 198u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool Clock_DoesClockRunoffOnInjuryTimeout {
             get {
@@ -585,7 +585,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-43131273)]
-        [EbxFieldMetaAttribute(24739, 199u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 199u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public bool EndPlay_SpotMissedFGAtKickSpot {
             get {
@@ -596,7 +596,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(421619950)]
-        [EbxFieldMetaAttribute(24739, 200u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 200u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool Clock_StartClockBallSpotted {
             get {
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(163255363)]
-        [EbxFieldMetaAttribute(24739, 201u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 201u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool BallCarrier_AlwaysAllowRunZoomCamera {
             get {
@@ -618,7 +618,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1892541596)]
-        [EbxFieldMetaAttribute(24739, 202u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 202u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public bool Scrim_AllowNoHuddlePlayCall {
             get {
@@ -629,7 +629,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(433671673)]
-        [EbxFieldMetaAttribute(24739, 203u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 203u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool Clock_InjuryTimeouts {
             get {
@@ -640,7 +640,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-852188276)]
-        [EbxFieldMetaAttribute(24739, 204u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 204u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool Clock_PlayClockNflRules {
             get {
@@ -654,7 +654,7 @@ namespace Sdk.Ebx {
         /// Last field in the record at offset 205.
         /// </summary>
         [HashAttribute(-1527266606)]
-        [EbxFieldMetaAttribute(24739, 205u, (global::System.Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 205u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool Scrim_EndPlayOnNeglectedPunt {
             get {

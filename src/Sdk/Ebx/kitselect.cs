@@ -16,17 +16,17 @@ namespace Sdk.Ebx {
         /// takes a 16-byte slot and shifting one moves the rest.
         /// </summary>
         [HashAttribute(377298199)]
-        [EbxFieldMetaAttribute(32, 32u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.Vec3 kitselect_home_player_pos { get { return this._kitselect_home_player_pos; } set { this._kitselect_home_player_pos = value; } }
 
         [HashAttribute(-2037158226)]
-        [EbxFieldMetaAttribute(32, 48u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 kitselect_away_player_pos { get { return this._kitselect_away_player_pos; } set { this._kitselect_away_player_pos = value; } }
 
         [HashAttribute(-691667037)]
-        [EbxFieldMetaAttribute(32, 64u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(32, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 kitselect_camera_target_pos { get { return this._kitselect_camera_target_pos; } set { this._kitselect_camera_target_pos = value; } }
 
@@ -35,12 +35,12 @@ namespace Sdk.Ebx {
         /// slot; field index order differs from offset order and both must be kept.
         /// </summary>
         [HashAttribute(-1938955396)]
-        [EbxFieldMetaAttribute(16691, 80u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float kitselect_home_player_facing_angle { get { return this._kitselect_home_player_facing_angle; } set { this._kitselect_home_player_facing_angle = value; } }
 
         [HashAttribute(-1698041121)]
-        [EbxFieldMetaAttribute(16691, 84u, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float kitselect_away_player_facing_angle { get { return this._kitselect_away_player_facing_angle; } set { this._kitselect_away_player_facing_angle = value; } }
 

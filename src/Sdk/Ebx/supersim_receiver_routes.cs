@@ -149,7 +149,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// later index.
 	/// </summary>
 	[HashAttribute(-594442122)]
-	[EbxFieldMetaAttribute(34, 32u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 	[FieldIndexAttribute(56)]
 	public Vec2 swing_right
 	{
@@ -172,7 +172,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// field as a Vec2 rather than a float in the metadata.
 	/// </summary>
 	[HashAttribute(1205439847)]
-	[EbxFieldMetaAttribute(34, 40u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 40u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public Vec2 block_and_release
 	{
@@ -187,7 +187,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1202445071)]
-	[EbxFieldMetaAttribute(34, 48u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 48u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public Vec2 block_te_in
 	{
@@ -202,7 +202,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-913114453)]
-	[EbxFieldMetaAttribute(34, 56u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 56u, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public Vec2 corner_deep
 	{
@@ -217,7 +217,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1438052852)]
-	[EbxFieldMetaAttribute(34, 64u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 	[FieldIndexAttribute(40)]
 	public Vec2 out_n_up_comeback
 	{
@@ -232,7 +232,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-757553872)]
-	[EbxFieldMetaAttribute(34, 72u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 72u, null, false, 0)]
 	[FieldIndexAttribute(48)]
 	public Vec2 rb_flat_right
 	{
@@ -247,7 +247,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1587578007)]
-	[EbxFieldMetaAttribute(34, 80u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public Vec2 corner_middle
 	{
@@ -262,7 +262,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1750651033)]
-	[EbxFieldMetaAttribute(34, 88u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 88u, null, false, 0)]
 	[FieldIndexAttribute(27)]
 	public Vec2 in_middle
 	{
@@ -277,7 +277,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(318109846)]
-	[EbxFieldMetaAttribute(34, 96u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 96u, null, false, 0)]
 	[FieldIndexAttribute(50)]
 	public Vec2 rb_screen_right
 	{
@@ -292,7 +292,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-305901310)]
-	[EbxFieldMetaAttribute(34, 104u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 104u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public Vec2 block_hook_right
 	{
@@ -307,7 +307,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1240116226)]
-	[EbxFieldMetaAttribute(34, 112u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 112u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public Vec2 block_hook_middle
 	{
@@ -322,7 +322,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1576809324)]
-	[EbxFieldMetaAttribute(34, 120u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 120u, null, false, 0)]
 	[FieldIndexAttribute(39)]
 	public Vec2 out_n_up
 	{
@@ -337,7 +337,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(507464880)]
-	[EbxFieldMetaAttribute(34, 128u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 128u, null, false, 0)]
 	[FieldIndexAttribute(53)]
 	public Vec2 slant_n_go
 	{
@@ -352,7 +352,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(2012032237)]
-	[EbxFieldMetaAttribute(34, 136u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 136u, null, false, 0)]
 	[FieldIndexAttribute(21)]
 	public Vec2 drag
 	{
@@ -367,7 +367,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-200106692)]
-	[EbxFieldMetaAttribute(34, 144u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 144u, null, false, 0)]
 	[FieldIndexAttribute(18)]
 	public Vec2 curl_long
 	{
@@ -382,7 +382,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-15273574)]
-	[EbxFieldMetaAttribute(34, 152u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 152u, null, false, 0)]
 	[FieldIndexAttribute(26)]
 	public Vec2 in_deep
 	{
@@ -397,7 +397,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-449971616)]
-	[EbxFieldMetaAttribute(34, 160u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 160u, null, false, 0)]
 	[FieldIndexAttribute(19)]
 	public Vec2 curl_medium
 	{
@@ -412,7 +412,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1895339361)]
-	[EbxFieldMetaAttribute(34, 168u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 168u, null, false, 0)]
 	[FieldIndexAttribute(22)]
 	public Vec2 flat_left
 	{
@@ -427,7 +427,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1712349943)]
-	[EbxFieldMetaAttribute(34, 176u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 176u, null, false, 0)]
 	[FieldIndexAttribute(38)]
 	public Vec2 out_middle
 	{
@@ -442,7 +442,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1289587514)]
-	[EbxFieldMetaAttribute(34, 184u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 184u, null, false, 0)]
 	[FieldIndexAttribute(47)]
 	public Vec2 rb_flat_left
 	{
@@ -457,7 +457,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1766514279)]
-	[EbxFieldMetaAttribute(34, 192u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 192u, null, false, 0)]
 	[FieldIndexAttribute(17)]
 	public Vec2 cross
 	{
@@ -472,7 +472,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1698005707)]
-	[EbxFieldMetaAttribute(34, 200u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 200u, null, false, 0)]
 	[FieldIndexAttribute(54)]
 	public Vec2 streak
 	{
@@ -487,7 +487,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1735112186)]
-	[EbxFieldMetaAttribute(34, 208u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 208u, null, false, 0)]
 	[FieldIndexAttribute(43)]
 	public Vec2 post_deep
 	{
@@ -502,7 +502,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(352868541)]
-	[EbxFieldMetaAttribute(34, 216u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 216u, null, false, 0)]
 	[FieldIndexAttribute(55)]
 	public Vec2 swing_left
 	{
@@ -517,7 +517,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(547467288)]
-	[EbxFieldMetaAttribute(34, 224u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 224u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public Vec2 block_circle
 	{
@@ -532,7 +532,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1824731804)]
-	[EbxFieldMetaAttribute(34, 232u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 232u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public Vec2 block_te_out
 	{
@@ -547,7 +547,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-10938857)]
-	[EbxFieldMetaAttribute(34, 240u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 240u, null, false, 0)]
 	[FieldIndexAttribute(42)]
 	public Vec2 post_corner
 	{
@@ -562,7 +562,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(857224277)]
-	[EbxFieldMetaAttribute(34, 248u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 248u, null, false, 0)]
 	[FieldIndexAttribute(60)]
 	public Vec2 whip_out
 	{
@@ -577,7 +577,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-356182731)]
-	[EbxFieldMetaAttribute(34, 256u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 256u, null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public Vec2 corner_post
 	{
@@ -592,7 +592,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-886905197)]
-	[EbxFieldMetaAttribute(34, 264u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 264u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public Vec2 block_te_cross
 	{
@@ -607,7 +607,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(308627279)]
-	[EbxFieldMetaAttribute(34, 272u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 272u, null, false, 0)]
 	[FieldIndexAttribute(41)]
 	public Vec2 out_short
 	{
@@ -622,7 +622,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-408025425)]
-	[EbxFieldMetaAttribute(34, 280u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 280u, null, false, 0)]
 	[FieldIndexAttribute(35)]
 	public Vec2 option_medium
 	{
@@ -637,7 +637,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(610404201)]
-	[EbxFieldMetaAttribute(34, 288u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 288u, null, false, 0)]
 	[FieldIndexAttribute(46)]
 	public Vec2 rb_angle
 	{
@@ -652,7 +652,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(103268387)]
-	[EbxFieldMetaAttribute(34, 296u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 296u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public Vec2 clown
 	{
@@ -667,7 +667,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(120963016)]
-	[EbxFieldMetaAttribute(34, 304u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 304u, null, false, 0)]
 	[FieldIndexAttribute(29)]
 	public Vec2 in_short
 	{
@@ -682,7 +682,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1271838169)]
-	[EbxFieldMetaAttribute(34, 312u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 312u, null, false, 0)]
 	[FieldIndexAttribute(52)]
 	public Vec2 slant_hook
 	{
@@ -697,7 +697,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-500107479)]
-	[EbxFieldMetaAttribute(34, 320u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 320u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public Vec2 comeback
 	{
@@ -712,7 +712,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1716744345)]
-	[EbxFieldMetaAttribute(34, 328u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 328u, null, false, 0)]
 	[FieldIndexAttribute(34)]
 	public Vec2 option_deep
 	{
@@ -727,7 +727,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-729609883)]
-	[EbxFieldMetaAttribute(34, 336u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 336u, null, false, 0)]
 	[FieldIndexAttribute(61)]
 	public Vec2 wr_screen
 	{
@@ -742,7 +742,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1745421603)]
-	[EbxFieldMetaAttribute(34, 344u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 344u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public Vec2 block_te_dump
 	{
@@ -757,7 +757,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1792138444)]
-	[EbxFieldMetaAttribute(34, 352u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 352u, null, false, 0)]
 	[FieldIndexAttribute(16)]
 	public Vec2 cover_2_corner
 	{
@@ -772,7 +772,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(2027410261)]
-	[EbxFieldMetaAttribute(34, 360u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 360u, null, false, 0)]
 	[FieldIndexAttribute(49)]
 	public Vec2 rb_screen_left
 	{
@@ -787,7 +787,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-882396743)]
-	[EbxFieldMetaAttribute(34, 368u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 368u, null, false, 0)]
 	[FieldIndexAttribute(45)]
 	public Vec2 post_stop
 	{
@@ -802,7 +802,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(410927338)]
-	[EbxFieldMetaAttribute(34, 376u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 376u, null, false, 0)]
 	[FieldIndexAttribute(28)]
 	public Vec2 in_n_up
 	{
@@ -817,7 +817,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(119419527)]
-	[EbxFieldMetaAttribute(34, 384u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 384u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public Vec2 block_hook_left
 	{
@@ -836,7 +836,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// offset, because wheel_left sits later at offset 448.
 	/// </summary>
 	[HashAttribute(-563491445)]
-	[EbxFieldMetaAttribute(34, 392u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 392u, null, false, 0)]
 	[FieldIndexAttribute(58)]
 	public Vec2 wheel_right
 	{
@@ -851,7 +851,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(813758418)]
-	[EbxFieldMetaAttribute(34, 400u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 400u, null, false, 0)]
 	[FieldIndexAttribute(20)]
 	public Vec2 curl_n_go
 	{
@@ -866,7 +866,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1927351521)]
-	[EbxFieldMetaAttribute(34, 408u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 408u, null, false, 0)]
 	[FieldIndexAttribute(25)]
 	public Vec2 hitch_n_go
 	{
@@ -881,7 +881,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(471322311)]
-	[EbxFieldMetaAttribute(34, 416u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 416u, null, false, 0)]
 	[FieldIndexAttribute(44)]
 	public Vec2 post_medium
 	{
@@ -896,7 +896,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1185524890)]
-	[EbxFieldMetaAttribute(34, 424u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 424u, null, false, 0)]
 	[FieldIndexAttribute(36)]
 	public Vec2 option_short
 	{
@@ -911,7 +911,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1143670628)]
-	[EbxFieldMetaAttribute(34, 432u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 432u, null, false, 0)]
 	[FieldIndexAttribute(59)]
 	public Vec2 whip_in
 	{
@@ -926,7 +926,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1857120792)]
-	[EbxFieldMetaAttribute(34, 440u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 440u, null, false, 0)]
 	[FieldIndexAttribute(24)]
 	public Vec2 hitch
 	{
@@ -941,7 +941,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(-785974817)]
-	[EbxFieldMetaAttribute(34, 448u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 448u, null, false, 0)]
 	[FieldIndexAttribute(57)]
 	public Vec2 wheel_left
 	{
@@ -956,7 +956,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1644167682)]
-	[EbxFieldMetaAttribute(34, 456u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 456u, null, false, 0)]
 	[FieldIndexAttribute(51)]
 	public Vec2 slant
 	{
@@ -971,7 +971,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1074138168)]
-	[EbxFieldMetaAttribute(34, 464u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 464u, null, false, 0)]
 	[FieldIndexAttribute(15)]
 	public Vec2 corner_stop
 	{
@@ -986,7 +986,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(1370022346)]
-	[EbxFieldMetaAttribute(34, 472u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 472u, null, false, 0)]
 	[FieldIndexAttribute(23)]
 	public Vec2 flat_right
 	{
@@ -1001,7 +1001,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(759308601)]
-	[EbxFieldMetaAttribute(34, 480u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(34, 480u, null, false, 0)]
 	[FieldIndexAttribute(37)]
 	public Vec2 out_deep
 	{
@@ -1020,7 +1020,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// run-play asset.
 	/// </summary>
 	[HashAttribute(567512697)]
-	[EbxFieldMetaAttribute(24883, 488u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 488u, null, false, 0)]
 	[FieldIndexAttribute(33)]
 	public float min_upfield_route_distance_variance_percent
 	{
@@ -1040,7 +1040,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// upfield pair at offsets 488 and 500 likewise has no order check.
 	/// </summary>
 	[HashAttribute(-312391174)]
-	[EbxFieldMetaAttribute(24883, 492u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 492u, null, false, 0)]
 	[FieldIndexAttribute(32)]
 	public float min_route_distance_variance_percent
 	{
@@ -1055,7 +1055,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	}
 
 	[HashAttribute(987856150)]
-	[EbxFieldMetaAttribute(24883, 496u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 496u, null, false, 0)]
 	[FieldIndexAttribute(30)]
 	public float max_route_distance_variance_percent
 	{
@@ -1074,7 +1074,7 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// 504 or later.
 	/// </summary>
 	[HashAttribute(1003151517)]
-	[EbxFieldMetaAttribute(24883, 500u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 500u, null, false, 0)]
 	[FieldIndexAttribute(31)]
 	public float max_upfield_route_distance_variance_percent
 	{

@@ -44,7 +44,7 @@ public class supersim_run_play : AttribsysDataAsset
 	/// offset order. Adding or renaming a field means renumbering the indices after it.
 	/// </summary>
 	[HashAttribute(-1903500610)]
-	[EbxFieldMetaAttribute(24883, 32u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public float qb_sneak_max_yards_2_plus_blocks_failed
 	{
@@ -60,7 +60,7 @@ public class supersim_run_play : AttribsysDataAsset
 	}
 
 	[HashAttribute(2038124510)]
-	[EbxFieldMetaAttribute(24883, 36u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public float distance_lost_on_a_qb_kneel
 	{
@@ -79,7 +79,7 @@ public class supersim_run_play : AttribsysDataAsset
 	/// pair ordered when editing.
 	/// </summary>
 	[HashAttribute(-2118886983)]
-	[EbxFieldMetaAttribute(24883, 40u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public float tackle_behind_los_min_yards
 	{
@@ -98,7 +98,7 @@ public class supersim_run_play : AttribsysDataAsset
 	/// class checks that each min is at or below its max.
 	/// </summary>
 	[HashAttribute(-205851028)]
-	[EbxFieldMetaAttribute(24883, 44u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public float qb_sneak_min_yards_0_blocks_failed
 	{
@@ -113,7 +113,7 @@ public class supersim_run_play : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1985708414)]
-	[EbxFieldMetaAttribute(24883, 48u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public float maketheline_pancake_boost
 	{
@@ -128,7 +128,7 @@ public class supersim_run_play : AttribsysDataAsset
 	}
 
 	[HashAttribute(-774770009)]
-	[EbxFieldMetaAttribute(24883, 52u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 52u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public float tackle_behind_los_max_yards
 	{
@@ -147,7 +147,7 @@ public class supersim_run_play : AttribsysDataAsset
 	/// offset shifts where it lands in the binary record.
 	/// </summary>
 	[HashAttribute(-1955148261)]
-	[EbxFieldMetaAttribute(24883, 56u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public float trickplay_makeittotheline_penalty
 	{
@@ -162,7 +162,7 @@ public class supersim_run_play : AttribsysDataAsset
 	}
 
 	[HashAttribute(818959335)]
-	[EbxFieldMetaAttribute(24883, 60u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 60u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public float qb_sneak_min_yards_2_plus_blocks_failed
 	{
@@ -181,7 +181,7 @@ public class supersim_run_play : AttribsysDataAsset
 	/// start. Each float still occupies exactly 4 bytes: 60 to 64 to 68.
 	/// </summary>
 	[HashAttribute(-128984740)]
-	[EbxFieldMetaAttribute(24883, 64u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public float qb_sneak_max_yards_0_blocks_failed
 	{
@@ -196,7 +196,7 @@ public class supersim_run_play : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1163412210)]
-	[EbxFieldMetaAttribute(24883, 68u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public float qb_sneak_max_yards_1_block_failed
 	{
@@ -211,7 +211,7 @@ public class supersim_run_play : AttribsysDataAsset
 	}
 
 	[HashAttribute(-1251573023)]
-	[EbxFieldMetaAttribute(24883, 72u, (Type)null, false, 0)]
+	[EbxFieldMetaAttribute(24883, 72u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public float qb_sneak_min_yards_1_block_failed
 	{

@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 		/// above steps it by 8. Inserting a field means shifting every later offset by that width.
 		/// </summary>
 		[Hash(-1742706697)]
-		[EbxFieldMeta(16691, 88, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 88, null, false, 0)]
 		[FieldIndex(14)]
 		public float partialTeamPressLowWorkRateTime_RelentlessIcon
 		{
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2133386706)]
-		[EbxFieldMeta(16691, 92, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 92, null, false, 0)]
 		[FieldIndex(17)]
 		public float partialTeamPressMaxPenaltyTime_RelentlessRegular
 		{
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-604831891)]
-		[EbxFieldMeta(16691, 96, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 96, null, false, 0)]
 		[FieldIndex(20)]
 		public float partialTeamPressMinPenaltyTime_RelentlessIcon
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1082991756)]
-		[EbxFieldMeta(16691, 100, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 100, null, false, 0)]
 		[FieldIndex(18)]
 		public float partialTeamPressMinPenaltyTime_RelentlessRegular
 		{
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1546315876)]
-		[EbxFieldMeta(16691, 104, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 104, null, false, 0)]
 		[FieldIndex(19)]
 		public float partialTeamPressMaxPenaltyTime_RelentlessIcon
 		{
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1807702993)]
-		[EbxFieldMeta(16691, 108, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 108, null, false, 0)]
 		[FieldIndex(12)]
 		public float partialTeamPressLowWorkRateTime_RelentlessRegular
 		{
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1709385486)]
-		[EbxFieldMeta(16691, 112, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 112, null, false, 0)]
 		[FieldIndex(11)]
 		public float partialTeamPressHighWorkRateTime_RelentlessRegular
 		{
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1580706550)]
-		[EbxFieldMeta(16691, 116, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 116, null, false, 0)]
 		[FieldIndex(8)]
 		public float partialTeamPressCooldownMultiplier
 		{
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-392347256)]
-		[EbxFieldMeta(16691, 120, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 120, null, false, 0)]
 		[FieldIndex(26)]
 		public float partialTeamPressClosestDefenderDistLowScore
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1172868472)]
-		[EbxFieldMeta(16691, 124, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 124, null, false, 0)]
 		[FieldIndex(24)]
 		public float partialTeamPressGoodAngleLowScore
 		{
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(758261341)]
-		[EbxFieldMeta(16691, 128, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 128, null, false, 0)]
 		[FieldIndex(23)]
 		public float partialTeamPressBackwardsLowScore
 		{
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(594261790)]
-		[EbxFieldMeta(16691, 132, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 132, null, false, 0)]
 		[FieldIndex(9)]
 		public float partialTeamPressHighWorkRateTime
 		{
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
 		/// or below the maximum, so an edit can invert them.
 		/// </summary>
 		[Hash(1782040010)]
-		[EbxFieldMeta(16691, 136, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 136, null, false, 0)]
 		[FieldIndex(15)]
 		public float partialTeamPressMaxPenaltyTime
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1314473515)]
-		[EbxFieldMeta(16691, 140, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 140, null, false, 0)]
 		[FieldIndex(13)]
 		public float partialTeamPressHighWorkRateTime_RelentlessIcon
 		{
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(403819404)]
-		[EbxFieldMeta(16691, 144, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 144, null, false, 0)]
 		[FieldIndex(25)]
 		public float partialTeamPressBadAngleLowScore
 		{
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(315437199)]
-		[EbxFieldMeta(16691, 148, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 148, null, false, 0)]
 		[FieldIndex(22)]
 		public float partialTeamPressFarDistLowScore
 		{
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1166719399)]
-		[EbxFieldMeta(16691, 152, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 152, null, false, 0)]
 		[FieldIndex(21)]
 		public float partialTeamPressNearDistLowScore
 		{
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-628226834)]
-		[EbxFieldMeta(16691, 156, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 156, null, false, 0)]
 		[FieldIndex(10)]
 		public float partialTeamPressLowWorkRateTime
 		{
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(965110476)]
-		[EbxFieldMeta(16691, 160, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 160, null, false, 0)]
 		[FieldIndex(16)]
 		public float partialTeamPressMinPenaltyTime
 		{
@@ -693,7 +693,7 @@ namespace Sdk.Ebx
 		protected float _FreeDistThresholdLong;
 
 		[Hash(1952690785)]
-		[EbxFieldMeta(16691, 40, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 40, null, false, 0)]
 		[FieldIndex(6)]
 		public float FreeDistThresholdShort
 		{
@@ -708,7 +708,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1387603992)]
-		[EbxFieldMeta(16691, 44, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 44, null, false, 0)]
 		[FieldIndex(5)]
 		public float FreeDistThresholdMedium
 		{
@@ -723,7 +723,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-464241039)]
-		[EbxFieldMeta(16691, 48, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 48, null, false, 0)]
 		[FieldIndex(2)]
 		public float positiveTransitionBaseTime
 		{
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1509260659)]
-		[EbxFieldMeta(16691, 52, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 52, null, false, 0)]
 		[FieldIndex(3)]
 		public float negativeTransitionBaseTime
 		{
@@ -753,7 +753,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-51252835)]
-		[EbxFieldMeta(16691, 56, (Type)null, false, 0)]
+		[EbxFieldMeta(16691, 56, null, false, 0)]
 		[FieldIndex(4)]
 		public float FreeDistThresholdLong
 		{
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
 		/// the float encoding.
 		/// </summary>
 		[Hash(-217993980)]
-		[EbxFieldMeta(68, 48, (Type)null, true, 16691)]
+		[EbxFieldMeta(68, 48, null, true, 16691)]
 		[FieldIndex(2)]
 		public List<float> maxRunPathBlockCenterOfPitchMaxWorkRate
 		{
@@ -902,7 +902,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1665552639)]
-		[EbxFieldMeta(68, 64, (Type)null, true, 16691)]
+		[EbxFieldMeta(68, 64, null, true, 16691)]
 		[FieldIndex(5)]
 		public List<float> maxRunPathBlockSideOfPitchMinWorkRate
 		{
@@ -917,7 +917,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-702493727)]
-		[EbxFieldMeta(68, 72, (Type)null, true, 16691)]
+		[EbxFieldMeta(68, 72, null, true, 16691)]
 		[FieldIndex(3)]
 		public List<float> maxRunPathBlockCenterOfPitchMinWorkRate
 		{
@@ -932,7 +932,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1768030989)]
-		[EbxFieldMeta(68, 80, (Type)null, true, 16691)]
+		[EbxFieldMeta(68, 80, null, true, 16691)]
 		[FieldIndex(4)]
 		public List<float> maxRunPathBlockSideOfPitchMaxWorkRate
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// 0x30.
         /// </summary>
         [HashAttribute(302091161)]
-        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public int user_celeb_finishing_move_blend_type
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1441855670)]
-        [EbxFieldMetaAttribute(0x40f3, 0x24, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x24, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public int user_celeb_finishing_move_blend_length
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1551480626)]
-        [EbxFieldMetaAttribute(0x40f3, 0x28, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x28, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public int user_celeb_blend_length
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1345395226)]
-        [EbxFieldMetaAttribute(0x40f3, 0x2c, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x2c, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public int user_celeb_blend_type
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// Type code 0x40a3 marks a bool, distinct from 0x40f3 used for the int fields.
         /// </summary>
         [HashAttribute(1630500054)]
-        [EbxFieldMetaAttribute(0x40a3, 0x30, (System.Type)null, false, 0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x30, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public bool use_herocam_userceleb
         {

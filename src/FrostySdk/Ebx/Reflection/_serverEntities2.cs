@@ -352,7 +352,7 @@ namespace FrostySdk.Ebx
         /// offset to match.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta(8307, 0x020, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 0x020, null, false, 0)]
         [Hash(-1897663596)]
         public CString setName { get { return _setName; } set { _setName = value; } }
 
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
         /// The Hash attribute identifies the field by its name hash. Renaming the property without
         /// keeping the hash would break the match with file data.
         /// </summary>
-        [EbxFieldMeta(24709, 0x038, (Type)null, false, 0)]
+        [EbxFieldMeta(24709, 0x038, null, false, 0)]
         [Hash(-2096148437)]
         [FieldIndex(6)]
         public SetClassificationDefense defenseClass { get { return _defenseClass; } set { _defenseClass = value; } }
@@ -394,24 +394,24 @@ namespace FrostySdk.Ebx
         /// between the fields from here on.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta(24819, 0x03C, (Type)null, false, 0)]
+        [EbxFieldMeta(24819, 0x03C, null, false, 0)]
         [Hash(1429228138)]
         public int setId { get { return _setId; } set { _setId = value; } }
 
         [Hash(1428187372)]
-        [EbxFieldMeta(24709, 0x040, (Type)null, false, 0)]
+        [EbxFieldMeta(24709, 0x040, null, false, 0)]
         [FieldIndex(3)]
         public SetType setType { get { return _setType; } set { _setType = value; } }
 
         [FieldIndex(5)]
-        [EbxFieldMeta(24709, 0x044, (Type)null, false, 0)]
+        [EbxFieldMeta(24709, 0x044, null, false, 0)]
         [Hash(-1960094637)]
         public SetClassificationOffense offenseClass { get { return _offenseClass; } set { _offenseClass = value; } }
 
         /// <summary>
         /// canFlip is the last field, at 0x48. Anything added after it needs an offset above 0x48.
         /// </summary>
-        [EbxFieldMeta(24739, 0x048, (Type)null, false, 0)]
+        [EbxFieldMeta(24739, 0x048, null, false, 0)]
         [FieldIndex(7)]
         [Hash(-1935075006)]
         public bool canFlip { get { return _canFlip; } set { _canFlip = value; } }
