@@ -39,18 +39,18 @@ public enum PhysicsShapePreset
     /// Values above this point are negative, and unchecked int casts keep the positive ones in the
     /// same signed 32-bit range as the rest.
     /// </summary>
-    PhysicsShapePreset_Ragdoll = unchecked((int)131841028),
-    PhysicsShapePreset_FCMiniNetBackPanel = unchecked((int)152925247),
-    PhysicsShapePreset_DynamicNoCharacterCollision = unchecked((int)199193576),
-    PhysicsShapePreset_NoCollision = unchecked((int)720521220),
-    PhysicsShapePreset_Vehicle = unchecked((int)835997923),
-    PhysicsShapePreset_FastDebris = unchecked((int)878206224),
-    PhysicsShapePreset_Character = unchecked((int)884809314),
-    PhysicsShapePreset_Invalid = unchecked((int)1137370026),
-    PhysicsShapePreset_CameraCollision = unchecked((int)1177736988),
-    PhysicsShapePreset_FCGoalBackPanel = unchecked((int)1789236134),
-    PhysicsShapePreset_CharacterEffect = unchecked((int)2006873365),
-    PhysicsShapePreset_FCPassiveActor = unchecked((int)2124239742),
+    PhysicsShapePreset_Ragdoll = 131841028,
+    PhysicsShapePreset_FCMiniNetBackPanel = 152925247,
+    PhysicsShapePreset_DynamicNoCharacterCollision = 199193576,
+    PhysicsShapePreset_NoCollision = 720521220,
+    PhysicsShapePreset_Vehicle = 835997923,
+    PhysicsShapePreset_FastDebris = 878206224,
+    PhysicsShapePreset_Character = 884809314,
+    PhysicsShapePreset_Invalid = 1137370026,
+    PhysicsShapePreset_CameraCollision = 1177736988,
+    PhysicsShapePreset_FCGoalBackPanel = 1789236134,
+    PhysicsShapePreset_CharacterEffect = 2006873365,
+    PhysicsShapePreset_FCPassiveActor = 2124239742,
 }
 
 }

@@ -11,35 +11,35 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("248c8758-4a9f-bde6-f146-39fbafa96b41")]
     [HashAttribute(1018386379)]
     public enum TransformComponents : System.Int32 {
-        TransformComponents_None = (int)0,
-        TransformComponents_TranslationX = unchecked((int)1),
-        TransformComponents_TranslationY = unchecked((int)2),
-        TransformComponents_TranslationZ = unchecked((int)4),
-        TransformComponents_RotationX = unchecked((int)8),
-        TransformComponents_RotationY = unchecked((int)16),
-        TransformComponents_RotationZ = unchecked((int)32),
-        TransformComponents_ScaleX = unchecked((int)64),
-        TransformComponents_ScaleY = unchecked((int)128),
-        TransformComponents_ScaleZ = unchecked((int)256),
+        TransformComponents_None = 0,
+        TransformComponents_TranslationX = 1,
+        TransformComponents_TranslationY = 2,
+        TransformComponents_TranslationZ = 4,
+        TransformComponents_RotationX = 8,
+        TransformComponents_RotationY = 16,
+        TransformComponents_RotationZ = 32,
+        TransformComponents_ScaleX = 64,
+        TransformComponents_ScaleY = 128,
+        TransformComponents_ScaleZ = 256,
         /// <summary>
         /// Translation X|Y|Z gives 1+2+4 = 7.
         /// </summary>
-        TransformComponents_TranslationAll = unchecked((int)7),
+        TransformComponents_TranslationAll = 7,
         /// <summary>
         /// Rotation X|Y|Z gives 8+16+32 = 56.
         /// </summary>
-        TransformComponents_RotationAll = unchecked((int)56),
+        TransformComponents_RotationAll = 56,
         /// <summary>
         /// Scale X|Y|Z gives 64+128+256 = 448.
         /// </summary>
-        TransformComponents_ScaleAll = unchecked((int)448),
+        TransformComponents_ScaleAll = 448,
         /// <summary>
         /// Translation plus rotation gives 7+56 = 63.
         /// </summary>
-        TransformComponents_TransRotAll = unchecked((int)63),
+        TransformComponents_TransRotAll = 63,
         /// <summary>
         /// All nine bits gives 63+448 = 511.
         /// </summary>
-        TransformComponents_TransRotScaleAll = unchecked((int)511),
+        TransformComponents_TransRotScaleAll = 511,
     }
 }

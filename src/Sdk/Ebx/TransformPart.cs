@@ -10,11 +10,11 @@ namespace Sdk.Ebx
     [GuidAttribute("c5cc0027-5c6a-51b6-da1b-16834d196d15")]
     [HashAttribute(1935763024)]
     public enum TransformPart : System.Int32 {
-        TransformPart_TranslationX = (int)0,
-        TransformPart_TranslationY = unchecked((int)1),
-        TransformPart_TranslationZ = unchecked((int)2),
-        TransformPart_RotationX = unchecked((int)3),
-        TransformPart_RotationY = unchecked((int)4),
-        TransformPart_RotationZ = unchecked((int)5),
+        TransformPart_TranslationX = 0,
+        TransformPart_TranslationY = 1,
+        TransformPart_TranslationZ = 2,
+        TransformPart_RotationX = 3,
+        TransformPart_RotationY = 4,
+        TransformPart_RotationZ = 5,
     }
 }

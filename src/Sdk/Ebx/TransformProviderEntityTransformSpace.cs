@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [GuidAttribute("e0213b20-5073-b97e-fda5-1a945c51c470")]
     [HashAttribute(-1695041807)]
     public enum TransformProviderEntityTransformSpace : System.Int32 {
-        TransformProviderEntityTransformSpace_WorldSpace = (int)0,
-        TransformProviderEntityTransformSpace_LocalSpace = unchecked((int)1),
+        TransformProviderEntityTransformSpace_WorldSpace = 0,
+        TransformProviderEntityTransformSpace_LocalSpace = 1,
     }
 }

@@ -10,9 +10,9 @@ namespace Sdk.Ebx
     [GuidAttribute("3d59a460-845a-90f4-3e0f-0e21eae339a7")]
     [HashAttribute(-1501901050)]
     public enum TransformSpaceChildControlSetting : System.Int32 {
-        TransformSpaceChildControlSetting_NoChildControl = (int)0,
-        TransformSpaceChildControlSetting_ControlChildren = unchecked((int)1),
-        TransformSpaceChildControlSetting_ControlChildrenAndLockTransforms = unchecked((int)2),
-        TransformSpaceChildControlSetting_ControlDescendents = unchecked((int)3),
+        TransformSpaceChildControlSetting_NoChildControl = 0,
+        TransformSpaceChildControlSetting_ControlChildren = 1,
+        TransformSpaceChildControlSetting_ControlChildrenAndLockTransforms = 2,
+        TransformSpaceChildControlSetting_ControlDescendents = 3,
     }
 }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [GuidAttribute("042ceb55-28cb-7187-844d-45dddbcfd418")]
     [HashAttribute(-1880599327)]
     public enum TransformSpaceSimulationSetting : System.Int32 {
-        TransformSpaceSimulationSetting_Default = (int)0,
-        TransformSpaceSimulationSetting_Keyframed = unchecked((int)1),
+        TransformSpaceSimulationSetting_Default = 0,
+        TransformSpaceSimulationSetting_Keyframed = 1,
     }
 }

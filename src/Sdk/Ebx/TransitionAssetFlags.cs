@@ -12,8 +12,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Values are powers of two, so several branch flags can be set together.
         /// </summary>
-        TransitionAssetFlags_BranchInAny = unchecked((int)2),
-        TransitionAssetFlags_BranchAtEnd = unchecked((int)4),
-        TransitionAssetFlags_BranchAfterFirstUpdate = unchecked((int)8),
+        TransitionAssetFlags_BranchInAny = 2,
+        TransitionAssetFlags_BranchAtEnd = 4,
+        TransitionAssetFlags_BranchAfterFirstUpdate = 8,
     }
 }

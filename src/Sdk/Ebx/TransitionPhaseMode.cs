@@ -9,17 +9,17 @@ namespace Sdk.Ebx
     [GuidAttribute("b4c87bc5-2bbc-4d40-8a86-2b20af622cf9")]
     [HashAttribute(829397848)]
     public enum TransitionPhaseMode : System.Int32 {
-        TransitionPhaseMode_Automated = (int)0,
-        TransitionPhaseMode_InPhase = unchecked((int)1),
-        TransitionPhaseMode_ToPhase = unchecked((int)2),
-        TransitionPhaseMode_BranchPhase = unchecked((int)3),
-        TransitionPhaseMode_InvertedBranchPhase = unchecked((int)4),
+        TransitionPhaseMode_Automated = 0,
+        TransitionPhaseMode_InPhase = 1,
+        TransitionPhaseMode_ToPhase = 2,
+        TransitionPhaseMode_BranchPhase = 3,
+        TransitionPhaseMode_InvertedBranchPhase = 4,
         /// <summary>
         /// None sits at 5 in the middle of the range, so it cannot be tested with a zero check.
         /// </summary>
-        TransitionPhaseMode_None = unchecked((int)5),
-        TransitionPhaseMode_BranchOutPhase = unchecked((int)6),
-        TransitionPhaseMode_TickOffset = unchecked((int)7),
-        TransitionPhaseMode_BranchOutTick = unchecked((int)8),
+        TransitionPhaseMode_None = 5,
+        TransitionPhaseMode_BranchOutPhase = 6,
+        TransitionPhaseMode_TickOffset = 7,
+        TransitionPhaseMode_BranchOutTick = 8,
     }
 }

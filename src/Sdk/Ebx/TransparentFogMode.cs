@@ -9,9 +9,9 @@ namespace Sdk.Ebx
     [GuidAttribute("de4a9eca-bafd-802a-de71-2691216b67f5")]
     [HashAttribute(-1380570099)]
     public enum TransparentFogMode : System.Int32 {
-        TransparentFogMode_Nop = (int)0,
-        TransparentFogMode_FadeOnly = unchecked((int)1),
-        TransparentFogMode_FogOnly = unchecked((int)2),
-        TransparentFogMode_FogAndFade = unchecked((int)3),
+        TransparentFogMode_Nop = 0,
+        TransparentFogMode_FadeOnly = 1,
+        TransparentFogMode_FogOnly = 2,
+        TransparentFogMode_FogAndFade = 3,
     }
 }

@@ -9,15 +9,15 @@ namespace Sdk.Ebx
     [GuidAttribute("03689a6e-b833-e308-be20-c271b09df0bf")]
     [HashAttribute(-572907917)]
     public enum TrapContactPosType : System.Int32 {
-        TRAP_CONTACT_POS_NORMAL = (int)0,
-        TRAP_CONTACT_POS_WIDE = unchecked((int)1),
-        TRAP_CONTACT_POS_STRETCH = unchecked((int)2),
-        TRAP_CONTACT_POS_CLOSE = unchecked((int)3),
-        TRAP_CONTACT_POS_FAR = unchecked((int)4),
-        TRAP_CONTACT_POS_WIDE_FAR = unchecked((int)5),
+        TRAP_CONTACT_POS_NORMAL = 0,
+        TRAP_CONTACT_POS_WIDE = 1,
+        TRAP_CONTACT_POS_STRETCH = 2,
+        TRAP_CONTACT_POS_CLOSE = 3,
+        TRAP_CONTACT_POS_FAR = 4,
+        TRAP_CONTACT_POS_WIDE_FAR = 5,
         /// <summary>
         /// Count of positions, not a position itself.
         /// </summary>
-        TRAP_CONTACT_NUM = unchecked((int)6),
+        TRAP_CONTACT_NUM = 6,
     }
 }

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
     [GuidAttribute("40057773-e1cd-136e-8830-f4e3549d15bc")]
     [HashAttribute(-424368469)]
     public enum TriState : System.Int32 {
-        TriState_Off = (int)0,
-        TriState_Idle = unchecked((int)1),
-        TriState_On = unchecked((int)2),
+        TriState_Off = 0,
+        TriState_Idle = 1,
+        TriState_On = 2,
     }
 }

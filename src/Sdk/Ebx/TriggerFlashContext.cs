@@ -9,8 +9,8 @@ namespace Sdk.Ebx
     [GuidAttribute("4adc8e6e-65a1-1d59-d516-ce5310dfd23c")]
     [HashAttribute(-1765440044)]
     public enum TriggerFlashContext : System.Int32 {
-        TriggerFlashContext_Sim = unchecked((int)1),
-        TriggerFlashContext_Render = unchecked((int)2),
-        TriggerFlashContext_Any = unchecked((int)3),
+        TriggerFlashContext_Sim = 1,
+        TriggerFlashContext_Render = 2,
+        TriggerFlashContext_Any = 3,
     }
 }

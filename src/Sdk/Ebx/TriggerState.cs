@@ -10,10 +10,10 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("3e7c7c7a-4450-ebe0-391c-64fc33c544cd")]
     [HashAttribute(-123754422)]
     public enum TriggerState : System.Int32 {
-        TriggerState_Inactive = (int)0,
-        TriggerState_Hold = unchecked((int)1),
-        TriggerState_Pulled = unchecked((int)2),
-        TriggerState_Released = unchecked((int)3),
-        TriggerState_InRange = unchecked((int)4),
+        TriggerState_Inactive = 0,
+        TriggerState_Hold = 1,
+        TriggerState_Pulled = 2,
+        TriggerState_Released = 3,
+        TriggerState_InRange = 4,
     }
 }

@@ -9,14 +9,14 @@ namespace Sdk.Ebx
     [GuidAttribute("c794280b-35f7-30a7-5bfd-c7917900b5c3")]
     [HashAttribute(-2030865768)]
     public enum TriggerableMatchSegment : System.Int32 {
-        TriggerableMatchSegment_Intro = (int)0,
-        TriggerableMatchSegment_Gameplay = unchecked((int)1),
-        TriggerableMatchSegment_OOP = unchecked((int)2),
-        TriggerableMatchSegment_HalfTime = unchecked((int)3),
-        TriggerableMatchSegment_FullTime = unchecked((int)4),
+        TriggerableMatchSegment_Intro = 0,
+        TriggerableMatchSegment_Gameplay = 1,
+        TriggerableMatchSegment_OOP = 2,
+        TriggerableMatchSegment_HalfTime = 3,
+        TriggerableMatchSegment_FullTime = 4,
         /// <summary>
         /// Count entry, not a segment; keep it last.
         /// </summary>
-        TriggerableMatchSegment_NumSegments = unchecked((int)5),
+        TriggerableMatchSegment_NumSegments = 5,
     }
 }

@@ -9,6 +9,6 @@ namespace Sdk.Ebx
     [GuidAttribute("cca346ea-dc6c-964a-d3ab-0a651c044e89")]
     [HashAttribute(-1351978513)]
     public enum TrigonometricCameraBlendType : System.Int32 {
-        TrigonometricCameraBlendType_Sinusoidal = (int)0,
+        TrigonometricCameraBlendType_Sinusoidal = 0,
     }
 }

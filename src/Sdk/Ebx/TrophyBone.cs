@@ -9,16 +9,16 @@ namespace Sdk.Ebx
     [GuidAttribute("e516d3b5-9f88-6b92-880d-c50293fc0dcc")]
     [HashAttribute(-254467716)]
     public enum TrophyBone : System.Int32 {
-        TrophyBone_Reference = (int)0,
-        TrophyBone_AITrajectory = unchecked((int)1),
-        TrophyBone_Root = unchecked((int)2),
-        TrophyBone_LeftHand_Target = unchecked((int)3),
-        TrophyBone_RightHand_Target = unchecked((int)4),
-        TrophyBone_Trajectory = unchecked((int)5),
-        TrophyBone_TrajectoryEnd = unchecked((int)6),
+        TrophyBone_Reference = 0,
+        TrophyBone_AITrajectory = 1,
+        TrophyBone_Root = 2,
+        TrophyBone_LeftHand_Target = 3,
+        TrophyBone_RightHand_Target = 4,
+        TrophyBone_Trajectory = 5,
+        TrophyBone_TrajectoryEnd = 6,
         /// <summary>
         /// Count entry, not a bone; new bones go before it.
         /// </summary>
-        Num_TrophyBones = unchecked((int)7),
+        Num_TrophyBones = 7,
     }
 }

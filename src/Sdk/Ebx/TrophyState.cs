@@ -9,11 +9,11 @@ namespace Sdk.Ebx
     [GuidAttribute("ebb71102-c5e9-d02d-c517-72dd7344edb1")]
     [HashAttribute(596650927)]
     public enum TrophyState : System.Int32 {
-        TrophyState_Off = (int)0,
-        TrophyState_PitchCentre = unchecked((int)1),
-        TrophyState_Sideline = unchecked((int)2),
-        TrophyState_TrackBall = unchecked((int)3),
-        TrophyState_TrackBall_CentrePitch = unchecked((int)4),
-        TrophyState_PitchCentre2 = unchecked((int)5),
+        TrophyState_Off = 0,
+        TrophyState_PitchCentre = 1,
+        TrophyState_Sideline = 2,
+        TrophyState_TrackBall = 3,
+        TrophyState_TrackBall_CentrePitch = 4,
+        TrophyState_PitchCentre2 = 5,
     }
 }

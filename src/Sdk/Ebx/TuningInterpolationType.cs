@@ -9,8 +9,8 @@ namespace Sdk.Ebx
     [GuidAttribute("7a8578cb-0d63-9eca-a3ec-24c28c228cc3")]
     [HashAttribute(895247841)]
     public enum TuningInterpolationType : System.Int32 {
-        TuningInterpolationType_Constant = (int)0,
-        TuningInterpolationType_Linear = unchecked((int)1),
-        TuningInterpolationType_Bezier = unchecked((int)2),
+        TuningInterpolationType_Constant = 0,
+        TuningInterpolationType_Linear = 1,
+        TuningInterpolationType_Bezier = 2,
     }
 }

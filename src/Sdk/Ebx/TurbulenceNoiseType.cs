@@ -10,9 +10,9 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("3678b436-58d7-17c9-5f70-7de9c26d861b")]
     [HashAttribute(435815448)]
     public enum TurbulenceNoiseType : System.Int32 {
-        TurbulenceNoiseType_Random = (int)0,
-        TurbulenceNoiseType_Perlin = unchecked((int)1),
-        TurbulenceNoiseType_PerlinSimplex = unchecked((int)2),
-        TurbulenceNoiseType_PerlinCurl = unchecked((int)3),
+        TurbulenceNoiseType_Random = 0,
+        TurbulenceNoiseType_Perlin = 1,
+        TurbulenceNoiseType_PerlinSimplex = 2,
+        TurbulenceNoiseType_PerlinCurl = 3,
     }
 }

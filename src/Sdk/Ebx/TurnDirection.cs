@@ -9,13 +9,13 @@ namespace Sdk.Ebx
     [GuidAttribute("c1b07577-d3d2-d6c6-1456-57a615ff18a5")]
     [HashAttribute(1494705155)]
     public enum TurnDirection : System.Int32 {
-        TurnDirection_LOCO_TURN_INVALID = (int)-1,
-        TurnDirection_LOCO_TURN_POSITIVE = (int)0,
-        TurnDirection_LOCO_TURN_NEGATIVE = unchecked((int)1),
-        TurnDirection_LOCO_STRAIGHT = unchecked((int)2),
+        TurnDirection_LOCO_TURN_INVALID = -1,
+        TurnDirection_LOCO_TURN_POSITIVE = 0,
+        TurnDirection_LOCO_TURN_NEGATIVE = 1,
+        TurnDirection_LOCO_STRAIGHT = 2,
         /// <summary>
         /// Count of valid directions, 0 to 2; INVALID is excluded.
         /// </summary>
-        TurnDirection_NUM_TURN_DIRECTIONS = unchecked((int)3),
+        TurnDirection_NUM_TURN_DIRECTIONS = 3,
     }
 }

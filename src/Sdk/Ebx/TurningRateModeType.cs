@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [GuidAttribute("25efca77-253e-e787-62d8-1d7f08d103e4")]
     [HashAttribute(-421616804)]
     public enum TurningRateModeType : System.Int32 {
-        TurningRateMode_Velocity = (int)0,
-        TurningRateMode_Rotation = unchecked((int)1),
+        TurningRateMode_Velocity = 0,
+        TurningRateMode_Rotation = 1,
     }
 }

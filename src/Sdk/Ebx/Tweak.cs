@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [GuidAttribute("1213890e-88b5-198d-b068-379959484dae")]
     [HashAttribute(-988431596)]
     public enum Tweak : System.Int32 {
-        Tweak_ATTITUDE_DATA = (int)0,
-        Tweak_MODIFY_FACE = unchecked((int)1),
+        Tweak_ATTITUDE_DATA = 0,
+        Tweak_MODIFY_FACE = 1,
     }
 }

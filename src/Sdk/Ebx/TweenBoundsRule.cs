@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("1a8dece0-7eca-144c-340c-3b470f90754e")]
     [HashAttribute(-2022323352)]
     public enum TweenBoundsRule : System.Int32 {
-        TweenBoundsRule_SetToInitialValue = (int)0,
-        TweenBoundsRule_SetToFinalValue = unchecked((int)1),
+        TweenBoundsRule_SetToInitialValue = 0,
+        TweenBoundsRule_SetToFinalValue = 1,
     }
 }

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
     [GuidAttribute("5cb6fa10-df97-3ab5-07c6-f847059d8027")]
     [HashAttribute(173642730)]
     public enum TweenExecutionTargets : System.Int32 {
-        TweenExecutionTargets_Self = (int)0,
-        TweenExecutionTargets_SelfAndChildren = unchecked((int)1),
-        TweenExecutionTargets_FullSubTree = unchecked((int)2),
+        TweenExecutionTargets_Self = 0,
+        TweenExecutionTargets_SelfAndChildren = 1,
+        TweenExecutionTargets_FullSubTree = 2,
     }
 }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [GuidAttribute("8e579ae8-6766-30fa-c5f0-5ab419628f52")]
     [HashAttribute(-716016872)]
     public enum TweetCategory : System.Int32 {
-        TweetCategory_Mentions = (int)0,
-        TweetCategory_Trending = unchecked((int)1),
+        TweetCategory_Mentions = 0,
+        TweetCategory_Trending = 1,
     }
 }

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
     [GuidAttribute("1a3343a8-50f2-cf32-a6e5-821c63402eda")]
     [HashAttribute(-2056568736)]
     public enum TweetContext : System.Int32 {
-        TweetContext_None = (int)0,
-        TweetContext_PreMatch = unchecked((int)1),
-        TweetContext_PostMatch = unchecked((int)2),
+        TweetContext_None = 0,
+        TweetContext_PreMatch = 1,
+        TweetContext_PostMatch = 2,
     }
 }

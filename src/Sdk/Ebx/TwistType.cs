@@ -10,8 +10,8 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("a6f3e4de-ea00-783c-6150-b15ba8568dee")]
     [HashAttribute(-821782428)]
     public enum TwistType : System.Int32 {
-        TwistType_TwistLocked = (int)0,
-        TwistType_TwistArc = unchecked((int)1),
-        TwistType_TwistFree = unchecked((int)2),
+        TwistType_TwistLocked = 0,
+        TwistType_TwistArc = 1,
+        TwistType_TwistFree = 2,
     }
 }

@@ -10,9 +10,9 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("10dc2b76-4dc8-54cd-2ecf-faf92f93993a")]
     [HashAttribute(2122723002)]
     public enum TypeInfoParameterQualifier : System.Int32 {
-        TypeInfoParameterQualifier_In = (int)0,
-        TypeInfoParameterQualifier_Out = unchecked((int)1),
-        TypeInfoParameterQualifier_InRef = unchecked((int)2),
-        TypeInfoParameterQualifier_OutRef = unchecked((int)3),
+        TypeInfoParameterQualifier_In = 0,
+        TypeInfoParameterQualifier_Out = 1,
+        TypeInfoParameterQualifier_InRef = 2,
+        TypeInfoParameterQualifier_OutRef = 3,
     }
 }

@@ -9,12 +9,12 @@ namespace Sdk.Ebx
     [GuidAttribute("8cba0bf4-0eee-99d6-58df-0a0094860eb8")]
     [HashAttribute(898445470)]
     public enum UCCApplicability : System.Int32 {
-        UCCApplicability_UCC_SUPPORT_ONLY = (int)0,
-        UCCApplicability_UCC_CELEBRATION_ONLY = unchecked((int)1),
-        UCCApplicability_UCC_BOTH = unchecked((int)2),
+        UCCApplicability_UCC_SUPPORT_ONLY = 0,
+        UCCApplicability_UCC_CELEBRATION_ONLY = 1,
+        UCCApplicability_UCC_BOTH = 2,
         /// <summary>
         /// Count entry, not an option.
         /// </summary>
-        UCCApplicability_NUM_UCCAPP = unchecked((int)3),
+        UCCApplicability_NUM_UCCAPP = 3,
     }
 }

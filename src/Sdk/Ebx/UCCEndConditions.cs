@@ -9,14 +9,14 @@ namespace Sdk.Ebx
     [GuidAttribute("b622542c-6781-02f4-674f-a784954cf064")]
     [HashAttribute(-2137826129)]
     public enum UCCEndConditions : System.Int32 {
-        UCCEndConditions_OnFeet = (int)0,
-        UCCEndConditions_OnKnees = unchecked((int)1),
-        UCCEndConditions_OnStomach = unchecked((int)2),
-        UCCEndConditions_CaughtByTeammates = unchecked((int)3),
-        UCCEndConditions_OutOfBounds = unchecked((int)4),
+        UCCEndConditions_OnFeet = 0,
+        UCCEndConditions_OnKnees = 1,
+        UCCEndConditions_OnStomach = 2,
+        UCCEndConditions_CaughtByTeammates = 3,
+        UCCEndConditions_OutOfBounds = 4,
         /// <summary>
         /// Sits at 5, where UCCEndState keeps its NUM_UCCEND count.
         /// </summary>
-        UCCEndConditions_MemberCounter = unchecked((int)5),
+        UCCEndConditions_MemberCounter = 5,
     }
 }

@@ -10,14 +10,14 @@ namespace Sdk.Ebx
     [TypeInfoGuidAttribute("28453f61-5382-67ae-f77d-9f17390d9275")]
     [HashAttribute(1322723243)]
     public enum UCCEndState : System.Int32 {
-        UCCEndState_UCCEND_ON_FEET = (int)0,
-        UCCEndState_UCCEND_ON_KNEES = unchecked((int)1),
-        UCCEndState_UCCEND_ON_STOMACH = unchecked((int)2),
-        UCCEndState_UCCEND_CAUGHT_BY_TEAMMATES = unchecked((int)3),
-        UCCEndState_UCCEND_OUT_OF_BOUNDS = unchecked((int)4),
+        UCCEndState_UCCEND_ON_FEET = 0,
+        UCCEndState_UCCEND_ON_KNEES = 1,
+        UCCEndState_UCCEND_ON_STOMACH = 2,
+        UCCEndState_UCCEND_CAUGHT_BY_TEAMMATES = 3,
+        UCCEndState_UCCEND_OUT_OF_BOUNDS = 4,
         /// <summary>
         /// Count of end states, not a state; keep it last.
         /// </summary>
-        UCCEndState_NUM_UCCEND = unchecked((int)5),
+        UCCEndState_NUM_UCCEND = 5,
     }
 }
