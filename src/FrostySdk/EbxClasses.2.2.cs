@@ -105,7 +105,7 @@ namespace FrostySdk
 			{
 				// An unset id is empty here rather than null; any empty id falls back to a name
 				// derived from the class, so the Id shown is never empty.
-				if((string)this.__id == "")
+				if(this.__id == "")
 				{
 					// With the module flag on, the fallback is prefixed by the class meta
 					// namespace, e.g. "Contact.TrajectorySensor"; without it, just

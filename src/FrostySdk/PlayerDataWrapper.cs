@@ -33,7 +33,7 @@ namespace FrostySdk
 			/// EbxClassMeta namespace when DisplayModuleInClassId is on and that namespace is
 			/// non-empty, e.g. "TORMETROGameModesShared.PlayerDataWrapper".
 			/// </summary>
-			protected virtual CString GetId() { if ((string)__id == "") { if (GlobalAttributes.DisplayModuleInClassId == true) { var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name; } return GetType().Name; } return __id; }
+			protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId == true) { var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name; } return GetType().Name; } return __id; }
 		}
 	}
 }

@@ -714,7 +714,7 @@ namespace FrostySdk
 			{
 				// The cast compares the string contents rather than the CString wrapper, so an
 				// unset default id takes the fallback path.
-				if ((string)__id == "")
+				if (__id == "")
 				{
 					if (GlobalAttributes.DisplayModuleInClassId)
 					{
@@ -723,10 +723,10 @@ namespace FrostySdk
 						// never to a leading dot.
 						if (customAttribute != null && customAttribute.Namespace != "")
 						{
-							return (CString)(customAttribute.Namespace + "." + GetType().Name);
+							return customAttribute.Namespace + "." + GetType().Name;
 						}
 					}
-					return (CString)GetType().Name;
+					return GetType().Name;
 				}
 				return __id;
 			}

@@ -170,7 +170,7 @@ namespace Sdk
 			{
 				// Only an empty id triggers the fallback. Any non-empty value stored through __Id
 				// is returned unchanged.
-				if (((string)__id) == "")
+				if (__id == "")
 				{
 					if (GlobalAttributes.DisplayModuleInClassId == true)
 					{

@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx {
         protected virtual CString GetId() {
             // An empty id means none was set. In that case the id is built from the type name
             // instead, so every instance without its own id shows its class name.
-            if ((string)__id == "") {
+            if (__id == "") {
                 // The global flag only chooses whether the class meta namespace is put before the
                 // name. For example, "AudioBase" and SoundComponentData give
                 // "AudioBase.SoundComponentData".
@@ -129,10 +129,10 @@ namespace FrostySdk.Ebx {
                     // If the meta attribute is missing or its namespace is empty, this falls
                     // through to the bare type name rather than producing a leading dot.
                     if ((object)a != null && a.Namespace != "") {
-                        return (CString)(a.Namespace + "." + GetType().Name);
+                        return a.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

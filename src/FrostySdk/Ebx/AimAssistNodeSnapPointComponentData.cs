@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

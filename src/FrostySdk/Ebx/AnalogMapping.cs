@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
         {
             // A null id casts to a null string, which is not equal to "", so this fallback does
             // not run for it.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

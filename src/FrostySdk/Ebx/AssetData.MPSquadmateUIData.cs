@@ -101,7 +101,7 @@ public class MPSquadmateUIData : UIBaseSelectorChildItem
 	/// </summary>
 	protected override CString GetId()
 	{
-		if ((string)__id != "")
+		if (__id != "")
 		{
 			return __id;
 		}

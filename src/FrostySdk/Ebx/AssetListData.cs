@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -333,8 +333,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashField = (int)(-2128831035);
-			var hashMul = (int)16777619;
+			var hashField = -2128831035;
+			var hashMul = 16777619;
 			var hash = unchecked(hashField);
 			hash = unchecked((hash * hashMul) ^ (LocalOffset).GetHashCode());
 			hash = unchecked((hash * hashMul) ^ (BakedTexture).GetHashCode());
@@ -410,8 +410,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = (int)(-2128831035);
-			var hashMul = (int)16777619;
+			var hashField = -2128831035;
+			var hashMul = 16777619;
 			var hash = unchecked(hashField);
 			hash = unchecked((hash * hashMul) ^ (Transform).GetHashCode());
 			hash = unchecked((hash * hashMul) ^ (RefreshCounter).GetHashCode());
@@ -486,8 +486,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = (int)(-2128831035);
-			var hashMul = (int)16777619;
+			var hashField = -2128831035;
+			var hashMul = 16777619;
 			var hash = unchecked(hashField);
 			hash = unchecked((hash * hashMul) ^ (BakedTexture).GetHashCode());
 			hash = unchecked((hash * hashMul) ^ (Guid).GetHashCode());

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
         {
             // An empty stored id counts as unset. The setter stores the value as given, so
             // assigning an empty id makes the getter return the derived name again.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -47,11 +47,11 @@ namespace FrostySdk.Ebx
                     // to the bare type name so the id never starts with a dot.
                     if (cmAttr != null && cmAttr.Namespace != "")
                     {
-                        return (CString)(cmAttr.Namespace + "." + GetType().Name);
+                        return cmAttr.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 					// begins with ".".
 					if (meta != null && meta.Namespace != "")
 					{
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

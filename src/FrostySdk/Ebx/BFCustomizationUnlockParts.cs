@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id falls back to the type name, so the property never returns an empty
 			// string.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 					// "CasablancaShared.BFCustomizationUnlockParts".
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -166,10 +166,10 @@ namespace FrostySdk.Ebx
 					// name.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			// A non-empty stored id always wins over the generated name.
 			return __id;

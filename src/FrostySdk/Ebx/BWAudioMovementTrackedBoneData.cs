@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// An empty string means no id was set, so a name is derived from the type.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag set, the Id gains its namespace prefix, e.g.
 				// "BWScript.BWScriptSettings".
@@ -52,9 +52,9 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace drops back to the bare type name.
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With module display on, the result is prefixed by the namespace from
 				// EbxClassMeta, for example "FootballShared.BaseListItemInfo".

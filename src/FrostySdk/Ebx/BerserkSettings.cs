@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 		{
 			// With no explicit id, the id falls back to the class name, so an unset value shows as
 			// "BerserkSettings".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// Adds the module prefix only when the global flag is on and the attribute names a

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+						return customAttribute.Namespace + "." + base.GetType().Name;
 					}
 				}
-				return (CString)base.GetType().Name;
+				return base.GetType().Name;
 			}
 			return this.__id;
 		}

@@ -40,8 +40,8 @@ namespace FrostySdk.Ebx
 			{
 				// Order matters: swapping AssetName and BundleName gives a different hash, which
 				// stays consistent with Equals comparing each field in its own place.
-				result = result*(int)0x1000193 ^ AssetName.GetHashCode();
-				result = result*(int)0x1000193 ^ BundleName.GetHashCode();
+				result = result*0x1000193 ^ AssetName.GetHashCode();
+				result = result*0x1000193 ^ BundleName.GetHashCode();
 			}
 			return result;
 		}

@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
 					// name rather than producing a leading dot.
 					if(tmpLocal!=null && tmpLocal.Namespace!="")
 					{
-						return (CString)(tmpLocal.Namespace+"."+GetType().Name);
+						return tmpLocal.Namespace+"."+GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 			{

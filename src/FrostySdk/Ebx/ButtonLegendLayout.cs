@@ -36,10 +36,10 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute tmpLocal = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if(tmpLocal!=null && tmpLocal.Namespace!="")
 					{
-						return (CString)(tmpLocal.Namespace+"."+GetType().Name);
+						return tmpLocal.Namespace+"."+GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 			{

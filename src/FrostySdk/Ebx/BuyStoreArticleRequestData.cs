@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 			int result = unchecked((int)0x811c9dc5);
 			unchecked
 			{
-				result = result*(int)0x1000193 ^ payload.GetHashCode();
+				result = result*0x1000193 ^ payload.GetHashCode();
 			}
 			return result;
 		}

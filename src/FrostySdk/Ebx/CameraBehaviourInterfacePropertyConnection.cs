@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the module flag on and a non-empty namespace, this yields
 				// "CamerasShared.CameraBehaviourInterfacePropertyConnection". Otherwise the bare
@@ -134,10 +134,10 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag set, the Id is prefixed with the namespace, e.g.
 				// "Cinebot.CameraCloudEntry".
@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 				{
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

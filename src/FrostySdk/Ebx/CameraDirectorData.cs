@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id falls back to the type name, optionally prefixed by module
 			// namespace, e.g. "GameplaySim.CameraTransitionEffectDataPack".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
 					// producing a leading dot.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected override CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 			// The name is sanitized so that the id can hold only characters that Sanitize allows.
 			if ((string)_Name != "")

@@ -49,7 +49,7 @@ public class ChooserAutomaticPositionList : DataContainer
 	protected virtual CString GetId()
 	{
 		// An empty id falls back to a type-derived name, so the editor never shows a blank label.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
@@ -58,7 +58,7 @@ public class ChooserAutomaticPositionList : DataContainer
 				// this class gives "Conversations.ChooserAutomaticPositionList".
 				if (customAttribute != null && !(customAttribute.Namespace == ""))
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
 			return GetType().Name;

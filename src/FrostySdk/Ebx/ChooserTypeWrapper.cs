@@ -48,7 +48,7 @@ public class ChooserTypeWrapper : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
@@ -56,7 +56,7 @@ public class ChooserTypeWrapper : DataContainer
 				// For this class a prefixed id reads "Conversations.ChooserTypeWrapper".
 				if (customAttribute != null && !(customAttribute.Namespace == ""))
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
 			return GetType().Name;

@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx {
         /// "Contact.BWBeamReplicationType" when module display is on and the class has a namespace.
         /// Setting Id back to empty therefore restores the generated name.
         /// </summary>
-        protected virtual CString GetId() { if ((string)__id == "") { if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) { var EBXMeta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(); if (EBXMeta != null && EBXMeta.Namespace != "") { return (CString)(EBXMeta.Namespace + "." + GetType().Name); } } return (CString)GetType().Name; } return __id; }
+        protected virtual CString GetId() { if (__id == "") { if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) { var EBXMeta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(); if (EBXMeta != null && EBXMeta.Namespace != "") { return EBXMeta.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
         /// <summary>
         /// Starts as an empty string so that GetId returns the generated name until one is
         /// assigned.
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8U, null, false, 0), FrostySdk.Attributes.CategoryAttribute("Annotations"), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.DisplayNameAttribute("Id")]
         public CString __Id { get { return GetId(); } set { __id = value; } }
-        protected virtual CString GetId() { if ((string)__id == "") { if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) { var EBXMeta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(); if (EBXMeta != null && EBXMeta.Namespace != "") { return (CString)(EBXMeta.Namespace + "." + GetType().Name); } } return (CString)GetType().Name; } return __id; }
+        protected virtual CString GetId() { if (__id == "") { if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) { var EBXMeta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(); if (EBXMeta != null && EBXMeta.Namespace != "") { return EBXMeta.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
         protected CString __id = new CString();
     }
 
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx {
         public PointerRef BlackboardElementQuery { get { return _BlackboardElementQuery; } set { _BlackboardElementQuery = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12U, typeof(BlackboardConditionData), false, 0)]
         public PointerRef BlackboardCondition { get { return _BlackboardCondition; } set { _BlackboardCondition = value; } }
-        protected virtual CString GetId() { if ((string)__id == "") { if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) { var EBXMeta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(); if (EBXMeta != null && EBXMeta.Namespace != "") { return (CString)(EBXMeta.Namespace + "." + GetType().Name); } } return (CString)GetType().Name; } return __id; }
+        protected virtual CString GetId() { if (__id == "") { if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) { var EBXMeta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(); if (EBXMeta != null && EBXMeta.Namespace != "") { return EBXMeta.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
         protected CString __id = new CString();
     }
 

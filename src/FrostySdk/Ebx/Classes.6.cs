@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
             // Offset basis for a single FNV-style round. Two handles with the same Data always
             // hash alike, which matches Equals.
             int hash = unchecked((int)0x811c9dc5);
-            hash = (hash * (int)0x01000193) ^ Data.GetHashCode();
+            hash = (hash * 0x01000193) ^ Data.GetHashCode();
             return hash;
         }
     }
@@ -176,12 +176,12 @@ namespace FrostySdk.Ebx
             int hash = unchecked((int)0x811c9dc5);
             // List hashes are reference hashes, so replacing a list with an equal copy changes the
             // hash even though the points are the same.
-            hash = (hash * (int)0x01000193) ^ RopeNet0_0.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ PointData0.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ PointData1.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ RopeNet1_0.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ NetShape.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * 0x01000193) ^ RopeNet0_0.GetHashCode();
+            hash = (hash * 0x01000193) ^ PointData0.GetHashCode();
+            hash = (hash * 0x01000193) ^ PointData1.GetHashCode();
+            hash = (hash * 0x01000193) ^ RopeNet1_0.GetHashCode();
+            hash = (hash * 0x01000193) ^ NetShape.GetHashCode();
+            hash = (hash * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }
@@ -265,10 +265,10 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)0x811c9dc5);
-            hash = (hash * (int)0x01000193) ^ X.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ Y.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ StartTick.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ Radius.GetHashCode();
+            hash = (hash * 0x01000193) ^ X.GetHashCode();
+            hash = (hash * 0x01000193) ^ Y.GetHashCode();
+            hash = (hash * 0x01000193) ^ StartTick.GetHashCode();
+            hash = (hash * 0x01000193) ^ Radius.GetHashCode();
             return hash;
         }
     }
@@ -505,25 +505,25 @@ namespace FrostySdk.Ebx
             int hash = unchecked((int)0x811c9dc5);
             // A null FragmentationDebug or filter throws here; the field initializers keep both
             // non-null until a setter assigns null.
-            hash = (hash * (int)0x01000193) ^ FragmentationDebug.GetHashCode();
+            hash = (hash * 0x01000193) ^ FragmentationDebug.GetHashCode();
             // This hashes the CString object itself rather than its string form, so it does not
             // follow the value comparison that Equals uses for the filter.
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportFilter.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ ReportReplicationWarningsAfterFrames.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportMaxDelta.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportViewDistance.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ InitialGraceTimeInFrames.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ OutputObjectProtocols.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ EnableIncomingReplicationStatusReport.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ EnableReplicationWarnings.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportDrawName.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ WarnOnNoStateCanBeSent.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportIncludeNonSpatial.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportIncludeStatic.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ WarnOnWaitingForCreationAck.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ WarnOnTooLargeNetObject.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ WarnOnMissingInitDependency.GetHashCode();
-            hash = (hash * (int)0x01000193) ^ IncomingReplicationStatusReportIncludeSpatial.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportFilter.GetHashCode();
+            hash = (hash * 0x01000193) ^ ReportReplicationWarningsAfterFrames.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportMaxDelta.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportViewDistance.GetHashCode();
+            hash = (hash * 0x01000193) ^ InitialGraceTimeInFrames.GetHashCode();
+            hash = (hash * 0x01000193) ^ OutputObjectProtocols.GetHashCode();
+            hash = (hash * 0x01000193) ^ EnableIncomingReplicationStatusReport.GetHashCode();
+            hash = (hash * 0x01000193) ^ EnableReplicationWarnings.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportDrawName.GetHashCode();
+            hash = (hash * 0x01000193) ^ WarnOnNoStateCanBeSent.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportIncludeNonSpatial.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportIncludeStatic.GetHashCode();
+            hash = (hash * 0x01000193) ^ WarnOnWaitingForCreationAck.GetHashCode();
+            hash = (hash * 0x01000193) ^ WarnOnTooLargeNetObject.GetHashCode();
+            hash = (hash * 0x01000193) ^ WarnOnMissingInitDependency.GetHashCode();
+            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportIncludeSpatial.GetHashCode();
             return hash;
         }
     }

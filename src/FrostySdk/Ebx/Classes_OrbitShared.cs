@@ -279,17 +279,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}
@@ -522,10 +522,10 @@ namespace FrostySdk.Ebx
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 
 		[EbxFieldMeta(49289, 12u, null, false, 0)]

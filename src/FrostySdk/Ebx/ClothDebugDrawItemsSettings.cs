@@ -285,7 +285,7 @@ namespace FrostySdk.Ebx {
         protected virtual CString GetId() {
             // The cast compares the string content, so an id set to an empty string counts as
             // unset.
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
             if (GlobalAttributes.DisplayModuleInClassId) {
                 // The metadata is looked up on the runtime type, so a subclass without its own
@@ -294,9 +294,9 @@ namespace FrostySdk.Ebx {
                 // An empty namespace would produce a leading dot, so that case also falls back to
                 // the bare name.
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
     }

@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             // The cast compares the string content, so an empty id is treated as unset.
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
             if (GlobalAttributes.DisplayModuleInClassId) {
                 // The metadata is read from the runtime type, so a subclass that lacks its own
@@ -315,9 +315,9 @@ namespace FrostySdk.Ebx {
                 // A namespace check is needed because an empty one would otherwise yield a name
                 // starting with a dot.
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
     }

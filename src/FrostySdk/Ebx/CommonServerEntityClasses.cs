@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
@@ -245,10 +245,10 @@ namespace FrostySdk.Ebx
                 // A type without the class meta, or one with an empty namespace, falls back to the
                 // bare type name, even when the flag is on.
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -322,17 +322,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -368,17 +368,17 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -440,17 +440,17 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -492,17 +492,17 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -538,17 +538,17 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -583,17 +583,17 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 

@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx
 		{
 			// Only an id equal to the empty string triggers the fallback; any explicitly stored id
 			// is returned unchanged.
-			if ((string)this.__id == string.Empty)
+			if (this.__id == string.Empty)
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -249,9 +249,9 @@ namespace FrostySdk.Ebx
 					// An attribute with an empty namespace is treated like a missing one and falls
 					// through to the bare type name.
 					if (customAttribute != null && customAttribute.Namespace != "")
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
         protected virtual CString GetId()
         {
             // An empty stored Id means none was set, so a name is built from the type instead.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With module display on, the name is prefixed by the class namespace, for example
                 // "Snitch.ContactProviderData".

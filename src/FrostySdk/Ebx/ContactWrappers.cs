@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -77,10 +77,10 @@ namespace FrostySdk.Ebx
                     // ".UnclaimedResultCollectionDto".
                     if (classMeta != null && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + GetType().Name);
+                        return classMeta.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
         {
             // Empty means no Id was given; the type name then stands in, prefixed with
             // "CasablancaShared." when module display is on.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

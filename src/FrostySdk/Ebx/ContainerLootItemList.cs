@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
         {
             // An unset Id falls back to the type name, with "CasablancaShared." in front when
             // module display is on.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -64,16 +64,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 }

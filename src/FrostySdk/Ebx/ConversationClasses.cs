@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			// The module prefix is used only when the global option is set and the class meta
@@ -366,9 +366,9 @@ namespace FrostySdk.Ebx
 				// meta, not those of this base class.
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 
@@ -575,16 +575,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 }

@@ -684,7 +684,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -693,10 +693,10 @@ namespace FrostySdk.Ebx
                     // namespace is empty, so no leading dot appears.
                     if ((object)w != null && w.Namespace != "")
                     {
-                        return (CString)(w.Namespace + "." + GetType().Name);
+                        return w.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

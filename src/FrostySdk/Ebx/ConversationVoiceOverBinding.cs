@@ -60,17 +60,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
                     FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
                     if ((object)w != null && w.Namespace != "")
                     {
-                        return (CString)(w.Namespace + "." + GetType().Name);
+                        return w.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

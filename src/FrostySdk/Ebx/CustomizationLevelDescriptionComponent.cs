@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         /// and the class meta has a namespace, that namespace is prefixed, e.g.
         /// "GarnoDor.CustomizationMetaData" for a derived instance.
         /// </summary>
-        protected virtual CString GetId() => (string)__id == "" ? (CString)(GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute meta && meta.Namespace != "" ? meta.Namespace + "." + GetType().Name : GetType().Name) : __id;
+        protected virtual CString GetId() => __id == "" ? (CString)(GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute meta && meta.Namespace != "" ? meta.Namespace + "." + GetType().Name : GetType().Name) : __id;
         protected CString __id = default;
     }
 }

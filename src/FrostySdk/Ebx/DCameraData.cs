@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				var metaAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (GlobalAttributes.DisplayModuleInClassId && metaAttr != null && metaAttr.Namespace != "")

@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// Only with the global flag set does the module name get prefixed, for example
 				// "PlanarGrassShared.FieldBakedLightMapsMaterialInfo". An empty namespace falls
@@ -107,9 +107,9 @@ namespace FrostySdk.Ebx
 				{
 					EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classMeta != null && classMeta.Namespace != "")
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -324,9 +324,9 @@ namespace FrostySdk.Ebx
 					// The namespace prefix is used only when the attribute exists and carries a
 					// non-empty namespace. Otherwise the bare type name is returned.
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 				return __id;

@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx {
 		/// field.
 		/// </summary>
 		protected override CString GetId() {
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if ((string)_Name != "")

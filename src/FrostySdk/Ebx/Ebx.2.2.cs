@@ -230,35 +230,35 @@ namespace FrostySdk.Ebx
             // In the default unchecked context the multiply wraps at 32 bits instead of throwing.
             // For example, the first step is -2128831035 * 16777619 truncated to an int, then
             // XORed with BoneSocket's hash.
-            hash = (hash * (int)16777619) ^ BoneSocket.GetHashCode();
-            hash = (hash * (int)16777619) ^ CapsuleLength.GetHashCode();
-            hash = (hash * (int)16777619) ^ CapsuleRadius.GetHashCode();
-            hash = (hash * (int)16777619) ^ WeakPointBlueprint.GetHashCode();
-            hash = (hash * (int)16777619) ^ WeakPointAppearanceItem.GetHashCode();
-            hash = (hash * (int)16777619) ^ WeakPointMaterial.GetHashCode();
-            hash = (hash * (int)16777619) ^ IsActiveProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ WeakPointDamageMultiplierProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ OverrideDamageMultipliersProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ HitEffect.GetHashCode();
-            hash = (hash * (int)16777619) ^ HitSoundEffect.GetHashCode();
-            hash = (hash * (int)16777619) ^ CanBeDestroyedProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ CanBeDamagedWhenShieldsUpProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ HealthProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestructionBonusDamageProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestructionImpactPackage.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestructionEffect.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestructionSoundEffect.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestroyedWeakPointBlueprint.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestroyedWeakPointAppearanceItem.GetHashCode();
-            hash = (hash * (int)16777619) ^ DestroyedAppearanceSlot.GetHashCode();
-            hash = (hash * (int)16777619) ^ CanGibProvider.GetHashCode();
-            hash = (hash * (int)16777619) ^ GibEffect.GetHashCode();
-            hash = (hash * (int)16777619) ^ GibSoundEffect.GetHashCode();
-            hash = (hash * (int)16777619) ^ GibAppearanceSlot.GetHashCode();
-            hash = (hash * (int)16777619) ^ GibbedAppearanceItem.GetHashCode();
-            hash = (hash * (int)16777619) ^ DisableWeakpointOnDeath.GetHashCode();
-            hash = (hash * (int)16777619) ^ UseAsCollisionCapsule.GetHashCode();
-            hash = (hash * (int)16777619) ^ RequiresTargetedDamage.GetHashCode();
+            hash = (hash * 16777619) ^ BoneSocket.GetHashCode();
+            hash = (hash * 16777619) ^ CapsuleLength.GetHashCode();
+            hash = (hash * 16777619) ^ CapsuleRadius.GetHashCode();
+            hash = (hash * 16777619) ^ WeakPointBlueprint.GetHashCode();
+            hash = (hash * 16777619) ^ WeakPointAppearanceItem.GetHashCode();
+            hash = (hash * 16777619) ^ WeakPointMaterial.GetHashCode();
+            hash = (hash * 16777619) ^ IsActiveProvider.GetHashCode();
+            hash = (hash * 16777619) ^ WeakPointDamageMultiplierProvider.GetHashCode();
+            hash = (hash * 16777619) ^ OverrideDamageMultipliersProvider.GetHashCode();
+            hash = (hash * 16777619) ^ HitEffect.GetHashCode();
+            hash = (hash * 16777619) ^ HitSoundEffect.GetHashCode();
+            hash = (hash * 16777619) ^ CanBeDestroyedProvider.GetHashCode();
+            hash = (hash * 16777619) ^ CanBeDamagedWhenShieldsUpProvider.GetHashCode();
+            hash = (hash * 16777619) ^ HealthProvider.GetHashCode();
+            hash = (hash * 16777619) ^ DestructionBonusDamageProvider.GetHashCode();
+            hash = (hash * 16777619) ^ DestructionImpactPackage.GetHashCode();
+            hash = (hash * 16777619) ^ DestructionEffect.GetHashCode();
+            hash = (hash * 16777619) ^ DestructionSoundEffect.GetHashCode();
+            hash = (hash * 16777619) ^ DestroyedWeakPointBlueprint.GetHashCode();
+            hash = (hash * 16777619) ^ DestroyedWeakPointAppearanceItem.GetHashCode();
+            hash = (hash * 16777619) ^ DestroyedAppearanceSlot.GetHashCode();
+            hash = (hash * 16777619) ^ CanGibProvider.GetHashCode();
+            hash = (hash * 16777619) ^ GibEffect.GetHashCode();
+            hash = (hash * 16777619) ^ GibSoundEffect.GetHashCode();
+            hash = (hash * 16777619) ^ GibAppearanceSlot.GetHashCode();
+            hash = (hash * 16777619) ^ GibbedAppearanceItem.GetHashCode();
+            hash = (hash * 16777619) ^ DisableWeakpointOnDeath.GetHashCode();
+            hash = (hash * 16777619) ^ UseAsCollisionCapsule.GetHashCode();
+            hash = (hash * 16777619) ^ RequiresTargetedDamage.GetHashCode();
             return hash;
         }
 
@@ -590,7 +590,7 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)2166136261);
-            hash = (hash * (int)16777619) ^ Value.GetHashCode();
+            hash = (hash * 16777619) ^ Value.GetHashCode();
             return hash;
         }
 
@@ -643,7 +643,7 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)2166136261);
-            hash = (hash * (int)16777619) ^ WeaponAugmentType.GetHashCode();
+            hash = (hash * 16777619) ^ WeaponAugmentType.GetHashCode();
             return hash;
         }
 
@@ -684,8 +684,8 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)2166136261);
-            hash = (hash * (int)16777619) ^ Sound.GetHashCode();
-            hash = (hash * (int)16777619) ^ Requirements.GetHashCode();
+            hash = (hash * 16777619) ^ Sound.GetHashCode();
+            hash = (hash * 16777619) ^ Requirements.GetHashCode();
             return hash;
         }
 
@@ -735,7 +735,7 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)2166136261);
-            hash = (hash * (int)16777619) ^ Values.GetHashCode();
+            hash = (hash * 16777619) ^ Values.GetHashCode();
             return hash;
         }
 

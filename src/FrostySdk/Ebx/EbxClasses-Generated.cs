@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id means none was set, so a name is built from the type instead; a
 			// non-empty id is returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the module from EbxClassMeta is prefixed, e.g.
 				// "Conversations.AnimationGeneratorMapItem"; with it off, or with an empty module,
@@ -310,7 +310,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -408,7 +408,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -637,7 +637,7 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -595,7 +595,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// Empty means no id was assigned, so derive one instead of returning blank.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id means none was set, so a name is derived from the runtime type; any
 			// non-empty assigned id is returned as is.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 
 				// With the global flag on, the id is prefixed by the class meta namespace, so

@@ -320,7 +320,7 @@ namespace FrostySdk.Ebx
 				_totalCount = value;
 			}
 		}
-		protected int _totalCount = (int)0;
+		protected int _totalCount = 0;
 
 
 		[EbxFieldMeta(65, 4u, typeof(StrikeTeamDto), true, 53)][FieldIndex(1)]
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
 				_cap = value;
 			}
 		}
-		protected int _cap = (int)0;
+		protected int _cap = 0;
 
 	}
 
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
 				_VisibilityGroup = value;
 			}
 		}
-		protected int _VisibilityGroup = (int)0;
+		protected int _VisibilityGroup = 0;
 
 
 		[EbxFieldMeta(49405, 16u, null, false, 0)][FieldIndex(2)]
@@ -398,7 +398,7 @@ namespace FrostySdk.Ebx
 				_CarouselSlot = value;
 			}
 		}
-		protected int _CarouselSlot = (int)0;
+		protected int _CarouselSlot = 0;
 
 
 		[EbxFieldMeta(53, 20u, typeof(CharacterRecordList), false, 0)][FieldIndex(3)]
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx
 				_SelectedCharacterIndex = value;
 			}
 		}
-		protected int _SelectedCharacterIndex = (int)0;
+		protected int _SelectedCharacterIndex = 0;
 
 
 		/// <summary>
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx
 				_SpawnRange = value;
 			}
 		}
-		protected int _SpawnRange = (int)0;
+		protected int _SpawnRange = 0;
 
 
 		[EbxFieldMeta(49405, 32u, null, false, 0)][FieldIndex(7)]
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx
 				_StreamRange = value;
 			}
 		}
-		protected int _StreamRange = (int)0;
+		protected int _StreamRange = 0;
 
 
 		[EbxFieldMeta(49405, 36u, null, false, 0)][FieldIndex(8)]
@@ -476,7 +476,7 @@ namespace FrostySdk.Ebx
 				_CarouselSlotCount = value;
 			}
 		}
-		protected int _CarouselSlotCount = (int)0;
+		protected int _CarouselSlotCount = 0;
 
 
 		/// <summary>
@@ -496,7 +496,7 @@ namespace FrostySdk.Ebx
 				_Visible = value;
 			}
 		}
-		protected bool _Visible = (bool)false;
+		protected bool _Visible = false;
 
 	}
 
@@ -652,7 +652,7 @@ namespace FrostySdk.Ebx
 				_index = value;
 			}
 		}
-		protected int _index = (int)0;
+		protected int _index = 0;
 
 	}
 
@@ -974,7 +974,7 @@ namespace FrostySdk.Ebx
 				_index = value;
 			}
 		}
-		protected int _index = (int)0;
+		protected int _index = 0;
 
 
 		[EbxFieldMeta(49325, 20u, null, false, 0)][FieldIndex(5)]
@@ -989,7 +989,7 @@ namespace FrostySdk.Ebx
 				_visible = value;
 			}
 		}
-		protected bool _visible = (bool)false;
+		protected bool _visible = false;
 
 	}
 
@@ -1169,7 +1169,7 @@ namespace FrostySdk.Ebx
 				_targetCount = value;
 			}
 		}
-		protected int _targetCount = (int)0;
+		protected int _targetCount = 0;
 
 
 		[EbxFieldMeta(49405, 16u, null, false, 0)][FieldIndex(4)]
@@ -1184,7 +1184,7 @@ namespace FrostySdk.Ebx
 				_interval = value;
 			}
 		}
-		protected int _interval = (int)0;
+		protected int _interval = 0;
 
 
 		[EbxFieldMeta(65, 20u, typeof(ChallengeActivityDto), true, 53)][FieldIndex(5)]

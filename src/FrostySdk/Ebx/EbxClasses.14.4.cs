@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx
 		{
 			// Only an empty id falls back to the type name. Any non-empty value, even whitespace,
 			// is returned as stored.
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -643,7 +643,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -796,7 +796,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -972,7 +972,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -1118,7 +1118,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (!GlobalAttributes.DisplayModuleInClassId)
 				{

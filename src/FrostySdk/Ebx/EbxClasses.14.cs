@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx
 			// Resolution order for the displayed Id: an explicitly set id wins, then the sanitized
 			// Name, then the class name, optionally prefixed by its EBX module. Reordering these
 			// changes what the editor shows for every instance.
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 			if ((string)_Name != "")
 				return _Name.Sanitize();
@@ -439,7 +439,7 @@ namespace FrostySdk.Ebx
 		{
 			// Unlike AudioPatchInterfaceData, this Id never falls back to a Name field because
 			// this class declares none.
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 			if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 			{

@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
             // An unset __id (default CString) or an explicitly empty one both fall through to a
             // name derived from the type, so an Id can never display as blank. Assigning ""
             // through __Id resets it to the derived name.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // A global toggle decides whether the derived Id is prefixed with the class meta
                 // namespace. For this type it gives "Contact.ContentUpdateNotifications" when on
@@ -219,9 +219,9 @@ namespace FrostySdk.Ebx
                     // attribute, or with an empty namespace, falls back to the bare runtime type
                     // name.
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -416,15 +416,15 @@ namespace FrostySdk.Ebx
         {
             // Same Id rule as the other DataContainer types: an empty __id yields the type name,
             // optionally prefixed with "Contact." when module display is on.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
                     FrostySdk.Attributes.EbxClassMetaAttribute meta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -455,15 +455,15 @@ namespace FrostySdk.Ebx
         {
             // An empty __id yields "Conversations.ConversationComponentSpawnData" when module
             // display is on, or the bare type name when it is off.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
                     FrostySdk.Attributes.EbxClassMetaAttribute meta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -503,15 +503,15 @@ namespace FrostySdk.Ebx
         {
             // Falls back to the runtime type name, optionally namespaced, whenever no explicit Id
             // has been set.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
                     FrostySdk.Attributes.EbxClassMetaAttribute meta = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

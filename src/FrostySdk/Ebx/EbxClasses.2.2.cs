@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				// With the module flag on, an EngineAudioClientDummyType shows as
 				// "AudioClient.EngineAudioClientDummyType"; without it, or with no namespace, only
@@ -163,10 +163,10 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+						return customAttribute.Namespace + "." + this.GetType().Name;
 					}
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return this.__id;
 		}

@@ -577,7 +577,7 @@ namespace FrostySdk.Ebx {
         protected virtual CString GetId() {
             // An empty stored id means "none set": the getter then builds a display name from the
             // type instead of showing a blank.
-            if ((string)__id == "") {
+            if (__id == "") {
                 // When the global flag is set the name is qualified by the class metadata
                 // namespace, e.g. "Conversations.SoundsetFilterData"; otherwise just the type
                 // name.
@@ -596,7 +596,7 @@ namespace FrostySdk.Ebx {
                 }
                 // Fallback name is never stored back into __id, so it keeps following the type and
                 // the global flag.
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx {
 		protected virtual CString GetId() {
 			// Compares against "" after the cast, so a default CString and one set to an empty
 			// string both fall back to the type name.
-			if ((string)__id == "") {
+			if (__id == "") {
 				// When the global flag is on, the id is qualified with the namespace from the
 				// class attribute, e.g. "FootballShared.MediaTriggerTrackKeyframe"; otherwise just
 				// "MediaTriggerTrackKeyframe".
@@ -352,10 +352,10 @@ namespace FrostySdk.Ebx {
 					// A missing attribute or an empty namespace drops to the bare type name rather
 					// than producing a leading dot.
 					if (classMeta != null && classMeta.Namespace != "") {
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx
 			// An unset or empty id falls back to the class name, optionally prefixed by the module
 			// namespace from EbxClassMeta, so the editor always shows some label; an explicitly
 			// set id is returned as stored.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

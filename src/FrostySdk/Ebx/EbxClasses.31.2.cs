@@ -563,7 +563,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id means "not set", so any explicit id, even one equal to the type name, is
 			// returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

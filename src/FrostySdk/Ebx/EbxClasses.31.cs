@@ -279,7 +279,7 @@ namespace FrostySdk.Ebx
 		{
 			// The CString is cast to string before comparing, so the fallback applies when the
 			// stored id converts to an empty string.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

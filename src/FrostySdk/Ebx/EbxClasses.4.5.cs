@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
         {
             // This compares against "" only. The field is not initialised here, so this relies on
             // the CString cast treating an unset value as equal to empty.
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -182,9 +182,9 @@ namespace FrostySdk.Ebx
                     // If the attribute is missing or its namespace is empty, this falls through to
                     // the bare type name rather than emitting a leading dot.
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -274,15 +274,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = (this.GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -403,15 +403,15 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = (this.GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -451,15 +451,15 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = (this.GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -686,15 +686,15 @@ namespace FrostySdk.Ebx
 
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = (this.GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

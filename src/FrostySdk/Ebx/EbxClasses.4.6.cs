@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx
 		/// meta has a non-empty namespace, else the bare type name. For this class with the flag on
 		/// that gives "RaceShared.GalleryData".
 		/// </summary>
-		protected virtual CString GetId() => ((string)__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && Attribute.GetCustomAttribute(GetType(), typeof(EbxClassMetaAttribute)) is EbxClassMetaAttribute metaAttr && metaAttr.Namespace != "") ? (CString)(metaAttr.Namespace + "." + GetType().Name) : (CString)GetType().Name);
+		protected virtual CString GetId() => (__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && Attribute.GetCustomAttribute(GetType(), typeof(EbxClassMetaAttribute)) is EbxClassMetaAttribute metaAttr && metaAttr.Namespace != "") ? (CString)(metaAttr.Namespace + "." + GetType().Name) : (CString)GetType().Name);
         #endregion
 		
 		public GalleryData() : base() {

@@ -329,7 +329,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id means none was set, so a name is derived from the runtime type;
 			// subclasses therefore report their own class name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id means none has been set. This depends on the CString-to-string cast of
 			// the default value yielding "".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -460,11 +460,11 @@ namespace FrostySdk.Ebx
 					// empty, and falls through to the plain type name. For example, with the
 					// prefix this gives "GameShared.AILevelData".
 					if (meta != null && meta.Namespace != "")
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 				}
 				// This is a name built from the type, not a stored value, so it changes if the
 				// class is renamed.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

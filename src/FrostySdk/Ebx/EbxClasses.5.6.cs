@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
         {
             // An empty stored id counts as unset, so assigning "" through __Id brings back the
             // type-name fallback instead of showing a blank id.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -748,7 +748,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

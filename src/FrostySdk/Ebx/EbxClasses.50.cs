@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
         {
             // Only an empty id triggers the fallback. Any id set through the setter is returned
             // unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // if requested, generate a quick and dirty id name, including namespace(module).
                 if (GlobalAttributes.DisplayModuleInClassId)
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // if requested, generate a quick and dirty id name, including namespace(module).
                 if (GlobalAttributes.DisplayModuleInClassId)
@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // if requested, generate a quick and dirty id name, including namespace(module).
                 if (GlobalAttributes.DisplayModuleInClassId)

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
 		{
 			// An empty id means no id was set, so the id falls back to the type name; a non-empty
 			// __id always wins over the generated name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the module flag on and a namespace present, the id takes the form
 				// "WSShared.MVPListData"; without a namespace it stays the bare type name.
@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx {
 					// A missing attribute or an empty namespace drops back to the bare type name
 					// below rather than producing a leading dot.
 					if (meta != null && meta.Namespace != "")
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -92,10 +92,10 @@ namespace FrostySdk.Ebx
                     // both cases drop to the bare class name.
                     if (moduleAttr != null && moduleAttr.Namespace != "")
                     {
-                        return (CString)(moduleAttr.Namespace + "." + GetType().Name);
+                        return moduleAttr.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else
                 return __id;
@@ -178,10 +178,10 @@ namespace FrostySdk.Ebx
                     EbxClassMetaAttribute moduleAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleAttr != null && moduleAttr.Namespace != "")
                     {
-                        return (CString)(moduleAttr.Namespace + "." + GetType().Name);
+                        return moduleAttr.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else
                 return __id;
@@ -330,10 +330,10 @@ namespace FrostySdk.Ebx
                     EbxClassMetaAttribute moduleAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleAttr != null && moduleAttr.Namespace != "")
                     {
-                        return (CString)(moduleAttr.Namespace + "." + GetType().Name);
+                        return moduleAttr.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else
                 return __id;
@@ -699,10 +699,10 @@ namespace FrostySdk.Ebx
                     EbxClassMetaAttribute moduleAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleAttr != null && moduleAttr.Namespace != "")
                     {
-                        return (CString)(moduleAttr.Namespace + "." + GetType().Name);
+                        return moduleAttr.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else
                 return __id;

@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
 			// An empty stored id means no explicit id is set, so a name is derived from the type.
 			// Assigning an empty string through __Id brings the derived name back rather than
 			// showing a blank id.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the class meta namespace is prefixed when it is
 				// non-empty, giving "AmbienceShared.LocalMaximaData" for this class. A subclass
@@ -546,11 +546,11 @@ namespace FrostySdk.Ebx
 				{
 					EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classMeta != null && classMeta.Namespace != "")
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 				}
 				// This is used when the flag is off, or when the class carries no meta or an empty
 				// namespace. The result is the bare type name, for example "LocalMaximaData".
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			// A non-empty stored id is returned unchanged, whatever the flag says.
 			return __id;

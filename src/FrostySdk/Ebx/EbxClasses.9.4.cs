@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			// An empty id is never returned; it falls back to the class name, prefixed with the
 			// EbxClassMeta namespace when DisplayModuleInClassId is set, e.g.
 			// "TORMETROGameplayTestbedShared.AITBGoalData".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -99,10 +99,10 @@ namespace FrostySdk.Ebx
 					// through to the bare class name rather than producing a leading dot.
 					if ((object)customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}
@@ -804,17 +804,17 @@ namespace FrostySdk.Ebx
 		{
 			// Same fallback as the goal data: an empty id reads back as the class name, optionally
 			// prefixed with the namespace.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if ((object)customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

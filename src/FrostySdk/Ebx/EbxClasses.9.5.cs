@@ -190,7 +190,7 @@ public class PlayerLevelExperienceUIData : DataContainer
 	{
 		// An empty stored id means none was set, so the getter derives one instead of returning
 		// "". Any id set to a non-empty value is returned unchanged.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			// With module display on, a class whose meta carries a non-empty namespace gets
 			// "Namespace.TypeName". Otherwise, or with no meta attribute, the bare type name is
@@ -202,10 +202,10 @@ public class PlayerLevelExperienceUIData : DataContainer
 				{
 					// GetType() is used rather than this class, so a subclass reports its own
 					// name, not PlayerLevelExperienceUIData.
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

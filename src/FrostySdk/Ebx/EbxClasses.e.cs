@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id means none has been assigned yet, so a display name is built instead of
 			// returning blank text.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -104,12 +104,12 @@ namespace FrostySdk.Ebx
 					// example, this type would show as "BattleAIShared.ProximityToHumanAffector".
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
 				// When module names are turned off, or the class meta is missing, the bare type
 				// name is used.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

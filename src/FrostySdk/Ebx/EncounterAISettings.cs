@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx
 			// An empty stored id means "none set": the getter then derives a display id from the
 			// class name, so assigning "" through __Id restores the derived value instead of
 			// storing a blank one.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// The namespace prefix is added only when the global display flag is on and this
 				// type's class metadata carries a non-empty namespace; for this class that gives

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 			// An empty Id falls back to the type name, prefixed with the module namespace when
 			// that global option is set. For example,
 			// "CasablancaShared.EncounterObjectiveSettings".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
 					// producing a leading dot.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

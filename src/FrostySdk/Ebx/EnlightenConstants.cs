@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty or unset id falls back to the type name, so the annotation column always
 			// shows something; a stored id of "" cannot be told apart from no id.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the module option on, the id is prefixed by the class meta namespace, e.g.
 				// "RenderBase.RenderExportedSettings"; a missing attribute or empty namespace

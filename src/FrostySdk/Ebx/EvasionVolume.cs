@@ -94,7 +94,7 @@ public class EvasionVolume : DataContainer
 	{
 		// An unset or empty Id yields a generated name, for example "BattleAIShared.EvasionVolume"
 		// when module display is on.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
@@ -102,10 +102,10 @@ public class EvasionVolume : DataContainer
 				// Without a namespace in the class metadata the plain type name is used instead.
 				if (classMeta != null && classMeta.Namespace != "")
 				{
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

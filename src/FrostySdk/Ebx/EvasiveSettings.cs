@@ -65,17 +65,17 @@ public class EvasiveSettings : DataContainer
 	{
 		// Empty Id falls back to "BattleAIShared.EvasiveSettings" or "EvasiveSettings" depending
 		// on the global display flag.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
 				{
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

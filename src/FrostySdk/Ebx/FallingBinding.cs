@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * ((int) 0x1000193)) ^ FallingDistanceToGround.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ FallHigh.GetHashCode();
+            hash = (hash * 0x1000193) ^ FallingDistanceToGround.GetHashCode();
+            hash = (hash * 0x1000193) ^ FallHigh.GetHashCode();
             return hash;
         }
 

@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx {
 
         public override int GetHashCode() {
             int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * ((int) 0x1000193)) ^ ServiceName.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ Client.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ SKU.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ ServerSocketPacketSize.GetHashCode();
+            hash = (hash * 0x1000193) ^ ServiceName.GetHashCode();
+            hash = (hash * 0x1000193) ^ Client.GetHashCode();
+            hash = (hash * 0x1000193) ^ SKU.GetHashCode();
+            hash = (hash * 0x1000193) ^ ServerSocketPacketSize.GetHashCode();
             return hash;
         }
 
@@ -131,11 +131,11 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * ((int) 0x1000193)) ^ ConfigType.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ BuildType.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ Environments.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ BranchNames.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ Config.GetHashCode();
+            hash = (hash * 0x1000193) ^ ConfigType.GetHashCode();
+            hash = (hash * 0x1000193) ^ BuildType.GetHashCode();
+            hash = (hash * 0x1000193) ^ Environments.GetHashCode();
+            hash = (hash * 0x1000193) ^ BranchNames.GetHashCode();
+            hash = (hash * 0x1000193) ^ Config.GetHashCode();
             return hash;
         }
     }

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId() 
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -256,7 +256,7 @@ namespace FrostySdk.Ebx
 		{
 			// The CString is converted to string before comparing, so an unset default(CString)
 			// counts as empty.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -264,9 +264,9 @@ namespace FrostySdk.Ebx
 					// An empty namespace would produce a leading dot, so in that case the bare
 					// name is used.
 					if (classMeta != null && classMeta.Namespace != "")
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}
@@ -336,15 +336,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classMeta != null && classMeta.Namespace != "")
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 				{
 					EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "")
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 				return __id;

@@ -32,15 +32,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (meta != null && meta.Namespace != "")
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			// A non-empty id set through __Id is always returned unchanged.
 			return __id;

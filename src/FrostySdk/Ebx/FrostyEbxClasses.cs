@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 		{
 			// A non-empty stored id always wins. Assigning an empty string through __Id makes the
 			// getter fall back to the name computed from the type.
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			// The computed id depends on a global setting, so the same record can show a different
@@ -302,9 +302,9 @@ namespace FrostySdk.Ebx
 				// An empty namespace in the class meta falls back to the bare type name, so no id
 				// ever starts with a dot.
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 
@@ -388,16 +388,16 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 
@@ -665,16 +665,16 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 
@@ -704,16 +704,16 @@ namespace FrostySdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classMeta != null && classMeta.Namespace != "")
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 

@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 
         protected override CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
             if ((string)_SettingName != "")
                 return _SettingName.Sanitize();

@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -169,10 +169,10 @@ namespace FrostySdk.Ebx
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name, so the result never begins with a lone dot.
                     if (attribute != null && attribute.Namespace != "")
-                        return (CString)(attribute.Namespace + "." + GetType().Name);
+                        return attribute.Namespace + "." + GetType().Name;
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         /// The class size of 12 in the class attribute is this int at 0x8 plus its 4 bytes. The
         /// size must change with any field added to this tag.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, false, 0x0)]
         public int AreaDifficulty { get => _AreaDifficulty; set { _AreaDifficulty = value; } }
 
         #endregion
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
         /// The field index is 0 because this is the first field declared on this subclass.
         /// Attribute order in the list does not matter.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public int EnemyType { get => _EnemyType; set { _EnemyType = value; } }
 
         #endregion
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
     {
         #region -- Properties --
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public int IntensityType { get => _IntensityType; set { _IntensityType = value; } }
 
         #endregion
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
     {
         #region -- Properties --
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public int RaceType { get => _RaceType; set { _RaceType = value; } }
 
         #endregion
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
         /// The bool uses offset 8 like the int tags, but the class size stays 12. The 3 bytes after
         /// it are padding.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8, null, false, 0x0)]
         public bool IsCustomized { get => _IsCustomized; set { _IsCustomized = value; } }
 
         #endregion
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
     {
         #region -- Properties --
 
-        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8, null, false, 0x0)]
         public bool IsFemale { get => _IsFemale; set { _IsFemale = value; } }
 
         #endregion
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
     {
         #region -- Properties --
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public int CharacterId { get => _CharacterId; set { _CharacterId = value; } }
 
         #endregion
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
         /// Field index 33 carries on from the fields of ConsumableItemData. Changing it would make
         /// this field collide with or skip an inherited one.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(33), FrostySdk.Attributes.EbxFieldMetaAttribute(41, 116, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(33), FrostySdk.Attributes.EbxFieldMetaAttribute(41, 116, null, false, 0x0)]
         public MEStatusEffectReference StatusEffectRef { get => _StatusEffectRef; set { _StatusEffectRef = value; } }
 
         #endregion
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
         /// Index 2 follows the inherited SystemSettings fields. The default AntRef created below
         /// keeps the property from being null.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(2)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(2)]
         public AntRef SpeechTimeRemainingRef { get => _SpeechTimeRemainingRef; set { _SpeechTimeRemainingRef = value; } }
 
         #endregion
@@ -281,29 +281,29 @@ namespace FrostySdk.Ebx
         /// Index 0 at offset 0: Time opens the 20-byte record. The fields are laid out in
         /// declaration order.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 0, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 0, null, false, 0x0)]
         public float Time { get => _Time; set { _Time = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 4, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 4, null, false, 0x0)]
         public float SubtitleDisplayLength { get => _SubtitleDisplayLength; set { _SubtitleDisplayLength = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8, null, false, 0x0)]
         public int Order { get => _Order; set { _Order = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12, null, false, 0x0)]
         public int SpeechStringId { get => _SpeechStringId; set { _SpeechStringId = value; } }
 
         /// <summary>
         /// The three bools pack into bytes 0x10, 0x11 and 0x12. That is 19 bytes of data, padded to
         /// the class size of 20.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16, null, false, 0x0)]
         public bool ManagedByConversationEditor { get => _ManagedByConversationEditor; set { _ManagedByConversationEditor = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 17, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 17, null, false, 0x0)]
         public bool SuppressVO { get => _SuppressVO; set { _SuppressVO = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(6), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 18, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(6), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 18, null, false, 0x0)]
         public bool SuppressFacefx { get => _SuppressFacefx; set { _SuppressFacefx = value; } }
         #endregion
 
@@ -335,17 +335,17 @@ namespace FrostySdk.Ebx
         /// Index 13 follows the fields inherited from LinkTrackData, and the offset 44 (0x2c)
         /// continues after them.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(13), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 44, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(13), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 44, null, false, 0x0)]
         public LanguageFormat RestrictedToLanguage { get => _RestrictedToLanguage; set { _RestrictedToLanguage = value; } }
 
         /// <summary>
         /// This is an array of the SpeechEventKeyframe struct. The element type and its class id
         /// are given so the reader can build each entry.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(14), FrostySdk.Attributes.EbxFieldMetaAttribute(65, 48, typeof(SpeechEventKeyframe), (bool)true, 32809)]
+        [FrostySdk.Attributes.FieldIndexAttribute(14), FrostySdk.Attributes.EbxFieldMetaAttribute(65, 48, typeof(SpeechEventKeyframe), true, 32809)]
         public System.Collections.Generic.List<SpeechEventKeyframe> Keyframes { get => _Keyframes; set { _Keyframes = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(15), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 52, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(15), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 52, null, false, 0x0)]
         public AntRef SpeechTimeRemainingRef { get => _SpeechTimeRemainingRef; set { _SpeechTimeRemainingRef = value; } }
 
         #endregion
@@ -374,7 +374,7 @@ namespace FrostySdk.Ebx
         /// Index 2 and offset 12 continue after the WaypointTask fields. The class size of 16 is 12
         /// plus this float.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12, null, false, 0x0)]
         public float SpeedFactor { get => _SpeedFactor; set { _SpeedFactor = value; } }
 
         #endregion
@@ -397,16 +397,16 @@ namespace FrostySdk.Ebx
         /// A negative index and the transient flag mark this as an editor-only annotation. It is
         /// kept apart from the three serialized fields starting at index 0.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8, null, (bool)false, 0x0), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.CategoryAttribute("Annotations")]
+        [FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8, null, false, 0x0), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.CategoryAttribute("Annotations")]
         public CString __Id { get => GetId(); set => __id = value; }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 8, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(0), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 8, null, false, 0x0)]
         public float AxisPositionStart { get => _AxisPositionStart; set { _AxisPositionStart = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12, null, false, 0x0)]
         public float AxisPositionEnd { get => _AxisPositionEnd; set { _AxisPositionEnd = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16, null, false, 0x0)]
         public float Length { get => _Length; set { _Length = value; } }
 
         #endregion
@@ -464,32 +464,32 @@ namespace FrostySdk.Ebx
         /// at 0x3c. The index sets the order for the editor, and the offset sets the place in the
         /// binary.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 20, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 20, null, false, 0x0)]
         public Vec2 CenterPosition { get => _CenterPosition; set { _CenterPosition = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 28, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 28, null, false, 0x0)]
         public Vec2 StartPosition { get => _StartPosition; set { _StartPosition = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(6), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 36, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(6), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 36, null, false, 0x0)]
         public Vec2 EndPosition { get => _EndPosition; set { _EndPosition = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(7), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 44, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(7), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 44, null, false, 0x0)]
         public float XAxisRadius { get => _XAxisRadius; set { _XAxisRadius = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(8), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 48, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(8), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 48, null, false, 0x0)]
         public float YAxisRadius { get => _YAxisRadius; set { _YAxisRadius = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(9), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 52, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(9), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 52, null, false, 0x0)]
         public float ArcAngleLength { get => _ArcAngleLength; set { _ArcAngleLength = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(10), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 56, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(10), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 56, null, false, 0x0)]
         public float PerpendicularOffset { get => _PerpendicularOffset; set { _PerpendicularOffset = value; } }
 
         /// <summary>
         /// Index 4 sits between CenterPosition and StartPosition in order, but at the end in
         /// memory. 61 bytes of data are padded to the class size of 64.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 60, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 60, null, false, 0x0)]
         public bool UseStartPosition { get => _UseStartPosition; set { _UseStartPosition = value; } }
 
         #endregion
@@ -530,16 +530,16 @@ namespace FrostySdk.Ebx
         /// Realm is index 1, AutoUpdate index 2, Distance index 3 and SamplePosition index 4. The
         /// editor order does not follow the offsets.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(1)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(1)]
         public Realm Realm { get => _Realm; set { _Realm = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16, null, false, 0x0)]
         public Vec3 SamplePosition { get => _SamplePosition; set { _SamplePosition = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 32, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 32, null, false, 0x0)]
         public float Distance { get => _Distance; set { _Distance = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 36, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 36, null, false, 0x0)]
         public bool AutoUpdate { get => _AutoUpdate; set { _AutoUpdate = value; } }
 
         #endregion
@@ -604,19 +604,19 @@ namespace FrostySdk.Ebx
         /// Enabled is index 0 even though it sits at offset 12 after the three floats. The editor
         /// lists it first.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 0, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(1)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 0, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(1)]
         public float TrackableMovementNegativeRatio { get => _TrackableMovementNegativeRatio; set { _TrackableMovementNegativeRatio = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 4, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 4, null, false, 0x0)]
         public float TrackableMovementPositiveRatio { get => _TrackableMovementPositiveRatio; set { _TrackableMovementPositiveRatio = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 8, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 8, null, false, 0x0)]
         public float MaximumMovementSize { get => _MaximumMovementSize; set { _MaximumMovementSize = value; } }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public bool Enabled { get => _Enabled; set { _Enabled = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 13, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 13, null, false, 0x0)]
         public bool ClampMovementSize { get => _ClampMovementSize; set { _ClampMovementSize = value; } }
         #endregion
 
@@ -671,10 +671,10 @@ namespace FrostySdk.Ebx
         /// The index places Enabled before the threshold, while the threshold comes first in
         /// memory.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 0, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(1)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 0, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(1)]
         public float MinimumAngleThreshold { get => _MinimumAngleThreshold; set { _MinimumAngleThreshold = value; } }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 4, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 4, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public bool Enabled { get => _Enabled; set { _Enabled = value; } }
         #endregion
 
@@ -699,40 +699,40 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Stiffness and Friction open this class at 0x18 after the ModifierControllerData fields.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24, null, false, 0x0)]
         public float Stiffness { get => _Stiffness; set { _Stiffness = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 28, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 28, null, false, 0x0)]
         public float Friction { get => _Friction; set { _Friction = value; } }
 
         /// <summary>
         /// The three axis structs hold 16 bytes each, at 0x20, 0x30 and 0x40, back to back. A
         /// change in the size of SpringAxisData would shift every later offset.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(6)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(6)]
         public SpringAxisData XAxisData { get => _XAxisData; set { _XAxisData = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(7), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 48, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(7), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 48, null, false, 0x0)]
         public SpringAxisData YAxisData { get => _YAxisData; set { _YAxisData = value; } }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 64, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(8)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 64, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(8)]
         public SpringAxisData ZAxisData { get => _ZAxisData; set { _ZAxisData = value; } }
 
         /// <summary>
         /// The rotation structs hold 8 bytes each, at 0x50 and 0x58, ending at 0x60 where the
         /// handler pointer begins.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(9), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 80, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(9), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 80, null, false, 0x0)]
         public SpringRotationAxisData YawRotationAxisData { get => _YawRotationAxisData; set { _YawRotationAxisData = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(10), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 88, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(10), FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 88, null, false, 0x0)]
         public SpringRotationAxisData PitchRotationAxisData { get => _PitchRotationAxisData; set { _PitchRotationAxisData = value; } }
 
         /// <summary>
         /// This is a pointer to another asset object, typed as ValueModifierHandlerData for the
         /// editor.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(11), FrostySdk.Attributes.EbxFieldMetaAttribute(53, 96, typeof(ValueModifierHandlerData), (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(11), FrostySdk.Attributes.EbxFieldMetaAttribute(53, 96, typeof(ValueModifierHandlerData), false, 0x0)]
         public PointerRef SpringEffectModifierHandler { get => _SpringEffectModifierHandler; set { _SpringEffectModifierHandler = value; } }
 
         #endregion
@@ -766,16 +766,16 @@ namespace FrostySdk.Ebx
         /// Index 1 follows the inherited EntityData field, with the damping settings at indices 2
         /// to 4 in order.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12, null, false, 0x0)]
         public Realm Realm { get => _Realm; set { _Realm = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16, null, false, 0x0)]
         public float DampingConstant { get => _DampingConstant; set { _DampingConstant = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20, null, false, 0x0)]
         public float CutoffDelta { get => _CutoffDelta; set { _CutoffDelta = value; } }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24, null, (bool)false, 0x0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24, null, false, 0x0)]
         public float InterpTimeAfterCutoff { get => _InterpTimeAfterCutoff; set { _InterpTimeAfterCutoff = value; } }
 
         #endregion
@@ -801,7 +801,7 @@ namespace FrostySdk.Ebx
         /// Index 5 continues after the four base fields. The float and Vec3 variants both use index
         /// 5 for TargetValue.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 28, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(5)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 28, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(5)]
         public float TargetValue { get => _TargetValue; set { _TargetValue = value; } }
 
         #endregion
@@ -824,7 +824,7 @@ namespace FrostySdk.Ebx
         /// The 16-byte class alignment and the size of 48 go with this Vec3 member. The float
         /// variant keeps 4 and 32.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32, null, (bool)false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(5)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32, null, false, 0x0), FrostySdk.Attributes.FieldIndexAttribute(5)]
         public Vec3 TargetValue { get => _TargetValue; set { _TargetValue = value; } }
 
         #endregion

@@ -52,9 +52,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)2166136261);
-            hash = (hash * (int)16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * (int)16777619) ^ Enable.GetHashCode();
-            hash = (hash * (int)16777619) ^ FieldFlagOverride0.GetHashCode();
+            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * 16777619) ^ Enable.GetHashCode();
+            hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
             return hash;
         }
     }

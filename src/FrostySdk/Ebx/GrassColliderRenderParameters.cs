@@ -74,12 +74,12 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = unchecked((int)2166136261);
-            hash = (hash * (int)16777619) ^ EllipsoidRadius.GetHashCode();
-            hash = (hash * (int)16777619) ^ MaxMotionContribution.GetHashCode();
-            hash = (hash * (int)16777619) ^ Strength.GetHashCode();
-            hash = (hash * (int)16777619) ^ Shape.GetHashCode();
-            hash = (hash * (int)16777619) ^ DistanceAttenuation.GetHashCode();
-            hash = (hash * (int)16777619) ^ RootRelStrength.GetHashCode();
+            hash = (hash * 16777619) ^ EllipsoidRadius.GetHashCode();
+            hash = (hash * 16777619) ^ MaxMotionContribution.GetHashCode();
+            hash = (hash * 16777619) ^ Strength.GetHashCode();
+            hash = (hash * 16777619) ^ Shape.GetHashCode();
+            hash = (hash * 16777619) ^ DistanceAttenuation.GetHashCode();
+            hash = (hash * 16777619) ^ RootRelStrength.GetHashCode();
             return hash;
         }
     }

@@ -69,15 +69,15 @@ namespace FrostySdk.Ebx
 			// An empty __id falls back to the class name. When the global option is on and the
 			// meta namespace is non-empty, the name is prefixed, for example
 			// "CasablancaShared.HitTypeAngles".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "")
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

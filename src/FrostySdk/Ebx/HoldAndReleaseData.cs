@@ -100,18 +100,18 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * ((int) 0x1000193)) ^ MaxHoldTime.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ MinPowerModifier.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ MaxPowerModifier.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ PowerIncreasePerSecond.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ Delay.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ KilledHoldingPowerModifier.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ ForceFireWhenKilledHolding.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ PreciseReplicatedPowerModifier.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ SecondaryActionCancelHoldAndRelease.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ OnlyTriggerPrimaryFireIfReleasedBeforeDelay.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ OnlyTriggerPrimaryFireIfHeldUntilEnd.GetHashCode();
-            hash = (hash * ((int) 0x1000193)) ^ TriggerSecondaryFireWhenMaxHoldTimePass.GetHashCode();
+            hash = (hash * 0x1000193) ^ MaxHoldTime.GetHashCode();
+            hash = (hash * 0x1000193) ^ MinPowerModifier.GetHashCode();
+            hash = (hash * 0x1000193) ^ MaxPowerModifier.GetHashCode();
+            hash = (hash * 0x1000193) ^ PowerIncreasePerSecond.GetHashCode();
+            hash = (hash * 0x1000193) ^ Delay.GetHashCode();
+            hash = (hash * 0x1000193) ^ KilledHoldingPowerModifier.GetHashCode();
+            hash = (hash * 0x1000193) ^ ForceFireWhenKilledHolding.GetHashCode();
+            hash = (hash * 0x1000193) ^ PreciseReplicatedPowerModifier.GetHashCode();
+            hash = (hash * 0x1000193) ^ SecondaryActionCancelHoldAndRelease.GetHashCode();
+            hash = (hash * 0x1000193) ^ OnlyTriggerPrimaryFireIfReleasedBeforeDelay.GetHashCode();
+            hash = (hash * 0x1000193) ^ OnlyTriggerPrimaryFireIfHeldUntilEnd.GetHashCode();
+            hash = (hash * 0x1000193) ^ TriggerSecondaryFireWhenMaxHoldTimePass.GetHashCode();
             return hash;
         }
     }

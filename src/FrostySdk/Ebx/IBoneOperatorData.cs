@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string) __id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -95,11 +95,11 @@ namespace FrostySdk.Ebx
                     // A missing attribute or an empty namespace drops the prefix, so the result is
                     // just the type name.
                     if (objectAttribute != null && objectAttribute.Namespace != "")
-                        return (CString) (objectAttribute.Namespace + "." + GetType().Name);
+                        return objectAttribute.Namespace + "." + GetType().Name;
                 }
                 // GetType gives the runtime type, so subclasses show their own name rather than
                 // this one.
-                return (CString) GetType().Name;
+                return GetType().Name;
             }
             // A non-empty Id is always returned unchanged, with no prefix added.
             return __id;
@@ -173,15 +173,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string) __id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute objectAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (objectAttribute != null && objectAttribute.Namespace != "")
-                        return (CString) (objectAttribute.Namespace + "." + GetType().Name);
+                        return objectAttribute.Namespace + "." + GetType().Name;
                 }
-                return (CString) GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 					{
 						// For example "JalreToShared.IntChannelVariation" when module display
 						// is on.
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

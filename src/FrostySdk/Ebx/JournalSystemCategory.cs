@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx;
   /// </summary>
   protected virtual CString GetId()
   {
-   if ((string)__id == string.Empty)
+   if (__id == string.Empty)
    {
     if (GlobalAttributes.DisplayModuleInClassId)
     {
@@ -74,9 +74,9 @@ namespace FrostySdk.Ebx;
      // If the attribute is missing or its namespace is empty, the name is returned without a
      // prefix.
      if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != string.Empty)
-      return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+      return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
     }
-    return (CString)GetType().Name;
+    return GetType().Name;
    }
    return __id;
   }

@@ -32,16 +32,16 @@ namespace FrostySdk.Ebx;
   /// </summary>
   protected virtual CString GetId()
   {
-   if ((string)__id == string.Empty)
+   if (__id == string.Empty)
    {
     if (GlobalAttributes.DisplayModuleInClassId)
     {
      EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
      // A null attribute or an empty namespace drops the prefix.
      if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != string.Empty)
-      return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+      return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
     }
-    return (CString)GetType().Name;
+    return GetType().Name;
    }
    return __id;
   }

@@ -50,15 +50,15 @@ namespace FrostySdk.Ebx;
   /// </summary>
   protected virtual CString GetId()
   {
-   if ((string)__id == string.Empty)
+   if (__id == string.Empty)
    {
     if (GlobalAttributes.DisplayModuleInClassId)
     {
      EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
      if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != string.Empty)
-      return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+      return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
     }
-    return (CString)GetType().Name;
+    return GetType().Name;
    }
    return __id;
   }

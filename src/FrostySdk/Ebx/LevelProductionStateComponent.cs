@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id means none was set, so a name is built from the type instead; any
 			// non-empty value set through __Id is returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global switch on and a non-empty class namespace this yields
 				// "Conversations.LineCooldownOverride"; otherwise the result is just
@@ -824,7 +824,7 @@ namespace FrostySdk.Ebx
 		{
 			// Same fallback as the other id getter: with the switch on this yields
 			// "Contact.LoadScreenData", otherwise "LoadScreenData".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{

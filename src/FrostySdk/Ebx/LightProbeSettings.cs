@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id falls back to a name built from the type, so the editor never shows a
 			// blank Id.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// When the global flag is set, the class-meta namespace is prefixed, e.g.
 				// "WorldRender.LightProbeSettings".

@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
         {
             // Id lookup order: explicit id first, then sanitized name, then the class name,
             // optionally with its module.
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }

@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         {
             // Unlike LiveMissionDto there is no name field, so an empty id falls straight to the
             // class name.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

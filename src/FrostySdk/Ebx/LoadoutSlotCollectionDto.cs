@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         {
             // With no explicit id, returns the class name, prefixed with the module when that
             // setting is on.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

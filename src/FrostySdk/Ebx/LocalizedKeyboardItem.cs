@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
         {
             // The id is compared to an empty string only, so any other stored value is returned
             // unchanged.
-            if ((string)__id=="") {
+            if (__id=="") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var w = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (w!=null && w.Namespace!="") {

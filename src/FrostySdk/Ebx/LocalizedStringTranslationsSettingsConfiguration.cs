@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id=="") {
+            if (__id=="") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var w = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (w!=null && w.Namespace!="") {

@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
         protected virtual CString GetId()
         {
             // A null or empty id falls back to a name built from the type.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -59,8 +59,8 @@ namespace FrostySdk.Ebx
 
 			// Hashing uses exactly the two members compared in Equals, keeping equal values at
 			// equal hashes.
-			hash = (hash * (int)16777619) ^ Offset.GetHashCode();
-			hash = (hash * (int)16777619) ^ Pose.GetHashCode();
+			hash = (hash * 16777619) ^ Offset.GetHashCode();
+			hash = (hash * 16777619) ^ Pose.GetHashCode();
 
 			return hash;
 		}

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 
                 // Uses the list's reference hash, which matches the reference equality in Equals
                 // but changes whenever the list is replaced.
-                hash = (hash * (int)16777619) ^ _FieldMappings.GetHashCode();
+                hash = (hash * 16777619) ^ _FieldMappings.GetHashCode();
                 return hash;
             }
         }

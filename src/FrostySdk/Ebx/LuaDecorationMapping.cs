@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
             {
                 int hash = (int)2166136261;
 
-                hash = (hash * (int)16777619) ^ _FieldMappings.GetHashCode();
+                hash = (hash * 16777619) ^ _FieldMappings.GetHashCode();
                 return hash;
             }
         }

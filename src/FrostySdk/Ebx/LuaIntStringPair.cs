@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
                 int hash = (int)2166136261;
 
                 // A null _Key would throw here, even though Equals accepts a null key.
-                hash = (hash * (int)16777619) ^ _Key.GetHashCode();
-                hash = (hash * (int)16777619) ^ _Value.GetHashCode();
+                hash = (hash * 16777619) ^ _Key.GetHashCode();
+                hash = (hash * 16777619) ^ _Value.GetHashCode();
                 return hash;
             }
         }

@@ -40,8 +40,8 @@ namespace FrostySdk.Ebx
 
                 // Throws if either string reference is null, so both must be set before the pair
                 // is hashed or used as a dictionary key.
-                hash = (hash * (int)16777619) ^ _Key.GetHashCode();
-                hash = (hash * (int)16777619) ^ _Value.GetHashCode();
+                hash = (hash * 16777619) ^ _Key.GetHashCode();
+                hash = (hash * 16777619) ^ _Value.GetHashCode();
                 return hash;
             }
         }

@@ -49,10 +49,10 @@ namespace FrostySdk.Ebx
 
                 // The hash mixes the list references with the name, in the order Equals checks
                 // them, and it throws if _Name is null.
-                hash = (hash * (int)16777619) ^ _IntMappings.GetHashCode();
-                hash = (hash * (int)16777619) ^ _StringMappings.GetHashCode();
-                hash = (hash * (int)16777619) ^ _EORDataFieldMappings.GetHashCode();
-                hash = (hash * (int)16777619) ^ _Name.GetHashCode();
+                hash = (hash * 16777619) ^ _IntMappings.GetHashCode();
+                hash = (hash * 16777619) ^ _StringMappings.GetHashCode();
+                hash = (hash * 16777619) ^ _EORDataFieldMappings.GetHashCode();
+                hash = (hash * 16777619) ^ _Name.GetHashCode();
                 return hash;
             }
         }

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
             {
                 int hash = (int)2166136261;
 
-                hash = (hash * (int)16777619) ^ _Key.GetHashCode();
+                hash = (hash * 16777619) ^ _Key.GetHashCode();
                 // Throws if _Value is null, even though Equals allows it.
-                hash = (hash * (int)16777619) ^ _Value.GetHashCode();
+                hash = (hash * 16777619) ^ _Value.GetHashCode();
                 return hash;
             }
         }

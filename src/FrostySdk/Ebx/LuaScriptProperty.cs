@@ -47,13 +47,13 @@ namespace FrostySdk.Ebx
             {
                 int hash = (int)2166136261;
 
-                hash = (hash * (int)16777619) ^ _Name.GetHashCode();
+                hash = (hash * 16777619) ^ _Name.GetHashCode();
                 // float.GetHashCode gives 0.0 and -0.0 different hashes, even though == treats
                 // them as equal.
-                hash = (hash * (int)16777619) ^ _FloatVal.GetHashCode();
-                hash = (hash * (int)16777619) ^ _IntVal.GetHashCode();
+                hash = (hash * 16777619) ^ _FloatVal.GetHashCode();
+                hash = (hash * 16777619) ^ _IntVal.GetHashCode();
                 // Both CString fields must be non-null here, or hashing throws.
-                hash = (hash * (int)16777619) ^ _StringVal.GetHashCode();
+                hash = (hash * 16777619) ^ _StringVal.GetHashCode();
                 return hash;
             }
         }

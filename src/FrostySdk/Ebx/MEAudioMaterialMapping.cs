@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// Empty override is treated as absent.
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

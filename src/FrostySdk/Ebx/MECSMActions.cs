@@ -760,7 +760,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id means none was set, so a name is built from the type instead; any
 			// non-empty id is returned as it stands.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// When the module-in-id option is on, the class namespace from EbxClassMeta is
 				// prefixed, giving "Contact.MEDamageModifierInfo" for this class.

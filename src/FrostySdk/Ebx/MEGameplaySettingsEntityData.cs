@@ -436,7 +436,7 @@ namespace FrostySdk.Ebx
 			// instance still shows a readable label. For example, with the module option on and a
 			// namespace of "Contact", this returns "Contact.MEGearModClassTypeUIInfo"; otherwise
 			// it returns just "MEGearModClassTypeUIInfo".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -444,9 +444,9 @@ namespace FrostySdk.Ebx
 					// A null or empty namespace falls back to the bare type name below rather than
 					// producing a leading dot.
 					if (classMeta != null && classMeta.Namespace != "")
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// Only an empty id triggers the fallback; any other id is returned unchanged.
-			if (((string)__id == ""))
+			if ((__id == ""))
 			{
 				// With the global switch on, the namespace from the class attribute is added as a
 				// prefix, e.g. "Contact.MEItemAttributeUIInfo".
@@ -72,12 +72,12 @@ namespace FrostySdk.Ebx
 					// An attribute with an empty namespace gives the bare type name, so no leading
 					// dot appears.
 					if (EbxAttr != null && EbxAttr.Namespace != "")
-						return (CString)(EbxAttr.Namespace + "." + GetType().Name);
+						return EbxAttr.Namespace + "." + GetType().Name;
 				}
 
 				// GetType() gives the runtime type, so a subclass such as MEConsumableSlotUIInfo
 				// shows its own name.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 				return __id;

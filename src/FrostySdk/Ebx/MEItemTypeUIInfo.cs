@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -108,10 +108,10 @@ namespace FrostySdk.Ebx
 					// rather than producing a leading dot.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			// Any non-empty id set through the setter wins over the derived name.
 			return __id;

@@ -108,16 +108,16 @@ namespace FrostySdk.Ebx {
             int hash = unchecked((int)2166136261);
             // Multiplication overflow wraps silently in the default unchecked context, which the
             // mixing relies on.
-            hash = (hash * (int)16777619) ^ Vault.GetHashCode();
-            hash = (hash * (int)16777619) ^ MantleUpLow.GetHashCode();
-            hash = (hash * (int)16777619) ^ MantleUpHigh.GetHashCode();
-            hash = (hash * (int)16777619) ^ DropDown.GetHashCode();
-            hash = (hash * (int)16777619) ^ BoostUpDown.GetHashCode();
-            hash = (hash * (int)16777619) ^ BoostUp.GetHashCode();
-            hash = (hash * (int)16777619) ^ BoostDown.GetHashCode();
-            hash = (hash * (int)16777619) ^ RailingDrop.GetHashCode();
-            hash = (hash * (int)16777619) ^ Gap.GetHashCode();
-            hash = (hash * (int)16777619) ^ RailingClimb.GetHashCode();
+            hash = (hash * 16777619) ^ Vault.GetHashCode();
+            hash = (hash * 16777619) ^ MantleUpLow.GetHashCode();
+            hash = (hash * 16777619) ^ MantleUpHigh.GetHashCode();
+            hash = (hash * 16777619) ^ DropDown.GetHashCode();
+            hash = (hash * 16777619) ^ BoostUpDown.GetHashCode();
+            hash = (hash * 16777619) ^ BoostUp.GetHashCode();
+            hash = (hash * 16777619) ^ BoostDown.GetHashCode();
+            hash = (hash * 16777619) ^ RailingDrop.GetHashCode();
+            hash = (hash * 16777619) ^ Gap.GetHashCode();
+            hash = (hash * 16777619) ^ RailingClimb.GetHashCode();
             return hash;
         }
 

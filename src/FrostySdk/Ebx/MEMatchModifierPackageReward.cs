@@ -70,17 +70,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var ebxClassMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (ebxClassMeta != null && ebxClassMeta.Namespace != "")
 					{
-						return (CString)(ebxClassMeta.Namespace + "." + GetType().Name);
+						return ebxClassMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 			{

@@ -43,8 +43,8 @@ namespace FrostySdk.Ebx
 			// Same multiply-then-xor mixing as the other value structs, applied in field order A
 			// then B.
 			int hashCode = unchecked((int)2166136261);
-			hashCode = unchecked(hashCode * (int)16777619) ^ UpgradeA.GetHashCode();
-			hashCode = unchecked(hashCode * (int)16777619) ^ UpgradeB.GetHashCode();
+			hashCode = unchecked(hashCode * 16777619) ^ UpgradeA.GetHashCode();
+			hashCode = unchecked(hashCode * 16777619) ^ UpgradeB.GetHashCode();
 			return hashCode;
 		}
 	}

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			// FNV-style mix: start from the offset basis, then multiply by the prime and xor in
 			// each field's hash, so equal bindings hash alike.
 			int hashCode = unchecked((int)2166136261);
-			hashCode = unchecked(hashCode * (int)16777619) ^ IsPowerActive.GetHashCode();
+			hashCode = unchecked(hashCode * 16777619) ^ IsPowerActive.GetHashCode();
 			return hashCode;
 		}
 	}

@@ -41,8 +41,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hashCode = unchecked((int)2166136261);
-			hashCode = unchecked(hashCode * (int)16777619) ^ PrimerRef.GetHashCode();
-			hashCode = unchecked(hashCode * (int)16777619) ^ PrimerScale.GetHashCode();
+			hashCode = unchecked(hashCode * 16777619) ^ PrimerRef.GetHashCode();
+			hashCode = unchecked(hashCode * 16777619) ^ PrimerScale.GetHashCode();
 			return hashCode;
 		}
 	}

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// The namespace prefix is added only when this global flag is set.
 				if (GlobalAttributes.DisplayModuleInClassId)
@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 					// An empty or absent namespace falls through to the bare type name rather than
 					// producing a leading dot.
 					if (classMeta != null && classMeta.Namespace != "")
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

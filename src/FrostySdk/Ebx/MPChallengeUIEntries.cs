@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			// Empty ids are replaced by the type name, prefixed with the namespace when enabled
 			// globally.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		{
 			// An unset id falls back to the type name, with the namespace added only under the
 			// global display option.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// An empty override counts as unset, so clearing it restores the derived Id.
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// Empty string means no override.
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

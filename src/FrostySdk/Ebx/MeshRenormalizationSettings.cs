@@ -104,16 +104,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace leaves the bare type name.
 					if (customAttribute != null && customAttribute.Namespace != "")
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 				return (CString)__id;

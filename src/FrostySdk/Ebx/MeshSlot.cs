@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
         {
             // The cast to string assumes __id is set; an unset CString here is taken as empty only
             // if its conversion returns an empty string.
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             if ((string)Name != "")

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id means unset. With module display on, the fallback is the
 			// namespace-qualified name, for example "OrbitShared.MissionRewardListDto".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id falls back to the type name. With module display on, it becomes
 			// "Contact.MissionRewardUIEntries".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "") return __id;
+			if (__id != "") return __id;
 			// A non-empty team name becomes the id only after Sanitize.
 			if ((string)_name != "") return _name.Sanitize();
 			// With module display on, the id becomes "OrbitShared.MissionTeamDto".

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id falls back to the type name, optionally prefixed by the class meta
 			// namespace, so the editor always has a label.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			// Without an explicit id, the label becomes the type name, or namespace-qualified when
 			// the global option is set.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		{
 			// Precedence is explicit id, then sanitized Name, then the base fallback; an empty
 			// Name never becomes the label.
-			if ((string)__id != "")	return __id;
+			if (__id != "")	return __id;
 			if ((string)_Name != "")	return _Name.Sanitize();
 			return base.GetId();
 		}

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id yields the type name, namespace-prefixed only when that global option is
 			// on.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

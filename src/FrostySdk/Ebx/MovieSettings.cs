@@ -306,7 +306,7 @@ public class MovieSettings : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			// Example: with the flag on and namespace "MovieBase", an unset id reads as
 			// "MovieBase.MovieSettings".
@@ -316,10 +316,10 @@ public class MovieSettings : DataContainer
 				// Missing attribute or empty namespace falls through to the plain type name.
 				if ((object)customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

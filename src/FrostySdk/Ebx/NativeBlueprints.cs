@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 		{
 			// The comparison is made on the string conversion of __id. Assigning an empty CString
 			// through __Id therefore brings back the fallback name and does not store a blank id.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				FrostySdk.Attributes.EbxClassMetaAttribute customAttribute;
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
@@ -115,10 +115,10 @@ namespace FrostySdk.Ebx
 					customAttribute = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

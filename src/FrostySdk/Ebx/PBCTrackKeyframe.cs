@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -52,10 +52,10 @@ namespace FrostySdk.Ebx
                     // then.
                     if (moduleAtt != null && moduleAtt.Namespace != "")
                     {
-                        return (CString)(moduleAtt.Namespace + "." + GetType().Name);
+                        return moduleAtt.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

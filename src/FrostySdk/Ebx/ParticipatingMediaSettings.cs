@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the namespace from the class metadata is put in front,
 				// as in "Volumetric.ParticipatingMediaSettings".

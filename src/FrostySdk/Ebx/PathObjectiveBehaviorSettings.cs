@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -101,10 +101,10 @@ namespace FrostySdk.Ebx
                     // then.
                     if (moduleAtt != null && moduleAtt.Namespace != "")
                     {
-                        return (CString)(moduleAtt.Namespace + "." + GetType().Name);
+                        return moduleAtt.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 					// producing a leading dot.
 					if (attribute != null && attribute.Namespace != "")
 					{
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -40,10 +40,10 @@ namespace FrostySdk.Ebx
 					// name.
 					if (metaAttribute != null && metaAttribute.Namespace != "")
 					{
-						return (CString)(metaAttribute.Namespace + "." + GetType().Name);
+						return metaAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

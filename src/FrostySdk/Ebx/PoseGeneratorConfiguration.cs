@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// An empty id means none was set; any non-empty value is returned as stored.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
                     // leading dot.
                     if (customAttribute != null && customAttribute.Namespace != "")
                     {
-                        return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                        return customAttribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -39,10 +39,10 @@ namespace FrostySdk.Ebx
 					// Skips the prefix when the attribute is missing or its namespace is empty.
 					if (metaAttribute != null && metaAttribute.Namespace != "")
 					{
-						return (CString)(metaAttribute.Namespace + "." + GetType().Name);
+						return metaAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

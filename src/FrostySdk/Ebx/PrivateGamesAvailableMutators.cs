@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// Only an empty id is replaced; any id that was set is returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
 					{
 						// For example, namespace "CasablancaShared" gives
 						// "CasablancaShared.PrivateGamesAvailableMutators".
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

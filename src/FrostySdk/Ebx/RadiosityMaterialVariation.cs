@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 			if ((string)_Name != "")
 				return _Name.Sanitize();

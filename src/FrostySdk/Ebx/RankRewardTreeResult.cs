@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			CString result;
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (GlobalAttributes.DisplayModuleInClassId && customAttribute != null && customAttribute.Namespace != "")

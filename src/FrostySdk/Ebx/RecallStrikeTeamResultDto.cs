@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
                     // If the attribute is missing or its Namespace is empty, the bare type name is
                     // used.
                     if (cma != null && cma.Namespace != "")
-                        return (CString)(cma.Namespace + "." + GetType().Name);
+                        return cma.Namespace + "." + GetType().Name;
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

@@ -88,7 +88,7 @@ public class RetreatingPlayerInfo : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{

@@ -55,7 +55,7 @@ public class RetreatingPlayerList : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{

@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 			// An empty stored id makes the class name the default. With DisplayModuleInClassId set
 			// and a non-empty namespace, the result is "RimeShared.RimeLoadScreenInfo"; otherwise
 			// it is just "RimeLoadScreenInfo".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// Returns null when the attribute is absent, so it is null-checked before
 				// Namespace is read.

@@ -175,17 +175,17 @@ namespace FrostySdk.Ebx {
 			{
 				// Fields are mixed in the same order Equals compares them. Reordering these lines
 				// changes every hash value but not equality.
-				result = (result * (int)16777619) ^ BaseLayoutData.GetHashCode();
-				result = (result * (int)16777619) ^ Children.GetHashCode();
-				result = (result * (int)16777619) ^ SizeDistribution.GetHashCode();
-				result = (result * (int)16777619) ^ SpaceDistribution.GetHashCode();
-				result = (result * (int)16777619) ^ WrapSpacing.GetHashCode();
-				result = (result * (int)16777619) ^ ItemSpacing.GetHashCode();
-				result = (result * (int)16777619) ^ Orientation.GetHashCode();
-				result = (result * (int)16777619) ^ FlowDirection.GetHashCode();
-				result = (result * (int)16777619) ^ OverflowMode.GetHashCode();
-				result = (result * (int)16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * (int)16777619) ^ PreserveFitContent.GetHashCode();
+				result = (result * 16777619) ^ BaseLayoutData.GetHashCode();
+				result = (result * 16777619) ^ Children.GetHashCode();
+				result = (result * 16777619) ^ SizeDistribution.GetHashCode();
+				result = (result * 16777619) ^ SpaceDistribution.GetHashCode();
+				result = (result * 16777619) ^ WrapSpacing.GetHashCode();
+				result = (result * 16777619) ^ ItemSpacing.GetHashCode();
+				result = (result * 16777619) ^ Orientation.GetHashCode();
+				result = (result * 16777619) ^ FlowDirection.GetHashCode();
+				result = (result * 16777619) ^ OverflowMode.GetHashCode();
+				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * 16777619) ^ PreserveFitContent.GetHashCode();
 			}
 			return result;
 		}

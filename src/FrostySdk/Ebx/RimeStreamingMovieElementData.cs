@@ -51,11 +51,11 @@ namespace FrostySdk.Ebx {
 		/// The five bools take one byte each at offsets 360 through 364, directly after
 		/// RenderableCount at 356.
 		/// </summary>
-		protected bool _Seekable = (bool)false;
-		protected bool _FullScreen = (bool)false;
-		protected bool _FlipVertical = (bool)false;
-		protected bool _ClipToBounds = (bool)false;
-		protected bool _FlipHorizontal = (bool)false;
+		protected bool _Seekable = false;
+		protected bool _FullScreen = false;
+		protected bool _FlipVertical = false;
+		protected bool _ClipToBounds = false;
+		protected bool _FlipHorizontal = false;
 		#endregion -- Internal Fields --
 
 		#region -- Properties --

@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if((string)__id == "")
+            if(__id == "")
             {
                 // The namespace prefix is added only when the global flag is set and the class
                 // metadata gives a non-empty namespace.

@@ -141,7 +141,7 @@ public class SPProgressionRewardAsset : DataContainer
 	protected virtual CString GetId()
 	{
 		// An empty id means none has been set, so a name is built from the type instead.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{

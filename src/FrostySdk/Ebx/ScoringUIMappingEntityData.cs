@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 		{
 			// An unset id falls back to a name built from the runtime type, so a subclass reports
 			// its own name rather than this class's name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the namespace from the class meta attribute is
 				// prefixed, giving for example "CasablancaShared.ScoringUIMappingElement".
@@ -129,10 +129,10 @@ namespace FrostySdk.Ebx
 					// result never starts with a bare dot.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			// An explicitly assigned id is returned unchanged, even when the module flag is set.
 			return __id;

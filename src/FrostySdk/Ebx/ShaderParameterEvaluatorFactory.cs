@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 					// A missing attribute or empty namespace drops to the bare type name rather
 					// than a leading dot.
 					if (metaAttribute != null && metaAttribute.Namespace != "")
-						return (CString)(metaAttribute.Namespace + "." + GetType().Name);
+						return metaAttribute.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

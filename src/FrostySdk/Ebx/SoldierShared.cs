@@ -650,7 +650,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the name is prefixed with the module from the class
 				// meta, for example SoldierShared.WeaponClassSupplyLimit.
@@ -661,11 +661,11 @@ namespace FrostySdk.Ebx
 					// empty module.
 					if ((object)customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
 				// GetType gives the runtime type, so a subclass reports its own name.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -301,7 +301,7 @@ public class SpaceBattleObjective : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id != "")
+		if (__id != "")
 		{
 			return __id;
 		}

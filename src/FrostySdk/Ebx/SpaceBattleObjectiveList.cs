@@ -72,7 +72,7 @@ public class SpaceBattleObjectiveList : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id != "")
+		if (__id != "")
 		{
 			return __id;
 		}

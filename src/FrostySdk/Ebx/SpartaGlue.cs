@@ -772,7 +772,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id means none was set, so a name is built from the type instead; a
 			// set id is returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With module display on, the id becomes namespace plus class name, e.g.
 				// "CasablancaShared.SpartaOperationInfo"; with it off, or no namespace in the
@@ -782,10 +782,10 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

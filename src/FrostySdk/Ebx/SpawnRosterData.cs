@@ -69,8 +69,8 @@ namespace FrostySdk.Ebx
         {
             int hash = unchecked((int)2166136261);
 
-            hash = unchecked(hash * (int)16777619) ^ SoldierInstance.GetHashCode();
-            hash = unchecked(hash * (int)16777619) ^ VehicleInstance.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ SoldierInstance.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ VehicleInstance.GetHashCode();
 
             return hash;
         }

@@ -117,11 +117,11 @@ namespace FrostySdk.Ebx
         {
             int hash = unchecked((int)2166136261);
 
-            hash = unchecked(hash * (int)16777619) ^ SpeakerId.GetHashCode();
-            hash = unchecked(hash * (int)16777619) ^ OnlineId.GetHashCode();
-            hash = unchecked(hash * (int)16777619) ^ Name.GetHashCode();
-            hash = unchecked(hash * (int)16777619) ^ Tag.GetHashCode();
-            hash = unchecked(hash * (int)16777619) ^ Status.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ SpeakerId.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ OnlineId.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ Name.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ Tag.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ Status.GetHashCode();
 
             return hash;
         }

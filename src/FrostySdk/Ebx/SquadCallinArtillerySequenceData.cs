@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -254,10 +254,10 @@ namespace FrostySdk.Ebx
                     // name with a leading dot.
                     if (meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -40,16 +40,16 @@ namespace FrostySdk.Ebx {
 		/// prefix when enabled.
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId) {
 				var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (attr != null && attr.Namespace != "")
-					return (CString)(attr.Namespace + "." + GetType().Name);
+					return attr.Namespace + "." + GetType().Name;
 			}
 
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 
 

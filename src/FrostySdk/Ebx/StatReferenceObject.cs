@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// Falls back to a name built from the type when no id was set.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx
 					// declares a non-empty namespace.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx {
 		/// DicePersistenceShared shows as "DicePersistenceShared.StatEventParameterData".
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if ((string)_Name != "")
@@ -209,10 +209,10 @@ namespace FrostySdk.Ebx {
 				// An empty namespace would give a leading "." and a bare type name is shown
 				// instead.
 				if (attr != null && attr.Namespace != "")
-					return (CString)(attr.Namespace + "." + GetType().Name);
+					return attr.Namespace + "." + GetType().Name;
 			}
 
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 
 

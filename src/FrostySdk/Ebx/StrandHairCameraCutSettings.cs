@@ -35,16 +35,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if (((string)__id) == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or empty namespace drops back to the bare type name.
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + this.GetType().Name);
+						return attr.Namespace + "." + this.GetType().Name;
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}

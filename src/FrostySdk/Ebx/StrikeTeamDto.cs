@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
         protected virtual CString GetId()
         {
             // An Id set to an empty string counts as unset and falls through to the next choice.
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }

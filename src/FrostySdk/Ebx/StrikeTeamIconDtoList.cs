@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         protected virtual CString GetId()
         {
             // An empty explicit Id gives the type name, with or without the namespace.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

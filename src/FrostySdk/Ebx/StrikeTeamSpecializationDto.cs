@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}
@@ -52,10 +52,10 @@ namespace FrostySdk.Ebx
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		[FieldIndex(1)]
 		[EbxFieldMeta(16509, 12, null, false, 0)]

@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         {
 			// An empty id counts as unset, so an assigned empty string falls through to the next
 			// source.
-			if ((string)__id != "")
+			if (__id != "")
             {
 				return __id;
             }

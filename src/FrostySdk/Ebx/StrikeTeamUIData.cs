@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected override CString GetId()
         {
-			if ((string)__id != "")
+			if (__id != "")
             {
 				return __id;
             }

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-			if ((string)__id != "")
+			if (__id != "")
             {
 				return __id;
             }

@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id falls back to the class name, prefixed with the module namespace
 			// when that display option is on and the namespace is non-empty.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						// For example, this gives "FootballShared.SwappableImageInfo".
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			// Once an id is set, it is returned unchanged whatever the display option.
 			return __id;

@@ -44,15 +44,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute val = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (val != null && val.Namespace != "")
-						return (CString)(val.Namespace + "." + GetType().Name);
+						return val.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

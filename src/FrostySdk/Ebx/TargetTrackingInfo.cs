@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// when moving members.
 		/// </summary>
 		[FieldIndex(4)]
-		[EbxFieldMeta(0x6822, 0x0, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x6822, 0x0, null, false, 0x0)]
 		[Hash(-239541428)]
 		public Vec3 MinTrackedPos {
 			get {
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// Starts 0x10 after MinTrackedPos because a Vec3 takes 16 bytes here.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta(0x6822, 0x10, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x6822, 0x10, null, false, 0x0)]
 		[Hash(955226848)]
 		public Vec3 MaxTrackedPos {
 			get {
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 		/// later offset.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta(0x6085, 0x20, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x6085, 0x20, null, false, 0x0)]
 		[Hash(1933889503)]
 		public TormetroSlcTypeList SlcType {
 			get {
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(1)]
-		[EbxFieldMeta(0x6133, 0x24, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x24, null, false, 0x0)]
 		[Hash(-286175715)]
 		public float DeadZone {
 			get {
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(2)]
-		[EbxFieldMeta(0x6133, 0x28, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x28, null, false, 0x0)]
 		[Hash(697326651)]
 		public float MaxAngularVelocity {
 			get {

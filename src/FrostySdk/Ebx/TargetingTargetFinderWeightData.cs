@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		{
 			// Only an empty id triggers the fallback; any id that has been set is returned
 			// unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 					// A missing attribute or empty namespace gives the bare type name instead of a
 					// leading dot.
 					if (meta != null && meta.Namespace != "")
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// regardless of the member's casing.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta(0x60f3, 0xc, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0xc, null, false, 0x0)]
 		[Hash(1009982918)]
 		public int TeamID {
 			get {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// Stored in the 4 bytes at 0x10, ending at 0x14, the declared size of 20.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta(0x6085, 0x10, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x6085, 0x10, null, false, 0x0)]
 		[Hash(-37101656)]
 		public KitRetrievalType RetrievalType {
 			get {

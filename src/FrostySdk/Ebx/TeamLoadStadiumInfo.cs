@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             // With the flag on, this class yields "TORMETROGameModesShared.TeamLoadStadiumInfo"; with
@@ -345,9 +345,9 @@ namespace FrostySdk.Ebx
                 // A missing attribute or empty namespace falls through to the bare name, so no
                 // leading dot is produced.
                 if (classMeta != null && classMeta.Namespace != "")
-                    return (CString)(classMeta.Namespace + "." + GetType().Name);
+                    return classMeta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
     #endregion

@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		/// well.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta(0x60f3, 0x0, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x0, null, false, 0x0)]
 		[Hash(-612271407)]
 		public int Position {
 			get {
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(4)]
-		[EbxFieldMeta(0x60f3, 0x4, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x4, null, false, 0x0)]
 		[Hash(-1933287783)]
 		public int Draws {
 			get {
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(8)]
-		[EbxFieldMeta(0x60f3, 0x8, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x8, null, false, 0x0)]
 		[Hash(583492549)]
 		public int GoalsFor {
 			get {
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(7)]
-		[EbxFieldMeta(0x60f3, 0xc, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0xc, null, false, 0x0)]
 		[Hash(419652755)]
 		public int Points {
 			get {
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(2)]
-		[EbxFieldMeta(0x60f3, 0x10, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x10, null, false, 0x0)]
 		[Hash(1932743254)]
 		public int GamesPlayed {
 			get {
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(9)]
-		[EbxFieldMeta(0x60f3, 0x14, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x14, null, false, 0x0)]
 		[Hash(1682816859)]
 		public int GoalsAgainst {
 			get {
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		/// Stored independently at 0x18, so editing GoalsFor or GoalsAgainst does not update it.
 		/// </summary>
 		[FieldIndex(6)]
-		[EbxFieldMeta(0x60f3, 0x18, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x18, null, false, 0x0)]
 		[Hash(2093860104)]
 		public int GoalDiff {
 			get {
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(1)]
-		[EbxFieldMeta(0x60f3, 0x1c, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x1c, null, false, 0x0)]
 		[Hash(1009982918)]
 		public int TeamId {
 			get {
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(3)]
-		[EbxFieldMeta(0x60f3, 0x20, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x20, null, false, 0x0)]
 		[Hash(269193176)]
 		public int Wins {
 			get {
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndex(5)]
-		[EbxFieldMeta(0x60f3, 0x24, null, (bool)false, 0x0)]
+		[EbxFieldMeta(0x60f3, 0x24, null, false, 0x0)]
 		[Hash(-1140761026)]
 		public int Losses {
 			get {

@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected override CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         {
             // An empty id falls back to the type name, prefixed with the namespace when the global
             // flag asks for it.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

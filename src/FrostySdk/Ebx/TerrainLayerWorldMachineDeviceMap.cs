@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
             // With no id set the shown name is derived. For example, with the flag on it reads
             // "Contact.TerrainLayerWorldMachineDeviceMap", and with the flag off it is the type
             // name alone.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
         {
             // Any id set explicitly wins; otherwise a name is built from the type, optionally
             // prefixed with its namespace.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
         protected virtual CString GetId()
         {
             // An empty id yields a derived name, so the display never shows a blank id.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
         {
             // Explicit ids are returned unchanged; otherwise a name is derived from the type and
             // its optional namespace.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

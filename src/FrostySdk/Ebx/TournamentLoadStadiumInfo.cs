@@ -162,7 +162,7 @@ public class TournamentLoadStadiumInfo : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (global::FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 			{

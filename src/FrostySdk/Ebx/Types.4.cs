@@ -326,12 +326,12 @@ namespace FrostySdk.Ebx
                 {
                     // For this class with module "Contact" the derived id reads
                     // "Contact.HeadMorphInterface".
-                    return (CString)(classMeta.Namespace + "." + GetType().Name);
+                    return classMeta.Namespace + "." + GetType().Name;
                 }
             }
             // Without the prefix the derived id is the bare class name, for example
             // "HeadMorphInterface".
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         // A non-empty stored id always wins over the derived one.
         return __id;
@@ -1136,10 +1136,10 @@ namespace FrostySdk.Ebx
                 {
                     // For this class the prefixed form reads
                     // "HostilityShared.HostilityDefinition".
-                    return (CString)(classMeta.Namespace + "." + GetType().Name);
+                    return classMeta.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

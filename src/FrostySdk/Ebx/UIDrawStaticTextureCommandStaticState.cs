@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			set => _FieldFlagChanged0 = value;
 		}
 
-		protected int _ShaderProgram = (int)0;
+		protected int _ShaderProgram = 0;
 		protected UITextureAlignment _TextureAlignment;
 		protected uint _Dummy = 0x00000000;
 		protected bool _UsesDesaturation = false;

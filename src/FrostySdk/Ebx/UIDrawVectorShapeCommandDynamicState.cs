@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 		protected Vec4 _Color = new Vec4();
 		protected UIRepeatParams _RepeatParams = new UIRepeatParams();
 		protected UIProgressDynamicParams _DynamicProgressParams = new UIProgressDynamicParams();
-		protected int _RenderTargetId = (int)0;
+		protected int _RenderTargetId = 0;
 		protected UIVectorShapeDynamicParams _DynamicVectorShapeParams = new UIVectorShapeDynamicParams();
 		protected ushort _FieldFlagChanged0 = 0;
 		protected TextureResourceHandle _TextureHandle = new TextureResourceHandle();

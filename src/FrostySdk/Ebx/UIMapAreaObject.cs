@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}
@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 
 		[EbxFieldMeta(24742, 12u, null, false, 0)]

@@ -332,7 +332,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -341,10 +341,10 @@ namespace FrostySdk.Ebx
 					// of producing a leading dot.
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		protected override CString GetId()
 		{
 			// Comparing against "" treats an unset id the same as an empty one.
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

@@ -588,7 +588,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

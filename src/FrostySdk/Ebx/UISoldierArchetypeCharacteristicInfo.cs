@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 				// An empty namespace falls through to the bare class name, so no leading dot
 				// appears.
 				if (meta != null && meta.Namespace != "")
-					return (CString)(meta.Namespace + "." + GetType().Name);
+					return meta.Namespace + "." + GetType().Name;
 			}
 
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 }

@@ -38,17 +38,17 @@ namespace FrostySdk.Ebx
 		{
 			// A set id is returned as is; otherwise the name is derived from the type and its
 			// metadata namespace.
-			if ((string)__id != "")
+			if (__id != "")
 				return __id;
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (meta != null && meta.Namespace != "")
-					return (CString)(meta.Namespace + "." + GetType().Name);
+					return meta.Namespace + "." + GetType().Name;
 			}
 
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 	}
 }

@@ -35,11 +35,11 @@ namespace FrostySdk.Ebx
         {
             // Only the empty string triggers the fallback; any other value set through the
             // property is returned as it is.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId && System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType()) is EbxClassMetaAttribute val && val.Namespace != "")
                 { return (CString)($"{val.Namespace}.{GetType().Name}"); }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id counts as unset, so clearing the id makes the label fall back to the
 			// type name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		protected virtual CString GetId()
 		{
 			// An explicitly set id always wins over the type name fallback.
-			if ((string)__id == string.Empty)
+			if (__id == string.Empty)
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == string.Empty)
+			if (__id == string.Empty)
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		{
 			// With module display on and a non-empty namespace, the result looks like
 			// "ContactCamera.ValueInterpolatorData"; otherwise just the type name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -65,18 +65,18 @@ namespace FrostySdk.Ebx
 		{
 			// An empty id falls back to the class name, for example "ValueModifier". With module
 			// display on, a non-empty namespace is prefixed, giving "ContactCamera.ValueModifier".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
 				// A null or empty namespace skips the prefix.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

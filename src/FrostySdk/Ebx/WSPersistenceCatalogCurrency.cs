@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Name = (CString)value;
+                _Name = value;
             }
         }
 
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Description = (CString)value;
+                _Description = value;
             }
         }
 

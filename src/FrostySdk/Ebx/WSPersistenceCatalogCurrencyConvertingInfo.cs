@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                __id = (CString)value;
+                __id = value;
             }
         }
 
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
         {
             // Only an empty id triggers the fallback. Any explicit id, including one set through
             // __Id, is returned as is.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -171,10 +171,10 @@ namespace FrostySdk.Ebx
                     // bare type name.
                     if (customAttribute != null && customAttribute.Namespace != "")
                     {
-                        return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                        return customAttribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Prefix = (CString)value;
+                _Prefix = value;
             }
         }
 

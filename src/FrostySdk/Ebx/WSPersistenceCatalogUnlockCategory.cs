@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Prefix = (CString)value;
+                _Prefix = value;
             }
         }
 

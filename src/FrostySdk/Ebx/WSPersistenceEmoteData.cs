@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Name = (CString)value;
+                _Name = value;
             }
         }
 

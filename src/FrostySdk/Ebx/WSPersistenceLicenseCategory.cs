@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _License = (CString)value;
+                _License = value;
             }
         }
 

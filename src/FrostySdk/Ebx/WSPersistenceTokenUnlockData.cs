@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Name = (CString)value;
+                _Name = value;
             }
         }
 

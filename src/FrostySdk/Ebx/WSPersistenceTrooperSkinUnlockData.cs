@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Name = (CString)value;
+                _Name = value;
             }
         }
 
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _CatalogTags = (CString)value;
+                _CatalogTags = value;
             }
         }
 

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         {
             // A stored id is returned as is only when it is not empty. Otherwise a name is built
             // on every call and nothing is cached.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if ((GlobalAttributes.DisplayModuleInClassId) && (GetType().GetCustomAttribute<EbxClassMetaAttribute>() != null))
                 {
@@ -46,13 +46,13 @@ namespace FrostySdk.Ebx
                     {
                         // For example, this yields "AmbienceShared.WaterShapeScanData" for this
                         // class.
-                        return (CString)(cma.Namespace + "." + GetType().Name);
+                        return cma.Namespace + "." + GetType().Name;
                     }
-                    return (CString)(GetType().Name);
+                    return GetType().Name;
                 }
                 else
                 {
-                    return (CString)(GetType().Name);
+                    return GetType().Name;
                 }
 
             }

@@ -39,17 +39,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+						return customAttribute.Namespace + "." + base.GetType().Name;
 					}
 				}
-				return (CString)base.GetType().Name;
+				return base.GetType().Name;
 			}
 			return this.__id;
 		}

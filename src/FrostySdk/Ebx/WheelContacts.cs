@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMetaAttribute(0x0024, 0x08, 0x08, "MotionMachineShared")]
 	public  class WheelContacts
 	{
-		[EbxFieldMetaAttribute(0x0048, 0x00, typeof(WheelContact), (bool)true, 0x4024)]
+		[EbxFieldMetaAttribute(0x0048, 0x00, typeof(WheelContact), true, 0x4024)]
 		[FieldIndex(0)]
 		public List<WheelContact> Contacts { get { return _Contacts; } set { _Contacts = value; } }
 		protected List<WheelContact> _Contacts = new List<WheelContact>();

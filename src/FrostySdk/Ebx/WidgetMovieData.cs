@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// FieldIndex 1 follows whatever index the base Asset uses for its own fields.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x0032, 0x0C, typeof(MovieTextureBaseAsset), (bool)false, 0x0000)]
+		[EbxFieldMetaAttribute(0x0032, 0x0C, typeof(MovieTextureBaseAsset), false, 0x0000)]
 		[FieldIndex(1)]
 		public PointerRef Video { get { return _Video; } set { _Video = value; } }
 		protected PointerRef _Video;

@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx {
         /// on.
         /// </summary>
         protected virtual CString GetId() {
-            if (((string)__id == "")) {
+            if ((__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls through to the bare type
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx {
                         return ((CString)(attribute.Namespace + ("." + this.GetType().Name)));
                     }
                 }
-                return ((CString)(this.GetType().Name));
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -30,14 +30,14 @@ namespace FrostySdk.Ebx {
         /// only when the global flag asks for it.
         /// </summary>
         protected virtual CString GetId() {
-            if (((string)__id == "")) {
+            if ((__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if ((attribute != null) && (attribute.Namespace != "")) {
                         return ((CString)(attribute.Namespace + ("." + this.GetType().Name)));
                     }
                 }
-                return ((CString)(this.GetType().Name));
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 					// just the bare type name.
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

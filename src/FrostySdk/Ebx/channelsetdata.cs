@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		{
 			// An empty stored id means no explicit id was given, so a name is built from the type
 			// instead.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

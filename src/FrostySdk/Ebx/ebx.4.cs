@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
         protected virtual CString GetId() {
             // An empty stored id means no id was set, so a display name is built from the runtime
             // type. Assigning a non-empty id through __Id overrides it.
-            if ((string)__id == "") {
+            if (__id == "") {
                 // When the global flag is on, the id is prefixed with the namespace from the
                 // class's EbxClassMetaAttribute, for example "BWAudio.BWAudioParameterAction" for
                 // a subclass instance.
@@ -57,11 +57,11 @@ namespace FrostySdk.Ebx {
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name, which avoids producing a leading ".".
                     if ((object)classMeta != null && classMeta.Namespace != "") {
-                        return (CString)(classMeta.Namespace + "." + GetType().Name);
+                        return classMeta.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;
@@ -175,15 +175,15 @@ namespace FrostySdk.Ebx {
             // This follows the same fallback as BWAudioAction.GetId: empty id gives
             // "BWAudio.BWAudioActionListParameterOverride" with namespace display on, and the bare
             // type name otherwise.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) {
                     FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
                     if ((object)classMeta != null && classMeta.Namespace != "") {
-                        return (CString)(classMeta.Namespace + "." + GetType().Name);
+                        return classMeta.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

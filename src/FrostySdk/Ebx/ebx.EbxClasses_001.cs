@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With DisplayModuleInClassId set, the name gets the class meta namespace as a
 				// prefix, for example "Contact.InCoverDamageMultiplier".
@@ -713,7 +713,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

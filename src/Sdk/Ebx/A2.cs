@@ -416,17 +416,17 @@ namespace Sdk.Ebx {
         /// the id reads "Opticks.BorderData"; otherwise it is just "BorderData".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 
                     // An empty namespace is skipped so the id never starts with a bare dot.
                     if (customAttribute != null && customAttribute.Namespace != "") {
-                        return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                        return customAttribute.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else {
                 return __id;
@@ -569,16 +569,16 @@ namespace Sdk.Ebx {
         /// namespace is not empty.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 
                     if (customAttribute != null && customAttribute.Namespace != "") {
-                        return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                        return customAttribute.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else {
                 return __id;

@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         {
             // The cast compares by text, so only an exactly empty id falls back to the derived
             // name. Any other value, including whitespace, is returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

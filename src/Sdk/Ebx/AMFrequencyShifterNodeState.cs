@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected ModulateKernelMode _ModulationMode;
         protected uint _RemainingDecaySampleCount = (uint)0;
         protected bool _UseAntialiasingFilter;
-        protected bool _WasProcessing = (bool)false;
+        protected bool _WasProcessing = false;
 
         [Hash(201520854)]
         [EbxFieldMeta(16675, 0, null, false, 0)]
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
                 // Each of the eight fields is folded in order as hash = (hash * 16777619) ^ field;
                 // reordering the fields changes the result, so any stored hashes would no longer
                 // match.
-                return ((((((((unchecked((int)2166136261) * (int)16777619) ^ ModulateKernel.GetHashCode()) * (int)16777619 ^ ModulationMode.GetHashCode()) * (int)16777619 ^ ChannelCountMax.GetHashCode()) * (int)16777619 ^ SignalFormat.GetHashCode()) * (int)16777619 ^ ActiveSignalFormat.GetHashCode()) * (int)16777619 ^ RemainingDecaySampleCount.GetHashCode()) * (int)16777619 ^ UseAntialiasingFilter.GetHashCode()) * (int)16777619 ^ WasProcessing.GetHashCode();
+                return ((((((((unchecked((int)2166136261) * 16777619) ^ ModulateKernel.GetHashCode()) * 16777619 ^ ModulationMode.GetHashCode()) * 16777619 ^ ChannelCountMax.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ ActiveSignalFormat.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ UseAntialiasingFilter.GetHashCode()) * 16777619 ^ WasProcessing.GetHashCode();
             }
         }
     }

@@ -26,15 +26,15 @@ namespace Sdk.Ebx {
             // Only an id that converts to an empty string falls back to a generated name. GetType
             // gives the runtime type, so subclasses report their own name, for example
             // ExampleGameplayShared.AlignmentData when module display is on.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var moduleAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty Namespace drops the module prefix.
                     if ((moduleAttribute != null) && moduleAttribute.Namespace != "") {
-                        return (CString)(moduleAttribute.Namespace + "." + this.GetType().Name);
+                        return moduleAttribute.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

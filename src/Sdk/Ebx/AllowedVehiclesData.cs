@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         {
             // An explicit id always wins; only an empty id falls through to a name built from the
             // type.
-            if ((string)__id != "") return __id;
+            if (__id != "") return __id;
             // With the global flag on, the id gains the module name, e.g.
             // "ExampleGameplayShared.AllowedVehiclesData"; otherwise it is just the class name.
             if (GlobalAttributes.DisplayModuleInClassId)

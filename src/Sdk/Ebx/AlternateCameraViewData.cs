@@ -20,16 +20,16 @@ namespace Sdk.Ebx
         /// Starts as an empty list, not null, so callers can add HUD entries without a null check.
         /// </summary>
         protected List<PointerRef> _Hud = new List<PointerRef>();
-        protected bool _FadeToBlack = (bool)false;
+        protected bool _FadeToBlack = false;
         protected PointerRef _MaskMeshBlueprint;
-        protected bool _LockMeshToRenderView = (bool)false;
+        protected bool _LockMeshToRenderView = false;
         protected float _BlackDuration = (float)0;
         protected float _FadeOutDuration = (float)0;
         protected float _FadeInDuration = (float)0;
-        protected bool _ToggleViewChange = (bool)false;
-        protected bool _UseProfileOptionForToggleViewChange = (bool)false;
+        protected bool _ToggleViewChange = false;
+        protected bool _UseProfileOptionForToggleViewChange = false;
         protected InputSuppressionData _InputSuppression = new InputSuppressionData();
-        protected bool _FLIREnabled = (bool)false;
+        protected bool _FLIREnabled = false;
         protected Vec2 _ScreenExposureAreaScale = new Vec2();
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // An explicit id always wins; only an empty id falls through to a type-derived name.
-            if ((string)__id != "") return __id;
+            if (__id != "") return __id;
             // With the flag set the id reads "ExampleGameplayShared.AlternateCameraViewData",
             // otherwise just the class name.
             if (GlobalAttributes.DisplayModuleInClassId)

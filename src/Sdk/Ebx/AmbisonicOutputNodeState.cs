@@ -71,7 +71,7 @@ namespace Sdk.Ebx
             {
                 // Same multiply-and-xor mix over four fields; the list contributes its reference
                 // hash, not its contents.
-                return ((((unchecked((int)2166136261) * (int)16777619) ^ DeclickValues.GetHashCode()) * (int)16777619 ^ UpdateCount.GetHashCode()) * (int)16777619 ^ Endpoint.GetHashCode()) * (int)16777619 ^ OutputFormat.GetHashCode();
+                return ((((unchecked((int)2166136261) * 16777619) ^ DeclickValues.GetHashCode()) * 16777619 ^ UpdateCount.GetHashCode()) * 16777619 ^ Endpoint.GetHashCode()) * 16777619 ^ OutputFormat.GetHashCode();
             }
         }
     }

@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         /// attribute has a namespace.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute a = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)base.GetType());
                     // If the attribute is missing or its namespace is empty, the code falls

@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
                                         + ("." + GetType().Name))));
                     }
                 }
-                return ((CString)(GetType().Name));
+                return GetType().Name;
             }
             else {
                 return __id;

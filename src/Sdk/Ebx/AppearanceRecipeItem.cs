@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         {
             // An explicit id wins even over Name. This cast expects __id to convert to a string
             // comparable with "".
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }
@@ -141,11 +141,11 @@ namespace Sdk.Ebx
 
                 if (attr != null && attr.Namespace != "")
                 {
-                    return (CString)(attr.Namespace + "." + GetType().Name);
+                    return attr.Namespace + "." + GetType().Name;
                 }
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         /// <summary>

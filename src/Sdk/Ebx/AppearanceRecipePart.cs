@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -68,11 +68,11 @@ namespace Sdk.Ebx
 
                     if (attr != null && attr.Namespace != "")
                     {
-                        return (CString)(attr.Namespace + "." + GetType().Name);
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

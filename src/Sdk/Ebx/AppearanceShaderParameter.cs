@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		{
 			// An empty stored id falls back to the type name, so every instance always shows some
 			// label even when no id was ever set.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the module option on, the label becomes "Namespace.TypeName", for example
 				// "AppearanceShared.AppearanceShaderParameter"; an empty namespace keeps the bare

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         [FieldIndex(1)]
         [EbxFieldMeta(0x73, 8, null, false, 0)]
         [Hash(98448636)]
-        public CString TextureId { get => _TextureId; set => _TextureId = (CString)value; }
+        public CString TextureId { get => _TextureId; set => _TextureId = value; }
         /// <summary>
         /// Change-flag byte at offset 16, directly after the 8-byte string at 8.
         /// </summary>

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         [FieldIndex(4)]
         [EbxFieldMeta(0x73, 8, null, false, 0)]
         [Hash(1311829619)]
-        public CString Name { get => _Name; set => _Name = (CString)value; }
+        public CString Name { get => _Name; set => _Name = value; }
         /// <summary>
         /// Width sits at 16 and Height at 24, with AptLevelMask between them at 20, so the layout
         /// is not grouped by meaning.

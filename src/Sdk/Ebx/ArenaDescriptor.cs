@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [EbxFieldMeta(0x73, 16, null, false, 0)]
         [Hash(1663446398)]
-        public CString Id { get => _Id; set => _Id = (CString)value; }
+        public CString Id { get => _Id; set => _Id = value; }
     }
 }
 #pragma warning restore CS1591

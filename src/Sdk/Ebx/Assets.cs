@@ -386,7 +386,7 @@ public class BluShapeKeyData : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
@@ -395,10 +395,10 @@ public class BluShapeKeyData : DataContainer
 				// a leading dot.
 				if (EbxClassMeta != null && EbxClassMeta.Namespace != "")
 				{
-					return (CString)(EbxClassMeta.Namespace + "." + GetType().Name);
+					return EbxClassMeta.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}
@@ -429,17 +429,17 @@ public class BluShapeKeyPositionData : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute EbxClassMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (EbxClassMeta != null && EbxClassMeta.Namespace != "")
 				{
-					return (CString)(EbxClassMeta.Namespace + "." + GetType().Name);
+					return EbxClassMeta.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -50,11 +50,11 @@ namespace Sdk.Ebx
                     // returned even when the flag is on.
                     if (classMeta != null && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + this.GetType().Name);
+                        return classMeta.Namespace + "." + this.GetType().Name;
                     }
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             else
             {

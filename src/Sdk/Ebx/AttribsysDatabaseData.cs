@@ -563,9 +563,9 @@ namespace Sdk.Ebx
 			int result = unchecked((int)2166136261);
 			// ReactionName is dereferenced here, so a null name throws, while Equals only casts it
 			// to string and would compare it.
-			result = (result * (int)16777619) ^ ReactionName.GetHashCode();
-			result = (result * (int)16777619) ^ Duration.GetHashCode();
-			result = (result * (int)16777619) ^ ReactionAnimationType.GetHashCode();
+			result = (result * 16777619) ^ ReactionName.GetHashCode();
+			result = (result * 16777619) ^ Duration.GetHashCode();
+			result = (result * 16777619) ^ ReactionAnimationType.GetHashCode();
 			return (result);
 		}
 
@@ -1089,7 +1089,7 @@ namespace Sdk.Ebx
 		{
 			// An empty stored id falls back to the type name, so every instance without an
 			// explicit id shows the same label; a non-empty id is returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 
 				// With the global flag set, the label gains the module prefix from the class's

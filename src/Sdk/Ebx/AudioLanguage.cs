@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		/// the bare type name. Renaming a language therefore changes its label unless an id is set.
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id != "") {
+			if (__id != "") {
 				return __id;
 			}
 
@@ -59,11 +59,11 @@ namespace Sdk.Ebx {
 			if (GlobalAttributes.DisplayModuleInClassId) {
 				EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (meta != null && meta.Namespace != "") {
-					return (CString)(meta.Namespace + "." + GetType().Name);
+					return meta.Namespace + "." + GetType().Name;
 				}
 			}
 
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 
 		[HashAttribute(-317794210)]

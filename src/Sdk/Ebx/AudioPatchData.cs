@@ -291,16 +291,16 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			// Only an empty string triggers the fallback; a set id is returned unchanged.
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Without metadata or with an empty namespace the plain type name is used
 					// instead.
 					if (meta != null && meta.Namespace != "") {
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

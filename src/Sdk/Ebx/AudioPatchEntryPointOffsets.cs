@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		/// generally changes the result.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((unchecked((int)0x811c9dc5 * (int)0x1000193) ^ Update.GetHashCode()) * (int)0x1000193 ^ Deactivate.GetHashCode()) * (int)0x1000193 ^ Destruct.GetHashCode()) * (int)0x1000193 ^ EntryPointRegister.GetHashCode()) * (int)0x1000193 ^ Construct.GetHashCode()) * (int)0x1000193 ^ Activate.GetHashCode();
+			return (((((unchecked((int)0x811c9dc5 * 0x1000193) ^ Update.GetHashCode()) * 0x1000193 ^ Deactivate.GetHashCode()) * 0x1000193 ^ Destruct.GetHashCode()) * 0x1000193 ^ EntryPointRegister.GetHashCode()) * 0x1000193 ^ Construct.GetHashCode()) * 0x1000193 ^ Activate.GetHashCode();
 		}
 
 		/// <summary>

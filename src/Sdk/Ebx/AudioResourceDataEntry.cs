@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// different hash.
 		/// </summary>
 		public override int GetHashCode() {
-			return (unchecked((int)0x811c9dc5 * (int)0x1000193) ^ Offset.GetHashCode()) * (int)0x1000193 ^ Size.GetHashCode();
+			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ Offset.GetHashCode()) * 0x1000193 ^ Size.GetHashCode();
 		}
 
 		[HashAttribute(-1081845765)]

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// restores this default.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute c = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 

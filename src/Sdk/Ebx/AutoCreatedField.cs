@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             {
                 // Hashes PatchData, then Asset, then FieldOffset with the same FNV-style steps.
                 // Changing the order changes every hash value.
-                return ((((((int)2166136261 * (int)16777619) ^ PatchData.GetHashCode()) * (int)16777619) ^ Asset.GetHashCode()) * (int)16777619) ^ FieldOffset.GetHashCode();
+                return ((((((int)2166136261 * 16777619) ^ PatchData.GetHashCode()) * 16777619) ^ Asset.GetHashCode()) * 16777619) ^ FieldOffset.GetHashCode();
             }
 
         }

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 var dafault = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (GlobalAttributes.DisplayModuleInClassId && dafault != null && dafault.Namespace != "")             

@@ -140,10 +140,10 @@ namespace Sdk.Ebx
                     // before its namespace is read.
                     if ((object)ebxclass != null && ebxclass.Namespace != "")
                     {
-                        return (CString)(ebxclass.Namespace + "." + GetType().Name);
+                        return ebxclass.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)(GetType().Name);
+                return GetType().Name;
             }
             return @__id;
         }

@@ -128,7 +128,7 @@ public class BenchAndTechAreaRequestData : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

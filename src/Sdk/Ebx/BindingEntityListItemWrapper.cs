@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			// An empty id is never returned. It falls back to the class name, so reading __Id and
 			// assigning the result back stores that name and stops the fallback from tracking
 			// later type changes.
-			if ((string) __id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the module string from this type's
 				// EbxClassMetaAttribute is prefixed. For BindingEntityListItemWrapperImpl that
@@ -72,10 +72,10 @@ namespace Sdk.Ebx
 					// name.
 					if (metaData != (object) null && (string) metaData.Namespace != "")
 					{
-						return (CString) (metaData.Namespace + "." + GetType().Name);
+						return metaData.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString) GetType().Name;
+				return GetType().Name;
 			}
 			
 			return __id;

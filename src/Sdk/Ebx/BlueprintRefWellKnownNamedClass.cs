@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -40,10 +40,10 @@ namespace Sdk.Ebx
                     // even when the module flag is on.
                     if (meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -38,12 +38,12 @@ namespace Sdk.Ebx
 					EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "")
 					{
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 					}
 				}
 				// This fallback is used when the setting is off, the attribute is missing, or its
 				// namespace is empty.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -89,7 +89,7 @@ public class BranchTrackKeyframe : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			// With the module option on and a non-empty namespace, the fallback becomes
 			// "Namespace.TypeName". Otherwise it is just the type name.

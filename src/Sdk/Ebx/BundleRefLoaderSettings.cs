@@ -28,7 +28,7 @@ public class BundleRefLoaderSettings : DataContainer
     {
         // Only an empty string falls back; any non-empty value, even whitespace, is returned as
         // is.
-        if ((string)__id == "")
+        if (__id == "")
         {
             // With the global flag on, the module namespace is prefixed, e.g.
             // "BundleLoadingShared.BundleRefLoaderSettings"; with it off the bare type name is

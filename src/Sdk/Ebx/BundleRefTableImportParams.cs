@@ -27,7 +27,7 @@ public class BundleRefTableImportParams : DataContainer
     /// </summary>
     protected virtual CString GetId() 
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

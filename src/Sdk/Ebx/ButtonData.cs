@@ -25,7 +25,7 @@ public class ButtonData : DataContainer
     /// </summary>
     protected virtual CString GetId() 
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

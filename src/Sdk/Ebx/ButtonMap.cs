@@ -26,7 +26,7 @@ public class ButtonMap : DataContainer
     /// </summary>
     protected virtual CString GetId() 
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

@@ -132,7 +132,7 @@ namespace Sdk.Ebx
             // Same multiply-XOR chain as Equals, using the Icons list identity, which keeps
             // hashing consistent with the reference comparison above. A null HelpText would throw
             // here.
-            return ((((((((((unchecked(((int)(-2128831035)) * 16777619) ^ this.@InputAction.GetHashCode()) * 16777619) ^ this.HelpTextHash.GetHashCode()) * 16777619) ^ ((object)(this.Icons)).GetHashCode()) * 16777619) ^ this.HelpText.GetHashCode()) * 16777619) ^ this.PlayerIdMask.GetHashCode()) * 16777619) ^ this.CanExecute.GetHashCode();
+            return ((((((((((unchecked(-2128831035 * 16777619) ^ this.@InputAction.GetHashCode()) * 16777619) ^ this.HelpTextHash.GetHashCode()) * 16777619) ^ ((object)(this.Icons)).GetHashCode()) * 16777619) ^ this.HelpText.GetHashCode()) * 16777619) ^ this.PlayerIdMask.GetHashCode()) * 16777619) ^ this.CanExecute.GetHashCode();
         }
         
         protected global::System.Collections.Generic.List<PointerRef> _Icons = new global::System.Collections.Generic.List<PointerRef>();

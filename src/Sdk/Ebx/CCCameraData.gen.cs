@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         {
             // Casting a null CString to string is assumed to compare unequal to "", so only an
             // empty id triggers the fallback.
-            if (((string)__id) == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

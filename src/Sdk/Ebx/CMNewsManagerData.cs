@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if (((string)__id) != "")
+			if (__id != "")
 			{
 				return __id;
 			}

@@ -166,7 +166,7 @@ namespace Sdk.Ebx
     protected virtual CString GetId()
     {
       // Only an exactly empty string triggers the fallback; any other stored id is returned as is.
-      if ((string) this.__id == "")
+      if (this.__id == "")
       {
         if (GlobalAttributes.DisplayModuleInClassId)
         {

@@ -138,10 +138,10 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if ((object)ebxclass != null && ebxclass.Namespace != "")
                     {
-                        return (CString)(ebxclass.Namespace + "." + GetType().Name);
+                        return ebxclass.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)(GetType().Name);
+                return GetType().Name;
             }
             return @__id;
         }

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
                     // bare type name rather than producing a leading dot.
                     if (attr != null && attr.Namespace != "") return (CString)(attr.Namespace + "." + type.Name);
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

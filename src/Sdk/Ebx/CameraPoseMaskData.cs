@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		{
 			// Only an empty stored id triggers the fallback; any other value, even whitespace, is
 			// returned unchanged.
-			if ((string) __id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 					// CamerasShared.CameraPoseMaskData; an empty namespace falls back to the bare
 					// type name.
 					if (classInfo != null && classInfo.Namespace != "")
-						return (CString) (classInfo.Namespace + "." + GetType().Name);
+						return classInfo.Namespace + "." + GetType().Name;
 				}
-				return (CString) GetType().Name;
+				return GetType().Name;
 			}
 			else return __id;
 		}

@@ -27,16 +27,16 @@ namespace Sdk.Ebx {
         /// always wins.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Falls back to the bare type name when the attribute is missing or its
                     // namespace is empty. This avoids an id with a leading dot.
                     if (d != null && d.Namespace != "") {
-                        return (CString)(d.Namespace + "." + GetType().Name);
+                        return d.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// change it.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 // Prefixes the module from the class metadata only when the global setting is on
                 // and a namespace is set; for example
                 // "CamerasShared.CameraTransitionConditionData".

@@ -27,16 +27,16 @@ namespace Sdk.Ebx {
         /// whitespace, is returned as it is.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // The namespace prefix is applied only when the global DisplayModuleInClassId
                     // flag is set and the attribute carries a non-empty namespace.
                     if (d != null && d.Namespace != "") {
-                        return (CString)(d.Namespace + "." + GetType().Name);
+                        return d.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -27,16 +27,16 @@ namespace Sdk.Ebx {
         /// request type reports its own name.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Concatenation yields "Namespace.TypeName". If the namespace check fails,
                     // control drops to the bare type name below.
                     if (d != null && d.Namespace != "") {
-                        return (CString)(d.Namespace + "." + GetType().Name);
+                        return d.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

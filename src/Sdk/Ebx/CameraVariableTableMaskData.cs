@@ -19,14 +19,14 @@ namespace Sdk.Ebx {
             }
         }
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "") {
-                        return (CString)(d.Namespace + "." + GetType().Name);
+                        return d.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

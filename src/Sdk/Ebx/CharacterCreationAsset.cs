@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             // An id that is empty or unset falls back to the class name, with the module prefix
             // only when that setting is on. For example, the result is
             // "CharactersBase.CharacterCreationAsset".
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		/// "CinematicManagerShared.CinematicStartOverrideParameters".
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
 					// Skips the prefix when the attribute is absent or its namespace is empty, so

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -54,10 +54,10 @@ namespace Sdk.Ebx
 					// attribute has a non-empty namespace, e.g. "EmitterBase.SpawnRateModifier".
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -388,7 +388,7 @@ namespace Sdk.Ebx
             // An empty __id means no explicit id was set, so a name is derived from the runtime
             // type; any other value, including one set through the __Id setter, is returned
             // unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // When the global flag is on, the id is prefixed with the namespace from the class
                 // attribute, so a CareerRadarFrame instance reads

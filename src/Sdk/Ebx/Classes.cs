@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         {
             // Only an empty string triggers the fallback. Any non-empty id, even whitespace, is
             // returned unchanged.
-            if ((string)__id == "") {
+            if (__id == "") {
                 // The namespace prefix is added only when the global flag is on, the type carries
                 // EbxClassMeta, and its namespace is not empty. For this class that gives
                 // "CamerasShared.CameraActionData".

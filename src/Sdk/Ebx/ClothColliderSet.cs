@@ -19,7 +19,7 @@ namespace Sdk.Ebx
             68,
             0,
             typeof(Sdk.Ebx.ClothCollisionGeometryDesc),
-            (bool)true,
+            true,
             34
         )]
         [FieldIndexAttribute(0)]
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             68,
             8,
             null,
-            (bool)true,
+            true,
             16611
         )]
         [FieldIndexAttribute(1)]
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             16643,
             16,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(2)]

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
             49,
             32,
             typeof(Sdk.Ebx.ClothColliderSetAsset),
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(1)]

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             16418,
             0,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(5)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             68,
             64,
             null,
-            (bool)true,
+            true,
             16691
         )]
         [FieldIndexAttribute(4)]
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             68,
             72,
             null,
-            (bool)true,
+            true,
             16643
         )]
         [FieldIndexAttribute(1)]
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
             68,
             80,
             null,
-            (bool)true,
+            true,
             16691
         )]
         [FieldIndexAttribute(2)]
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
             68,
             88,
             null,
-            (bool)true,
+            true,
             16643
         )]
         [FieldIndexAttribute(3)]
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
             16517,
             96,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(0)]
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
             16691,
             100,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(9)]
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
             16691,
             104,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(8)]
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
             16691,
             108,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(10)]
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
             16691,
             112,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(7)]
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
             16691,
             116,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(6)]

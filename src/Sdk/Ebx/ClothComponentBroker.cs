@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             24918,
             1,
             null,
-            (bool)false,
+            false,
             0
         )]
         [FieldIndexAttribute(-1)]

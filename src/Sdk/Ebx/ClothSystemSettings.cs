@@ -530,7 +530,7 @@ namespace Sdk.Ebx
         {
             // An unset Id falls back to a name built from the type, so every instance shows a
             // label in the editor.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 EbxClassMetaAttribute val = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // Prefixes the namespace from EbxClassMeta only when the global option is on and
@@ -538,9 +538,9 @@ namespace Sdk.Ebx
                 // the class name.
                 if (GlobalAttributes.DisplayModuleInClassId && val != null && val.Namespace != "")
                 {
-                    return (CString)(val.Namespace + "." + GetType().Name);
+                    return val.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

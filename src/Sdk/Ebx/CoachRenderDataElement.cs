@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 				return _ActorName;
 			}
 			set {
-				_ActorName = (CString)value;
+				_ActorName = value;
 			}
 		}
 

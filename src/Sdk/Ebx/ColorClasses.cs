@@ -550,7 +550,7 @@ namespace Sdk.Ebx
 		protected virtual CString GetId() {
 			// An empty stored id falls back to a name built from the type. Any other value is
 			// returned as stored.
-			if ((string)__id == "") {
+			if (__id == "") {
 				// When the global switch is on, the module name from the class attribute is
 				// prefixed. For this class that gives "ExampleGameplayShared.ColorUnlockPartData".
 				if (GlobalAttributes.DisplayModuleInClassId) {
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
 			get { return _HEX; }
 			set { _HEX = value; }
 		}
-		protected Int32 _HEX = (int)0;
+		protected Int32 _HEX = 0;
 
 
 		[Hash(896310116)]
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 			get { return _R; }
 			set { _R = value; }
 		}
-		protected Int32 _R = (int)0;
+		protected Int32 _R = 0;
 
 
 		[Hash(585224386)]
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
 			get { return _G; }
 			set { _G = value; }
 		}
-		protected Int32 _G = (int)0;
+		protected Int32 _G = 0;
 
 
 		[Hash(1143981540)]
@@ -647,7 +647,7 @@ namespace Sdk.Ebx
 			get { return _B; }
 			set { _B = value; }
 		}
-		protected Int32 _B = (int)0;
+		protected Int32 _B = 0;
 
 	
 		/// <summary>

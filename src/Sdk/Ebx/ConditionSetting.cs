@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 				return GetId();
 			}
 			set {
-				this.__id = (CString)value;
+				this.__id = value;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 		/// its module.
 		/// </summary>
 		protected virtual CString GetId() {
-			if (!((string)this.__id == "")) {
+			if (!(this.__id == "")) {
 				return this.__id;
 			}
 			// Example: with the flag on, this class shows as
@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
 				EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// A missing attribute or an empty namespace falls back to the bare class name.
 				if (attribute != null && attribute.Namespace != "") {
-					return (CString)(attribute.Namespace + "." + this.GetType().Name);
+					return attribute.Namespace + "." + this.GetType().Name;
 				}
 			}
-			return (CString)this.GetType().Name;
+			return this.GetType().Name;
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             }
             set
             {
-                __id = (CString)value;
+                __id = value;
             }
         }
 
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
             }
             set
             {
-                _Name = (CString)value;
+                _Name = value;
             }
         }
 

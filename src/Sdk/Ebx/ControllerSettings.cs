@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 		{
 			// The cast goes through CString's conversion, so a null __id ends up compared as a
 			// string here.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

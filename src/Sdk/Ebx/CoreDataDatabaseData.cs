@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 				return _DatabaseName;
 			}
 			set {
-				_DatabaseName = (CString)value;
+				_DatabaseName = value;
 			}
 		}
 

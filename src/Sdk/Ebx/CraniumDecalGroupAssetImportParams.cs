@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         {
             // The comparison casts to string, so it tests the stored text and an empty id falls
             // back to the type name.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the global option on, a class in module "X" shows as
                 // "X.CraniumDecalGroupAssetImportParams".
@@ -93,11 +93,11 @@ namespace Sdk.Ebx
                     // A missing or empty namespace falls through to the bare type name.
                     if (classAttr != null && classAttr.Namespace != "")
                     {
-                        return (CString)(classAttr.Namespace + "." + GetType().Name);
+                        return classAttr.Namespace + "." + GetType().Name;
                     }
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else
             {

@@ -55,8 +55,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ Extrusion.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ TexelOffset.GetHashCode();
+                    hash = (16777619 * hash) ^ Extrusion.GetHashCode();
+                    hash = (16777619 * hash) ^ TexelOffset.GetHashCode();
             }
 
             return hash;

@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
             // Same FNV-style mix as the other range types, over Default, Min, Max in that order.
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ OpacityDefault.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ OpacityMin.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ OpacityMax.GetHashCode();
+                    hash = (16777619 * hash) ^ OpacityDefault.GetHashCode();
+                    hash = (16777619 * hash) ^ OpacityMin.GetHashCode();
+                    hash = (16777619 * hash) ^ OpacityMax.GetHashCode();
             }
 
             return hash;

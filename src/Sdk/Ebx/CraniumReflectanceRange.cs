@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
             // equally.
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ ReflectanceDefault.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ ReflectanceMin.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ ReflectanceMax.GetHashCode();
+                    hash = (16777619 * hash) ^ ReflectanceDefault.GetHashCode();
+                    hash = (16777619 * hash) ^ ReflectanceMin.GetHashCode();
+                    hash = (16777619 * hash) ^ ReflectanceMax.GetHashCode();
             }
 
             return hash;

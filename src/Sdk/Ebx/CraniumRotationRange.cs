@@ -53,8 +53,8 @@ namespace Sdk.Ebx {
             // FNV-style mix of Min then Max. Swapping the two values gives a different hash.
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ RotationMin.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ RotationMax.GetHashCode();
+                    hash = (16777619 * hash) ^ RotationMin.GetHashCode();
+                    hash = (16777619 * hash) ^ RotationMax.GetHashCode();
             }
 
             return hash;

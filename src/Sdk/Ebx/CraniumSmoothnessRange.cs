@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
             // every hash value.
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ SmoothnessDefault.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ SmoothnessMin.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ SmoothnessMax.GetHashCode();
+                    hash = (16777619 * hash) ^ SmoothnessDefault.GetHashCode();
+                    hash = (16777619 * hash) ^ SmoothnessMin.GetHashCode();
+                    hash = (16777619 * hash) ^ SmoothnessMax.GetHashCode();
             }
 
             return hash;

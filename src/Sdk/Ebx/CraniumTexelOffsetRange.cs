@@ -57,8 +57,8 @@ namespace Sdk.Ebx {
             // prime and XOR the field hash. Field order changes the result.
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ TexelOffsetMin.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ TexelOffsetMax.GetHashCode();
+                    hash = (16777619 * hash) ^ TexelOffsetMin.GetHashCode();
+                    hash = (16777619 * hash) ^ TexelOffsetMax.GetHashCode();
             }
 
             return hash;

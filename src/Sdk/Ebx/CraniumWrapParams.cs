@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
             // Mixes bool hashes, which are 1 or 0, in byte order rather than FieldIndex order.
             int hash = unchecked((int)0x811C9DC5);
             unchecked {  // Overflow is fine, just wrap
-                    hash = ((int)16777619 * hash) ^ WrapPositiveYCoords.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ WrapNegativeXCoords.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ WrapPositiveXCoords.GetHashCode();
-                    hash = ((int)16777619 * hash) ^ WrapNegativeYCoords.GetHashCode();
+                    hash = (16777619 * hash) ^ WrapPositiveYCoords.GetHashCode();
+                    hash = (16777619 * hash) ^ WrapNegativeXCoords.GetHashCode();
+                    hash = (16777619 * hash) ^ WrapPositiveXCoords.GetHashCode();
+                    hash = (16777619 * hash) ^ WrapNegativeYCoords.GetHashCode();
             }
 
             return hash;

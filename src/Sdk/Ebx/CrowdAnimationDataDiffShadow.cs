@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((unchecked((int)2166136261 * (int)16777619) ^ AgentId.GetHashCode()) * (int)16777619 ^ SourceAnimIndexAndBlendingFlags.GetHashCode()) * (int)16777619 ^ TargetAnimIndex.GetHashCode()) * (int)16777619 ^ TargetAnimOffset.GetHashCode()) * (int)16777619 ^ SourceAnimOffset.GetHashCode()) * (int)16777619 ^ AnimTime.GetHashCode()) * (int)16777619 ^ SpeedBlendFactor.GetHashCode()) * (int)16777619 ^ SourceAnimNextOffset.GetHashCode()) * (int)16777619 ^ TargetAnimNextOffset.GetHashCode()) * (int)16777619 ^ Pad1.GetHashCode();
+            return (((((((((unchecked((int)2166136261 * 16777619) ^ AgentId.GetHashCode()) * 16777619 ^ SourceAnimIndexAndBlendingFlags.GetHashCode()) * 16777619 ^ TargetAnimIndex.GetHashCode()) * 16777619 ^ TargetAnimOffset.GetHashCode()) * 16777619 ^ SourceAnimOffset.GetHashCode()) * 16777619 ^ AnimTime.GetHashCode()) * 16777619 ^ SpeedBlendFactor.GetHashCode()) * 16777619 ^ SourceAnimNextOffset.GetHashCode()) * 16777619 ^ TargetAnimNextOffset.GetHashCode()) * 16777619 ^ Pad1.GetHashCode();
         }
     }
 }

@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked((int)2166136261 * (int)16777619) ^ AnimOffset.GetHashCode()) * (int)16777619 ^ AnimIndex.GetHashCode()) * (int)16777619 ^ SkeletonIdxAndTargetTrackingIdxAndUnused.GetHashCode()) * (int)16777619 ^ StaticAnimStartTime.GetHashCode()) * (int)16777619 ^ TargetStaticAnimStartTime.GetHashCode()) * (int)16777619 ^ MiscData.GetHashCode()) * (int)16777619 ^ Pad1.GetHashCode();
+            return ((((((unchecked((int)2166136261 * 16777619) ^ AnimOffset.GetHashCode()) * 16777619 ^ AnimIndex.GetHashCode()) * 16777619 ^ SkeletonIdxAndTargetTrackingIdxAndUnused.GetHashCode()) * 16777619 ^ StaticAnimStartTime.GetHashCode()) * 16777619 ^ TargetStaticAnimStartTime.GetHashCode()) * 16777619 ^ MiscData.GetHashCode()) * 16777619 ^ Pad1.GetHashCode();
         }
     }
 }

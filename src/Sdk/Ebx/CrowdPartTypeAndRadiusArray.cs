@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// "SportsCrowdShared.CrowdPartTypeAndRadiusArray".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)((object)this).GetType());
                     if ((object)ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {

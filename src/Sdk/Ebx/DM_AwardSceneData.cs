@@ -112,14 +112,14 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var classMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (classMeta != null && classMeta.Namespace != "") { return (CString)(classMeta.Namespace + "." + this.GetType().Name); }
+					if (classMeta != null && classMeta.Namespace != "") { return classMeta.Namespace + "." + this.GetType().Name; }
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}

@@ -120,16 +120,16 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var classMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Uses the runtime type, so a subclass reports its own name rather than
 					// DM_BusSceneData.
-					if (classMeta != null && classMeta.Namespace != "") { return (CString)(classMeta.Namespace + "." + this.GetType().Name); }
+					if (classMeta != null && classMeta.Namespace != "") { return classMeta.Namespace + "." + this.GetType().Name; }
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}

@@ -49,15 +49,15 @@ namespace Sdk.Ebx {
 		/// when that display setting is on. For example, "DataProviders.DataProviderDBColumn".
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// An empty namespace falls back to the bare type name rather than producing a
 					// leading dot.
 					if (meta != null && meta.Namespace != "")
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -203,7 +203,7 @@ namespace Sdk.Ebx
                 // FNV-style chain: each step multiplies by 16777619 then XORs the next field's
                 // hash, in the same field order as Equals; unchecked lets the product wrap.
                 // Changing the order changes every hash.
-                return (((((((((int)(-2128831035 * (int)16777619) ^ AngularVelocity.GetHashCode()) * (int)16777619 ^ LinearVelocity.GetHashCode()) * (int)16777619 ^ LinearDelayMin.GetHashCode()) * (int)16777619 ^ PartIndex.GetHashCode()) * (int)16777619 ^ LinearDelayDistanceFactor.GetHashCode()) * (int)16777619 ^ DelayMode.GetHashCode()) * (int)16777619 ^ LinearDelayMax.GetHashCode()) * (int)16777619 ^ ParentPartHierarchyIndex.GetHashCode()) * (int)16777619 ^ Delay.GetHashCode();
+                return (((((((((int)(-2128831035 * 16777619) ^ AngularVelocity.GetHashCode()) * 16777619 ^ LinearVelocity.GetHashCode()) * 16777619 ^ LinearDelayMin.GetHashCode()) * 16777619 ^ PartIndex.GetHashCode()) * 16777619 ^ LinearDelayDistanceFactor.GetHashCode()) * 16777619 ^ DelayMode.GetHashCode()) * 16777619 ^ LinearDelayMax.GetHashCode()) * 16777619 ^ ParentPartHierarchyIndex.GetHashCode()) * 16777619 ^ Delay.GetHashCode();
             }
 		}
 

@@ -126,7 +126,7 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style fold as the other value types, over the five fields in Equals
                 // order; unchecked lets the multiplication wrap.
-                return (((((int)(-2128831035 * (int)16777619) ^ LinearDelayMax.GetHashCode()) * (int)16777619 ^ LinearDelayMin.GetHashCode()) * (int)16777619 ^ DelayMode.GetHashCode()) * (int)16777619 ^ Delay.GetHashCode()) * (int)16777619 ^ LinearDelayDistanceFactor.GetHashCode();
+                return (((((int)(-2128831035 * 16777619) ^ LinearDelayMax.GetHashCode()) * 16777619 ^ LinearDelayMin.GetHashCode()) * 16777619 ^ DelayMode.GetHashCode()) * 16777619 ^ Delay.GetHashCode()) * 16777619 ^ LinearDelayDistanceFactor.GetHashCode();
             }
 		}
 

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             {
                 // Three-step FNV-style fold in Equals order; reordering the terms changes the
                 // hash.
-                return (((int)(-2128831035 * (int)16777619) ^ LinearDelayMax.GetHashCode()) * (int)16777619 ^ LinearDelayDistanceFactor.GetHashCode()) * (int)16777619 ^ LinearDelayMin.GetHashCode();
+                return (((int)(-2128831035 * 16777619) ^ LinearDelayMax.GetHashCode()) * 16777619 ^ LinearDelayDistanceFactor.GetHashCode()) * 16777619 ^ LinearDelayMin.GetHashCode();
             }
 		}
 

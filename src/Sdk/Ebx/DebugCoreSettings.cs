@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		protected virtual CString GetId() {
 			// Only an empty string triggers the fallback; any explicitly set id is returned
 			// unchanged.
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or empty namespace yields the bare type name instead of

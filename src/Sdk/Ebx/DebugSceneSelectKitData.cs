@@ -100,9 +100,9 @@ namespace Sdk.Ebx
                     // A missing attribute or an empty namespace drops back to the bare class name
                     // below.
                     if (classAttribute != null && classAttribute.Namespace != "")
-                        return (CString)(classAttribute.Namespace + "." + this.GetType().Name);
+                        return classAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

@@ -89,9 +89,9 @@ namespace Sdk.Ebx
                 {
                     EbxClassMetaAttribute classAttribute = (EbxClassMetaAttribute)this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classAttribute != null && classAttribute.Namespace != "")
-                        return (CString)(classAttribute.Namespace + "." + this.GetType().Name);
+                        return classAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		protected virtual CString GetId()
 		{
 			// The cast compares text content, so only an exactly empty id triggers the fallback.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -43,10 +43,10 @@ namespace Sdk.Ebx
 					// instead of producing a leading dot.
 					if ((object)classAttr != null && classAttr.Namespace != "")
 					{
-						return (CString)(classAttr.Namespace + "." + GetType().Name);
+						return classAttr.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

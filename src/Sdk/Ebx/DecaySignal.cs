@@ -152,12 +152,12 @@ namespace Sdk.Ebx
         {
             // unchecked lets the multiplications wrap instead of overflowing; the fields hashed
             // must stay the same set compared in Equals.
-            return (((((((unchecked((int)0x811C9DC5 * (int)0x01000193)) ^ Value.GetHashCode()) * (int)0x01000193
-                      ^ Ticks.GetHashCode()) * (int)0x01000193
-                      ^ GoalValue.GetHashCode()) * (int)0x01000193
-                      ^ PrevValue.GetHashCode()) * (int)0x01000193
-                      ^ CurGrowthTime.GetHashCode()) * (int)0x01000193
-                      ^ UpdateTick.GetHashCode()) * (int)0x01000193
+            return (((((((unchecked((int)0x811C9DC5 * 0x01000193)) ^ Value.GetHashCode()) * 0x01000193
+                      ^ Ticks.GetHashCode()) * 0x01000193
+                      ^ GoalValue.GetHashCode()) * 0x01000193
+                      ^ PrevValue.GetHashCode()) * 0x01000193
+                      ^ CurGrowthTime.GetHashCode()) * 0x01000193
+                      ^ UpdateTick.GetHashCode()) * 0x01000193
                       ^ Enabled.GetHashCode();
         }
 

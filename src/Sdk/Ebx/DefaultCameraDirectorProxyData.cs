@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -118,11 +118,11 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (attr != null && attr.Namespace != "")
                     {
-                        return (CString)(attr.Namespace + "." + this.GetType().Name);
+                        return attr.Namespace + "." + this.GetType().Name;
                     }
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             else
             {

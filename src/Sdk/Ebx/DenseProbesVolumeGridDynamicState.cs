@@ -142,12 +142,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked((int)(2166136261) * (int)(16777619)) ^
-             Transform.GetHashCode()) * (int)(16777619) ^
-             GridResolutionY.GetHashCode()) * (int)(16777619) ^
-             GridResolutionX.GetHashCode()) * (int)(16777619) ^
-             GridResolutionZ.GetHashCode()) * (int)(16777619) ^
-             FieldFlagChanged0.GetHashCode()) * (int)(16777619) ^
+            return ((((((unchecked((int)(2166136261) * 16777619) ^
+             Transform.GetHashCode()) * 16777619 ^
+             GridResolutionY.GetHashCode()) * 16777619 ^
+             GridResolutionX.GetHashCode()) * 16777619 ^
+             GridResolutionZ.GetHashCode()) * 16777619 ^
+             FieldFlagChanged0.GetHashCode()) * 16777619 ^
              GridAutoBounds.GetHashCode());
         }
     }

@@ -61,8 +61,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked((int)(2166136261) * (int)(16777619)) ^
-             Guid.GetHashCode()) * (int)(16777619) ^
+            return ((unchecked((int)(2166136261) * 16777619) ^
+             Guid.GetHashCode()) * 16777619 ^
              FieldFlagChanged0.GetHashCode());
         }
     }

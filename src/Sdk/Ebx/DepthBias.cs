@@ -97,10 +97,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked((int)(2166136261) * (int)(16777619)) ^
-             Padding.GetHashCode()) * (int)(16777619) ^
-             Value.GetHashCode()) * (int)(16777619) ^
-             Slope.GetHashCode()) * (int)(16777619) ^
+            return ((((unchecked((int)(2166136261) * 16777619) ^
+             Padding.GetHashCode()) * 16777619 ^
+             Value.GetHashCode()) * 16777619 ^
+             Slope.GetHashCode()) * 16777619 ^
              BitDepth.GetHashCode());
         }
     }

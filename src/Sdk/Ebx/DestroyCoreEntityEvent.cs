@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            return unchecked((int)(2166136261) * (int)(16777619)) ^
+            return unchecked((int)(2166136261) * 16777619) ^
              this.Entity.GetHashCode();
         }
     }

@@ -145,16 +145,16 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var classMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty module name drops back to the bare type name
 					// rather than emitting a leading dot.
-					if (classMeta != null && classMeta.Namespace != "") { return (CString)(classMeta.Namespace + "." + this.GetType().Name); }
+					if (classMeta != null && classMeta.Namespace != "") { return classMeta.Namespace + "." + this.GetType().Name; }
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}

@@ -59,14 +59,14 @@ namespace Sdk.Ebx {
         /// from the class meta, e.g. "TORMETROGameModesShared.DrillStadiumPrepMessage".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var cma = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or empty namespace falls through to the bare type name.
                     if (cma != null && cma.Namespace != "")
-                        return (CString)(cma.Namespace + "." + this.GetType().Name);
+                        return cma.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

@@ -45,13 +45,13 @@ namespace Sdk.Ebx {
         /// only when the global setting is on and a namespace exists.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var cma = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (cma != null && cma.Namespace != "")
-                        return (CString)(cma.Namespace + "." + this.GetType().Name);
+                        return cma.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

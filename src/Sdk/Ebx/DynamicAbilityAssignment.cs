@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -95,10 +95,10 @@ namespace Sdk.Ebx
                     // through to the bare type name.
                     if (customAttribute != null && customAttribute.Namespace != "")
                     {
-                        return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                        return customAttribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// reflects the runtime type, so a subclass gets its own name.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // A missing attribute or an empty module name falls back to the bare type

@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // This compares against "" through the CString-to-string conversion, so the result
             // depends on what that conversion yields for an unset CString.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (d != null && d.Namespace != "") {

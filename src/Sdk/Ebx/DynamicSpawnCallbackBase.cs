@@ -36,18 +36,18 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (attr != null && attr.Namespace != "")
                     {
-                        return (CString)(attr.Namespace + "." + this.GetType().Name);
+                        return attr.Namespace + "." + this.GetType().Name;
                     }
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             else
             {

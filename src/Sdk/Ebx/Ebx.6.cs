@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		/// namespace is not empty; for CellFX that gives "ExampleGameplayShared.CellFX". Setting
 		/// the id back to an empty string restores this fallback rather than storing an empty id.
 		/// </summary>
-		protected virtual CString GetId() { if ((string)__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute metaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (metaAttribute != null && metaAttribute.Namespace != "") { return metaAttribute.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
+		protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute metaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (metaAttribute != null && metaAttribute.Namespace != "") { return metaAttribute.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
 	}
 
 	[EbxClassMeta(0x0031, 0x0004, 0x0000, "Cameras")] // Index: 1

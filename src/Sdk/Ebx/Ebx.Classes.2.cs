@@ -180,7 +180,7 @@ namespace Sdk.Ebx
 			// Id fallback order: an explicit id wins, then the sanitized Name, then the type name,
 			// optionally prefixed by the class-meta namespace, e.g.
 			// "Reflection.TypeInfoFieldData".
-			if ((string)__id != "") return __id;
+			if (__id != "") return __id;
 			else if ((string)_Name != "") return _Name.Sanitize();
 			else if (GlobalAttributes.DisplayModuleInClassId)
 			{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		{
 			// Unlike the other containers this one has no Name field, so an unset id goes straight
 			// to the type-name form.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
 		{
 			// Same fallback order as TypeInfoFieldData.GetId: explicit id, sanitized Name, then
 			// the type name with an optional namespace prefix.
-			if ((string)__id != "") return __id;
+			if (__id != "") return __id;
 			else if ((string)_Name != "") return _Name.Sanitize();
 			else if (GlobalAttributes.DisplayModuleInClassId)
 			{

@@ -72,16 +72,16 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // If the id was never set, this compares an uninitialised CString, so the result
             // depends on how CString converts to string.
-            if ((string)__id != "")
+            if (__id != "")
                 return this.__id;
             if (GlobalAttributes.DisplayModuleInClassId) {
                 var ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
-                    return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+                    return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
             }
             // Fallback when display of the module is off or no namespace is present, for example
             // "JuegoTestSetup".
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 }

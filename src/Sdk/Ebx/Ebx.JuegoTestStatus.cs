@@ -82,15 +82,15 @@ namespace Sdk.Ebx {
         /// module-in-id option is on, else just "JuegoTestStatus".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id != "")
+            if (__id != "")
                 return this.__id;
             if (GlobalAttributes.DisplayModuleInClassId) {
                 var ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
-                    return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+                    return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
             }
             // Reached when the option is off or the class attribute has no namespace.
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 }

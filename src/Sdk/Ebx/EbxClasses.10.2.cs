@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
         /// gives "GstItemsShared.ItemSwappableImage", and "ItemSwappableImage" otherwise.
         /// </summary>
         protected virtual CString GetId() {
-            if (((string)this.__id == "")) {
+            if ((this.__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     // The attribute is read from the runtime type, so a subclass without its own
                     // EbxClassMeta gets the fallback name without a prefix. A subclass with its
@@ -703,7 +703,7 @@ namespace Sdk.Ebx {
         /// "GstItemsShared.ItemUiMetaData". A change to one copy does not reach the other.
         /// </summary>
         protected virtual CString GetId() {
-            if (((string)this.__id == "")) {
+            if ((this.__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttribute != null) 

@@ -779,7 +779,7 @@ namespace Sdk.Ebx
         {
             // An empty stored id means "not set". The id is then built from the runtime type, so a
             // subclass gets its own name rather than NextFixtureStory.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // The module prefix is used only when the global switch is on, the class carries
@@ -787,8 +787,8 @@ namespace Sdk.Ebx
                 // namespace "Ns" gives "Ns.NextFixtureStory", and without a prefix the result is
                 // just "NextFixtureStory".
                 if (GlobalAttributes.DisplayModuleInClassId && customAttribute != null && customAttribute.Namespace != "")
-                    return (CString)(customAttribute.Namespace + "." + GetType().Name);
-                return (CString)GetType().Name;
+                    return customAttribute.Namespace + "." + GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -1229,7 +1229,7 @@ namespace Sdk.Ebx
 
 				// GetType() gives the runtime type, so a subclass reports its own name rather than
 				// OctaneSettings.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

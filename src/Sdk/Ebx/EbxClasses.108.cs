@@ -530,7 +530,7 @@ namespace Sdk.Ebx
         {
             // Only an empty string triggers the fallback. Any other stored value, including
             // whitespace, is returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With module display on, the id is prefixed by the namespace from the class
                 // attribute, e.g. "SomeModule.PlayerPerformanceDP". Otherwise it is the bare type

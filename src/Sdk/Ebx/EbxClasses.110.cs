@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		{
 			// An empty or unset id falls back to a name built from the runtime type, so subclasses
 			// get their own class name without storing one.
-			if ((string)this.__id != "")
+			if (this.__id != "")
 			{
 				return this.__id;
 			}

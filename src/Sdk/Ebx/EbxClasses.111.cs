@@ -1038,7 +1038,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected override CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}
@@ -1139,7 +1139,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

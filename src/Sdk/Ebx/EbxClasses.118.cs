@@ -320,7 +320,7 @@ namespace Sdk.Ebx {
 		{
 			// Only the empty string triggers the fallback. Any non-empty value, even whitespace,
 			// is returned as stored.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -331,10 +331,10 @@ namespace Sdk.Ebx {
 					// producing a leading dot.
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -797,7 +797,7 @@ public class SetPieceIndicatorFrame : DataContainer
     {
         // Only an explicitly empty id triggers the fallback; the comparison goes through the
         // string conversion of CString.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
@@ -806,10 +806,10 @@ public class SetPieceIndicatorFrame : DataContainer
                 // EbxClassMeta; the null check keeps that case on the plain type name.
                 if (customAttribute != null && customAttribute.Namespace != "")
                 {
-                    return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                    return customAttribute.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

@@ -226,7 +226,7 @@ public class TestEventBase : DataContainer {
     /// "BroadcastingShared.TestGoalEvent". Otherwise it reads as "TestGoalEvent". A set id comes
     /// back unchanged.
     /// </summary>
-    protected virtual CString GetId() { if ((string)__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; } return __id; }
+    protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; } return __id; }
 }
 
 /// <exclude/>

@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         {
             // An empty id means none was set, so a name derived from the runtime type is returned
             // instead; a subclass therefore reports its own type name.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // The module prefix is only added when the global flag is on and the class meta
                 // names a non-empty namespace, giving for example
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
             // Same fallback as the other containers: an empty id yields the type name, optionally
             // prefixed with the meta namespace and a dot, such as
             // "Render.TextureCompressSettings".
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -903,7 +903,7 @@ namespace Sdk.Ebx
         {
             // An empty id falls back to the runtime type name, prefixed with "Render." when the
             // module flag is on.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -969,7 +969,7 @@ namespace Sdk.Ebx
         {
             // An empty id falls back to the runtime type name, prefixed with the meta namespace
             // when the module flag is on.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

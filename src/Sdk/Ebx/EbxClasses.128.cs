@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 		{
 			// Only an id whose string form equals "" counts as unset, so any other stored id is
 			// returned as it is.
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -297,10 +297,10 @@ namespace Sdk.Ebx
 					// name.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+						return customAttribute.Namespace + "." + this.GetType().Name;
 					}
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return this.__id;
 		}
@@ -485,17 +485,17 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+						return customAttribute.Namespace + "." + this.GetType().Name;
 					}
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return this.__id;
 		}

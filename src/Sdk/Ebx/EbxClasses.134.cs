@@ -463,7 +463,7 @@ namespace Sdk.Ebx
 		{
 			CString result;
 			// An empty id means it was never set. The cast to string makes this a text comparison.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 					// With the global flag on and a non-empty Namespace in the class meta, the
 					// result is "Namespace.TypeName", for example "EARainShared.WeatherState".
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
 					EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (classMetaAttribute != null && classMetaAttribute.Namespace != "")
 					{
-						return (CString)(classMetaAttribute.Namespace + "." + GetType().Name);
+						return classMetaAttribute.Namespace + "." + GetType().Name;
 					}
 				}
 

@@ -473,7 +473,7 @@ public class WindSystemSettings : DataContainer
 	{
 		// Compared as string, so only an exact empty string triggers the fallback; any other
 		// value, even whitespace, is returned as stored.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			// When the global flag is on, the name is prefixed with the module from the class
 			// metadata, for example "WindBase.WindSystemSettings" for this class.
@@ -483,9 +483,9 @@ public class WindSystemSettings : DataContainer
 				// A missing attribute or empty namespace falls through to the plain type name
 				// rather than producing a leading dot.
 				if (attr != null && attr.Namespace != "")
-					return (CString)(attr.Namespace + "." + this.GetType().Name);
+					return attr.Namespace + "." + this.GetType().Name;
 			}
-			return (CString)this.GetType().Name;
+			return this.GetType().Name;
 		}
 		return __id;
 	}

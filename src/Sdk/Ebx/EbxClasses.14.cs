@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // Only the empty string triggers the fallback. A non-empty id, even whitespace, is
             // returned unchanged.
-            if ((string)__id == "") {
+            if (__id == "") {
                 // The module prefix is added only when this global switch is on and the class
                 // metadata names a module. Otherwise the bare type name is used.
                 if (GlobalAttributes.DisplayModuleInClassId) 
@@ -151,11 +151,11 @@ namespace Sdk.Ebx {
                     // producing a name with a leading dot. For this class the result would be
                     // "CamerasShared.CameraTransitionData".
                     if (customAttribute != null && customAttribute.Namespace != "")
-                    return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                    return customAttribute.Namespace + "." + GetType().Name;
                 }
                 // Reached when the id is empty and no module prefix applies, for example
                 // "CameraTransitionData".
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -212,14 +212,14 @@ namespace Sdk.Ebx {
         /// example "CamerasShared.CameraVariableTableData" when the module display is on.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) 
                 {
         			var customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                    return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                    return customAttribute.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -769,7 +769,7 @@ namespace Sdk.Ebx
 		{
 			// An empty or unset id falls back to a name derived from the runtime type, so
 			// subclasses report their own class name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With module display on, the id becomes "Namespace.TypeName", e.g.
 				// "FootballShared.UIElementDataList"; a missing attribute or empty namespace falls
@@ -779,10 +779,10 @@ namespace Sdk.Ebx
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
 					{
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

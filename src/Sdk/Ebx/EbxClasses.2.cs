@@ -1103,7 +1103,7 @@
 /// </summary>
 protected virtual CString GetId()
 {
-	if ((string)__id == "")
+	if (__id == "")
 	{
 		if (GlobalAttributes.DisplayModuleInClassId)
 		{
@@ -1111,9 +1111,9 @@ protected virtual CString GetId()
 			// With module display on, the id becomes namespace-qualified, e.g.
 			// "TormetroGPCommonShared.AiBodyScaleDataCollection"; an empty namespace falls through to
 			// the bare type name.
-			if (attribute != null && attribute.Namespace != "") return (CString)(attribute.Namespace + "." + GetType().Name);
+			if (attribute != null && attribute.Namespace != "") return attribute.Namespace + "." + GetType().Name;
 		}
-		return (CString)GetType().Name;
+		return GetType().Name;
 	}
 	// An explicitly assigned id wins over any derived name.
 	return __id;

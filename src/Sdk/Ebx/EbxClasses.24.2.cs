@@ -509,7 +509,7 @@ namespace Sdk.Ebx
         {
             // The cast to string is what gets compared, so a CString holding no text takes the
             // fallback path exactly like a field that was never assigned.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // The prefix is added only when the global switch is on and the class attribute
                 // carries a non-empty module name. For this class that gives

@@ -308,7 +308,7 @@ namespace Sdk.Ebx
         {
             // An empty stored id means none was set, so a name is derived from the type instead; a
             // non-empty id is returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the global flag on, the id is prefixed by the namespace from the class meta
                 // attribute, for example "FootballRenderingShared.LuaFileDataImportActionParams".

@@ -168,7 +168,7 @@ namespace Sdk.Ebx
         {
             // Only a non-empty id short-circuits; an empty id falls through to the derived name,
             // so clearing the id restores the default display.
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }

@@ -88,9 +88,9 @@ public class EffectCurvePoint
         // The properties are mutable, so changing one changes this hash. An instance must not be
         // modified while it is a key in a hash-based collection, or it can no longer be found.
         return
-        ((unchecked((int)2166136261 * (int)16777619) ^
-        this.K.GetHashCode()) * (int)16777619 ^
-        this.X.GetHashCode()) * (int)16777619 ^
+        ((unchecked((int)2166136261 * 16777619) ^
+        this.K.GetHashCode()) * 16777619 ^
+        this.X.GetHashCode()) * 16777619 ^
         this.Y.GetHashCode();
     }
 }
@@ -238,12 +238,12 @@ public class Effector
     public override int GetHashCode()
     {
         return
-        (((((unchecked((int)2166136261 * (int)16777619) ^
-        this.Rotation.GetHashCode()) * (int)16777619 ^
-        this.Translation.GetHashCode()) * (int)16777619 ^
-        this.ReachT.GetHashCode()) * (int)16777619 ^
-        this.ReachR.GetHashCode()) * (int)16777619 ^
-        this.Pull.GetHashCode()) * (int)16777619 ^
+        (((((unchecked((int)2166136261 * 16777619) ^
+        this.Rotation.GetHashCode()) * 16777619 ^
+        this.Translation.GetHashCode()) * 16777619 ^
+        this.ReachT.GetHashCode()) * 16777619 ^
+        this.ReachR.GetHashCode()) * 16777619 ^
+        this.Pull.GetHashCode()) * 16777619 ^
         this.Resist.GetHashCode();
     }
 }
@@ -425,15 +425,15 @@ public class EffectorExt
     public override int GetHashCode()
     {
         return
-        ((((((((unchecked((int)2166136261 * (int)16777619) ^
-        this.Rotation.GetHashCode()) * (int)16777619 ^
-        this.Translation.GetHashCode()) * (int)16777619 ^
-        this.TranslationReached.GetHashCode()) * (int)16777619 ^
-        this.OrientationReached.GetHashCode()) * (int)16777619 ^
-        this.ReachT.GetHashCode()) * (int)16777619 ^
-        this.ReachR.GetHashCode()) * (int)16777619 ^
-        this.Pull.GetHashCode()) * (int)16777619 ^
-        this.Resist.GetHashCode()) * (int)16777619 ^
+        ((((((((unchecked((int)2166136261 * 16777619) ^
+        this.Rotation.GetHashCode()) * 16777619 ^
+        this.Translation.GetHashCode()) * 16777619 ^
+        this.TranslationReached.GetHashCode()) * 16777619 ^
+        this.OrientationReached.GetHashCode()) * 16777619 ^
+        this.ReachT.GetHashCode()) * 16777619 ^
+        this.ReachR.GetHashCode()) * 16777619 ^
+        this.Pull.GetHashCode()) * 16777619 ^
+        this.Resist.GetHashCode()) * 16777619 ^
         this.IKTranslationHasReached.GetHashCode();
     }
 }
@@ -1054,11 +1054,11 @@ public class EffectPointCloudPoint
     public override int GetHashCode()
     {
         return
-        ((((unchecked((int)2166136261 * (int)16777619) ^
-        this.PointData.GetHashCode()) * (int)16777619 ^
-        this.Position.GetHashCode()) * (int)16777619 ^
-        this.Index.GetHashCode()) * (int)16777619 ^
-        this.PointCloudId.GetHashCode()) * (int)16777619 ^
+        ((((unchecked((int)2166136261 * 16777619) ^
+        this.PointData.GetHashCode()) * 16777619 ^
+        this.Position.GetHashCode()) * 16777619 ^
+        this.Index.GetHashCode()) * 16777619 ^
+        this.PointCloudId.GetHashCode()) * 16777619 ^
         this.Enabled.GetHashCode();
     }
 }

@@ -1317,7 +1317,7 @@ namespace Sdk.Ebx
             // hands back the empty value. For example, an instance with an empty id reads back as
             // "MeshMaterialBase", or as "Ns.MeshMaterialBase" when module display is on and the
             // class meta gives the namespace "Ns".
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

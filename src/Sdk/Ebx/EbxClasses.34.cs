@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
                     // own namespace, not those of the class that declares this method.
                     EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -122,15 +122,15 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -793,15 +793,15 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -866,15 +866,15 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "")
-                        return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+                        return customAttribute.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -335,20 +335,20 @@ namespace Sdk.Ebx {
                 // follows Equals, and reordering the lines changes every hash produced.
                 int result = (int)2166136261;
                 // Name is dereferenced here, so this line expects Name to hold a value.
-                result = (result * (int)16777619) ^ this.Name.GetHashCode();
-                result = (result * (int)16777619) ^ this.StadiumId.GetHashCode();
-                result = (result * (int)16777619) ^ this.AwayTechZoneMaxZ.GetHashCode();
-                result = (result * (int)16777619) ^ this.HomeTechZoneMinZ.GetHashCode();
-                result = (result * (int)16777619) ^ this.HomeTechZoneMinX.GetHashCode();
-                result = (result * (int)16777619) ^ this.AwayTechZoneMaxX.GetHashCode();
-                result = (result * (int)16777619) ^ this.AwayTechZoneMinZ.GetHashCode();
-                result = (result * (int)16777619) ^ this.PitchWidth.GetHashCode();
-                result = (result * (int)16777619) ^ this.AwayTechZoneMinX.GetHashCode();
-                result = (result * (int)16777619) ^ this.HomeTechZoneMaxZ.GetHashCode();
-                result = (result * (int)16777619) ^ this.PitchLength.GetHashCode();
-                result = (result * (int)16777619) ^ this.HomeTechZoneMaxX.GetHashCode();
-                result = (result * (int)16777619) ^ this.GoalNetTension.GetHashCode();
-                result = (result * (int)16777619) ^ this.GoalNetType.GetHashCode();
+                result = (result * 16777619) ^ this.Name.GetHashCode();
+                result = (result * 16777619) ^ this.StadiumId.GetHashCode();
+                result = (result * 16777619) ^ this.AwayTechZoneMaxZ.GetHashCode();
+                result = (result * 16777619) ^ this.HomeTechZoneMinZ.GetHashCode();
+                result = (result * 16777619) ^ this.HomeTechZoneMinX.GetHashCode();
+                result = (result * 16777619) ^ this.AwayTechZoneMaxX.GetHashCode();
+                result = (result * 16777619) ^ this.AwayTechZoneMinZ.GetHashCode();
+                result = (result * 16777619) ^ this.PitchWidth.GetHashCode();
+                result = (result * 16777619) ^ this.AwayTechZoneMinX.GetHashCode();
+                result = (result * 16777619) ^ this.HomeTechZoneMaxZ.GetHashCode();
+                result = (result * 16777619) ^ this.PitchLength.GetHashCode();
+                result = (result * 16777619) ^ this.HomeTechZoneMaxX.GetHashCode();
+                result = (result * 16777619) ^ this.GoalNetTension.GetHashCode();
+                result = (result * 16777619) ^ this.GoalNetType.GetHashCode();
                 return result;
             }
         }
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
         {
             // An empty stored id means none has been set. The comparison goes through string, so
             // the check is on the text only.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the global flag on, the module name from EbxClassMeta is prefixed. For this
                 // class the result would be "TORMETROGameModesShared.StadiumVanityItem".
@@ -571,10 +571,10 @@ namespace Sdk.Ebx {
                     var meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // A missing attribute or an empty namespace skips the prefix and falls through
                     // to the plain type name.
-                    if (meta != null && meta.Namespace != "") return (CString)(meta.Namespace + "." + this.GetType().Name);
+                    if (meta != null && meta.Namespace != "") return meta.Namespace + "." + this.GetType().Name;
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
 
             return __id;
@@ -969,12 +969,12 @@ namespace Sdk.Ebx {
             {
                 // This uses the same FNV basis and prime, in the same field order as Equals.
                 int result = (int)2166136261;
-                result = (result * (int)16777619) ^ this.TransformValue.GetHashCode();
-                result = (result * (int)16777619) ^ this.VectorValue.GetHashCode();
-                result = (result * (int)16777619) ^ this.DoubleValue.GetHashCode();
-                result = (result * (int)16777619) ^ this.FloatValue.GetHashCode();
-                result = (result * (int)16777619) ^ this.IntValue.GetHashCode();
-                result = (result * (int)16777619) ^ this.UintValue.GetHashCode();
+                result = (result * 16777619) ^ this.TransformValue.GetHashCode();
+                result = (result * 16777619) ^ this.VectorValue.GetHashCode();
+                result = (result * 16777619) ^ this.DoubleValue.GetHashCode();
+                result = (result * 16777619) ^ this.FloatValue.GetHashCode();
+                result = (result * 16777619) ^ this.IntValue.GetHashCode();
+                result = (result * 16777619) ^ this.UintValue.GetHashCode();
                 return result;
             }
         }

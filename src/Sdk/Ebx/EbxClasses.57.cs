@@ -292,7 +292,7 @@ namespace Sdk.Ebx
         {
             // An empty stored id means "no explicit id": the getter then derives one from the type
             // instead of returning the empty value.
-            if ( ( (string)__id == "" ) )
+            if ( ( __id == "" ) )
             {
                 // When the global flag is set, the derived id is prefixed with the class meta
                 // namespace, e.g. "TormetroCrowdShared.CrowdColor"; otherwise it is just "CrowdColor".
@@ -302,9 +302,9 @@ namespace Sdk.Ebx
                     // A missing attribute or empty namespace falls back to the bare type name
                     // rather than producing a leading dot.
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -971,15 +971,15 @@ namespace Sdk.Ebx
         {
             // Same id derivation as CrowdColor: an empty stored id yields
             // "TORMETROGameModesShared.CrowdData" with the global flag on, or "CrowdData" without it.
-            if ( ( (string)__id == "" ) )
+            if ( ( __id == "" ) )
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -278,7 +278,7 @@ namespace Sdk.Ebx
 		/// on, this yields "BindingEngine.DataAccessorBaseRef"; with it off, "DataAccessorBaseRef".
 		/// Only an exactly empty stored id triggers the fallback.
 		/// </summary>
-		protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var parent = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if ((parent != null) && (parent.Namespace != "")) { return (CString)(parent.Namespace + "." + GetType().Name); } } return (CString)GetType().Name; } return __id; }
+		protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var parent = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if ((parent != null) && (parent.Namespace != "")) { return parent.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
 	}
 	[EbxClassMeta(49, 4, 0, "TormetroDatabaseShared")]
 	[Guid("8220b9e2-2b08-4ffb-a470-c6cc8fcc64b4")]
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
 		/// "TormetroDatabaseShared.DatabaseData" when the global flag is set, otherwise "DatabaseData".
 		/// A non-empty id is returned unchanged.
 		/// </summary>
-		protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var parent = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if ((parent != null) && (parent.Namespace != "")) { return (CString)(parent.Namespace + "." + GetType().Name); } } return (CString)GetType().Name; } return __id; }
+		protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var parent = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if ((parent != null) && (parent.Namespace != "")) { return parent.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
 
 		/// <summary>
 		/// Eight table pointers occupy offsets 24..80 in 8-byte steps; FieldIndex sets their editor

@@ -122,12 +122,12 @@ namespace Sdk.Ebx {
                     // rather than producing a leading dot.
                     if (ebxClassMeta != null && ebxClassMeta.Namespace != "")
                     {
-                        return (CString)(ebxClassMeta.Namespace + "." + this.GetType().Name);
+                        return ebxClassMeta.Namespace + "." + this.GetType().Name;
                     }
                 }
                 // This line is reached when the switch is off and when the namespace is missing or
                 // empty. In both cases the result is the unqualified type name.
-                return (CString)(this.GetType().Name);
+                return this.GetType().Name;
             }
             return this.__id;
         }
@@ -240,10 +240,10 @@ namespace Sdk.Ebx {
                     var ebxClassMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMeta != null && ebxClassMeta.Namespace != "")
                     {
-                        return (CString)(ebxClassMeta.Namespace + "." + this.GetType().Name);
+                        return ebxClassMeta.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)(this.GetType().Name);
+                return this.GetType().Name;
             }
             return this.__id;
         }

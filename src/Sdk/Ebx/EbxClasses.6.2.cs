@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		{
 			// An empty __id means nothing was set, so the code falls through to the name. A set id
 			// always wins, even over a later Name change.
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

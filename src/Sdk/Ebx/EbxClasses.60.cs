@@ -593,7 +593,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if((string)this.__id == "")
+            if(this.__id == "")
             {
                 // With the global switch on, the id becomes "Namespace.TypeName", for example
                 // "TormetroBroadcastingShared.DebugHighResCrowdInfo". If the class attribute is
@@ -603,12 +603,12 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute ebxClassMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if((object)ebxClassMeta != null && ebxClassMeta.Namespace != "")
                     {
-                        return (CString)(ebxClassMeta.Namespace + "." + this.GetType().Name);
+                        return ebxClassMeta.Namespace + "." + this.GetType().Name;
                     }
                 }
                 // This fallback depends only on the type, so every instance with an empty id
                 // reports the same id.
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -460,7 +460,7 @@ namespace Sdk.Ebx
         {
             // An empty id counts as unset. Any non-empty value stored through the setter is
             // returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the module display switch on, the id gets the class meta namespace as a
                 // prefix, for example "TormetroDatabaseShared.FormationDbData".
@@ -471,13 +471,13 @@ namespace Sdk.Ebx
                     // so there is no leading dot.
                     if (classMeta != null && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + GetType().Name);
+                        return classMeta.Namespace + "." + GetType().Name;
                     }
-                    return (CString)GetType().Name;
+                    return GetType().Name;
                 }
                 else
                 {
-                    return (CString)GetType().Name;
+                    return GetType().Name;
                 }
             }
             return __id;

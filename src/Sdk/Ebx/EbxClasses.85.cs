@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
 		public CString ParameterName
 		{
 			get { return _ParameterName ; }
-			set { _ParameterName = (CString)value; }
+			set { _ParameterName = value; }
 		}
 		protected CString _ParameterName;
 
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
 		public CString DebugName
 		{
 			get { return _DebugName ; }
-			set { _DebugName = (CString)value; }
+			set { _DebugName = value; }
 		}
 		protected CString _DebugName;
 

@@ -535,7 +535,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // Only the empty string triggers the fallback. Any other value, including whitespace,
             // is returned unchanged.
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     // GetType() reads the runtime type, so a subclass yields its own name and its
                     // own EbxClassMeta namespace, not this class's.
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
         /// "HarmonyProjectImportParams", optionally prefixed with "SportsAudioUtilShared.".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var ebxClassMetaAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
@@ -665,7 +665,7 @@ namespace Sdk.Ebx {
         /// because each class carries its own.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var ebxClassMetaAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
@@ -708,7 +708,7 @@ namespace Sdk.Ebx {
         /// "SportsAudioUtilShared." when module display is on.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var ebxClassMetaAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		{
 			// An unset or empty id falls back to a name built from the type, so a blank id is
 			// never returned.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			// times the prime again, then XORed with StateB's hash. Since Equals compares both
 			// states, equal containers yield equal hashes only if GamePad_State hashes match
 			// whenever its Equals holds.
-			return (unchecked((int)0x811C9DC5 * (int)0x1000193) ^ StateA.GetHashCode()) * (int)0x1000193 ^ StateB.GetHashCode();
+			return (unchecked((int)0x811C9DC5 * 0x1000193) ^ StateA.GetHashCode()) * 0x1000193 ^ StateB.GetHashCode();
 		}
 	}
 }
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

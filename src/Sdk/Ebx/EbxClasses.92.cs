@@ -181,7 +181,7 @@ public class InstantReplayDesc : DataContainer
   {
     // An empty __id means no explicit id has been set, so a name is built from the type instead. A
     // null __id goes through the string cast before this comparison.
-    if ((string)__id == "")
+    if (__id == "")
     {
       // The namespace prefix is added only when the global flag is on and the class carries a
       // non-empty namespace in its metadata; otherwise the bare type name is used.
@@ -190,9 +190,9 @@ public class InstantReplayDesc : DataContainer
         var attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         // For this class this gives "TormetroBroadcastingShared.InstantReplayDesc". GetType() takes
         // the runtime type, so a subclass gets its own name.
-        if (attribute != null && attribute.Namespace != "") return (CString)(attribute.Namespace + "." + GetType().Name);
+        if (attribute != null && attribute.Namespace != "") return attribute.Namespace + "." + GetType().Name;
       }
-      return (CString)GetType().Name;
+      return GetType().Name;
     }
     return __id;
   }

@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// Turning this global setting on or off changes the shown Id of every such object
 				// whose id is empty.
@@ -171,11 +171,11 @@ namespace Sdk.Ebx
 				{
 					EbxClassMetaAttribute metaAttrib = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (metaAttrib != null)
-						if (metaAttrib.Namespace != "") return (CString)(metaAttrib.Namespace + "." + GetType().Name);
+						if (metaAttrib.Namespace != "") return metaAttrib.Namespace + "." + GetType().Name;
 				}
 				// This is reached when the setting is off, the attribute is missing, or its
 				// namespace is empty.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else return __id;
 		}
@@ -221,15 +221,15 @@ namespace Sdk.Ebx
 
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute metaAttrib = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (metaAttrib != null)
-						if (metaAttrib.Namespace != "") return (CString)(metaAttrib.Namespace + "." + GetType().Name);
+						if (metaAttrib.Namespace != "") return metaAttrib.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else return __id;
 		}
@@ -564,15 +564,15 @@ namespace Sdk.Ebx
 		{
 			// This follows the same Id fallback as in MatchFact: the class name, with the
 			// namespace put in front when the global setting asks for it.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute metaAttrib = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (metaAttrib != null)
-						if (metaAttrib.Namespace != "") return (CString)(metaAttrib.Namespace + "." + GetType().Name);
+						if (metaAttrib.Namespace != "") return metaAttrib.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else return __id;
 		}

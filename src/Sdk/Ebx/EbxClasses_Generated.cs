@@ -138,7 +138,7 @@ namespace Sdk.Ebx
             // The getter goes through GetId, so reading Id back can return a computed name that
             // was never stored in the field.
             get { return this.GetId(); }
-			set { __id = (CString)value; }
+			set { __id = value; }
         }
 
 		/// <summary>
@@ -202,13 +202,13 @@ namespace Sdk.Ebx
                     {
                         if ((string)ebxClassMeta.Namespace != "")
                         {
-                            return (CString)(ebxClassMeta.Namespace + "." + this.GetType().Name);
+                            return ebxClassMeta.Namespace + "." + this.GetType().Name;
                         }
                     }
                 }
                 // Reached when the flag is off, the attribute is absent, or its Namespace is
                 // empty.
-                return (CString)(this.GetType().Name);
+                return this.GetType().Name;
             }
             return __id;
         }

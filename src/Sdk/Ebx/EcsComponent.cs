@@ -50,9 +50,9 @@ namespace Sdk.Ebx
                 // attribute namespace, not those of this base class. A missing attribute or an
                 // empty namespace falls through to the bare name.
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -203,9 +203,9 @@ namespace Sdk.Ebx
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 
@@ -588,9 +588,9 @@ namespace Sdk.Ebx
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         /// <summary>

@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         {
             // A null CString is treated the same as an empty one only if its string conversion
             // yields "", so changing that conversion changes this fallback.
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

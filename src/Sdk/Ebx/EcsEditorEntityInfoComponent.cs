@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         {
             // A non-empty explicit id wins even when a name is set, so renaming the entity leaves
             // the id unchanged.
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
 
             // Compares against "" and not null; this relies on the CString comparison operator

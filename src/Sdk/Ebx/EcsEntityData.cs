@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             // An empty explicit id counts as unset.
-            if ((string)__id != "") {
+            if (__id != "") {
                 return __id;
             }
             if ((string)_Name != "") {
@@ -73,10 +73,10 @@ namespace Sdk.Ebx {
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute d = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if ((object)d != null && d.Namespace != "") {
-                    return (CString)(d.Namespace + "." + GetType().Name);
+                    return d.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         [Hash(-2090396534)]

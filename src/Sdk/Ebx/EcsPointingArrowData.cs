@@ -271,20 +271,20 @@ namespace Sdk.Ebx {
         {
             // Each step multiplies by 16777619 after the XOR. Reordering the terms changes the
             // result.
-            return (((((((((((((((((((((((((((unchecked((int)2166136261 * (int)16777619)) ^
-                (StartAsset.GetHashCode())) * (int)16777619) ^
-                (EndLabel.GetHashCode())) * (int)16777619) ^
-                (EndAsset.GetHashCode())) * (int)16777619) ^
-                (StartLabel.GetHashCode())) * (int)16777619) ^
-                (LineColor.GetHashCode())) * (int)16777619) ^
-                (EndColor.GetHashCode())) * (int)16777619) ^
-                (StartColor.GetHashCode())) * (int)16777619) ^
-                (LabelColor.GetHashCode())) * (int)16777619) ^
-                (EndPoint.GetHashCode())) * (int)16777619) ^
-                (StartPoint.GetHashCode())) * (int)16777619) ^
-                (Alpha.GetHashCode())) * (int)16777619) ^
-                (LineThickness.GetHashCode())) * (int)16777619) ^
-                (EndScale.GetHashCode())) * (int)16777619) ^
+            return (((((((((((((((((((((((((((unchecked((int)2166136261 * 16777619)) ^
+                (StartAsset.GetHashCode())) * 16777619) ^
+                (EndLabel.GetHashCode())) * 16777619) ^
+                (EndAsset.GetHashCode())) * 16777619) ^
+                (StartLabel.GetHashCode())) * 16777619) ^
+                (LineColor.GetHashCode())) * 16777619) ^
+                (EndColor.GetHashCode())) * 16777619) ^
+                (StartColor.GetHashCode())) * 16777619) ^
+                (LabelColor.GetHashCode())) * 16777619) ^
+                (EndPoint.GetHashCode())) * 16777619) ^
+                (StartPoint.GetHashCode())) * 16777619) ^
+                (Alpha.GetHashCode())) * 16777619) ^
+                (LineThickness.GetHashCode())) * 16777619) ^
+                (EndScale.GetHashCode())) * 16777619) ^
                 (StartScale.GetHashCode());
         }
 

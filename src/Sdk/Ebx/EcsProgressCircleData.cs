@@ -100,10 +100,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((unchecked((int)2166136261 * (int)16777619)) ^
-                (Name.GetHashCode())) * (int)16777619) ^
-                (Color.GetHashCode())) * (int)16777619) ^
-                (ProgressStart.GetHashCode())) * (int)16777619) ^
+            return (((((((unchecked((int)2166136261 * 16777619)) ^
+                (Name.GetHashCode())) * 16777619) ^
+                (Color.GetHashCode())) * 16777619) ^
+                (ProgressStart.GetHashCode())) * 16777619) ^
                 (ProgressEnd.GetHashCode());
         }
 

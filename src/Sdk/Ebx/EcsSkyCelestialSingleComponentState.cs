@@ -453,7 +453,7 @@ namespace Sdk.Ebx
         {
             // An empty stored id falls back to a name built from the type, so a record read back
             // with no id still shows a label in the editor.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With namespaces on, the label becomes
                 // "AudioClient.EcsSoundComponentDynamicPropertyMappingData"; a subclass uses its
@@ -464,9 +464,9 @@ namespace Sdk.Ebx
                     // A missing class attribute or an empty namespace drops back to the bare type
                     // name rather than yielding a leading dot.
                     if (classMeta != null && classMeta.Namespace != "")
-                        return (CString)(classMeta.Namespace + "." + GetType().Name);
+                        return classMeta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             // A non-empty id set through the setter is returned unchanged and no type-derived name
             // is built.

@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         {
             // The comparison converts __id to string, so an unset field reaches this check through
             // CString's conversion rather than a direct null test.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId == true)
                 {

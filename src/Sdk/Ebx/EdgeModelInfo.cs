@@ -61,8 +61,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)(2166136261) * (int)(16777619)) ^
-             this.EdgeModelsData.GetHashCode()) * (int)(16777619) ^
+            return (unchecked((int)(2166136261) * 16777619) ^
+             this.EdgeModelsData.GetHashCode()) * 16777619 ^
              ((object)PhysicsData).GetHashCode();
         }
     }

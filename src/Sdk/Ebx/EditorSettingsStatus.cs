@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 						return ((CString)((attribute.@Namespace + ("." + this.GetType().Name))));
 					}
 				}
-				return ((CString)(this.GetType().Name));
+				return this.GetType().Name;
 			}
 			return this.__id;
 		}

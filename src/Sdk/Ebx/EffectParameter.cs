@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 				var metaData = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (metaData != null && metaData.Namespace != "")
 				{
-					return (CString)(metaData.Namespace + "." + GetType().Name);
+					return metaData.Namespace + "." + GetType().Name;
 				}
 			}
             return GetType().Name;

@@ -68,16 +68,16 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // Compares the CString after casting it to string; only the empty string triggers the
             // fallback.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name instead of producing a leading dot.
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-                        return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+                        return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected override CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
             // An empty Name falls through to the base rule instead of producing an empty id.
             if ((string)_Name != "")

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         {
             // The comparison goes through the string conversion of CString, so only an empty
             // stored value triggers the fallback.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // This is a process-wide switch, so changing it alters the fallback id of every
                 // instance that has no explicit id.

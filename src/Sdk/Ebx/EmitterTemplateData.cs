@@ -213,7 +213,7 @@ namespace Sdk.Ebx
             // An empty stored id means no explicit id was set, so a name is built from the runtime
             // type. GetType is used rather than a fixed name, so subclasses report their own type
             // name.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // Global switch: when on, the id is qualified with the class's metadata namespace
                 // where one exists.
@@ -225,11 +225,11 @@ namespace Sdk.Ebx
                     // An empty namespace would give a leading dot, so it is treated like a missing
                     // one. A namespace N gives "N.EmitterTemplateData".
                     if (ebxMeta != null && ebxMeta.Namespace != "")
-                        return (CString)(ebxMeta.Namespace + "." + GetType().Name);
+                        return ebxMeta.Namespace + "." + GetType().Name;
                 }
                 // Default id is just the type name, such as "EmitterTemplateData". It is not
                 // unique across instances of the same type.
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             // An explicitly set id always takes precedence over any derived name.
             return __id;

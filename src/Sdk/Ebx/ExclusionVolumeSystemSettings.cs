@@ -67,10 +67,10 @@ namespace Sdk.Ebx {
                     // and name.
                     EbxClassMetaAttribute classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classAttr != null && classAttr.Namespace != "") {
-                        return (CString)(classAttr.Namespace + "." + GetType().Name);
+                        return classAttr.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)(GetType().Name);
+                return GetType().Name;
             }
             else {
                 return __id;

@@ -227,7 +227,7 @@ namespace Sdk.Ebx
                         return ((CString)((ctype.Namespace + ("." + this.GetType().Name))));
                     }
                 }
-                return ((CString)(this.GetType().Name));
+                return this.GetType().Name;
             }
             return this.__id;
         }

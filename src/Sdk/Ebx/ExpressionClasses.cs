@@ -163,16 +163,16 @@ namespace Sdk.Ebx {
         {
             // Only an exactly empty id is replaced; any other stored value, even whitespace, is
             // returned as is.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var __moduleData = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace drops back to the bare type name
                     // rather than producing a leading dot.
                     if (__moduleData != null && __moduleData.Namespace != "") {
-                        return (CString)(__moduleData.Namespace + "." + GetType().Name);
+                        return __moduleData.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -142,7 +142,7 @@ public class FBMorphPresetInstanceData : DataContainer
     {
         // Only an empty string triggers the fallback; any non-empty id, even whitespace, is
         // returned unchanged.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
@@ -150,9 +150,9 @@ public class FBMorphPresetInstanceData : DataContainer
                 // A missing attribute or an empty namespace falls back to the bare type name, not
                 // a leading dot.
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

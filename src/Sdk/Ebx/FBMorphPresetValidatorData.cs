@@ -35,15 +35,15 @@ public class FBMorphPresetValidatorData : DataContainer
     protected virtual CString GetId()
     {
         // An empty id is never returned; a set value that is not empty always wins.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (meta != null && meta.Namespace != "")
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
     /// not the base class name.
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)__id == "") {
+      if (__id == "") {
         // The module prefix is added only while this global switch is on and the class attribute
         // has a non-empty Namespace. If Namespace were "FBMorphShared", the id would read
         // "FBMorphShared.FBMorphPresetParameter".
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         return (CString)((System.Type)this.GetType()).Name;
       }
       // A non-empty stored id is returned as is, with no prefix and no sanitizing.
-      return (CString)(string)__id;
+      return (CString)__id;
     }
   }
 
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
     /// optionally module-prefixed type name.
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)__id == "") {
+      if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if ((object)d != null && (string)d.Namespace != "") {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         }
         return (CString)((System.Type)this.GetType()).Name;
       }
-      return (CString)(string)__id;
+      return (CString)__id;
     }
   }
 
@@ -342,7 +342,7 @@ namespace Sdk.Ebx {
     /// the Name check below the type-name return would hide every node's name in the editor.
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)__id != "") {
+      if (__id != "") {
         return (CString)__id;
       }
       // Only nodes with an empty Name fall through to the type-derived id.
@@ -917,7 +917,7 @@ namespace Sdk.Ebx {
     /// optionally module-prefixed type name.
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)__id == "") {
+      if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if ((object)d != null && (string)d.Namespace != "") {

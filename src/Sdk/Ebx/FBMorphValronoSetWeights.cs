@@ -33,7 +33,7 @@ public class FBMorphValronoSetWeights : global::Sdk.Ebx.DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "") {
+		if (__id == "") {
 			if (GlobalAttributes.DisplayModuleInClassId) {
 				var ebxAttributes = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 	

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if (((string)__id) == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var m = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));

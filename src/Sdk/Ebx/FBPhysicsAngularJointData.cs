@@ -229,7 +229,7 @@ public class FBPhysicsAngularJointData : DataContainer
     protected virtual CString GetId()
     {
         // Only an empty id counts as unset, and then a derived name is returned.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

@@ -184,7 +184,7 @@ public class FBPhysicsBodyData : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

@@ -74,10 +74,10 @@ public class FaceAnimationWaveMappings : DataContainer
 				// Without the class attribute, or with an empty namespace, the id falls back to
 				// the bare type name.
 				if (classMeta != null && classMeta.Namespace != "") {
-					return (CString) (classMeta.Namespace + "." + this.GetType().Name);
+					return classMeta.Namespace + "." + this.GetType().Name;
 				}
 			}
-			return (CString) this.GetType().Name;
+			return this.GetType().Name;
 		}
 		return __id;
 	}

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // When module names are enabled, prefixes the type name with the namespace from
                 // the class attribute, for example

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -54,10 +54,10 @@ namespace Sdk.Ebx
                     // An empty namespace gives the bare class name even when the module display
                     // setting is on.
                     if (attribute != null && attribute.Namespace != "")
-                        return (CString)(attribute.Namespace + "." + GetType().Name);
+                        return attribute.Namespace + "." + GetType().Name;
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return this.__id;

@@ -41,16 +41,16 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attribute != null && attribute.Namespace != "")
-                        return (CString)(attribute.Namespace + "." + GetType().Name);
+                        return attribute.Namespace + "." + GetType().Name;
                 }
 
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return this.__id;

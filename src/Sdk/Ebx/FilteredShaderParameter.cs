@@ -231,7 +231,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((((unchecked((int)2166136261 * (int)16777619)) ^ VecParam.GetHashCode()) * (int)16777619 ^ ParameterName.GetHashCode()) * (int)16777619 ^ BindingParameter.GetHashCode()) * (int)16777619 ^ TextureParam.GetHashCode()) * (int)16777619 ^ ESKey.GetHashCode()) * (int)16777619 ^ ParameterHandle.GetHashCode()) * (int)16777619 ^ TextureHandle.GetHashCode()) * (int)16777619 ^ InputHash.GetHashCode()) * (int)16777619 ^ ParameterType.GetHashCode()) * (int)16777619 ^ BoolParam.GetHashCode()) * (int)16777619 ^ UsingES.GetHashCode();
+            return (((((((((((unchecked((int)2166136261 * 16777619)) ^ VecParam.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ BindingParameter.GetHashCode()) * 16777619 ^ TextureParam.GetHashCode()) * 16777619 ^ ESKey.GetHashCode()) * 16777619 ^ ParameterHandle.GetHashCode()) * 16777619 ^ TextureHandle.GetHashCode()) * 16777619 ^ InputHash.GetHashCode()) * 16777619 ^ ParameterType.GetHashCode()) * 16777619 ^ BoolParam.GetHashCode()) * 16777619 ^ UsingES.GetHashCode();
         }
     }
 }

@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((((((((((((unchecked((int)2166136261) * (int)16777619) ^ TransitionNode.GetHashCode()) * (int)16777619 ^ Transition.GetHashCode()) * (int)16777619 ^ GateNodeParams.GetHashCode()) * (int)16777619 ^ TrueConditionIndices.GetHashCode()) * (int)16777619 ^ FalseConditionIndices.GetHashCode()) * (int)16777619 ^ IsNested.GetHashCode()) * (int)16777619 ^ GateNodeTypeIdx.GetHashCode()) * (int)16777619 ^ GateNodePuppetSiblingIdx.GetHashCode()) * (int)16777619 ^ FirstChildIdx.GetHashCode()) * (int)16777619 ^ SiblingIdx.GetHashCode()) * (int)16777619 ^ BranchTypeIdx.GetHashCode());
+            return unchecked((((((((((((unchecked((int)2166136261) * 16777619) ^ TransitionNode.GetHashCode()) * 16777619 ^ Transition.GetHashCode()) * 16777619 ^ GateNodeParams.GetHashCode()) * 16777619 ^ TrueConditionIndices.GetHashCode()) * 16777619 ^ FalseConditionIndices.GetHashCode()) * 16777619 ^ IsNested.GetHashCode()) * 16777619 ^ GateNodeTypeIdx.GetHashCode()) * 16777619 ^ GateNodePuppetSiblingIdx.GetHashCode()) * 16777619 ^ FirstChildIdx.GetHashCode()) * 16777619 ^ SiblingIdx.GetHashCode()) * 16777619 ^ BranchTypeIdx.GetHashCode());
         }
     }
 }

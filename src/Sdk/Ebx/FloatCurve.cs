@@ -79,15 +79,15 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     var ebxmeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxmeta != null && ebxmeta.Namespace != "")
-                        return (CString)(ebxmeta.Namespace + "." + GetType().Name);
+                        return ebxmeta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

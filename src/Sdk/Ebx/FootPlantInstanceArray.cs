@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         {
             // Only an empty id triggers the fallback name; any other stored value is returned
             // unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
                 return _JuiceVisionNetworkDirectory;
             }
             set {
-                _JuiceVisionNetworkDirectory = (CString)value;
+                _JuiceVisionNetworkDirectory = value;
             }
         }
         
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
                 return _BotfileNetworkPath;
             }
             set {
-                _BotfileNetworkPath = (CString)value;
+                _BotfileNetworkPath = value;
             }
         }
         
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
             // times 16777619 again, then ^ c. The seed is multiplied before the first XOR, and the
             // last field is not multiplied afterwards. Unchecked arithmetic lets the products wrap
             // instead of throwing.
-            return (((((((unchecked(((int)(2166136261))*((int)(16777619)))) 
-                        ^ this.JuiceVisionNetworkDirectory.GetHashCode())*((int)(16777619))) 
-                        ^ this.BotfileNetworkPath.GetHashCode())*((int)(16777619))) 
+            return (((((((unchecked(((int)(2166136261))*16777619)) 
+                        ^ this.JuiceVisionNetworkDirectory.GetHashCode())*16777619) 
+                        ^ this.BotfileNetworkPath.GetHashCode())*16777619) 
                         ^ this.Platform.GetHashCode()));
         }
     }

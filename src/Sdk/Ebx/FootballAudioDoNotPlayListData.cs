@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
                 return GetId();
             }
             set {
-                __id = (CString)value;
+                __id = value;
             }
         }
         
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
                 return _ProjectName;
             }
             set {
-                _ProjectName = (CString)value;
+                _ProjectName = value;
             }
         }
         

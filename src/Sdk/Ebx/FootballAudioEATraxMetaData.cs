@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
                 return GetId();
             }
             set {
-                __id = (CString)value;
+                __id = value;
             }
         }
         
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
                 return _MetaData1;
             }
             set {
-                _MetaData1 = (CString)value;
+                _MetaData1 = value;
             }
         }
         
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
                 return _Name;
             }
             set {
-                _Name = (CString)value;
+                _Name = value;
             }
         }
         
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
                 return _Chunk;
             }
             set {
-                _Chunk = (CString)value;
+                _Chunk = value;
             }
         }
         
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
                 return _MetaData2;
             }
             set {
-                _MetaData2 = (CString)value;
+                _MetaData2 = value;
             }
         }
         
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
                 return _Artist;
             }
             set {
-                _Artist = (CString)value;
+                _Artist = value;
             }
         }
         
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
                 return _AlbumArtId;
             }
             set {
-                _AlbumArtId = (CString)value;
+                _AlbumArtId = value;
             }
         }
         
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
                 return _Genre;
             }
             set {
-                _Genre = (CString)value;
+                _Genre = value;
             }
         }
         

@@ -12,7 +12,7 @@ public class FootballAudioFmvSnapshotMappingCollection : global::Sdk.Ebx.Asset
     /// Array of pointers to FootballAudioFmvSnapshotMapping; starts empty, not null.
     /// </summary>
     protected global::System.Collections.Generic.List < PointerRef > _FmvSnapshotMapping = new global::System.Collections.Generic.List < PointerRef > ();
-    [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), (bool)true, 49)]
+    [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), true, 49)]
     [FieldIndexAttribute(2)]
     [HashAttribute(-20222684)]
     public global::System.Collections.Generic.List < PointerRef > FmvSnapshotMapping
@@ -29,7 +29,7 @@ public class FootballAudioFmvSnapshotMappingCollection : global::Sdk.Ebx.Asset
     /// <summary>
     /// A single pointer, not an array; may stay unset when no default is given.
     /// </summary>
-    [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), (bool)false, 0)]
+    [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), false, 0)]
     [FieldIndexAttribute(1)]
     [HashAttribute(1823076960)]
     public PointerRef DefaultFmvSnapshotMapping

@@ -12,7 +12,7 @@ public class FootballBallCullData : global::Sdk.Ebx.Asset
     /// Int array at offset 32; starts empty, not null.
     /// </summary>
     protected global::System.Collections.Generic.List < int > _HideBalls = new global::System.Collections.Generic.List < int > ();
-    [EbxFieldMetaAttribute(68, 32, null, (bool)true, 24819)]
+    [EbxFieldMetaAttribute(68, 32, null, true, 24819)]
     [FieldIndexAttribute(1)]
     [HashAttribute(979101724)]
     public global::System.Collections.Generic.List < int > HideBalls

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24819, 12, null, false, 0)]
     [FieldIndex(1)]
     public int AnimType { get => _AnimType; set => _AnimType = value; }
-    protected int _AnimType = (int)0;
+    protected int _AnimType = 0;
     public override bool Equals(object obj) {
       if (obj == null || !(obj is FootballCrowdAnimBucket)) { return false; }
       var inst = (FootballCrowdAnimBucket)obj;

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24819, 112, null, false, 0)]
     [FieldIndex(3)]
     public int RowLength { get => _RowLength; set => _RowLength = value; }
-    protected int _RowLength = (int)0;
+    protected int _RowLength = 0;
     [Hash(1784791576)]
     [EbxFieldMeta(24883, 116, null, false, 0)]
     [FieldIndex(10)]
@@ -57,16 +57,16 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24739, 120, null, false, 0)]
     [FieldIndex(7)]
     public bool ForceDegradation { get => _ForceDegradation; set => _ForceDegradation = value; }
-    protected bool _ForceDegradation = (bool)false;
+    protected bool _ForceDegradation = false;
     [Hash(1948099255)]
     [EbxFieldMeta(24739, 121, null, false, 0)]
     [FieldIndex(2)]
     public bool UseDynamicSpawnLocation { get => _UseDynamicSpawnLocation; set => _UseDynamicSpawnLocation = value; }
-    protected bool _UseDynamicSpawnLocation = (bool)false;
+    protected bool _UseDynamicSpawnLocation = false;
     [Hash(-2010231276)]
     [EbxFieldMeta(24739, 122, null, false, 0)]
     [FieldIndex(4)]
     public bool SpawnInGrid { get => _SpawnInGrid; set => _SpawnInGrid = value; }
-    protected bool _SpawnInGrid = (bool)false;
+    protected bool _SpawnInGrid = false;
   }
 }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         {
             // Only an empty stored id triggers the fallback; any non-empty value is returned
             // unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
                     // FootballMetaMorphShared.FootballMetaMorphMeshDeltaPositionsDataProvider.
                     var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -69,16 +69,16 @@ namespace Sdk.Ebx
     /// </summary>
     protected virtual CString GetId()
     {
-      if ((string)this.__id == "")
+      if (this.__id == "")
       {
         if (GlobalAttributes.DisplayModuleInClassId)
         {
           EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           // An empty module name gives the bare type name, so no leading dot appears.
           if (customAttribute != null && customAttribute.Namespace != "")
-            return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString)this.GetType().Name;
+        return this.GetType().Name;
       }
       else
         return this.__id;

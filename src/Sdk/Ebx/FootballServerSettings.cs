@@ -104,7 +104,7 @@ namespace Sdk.Ebx
     /// </summary>
     protected virtual CString GetId()
     {
-      if ((string)this.__id == "")
+      if (this.__id == "")
       {
         // With the global flag on, the module is prefixed, e.g.
         // "FootballServerSettings.FootballServerSettings".
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
           EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           // Falls back to the bare type name when the attribute is missing or its module is empty.
           if (customAttribute != null && customAttribute.Namespace != "")
-            return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString)this.GetType().Name;
+        return this.GetType().Name;
       }
       else
         return this.__id;

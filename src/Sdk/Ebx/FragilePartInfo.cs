@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		{
 			// An empty id means none was set; the fallback name is built fresh on every read and
 			// never stored back.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 					// Gives "Destruction.FragilePartInfo" when module display is on, otherwise
 					// just the type name.
 					if (ebxClass != null && ebxClass.Namespace != "")
-						return (CString)(ebxClass.Namespace + "." + GetType().Name);
+						return ebxClass.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

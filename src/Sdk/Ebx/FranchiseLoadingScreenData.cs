@@ -245,7 +245,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
 					// A missing attribute or an empty namespace skips the prefix instead of
 					// producing a leading dot.
 					if (cma != null && cma.Namespace != "")
-						return (CString)(cma.Namespace + "." + this.GetType().Name);
+						return cma.Namespace + "." + this.GetType().Name;
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			else
 				return __id;

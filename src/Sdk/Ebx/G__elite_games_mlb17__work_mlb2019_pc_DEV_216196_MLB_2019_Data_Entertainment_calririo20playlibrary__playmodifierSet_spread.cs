@@ -334,7 +334,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
           // An empty id means none was set, so the id falls back to the class name.
-          if ((string) this.__id != "")
+          if (this.__id != "")
             return this.__id;
           // With the module flag on, the name is prefixed by the namespace from the class
           // metadata, e.g. "FootballShared.PlayerModuleData"; a missing attribute or empty
@@ -343,9 +343,9 @@ namespace Sdk.Ebx
           {
             var attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
             if ((object) attribute != null && attribute.Namespace != "")
-              return (CString) (attribute.Namespace + "." + GetType().Name);
+              return attribute.Namespace + "." + GetType().Name;
           }
-          return (CString) GetType().Name;
+          return GetType().Name;
         }
     }
 

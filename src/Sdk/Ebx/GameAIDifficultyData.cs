@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
                         return ((CString)((string)e.Namespace + "." + this.GetType().Name));
                     }
                 }
-                return ((CString)(this.GetType().Name));
+                return this.GetType().Name;
             }
             else {
                 return this.__id;

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
 			// An empty stored id means no label was given, and a name derived from the class is
 			// shown instead.
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attributeEx = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (attributeEx != null && attributeEx.Namespace != "") {

@@ -43,14 +43,14 @@ namespace Sdk.Ebx {
         /// module display is on and that namespace is not empty.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (customAttribute != null && customAttribute.Namespace != "") {
-                        return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+                        return customAttribute.Namespace + "." + base.GetType().Name;
                     }
                 }
-                return (CString)(base.GetType().Name);
+                return base.GetType().Name;
             }
             return __id;
         }

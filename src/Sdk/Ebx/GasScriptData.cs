@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         /// Order matters: a non-empty stored id wins over Name, and Name wins over the class name.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id != "") {
+            if (__id != "") {
                 return __id;
             }
             if ((string)_Name != "") {
@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (customAttribute != null && customAttribute.Namespace != "") {
-                    return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+                    return customAttribute.Namespace + "." + base.GetType().Name;
                 }
             }
-            return (CString)(base.GetType().Name);
+            return base.GetType().Name;
         }
 
         /// <summary>

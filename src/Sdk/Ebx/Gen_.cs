@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
             // "ExampleGameplayShared.UnlockableShaderParameterValueCollection"; with it off, just
             // the class name. A subclass gets its own name because GetType is used, not this
             // class's name.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -186,10 +186,10 @@ namespace Sdk.Ebx {
                     // type name rather than producing a leading dot.
                     if (attribute != null && attribute.Namespace != "")
                     {
-                        return (CString)(attribute.Namespace + "." + this.GetType().Name);
+                        return attribute.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }
@@ -232,17 +232,17 @@ namespace Sdk.Ebx {
             // Same derivation as the shader collection: an empty id yields the type name, prefixed
             // by the namespace when DisplayModuleInClassId is set. The value is computed on each
             // read and never written back to __id.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (attribute != null && attribute.Namespace != "")
                     {
-                        return (CString)(attribute.Namespace + "." + this.GetType().Name);
+                        return attribute.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

@@ -860,7 +860,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if (((string)this.__id == ""))
+            if ((this.__id == ""))
             {
                 // With module display on, the metadata namespace is put in front, for example
                 // "TormetroJuegoShared.JuegoActiveSkillGameSetup".
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
                     if (((ebxMeta == null) 
                                 || (ebxMeta.Namespace == "")))
                     {
-                        return ((CString)(this.GetType().Name));
+                        return this.GetType().Name;
                     }
                     else
                     {
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
                 }
                 else
                 {
-                    return ((CString)(this.GetType().Name));
+                    return this.GetType().Name;
                 }
             }
             // A non-empty stored id always wins over the built name.

@@ -368,10 +368,10 @@ namespace Sdk.Ebx
 						// With DisplayModuleInClassId on and a non-empty namespace in the class
 						// attribute, the id is namespace-qualified, e.g. "AudioClient.HdrSetting"
 						// for this class; otherwise it is just "HdrSetting".
-						return (CString)(classAttribute.Namespace + "." + GetType().Name);
+						return classAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 			{

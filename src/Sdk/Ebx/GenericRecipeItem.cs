@@ -54,14 +54,14 @@ namespace Sdk.Ebx {
 		/// Otherwise it is just "GenericRecipeItem".
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "") {
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else {
 				return __id;

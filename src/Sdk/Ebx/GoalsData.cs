@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked((int)2166136261 * (int)16777619) ^ this.Value2.GetHashCode()) * (int)16777619 ^ this.Title.GetHashCode()) * (int)16777619 ^ this.Value1.GetHashCode()) * (int)16777619 ^ this.Goal2.GetHashCode()) * (int)16777619 ^ this.Goal0.GetHashCode()) * (int)16777619 ^ this.Goal1.GetHashCode()) * (int)16777619 ^ this.Value0.GetHashCode();
+			return ((((((unchecked((int)2166136261 * 16777619) ^ this.Value2.GetHashCode()) * 16777619 ^ this.Title.GetHashCode()) * 16777619 ^ this.Value1.GetHashCode()) * 16777619 ^ this.Goal2.GetHashCode()) * 16777619 ^ this.Goal0.GetHashCode()) * 16777619 ^ this.Goal1.GetHashCode()) * 16777619 ^ this.Value0.GetHashCode();
 		}
 	}
 }

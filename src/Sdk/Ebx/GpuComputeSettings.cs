@@ -180,9 +180,9 @@ namespace Sdk.Ebx
                 if (GlobalAttributes.DisplayModuleInClassId)
                 { 
                     EbxClassMetaAttribute _this = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (_this != null && _this.Namespace != "") return (CString)(_this.Namespace + "." + this.GetType().Name); 
+                    if (_this != null && _this.Namespace != "") return _this.Namespace + "." + this.GetType().Name; 
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             else return __id;
         }

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -34,11 +34,11 @@ namespace Sdk.Ebx
                     // metadata.
                     if ((object)meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                     }
                 }
                 // An explicitly set id always takes precedence over either fallback.
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

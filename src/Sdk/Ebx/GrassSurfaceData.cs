@@ -540,10 +540,10 @@ namespace Sdk.Ebx
 					// A type without EbxClassMeta, or with an empty namespace, falls through to
 					// the bare type name.
 					if (attribute != null && attribute.Namespace != "")
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 				}
 
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 
 			return __id;

@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         {
             // The cast compares string contents. Any non-empty stored id is returned unchanged,
             // whatever the flag.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -158,12 +158,12 @@ namespace Sdk.Ebx
                     // A missing attribute or an empty namespace falls back to the bare type name,
                     // so the result never starts with ".".
                     if (namespaceAttribute != null && namespaceAttribute.Namespace != "")
-                        return (CString)(namespaceAttribute.Namespace + "." + this.GetType().Name);
+                        return namespaceAttribute.Namespace + "." + this.GetType().Name;
                     else
-                        return (CString)this.GetType().Name;
+                        return this.GetType().Name;
                 }
                 else
-                    return (CString)this.GetType().Name;
+                    return this.GetType().Name;
             }
             else
                 return __id;

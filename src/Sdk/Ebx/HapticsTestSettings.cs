@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // Only when the global flag is set is the type name prefixed with the class
                 // attribute's Namespace and a dot.
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
                     var classAttribute = (EbxClassMetaAttribute)GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty Namespace falls back to the bare type name.
                     if (classAttribute != null && classAttribute.Namespace != "")
-                        return (CString)(classAttribute.Namespace + "." + GetType().Name);
+                        return classAttribute.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the module flag on, a class in namespace "Timeline" shows as
                 // "Timeline.HasEntityHandleParameter".

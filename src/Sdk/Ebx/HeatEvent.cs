@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // Only an empty Id triggers the fallback; any set text is returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -30,13 +30,13 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "")
-                        return (CString)(d.Namespace + "." + this.GetType().Name);
+                        return d.Namespace + "." + this.GetType().Name;
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

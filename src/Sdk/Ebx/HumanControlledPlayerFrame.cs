@@ -536,12 +536,12 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
         if (ebxClassMetaAttribute!=null&&ebxClassMetaAttribute.Namespace!="") {
           // For this class the attribute declares "TormetroIndicatorSystemShared". That gives
           // "TormetroIndicatorSystemShared.HumanControlledPlayerFrame".
-          return (CString)(ebxClassMetaAttribute.Namespace+"."+GetType().Name);
+          return ebxClassMetaAttribute.Namespace+"."+GetType().Name;
         }
       }
       // This is the fallback when prefixing is off, the attribute is absent, or its namespace is
       // empty.
-      return (CString)GetType().Name;
+      return GetType().Name;
     }
     // A non-empty stored id always wins over the derived name.
     return __id;

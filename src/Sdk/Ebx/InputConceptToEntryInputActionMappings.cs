@@ -49,11 +49,11 @@ namespace Sdk.Ebx
 					// namespace.
 					if (attr != null && attr.Namespace != "")
 					{
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 
 			return __id;

@@ -74,18 +74,18 @@ public class InputDeviceScheme : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // An empty Namespace skips the prefix and falls through to the bare type name.
                 if (attr is { Namespace: not "" })
-                    return (CString)(attr.Namespace + "." + GetType().Name);
+                    return attr.Namespace + "." + GetType().Name;
             }
 
             // GetType is used so subclasses get their own name, not this class's.
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         return __id;

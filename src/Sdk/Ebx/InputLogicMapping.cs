@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual new CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

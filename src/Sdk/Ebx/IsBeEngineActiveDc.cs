@@ -58,7 +58,7 @@ public class IsBeEngineActiveDc : DataContainer
 	[SuppressMessage("DesignRules", "SA1300", Justification = "Generated code.")]
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
@@ -67,10 +67,10 @@ public class IsBeEngineActiveDc : DataContainer
 				// producing a leading dot.
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

@@ -34,7 +34,7 @@ public class JuegoStepRef : DataContainer
     protected virtual CString GetId()
     {
         // An empty id falls back to a name made from the type, so every step has a displayable id.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

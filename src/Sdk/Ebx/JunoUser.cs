@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if (((string)this.__id) != "")
+            if (this.__id != "")
             {
                 return this.__id;
             }

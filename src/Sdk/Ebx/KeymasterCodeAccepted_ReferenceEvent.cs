@@ -9,6 +9,6 @@ namespace Sdk.Ebx
         protected CString _strID_OSDK2;
         [Hash(-617292475), EbxFieldMeta(115, 40)]
         [FieldIndex(3)]
-        public CString strID_OSDK2 { get => _strID_OSDK2; set => _strID_OSDK2 = (CString)value; }
+        public CString strID_OSDK2 { get => _strID_OSDK2; set => _strID_OSDK2 = value; }
     }
 }

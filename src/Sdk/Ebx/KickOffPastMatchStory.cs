@@ -131,16 +131,16 @@ public class KickOffPastMatchStory : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        if ((string)__id == "") {
+        if (__id == "") {
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // A missing attribute or empty namespace drops the prefix rather than producing a
                 // leading dot.
                 if ((classMeta != null) && (classMeta.Namespace != "")) {
-                    return (CString)(classMeta.Namespace + "." + GetType().Name);
+                    return classMeta.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)(GetType().Name);
+            return GetType().Name;
         }
         return __id;
     }

@@ -10,6 +10,6 @@ namespace Sdk.Ebx
         protected CString _lang;
         [Hash(1143769061), EbxFieldMeta(115, 40)]
         [FieldIndex(3)]
-        public CString lang { get => _lang; set => _lang = (CString)value; }
+        public CString lang { get => _lang; set => _lang = value; }
     }
 }

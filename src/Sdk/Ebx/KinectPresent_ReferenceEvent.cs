@@ -10,6 +10,6 @@ namespace Sdk.Ebx
         protected CString _evnt;
         [Hash(375294100), EbxFieldMeta(115, 40)]
         [FieldIndex(3)]
-        public CString evnt { get => _evnt; set => _evnt = (CString)value; }
+        public CString evnt { get => _evnt; set => _evnt = value; }
     }
 }

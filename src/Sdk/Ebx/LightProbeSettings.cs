@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -265,11 +265,11 @@ namespace Sdk.Ebx
 
                     if (meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + this.GetType().Name);
+                        return meta.Namespace + "." + this.GetType().Name;
                     }
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
 
             return this.__id;

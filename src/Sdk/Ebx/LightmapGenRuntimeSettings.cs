@@ -857,7 +857,7 @@ namespace Sdk.Ebx
         {
             // The comparison goes through the string conversion of CString, so the fallback
             // applies only when that conversion gives an empty string.
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -867,11 +867,11 @@ namespace Sdk.Ebx
                     // to the plain class name rather than producing a leading dot.
                     if (meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + this.GetType().Name);
+                        return meta.Namespace + "." + this.GetType().Name;
                     }
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
 
             return this.__id;

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -74,10 +74,10 @@ namespace Sdk.Ebx
                     // of a leading dot.
                     if ((object)customAttribute != null && customAttribute.Namespace != "")
                     {
-                        return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                        return customAttribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

@@ -124,26 +124,26 @@ namespace Sdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis and, per field, multiply by the
 			// FNV prime then XOR the field hash, wrapping on overflow.
 			int hash = unchecked((int)2166136261);
-			hash = hash * (int)16777619 ^ MLMultiplier.GetHashCode();
-			hash = hash * (int)16777619 ^ Tick.GetHashCode();
-			hash = hash * (int)16777619 ^ RootPos.GetHashCode();
-			hash = hash * (int)16777619 ^ RootFacing.GetHashCode();
-			hash = hash * (int)16777619 ^ DesiredSpeed.GetHashCode();
-			hash = hash * (int)16777619 ^ Phase.GetHashCode();
-			hash = hash * (int)16777619 ^ SinPhase.GetHashCode();
-			hash = hash * (int)16777619 ^ CosPhase.GetHashCode();
-			hash = hash * (int)16777619 ^ PhaseQuotient.GetHashCode();
-			hash = hash * (int)16777619 ^ PhaseQuotientDerivative.GetHashCode();
+			hash = hash * 16777619 ^ MLMultiplier.GetHashCode();
+			hash = hash * 16777619 ^ Tick.GetHashCode();
+			hash = hash * 16777619 ^ RootPos.GetHashCode();
+			hash = hash * 16777619 ^ RootFacing.GetHashCode();
+			hash = hash * 16777619 ^ DesiredSpeed.GetHashCode();
+			hash = hash * 16777619 ^ Phase.GetHashCode();
+			hash = hash * 16777619 ^ SinPhase.GetHashCode();
+			hash = hash * 16777619 ^ CosPhase.GetHashCode();
+			hash = hash * 16777619 ^ PhaseQuotient.GetHashCode();
+			hash = hash * 16777619 ^ PhaseQuotientDerivative.GetHashCode();
 			// List<T> hashes by reference, which keeps GetHashCode consistent with the reference
 			// comparison of lists in Equals.
-			hash = hash * (int)16777619 ^ PathPos.GetHashCode();
-			hash = hash * (int)16777619 ^ PathDir.GetHashCode();
-			hash = hash * (int)16777619 ^ PathDeltaPos.GetHashCode();
-			hash = hash * (int)16777619 ^ PathDeltaDir.GetHashCode();
-			hash = hash * (int)16777619 ^ JointPos.GetHashCode();
-			hash = hash * (int)16777619 ^ JointDeltaPos.GetHashCode();
-			hash = hash * (int)16777619 ^ JointYDir.GetHashCode();
-			hash = hash * (int)16777619 ^ JointZDir.GetHashCode();
+			hash = hash * 16777619 ^ PathPos.GetHashCode();
+			hash = hash * 16777619 ^ PathDir.GetHashCode();
+			hash = hash * 16777619 ^ PathDeltaPos.GetHashCode();
+			hash = hash * 16777619 ^ PathDeltaDir.GetHashCode();
+			hash = hash * 16777619 ^ JointPos.GetHashCode();
+			hash = hash * 16777619 ^ JointDeltaPos.GetHashCode();
+			hash = hash * 16777619 ^ JointYDir.GetHashCode();
+			hash = hash * 16777619 ^ JointZDir.GetHashCode();
 			return hash;
 		}
 	}

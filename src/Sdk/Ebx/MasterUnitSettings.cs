@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "") { return __id; }
+            if (__id != "") { return __id; }
             if ((string)_Name != "") { return _Name.Sanitize(); }
             // With the flag on and Namespace "AudioLegacy", the id becomes
             // "AudioLegacy.MasterUnitSettings".

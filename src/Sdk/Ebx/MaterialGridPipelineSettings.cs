@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		protected virtual CString GetId()
 		{
 			// An id that is unset or empty falls through to the generated name.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 					// When the global flag is on, the id becomes module plus class name, for
 					// example "Entity.MaterialGridPipelineSettings". A missing attribute or an
 					// empty module drops back to the bare class name.
-					if (meta != null && meta.Namespace != "") return (CString)(meta.Namespace + "." + GetType().Name);
+					if (meta != null && meta.Namespace != "") return meta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -31,15 +31,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty module falls back to the bare class name.
-					if (meta != null && meta.Namespace != "") return (CString)(meta.Namespace + "." + GetType().Name);
+					if (meta != null && meta.Namespace != "") return meta.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_SignalName = (CString)value;
+				_SignalName = value;
 			}
 		}
 

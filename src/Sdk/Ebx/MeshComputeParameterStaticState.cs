@@ -65,8 +65,8 @@ namespace Sdk.Ebx
             {
                 // The fields are mixed in a fixed order. Reordering them changes every hash but
                 // keeps it consistent with Equals.
-                int result = (((int)2166136261 * (int)16777619)
-                        ^ NameHash.GetHashCode()) * (int)16777619
+                int result = (((int)2166136261 * 16777619)
+                        ^ NameHash.GetHashCode()) * 16777619
                         ^ FieldFlagChanged0.GetHashCode();
                 return result;
             }

@@ -175,15 +175,15 @@ namespace Sdk.Ebx
             {
                 // Nine fields are folded in FieldIndex-independent declaration order. Unchecked
                 // lets the products wrap.
-                int result = ((((((((((int)2166136261 * (int)16777619)
-                        ^ ValronoSubsetCounts.GetHashCode()) * (int)16777619
-                        ^ SubsetOffsets.GetHashCode()) * (int)16777619
-                        ^ DebugName.GetHashCode()) * (int)16777619
-                        ^ ValronoElementCounts.GetHashCode()) * (int)16777619
-                        ^ SubsetSizes.GetHashCode()) * (int)16777619
-                        ^ VertexElement.GetHashCode()) * (int)16777619
-                        ^ BufferType.GetHashCode()) * (int)16777619
-                        ^ ElementCount.GetHashCode()) * (int)16777619
+                int result = ((((((((((int)2166136261 * 16777619)
+                        ^ ValronoSubsetCounts.GetHashCode()) * 16777619
+                        ^ SubsetOffsets.GetHashCode()) * 16777619
+                        ^ DebugName.GetHashCode()) * 16777619
+                        ^ ValronoElementCounts.GetHashCode()) * 16777619
+                        ^ SubsetSizes.GetHashCode()) * 16777619
+                        ^ VertexElement.GetHashCode()) * 16777619
+                        ^ BufferType.GetHashCode()) * 16777619
+                        ^ ElementCount.GetHashCode()) * 16777619
                         ^ HasExternalDependencies.GetHashCode();
                 return result;
             }

@@ -129,12 +129,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (((((((int)2166136261 * (int)16777619)
-                        ^ ParameterIndices.GetHashCode()) * (int)16777619
-                        ^ OutputBufferIndices.GetHashCode()) * (int)16777619
-                        ^ DebugName.GetHashCode()) * (int)16777619
-                        ^ NodeResource.GetHashCode()) * (int)16777619
-                        ^ InputBufferIndices.GetHashCode()) * (int)16777619
+                int result = (((((((int)2166136261 * 16777619)
+                        ^ ParameterIndices.GetHashCode()) * 16777619
+                        ^ OutputBufferIndices.GetHashCode()) * 16777619
+                        ^ DebugName.GetHashCode()) * 16777619
+                        ^ NodeResource.GetHashCode()) * 16777619
+                        ^ InputBufferIndices.GetHashCode()) * 16777619
                         ^ NodeType.GetHashCode();
                 return result;
             }

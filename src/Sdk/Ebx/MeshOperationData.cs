@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
                     // Without a namespace on the class meta, the bare type name is returned even
                     // when the option is on.
                     if (cma != null && cma.Namespace != "")
-                        return (CString)(cma.Namespace + "." + GetType().Name);
+                        return cma.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

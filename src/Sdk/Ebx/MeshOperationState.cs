@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the option on, a class whose meta has namespace "MeshBase" shows as
                 // "MeshBase.MeshOperationState".
@@ -52,11 +52,11 @@ namespace Sdk.Ebx
                 {
                     EbxClassMetaAttribute cma = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (cma != null && cma.Namespace != "")
-                        return (CString)(cma.Namespace + "." + GetType().Name);
+                        return cma.Namespace + "." + GetType().Name;
                 }
                 // Reached also when the option is on but the meta attribute is absent or its
                 // namespace is empty.
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_DstMember = (CString)value;
+				_DstMember = value;
 			}
 		}
 
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_SrcMember = (CString)value;
+				_SrcMember = value;
 			}
 		}
 

@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				__id = (CString)value;
+				__id = value;
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_ParameterName = (CString)value;
+				_ParameterName = value;
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		{
 			// An empty stored id falls back to a name built from the type, so the getter never
 			// returns the empty value it holds.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the id becomes namespace-qualified, e.g.
 				// MetaMorphShared.MetaMorphPresetParameter.
@@ -89,10 +89,10 @@ namespace Sdk.Ebx
 					// A missing attribute or empty namespace falls through to the bare type name.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

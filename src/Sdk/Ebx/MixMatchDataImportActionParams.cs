@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		protected virtual CString GetId()
 		{
 			// An empty id counts as unset and falls back to a name built from the type.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// namespace is non-empty, else the bare type name, e.g. "AudioLegacy.MixerEntryConfig".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id != "") { return __id; }
+            if (__id != "") { return __id; }
             System.Type type = GetType();
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(type);

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// named "Hit Light" gives an id from Name.Sanitize(), not the type name.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id != "") { return __id; }
+            if (__id != "") { return __id; }
             if ((string)_Name != "") { return _Name.Sanitize(); }
             System.Type type = GetType();
             if (GlobalAttributes.DisplayModuleInClassId) {

@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// the type name, e.g. "TORMETROGameModesShared.ModeBackground".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id != "") { return __id; }
+            if (__id != "") { return __id; }
             System.Type type = GetType();
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(type);

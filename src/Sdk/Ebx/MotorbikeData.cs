@@ -610,7 +610,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // The check uses the exact empty string only. Whitespace-only ids count as set and are
             // returned unchanged.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     // The attribute is read from the runtime type, not from MotorbikeData. A
                     // derived class therefore reports its own name and its own namespace, or none
@@ -619,10 +619,10 @@ namespace Sdk.Ebx {
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name rather than producing a leading dot.
                     if (attr != null && attr.Namespace != "") {
-                        return (CString)(attr.Namespace + "." + this.GetType().Name);
+                        return attr.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             } else return __id;
         }
     }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			// Only an empty id triggers the fallback; any other value is returned as is.
-			if ((string)__id == "") {
+			if (__id == "") {
 				// With the module option on, the name gets the class namespace as a prefix, e.g.
 				// "TORMETROGameplayTestbedShared.MoveObjectInfo".
 				if (GlobalAttributes.DisplayModuleInClassId) {

@@ -231,11 +231,11 @@ namespace Sdk.Ebx
           // Without the attribute or with an empty namespace, only the bare type name is used.
           if ((uiNamespaceAttr != null) && (uiNamespaceAttr.Namespace != ""))
           {
-            return (CString)(uiNamespaceAttr.Namespace + "." + this.GetType().Name);
+            return uiNamespaceAttr.Namespace + "." + this.GetType().Name;
           }
         }
         // GetType returns the runtime type, so a subclass reports its own name.
-        return (CString)this.GetType().Name;
+        return this.GetType().Name;
       }
       return __id;
     }

@@ -54,7 +54,7 @@ public class MusicEventReference : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{

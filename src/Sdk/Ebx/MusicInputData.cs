@@ -57,7 +57,7 @@ public class MusicInputData : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id != "")
+		if (__id != "")
 		{
 			return __id;
 		}

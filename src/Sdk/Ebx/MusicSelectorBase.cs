@@ -75,16 +75,16 @@ public class MusicSelectorBase : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// Without a non-empty namespace in the metadata, the bare type name is used.
 				if (meta != null && meta.Namespace != "")
-					return (CString)(meta.Namespace + "." + GetType().Name);
+					return meta.Namespace + "." + GetType().Name;
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if (((string)__id == ""))
+            if ((__id == ""))
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
                         return (CString)(classMeta.Namespace + ("." + GetType().Name));
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }
@@ -82,10 +82,10 @@ namespace Sdk.Ebx
                 // lone dot.
                 if (meta != null && meta.Namespace != "")
                 {
-                    return (CString)(meta.Namespace + "." + GetType().Name);
+                    return meta.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
     }
 }

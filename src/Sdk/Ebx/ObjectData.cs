@@ -78,7 +78,7 @@ public class ObjectData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (((unchecked((int)2166136261 * (int)16777619) ^ Data.GetHashCode()) * 16777619 ^ HandleUid.GetHashCode()) * 16777619 ^ ObjectType.GetHashCode()) * 16777619 ^ Index.GetHashCode();
+		return (((unchecked((int)2166136261 * 16777619) ^ Data.GetHashCode()) * 16777619 ^ HandleUid.GetHashCode()) * 16777619 ^ ObjectType.GetHashCode()) * 16777619 ^ Index.GetHashCode();
 	}
 	public ObjectData()
 	{

@@ -66,7 +66,7 @@ public class ObjectHighlightStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((unchecked((int)2166136261 * (int)16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ RenderViewHandle.GetHashCode()) * 16777619 ^ ModelHandle.GetHashCode();
+		return ((unchecked((int)2166136261 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ RenderViewHandle.GetHashCode()) * 16777619 ^ ModelHandle.GetHashCode();
 	}
 	public ObjectHighlightStaticState()
 	{

@@ -46,10 +46,10 @@ public class ObjectOverlayFilter : DataContainer
                 var attr = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (attr is not null && attr.Namespace != "")
                 {
-                    return (CString)(attr.Namespace + "." + this.GetType().Name);
+                    return attr.Namespace + "." + this.GetType().Name;
                 }
             }
-            return (CString)this.GetType().Name;
+            return this.GetType().Name;
         }
 
         return this.__id;

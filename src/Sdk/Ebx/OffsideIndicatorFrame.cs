@@ -90,17 +90,17 @@ public class OffsideIndicatorFrame : DataContainer
 		// An empty id falls back to the type name, e.g. "OffsideIndicatorFrame", or
 		// "TormetroIndicatorSystemShared.OffsideIndicatorFrame" when module display is on and the meta
 		// namespace is non-empty.
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 		return __id;
 	}

@@ -539,7 +539,7 @@ namespace Sdk.Ebx
     /// "Opticks.OpticksCameraDataList". A null __id is not equal to "" here, so it is returned as
     /// is.
     /// </summary>
-    protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var c = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (c != null && c.Namespace != "") return (CString)(c.Namespace + "." + GetType().Name); } return (CString)GetType().Name; } else return __id; }
+    protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var c = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (c != null && c.Namespace != "") return c.Namespace + "." + GetType().Name; } return GetType().Name; } else return __id; }
   }
 
   // Class: Sdk.Ebx.OpticksCameraDataListEntry
@@ -586,7 +586,7 @@ namespace Sdk.Ebx
     /// Same id rule as the list type: an explicit id is returned unchanged, otherwise the type name
     /// is used, optionally prefixed with "Opticks." when the display switch is on.
     /// </summary>
-    protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var c = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (c != null && c.Namespace != "") return (CString)(c.Namespace + "." + GetType().Name); } return (CString)GetType().Name; } else return __id; }
+    protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var c = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (c != null && c.Namespace != "") return c.Namespace + "." + GetType().Name; } return GetType().Name; } else return __id; }
   }
 
   // Class: Sdk.Ebx.OpticksCameraDescription

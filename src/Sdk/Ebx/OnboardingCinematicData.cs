@@ -168,7 +168,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
 	        // Only an empty string counts as unset, so any non-empty id is returned unchanged.
-	        if((string)__id == "")
+	        if(__id == "")
 	        {
                 if (GlobalAttributes.DisplayModuleInClassId == true)
                 {

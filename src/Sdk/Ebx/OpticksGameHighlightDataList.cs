@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // The cast to string compares content, so an id that was set to an empty string also
             // takes the fallback path.
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "") {

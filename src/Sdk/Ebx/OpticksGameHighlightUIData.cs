@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         /// with the module flag on, or just the class name with it off.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "") {

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// namespace when the global flag asks for it.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "") {

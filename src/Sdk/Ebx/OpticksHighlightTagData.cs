@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "")
+            if (__id != "")
                 return __id;
             // Sanitize is applied to Name only. An explicit __id is returned exactly as stored.
             if ((string)_Name != "")

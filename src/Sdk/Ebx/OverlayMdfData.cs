@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
 			if (GlobalAttributes.DisplayModuleInClassId) {
 				EbxClassMetaAttribute moduleAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if ((moduleAttribute != null) && (moduleAttribute.Namespace != "")) {
-					return (CString)(moduleAttribute.Namespace + "." + GetType().Name);
+					return moduleAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)(GetType().Name);
+			return GetType().Name;
 		}
 	}
 }

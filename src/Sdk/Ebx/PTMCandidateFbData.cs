@@ -300,7 +300,7 @@ namespace Sdk.Ebx
         {
             // Only an empty string falls back to the generated name. Any id that has been set is
             // returned unchanged.
-            if ((string)__id == String.Empty)
+            if (__id == String.Empty)
             {
                 if(GlobalAttributes.DisplayModuleInClassId)
                 {

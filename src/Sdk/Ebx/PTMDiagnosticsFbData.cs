@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -93,10 +93,10 @@ namespace Sdk.Ebx
                     // and never produces a leading dot.
                     if (meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

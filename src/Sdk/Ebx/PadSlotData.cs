@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute classAttr=this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           if (classAttr != null && classAttr.Namespace != "")
-            return (CString)(classAttr.Namespace + "." + this.GetType().Name);
+            return classAttr.Namespace + "." + this.GetType().Name;
         }
-        return (CString)this.GetType().Name;
+        return this.GetType().Name;
       }
       return __id;
     }

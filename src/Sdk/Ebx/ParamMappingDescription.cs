@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // The cast to string makes this a comparison of text, not of references.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

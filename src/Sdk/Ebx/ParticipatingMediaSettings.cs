@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         {
             // The comparison goes through the string conversion, so only an id that converts to
             // the empty string triggers the fallback.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // The global flag is read on every call, so changing it changes the ids reported
                 // by instances that were already created.
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
                     if (attr != null && attr.Namespace != "")
                         return (CString)(attr.Namespace + '.' + GetType().Name);
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
 
             return __id;

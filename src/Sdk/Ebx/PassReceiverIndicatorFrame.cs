@@ -263,9 +263,9 @@ namespace Sdk.Ebx
                     // An empty namespace would leave a leading dot, so it falls through to the
                     // bare name.
                     if (attr != null && attr.Namespace != "")
-                        return (CString)(attr.Namespace + "." + GetType().Name);
+                        return attr.Namespace + "." + GetType().Name;
                 }
-                return (CString)(GetType().Name);
+                return GetType().Name;
             }
             return __id;
         }

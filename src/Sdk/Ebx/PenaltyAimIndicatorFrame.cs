@@ -118,7 +118,7 @@ public class PenaltyAimIndicatorFrame : DataContainer
     {
         // An empty stored id means none was set; a generated name is returned instead and nothing
         // is written back.
-        if ((string)__id == "")
+        if (__id == "")
         {
             // With the global flag on, the name is prefixed by the class meta namespace, e.g.
             // "TormetroBroadcastingShared.PenaltyAimIndicatorFrame".
@@ -128,10 +128,10 @@ public class PenaltyAimIndicatorFrame : DataContainer
                 // An empty namespace falls through to the bare type name, avoiding a leading dot.
                 if (typeAttribute is not null && typeAttribute.Namespace != "")
                 {
-                    return (CString)(typeAttribute.Namespace + "." + GetType().Name);
+                    return typeAttribute.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

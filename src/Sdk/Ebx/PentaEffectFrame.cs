@@ -105,7 +105,7 @@ public class PentaEffectFrame : DataContainer
     protected virtual CString GetId()
     {
         // Same fallback as other frames: no stored id gives a name built from the type.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
@@ -113,10 +113,10 @@ public class PentaEffectFrame : DataContainer
                 if (typeAttribute is not null && typeAttribute.Namespace != "")
                 {
                     // e.g. "TormetroEffectsSystemShared.PentaEffectFrame" when the module flag is on.
-                    return (CString)(typeAttribute.Namespace + "." + GetType().Name);
+                    return typeAttribute.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

@@ -46,10 +46,10 @@ namespace Sdk.Ebx {
 					// A missing attribute or an empty namespace drops to the bare type name. This
 					// avoids an id that starts with a dot, such as ".PerfOverlaySettings".
 					if (metaAttribute != null && metaAttribute.Namespace != "")
-						return (CString)(metaAttribute.Namespace + "." + this.GetType().Name);
+						return metaAttribute.Namespace + "." + this.GetType().Name;
 				}
 				// This bare name is also the result whenever the module flag is off.
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			else
 				return __id;

@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if((string)__id == "")
+            if(__id == "")
             {
                 // When the global flag is set, the class attribute's namespace is prefixed, giving
                 // "Physics.PhysicsDebugSettings" for this class.

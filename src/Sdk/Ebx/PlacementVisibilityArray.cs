@@ -58,17 +58,17 @@ public class PlacementVisibilityArray : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if ((object)customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+					return customAttribute.Namespace + "." + base.GetType().Name;
 				}
 			}
-			return (CString)base.GetType().Name;
+			return base.GetType().Name;
 		}
 		return __id;
 	}

@@ -102,7 +102,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: the seed 2166136261 is multiplied by the prime 16777619, then each
             // field hash is XORed in and the result multiplied again; unchecked overflow wraps.
             // Field order changes the result, so keep it in step with Equals.
-            return ((((((unchecked((int)2166136261 * (int)16777619) ^ PositionID.GetHashCode()) * (int)16777619 ^ TargetPosition.GetHashCode()) * (int)16777619 ^ Reach.GetHashCode()) * (int)16777619 ^ Resist.GetHashCode()) * (int)16777619 ^ UseEffectorPosition.GetHashCode()) * (int)16777619 ^ EffectorPosition.GetHashCode()) * (int)16777619 ^ RotationEffector.GetHashCode();
+            return ((((((unchecked((int)2166136261 * 16777619) ^ PositionID.GetHashCode()) * 16777619 ^ TargetPosition.GetHashCode()) * 16777619 ^ Reach.GetHashCode()) * 16777619 ^ Resist.GetHashCode()) * 16777619 ^ UseEffectorPosition.GetHashCode()) * 16777619 ^ EffectorPosition.GetHashCode()) * 16777619 ^ RotationEffector.GetHashCode();
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, then for each field multiply by
             // 16777619 and xor its hash; unchecked lets the products wrap instead of throwing.
-            return unchecked((((((((-2128831035) * (int)16777619) ^ FormNormPosition.GetHashCode()) * (int)16777619 ^ MarkPlayerDbId.GetHashCode()) * (int)16777619 ^ TeamDbId.GetHashCode()) * (int)16777619 ^ TeamId.GetHashCode()) * (int)16777619 ^ ShirtNumber.GetHashCode()) * (int)16777619 ^ IsStarPlayer.GetHashCode());
+            return unchecked((((((((-2128831035) * 16777619) ^ FormNormPosition.GetHashCode()) * 16777619 ^ MarkPlayerDbId.GetHashCode()) * 16777619 ^ TeamDbId.GetHashCode()) * 16777619 ^ TeamId.GetHashCode()) * 16777619 ^ ShirtNumber.GetHashCode()) * 16777619 ^ IsStarPlayer.GetHashCode());
         }
     }
 }

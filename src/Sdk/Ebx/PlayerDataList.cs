@@ -31,17 +31,17 @@ namespace Sdk.Ebx
         {
             // Compares through the string cast, so both an empty value and whatever CString
             // converts to empty take the fallback path.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId == true)
                 {
                     var attribute = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
                     if (attribute != null && attribute.Namespace != "")
                     {
-                        return (CString)(attribute.Namespace + "." + GetType().Name);
+                        return attribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

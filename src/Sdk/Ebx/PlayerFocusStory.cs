@@ -36,7 +36,7 @@ namespace Sdk.Ebx
        /// </summary>
        protected virtual CString GetId()
        {
-          if ((string)__id == "")
+          if (__id == "")
           {
              if (GlobalAttributes.DisplayModuleInClassId)
              {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
                    return (CString)(a.Namespace + '.' + GetType().Name);
                 }
              }
-             return (CString)GetType().Name;
+             return GetType().Name;
           }
           return __id;
        }

@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		{
 			// Only the empty string triggers the fallback. Any other id, including whitespace, is
 			// returned as is.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 				}
 				// With the global flag off, the bare type name is returned even when a namespace
 				// is available.
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 			{

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// Without this setting, or without a namespace on the class attribute, only the
 				// bare type name is returned.
@@ -93,9 +93,9 @@ namespace Sdk.Ebx
 				{
 					EbxClassMetaAttribute attributeEbx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attributeEbx != null && attributeEbx.Namespace != "")
-						return (CString)(attributeEbx.Namespace + "." + GetType().Name);
+						return attributeEbx.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

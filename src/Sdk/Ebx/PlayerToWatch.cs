@@ -69,15 +69,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute attributeEbx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attributeEbx != null && attributeEbx.Namespace != "")
-						return (CString)(attributeEbx.Namespace + "." + GetType().Name);
+						return attributeEbx.Namespace + "." + GetType().Name;
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		protected float _DistanceAttenuation;
 
 		[HashAttribute(-800220519)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 0, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 0, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.Vec4 MotionAndStrength
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-612271407)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 16 /*0x10*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 16 /*0x10*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec4 Position
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2000287421)]
-		[EbxFieldMetaAttribute(16723 /*0x4153*/, 32 /*0x20*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16723 /*0x4153*/, 32 /*0x20*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(1)]
 		public global::System.Guid ColliderId
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1857189748)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 48 /*0x30*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 48 /*0x30*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(5)]
 		public float RootRelStrength
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1752483411)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 52 /*0x34*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 52 /*0x34*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
 		public float Strength
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1939343918)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 56 /*0x38*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 56 /*0x38*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
 		public float DistanceAttenuation
 		{

@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         {
             // The unchecked context covers only the first product; the later multiplications rely
             // on the project's default unchecked arithmetic to wrap instead of throwing.
-            return ((((unchecked((int)2166136261 * (int)16777619) ^ ColorValue.GetHashCode()) * (int)16777619 ^ Point.GetHashCode()) * (int)16777619 ^ Curvature.GetHashCode()) * (int)16777619 ^ CornerType.GetHashCode()) * (int)16777619 ^ Alpha.GetHashCode();
+            return ((((unchecked((int)2166136261 * 16777619) ^ ColorValue.GetHashCode()) * 16777619 ^ Point.GetHashCode()) * 16777619 ^ Curvature.GetHashCode()) * 16777619 ^ CornerType.GetHashCode()) * 16777619 ^ Alpha.GetHashCode();
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310 /*0x2076*/, 8 /*0x08*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(8310 /*0x2076*/, 8 /*0x08*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		protected CString __id;
 
 		[HashAttribute(419652755)]
-		[EbxFieldMetaAttribute(68 /*0x0044*/, 24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), (bool)true, 16418 /*0x4022*/)]
+		[EbxFieldMetaAttribute(68 /*0x0044*/, 24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), true, 16418 /*0x4022*/)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> Points
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				EbxClassMetaAttribute classAttribute;
 				if (GlobalAttributes.DisplayModuleInClassId == true && (classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType())) != null)
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 						return (CString)(displayId + "." + GetType().Name);
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		protected bool _SpecularEnable;
 
 		[HashAttribute(-274670312)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 112 /*0x0070*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 112 /*0x0070*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.Vec3 Color
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(106569212)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 128 /*0x0080*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 128 /*0x0080*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.Vec3 ParticleColorScale
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-414735687)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 144 /*0x0090*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 144 /*0x0090*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.Vec3 EnlightenColorScale
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(218186221)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 160 /*0x00A0*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 160 /*0x00A0*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
 		public float Width
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-199246828)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 164 /*0x00A4*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 164 /*0x00A4*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(17)]
 		public float ShadowUserSortPriority
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
 		/// offsets, which come only from the attributes.
 		/// </summary>
 		[HashAttribute(-140683229)]
-		[EbxFieldMetaAttribute(16643 /*0x40FB*/, 168 /*0x00A8*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16643 /*0x40FB*/, 168 /*0x00A8*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(16)]
 		public uint ShadowCacheUpdateCounter
 		{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1482574217)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 172 /*0x00AC*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 172 /*0x00AC*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(7)]
 		public float Intensity
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1234192038)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 176 /*0x00B0*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 176 /*0x00B0*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(6)]
 		public float Radius
 		{
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-847448711)]
-		[EbxFieldMetaAttribute(16691 /*0x4133*/, 180 /*0x00B4*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16691 /*0x4133*/, 180 /*0x00B4*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(8)]
 		public float AttenuationOffset
 		{
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(473120946)]
-		[EbxFieldMetaAttribute(16517 /*0x4085*/, 184 /*0x00B8*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16517 /*0x4085*/, 184 /*0x00B8*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.EnlightenColorMode EnlightenColorMode
 		{
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1092464044)]
-		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 188 /*0x00BC*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 188 /*0x00BC*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(12)]
 		public bool EnlightenEnable
 		{
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1604079665)]
-		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 189 /*0x00BD*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 189 /*0x00BD*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(15)]
 		public bool ShadowCacheEnable
 		{
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(109770083)]
-		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 190 /*0x00BE*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 190 /*0x00BE*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
 		public bool DirectLightmapEnable
 		{
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(553453410)]
-		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 191 /*0x00BF*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 191 /*0x00BF*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(9)]
 		public bool DirectLightEnable
 		{
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1246531733)]
-		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 192 /*0x00C0*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 192 /*0x00C0*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(10)]
 		public bool SpecularEnable
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Pointer;
 
 		[HashAttribute(30387882)]
-		[EbxFieldMetaAttribute(49 /*0x0031*/, 48 /*0x30*/, typeof(global::Sdk.Ebx.PointerAsset), (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 48 /*0x30*/, typeof(global::Sdk.Ebx.PointerAsset), false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Pointer
 		{

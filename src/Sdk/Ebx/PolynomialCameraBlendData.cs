@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// still round-trip as raw numbers.
 		/// </summary>
 		[HashAttribute(702777060)]
-		[EbxFieldMetaAttribute(16517 /*0x4085*/, 56 /*0x0038*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16517 /*0x4085*/, 56 /*0x0038*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.PolynomialCameraBlendType BlendType
 		{

@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.Vec4 _ScaleValue = new global::Sdk.Ebx.Vec4();
 
 		[HashAttribute(-1425617234)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 48 /*0x0030*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 48 /*0x0030*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.Vec4 MaxClamp
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(115304684)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 64 /*0x0040*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 64 /*0x0040*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.Vec4 XCoefficients
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(644118977)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 80 /*0x0050*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 80 /*0x0050*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.Vec4 MinClamp
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2009014160)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 96 /*0x0060*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 96 /*0x0060*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.Vec4 WCoefficients
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1332117198)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 112 /*0x0070*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 112 /*0x0070*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec4 YCoefficients
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-933893595)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 128 /*0x0080*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 128 /*0x0080*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec4 ZCoefficients
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(703832983)]
-		[EbxFieldMetaAttribute(16418 /*0x4022*/, 144 /*0x0090*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 144 /*0x0090*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.Vec4 ScaleValue
 		{

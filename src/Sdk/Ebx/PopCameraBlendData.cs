@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		protected bool _IsFirstFrame;
 
 		[HashAttribute(1512716517)]
-		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 40 /*0x0028*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16547 /*0x40A3*/, 40 /*0x0028*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
 		public bool IsFirstFrame
 		{

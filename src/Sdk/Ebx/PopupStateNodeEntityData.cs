@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		protected CString _DefaultButton;
 
 		[HashAttribute(1736879786)]
-		[EbxFieldMetaAttribute(68 /*0x0044*/, 72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), (bool)true, 49 /*0x0031*/)]
+		[EbxFieldMetaAttribute(68 /*0x0044*/, 72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), true, 49 /*0x0031*/)]
 		[FieldIndexAttribute(11)]
 		public global::System.Collections.Generic.List<PointerRef> Buttons
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-830121824)]
-		[EbxFieldMetaAttribute(115 /*0x0073*/, 80 /*0x0050*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 80 /*0x0050*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(10)]
 		public CString PopupMessage
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1132779982)]
-		[EbxFieldMetaAttribute(115 /*0x0073*/, 88 /*0x0058*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 88 /*0x0058*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(7)]
 		public CString PopupID
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-355710827)]
-		[EbxFieldMetaAttribute(115 /*0x0073*/, 96 /*0x0060*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 96 /*0x0060*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(8)]
 		public CString CallbackIndex
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-834724144)]
-		[EbxFieldMetaAttribute(115 /*0x0073*/, 104 /*0x0068*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 104 /*0x0068*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(9)]
 		public CString DefaultButton
 		{

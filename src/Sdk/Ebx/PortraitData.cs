@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((((((unchecked((int)2166136261 * (int)16777619) ^ this.FirstName.GetHashCode()) * (int)16777619 ^ this.LastName.GetHashCode()) * (int)16777619 ^ this.StatText.GetHashCode()) * (int)16777619 ^ this.PortraitImageId.GetHashCode()) * (int)16777619 ^ this.TeamColorG.GetHashCode()) * (int)16777619 ^ this.PortraitLibraryId.GetHashCode()) * (int)16777619 ^ this.TeamColorR.GetHashCode()) * (int)16777619 ^ this.TeamColorB.GetHashCode()) * (int)16777619 ^ this.TeamColorHex.GetHashCode()) * (int)16777619 ^ this.LogoImageId.GetHashCode()) * (int)16777619 ^ this.LogoLibraryId.GetHashCode();
+			return ((((((((((unchecked((int)2166136261 * 16777619) ^ this.FirstName.GetHashCode()) * 16777619 ^ this.LastName.GetHashCode()) * 16777619 ^ this.StatText.GetHashCode()) * 16777619 ^ this.PortraitImageId.GetHashCode()) * 16777619 ^ this.TeamColorG.GetHashCode()) * 16777619 ^ this.PortraitLibraryId.GetHashCode()) * 16777619 ^ this.TeamColorR.GetHashCode()) * 16777619 ^ this.TeamColorB.GetHashCode()) * 16777619 ^ this.TeamColorHex.GetHashCode()) * 16777619 ^ this.LogoImageId.GetHashCode()) * 16777619 ^ this.LogoLibraryId.GetHashCode();
 		}
 	}
 }

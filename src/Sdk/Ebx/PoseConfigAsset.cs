@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _FacePoseLibraryValueAsset;
 
 		[HashAttribute(1558040626)]
-		[EbxFieldMetaAttribute(49 /*0x0031*/, 40 /*0x0028*/, typeof(global::Sdk.Ebx.DofSetListAsset), (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 40 /*0x0028*/, typeof(global::Sdk.Ebx.DofSetListAsset), false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(1)]
 		public PointerRef FaceJointDSL
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1818663026)]
-		[EbxFieldMetaAttribute(49 /*0x0031*/, 48 /*0x0030*/, typeof(global::Sdk.Ebx.DofSetAsset), (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 48 /*0x0030*/, typeof(global::Sdk.Ebx.DofSetAsset), false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
 		public PointerRef PoseWeightDS
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(923455053)]
-		[EbxFieldMetaAttribute(49 /*0x0031*/, 56 /*0x0038*/, typeof(global::Sdk.Ebx.FacePoseLibraryValueAsset), (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 56 /*0x0038*/, typeof(global::Sdk.Ebx.FacePoseLibraryValueAsset), false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
 		public PointerRef FacePoseLibraryValueAsset
 		{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute(24918 /*0x6156*/, 1 /*0x01*/, null, (bool)false, 0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(24918 /*0x6156*/, 1 /*0x01*/, null, false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

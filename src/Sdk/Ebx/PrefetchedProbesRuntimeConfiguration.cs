@@ -70,8 +70,8 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
       // The lookup works on the runtime type, so a subclass will use its own attribute and name.
       EbxClassMetaAttribute customAttribute = Attribute.GetCustomAttribute((MemberInfo) this.GetType(), typeof (EbxClassMetaAttribute)) as EbxClassMetaAttribute;
       if (customAttribute != null && customAttribute.Namespace != "")
-        return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+        return customAttribute.Namespace + "." + this.GetType().Name;
     }
-    return (CString) this.GetType().Name;
+    return this.GetType().Name;
   }
 }

@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
         #region -Fields-
         protected Realm _Realm;
-        protected int _Probability = (int)(0);
+        protected int _Probability = 0;
         /// <summary>
         /// These bools have no initializer and default to false.
         /// </summary>

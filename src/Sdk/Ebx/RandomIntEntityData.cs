@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
         #region -Fields-
         protected Realm _Realm;
-        protected int _Start = (int)(0);
+        protected int _Start = 0;
         protected int _Count;
         protected bool _TrueRandom = false;
         #endregion

@@ -364,7 +364,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // An empty stored id means "not set". The getter then builds a name from the type
             // instead of returning the empty value, so assigning "" to __Id restores the default.
-            if ((string) __id == "") {
+            if (__id == "") {
                 // With the module option on, the id gets the namespace from the class meta
                 // attribute as a prefix, e.g. "TormetroBroadcastingShared.KickOffStreakStory". If the
                 // attribute is missing or its namespace is empty, the code falls back to the bare
@@ -863,7 +863,7 @@ namespace Sdk.Ebx {
         /// "ExampleGameplayShared.LandingFlapData".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string) __id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classMeta != null && classMeta.Namespace != "") {

@@ -154,17 +154,17 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					var attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (attr != null && attr.Namespace != "")
 					{
-						return (CString)(attr.Namespace + "." + this.GetType().Name);
+						return attr.Namespace + "." + this.GetType().Name;
 					}
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return this.__id;
 		}

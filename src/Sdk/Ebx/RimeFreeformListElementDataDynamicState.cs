@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 			34, 
 			0, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(6)]
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 			68, 
 			256, 
 			null, 
-			(bool)true, 
+			true, 
 			16643
 		)]
 		[FieldIndexAttribute(1)]
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
 			49, 
 			264, 
 			typeof(global::Sdk.Ebx.RimeScrollAnimationStyleBase), 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(14)]
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
 			68, 
 			272, 
 			typeof(global::Sdk.Ebx.Vec2), 
-			(bool)true, 
+			true, 
 			26656
 		)]
 		[FieldIndexAttribute(0)]
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 			68, 
 			280, 
 			typeof(global::Sdk.Ebx.RimeDataHandle), 
-			(bool)true, 
+			true, 
 			34
 		)]
 		[FieldIndexAttribute(8)]
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
 			16418, 
 			288, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(16)]
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 			16517, 
 			360, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(15)]
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 			16418, 
 			312, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(13)]
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 			16418, 
 			328, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(2)]
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
 			16517, 
 			364, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(3)]
@@ -241,7 +241,7 @@ namespace Sdk.Ebx {
 			16418, 
 			336, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(20)]
@@ -259,7 +259,7 @@ namespace Sdk.Ebx {
 			16418, 
 			344, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(4)]
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
 			16627, 
 			368, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(9)]
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
 			16627, 
 			372, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(11)]
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
 			16643, 
 			376, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(22)]
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
 			16517, 
 			380, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(12)]
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
 			16627, 
 			384, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(10)]
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
 			16643, 
 			388, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(7)]
@@ -389,7 +389,7 @@ namespace Sdk.Ebx {
 			16418, 
 			352, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(17)]
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
 			16517, 
 			392, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(18)]
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
 			16517, 
 			396, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(5)]
@@ -447,7 +447,7 @@ namespace Sdk.Ebx {
 			16579, 
 			400, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(21)]
@@ -465,7 +465,7 @@ namespace Sdk.Ebx {
 			16547, 
 			401, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(19)]
@@ -524,7 +524,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Lists are hashed through object.GetHashCode, giving identity hashes that agree with
 			// the reference comparison in Equals.
-			return ((((((((((((((((((((((unchecked((int)0x811C9DC5 * (int)0x01000193) ^ this.BaseLayoutData.GetHashCode()) * (int)0x01000193 ^ ((global::System.Object)this.ChildToPosIndexMapping).GetHashCode()) * (int)0x01000193 ^ this.ScrollAnimationStyle.GetHashCode()) * (int)0x01000193 ^ ((global::System.Object)this.ChildPositions).GetHashCode()) * (int)0x01000193 ^ ((global::System.Object)this.Children).GetHashCode()) * (int)0x01000193 ^ this.VirtualizationData.GetHashCode()) * (int)0x01000193 ^ this.InputPadding.GetHashCode()) * (int)0x01000193 ^ this.ItemSize.GetHashCode()) * (int)0x01000193 ^ this.MaxOverscroll.GetHashCode()) * (int)0x01000193 ^ this.FixedPinLocation.GetHashCode()) * (int)0x01000193 ^ this.DesiredScrollPosition.GetHashCode()) * (int)0x01000193 ^ this.FocusLockBehavior.GetHashCode()) * (int)0x01000193 ^ this.PinLocation.GetHashCode()) * (int)0x01000193 ^ this.FocusedIndex.GetHashCode()) * (int)0x01000193 ^ this.HoveredIndex.GetHashCode()) * (int)0x01000193 ^ this.FieldFlagChanged0.GetHashCode()) * (int)0x01000193 ^ this.ItemRenderOrder.GetHashCode()) * (int)0x01000193 ^ this.OldFocusedIndex.GetHashCode()) * (int)0x01000193 ^ this.Flags.GetHashCode()) * (int)0x01000193 ^ this.ScrollGotoAction.GetHashCode()) * (int)0x01000193 ^ this.VirtualizationBounds.GetHashCode()) * (int)0x01000193 ^ this.FieldFlagTeleported0.GetHashCode()) * (int)0x01000193 ^ this.ShouldDesiredScrollPositionLerp.GetHashCode();
+			return ((((((((((((((((((((((unchecked((int)0x811C9DC5 * 0x01000193) ^ this.BaseLayoutData.GetHashCode()) * 0x01000193 ^ ((global::System.Object)this.ChildToPosIndexMapping).GetHashCode()) * 0x01000193 ^ this.ScrollAnimationStyle.GetHashCode()) * 0x01000193 ^ ((global::System.Object)this.ChildPositions).GetHashCode()) * 0x01000193 ^ ((global::System.Object)this.Children).GetHashCode()) * 0x01000193 ^ this.VirtualizationData.GetHashCode()) * 0x01000193 ^ this.InputPadding.GetHashCode()) * 0x01000193 ^ this.ItemSize.GetHashCode()) * 0x01000193 ^ this.MaxOverscroll.GetHashCode()) * 0x01000193 ^ this.FixedPinLocation.GetHashCode()) * 0x01000193 ^ this.DesiredScrollPosition.GetHashCode()) * 0x01000193 ^ this.FocusLockBehavior.GetHashCode()) * 0x01000193 ^ this.PinLocation.GetHashCode()) * 0x01000193 ^ this.FocusedIndex.GetHashCode()) * 0x01000193 ^ this.HoveredIndex.GetHashCode()) * 0x01000193 ^ this.FieldFlagChanged0.GetHashCode()) * 0x01000193 ^ this.ItemRenderOrder.GetHashCode()) * 0x01000193 ^ this.OldFocusedIndex.GetHashCode()) * 0x01000193 ^ this.Flags.GetHashCode()) * 0x01000193 ^ this.ScrollGotoAction.GetHashCode()) * 0x01000193 ^ this.VirtualizationBounds.GetHashCode()) * 0x01000193 ^ this.FieldFlagTeleported0.GetHashCode()) * 0x01000193 ^ this.ShouldDesiredScrollPositionLerp.GetHashCode();
 		}
 		
 	}

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 			16579, 
 			0, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(7)]
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 			34, 
 			4, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(6)]
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 			34, 
 			12, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(0)]
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
 			34, 
 			20, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(5)]
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
 			34, 
 			28, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(3)]
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 			34, 
 			36, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(1)]
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
 			34, 
 			44, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(2)]
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
 			34, 
 			52, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(4)]
@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
 		/// Same FNV-1a combine as the dynamic state, over the flag and all seven handles.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((((unchecked((int)0x811C9DC5 * (int)0x01000193) ^ this.FieldFlagChanged0.GetHashCode()) * (int)0x01000193 ^ this.ScrollTransformReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ViewBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ScrollPositionReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.FocusedBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.HoveredBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ScrollableElementReverseHandle.GetHashCode();
+			return (((((((unchecked((int)0x811C9DC5 * 0x01000193) ^ this.FieldFlagChanged0.GetHashCode()) * 0x01000193 ^ this.ScrollTransformReverseHandle.GetHashCode()) * 0x01000193 ^ this.ViewBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.ScrollPositionReverseHandle.GetHashCode()) * 0x01000193 ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.FocusedBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.HoveredBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.ScrollableElementReverseHandle.GetHashCode();
 		}
 		
 	}

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 			8310, 
 			8, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(-2)]
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 			115, 
 			24, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(1)]
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			// Compares via string conversion so that an empty stored id moves on to the fallbacks.
-			if ((string)this.__id != "") {
+			if (this.__id != "") {
 				return this.__id;
 			}
 			if ((string)this._Name != "") {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 			16517, 
 			32, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(2)]
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 			16627, 
 			36, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(0)]

@@ -114,12 +114,12 @@ namespace Sdk.Ebx
             int hash = unchecked((int)2166136261);
 
             // Throws if Layout was set to null; hashing uses Layout's own hash, matching Equals.
-            hash = (hash * (int)16777619) ^ Layout.GetHashCode();
-            hash = (hash * (int)16777619) ^ InterpolationMode.GetHashCode();
+            hash = (hash * 16777619) ^ Layout.GetHashCode();
+            hash = (hash * 16777619) ^ InterpolationMode.GetHashCode();
             // Float equality uses ==, so NaN times never compare equal even though their hash
             // codes match.
-            hash = (hash * (int)16777619) ^ Time.GetHashCode();
-            hash = (hash * (int)16777619) ^ InterpolationType.GetHashCode();
+            hash = (hash * 16777619) ^ Time.GetHashCode();
+            hash = (hash * 16777619) ^ InterpolationType.GetHashCode();
 
             return hash;
         }

@@ -88,9 +88,9 @@ namespace Sdk.Ebx
         {
             int hash = unchecked((int)2166136261);
 
-            hash = (hash * (int)16777619) ^ Size.GetHashCode();
-            hash = (hash * (int)16777619) ^ SizingMode.GetHashCode();
-            hash = (hash * (int)16777619) ^ Ratio.GetHashCode();
+            hash = (hash * 16777619) ^ Size.GetHashCode();
+            hash = (hash * 16777619) ^ SizingMode.GetHashCode();
+            hash = (hash * 16777619) ^ Ratio.GetHashCode();
 
             return hash;
         }

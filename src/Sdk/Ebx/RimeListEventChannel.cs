@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         {
             int hash = unchecked((int)2166136261);
 
-            hash = (hash * (int)16777619) ^ Id.GetHashCode();
+            hash = (hash * 16777619) ^ Id.GetHashCode();
 
             return hash;
         }

@@ -72,8 +72,8 @@ namespace Sdk.Ebx
         {
             int hash = unchecked((int)2166136261);
 
-            hash = (hash * (int)16777619) ^ Id.GetHashCode();
-            hash = (hash * (int)16777619) ^ FieldTypeHash.GetHashCode();
+            hash = (hash * 16777619) ^ Id.GetHashCode();
+            hash = (hash * 16777619) ^ FieldTypeHash.GetHashCode();
 
             return hash;
         }

@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 			16691, 
 			48, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(4)]
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 			16517, 
 			52, 
 			null, 
-			(bool)false, 
+			false, 
 			0
 		)]
 		[FieldIndexAttribute(5)]

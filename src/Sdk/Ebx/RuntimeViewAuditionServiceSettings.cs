@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		{
 			// An empty Id falls back to the type name, for example
 			// "RuntimeViewAuditionServiceSettings".
-			if ((string)this.__id == "")
+			if (this.__id == "")
 			{
 				// With module display on, the name gains the metadata namespace, giving
 				// "AnimationEcs.RuntimeViewAuditionServiceSettings".
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 						return (CString)(info.Namespace + '.' + this.GetType().Name);
 					}
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return this.__id;
 		}

@@ -403,7 +403,7 @@ namespace Sdk.Ebx
         {
             // An empty id is never returned as is; the getter substitutes a name built from the
             // type, so reading __Id after setting it to "" yields that name rather than "".
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // With the global switch on and a non-empty namespace in the class metadata, the
                 // result is qualified, e.g. "FluidBase.FluidShapeData"; otherwise it is the bare
@@ -413,10 +413,10 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classMeta != null && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + GetType().Name);
+                        return classMeta.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

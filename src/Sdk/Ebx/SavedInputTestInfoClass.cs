@@ -242,17 +242,17 @@ namespace Sdk.Ebx
 		{
 			// The comparison goes through the string conversion, so the fallback is chosen by the
 			// text content, not by object identity.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

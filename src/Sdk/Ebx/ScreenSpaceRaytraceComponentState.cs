@@ -752,47 +752,47 @@ public class ScreenSpaceRaytraceComponentState
         // Arithmetic wraps under unchecked. Reordering the terms changes every hash value but not
         // equality. Any field added to Equals must also be added here, or equal states could hash
         // differently.
-        return (((((((((((((((((((((((((((((((((((((((((((unchecked((int)2166136261 * (int)16777619)) ^
-                NormalFadeTexture.GetHashCode()) * (int)16777619 ^ TemporalSamples.GetHashCode()) *
-                (int)16777619 ^ ScreenFadeStart.GetHashCode()) *
-                (int)16777619 ^ FilterAngularBias.GetHashCode()) *
-                (int)16777619 ^ ScreenFadeLength.GetHashCode()) *
-                (int)16777619 ^ MirrorFadeStart.GetHashCode()) *
-                (int)16777619 ^ MirrorFadeLength.GetHashCode()) *
-                (int)16777619 ^ MinRoughness.GetHashCode()) *
-                (int)16777619 ^ ImportanceSamplingBias.GetHashCode()) *
-                (int)16777619 ^ BorderFadeStart.GetHashCode()) *
-                (int)16777619 ^ FilterBias.GetHashCode()) *
-                (int)16777619 ^ FieldFlagOverride0.GetHashCode()) *
-                (int)16777619 ^ CameraFadeStart.GetHashCode()) *
-                (int)16777619 ^ MinSamples.GetHashCode()) *
-                (int)16777619 ^ RoughnessFadeStart.GetHashCode()) *
-                (int)16777619 ^ AntiFlickerSensitivity.GetHashCode()) *
-                (int)16777619 ^ TraceBehindFadeStart.GetHashCode()) *
-                (int)16777619 ^ DistanceFadeStart.GetHashCode()) *
-                (int)16777619 ^ ThicknessScalingStart.GetHashCode()) *
-                (int)16777619 ^ ThicknessFadeLength.GetHashCode()) *
-                (int)16777619 ^ DistanceFadeLength.GetHashCode()) *
-                (int)16777619 ^ ResolveSamples.GetHashCode()) * (int)16777619 ^
-                MaxSamples.GetHashCode()) * (int)16777619 ^ CameraFadeLength.GetHashCode()) *
-                (int)16777619 ^ RoughnessFadeLength.GetHashCode()) *
-                (int)16777619 ^ NoiseThreshold.GetHashCode()) *
-                (int)16777619 ^ TemporalFilterOutputResponsivenessThreshold.GetHashCode()) *
-                (int)16777619 ^ TemporalFilterHistoryResponsivenessThreshold.GetHashCode()) *
-                (int)16777619 ^ ThicknessFadeStart.GetHashCode()) *
-                (int)16777619 ^ ThicknessScalingMaxThickness.GetHashCode()) *
-                (int)16777619 ^ ClampThreshold.GetHashCode()) *
-                (int)16777619 ^ TemporalPeriod.GetHashCode()) *
-                (int)16777619 ^ FieldFlagChanged0.GetHashCode()) *
-                (int)16777619 ^ TraceBehindFadeLength.GetHashCode()) *
-                (int)16777619 ^ AntiFlickerStrength.GetHashCode()) *
-                (int)16777619 ^ BorderFadeLength.GetHashCode()) *
-                (int)16777619 ^ ThicknessScalingMultiplier.GetHashCode()) * (int)16777619 ^
-                MaxRoughness.GetHashCode()) * (int)16777619 ^ FieldFlagChanged1.GetHashCode()) *
-                (int)16777619 ^ RaytraceEnable.GetHashCode()) *
-                (int)16777619 ^ EnableTraceBehindObjects.GetHashCode()) *
-                (int)16777619 ^ ApplySpecularOcclusion.GetHashCode()) *
-                (int)16777619 ^ FieldFlagOverride1.GetHashCode();
+        return (((((((((((((((((((((((((((((((((((((((((((unchecked((int)2166136261 * 16777619)) ^
+                NormalFadeTexture.GetHashCode()) * 16777619 ^ TemporalSamples.GetHashCode()) *
+                16777619 ^ ScreenFadeStart.GetHashCode()) *
+                16777619 ^ FilterAngularBias.GetHashCode()) *
+                16777619 ^ ScreenFadeLength.GetHashCode()) *
+                16777619 ^ MirrorFadeStart.GetHashCode()) *
+                16777619 ^ MirrorFadeLength.GetHashCode()) *
+                16777619 ^ MinRoughness.GetHashCode()) *
+                16777619 ^ ImportanceSamplingBias.GetHashCode()) *
+                16777619 ^ BorderFadeStart.GetHashCode()) *
+                16777619 ^ FilterBias.GetHashCode()) *
+                16777619 ^ FieldFlagOverride0.GetHashCode()) *
+                16777619 ^ CameraFadeStart.GetHashCode()) *
+                16777619 ^ MinSamples.GetHashCode()) *
+                16777619 ^ RoughnessFadeStart.GetHashCode()) *
+                16777619 ^ AntiFlickerSensitivity.GetHashCode()) *
+                16777619 ^ TraceBehindFadeStart.GetHashCode()) *
+                16777619 ^ DistanceFadeStart.GetHashCode()) *
+                16777619 ^ ThicknessScalingStart.GetHashCode()) *
+                16777619 ^ ThicknessFadeLength.GetHashCode()) *
+                16777619 ^ DistanceFadeLength.GetHashCode()) *
+                16777619 ^ ResolveSamples.GetHashCode()) * 16777619 ^
+                MaxSamples.GetHashCode()) * 16777619 ^ CameraFadeLength.GetHashCode()) *
+                16777619 ^ RoughnessFadeLength.GetHashCode()) *
+                16777619 ^ NoiseThreshold.GetHashCode()) *
+                16777619 ^ TemporalFilterOutputResponsivenessThreshold.GetHashCode()) *
+                16777619 ^ TemporalFilterHistoryResponsivenessThreshold.GetHashCode()) *
+                16777619 ^ ThicknessFadeStart.GetHashCode()) *
+                16777619 ^ ThicknessScalingMaxThickness.GetHashCode()) *
+                16777619 ^ ClampThreshold.GetHashCode()) *
+                16777619 ^ TemporalPeriod.GetHashCode()) *
+                16777619 ^ FieldFlagChanged0.GetHashCode()) *
+                16777619 ^ TraceBehindFadeLength.GetHashCode()) *
+                16777619 ^ AntiFlickerStrength.GetHashCode()) *
+                16777619 ^ BorderFadeLength.GetHashCode()) *
+                16777619 ^ ThicknessScalingMultiplier.GetHashCode()) * 16777619 ^
+                MaxRoughness.GetHashCode()) * 16777619 ^ FieldFlagChanged1.GetHashCode()) *
+                16777619 ^ RaytraceEnable.GetHashCode()) *
+                16777619 ^ EnableTraceBehindObjects.GetHashCode()) *
+                16777619 ^ ApplySpecularOcclusion.GetHashCode()) *
+                16777619 ^ FieldFlagOverride1.GetHashCode();
     }
 
     /// <summary>

@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             // an XOR with that field's hash. The whole expression sits inside unchecked, so the
             // int multiplications wrap on overflow instead of throwing. Reordering the terms
             // changes the result, which matters to any code that stored an earlier hash.
-            return (((((((((((unchecked((int)2166136261 * (int)16777619) ^ LeftStickMagnitude1.GetHashCode()) * (int)16777619 ^ LeftStickMagnitude0.GetHashCode()) * (int)16777619 ^ RightStickMagnitude1.GetHashCode()) * (int)16777619 ^ LeftStickRawAngle0.GetHashCode()) * (int)16777619 ^ ButtonStates0.GetHashCode()) * (int)16777619 ^ RightStickMagnitude0.GetHashCode()) * (int)16777619 ^ RightStickRawAngle1.GetHashCode()) * (int)16777619 ^ ButtonStates1.GetHashCode()) * (int)16777619 ^ LeftStickRawAngle1.GetHashCode()) * (int)16777619 ^ RightStickRawAngle0.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode()) * (int)16777619 ^ IsValid.GetHashCode();
+            return (((((((((((unchecked((int)2166136261 * 16777619) ^ LeftStickMagnitude1.GetHashCode()) * 16777619 ^ LeftStickMagnitude0.GetHashCode()) * 16777619 ^ RightStickMagnitude1.GetHashCode()) * 16777619 ^ LeftStickRawAngle0.GetHashCode()) * 16777619 ^ ButtonStates0.GetHashCode()) * 16777619 ^ RightStickMagnitude0.GetHashCode()) * 16777619 ^ RightStickRawAngle1.GetHashCode()) * 16777619 ^ ButtonStates1.GetHashCode()) * 16777619 ^ LeftStickRawAngle1.GetHashCode()) * 16777619 ^ RightStickRawAngle0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsValid.GetHashCode();
         }
         
         protected float _LeftStickMagnitude1;
@@ -265,7 +265,7 @@ namespace Sdk.Ebx {
         {
             // This uses the same wrapping FNV-style chain as the other states, over the same
             // thirteen fields that Equals compares.
-            return ((((((((((((unchecked((int)2166136261 * (int)16777619) ^ PassReceiverPlayerPosition1.GetHashCode()) * (int)16777619 ^ PassingAimPosition.GetHashCode()) * (int)16777619 ^ PassingPlayerPosition.GetHashCode()) * (int)16777619 ^ PassReceiverPlayerPosition0.GetHashCode()) * (int)16777619 ^ AimAlpha.GetHashCode()) * (int)16777619 ^ PassReceiverAlpha1.GetHashCode()) * (int)16777619 ^ PassReceiverAlpha0.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode()) * (int)16777619 ^ IsValid.GetHashCode()) * (int)16777619 ^ Teleport.GetHashCode()) * (int)16777619 ^ TeleportReceiver0.GetHashCode()) * (int)16777619 ^ IsThroughPass.GetHashCode()) * (int)16777619 ^ TeleportReceiver1.GetHashCode();
+            return ((((((((((((unchecked((int)2166136261 * 16777619) ^ PassReceiverPlayerPosition1.GetHashCode()) * 16777619 ^ PassingAimPosition.GetHashCode()) * 16777619 ^ PassingPlayerPosition.GetHashCode()) * 16777619 ^ PassReceiverPlayerPosition0.GetHashCode()) * 16777619 ^ AimAlpha.GetHashCode()) * 16777619 ^ PassReceiverAlpha1.GetHashCode()) * 16777619 ^ PassReceiverAlpha0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsValid.GetHashCode()) * 16777619 ^ Teleport.GetHashCode()) * 16777619 ^ TeleportReceiver0.GetHashCode()) * 16777619 ^ IsThroughPass.GetHashCode()) * 16777619 ^ TeleportReceiver1.GetHashCode();
         }
         
         /// <summary>
@@ -501,7 +501,7 @@ namespace Sdk.Ebx {
         {
             // The hash chain runs in the same order as the Equals terms. Keep the two in step when
             // adding a texture slot.
-            return ((((((unchecked((int)2166136261 * (int)16777619) ^ ReceiverTexture.GetHashCode()) * (int)16777619 ^ LineShadowTexture.GetHashCode()) * (int)16777619 ^ TargetShadowTexture.GetHashCode()) * (int)16777619 ^ ReceiverShadowTexture.GetHashCode()) * (int)16777619 ^ TargetTexture.GetHashCode()) * (int)16777619 ^ LineTexture.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((((((unchecked((int)2166136261 * 16777619) ^ ReceiverTexture.GetHashCode()) * 16777619 ^ LineShadowTexture.GetHashCode()) * 16777619 ^ TargetShadowTexture.GetHashCode()) * 16777619 ^ ReceiverShadowTexture.GetHashCode()) * 16777619 ^ TargetTexture.GetHashCode()) * 16777619 ^ LineTexture.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
         
         protected PointerRef _ReceiverTexture;
@@ -633,7 +633,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // This is the same wrapping FNV-style chain, over the six fields that Equals compares.
-            return (((((unchecked((int)2166136261 * (int)16777619) ^ ArrowShadowTransform.GetHashCode()) * (int)16777619 ^ ArrowTransform.GetHashCode()) * (int)16777619 ^ ShotPower.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode()) * (int)16777619 ^ IsValid.GetHashCode()) * (int)16777619 ^ Teleport.GetHashCode();
+            return (((((unchecked((int)2166136261 * 16777619) ^ ArrowShadowTransform.GetHashCode()) * 16777619 ^ ArrowTransform.GetHashCode()) * 16777619 ^ ShotPower.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsValid.GetHashCode()) * 16777619 ^ Teleport.GetHashCode();
         }
         
         /// <summary>
@@ -761,7 +761,7 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return ((unchecked((int)2166136261 * (int)16777619) ^ ShootingArrowTexture.GetHashCode()) * (int)16777619 ^ ShootingArrowShadowTexture.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((unchecked((int)2166136261 * 16777619) ^ ShootingArrowTexture.GetHashCode()) * 16777619 ^ ShootingArrowShadowTexture.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
         
         protected PointerRef _ShootingArrowTexture;
@@ -829,7 +829,7 @@ namespace Sdk.Ebx {
         {
             // This uses the same wrapping FNV-style chain over all nine fields that Equals
             // compares, with the terms in the same order.
-            return ((((((((unchecked((int)2166136261 * (int)16777619) ^ Position.GetHashCode()) * (int)16777619 ^ SweetSpotMeter.GetHashCode()) * (int)16777619 ^ Scale.GetHashCode()) * (int)16777619 ^ ResultScoreBarAlpha.GetHashCode()) * (int)16777619 ^ ResultType.GetHashCode()) * (int)16777619 ^ IsValid.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode()) * (int)16777619 ^ Teleport.GetHashCode()) * (int)16777619 ^ IsVisible.GetHashCode();
+            return ((((((((unchecked((int)2166136261 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ SweetSpotMeter.GetHashCode()) * 16777619 ^ Scale.GetHashCode()) * 16777619 ^ ResultScoreBarAlpha.GetHashCode()) * 16777619 ^ ResultType.GetHashCode()) * 16777619 ^ IsValid.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Teleport.GetHashCode()) * 16777619 ^ IsVisible.GetHashCode();
         }
         
         /// <summary>

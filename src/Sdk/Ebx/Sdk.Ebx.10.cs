@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		{
 			// Only an empty id falls through to the type-based name; any non-empty value, even
 			// whitespace, is returned unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		protected virtual CString GetId()
 		{
 			// The explicit id always wins, even over Name.
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 			// With DisplayModuleInClassId set and a non-empty Namespace in EbxClassMeta, the
 			// result is Namespace + "." + type name. For example, a Namespace of "Appearance"
 			// gives "Appearance.AppearanceRecipe"; otherwise it is just "AppearanceRecipe".
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -839,7 +839,7 @@ namespace Sdk.Ebx
 		{
 			// The fallback is the same as in AppearanceRecipe. The attribute is read from the
 			// runtime type, so a subclass reports its own name and its own EbxClassMeta namespace.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -49,19 +49,19 @@ namespace Sdk.Ebx
         [EbxFieldMeta(8307, 96, null, false, 0)]
         [FieldIndex(6)]
 		protected CString _TeamUniformPrefixName;
-		public CString TeamUniformPrefixName { get { return _TeamUniformPrefixName; } set { _TeamUniformPrefixName = (CString)value; } }
+		public CString TeamUniformPrefixName { get { return _TeamUniformPrefixName; } set { _TeamUniformPrefixName = value; } }
 	
 		[Hash(1324109250)]
         [EbxFieldMeta(8307, 104, null, false, 0)]
         [FieldIndex(4)]
 		protected CString _TeamName;
-		public CString TeamName { get { return _TeamName; } set { _TeamName = (CString)value; } }
+		public CString TeamName { get { return _TeamName; } set { _TeamName = value; } }
 	
 		[Hash(428983313)]
         [EbxFieldMeta(8307, 112, null, false, 0)]
         [FieldIndex(7)]
 		protected CString _TeamAssetName;
-		public CString TeamAssetName { get { return _TeamAssetName; } set { _TeamAssetName = (CString)value; } }
+		public CString TeamAssetName { get { return _TeamAssetName; } set { _TeamAssetName = value; } }
 	
 		/// <summary>
 		/// This pointer is typed to CrowdNumberExportData through the meta attribute, not through
@@ -77,13 +77,13 @@ namespace Sdk.Ebx
         [EbxFieldMeta(8307, 128, null, false, 0)]
         [FieldIndex(5)]
 		protected CString _TeamPrefixName;
-		public CString TeamPrefixName { get { return _TeamPrefixName; } set { _TeamPrefixName = (CString)value; } }
+		public CString TeamPrefixName { get { return _TeamPrefixName; } set { _TeamPrefixName = value; } }
 	
 		[Hash(-458163849)]
         [EbxFieldMeta(8307, 136, null, false, 0)]
         [FieldIndex(8)]
 		protected CString _TeamUniformAssetName;
-		public CString TeamUniformAssetName { get { return _TeamUniformAssetName; } set { _TeamUniformAssetName = (CString)value; } }
+		public CString TeamUniformAssetName { get { return _TeamUniformAssetName; } set { _TeamUniformAssetName = value; } }
 	
 		/// <summary>
 		/// The int fields step by 4 bytes from 144 to 180. The ThemeType field at 168 takes one of
@@ -411,13 +411,13 @@ namespace Sdk.Ebx
         [EbxFieldMeta(8307, 48, null, false, 0)]
         [FieldIndex(4)]
 		protected CString _StatPostfix;
-		public CString StatPostfix { get { return _StatPostfix; } set { _StatPostfix = (CString)value; } }
+		public CString StatPostfix { get { return _StatPostfix; } set { _StatPostfix = value; } }
 	
 		[Hash(-1535114967)]
         [EbxFieldMeta(8307, 56, null, false, 0)]
         [FieldIndex(3)]
 		protected CString _StatName;
-		public CString StatName { get { return _StatName; } set { _StatName = (CString)value; } }
+		public CString StatName { get { return _StatName; } set { _StatName = value; } }
 	
 		[Hash(-1499471887)]
         [EbxFieldMeta(24819, 64, null, false, 0)]

@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 		{
 			// An empty stored id means no id was set, so a display id is built from the runtime
 			// type instead. The stored value is returned unchanged only when it is not empty.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the id gets the namespace from the class's EbxClassMeta
 				// attribute as a prefix. For example, an AssetBridgeSettings instance with no id
@@ -320,10 +320,10 @@ namespace Sdk.Ebx
 					// the bare type name, so it never becomes "." plus a name.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+						return customAttribute.Namespace + "." + base.GetType().Name;
 					}
 				}
-				return (CString)base.GetType().Name;
+				return base.GetType().Name;
 			}
 			return __id;
 		}
@@ -654,17 +654,17 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + base.GetType().Name);
+						return customAttribute.Namespace + "." + base.GetType().Name;
 					}
 				}
-				return (CString)base.GetType().Name;
+				return base.GetType().Name;
 			}
 			return __id;
 		}

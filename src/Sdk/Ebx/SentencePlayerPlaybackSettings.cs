@@ -121,7 +121,7 @@ public class SentencePlayerPlaybackSettings : DataContainer
     {
         // The cast means a never-assigned __id counts as unset only if CString converts that way
         // to an empty string.
-        if (((string)__id) == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
@@ -131,11 +131,11 @@ public class SentencePlayerPlaybackSettings : DataContainer
                 {
                     // GetType gives the runtime type, so a subclass reports its own name and
                     // namespace.
-                    return (CString)(attribute.Namespace + "." + GetType().Name);
+                    return attribute.Namespace + "." + GetType().Name;
                 }
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         return __id;

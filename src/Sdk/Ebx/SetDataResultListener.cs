@@ -42,10 +42,10 @@ namespace Sdk.Ebx {
                     // A missing attribute or an empty namespace falls back to the bare type name
                     // rather than producing a leading dot.
                     if (eta!=null && eta.Namespace!=""){
-                        return (CString)(eta.Namespace+"."+GetType().Name);
+                        return eta.Namespace+"."+GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

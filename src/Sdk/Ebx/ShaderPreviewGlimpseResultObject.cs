@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// for example "Shaders.ShaderPreviewGlimpseResultObject". In every other case it returns
         /// the bare type name. Uses GetType(), so a subclass gets its own name and meta.
         /// </summary>
-        protected virtual CString GetId() { return (((string)__id)=="")?(GlobalAttributes.DisplayModuleInClassId==true&&global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()) is { Namespace: var nspc }&&nspc!=""&&(CString)(nspc + "." + GetType().Name) is var _display)?_display:(CString)GetType().Name:__id; }
+        protected virtual CString GetId() { return (__id=="")?(GlobalAttributes.DisplayModuleInClassId==true&&global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()) is { Namespace: var nspc }&&nspc!=""&&(CString)(nspc + "." + GetType().Name) is var _display)?_display:(CString)GetType().Name:__id; }
 
     }
 

@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         /// "TormetroIndicatorSystemShared.ShotTimingFrame".
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
                     // A missing attribute or empty namespace drops to the bare type name and never
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
                         return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -47,14 +47,14 @@ namespace Sdk.Ebx {
         /// exists, or else the bare type name.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
                     if ((object)classMeta != null && classMeta.Namespace != "") {
                         return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -335,11 +335,11 @@ namespace Sdk.Ebx {
                     // The prefix is skipped when the attribute is absent or its module is empty,
                     // leaving only the bare type name.
                     if (ma != null && ma.Namespace != "") {
-                        return (CString)(ma.Namespace + "." + this.GetType().Name);
+                        return ma.Namespace + "." + this.GetType().Name;
                     }
                 }
 
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
 
             return __id;

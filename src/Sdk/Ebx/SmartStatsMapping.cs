@@ -56,10 +56,10 @@ public class SmartStatsMapping : DataContainer
                 EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (attr != null && attr.Namespace != "")
                 {
-                    return (CString)(attr.Namespace + "." + GetType().Name);
+                    return attr.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         return __id;
     }

@@ -63,15 +63,15 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			// Only a non-empty explicit id short-circuits; an empty one falls through to the Name.
-			if((string)__id != "") return __id;
+			if(__id != "") return __id;
 			if((string)_Name != "") return _Name.Sanitize();
 			if(GlobalAttributes.DisplayModuleInClassId) {
 				// Uses the runtime type, so a subclass reports its own module and name rather than
 				// this class's.
 				var moduleAttr = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-				if(moduleAttr != null && moduleAttr.Namespace != "") return (CString)(moduleAttr.Namespace + "." + base.GetType().Name);
+				if(moduleAttr != null && moduleAttr.Namespace != "") return moduleAttr.Namespace + "." + base.GetType().Name;
 			}
-			return (CString)base.GetType().Name;
+			return base.GetType().Name;
 		}
 	}
 }

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}
@@ -66,10 +66,10 @@ namespace Sdk.Ebx
 				// leading dot.
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					return customAttribute.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)GetType().Name;
+			return GetType().Name;
 		}
 
 		/// <summary>

@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 						return (CString)(attr.Namespace + '.' + GetType().Name);
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

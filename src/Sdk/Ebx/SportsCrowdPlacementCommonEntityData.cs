@@ -327,21 +327,21 @@ namespace Sdk.Ebx
             int hash = unchecked((int)0x811C9DC5);
             // Fields are mixed in the same order Equals compares them; keep both lists in step
             // when adding or removing a field, or equal objects may hash differently.
-            hash = unchecked((hash * (int)0x01000193) ^ RandomizeAttendanceMin.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ RandomizeAttendanceMin.GetHashCode());
             // float.GetHashCode gives 0.0 and -0.0 the same hash, which keeps this consistent with
             // the == comparison in Equals for those values.
-            hash = unchecked((hash * (int)0x01000193) ^ MinUniformScale.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ RandomizeAttendanceMax.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ MaxUniformScale.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ MaxAnimationOffset.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ DefaultAttendance.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ MinUniformScale.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ RandomizeAttendanceMax.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ MaxUniformScale.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ MaxAnimationOffset.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ DefaultAttendance.GetHashCode());
             // bool.GetHashCode yields 1 for true and 0 for false, so each flag shifts the running
             // hash by at most one bit before the next multiply.
-            hash = unchecked((hash * (int)0x01000193) ^ HiddenOnSpawn.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ AgentsAreStanding.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ OverrideUniformScale.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ RandomizeAttendance.GetHashCode());
-            hash = unchecked((hash * (int)0x01000193) ^ OverrideMaxAnimationOffset.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ HiddenOnSpawn.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ AgentsAreStanding.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ OverrideUniformScale.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ RandomizeAttendance.GetHashCode());
+            hash = unchecked((hash * 0x01000193) ^ OverrideMaxAnimationOffset.GetHashCode());
             // The hash is computed from mutable properties, so changing a field after storing the
             // object in a hash-based collection leaves it in the wrong bucket.
             return hash;

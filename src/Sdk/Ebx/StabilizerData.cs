@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
                 return GetId();
             }
             set {
-                __id = (CString)value;
+                __id = value;
             }
         }
         /// <summary>
@@ -105,14 +105,14 @@ namespace Sdk.Ebx {
         /// "StabilizerData" with it off, when __id is empty.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var x0 = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
                     if (x0 != null && x0.Namespace != "") {
-                        return (CString)(x0.Namespace + "." + GetType().Name);
+                        return x0.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

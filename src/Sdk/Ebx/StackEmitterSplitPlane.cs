@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             return (BoundingBoxWorldPos == d.BoundingBoxWorldPos && BoundingBox == d.BoundingBox && SplitPlaneNormal == d.SplitPlaneNormal && Guids == d.Guids && Enabled == d.Enabled);
         }
         public override int GetHashCode() {
-            return ((((((unchecked((int)2166136261 * (int)16777619)) ^ BoundingBoxWorldPos.GetHashCode()) * (int)16777619 ^ BoundingBox.GetHashCode()) * (int)16777619 ^ SplitPlaneNormal.GetHashCode()) * (int)16777619 ^ Guids.GetHashCode()) * (int)16777619 ^ Enabled.GetHashCode());
+            return ((((((unchecked((int)2166136261 * 16777619)) ^ BoundingBoxWorldPos.GetHashCode()) * 16777619 ^ BoundingBox.GetHashCode()) * 16777619 ^ SplitPlaneNormal.GetHashCode()) * 16777619 ^ Guids.GetHashCode()) * 16777619 ^ Enabled.GetHashCode());
         }
         /// <summary>
         /// Reference-typed members are created up front so a new instance never exposes null boxes,

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 return GetId();
             }
             set {
-                __id = (CString)value;
+                __id = value;
             }
         }
         [Hash(1311829619)]
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// Name "Main Arena", the Sanitize result of "Main Arena" is returned.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id != "") {
+            if (__id != "") {
                 return __id;
             }
             else if ((string)_Name != "") {
@@ -50,10 +50,10 @@ namespace Sdk.Ebx {
             else if (GlobalAttributes.DisplayModuleInClassId) {
                 var x0 = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
                 if (x0 != null && x0.Namespace != "") {
-                    return (CString)(x0.Namespace + "." + GetType().Name);
+                    return x0.Namespace + "." + GetType().Name;
                 }
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
         /// <summary>
         /// The lowercase name is kept as it stands because tools match on the field hash and name.

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
                 return GetId();
             }
             set {
-                __id = (CString)value;
+                __id = value;
             }
         }
         /// <summary>
@@ -112,14 +112,14 @@ namespace Sdk.Ebx {
         /// depending on GlobalAttributes.DisplayModuleInClassId.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)__id == "") {
+            if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var x0 = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
                     if (x0 != null && x0.Namespace != "") {
-                        return (CString)(x0.Namespace + "." + GetType().Name);
+                        return x0.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -321,7 +321,7 @@ namespace Sdk.Ebx
         {
             // Only an empty stored id triggers a generated name; any other value, including
             // whitespace, is returned as is.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // When the global flag is set, the class namespace from its metadata is prefixed,
                 // e.g. "TORMETROGameModesShared.StadiumLoadStadiumInfo".
@@ -333,12 +333,12 @@ namespace Sdk.Ebx
                         // An empty namespace would give a leading dot, so the plain type name is
                         // used instead.
                         if (meta.Namespace != "")
-                            return (CString)(meta.Namespace + "." + GetType().Name);
+                            return meta.Namespace + "." + GetType().Name;
                     }
                 }
                 // Fallback when the flag is off, the attribute is absent, or its namespace is
                 // empty.
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             else
                 return __id;

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // An empty id means none was set; a set id is returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -425,37 +425,37 @@ namespace Sdk.Ebx
             int result = unchecked(((int)(2166136261)));
             // The multiply wraps instead of throwing in unchecked context. Reordering these lines
             // changes every hash value, so keep them in the same order as the Equals checks.
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.Gravity.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.LocalShapeFactor.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.PointRadiusScale.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.AnchorConstraints.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.WindFactor.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.ShapeDragForceCoefficient.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.VolumePreservationFactor.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.IterationCount.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.InternalFrictionFactor.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.DefaultIterationCount.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.Damping.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.LiftForceCoefficient.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.LongRangeStrandLengthConstraintFactor.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.ColliderFrictionFactor.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.HairMassMultiplier.GetHashCode()));
-            result = unchecked(((result * ((int)(16777619))) 
+            result = unchecked(((result * 16777619) 
                         ^ this.SpecifyIterationCount.GetHashCode()));
             // Every member that Equals compares is mixed in, so equal objects always produce equal
             // hashes.

@@ -37,14 +37,14 @@ namespace Sdk.Ebx {
 		/// set. GetType() gives the runtime subclass name.
 		/// </summary>
 		protected virtual CString GetId() {
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "") {
-						return (CString)(attribute.Namespace + "." + GetType().Name);
+						return attribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else {
 				return __id;

@@ -70,12 +70,12 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-                        return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+                        return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
                     }
                 }
                 // This fallback is used when the namespace flag is off, when the class meta
                 // attribute is missing, or when its namespace is empty.
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

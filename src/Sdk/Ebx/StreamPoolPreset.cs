@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-                        return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+                        return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
                     }
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

@@ -142,19 +142,19 @@ namespace Sdk.Ebx
 			unchecked {
 				int hash = (int)2166136261;
 
-				hash = (hash * (int)16777619) ^ (TranslucencyBaseColorAmount.GetHashCode());
-				hash = (hash * (int)16777619) ^ (Preset.GetHashCode());
-				hash = (hash * (int)16777619) ^ (RadiusG.GetHashCode());
-				hash = (hash * (int)16777619) ^ (RadiusB.GetHashCode());
-				hash = (hash * (int)16777619) ^ (TranslucencyMultiplier.GetHashCode());
-				hash = (hash * (int)16777619) ^ (TranslucencyShadowBias.GetHashCode());
-				hash = (hash * (int)16777619) ^ (ScatteringSpikeAmount.GetHashCode());
-				hash = (hash * (int)16777619) ^ (TranslucencyScale.GetHashCode());
-				hash = (hash * (int)16777619) ^ (ScatteringScale.GetHashCode());
-				hash = (hash * (int)16777619) ^ (RadiusR.GetHashCode());
-				hash = (hash * (int)16777619) ^ (ScatteringEnable.GetHashCode());
-				hash = (hash * (int)16777619) ^ (AutomaticThicknessEnable.GetHashCode());
-				hash = (hash * (int)16777619) ^ (TranslucencyEnable.GetHashCode());
+				hash = (hash * 16777619) ^ (TranslucencyBaseColorAmount.GetHashCode());
+				hash = (hash * 16777619) ^ (Preset.GetHashCode());
+				hash = (hash * 16777619) ^ (RadiusG.GetHashCode());
+				hash = (hash * 16777619) ^ (RadiusB.GetHashCode());
+				hash = (hash * 16777619) ^ (TranslucencyMultiplier.GetHashCode());
+				hash = (hash * 16777619) ^ (TranslucencyShadowBias.GetHashCode());
+				hash = (hash * 16777619) ^ (ScatteringSpikeAmount.GetHashCode());
+				hash = (hash * 16777619) ^ (TranslucencyScale.GetHashCode());
+				hash = (hash * 16777619) ^ (ScatteringScale.GetHashCode());
+				hash = (hash * 16777619) ^ (RadiusR.GetHashCode());
+				hash = (hash * 16777619) ^ (ScatteringEnable.GetHashCode());
+				hash = (hash * 16777619) ^ (AutomaticThicknessEnable.GetHashCode());
+				hash = (hash * 16777619) ^ (TranslucencyEnable.GetHashCode());
 
 				return hash;
 			}

@@ -49,8 +49,8 @@ namespace Sdk.Ebx
 			unchecked {
 				int hash = (int)2166136261;
 
-				hash = (hash * (int)16777619) ^ (Name.GetHashCode());
-				hash = (hash * (int)16777619) ^ (OwnedByClient.GetHashCode());
+				hash = (hash * 16777619) ^ (Name.GetHashCode());
+				hash = (hash * 16777619) ^ (OwnedByClient.GetHashCode());
 
 				return hash;
 			}

@@ -113,16 +113,16 @@ namespace Sdk.Ebx
 				// Equals when adding fields.
 				int hash = (int)2166136261;
 
-				hash = (hash * (int)16777619) ^ (PlayerInId.GetHashCode());
-				hash = (hash * (int)16777619) ^ (SubType.GetHashCode());
-				hash = (hash * (int)16777619) ^ (PlayerOutOverall.GetHashCode());
-				hash = (hash * (int)16777619) ^ (PlayerOutHeat.GetHashCode());
-				hash = (hash * (int)16777619) ^ (TeamSide.GetHashCode());
-				hash = (hash * (int)16777619) ^ (PlayerInOverall.GetHashCode());
-				hash = (hash * (int)16777619) ^ (PlayerOutId.GetHashCode());
-				hash = (hash * (int)16777619) ^ (SubIndex.GetHashCode());
-				hash = (hash * (int)16777619) ^ (PlayerInHeat.GetHashCode());
-				hash = (hash * (int)16777619) ^ (IsChoreoPair.GetHashCode());
+				hash = (hash * 16777619) ^ (PlayerInId.GetHashCode());
+				hash = (hash * 16777619) ^ (SubType.GetHashCode());
+				hash = (hash * 16777619) ^ (PlayerOutOverall.GetHashCode());
+				hash = (hash * 16777619) ^ (PlayerOutHeat.GetHashCode());
+				hash = (hash * 16777619) ^ (TeamSide.GetHashCode());
+				hash = (hash * 16777619) ^ (PlayerInOverall.GetHashCode());
+				hash = (hash * 16777619) ^ (PlayerOutId.GetHashCode());
+				hash = (hash * 16777619) ^ (SubIndex.GetHashCode());
+				hash = (hash * 16777619) ^ (PlayerInHeat.GetHashCode());
+				hash = (hash * 16777619) ^ (IsChoreoPair.GetHashCode());
 
 				return hash;
 			}

@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 			unchecked {
 				int hash = (int)2166136261;
 
-				hash = (hash * (int)16777619) ^ (FrameInfos.GetHashCode());
-				hash = (hash * (int)16777619) ^ (Language.GetHashCode());
-				hash = (hash * (int)16777619) ^ (Codec.GetHashCode());
+				hash = (hash * 16777619) ^ (FrameInfos.GetHashCode());
+				hash = (hash * 16777619) ^ (Language.GetHashCode());
+				hash = (hash * 16777619) ^ (Codec.GetHashCode());
 
 				return hash;
 			}

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // The cast to string comes before the comparison with "" so the check runs on the text
             // and not on the CString object.
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 // The module prefix is only added when the global flag is set, the class attribute
                 // is present and its namespace is non-empty; otherwise the bare type name is used.
                 // For this class the result is "WorldBase.SunFlareEffectComponentState" or

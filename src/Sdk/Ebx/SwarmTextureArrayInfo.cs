@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // This cast covers only the empty id; any other stored id is returned unchanged.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

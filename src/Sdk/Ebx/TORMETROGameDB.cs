@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 		{
 			// Only the empty string triggers the fallback. Any other stored id is returned
 			// unchanged.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -477,10 +477,10 @@ namespace Sdk.Ebx
 					{
 						// For example, with the flag set this gives
 						// "TormetroBroadcastingShared.TormetroGameDB", and without it just "TormetroGameDB".
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

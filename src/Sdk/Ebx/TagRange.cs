@@ -111,9 +111,9 @@ namespace Sdk.Ebx
 				{
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)(GetType().Name);
+				return GetType().Name;
 			}
 			return __id;
 		}

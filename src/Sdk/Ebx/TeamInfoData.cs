@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked((int)2166136261 * (int)16777619) ^ this.Location.GetHashCode()) * (int)16777619 ^ this.LogoLibraryId.GetHashCode()) * (int)16777619 ^ this.LogoImageId.GetHashCode();
+			return ((unchecked((int)2166136261 * 16777619) ^ this.Location.GetHashCode()) * 16777619 ^ this.LogoLibraryId.GetHashCode()) * 16777619 ^ this.LogoImageId.GetHashCode();
 		}
 	}
 }

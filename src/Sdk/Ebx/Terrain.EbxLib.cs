@@ -25,7 +25,7 @@ public class TerrainLayerData : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		if ((string)__id == "")
+		if (__id == "")
 		{
 			// With the module flag on, an id reads as namespace plus type name, for example
 			// TerrainBase.TerrainLayerData.

@@ -241,7 +241,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // Only an id equal to the empty string takes the fallback path.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

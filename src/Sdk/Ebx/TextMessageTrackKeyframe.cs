@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         {
             // This comparison depends on the CString-to-string conversion; only an exactly empty
             // value triggers the fallback.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // The global switch decides whether the fallback includes the module, such as
                 // "FootballShared.TextMessageTrackKeyframe".

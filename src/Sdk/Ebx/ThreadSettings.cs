@@ -157,7 +157,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
@@ -166,10 +166,10 @@ namespace Sdk.Ebx
 					var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (meta != null && meta.Namespace != "")
 					{
-						return (CString)(meta.Namespace + "." + GetType().Name);
+						return meta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			else
 			{

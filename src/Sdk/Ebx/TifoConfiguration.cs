@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId()
         {
             // Only the empty string triggers the fallback. Any other id is returned unchanged.
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		{
 			// This cast assumes that an unset CString converts to an empty string here. A
 			// non-empty id is always returned as it is.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

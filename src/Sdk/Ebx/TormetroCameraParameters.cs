@@ -2774,7 +2774,7 @@ namespace Sdk.Ebx {
       return ((CString)(((classMetaAttribute.Namespace + ".") + GetType().Name)));
      }
     }
-    return ((CString)(GetType().Name));
+    return GetType().Name;
    }
    // An explicitly assigned id always wins over the derived name.
    return __id;

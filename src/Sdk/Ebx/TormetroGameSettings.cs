@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 						return meta.Namespace + "." + (CString)GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
     protected virtual CString GetId() {
       // The comparison goes through the string conversion, so an id that is still unset takes the
       // fallback path rather than being returned.
-      if ((string)__id == "") {
+      if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           global::System.Type meType = this.GetType();
           global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(EbxClassMetaAttribute));
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
               return (CString)(ns + "." + meType.Name);
           }
         }
-        return (CString)this.GetType().Name;
+        return this.GetType().Name;
       }
       else {
         return __id;

@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
     /// the class namespace.
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)__id == "") {
+      if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           global::System.Type meType = this.GetType();
           global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(EbxClassMetaAttribute));
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
               return (CString)(ns + "." + meType.Name);
           }
         }
-        return (CString)this.GetType().Name;
+        return this.GetType().Name;
       }
       else {
         return __id;

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [Hash(-1846192151)]
         public CString ContextName {
             get { return (CString)this._ContextName; }
-            set { this._ContextName = (CString)value; }
+            set { this._ContextName = value; }
         }
         
         [FieldIndex(1)]
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         [Hash(-1396789712)]
         public CString OverrideContextName {
             get { return (CString)this._OverrideContextName; }
-            set { this._OverrideContextName = (CString)value; }
+            set { this._OverrideContextName = value; }
         }
         
         [FieldIndex(2)]

@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected override CString GetId()
 		{
-			if ((string)__id != "")
+			if (__id != "")
 			{
 				return __id;
 			}

@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
         /// the base class rule. An instance name that is an empty string falls through to the base.
         /// </summary>
         protected override CString GetId() {
-            if (((string)this.__id != "")) {
+            if ((this.__id != "")) {
                 return this.__id;
             }
             // The name is sanitized before use as an id, so two names that sanitize to the same

@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// display option is on. For example, this gives "LegacyUIShared.UIGeometryAsset".
         /// </summary>
         protected virtual CString GetId() {
-            if (((string)this.__id == "")) {
+            if ((this.__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // When the class metadata is absent or its namespace is empty, the plain type
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
                         return (CString)(ebxClassMeta.Namespace + ("." + this.GetType().Name));
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// option is on. For example, this gives "App.UIGroupOrderSpecifier".
         /// </summary>
         protected virtual CString GetId() {
-            if (((string)this.__id == "")) {
+            if ((this.__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((ebxClassMeta != null) 
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
                         return (CString)(ebxClassMeta.Namespace + ("." + this.GetType().Name));
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -37,16 +37,16 @@ namespace Sdk.Ebx {
         /// Type-name fallback used when __id is empty, with an optional namespace prefix.
         /// </summary>
         protected virtual CString GetId() {
-            if ((string)this.__id == "") {
+            if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute v = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if ((object)v != null) {
                         if ((string)v.Namespace != "") {
-                            return (CString)(v.Namespace + "." + this.GetType().Name);
+                            return v.Namespace + "." + this.GetType().Name;
                         }
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -104,10 +104,10 @@ namespace Sdk.Ebx
 					// name.
 					if (classMeta != null && classMeta.Namespace != "")
 					{
-						return (CString)(classMeta.Namespace + "." + GetType().Name);
+						return classMeta.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

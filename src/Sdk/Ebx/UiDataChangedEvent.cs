@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [Hash(272191296)]
         public CString newValue {
             get { return (CString)this._newValue; }
-            set { this._newValue = (CString)value; }
+            set { this._newValue = value; }
         }
         
         [FieldIndex(4)]
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         [Hash(2063649658)]
         public CString oldValue {
             get { return (CString)this._oldValue; }
-            set { this._oldValue = (CString)value; }
+            set { this._oldValue = value; }
         }
         
         [FieldIndex(2)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         [Hash(476392639)]
         public CString widgetName {
             get { return (CString)this._widgetName; }
-            set { this._widgetName = (CString)value; }
+            set { this._widgetName = value; }
         }
         
         [FieldIndex(0)]
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         [Hash(1910481304)]
         public CString propertyName {
             get { return (CString)this._propertyName; }
-            set { this._propertyName = (CString)value; }
+            set { this._propertyName = value; }
         }
 
         public override bool Equals(System.Object obj) {

@@ -97,10 +97,10 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute meta = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
                     {
-                        return (CString)(meta.Namespace + "." + base.GetType().Name);
+                        return meta.Namespace + "." + base.GetType().Name;
                     }
                 }
-                return (CString)base.GetType().Name;
+                return base.GetType().Name;
             }
             return id;
         }

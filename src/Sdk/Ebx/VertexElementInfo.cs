@@ -78,9 +78,9 @@ namespace Sdk.Ebx
             {
                 // Every field compared in Equals also feeds the hash, so equal values produce
                 // equal hashes.
-                int result = ((((int)2166136261 * (int)16777619)
-                        ^ Stride.GetHashCode()) * (int)16777619
-                        ^ Format.GetHashCode()) * (int)16777619
+                int result = ((((int)2166136261 * 16777619)
+                        ^ Stride.GetHashCode()) * 16777619
+                        ^ Format.GetHashCode()) * 16777619
                         ^ Usage.GetHashCode();
                 return result;
             }

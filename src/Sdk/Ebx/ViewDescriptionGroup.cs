@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
     /// non-empty. Example: "ViewPresenterShared.ViewDescriptionGroup".
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)this.__id == "") {
+      if (this.__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute val = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
           if (val != null && val.Namespace != "")

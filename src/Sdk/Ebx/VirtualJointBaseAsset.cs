@@ -55,16 +55,16 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id != "") return __id;
+            if (__id != "") return __id;
             else if ((string)_Name != "") return _Name.Sanitize();
             else if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute metaInfo = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // Falls through to the bare type name when the attribute is missing or its
                 // namespace is empty.
-                if (metaInfo != null && metaInfo.Namespace != "") return (CString)(metaInfo.Namespace + "." + GetType().Name);
+                if (metaInfo != null && metaInfo.Namespace != "") return metaInfo.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         [Hash(-34316162)]

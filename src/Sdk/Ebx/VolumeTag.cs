@@ -46,16 +46,16 @@ namespace Sdk.Ebx
         {
             // An empty explicit id means "not set", so the id follows Name until a value is
             // assigned.
-            if ((string)__id != "") return __id;
+            if (__id != "") return __id;
             else if ((string)_Name != "") return _Name.Sanitize();
             else if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute metaInfo = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // The module prefix comes from the class attribute, here "Render", giving
                 // "Render.VolumeTag".
-                if (metaInfo != null && metaInfo.Namespace != "") return (CString)(metaInfo.Namespace + "." + GetType().Name);
+                if (metaInfo != null && metaInfo.Namespace != "") return metaInfo.Namespace + "." + GetType().Name;
             }
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
     }

@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // A null id also passes through the string cast; its result is compared with "" here.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // When the global flag is set and the class meta names a namespace, the result is,
                 // for example, "AudioLegacy.VuMeterNodeDebugData".

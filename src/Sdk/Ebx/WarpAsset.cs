@@ -243,41 +243,41 @@ namespace Sdk.Ebx
             // overflow checking is on.
             unchecked
             {
-                hash = (hash * (int)16777619) ^ DeltaT.GetHashCode();
-                hash = (hash * (int)16777619) ^ StartT.GetHashCode();
-                hash = (hash * (int)16777619) ^ LenPosition.GetHashCode();
+                hash = (hash * 16777619) ^ DeltaT.GetHashCode();
+                hash = (hash * 16777619) ^ StartT.GetHashCode();
+                hash = (hash * 16777619) ^ LenPosition.GetHashCode();
                 // List hashes come from List.GetHashCode, which is reference based. This matches
                 // the reference comparison in Equals.
-                hash = (hash * (int)16777619) ^ Positions.GetHashCode();
-                hash = (hash * (int)16777619) ^ PositionScale.GetHashCode();
-                hash = (hash * (int)16777619) ^ BasePosition.GetHashCode();
-                hash = (hash * (int)16777619) ^ ShoulderAngles.GetHashCode();
-                hash = (hash * (int)16777619) ^ Phases.GetHashCode();
-                hash = (hash * (int)16777619) ^ LeanUpperPitches.GetHashCode();
-                hash = (hash * (int)16777619) ^ LeanUpperYaws.GetHashCode();
-                hash = (hash * (int)16777619) ^ LeanLowerPitches.GetHashCode();
-                hash = (hash * (int)16777619) ^ LeanLowerYaws.GetHashCode();
-                hash = (hash * (int)16777619) ^ NumSegments.GetHashCode();
-                hash = (hash * (int)16777619) ^ Segments.GetHashCode();
-                hash = (hash * (int)16777619) ^ StartRunStyle.GetHashCode();
-                hash = (hash * (int)16777619) ^ EndRunStyle.GetHashCode();
-                hash = (hash * (int)16777619) ^ EndPhase.GetHashCode();
-                hash = (hash * (int)16777619) ^ MoveTurnDir.GetHashCode();
-                hash = (hash * (int)16777619) ^ ShoulderTurnDir.GetHashCode();
-                hash = (hash * (int)16777619) ^ Intensity.GetHashCode();
-                hash = (hash * (int)16777619) ^ HoldPoseT.GetHashCode();
-                hash = (hash * (int)16777619) ^ TouchRegionsCompressed.GetHashCode();
-                hash = (hash * (int)16777619) ^ NumTouchRegionSpeeds.GetHashCode();
-                hash = (hash * (int)16777619) ^ TouchSeg.GetHashCode();
-                hash = (hash * (int)16777619) ^ DEBUG_bonusRotation.GetHashCode();
-                hash = (hash * (int)16777619) ^ UseIKRegion.GetHashCode();
-                hash = (hash * (int)16777619) ^ WarpAfterTouch.GetHashCode();
-                hash = (hash * (int)16777619) ^ UseTouchTag.GetHashCode();
-                hash = (hash * (int)16777619) ^ StoreLeanPose.GetHashCode();
-                hash = (hash * (int)16777619) ^ TouchPosition.GetHashCode();
-                hash = (hash * (int)16777619) ^ ForceShoulderBlend.GetHashCode();
-                hash = (hash * (int)16777619) ^ TakeoffTime.GetHashCode();
-                hash = (hash * (int)16777619) ^ LandingTime.GetHashCode();
+                hash = (hash * 16777619) ^ Positions.GetHashCode();
+                hash = (hash * 16777619) ^ PositionScale.GetHashCode();
+                hash = (hash * 16777619) ^ BasePosition.GetHashCode();
+                hash = (hash * 16777619) ^ ShoulderAngles.GetHashCode();
+                hash = (hash * 16777619) ^ Phases.GetHashCode();
+                hash = (hash * 16777619) ^ LeanUpperPitches.GetHashCode();
+                hash = (hash * 16777619) ^ LeanUpperYaws.GetHashCode();
+                hash = (hash * 16777619) ^ LeanLowerPitches.GetHashCode();
+                hash = (hash * 16777619) ^ LeanLowerYaws.GetHashCode();
+                hash = (hash * 16777619) ^ NumSegments.GetHashCode();
+                hash = (hash * 16777619) ^ Segments.GetHashCode();
+                hash = (hash * 16777619) ^ StartRunStyle.GetHashCode();
+                hash = (hash * 16777619) ^ EndRunStyle.GetHashCode();
+                hash = (hash * 16777619) ^ EndPhase.GetHashCode();
+                hash = (hash * 16777619) ^ MoveTurnDir.GetHashCode();
+                hash = (hash * 16777619) ^ ShoulderTurnDir.GetHashCode();
+                hash = (hash * 16777619) ^ Intensity.GetHashCode();
+                hash = (hash * 16777619) ^ HoldPoseT.GetHashCode();
+                hash = (hash * 16777619) ^ TouchRegionsCompressed.GetHashCode();
+                hash = (hash * 16777619) ^ NumTouchRegionSpeeds.GetHashCode();
+                hash = (hash * 16777619) ^ TouchSeg.GetHashCode();
+                hash = (hash * 16777619) ^ DEBUG_bonusRotation.GetHashCode();
+                hash = (hash * 16777619) ^ UseIKRegion.GetHashCode();
+                hash = (hash * 16777619) ^ WarpAfterTouch.GetHashCode();
+                hash = (hash * 16777619) ^ UseTouchTag.GetHashCode();
+                hash = (hash * 16777619) ^ StoreLeanPose.GetHashCode();
+                hash = (hash * 16777619) ^ TouchPosition.GetHashCode();
+                hash = (hash * 16777619) ^ ForceShoulderBlend.GetHashCode();
+                hash = (hash * 16777619) ^ TakeoffTime.GetHashCode();
+                hash = (hash * 16777619) ^ LandingTime.GetHashCode();
             }
             // The order of the steps is part of the result: swapping two fields gives a different
             // hash for the same values.

@@ -47,11 +47,11 @@ namespace Sdk.Ebx
             {
                 // Fields are hashed in offset order (plane, box, sphere, capsule, tapered
                 // capsule). Reordering the steps changes the result.
-                hash = (hash * (int)16777619) ^ PlaneColliders.GetHashCode();
-                hash = (hash * (int)16777619) ^ BoxColliders.GetHashCode();
-                hash = (hash * (int)16777619) ^ SphereColliders.GetHashCode();
-                hash = (hash * (int)16777619) ^ CapsuleColliders.GetHashCode();
-                hash = (hash * (int)16777619) ^ TaperedCapsuleColliders.GetHashCode();
+                hash = (hash * 16777619) ^ PlaneColliders.GetHashCode();
+                hash = (hash * 16777619) ^ BoxColliders.GetHashCode();
+                hash = (hash * 16777619) ^ SphereColliders.GetHashCode();
+                hash = (hash * 16777619) ^ CapsuleColliders.GetHashCode();
+                hash = (hash * 16777619) ^ TaperedCapsuleColliders.GetHashCode();
             }
             return hash;
         }

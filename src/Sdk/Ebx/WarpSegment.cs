@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         {
             // Wrapping int arithmetic is intended here; removing unchecked would let a checked
             // build throw on overflow.
-            return unchecked((((((((((((((((int)2166136261 * (int)16777619) ^ Type.GetHashCode()) * (int)16777619 ^ StartT.GetHashCode()) * (int)16777619 ^ EndT.GetHashCode()) * (int)16777619 ^ NormalizedT.GetHashCode()) * (int)16777619 ^ StartMoveAngle.GetHashCode()) * (int)16777619 ^ EndMoveAngle.GetHashCode()) * (int)16777619 ^ StartSpeed.GetHashCode()) * (int)16777619 ^ EndSpeed.GetHashCode()) * (int)16777619 ^ MaxPositiveWarp.GetHashCode()) * (int)16777619 ^ MaxNegativeWarp.GetHashCode()) * (int)16777619 ^ MaxPositiveRotation.GetHashCode()) * (int)16777619 ^ MaxNegativeRotation.GetHashCode()) * (int)16777619 ^ MaxPositiveScale.GetHashCode()) * (int)16777619 ^ MaxNegativeScale.GetHashCode()); ;
+            return unchecked((((((((((((((((int)2166136261 * 16777619) ^ Type.GetHashCode()) * 16777619 ^ StartT.GetHashCode()) * 16777619 ^ EndT.GetHashCode()) * 16777619 ^ NormalizedT.GetHashCode()) * 16777619 ^ StartMoveAngle.GetHashCode()) * 16777619 ^ EndMoveAngle.GetHashCode()) * 16777619 ^ StartSpeed.GetHashCode()) * 16777619 ^ EndSpeed.GetHashCode()) * 16777619 ^ MaxPositiveWarp.GetHashCode()) * 16777619 ^ MaxNegativeWarp.GetHashCode()) * 16777619 ^ MaxPositiveRotation.GetHashCode()) * 16777619 ^ MaxNegativeRotation.GetHashCode()) * 16777619 ^ MaxPositiveScale.GetHashCode()) * 16777619 ^ MaxNegativeScale.GetHashCode()); ;
         }
     }
 }

@@ -277,7 +277,7 @@ namespace Sdk.Ebx
         {
             // Byte and ushort hashes are their plain values, so small regions spread evenly only
             // because of the multiply between fields.
-            return unchecked(((((((((((((((int)2166136261 * (int)16777619) ^ CenterPoint_X000.GetHashCode()) * (int)16777619 ^ CenterPoint_X001.GetHashCode()) * (int)16777619 ^ CenterPoint_X002.GetHashCode()) * (int)16777619 ^ EarlyTouchT.GetHashCode()) * (int)16777619 ^ LateTouchT.GetHashCode()) * (int)16777619 ^ PositiveBounds_X000.GetHashCode()) * (int)16777619 ^ PositiveBounds_X001.GetHashCode()) * (int)16777619 ^ PositiveBounds_X002.GetHashCode()) * (int)16777619 ^ Speed.GetHashCode()) * (int)16777619 ^ NegativeBounds_X000.GetHashCode()) * (int)16777619 ^ NegativeBounds_X001.GetHashCode()) * (int)16777619 ^ NegativeBounds_X002.GetHashCode()) * (int)16777619 ^ Touch.GetHashCode()); ;
+            return unchecked(((((((((((((((int)2166136261 * 16777619) ^ CenterPoint_X000.GetHashCode()) * 16777619 ^ CenterPoint_X001.GetHashCode()) * 16777619 ^ CenterPoint_X002.GetHashCode()) * 16777619 ^ EarlyTouchT.GetHashCode()) * 16777619 ^ LateTouchT.GetHashCode()) * 16777619 ^ PositiveBounds_X000.GetHashCode()) * 16777619 ^ PositiveBounds_X001.GetHashCode()) * 16777619 ^ PositiveBounds_X002.GetHashCode()) * 16777619 ^ Speed.GetHashCode()) * 16777619 ^ NegativeBounds_X000.GetHashCode()) * 16777619 ^ NegativeBounds_X001.GetHashCode()) * 16777619 ^ NegativeBounds_X002.GetHashCode()) * 16777619 ^ Touch.GetHashCode()); ;
         }
     }
 }

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		{
 			// An empty id means none was assigned, so the name is derived instead of returning the
 			// blank value.
-			if ((string) __id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

@@ -37,10 +37,10 @@ namespace Sdk.Ebx {
 				if(GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute s = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if(s != null && (String)s.Namespace != "") {
-						return (CString)(s.Namespace + "." + GetType().Name);
+						return s.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)GetType().Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

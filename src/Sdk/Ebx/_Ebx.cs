@@ -99,14 +99,14 @@ namespace Sdk.Ebx
         /// "Resource.StreamingDataCacheSettings". Otherwise it gives just
         /// "StreamingDataCacheSettings". Any other stored value is returned unchanged.
         /// </summary>
-        protected virtual CString GetId() { if((string)this.__id=="") { 
+        protected virtual CString GetId() { if(this.__id=="") { 
                 if(GlobalAttributes.DisplayModuleInClassId) {
                     var attrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType()); 
                     // A missing attribute or an empty namespace falls back to the bare type name,
                     // so the result never starts with a stray ".".
                     if(attrib != null && attrib.Namespace!="")
-                        return (CString)(attrib.Namespace+"."+this.GetType().Name);
-                } return (CString)this.GetType().Name; 
+                        return attrib.Namespace+"."+this.GetType().Name;
+                } return this.GetType().Name; 
             } else return __id; }
     }
     

@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
 			// An empty id means none was assigned, so a name is derived from the runtime type
 			// instead. Because GetType is used, a subclass reports its own name rather than this
 			// class's.
-			if ((string)__id == "") {
+			if (__id == "") {
 				// With the module flag on, the id becomes "Namespace.TypeName", for example
 				// "InputShared.PlayerInputActionMapping"; the namespace is the module string from
 				// EbxClassMetaAttribute, not the C# namespace.
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
 		protected virtual CString GetId() {
 			// Same derivation as in PlayerInputActionMapping: a blank id falls back to the type
 			// name, prefixed with the module when that flag is on and the attribute supplies one.
-			if ((string)__id == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					var thisMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (thisMeta != null && thisMeta.Namespace != "") {

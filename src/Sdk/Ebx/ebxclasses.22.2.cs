@@ -295,10 +295,10 @@ public class ExpressionEditorTypes : DataContainer {
 				// An empty namespace falls back to the bare type name, so the result never starts
 				// with a dot.
 				if (attr != null && attr.Namespace != "") {
-					return (CString)(attr.Namespace + "." + this.GetType().Name);
+					return attr.Namespace + "." + this.GetType().Name;
 				}
 			}
-			return (CString)(this.GetType().Name);
+			return this.GetType().Name;
 		}
 		return __id;
 	}

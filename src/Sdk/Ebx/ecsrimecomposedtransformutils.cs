@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -46,10 +46,10 @@ namespace Sdk.Ebx
                     // namespace is empty.
                     if (null != classMeta && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + this.GetType().Name);
+                        return classMeta.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
 					// The module prefix is added only when the class carries EbxClassMeta with a
 					// non-empty namespace. Otherwise the bare type name is used.
 					if (CMA != null && CMA.Namespace != "")
-						return (CString)(CMA.Namespace + "." + this.GetType().Name);
+						return CMA.Namespace + "." + this.GetType().Name;
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}
@@ -195,9 +195,9 @@ namespace Sdk.Ebx {
 				{
 					EbxClassMetaAttribute CMA = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (CMA != null && CMA.Namespace != "")
-						return (CString)(CMA.Namespace + "." + this.GetType().Name);
+						return CMA.Namespace + "." + this.GetType().Name;
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}

@@ -461,7 +461,7 @@ namespace Sdk.Ebx
         {
             // An empty id falls back to a name built from the type, so __Id always returns a
             // non-empty value.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // When the module is shown, the id becomes "Namespace.TypeName", for example
                 // "TormetroUltimateTeamShared.LobbyPlayerArray".
@@ -471,9 +471,9 @@ namespace Sdk.Ebx
                     // A missing attribute or an empty module name falls back to the bare type
                     // name.
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             // An explicitly set id is returned unchanged.
             return __id;
@@ -627,15 +627,15 @@ namespace Sdk.Ebx
         {
             // The same fallback as in LobbyPlayerArray: an empty id gives either the type name or
             // "LocalizationShared.LocalizedString".
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -657,15 +657,15 @@ namespace Sdk.Ebx
         {
             // An empty id gives either "LocalizedStringBase" or
             // "LocalizationShared.LocalizedStringBase"; subclasses can override GetId.
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }
@@ -708,15 +708,15 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             // An empty id gives either the type name or "FrostedStringsShared.LocalizedStringId".
-            if ((string)__id == "")
+            if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
-                        return (CString)(meta.Namespace + "." + GetType().Name);
+                        return meta.Namespace + "." + GetType().Name;
                 }
-                return (CString)GetType().Name;
+                return GetType().Name;
             }
             return __id;
         }

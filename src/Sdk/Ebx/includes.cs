@@ -320,16 +320,16 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             // Only an empty id triggers the fallback; any non-empty stored id is returned
             // unchanged.
-            if (((string)this.__id == "")) {
+            if ((this.__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute attribute = ((EbxClassMetaAttribute)System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType()));
                     // The attribute may be absent on a derived type, so a null check guards the
                     // namespace read. An empty namespace falls through to the bare type name.
                     if ((null != attribute) && (attribute.Namespace != "")) {
-                        return (CString)(attribute.Namespace + "." + this.GetType().Name);
+                        return attribute.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return this.__id;
         }

@@ -37,7 +37,7 @@ public class league_standings_focusTeam : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
@@ -46,11 +46,11 @@ public class league_standings_focusTeam : DataContainer
                 // is used.
                 if (customAttribute != null && customAttribute.Namespace != "")
                 {
-                    return (CString)(customAttribute.Namespace + "." + GetType().Name);
+                    return customAttribute.Namespace + "." + GetType().Name;
                 }
             }
 
-            return (CString)GetType().Name;
+            return GetType().Name;
         }
 
         return __id;

@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
     /// Returns the stored id, or a name built from the class when none is set.
     /// </summary>
     protected virtual CString GetId() {
-      if ((string)this.__id == "") {
+      if (this.__id == "") {
         // Example: with the flag on and namespace "FraptShared", gives
         // "FraptShared.NotifyParameterCollection"; with an empty namespace, the bare class name.
         if (GlobalAttributes.DisplayModuleInClassId) {

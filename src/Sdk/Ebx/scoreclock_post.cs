@@ -30,13 +30,13 @@ namespace Sdk.Ebx
 		/// global option is on; for example "PresEcsOverlayServiceShared.scoreclock_post".
 		/// </summary>
 		protected virtual CString GetId() {
-			if (((string)__id) == "") {
+			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					var ebxclassmeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (ebxclassmeta != null && ebxclassmeta.Namespace != "")
-						return (CString)(ebxclassmeta.Namespace + "." + this.GetType().Name);
+						return ebxclassmeta.Namespace + "." + this.GetType().Name;
 				}
-			    return (CString)this.GetType().Name;
+			    return this.GetType().Name;
 			}
 			return __id;
 		}

@@ -171,7 +171,7 @@ namespace Sdk.Ebx
         {
             // Only the empty string triggers the fallback. Any other stored id, even whitespace,
             // is returned unchanged.
-            if ((string)this.__id == "")
+            if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
             // instead of throwing. Because * binds tighter than ^, this evaluates as ((basis *
             // prime) ^ h1) * prime ^ h2. It hashes the same two fields that Equals compares, so
             // equal instances get equal hashes.
-            return unchecked((int)2166136261 * (int)16777619 ^ this.RadiusParameterBegin.GetHashCode()) * (int)16777619 ^ this.RadiusParameterEnd.GetHashCode();
+            return unchecked((int)2166136261 * 16777619 ^ this.RadiusParameterBegin.GetHashCode()) * 16777619 ^ this.RadiusParameterEnd.GetHashCode();
         }
     }
 
@@ -652,7 +652,7 @@ namespace Sdk.Ebx
         {
             // Uses the same wrapping FNV-style mix as ProceduralSettings, over the two fields
             // Equals compares, which keeps hashes consistent with equality.
-            return unchecked((int)2166136261 * (int)16777619 ^ this.PropertyPath.GetHashCode()) * (int)16777619 ^ this.TrackChanges.GetHashCode();
+            return unchecked((int)2166136261 * 16777619 ^ this.PropertyPath.GetHashCode()) * 16777619 ^ this.TrackChanges.GetHashCode();
         }
     }
 }

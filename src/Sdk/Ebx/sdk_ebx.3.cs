@@ -922,7 +922,7 @@ public class PackOpeningDebugSetting : DataContainer
     {
         // An empty stored id never reaches callers: the getter falls back to a name built from the
         // runtime type, so a subclass reports its own class name, not this one.
-        if ((string)__id == "")
+        if (__id == "")
         {
             // With the global switch on, the module from the class metadata is prefixed, e.g.
             // "TormetroUltimateTeamShared.PackOpeningDebugSetting"; with it off, or when the attribute
@@ -931,11 +931,11 @@ public class PackOpeningDebugSetting : DataContainer
             {
                 EbxClassMetaAttribute classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (classAttribute != null && classAttribute.Namespace != "")
-                    return (CString)(classAttribute.Namespace + "." + GetType().Name);
+                    return classAttribute.Namespace + "." + GetType().Name;
             }
             // A derived type without its own class attribute lands here too, because the lookup
             // above reads the attribute from the runtime type.
-            return (CString)(GetType().Name);
+            return GetType().Name;
         }
         else
             return __id;

@@ -559,7 +559,7 @@ namespace Sdk.Ebx
         {
             // The cast to string lets an empty id mean "unset". Clearing __Id with an empty value
             // brings back the fallbacks below.
-            if ((string)__id != "")
+            if (__id != "")
             {
                 return __id;
             }

@@ -29,7 +29,7 @@ public class ssf_arTransform : DataContainer
     {
         // An empty stored id falls back to a name built from the type, so the getter never hands
         // back an empty id.
-        if ((string)__id == "")
+        if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {

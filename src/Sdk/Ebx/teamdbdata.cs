@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            if ((string)__id == "")
+            if (__id == "")
             {
                 // A global switch, so every container's displayed id changes together.
                 if (GlobalAttributes.DisplayModuleInClassId)

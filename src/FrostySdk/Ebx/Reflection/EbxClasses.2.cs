@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		{
 			// The cast compares the underlying text, so a CString holding "" counts as unset, just
 			// like a freshly constructed one.
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				// With the global flag on, the fallback is prefixed with the module namespace from
 				// EbxClassMeta, e.g. "BattleAI.ScoreCurveForFilter"; a missing attribute or empty
@@ -97,9 +97,9 @@ namespace FrostySdk.Ebx
 				{
 					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)(GetType().Name);
+				return GetType().Name;
 			}
 			return __id;
 		}
@@ -285,15 +285,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId() 
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId == true)
 				{
 					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)(GetType().Name);
+				return GetType().Name;
 			}
 			return __id;
 		}
@@ -338,15 +338,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId() 
 		{
-			if ((string)__id == "")
+			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId == true)
 				{
 					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
-						return (CString)(attr.Namespace + "." + GetType().Name);
+						return attr.Namespace + "." + GetType().Name;
 				}
-				return (CString)(GetType().Name);
+				return GetType().Name;
 			}
 			return __id;
 		}
