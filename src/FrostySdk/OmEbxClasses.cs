@@ -181,9 +181,9 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int num = -2128831035;
-				num = (num * 16777619) ^ ((SortType).GetHashCode());
-				return (num * 16777619) ^ SortName.GetHashCode();
+				int hash = -2128831035;
+				hash = (hash * 16777619) ^ ((SortType).GetHashCode());
+				return (hash * 16777619) ^ SortName.GetHashCode();
 			}
 		}
 
@@ -260,10 +260,10 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int num = -2128831035;
-				num = (num * 16777619) ^ (Min.GetHashCode());
-				num = (num * 16777619) ^ (Max.GetHashCode());
-				return (num * 16777619) ^ (MaxDifferenceInLevels.GetHashCode());
+				int hash = -2128831035;
+				hash = (hash * 16777619) ^ (Min.GetHashCode());
+				hash = (hash * 16777619) ^ (Max.GetHashCode());
+				return (hash * 16777619) ^ (MaxDifferenceInLevels.GetHashCode());
 			}
 		}
 
@@ -421,11 +421,11 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int num = -2128831035;
-				num = (num * 16777619) ^ ((State).GetHashCode());
-				num = (num * 16777619) ^ (TargetFPS.GetHashCode());
-				num = (num * 16777619) ^ (MinFPS.GetHashCode());
-				return (num * 16777619) ^ (ReferenceDelta.GetHashCode());
+				int hash = -2128831035;
+				hash = (hash * 16777619) ^ ((State).GetHashCode());
+				hash = (hash * 16777619) ^ (TargetFPS.GetHashCode());
+				hash = (hash * 16777619) ^ (MinFPS.GetHashCode());
+				return (hash * 16777619) ^ (ReferenceDelta.GetHashCode());
 			}
 		}
 

@@ -60,12 +60,12 @@ namespace FrostySdk
 			{
 				// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime; unchecked
 				// lets the multiplication wrap.
-				int num = unchecked((int)2166136261);
+				int hash = unchecked((int)2166136261);
 
 				// Throws if either list has been set to null.
-				num = (num * 16777619) ^ BlockingCategories.GetHashCode();
-				num = (num * 16777619) ^ InputModifiers.GetHashCode();
-				return num;
+				hash = (hash * 16777619) ^ BlockingCategories.GetHashCode();
+				hash = (hash * 16777619) ^ InputModifiers.GetHashCode();
+				return hash;
 			}
 
 			protected List<PlayerAbilityCategory> _BlockingCategories = new List<PlayerAbilityCategory>();

@@ -209,17 +209,17 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int num = -2128831035;
-				num = num * 16777619 ^ TeamId.GetHashCode();
-				num = num * 16777619 ^ Draws.GetHashCode();
-				num = num * 16777619 ^ GoalsFor.GetHashCode();
-				num = num * 16777619 ^ Points.GetHashCode();
-				num = num * 16777619 ^ GamesPlayed.GetHashCode();
-				num = num * 16777619 ^ GoalsAgainst.GetHashCode();
-				num = num * 16777619 ^ GoalDiff.GetHashCode();
-				num = num * 16777619 ^ Position.GetHashCode();
-				num = num * 16777619 ^ Wins.GetHashCode();
-				return num * 16777619 ^ Losses.GetHashCode();
+				int hash = -2128831035;
+				hash = hash * 16777619 ^ TeamId.GetHashCode();
+				hash = hash * 16777619 ^ Draws.GetHashCode();
+				hash = hash * 16777619 ^ GoalsFor.GetHashCode();
+				hash = hash * 16777619 ^ Points.GetHashCode();
+				hash = hash * 16777619 ^ GamesPlayed.GetHashCode();
+				hash = hash * 16777619 ^ GoalsAgainst.GetHashCode();
+				hash = hash * 16777619 ^ GoalDiff.GetHashCode();
+				hash = hash * 16777619 ^ Position.GetHashCode();
+				hash = hash * 16777619 ^ Wins.GetHashCode();
+				return hash * 16777619 ^ Losses.GetHashCode();
 			}
 		}
 	}

@@ -179,15 +179,15 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int num = -2128831035;
-				num = num * 16777619 ^ PitchSizes.GetHashCode();
-				num = num * 16777619 ^ NetSizes.GetHashCode();
-				num = num * 16777619 ^ GameIndex.GetHashCode();
-				num = num * 16777619 ^ JuegoName.GetHashCode();
-				num = num * 16777619 ^ Name.GetHashCode();
-				num = num * 16777619 ^ GameType.GetHashCode();
-				num = num * 16777619 ^ IsSmallSided.GetHashCode();
-				return num * 16777619 ^ AllowWalls.GetHashCode();
+				int hash = -2128831035;
+				hash = hash * 16777619 ^ PitchSizes.GetHashCode();
+				hash = hash * 16777619 ^ NetSizes.GetHashCode();
+				hash = hash * 16777619 ^ GameIndex.GetHashCode();
+				hash = hash * 16777619 ^ JuegoName.GetHashCode();
+				hash = hash * 16777619 ^ Name.GetHashCode();
+				hash = hash * 16777619 ^ GameType.GetHashCode();
+				hash = hash * 16777619 ^ IsSmallSided.GetHashCode();
+				return hash * 16777619 ^ AllowWalls.GetHashCode();
 			}
 		}
 	}

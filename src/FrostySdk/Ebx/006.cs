@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style hash: start from the offset basis and fold in each field with the
 			// 16777619 prime, matching the single field Equals uses.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Only DSubName is hashed, keeping GetHashCode consistent with Equals.
-			num = num * 16777619 ^ DSubName.GetHashCode();
-			return num;
+			hash = hash * 16777619 ^ DSubName.GetHashCode();
+			return hash;
 		}
 	}
 

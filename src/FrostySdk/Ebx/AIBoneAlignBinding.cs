@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis and multiply by the FNV prime before
 			// XOR-ing each field hash; unchecked overflow wraps silently.
-			int num = -2128831035;
-			num = (num * 16777619) ^ BoneAlignTarget.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ BoneAlignTarget.GetHashCode();
+			return hash;
 		}
 	}
 }

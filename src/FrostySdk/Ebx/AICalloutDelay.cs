@@ -46,11 +46,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Fields are mixed in a fixed order; swapping them changes every hash value.
-			num = (num * 16777619) ^ State.GetHashCode();
-			num = (num * 16777619) ^ Delay.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ State.GetHashCode();
+			hash = (hash * 16777619) ^ Delay.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -47,11 +47,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Uses the same FNV-style mixing as the other value structs; field order matters.
-			num = (num * 16777619) ^ VisionRange.GetHashCode();
-			num = (num * 16777619) ^ MinHeadHeightAboveTerrain.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ VisionRange.GetHashCode();
+			hash = (hash * 16777619) ^ MinHeadHeightAboveTerrain.GetHashCode();
+			return hash;
 		}
 	}
 }

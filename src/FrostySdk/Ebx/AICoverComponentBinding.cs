@@ -185,19 +185,19 @@ namespace FrostySdk.Ebx
 		{
 			// Multiplying by 16777619 may overflow; C# code is unchecked by default, so it wraps
 			// instead of throwing.
-			int num = -2128831035;
-			num = (num * 16777619) ^ IsCoverDestroyed.GetHashCode();
-			num = (num * 16777619) ^ EndTargetIsCover.GetHashCode();
-			num = (num * 16777619) ^ DesiredCoverStateEnum.GetHashCode();
-			num = (num * 16777619) ^ DesiredCoverRelativeAngle.GetHashCode();
-			num = (num * 16777619) ^ DesiredCoverHeight.GetHashCode();
-			num = (num * 16777619) ^ DesiredDistanceToCover.GetHashCode();
-			num = (num * 16777619) ^ IsInPeekFireState.GetHashCode();
-			num = (num * 16777619) ^ HasPreviousCover.GetHashCode();
-			num = (num * 16777619) ^ PreviousCoverHeight.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ IsCoverDestroyed.GetHashCode();
+			hash = (hash * 16777619) ^ EndTargetIsCover.GetHashCode();
+			hash = (hash * 16777619) ^ DesiredCoverStateEnum.GetHashCode();
+			hash = (hash * 16777619) ^ DesiredCoverRelativeAngle.GetHashCode();
+			hash = (hash * 16777619) ^ DesiredCoverHeight.GetHashCode();
+			hash = (hash * 16777619) ^ DesiredDistanceToCover.GetHashCode();
+			hash = (hash * 16777619) ^ IsInPeekFireState.GetHashCode();
+			hash = (hash * 16777619) ^ HasPreviousCover.GetHashCode();
+			hash = (hash * 16777619) ^ PreviousCoverHeight.GetHashCode();
 			// Field order matters here, so swapping two slots changes the hash even when the set
 			// of values is the same.
-			return ((num * 16777619) ^ DistanceToPreviousCover.GetHashCode());
+			return ((hash * 16777619) ^ DistanceToPreviousCover.GetHashCode());
 		}
 	}
 }

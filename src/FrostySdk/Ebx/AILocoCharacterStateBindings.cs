@@ -73,11 +73,11 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style fold as the other binding classes, so hash values stay
 			// consistent in style across these types.
-			int num = -2128831035;
-			num = (num * 16777619) ^ this.PhysicsActive.GetHashCode();
-			num = (num * 16777619) ^ this.EnableCharacterState.GetHashCode();
-			num = (num * 16777619) ^ this.Transform.GetHashCode();
-			return (num * 16777619) ^ this.ClassicLocoYaw.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ this.PhysicsActive.GetHashCode();
+			hash = (hash * 16777619) ^ this.EnableCharacterState.GetHashCode();
+			hash = (hash * 16777619) ^ this.Transform.GetHashCode();
+			return (hash * 16777619) ^ this.ClassicLocoYaw.GetHashCode();
 		}
 	}
 }

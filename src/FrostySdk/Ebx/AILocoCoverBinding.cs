@@ -252,36 +252,36 @@ namespace FrostySdk.Ebx
 		{
 			// The signed form of the FNV offset basis. The multiply by 16777619 overflows and
 			// wraps silently in the default unchecked context.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The order of the folds follows FieldIndex order. Changing it changes the value
 			// produced for the same data.
-			num = (num * 16777619) ^ this.PrepareFire.GetHashCode();
-			num = (num * 16777619) ^ this.PrepareChangedToTrue.GetHashCode();
-			num = (num * 16777619) ^ this.ThrowGrenade.GetHashCode();
-			num = (num * 16777619) ^ this.PeekOut.GetHashCode();
-			num = (num * 16777619) ^ this.IdleBehindCover.GetHashCode();
-			num = (num * 16777619) ^ this.PeekType.GetHashCode();
-			num = (num * 16777619) ^ this.IdleTypePrevious.GetHashCode();
-			num = (num * 16777619) ^ this.IdleType.GetHashCode();
-			num = (num * 16777619) ^ this.IdleTypeChanged.GetHashCode();
-			num = (num * 16777619) ^ this.CoverTypeEnum.GetHashCode();
-			num = (num * 16777619) ^ this.CoverFireStyle.GetHashCode();
-			num = (num * 16777619) ^ this.EnterCover.GetHashCode();
-			num = (num * 16777619) ^ this.ExitCover.GetHashCode();
-			num = (num * 16777619) ^ this.CoverDistanceSmall.GetHashCode();
-			num = (num * 16777619) ^ this.CoverDistanceMedium.GetHashCode();
-			num = (num * 16777619) ^ this.DistanceScale.GetHashCode();
-			num = (num * 16777619) ^ this.AbsoluteDistance.GetHashCode();
-			num = (num * 16777619) ^ this.AngleToNormal.GetHashCode();
-			num = (num * 16777619) ^ this.DirectionToCoverVsAITrajectory.GetHashCode();
-			num = (num * 16777619) ^ this.CoverNormalVsAITrajectory.GetHashCode();
-			num = (num * 16777619) ^ this.OutAngle.GetHashCode();
-			num = (num * 16777619) ^ this.ExitCoverDistance.GetHashCode();
-			num = (num * 16777619) ^ this.EnterStrategy.GetHashCode();
-			num = (num * 16777619) ^ this.TriggerStep.GetHashCode();
-			num = (num * 16777619) ^ this.IsStepping.GetHashCode();
-			num = (num * 16777619) ^ this.SideStepDirection.GetHashCode();
-			return (num * 16777619) ^ this.SideStepFuturePose.GetHashCode();
+			hash = (hash * 16777619) ^ this.PrepareFire.GetHashCode();
+			hash = (hash * 16777619) ^ this.PrepareChangedToTrue.GetHashCode();
+			hash = (hash * 16777619) ^ this.ThrowGrenade.GetHashCode();
+			hash = (hash * 16777619) ^ this.PeekOut.GetHashCode();
+			hash = (hash * 16777619) ^ this.IdleBehindCover.GetHashCode();
+			hash = (hash * 16777619) ^ this.PeekType.GetHashCode();
+			hash = (hash * 16777619) ^ this.IdleTypePrevious.GetHashCode();
+			hash = (hash * 16777619) ^ this.IdleType.GetHashCode();
+			hash = (hash * 16777619) ^ this.IdleTypeChanged.GetHashCode();
+			hash = (hash * 16777619) ^ this.CoverTypeEnum.GetHashCode();
+			hash = (hash * 16777619) ^ this.CoverFireStyle.GetHashCode();
+			hash = (hash * 16777619) ^ this.EnterCover.GetHashCode();
+			hash = (hash * 16777619) ^ this.ExitCover.GetHashCode();
+			hash = (hash * 16777619) ^ this.CoverDistanceSmall.GetHashCode();
+			hash = (hash * 16777619) ^ this.CoverDistanceMedium.GetHashCode();
+			hash = (hash * 16777619) ^ this.DistanceScale.GetHashCode();
+			hash = (hash * 16777619) ^ this.AbsoluteDistance.GetHashCode();
+			hash = (hash * 16777619) ^ this.AngleToNormal.GetHashCode();
+			hash = (hash * 16777619) ^ this.DirectionToCoverVsAITrajectory.GetHashCode();
+			hash = (hash * 16777619) ^ this.CoverNormalVsAITrajectory.GetHashCode();
+			hash = (hash * 16777619) ^ this.OutAngle.GetHashCode();
+			hash = (hash * 16777619) ^ this.ExitCoverDistance.GetHashCode();
+			hash = (hash * 16777619) ^ this.EnterStrategy.GetHashCode();
+			hash = (hash * 16777619) ^ this.TriggerStep.GetHashCode();
+			hash = (hash * 16777619) ^ this.IsStepping.GetHashCode();
+			hash = (hash * 16777619) ^ this.SideStepDirection.GetHashCode();
+			return (hash * 16777619) ^ this.SideStepFuturePose.GetHashCode();
 		}
 
 		/// <summary>

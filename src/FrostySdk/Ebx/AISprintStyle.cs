@@ -30,10 +30,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Folds the one field into the FNV seed. With this single field, the result depends
 			// only on that field's hash.
-			return (num * 16777619) ^ this.SprintStyleEnumGameState.GetHashCode();
+			return (hash * 16777619) ^ this.SprintStyleEnumGameState.GetHashCode();
 		}
 
 		protected AntRef _SprintStyleEnumGameState = new AntRef();

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if TargetName has been set to null.
-			return (num * 16777619) ^ TargetName.GetHashCode();
+			return (hash * 16777619) ^ TargetName.GetHashCode();
 		}
 	}
 }

@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis and fold in each field by
 			// multiply-then-xor, in field order.
-			int num = -2128831035;
-			num = num * 16777619 ^ AwardStat.GetHashCode();
-			num = num * 16777619 ^ Activity.GetHashCode();
-			return num * 16777619 ^ ActivityFilter.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ AwardStat.GetHashCode();
+			hash = hash * 16777619 ^ Activity.GetHashCode();
+			return hash * 16777619 ^ ActivityFilter.GetHashCode();
 		}
 	}
 }

@@ -58,25 +58,25 @@ namespace FrostySdk.Ebx
 			// never throws.
 			unchecked
 			{
-				uint num;
+				uint hash;
 				// The hash starts from this seed and, for each field, multiplies by 0x1000193 and
 				// then XORs in that field's hash. Field order changes the result.
-				num = 0x811C9DC5;
+				hash = 0x811C9DC5;
 
 				// AlertTransitionType
-				num = (num * 0x1000193) ^ (uint)AlertTransitionType.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)AlertTransitionType.GetHashCode();
 				// ValidTriggerTypes
-				num = (num * 0x1000193) ^ (uint)ValidTriggerTypes.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)ValidTriggerTypes.GetHashCode();
 				// ValidForDistance
-				num = (num * 0x1000193) ^ (uint)ValidForDistance.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)ValidForDistance.GetHashCode();
 				// MinClearanceRadius
-				num = (num * 0x1000193) ^ (uint)MinClearanceRadius.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)MinClearanceRadius.GetHashCode();
 				// Duration
-				num = (num * 0x1000193) ^ (uint)Duration.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)Duration.GetHashCode();
 				// Displacement
-				num = (num * 0x1000193) ^ (uint)Displacement.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)Displacement.GetHashCode();
 
-				return (int)num;
+				return (int)hash;
 			}
 		}
     }

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ AlertTransitionData.GetHashCode();
-            return num * 16777619 ^ EnableAlertnessStates.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ AlertTransitionData.GetHashCode();
+            return hash * 16777619 ^ EnableAlertnessStates.GetHashCode();
         }
     }
 }

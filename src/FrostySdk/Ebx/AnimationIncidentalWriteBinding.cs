@@ -146,12 +146,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style seed and prime; the multiply wraps silently in an unchecked context
 			// instead of throwing.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Every field is folded in with the same xor-then-multiply step, so field order
 			// matters: swapping two fields changes the hash.
-			num = ((((((num * 16777619) ^ RunTowardsObjectBraceLeft.GetHashCode()) * 16777619) ^ RunTowardsObjectBraceRight.GetHashCode()) * 16777619) ^ RunTowardsObjectImpactLeft.GetHashCode()) * 16777619;
-			num = ((((((num ^ RunTowardsObjectImpactRight.GetHashCode()) * 16777619) ^ IsAimingIntoCloseObject.GetHashCode()) * 16777619) ^ OnGroundIncidental.GetHashCode()) * 16777619) ^ GroundMaterialIndex.GetHashCode();
-			return num;
+			hash = ((((((hash * 16777619) ^ RunTowardsObjectBraceLeft.GetHashCode()) * 16777619) ^ RunTowardsObjectBraceRight.GetHashCode()) * 16777619) ^ RunTowardsObjectImpactLeft.GetHashCode()) * 16777619;
+			hash = ((((((hash ^ RunTowardsObjectImpactRight.GetHashCode()) * 16777619) ^ IsAimingIntoCloseObject.GetHashCode()) * 16777619) ^ OnGroundIncidental.GetHashCode()) * 16777619) ^ GroundMaterialIndex.GetHashCode();
+			return hash;
 		}
 	}
 }

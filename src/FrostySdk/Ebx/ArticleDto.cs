@@ -267,21 +267,21 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis and, for each field, multiply by
 			// 16777619 then XOR the field hash, with int overflow wrapping silently.
-			int num = -2128831035;
-			num = num * 16777619 ^ ((object)catalogName).GetHashCode();
-			num = num * 16777619 ^ ((object)i18nName).GetHashCode();
-			num = num * 16777619 ^ ((object)i18nDescription).GetHashCode();
-			num = num * 16777619 ^ ((object)locName).GetHashCode();
-			num = num * 16777619 ^ ((object)locDescription).GetHashCode();
-			num = num * 16777619 ^ categories.GetHashCode();
-			num = num * 16777619 ^ prices.GetHashCode();
-			num = num * 16777619 ^ limits.GetHashCode();
-			num = num * 16777619 ^ ((object)itemName).GetHashCode();
-			num = num * 16777619 ^ ((object)name).GetHashCode();
-			num = num * 16777619 ^ availableDuration.GetHashCode();
-			num = num * 16777619 ^ visibleDuration.GetHashCode();
-			num = num * 16777619 ^ ((object)customAttributes).GetHashCode();
-			return num * 16777619 ^ seen.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ((object)catalogName).GetHashCode();
+			hash = hash * 16777619 ^ ((object)i18nName).GetHashCode();
+			hash = hash * 16777619 ^ ((object)i18nDescription).GetHashCode();
+			hash = hash * 16777619 ^ ((object)locName).GetHashCode();
+			hash = hash * 16777619 ^ ((object)locDescription).GetHashCode();
+			hash = hash * 16777619 ^ categories.GetHashCode();
+			hash = hash * 16777619 ^ prices.GetHashCode();
+			hash = hash * 16777619 ^ limits.GetHashCode();
+			hash = hash * 16777619 ^ ((object)itemName).GetHashCode();
+			hash = hash * 16777619 ^ ((object)name).GetHashCode();
+			hash = hash * 16777619 ^ availableDuration.GetHashCode();
+			hash = hash * 16777619 ^ visibleDuration.GetHashCode();
+			hash = hash * 16777619 ^ ((object)customAttributes).GetHashCode();
+			return hash * 16777619 ^ seen.GetHashCode();
 		}
 	}
 }

@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-XOR mixing as the other records; changing the field order changes
 			// the hash.
-			int num = -2128831035;
-			num = num * 16777619 ^ scope.GetHashCode();
-			num = num * 16777619 ^ maximum.GetHashCode();
-			return num * 16777619 ^ quantityRemaining.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ scope.GetHashCode();
+			hash = hash * 16777619 ^ maximum.GetHashCode();
+			return hash * 16777619 ^ quantityRemaining.GetHashCode();
 		}
 	}
 }

@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ ((object)currency).GetHashCode();
-			return num * 16777619 ^ ((object)articleName).GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ((object)currency).GetHashCode();
+			return hash * 16777619 ^ ((object)articleName).GetHashCode();
 		}
 	}
 }

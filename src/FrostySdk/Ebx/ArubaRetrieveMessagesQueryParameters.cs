@@ -76,11 +76,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A ulong hash folds its high and low halves, so distinct ids can still share a hash.
-			num = num * 16777619 ^ requestId.GetHashCode();
-			num = num * 16777619 ^ messagesRequest.GetHashCode();
-			return num * 16777619 ^ destinations.GetHashCode();
+			hash = hash * 16777619 ^ requestId.GetHashCode();
+			hash = hash * 16777619 ^ messagesRequest.GetHashCode();
+			return hash * 16777619 ^ destinations.GetHashCode();
 		}
 	}
 }

@@ -61,9 +61,9 @@ public class MPPlayerPrestigeStat
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (int)((num * 16777619L) ^ StatName.GetHashCode());
-		return (int)((num * 16777619L) ^ StatValue.GetHashCode());
+		int hash = -2128831035;
+		hash = (int)((hash * 16777619L) ^ StatName.GetHashCode());
+		return (int)((hash * 16777619L) ^ StatValue.GetHashCode());
 	}
 
 	protected CString _StatName = new CString();

@@ -60,9 +60,9 @@ public class NetworkOnlineId
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (int)((num * 16777619L) ^ NativeId.GetHashCode());
-		return (int)((num * 16777619L) ^ Name.GetHashCode());
+		int hash = -2128831035;
+		hash = (int)((hash * 16777619L) ^ NativeId.GetHashCode());
+		return (int)((hash * 16777619L) ^ Name.GetHashCode());
 	}
 
 	protected long _NativeId;

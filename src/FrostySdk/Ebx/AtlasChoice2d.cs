@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = ((num * 16777619) ^ ChoiceId.GetHashCode());
-            num = ((num * 16777619) ^ Texture.GetHashCode());
-            return (num * 16777619) ^ Value.GetHashCode();
+            int hash = -2128831035;
+            hash = ((hash * 16777619) ^ ChoiceId.GetHashCode());
+            hash = ((hash * 16777619) ^ Texture.GetHashCode());
+            return (hash * 16777619) ^ Value.GetHashCode();
         }
     }
 }

@@ -77,10 +77,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = ((num * 16777619) ^ Value.GetHashCode());
-            num = ((num * 16777619) ^ ChoiceId.GetHashCode());
-            return (num * 16777619) ^ Texture.GetHashCode();
+            int hash = -2128831035;
+            hash = ((hash * 16777619) ^ Value.GetHashCode());
+            hash = ((hash * 16777619) ^ ChoiceId.GetHashCode());
+            return (hash * 16777619) ^ Texture.GetHashCode();
         }
     }
 }

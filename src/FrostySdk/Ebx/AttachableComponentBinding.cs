@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
+            int hash = -2128831035;
             // One FNV-style step over the single field.
-            return (num * 16777619) ^ _AnimatableScale.GetHashCode();
+            return (hash * 16777619) ^ _AnimatableScale.GetHashCode();
         }
     }
 }

@@ -307,26 +307,26 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the offset basis -2128831035 and, for each field in
 			// declaration order, multiply by the prime 16777619 and XOR in the field hash;
 			// overflow wraps silently in the default unchecked context.
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinimumTimeInCoverToRequest.GetHashCode();
-			num = (num * 16777619) ^ MaximumTimeInCoverToRequest.GetHashCode();
-			num = (num * 16777619) ^ MinimumTimeIntervalToRequestProtectiveCover.GetHashCode();
-			num = (num * 16777619) ^ MaximumTimeIntervalToRequestProtectiveCover.GetHashCode();
-			num = (num * 16777619) ^ MinimumTimeInCoverAfterTargetLost.GetHashCode();
-			num = (num * 16777619) ^ MaximumTimeInCoverAfterTargetLost.GetHashCode();
-			num = (num * 16777619) ^ MinimumTimeInCoverAfterTargetLOFLost.GetHashCode();
-			num = (num * 16777619) ^ MaximumTimeInCoverAfterTargetLOFLost.GetHashCode();
-			num = (num * 16777619) ^ DistanceToTargetCompromisedThreshold.GetHashCode();
-			num = (num * 16777619) ^ MinimumDistanceToTarget.GetHashCode();
-			num = (num * 16777619) ^ MinimumDistanceToTargetVehicle.GetHashCode();
-			num = (num * 16777619) ^ TimeRequiredAfterShotAtToRequestGoalCover.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinimumTimeInCoverToRequest.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumTimeInCoverToRequest.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumTimeIntervalToRequestProtectiveCover.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumTimeIntervalToRequestProtectiveCover.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumTimeInCoverAfterTargetLost.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumTimeInCoverAfterTargetLost.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumTimeInCoverAfterTargetLOFLost.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumTimeInCoverAfterTargetLOFLost.GetHashCode();
+			hash = (hash * 16777619) ^ DistanceToTargetCompromisedThreshold.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumDistanceToTarget.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumDistanceToTargetVehicle.GetHashCode();
+			hash = (hash * 16777619) ^ TimeRequiredAfterShotAtToRequestGoalCover.GetHashCode();
 			// The hashes of the two curves and the advance settings come from those types' own
 			// GetHashCode, so values equal under their own Equals hash alike, as Equals requires.
-			num = (num * 16777619) ^ MinimumInitialDelay.GetHashCode();
-			num = (num * 16777619) ^ MaximumInitialDelay.GetHashCode();
-			num = (num * 16777619) ^ AdvanceOnTargetSettings.GetHashCode();
-			num = (num * 16777619) ^ TryAdvanceEvenIfAlreadyInWeaponRange.GetHashCode();
-			return (num * 16777619) ^ UseTacticalInsteadOfValidCoverWhenHavingBeenInCombat.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumInitialDelay.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumInitialDelay.GetHashCode();
+			hash = (hash * 16777619) ^ AdvanceOnTargetSettings.GetHashCode();
+			hash = (hash * 16777619) ^ TryAdvanceEvenIfAlreadyInWeaponRange.GetHashCode();
+			return (hash * 16777619) ^ UseTacticalInsteadOfValidCoverWhenHavingBeenInCombat.GetHashCode();
 		}
 	}
 }

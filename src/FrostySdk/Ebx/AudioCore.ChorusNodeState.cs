@@ -237,25 +237,25 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Fields are folded in the same order Equals lists them; with num at -2128831035, each
+		/// Fields are folded in the same order Equals lists them; with hash at -2128831035, each
 		/// step multiplies by 16777619 with int overflow, then XORs in the next hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ KernelState.GetHashCode();
-			num = (num * 16777619) ^ LargestDelayCurrent.GetHashCode();
-			num = (num * 16777619) ^ TapCount.GetHashCode();
-			num = (num * 16777619) ^ PreviousTapSeparation.GetHashCode();
-			num = (num * 16777619) ^ PreviousFeedback.GetHashCode();
-			num = (num * 16777619) ^ LargestDelayCurrentFeedback.GetHashCode();
-			num = (num * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			num = (num * 16777619) ^ PreviousDelay.GetHashCode();
-			num = (num * 16777619) ^ PreviousModulationDepth.GetHashCode();
-			num = (num * 16777619) ^ DelayMax.GetHashCode();
-			num = (num * 16777619) ^ PreviousModulationFrequency.GetHashCode();
-			num = (num * 16777619) ^ FeedbackMode.GetHashCode();
-			return (num * 16777619) ^ SignalFormat.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ KernelState.GetHashCode();
+			hash = (hash * 16777619) ^ LargestDelayCurrent.GetHashCode();
+			hash = (hash * 16777619) ^ TapCount.GetHashCode();
+			hash = (hash * 16777619) ^ PreviousTapSeparation.GetHashCode();
+			hash = (hash * 16777619) ^ PreviousFeedback.GetHashCode();
+			hash = (hash * 16777619) ^ LargestDelayCurrentFeedback.GetHashCode();
+			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * 16777619) ^ PreviousDelay.GetHashCode();
+			hash = (hash * 16777619) ^ PreviousModulationDepth.GetHashCode();
+			hash = (hash * 16777619) ^ DelayMax.GetHashCode();
+			hash = (hash * 16777619) ^ PreviousModulationFrequency.GetHashCode();
+			hash = (hash * 16777619) ^ FeedbackMode.GetHashCode();
+			return (hash * 16777619) ^ SignalFormat.GetHashCode();
 		}
 	}
 }

@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TapInfo.GetHashCode();
-			num = (num * 16777619) ^ DelayLineBuffers.GetHashCode();
-			num = (num * 16777619) ^ ChannelCount.GetHashCode();
-			num = (num * 16777619) ^ MaximumDelay.GetHashCode();
-			num = (num * 16777619) ^ WriteIndex.GetHashCode();
-			num = (num * 16777619) ^ IsProcessing.GetHashCode();
-			return (num * 16777619) ^ IsOn.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TapInfo.GetHashCode();
+			hash = (hash * 16777619) ^ DelayLineBuffers.GetHashCode();
+			hash = (hash * 16777619) ^ ChannelCount.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumDelay.GetHashCode();
+			hash = (hash * 16777619) ^ WriteIndex.GetHashCode();
+			hash = (hash * 16777619) ^ IsProcessing.GetHashCode();
+			return (hash * 16777619) ^ IsOn.GetHashCode();
 		}
 	}
 }

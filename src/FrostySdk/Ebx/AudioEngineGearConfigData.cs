@@ -188,20 +188,20 @@ namespace FrostySdk.Ebx
 		{
 			// These are the FNV 32-bit offset basis (2166136261) and prime (16777619). Each step
 			// multiplies first and then XORs in the next field's hash.
-			uint num = 2166136261u;
+			uint hash = 2166136261u;
 			// The int cast makes the multiply wrap on overflow instead of throwing when the code
 			// is compiled with overflow checking enabled.
-			num = (uint)(((int)num * 16777619) ^ ChangeUpThreshold.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ TimeOverThresholdForChangeUp.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ ChangeDownThreshold.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ ChangeDownRpmBoostTime.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ ChangeDownRpmScale.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ ChangeDownBoostTimeToFullRpm.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ TimeUnderThresholdForChangeDown.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ TimeToMaxRpm.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ ChangeUpThreshold.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ TimeOverThresholdForChangeUp.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ ChangeDownThreshold.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ ChangeDownRpmBoostTime.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ ChangeDownRpmScale.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ ChangeDownBoostTimeToFullRpm.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ TimeUnderThresholdForChangeDown.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ TimeToMaxRpm.GetHashCode());
 			// Fields are folded in declaration order, so swapping two fields with different values
 			// changes the hash. This keeps hashing consistent with the field-by-field Equals.
-			return (int)((uint)((int)num * 16777619) ^ TimeToMinRpm.GetHashCode());
+			return (int)((uint)((int)hash * 16777619) ^ TimeToMinRpm.GetHashCode());
 		}
 	}
 }

@@ -203,17 +203,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Source.GetHashCode();
-			num = (num * 16777619) ^ Target.GetHashCode();
-			num = (num * 16777619) ^ SequenceGuid.GetHashCode();
-			num = (num * 16777619) ^ Level.GetHashCode();
-			num = (num * 16777619) ^ Checkpoint.GetHashCode();
-			num = (num * 16777619) ^ Data.GetHashCode();
-			num = (num * 16777619) ^ Length.GetHashCode();
-			num = (num * 16777619) ^ SourceYaw.GetHashCode();
-			num = (num * 16777619) ^ SourcePitch.GetHashCode();
-			return (num * 16777619) ^ IsYawPitchValid.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Source.GetHashCode();
+			hash = (hash * 16777619) ^ Target.GetHashCode();
+			hash = (hash * 16777619) ^ SequenceGuid.GetHashCode();
+			hash = (hash * 16777619) ^ Level.GetHashCode();
+			hash = (hash * 16777619) ^ Checkpoint.GetHashCode();
+			hash = (hash * 16777619) ^ Data.GetHashCode();
+			hash = (hash * 16777619) ^ Length.GetHashCode();
+			hash = (hash * 16777619) ^ SourceYaw.GetHashCode();
+			hash = (hash * 16777619) ^ SourcePitch.GetHashCode();
+			return (hash * 16777619) ^ IsYawPitchValid.GetHashCode();
 		}
 	}
 	/// <summary>

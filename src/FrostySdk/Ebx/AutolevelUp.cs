@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ GroupIndex.GetHashCode();
-			num = (num * 16777619) ^ LineIndex.GetHashCode();
-			num = (num * 16777619) ^ RankIndex.GetHashCode();
-			return (num * 16777619) ^ SkillIndex.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ GroupIndex.GetHashCode();
+			hash = (hash * 16777619) ^ LineIndex.GetHashCode();
+			hash = (hash * 16777619) ^ RankIndex.GetHashCode();
+			return (hash * 16777619) ^ SkillIndex.GetHashCode();
 		}
 	}
 }

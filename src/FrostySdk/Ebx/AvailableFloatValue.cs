@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ DefaultValue.GetHashCode();
-			num = (num * 16777619) ^ Behavior.GetHashCode();
-			return (num * 16777619) ^ AvailableFloatValues.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
+			hash = (hash * 16777619) ^ Behavior.GetHashCode();
+			return (hash * 16777619) ^ AvailableFloatValues.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -155,10 +155,10 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ValueType.GetHashCode();
-			num = (num * 16777619) ^ Range.GetHashCode();
-			return (num * 16777619) ^ SparseValues.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ValueType.GetHashCode();
+			hash = (hash * 16777619) ^ Range.GetHashCode();
+			return (hash * 16777619) ^ SparseValues.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -214,9 +214,9 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinValue.GetHashCode();
-			return (num * 16777619) ^ MaxValue.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinValue.GetHashCode();
+			return (hash * 16777619) ^ MaxValue.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -250,8 +250,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (num * 16777619) ^ Values.GetHashCode();
+			int hash = -2128831035;
+			return (hash * 16777619) ^ Values.GetHashCode();
 		}
 
 		public override bool Equals(object obj)

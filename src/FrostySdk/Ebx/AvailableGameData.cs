@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ availableMutators.GetHashCode();
-			return (num * 16777619) ^ availableMaps.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ availableMutators.GetHashCode();
+			return (hash * 16777619) ^ availableMaps.GetHashCode();
 		}
 	}
 }

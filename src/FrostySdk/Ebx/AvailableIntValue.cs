@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ DefaultValue.GetHashCode();
-			num = (num * 16777619) ^ Behavior.GetHashCode();
-			return (num * 16777619) ^ AvailableIntValues.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
+			hash = (hash * 16777619) ^ Behavior.GetHashCode();
+			return (hash * 16777619) ^ AvailableIntValues.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -153,10 +153,10 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ValueType.GetHashCode();
-			num = (num * 16777619) ^ Range.GetHashCode();
-			return (num * 16777619) ^ SparseValues.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ValueType.GetHashCode();
+			hash = (hash * 16777619) ^ Range.GetHashCode();
+			return (hash * 16777619) ^ SparseValues.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -211,9 +211,9 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinValue.GetHashCode();
-			return (num * 16777619) ^ MaxValue.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinValue.GetHashCode();
+			return (hash * 16777619) ^ MaxValue.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -256,8 +256,8 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (num * 16777619) ^ Values.GetHashCode();
+			int hash = -2128831035;
+			return (hash * 16777619) ^ Values.GetHashCode();
 		}
 	}
 }

@@ -165,15 +165,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ TimeToConsider.GetHashCode();
-			num = num * 16777619 ^ ObsticalWidth.GetHashCode();
-			num = num * 16777619 ^ BehaviourTowardsPlayers.GetHashCode();
-			num = num * 16777619 ^ AvoidanceConeWidth.GetHashCode();
-			num = num * 16777619 ^ MaxRepulsionWeight.GetHashCode();
-			num = num * 16777619 ^ RepulsionGainRate.GetHashCode();
-			num = num * 16777619 ^ RepulsionDecayRate.GetHashCode();
-			return num * 16777619 ^ AvoidsWeaponsFire.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ TimeToConsider.GetHashCode();
+			hash = hash * 16777619 ^ ObsticalWidth.GetHashCode();
+			hash = hash * 16777619 ^ BehaviourTowardsPlayers.GetHashCode();
+			hash = hash * 16777619 ^ AvoidanceConeWidth.GetHashCode();
+			hash = hash * 16777619 ^ MaxRepulsionWeight.GetHashCode();
+			hash = hash * 16777619 ^ RepulsionGainRate.GetHashCode();
+			hash = hash * 16777619 ^ RepulsionDecayRate.GetHashCode();
+			return hash * 16777619 ^ AvoidsWeaponsFire.GetHashCode();
 		}
 	}
 }

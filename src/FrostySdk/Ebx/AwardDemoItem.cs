@@ -109,12 +109,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Key.GetHashCode();
-			num = num * 16777619 ^ HonorAwardId.GetHashCode();
-			num = num * 16777619 ^ StatCode.GetHashCode();
-			num = num * 16777619 ^ FloatValue.GetHashCode();
-			return num * 16777619 ^ DataField.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Key.GetHashCode();
+			hash = hash * 16777619 ^ HonorAwardId.GetHashCode();
+			hash = hash * 16777619 ^ StatCode.GetHashCode();
+			hash = hash * 16777619 ^ FloatValue.GetHashCode();
+			return hash * 16777619 ^ DataField.GetHashCode();
 		}
 	}
 }

@@ -107,13 +107,13 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from the FNV-1a offset basis as a signed int and multiplies by the FNV prime
 			// each step; overflow wraps silently since the default context is unchecked.
-			int num = -2128831035;
-			num = (num * 16777619) ^ RagdollBlendValue.GetHashCode();
-			num = (num * 16777619) ^ RagdollBlendEarlyValue.GetHashCode();
-			num = (num * 16777619) ^ RagdollOnBack.GetHashCode();
-			num = (num * 16777619) ^ RagdollIsSettled.GetHashCode();
-			num = (num * 16777619) ^ RagdollDoNotSettle.GetHashCode();
-			return (num * 16777619) ^ RagdollMode.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ RagdollBlendValue.GetHashCode();
+			hash = (hash * 16777619) ^ RagdollBlendEarlyValue.GetHashCode();
+			hash = (hash * 16777619) ^ RagdollOnBack.GetHashCode();
+			hash = (hash * 16777619) ^ RagdollIsSettled.GetHashCode();
+			hash = (hash * 16777619) ^ RagdollDoNotSettle.GetHashCode();
+			return (hash * 16777619) ^ RagdollMode.GetHashCode();
 		}
 	}
 }

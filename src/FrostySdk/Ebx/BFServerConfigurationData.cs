@@ -98,14 +98,14 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis and, for each field in a fixed order,
 			// multiply by the prime and XOR in the field hash. Reordering the lines changes every
 			// hash.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Multiplication wraps on overflow in an unchecked context, so large products never
 			// throw.
-			num = (num * 16777619) ^ ScoreMultiplier.GetHashCode();
-			num = (num * 16777619) ^ LicenseExemptExperiences.GetHashCode();
-			num = (num * 16777619) ^ LicenseExemptLevels.GetHashCode();
-			num = (num * 16777619) ^ EnforceSpectatorLevelLicenseCheck.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ ScoreMultiplier.GetHashCode();
+			hash = (hash * 16777619) ^ LicenseExemptExperiences.GetHashCode();
+			hash = (hash * 16777619) ^ LicenseExemptLevels.GetHashCode();
+			hash = (hash * 16777619) ^ EnforceSpectatorLevelLicenseCheck.GetHashCode();
+			return hash;
 		}
 
 		#endregion

@@ -92,16 +92,16 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            var num = -2128831035;
+            var hash = -2128831035;
             // Key and StrVal must be non-null or GetHashCode throws; they start as new CString
             // instances.
-            num = (num * 16777619) ^ Key.GetHashCode();
-            num = (num * 16777619) ^ ProfileOptionsType.GetHashCode();
-            num = (num * 16777619) ^ VariantType.GetHashCode();
-            num = (num * 16777619) ^ StrVal.GetHashCode();
-            num = (num * 16777619) ^ IntVal.GetHashCode();
-            num = (num * 16777619) ^ FloatVal.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ Key.GetHashCode();
+            hash = (hash * 16777619) ^ ProfileOptionsType.GetHashCode();
+            hash = (hash * 16777619) ^ VariantType.GetHashCode();
+            hash = (hash * 16777619) ^ StrVal.GetHashCode();
+            hash = (hash * 16777619) ^ IntVal.GetHashCode();
+            hash = (hash * 16777619) ^ FloatVal.GetHashCode();
+            return hash;
         }
     }
 }

@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            var num = -2128831035;
-            num = (num * 16777619) ^ ProfileOptionsType.GetHashCode();
-            num = (num * 16777619) ^ key.GetHashCode();
-            return num;
+            var hash = -2128831035;
+            hash = (hash * 16777619) ^ ProfileOptionsType.GetHashCode();
+            hash = (hash * 16777619) ^ key.GetHashCode();
+            return hash;
         }
     }
 }

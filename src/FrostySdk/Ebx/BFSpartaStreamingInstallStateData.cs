@@ -99,11 +99,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ InstallProgress.GetHashCode();
-			num = (num * 16777619) ^ SubscriptionStateInfo.GetHashCode();
-			num = (num * 16777619) ^ IsInstalling.GetHashCode();
-			return (num * 16777619) ^ IsMpInstalled.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ InstallProgress.GetHashCode();
+			hash = (hash * 16777619) ^ SubscriptionStateInfo.GetHashCode();
+			hash = (hash * 16777619) ^ IsInstalling.GetHashCode();
+			return (hash * 16777619) ^ IsMpInstalled.GetHashCode();
 		}
 	}
 }

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Level.GetHashCode();
-			return (num * 16777619) ^ InstallGroupName.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Level.GetHashCode();
+			return (hash * 16777619) ^ InstallGroupName.GetHashCode();
 		}
 	}
 }

@@ -97,11 +97,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ StreamingGroupSubscription.GetHashCode();
-			num = (num * 16777619) ^ Progress.GetHashCode();
-			num = (num * 16777619) ^ Eta.GetHashCode();
-			return (num * 16777619) ^ IsInstalling.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ StreamingGroupSubscription.GetHashCode();
+			hash = (hash * 16777619) ^ Progress.GetHashCode();
+			hash = (hash * 16777619) ^ Eta.GetHashCode();
+			return (hash * 16777619) ^ IsInstalling.GetHashCode();
 		}
 	}
 }

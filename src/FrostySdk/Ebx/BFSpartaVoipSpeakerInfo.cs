@@ -118,12 +118,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis and multiply by the prime before
 			// each XOR.
-			int num = -2128831035;
-			num = (num * 16777619) ^ SpeakerId.GetHashCode();
-			num = (num * 16777619) ^ OnlineId.GetHashCode();
-			num = (num * 16777619) ^ Name.GetHashCode();
-			num = (num * 16777619) ^ Tag.GetHashCode();
-			return (num * 16777619) ^ Status.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ SpeakerId.GetHashCode();
+			hash = (hash * 16777619) ^ OnlineId.GetHashCode();
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			hash = (hash * 16777619) ^ Tag.GetHashCode();
+			return (hash * 16777619) ^ Status.GetHashCode();
 		}
 	}
 }

@@ -143,15 +143,15 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode()
         {
             // The int form of the unsigned FNV offset basis 2166136261.
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.MaxPitch.GetHashCode();
-            num = (num * 16777619) ^ this.MinDistanceFromTarget.GetHashCode();
-            num = (num * 16777619) ^ this.SmoothingMaxSpeed.GetHashCode();
-            num = (num * 16777619) ^ this.SmoothingEaseInTime.GetHashCode();
-            num = (num * 16777619) ^ this.SmoothingEaseOutTime.GetHashCode();
-            num = (num * 16777619) ^ this.SmoothingCatchUpSnapAngle.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.MaxPitch.GetHashCode();
+            hash = (hash * 16777619) ^ this.MinDistanceFromTarget.GetHashCode();
+            hash = (hash * 16777619) ^ this.SmoothingMaxSpeed.GetHashCode();
+            hash = (hash * 16777619) ^ this.SmoothingEaseInTime.GetHashCode();
+            hash = (hash * 16777619) ^ this.SmoothingEaseOutTime.GetHashCode();
+            hash = (hash * 16777619) ^ this.SmoothingCatchUpSnapAngle.GetHashCode();
             // Field order matters: swapping two lines changes the hash even for the same values.
-            return ((num * 16777619) ^ this.SmoothingCatchUpDuration.GetHashCode());
+            return ((hash * 16777619) ^ this.SmoothingCatchUpDuration.GetHashCode());
         }
     }
 }

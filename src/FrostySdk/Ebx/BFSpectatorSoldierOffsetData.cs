@@ -222,23 +222,23 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Multiplication wraps on overflow under the default unchecked context. Field order
 			// changes the result, so keep it in step with Equals.
-			num = (num * 16777619) ^ StandState.GetHashCode();
-			num = (num * 16777619) ^ CrouchState.GetHashCode();
-			num = (num * 16777619) ^ ProneState.GetHashCode();
-			num = (num * 16777619) ^ SprintStandState.GetHashCode();
-			num = (num * 16777619) ^ SprintCrouchState.GetHashCode();
-			num = (num * 16777619) ^ FreefallState.GetHashCode();
-			num = (num * 16777619) ^ ParachuteState.GetHashCode();
-			num = (num * 16777619) ^ SwimmingState.GetHashCode();
-			num = (num * 16777619) ^ VaultingState.GetHashCode();
-			num = (num * 16777619) ^ LadderState.GetHashCode();
-			num = (num * 16777619) ^ ReviveState.GetHashCode();
-			num = (num * 16777619) ^ ManDownState.GetHashCode();
-			num = (num * 16777619) ^ DownedState.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ StandState.GetHashCode();
+			hash = (hash * 16777619) ^ CrouchState.GetHashCode();
+			hash = (hash * 16777619) ^ ProneState.GetHashCode();
+			hash = (hash * 16777619) ^ SprintStandState.GetHashCode();
+			hash = (hash * 16777619) ^ SprintCrouchState.GetHashCode();
+			hash = (hash * 16777619) ^ FreefallState.GetHashCode();
+			hash = (hash * 16777619) ^ ParachuteState.GetHashCode();
+			hash = (hash * 16777619) ^ SwimmingState.GetHashCode();
+			hash = (hash * 16777619) ^ VaultingState.GetHashCode();
+			hash = (hash * 16777619) ^ LadderState.GetHashCode();
+			hash = (hash * 16777619) ^ ReviveState.GetHashCode();
+			hash = (hash * 16777619) ^ ManDownState.GetHashCode();
+			hash = (hash * 16777619) ^ DownedState.GetHashCode();
+			return hash;
 		}
 
 	}

@@ -232,20 +232,20 @@ namespace FrostySdk.Ebx
         {
             // Arithmetic wraps silently unless the project checks for overflow, which would make
             // the multiplications throw.
-            int num = -2128831035;
-            num = num * 16777619 ^ this.DampeningFactorX.GetHashCode();
-            num = num * 16777619 ^ this.DampeningFactorY.GetHashCode();
-            num = num * 16777619 ^ this.YDisplacementFactor.GetHashCode();
-            num = num * 16777619 ^ this.XAngleThreshold.GetHashCode();
-            num = num * 16777619 ^ this.XAngleMax.GetHashCode();
-            num = num * 16777619 ^ this.XAngleCurve.GetHashCode();
-            num = num * 16777619 ^ this.YAngleThreshold.GetHashCode();
-            num = num * 16777619 ^ this.YAngleMax.GetHashCode();
-            num = num * 16777619 ^ this.YAngleCurve.GetHashCode();
-            num = num * 16777619 ^ this.FilterSize.GetHashCode();
-            num = num * 16777619 ^ this.XScale.GetHashCode();
-            num = num * 16777619 ^ this.YScale.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ this.DampeningFactorX.GetHashCode();
+            hash = hash * 16777619 ^ this.DampeningFactorY.GetHashCode();
+            hash = hash * 16777619 ^ this.YDisplacementFactor.GetHashCode();
+            hash = hash * 16777619 ^ this.XAngleThreshold.GetHashCode();
+            hash = hash * 16777619 ^ this.XAngleMax.GetHashCode();
+            hash = hash * 16777619 ^ this.XAngleCurve.GetHashCode();
+            hash = hash * 16777619 ^ this.YAngleThreshold.GetHashCode();
+            hash = hash * 16777619 ^ this.YAngleMax.GetHashCode();
+            hash = hash * 16777619 ^ this.YAngleCurve.GetHashCode();
+            hash = hash * 16777619 ^ this.FilterSize.GetHashCode();
+            hash = hash * 16777619 ^ this.XScale.GetHashCode();
+            hash = hash * 16777619 ^ this.YScale.GetHashCode();
+            return hash;
         }
     }
 }

@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime; the multiply wraps silently on overflow, which is expected
 			// for hashing.
-			int num = -2128831035;
-			num = num * 16777619 ^ Hysteresis.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Hysteresis.GetHashCode();
+			return hash;
 		}
 	}
 }

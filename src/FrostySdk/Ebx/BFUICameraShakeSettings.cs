@@ -170,15 +170,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ XAngleThreshold.GetHashCode();
-			num = (num * 16777619) ^ XAngleMax.GetHashCode();
-			num = (num * 16777619) ^ XAngleCurve.GetHashCode();
-			num = (num * 16777619) ^ YAngleThreshold.GetHashCode();
-			num = (num * 16777619) ^ YAngleMax.GetHashCode();
-			num = (num * 16777619) ^ YAngleCurve.GetHashCode();
-			num = (num * 16777619) ^ XScale.GetHashCode();
-			return (num * 16777619) ^ YScale.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ XAngleThreshold.GetHashCode();
+			hash = (hash * 16777619) ^ XAngleMax.GetHashCode();
+			hash = (hash * 16777619) ^ XAngleCurve.GetHashCode();
+			hash = (hash * 16777619) ^ YAngleThreshold.GetHashCode();
+			hash = (hash * 16777619) ^ YAngleMax.GetHashCode();
+			hash = (hash * 16777619) ^ YAngleCurve.GetHashCode();
+			hash = (hash * 16777619) ^ XScale.GetHashCode();
+			return (hash * 16777619) ^ YScale.GetHashCode();
 		}
 	}
 }

@@ -55,11 +55,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
+            int hash = -2128831035;
             // Throws if SnapSettings has been set to null.
-            num = num * 16777619 ^ this.SnapSettings.GetHashCode();
-            num = num * 16777619 ^ this.OverrideDefaultLayout.GetHashCode();
-            return num;
+            hash = hash * 16777619 ^ this.SnapSettings.GetHashCode();
+            hash = hash * 16777619 ^ this.OverrideDefaultLayout.GetHashCode();
+            return hash;
         }
     }
 }

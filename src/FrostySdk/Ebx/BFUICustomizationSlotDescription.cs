@@ -63,13 +63,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// FNV-style combine: start from the offset basis and multiply by the prime before each
 			// xor, so swapping Slot and Sid changes the hash.
-			num = num * 16777619 ^ ((object)Slot).GetHashCode();
+			hash = hash * 16777619 ^ ((object)Slot).GetHashCode();
 			// Unlike Equals, this calls Sid.GetHashCode directly, so it depends on how CString
 			// hashes its text.
-			return num * 16777619 ^ Sid.GetHashCode();
+			return hash * 16777619 ^ Sid.GetHashCode();
 		}
 	}
 }

@@ -92,12 +92,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ this.Left.GetHashCode();
-            num = num * 16777619 ^ this.Right.GetHashCode();
-            num = num * 16777619 ^ this.Top.GetHashCode();
-            num = num * 16777619 ^ this.Bottom.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ this.Left.GetHashCode();
+            hash = hash * 16777619 ^ this.Right.GetHashCode();
+            hash = hash * 16777619 ^ this.Top.GetHashCode();
+            hash = hash * 16777619 ^ this.Bottom.GetHashCode();
+            return hash;
         }
     }
 }

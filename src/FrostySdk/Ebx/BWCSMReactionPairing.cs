@@ -181,16 +181,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ReactionType.GetHashCode();
-			num = (num * 16777619) ^ MinMagnitude.GetHashCode();
-			num = (num * 16777619) ^ MaxMagnitude.GetHashCode();
-			num = (num * 16777619) ^ AngleOffset.GetHashCode();
-			num = (num * 16777619) ^ AngleSpan.GetHashCode();
-			num = (num * 16777619) ^ HitBodies.GetHashCode();
-			num = (num * 16777619) ^ StateRef.GetHashCode();
-			num = (num * 16777619) ^ TimelineRef.GetHashCode();
-			return (num * 16777619) ^ AddTags.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ReactionType.GetHashCode();
+			hash = (hash * 16777619) ^ MinMagnitude.GetHashCode();
+			hash = (hash * 16777619) ^ MaxMagnitude.GetHashCode();
+			hash = (hash * 16777619) ^ AngleOffset.GetHashCode();
+			hash = (hash * 16777619) ^ AngleSpan.GetHashCode();
+			hash = (hash * 16777619) ^ HitBodies.GetHashCode();
+			hash = (hash * 16777619) ^ StateRef.GetHashCode();
+			hash = (hash * 16777619) ^ TimelineRef.GetHashCode();
+			return (hash * 16777619) ^ AddTags.GetHashCode();
 		}
 	}
 }

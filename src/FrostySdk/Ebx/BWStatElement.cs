@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style seed and prime as BWStatAggragationElement, combining Stat
 			// and then Value.
-			int num = -2128831035;
-			num = num * 16777619 ^ Stat.GetHashCode();
-			return num * 16777619 ^ Value.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Stat.GetHashCode();
+			return hash * 16777619 ^ Value.GetHashCode();
 		}
 	}
 }

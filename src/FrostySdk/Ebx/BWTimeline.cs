@@ -282,10 +282,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Unchecked int arithmetic lets the multiply wrap on overflow without throwing.
-			num = (num * 16777619) ^ TimelineAlias.GetHashCode();
-			return (num * 16777619) ^ TimelineRef.GetHashCode();
+			hash = (hash * 16777619) ^ TimelineAlias.GetHashCode();
+			return (hash * 16777619) ^ TimelineRef.GetHashCode();
 		}
 	}
 

@@ -78,11 +78,11 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix: each field's hash is folded in by multiplying by 16777619
 			// and then XOR-ing. Overflow wraps, so field order changes the result.
-			int num = unchecked((int)2166136261u);
-			num = num * 16777619 ^ LevelName.GetHashCode();
-			num = num * 16777619 ^ TargetCount.GetHashCode();
-			num = num * 16777619 ^ ScoreReward.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261u);
+			hash = hash * 16777619 ^ LevelName.GetHashCode();
+			hash = hash * 16777619 ^ TargetCount.GetHashCode();
+			hash = hash * 16777619 ^ ScoreReward.GetHashCode();
+			return hash;
 		}
 	}
 }

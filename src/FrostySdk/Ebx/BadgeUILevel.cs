@@ -96,12 +96,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
-			num = num * 16777619 ^ LevelName.GetHashCode();
-			num = num * 16777619 ^ TargetCount.GetHashCode();
-			num = num * 16777619 ^ ImgPath.GetHashCode();
-			num = num * 16777619 ^ Score.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261u);
+			hash = hash * 16777619 ^ LevelName.GetHashCode();
+			hash = hash * 16777619 ^ TargetCount.GetHashCode();
+			hash = hash * 16777619 ^ ImgPath.GetHashCode();
+			hash = hash * 16777619 ^ Score.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -80,11 +80,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
-			num = num * 16777619 ^ activityName.GetHashCode();
-			num = num * 16777619 ^ filter.GetHashCode();
-			num = num * 16777619 ^ incrementProgressBy.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261u);
+			hash = hash * 16777619 ^ activityName.GetHashCode();
+			hash = hash * 16777619 ^ filter.GetHashCode();
+			hash = hash * 16777619 ^ incrementProgressBy.GetHashCode();
+			return hash;
 		}
 	}
 }

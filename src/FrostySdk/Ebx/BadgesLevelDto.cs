@@ -164,17 +164,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
-			num = num * 16777619 ^ name.GetHashCode();
-			num = num * 16777619 ^ imgPath.GetHashCode();
-			num = num * 16777619 ^ imgURLFull.GetHashCode();
-			num = num * 16777619 ^ targetCount.GetHashCode();
-			num = num * 16777619 ^ xpReward.GetHashCode();
-			num = num * 16777619 ^ currencyReward.GetHashCode();
+			int hash = unchecked((int)2166136261u);
+			hash = hash * 16777619 ^ name.GetHashCode();
+			hash = hash * 16777619 ^ imgPath.GetHashCode();
+			hash = hash * 16777619 ^ imgURLFull.GetHashCode();
+			hash = hash * 16777619 ^ targetCount.GetHashCode();
+			hash = hash * 16777619 ^ xpReward.GetHashCode();
+			hash = hash * 16777619 ^ currencyReward.GetHashCode();
 			// Adding items to the same list instance leaves this hash unchanged.
-			num = num * 16777619 ^ rewards.GetHashCode();
-			num = num * 16777619 ^ customAttributes.GetHashCode();
-			return num;
+			hash = hash * 16777619 ^ rewards.GetHashCode();
+			hash = hash * 16777619 ^ customAttributes.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -63,10 +63,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
-			num = num * 16777619 ^ name.GetHashCode();
-			num = num * 16777619 ^ attributes.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261u);
+			hash = hash * 16777619 ^ name.GetHashCode();
+			hash = hash * 16777619 ^ attributes.GetHashCode();
+			return hash;
 		}
 	}
 }

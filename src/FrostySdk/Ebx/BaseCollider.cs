@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing, seeded with 2166136261 and multiplied by 16777619 before each
 			// field is folded in; uint arithmetic wraps on overflow instead of throwing.
-			uint num = 2166136261u;
-			num = (num * 16777619u) ^ (uint)_MotionAndStrength.GetHashCode();
-			num = (num * 16777619u) ^ (uint)_ColliderId.GetHashCode();
-			num = (num * 16777619u) ^ (uint)_RootRelStrength.GetHashCode();
-			num = (num * 16777619u) ^ (uint)_Strength.GetHashCode();
-			return (int)((num * 16777619u) ^ (uint)_DistanceAttenuation.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (hash * 16777619u) ^ (uint)_MotionAndStrength.GetHashCode();
+			hash = (hash * 16777619u) ^ (uint)_ColliderId.GetHashCode();
+			hash = (hash * 16777619u) ^ (uint)_RootRelStrength.GetHashCode();
+			hash = (hash * 16777619u) ^ (uint)_Strength.GetHashCode();
+			return (int)((hash * 16777619u) ^ (uint)_DistanceAttenuation.GetHashCode());
 		}
 
 		public BaseCollider()

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: the seed is the 32-bit FNV offset basis and each step multiplies
 			// by the FNV prime, wrapping silently on overflow.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ResponseTime.GetHashCode();
-			num = (num * 16777619) ^ MaximumAngleDeflection.GetHashCode();
-			return (num * 16777619) ^ ErrorDistance.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ResponseTime.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumAngleDeflection.GetHashCode();
+			return (hash * 16777619) ^ ErrorDistance.GetHashCode();
 		}
 	}
 }

@@ -61,11 +61,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashes the list instance rather than its contents, in line with the reference
 			// comparison in Equals.
-			num = (num * 16777619) ^ BattlepointHeroCostEntries.GetHashCode();
-			return (num * 16777619) ^ GameMode.GetHashCode();
+			hash = (hash * 16777619) ^ BattlepointHeroCostEntries.GetHashCode();
+			return (hash * 16777619) ^ GameMode.GetHashCode();
 		}
 	}
 }

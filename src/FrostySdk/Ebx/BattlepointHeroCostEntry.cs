@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Hero.GetHashCode();
-			num = (num * 16777619) ^ EraCost.GetHashCode();
-			return (num * 16777619) ^ NoneEraCost.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Hero.GetHashCode();
+			hash = (hash * 16777619) ^ EraCost.GetHashCode();
+			return (hash * 16777619) ^ NoneEraCost.GetHashCode();
 		}
 	}
 }

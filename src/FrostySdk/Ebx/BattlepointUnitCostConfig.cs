@@ -77,11 +77,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashes the list by identity, which keeps the hash consistent with Equals.
-			num = (num * 16777619) ^ BattlepointUnitCostEntries.GetHashCode();
-			num = (num * 16777619) ^ GameMode.GetHashCode();
-			return (num * 16777619) ^ Map.GetHashCode();
+			hash = (hash * 16777619) ^ BattlepointUnitCostEntries.GetHashCode();
+			hash = (hash * 16777619) ^ GameMode.GetHashCode();
+			return (hash * 16777619) ^ Map.GetHashCode();
 		}
 	}
 }

@@ -113,12 +113,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.FilterState.GetHashCode());
-			num = (num * 16777619 ^ this.RemainingDecaySampleCount.GetHashCode());
-			num = (num * 16777619 ^ this.Q.GetHashCode());
-			num = (num * 16777619 ^ this.SignalFormat.GetHashCode());
-			return num * 16777619 ^ this.NormalizedCutoffFrequency.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.FilterState.GetHashCode());
+			hash = (hash * 16777619 ^ this.RemainingDecaySampleCount.GetHashCode());
+			hash = (hash * 16777619 ^ this.Q.GetHashCode());
+			hash = (hash * 16777619 ^ this.SignalFormat.GetHashCode());
+			return hash * 16777619 ^ this.NormalizedCutoffFrequency.GetHashCode();
 		}
 
 		protected IirKernelState _FilterState = new IirKernelState();

@@ -138,13 +138,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ FilterState.GetHashCode();
-			num = (num * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			num = (num * 16777619) ^ LinearGain.GetHashCode();
-			num = (num * 16777619) ^ NormalizedCenterFrequency.GetHashCode();
-			num = (num * 16777619) ^ SignalFormat.GetHashCode();
-			return (num * 16777619) ^ Q.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FilterState.GetHashCode();
+			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * 16777619) ^ LinearGain.GetHashCode();
+			hash = (hash * 16777619) ^ NormalizedCenterFrequency.GetHashCode();
+			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
+			return (hash * 16777619) ^ Q.GetHashCode();
 		}
 	}
 }

@@ -86,10 +86,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ BoundType.GetHashCode();
-			num = (num * 16777619) ^ VariableNameHash.GetHashCode();
-			return (num * 16777619) ^ Offset.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ BoundType.GetHashCode();
+			hash = (hash * 16777619) ^ VariableNameHash.GetHashCode();
+			return (hash * 16777619) ^ Offset.GetHashCode();
 		}
 	}
 }

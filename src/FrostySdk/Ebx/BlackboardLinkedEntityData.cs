@@ -47,8 +47,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (num * 16777619) ^ ResolvedEntityDataAddr.GetHashCode();
+			int hash = -2128831035;
+			return (hash * 16777619) ^ ResolvedEntityDataAddr.GetHashCode();
 		}
 	}
 }

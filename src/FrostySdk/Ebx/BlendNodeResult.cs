@@ -117,12 +117,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ NodeName.GetHashCode();
-			num = (num * 16777619) ^ FieldName.GetHashCode();
-			num = (num * 16777619) ^ MaximumValue.GetHashCode();
-			num = (num * 16777619) ^ MinimumValue.GetHashCode();
-			return (num * 16777619) ^ Value.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ NodeName.GetHashCode();
+			hash = (hash * 16777619) ^ FieldName.GetHashCode();
+			hash = (hash * 16777619) ^ MaximumValue.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumValue.GetHashCode();
+			return (hash * 16777619) ^ Value.GetHashCode();
 		}
 	}
 }

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Shape.GetHashCode();
-			num = (num * 16777619) ^ DistanceFromPrevious.GetHashCode();
-			return (num * 16777619) ^ IsControlPoint.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Shape.GetHashCode();
+			hash = (hash * 16777619) ^ DistanceFromPrevious.GetHashCode();
+			return (hash * 16777619) ^ IsControlPoint.GetHashCode();
 		}
 	}
 }

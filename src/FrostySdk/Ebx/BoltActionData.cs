@@ -167,19 +167,19 @@ namespace FrostySdk.Ebx {
 		/// scheme expects.
 		/// </summary>
 		public override int GetHashCode() {
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Fields are mixed in declaration order, so swapping two lines changes every hash
 			// result.
-			num = (num * 16777619) ^ BoltActionDelay.GetHashCode();
-			num = (num * 16777619) ^ SuppressionBoltActionDelay.GetHashCode();
-			num = (num * 16777619) ^ BoltActionTime.GetHashCode();
-			num = (num * 16777619) ^ BoltActionTimeCompletedFraction.GetHashCode();
-			num = (num * 16777619) ^ HoldBoltActionUntilFireRelease.GetHashCode();
-			num = (num * 16777619) ^ HoldBoltActionUntilZoomRelease.GetHashCode();
-			num = (num * 16777619) ^ ForceBoltActionOnFireTrigger.GetHashCode();
-			num = (num * 16777619) ^ UnZoomOnBoltAction.GetHashCode();
-			num = (num * 16777619) ^ ReturnToZoomAfterBoltAction.GetHashCode();
-			return (num * 16777619) ^ TriggerBoltActionWhenOutOfAmmo.GetHashCode();
+			hash = (hash * 16777619) ^ BoltActionDelay.GetHashCode();
+			hash = (hash * 16777619) ^ SuppressionBoltActionDelay.GetHashCode();
+			hash = (hash * 16777619) ^ BoltActionTime.GetHashCode();
+			hash = (hash * 16777619) ^ BoltActionTimeCompletedFraction.GetHashCode();
+			hash = (hash * 16777619) ^ HoldBoltActionUntilFireRelease.GetHashCode();
+			hash = (hash * 16777619) ^ HoldBoltActionUntilZoomRelease.GetHashCode();
+			hash = (hash * 16777619) ^ ForceBoltActionOnFireTrigger.GetHashCode();
+			hash = (hash * 16777619) ^ UnZoomOnBoltAction.GetHashCode();
+			hash = (hash * 16777619) ^ ReturnToZoomAfterBoltAction.GetHashCode();
+			return (hash * 16777619) ^ TriggerBoltActionWhenOutOfAmmo.GetHashCode();
 		}
 	}
 }

@@ -146,16 +146,16 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then per field multiply by 16777619 and
 			// XOR the field hash; the multiply wraps silently on overflow, which is expected.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Field order in this chain matters: swapping two lines changes every hash even for
 			// identical data.
-			num = (num * 16777619) ^ Brand.GetHashCode();
-			num = (num * 16777619) ^ BrandCountRequirement.GetHashCode();
-			num = (num * 16777619) ^ SpeedUpgradePercent.GetHashCode();
-			num = (num * 16777619) ^ AccelerationUpgradePercent.GetHashCode();
-			num = (num * 16777619) ^ NosUpgradePercent.GetHashCode();
-			num = (num * 16777619) ^ AeroUpgradePercent.GetHashCode();
-			return (num * 16777619) ^ BrakeUpgradePercent.GetHashCode();
+			hash = (hash * 16777619) ^ Brand.GetHashCode();
+			hash = (hash * 16777619) ^ BrandCountRequirement.GetHashCode();
+			hash = (hash * 16777619) ^ SpeedUpgradePercent.GetHashCode();
+			hash = (hash * 16777619) ^ AccelerationUpgradePercent.GetHashCode();
+			hash = (hash * 16777619) ^ NosUpgradePercent.GetHashCode();
+			hash = (hash * 16777619) ^ AeroUpgradePercent.GetHashCode();
+			return (hash * 16777619) ^ BrakeUpgradePercent.GetHashCode();
 		}
 	}
 }

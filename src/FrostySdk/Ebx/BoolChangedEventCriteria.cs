@@ -113,13 +113,13 @@ namespace FrostySdk.Ebx {
 		/// result.
 		/// </summary>
 		public override int GetHashCode() {
-			int num = -2128831035;
-			num = (num * 16777619) ^ FromComparison.GetHashCode();
-			num = (num * 16777619) ^ ToComparison.GetHashCode();
-			num = (num * 16777619) ^ FromComparisonWithCurrentValue.GetHashCode();
-			num = (num * 16777619) ^ ToComparisonWithPreviousValue.GetHashCode();
-			num = (num * 16777619) ^ FromValue.GetHashCode();
-			return (num * 16777619) ^ ToValue.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FromComparison.GetHashCode();
+			hash = (hash * 16777619) ^ ToComparison.GetHashCode();
+			hash = (hash * 16777619) ^ FromComparisonWithCurrentValue.GetHashCode();
+			hash = (hash * 16777619) ^ ToComparisonWithPreviousValue.GetHashCode();
+			hash = (hash * 16777619) ^ FromValue.GetHashCode();
+			return (hash * 16777619) ^ ToValue.GetHashCode();
 		}
 	}
 }

@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int num = -2128831035;
-			num = (num * 16777619) ^ EventName.GetHashCode();
-			num = (num * 16777619) ^ EventHash.GetHashCode();
-			return (num * 16777619) ^ Criteria.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ EventName.GetHashCode();
+			hash = (hash * 16777619) ^ EventHash.GetHashCode();
+			return (hash * 16777619) ^ Criteria.GetHashCode();
 		}
 	}
 }

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Name.GetHashCode();
-			return (num * 16777619) ^ ((object)PropertyType).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			return (hash * 16777619) ^ ((object)PropertyType).GetHashCode();
 		}
 	}
 }

@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ DefaultValue.GetHashCode();
-			num = (num * 16777619) ^ Name.GetHashCode();
-			return (num * 16777619) ^ ((object)PropertyType).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			return (hash * 16777619) ^ ((object)PropertyType).GetHashCode();
 		}
 	}
 }

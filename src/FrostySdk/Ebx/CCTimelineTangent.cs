@@ -139,13 +139,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as CCOffsetData: multiply by 16777619 and XOR per field, with
 			// overflow wrapping. Adding or reordering fields changes every hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ OutY.GetHashCode();
-			num = (num * 16777619) ^ OutX.GetHashCode();
-			num = (num * 16777619) ^ InX.GetHashCode();
-			num = (num * 16777619) ^ InTangentType.GetHashCode();
-			num = (num * 16777619) ^ OutTangentType.GetHashCode();
-			return (num * 16777619) ^ InY.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OutY.GetHashCode();
+			hash = (hash * 16777619) ^ OutX.GetHashCode();
+			hash = (hash * 16777619) ^ InX.GetHashCode();
+			hash = (hash * 16777619) ^ InTangentType.GetHashCode();
+			hash = (hash * 16777619) ^ OutTangentType.GetHashCode();
+			return (hash * 16777619) ^ InY.GetHashCode();
 		}
 	}
 }

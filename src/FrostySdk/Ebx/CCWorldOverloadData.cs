@@ -73,9 +73,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the other value records. It depends on OffsetData's own
 			// content-based hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ OffsetData.GetHashCode();
-			return (num * 16777619) ^ WorldId.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OffsetData.GetHashCode();
+			return (hash * 16777619) ^ WorldId.GetHashCode();
 		}
 	}
 }

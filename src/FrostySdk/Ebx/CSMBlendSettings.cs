@@ -67,14 +67,14 @@ namespace FrostySdk.Ebx
             // FNV-style mixing: start from the offset basis, then multiply by the 32-bit prime and
             // xor in each field's hash, in declaration order. Overflow wraps because the project
             // does not check arithmetic.
-            int num = unchecked((int)0x811C9DC5);
-            num = (num * 16777619) ^ BlendAsset.GetHashCode();
-            num = (num * 16777619) ^ BlendTime.GetHashCode();
-            num = (num * 16777619) ^ BlendType.GetHashCode();
-            num = (num * 16777619) ^ DofWeightCurves.GetHashCode();
-            num = (num * 16777619) ^ OverriddenBlendAssetBlendTime.GetHashCode();
-            num = (num * 16777619) ^ EvaluateTagsDuringBlend.GetHashCode();
-            return num;
+            int hash = unchecked((int)0x811C9DC5);
+            hash = (hash * 16777619) ^ BlendAsset.GetHashCode();
+            hash = (hash * 16777619) ^ BlendTime.GetHashCode();
+            hash = (hash * 16777619) ^ BlendType.GetHashCode();
+            hash = (hash * 16777619) ^ DofWeightCurves.GetHashCode();
+            hash = (hash * 16777619) ^ OverriddenBlendAssetBlendTime.GetHashCode();
+            hash = (hash * 16777619) ^ EvaluateTagsDuringBlend.GetHashCode();
+            return hash;
         }
     }
 }

@@ -74,12 +74,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and xor each
 			// field; overflow wraps silently because the project is unchecked by default.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Intensity.GetHashCode();
-			num = (num * 16777619) ^ SinRange.GetHashCode();
-			num = (num * 16777619) ^ SinFrequency.GetHashCode();
-			num = (num * 16777619) ^ NoiseRange.GetHashCode();
-			return (num * 16777619) ^ NoiseFrequency.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Intensity.GetHashCode();
+			hash = (hash * 16777619) ^ SinRange.GetHashCode();
+			hash = (hash * 16777619) ^ SinFrequency.GetHashCode();
+			hash = (hash * 16777619) ^ NoiseRange.GetHashCode();
+			return (hash * 16777619) ^ NoiseFrequency.GetHashCode();
 		}
 	}
 }

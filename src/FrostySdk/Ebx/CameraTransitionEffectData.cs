@@ -80,13 +80,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the other value structs; field order here changes the
 			// hash, so keep it aligned with Equals.
-			int num = -2128831035;
-			num = (num * 16777619) ^ TransitionType.GetHashCode();
-			num = (num * 16777619) ^ Priority.GetHashCode();
-			num = (num * 16777619) ^ EaseType.GetHashCode();
-			num = (num * 16777619) ^ Duration.GetHashCode();
-			num = (num * 16777619) ^ SpringConstant.GetHashCode();
-			return (num * 16777619) ^ SpringMaxVelocity.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TransitionType.GetHashCode();
+			hash = (hash * 16777619) ^ Priority.GetHashCode();
+			hash = (hash * 16777619) ^ EaseType.GetHashCode();
+			hash = (hash * 16777619) ^ Duration.GetHashCode();
+			hash = (hash * 16777619) ^ SpringConstant.GetHashCode();
+			return (hash * 16777619) ^ SpringMaxVelocity.GetHashCode();
 		}
 	}
 }

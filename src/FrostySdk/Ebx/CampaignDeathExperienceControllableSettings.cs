@@ -136,21 +136,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// List hashes are identity-based, matching the reference comparison in Equals.
-			num = (num * 16777619) ^ ControllableAssetIds.GetHashCode();
-			num = (num * 16777619) ^ ControllableBlueprintIds.GetHashCode();
+			hash = (hash * 16777619) ^ ControllableAssetIds.GetHashCode();
+			hash = (hash * 16777619) ^ ControllableBlueprintIds.GetHashCode();
 			// SettingsName is cast to string in Equals but hashed as CString directly; both must
 			// agree for equal names to hash alike.
-			num = (num * 16777619) ^ SettingsName.GetHashCode();
-			num = (num * 16777619) ^ OnSettingsUsedHash.GetHashCode();
-			num = (num * 16777619) ^ TrailSamplingDistance.GetHashCode();
-			num = (num * 16777619) ^ TrailSamplingYOffset.GetHashCode();
-			num = (num * 16777619) ^ TrailFollowingExclusionDistance.GetHashCode();
-			num = (num * 16777619) ^ TrailFollowingSpeed.GetHashCode();
-			num = (num * 16777619) ^ TrailFollowingAcceleration.GetHashCode();
-			num = (num * 16777619) ^ LookAtAvatarCorpse.GetHashCode();
-			return (num * 16777619) ^ ForceCameraCutOnDeath.GetHashCode();
+			hash = (hash * 16777619) ^ SettingsName.GetHashCode();
+			hash = (hash * 16777619) ^ OnSettingsUsedHash.GetHashCode();
+			hash = (hash * 16777619) ^ TrailSamplingDistance.GetHashCode();
+			hash = (hash * 16777619) ^ TrailSamplingYOffset.GetHashCode();
+			hash = (hash * 16777619) ^ TrailFollowingExclusionDistance.GetHashCode();
+			hash = (hash * 16777619) ^ TrailFollowingSpeed.GetHashCode();
+			hash = (hash * 16777619) ^ TrailFollowingAcceleration.GetHashCode();
+			hash = (hash * 16777619) ^ LookAtAvatarCorpse.GetHashCode();
+			return (hash * 16777619) ^ ForceCameraCutOnDeath.GetHashCode();
 		}
 	}
 }

@@ -78,11 +78,11 @@ namespace FrostySdk.Ebx
 		{
 			// Uses signed int multiplication; in a checked build context this can throw on
 			// overflow, unlike the uint form used elsewhere.
-			int num = unchecked((int)2166136261u);
+			int hash = unchecked((int)2166136261u);
 			// List.GetHashCode is reference-based, which matches the reference comparison in
 			// Equals.
-			num = (num * 16777619) ^ Players.GetHashCode();
-			return (num * 16777619) ^ Teams.GetHashCode();
+			hash = (hash * 16777619) ^ Players.GetHashCode();
+			return (hash * 16777619) ^ Teams.GetHashCode();
 		}
 
 		protected List<PointerRef> _Players = new List<PointerRef>();

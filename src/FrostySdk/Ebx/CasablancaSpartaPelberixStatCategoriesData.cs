@@ -99,14 +99,14 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each field's hash in field order; reordering the lines changes every
 			// hash.
-			int num = unchecked((int)2166136261u);
+			int hash = unchecked((int)2166136261u);
 			// Arithmetic is done on uint so the multiply wraps modulo 2^32 instead of depending on
 			// checked/unchecked context for int.
-			num = (int)(((uint)num * 16777619u) ^ (uint)_MpCategory.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_CoopCategory.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_SpCategory.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_RoyaleCategory.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)_CommonCategory.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_MpCategory.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_CoopCategory.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_SpCategory.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_RoyaleCategory.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)_CommonCategory.GetHashCode());
 		}
 
 		protected CString _MpCategory = default(CString);

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ OfferName.GetHashCode();
-			num = (num * 16777619) ^ _Prices.GetHashCode();
-			return (num * 16777619) ^ _Contents.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OfferName.GetHashCode();
+			hash = (hash * 16777619) ^ _Prices.GetHashCode();
+			return (hash * 16777619) ^ _Contents.GetHashCode();
 		}
 	}
 }

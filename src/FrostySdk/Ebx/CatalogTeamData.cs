@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TeamData.GetHashCode();
-			num = (num * 16777619) ^ BaseVisualCustomizationTeam.GetHashCode();
-			return (num * 16777619) ^ EnableMirroringLoadout.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TeamData.GetHashCode();
+			hash = (hash * 16777619) ^ BaseVisualCustomizationTeam.GetHashCode();
+			return (hash * 16777619) ^ EnableMirroringLoadout.GetHashCode();
 		}
 	}
 }

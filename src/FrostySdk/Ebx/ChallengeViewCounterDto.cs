@@ -130,13 +130,13 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: start from the offset basis, then for each field multiply by the
 			// prime and xor in its hash. The int products wrap on overflow rather than throwing,
 			// in the default unchecked context.
-			int num = -2128831035;
-			num = (num * 16777619) ^ name.GetHashCode();
-			num = (num * 16777619) ^ targetCount.GetHashCode();
-			num = (num * 16777619) ^ interval.GetHashCode();
-			num = (num * 16777619) ^ totalCount.GetHashCode();
-			num = (num * 16777619) ^ currentCount.GetHashCode();
-			return (num * 16777619) ^ lastChanged.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ name.GetHashCode();
+			hash = (hash * 16777619) ^ targetCount.GetHashCode();
+			hash = (hash * 16777619) ^ interval.GetHashCode();
+			hash = (hash * 16777619) ^ totalCount.GetHashCode();
+			hash = (hash * 16777619) ^ currentCount.GetHashCode();
+			return (hash * 16777619) ^ lastChanged.GetHashCode();
 		}
 	}
 }

@@ -266,21 +266,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ i18nTitle.GetHashCode();
-			num = (num * 16777619) ^ i18nIncomplete.GetHashCode();
-			num = (num * 16777619) ^ i18nDescription.GetHashCode();
-			num = (num * 16777619) ^ i18nComplete.GetHashCode();
-			num = (num * 16777619) ^ i18nNotification.GetHashCode();
-			num = (num * 16777619) ^ i18nMultiPlayerNotification.GetHashCode();
-			num = (num * 16777619) ^ i18nRewardDescription.GetHashCode();
-			num = (num * 16777619) ^ name.GetHashCode();
-			num = (num * 16777619) ^ timesCompleted.GetHashCode();
-			num = (num * 16777619) ^ pointValue.GetHashCode();
-			num = (num * 16777619) ^ challengeId.GetHashCode();
-			num = (num * 16777619) ^ counters.GetHashCode();
-			num = (num * 16777619) ^ canRepeat.GetHashCode();
-			return (num * 16777619) ^ community.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ i18nTitle.GetHashCode();
+			hash = (hash * 16777619) ^ i18nIncomplete.GetHashCode();
+			hash = (hash * 16777619) ^ i18nDescription.GetHashCode();
+			hash = (hash * 16777619) ^ i18nComplete.GetHashCode();
+			hash = (hash * 16777619) ^ i18nNotification.GetHashCode();
+			hash = (hash * 16777619) ^ i18nMultiPlayerNotification.GetHashCode();
+			hash = (hash * 16777619) ^ i18nRewardDescription.GetHashCode();
+			hash = (hash * 16777619) ^ name.GetHashCode();
+			hash = (hash * 16777619) ^ timesCompleted.GetHashCode();
+			hash = (hash * 16777619) ^ pointValue.GetHashCode();
+			hash = (hash * 16777619) ^ challengeId.GetHashCode();
+			hash = (hash * 16777619) ^ counters.GetHashCode();
+			hash = (hash * 16777619) ^ canRepeat.GetHashCode();
+			return (hash * 16777619) ^ community.GetHashCode();
 		}
 	}
 }

@@ -247,20 +247,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ i18nName.GetHashCode();
-			num = (num * 16777619) ^ i18nDescription.GetHashCode();
-			num = (num * 16777619) ^ name.GetHashCode();
-			num = (num * 16777619) ^ locName.GetHashCode();
-			num = (num * 16777619) ^ locDescription.GetHashCode();
-			num = (num * 16777619) ^ levelName.GetHashCode();
-			num = (num * 16777619) ^ skillTrees.GetHashCode();
-			num = (num * 16777619) ^ customAttributes.GetHashCode();
-			num = (num * 16777619) ^ prestigeLevelName.GetHashCode();
-			num = (num * 16777619) ^ itemLink.GetHashCode();
-			num = (num * 16777619) ^ defaultCustomization.GetHashCode();
-			num = (num * 16777619) ^ unlocked.GetHashCode();
-			return (num * 16777619) ^ initialActiveCandidate.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ i18nName.GetHashCode();
+			hash = (hash * 16777619) ^ i18nDescription.GetHashCode();
+			hash = (hash * 16777619) ^ name.GetHashCode();
+			hash = (hash * 16777619) ^ locName.GetHashCode();
+			hash = (hash * 16777619) ^ locDescription.GetHashCode();
+			hash = (hash * 16777619) ^ levelName.GetHashCode();
+			hash = (hash * 16777619) ^ skillTrees.GetHashCode();
+			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+			hash = (hash * 16777619) ^ prestigeLevelName.GetHashCode();
+			hash = (hash * 16777619) ^ itemLink.GetHashCode();
+			hash = (hash * 16777619) ^ defaultCustomization.GetHashCode();
+			hash = (hash * 16777619) ^ unlocked.GetHashCode();
+			return (hash * 16777619) ^ initialActiveCandidate.GetHashCode();
 		}
 	}
 }

@@ -70,10 +70,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ ColorShaderData.GetHashCode();
-			num = num * 16777619 ^ Vec4ShaderData.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ColorShaderData.GetHashCode();
+			hash = hash * 16777619 ^ Vec4ShaderData.GetHashCode();
+			return hash;
 		}
 	}
 }

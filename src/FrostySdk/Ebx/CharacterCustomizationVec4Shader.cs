@@ -62,10 +62,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Value.GetHashCode();
-			num = num * 16777619 ^ ParameterId.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Value.GetHashCode();
+			hash = hash * 16777619 ^ ParameterId.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ AnimationDuration.GetHashCode();
-			num = (num * 16777619) ^ DistributionMedian.GetHashCode();
-			return (num * 16777619) ^ DistributionDeviation.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ AnimationDuration.GetHashCode();
+			hash = (hash * 16777619) ^ DistributionMedian.GetHashCode();
+			return (hash * 16777619) ^ DistributionDeviation.GetHashCode();
 		}
 	}
 }

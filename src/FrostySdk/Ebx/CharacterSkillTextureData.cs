@@ -66,10 +66,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ KitId.GetHashCode();
-			num = num * 16777619 ^ SkillIconTextures.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ KitId.GetHashCode();
+			hash = hash * 16777619 ^ SkillIconTextures.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hash seed and multiplier are the 32-bit FNV constants; each field is folded in as
-			// num * prime XOR field hash, so the order of the fields changes the result.
-			int num = -2128831035;
-			num = num * 16777619 ^ this.tier.GetHashCode();
-			return num * 16777619 ^ this.skills.GetHashCode();
+			// hash * prime XOR field hash, so the order of the fields changes the result.
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.tier.GetHashCode();
+			return hash * 16777619 ^ this.skills.GetHashCode();
 		}
 	}
 }

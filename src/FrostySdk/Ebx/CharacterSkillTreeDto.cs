@@ -70,12 +70,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.name.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.name.GetHashCode();
 			// tree hashes by list identity, which keeps the hash consistent with the reference
 			// comparison in Equals.
-			num = num * 16777619 ^ this.tree.GetHashCode();
-			return num * 16777619 ^ this.obsolete.GetHashCode();
+			hash = hash * 16777619 ^ this.tree.GetHashCode();
+			return hash * 16777619 ^ this.obsolete.GetHashCode();
 		}
 	}
 }

@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.Tier.GetHashCode();
-			num = num * 16777619 ^ this.SkillPointCost.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.Tier.GetHashCode();
+			hash = hash * 16777619 ^ this.SkillPointCost.GetHashCode();
 			// Same FNV-style combine as the other records; Evolutions adds its list identity hash.
-			return num * 16777619 ^ this.Evolutions.GetHashCode();
+			return hash * 16777619 ^ this.Evolutions.GetHashCode();
 		}
 	}
 }

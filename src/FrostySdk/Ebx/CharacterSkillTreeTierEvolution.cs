@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.Name.GetHashCode();
-			num = num * 16777619 ^ this.IsUnlocked.GetHashCode();
-			num = num * 16777619 ^ this.IsPrimer.GetHashCode();
-			return num * 16777619 ^ this.IsDetonator.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.Name.GetHashCode();
+			hash = hash * 16777619 ^ this.IsUnlocked.GetHashCode();
+			hash = hash * 16777619 ^ this.IsPrimer.GetHashCode();
+			return hash * 16777619 ^ this.IsDetonator.GetHashCode();
 		}
 	}
 }

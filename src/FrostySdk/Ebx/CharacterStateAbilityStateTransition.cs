@@ -115,14 +115,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A null list assigned through a setter throws here, and so does an unset list in
 			// Equals' callers that hash.
-			num = (num * 16777619) ^ RequiredChannelValues.GetHashCode();
-			num = (num * 16777619) ^ SetChannelValue.GetHashCode();
-			num = (num * 16777619) ^ FromAbilityState.GetHashCode();
-			num = (num * 16777619) ^ ToAbilityState.GetHashCode();
-			return (num * 16777619) ^ StateChangeTimeout.GetHashCode();
+			hash = (hash * 16777619) ^ RequiredChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ SetChannelValue.GetHashCode();
+			hash = (hash * 16777619) ^ FromAbilityState.GetHashCode();
+			hash = (hash * 16777619) ^ ToAbilityState.GetHashCode();
+			return (hash * 16777619) ^ StateChangeTimeout.GetHashCode();
 		}
 	}
 }

@@ -45,11 +45,11 @@ namespace FrostySdk.Ebx
             // FNV-style mixing: start from the 32-bit offset basis and for each field multiply by
             // the prime 16777619 then XOR the field hash; overflow wraps silently because the
             // project does not compile this as checked.
-            int num = -2128831035;
+            int hash = -2128831035;
             // With a single field the result is (basis * prime) ^ hash, so two references with the
             // same hash always land on the same value.
-            num = (num * 16777619) ^ ConfigurationIndexChannel.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ ConfigurationIndexChannel.GetHashCode();
+            return hash;
         }
     }
 
@@ -260,17 +260,17 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ ForwardConstant.GetHashCode();
-            num = (num * 16777619) ^ BackwardConstant.GetHashCode();
-            num = (num * 16777619) ^ LeftConstant.GetHashCode();
-            num = (num * 16777619) ^ RightConstant.GetHashCode();
-            num = (num * 16777619) ^ UpHillMaxAngle.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ ForwardConstant.GetHashCode();
+            hash = (hash * 16777619) ^ BackwardConstant.GetHashCode();
+            hash = (hash * 16777619) ^ LeftConstant.GetHashCode();
+            hash = (hash * 16777619) ^ RightConstant.GetHashCode();
+            hash = (hash * 16777619) ^ UpHillMaxAngle.GetHashCode();
             // Hashes the nested objects by value through their own GetHashCode, so equal-content
             // copies hash alike, matching Equals above.
-            num = (num * 16777619) ^ UpHillModification.GetHashCode();
-            num = (num * 16777619) ^ DownHillModification.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ UpHillModification.GetHashCode();
+            hash = (hash * 16777619) ^ DownHillModification.GetHashCode();
+            return hash;
         }
     }
 
@@ -340,11 +340,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ MinAngle.GetHashCode();
-            num = (num * 16777619) ^ MaxAngle.GetHashCode();
-            num = (num * 16777619) ^ SpeedModifier.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ MinAngle.GetHashCode();
+            hash = (hash * 16777619) ^ MaxAngle.GetHashCode();
+            hash = (hash * 16777619) ^ SpeedModifier.GetHashCode();
+            return hash;
         }
     }
 
@@ -599,11 +599,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ ModificationChannel.GetHashCode();
-            num = (num * 16777619) ^ ConstantMultiplier.GetHashCode();
-            num = (num * 16777619) ^ EnabledChannel.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ ModificationChannel.GetHashCode();
+            hash = (hash * 16777619) ^ ConstantMultiplier.GetHashCode();
+            hash = (hash * 16777619) ^ EnabledChannel.GetHashCode();
+            return hash;
         }
     }
 

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		{
 			// Equal instances must hash alike, so every field compared in Equals goes into the
 			// hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ TickCounter.GetHashCode();
-			return (num * 16777619) ^ WaitingForRequestRelease.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TickCounter.GetHashCode();
+			return (hash * 16777619) ^ WaitingForRequestRelease.GetHashCode();
 		}
 
 		protected byte _TickCounter;

@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ChildAbsoluteTime.GetHashCode();
-			num = (num * 16777619) ^ ClimbingObjectHeight.GetHashCode();
-			num = (num * 16777619) ^ ClimbingRotation.GetHashCode();
-			return (num * 16777619) ^ ClimbingObjectPosition.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ChildAbsoluteTime.GetHashCode();
+			hash = (hash * 16777619) ^ ClimbingObjectHeight.GetHashCode();
+			hash = (hash * 16777619) ^ ClimbingRotation.GetHashCode();
+			return (hash * 16777619) ^ ClimbingObjectPosition.GetHashCode();
 		}
 
 		protected float _ChildAbsoluteTime;

@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Integer overflow here wraps, since the project does not use checked arithmetic.
-			int num = -2128831035;
-			num = (num * 16777619) ^ _ActiveTicks.GetHashCode();
-			num = (num * 16777619) ^ _LandingTicks.GetHashCode();
-			num = (num * 16777619) ^ _LastFramePosYVel.GetHashCode();
-			num = (num * 16777619) ^ _ButtonWasDownLastUpdate.GetHashCode();
-			return (num * 16777619) ^ _JetpackState.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ _ActiveTicks.GetHashCode();
+			hash = (hash * 16777619) ^ _LandingTicks.GetHashCode();
+			hash = (hash * 16777619) ^ _LastFramePosYVel.GetHashCode();
+			hash = (hash * 16777619) ^ _ButtonWasDownLastUpdate.GetHashCode();
+			return (hash * 16777619) ^ _JetpackState.GetHashCode();
 		}
 	}
 }

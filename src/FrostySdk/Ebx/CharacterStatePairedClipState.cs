@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style mix as the other state records. It hashes exactly the three
 			// fields that Equals compares.
-			int num = -2128831035;
-			num = (num * 16777619) ^ _CurrentBlend.GetHashCode();
-			num = (num * 16777619) ^ _StartConnectTransAndScale.GetHashCode();
-			return (num * 16777619) ^ _StartConnectQuat.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ _CurrentBlend.GetHashCode();
+			hash = (hash * 16777619) ^ _StartConnectTransAndScale.GetHashCode();
+			return (hash * 16777619) ^ _StartConnectQuat.GetHashCode();
 		}
 	}
 }

@@ -117,12 +117,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = unchecked(num * 16777619 ^ StateChangeTimeout.GetHashCode());
-			num = unchecked(num * 16777619 ^ Charge.GetHashCode());
-			num = unchecked(num * 16777619 ^ IsRunning.GetHashCode());
-			num = unchecked(num * 16777619 ^ Retriggers.GetHashCode());
-			return unchecked(num * 16777619 ^ IsStopTrigger.GetHashCode());
+			int hash = -2128831035;
+			hash = unchecked(hash * 16777619 ^ StateChangeTimeout.GetHashCode());
+			hash = unchecked(hash * 16777619 ^ Charge.GetHashCode());
+			hash = unchecked(hash * 16777619 ^ IsRunning.GetHashCode());
+			hash = unchecked(hash * 16777619 ^ Retriggers.GetHashCode());
+			return unchecked(hash * 16777619 ^ IsStopTrigger.GetHashCode());
 		}
 	}
 }

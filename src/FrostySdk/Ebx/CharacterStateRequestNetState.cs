@@ -101,11 +101,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = unchecked(num * 16777619 ^ Trans.GetHashCode());
-			num = unchecked(num * 16777619 ^ Q.GetHashCode());
-			num = unchecked(num * 16777619 ^ InteractRequestType.GetHashCode());
-			return unchecked(num * 16777619 ^ Flags.GetHashCode());
+			int hash = -2128831035;
+			hash = unchecked(hash * 16777619 ^ Trans.GetHashCode());
+			hash = unchecked(hash * 16777619 ^ Q.GetHashCode());
+			hash = unchecked(hash * 16777619 ^ InteractRequestType.GetHashCode());
+			return unchecked(hash * 16777619 ^ Flags.GetHashCode());
 		}
 	}
 }

@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ StartHeightMin.GetHashCode();
-			num = num * 16777619 ^ StartHeightMax.GetHashCode();
-			num = num * 16777619 ^ RaycastHeightMax.GetHashCode();
-			num = num * 16777619 ^ MaxForwardVelocity.GetHashCode();
-			return num * 16777619 ^ VaultFailEnabled.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ StartHeightMin.GetHashCode();
+			hash = hash * 16777619 ^ StartHeightMax.GetHashCode();
+			hash = hash * 16777619 ^ RaycastHeightMax.GetHashCode();
+			hash = hash * 16777619 ^ MaxForwardVelocity.GetHashCode();
+			return hash * 16777619 ^ VaultFailEnabled.GetHashCode();
 		}
 	}
 }

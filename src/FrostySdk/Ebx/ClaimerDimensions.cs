@@ -88,13 +88,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// float.GetHashCode uses the bit pattern, so 0 and -0 can hash differently even though
 			// Equals treats them as equal.
-			num = (num * 16777619) ^ Width.GetHashCode();
-			num = (num * 16777619) ^ HeightMedium.GetHashCode();
-			num = (num * 16777619) ^ HeightHigh.GetHashCode();
-			return ((num * 16777619) ^ HeightVeryHigh.GetHashCode());
+			hash = (hash * 16777619) ^ Width.GetHashCode();
+			hash = (hash * 16777619) ^ HeightMedium.GetHashCode();
+			hash = (hash * 16777619) ^ HeightHigh.GetHashCode();
+			return ((hash * 16777619) ^ HeightVeryHigh.GetHashCode());
 		}
 	}
 }

@@ -374,10 +374,10 @@ namespace FrostySdk.Ebx
 			// the 16777619 prime and XOR each field in turn. Arithmetic wraps silently in the
 			// default unchecked context, so overflow is expected. Field order matters, because
 			// swapping two fields gives a different hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ PackedIndex.GetHashCode();
-			num = (num * 16777619) ^ UISliderId.GetHashCode();
-			return (num * 16777619) ^ InterfaceIndex.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PackedIndex.GetHashCode();
+			hash = (hash * 16777619) ^ UISliderId.GetHashCode();
+			return (hash * 16777619) ^ InterfaceIndex.GetHashCode();
 		}
 	}
 
@@ -506,11 +506,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Same FNV-style combine as the other structs, over name then value, kept in step with
 			// Equals.
-			num = (num * 16777619) ^ ParameterName.GetHashCode();
-			return (num * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ ParameterName.GetHashCode();
+			return (hash * 16777619) ^ Value.GetHashCode();
 		}
 	}
 
@@ -745,10 +745,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine over DamageType, Resistance and AngleProvider, in declaration
 			// order, with wraparound on overflow.
-			int num = -2128831035;
-			num = (num * 16777619) ^ DamageType.GetHashCode();
-			num = (num * 16777619) ^ Resistance.GetHashCode();
-			return (num * 16777619) ^ AngleProvider.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DamageType.GetHashCode();
+			hash = (hash * 16777619) ^ Resistance.GetHashCode();
+			return (hash * 16777619) ^ AngleProvider.GetHashCode();
 		}
 	}
 

@@ -380,19 +380,19 @@ namespace FrostySdk.Ebx
 			// FNV-style combine: start from a fixed seed, then for each field multiply by a fixed
 			// prime and XOR in that field's hash. The arithmetic is unchecked, so the multiply
 			// wraps around instead of throwing.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Order matters. Swapping two lines changes every hash, even for equal values. Keep
 			// the sequence aligned with the fields compared in Equals, so that equal objects keep
 			// producing equal hashes.
-			num = (num * 16777619) ^ IntensityMultiplier.GetHashCode();
-			num = (num * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
-			num = (num * 16777619) ^ IsFirstPerson.GetHashCode();
-			num = (num * 16777619) ^ ShadowCacheEnable.GetHashCode();
-			num = (num * 16777619) ^ IsEnabled.GetHashCode();
-			num = (num * 16777619) ^ ExcludedCullId.GetHashCode();
+			hash = (hash * 16777619) ^ IntensityMultiplier.GetHashCode();
+			hash = (hash * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
+			hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
+			hash = (hash * 16777619) ^ ShadowCacheEnable.GetHashCode();
+			hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
+			hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
 			// The last field is folded into the return value instead of being stored back into
-			// num.
-			return (num * 16777619) ^ IncludedCullId.GetHashCode();
+			// hash.
+			return (hash * 16777619) ^ IncludedCullId.GetHashCode();
 		}
 	}
 	[Guid("ed4c9b38-3ee3-5fa1-0918-d5e579e7b0d0")]
@@ -480,11 +480,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Parts starts out non-null, but its setter accepts null. Null here would make this
 			// call throw.
-			num = (num * 16777619) ^ Parts.GetHashCode();
-			return (num * 16777619) ^ DbGuid.GetHashCode();
+			hash = (hash * 16777619) ^ Parts.GetHashCode();
+			return (hash * 16777619) ^ DbGuid.GetHashCode();
 		}
 	}
 	[Guid("d38003ba-a035-1367-a40a-d1376d5ebc1e")]
@@ -520,10 +520,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// With a single field the seed and prime are applied once. For example, two parts refs
 			// with the same InstanceHash always hash alike, whatever list holds them.
-			return (num * 16777619) ^ InstanceHash.GetHashCode();
+			return (hash * 16777619) ^ InstanceHash.GetHashCode();
 		}
 	}
 	[EbxClassMeta(0x4022, 4, 28, "LightmapGen")]
@@ -615,11 +615,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ DbGuid.GetHashCode();
-			num = (num * 16777619) ^ Priority.GetHashCode();
-			num = (num * 16777619) ^ LayerMask.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DbGuid.GetHashCode();
+			hash = (hash * 16777619) ^ Priority.GetHashCode();
+			hash = (hash * 16777619) ^ LayerMask.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 	[EbxClassMeta(0x31, 4, 0, "LightmapGen")]
@@ -697,10 +697,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Instances is non-null only while no null has been assigned through the setter.
-			num = (num * 16777619) ^ Instances.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ Instances.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 	[Guid("b2edb0bb-3d1b-e28e-7e28-6c32194303f0")]
@@ -787,12 +787,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ PassType.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PassType.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			// TargetModelHandle starts as a new instance. It only becomes null through the setter,
 			// and that would make this call throw.
-			return (num * 16777619) ^ TargetModelHandle.GetHashCode();
+			return (hash * 16777619) ^ TargetModelHandle.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -919,14 +919,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Same field order as Equals. Keep the two in step when adding a field.
-			num = (num * 16777619) ^ Transform.GetHashCode();
-			num = (num * 16777619) ^ Mesh.GetHashCode();
-			num = (num * 16777619) ^ DbPartHash.GetHashCode();
-			num = (num * 16777619) ^ UseThinEdgeBiasing.GetHashCode();
-			num = (num * 16777619) ^ CastShadow.GetHashCode();
-			return (num * 16777619) ^ ReceiveShadow.GetHashCode();
+			hash = (hash * 16777619) ^ Transform.GetHashCode();
+			hash = (hash * 16777619) ^ Mesh.GetHashCode();
+			hash = (hash * 16777619) ^ DbPartHash.GetHashCode();
+			hash = (hash * 16777619) ^ UseThinEdgeBiasing.GetHashCode();
+			hash = (hash * 16777619) ^ CastShadow.GetHashCode();
+			return (hash * 16777619) ^ ReceiveShadow.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -983,9 +983,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ QueryBakeCount.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ QueryBakeCount.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -49,11 +49,11 @@ namespace FrostySdk.Ebx
 			// Seed for a multiply-then-xor combine. Each step is h = (h * 16777619) ^ fieldHash.
 			// The int multiply wraps silently in the default unchecked context instead of
 			// throwing.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The fields are combined in a fixed order, so reordering these steps changes every
 			// stored or compared hash value.
 			int hashCode1 = ForegroundRightAsset.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = ForegroundLeftAsset.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			int hashCode3 = BackgroundLeftAsset.GetHashCode();
@@ -178,11 +178,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Image starts as default(CString). It is hashed the same way as the other fields, in
 			// the order Equals checks them.
 			int hashCode1 = Image.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = Position.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			int hashCode3 = Size.GetHashCode();
@@ -284,9 +284,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			int hashCode1 = Size.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = Position.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			int hashCode3 = Movie.GetHashCode();
@@ -408,9 +408,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			int hashCode1 = ImageLayer.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = MovieLayer.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			int hashCode3 = IsLeftVideoBoard.GetHashCode();
@@ -568,9 +568,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			int hashCode1 = Slot.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = ViewDescription.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			return num2;
@@ -688,9 +688,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			int hashCode1 = Color.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = Scale.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			int hashCode3 = Offset.GetHashCode();
@@ -999,9 +999,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			int hashCode1 = Transform.GetHashCode();
-			int num1 = (num * 16777619) ^ hashCode1;
+			int num1 = (hash * 16777619) ^ hashCode1;
 			int hashCode2 = FieldFlagChanged0.GetHashCode();
 			int num2 = (num1 * 16777619) ^ hashCode2;
 			return num2;

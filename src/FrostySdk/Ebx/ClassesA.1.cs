@@ -71,12 +71,12 @@ namespace FrostySdk.Ebx
 			// Hash mixing uses the 32-bit FNV-1a offset basis (-2128831035 is 0x811C9DC5) and
 			// prime 16777619. The multiply wraps silently on overflow, because the project
 			// compiles without checked arithmetic.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Equals compares Value through DynamicCameraLinearTransform's own Equals; the hash and
 			// Equals must agree on that.
-			num = (num * 16777619) ^ Value.GetHashCode();
-			num = (num * 16777619) ^ PropertyId.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ PropertyId.GetHashCode();
+			return hash;
 		}
 	}
 	[Hash(1427053456)]
@@ -196,15 +196,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Same FNV mixing as the other value types. Fields are folded in declaration order, so
 			// swapping two lines changes every stored hash.
-			num = (num * 16777619) ^ Start.GetHashCode();
-			num = (num * 16777619) ^ End.GetHashCode();
-			num = (num * 16777619) ^ Material.GetHashCode();
-			num = (num * 16777619) ^ Style.GetHashCode();
-			num = (num * 16777619) ^ Colour.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Start.GetHashCode();
+			hash = (hash * 16777619) ^ End.GetHashCode();
+			hash = (hash * 16777619) ^ Material.GetHashCode();
+			hash = (hash * 16777619) ^ Style.GetHashCode();
+			hash = (hash * 16777619) ^ Colour.GetHashCode();
+			return hash;
 		}
 	}
 	/// <summary>
@@ -934,11 +934,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1a basis again; reordering these lines changes the hash but not Equals.
-			int num = -2128831035;
-			num = (num * 16777619) ^ OutfitId.GetHashCode();
-			num = (num * 16777619) ^ TeamID.GetHashCode();
-			num = (num * 16777619) ^ WeatherType.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OutfitId.GetHashCode();
+			hash = (hash * 16777619) ^ TeamID.GetHashCode();
+			hash = (hash * 16777619) ^ WeatherType.GetHashCode();
+			return hash;
 		}
 	}
 	[Hash(203401295)]

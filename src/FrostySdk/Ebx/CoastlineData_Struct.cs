@@ -51,23 +51,23 @@ namespace FrostySdk.Ebx
 			// The overflow of the multiply is intended, so wrapping must stay unchecked.
 			unchecked
 			{
-				uint num;
+				uint hash;
 				// The same seed and multiplier are used as in the other records. Field order
 				// matters, so keep it the same as in Equals.
-				num = 0x811C9DC5;
+				hash = 0x811C9DC5;
 
 				// IslandCount
-				num = (num * 0x1000193) ^ (uint)IslandCount.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)IslandCount.GetHashCode();
 				// AreaWidth
-				num = (num * 0x1000193) ^ (uint)AreaWidth.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)AreaWidth.GetHashCode();
 				// AreaHeight
-				num = (num * 0x1000193) ^ (uint)AreaHeight.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)AreaHeight.GetHashCode();
 				// ChunkId
-				num = (num * 0x1000193) ^ (uint)ChunkId.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)ChunkId.GetHashCode();
 				// ChunkSize
-				num = (num * 0x1000193) ^ (uint)ChunkSize.GetHashCode();
+				hash = (hash * 0x1000193) ^ (uint)ChunkSize.GetHashCode();
 
-				return (int)num;
+				return (int)hash;
 			}
 		}
     }

@@ -135,14 +135,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing over every field compared in Equals, in the same order, so equal
 			// records hash equally. Any field added to Equals must also be added here.
-			int num = -2128831035;
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ (uint)DesignerInteractDescriptor.GetHashCode()));
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ (uint)InteractTextOverride.GetHashCode()));
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ CodexHash.GetHashCode()));
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ CanInteract.GetHashCode()));
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ CloseOnInteract.GetHashCode()));
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ AlwaysInteract.GetHashCode()));
-			return unchecked((int)(unchecked((uint)num * 16777619u) ^ ShowIconWhenInteractable.GetHashCode()));
+			int hash = -2128831035;
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)DesignerInteractDescriptor.GetHashCode()));
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)InteractTextOverride.GetHashCode()));
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ CodexHash.GetHashCode()));
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ CanInteract.GetHashCode()));
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ CloseOnInteract.GetHashCode()));
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ AlwaysInteract.GetHashCode()));
+			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ ShowIconWhenInteractable.GetHashCode()));
 		}
 
 		protected uint _CodexHash;

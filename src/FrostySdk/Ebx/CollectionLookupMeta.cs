@@ -48,10 +48,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Key is cast to uint so that the XOR stays unsigned before the cast back to int.
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ (uint)Key.GetHashCode()));
-			return unchecked((int)(unchecked((uint)num * 16777619u) ^ Position.GetHashCode()));
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)Key.GetHashCode()));
+			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ Position.GetHashCode()));
 		}
 
 		protected int _Key;

@@ -56,14 +56,14 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style mixing as the other value types: hashes combine in declaration order
             // and overflow wraps.
-            int num = unchecked((int)0x811C9DC5);
-            num = (num * 16777619) ^ StaticGeometry.GetHashCode();
-            num = (num * 16777619) ^ EnemySoldiers.GetHashCode();
-            num = (num * 16777619) ^ FriendlySoldiers.GetHashCode();
-            num = (num * 16777619) ^ NeutralSoldiers.GetHashCode();
-            num = (num * 16777619) ^ Bangers.GetHashCode();
-            num = (num * 16777619) ^ Self.GetHashCode();
-            return num;
+            int hash = unchecked((int)0x811C9DC5);
+            hash = (hash * 16777619) ^ StaticGeometry.GetHashCode();
+            hash = (hash * 16777619) ^ EnemySoldiers.GetHashCode();
+            hash = (hash * 16777619) ^ FriendlySoldiers.GetHashCode();
+            hash = (hash * 16777619) ^ NeutralSoldiers.GetHashCode();
+            hash = (hash * 16777619) ^ Bangers.GetHashCode();
+            hash = (hash * 16777619) ^ Self.GetHashCode();
+            return hash;
         }
     }
 }

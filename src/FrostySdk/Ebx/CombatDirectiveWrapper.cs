@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// One multiply-XOR round applied to the offset basis.
-			return unchecked((int)(unchecked((uint)num * 16777619u) ^ (uint)CombatDirective.GetHashCode()));
+			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)CombatDirective.GetHashCode()));
 		}
 
 		protected int _CombatDirective;

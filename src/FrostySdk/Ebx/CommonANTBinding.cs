@@ -264,23 +264,23 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The hash uses each AntRef's own GetHashCode, as Equals uses each AntRef's own Equals.
 			// Changes to either method need to keep equal objects hashing alike.
-			num = (num * 16777619) ^ TriggerEnter.GetHashCode();
-			num = (num * 16777619) ^ TriggerExit.GetHashCode();
-			num = (num * 16777619) ^ InVehicle.GetHashCode();
-			num = (num * 16777619) ^ InOpenEntry.GetHashCode();
-			num = (num * 16777619) ^ VehicleEntryIndex.GetHashCode();
-			num = (num * 16777619) ^ VehiclePreviousEntryIndex.GetHashCode();
-			num = (num * 16777619) ^ VehicleEntryIndexUpdated.GetHashCode();
-			num = (num * 16777619) ^ SpawnedInVehicle.GetHashCode();
-			num = (num * 16777619) ^ VehicleFire.GetHashCode();
-			num = (num * 16777619) ^ VehicleEnterDirection.GetHashCode();
-			num = (num * 16777619) ^ VehicleEnterDirectionRelativeVehicle.GetHashCode();
-			num = (num * 16777619) ^ VehicleEntryForceX.GetHashCode();
-			num = (num * 16777619) ^ VehicleEntryForceY.GetHashCode();
-			return (num * 16777619) ^ VehicleEntryForceZ.GetHashCode();
+			hash = (hash * 16777619) ^ TriggerEnter.GetHashCode();
+			hash = (hash * 16777619) ^ TriggerExit.GetHashCode();
+			hash = (hash * 16777619) ^ InVehicle.GetHashCode();
+			hash = (hash * 16777619) ^ InOpenEntry.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleEntryIndex.GetHashCode();
+			hash = (hash * 16777619) ^ VehiclePreviousEntryIndex.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleEntryIndexUpdated.GetHashCode();
+			hash = (hash * 16777619) ^ SpawnedInVehicle.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleFire.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleEnterDirection.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleEnterDirectionRelativeVehicle.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleEntryForceX.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleEntryForceY.GetHashCode();
+			return (hash * 16777619) ^ VehicleEntryForceZ.GetHashCode();
 		}
 	}
 }

@@ -121,13 +121,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start at the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each member hash; overflow wraps silently outside a checked context.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws NullReferenceException if RingFill has been set to null.
-			num = num * 16777619 ^ RingFill.GetHashCode();
-			num = num * 16777619 ^ RingOuterGlow.GetHashCode();
-			num = num * 16777619 ^ RingInnerGlow.GetHashCode();
-			num = num * 16777619 ^ PlayerRingColor.GetHashCode();
-			return num * 16777619 ^ GlowHeightOffset.GetHashCode();
+			hash = hash * 16777619 ^ RingFill.GetHashCode();
+			hash = hash * 16777619 ^ RingOuterGlow.GetHashCode();
+			hash = hash * 16777619 ^ RingInnerGlow.GetHashCode();
+			hash = hash * 16777619 ^ PlayerRingColor.GetHashCode();
+			return hash * 16777619 ^ GlowHeightOffset.GetHashCode();
 		}
 	}
 }

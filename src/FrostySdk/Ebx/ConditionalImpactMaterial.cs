@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes both fields in the same order as Equals so that equal values produce equal
 			// hashes.
-			int num = -2128831035;
-			num = unchecked((int)(unchecked((uint)num * 16777619u) ^ (uint)Condition.GetHashCode()));
-			return unchecked((int)(unchecked((uint)num * 16777619u) ^ (uint)Material.GetHashCode()));
+			int hash = -2128831035;
+			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)Condition.GetHashCode()));
+			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)Material.GetHashCode()));
 		}
 
 		protected PointerRef _Condition;

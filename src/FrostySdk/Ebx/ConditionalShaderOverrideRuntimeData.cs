@@ -86,13 +86,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num *= 16777619;
-			num ^= ShaderParameterOverrides.GetHashCode();
-			num *= 16777619;
-			num ^= RequiredTagNameHashes.GetHashCode();
-			num *= 16777619;
-			return num ^ UnlockData.GetHashCode();
+			int hash = -2128831035;
+			hash *= 16777619;
+			hash ^= ShaderParameterOverrides.GetHashCode();
+			hash *= 16777619;
+			hash ^= RequiredTagNameHashes.GetHashCode();
+			hash *= 16777619;
+			return hash ^ UnlockData.GetHashCode();
 		}
 	}
 }

@@ -285,37 +285,37 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// -2128831035 is the FNV offset basis reinterpreted as a signed int.
-			int num = -2128831035;
-			num *= 16777619;
-			num ^= LatencyMsMax.GetHashCode();
-			num *= 16777619;
-			num ^= PacketLossMin.GetHashCode();
-			num *= 16777619;
-			num ^= PacketLossMax.GetHashCode();
-			num *= 16777619;
-			num ^= LatencyIncrPercMax.GetHashCode();
-			num *= 16777619;
-			num ^= LatencyIncrJitter.GetHashCode();
-			num *= 16777619;
-			num ^= LatencyIncrThreshold.GetHashCode();
-			num *= 16777619;
-			num ^= ConnectionGradeGood.GetHashCode();
-			num *= 16777619;
-			num ^= ConnectionGradeBad.GetHashCode();
-			num *= 16777619;
-			num ^= FreqDistScaleMax.GetHashCode();
-			num *= 16777619;
-			num ^= AdaptionStepCount.GetHashCode();
-			num *= 16777619;
-			num ^= MaxFrequencyDivider.GetHashCode();
-			num *= 16777619;
-			num ^= MaxBwUtilForIncrease.GetHashCode();
-			num *= 16777619;
-			num ^= MoveFrequencyDividerBest.GetHashCode();
-			num *= 16777619;
-			num ^= MoveFrequencyDividerWorst.GetHashCode();
-			num *= 16777619;
-			return num ^ Enabled.GetHashCode();
+			int hash = -2128831035;
+			hash *= 16777619;
+			hash ^= LatencyMsMax.GetHashCode();
+			hash *= 16777619;
+			hash ^= PacketLossMin.GetHashCode();
+			hash *= 16777619;
+			hash ^= PacketLossMax.GetHashCode();
+			hash *= 16777619;
+			hash ^= LatencyIncrPercMax.GetHashCode();
+			hash *= 16777619;
+			hash ^= LatencyIncrJitter.GetHashCode();
+			hash *= 16777619;
+			hash ^= LatencyIncrThreshold.GetHashCode();
+			hash *= 16777619;
+			hash ^= ConnectionGradeGood.GetHashCode();
+			hash *= 16777619;
+			hash ^= ConnectionGradeBad.GetHashCode();
+			hash *= 16777619;
+			hash ^= FreqDistScaleMax.GetHashCode();
+			hash *= 16777619;
+			hash ^= AdaptionStepCount.GetHashCode();
+			hash *= 16777619;
+			hash ^= MaxFrequencyDivider.GetHashCode();
+			hash *= 16777619;
+			hash ^= MaxBwUtilForIncrease.GetHashCode();
+			hash *= 16777619;
+			hash ^= MoveFrequencyDividerBest.GetHashCode();
+			hash *= 16777619;
+			hash ^= MoveFrequencyDividerWorst.GetHashCode();
+			hash *= 16777619;
+			return hash ^ Enabled.GetHashCode();
 		}
 	}
 }

@@ -162,15 +162,15 @@ namespace FrostySdk.Ebx
 		{
 			// Hash mixes the same seven fields Equals compares, so equal instances give equal
 			// hashes as long as Id hashes by its text.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// FNV-1a style mixing: start from the offset basis -2128831035, then for each field
 			// multiply by 16777619 and xor its hash. Arithmetic wraps in int, so overflow is
 			// expected and harmless here.
-			num = ((((((((((num * 16777619) ^ Id.GetHashCode()) * 16777619) ^ InitialCommitSize.GetHashCode()) * 16777619) ^ OverrideHeapType.GetHashCode()) * 16777619) ^ SmallBlockSetting.GetHashCode()) * 16777619) ^ InitialReservationSize.GetHashCode()) * 16777619;
+			hash = ((((((((((hash * 16777619) ^ Id.GetHashCode()) * 16777619) ^ InitialCommitSize.GetHashCode()) * 16777619) ^ OverrideHeapType.GetHashCode()) * 16777619) ^ SmallBlockSetting.GetHashCode()) * 16777619) ^ InitialReservationSize.GetHashCode()) * 16777619;
 			// The last field is xored without a trailing multiply, matching the pattern used by
 			// the other hash methods in this file.
-			num = ((num ^ AllowGrow.GetHashCode()) * 16777619) ^ AssertOnLeaks.GetHashCode();
-			return num;
+			hash = ((hash ^ AllowGrow.GetHashCode()) * 16777619) ^ AssertOnLeaks.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -410,11 +410,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Transform.GetHashCode is whatever LinearTransform supplies; Equals here uses
 			// LinearTransform's own Equals, so that hash must agree with it.
-			num = ((num * 16777619) ^ Transform.GetHashCode()) * 16777619;
-			return num ^ Mesh.GetHashCode();
+			hash = ((hash * 16777619) ^ Transform.GetHashCode()) * 16777619;
+			return hash ^ Mesh.GetHashCode();
 		}
 	}
 
@@ -569,11 +569,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Field order in the mix is the declaration order, not the FieldIndex order;
 			// reordering the terms changes every hash value.
-			num = ((((((((((((num * 16777619) ^ HeightMapHeight.GetHashCode()) * 16777619) ^ TextureHeight.GetHashCode()) * 16777619) ^ Handle.GetHashCode()) * 16777619) ^ TextureWidth.GetHashCode()) * 16777619) ^ HeightMapSize.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619;
-			return num ^ FieldFlagChanged0.GetHashCode();
+			hash = ((((((((((((hash * 16777619) ^ HeightMapHeight.GetHashCode()) * 16777619) ^ TextureHeight.GetHashCode()) * 16777619) ^ Handle.GetHashCode()) * 16777619) ^ TextureWidth.GetHashCode()) * 16777619) ^ HeightMapSize.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619;
+			return hash ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -658,9 +658,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((((num * 16777619) ^ Meshes.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619;
-			return num ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = ((((hash * 16777619) ^ Meshes.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619;
+			return hash ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 

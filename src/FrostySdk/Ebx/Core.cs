@@ -213,21 +213,21 @@ namespace FrostySdk.Ebx
 			// Hash starts from the 32-bit FNV offset basis and folds in each field by multiplying
 			// with the FNV prime, then XOR. The int arithmetic is unchecked, so overflow wraps and
 			// never throws.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Every field compared in Equals is folded in here as well, so equal objects give
 			// equal hashes. A field added to Equals without being added here keeps that true but
 			// collides more. A field added here without being added to Equals breaks it.
-			num = (num * 16777619 ^ this.DebugName.GetHashCode());
-			num = (num * 16777619 ^ this.Id.GetHashCode());
-			num = (num * 16777619 ^ this.CompressedFormat.GetHashCode());
-			num = (num * 16777619 ^ this.Depth.GetHashCode());
-			num = (num * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
-			num = (num * 16777619 ^ this.Height.GetHashCode());
-			num = (num * 16777619 ^ this.Width.GetHashCode());
-			num = (num * 16777619 ^ this.MipmapCount.GetHashCode());
-			num = (num * 16777619 ^ this.QueryOnly.GetHashCode());
-			num = (num * 16777619 ^ this.Compress.GetHashCode());
-			return num * 16777619 ^ this.CompleteCallback.GetHashCode();
+			hash = (hash * 16777619 ^ this.DebugName.GetHashCode());
+			hash = (hash * 16777619 ^ this.Id.GetHashCode());
+			hash = (hash * 16777619 ^ this.CompressedFormat.GetHashCode());
+			hash = (hash * 16777619 ^ this.Depth.GetHashCode());
+			hash = (hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+			hash = (hash * 16777619 ^ this.Height.GetHashCode());
+			hash = (hash * 16777619 ^ this.Width.GetHashCode());
+			hash = (hash * 16777619 ^ this.MipmapCount.GetHashCode());
+			hash = (hash * 16777619 ^ this.QueryOnly.GetHashCode());
+			hash = (hash * 16777619 ^ this.Compress.GetHashCode());
+			return hash * 16777619 ^ this.CompleteCallback.GetHashCode();
 		}
 		/// <summary>
 		/// CString is initialised to its default. The hash calls DebugName.GetHashCode() without a
@@ -347,8 +347,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return num * 16777619 ^ this.__LastTriggered.GetHashCode();
+			int hash = -2128831035;
+			return hash * 16777619 ^ this.__LastTriggered.GetHashCode();
 		}
 		protected uint ___LastTriggered;
 	}
@@ -444,11 +444,11 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.RuntimeState.GetHashCode());
-			num = (num * 16777619 ^ this.ConcurrentPlayMax.GetHashCode());
-			num = (num * 16777619 ^ this.SignalFormat.GetHashCode());
-			return num * 16777619 ^ this.ResampleMode.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.RuntimeState.GetHashCode());
+			hash = (hash * 16777619 ^ this.ConcurrentPlayMax.GetHashCode());
+			hash = (hash * 16777619 ^ this.SignalFormat.GetHashCode());
+			return hash * 16777619 ^ this.ResampleMode.GetHashCode();
 		}
 		protected long _RuntimeState;
 		protected uint _ConcurrentPlayMax;
@@ -552,13 +552,13 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// This hash goes through PlayerKernelState.GetHashCode, which is field-based like its Equals.
-			num = (num * 16777619 ^ this.PlayerKernelState.GetHashCode());
-			num = (num * 16777619 ^ this.LastUpdateCount.GetHashCode());
-			num = (num * 16777619 ^ this.OutputFormat.GetHashCode());
-			num = (num * 16777619 ^ this.MaxPolyphony.GetHashCode());
-			return num * 16777619 ^ this.ResampleMode.GetHashCode();
+			hash = (hash * 16777619 ^ this.PlayerKernelState.GetHashCode());
+			hash = (hash * 16777619 ^ this.LastUpdateCount.GetHashCode());
+			hash = (hash * 16777619 ^ this.OutputFormat.GetHashCode());
+			hash = (hash * 16777619 ^ this.MaxPolyphony.GetHashCode());
+			return hash * 16777619 ^ this.ResampleMode.GetHashCode();
 		}
 		/// <summary>
 		/// Created eagerly so the hash can read it on a fresh object. Assigning null would make
@@ -813,21 +813,21 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.SeekOffset.GetHashCode());
-			num = (num * 16777619 ^ this.FadeOutDuration.GetHashCode());
-			num = (num * 16777619 ^ this.RelativeStartTime.GetHashCode());
-			num = (num * 16777619 ^ this.FadeInDuration.GetHashCode());
-			num = (num * 16777619 ^ this.Length.GetHashCode());
-			num = (num * 16777619 ^ this.StartPosition.GetHashCode());
-			num = (num * 16777619 ^ this.FadeOutType.GetHashCode());
-			num = (num * 16777619 ^ this.InsertMode.GetHashCode());
-			num = (num * 16777619 ^ this.LoopCount.GetHashCode());
-			num = (num * 16777619 ^ this.PlaybackSpeed.GetHashCode());
-			num = (num * 16777619 ^ this.Gain.GetHashCode());
-			num = (num * 16777619 ^ this.FadeInType.GetHashCode());
-			num = (num * 16777619 ^ this.RelativeRequestId.GetHashCode());
-			return num * 16777619 ^ this.LoopMode.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.SeekOffset.GetHashCode());
+			hash = (hash * 16777619 ^ this.FadeOutDuration.GetHashCode());
+			hash = (hash * 16777619 ^ this.RelativeStartTime.GetHashCode());
+			hash = (hash * 16777619 ^ this.FadeInDuration.GetHashCode());
+			hash = (hash * 16777619 ^ this.Length.GetHashCode());
+			hash = (hash * 16777619 ^ this.StartPosition.GetHashCode());
+			hash = (hash * 16777619 ^ this.FadeOutType.GetHashCode());
+			hash = (hash * 16777619 ^ this.InsertMode.GetHashCode());
+			hash = (hash * 16777619 ^ this.LoopCount.GetHashCode());
+			hash = (hash * 16777619 ^ this.PlaybackSpeed.GetHashCode());
+			hash = (hash * 16777619 ^ this.Gain.GetHashCode());
+			hash = (hash * 16777619 ^ this.FadeInType.GetHashCode());
+			hash = (hash * 16777619 ^ this.RelativeRequestId.GetHashCode());
+			return hash * 16777619 ^ this.LoopMode.GetHashCode();
 		}
 		protected double _SeekOffset;
 		protected double _FadeOutDuration;

@@ -137,15 +137,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ CoverStateEnum.GetHashCode();
-			num = (num * 16777619) ^ IsInCover.GetHashCode();
-			num = (num * 16777619) ^ CoverHeight.GetHashCode();
-			num = (num * 16777619) ^ CoverDistance.GetHashCode();
-			num = (num * 16777619) ^ CoverRelativeAngle.GetHashCode();
-			num = (num * 16777619) ^ CoverMovementRelativeAngle.GetHashCode();
-			// The last step returns the result directly instead of storing it back in num.
-			return ((num * 16777619) ^ IsPeeking.GetHashCode());
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ CoverStateEnum.GetHashCode();
+			hash = (hash * 16777619) ^ IsInCover.GetHashCode();
+			hash = (hash * 16777619) ^ CoverHeight.GetHashCode();
+			hash = (hash * 16777619) ^ CoverDistance.GetHashCode();
+			hash = (hash * 16777619) ^ CoverRelativeAngle.GetHashCode();
+			hash = (hash * 16777619) ^ CoverMovementRelativeAngle.GetHashCode();
+			// The last step returns the result directly instead of storing it back in hash.
+			return ((hash * 16777619) ^ IsPeeking.GetHashCode());
 		}
 	}
 }

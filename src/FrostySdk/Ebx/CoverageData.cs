@@ -131,15 +131,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Any member set to null throws here, because the hash calls GetHashCode on every
 			// reference member.
-			num = num * 16777619 ^ DefenderPosition.GetHashCode();
-			num = num * 16777619 ^ Color.GetHashCode();
-			num = num * 16777619 ^ LineThickness.GetHashCode();
-			num = num * 16777619 ^ Height.GetHashCode();
-			num = num * 16777619 ^ Scale.GetHashCode();
-			return num * 16777619 ^ IsVisible.GetHashCode();
+			hash = hash * 16777619 ^ DefenderPosition.GetHashCode();
+			hash = hash * 16777619 ^ Color.GetHashCode();
+			hash = hash * 16777619 ^ LineThickness.GetHashCode();
+			hash = hash * 16777619 ^ Height.GetHashCode();
+			hash = hash * 16777619 ^ Scale.GetHashCode();
+			return hash * 16777619 ^ IsVisible.GetHashCode();
 		}
 	}
 }

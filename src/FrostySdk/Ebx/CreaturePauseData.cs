@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Probability.GetHashCode();
-			num = num * 16777619 ^ MinimumDuration.GetHashCode();
-			return num * 16777619 ^ MaximumDuration.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Probability.GetHashCode();
+			hash = hash * 16777619 ^ MinimumDuration.GetHashCode();
+			return hash * 16777619 ^ MaximumDuration.GetHashCode();
 		}
 	}
 	/// <summary>

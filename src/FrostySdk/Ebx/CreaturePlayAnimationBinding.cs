@@ -81,11 +81,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ BranchInPhase.GetHashCode();
-			num = num * 16777619 ^ AlignTranslation.GetHashCode();
-			num = num * 16777619 ^ AlignFacingRotation.GetHashCode();
-			return num * 16777619 ^ AntInPlayAnimation.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ BranchInPhase.GetHashCode();
+			hash = hash * 16777619 ^ AlignTranslation.GetHashCode();
+			hash = hash * 16777619 ^ AlignFacingRotation.GetHashCode();
+			return hash * 16777619 ^ AntInPlayAnimation.GetHashCode();
 		}
 	}
 	/// <summary>

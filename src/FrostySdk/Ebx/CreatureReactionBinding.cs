@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ ReactionTrigger.GetHashCode();
-			num = num * 16777619 ^ ReactionFromStop.GetHashCode();
-			return num * 16777619 ^ ReactionEventType.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ReactionTrigger.GetHashCode();
+			hash = hash * 16777619 ^ ReactionFromStop.GetHashCode();
+			return hash * 16777619 ^ ReactionEventType.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -145,10 +145,10 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ StartFacingOffset.GetHashCode();
-			num = num * 16777619 ^ StartMotionDelta.GetHashCode();
-			return num * 16777619 ^ StartTrigger.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ StartFacingOffset.GetHashCode();
+			hash = hash * 16777619 ^ StartMotionDelta.GetHashCode();
+			return hash * 16777619 ^ StartTrigger.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -229,11 +229,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ StopAngle.GetHashCode();
-			num = num * 16777619 ^ StopRelativeFacingAngle.GetHashCode();
-			num = num * 16777619 ^ StopPhase.GetHashCode();
-			return num * 16777619 ^ StopTrigger.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ StopAngle.GetHashCode();
+			hash = hash * 16777619 ^ StopRelativeFacingAngle.GetHashCode();
+			hash = hash * 16777619 ^ StopPhase.GetHashCode();
+			return hash * 16777619 ^ StopTrigger.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -296,10 +296,10 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ TurnAngle.GetHashCode();
-			num = num * 16777619 ^ TurnPhase.GetHashCode();
-			return num * 16777619 ^ TurnTrigger.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ TurnAngle.GetHashCode();
+			hash = hash * 16777619 ^ TurnPhase.GetHashCode();
+			return hash * 16777619 ^ TurnTrigger.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -94,12 +94,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Title.GetHashCode();
-            num = num * 16777619 ^ HeaderStyle.GetHashCode();
-            num = num * 16777619 ^ ColumnCount.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Title.GetHashCode();
+            hash = hash * 16777619 ^ HeaderStyle.GetHashCode();
+            hash = hash * 16777619 ^ ColumnCount.GetHashCode();
             // Items contributes the list object's own hash.
-            return num * 16777619 ^ Items.GetHashCode();
+            return hash * 16777619 ^ Items.GetHashCode();
         }
     }
 }

@@ -127,13 +127,13 @@ namespace FrostySdk.Ebx
         {
             // This is the FNV-1a offset basis. Each step multiplies by the FNV prime, then XORs in
             // one field hash. Overflow wraps silently.
-            int num = -2128831035;
-            num = num * 16777619 ^ Text.GetHashCode();
-            num = num * 16777619 ^ LocalizedText.GetHashCode();
-            num = num * 16777619 ^ TextSuffix.GetHashCode();
-            num = num * 16777619 ^ Spacing.GetHashCode();
-            num = num * 16777619 ^ HeaderStyle.GetHashCode();
-            return num * 16777619 ^ ItemType.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Text.GetHashCode();
+            hash = hash * 16777619 ^ LocalizedText.GetHashCode();
+            hash = hash * 16777619 ^ TextSuffix.GetHashCode();
+            hash = hash * 16777619 ^ Spacing.GetHashCode();
+            hash = hash * 16777619 ^ HeaderStyle.GetHashCode();
+            return hash * 16777619 ^ ItemType.GetHashCode();
         }
     }
 }

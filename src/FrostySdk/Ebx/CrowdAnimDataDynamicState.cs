@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// FNV-style mixing: start from the offset basis, multiply by the prime 16777619 and
 			// XOR each field hash, wrapping on overflow.
-			num = ((num * 16777619) ^ AnimationData.GetHashCode());
-			num = ((num * 16777619) ^ AgentCount.GetHashCode());
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = ((hash * 16777619) ^ AnimationData.GetHashCode());
+			hash = ((hash * 16777619) ^ AgentCount.GetHashCode());
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

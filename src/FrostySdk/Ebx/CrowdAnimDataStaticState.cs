@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ AnimationData.GetHashCode());
-			num = ((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ AnimationData.GetHashCode());
+			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
 			// Hashing calls GetHashCode on CrowdHandle and AnimationData, so setting either to
 			// null makes this throw.
-			return (num * 16777619) ^ this.CrowdHandle.GetHashCode();
+			return (hash * 16777619) ^ this.CrowdHandle.GetHashCode();
 		}
 	}
 }

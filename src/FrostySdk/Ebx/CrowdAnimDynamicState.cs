@@ -204,18 +204,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ TargetTrackingFocalPoint.GetHashCode());
-			num = ((num * 16777619) ^ SwarmToGlobalMap.GetHashCode());
-			num = ((num * 16777619) ^ AnimationStreams.GetHashCode());
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ TargetTrackingFocalPoint.GetHashCode());
+			hash = ((hash * 16777619) ^ SwarmToGlobalMap.GetHashCode());
+			hash = ((hash * 16777619) ^ AnimationStreams.GetHashCode());
 			// The nested OffsetManagementData contributes its own field-based hash, matching Equals.
-			num = ((num * 16777619) ^ OffsetManagement.GetHashCode());
-			num = ((num * 16777619) ^ GlobalAnimationTime.GetHashCode());
-			num = ((num * 16777619) ^ ResetAnimationOffsetTimeCount.GetHashCode());
-			num = ((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			num = ((num * 16777619) ^ TransitionAnimationStreamCount.GetHashCode());
-			num = ((num * 16777619) ^ PooledAnimationStreamCount.GetHashCode());
-			return (num * 16777619) ^ StaticAnimationStreamCount.GetHashCode();
+			hash = ((hash * 16777619) ^ OffsetManagement.GetHashCode());
+			hash = ((hash * 16777619) ^ GlobalAnimationTime.GetHashCode());
+			hash = ((hash * 16777619) ^ ResetAnimationOffsetTimeCount.GetHashCode());
+			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = ((hash * 16777619) ^ TransitionAnimationStreamCount.GetHashCode());
+			hash = ((hash * 16777619) ^ PooledAnimationStreamCount.GetHashCode());
+			return (hash * 16777619) ^ StaticAnimationStreamCount.GetHashCode();
 		}
 	}
 }

@@ -142,15 +142,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV constants: offset basis 2166136261 seen as a signed int, and the 32-bit prime
 			// 16777619. The uint casts let the multiply wrap instead of overflowing.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Fields are mixed in a fixed order, so reordering these lines changes every hash.
-			num = (int)(((uint)num * 16777619u) ^ _Global.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _UltraHome.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _NeutralAway.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _RegularAway.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _UltraAway.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _RegularHome.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ _NeutralHome.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _Global.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _UltraHome.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _NeutralAway.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _RegularAway.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _UltraAway.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _RegularHome.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ _NeutralHome.GetHashCode());
 		}
 	}
 }

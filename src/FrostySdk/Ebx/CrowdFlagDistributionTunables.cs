@@ -93,12 +93,12 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A null row assigned through a setter throws a NullReferenceException here.
-			num = (int)(((uint)num * 16777619u) ^ _DoubleFlag.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _OversizeFlag.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ _LargeFlag.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ _StandardFlag.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _DoubleFlag.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _OversizeFlag.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ _LargeFlag.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ _StandardFlag.GetHashCode());
 		}
 	}
 }

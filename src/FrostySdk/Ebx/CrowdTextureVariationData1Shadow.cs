@@ -46,9 +46,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TintColor1AndDiffuseSliceIndex.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TintColor1AndDiffuseSliceIndex.GetHashCode();
+			return hash;
 		}
 	}
 }

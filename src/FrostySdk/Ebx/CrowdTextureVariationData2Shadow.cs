@@ -63,10 +63,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TintColor2.GetHashCode();
-			num = (num * 16777619) ^ TintColor3.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TintColor2.GetHashCode();
+			hash = (hash * 16777619) ^ TintColor3.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -145,15 +145,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TexVariationData2.GetHashCode();
-			num = (num * 16777619) ^ MeshVariationTypeData.GetHashCode();
-			num = (num * 16777619) ^ AgentVariationData.GetHashCode();
-			num = (num * 16777619) ^ MeshVariationData.GetHashCode();
-			num = (num * 16777619) ^ TexVariationData1.GetHashCode();
-			num = (num * 16777619) ^ AgentCount.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TexVariationData2.GetHashCode();
+			hash = (hash * 16777619) ^ MeshVariationTypeData.GetHashCode();
+			hash = (hash * 16777619) ^ AgentVariationData.GetHashCode();
+			hash = (hash * 16777619) ^ MeshVariationData.GetHashCode();
+			hash = (hash * 16777619) ^ TexVariationData1.GetHashCode();
+			hash = (hash * 16777619) ^ AgentCount.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return hash;
 		}
 	}
 }

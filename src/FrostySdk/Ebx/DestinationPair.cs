@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// One FNV-style mixing step over the single field hash, in line with Equals.
-			return (num * 16777619) ^ this.DestinationData.GetHashCode();
+			return (hash * 16777619) ^ this.DestinationData.GetHashCode();
 		}
 	}
 }

@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combination as the other value types, over operation type then
 			// comparison.
-			int num = -2128831035;
-			num = (num * 16777619) ^ OperationType.GetHashCode();
-			num = (num * 16777619) ^ Comparison.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OperationType.GetHashCode();
+			hash = (hash * 16777619) ^ Comparison.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -67,11 +67,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then multiply by the prime and xor each
 			// field in order.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ComparisonType.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ComparisonType.GetHashCode();
 			// Field order matters; swapping the two lines changes every hash.
-			num = (num * 16777619) ^ Target.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Target.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Comparison.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Comparison.GetHashCode();
 			// List hash is identity-based, so equal contents can give different hashes.
-			num = (num * 16777619) ^ Operations.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Operations.GetHashCode();
+			return hash;
 		}
 	}
 }

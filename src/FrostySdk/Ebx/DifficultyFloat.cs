@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by the prime and xor
 			// each field's hash in declaration order.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)Difficulty).GetHashCode();
-			return (num * 16777619) ^ Value.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)Difficulty).GetHashCode();
+			return (hash * 16777619) ^ Value.GetHashCode();
 		}
 	}
 }

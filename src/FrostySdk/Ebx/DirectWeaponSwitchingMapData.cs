@@ -159,17 +159,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Action.GetHashCode();
-			num = (num * 16777619) ^ MaxHoldTime.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Action.GetHashCode();
+			hash = (hash * 16777619) ^ MaxHoldTime.GetHashCode();
 			// The enum is boxed before hashing, which gives the same result as hashing its
 			// underlying value.
-			num = (num * 16777619) ^ ((object)ToWeapon).GetHashCode();
-			num = (num * 16777619) ^ SwitchBackToPrevMaxTimePressed.GetHashCode();
-			num = (num * 16777619) ^ FireAndSwitchBackToPrev.GetHashCode();
-			num = (num * 16777619) ^ FireUntilActionReleased.GetHashCode();
-			num = (num * 16777619) ^ BlockWeaponSwitchingUntilActionReleased.GetHashCode();
-			return (num * 16777619) ^ UseQuickSwitch.GetHashCode();
+			hash = (hash * 16777619) ^ ((object)ToWeapon).GetHashCode();
+			hash = (hash * 16777619) ^ SwitchBackToPrevMaxTimePressed.GetHashCode();
+			hash = (hash * 16777619) ^ FireAndSwitchBackToPrev.GetHashCode();
+			hash = (hash * 16777619) ^ FireUntilActionReleased.GetHashCode();
+			hash = (hash * 16777619) ^ BlockWeaponSwitchingUntilActionReleased.GetHashCode();
+			return (hash * 16777619) ^ UseQuickSwitch.GetHashCode();
 		}
 	}
 }

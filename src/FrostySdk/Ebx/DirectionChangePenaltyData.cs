@@ -258,25 +258,25 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashes the list reference, not its contents, matching the reference comparison in
 			// Equals.
-			num = (num * 16777619) ^ ValidPoses.GetHashCode();
-			num = (num * 16777619) ^ PenaltyLeftRightAccelerationGain.GetHashCode();
-			num = (num * 16777619) ^ LeftRightInputDeadZone.GetHashCode();
-			num = (num * 16777619) ^ ForwardBackwardInputDeadZone.GetHashCode();
-			num = (num * 16777619) ^ MaxForwardBackwardInputTime.GetHashCode();
-			num = (num * 16777619) ^ DirectionResetTime.GetHashCode();
-			num = (num * 16777619) ^ MinimumLeftRightInputTime.GetHashCode();
-			num = (num * 16777619) ^ DirectionChangeLimit.GetHashCode();
-			num = (num * 16777619) ^ DirectionChangeIncrement.GetHashCode();
-			num = (num * 16777619) ^ DirectionChangeDecayRate.GetHashCode();
-			num = (num * 16777619) ^ DirectionChangeDecayDelay.GetHashCode();
-			num = (num * 16777619) ^ DirectionChangeDecayDelayAtLimit.GetHashCode();
-			num = (num * 16777619) ^ PenaltyAccelerationGrowthRate.GetHashCode();
+			hash = (hash * 16777619) ^ ValidPoses.GetHashCode();
+			hash = (hash * 16777619) ^ PenaltyLeftRightAccelerationGain.GetHashCode();
+			hash = (hash * 16777619) ^ LeftRightInputDeadZone.GetHashCode();
+			hash = (hash * 16777619) ^ ForwardBackwardInputDeadZone.GetHashCode();
+			hash = (hash * 16777619) ^ MaxForwardBackwardInputTime.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionResetTime.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumLeftRightInputTime.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionChangeLimit.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionChangeIncrement.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionChangeDecayRate.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionChangeDecayDelay.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionChangeDecayDelayAtLimit.GetHashCode();
+			hash = (hash * 16777619) ^ PenaltyAccelerationGrowthRate.GetHashCode();
 			// Every field named in Equals is mixed in here too, so equal records hash equally;
 			// keep both lists in step when adding fields.
-			return (num * 16777619) ^ PenaltyAccelerationDecayRate.GetHashCode();
+			return (hash * 16777619) ^ PenaltyAccelerationDecayRate.GetHashCode();
 		}
 	}
 }

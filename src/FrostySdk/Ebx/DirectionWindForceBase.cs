@@ -197,19 +197,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.Direction.GetHashCode());
-			num = (num * 16777619 ^ this.TurbulenceMultiplier.GetHashCode());
-			num = (num * 16777619 ^ this.MicroVariation.GetHashCode());
-			num = (num * 16777619 ^ this.Id.GetHashCode());
-			num = (num * 16777619 ^ this.Variation.GetHashCode());
-			num = (num * 16777619 ^ this.DirectionVariationMultiplier.GetHashCode());
-			num = (num * 16777619 ^ this.OscillationFrequency.GetHashCode());
-			num = (num * 16777619 ^ this.OscillationAmplitude.GetHashCode());
-			num = (num * 16777619 ^ this.Strength.GetHashCode());
-			num = (num * 16777619 ^ this.VariationRate.GetHashCode());
-			num = (num * 16777619 ^ this.TurbulenceScale.GetHashCode());
-			return num * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.Direction.GetHashCode());
+			hash = (hash * 16777619 ^ this.TurbulenceMultiplier.GetHashCode());
+			hash = (hash * 16777619 ^ this.MicroVariation.GetHashCode());
+			hash = (hash * 16777619 ^ this.Id.GetHashCode());
+			hash = (hash * 16777619 ^ this.Variation.GetHashCode());
+			hash = (hash * 16777619 ^ this.DirectionVariationMultiplier.GetHashCode());
+			hash = (hash * 16777619 ^ this.OscillationFrequency.GetHashCode());
+			hash = (hash * 16777619 ^ this.OscillationAmplitude.GetHashCode());
+			hash = (hash * 16777619 ^ this.Strength.GetHashCode());
+			hash = (hash * 16777619 ^ this.VariationRate.GetHashCode());
+			hash = (hash * 16777619 ^ this.TurbulenceScale.GetHashCode());
+			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>

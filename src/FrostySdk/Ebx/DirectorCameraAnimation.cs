@@ -528,43 +528,43 @@ namespace FrostySdk.Ebx
 			// The FNV offset basis 2166136261 read as a signed int: 2166136261 - 4294967296 =
 			// -2128831035. The multiplications wrap on overflow because C# arithmetic is unchecked
 			// by default.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A list's own hash depends on its identity, not its contents, which matches Equals
 			// comparing the lists by reference.
-			num = num * 16777619 ^ _Exposure.GetHashCode();
-			num = num * 16777619 ^ _CamPosX.GetHashCode();
-			num = num * 16777619 ^ _FocusPosZ.GetHashCode();
-			num = num * 16777619 ^ _FOV.GetHashCode();
-			num = num * 16777619 ^ _Pan.GetHashCode();
-			num = num * 16777619 ^ _FStop.GetHashCode();
-			num = num * 16777619 ^ _AutoFrameVert.GetHashCode();
-			num = num * 16777619 ^ _FocusPosX.GetHashCode();
-			num = num * 16777619 ^ _CamPosZ.GetHashCode();
-			num = num * 16777619 ^ _Dutch.GetHashCode();
-			num = num * 16777619 ^ _Tilt.GetHashCode();
-			num = num * 16777619 ^ _Metadata.GetHashCode();
-			num = num * 16777619 ^ _CamPosY.GetHashCode();
-			num = num * 16777619 ^ _ExposureBias.GetHashCode();
-			num = num * 16777619 ^ _FocalDistance.GetHashCode();
-			num = num * 16777619 ^ _AutoFrameHoriz.GetHashCode();
-			num = num * 16777619 ^ _FocusPosY.GetHashCode();
+			hash = hash * 16777619 ^ _Exposure.GetHashCode();
+			hash = hash * 16777619 ^ _CamPosX.GetHashCode();
+			hash = hash * 16777619 ^ _FocusPosZ.GetHashCode();
+			hash = hash * 16777619 ^ _FOV.GetHashCode();
+			hash = hash * 16777619 ^ _Pan.GetHashCode();
+			hash = hash * 16777619 ^ _FStop.GetHashCode();
+			hash = hash * 16777619 ^ _AutoFrameVert.GetHashCode();
+			hash = hash * 16777619 ^ _FocusPosX.GetHashCode();
+			hash = hash * 16777619 ^ _CamPosZ.GetHashCode();
+			hash = hash * 16777619 ^ _Dutch.GetHashCode();
+			hash = hash * 16777619 ^ _Tilt.GetHashCode();
+			hash = hash * 16777619 ^ _Metadata.GetHashCode();
+			hash = hash * 16777619 ^ _CamPosY.GetHashCode();
+			hash = hash * 16777619 ^ _ExposureBias.GetHashCode();
+			hash = hash * 16777619 ^ _FocalDistance.GetHashCode();
+			hash = hash * 16777619 ^ _AutoFrameHoriz.GetHashCode();
+			hash = hash * 16777619 ^ _FocusPosY.GetHashCode();
 			// The scalar fields are hashed after the lists in the same order Equals lists them;
 			// all seventeen lists and all fifteen scalars are included.
-			num = num * 16777619 ^ Length.GetHashCode();
-			num = num * 16777619 ^ FocalDistType.GetHashCode();
-			num = num * 16777619 ^ AnimType.GetHashCode();
-			num = num * 16777619 ^ NumLoops.GetHashCode();
-			num = num * 16777619 ^ UseFollowOrient.GetHashCode();
-			num = num * 16777619 ^ FocusHeading.GetHashCode();
-			num = num * 16777619 ^ AllowFlipTargetX.GetHashCode();
-			num = num * 16777619 ^ UseFocusOrient.GetHashCode();
-			num = num * 16777619 ^ Loop.GetHashCode();
-			num = num * 16777619 ^ AllowFlipZ.GetHashCode();
-			num = num * 16777619 ^ FollowHeading.GetHashCode();
-			num = num * 16777619 ^ AllowFlipTargetY.GetHashCode();
-			num = num * 16777619 ^ AllowFlipX.GetHashCode();
-			num = num * 16777619 ^ AllowFlipY.GetHashCode();
-			return num * 16777619 ^ AllowFlipTargetZ.GetHashCode();
+			hash = hash * 16777619 ^ Length.GetHashCode();
+			hash = hash * 16777619 ^ FocalDistType.GetHashCode();
+			hash = hash * 16777619 ^ AnimType.GetHashCode();
+			hash = hash * 16777619 ^ NumLoops.GetHashCode();
+			hash = hash * 16777619 ^ UseFollowOrient.GetHashCode();
+			hash = hash * 16777619 ^ FocusHeading.GetHashCode();
+			hash = hash * 16777619 ^ AllowFlipTargetX.GetHashCode();
+			hash = hash * 16777619 ^ UseFocusOrient.GetHashCode();
+			hash = hash * 16777619 ^ Loop.GetHashCode();
+			hash = hash * 16777619 ^ AllowFlipZ.GetHashCode();
+			hash = hash * 16777619 ^ FollowHeading.GetHashCode();
+			hash = hash * 16777619 ^ AllowFlipTargetY.GetHashCode();
+			hash = hash * 16777619 ^ AllowFlipX.GetHashCode();
+			hash = hash * 16777619 ^ AllowFlipY.GetHashCode();
+			return hash * 16777619 ^ AllowFlipTargetZ.GetHashCode();
 		}
 	}
 }

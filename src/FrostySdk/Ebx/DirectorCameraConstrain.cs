@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.Min.GetHashCode());
-			num = (num * 16777619 ^ this.Max.GetHashCode());
-			num = (num * 16777619 ^ this.UseMax.GetHashCode());
-			return num * 16777619 ^ this.UseMin.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.Min.GetHashCode());
+			hash = (hash * 16777619 ^ this.Max.GetHashCode());
+			hash = (hash * 16777619 ^ this.UseMax.GetHashCode());
+			return hash * 16777619 ^ this.UseMin.GetHashCode();
 		}
 
 		/// <summary>

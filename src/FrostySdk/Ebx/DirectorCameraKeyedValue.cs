@@ -204,15 +204,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ OutTangentX.GetHashCode();
-			num = (num * 16777619) ^ Time.GetHashCode();
-			num = (num * 16777619) ^ OutTangentType.GetHashCode();
-			num = (num * 16777619) ^ InTangentX.GetHashCode();
-			num = (num * 16777619) ^ OutTangentY.GetHashCode();
-			num = (num * 16777619) ^ Value.GetHashCode();
-			num = (num * 16777619) ^ InTangentType.GetHashCode();
-			return (num * 16777619) ^ InTangentY.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OutTangentX.GetHashCode();
+			hash = (hash * 16777619) ^ Time.GetHashCode();
+			hash = (hash * 16777619) ^ OutTangentType.GetHashCode();
+			hash = (hash * 16777619) ^ InTangentX.GetHashCode();
+			hash = (hash * 16777619) ^ OutTangentY.GetHashCode();
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ InTangentType.GetHashCode();
+			return (hash * 16777619) ^ InTangentY.GetHashCode();
 		}
 	}
 }

@@ -230,22 +230,22 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.Constrain.GetHashCode());
-			num = (num * 16777619 ^ this.Position.GetHashCode());
-			num = (num * 16777619 ^ this.MaxVelocity.GetHashCode());
-			num = (num * 16777619 ^ this.ConstrainEaseIn.GetHashCode());
-			num = (num * 16777619 ^ this.ConstrainEaseOut.GetHashCode());
-			num = (num * 16777619 ^ this.EaseOut.GetHashCode());
-			num = (num * 16777619 ^ this.EaseIn.GetHashCode());
-			num = (num * 16777619 ^ this.ConstrainMaxVelocity.GetHashCode());
-			num = (num * 16777619 ^ this.ProportionalGain.GetHashCode());
-			num = (num * 16777619 ^ this.UseTarget.GetHashCode());
-			num = (num * 16777619 ^ this.UseCameraTargetGain.GetHashCode());
-			num = (num * 16777619 ^ this.UsePrevPosition.GetHashCode());
-			num = (num * 16777619 ^ this.LockPosition.GetHashCode());
-			num = (num * 16777619 ^ this.UsePrevVelocity.GetHashCode());
-			return num * 16777619 ^ this.OffsetMotion.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.Constrain.GetHashCode());
+			hash = (hash * 16777619 ^ this.Position.GetHashCode());
+			hash = (hash * 16777619 ^ this.MaxVelocity.GetHashCode());
+			hash = (hash * 16777619 ^ this.ConstrainEaseIn.GetHashCode());
+			hash = (hash * 16777619 ^ this.ConstrainEaseOut.GetHashCode());
+			hash = (hash * 16777619 ^ this.EaseOut.GetHashCode());
+			hash = (hash * 16777619 ^ this.EaseIn.GetHashCode());
+			hash = (hash * 16777619 ^ this.ConstrainMaxVelocity.GetHashCode());
+			hash = (hash * 16777619 ^ this.ProportionalGain.GetHashCode());
+			hash = (hash * 16777619 ^ this.UseTarget.GetHashCode());
+			hash = (hash * 16777619 ^ this.UseCameraTargetGain.GetHashCode());
+			hash = (hash * 16777619 ^ this.UsePrevPosition.GetHashCode());
+			hash = (hash * 16777619 ^ this.LockPosition.GetHashCode());
+			hash = (hash * 16777619 ^ this.UsePrevVelocity.GetHashCode());
+			return hash * 16777619 ^ this.OffsetMotion.GetHashCode();
 		}
 
 		/// <summary>

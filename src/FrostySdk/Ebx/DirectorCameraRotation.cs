@@ -98,11 +98,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ MaxVelocity.GetHashCode();
-			num = num * 16777619 ^ Value.GetHashCode();
-			num = num * 16777619 ^ Min.GetHashCode();
-			return num * 16777619 ^ Max.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ MaxVelocity.GetHashCode();
+			hash = hash * 16777619 ^ Value.GetHashCode();
+			hash = hash * 16777619 ^ Min.GetHashCode();
+			return hash * 16777619 ^ Max.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -300,17 +300,17 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV offset basis and prime as the other records; the hash changes if the order
 			// of these lines changes.
-			int num = -2128831035;
-			num = num * 16777619 ^ Tilt.GetHashCode();
-			num = num * 16777619 ^ Dutch.GetHashCode();
-			num = num * 16777619 ^ Pan.GetHashCode();
-			num = num * 16777619 ^ EaseIn.GetHashCode();
-			num = num * 16777619 ^ EaseOut.GetHashCode();
-			num = num * 16777619 ^ UsePrev.GetHashCode();
-			num = num * 16777619 ^ OffsetMotion.GetHashCode();
-			num = num * 16777619 ^ Constrain.GetHashCode();
-			num = num * 16777619 ^ Lock.GetHashCode();
-			return num * 16777619 ^ UsePrevVelocity.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Tilt.GetHashCode();
+			hash = hash * 16777619 ^ Dutch.GetHashCode();
+			hash = hash * 16777619 ^ Pan.GetHashCode();
+			hash = hash * 16777619 ^ EaseIn.GetHashCode();
+			hash = hash * 16777619 ^ EaseOut.GetHashCode();
+			hash = hash * 16777619 ^ UsePrev.GetHashCode();
+			hash = hash * 16777619 ^ OffsetMotion.GetHashCode();
+			hash = hash * 16777619 ^ Constrain.GetHashCode();
+			hash = hash * 16777619 ^ Lock.GetHashCode();
+			return hash * 16777619 ^ UsePrevVelocity.GetHashCode();
 		}
 	}
 }

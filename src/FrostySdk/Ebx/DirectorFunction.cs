@@ -89,11 +89,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// FunctionName must be non-null here, or GetHashCode throws.
-			num = (num * 16777619) ^ FunctionName.GetHashCode();
-			num = (num * 16777619) ^ Operations.GetHashCode();
-			return (num * 16777619) ^ ID.GetHashCode();
+			hash = (hash * 16777619) ^ FunctionName.GetHashCode();
+			hash = (hash * 16777619) ^ Operations.GetHashCode();
+			return (hash * 16777619) ^ ID.GetHashCode();
 		}
 	}
 }

@@ -133,12 +133,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Binding.GetHashCode();
-			num = (num * 16777619) ^ Next.GetHashCode();
-			num = (num * 16777619) ^ Branch.GetHashCode();
-			num = (num * 16777619) ^ Opcode.GetHashCode();
-			return (num * 16777619) ^ Argument.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Binding.GetHashCode();
+			hash = (hash * 16777619) ^ Next.GetHashCode();
+			hash = (hash * 16777619) ^ Branch.GetHashCode();
+			hash = (hash * 16777619) ^ Opcode.GetHashCode();
+			return (hash * 16777619) ^ Argument.GetHashCode();
 		}
 	}
 }

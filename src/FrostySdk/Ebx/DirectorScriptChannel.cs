@@ -118,11 +118,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ChannelName.GetHashCode();
-			num = (num * 16777619) ^ Signals.GetHashCode();
-			num = (num * 16777619) ^ ActiveSignal.GetHashCode();
-			return (num * 16777619) ^ ChannelId.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ChannelName.GetHashCode();
+			hash = (hash * 16777619) ^ Signals.GetHashCode();
+			hash = (hash * 16777619) ^ ActiveSignal.GetHashCode();
+			return (hash * 16777619) ^ ChannelId.GetHashCode();
 		}
 	}
 }

@@ -108,11 +108,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ SignalName.GetHashCode();
-			num = (num * 16777619) ^ ChannelId.GetHashCode();
-			num = (num * 16777619) ^ SignalId.GetHashCode();
-			return (num * 16777619) ^ IsActive.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ SignalName.GetHashCode();
+			hash = (hash * 16777619) ^ ChannelId.GetHashCode();
+			hash = (hash * 16777619) ^ SignalId.GetHashCode();
+			return (hash * 16777619) ^ IsActive.GetHashCode();
 		}
 	}
 }

@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Boxing the enum before hashing yields the same hash as its underlying value.
-			num = (num * 16777619) ^ ((object)State).GetHashCode();
-			return (num * 16777619) ^ Curve.GetHashCode();
+			hash = (hash * 16777619) ^ ((object)State).GetHashCode();
+			return (hash * 16777619) ^ Curve.GetHashCode();
 		}
 	}
 }

@@ -125,13 +125,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Year.GetHashCode();
-			num = (num * 16777619) ^ Month.GetHashCode();
-			num = (num * 16777619) ^ Day.GetHashCode();
-			num = (num * 16777619) ^ Hour.GetHashCode();
-			num = (num * 16777619) ^ Minute.GetHashCode();
-			return (num * 16777619) ^ Second.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Year.GetHashCode();
+			hash = (hash * 16777619) ^ Month.GetHashCode();
+			hash = (hash * 16777619) ^ Day.GetHashCode();
+			hash = (hash * 16777619) ^ Hour.GetHashCode();
+			hash = (hash * 16777619) ^ Minute.GetHashCode();
+			return (hash * 16777619) ^ Second.GetHashCode();
 		}
 	}
 }

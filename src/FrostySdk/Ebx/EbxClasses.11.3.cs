@@ -191,19 +191,19 @@ namespace FrostySdk.Ebx
         {
             // Each step is "multiply, then xor", so field order matters. Swapping two lines
             // changes every hash. Keep the same fields as Equals so that equal objects hash alike.
-            int num = -2128831035;
+            int hash = -2128831035;
             // Rect and Color are hashed through Vec4.GetHashCode. A null Vec4 assigned through the
             // setter would throw here.
-            num = num * 16777619 ^ Rect.GetHashCode();
-            num = num * 16777619 ^ Color.GetHashCode();
-            num = num * 16777619 ^ DitherSize.GetHashCode();
-            num = num * 16777619 ^ RotationDegrees.GetHashCode();
-            num = num * 16777619 ^ Falloff.GetHashCode();
-            num = num * 16777619 ^ Intensity.GetHashCode();
-            num = num * 16777619 ^ Limit.GetHashCode();
-            num = num * 16777619 ^ DitherType.GetHashCode();
+            hash = hash * 16777619 ^ Rect.GetHashCode();
+            hash = hash * 16777619 ^ Color.GetHashCode();
+            hash = hash * 16777619 ^ DitherSize.GetHashCode();
+            hash = hash * 16777619 ^ RotationDegrees.GetHashCode();
+            hash = hash * 16777619 ^ Falloff.GetHashCode();
+            hash = hash * 16777619 ^ Intensity.GetHashCode();
+            hash = hash * 16777619 ^ Limit.GetHashCode();
+            hash = hash * 16777619 ^ DitherType.GetHashCode();
             // The flag byte is folded in last, matching its position at the end of Equals.
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -279,10 +279,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ RenderTargetId.GetHashCode();
-            num = num * 16777619 ^ Dummy.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ Dummy.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -387,12 +387,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ FirstRenderTargetId.GetHashCode();
-            num = num * 16777619 ^ SecondRenderTargetId.GetHashCode();
-            num = num * 16777619 ^ BlendMode.GetHashCode();
-            num = num * 16777619 ^ Dummy.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ FirstRenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ SecondRenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ BlendMode.GetHashCode();
+            hash = hash * 16777619 ^ Dummy.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -490,11 +490,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ RenderTargetId.GetHashCode();
-            num = num * 16777619 ^ Dummy.GetHashCode();
-            num = num * 16777619 ^ Vertical.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ Dummy.GetHashCode();
+            hash = hash * 16777619 ^ Vertical.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -585,11 +585,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ ClippingRect.GetHashCode();
-            num = num * 16777619 ^ Rect.GetHashCode();
-            num = num * 16777619 ^ Color.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ ClippingRect.GetHashCode();
+            hash = hash * 16777619 ^ Rect.GetHashCode();
+            hash = hash * 16777619 ^ Color.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -657,10 +657,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ RenderTargetId.GetHashCode();
-            num = num * 16777619 ^ Dummy.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ Dummy.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -729,10 +729,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ RenderTargetId.GetHashCode();
-            num = num * 16777619 ^ Dummy.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ Dummy.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -824,11 +824,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Rect.GetHashCode();
-            num = num * 16777619 ^ ReferencePosition.GetHashCode();
-            num = num * 16777619 ^ DepthTestingEnabled.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Rect.GetHashCode();
+            hash = hash * 16777619 ^ ReferencePosition.GetHashCode();
+            hash = hash * 16777619 ^ DepthTestingEnabled.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
 
@@ -921,11 +921,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ RenderTargetId.GetHashCode();
-            num = num * 16777619 ^ ObscuredAlpha.GetHashCode();
-            num = num * 16777619 ^ Dummy.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
+            hash = hash * 16777619 ^ ObscuredAlpha.GetHashCode();
+            hash = hash * 16777619 ^ Dummy.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -1014,11 +1014,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Rect.GetHashCode();
-            num = num * 16777619 ^ ReferencePosition.GetHashCode();
-            num = num * 16777619 ^ DepthTestingEnabled.GetHashCode();
-            return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Rect.GetHashCode();
+            hash = hash * 16777619 ^ ReferencePosition.GetHashCode();
+            hash = hash * 16777619 ^ DepthTestingEnabled.GetHashCode();
+            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -87,13 +87,13 @@ namespace FrostySdk.Ebx
 			// signed int, and 16777619 is the FNV prime. Each step multiplies, then XORs in the
 			// next field's hash. Overflow wraps silently in the default unchecked context, which
 			// this mixing relies on.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Fields are mixed in the same order Equals compares them. Reordering these lines
 			// changes every hash value but not equality.
-			num = (num * 16777619) ^ OverrideDeadZone.GetHashCode();
-			num = (num * 16777619) ^ AnalogInput.GetHashCode();
-			num = (num * 16777619) ^ XAxisConceptIdentifier.GetHashCode();
-			return (num * 16777619) ^ YAxisConceptIdentifier.GetHashCode();
+			hash = (hash * 16777619) ^ OverrideDeadZone.GetHashCode();
+			hash = (hash * 16777619) ^ AnalogInput.GetHashCode();
+			hash = (hash * 16777619) ^ XAxisConceptIdentifier.GetHashCode();
+			return (hash * 16777619) ^ YAxisConceptIdentifier.GetHashCode();
 		}
 
 		protected float _OverrideDeadZone;
@@ -207,12 +207,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1 scheme as the other hashed types here: the offset basis, then
 			// multiply-and-XOR for Name and then DataType.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Name is a CString value initialised to default, and DataType starts as a new
 			// TypeRef. Entries created by the class itself therefore hash without a null check. If
 			// DataType is later set to null, this line throws.
-			num = (num * 16777619) ^ Name.GetHashCode();
-			return (num * 16777619) ^ DataType.GetHashCode();
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			return (hash * 16777619) ^ DataType.GetHashCode();
 		}
 
 		protected CString _Name = default(CString);
@@ -578,12 +578,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style mixing in the same field order as Equals. The bool hash of AllowRepeat
 			// is folded in last.
-			int num = -2128831035;
-			num = (num * 16777619) ^ OverrideRepeatSpeedSec.GetHashCode();
-			num = (num * 16777619) ^ OverrideRepeatDelaySec.GetHashCode();
-			num = (num * 16777619) ^ InputAction.GetHashCode();
-			num = (num * 16777619) ^ ConceptIdentifier.GetHashCode();
-			return (num * 16777619) ^ AllowRepeat.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OverrideRepeatSpeedSec.GetHashCode();
+			hash = (hash * 16777619) ^ OverrideRepeatDelaySec.GetHashCode();
+			hash = (hash * 16777619) ^ InputAction.GetHashCode();
+			hash = (hash * 16777619) ^ ConceptIdentifier.GetHashCode();
+			return (hash * 16777619) ^ AllowRepeat.GetHashCode();
 		}
 
 		protected float _OverrideRepeatSpeedSec;

@@ -47,14 +47,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Calls GetHashCode on the field itself, so a null assigned through the setter throws
 			// NullReferenceException here.
-			num = (num * 16777619) ^ ((object)PlayerTransform).GetHashCode();
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)Color).GetHashCode();
-			num = (num * 16777619) ^ ((object)LineWidth).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)PlayerTransform).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)LineWidth).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
 		/// <summary>
@@ -181,14 +181,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A null list assigned through the setter throws here.
-			num = (num * 16777619) ^ ((object)CombatAreaVertices).GetHashCode();
-			num = (num * 16777619) ^ ((object)CombatAreaIndices).GetHashCode();
-			num = (num * 16777619) ^ ((object)CornerType).GetHashCode();
-			num = (num * 16777619) ^ ((object)WorldRadius).GetHashCode();
-			num = (num * 16777619) ^ ((object)Dummy).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CombatAreaVertices).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CombatAreaIndices).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CornerType).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)WorldRadius).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Dummy).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
 		/// <summary>
@@ -326,13 +326,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Four fields are mixed. Starting from the offset basis, each step is num = num *
+			// Four fields are mixed. Starting from the offset basis, each step is hash = hash *
 			// 16777619 ^ field hash, with wraparound.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)LineWidth).GetHashCode();
-			num = (num * 16777619) ^ ((object)LineFuzz).GetHashCode();
-			num = (num * 16777619) ^ ((object)SquareSize).GetHashCode();
-			return (num * 16777619) ^ ((object)MaxRange).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)LineWidth).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)LineFuzz).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)SquareSize).GetHashCode();
+			return (hash * 16777619) ^ ((object)MaxRange).GetHashCode();
 		}
 
 		[EbxFieldMeta(24886, 0u, null, false, 0)]
@@ -429,14 +429,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)PlayerTransform).GetHashCode();
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)Color).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)PlayerTransform).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
 			// Here the nested params' own GetHashCode is used. A null assigned through the setter
 			// throws.
-			num = (num * 16777619) ^ ((object)RadarGridDynamicParams).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)RadarGridDynamicParams).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
 		[FieldIndex(0)]
@@ -556,14 +556,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)PlayerTransform).GetHashCode();
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)Color).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)PlayerTransform).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
 			// List hashing does not look at the elements, so element edits leave this hash
 			// unchanged.
-			num = (num * 16777619) ^ ((object)Icons).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Icons).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
 		[EbxFieldMeta(26660, 0u, null, false, 0)]
@@ -680,15 +680,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// DirectionShapeAsset is not initialized below. It is hashed as whatever default its
 			// type gives.
-			num = (num * 16777619) ^ ((object)DirectionShapeAsset).GetHashCode();
-			num = (num * 16777619) ^ ((object)DirectionShapeSize).GetHashCode();
-			num = (num * 16777619) ^ ((object)WorldRadius).GetHashCode();
-			num = (num * 16777619) ^ ((object)IconType).GetHashCode();
-			num = (num * 16777619) ^ ((object)Dummy).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)DirectionShapeAsset).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)DirectionShapeSize).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)WorldRadius).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)IconType).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Dummy).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
 		/// <summary>
@@ -823,17 +823,17 @@ namespace FrostySdk.Ebx
 		{
 			// Ten fields are mixed in declaration order. Keep this list in step with the fields
 			// compared in Equals.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)Color).GetHashCode();
-			num = (num * 16777619) ^ ((object)VectorPolygonDynamicParams).GetHashCode();
-			num = (num * 16777619) ^ ((object)CornerRoundness).GetHashCode();
-			num = (num * 16777619) ^ ((object)TopLeftCornerRoundness).GetHashCode();
-			num = (num * 16777619) ^ ((object)TopRightCornerRoundness).GetHashCode();
-			num = (num * 16777619) ^ ((object)BottomLeftCornerRoundness).GetHashCode();
-			num = (num * 16777619) ^ ((object)BottomRightCornerRoundness).GetHashCode();
-			num = (num * 16777619) ^ ((object)GlowWidth).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)VectorPolygonDynamicParams).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CornerRoundness).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)TopLeftCornerRoundness).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)TopRightCornerRoundness).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)BottomLeftCornerRoundness).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)BottomRightCornerRoundness).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)GlowWidth).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
 		/// <summary>

@@ -440,35 +440,35 @@ namespace FrostySdk.Ebx
 			// Hash mixing runs in C#'s default unchecked context, so each multiply by 16777619
 			// wraps around Int32 instead of throwing. The seed -2128831035 and this prime are the
 			// 32-bit FNV constants, multiply then XOR per field.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// TargetOffset is hashed first even though it is declared last. Equal field values
 			// give an equal hash only if the per-field order here stays the same on every run.
-			num = (num * 16777619) ^ TargetOffset.GetHashCode();
-			num = (num * 16777619) ^ FilterOutDistanceType.GetHashCode();
-			num = (num * 16777619) ^ FilterOutDistance.GetHashCode();
-			num = (num * 16777619) ^ FilterOutAngle.GetHashCode();
-			num = (num * 16777619) ^ FilterOutXZAngle.GetHashCode();
-			num = (num * 16777619) ^ HeightDifference.GetHashCode();
-			num = (num * 16777619) ^ MinTargetAngleFromForwardDirection.GetHashCode();
-			num = (num * 16777619) ^ MaxTargetAngleFromForwardDirection.GetHashCode();
-			num = (num * 16777619) ^ MaxResults.GetHashCode();
-			num = (num * 16777619) ^ DistanceSortingWeight.GetHashCode();
-			num = (num * 16777619) ^ AngleSortingWeight.GetHashCode();
-			num = (num * 16777619) ^ SortOutputMode.GetHashCode();
-			num = (num * 16777619) ^ FilterOutFriendly.GetHashCode();
-			num = (num * 16777619) ^ FilterOutEnemies.GetHashCode();
-			num = (num * 16777619) ^ FilterOutSpecificControllable.GetHashCode();
-			num = (num * 16777619) ^ FilterOutAllButSquad.GetHashCode();
-			num = (num * 16777619) ^ SelectOnlyFirstMatching.GetHashCode();
-			num = (num * 16777619) ^ FilterClearLineOfSight.GetHashCode();
-			num = (num * 16777619) ^ IgnoreCharactersForLos.GetHashCode();
-			num = (num * 16777619) ^ IgnoreSeeThroughMaterial.GetHashCode();
-			num = (num * 16777619) ^ IgnorePenetrableMaterial.GetHashCode();
-			num = (num * 16777619) ^ UseEyePositionForLos.GetHashCode();
-			num = (num * 16777619) ^ PoseFilter.GetHashCode();
-			num = (num * 16777619) ^ FilterOutDeadControllables.GetHashCode();
-			num = (num * 16777619) ^ FilterOutShieldedCharacters.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ TargetOffset.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutDistanceType.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutDistance.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutAngle.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutXZAngle.GetHashCode();
+			hash = (hash * 16777619) ^ HeightDifference.GetHashCode();
+			hash = (hash * 16777619) ^ MinTargetAngleFromForwardDirection.GetHashCode();
+			hash = (hash * 16777619) ^ MaxTargetAngleFromForwardDirection.GetHashCode();
+			hash = (hash * 16777619) ^ MaxResults.GetHashCode();
+			hash = (hash * 16777619) ^ DistanceSortingWeight.GetHashCode();
+			hash = (hash * 16777619) ^ AngleSortingWeight.GetHashCode();
+			hash = (hash * 16777619) ^ SortOutputMode.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutFriendly.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutEnemies.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutSpecificControllable.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutAllButSquad.GetHashCode();
+			hash = (hash * 16777619) ^ SelectOnlyFirstMatching.GetHashCode();
+			hash = (hash * 16777619) ^ FilterClearLineOfSight.GetHashCode();
+			hash = (hash * 16777619) ^ IgnoreCharactersForLos.GetHashCode();
+			hash = (hash * 16777619) ^ IgnoreSeeThroughMaterial.GetHashCode();
+			hash = (hash * 16777619) ^ IgnorePenetrableMaterial.GetHashCode();
+			hash = (hash * 16777619) ^ UseEyePositionForLos.GetHashCode();
+			hash = (hash * 16777619) ^ PoseFilter.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutDeadControllables.GetHashCode();
+			hash = (hash * 16777619) ^ FilterOutShieldedCharacters.GetHashCode();
+			return hash;
 		}
 	}
 	/// <summary>

@@ -68,12 +68,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Name is folded in before Value. Swapping them changes every stored hash, because
 			// each step multiplies the result so far.
-			num = (num * 16777619) ^ Name.GetHashCode();
-			num = (num * 16777619) ^ Value.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			return hash;
 		}
 	}
 	/// <summary>
@@ -758,13 +758,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ XUid.GetHashCode();
-			num = (num * 16777619) ^ NucleusId.GetHashCode();
-			num = (num * 16777619) ^ PersonaId.GetHashCode();
-			num = (num * 16777619) ^ SceNpId.GetHashCode();
-			num = (num * 16777619) ^ PersonaName.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ XUid.GetHashCode();
+			hash = (hash * 16777619) ^ NucleusId.GetHashCode();
+			hash = (hash * 16777619) ^ PersonaId.GetHashCode();
+			hash = (hash * 16777619) ^ SceNpId.GetHashCode();
+			hash = (hash * 16777619) ^ PersonaName.GetHashCode();
+			return hash;
 		}
 	}
 	/// <summary>
@@ -1005,20 +1005,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ GameGroupId.GetHashCode();
-			num = (num * 16777619) ^ PartyId.GetHashCode();
-			num = (num * 16777619) ^ PersonaId.GetHashCode();
-			num = (num * 16777619) ^ this.SpartaUserId.GetHashCode();
-			num = (num * 16777619) ^ OriginalPartyId.GetHashCode();
-			num = (num * 16777619) ^ DisplayName.GetHashCode();
-			num = (num * 16777619) ^ Rank.GetHashCode();
-			num = (num * 16777619) ^ ProfileImageUrl.GetHashCode();
-			num = (num * 16777619) ^ OnlineId.GetHashCode();
-			num = (num * 16777619) ^ JoinStatus.GetHashCode();
-			num = (num * 16777619) ^ MemberAttributes.GetHashCode();
-			num = (num * 16777619) ^ IsLeader.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ GameGroupId.GetHashCode();
+			hash = (hash * 16777619) ^ PartyId.GetHashCode();
+			hash = (hash * 16777619) ^ PersonaId.GetHashCode();
+			hash = (hash * 16777619) ^ this.SpartaUserId.GetHashCode();
+			hash = (hash * 16777619) ^ OriginalPartyId.GetHashCode();
+			hash = (hash * 16777619) ^ DisplayName.GetHashCode();
+			hash = (hash * 16777619) ^ Rank.GetHashCode();
+			hash = (hash * 16777619) ^ ProfileImageUrl.GetHashCode();
+			hash = (hash * 16777619) ^ OnlineId.GetHashCode();
+			hash = (hash * 16777619) ^ JoinStatus.GetHashCode();
+			hash = (hash * 16777619) ^ MemberAttributes.GetHashCode();
+			hash = (hash * 16777619) ^ IsLeader.GetHashCode();
+			return hash;
 		}
 	}
 }

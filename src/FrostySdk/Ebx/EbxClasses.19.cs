@@ -682,49 +682,49 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// PoolName is dereferenced here without a null check, unlike the string comparison in
 			// Equals.
-			num = (num * 16777619) ^ PoolName.GetHashCode();
-			num = (num * 16777619) ^ PositionJitter.GetHashCode();
-			num = (num * 16777619) ^ MaxAgents.GetHashCode();
-			num = (num * 16777619) ^ MinCascadeForBlobShadows.GetHashCode();
-			num = (num * 16777619) ^ CullingMode.GetHashCode();
-			num = (num * 16777619) ^ AgentVolumeExtendFactor.GetHashCode();
-			num = (num * 16777619) ^ PlanarShadowsValrono.GetHashCode();
-			num = (num * 16777619) ^ DrawOrder.GetHashCode();
-			num = (num * 16777619) ^ SortMode.GetHashCode();
-			num = (num * 16777619) ^ GlobalIlluminationProbeEncoding.GetHashCode();
-			num = (num * 16777619) ^ BlobShadowWidth.GetHashCode();
-			num = (num * 16777619) ^ GlobalIlluminationMode.GetHashCode();
-			num = (num * 16777619) ^ MaxValronoLevelForOcclusionCulling.GetHashCode();
-			num = (num * 16777619) ^ PlanarShadowsCullingVolumeSizeMultiplier.GetHashCode();
-			num = (num * 16777619) ^ MaxValronoLevelForMotionVectors.GetHashCode();
-			num = (num * 16777619) ^ VisibilityHeightOffset.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ ValronoTransitionLineStaggerAmount.GetHashCode();
-			num = (num * 16777619) ^ MaxAgentScale.GetHashCode();
-			num = (num * 16777619) ^ BlobShadowHeight.GetHashCode();
-			num = (num * 16777619) ^ ObjectLayers.GetHashCode();
-			num = (num * 16777619) ^ UseCrowdBufferVisibility.GetHashCode();
-			num = (num * 16777619) ^ UseVisibilityBuffer.GetHashCode();
-			num = (num * 16777619) ^ BakeBlobShadowsEnable.GetHashCode();
-			num = (num * 16777619) ^ MotionVectorsEnabled.GetHashCode();
-			num = (num * 16777619) ^ PlanarShadowsUseBlobShadows.GetHashCode();
-			num = (num * 16777619) ^ UseOcclusionCulling.GetHashCode();
-			num = (num * 16777619) ^ CastEnvMapEnable.GetHashCode();
-			num = (num * 16777619) ^ CastReflectionsEnable.GetHashCode();
-			num = (num * 16777619) ^ AgentUserDataAllocateEnabled.GetHashCode();
-			num = (num * 16777619) ^ UseGpuOffsetManager.GetHashCode();
-			num = (num * 16777619) ^ CastPlanarShadowEnable.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged1.GetHashCode();
-			num = (num * 16777619) ^ UsePerAgentBoundingVolume.GetHashCode();
-			num = (num * 16777619) ^ CastSunShadowEnable.GetHashCode();
-			num = (num * 16777619) ^ InstanceId.GetHashCode();
-			num = (num * 16777619) ^ CastSpotLightShadowEnable.GetHashCode();
-			// The last field folds into the return value directly instead of being assigned to num
+			hash = (hash * 16777619) ^ PoolName.GetHashCode();
+			hash = (hash * 16777619) ^ PositionJitter.GetHashCode();
+			hash = (hash * 16777619) ^ MaxAgents.GetHashCode();
+			hash = (hash * 16777619) ^ MinCascadeForBlobShadows.GetHashCode();
+			hash = (hash * 16777619) ^ CullingMode.GetHashCode();
+			hash = (hash * 16777619) ^ AgentVolumeExtendFactor.GetHashCode();
+			hash = (hash * 16777619) ^ PlanarShadowsValrono.GetHashCode();
+			hash = (hash * 16777619) ^ DrawOrder.GetHashCode();
+			hash = (hash * 16777619) ^ SortMode.GetHashCode();
+			hash = (hash * 16777619) ^ GlobalIlluminationProbeEncoding.GetHashCode();
+			hash = (hash * 16777619) ^ BlobShadowWidth.GetHashCode();
+			hash = (hash * 16777619) ^ GlobalIlluminationMode.GetHashCode();
+			hash = (hash * 16777619) ^ MaxValronoLevelForOcclusionCulling.GetHashCode();
+			hash = (hash * 16777619) ^ PlanarShadowsCullingVolumeSizeMultiplier.GetHashCode();
+			hash = (hash * 16777619) ^ MaxValronoLevelForMotionVectors.GetHashCode();
+			hash = (hash * 16777619) ^ VisibilityHeightOffset.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ ValronoTransitionLineStaggerAmount.GetHashCode();
+			hash = (hash * 16777619) ^ MaxAgentScale.GetHashCode();
+			hash = (hash * 16777619) ^ BlobShadowHeight.GetHashCode();
+			hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
+			hash = (hash * 16777619) ^ UseCrowdBufferVisibility.GetHashCode();
+			hash = (hash * 16777619) ^ UseVisibilityBuffer.GetHashCode();
+			hash = (hash * 16777619) ^ BakeBlobShadowsEnable.GetHashCode();
+			hash = (hash * 16777619) ^ MotionVectorsEnabled.GetHashCode();
+			hash = (hash * 16777619) ^ PlanarShadowsUseBlobShadows.GetHashCode();
+			hash = (hash * 16777619) ^ UseOcclusionCulling.GetHashCode();
+			hash = (hash * 16777619) ^ CastEnvMapEnable.GetHashCode();
+			hash = (hash * 16777619) ^ CastReflectionsEnable.GetHashCode();
+			hash = (hash * 16777619) ^ AgentUserDataAllocateEnabled.GetHashCode();
+			hash = (hash * 16777619) ^ UseGpuOffsetManager.GetHashCode();
+			hash = (hash * 16777619) ^ CastPlanarShadowEnable.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
+			hash = (hash * 16777619) ^ UsePerAgentBoundingVolume.GetHashCode();
+			hash = (hash * 16777619) ^ CastSunShadowEnable.GetHashCode();
+			hash = (hash * 16777619) ^ InstanceId.GetHashCode();
+			hash = (hash * 16777619) ^ CastSpotLightShadowEnable.GetHashCode();
+			// The last field folds into the return value directly instead of being assigned to hash
 			// first. The result is the same as one more step.
-			return (num * 16777619) ^ ApplyPositionJitter.GetHashCode();
+			return (hash * 16777619) ^ ApplyPositionJitter.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -958,11 +958,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ BindPose.GetHashCode();
-			num = (num * 16777619) ^ InvBindPose.GetHashCode();
-			num = (num * 16777619) ^ EndIndex.GetHashCode();
-			return (num * 16777619) ^ StartIndex.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ BindPose.GetHashCode();
+			hash = (hash * 16777619) ^ InvBindPose.GetHashCode();
+			hash = (hash * 16777619) ^ EndIndex.GetHashCode();
+			return (hash * 16777619) ^ StartIndex.GetHashCode();
 		}
 	}
 }

@@ -114,13 +114,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.MetersToAwayEndzone.GetHashCode();
-			num = num * 16777619 ^ this.MetersToAwayEndline.GetHashCode();
-			num = num * 16777619 ^ this.MetersToSideline.GetHashCode();
-			num = num * 16777619 ^ this.MetersToHomeEndline.GetHashCode();
-			num = num * 16777619 ^ this.MetersToHomeEndzone.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.MetersToAwayEndzone.GetHashCode();
+			hash = hash * 16777619 ^ this.MetersToAwayEndline.GetHashCode();
+			hash = hash * 16777619 ^ this.MetersToSideline.GetHashCode();
+			hash = hash * 16777619 ^ this.MetersToHomeEndline.GetHashCode();
+			hash = hash * 16777619 ^ this.MetersToHomeEndzone.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -359,11 +359,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-			num = num * 16777619 ^ this.CheckForIdle.GetHashCode();
-			num = num * 16777619 ^ this.CompleteCallback.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			hash = hash * 16777619 ^ this.CheckForIdle.GetHashCode();
+			hash = hash * 16777619 ^ this.CompleteCallback.GetHashCode();
+			return hash;
 		}
 	}
 

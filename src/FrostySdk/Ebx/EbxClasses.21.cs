@@ -44,12 +44,12 @@ namespace FrostySdk.Ebx
 			// FNV-1a style fold: start from the offset basis 2166136261 and, for each field,
 			// multiply by the prime 16777619 in unchecked uint arithmetic, then XOR the field
 			// hash. Overflow wraps rather than throwing.
-			uint num = 2166136261u;
+			uint hash = 2166136261u;
 			// Field order matters here; swapping two lines gives a different hash for the same
 			// values, so keep the order in step with Equals.
-			num = (num * 16777619) ^ ((uint)DatabaseVersion.GetHashCode());
-			num = (num * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
-			return (int)((num * 16777619) ^ (uint)Enable.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)DatabaseVersion.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
+			return (int)((hash * 16777619) ^ (uint)Enable.GetHashCode());
 		}
 	}
 
@@ -107,13 +107,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			uint num = 2166136261u;
-			num = (num * 16777619) ^ ((uint)EnlightenData.GetHashCode());
-			num = (num * 16777619) ^ ((uint)Priority.GetHashCode());
-			num = (num * 16777619) ^ ((uint)ObjectLayers.GetHashCode());
-			num = (num * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
-			num = (num * 16777619) ^ ((uint)RenderVisibleBegin.GetHashCode());
-			return (int)((num * 16777619) ^ (uint)RenderSyncCountdownVisibleEnd.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (hash * 16777619) ^ ((uint)EnlightenData.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)Priority.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)ObjectLayers.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)RenderVisibleBegin.GetHashCode());
+			return (int)((hash * 16777619) ^ (uint)RenderSyncCountdownVisibleEnd.GetHashCode());
 		}
 	}
 
@@ -201,14 +201,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			uint num = 2166136261u;
-			num = (num * 16777619) ^ ((uint)SkyColorEnvmap.GetHashCode());
-			num = (num * 16777619) ^ ((uint)KeyColorEnvmap.GetHashCode());
-			num = (num * 16777619) ^ ((uint)GroundColorEnvmap.GetHashCode());
-			num = (num * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
-			num = (num * 16777619) ^ ((uint)Enable.GetHashCode());
-			num = (num * 16777619) ^ ((uint)FieldFlagOverride0.GetHashCode());
-			return (int)((num * 16777619) ^ (uint)TerrainReflectionsEnable.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (hash * 16777619) ^ ((uint)SkyColorEnvmap.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)KeyColorEnvmap.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)GroundColorEnvmap.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)Enable.GetHashCode());
+			hash = (hash * 16777619) ^ ((uint)FieldFlagOverride0.GetHashCode());
+			return (int)((hash * 16777619) ^ (uint)TerrainReflectionsEnable.GetHashCode());
 		}
 	}
 

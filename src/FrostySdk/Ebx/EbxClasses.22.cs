@@ -152,12 +152,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.VisibilityMask.GetHashCode();
-			num = num * 16777619 ^ this.SpawningMask.GetHashCode();
-			num = num * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-			num = num * 16777619 ^ this.FieldFlagOverride0.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.VisibilityMask.GetHashCode();
+			hash = hash * 16777619 ^ this.SpawningMask.GetHashCode();
+			hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			hash = hash * 16777619 ^ this.FieldFlagOverride0.GetHashCode();
+			return hash;
 		}
 	}
 

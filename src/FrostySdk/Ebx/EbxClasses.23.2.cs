@@ -551,16 +551,16 @@ namespace FrostySdk.Ebx
 			// (0x811C9DC5 as signed) and 16777619 is the FNV prime. Multiplication wraps silently
 			// because the project does not use checked arithmetic, so overflow is expected and
 			// harmless.
-			int num = -2128831035;
-			num = (num * 16777619) ^ RequiredWeapon1.GetHashCode();
-			num = (num * 16777619) ^ RequiredWeapon2.GetHashCode();
-			num = (num * 16777619) ^ Zone.GetHashCode();
-			num = (num * 16777619) ^ Priority.GetHashCode();
-			num = (num * 16777619) ^ MaxNPCs.GetHashCode();
-			num = (num * 16777619) ^ RequireConditionA.GetHashCode();
-			num = (num * 16777619) ^ RequireConditionB.GetHashCode();
-			num = (num * 16777619) ^ RequireSMG.GetHashCode();
-			return (num * 16777619) ^ PreferCover.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ RequiredWeapon1.GetHashCode();
+			hash = (hash * 16777619) ^ RequiredWeapon2.GetHashCode();
+			hash = (hash * 16777619) ^ Zone.GetHashCode();
+			hash = (hash * 16777619) ^ Priority.GetHashCode();
+			hash = (hash * 16777619) ^ MaxNPCs.GetHashCode();
+			hash = (hash * 16777619) ^ RequireConditionA.GetHashCode();
+			hash = (hash * 16777619) ^ RequireConditionB.GetHashCode();
+			hash = (hash * 16777619) ^ RequireSMG.GetHashCode();
+			return (hash * 16777619) ^ PreferCover.GetHashCode();
 		}
 	}
 	[EbxClassMeta(50, 4, 0, "WorldSim")]
@@ -903,29 +903,29 @@ namespace FrostySdk.Ebx
 			// Same FNV-style fold as EncounterZoneConfig: start from the offset basis, then
 			// multiply by the prime and XOR each field in declaration order. Reordering these
 			// lines changes every hash value.
-			int num = -2128831035;
-			num = (num * 16777619) ^ TerrainColor.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxSkyColor.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxGroundColor.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxSunLightColor.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxBackLightColor.GetHashCode();
-			num = (num * 16777619) ^ OpaqueAlphaTestSimpleScale.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TerrainColor.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxSkyColor.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxGroundColor.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxSunLightColor.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxBackLightColor.GetHashCode();
+			hash = (hash * 16777619) ^ OpaqueAlphaTestSimpleScale.GetHashCode();
 			// Float hashes come from float.GetHashCode, which is consistent with the == comparison
 			// in Equals for ordinary values.
-			num = (num * 16777619) ^ BounceScale.GetHashCode();
-			num = (num * 16777619) ^ SunScale.GetHashCode();
-			num = (num * 16777619) ^ CullDistance.GetHashCode();
-			num = (num * 16777619) ^ CullRadius.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxBlendMode.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxBlend.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxSunLightColorSize.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxBackLightColorSize.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxBackLightRotationX.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxBackLightRotationY.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ SkyBoxEnable.GetHashCode();
-			return (num * 16777619) ^ SkyBoxCutBottom.GetHashCode();
+			hash = (hash * 16777619) ^ BounceScale.GetHashCode();
+			hash = (hash * 16777619) ^ SunScale.GetHashCode();
+			hash = (hash * 16777619) ^ CullDistance.GetHashCode();
+			hash = (hash * 16777619) ^ CullRadius.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxBlendMode.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxBlend.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxSunLightColorSize.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxBackLightColorSize.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxBackLightRotationX.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxBackLightRotationY.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ SkyBoxEnable.GetHashCode();
+			return (hash * 16777619) ^ SkyBoxCutBottom.GetHashCode();
 		}
 	}
 	[EbxClassMeta(50, 8, 16, "DiceCommonsShared")]

@@ -150,11 +150,11 @@ namespace FrostySdk.Ebx
 		{
 			// The hash starts from the FNV offset basis and folds each field with the FNV prime,
 			// in declaration order; the products wrap in an unchecked context.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws NullReferenceException if either list was set to null through its setter.
-			num = (num * 16777619) ^ PointColliders.GetHashCode();
-			num = (num * 16777619) ^ EllipsoidColliders.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ PointColliders.GetHashCode();
+			hash = (hash * 16777619) ^ EllipsoidColliders.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		public GrassCollisionDynamicState()
@@ -342,11 +342,11 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are folded in declaration order, not FieldIndex order; changing that order
 			// changes every hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ Enable.GetHashCode();
-			num = (num * 16777619) ^ InfiniteGrassEnable.GetHashCode();
-			return (num * 16777619) ^ FieldFlagOverride0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ Enable.GetHashCode();
+			hash = (hash * 16777619) ^ InfiniteGrassEnable.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
 		}
 	}
 
@@ -459,12 +459,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			// Throws NullReferenceException if either handle was set to null; the constructor
 			// alone never leaves one null.
-			num = (num * 16777619) ^ GrassHandle.GetHashCode();
-			return (num * 16777619) ^ ShaderParameterBlockHandle.GetHashCode();
+			hash = (hash * 16777619) ^ GrassHandle.GetHashCode();
+			return (hash * 16777619) ^ ShaderParameterBlockHandle.GetHashCode();
 		}
 
 		public GrassGeneratedTexturesStaticState()

@@ -282,10 +282,10 @@ namespace FrostySdk.Ebx
 			// multiply by the FNV prime and xor in that field's hash. The unsigned casts let the
 			// multiply wrap silently instead of depending on checked arithmetic. Fields are folded
 			// in a fixed order, so swapping two of them changes the result.
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)Value.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)NodeId.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)FieldId.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)Value.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)NodeId.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)FieldId.GetHashCode());
 		}
 	}
 	/// <summary>
@@ -325,8 +325,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (int)(((uint)num * 16777619u) ^ (uint)Deltas.GetHashCode());
+			int hash = -2128831035;
+			return (int)(((uint)hash * 16777619u) ^ (uint)Deltas.GetHashCode());
 		}
 	}
 	/// <summary>
@@ -386,9 +386,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)FloatParams.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)FieldFlagChanged0.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)FloatParams.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)FieldFlagChanged0.GetHashCode());
 		}
 	}
 	[GuidAttribute("b3791bb9-b5f9-e1cf-d11f-3fdd569620c0")]
@@ -566,10 +566,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Offset basis of the fold; changing it changes every hash produced here.
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)NodeId.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)Value.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)FieldId.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)NodeId.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)Value.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)FieldId.GetHashCode());
 		}
 	}
 	/// <summary>
@@ -791,8 +791,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (int)(((uint)num * 16777619u) ^ (uint)ValronoDeltas.GetHashCode());
+			int hash = -2128831035;
+			return (int)(((uint)hash * 16777619u) ^ (uint)ValronoDeltas.GetHashCode());
 		}
 	}
 	/// <summary>

@@ -98,18 +98,18 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis, then for each field multiply
 			// by the prime 16777619 and XOR in the field's hash. The multiply wraps silently in
 			// the default unchecked context, and field order changes the result.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Category.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Category.GetHashCode();
 			// This is the list's reference hash, matching the reference comparison in Equals.
 			// Equal states therefore still hash alike, but replacing the list changes the hash
 			// even if its contents are identical.
-			num = (num * 16777619) ^ Models.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ Models.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			// Fields are mixed in a different order from their FieldIndex order, and the Equals
 			// check follows this same order. Any field added to Equals must also be added here, or
 			// equal objects can hash differently.
-			num = (num * 16777619) ^ CullIdHandle.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ CullIdHandle.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -498,13 +498,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// ObstructionObject is mixed first although its FieldIndex is 2. Its offset of 0 puts
 			// it first in the stored layout, ahead of the two floats at 8 and 12.
-			num = (num * 16777619) ^ ObstructionObject.GetHashCode();
-			num = (num * 16777619) ^ OcclusionFactor.GetHashCode();
-			num = (num * 16777619) ^ ObstructionValue.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ ObstructionObject.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionFactor.GetHashCode();
+			hash = (hash * 16777619) ^ ObstructionValue.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -631,13 +631,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Transform, FieldFlagChanged0, then Visible is the same order Equals uses. Keep the
 			// two in step when adding fields.
-			num = (num * 16777619) ^ Transform.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ Visible.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Transform.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ Visible.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -734,12 +734,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// With two fields the hash is ((basis * prime) ^ h(Mesh)) * prime ^ h(flag), with each
 			// multiply wrapping in unchecked int arithmetic.
-			num = (num * 16777619) ^ Mesh.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Mesh.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -810,13 +810,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Mixed in the same order as the Equals check above. The final value is the wrapped
 			// 32-bit result of the multiply-and-XOR chain.
-			num = (num * 16777619) ^ Transform.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ Visible.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Transform.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ Visible.GetHashCode();
+			return hash;
 		}
 	}
 

@@ -172,10 +172,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same mixing as the other records: -2128831035 is the starting value and each field
 			// folds in with a multiply by 16777619 and an XOR, in declaration order.
-			int num = -2128831035;
-			num = num * 16777619 ^ Offset.GetHashCode();
-			num = num * 16777619 ^ ParentJointIndex.GetHashCode();
-			return num * 16777619 ^ Radius.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Offset.GetHashCode();
+			hash = hash * 16777619 ^ ParentJointIndex.GetHashCode();
+			return hash * 16777619 ^ Radius.GetHashCode();
 		}
 
 		/// <summary>
@@ -391,10 +391,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ BlendMode.GetHashCode();
-			num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return num * 16777619 ^ FieldFlagOverride0.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ BlendMode.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
 		}
 
 		protected HairBlendMode _BlendMode;
@@ -747,18 +747,18 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis and, for each field in turn,
 			// multiply by 16777619 then XOR the field's hash. Changing the field order changes the
 			// result, so keep it in step with Equals if fields are added.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The list contributes its reference hash, consistent with the reference comparison in
 			// Equals.
-			num = num * 16777619 ^ ShaderBlockHandles.GetHashCode();
-			num = num * 16777619 ^ SeekId.GetHashCode();
-			num = num * 16777619 ^ SeekOffset.GetHashCode();
-			num = num * 16777619 ^ SeekFrame.GetHashCode();
-			num = num * 16777619 ^ FieldFlagOverride0.GetHashCode();
-			num = num * 16777619 ^ PlayFullScreen.GetHashCode();
-			num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			num = num * 16777619 ^ Buffering.GetHashCode();
-			return num * 16777619 ^ Paused.GetHashCode();
+			hash = hash * 16777619 ^ ShaderBlockHandles.GetHashCode();
+			hash = hash * 16777619 ^ SeekId.GetHashCode();
+			hash = hash * 16777619 ^ SeekOffset.GetHashCode();
+			hash = hash * 16777619 ^ SeekFrame.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
+			hash = hash * 16777619 ^ PlayFullScreen.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * 16777619 ^ Buffering.GetHashCode();
+			return hash * 16777619 ^ Paused.GetHashCode();
 		}
 
 		/// <summary>

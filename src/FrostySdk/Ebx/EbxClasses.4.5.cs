@@ -559,8 +559,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            int hashCode1 = num * 16777619 ^ this.ActionType.GetHashCode();
+            int hash = -2128831035;
+            int hashCode1 = hash * 16777619 ^ this.ActionType.GetHashCode();
             int hashCode2 = hashCode1 * 16777619 ^ this.ActionSchematic.GetHashCode();
             // This hashes PlotFlagReference by its own GetHashCode while Equals compares it by
             // its own Equals. That is consistent only if PlotFlagReference keeps those two in

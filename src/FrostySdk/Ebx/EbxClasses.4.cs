@@ -86,10 +86,10 @@ namespace FrostySdk.Ebx
 			// Seed and multiplier are the 32-bit FNV-1 offset basis and prime; multiplication
 			// wraps on overflow because the project does not check arithmetic. Field order
 			// matters: swapping two lines changes every hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ RuntimeNodeIndex.GetHashCode();
-			num = (num * 16777619) ^ OutputType.GetHashCode();
-			return (num * 16777619) ^ MotionVectorEnabled.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ RuntimeNodeIndex.GetHashCode();
+			hash = (hash * 16777619) ^ OutputType.GetHashCode();
+			return (hash * 16777619) ^ MotionVectorEnabled.GetHashCode();
 		}
 	}
 
@@ -525,10 +525,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1 style mix as the output node; Stride, Format and Usage are all value
 			// types, so this never throws.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Stride.GetHashCode();
-			num = (num * 16777619) ^ Format.GetHashCode();
-			return (num * 16777619) ^ Usage.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Stride.GetHashCode();
+			hash = (hash * 16777619) ^ Format.GetHashCode();
+			return (hash * 16777619) ^ Usage.GetHashCode();
 		}
 	}
 
@@ -703,18 +703,18 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashes the list references and VertexElement's own hash, matching the comparisons in
 			// Equals; a null list or VertexElement throws here.
-			num = (num * 16777619) ^ ValronoSubsetCounts.GetHashCode();
-			num = (num * 16777619) ^ SubsetOffsets.GetHashCode();
-			num = (num * 16777619) ^ DebugName.GetHashCode();
-			num = (num * 16777619) ^ ValronoElementCounts.GetHashCode();
-			num = (num * 16777619) ^ SubsetSizes.GetHashCode();
-			num = (num * 16777619) ^ VertexElement.GetHashCode();
-			num = (num * 16777619) ^ BufferType.GetHashCode();
-			num = (num * 16777619) ^ ElementCount.GetHashCode();
-			return (num * 16777619) ^ HasExternalDependencies.GetHashCode();
+			hash = (hash * 16777619) ^ ValronoSubsetCounts.GetHashCode();
+			hash = (hash * 16777619) ^ SubsetOffsets.GetHashCode();
+			hash = (hash * 16777619) ^ DebugName.GetHashCode();
+			hash = (hash * 16777619) ^ ValronoElementCounts.GetHashCode();
+			hash = (hash * 16777619) ^ SubsetSizes.GetHashCode();
+			hash = (hash * 16777619) ^ VertexElement.GetHashCode();
+			hash = (hash * 16777619) ^ BufferType.GetHashCode();
+			hash = (hash * 16777619) ^ ElementCount.GetHashCode();
+			return (hash * 16777619) ^ HasExternalDependencies.GetHashCode();
 		}
 	}
 
@@ -838,15 +838,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The list hashes are reference based to agree with Equals; a null list throws
 			// NullReferenceException.
-			num = (num * 16777619) ^ ParameterIndices.GetHashCode();
-			num = (num * 16777619) ^ OutputBufferIndices.GetHashCode();
-			num = (num * 16777619) ^ DebugName.GetHashCode();
-			num = (num * 16777619) ^ NodeResource.GetHashCode();
-			num = (num * 16777619) ^ InputBufferIndices.GetHashCode();
-			return (num * 16777619) ^ NodeType.GetHashCode();
+			hash = (hash * 16777619) ^ ParameterIndices.GetHashCode();
+			hash = (hash * 16777619) ^ OutputBufferIndices.GetHashCode();
+			hash = (hash * 16777619) ^ DebugName.GetHashCode();
+			hash = (hash * 16777619) ^ NodeResource.GetHashCode();
+			hash = (hash * 16777619) ^ InputBufferIndices.GetHashCode();
+			return (hash * 16777619) ^ NodeType.GetHashCode();
 		}
 	}
 

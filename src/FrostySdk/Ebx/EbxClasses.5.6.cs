@@ -296,12 +296,12 @@ namespace FrostySdk.Ebx
             // This hash starts from the 32-bit FNV offset basis and runs one multiply-then-xor
             // step per member, with 16777619 as the prime. The cast from the unsigned basis needs
             // unchecked because 2166136261 is larger than int.MaxValue.
-            int num = unchecked((int)2166136261u);
+            int hash = unchecked((int)2166136261u);
             // The multiply is allowed to wrap silently, because the project's default overflow
             // checking is unchecked. If checked arithmetic were turned on for the build, this line
             // would throw OverflowException.
-            num = num * 16777619 ^ Name.GetHashCode();
-            return num * 16777619 ^ DataType.GetHashCode();
+            hash = hash * 16777619 ^ Name.GetHashCode();
+            return hash * 16777619 ^ DataType.GetHashCode();
         }
     }
 }

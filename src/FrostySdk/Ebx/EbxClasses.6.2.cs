@@ -64,12 +64,12 @@ namespace FrostySdk.Ebx
 			// -2128831035 is the 32-bit FNV offset basis 2166136261 stored as a signed int.
 			// 16777619 is the FNV prime. Each step multiplies and then XORs, and overflow wraps
 			// because the default context is unchecked.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Each field is folded in turn, so the result depends on field order. Two fields
 			// swapped give a different hash even when the values are the same.
-			num = num * 16777619 ^ PlayerCount.GetHashCode();
-			num = num * 16777619 ^ Multiplier.GetHashCode();
-			return num;
+			hash = hash * 16777619 ^ PlayerCount.GetHashCode();
+			hash = hash * 16777619 ^ Multiplier.GetHashCode();
+			return hash;
 		}
 
 		protected Int32 _PlayerCount = 0;
@@ -126,10 +126,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Basic.GetHashCode();
-			num = num * 16777619 ^ Editable.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Basic.GetHashCode();
+			hash = hash * 16777619 ^ Editable.GetHashCode();
+			return hash;
 		}
 
 		protected Guid _Basic;
@@ -354,9 +354,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ CombatRoles.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ CombatRoles.GetHashCode();
+			return hash;
 		}
 
 		protected List<CatalogLoadoutDefinition> _CombatRoles = new List<CatalogLoadoutDefinition>();
@@ -409,10 +409,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ CombatRoleGuid.GetHashCode();
-			num = num * 16777619 ^ Unlocks.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ CombatRoleGuid.GetHashCode();
+			hash = hash * 16777619 ^ Unlocks.GetHashCode();
+			return hash;
 		}
 
 		protected Guid _CombatRoleGuid;
@@ -634,23 +634,23 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ AssetGuid.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ AssetGuid.GetHashCode();
 			// Name is hashed through CString.GetHashCode, while Equals compares it as a string.
 			// Keep the two in agreement if either one changes.
-			num = num * 16777619 ^ Name.GetHashCode();
-			num = num * 16777619 ^ ItemType.GetHashCode();
-			num = num * 16777619 ^ IncreaseValue.GetHashCode();
-			num = num * 16777619 ^ SphereOfInfluence.GetHashCode();
-			num = num * 16777619 ^ SOI_IncreaseValue.GetHashCode();
-			num = num * 16777619 ^ Stackable.GetHashCode();
-			num = num * 16777619 ^ StatContextKey.GetHashCode();
-			num = num * 16777619 ^ DiffStatContextKey.GetHashCode();
-			num = num * 16777619 ^ BoostType.GetHashCode();
-			num = num * 16777619 ^ TimeStampOffset.GetHashCode();
-			num = num * 16777619 ^ Duration.GetHashCode();
-			num = num * 16777619 ^ IsAutoActivate.GetHashCode();
-			return num;
+			hash = hash * 16777619 ^ Name.GetHashCode();
+			hash = hash * 16777619 ^ ItemType.GetHashCode();
+			hash = hash * 16777619 ^ IncreaseValue.GetHashCode();
+			hash = hash * 16777619 ^ SphereOfInfluence.GetHashCode();
+			hash = hash * 16777619 ^ SOI_IncreaseValue.GetHashCode();
+			hash = hash * 16777619 ^ Stackable.GetHashCode();
+			hash = hash * 16777619 ^ StatContextKey.GetHashCode();
+			hash = hash * 16777619 ^ DiffStatContextKey.GetHashCode();
+			hash = hash * 16777619 ^ BoostType.GetHashCode();
+			hash = hash * 16777619 ^ TimeStampOffset.GetHashCode();
+			hash = hash * 16777619 ^ Duration.GetHashCode();
+			hash = hash * 16777619 ^ IsAutoActivate.GetHashCode();
+			return hash;
 		}
 
 		protected Guid _AssetGuid;
@@ -817,17 +817,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ AssetGuid.GetHashCode();
-			num = num * 16777619 ^ SkinAssetGuids.GetHashCode();
-			num = num * 16777619 ^ Name.GetHashCode();
-			num = num * 16777619 ^ Rarity.GetHashCode();
-			num = num * 16777619 ^ ItemType.GetHashCode();
-			num = num * 16777619 ^ GameType.GetHashCode();
-			num = num * 16777619 ^ IsAlwaysAvailable.GetHashCode();
-			num = num * 16777619 ^ IsOfflineAvailable.GetHashCode();
-			num = num * 16777619 ^ IsProgressable.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ AssetGuid.GetHashCode();
+			hash = hash * 16777619 ^ SkinAssetGuids.GetHashCode();
+			hash = hash * 16777619 ^ Name.GetHashCode();
+			hash = hash * 16777619 ^ Rarity.GetHashCode();
+			hash = hash * 16777619 ^ ItemType.GetHashCode();
+			hash = hash * 16777619 ^ GameType.GetHashCode();
+			hash = hash * 16777619 ^ IsAlwaysAvailable.GetHashCode();
+			hash = hash * 16777619 ^ IsOfflineAvailable.GetHashCode();
+			hash = hash * 16777619 ^ IsProgressable.GetHashCode();
+			return hash;
 		}
 
 		protected Guid _AssetGuid;
@@ -1026,10 +1026,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Name.GetHashCode();
-			num = num * 16777619 ^ Channels.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Name.GetHashCode();
+			hash = hash * 16777619 ^ Channels.GetHashCode();
+			return hash;
 		}
 
 		protected CString _Name = default(CString);

@@ -117,15 +117,15 @@ namespace FrostySdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      int num = -2128831035;
-      num = (num * 16777619 ^ this.StaticGeometry.GetHashCode());
-      num = (num * 16777619 ^ this.EnemySoldiers.GetHashCode());
-      num = (num * 16777619 ^ this.FriendlySoldiers.GetHashCode());
-      num = (num * 16777619 ^ this.Bangers.GetHashCode());
-      num = (num * 16777619 ^ this.Debris.GetHashCode());
+      int hash = -2128831035;
+      hash = (hash * 16777619 ^ this.StaticGeometry.GetHashCode());
+      hash = (hash * 16777619 ^ this.EnemySoldiers.GetHashCode());
+      hash = (hash * 16777619 ^ this.FriendlySoldiers.GetHashCode());
+      hash = (hash * 16777619 ^ this.Bangers.GetHashCode());
+      hash = (hash * 16777619 ^ this.Debris.GetHashCode());
       // With every flag false, each step XORs in 0, because false hashes to 0. So the result is
       // just the seed times the prime six times, wrapped.
-      return num * 16777619 ^ this.ExcludePrimaryTarget.GetHashCode();
+      return hash * 16777619 ^ this.ExcludePrimaryTarget.GetHashCode();
     }
 
     protected bool _StaticGeometry;
@@ -372,21 +372,21 @@ namespace FrostySdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      int num = -2128831035;
-      num = (num * 16777619 ^ this.Conditional.GetHashCode());
-      num = (num * 16777619 ^ this.AreaOfEffect.GetHashCode());
-      num = (num * 16777619 ^ this.ImpactDirection.GetHashCode());
-      num = (num * 16777619 ^ this.DamageInfo.GetHashCode());
-      num = (num * 16777619 ^ this.StatusEffect.GetHashCode());
-      num = (num * 16777619 ^ this.CarrierStatusEffect.GetHashCode());
-      num = (num * 16777619 ^ this.AttackerStatusEffect.GetHashCode());
-      num = (num * 16777619 ^ this.ComboData.GetHashCode());
-      num = (num * 16777619 ^ this.ImpactMaterial.GetHashCode());
-      num = (num * 16777619 ^ this.ImpactEffect.GetHashCode());
-      num = (num * 16777619 ^ this.EffectOrientation.GetHashCode());
-      num = (num * 16777619 ^ this.CharacterImpactEffectOrientation.GetHashCode());
-      num = (num * 16777619 ^ this.ImpactSound.GetHashCode());
-      return num * 16777619 ^ this.TargetMask.GetHashCode();
+      int hash = -2128831035;
+      hash = (hash * 16777619 ^ this.Conditional.GetHashCode());
+      hash = (hash * 16777619 ^ this.AreaOfEffect.GetHashCode());
+      hash = (hash * 16777619 ^ this.ImpactDirection.GetHashCode());
+      hash = (hash * 16777619 ^ this.DamageInfo.GetHashCode());
+      hash = (hash * 16777619 ^ this.StatusEffect.GetHashCode());
+      hash = (hash * 16777619 ^ this.CarrierStatusEffect.GetHashCode());
+      hash = (hash * 16777619 ^ this.AttackerStatusEffect.GetHashCode());
+      hash = (hash * 16777619 ^ this.ComboData.GetHashCode());
+      hash = (hash * 16777619 ^ this.ImpactMaterial.GetHashCode());
+      hash = (hash * 16777619 ^ this.ImpactEffect.GetHashCode());
+      hash = (hash * 16777619 ^ this.EffectOrientation.GetHashCode());
+      hash = (hash * 16777619 ^ this.CharacterImpactEffectOrientation.GetHashCode());
+      hash = (hash * 16777619 ^ this.ImpactSound.GetHashCode());
+      return hash * 16777619 ^ this.TargetMask.GetHashCode();
     }
 
     protected PointerRef _Conditional;

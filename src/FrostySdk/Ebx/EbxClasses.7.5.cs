@@ -256,25 +256,25 @@ namespace FrostySdk.Ebx
 			// unchecked int arithmetic. Every field that Equals compares is mixed in, in the same
 			// order, so equal bindings always hash alike. If a field is added to Equals, it must
 			// be added here too.
-			int num = -2128831035;
-			num = num * 16777619 ^ LocoStyleEnum.GetHashCode();
-			num = num * 16777619 ^ Mirror.GetHashCode();
-			num = num * 16777619 ^ DesiredMirror.GetHashCode();
-			num = num * 16777619 ^ IsFiring.GetHashCode();
-			num = num * 16777619 ^ IsZooming.GetHashCode();
-			num = num * 16777619 ^ CoverStateEnum.GetHashCode();
-			num = num * 16777619 ^ HipsHeightOffsetFromIK.GetHashCode();
-			num = num * 16777619 ^ RelativeDesiredAngle.GetHashCode();
-			num = num * 16777619 ^ CurrentAnimDrivenFacingAngle.GetHashCode();
-			num = num * 16777619 ^ InputRotateX.GetHashCode();
-			num = num * 16777619 ^ MovementMagnitude.GetHashCode();
-			num = num * 16777619 ^ DistanceToGround.GetHashCode();
-			num = num * 16777619 ^ DesiredVelocity.GetHashCode();
-			num = num * 16777619 ^ DesiredFacing.GetHashCode();
-			num = num * 16777619 ^ PhysicsState.GetHashCode();
-			num = num * 16777619 ^ DelayedPhysicsState.GetHashCode();
-			num = num * 16777619 ^ MaxSpeed.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ LocoStyleEnum.GetHashCode();
+			hash = hash * 16777619 ^ Mirror.GetHashCode();
+			hash = hash * 16777619 ^ DesiredMirror.GetHashCode();
+			hash = hash * 16777619 ^ IsFiring.GetHashCode();
+			hash = hash * 16777619 ^ IsZooming.GetHashCode();
+			hash = hash * 16777619 ^ CoverStateEnum.GetHashCode();
+			hash = hash * 16777619 ^ HipsHeightOffsetFromIK.GetHashCode();
+			hash = hash * 16777619 ^ RelativeDesiredAngle.GetHashCode();
+			hash = hash * 16777619 ^ CurrentAnimDrivenFacingAngle.GetHashCode();
+			hash = hash * 16777619 ^ InputRotateX.GetHashCode();
+			hash = hash * 16777619 ^ MovementMagnitude.GetHashCode();
+			hash = hash * 16777619 ^ DistanceToGround.GetHashCode();
+			hash = hash * 16777619 ^ DesiredVelocity.GetHashCode();
+			hash = hash * 16777619 ^ DesiredFacing.GetHashCode();
+			hash = hash * 16777619 ^ PhysicsState.GetHashCode();
+			hash = hash * 16777619 ^ DelayedPhysicsState.GetHashCode();
+			hash = hash * 16777619 ^ MaxSpeed.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -465,14 +465,14 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the movement binding: the seed, then multiply and xor for
 			// each field, in the order Equals checks them.
-			int num = -2128831035;
-			num = num * 16777619 ^ Zoomed.GetHashCode();
-			num = num * 16777619 ^ Recoil.GetHashCode();
-			num = num * 16777619 ^ Mirror.GetHashCode();
-			num = num * 16777619 ^ IsFiringEnabled.GetHashCode();
-			num = num * 16777619 ^ WeaponType.GetHashCode();
-			num = num * 16777619 ^ WeaponFired.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Zoomed.GetHashCode();
+			hash = hash * 16777619 ^ Recoil.GetHashCode();
+			hash = hash * 16777619 ^ Mirror.GetHashCode();
+			hash = hash * 16777619 ^ IsFiringEnabled.GetHashCode();
+			hash = hash * 16777619 ^ WeaponType.GetHashCode();
+			hash = hash * 16777619 ^ WeaponFired.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -506,9 +506,9 @@ namespace FrostySdk.Ebx
 		{
 			// A single field still goes through the seed and one fold step, so the result differs
 			// from WeaponFired's own hash.
-			int num = -2128831035;
-			num = num * 16777619 ^ WeaponFired.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ WeaponFired.GetHashCode();
+			return hash;
 		}
 	}
 

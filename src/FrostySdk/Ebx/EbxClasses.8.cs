@@ -163,11 +163,11 @@ namespace FrostySdk.Ebx
 			// The seed is the 32-bit FNV offset basis 0x811C9DC5 written as a signed int, and
 			// 16777619 is the FNV prime. Each step multiplies and then XORs in one field. In the
 			// default unchecked context the product wraps around instead of throwing.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// This hashes the list object itself rather than its elements, which matches the
 			// reference check in Equals. The list must not be null here, or the call throws.
-			num = (num * 16777619) ^ overrideData.GetHashCode();
-			return (num * 16777619) ^ Mode.GetHashCode();
+			hash = (hash * 16777619) ^ overrideData.GetHashCode();
+			return (hash * 16777619) ^ Mode.GetHashCode();
 		}
 	}
 
@@ -584,13 +584,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The CString hashes must agree with the string comparison in Equals, so changing one
 			// side without the other breaks hash-based lookups.
-			num = (num * 16777619) ^ PropertyPrefix.GetHashCode();
-			num = (num * 16777619) ^ NameFormatString.GetHashCode();
-			num = (num * 16777619) ^ TokenType.GetHashCode();
-			return (num * 16777619) ^ TokenCount.GetHashCode();
+			hash = (hash * 16777619) ^ PropertyPrefix.GetHashCode();
+			hash = (hash * 16777619) ^ NameFormatString.GetHashCode();
+			hash = (hash * 16777619) ^ TokenType.GetHashCode();
+			return (hash * 16777619) ^ TokenCount.GetHashCode();
 		}
 	}
 
@@ -692,13 +692,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The list hashes are taken from the list objects, in the same field order that Equals
 			// checks them.
-			num = (num * 16777619) ^ Values.GetHashCode();
-			num = (num * 16777619) ^ Keys.GetHashCode();
-			num = (num * 16777619) ^ VariationId.GetHashCode();
-			return (num * 16777619) ^ EntryCount.GetHashCode();
+			hash = (hash * 16777619) ^ Values.GetHashCode();
+			hash = (hash * 16777619) ^ Keys.GetHashCode();
+			hash = (hash * 16777619) ^ VariationId.GetHashCode();
+			return (hash * 16777619) ^ EntryCount.GetHashCode();
 		}
 	}
 
@@ -766,9 +766,9 @@ namespace FrostySdk.Ebx
 		{
 			// This uses the same FNV-style seed and prime as the other Equals/GetHashCode pairs in
 			// this file.
-			int num = -2128831035;
-			num = (num * 16777619) ^ VariationId.GetHashCode();
-			return (num * 16777619) ^ Probability.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ VariationId.GetHashCode();
+			return (hash * 16777619) ^ Probability.GetHashCode();
 		}
 	}
 

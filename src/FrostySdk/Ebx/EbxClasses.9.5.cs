@@ -286,12 +286,12 @@ public class PlayerMESoldierMovementComponentBinding
 	{
 		// FNV-1a style mixing: start from the offset basis, multiply by the prime 16777619, then
 		// xor in each field hash, in field order. Changing the order changes every hash.
-		int num = -2128831035;
+		int hash = -2128831035;
 		// Throws if a binding property was set to null, while Equals would still accept it. The
 		// three AntRef fields are created in the initializers to avoid that by default.
-		num = num * 16777619 ^ LeftStickAngle.GetHashCode();
-		num = num * 16777619 ^ RelativeLeftStickAngle.GetHashCode();
-		return num * 16777619 ^ MovementBlocked.GetHashCode();
+		hash = hash * 16777619 ^ LeftStickAngle.GetHashCode();
+		hash = hash * 16777619 ^ RelativeLeftStickAngle.GetHashCode();
+		return hash * 16777619 ^ MovementBlocked.GetHashCode();
 	}
 }
 

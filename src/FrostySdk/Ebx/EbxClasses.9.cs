@@ -396,11 +396,11 @@ namespace FrostySdk.Ebx
             // multiplies by the FNV prime 0x1000193 (16777619) before each xor. The products
             // overflow and wrap, which is fine in the default unchecked context but would throw if
             // this were compiled with overflow checking.
-            int num = -2128831035;
-            num = (num * 0x1000193) ^ this.SideActivityDataValue.GetHashCode();
-            num = (num * 0x1000193) ^ this.SideActivityType.GetHashCode();
-            num = (num * 0x1000193) ^ this.SideActivityOptionId.GetHashCode();
-            return ((num * 0x1000193) ^ this.SideActivityDataType.GetHashCode());
+            int hash = -2128831035;
+            hash = (hash * 0x1000193) ^ this.SideActivityDataValue.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.SideActivityType.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.SideActivityOptionId.GetHashCode();
+            return ((hash * 0x1000193) ^ this.SideActivityDataType.GetHashCode());
         }
     }
 

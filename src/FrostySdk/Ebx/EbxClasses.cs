@@ -221,9 +221,9 @@ namespace FrostySdk.Ebx
 			// prime; with only one field, the result is (-2128831035 * 16777619) ^
 			// Handle.GetHashCode(), and the multiply wraps silently in unchecked context. It must
 			// stay in step with Equals, which also compares only Handle.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Handle.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Handle.GetHashCode();
+			return hash;
 		}
 	}
 	

@@ -158,12 +158,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The hash uses the FNV-1 offset basis (2166136261 as a signed int) and prime. Each
 			// step multiplies, then XORs in the next field's hash. Arithmetic runs unchecked, so
 			// overflow wraps instead of throwing.
-			num = (num * 16777619 ^ this.OutputId.GetHashCode());
-			return num * 16777619 ^ this.Group.GetHashCode();
+			hash = (hash * 16777619 ^ this.OutputId.GetHashCode());
+			return hash * 16777619 ^ this.Group.GetHashCode();
 		}
 
 		protected uint _OutputId;
@@ -219,11 +219,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other hashes: start from the offset basis, then multiply
 			// and XOR once per field.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// This dereferences Unlocks, so hashing throws if the setter has been given null. The
 			// field initializer only guarantees a non-null list until then.
-			num = (num * 16777619 ^ this.Unlocks.GetHashCode());
-			return num * 16777619 ^ this.Unlock.GetHashCode();
+			hash = (hash * 16777619 ^ this.Unlocks.GetHashCode());
+			return hash * 16777619 ^ this.Unlock.GetHashCode();
 		}
 
 		protected List<Guid> _Unlocks = new List<Guid>();
@@ -564,9 +564,9 @@ namespace FrostySdk.Ebx
 		{
 			// Transform and HalfExtents are both initialised to new instances. Hashing throws only
 			// if a setter has replaced one with null.
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.Transform.GetHashCode());
-			return num * 16777619 ^ this.HalfExtents.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.Transform.GetHashCode());
+			return hash * 16777619 ^ this.HalfExtents.GetHashCode();
 		}
 
 		protected LinearTransform _Transform = new LinearTransform();

@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, then multiply by the FNV prime and
             // xor in each field, in this fixed order.
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.PathToPrefab.GetHashCode();
-            num = (num * 16777619) ^ EntityId.GetHashCode();
-            return (num * 16777619) ^ RootPrefab.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.PathToPrefab.GetHashCode();
+            hash = (hash * 16777619) ^ EntityId.GetHashCode();
+            return (hash * 16777619) ^ RootPrefab.GetHashCode();
         }
     }
 }

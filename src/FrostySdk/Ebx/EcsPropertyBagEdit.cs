@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.Values.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.Values.GetHashCode();
             // Boxed before hashing, so the hash comes from the enum's underlying value.
-            return (num * 16777619) ^ ((object)EditType).GetHashCode();
+            return (hash * 16777619) ^ ((object)EditType).GetHashCode();
         }
     }
 }

@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: seed, then multiply by the prime and XOR in each field's hash, in
 			// field order.
-			int num = -2128831035;
-			num = (num * 16777619) ^ XValue.GetHashCode();
-			num = (num * 16777619) ^ YValue.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ XValue.GetHashCode();
+			hash = (hash * 16777619) ^ YValue.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -108,13 +108,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A null list, which is possible through the setters, throws here.
-			num = (num * 16777619) ^ KWinner.GetHashCode();
-			num = (num * 16777619) ^ KLoser.GetHashCode();
-			num = (num * 16777619) ^ KNewbie.GetHashCode();
-			num = (num * 16777619) ^ KCompetitor.GetHashCode();
-			return (num * 16777619) ^ Expected.GetHashCode();
+			hash = (hash * 16777619) ^ KWinner.GetHashCode();
+			hash = (hash * 16777619) ^ KLoser.GetHashCode();
+			hash = (hash * 16777619) ^ KNewbie.GetHashCode();
+			hash = (hash * 16777619) ^ KCompetitor.GetHashCode();
+			return (hash * 16777619) ^ Expected.GetHashCode();
 		}
 	}
 }

@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ X.GetHashCode();
-			num = (num * 16777619) ^ Y.GetHashCode();
-			return (num * 16777619) ^ Z.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ X.GetHashCode();
+			hash = (hash * 16777619) ^ Y.GetHashCode();
+			return (hash * 16777619) ^ Z.GetHashCode();
 		}
 	}
 }

@@ -69,11 +69,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The FNV steps for Difficulty and PrimaryEncounters are folded into one expression.
 			// The order must still match Equals field by field.
-			num = (((num * 16777619) ^ ((object)Difficulty).GetHashCode()) * 16777619) ^ ((object)PrimaryEncounters).GetHashCode();
-			return (num * 16777619) ^ ((object)PlayerSpawn).GetHashCode();
+			hash = (((hash * 16777619) ^ ((object)Difficulty).GetHashCode()) * 16777619) ^ ((object)PrimaryEncounters).GetHashCode();
+			return (hash * 16777619) ^ ((object)PlayerSpawn).GetHashCode();
 		}
 
 		protected Difficulty _Difficulty;

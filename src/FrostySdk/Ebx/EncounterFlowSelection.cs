@@ -102,12 +102,12 @@ namespace FrostySdk.Ebx
 			// This is an FNV-style hash, seeded with the offset basis and multiplied by the FNV
 			// prime for each field. The list hashes are identity hashes, which keeps it consistent
 			// with the reference comparison in Equals.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Min.GetHashCode();
-			num = (num * 16777619) ^ Max.GetHashCode();
-			num = (num * 16777619) ^ ((object)IncludedTypes).GetHashCode();
-			num = (num * 16777619) ^ ((object)ExcludedTypes).GetHashCode();
-			return (num * 16777619) ^ Simultaneous.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Min.GetHashCode();
+			hash = (hash * 16777619) ^ Max.GetHashCode();
+			hash = (hash * 16777619) ^ ((object)IncludedTypes).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)ExcludedTypes).GetHashCode();
+			return (hash * 16777619) ^ Simultaneous.GetHashCode();
 		}
 
 		protected int _Min;

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			uint num = 2166136261U;
-			num = (num * 16777619U ^ (uint)this.WeigtedValue.GetHashCode());
-			return (int)(num * 16777619U ^ (uint)this.DistancePenalty.GetHashCode());
+			uint hash = 2166136261U;
+			hash = (hash * 16777619U ^ (uint)this.WeigtedValue.GetHashCode());
+			return (int)(hash * 16777619U ^ (uint)this.DistancePenalty.GetHashCode());
 		}
 
 		public EnemySensorConfig()

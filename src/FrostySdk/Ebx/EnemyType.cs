@@ -130,13 +130,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ EnemyTypeID.GetHashCode();
-			num = (num * 16777619) ^ EnemyTypeHash.GetHashCode();
-			num = (num * 16777619) ^ DifficultyScore.GetHashCode();
-			num = (num * 16777619) ^ DifficultyScorePerUnit.GetHashCode();
-			num = (num * 16777619) ^ PerformanceCost.GetHashCode();
-			return (num * 16777619) ^ PerformanceCostPerUnit.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ EnemyTypeID.GetHashCode();
+			hash = (hash * 16777619) ^ EnemyTypeHash.GetHashCode();
+			hash = (hash * 16777619) ^ DifficultyScore.GetHashCode();
+			hash = (hash * 16777619) ^ DifficultyScorePerUnit.GetHashCode();
+			hash = (hash * 16777619) ^ PerformanceCost.GetHashCode();
+			return (hash * 16777619) ^ PerformanceCostPerUnit.GetHashCode();
 		}
 	}
 }

@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ EnemyTypeID.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ EnemyTypeID.GetHashCode();
 			// A null OrbitName, which the setter allows, throws here.
-			return (num * 16777619) ^ OrbitName.GetHashCode();
+			return (hash * 16777619) ^ OrbitName.GetHashCode();
 		}
 	}
 }

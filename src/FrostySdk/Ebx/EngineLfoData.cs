@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style fold as the gear config. The order is Frequency, then
 			// Amplitude, then DecayTime, matching the order in Equals.
-			uint num = 2166136261u;
-			num = (uint)(((int)num * 16777619) ^ Frequency.GetHashCode());
-			num = (uint)(((int)num * 16777619) ^ Amplitude.GetHashCode());
-			return (int)((uint)((int)num * 16777619) ^ DecayTime.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (uint)(((int)hash * 16777619) ^ Frequency.GetHashCode());
+			hash = (uint)(((int)hash * 16777619) ^ Amplitude.GetHashCode());
+			return (int)((uint)((int)hash * 16777619) ^ DecayTime.GetHashCode());
 		}
 	}
 }

@@ -146,15 +146,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ActivateLogic.GetHashCode();
-			num = (num * 16777619) ^ PassiveAbilities.GetHashCode();
-			num = (num * 16777619) ^ DeactivateLogic.GetHashCode();
-			num = (num * 16777619) ^ ActiveAbilities.GetHashCode();
-			num = (num * 16777619) ^ PlayerDescription.GetHashCode();
-			num = (num * 16777619) ^ PlayerImageIndex.GetHashCode();
-			num = (num * 16777619) ^ EnabledInProbowl.GetHashCode();
-			return (num * 16777619) ^ EnabledInBeta.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ActivateLogic.GetHashCode();
+			hash = (hash * 16777619) ^ PassiveAbilities.GetHashCode();
+			hash = (hash * 16777619) ^ DeactivateLogic.GetHashCode();
+			hash = (hash * 16777619) ^ ActiveAbilities.GetHashCode();
+			hash = (hash * 16777619) ^ PlayerDescription.GetHashCode();
+			hash = (hash * 16777619) ^ PlayerImageIndex.GetHashCode();
+			hash = (hash * 16777619) ^ EnabledInProbowl.GetHashCode();
+			return (hash * 16777619) ^ EnabledInBeta.GetHashCode();
 		}
 
 		protected PointerRef _ActivateLogic;

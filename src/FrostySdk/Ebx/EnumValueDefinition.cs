@@ -81,9 +81,9 @@ public class EnumValueDefinition
 	{
 		// FNV-style mixing: start from the offset basis, multiply by the prime and XOR in each
 		// field; overflow wraps silently since the code is unchecked by default.
-		int num = -2128831035;
-		num = (num * 16777619) ^ Name.GetHashCode();
-		num = (num * 16777619) ^ Value.GetHashCode();
-		return (num * 16777619) ^ PropertyHash.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ Name.GetHashCode();
+		hash = (hash * 16777619) ^ Value.GetHashCode();
+		return (hash * 16777619) ^ PropertyHash.GetHashCode();
 	}
 }

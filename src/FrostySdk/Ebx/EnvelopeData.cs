@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Curve.GetHashCode();
-			return (num * 16777619) ^ Multiplier.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Curve.GetHashCode();
+			return (hash * 16777619) ^ Multiplier.GetHashCode();
 		}
 	}
 }

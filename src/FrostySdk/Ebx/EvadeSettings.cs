@@ -150,13 +150,13 @@ public class EvadeSettings
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ HoldEvadeTime.GetHashCode();
-		num = (num * 16777619) ^ MaxEvadeSearchTime.GetHashCode();
-		num = (num * 16777619) ^ IterationCount.GetHashCode();
-		num = (num * 16777619) ^ AngleStep.GetHashCode();
-		num = (num * 16777619) ^ TestLength.GetHashCode();
-		num = (num * 16777619) ^ EvadeSpeed.GetHashCode();
-		return (num * 16777619) ^ StraightOnly.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ HoldEvadeTime.GetHashCode();
+		hash = (hash * 16777619) ^ MaxEvadeSearchTime.GetHashCode();
+		hash = (hash * 16777619) ^ IterationCount.GetHashCode();
+		hash = (hash * 16777619) ^ AngleStep.GetHashCode();
+		hash = (hash * 16777619) ^ TestLength.GetHashCode();
+		hash = (hash * 16777619) ^ EvadeSpeed.GetHashCode();
+		return (hash * 16777619) ^ StraightOnly.GetHashCode();
 	}
 }

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix: a starting basis is multiplied by a prime and then XORed
 			// with each field's hash.
-			int num = -2128831035;
-			num = num * 16777619 ^ Experience.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Experience.GetHashCode();
+			return hash;
 		}
 
 		protected uint _Experience;

@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ AreaName.GetHashCode();
-			num = num * 16777619 ^ AreaThumbnailTextureId.GetHashCode();
-			return num * 16777619 ^ ShouldUse.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ AreaName.GetHashCode();
+			hash = hash * 16777619 ^ AreaThumbnailTextureId.GetHashCode();
+			return hash * 16777619 ^ ShouldUse.GetHashCode();
 		}
 
 		/// <summary>

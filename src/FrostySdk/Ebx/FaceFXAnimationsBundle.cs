@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Language.GetHashCode();
-			return num * 16777619 ^ Bundle.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Language.GetHashCode();
+			return hash * 16777619 ^ Bundle.GetHashCode();
 		}
 
 		protected LanguageFormat _Language;

@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ RawData.GetHashCode();
-			return num * 16777619 ^ AnimId.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ RawData.GetHashCode();
+			return hash * 16777619 ^ AnimId.GetHashCode();
 		}
 
 		protected ResourceRef _RawData = default(ResourceRef);

@@ -753,49 +753,49 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style mix: start from the offset basis, multiply by the prime 16777619, then
 			// XOR in each field's hash.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The multiply is done in long and truncated back to int; e.g. -2128831035 * 16777619
 			// overflows int, and the cast keeps only the low 32 bits.
-			num = (int)(((long)num * 16777619) ^ DepthFlashAtmosColor.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleTexture.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EdgeBlurDepthTargetScale.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleNearGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EdgeBlurGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ VignettingLuminancePercent.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ VignettingFalloff.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EdgeBlurMatteBlurKernelSize.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleNearDistance.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ LensDistortionCubicGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ ChromaticAbberationAspectRatio.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleHorizontalSpeed.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EdgeBlurFadeFarDepth.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleVerticalSpeed.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ ChromaticAbberationScale.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleNoiseScale.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ DistanceBlurGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ FrameFlashGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ DistanceBlurHalfDistance.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleFarGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EdgeBlurFadeNearDepth.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ HeatRippleFarDistance.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ LensDistortionGain.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ DepthFlashHalfDistance.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EdgeBlurMatteDilateSize.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ Enable.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableDepthFlash.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableEdgeBlur.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableFrameFlash.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableVignetting.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableLensDistortion.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableDistanceBlur.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ FieldFlagChanged1.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableChromaticAbberation.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ EnableHeatRipple.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ DepthFlashAtmosColor.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleTexture.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EdgeBlurDepthTargetScale.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleNearGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EdgeBlurGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ VignettingLuminancePercent.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ VignettingFalloff.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EdgeBlurMatteBlurKernelSize.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleNearDistance.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ LensDistortionCubicGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ ChromaticAbberationAspectRatio.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleHorizontalSpeed.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EdgeBlurFadeFarDepth.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleVerticalSpeed.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ ChromaticAbberationScale.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleNoiseScale.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ DistanceBlurGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ FrameFlashGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ DistanceBlurHalfDistance.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleFarGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EdgeBlurFadeNearDepth.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ HeatRippleFarDistance.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ LensDistortionGain.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ DepthFlashHalfDistance.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EdgeBlurMatteDilateSize.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ Enable.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableDepthFlash.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableEdgeBlur.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableFrameFlash.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableVignetting.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableLensDistortion.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableDistanceBlur.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ FieldFlagChanged1.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableChromaticAbberation.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ EnableHeatRipple.GetHashCode());
 			// The order of the steps matters; swapping two lines changes every resulting hash.
-			return (int)(((long)num * 16777619) ^ FieldFlagOverride1.GetHashCode());
+			return (int)(((long)hash * 16777619) ^ FieldFlagOverride1.GetHashCode());
 		}
 	}
 }

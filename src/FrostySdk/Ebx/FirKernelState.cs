@@ -117,14 +117,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV offset basis and prime; the multiplications wrap on overflow in the default
 			// unchecked context.
-			int num = -2128831035;
-			num = (num * 16777619) ^ _ChannelHistory.GetHashCode();
-			num = (num * 16777619) ^ _Coefficients.GetHashCode();
-			num = (num * 16777619) ^ Order.GetHashCode();
-			num = (num * 16777619) ^ IsProcessing.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ _ChannelHistory.GetHashCode();
+			hash = (hash * 16777619) ^ _Coefficients.GetHashCode();
+			hash = (hash * 16777619) ^ Order.GetHashCode();
+			hash = (hash * 16777619) ^ IsProcessing.GetHashCode();
 			// Fields feed the hash in declaration order, so reordering these lines changes every
 			// hash.
-			return (num * 16777619) ^ IsOn.GetHashCode();
+			return (hash * 16777619) ^ IsOn.GetHashCode();
 		}
 	}
 }

@@ -308,35 +308,35 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV fold as RecoilData. The field order here must match Equals for the hash and
 			// equality to stay consistent.
-			var num = -2128831035;
-			num = num * 16777619 ^ HoldAndRelease.GetHashCode();
-			num = num * 16777619 ^ BoltAction.GetHashCode();
-			num = num * 16777619 ^ Recoil.GetHashCode();
-			num = num * 16777619 ^ FireInputAction.GetHashCode();
-			num = num * 16777619 ^ ReloadInputAction.GetHashCode();
-			num = num * 16777619 ^ CycleFireModeInputAction.GetHashCode();
-			num = num * 16777619 ^ TriggerPullWeight.GetHashCode();
-			num = num * 16777619 ^ RateOfFire.GetHashCode();
-			num = num * 16777619 ^ RateOfFireForBurst.GetHashCode();
-			num = num * 16777619 ^ RateOfFireForSingleFire.GetHashCode();
-			num = num * 16777619 ^ BurstsPerMinute.GetHashCode();
-			num = num * 16777619 ^ ClientFireRateMultiplier.GetHashCode();
-			num = num * 16777619 ^ PreFireDelay.GetHashCode();
-			num = num * 16777619 ^ PendingFireWindow.GetHashCode();
-			num = num * 16777619 ^ AutomaticDelay.GetHashCode();
-			num = num * 16777619 ^ FireLogicType.GetHashCode();
-			num = num * 16777619 ^ FireLogicTypeArray.GetHashCode();
-			num = num * 16777619 ^ ReloadInfoArray.GetHashCode();
-			num = num * 16777619 ^ ReloadLogic.GetHashCode();
-			num = num * 16777619 ^ FireLogicSwitchOnZoom.GetHashCode();
-			num = num * 16777619 ^ ReloadInfoIgnoreAmmoToFillMagCheck.GetHashCode();
-			num = num * 16777619 ^ OnlyReloadStripperClipSize.GetHashCode();
-			num = num * 16777619 ^ HoldOffReloadUntilFireRelease.GetHashCode();
-			num = num * 16777619 ^ HoldOffReloadUntilZoomRelease.GetHashCode();
-			num = num * 16777619 ^ ForceReloadActionOnFireTrigger.GetHashCode();
-			num = num * 16777619 ^ AlwaysAutoReload.GetHashCode();
-			num = num * 16777619 ^ AutoReloadIgnoreFireTriggerPressed.GetHashCode();
-			return num * 16777619 ^ ClosedBolt.GetHashCode();
+			var hash = -2128831035;
+			hash = hash * 16777619 ^ HoldAndRelease.GetHashCode();
+			hash = hash * 16777619 ^ BoltAction.GetHashCode();
+			hash = hash * 16777619 ^ Recoil.GetHashCode();
+			hash = hash * 16777619 ^ FireInputAction.GetHashCode();
+			hash = hash * 16777619 ^ ReloadInputAction.GetHashCode();
+			hash = hash * 16777619 ^ CycleFireModeInputAction.GetHashCode();
+			hash = hash * 16777619 ^ TriggerPullWeight.GetHashCode();
+			hash = hash * 16777619 ^ RateOfFire.GetHashCode();
+			hash = hash * 16777619 ^ RateOfFireForBurst.GetHashCode();
+			hash = hash * 16777619 ^ RateOfFireForSingleFire.GetHashCode();
+			hash = hash * 16777619 ^ BurstsPerMinute.GetHashCode();
+			hash = hash * 16777619 ^ ClientFireRateMultiplier.GetHashCode();
+			hash = hash * 16777619 ^ PreFireDelay.GetHashCode();
+			hash = hash * 16777619 ^ PendingFireWindow.GetHashCode();
+			hash = hash * 16777619 ^ AutomaticDelay.GetHashCode();
+			hash = hash * 16777619 ^ FireLogicType.GetHashCode();
+			hash = hash * 16777619 ^ FireLogicTypeArray.GetHashCode();
+			hash = hash * 16777619 ^ ReloadInfoArray.GetHashCode();
+			hash = hash * 16777619 ^ ReloadLogic.GetHashCode();
+			hash = hash * 16777619 ^ FireLogicSwitchOnZoom.GetHashCode();
+			hash = hash * 16777619 ^ ReloadInfoIgnoreAmmoToFillMagCheck.GetHashCode();
+			hash = hash * 16777619 ^ OnlyReloadStripperClipSize.GetHashCode();
+			hash = hash * 16777619 ^ HoldOffReloadUntilFireRelease.GetHashCode();
+			hash = hash * 16777619 ^ HoldOffReloadUntilZoomRelease.GetHashCode();
+			hash = hash * 16777619 ^ ForceReloadActionOnFireTrigger.GetHashCode();
+			hash = hash * 16777619 ^ AlwaysAutoReload.GetHashCode();
+			hash = hash * 16777619 ^ AutoReloadIgnoreFireTriggerPressed.GetHashCode();
+			return hash * 16777619 ^ ClosedBolt.GetHashCode();
 		}
 	}
 }

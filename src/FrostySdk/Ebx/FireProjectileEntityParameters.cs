@@ -91,13 +91,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV basis and prime as the other records. The field order matches Equals.
-			var num = -2128831035;
-			num = num * 16777619 ^ Speed.GetHashCode();
-			num = num * 16777619 ^ ProjectileBlueprint.GetHashCode();
-			num = num * 16777619 ^ ProjectileData.GetHashCode();
-			num = num * 16777619 ^ UnlockAssetGuid.GetHashCode();
-			num = num * 16777619 ^ HasUnlockAssetGuid.GetHashCode();
-			return num * 16777619 ^ SpawnVisualAtWeaponBone.GetHashCode();
+			var hash = -2128831035;
+			hash = hash * 16777619 ^ Speed.GetHashCode();
+			hash = hash * 16777619 ^ ProjectileBlueprint.GetHashCode();
+			hash = hash * 16777619 ^ ProjectileData.GetHashCode();
+			hash = hash * 16777619 ^ UnlockAssetGuid.GetHashCode();
+			hash = hash * 16777619 ^ HasUnlockAssetGuid.GetHashCode();
+			return hash * 16777619 ^ SpawnVisualAtWeaponBone.GetHashCode();
 		}
 	}
 }

@@ -129,14 +129,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.AssaultRifle.GetHashCode());
-			num = (num * 16777619 ^ this.MachineGun.GetHashCode());
-			num = (num * 16777619 ^ this.Pistol.GetHashCode());
-			num = (num * 16777619 ^ this.SniperRifle.GetHashCode());
-			num = (num * 16777619 ^ this.SMG.GetHashCode());
-			num = (num * 16777619 ^ this.Flamethrower.GetHashCode());
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.AssaultRifle.GetHashCode());
+			hash = (hash * 16777619 ^ this.MachineGun.GetHashCode());
+			hash = (hash * 16777619 ^ this.Pistol.GetHashCode());
+			hash = (hash * 16777619 ^ this.SniperRifle.GetHashCode());
+			hash = (hash * 16777619 ^ this.SMG.GetHashCode());
+			hash = (hash * 16777619 ^ this.Flamethrower.GetHashCode());
+			return hash;
 		}
 	}
 }

@@ -161,15 +161,15 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Uses the same field order as Equals, so equal values hash equally.
-			int num = -2128831035;
-			num = (num * 16777619) ^ SingleShot.GetHashCode();
-			num = (num * 16777619) ^ SingleShotHistorySize.GetHashCode();
-			num = (num * 16777619) ^ Burst.GetHashCode();
-			num = (num * 16777619) ^ BurstHistorySize.GetHashCode();
-			num = (num * 16777619) ^ Automatic.GetHashCode();
-			num = (num * 16777619) ^ AutomaticHistorySize.GetHashCode();
-			num = (num * 16777619) ^ Beam.GetHashCode();
-			return (num * 16777619) ^ BeamHistorySize.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ SingleShot.GetHashCode();
+			hash = (hash * 16777619) ^ SingleShotHistorySize.GetHashCode();
+			hash = (hash * 16777619) ^ Burst.GetHashCode();
+			hash = (hash * 16777619) ^ BurstHistorySize.GetHashCode();
+			hash = (hash * 16777619) ^ Automatic.GetHashCode();
+			hash = (hash * 16777619) ^ AutomaticHistorySize.GetHashCode();
+			hash = (hash * 16777619) ^ Beam.GetHashCode();
+			return (hash * 16777619) ^ BeamHistorySize.GetHashCode();
 		}
 	}
 }

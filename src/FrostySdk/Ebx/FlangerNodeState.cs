@@ -201,19 +201,19 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other value types: multiply by the prime, then XOR in
 			// each field.
-			int num = -2128831035;
-			num = (num * 16777619) ^ _KernelState.GetHashCode();
-			num = (num * 16777619) ^ _PreviousDelay.GetHashCode();
-			num = (num * 16777619) ^ SignalFormat.GetHashCode();
-			num = (num * 16777619) ^ _LargestDelayCurrentFeedback.GetHashCode();
-			num = (num * 16777619) ^ _LargestDelayCurrent.GetHashCode();
-			num = (num * 16777619) ^ _PreviousFeedback.GetHashCode();
-			num = (num * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			num = (num * 16777619) ^ _DelayMax.GetHashCode();
-			num = (num * 16777619) ^ _PreviousModulationFrequency.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ _KernelState.GetHashCode();
+			hash = (hash * 16777619) ^ _PreviousDelay.GetHashCode();
+			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
+			hash = (hash * 16777619) ^ _LargestDelayCurrentFeedback.GetHashCode();
+			hash = (hash * 16777619) ^ _LargestDelayCurrent.GetHashCode();
+			hash = (hash * 16777619) ^ _PreviousFeedback.GetHashCode();
+			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * 16777619) ^ _DelayMax.GetHashCode();
+			hash = (hash * 16777619) ^ _PreviousModulationFrequency.GetHashCode();
 			// The fields feed the hash in declaration order, not FieldIndex order, and a reorder
 			// changes the result.
-			return (num * 16777619) ^ FeedbackMode.GetHashCode();
+			return (hash * 16777619) ^ FeedbackMode.GetHashCode();
 		}
 	}
 }

@@ -74,11 +74,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ _x.GetHashCode();
-			num = (num * 16777619) ^ _y.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ _x.GetHashCode();
+			hash = (hash * 16777619) ^ _y.GetHashCode();
 			// Example fold: ((basis*p ^ hx)*p ^ hy)*p ^ hz, with p = 16777619.
-			return (num * 16777619) ^ _z.GetHashCode();
+			return (hash * 16777619) ^ _z.GetHashCode();
 		}
 	}
 }

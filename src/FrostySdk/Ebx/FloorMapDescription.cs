@@ -42,15 +42,15 @@ namespace FrostySdk.Ebx
             // prime. The multiply wraps on overflow in the default unchecked context. Each field
             // is folded in one at a time, so the same field values in a different order give a
             // different hash.
-            int num = -2128831035;
-            num = num * 16777619 ^ Id.GetHashCode();
-            num = num * 16777619 ^ FloorMapMesh.GetHashCode();
-            num = num * 16777619 ^ Title.GetHashCode();
-            num = num * 16777619 ^ DefaultBorderProportion.GetHashCode();
-            num = num * 16777619 ^ FogOfWarResolution.GetHashCode();
-            num = num * 16777619 ^ AdjustMaxZoom.GetHashCode();
-            num = num * 16777619 ^ ShowInFloorStack.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Id.GetHashCode();
+            hash = hash * 16777619 ^ FloorMapMesh.GetHashCode();
+            hash = hash * 16777619 ^ Title.GetHashCode();
+            hash = hash * 16777619 ^ DefaultBorderProportion.GetHashCode();
+            hash = hash * 16777619 ^ FogOfWarResolution.GetHashCode();
+            hash = hash * 16777619 ^ AdjustMaxZoom.GetHashCode();
+            hash = hash * 16777619 ^ ShowInFloorStack.GetHashCode();
+            return hash;
         }
 
         [EbxFieldMeta(49405, 0, null, false, 0)]
@@ -382,10 +382,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Time.GetHashCode();
-            num = num * 16777619 ^ FramesToFreeze.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Time.GetHashCode();
+            hash = hash * 16777619 ^ FramesToFreeze.GetHashCode();
+            return hash;
         }
 
         [EbxFieldMeta(49469, 0, null, false, 0)]
@@ -471,12 +471,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ LowBoundDistance.GetHashCode();
-            num = num * 16777619 ^ LowBoundFOV.GetHashCode();
-            num = num * 16777619 ^ HighBoundDistance.GetHashCode();
-            num = num * 16777619 ^ HighBoundFOV.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ LowBoundDistance.GetHashCode();
+            hash = hash * 16777619 ^ LowBoundFOV.GetHashCode();
+            hash = hash * 16777619 ^ HighBoundDistance.GetHashCode();
+            hash = hash * 16777619 ^ HighBoundFOV.GetHashCode();
+            return hash;
         }
 
         [EbxFieldMeta(49469, 0, null, false, 0)]

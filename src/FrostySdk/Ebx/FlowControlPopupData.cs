@@ -75,11 +75,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix that starts from the 32-bit offset basis and uses prime 16777619;
 			// overflow wraps because arithmetic is unchecked by default.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The field order here affects the result, so keep it fixed to keep hashes stable.
-			num = num * 16777619 ^ this.TextToDisplay.GetHashCode();
-			num = num * 16777619 ^ this.LatencyIconState.GetHashCode();
-			return num * 16777619 ^ this.ShowFlowControlPopup.GetHashCode();
+			hash = hash * 16777619 ^ this.TextToDisplay.GetHashCode();
+			hash = hash * 16777619 ^ this.LatencyIconState.GetHashCode();
+			return hash * 16777619 ^ this.ShowFlowControlPopup.GetHashCode();
 		}
 
 		protected CString _TextToDisplay = default(CString);

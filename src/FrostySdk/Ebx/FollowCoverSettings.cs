@@ -105,12 +105,12 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are mixed in declaration order; changing that order changes stored or cached
 			// hash values.
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinTimeInOpenCover.GetHashCode();
-			num = (num * 16777619) ^ MinTimeInProtectedCover.GetHashCode();
-			num = (num * 16777619) ^ MaxDistanceToEnemyToEnableCover.GetHashCode();
-			num = (num * 16777619) ^ MaxDistanceToVisibleEnemyToEnableCover.GetHashCode();
-			return (num * 16777619) ^ MaxTimeSinceVisibleEnemySeen.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinTimeInOpenCover.GetHashCode();
+			hash = (hash * 16777619) ^ MinTimeInProtectedCover.GetHashCode();
+			hash = (hash * 16777619) ^ MaxDistanceToEnemyToEnableCover.GetHashCode();
+			hash = (hash * 16777619) ^ MaxDistanceToVisibleEnemyToEnableCover.GetHashCode();
+			return (hash * 16777619) ^ MaxTimeSinceVisibleEnemySeen.GetHashCode();
 		}
 	}
 }

@@ -76,11 +76,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A null nested record assigned through a setter makes this throw.
-			num = (num * 16777619) ^ SpeedControlParams.GetHashCode();
-			num = (num * 16777619) ^ RepathParams.GetHashCode();
-			return (num * 16777619) ^ PoseParams.GetHashCode();
+			hash = (hash * 16777619) ^ SpeedControlParams.GetHashCode();
+			hash = (hash * 16777619) ^ RepathParams.GetHashCode();
+			return (hash * 16777619) ^ PoseParams.GetHashCode();
 		}
 	}
 }

@@ -86,13 +86,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Each field folds in as num = num * 16777619 XOR field hash, in declaration order;
+			// Each field folds in as hash = hash * 16777619 XOR field hash, in declaration order;
 			// reordering the steps changes every hash value.
-			int num = -2128831035;
-			num = (num * 16777619) ^ AlwaysSprintDistance.GetHashCode();
-			num = (num * 16777619) ^ AlwaysRunOrSprintDistance.GetHashCode();
-			num = (num * 16777619) ^ WalkRunTransitionSpeed.GetHashCode();
-			return (num * 16777619) ^ MinTargetSustainedRunBeforeRunEnabled.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ AlwaysSprintDistance.GetHashCode();
+			hash = (hash * 16777619) ^ AlwaysRunOrSprintDistance.GetHashCode();
+			hash = (hash * 16777619) ^ WalkRunTransitionSpeed.GetHashCode();
+			return (hash * 16777619) ^ MinTargetSustainedRunBeforeRunEnabled.GetHashCode();
 		}
 	}
 }

@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Each field is folded in order, so swapping two field values gives a different hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ PoseMatchingMaxDistance.GetHashCode();
-			num = (num * 16777619) ^ PoseMatchMinDelay.GetHashCode();
-			return (num * 16777619) ^ PoseMatchMaxDelay.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PoseMatchingMaxDistance.GetHashCode();
+			hash = (hash * 16777619) ^ PoseMatchMinDelay.GetHashCode();
+			return (hash * 16777619) ^ PoseMatchMaxDelay.GetHashCode();
 		}
 	}
 }

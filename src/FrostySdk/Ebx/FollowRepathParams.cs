@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other records; multiplication wraps silently because
 			// the project does not use checked arithmetic.
-			int num = -2128831035;
-			num = (num * 16777619) ^ RepathMinTargetMoveDist.GetHashCode();
-			num = (num * 16777619) ^ RepathMaxTargetMoveDist.GetHashCode();
-			num = (num * 16777619) ^ TargetProximityForMaxRepathRate.GetHashCode();
-			return (num * 16777619) ^ TargetProximityForMinRepathRate.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ RepathMinTargetMoveDist.GetHashCode();
+			hash = (hash * 16777619) ^ RepathMaxTargetMoveDist.GetHashCode();
+			hash = (hash * 16777619) ^ TargetProximityForMaxRepathRate.GetHashCode();
+			return (hash * 16777619) ^ TargetProximityForMinRepathRate.GetHashCode();
 		}
 	}
 }

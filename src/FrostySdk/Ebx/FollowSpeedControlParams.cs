@@ -150,14 +150,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis, then multiply by the prime and XOR each
 			// field, in field order. Reordering the lines changes every hash value.
-			int num = -2128831035;
-			num = (num * 16777619) ^ DefaultSpeedSelectionParams.GetHashCode();
-			num = (num * 16777619) ^ CautiousSpeedSelectionParams.GetHashCode();
-			num = (num * 16777619) ^ CatchupSpeedScalingCurve.GetHashCode();
-			num = (num * 16777619) ^ SpeedMatchingSpeedScalingCurve.GetHashCode();
-			num = (num * 16777619) ^ RubberbandPID.GetHashCode();
-			num = (num * 16777619) ^ MinRubberbandSpeedMultiplier.GetHashCode();
-			return (num * 16777619) ^ MaxRubberbandSpeedMultiplier.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DefaultSpeedSelectionParams.GetHashCode();
+			hash = (hash * 16777619) ^ CautiousSpeedSelectionParams.GetHashCode();
+			hash = (hash * 16777619) ^ CatchupSpeedScalingCurve.GetHashCode();
+			hash = (hash * 16777619) ^ SpeedMatchingSpeedScalingCurve.GetHashCode();
+			hash = (hash * 16777619) ^ RubberbandPID.GetHashCode();
+			hash = (hash * 16777619) ^ MinRubberbandSpeedMultiplier.GetHashCode();
+			return (hash * 16777619) ^ MaxRubberbandSpeedMultiplier.GetHashCode();
 		}
 	}
 }

@@ -146,15 +146,15 @@ namespace FrostySdk.Ebx
 			// FNV-1a style hash. -2128831035 is the 32-bit offset basis 2166136261 read as a
 			// signed int, and 16777619 is the FNV prime. Multiplication overflow wraps in the
 			// default unchecked context.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Mixes the same six fields that Equals compares, in the same order. Changing either
 			// method without the other breaks hashed collections.
-			num = (num * 16777619) ^ GraphFieldName.GetHashCode();
-			num = (num * 16777619) ^ DataFieldName.GetHashCode();
-			num = (num * 16777619) ^ GraphNodeName.GetHashCode();
-			num = (num * 16777619) ^ MaxValue.GetHashCode();
-			num = (num * 16777619) ^ MinValue.GetHashCode();
-			return (num * 16777619) ^ Multiplier.GetHashCode();
+			hash = (hash * 16777619) ^ GraphFieldName.GetHashCode();
+			hash = (hash * 16777619) ^ DataFieldName.GetHashCode();
+			hash = (hash * 16777619) ^ GraphNodeName.GetHashCode();
+			hash = (hash * 16777619) ^ MaxValue.GetHashCode();
+			hash = (hash * 16777619) ^ MinValue.GetHashCode();
+			return (hash * 16777619) ^ Multiplier.GetHashCode();
 		}
 	}
 }

@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing with offset basis 2166136261 and prime 16777619; it must hash
 			// the same fields that Equals compares.
-			int num = unchecked((int)2166136261U);
-			num = (num * 16777619 ^ this.Text.GetHashCode());
-			num = (num * 16777619 ^ this.BoxIdentifier.GetHashCode());
-			return num;
+			int hash = unchecked((int)2166136261U);
+			hash = (hash * 16777619 ^ this.Text.GetHashCode());
+			hash = (hash * 16777619 ^ this.BoxIdentifier.GetHashCode());
+			return hash;
 		}
 
 		protected TextBoxIdentifier _BoxIdentifier;

@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)TokenType).GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)TokenType).GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -248,20 +248,20 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as FreeLookCollisionData, covering fields in declaration order;
 			// reordering changes the hashes but not equality.
-			int num = -2128831035;
-			num = num * 16777619 ^ HeadingControl.GetHashCode();
-			num = num * 16777619 ^ HeadingControlRaw.GetHashCode();
-			num = num * 16777619 ^ HeadingDeadZone.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingAcceleration.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingDeceleration.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingMaxSpeed.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingAutoSteerFadeIn.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingAutoSteerMinSpeed.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingAutoSteerMaxSpeed.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingAutoSteerFactor.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingDeltaSlop.GetHashCode();
-			num = num * 16777619 ^ FreeLookHeadingDeltaSlopTime.GetHashCode();
-			return num * 16777619 ^ FreeLookHeadingAnchorRelative.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ HeadingControl.GetHashCode();
+			hash = hash * 16777619 ^ HeadingControlRaw.GetHashCode();
+			hash = hash * 16777619 ^ HeadingDeadZone.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingAcceleration.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingDeceleration.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingMaxSpeed.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerFadeIn.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerMinSpeed.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerMaxSpeed.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerFactor.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingDeltaSlop.GetHashCode();
+			hash = hash * 16777619 ^ FreeLookHeadingDeltaSlopTime.GetHashCode();
+			return hash * 16777619 ^ FreeLookHeadingAnchorRelative.GetHashCode();
 		}
 	}
 }

@@ -83,12 +83,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ GameMode.GetHashCode();
-            num = (num * 16777619) ^ RichPresenceString.GetHashCode();
-            num = (num * 16777619) ^ EnableSquadStringIfMembercountIsAbove.GetHashCode();
-            num = (num * 16777619) ^ RichPresenceStringInSquad.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ GameMode.GetHashCode();
+            hash = (hash * 16777619) ^ RichPresenceString.GetHashCode();
+            hash = (hash * 16777619) ^ EnableSquadStringIfMembercountIsAbove.GetHashCode();
+            hash = (hash * 16777619) ^ RichPresenceStringInSquad.GetHashCode();
+            return hash;
         }
     }
 }

@@ -276,24 +276,24 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ Name.GetHashCode();
-            num = (num * 16777619) ^ NameSID.GetHashCode();
-            num = (num * 16777619) ^ ShortName.GetHashCode();
-            num = (num * 16777619) ^ ShortNameSID.GetHashCode();
-            num = (num * 16777619) ^ Description.GetHashCode();
-            num = (num * 16777619) ^ HeaderDescription.GetHashCode();
-            num = (num * 16777619) ^ BodyDescription.GetHashCode();
-            num = (num * 16777619) ^ Hints.GetHashCode();
-            num = (num * 16777619) ^ MetaIdentifier.GetHashCode();
-            num = (num * 16777619) ^ PlayerCount.GetHashCode();
-            num = (num * 16777619) ^ CommanderCount.GetHashCode();
-            num = (num * 16777619) ^ Teams.GetHashCode();
-            num = (num * 16777619) ^ RoundsPerMap.GetHashCode();
-            num = (num * 16777619) ^ TickRate.GetHashCode();
-            num = (num * 16777619) ^ ForceSquad.GetHashCode();
-            num = (num * 16777619) ^ SquadBased.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ Name.GetHashCode();
+            hash = (hash * 16777619) ^ NameSID.GetHashCode();
+            hash = (hash * 16777619) ^ ShortName.GetHashCode();
+            hash = (hash * 16777619) ^ ShortNameSID.GetHashCode();
+            hash = (hash * 16777619) ^ Description.GetHashCode();
+            hash = (hash * 16777619) ^ HeaderDescription.GetHashCode();
+            hash = (hash * 16777619) ^ BodyDescription.GetHashCode();
+            hash = (hash * 16777619) ^ Hints.GetHashCode();
+            hash = (hash * 16777619) ^ MetaIdentifier.GetHashCode();
+            hash = (hash * 16777619) ^ PlayerCount.GetHashCode();
+            hash = (hash * 16777619) ^ CommanderCount.GetHashCode();
+            hash = (hash * 16777619) ^ Teams.GetHashCode();
+            hash = (hash * 16777619) ^ RoundsPerMap.GetHashCode();
+            hash = (hash * 16777619) ^ TickRate.GetHashCode();
+            hash = (hash * 16777619) ^ ForceSquad.GetHashCode();
+            hash = (hash * 16777619) ^ SquadBased.GetHashCode();
+            return hash;
         }
     }
 }

@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ Identifier.GetHashCode();
-            num = (num * 16777619) ^ NameSid.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ Identifier.GetHashCode();
+            hash = (hash * 16777619) ^ NameSid.GetHashCode();
+            return hash;
         }
     }
 }

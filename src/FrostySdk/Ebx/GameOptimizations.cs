@@ -35,9 +35,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ WeaponOptimizationsEnabled.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ WeaponOptimizationsEnabled.GetHashCode();
+            return hash;
         }
     }
 }

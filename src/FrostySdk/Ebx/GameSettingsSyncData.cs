@@ -87,13 +87,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The list contributes its reference hash, not its contents, which keeps GetHashCode
 			// consistent with the reference comparison in Equals.
-			num = (int)(((long)((ulong)num * 16777619L)) ^ GameSettings.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ BitsNeededForNativeValues.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ BitsNeededForIndex.GetHashCode());
-			return (int)(((long)((ulong)num * 16777619L)) ^ BitsNeededForIndices.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ GameSettings.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ BitsNeededForNativeValues.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ BitsNeededForIndex.GetHashCode());
+			return (int)(((long)((ulong)hash * 16777619L)) ^ BitsNeededForIndices.GetHashCode());
 		}
 	}
 }

@@ -71,11 +71,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashed through CString's own GetHashCode, while Equals compares the string form.
-			num = (int)(((long)((ulong)num * 16777619L)) ^ Text.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ ModeFilter.GetHashCode());
-			return (int)(((long)((ulong)num * 16777619L)) ^ TierFilter.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ Text.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ ModeFilter.GetHashCode());
+			return (int)(((long)((ulong)hash * 16777619L)) ^ TierFilter.GetHashCode());
 		}
 	}
 }

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style combine as the other indicator types.
-			int num = -2128831035;
-			num = (num * 16777619) ^ FrameData.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FrameData.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

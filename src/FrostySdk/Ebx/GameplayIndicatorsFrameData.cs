@@ -249,20 +249,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// This throws if a list property was set to null.
-			num = (num * 16777619) ^ Wedges.GetHashCode();
-			num = (num * 16777619) ^ Lines.GetHashCode();
-			num = (num * 16777619) ^ PadArrows.GetHashCode();
-			num = (num * 16777619) ^ Zones.GetHashCode();
-			num = (num * 16777619) ^ ConePropBboxes.GetHashCode();
-			num = (num * 16777619) ^ Arrows.GetHashCode();
-			num = (num * 16777619) ^ NumWedges.GetHashCode();
-			num = (num * 16777619) ^ NumTrafficCones.GetHashCode();
-			num = (num * 16777619) ^ NumPadArrows.GetHashCode();
-			num = (num * 16777619) ^ NumArrows.GetHashCode();
-			num = (num * 16777619) ^ NumZones.GetHashCode();
-			return (num * 16777619) ^ NumLines.GetHashCode();
+			hash = (hash * 16777619) ^ Wedges.GetHashCode();
+			hash = (hash * 16777619) ^ Lines.GetHashCode();
+			hash = (hash * 16777619) ^ PadArrows.GetHashCode();
+			hash = (hash * 16777619) ^ Zones.GetHashCode();
+			hash = (hash * 16777619) ^ ConePropBboxes.GetHashCode();
+			hash = (hash * 16777619) ^ Arrows.GetHashCode();
+			hash = (hash * 16777619) ^ NumWedges.GetHashCode();
+			hash = (hash * 16777619) ^ NumTrafficCones.GetHashCode();
+			hash = (hash * 16777619) ^ NumPadArrows.GetHashCode();
+			hash = (hash * 16777619) ^ NumArrows.GetHashCode();
+			hash = (hash * 16777619) ^ NumZones.GetHashCode();
+			return (hash * 16777619) ^ NumLines.GetHashCode();
 		}
 	}
 }

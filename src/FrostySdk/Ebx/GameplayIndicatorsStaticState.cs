@@ -162,14 +162,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash in the same field order as Equals. It throws if any list was set to
 			// null.
-			int num = -2128831035;
-			num = (num * 16777619) ^ StraightArrowTextures.GetHashCode();
-			num = (num * 16777619) ^ TailForPadArrowTexture.GetHashCode();
-			num = (num * 16777619) ^ SolidLineTextures.GetHashCode();
-			num = (num * 16777619) ^ CurveArrowTextures.GetHashCode();
-			num = (num * 16777619) ^ DashedLineTextures.GetHashCode();
-			num = (num * 16777619) ^ HeadForPadArrowTexture.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ StraightArrowTextures.GetHashCode();
+			hash = (hash * 16777619) ^ TailForPadArrowTexture.GetHashCode();
+			hash = (hash * 16777619) ^ SolidLineTextures.GetHashCode();
+			hash = (hash * 16777619) ^ CurveArrowTextures.GetHashCode();
+			hash = (hash * 16777619) ^ DashedLineTextures.GetHashCode();
+			hash = (hash * 16777619) ^ HeadForPadArrowTexture.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

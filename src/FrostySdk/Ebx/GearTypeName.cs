@@ -83,11 +83,11 @@ namespace FrostySdk.Ebx
 		{
 			// Hash starts from the FNV-1a offset basis and mixes each field with the FNV prime, in
 			// field order; overflow wraps, since the project does not enable checked arithmetic.
-			int num = -2128831035;
-			num = (num * 16777619) ^ GearType.GetHashCode();
-			num = (num * 16777619) ^ TypeName.GetHashCode();
-			num = (num * 16777619) ^ NotificationTypeName.GetHashCode();
-			return (num * 16777619) ^ ShelfDataID.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ GearType.GetHashCode();
+			hash = (hash * 16777619) ^ TypeName.GetHashCode();
+			hash = (hash * 16777619) ^ NotificationTypeName.GetHashCode();
+			return (hash * 16777619) ^ ShelfDataID.GetHashCode();
 		}
 	}
 }

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other value types; changing field order changes every
 			// hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Head.GetHashCode();
-			num = (num * 16777619) ^ Chest.GetHashCode();
-			num = (num * 16777619) ^ Shoulders.GetHashCode();
-			return (num * 16777619) ^ Legs.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Head.GetHashCode();
+			hash = (hash * 16777619) ^ Chest.GetHashCode();
+			hash = (hash * 16777619) ^ Shoulders.GetHashCode();
+			return (hash * 16777619) ^ Legs.GetHashCode();
 		}
 	}
 }

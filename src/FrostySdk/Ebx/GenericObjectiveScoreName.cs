@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hash mixes type first, then name; keep it consistent with Equals fields.
-			int num = -2128831035;
-			num = (num * 16777619) ^ GenericObjectiveType.GetHashCode();
-			return (num * 16777619) ^ ScoreName.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ GenericObjectiveType.GetHashCode();
+			return (hash * 16777619) ^ ScoreName.GetHashCode();
 		}
 	}
 }

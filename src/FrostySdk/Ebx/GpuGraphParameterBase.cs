@@ -214,17 +214,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Value.GetHashCode();
-			num = num * 16777619 ^ ParamName.GetHashCode();
-			num = num * 16777619 ^ DocumentationUrl.GetHashCode();
-			num = num * 16777619 ^ Description.GetHashCode();
-			num = num * 16777619 ^ TypeEditor.GetHashCode();
-			num = num * 16777619 ^ Category.GetHashCode();
-			num = num * 16777619 ^ ParamType.GetHashCode();
-			num = num * 16777619 ^ IntValue.GetHashCode();
-			num = num * 16777619 ^ ValueType.GetHashCode();
-			return num * 16777619 ^ BoolValue.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Value.GetHashCode();
+			hash = hash * 16777619 ^ ParamName.GetHashCode();
+			hash = hash * 16777619 ^ DocumentationUrl.GetHashCode();
+			hash = hash * 16777619 ^ Description.GetHashCode();
+			hash = hash * 16777619 ^ TypeEditor.GetHashCode();
+			hash = hash * 16777619 ^ Category.GetHashCode();
+			hash = hash * 16777619 ^ ParamType.GetHashCode();
+			hash = hash * 16777619 ^ IntValue.GetHashCode();
+			hash = hash * 16777619 ^ ValueType.GetHashCode();
+			return hash * 16777619 ^ BoolValue.GetHashCode();
 		}
 	}
 }

@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ShaderInterface.GetHashCode();
-			return (num * 16777619) ^ Value.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ShaderInterface.GetHashCode();
+			return (hash * 16777619) ^ Value.GetHashCode();
 		}
 	}
 
@@ -152,10 +152,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Value.GetHashCode();
-			num = (num * 16777619) ^ ParameterId.GetHashCode();
-			return (num * 16777619) ^ ShaderInterface.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ ParameterId.GetHashCode();
+			return (hash * 16777619) ^ ShaderInterface.GetHashCode();
 		}
 	}
 }

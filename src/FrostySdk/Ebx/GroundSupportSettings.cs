@@ -104,14 +104,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start at 2166136261 as a signed int, then per field multiply by
 			// 16777619 and XOR the field hash; overflow wraps unchecked.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if RayOffsets was set to null, since GetHashCode is called on it directly.
-			num = (num * 16777619 ^ this.RayOffsets.GetHashCode());
-			num = (num * 16777619 ^ this.RayLength.GetHashCode());
-			num = (num * 16777619 ^ this.DistanceToForceCurve.GetHashCode());
-			num = (num * 16777619 ^ this.ForceMultiplier.GetHashCode());
-			num = (num * 16777619 ^ this.GroundFollowType.GetHashCode());
-			return num * 16777619 ^ this.MaxSlopeAngle.GetHashCode();
+			hash = (hash * 16777619 ^ this.RayOffsets.GetHashCode());
+			hash = (hash * 16777619 ^ this.RayLength.GetHashCode());
+			hash = (hash * 16777619 ^ this.DistanceToForceCurve.GetHashCode());
+			hash = (hash * 16777619 ^ this.ForceMultiplier.GetHashCode());
+			hash = (hash * 16777619 ^ this.GroundFollowType.GetHashCode());
+			return hash * 16777619 ^ this.MaxSlopeAngle.GetHashCode();
 		}
 		
 		/// <summary>

@@ -132,15 +132,15 @@ namespace FrostySdk.Ebx
 		{
 			// Multiply-XOR over all eight fields in FieldIndex order; changing the order changes
 			// every hash.
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.MinAngle.GetHashCode());
-			num = (num * 16777619 ^ this.MaxAngle.GetHashCode());
-			num = (num * 16777619 ^ this.IncreasePerShot.GetHashCode());
-			num = (num * 16777619 ^ this.AddDispersionAsRecoilOnly.GetHashCode());
-			num = (num * 16777619 ^ this.DecreaseCoefficient.GetHashCode());
-			num = (num * 16777619 ^ this.DecreaseExponent.GetHashCode());
-			num = (num * 16777619 ^ this.DecreaseOffset.GetHashCode());
-			return num * 16777619 ^ this.DistributionExponent.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.MinAngle.GetHashCode());
+			hash = (hash * 16777619 ^ this.MaxAngle.GetHashCode());
+			hash = (hash * 16777619 ^ this.IncreasePerShot.GetHashCode());
+			hash = (hash * 16777619 ^ this.AddDispersionAsRecoilOnly.GetHashCode());
+			hash = (hash * 16777619 ^ this.DecreaseCoefficient.GetHashCode());
+			hash = (hash * 16777619 ^ this.DecreaseExponent.GetHashCode());
+			hash = (hash * 16777619 ^ this.DecreaseOffset.GetHashCode());
+			return hash * 16777619 ^ this.DistributionExponent.GetHashCode();
 		}
 		
 		protected float _MinAngle;

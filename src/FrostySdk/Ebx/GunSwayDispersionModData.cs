@@ -127,13 +127,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix over the six modifiers in field-index order. Changing the order of
 			// these lines changes the hash, but it must still agree with Equals.
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinAngleModifier.GetHashCode();
-			num = (num * 16777619) ^ MaxAngleModifier.GetHashCode();
-			num = (num * 16777619) ^ IncreasePerShotModifier.GetHashCode();
-			num = (num * 16777619) ^ FirstShotDispersionModifier.GetHashCode();
-			num = (num * 16777619) ^ DispersionDecreaseModifier.GetHashCode();
-			return (num * 16777619) ^ DispersionDecreaseIdleModifier.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinAngleModifier.GetHashCode();
+			hash = (hash * 16777619) ^ MaxAngleModifier.GetHashCode();
+			hash = (hash * 16777619) ^ IncreasePerShotModifier.GetHashCode();
+			hash = (hash * 16777619) ^ FirstShotDispersionModifier.GetHashCode();
+			hash = (hash * 16777619) ^ DispersionDecreaseModifier.GetHashCode();
+			return (hash * 16777619) ^ DispersionDecreaseIdleModifier.GetHashCode();
 		}
 	}
 }

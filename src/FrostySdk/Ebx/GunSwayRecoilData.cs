@@ -136,29 +136,29 @@ namespace FrostySdk.Ebx
 			// This is the FNV-1a offset basis (2166136261) written as a signed int, and 16777619
 			// is the FNV prime. The multiplication wraps on overflow in the default unchecked
 			// context instead of throwing.
-			int num = -2128831035;
-			num = (num * 16777619) ^ InitialVerticalRecoil.GetHashCode();
-			num = (num * 16777619) ^ VerticalRecoilIncrease.GetHashCode();
-			num = (num * 16777619) ^ VerticalRecoilMin.GetHashCode();
-			num = (num * 16777619) ^ VerticalRecoilMax.GetHashCode();
-			num = (num * 16777619) ^ FirstShotMultiplierVerticalRecoil.GetHashCode();
-			num = (num * 16777619) ^ MaxVerticalRecoil.GetHashCode();
-			num = (num * 16777619) ^ HorizontalRecoilRight.GetHashCode();
-			num = (num * 16777619) ^ HorizontalRecoilLeft.GetHashCode();
-			num = (num * 16777619) ^ MaxHorizontalRecoil.GetHashCode();
-			num = (num * 16777619) ^ RecoilDecreaseFactor.GetHashCode();
-			num = (num * 16777619) ^ RecoilDecreaseExponent.GetHashCode();
-			num = (num * 16777619) ^ RecoilDecreaseNorm.GetHashCode();
-			num = (num * 16777619) ^ RecoilDecreaseOffset.GetHashCode();
-			num = (num * 16777619) ^ RecoilDecreaseTimeExponent.GetHashCode();
-			num = (num * 16777619) ^ RecoilDuration.GetHashCode();
-			num = (num * 16777619) ^ ShootingRecoilDecreaseScale.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ InitialVerticalRecoil.GetHashCode();
+			hash = (hash * 16777619) ^ VerticalRecoilIncrease.GetHashCode();
+			hash = (hash * 16777619) ^ VerticalRecoilMin.GetHashCode();
+			hash = (hash * 16777619) ^ VerticalRecoilMax.GetHashCode();
+			hash = (hash * 16777619) ^ FirstShotMultiplierVerticalRecoil.GetHashCode();
+			hash = (hash * 16777619) ^ MaxVerticalRecoil.GetHashCode();
+			hash = (hash * 16777619) ^ HorizontalRecoilRight.GetHashCode();
+			hash = (hash * 16777619) ^ HorizontalRecoilLeft.GetHashCode();
+			hash = (hash * 16777619) ^ MaxHorizontalRecoil.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDecreaseFactor.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDecreaseExponent.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDecreaseNorm.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDecreaseOffset.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDecreaseTimeExponent.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDuration.GetHashCode();
+			hash = (hash * 16777619) ^ ShootingRecoilDecreaseScale.GetHashCode();
 			// The hash folds in fields in the same order as Equals compares them. A new field
 			// should go into both so that equal objects keep equal hashes.
-			num = (num * 16777619) ^ RecoilPatternSeed.GetHashCode();
-			num = (num * 16777619) ^ RecoilPatternMultiplierYaw.GetHashCode();
-			num = (num * 16777619) ^ RecoilPatternMultiplierPitch.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ RecoilPatternSeed.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilPatternMultiplierYaw.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilPatternMultiplierPitch.GetHashCode();
+			return hash;
 		}
 	}
 }

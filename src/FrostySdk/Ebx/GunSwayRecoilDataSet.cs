@@ -38,10 +38,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Unzoomed.GetHashCode();
-			num = (num * 16777619) ^ Zoomed.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Unzoomed.GetHashCode();
+			hash = (hash * 16777619) ^ Zoomed.GetHashCode();
+			return hash;
 		}
 	}
 }

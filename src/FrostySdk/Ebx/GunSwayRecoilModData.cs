@@ -136,14 +136,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ RecoilMagnitudeMod.GetHashCode();
-			num = (num * 16777619) ^ RecoilAngleMod.GetHashCode();
-			num = (num * 16777619) ^ FirstShotRecoilMod.GetHashCode();
-			num = (num * 16777619) ^ RecoilDecreaseFactorMod.GetHashCode();
-			num = (num * 16777619) ^ RecoilAngleOffset.GetHashCode();
-			num = (num * 16777619) ^ RecoilPatternMultiplierYawMod.GetHashCode();
-			return (num * 16777619) ^ RecoilPatternMultiplierPitchMod.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ RecoilMagnitudeMod.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilAngleMod.GetHashCode();
+			hash = (hash * 16777619) ^ FirstShotRecoilMod.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilDecreaseFactorMod.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilAngleOffset.GetHashCode();
+			hash = (hash * 16777619) ^ RecoilPatternMultiplierYawMod.GetHashCode();
+			return (hash * 16777619) ^ RecoilPatternMultiplierPitchMod.GetHashCode();
 		}
 	}
 }

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style scheme as the other sway types, mixing MinAngleOffset first and
 			// Duration second.
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinAngleOffset.GetHashCode();
-			return (num * 16777619) ^ Duration.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinAngleOffset.GetHashCode();
+			return (hash * 16777619) ^ Duration.GetHashCode();
 		}
 	}
 }

@@ -135,13 +135,13 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes the six transitions in field-index order. Reordering the lines changes every
 			// stored hash value.
-			int num = -2128831035;
-			num = (num * 16777619) ^ StandToCrouch.GetHashCode();
-			num = (num * 16777619) ^ StandToProne.GetHashCode();
-			num = (num * 16777619) ^ CrouchToStand.GetHashCode();
-			num = (num * 16777619) ^ CrouchToProne.GetHashCode();
-			num = (num * 16777619) ^ ProneToStand.GetHashCode();
-			return (num * 16777619) ^ ProneToCrouch.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ StandToCrouch.GetHashCode();
+			hash = (hash * 16777619) ^ StandToProne.GetHashCode();
+			hash = (hash * 16777619) ^ CrouchToStand.GetHashCode();
+			hash = (hash * 16777619) ^ CrouchToProne.GetHashCode();
+			hash = (hash * 16777619) ^ ProneToStand.GetHashCode();
+			return (hash * 16777619) ^ ProneToCrouch.GetHashCode();
 		}
 	}
 }

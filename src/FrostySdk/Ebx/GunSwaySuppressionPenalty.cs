@@ -39,10 +39,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ AbsolutePenalties.GetHashCode();
-			num = (num * 16777619) ^ RelativePenalties.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ AbsolutePenalties.GetHashCode();
+			hash = (hash * 16777619) ^ RelativePenalties.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -38,10 +38,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ MinAnglePenalty.GetHashCode();
-			num = (num * 16777619) ^ MaxAnglePenalty.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ MinAnglePenalty.GetHashCode();
+			hash = (hash * 16777619) ^ MaxAnglePenalty.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -50,14 +50,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Only the leading float is hashed by value; the other three contribute their own
 			// GetHashCode results in declaration order.
-			num = (num * 16777619) ^ DistributionExponentOffset.GetHashCode();
-			num = (num * 16777619) ^ Standing.GetHashCode();
-			num = (num * 16777619) ^ Crouching.GetHashCode();
-			num = (num * 16777619) ^ Prone.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ DistributionExponentOffset.GetHashCode();
+			hash = (hash * 16777619) ^ Standing.GetHashCode();
+			hash = (hash * 16777619) ^ Crouching.GetHashCode();
+			hash = (hash * 16777619) ^ Prone.GetHashCode();
+			return hash;
 		}
 	}
 }

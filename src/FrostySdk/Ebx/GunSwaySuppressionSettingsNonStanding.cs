@@ -39,10 +39,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Stationary.GetHashCode();
-			num = (num * 16777619) ^ Moving.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Stationary.GetHashCode();
+			hash = (hash * 16777619) ^ Moving.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -51,12 +51,12 @@ namespace FrostySdk.Ebx
 		{
 			// The FNV-style combine takes fields in declaration order. A field added here must go
 			// into both Equals and the hash so that equal objects keep equal hashes.
-			int num = -2128831035;
-			num = (num * 16777619) ^ IncreasePerShotPenalty.GetHashCode();
-			num = (num * 16777619) ^ VerticalRecoilPenalty.GetHashCode();
-			num = (num * 16777619) ^ FirstShotMultiplierVerticalRecoilPenalty.GetHashCode();
-			num = (num * 16777619) ^ HorizontalRecoilMultiplierPenalty.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ IncreasePerShotPenalty.GetHashCode();
+			hash = (hash * 16777619) ^ VerticalRecoilPenalty.GetHashCode();
+			hash = (hash * 16777619) ^ FirstShotMultiplierVerticalRecoilPenalty.GetHashCode();
+			hash = (hash * 16777619) ^ HorizontalRecoilMultiplierPenalty.GetHashCode();
+			return hash;
 		}
 	}
 }

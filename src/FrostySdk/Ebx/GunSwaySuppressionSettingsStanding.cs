@@ -46,11 +46,11 @@ namespace FrostySdk.Ebx
 		{
 			// The hash combines the child hashes in the fixed order Stationary, Moving,
 			// JumpingSprinting.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Stationary.GetHashCode();
-			num = (num * 16777619) ^ Moving.GetHashCode();
-			num = (num * 16777619) ^ JumpingSprinting.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Stationary.GetHashCode();
+			hash = (hash * 16777619) ^ Moving.GetHashCode();
+			hash = (hash * 16777619) ^ JumpingSprinting.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -102,11 +102,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Key.GetHashCode();
-            num = num * 16777619 ^ Position.GetHashCode();
-            num = num * 16777619 ^ HairstyleLookup.GetHashCode();
-            return num * 16777619 ^ TattooLookup.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Key.GetHashCode();
+            hash = hash * 16777619 ^ Position.GetHashCode();
+            hash = hash * 16777619 ^ HairstyleLookup.GetHashCode();
+            return hash * 16777619 ^ TattooLookup.GetHashCode();
         }
     }
 

@@ -166,15 +166,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ NameHash.GetHashCode();
-            num = num * 16777619 ^ Id.GetHashCode();
-            num = num * 16777619 ^ DefaultWeightNameHash.GetHashCode();
-            num = num * 16777619 ^ MinWeightNameHash.GetHashCode();
-            num = num * 16777619 ^ MaxWeightNameHash.GetHashCode();
-            num = num * 16777619 ^ DefaultWeight.GetHashCode();
-            num = num * 16777619 ^ MinWeight.GetHashCode();
-            return num * 16777619 ^ MaxWeight.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ NameHash.GetHashCode();
+            hash = hash * 16777619 ^ Id.GetHashCode();
+            hash = hash * 16777619 ^ DefaultWeightNameHash.GetHashCode();
+            hash = hash * 16777619 ^ MinWeightNameHash.GetHashCode();
+            hash = hash * 16777619 ^ MaxWeightNameHash.GetHashCode();
+            hash = hash * 16777619 ^ DefaultWeight.GetHashCode();
+            hash = hash * 16777619 ^ MinWeight.GetHashCode();
+            return hash * 16777619 ^ MaxWeight.GetHashCode();
         }
     }
 

@@ -98,11 +98,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ InitialHeal.GetHashCode();
-			num = (num * 16777619) ^ HealthToRestorePerSecond.GetHashCode();
-			num = (num * 16777619) ^ Unlock.GetHashCode();
-			return (num * 16777619) ^ RemoveOnDamage.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ InitialHeal.GetHashCode();
+			hash = (hash * 16777619) ^ HealthToRestorePerSecond.GetHashCode();
+			hash = (hash * 16777619) ^ Unlock.GetHashCode();
+			return (hash * 16777619) ^ RemoveOnDamage.GetHashCode();
 		}
 	}
 }

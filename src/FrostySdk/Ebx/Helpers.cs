@@ -40,10 +40,10 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int num = -2128831035;
+   int hash = -2128831035;
    int hashCode1 = Language.GetHashCode();
    // Multiplies, then XORs in the field hash. Overflow wraps in the default unchecked context.
-   int num1 = num * 16777619 ^ hashCode1;
+   int num1 = hash * 16777619 ^ hashCode1;
    // List<T>.GetHashCode is the reference hash, so lists with equal contents hash differently.
    int hashCode2 = BundlePaths.GetHashCode();
    int num2 = num1 * 16777619 ^ hashCode2;
@@ -102,9 +102,9 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int num = -2128831035;
+   int hash = -2128831035;
    int hashCode1 = NounGenders.GetHashCode();
-   int num1 = num * 16777619 ^ hashCode1;
+   int num1 = hash * 16777619 ^ hashCode1;
    int hashCode2 = NounNumbers.GetHashCode();
    int num2 = num1 * 16777619 ^ hashCode2;
    int hashCode3 = Capitalization.GetHashCode();
@@ -145,9 +145,9 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int num = -2128831035;
+   int hash = -2128831035;
    int hashCode1 = NounGender.GetHashCode();
-   int num1 = num * 16777619 ^ hashCode1;
+   int num1 = hash * 16777619 ^ hashCode1;
    int hashCode2 = Possible.GetHashCode();
    int num2 = num1 * 16777619 ^ hashCode2;
    return num2;
@@ -196,9 +196,9 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int num = -2128831035;
+   int hash = -2128831035;
    int hashCode1 = NounNumber.GetHashCode();
-   int num1 = num * 16777619 ^ hashCode1;
+   int num1 = hash * 16777619 ^ hashCode1;
    int hashCode2 = Possible.GetHashCode();
    int num2 = num1 * 16777619 ^ hashCode2;
    return num2;

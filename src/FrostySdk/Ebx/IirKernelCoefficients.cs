@@ -175,16 +175,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.B3.GetHashCode());
-			num = (num * 16777619 ^ this.A4.GetHashCode());
-			num = (num * 16777619 ^ this.A1.GetHashCode());
-			num = (num * 16777619 ^ this.B2.GetHashCode());
-			num = (num * 16777619 ^ this.B0.GetHashCode());
-			num = (num * 16777619 ^ this.B4.GetHashCode());
-			num = (num * 16777619 ^ this.A2.GetHashCode());
-			num = (num * 16777619 ^ this.A3.GetHashCode());
-			return num * 16777619 ^ this.B1.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.B3.GetHashCode());
+			hash = (hash * 16777619 ^ this.A4.GetHashCode());
+			hash = (hash * 16777619 ^ this.A1.GetHashCode());
+			hash = (hash * 16777619 ^ this.B2.GetHashCode());
+			hash = (hash * 16777619 ^ this.B0.GetHashCode());
+			hash = (hash * 16777619 ^ this.B4.GetHashCode());
+			hash = (hash * 16777619 ^ this.A2.GetHashCode());
+			hash = (hash * 16777619 ^ this.A3.GetHashCode());
+			return hash * 16777619 ^ this.B1.GetHashCode();
 		}
 
 		protected float _B3;

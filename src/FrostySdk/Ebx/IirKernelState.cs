@@ -97,11 +97,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.ChannelHistory.GetHashCode());
-			num = (num * 16777619 ^ this.Coefficients.GetHashCode());
-			num = (num * 16777619 ^ this.IsProcessing.GetHashCode());
-			return num * 16777619 ^ this.IsOn.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.ChannelHistory.GetHashCode());
+			hash = (hash * 16777619 ^ this.Coefficients.GetHashCode());
+			hash = (hash * 16777619 ^ this.IsProcessing.GetHashCode());
+			return hash * 16777619 ^ this.IsOn.GetHashCode();
 		}
 
 		protected List<IirKernelHistory> _ChannelHistory = new List<IirKernelHistory>();

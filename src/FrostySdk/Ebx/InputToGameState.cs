@@ -132,17 +132,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// FNV-1a style mixing: start from the offset basis, then multiply by the prime and xor
 			// in each field. Integer overflow wraps, since the code is unchecked by default.
-			num = num * 16777619 ^ Action.GetHashCode();
+			hash = hash * 16777619 ^ Action.GetHashCode();
 			// This hashes the list reference, not its contents, which matches the reference
 			// comparison in Equals.
-			num = num * 16777619 ^ Actions.GetHashCode();
-			num = num * 16777619 ^ ChannelData.GetHashCode();
-			num = num * 16777619 ^ CutoffTime.GetHashCode();
-			num = num * 16777619 ^ CutoffTimeMode.GetHashCode();
-			return num * 16777619 ^ EdgeDetect.GetHashCode();
+			hash = hash * 16777619 ^ Actions.GetHashCode();
+			hash = hash * 16777619 ^ ChannelData.GetHashCode();
+			hash = hash * 16777619 ^ CutoffTime.GetHashCode();
+			hash = hash * 16777619 ^ CutoffTimeMode.GetHashCode();
+			return hash * 16777619 ^ EdgeDetect.GetHashCode();
 		}
 	}
 }

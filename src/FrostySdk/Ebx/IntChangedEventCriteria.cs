@@ -130,13 +130,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The FNV basis and prime used across these records. Overflow wraps silently.
-			int num = -2128831035;
-			num = num * 16777619 ^ FromComparison.GetHashCode();
-			num = num * 16777619 ^ ToComparison.GetHashCode();
-			num = num * 16777619 ^ FromValue.GetHashCode();
-			num = num * 16777619 ^ ToValue.GetHashCode();
-			num = num * 16777619 ^ FromComparisonWithCurrentValue.GetHashCode();
-			return num * 16777619 ^ ToComparisonWithPreviousValue.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ FromComparison.GetHashCode();
+			hash = hash * 16777619 ^ ToComparison.GetHashCode();
+			hash = hash * 16777619 ^ FromValue.GetHashCode();
+			hash = hash * 16777619 ^ ToValue.GetHashCode();
+			hash = hash * 16777619 ^ FromComparisonWithCurrentValue.GetHashCode();
+			return hash * 16777619 ^ ToComparisonWithPreviousValue.GetHashCode();
 		}
 	}
 }

@@ -116,13 +116,13 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: start from the 32-bit offset basis, then for each field multiply by
 			// the prime 16777619 and XOR in that field's hash, letting int overflow wrap. Field
 			// order changes the result.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ResetMode.GetHashCode();
-			num = (num * 16777619) ^ Time.GetHashCode();
-			num = (num * 16777619) ^ Length.GetHashCode();
-			num = (num * 16777619) ^ Value.GetHashCode();
-			num = (num * 16777619) ^ ResetValue.GetHashCode();
-			return (num * 16777619) ^ CopyFrom.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ResetMode.GetHashCode();
+			hash = (hash * 16777619) ^ Time.GetHashCode();
+			hash = (hash * 16777619) ^ Length.GetHashCode();
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ ResetValue.GetHashCode();
+			return (hash * 16777619) ^ CopyFrom.GetHashCode();
 		}
 
 		protected TagResetMode _ResetMode;

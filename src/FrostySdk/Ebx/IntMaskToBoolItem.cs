@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ IntMaskChannel.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ IntMaskChannel.GetHashCode();
 			// Hashes the list reference, which agrees with the reference comparison in Equals.
-			return (num * 16777619) ^ Mappings.GetHashCode();
+			return (hash * 16777619) ^ Mappings.GetHashCode();
 		}
 
 		protected PointerRef _IntMaskChannel;

@@ -81,10 +81,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style fold over the same fields Equals uses, so equal settings hash alike.
-			int num = -2128831035;
-			num = num * 16777619 ^ LowerLimit.GetHashCode();
-			num = num * 16777619 ^ UpperLimit.GetHashCode();
-			return num * 16777619 ^ BitsNeededForFullChange.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ LowerLimit.GetHashCode();
+			hash = hash * 16777619 ^ UpperLimit.GetHashCode();
+			return hash * 16777619 ^ BitsNeededForFullChange.GetHashCode();
 		}
 	}
 }

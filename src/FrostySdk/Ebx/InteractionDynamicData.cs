@@ -49,9 +49,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis and, for each field, multiply by the
 			// prime 16777619 and XOR in its hash, letting int overflow wrap.
-			int num = -2128831035;
-			num = (num * 16777619) ^ PositionAngleTime.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PositionAngleTime.GetHashCode();
+			return hash;
 		}
 	}
 }

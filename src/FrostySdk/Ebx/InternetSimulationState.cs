@@ -332,21 +332,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ BandwidthDelayMax.GetHashCode();
-			num = (num * 16777619) ^ ReorderRatio.GetHashCode();
-			num = (num * 16777619) ^ DropRatio.GetHashCode();
-			num = (num * 16777619) ^ SizeRatio.GetHashCode();
-			num = (num * 16777619) ^ CorruptRatio.GetHashCode();
-			num = (num * 16777619) ^ BandwidthMax.GetHashCode();
-			num = (num * 16777619) ^ SpikeCooldownMax.GetHashCode();
-			num = (num * 16777619) ^ LatencyMax.GetHashCode();
-			num = (num * 16777619) ^ SpikeCooldownMin.GetHashCode();
-			num = (num * 16777619) ^ SpikeDurationMax.GetHashCode();
-			num = (num * 16777619) ^ LatencyMin.GetHashCode();
-			num = (num * 16777619) ^ DuplicateRatio.GetHashCode();
-			num = (num * 16777619) ^ SpikeDurationMin.GetHashCode();
-			return (num * 16777619) ^ Enabled.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ BandwidthDelayMax.GetHashCode();
+			hash = (hash * 16777619) ^ ReorderRatio.GetHashCode();
+			hash = (hash * 16777619) ^ DropRatio.GetHashCode();
+			hash = (hash * 16777619) ^ SizeRatio.GetHashCode();
+			hash = (hash * 16777619) ^ CorruptRatio.GetHashCode();
+			hash = (hash * 16777619) ^ BandwidthMax.GetHashCode();
+			hash = (hash * 16777619) ^ SpikeCooldownMax.GetHashCode();
+			hash = (hash * 16777619) ^ LatencyMax.GetHashCode();
+			hash = (hash * 16777619) ^ SpikeCooldownMin.GetHashCode();
+			hash = (hash * 16777619) ^ SpikeDurationMax.GetHashCode();
+			hash = (hash * 16777619) ^ LatencyMin.GetHashCode();
+			hash = (hash * 16777619) ^ DuplicateRatio.GetHashCode();
+			hash = (hash * 16777619) ^ SpikeDurationMin.GetHashCode();
+			return (hash * 16777619) ^ Enabled.GetHashCode();
 		}
 	}
 }

@@ -94,10 +94,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TimeIncrement.GetHashCode();
-			num = (num * 16777619) ^ SourceIndex.GetHashCode();
-			return (num * 16777619) ^ Time.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TimeIncrement.GetHashCode();
+			hash = (hash * 16777619) ^ SourceIndex.GetHashCode();
+			return (hash * 16777619) ^ Time.GetHashCode();
 		}
 	}
 }

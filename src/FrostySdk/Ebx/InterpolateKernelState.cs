@@ -96,10 +96,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ChannelHistory.GetHashCode();
-			num = (num * 16777619) ^ BaseState.GetHashCode();
-			return (num * 16777619) ^ IsEndOfAsset.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ChannelHistory.GetHashCode();
+			hash = (hash * 16777619) ^ BaseState.GetHashCode();
+			return (hash * 16777619) ^ IsEndOfAsset.GetHashCode();
 		}
 	}
 }

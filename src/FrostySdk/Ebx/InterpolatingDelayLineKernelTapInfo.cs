@@ -39,16 +39,16 @@ namespace FrostySdk.Ebx
             // prime 0x1000193, with unchecked int overflow wrapping. Each field is folded in the
             // same order as in Equals, so reordering the steps changes the hash but keeps it
             // consistent.
-            int num = -2128831035;
-            num = (num * 0x1000193) ^ this.AIncrement.GetHashCode();
-            num = (num * 0x1000193) ^ this.ModulationFrequency.GetHashCode();
-            num = (num * 0x1000193) ^ this.K.GetHashCode();
-            num = (num * 0x1000193) ^ this.ModulationPhase.GetHashCode();
-            num = (num * 0x1000193) ^ this.ModulationDepth.GetHashCode();
-            num = (num * 0x1000193) ^ this.BIncrement.GetHashCode();
-            num = (num * 0x1000193) ^ this.A.GetHashCode();
-            num = (num * 0x1000193) ^ this.B.GetHashCode();
-            return ((num * 0x1000193) ^ this.FeedBackModulatedDelay.GetHashCode());
+            int hash = -2128831035;
+            hash = (hash * 0x1000193) ^ this.AIncrement.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.ModulationFrequency.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.K.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.ModulationPhase.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.ModulationDepth.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.BIncrement.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.A.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.B.GetHashCode();
+            return ((hash * 0x1000193) ^ this.FeedBackModulatedDelay.GetHashCode());
         }
 
         /// <summary>

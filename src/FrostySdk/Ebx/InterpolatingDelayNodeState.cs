@@ -36,17 +36,17 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 0x1000193) ^ this.KernelState.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 0x1000193) ^ this.KernelState.GetHashCode();
             // List.GetHashCode is the reference hash, so this value follows list identity, not tap
             // contents.
-            num = (num * 0x1000193) ^ this.NodeTapInfo.GetHashCode();
-            num = (num * 0x1000193) ^ this.LargestDelayCurrentFeedback.GetHashCode();
-            num = (num * 0x1000193) ^ this.LargestDelayCurrent.GetHashCode();
-            num = (num * 0x1000193) ^ this.RemainingDecaySampleCount.GetHashCode();
-            num = (num * 0x1000193) ^ this.SignalFormat.GetHashCode();
-            num = (num * 0x1000193) ^ this.DelayMax.GetHashCode();
-            return ((num * 0x1000193) ^ this.Enable.GetHashCode());
+            hash = (hash * 0x1000193) ^ this.NodeTapInfo.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.LargestDelayCurrentFeedback.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.LargestDelayCurrent.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.RemainingDecaySampleCount.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.SignalFormat.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.DelayMax.GetHashCode();
+            return ((hash * 0x1000193) ^ this.Enable.GetHashCode());
         }
 
         [FieldIndexAttribute(4), HashAttribute(84415930), EbxFieldMetaAttribute(0x6133, 0x38, null, false, 0)]

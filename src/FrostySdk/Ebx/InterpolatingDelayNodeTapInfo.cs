@@ -42,19 +42,19 @@ namespace FrostySdk.Ebx
         {
             // The fields are folded in the same order as in Equals. Multiplication wraps on
             // overflow in the default unchecked context.
-            int num = -2128831035;
-            num = (num * 0x1000193) ^ this.Delay.GetHashCode();
-            num = (num * 0x1000193) ^ this.ModulationFrequency.GetHashCode();
-            num = (num * 0x1000193) ^ this.PreviousFeedforward.GetHashCode();
-            num = (num * 0x1000193) ^ this.FeedbackMode_.GetHashCode();
-            num = (num * 0x1000193) ^ this.PreviousFeedback.GetHashCode();
-            num = (num * 0x1000193) ^ this.PreviousDelay.GetHashCode();
-            num = (num * 0x1000193) ^ this.PreviousModulationDepth.GetHashCode();
-            num = (num * 0x1000193) ^ this.ModulationDepth.GetHashCode();
-            num = (num * 0x1000193) ^ this.FeedbackMode.GetHashCode();
-            num = (num * 0x1000193) ^ this.Feedback.GetHashCode();
-            num = (num * 0x1000193) ^ this.Feedforward.GetHashCode();
-            return ((num * 0x1000193) ^ this.PreviousModulationFrequency.GetHashCode());
+            int hash = -2128831035;
+            hash = (hash * 0x1000193) ^ this.Delay.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.ModulationFrequency.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PreviousFeedforward.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.FeedbackMode_.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PreviousFeedback.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PreviousDelay.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PreviousModulationDepth.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.ModulationDepth.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.FeedbackMode.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.Feedback.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.Feedforward.GetHashCode();
+            return ((hash * 0x1000193) ^ this.PreviousModulationFrequency.GetHashCode());
         }
 
         /// <summary>

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Item.GetHashCode();
-			return (num * 16777619) ^ Count.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Item.GetHashCode();
+			return (hash * 16777619) ^ Count.GetHashCode();
 		}
 	}
 }

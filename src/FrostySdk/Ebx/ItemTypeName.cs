@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ItemType.GetHashCode();
-			num = (num * 16777619) ^ TypeName.GetHashCode();
-			num = (num * 16777619) ^ NotificationTypeName.GetHashCode();
-			return (num * 16777619) ^ ShelfDataID.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ItemType.GetHashCode();
+			hash = (hash * 16777619) ^ TypeName.GetHashCode();
+			hash = (hash * 16777619) ^ NotificationTypeName.GetHashCode();
+			return (hash * 16777619) ^ ShelfDataID.GetHashCode();
 		}
 	}
 }

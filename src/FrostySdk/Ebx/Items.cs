@@ -121,12 +121,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ TextureID.GetHashCode();
-			num = (num * 16777619) ^ Title.GetHashCode();
-			num = (num * 16777619) ^ ShortDescription.GetHashCode();
-			num = (num * 16777619) ^ LongDescription.GetHashCode();
-			return (num * 16777619) ^ Active.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TextureID.GetHashCode();
+			hash = (hash * 16777619) ^ Title.GetHashCode();
+			hash = (hash * 16777619) ^ ShortDescription.GetHashCode();
+			hash = (hash * 16777619) ^ LongDescription.GetHashCode();
+			return (hash * 16777619) ^ Active.GetHashCode();
 		}
 	}
 
@@ -863,9 +863,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ start.GetHashCode();
-			return (num * 16777619) ^ end.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ start.GetHashCode();
+			return (hash * 16777619) ^ end.GetHashCode();
 		}
 	}
 }

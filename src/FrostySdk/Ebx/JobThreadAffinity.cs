@@ -113,13 +113,13 @@ namespace FrostySdk.Ebx
 		{
 			// Each flag is folded in with the FNV multiply-then-XOR step. Swapping two lines
 			// changes the hash but not Equals, so objects that are equal still hash the same.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Client.GetHashCode();
-			num = (num * 16777619) ^ Web.GetHashCode();
-			num = (num * 16777619) ^ Medium.GetHashCode();
-			num = (num * 16777619) ^ Long.GetHashCode();
-			num = (num * 16777619) ^ Draw.GetHashCode();
-			return (num * 16777619) ^ Audio.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Client.GetHashCode();
+			hash = (hash * 16777619) ^ Web.GetHashCode();
+			hash = (hash * 16777619) ^ Medium.GetHashCode();
+			hash = (hash * 16777619) ^ Long.GetHashCode();
+			hash = (hash * 16777619) ^ Draw.GetHashCode();
+			return (hash * 16777619) ^ Audio.GetHashCode();
 		}
 
 		protected bool _Client;

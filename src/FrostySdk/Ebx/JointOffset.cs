@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx
 		{
 			// The unchecked cast keeps the 32-bit bit pattern of the offset basis, which is
 			// negative as an int.
-			int num = unchecked((int)2166136261u);
-			num = (num * 16777619) ^ InverseBindPose.GetHashCode();
-			num = (num * 16777619) ^ Local.GetHashCode();
-			return (num * 16777619) ^ Index.GetHashCode();
+			int hash = unchecked((int)2166136261u);
+			hash = (hash * 16777619) ^ InverseBindPose.GetHashCode();
+			hash = (hash * 16777619) ^ Local.GetHashCode();
+			return (hash * 16777619) ^ Index.GetHashCode();
 		}
 	}
 }

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ EntryHash.GetHashCode();
-			num = (num * 16777619) ^ TextHash.GetHashCode();
-			return (num * 16777619) ^ TaskHash.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ EntryHash.GetHashCode();
+			hash = (hash * 16777619) ^ TextHash.GetHashCode();
+			return (hash * 16777619) ^ TaskHash.GetHashCode();
 		}
 	}
 }

@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Language.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Language.GetHashCode();
 			// Hashes the CString directly rather than its string form.
-			return (num * 16777619) ^ Text.GetHashCode();
+			return (hash * 16777619) ^ Text.GetHashCode();
 		}
 
 		protected LanguageFormat _Language;

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ color.GetHashCode();
-			return (num * 16777619) ^ index.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ color.GetHashCode();
+			return (hash * 16777619) ^ index.GetHashCode();
 		}
 
 		protected Vec3 _color = new Vec3();

@@ -79,14 +79,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ KitId.GetHashCode();
-			num = (num * 16777619) ^ MaxCountProperty.GetHashCode();
-			num = (num * 16777619) ^ PriceProperty.GetHashCode();
-			num = (num * 16777619) ^ EnabledAtStageProperty.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ KitId.GetHashCode();
+			hash = (hash * 16777619) ^ MaxCountProperty.GetHashCode();
+			hash = (hash * 16777619) ^ PriceProperty.GetHashCode();
+			hash = (hash * 16777619) ^ EnabledAtStageProperty.GetHashCode();
 			// Hashes the same five fields that Equals compares, so equal instances always give
 			// equal hash codes.
-			return (num * 16777619) ^ ClearOnExitControllable.GetHashCode();
+			return (hash * 16777619) ^ ClearOnExitControllable.GetHashCode();
 		}
 	}
 }

@@ -89,12 +89,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ AntGameState.GetHashCode();
-            num = (num * 16777619) ^ Name.GetHashCode();
-            num = (num * 16777619) ^ Index.GetHashCode();
-            num = (num * 16777619) ^ Cooldown.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ AntGameState.GetHashCode();
+            hash = (hash * 16777619) ^ Name.GetHashCode();
+            hash = (hash * 16777619) ^ Index.GetHashCode();
+            hash = (hash * 16777619) ^ Cooldown.GetHashCode();
+            return hash;
         }
 
         /// <summary>

@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 			// Uses a 32-bit FNV-style mix, starting from the offset basis and multiplying by the
 			// prime before each XOR. Overflow wraps, because unchecked int arithmetic is the
 			// default.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ Transform.GetHashCode());
-			num = ((num * 16777619) ^ IsWorldSpace.GetHashCode());
-			return (num * 16777619) ^ ParentTransformSpace.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ Transform.GetHashCode());
+			hash = ((hash * 16777619) ^ IsWorldSpace.GetHashCode());
+			return (hash * 16777619) ^ ParentTransformSpace.GetHashCode();
 		}
 	}
 }

@@ -93,11 +93,11 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style mix over all four fields in declaration order. Reordering
 			// the lines changes every hash value.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ Dimmer.GetHashCode());
-			num = ((num * 16777619) ^ FlareDirectionMode.GetHashCode());
-			num = ((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			return (num * 16777619) ^ Visible.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ Dimmer.GetHashCode());
+			hash = ((hash * 16777619) ^ FlareDirectionMode.GetHashCode());
+			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			return (hash * 16777619) ^ Visible.GetHashCode();
 		}
 	}
 }

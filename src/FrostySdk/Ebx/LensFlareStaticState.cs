@@ -175,16 +175,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ Elements.GetHashCode());
-			num = ((num * 16777619) ^ DepthBias.GetHashCode());
-			num = ((num * 16777619) ^ OccluderSize.GetHashCode());
-			num = ((num * 16777619) ^ OccluderDirectionalOffset.GetHashCode());
-			num = ((num * 16777619) ^ HalfRes.GetHashCode());
-			num = ((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			num = ((num * 16777619) ^ DebugDrawOccluder.GetHashCode());
-			num = ((num * 16777619) ^ RenderViewHandle.GetHashCode());
-			return (num * 16777619) ^ TransformSpace.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ Elements.GetHashCode());
+			hash = ((hash * 16777619) ^ DepthBias.GetHashCode());
+			hash = ((hash * 16777619) ^ OccluderSize.GetHashCode());
+			hash = ((hash * 16777619) ^ OccluderDirectionalOffset.GetHashCode());
+			hash = ((hash * 16777619) ^ HalfRes.GetHashCode());
+			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = ((hash * 16777619) ^ DebugDrawOccluder.GetHashCode());
+			hash = ((hash * 16777619) ^ RenderViewHandle.GetHashCode());
+			return (hash * 16777619) ^ TransformSpace.GetHashCode();
 		}
 	}
 }

@@ -230,20 +230,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ ChromaticAberrationColor1.GetHashCode());
-			num = ((num * 16777619) ^ ChromaticAberrationColor2.GetHashCode());
-			num = ((num * 16777619) ^ EffectLocation.GetHashCode());
-			num = ((num * 16777619) ^ RadialBlendDistanceCoefficients.GetHashCode());
-			num = ((num * 16777619) ^ ChromaticAberrationDisplacement2.GetHashCode());
-			num = ((num * 16777619) ^ ChromaticAberrationDisplacement1.GetHashCode());
-			num = ((num * 16777619) ^ BlurCenter.GetHashCode());
-			num = ((num * 16777619) ^ ChromaticAberrationStrengths.GetHashCode());
-			num = ((num * 16777619) ^ BlurScale.GetHashCode());
-			num = ((num * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			num = ((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			num = ((num * 16777619) ^ Enable.GetHashCode());
-			return (num * 16777619) ^ ProjectedLocation.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ ChromaticAberrationColor1.GetHashCode());
+			hash = ((hash * 16777619) ^ ChromaticAberrationColor2.GetHashCode());
+			hash = ((hash * 16777619) ^ EffectLocation.GetHashCode());
+			hash = ((hash * 16777619) ^ RadialBlendDistanceCoefficients.GetHashCode());
+			hash = ((hash * 16777619) ^ ChromaticAberrationDisplacement2.GetHashCode());
+			hash = ((hash * 16777619) ^ ChromaticAberrationDisplacement1.GetHashCode());
+			hash = ((hash * 16777619) ^ BlurCenter.GetHashCode());
+			hash = ((hash * 16777619) ^ ChromaticAberrationStrengths.GetHashCode());
+			hash = ((hash * 16777619) ^ BlurScale.GetHashCode());
+			hash = ((hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
+			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = ((hash * 16777619) ^ Enable.GetHashCode());
+			return (hash * 16777619) ^ ProjectedLocation.GetHashCode();
 		}
 	}
 }

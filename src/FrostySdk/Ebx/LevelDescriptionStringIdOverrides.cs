@@ -60,10 +60,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ LevelDescription.GetHashCode();
-            num = (num * 16777619) ^ GameModeId.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ LevelDescription.GetHashCode();
+            hash = (hash * 16777619) ^ GameModeId.GetHashCode();
+            return hash;
         }
 
         protected PointerRef _LevelDescription;

@@ -74,11 +74,11 @@ namespace FrostySdk.Ebx
 	    /// </summary>
 	    public override int GetHashCode()
 	    {
-	        int num = -2128831035;
-	        num = (num * 16777619) ^ PlanetIdData.GetHashCode();
-	        num = (num * 16777619) ^ FactionIdCollection.GetHashCode();
-            num = (num * 16777619) ^ LevelKey.GetHashCode();
-	        return num;
+	        int hash = -2128831035;
+	        hash = (hash * 16777619) ^ PlanetIdData.GetHashCode();
+	        hash = (hash * 16777619) ^ FactionIdCollection.GetHashCode();
+            hash = (hash * 16777619) ^ LevelKey.GetHashCode();
+	        return hash;
 	    }
 
 	    protected PointerRef _PlanetIdData;

@@ -106,14 +106,14 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Each list adds its own GetHashCode, which for List is per instance, in step with the
 			// reference comparison in Equals.
-			num = (num * 16777619) ^ Name.GetHashCode();
-			num = (num * 16777619) ^ Platform.GetHashCode();
-			num = (num * 16777619) ^ Licenses.GetHashCode();
-			num = (num * 16777619) ^ NucleusEntitlements.GetHashCode();
-			return (num * 16777619) ^ FirstPartyEntitlements.GetHashCode();
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			hash = (hash * 16777619) ^ Platform.GetHashCode();
+			hash = (hash * 16777619) ^ Licenses.GetHashCode();
+			hash = (hash * 16777619) ^ NucleusEntitlements.GetHashCode();
+			return (hash * 16777619) ^ FirstPartyEntitlements.GetHashCode();
 		}
 	}
 	#endregion

@@ -74,11 +74,11 @@ namespace FrostySdk.Ebx
 	    /// </summary>
 	    public override int GetHashCode()
 	    {
-	        int num = -2128831035;
-	        num = (num * 16777619) ^ Color.GetHashCode();
-	        num = (num * 16777619) ^ Priority.GetHashCode();
-            num = (num * 16777619) ^ LocalPlayerId.GetHashCode();
-	        return num;
+	        int hash = -2128831035;
+	        hash = (hash * 16777619) ^ Color.GetHashCode();
+	        hash = (hash * 16777619) ^ Priority.GetHashCode();
+            hash = (hash * 16777619) ^ LocalPlayerId.GetHashCode();
+	        return hash;
 	    }
 
 	    protected Vec4 _Color = new Vec4();

@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: starts from the offset basis and, per field, multiplies by the prime
 			// then xors its hash, so field order changes the result.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Url.GetHashCode();
-			num = (num * 16777619) ^ SnapshotRefreshFrequency.GetHashCode();
-			num = (num * 16777619) ^ RolloutModulo.GetHashCode();
-			num = (num * 16777619) ^ Enabled.GetHashCode();
-			num = (num * 16777619) ^ SSL.GetHashCode();
-			return (num * 16777619) ^ GzipCompression.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Url.GetHashCode();
+			hash = (hash * 16777619) ^ SnapshotRefreshFrequency.GetHashCode();
+			hash = (hash * 16777619) ^ RolloutModulo.GetHashCode();
+			hash = (hash * 16777619) ^ Enabled.GetHashCode();
+			hash = (hash * 16777619) ^ SSL.GetHashCode();
+			return (hash * 16777619) ^ GzipCompression.GetHashCode();
 		}
 	}
 }

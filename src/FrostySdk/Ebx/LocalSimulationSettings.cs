@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)((ulong)num * 16777619L)) ^ HighFrequencyFactor.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ MediumFrequencyFactor.GetHashCode());
-			return (int)(((long)((ulong)num * 16777619L)) ^ PredictionDistanceServer.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ HighFrequencyFactor.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ MediumFrequencyFactor.GetHashCode());
+			return (int)(((long)((ulong)hash * 16777619L)) ^ PredictionDistanceServer.GetHashCode());
 		}
 	}
 }

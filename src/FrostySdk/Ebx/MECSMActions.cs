@@ -368,16 +368,16 @@ namespace FrostySdk.Ebx
 			// Seeds an FNV-1 style hash with the 32-bit offset basis; each field multiplies by the
 			// FNV prime and then XORs its own hash. Arithmetic runs unchecked, so wrapping on
 			// overflow is expected and keeps the result in int range.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Field order matters to the hash value: swapping any two lines changes every hash,
 			// though equality stays the same. Keep the order and field set matching Equals so
 			// equal reactions always hash alike.
-			num = (num * 16777619) ^ ReactionType.GetHashCode();
-			num = (num * 16777619) ^ Condition.GetHashCode();
-			num = (num * 16777619) ^ ReactionAmplitude.GetHashCode();
-			num = (num * 16777619) ^ StateRef.GetHashCode();
-			num = (num * 16777619) ^ TimelineRef.GetHashCode();
-			return (num * 16777619) ^ AlternativeReaction.GetHashCode();
+			hash = (hash * 16777619) ^ ReactionType.GetHashCode();
+			hash = (hash * 16777619) ^ Condition.GetHashCode();
+			hash = (hash * 16777619) ^ ReactionAmplitude.GetHashCode();
+			hash = (hash * 16777619) ^ StateRef.GetHashCode();
+			hash = (hash * 16777619) ^ TimelineRef.GetHashCode();
+			return (hash * 16777619) ^ AlternativeReaction.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -474,10 +474,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the reaction hash; the three fields must stay the ones
 			// compared in Equals.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Condition.GetHashCode();
-			num = (num * 16777619) ^ AuthoritativeReactionSet.GetHashCode();
-			return (num * 16777619) ^ NonAuthoritativeReactionSet.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Condition.GetHashCode();
+			hash = (hash * 16777619) ^ AuthoritativeReactionSet.GetHashCode();
+			return (hash * 16777619) ^ NonAuthoritativeReactionSet.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 12, "Contact")]
@@ -812,8 +812,8 @@ namespace FrostySdk.Ebx
 		{
 			// With a single field the hash is just the offset basis times the prime, XORed with
 			// that field's hash.
-			int num = -2128831035;
-			return (num * 16777619) ^ MEDamageModifierType.GetHashCode();
+			int hash = -2128831035;
+			return (hash * 16777619) ^ MEDamageModifierType.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 12, "Contact")]

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-xor scheme as the other records, so equal records give equal
 			// hashes.
-			int num = -2128831035;
-			num = num * 16777619 ^ GuidHash.GetHashCode();
-			return num * 16777619 ^ ReactionChance.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ GuidHash.GetHashCode();
+			return hash * 16777619 ^ ReactionChance.GetHashCode();
 		}
 	}
 }

@@ -268,23 +268,23 @@ namespace FrostySdk.Ebx
 		{
 			// Each field is folded in the same order as Equals lists them; reordering either
 			// changes hashes but not correctness.
-			int num = -2128831035;
-			num = num * 16777619 ^ DamageProvider.GetHashCode();
-			num = num * 16777619 ^ ShouldForceDamage.GetHashCode();
-			num = num * 16777619 ^ IsTrueDamage.GetHashCode();
-			num = num * 16777619 ^ IgnoreShieldGate.GetHashCode();
-			num = num * 16777619 ^ IgnoreHealthGate.GetHashCode();
-			num = num * 16777619 ^ ImpulseProvider.GetHashCode();
-			num = num * 16777619 ^ DamageVsShieldScalar.GetHashCode();
-			num = num * 16777619 ^ DamageVsArmorScalar.GetHashCode();
-			num = num * 16777619 ^ DamageVsWeakPointsScalar.GetHashCode();
-			num = num * 16777619 ^ CanTargetWeakpoints.GetHashCode();
-			num = num * 16777619 ^ IsAffectedByCoverDamageMultiplier.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ DamageProvider.GetHashCode();
+			hash = hash * 16777619 ^ ShouldForceDamage.GetHashCode();
+			hash = hash * 16777619 ^ IsTrueDamage.GetHashCode();
+			hash = hash * 16777619 ^ IgnoreShieldGate.GetHashCode();
+			hash = hash * 16777619 ^ IgnoreHealthGate.GetHashCode();
+			hash = hash * 16777619 ^ ImpulseProvider.GetHashCode();
+			hash = hash * 16777619 ^ DamageVsShieldScalar.GetHashCode();
+			hash = hash * 16777619 ^ DamageVsArmorScalar.GetHashCode();
+			hash = hash * 16777619 ^ DamageVsWeakPointsScalar.GetHashCode();
+			hash = hash * 16777619 ^ CanTargetWeakpoints.GetHashCode();
+			hash = hash * 16777619 ^ IsAffectedByCoverDamageMultiplier.GetHashCode();
 			// The list's own GetHashCode is per instance, which agrees with the reference
 			// comparison in Equals.
-			num = num * 16777619 ^ ExtraModifiers.GetHashCode();
-			num = num * 16777619 ^ MEDamageType.GetHashCode();
-			return num * 16777619 ^ Reaction.GetHashCode();
+			hash = hash * 16777619 ^ ExtraModifiers.GetHashCode();
+			hash = hash * 16777619 ^ MEDamageType.GetHashCode();
+			return hash * 16777619 ^ Reaction.GetHashCode();
 		}
 	}
 }

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: each field's hash is folded into the running value by multiplying by
 			// 16777619 and then XOR-ing.
-			int num = -2128831035;
-			num = (num * 16777619) ^ NormalizedAmount.GetHashCode();
-			return (num * 16777619) ^ Cost.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ NormalizedAmount.GetHashCode();
+			return (hash * 16777619) ^ Cost.GetHashCode();
 		}
 	}
 }

@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ LocalHeightToRoot.GetHashCode();
-			num = num * 16777619 ^ RotationSpeed.GetHashCode();
-			return num * 16777619 ^ SteeringAngle.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ LocalHeightToRoot.GetHashCode();
+			hash = hash * 16777619 ^ RotationSpeed.GetHashCode();
+			return hash * 16777619 ^ SteeringAngle.GetHashCode();
 		}
 
 		[EbxFieldMeta(32809, 0, null, false, 0)]

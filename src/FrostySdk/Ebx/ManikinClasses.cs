@@ -41,15 +41,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The constants are the 32-bit FNV offset basis and prime. Multiplication wraps
 			// silently because C# arithmetic is unchecked unless a checked context is enabled.
 			// Example: the first step computes -2128831035 * 16777619 mod 2^32, then XORs in
 			// Translation's hash.
-			num = ((num * 16777619) ^ Translation.GetHashCode());
-			num = ((num * 16777619) ^ Rotation.GetHashCode());
-			num = ((num * 16777619) ^ Scale.GetHashCode());
-			return num;
+			hash = ((hash * 16777619) ^ Translation.GetHashCode());
+			hash = ((hash * 16777619) ^ Rotation.GetHashCode());
+			hash = ((hash * 16777619) ^ Scale.GetHashCode());
+			return hash;
 		}
 
 		/// <summary>

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Throws if list has been set to null.
-			int num = -2128831035;
-			return num * 16777619 ^ list.GetHashCode();
+			int hash = -2128831035;
+			return hash * 16777619 ^ list.GetHashCode();
 		}
 	}
 }

@@ -99,12 +99,12 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: seed -2128831035, multiplied by 16777619 and XORed per field in
 			// declaration order. Int overflow wraps silently because the code is unchecked by
 			// default.
-			int num = -2128831035;
-			num = num * 16777619 ^ PrestigeName.GetHashCode();
-			num = num * 16777619 ^ PreviousXP.GetHashCode();
-			num = num * 16777619 ^ CurrentXP.GetHashCode();
-			num = num * 16777619 ^ CurrentLevel.GetHashCode();
-			return num * 16777619 ^ PreviousLevel.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ PrestigeName.GetHashCode();
+			hash = hash * 16777619 ^ PreviousXP.GetHashCode();
+			hash = hash * 16777619 ^ CurrentXP.GetHashCode();
+			hash = hash * 16777619 ^ CurrentLevel.GetHashCode();
+			return hash * 16777619 ^ PreviousLevel.GetHashCode();
 		}
 
 		protected CString _PrestigeName = default(CString);

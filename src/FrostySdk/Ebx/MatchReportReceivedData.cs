@@ -147,17 +147,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Map.GetHashCode();
-			num = num * 16777619 ^ EnemyType.GetHashCode();
-			num = num * 16777619 ^ Difficulty.GetHashCode();
-			num = num * 16777619 ^ WavesCompleted.GetHashCode();
-			num = num * 16777619 ^ Duration.GetHashCode();
-			num = num * 16777619 ^ MissionId.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Map.GetHashCode();
+			hash = hash * 16777619 ^ EnemyType.GetHashCode();
+			hash = hash * 16777619 ^ Difficulty.GetHashCode();
+			hash = hash * 16777619 ^ WavesCompleted.GetHashCode();
+			hash = hash * 16777619 ^ Duration.GetHashCode();
+			hash = hash * 16777619 ^ MissionId.GetHashCode();
 			// List.GetHashCode is the reference-based default, so the hash agrees with the
 			// reference comparison in Equals.
-			num = num * 16777619 ^ MatchModifiers.GetHashCode();
-			return num * 16777619 ^ PlayerInfo.GetHashCode();
+			hash = hash * 16777619 ^ MatchModifiers.GetHashCode();
+			return hash * 16777619 ^ PlayerInfo.GetHashCode();
 		}
 
 		protected int _Map;

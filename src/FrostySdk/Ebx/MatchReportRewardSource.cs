@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Name.GetHashCode();
-			num = num * 16777619 ^ Xp.GetHashCode();
-			return num * 16777619 ^ Currencies.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Name.GetHashCode();
+			hash = hash * 16777619 ^ Xp.GetHashCode();
+			return hash * 16777619 ^ Currencies.GetHashCode();
 		}
 
 		/// <summary>

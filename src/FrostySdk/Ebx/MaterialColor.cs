@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: start at 2166136261 (as signed int) and multiply by 16777619 per
 			// field; overflow wraps silently in unchecked code.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Color.GetHashCode();
-			num = (num * 16777619) ^ Alpha.GetHashCode();
-			return (num * 16777619) ^ Wireframe.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Color.GetHashCode();
+			hash = (hash * 16777619) ^ Alpha.GetHashCode();
+			return (hash * 16777619) ^ Wireframe.GetHashCode();
 		}
 	}
 }

@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ PrimitiveColor.GetHashCode();
-			num = (num * 16777619) ^ TriangleColor.GetHashCode();
-			num = (num * 16777619) ^ Material.GetHashCode();
-			num = (num * 16777619) ^ FilterAlpha.GetHashCode();
-			return (num * 16777619) ^ Render.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PrimitiveColor.GetHashCode();
+			hash = (hash * 16777619) ^ TriangleColor.GetHashCode();
+			hash = (hash * 16777619) ^ Material.GetHashCode();
+			hash = (hash * 16777619) ^ FilterAlpha.GetHashCode();
+			return (hash * 16777619) ^ Render.GetHashCode();
 		}
 	}
 }

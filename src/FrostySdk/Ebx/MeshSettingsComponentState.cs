@@ -134,16 +134,16 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style offset basis with prime 16777619; each step multiplies first and then
 			// XORs the next field's hash.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Multiplication wraps silently because the default context is unchecked, so no
 			// overflow exception is thrown.
-			num = num * 16777619 ^ ShadowDistanceScale.GetHashCode();
-			num = num * 16777619 ^ ForceValrono.GetHashCode();
-			num = num * 16777619 ^ CullScreenAreaScale.GetHashCode();
-			num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			num = num * 16777619 ^ FieldFlagOverride0.GetHashCode();
+			hash = hash * 16777619 ^ ShadowDistanceScale.GetHashCode();
+			hash = hash * 16777619 ^ ForceValrono.GetHashCode();
+			hash = hash * 16777619 ^ CullScreenAreaScale.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
 			// Uses the same six fields as Equals, which keeps equal states hashing the same.
-			return num * 16777619 ^ EnableExtraBoundingBoxCullingCheck.GetHashCode();
+			return hash * 16777619 ^ EnableExtraBoundingBoxCullingCheck.GetHashCode();
 		}
 	}
 

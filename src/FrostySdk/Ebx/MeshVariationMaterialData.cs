@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing with the 32-bit offset basis and prime. Multiplication wraps modulo
 			// 2^32 because uint arithmetic is unchecked by default.
-			uint num = 2166136261u;
-			num = (num * 16777619u) ^ (uint)Materials.GetHashCode();
+			uint hash = 2166136261u;
+			hash = (hash * 16777619u) ^ (uint)Materials.GetHashCode();
 			// The cast reinterprets the bits, so values of 2^31 and above come out negative.
-			return (int)num;
+			return (int)hash;
 		}
 	}
 }

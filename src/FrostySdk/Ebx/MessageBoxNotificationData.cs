@@ -333,25 +333,25 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ DataID.GetHashCode();
-			num = (num * 16777619) ^ RequesterID.GetHashCode();
-			num = (num * 16777619) ^ TitleTextStringId.GetHashCode();
-			num = (num * 16777619) ^ SubTextStringId.GetHashCode();
-			num = (num * 16777619) ^ TitleArguments.GetHashCode();
-			num = (num * 16777619) ^ SubtitleArguments.GetHashCode();
-			num = (num * 16777619) ^ Style.GetHashCode();
-			num = (num * 16777619) ^ Priority.GetHashCode();
-			num = (num * 16777619) ^ OverrideInput1StringId.GetHashCode();
-			num = (num * 16777619) ^ OverrideInput2StringId.GetHashCode();
-			num = (num * 16777619) ^ OverrideInput3StringId.GetHashCode();
-			num = (num * 16777619) ^ OverrideInput4StringId.GetHashCode();
-			num = (num * 16777619) ^ UserData1.GetHashCode();
-			num = (num * 16777619) ^ UserData2.GetHashCode();
-			num = (num * 16777619) ^ Modal.GetHashCode();
-			num = (num * 16777619) ^ PauseGameOnShow.GetHashCode();
-			num = (num * 16777619) ^ UnpauseGameOnHide.GetHashCode();
-			return (num * 16777619) ^ SpecializeAudio.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DataID.GetHashCode();
+			hash = (hash * 16777619) ^ RequesterID.GetHashCode();
+			hash = (hash * 16777619) ^ TitleTextStringId.GetHashCode();
+			hash = (hash * 16777619) ^ SubTextStringId.GetHashCode();
+			hash = (hash * 16777619) ^ TitleArguments.GetHashCode();
+			hash = (hash * 16777619) ^ SubtitleArguments.GetHashCode();
+			hash = (hash * 16777619) ^ Style.GetHashCode();
+			hash = (hash * 16777619) ^ Priority.GetHashCode();
+			hash = (hash * 16777619) ^ OverrideInput1StringId.GetHashCode();
+			hash = (hash * 16777619) ^ OverrideInput2StringId.GetHashCode();
+			hash = (hash * 16777619) ^ OverrideInput3StringId.GetHashCode();
+			hash = (hash * 16777619) ^ OverrideInput4StringId.GetHashCode();
+			hash = (hash * 16777619) ^ UserData1.GetHashCode();
+			hash = (hash * 16777619) ^ UserData2.GetHashCode();
+			hash = (hash * 16777619) ^ Modal.GetHashCode();
+			hash = (hash * 16777619) ^ PauseGameOnShow.GetHashCode();
+			hash = (hash * 16777619) ^ UnpauseGameOnHide.GetHashCode();
+			return (hash * 16777619) ^ SpecializeAudio.GetHashCode();
 		}
 	}
 }

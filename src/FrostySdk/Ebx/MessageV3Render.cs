@@ -109,12 +109,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ asset.GetHashCode();
-			num = (num * 16777619) ^ contentId.GetHashCode();
-			num = (num * 16777619) ^ text.GetHashCode();
-			num = (num * 16777619) ^ adUnitId.GetHashCode();
-			return (num * 16777619) ^ Data.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ asset.GetHashCode();
+			hash = (hash * 16777619) ^ contentId.GetHashCode();
+			hash = (hash * 16777619) ^ text.GetHashCode();
+			hash = (hash * 16777619) ^ adUnitId.GetHashCode();
+			return (hash * 16777619) ^ Data.GetHashCode();
 		}
 	}
 }

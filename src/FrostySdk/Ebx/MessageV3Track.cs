@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ experimentGrp.GetHashCode();
-			num = (num * 16777619) ^ trackingTag.GetHashCode();
-			num = (num * 16777619) ^ view.GetHashCode();
-			num = (num * 16777619) ^ action.GetHashCode();
-			num = (num * 16777619) ^ conv.GetHashCode();
-			num = (num * 16777619) ^ error.GetHashCode();
-			return (num * 16777619) ^ Data.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ experimentGrp.GetHashCode();
+			hash = (hash * 16777619) ^ trackingTag.GetHashCode();
+			hash = (hash * 16777619) ^ view.GetHashCode();
+			hash = (hash * 16777619) ^ action.GetHashCode();
+			hash = (hash * 16777619) ^ conv.GetHashCode();
+			hash = (hash * 16777619) ^ error.GetHashCode();
+			return (hash * 16777619) ^ Data.GetHashCode();
 		}
 	}
 }

@@ -107,12 +107,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ messageId.GetHashCode();
-			num = (num * 16777619) ^ type.GetHashCode();
-			num = (num * 16777619) ^ render.GetHashCode();
-			num = (num * 16777619) ^ action.GetHashCode();
-			return (num * 16777619) ^ track.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ messageId.GetHashCode();
+			hash = (hash * 16777619) ^ type.GetHashCode();
+			hash = (hash * 16777619) ^ render.GetHashCode();
+			hash = (hash * 16777619) ^ action.GetHashCode();
+			return (hash * 16777619) ^ track.GetHashCode();
 		}
 	}
 }

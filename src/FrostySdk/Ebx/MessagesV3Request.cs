@@ -212,18 +212,18 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes the fields in the same order they are compared, using the same
 			// multiply-then-XOR step.
-			int num = -2128831035;
-			num = num * 16777619 ^ ((object)govId).GetHashCode();
-			num = num * 16777619 ^ ((object)clientId).GetHashCode();
-			num = num * 16777619 ^ ((object)yob).GetHashCode();
-			num = num * 16777619 ^ age.GetHashCode();
-			num = num * 16777619 ^ ((object)geo).GetHashCode();
-			num = num * 16777619 ^ ((object)debugIp).GetHashCode();
-			num = num * 16777619 ^ rand.GetHashCode();
-			num = num * 16777619 ^ ((object)pidMap).GetHashCode();
-			num = num * 16777619 ^ ((object)didMap).GetHashCode();
-			num = num * 16777619 ^ ((object)State).GetHashCode();
-			return num * 16777619 ^ isDebug.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ((object)govId).GetHashCode();
+			hash = hash * 16777619 ^ ((object)clientId).GetHashCode();
+			hash = hash * 16777619 ^ ((object)yob).GetHashCode();
+			hash = hash * 16777619 ^ age.GetHashCode();
+			hash = hash * 16777619 ^ ((object)geo).GetHashCode();
+			hash = hash * 16777619 ^ ((object)debugIp).GetHashCode();
+			hash = hash * 16777619 ^ rand.GetHashCode();
+			hash = hash * 16777619 ^ ((object)pidMap).GetHashCode();
+			hash = hash * 16777619 ^ ((object)didMap).GetHashCode();
+			hash = hash * 16777619 ^ ((object)State).GetHashCode();
+			return hash * 16777619 ^ isDebug.GetHashCode();
 		}
 	}
 }

@@ -34,10 +34,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ MetalType.GetHashCode();
-			num = num * 16777619 ^ Weight.GetHashCode();
-			return num * 16777619 ^ Nodes.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ MetalType.GetHashCode();
+			hash = hash * 16777619 ^ Weight.GetHashCode();
+			return hash * 16777619 ^ Nodes.GetHashCode();
 		}
 
 		[EbxFieldMeta(49405, 0, null, false, 0)]

@@ -32,9 +32,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ NodeSize.GetHashCode();
-			return num * 16777619 ^ Weight.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ NodeSize.GetHashCode();
+			return hash * 16777619 ^ Weight.GetHashCode();
 		}
 
 		[EbxFieldMeta(49405, 0, null, false, 0)]

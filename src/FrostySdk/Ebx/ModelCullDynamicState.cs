@@ -69,9 +69,9 @@ namespace FrostySdk.Ebx
 			// FNV-style hash combining: start from the FNV offset basis, then multiply by the FNV
 			// prime and XOR in each field. Overflow wraps because arithmetic is unchecked by
 			// default.
-			int num = -2128831035;
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (num * 16777619) ^ CullId.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * 16777619) ^ CullId.GetHashCode();
 		}
 	}
 }

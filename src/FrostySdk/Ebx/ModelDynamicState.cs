@@ -408,33 +408,33 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ObjectVariation.GetHashCode();
-			num = (num * 16777619) ^ ValronoGroupOverride.GetHashCode();
-			num = (num * 16777619) ^ Meshes.GetHashCode();
-			num = (num * 16777619) ^ Children.GetHashCode();
-			num = (num * 16777619) ^ ShaderParameterBlocks.GetHashCode();
-			num = (num * 16777619) ^ BoneOrPartVisibleFlags.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ObjectVariation.GetHashCode();
+			hash = (hash * 16777619) ^ ValronoGroupOverride.GetHashCode();
+			hash = (hash * 16777619) ^ Meshes.GetHashCode();
+			hash = (hash * 16777619) ^ Children.GetHashCode();
+			hash = (hash * 16777619) ^ ShaderParameterBlocks.GetHashCode();
+			hash = (hash * 16777619) ^ BoneOrPartVisibleFlags.GetHashCode();
 			// float.GetHashCode yields the same value for any two floats that == considers equal
 			// except 0.0 and -0.0, which compare equal but may hash differently.
-			num = (num * 16777619) ^ RenderFovDeg.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ ParentRenderFlagsMask.GetHashCode();
-			num = (num * 16777619) ^ RenderFlags.GetHashCode();
-			num = (num * 16777619) ^ StreamingPriority.GetHashCode();
-			num = (num * 16777619) ^ ObjectSubVariationNameHash.GetHashCode();
-			num = (num * 16777619) ^ IsFirstPerson.GetHashCode();
-			num = (num * 16777619) ^ IsOcclusionTestEnable.GetHashCode();
-			num = (num * 16777619) ^ AlwaysUpdateTransforms.GetHashCode();
-			num = (num * 16777619) ^ RenderObjectStencilMask.GetHashCode();
-			num = (num * 16777619) ^ IsICEGreenScreenRenderable.GetHashCode();
-			num = (num * 16777619) ^ GlobalSubVariationOverrideTrigger.GetHashCode();
-			num = (num * 16777619) ^ StencilBits.GetHashCode();
-			num = (num * 16777619) ^ IsMeshesVisible.GetHashCode();
-			num = (num * 16777619) ^ WasVisibleCallback.GetHashCode();
-			num = (num * 16777619) ^ IncludedCullId.GetHashCode();
-			num = (num * 16777619) ^ ExcludedCullId.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ RenderFovDeg.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ ParentRenderFlagsMask.GetHashCode();
+			hash = (hash * 16777619) ^ RenderFlags.GetHashCode();
+			hash = (hash * 16777619) ^ StreamingPriority.GetHashCode();
+			hash = (hash * 16777619) ^ ObjectSubVariationNameHash.GetHashCode();
+			hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
+			hash = (hash * 16777619) ^ IsOcclusionTestEnable.GetHashCode();
+			hash = (hash * 16777619) ^ AlwaysUpdateTransforms.GetHashCode();
+			hash = (hash * 16777619) ^ RenderObjectStencilMask.GetHashCode();
+			hash = (hash * 16777619) ^ IsICEGreenScreenRenderable.GetHashCode();
+			hash = (hash * 16777619) ^ GlobalSubVariationOverrideTrigger.GetHashCode();
+			hash = (hash * 16777619) ^ StencilBits.GetHashCode();
+			hash = (hash * 16777619) ^ IsMeshesVisible.GetHashCode();
+			hash = (hash * 16777619) ^ WasVisibleCallback.GetHashCode();
+			hash = (hash * 16777619) ^ IncludedCullId.GetHashCode();
+			hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -99,9 +99,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1 style mix as MorphRegionPresetInfo. The lists add their reference-based
 			// hash codes.
-			int num = -2128831035;
-			num = (((((num * 16777619) ^ Tweaks.GetHashCode()) * 16777619) ^ Presets.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ NameHash.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (((((hash * 16777619) ^ Tweaks.GetHashCode()) * 16777619) ^ Presets.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ NameHash.GetHashCode();
+			return hash;
 		}
 	}
 }

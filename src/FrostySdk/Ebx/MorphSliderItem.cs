@@ -128,15 +128,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if SliderLocalizedName or RangeData has been set to null, since their
 			// GetHashCode is called directly.
-			num = (num * 16777619) ^ SliderLocalizedName.GetHashCode();
-			num = (num * 16777619) ^ NumSliderPositions.GetHashCode();
-			num = (num * 16777619) ^ RangeData.GetHashCode();
-			num = (num * 16777619) ^ UISliderId.GetHashCode();
-			num = (num * 16777619) ^ OutputValueId.GetHashCode();
-			return (num * 16777619) ^ SliderGuid.GetHashCode();
+			hash = (hash * 16777619) ^ SliderLocalizedName.GetHashCode();
+			hash = (hash * 16777619) ^ NumSliderPositions.GetHashCode();
+			hash = (hash * 16777619) ^ RangeData.GetHashCode();
+			hash = (hash * 16777619) ^ UISliderId.GetHashCode();
+			hash = (hash * 16777619) ^ OutputValueId.GetHashCode();
+			return (hash * 16777619) ^ SliderGuid.GetHashCode();
 		}
 	}
 }

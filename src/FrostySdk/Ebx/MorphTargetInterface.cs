@@ -86,12 +86,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// List.GetHashCode is reference-based, so this hash matches the reference comparison
 			// in Equals.
-			num = (num * 16777619) ^ Regions.GetHashCode();
-			num = (num * 16777619) ^ Name.GetHashCode();
-			return (num * 16777619) ^ NameHash.GetHashCode();
+			hash = (hash * 16777619) ^ Regions.GetHashCode();
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			return (hash * 16777619) ^ NameHash.GetHashCode();
 		}
 	}
 }

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 style mix over the two fields, wrapping on overflow.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ MovementPoolType.GetHashCode()) * 16777619 ^ maxSpeed.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ MovementPoolType.GetHashCode()) * 16777619 ^ maxSpeed.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -160,16 +160,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Pos is hashed by value, as Equals compares it by value.
-			num = (num * 16777619 ^ this.Pos.GetHashCode());
-			num = (num * 16777619 ^ this.Id.GetHashCode());
-			num = (num * 16777619 ^ this.FaceAngle.GetHashCode());
-			num = (num * 16777619 ^ this.IsBall.GetHashCode());
-			num = (num * 16777619 ^ this.IsAngle.GetHashCode());
-			num = (num * 16777619 ^ this.IsActor.GetHashCode());
-			num = (num * 16777619 ^ this.IsProp.GetHashCode());
-			return num * 16777619 ^ this.IsMove.GetHashCode();
+			hash = (hash * 16777619 ^ this.Pos.GetHashCode());
+			hash = (hash * 16777619 ^ this.Id.GetHashCode());
+			hash = (hash * 16777619 ^ this.FaceAngle.GetHashCode());
+			hash = (hash * 16777619 ^ this.IsBall.GetHashCode());
+			hash = (hash * 16777619 ^ this.IsAngle.GetHashCode());
+			hash = (hash * 16777619 ^ this.IsActor.GetHashCode());
+			hash = (hash * 16777619 ^ this.IsProp.GetHashCode());
+			return hash * 16777619 ^ this.IsMove.GetHashCode();
 		}
 
 		protected Vec2 _Pos = new Vec2();

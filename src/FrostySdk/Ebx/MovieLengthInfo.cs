@@ -67,8 +67,8 @@ public class MovieLengthInfo
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (int)((long)((long)num * 16777619L) ^ (long)PbrId.GetHashCode());
-		return (int)((long)((long)num * 16777619L) ^ (long)MovieLength.GetHashCode());
+		int hash = -2128831035;
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)PbrId.GetHashCode());
+		return (int)((long)((long)hash * 16777619L) ^ (long)MovieLength.GetHashCode());
 	}
 }

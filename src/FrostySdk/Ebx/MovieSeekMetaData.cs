@@ -328,23 +328,23 @@ public class MovieSeekMetaData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (int)((long)((long)num * 16777619L) ^ (long)SegmentSize.GetHashCode());
+		int hash = -2128831035;
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)SegmentSize.GetHashCode());
 		// Hashes the list object itself, which matches the reference comparison in Equals.
-		num = (int)((long)((long)num * 16777619L) ^ (long)AudioPrivateData.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)Duration.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)VideoIndex.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)AudioChannels.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)NumFrames.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)AudioIndex.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)FormatGuid.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)AudioLength.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)Framerate.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)Width.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)AudioSamplesPerSecond.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)AudioPrivateDataSize.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)TimeScale.GetHashCode());
-		num = (int)((long)((long)num * 16777619L) ^ (long)Height.GetHashCode());
-		return (int)((long)((long)num * 16777619L) ^ (long)AudioFormatGuid.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioPrivateData.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)Duration.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)VideoIndex.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioChannels.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)NumFrames.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioIndex.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)FormatGuid.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioLength.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)Framerate.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)Width.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioSamplesPerSecond.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioPrivateDataSize.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)TimeScale.GetHashCode());
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)Height.GetHashCode());
+		return (int)((long)((long)hash * 16777619L) ^ (long)AudioFormatGuid.GetHashCode());
 	}
 }

@@ -46,9 +46,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ AwardStat.GetHashCode();
-			return (num * 16777619) ^ PlotFlags.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ AwardStat.GetHashCode();
+			return (hash * 16777619) ^ PlotFlags.GetHashCode();
 		}
 
 		protected PointerRef _AwardStat;

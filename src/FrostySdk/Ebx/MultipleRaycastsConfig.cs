@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ StartOffset.GetHashCode());
-			num = ((num * 16777619) ^ Offset.GetHashCode());
-			return (num * 16777619) ^ Count.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ StartOffset.GetHashCode());
+			hash = ((hash * 16777619) ^ Offset.GetHashCode());
+			return (hash * 16777619) ^ Count.GetHashCode();
 		}
 	}
 }

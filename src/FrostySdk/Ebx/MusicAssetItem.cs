@@ -82,9 +82,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 style mix over the three fields, wrapping on overflow.
-			int num = -2128831035;
-			num = (((num * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ IsLimitedModePlayable.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (((hash * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ IsLimitedModePlayable.GetHashCode();
+			return hash;
 		}
 	}
 }

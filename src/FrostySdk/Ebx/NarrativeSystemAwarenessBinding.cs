@@ -144,15 +144,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing. The seed is the 32-bit offset basis as a signed int, and 16777619
 			// is the FNV prime. Multiplication wraps silently when the build is unchecked.
-			int num = -2128831035;
-			num = (num * 16777619) ^ PA2Enable.GetHashCode();
-			num = (num * 16777619) ^ PA2PrimaryTargetEnable.GetHashCode();
-			num = (num * 16777619) ^ PA2PrimaryTargetPosition.GetHashCode();
-			num = (num * 16777619) ^ PA2GlanceTargetEnable.GetHashCode();
-			num = (num * 16777619) ^ PA2GlanceTargetPosition.GetHashCode();
-			num = (num * 16777619) ^ FacingEnable.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PA2Enable.GetHashCode();
+			hash = (hash * 16777619) ^ PA2PrimaryTargetEnable.GetHashCode();
+			hash = (hash * 16777619) ^ PA2PrimaryTargetPosition.GetHashCode();
+			hash = (hash * 16777619) ^ PA2GlanceTargetEnable.GetHashCode();
+			hash = (hash * 16777619) ^ PA2GlanceTargetPosition.GetHashCode();
+			hash = (hash * 16777619) ^ FacingEnable.GetHashCode();
 			// A null AntRef, stored through a setter, throws here.
-			return (num * 16777619) ^ FacingAngle.GetHashCode();
+			return (hash * 16777619) ^ FacingAngle.GetHashCode();
 		}
 	}
 }

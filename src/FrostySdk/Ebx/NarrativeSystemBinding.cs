@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the awareness binding. The fields are hashed in declaration
 			// order, so reordering them changes every hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ CharacterNarrativeState.GetHashCode();
-			num = (num * 16777619) ^ CharacterNarrativePrevState.GetHashCode();
-			num = (num * 16777619) ^ CharacterInNonCombatMode.GetHashCode();
-			return (num * 16777619) ^ CharacterInTransition.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ CharacterNarrativeState.GetHashCode();
+			hash = (hash * 16777619) ^ CharacterNarrativePrevState.GetHashCode();
+			hash = (hash * 16777619) ^ CharacterInNonCombatMode.GetHashCode();
+			return (hash * 16777619) ^ CharacterInTransition.GetHashCode();
 		}
 	}
 }

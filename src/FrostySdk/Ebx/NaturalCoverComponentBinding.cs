@@ -101,13 +101,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ PredictedCoverStateEnum.GetHashCode();
-			num = (num * 16777619) ^ LowEdgeBlocked.GetHashCode();
-			num = (num * 16777619) ^ CoverRelativeSpeed.GetHashCode();
-			num = (num * 16777619) ^ CoverPrevented.GetHashCode();
-			num = (num * 16777619) ^ EnteringCover.GetHashCode();
-			return (num * 16777619) ^ ExitingCover.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PredictedCoverStateEnum.GetHashCode();
+			hash = (hash * 16777619) ^ LowEdgeBlocked.GetHashCode();
+			hash = (hash * 16777619) ^ CoverRelativeSpeed.GetHashCode();
+			hash = (hash * 16777619) ^ CoverPrevented.GetHashCode();
+			hash = (hash * 16777619) ^ EnteringCover.GetHashCode();
+			return (hash * 16777619) ^ ExitingCover.GetHashCode();
 		}
 
 		protected AntRef _PredictedCoverStateEnum = new AntRef();

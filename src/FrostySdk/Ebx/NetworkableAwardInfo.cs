@@ -134,14 +134,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int num = -2128831035;
+				int hash = -2128831035;
 				// This calls GetHashCode on each CString, so a field that is null throws here
 				// while Equals would still work through the string casts.
-				num = (num * 16777619) ^ NameSid.GetHashCode();
-				num = (num * 16777619) ^ DescriptionSid.GetHashCode();
-				num = (num * 16777619) ^ ImageName.GetHashCode();
-				num = (num * 16777619) ^ Code.GetHashCode();
-				return (num * 16777619) ^ Group.GetHashCode();
+				hash = (hash * 16777619) ^ NameSid.GetHashCode();
+				hash = (hash * 16777619) ^ DescriptionSid.GetHashCode();
+				hash = (hash * 16777619) ^ ImageName.GetHashCode();
+				hash = (hash * 16777619) ^ Code.GetHashCode();
+				return (hash * 16777619) ^ Group.GetHashCode();
 			}
 		}
 	}

@@ -202,16 +202,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int num = -2128831035;
-				num = (num * 16777619) ^ NameSid.GetHashCode();
-				num = (num * 16777619) ^ DescriptionSid.GetHashCode();
-				num = (num * 16777619) ^ Code.GetHashCode();
-				num = (num * 16777619) ^ Group.GetHashCode();
-				num = (num * 16777619) ^ Gained.GetHashCode();
-				num = (num * 16777619) ^ MinimumRequiredCriteria.GetHashCode();
+				int hash = -2128831035;
+				hash = (hash * 16777619) ^ NameSid.GetHashCode();
+				hash = (hash * 16777619) ^ DescriptionSid.GetHashCode();
+				hash = (hash * 16777619) ^ Code.GetHashCode();
+				hash = (hash * 16777619) ^ Group.GetHashCode();
+				hash = (hash * 16777619) ^ Gained.GetHashCode();
+				hash = (hash * 16777619) ^ MinimumRequiredCriteria.GetHashCode();
 				// Hashes the list reference, which agrees with the reference comparison in Equals.
-				num = (num * 16777619) ^ Criteria.GetHashCode();
-				return (num * 16777619) ^ Completed.GetHashCode();
+				hash = (hash * 16777619) ^ Criteria.GetHashCode();
+				return (hash * 16777619) ^ Completed.GetHashCode();
 			}
 		}
 	}

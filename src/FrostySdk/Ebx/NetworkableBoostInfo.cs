@@ -115,11 +115,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int num = -2128831035;
-				num = (num * 16777619) ^ ActiveBoostsBoostDataName.GetHashCode();
-				num = (num * 16777619) ^ PlayerId.GetHashCode();
-				num = (num * 16777619) ^ BoostAmountPercentage.GetHashCode();
-				return (num * 16777619) ^ FlaggedForRemoval.GetHashCode();
+				int hash = -2128831035;
+				hash = (hash * 16777619) ^ ActiveBoostsBoostDataName.GetHashCode();
+				hash = (hash * 16777619) ^ PlayerId.GetHashCode();
+				hash = (hash * 16777619) ^ BoostAmountPercentage.GetHashCode();
+				return (hash * 16777619) ^ FlaggedForRemoval.GetHashCode();
 			}
 		}
 	}

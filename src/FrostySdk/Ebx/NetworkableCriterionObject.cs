@@ -74,9 +74,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int num = -2128831035;
-                num = (num * 16777619) ^ AimValue.GetHashCode();
-                return (num * 16777619) ^ Value.GetHashCode();
+                int hash = -2128831035;
+                hash = (hash * 16777619) ^ AimValue.GetHashCode();
+                return (hash * 16777619) ^ Value.GetHashCode();
             }
         }
     }

@@ -88,10 +88,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.Blueprint.GetHashCode();
-			num = num * 16777619 ^ this.MenuBlueprint.GetHashCode();
-			return num * 16777619 ^ this.ObjectiveLevel.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.Blueprint.GetHashCode();
+			hash = hash * 16777619 ^ this.MenuBlueprint.GetHashCode();
+			return hash * 16777619 ^ this.ObjectiveLevel.GetHashCode();
 		}
     }
 }

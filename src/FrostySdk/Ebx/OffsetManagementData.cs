@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ CurrentOffsetScalar.GetHashCode());
-			num = ((num * 16777619) ^ TargetOffset.GetHashCode());
-			return (num * 16777619) ^ OffsetCorrection.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ CurrentOffsetScalar.GetHashCode());
+			hash = ((hash * 16777619) ^ TargetOffset.GetHashCode());
+			return (hash * 16777619) ^ OffsetCorrection.GetHashCode();
 		}
 	}
 }

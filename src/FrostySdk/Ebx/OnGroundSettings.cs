@@ -65,12 +65,12 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Same 16777619 multiply-XOR chain as the other settings structs; a null curve throws
 			// here.
-			num = (num * 16777619 ^ this.Inertia.GetHashCode());
-			num = (num * 16777619 ^ this.InertiaOverDistanceCurve.GetHashCode());
-			return num * 16777619 ^ this.UseInertiaOverDistanceCurve.GetHashCode();
+			hash = (hash * 16777619 ^ this.Inertia.GetHashCode());
+			hash = (hash * 16777619 ^ this.InertiaOverDistanceCurve.GetHashCode());
+			return hash * 16777619 ^ this.UseInertiaOverDistanceCurve.GetHashCode();
 		}
 		
 		protected float _Inertia;

@@ -62,11 +62,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The multiply overflows and wraps under default unchecked arithmetic, and the result
 			// is still a valid mix.
-			num = (num * 16777619 ^ this.Slot.GetHashCode());
-			return num * 16777619 ^ this.SlotName.GetHashCode();
+			hash = (hash * 16777619 ^ this.Slot.GetHashCode());
+			return hash * 16777619 ^ this.SlotName.GetHashCode();
 		}
 	}
 }

@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.OnlineError.GetHashCode();
-			return num * 16777619 ^ this.ErrorCode.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.OnlineError.GetHashCode();
+			return hash * 16777619 ^ this.ErrorCode.GetHashCode();
 		}
     }
 }

@@ -52,10 +52,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is the FNV-1a offset basis and prime. The fields are mixed in the same order
 			// that Equals compares them, so equal items hash alike.
-			int num = -2128831035;
-			num = num * 16777619 ^ DisplayName.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ DisplayName.GetHashCode();
 			// The multiplication can overflow. It wraps, because the default context is unchecked.
-			return num * 16777619 ^ Default.GetHashCode();
+			return hash * 16777619 ^ Default.GetHashCode();
 		}
 
 		protected LocalizedStringReference _DisplayName = new LocalizedStringReference();

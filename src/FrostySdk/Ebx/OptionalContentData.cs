@@ -81,10 +81,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ BundleRef.GetHashCode();
-			num = num * 16777619 ^ InstallGroupName.GetHashCode();
-			return num * 16777619 ^ DLCInstallPackageName.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ BundleRef.GetHashCode();
+			hash = hash * 16777619 ^ InstallGroupName.GetHashCode();
+			return hash * 16777619 ^ DLCInstallPackageName.GetHashCode();
 		}
 	}
 }

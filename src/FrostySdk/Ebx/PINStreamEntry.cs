@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// This uses the same FNV-style mix as the other records, over both fields.
-			int num = -2128831035;
-			num = (num * 16777619) ^ PinStreamName.GetHashCode();
-			return (num * 16777619) ^ FixedEventStream.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PinStreamName.GetHashCode();
+			return (hash * 16777619) ^ FixedEventStream.GetHashCode();
 		}
 	}
 }

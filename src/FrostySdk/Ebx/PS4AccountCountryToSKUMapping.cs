@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)((long)((long)num * 16777619) ^ (long)CountryCode.GetHashCode());
-			num = (int)((long)((long)num * 16777619) ^ (long)SKU.GetHashCode());
-			return (int)((long)((long)num * 16777619) ^ (long)StoreCodeKey.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)((long)((long)hash * 16777619) ^ (long)CountryCode.GetHashCode());
+			hash = (int)((long)((long)hash * 16777619) ^ (long)SKU.GetHashCode());
+			return (int)((long)((long)hash * 16777619) ^ (long)StoreCodeKey.GetHashCode());
 		}
 
 		protected BuildSKU _SKU;

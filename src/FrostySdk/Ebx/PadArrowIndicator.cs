@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		{
 			// The multiplications run unchecked by default in C#, so overflow wraps around instead
 			// of throwing.
-			int num = -2128831035;
-			num = (num * 16777619) ^ Pos.GetHashCode();
-			return (num * 16777619) ^ Angle.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Pos.GetHashCode();
+			return (hash * 16777619) ^ Angle.GetHashCode();
 		}
 	}
 }

@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style combine starting from the offset basis; wraps silently on overflow, and
 			// the field order matters, so reordering changes every hash.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ SurfaceShaderNameHash.GetHashCode());
-			num = ((num * 16777619) ^ ArraySize.GetHashCode());
-			num = ((num * 16777619) ^ ParameterName.GetHashCode());
-			return (num * 16777619) ^ ValueType.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ SurfaceShaderNameHash.GetHashCode());
+			hash = ((hash * 16777619) ^ ArraySize.GetHashCode());
+			hash = ((hash * 16777619) ^ ParameterName.GetHashCode());
+			return (hash * 16777619) ^ ValueType.GetHashCode();
 		}
 	}
 }

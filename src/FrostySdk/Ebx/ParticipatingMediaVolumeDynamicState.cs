@@ -216,20 +216,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ ParticipatingMedia.GetHashCode());
-			num = (num * 16777619 ^ Transform.GetHashCode());
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ ParticipatingMedia.GetHashCode());
+			hash = (hash * 16777619 ^ Transform.GetHashCode());
 			// PointerRef is hashed directly, which assumes a default PointerRef can still produce
 			// a hash.
-			num = (num * 16777619 ^ DensityTexture.GetHashCode());
-			num = (num * 16777619 ^ PmGraphExposedTextures.GetHashCode());
-			num = (num * 16777619 ^ PmGraphExposedParameterInputs.GetHashCode());
-			num = (num * 16777619 ^ ParticipatingMediaGraph.GetHashCode());
-			num = (num * 16777619 ^ RefreshCounter.GetHashCode());
-			num = (num * 16777619 ^ AmbientLightingScale.GetHashCode());
-			num = (num * 16777619 ^ FieldFlagChanged0.GetHashCode());
-			num = (num * 16777619 ^ Enabled.GetHashCode());
-			return num * 16777619 ^ UseAsGlobalVolume.GetHashCode();
+			hash = (hash * 16777619 ^ DensityTexture.GetHashCode());
+			hash = (hash * 16777619 ^ PmGraphExposedTextures.GetHashCode());
+			hash = (hash * 16777619 ^ PmGraphExposedParameterInputs.GetHashCode());
+			hash = (hash * 16777619 ^ ParticipatingMediaGraph.GetHashCode());
+			hash = (hash * 16777619 ^ RefreshCounter.GetHashCode());
+			hash = (hash * 16777619 ^ AmbientLightingScale.GetHashCode());
+			hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
+			hash = (hash * 16777619 ^ Enabled.GetHashCode());
+			return hash * 16777619 ^ UseAsGlobalVolume.GetHashCode();
 		}
 	}
 }

@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ Guid.GetHashCode());
-			num = (num * 16777619 ^ ObjectLayers.GetHashCode());
-			return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ Guid.GetHashCode());
+			hash = (hash * 16777619 ^ ObjectLayers.GetHashCode());
+			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start at the offset basis, then multiply by 16777619 and XOR each
 			// field in turn; the order matters and overflow wraps without throwing.
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.LineRotationAngle.GetHashCode());
-			num = (num * 16777619 ^ this.MetersToSideline.GetHashCode());
-			num = (num * 16777619 ^ this.MetersToLos.GetHashCode());
-			return num * 16777619 ^ this.MetersToTimerPos.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.LineRotationAngle.GetHashCode());
+			hash = (hash * 16777619 ^ this.MetersToSideline.GetHashCode());
+			hash = (hash * 16777619 ^ this.MetersToLos.GetHashCode());
+			return hash * 16777619 ^ this.MetersToTimerPos.GetHashCode();
 		}
 
 		protected float _LineRotationAngle;

@@ -90,11 +90,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-xor combine as other value records; the field order defines the
 			// result, and overflow wraps silently.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ Name.GetHashCode());
-			num = ((num * 16777619) ^ TypeNameHash.GetHashCode());
-			num = ((num * 16777619) ^ PayloadFieldType.GetHashCode());
-			return (num * 16777619) ^ JsMessageType.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ Name.GetHashCode());
+			hash = ((hash * 16777619) ^ TypeNameHash.GetHashCode());
+			hash = ((hash * 16777619) ^ PayloadFieldType.GetHashCode());
+			return (hash * 16777619) ^ JsMessageType.GetHashCode();
 		}
 	}
 }

@@ -783,51 +783,51 @@ namespace FrostySdk.Ebx
 			// multiply by the prime 16777619 and then XOR in that field's hash. The arithmetic
 			// wraps silently on overflow, as the project does not use checked arithmetic. Field
 			// order matters, so swapping two lines gives different hashes for the same data.
-			int num = -2128831035;
-			num = num * 16777619 ^ RadiosityColorScale.GetHashCode();
-			num = num * 16777619 ^ Color.GetHashCode();
-			num = num * 16777619 ^ ParticleColorScale.GetHashCode();
-			num = num * 16777619 ^ VolumetricScatteringIntensity.GetHashCode();
-			num = num * 16777619 ^ CastContactShadows.GetHashCode();
-			num = num * 16777619 ^ CastVolumetric.GetHashCode();
-			num = num * 16777619 ^ CullDistance.GetHashCode();
-			num = num * 16777619 ^ AttenuationRadius.GetHashCode();
-			num = num * 16777619 ^ ShadowFadeDistance.GetHashCode();
-			num = num * 16777619 ^ ShadowCullDistance.GetHashCode();
-			num = num * 16777619 ^ AttenuationOffset.GetHashCode();
-			num = num * 16777619 ^ ContactShadowLength.GetHashCode();
-			num = num * 16777619 ^ ShadowCullScreenArea.GetHashCode();
-			num = num * 16777619 ^ LightUnit.GetHashCode();
-			num = num * 16777619 ^ FadeDistance.GetHashCode();
-			num = num * 16777619 ^ ShadowFarRadius.GetHashCode();
-			num = num * 16777619 ^ CullScreenArea.GetHashCode();
-			num = num * 16777619 ^ ShadowNearRadius.GetHashCode();
-			num = num * 16777619 ^ Intensity.GetHashCode();
-			num = num * 16777619 ^ ShadowFadeScreenArea.GetHashCode();
-			num = num * 16777619 ^ CastVolumetricShadows.GetHashCode();
-			num = num * 16777619 ^ ShadowDimmer.GetHashCode();
-			num = num * 16777619 ^ FadeScreenArea.GetHashCode();
-			num = num * 16777619 ^ ShadowCacheUpdateCounter.GetHashCode();
-			num = num * 16777619 ^ IntensityMultiplier.GetHashCode();
-			num = num * 16777619 ^ CastShadows.GetHashCode();
-			num = num * 16777619 ^ ShadowResolution.GetHashCode();
-			num = num * 16777619 ^ Dimmer.GetHashCode();
-			num = num * 16777619 ^ AffectDiffuse.GetHashCode();
-			num = num * 16777619 ^ ShadowCacheEnable.GetHashCode();
-			num = num * 16777619 ^ IsFirstPerson.GetHashCode();
-			num = num * 16777619 ^ AffectSpecular.GetHashCode();
-			num = num * 16777619 ^ AffectRadiosity.GetHashCode();
-			num = num * 16777619 ^ CastShadowsEnable.GetHashCode();
-			num = num * 16777619 ^ CastContactShadowsEnable.GetHashCode();
-			num = num * 16777619 ^ CastVolumetricShadowsEnable.GetHashCode();
-			num = num * 16777619 ^ EmissiveShapeEnable.GetHashCode();
-			num = num * 16777619 ^ IsEnabled.GetHashCode();
-			num = num * 16777619 ^ AffectDynamicEnlighten.GetHashCode();
-			num = num * 16777619 ^ DirectLightmapEnable.GetHashCode();
-			num = num * 16777619 ^ ExcludedCullId.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ RadiosityColorScale.GetHashCode();
+			hash = hash * 16777619 ^ Color.GetHashCode();
+			hash = hash * 16777619 ^ ParticleColorScale.GetHashCode();
+			hash = hash * 16777619 ^ VolumetricScatteringIntensity.GetHashCode();
+			hash = hash * 16777619 ^ CastContactShadows.GetHashCode();
+			hash = hash * 16777619 ^ CastVolumetric.GetHashCode();
+			hash = hash * 16777619 ^ CullDistance.GetHashCode();
+			hash = hash * 16777619 ^ AttenuationRadius.GetHashCode();
+			hash = hash * 16777619 ^ ShadowFadeDistance.GetHashCode();
+			hash = hash * 16777619 ^ ShadowCullDistance.GetHashCode();
+			hash = hash * 16777619 ^ AttenuationOffset.GetHashCode();
+			hash = hash * 16777619 ^ ContactShadowLength.GetHashCode();
+			hash = hash * 16777619 ^ ShadowCullScreenArea.GetHashCode();
+			hash = hash * 16777619 ^ LightUnit.GetHashCode();
+			hash = hash * 16777619 ^ FadeDistance.GetHashCode();
+			hash = hash * 16777619 ^ ShadowFarRadius.GetHashCode();
+			hash = hash * 16777619 ^ CullScreenArea.GetHashCode();
+			hash = hash * 16777619 ^ ShadowNearRadius.GetHashCode();
+			hash = hash * 16777619 ^ Intensity.GetHashCode();
+			hash = hash * 16777619 ^ ShadowFadeScreenArea.GetHashCode();
+			hash = hash * 16777619 ^ CastVolumetricShadows.GetHashCode();
+			hash = hash * 16777619 ^ ShadowDimmer.GetHashCode();
+			hash = hash * 16777619 ^ FadeScreenArea.GetHashCode();
+			hash = hash * 16777619 ^ ShadowCacheUpdateCounter.GetHashCode();
+			hash = hash * 16777619 ^ IntensityMultiplier.GetHashCode();
+			hash = hash * 16777619 ^ CastShadows.GetHashCode();
+			hash = hash * 16777619 ^ ShadowResolution.GetHashCode();
+			hash = hash * 16777619 ^ Dimmer.GetHashCode();
+			hash = hash * 16777619 ^ AffectDiffuse.GetHashCode();
+			hash = hash * 16777619 ^ ShadowCacheEnable.GetHashCode();
+			hash = hash * 16777619 ^ IsFirstPerson.GetHashCode();
+			hash = hash * 16777619 ^ AffectSpecular.GetHashCode();
+			hash = hash * 16777619 ^ AffectRadiosity.GetHashCode();
+			hash = hash * 16777619 ^ CastShadowsEnable.GetHashCode();
+			hash = hash * 16777619 ^ CastContactShadowsEnable.GetHashCode();
+			hash = hash * 16777619 ^ CastVolumetricShadowsEnable.GetHashCode();
+			hash = hash * 16777619 ^ EmissiveShapeEnable.GetHashCode();
+			hash = hash * 16777619 ^ IsEnabled.GetHashCode();
+			hash = hash * 16777619 ^ AffectDynamicEnlighten.GetHashCode();
+			hash = hash * 16777619 ^ DirectLightmapEnable.GetHashCode();
+			hash = hash * 16777619 ^ ExcludedCullId.GetHashCode();
 			// The last field is folded in directly in the return expression instead of through
-			// num.
-			return num * 16777619 ^ IncludedCullId.GetHashCode();
+			// hash.
+			return hash * 16777619 ^ IncludedCullId.GetHashCode();
 		}
 	}
 }

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// This calls GetHashCode on the reference value itself.
-			num = (num * 16777619) ^ PerformanceTuningData.GetHashCode();
-			num = (num * 16777619) ^ SliderRangeMax.GetHashCode();
-			return (num * 16777619) ^ SliderRangeMin.GetHashCode();
+			hash = (hash * 16777619) ^ PerformanceTuningData.GetHashCode();
+			hash = (hash * 16777619) ^ SliderRangeMax.GetHashCode();
+			return (hash * 16777619) ^ SliderRangeMin.GetHashCode();
 		}
 	}
 }

@@ -100,11 +100,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Name.GetHashCode();
-			num = (num * 16777619) ^ Description.GetHashCode();
-			num = (num * 16777619) ^ PerkImage.GetHashCode();
-			return (num * 16777619) ^ Perks.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			hash = (hash * 16777619) ^ Description.GetHashCode();
+			hash = (hash * 16777619) ^ PerkImage.GetHashCode();
+			return (hash * 16777619) ^ Perks.GetHashCode();
 		}
 	}
 }

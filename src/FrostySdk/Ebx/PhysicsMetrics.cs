@@ -88,9 +88,9 @@ public class PhysicsMetrics
     /// </summary>
     public override int GetHashCode()
     {
-        int num = -2128831035;
-        num = (num * 16777619) ^ Breakdown.GetHashCode();
-        num = (num * 16777619) ^ Capacity.GetHashCode();
-        return (num * 16777619) ^ Usage.GetHashCode();
+        int hash = -2128831035;
+        hash = (hash * 16777619) ^ Breakdown.GetHashCode();
+        hash = (hash * 16777619) ^ Capacity.GetHashCode();
+        return (hash * 16777619) ^ Usage.GetHashCode();
     }
 }

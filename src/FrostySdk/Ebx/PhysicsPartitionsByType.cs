@@ -83,9 +83,9 @@ public class PhysicsPartitionsByType
     /// </summary>
     public override int GetHashCode()
     {
-        int num = -2128831035;
-        num = (num * 16777619) ^ CompressedFixedPartitionCount.GetHashCode();
-        num = (num * 16777619) ^ DynamicPartitionCount.GetHashCode();
-        return (num * 16777619) ^ RawFixedPartitionCount.GetHashCode();
+        int hash = -2128831035;
+        hash = (hash * 16777619) ^ CompressedFixedPartitionCount.GetHashCode();
+        hash = (hash * 16777619) ^ DynamicPartitionCount.GetHashCode();
+        return (hash * 16777619) ^ RawFixedPartitionCount.GetHashCode();
     }
 }

@@ -158,15 +158,15 @@ public class PhysicsShapesByType
     /// </summary>
     public override int GetHashCode()
     {
-        int num = -2128831035;
+        int hash = -2128831035;
         // A uint's hash is its own bits, so a count of 0 only multiplies the running value. For
-        // example, after the first step num is -2128831035 * 16777619 (wrapped) ^ 0.
-        num = (num * 16777619) ^ CorrectableDynamicShapeCount.GetHashCode();
-        num = (num * 16777619) ^ StaticShapeCount.GetHashCode();
-        num = (num * 16777619) ^ CorrectableKeyframedShapeCount.GetHashCode();
-        num = (num * 16777619) ^ SleepingShapeCount.GetHashCode();
-        num = (num * 16777619) ^ KeyframedShapeCount.GetHashCode();
-        num = (num * 16777619) ^ DynamicShapeCount.GetHashCode();
-        return (num * 16777619) ^ CorrectableStaticShapeCount.GetHashCode();
+        // example, after the first step hash is -2128831035 * 16777619 (wrapped) ^ 0.
+        hash = (hash * 16777619) ^ CorrectableDynamicShapeCount.GetHashCode();
+        hash = (hash * 16777619) ^ StaticShapeCount.GetHashCode();
+        hash = (hash * 16777619) ^ CorrectableKeyframedShapeCount.GetHashCode();
+        hash = (hash * 16777619) ^ SleepingShapeCount.GetHashCode();
+        hash = (hash * 16777619) ^ KeyframedShapeCount.GetHashCode();
+        hash = (hash * 16777619) ^ DynamicShapeCount.GetHashCode();
+        return (hash * 16777619) ^ CorrectableStaticShapeCount.GetHashCode();
     }
 }

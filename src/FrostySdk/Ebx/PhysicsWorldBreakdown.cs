@@ -207,15 +207,15 @@ public class PhysicsWorldBreakdown
     /// </summary>
     public override int GetHashCode()
     {
-        int num = -2128831035;
-        num = (num * 16777619) ^ CastQueryBenchmarks.GetHashCode();
-        num = (num * 16777619) ^ CollisionBenchmarks.GetHashCode();
-        num = (num * 16777619) ^ Bodies.GetHashCode();
-        num = (num * 16777619) ^ Shapes.GetHashCode();
-        num = (num * 16777619) ^ FixedShapes.GetHashCode();
-        num = (num * 16777619) ^ DeferredQueries.GetHashCode();
-        num = (num * 16777619) ^ ImmediateQueries.GetHashCode();
-        num = (num * 16777619) ^ Partitions.GetHashCode();
-        return (num * 16777619) ^ PopulatedCollisionReportCount.GetHashCode();
+        int hash = -2128831035;
+        hash = (hash * 16777619) ^ CastQueryBenchmarks.GetHashCode();
+        hash = (hash * 16777619) ^ CollisionBenchmarks.GetHashCode();
+        hash = (hash * 16777619) ^ Bodies.GetHashCode();
+        hash = (hash * 16777619) ^ Shapes.GetHashCode();
+        hash = (hash * 16777619) ^ FixedShapes.GetHashCode();
+        hash = (hash * 16777619) ^ DeferredQueries.GetHashCode();
+        hash = (hash * 16777619) ^ ImmediateQueries.GetHashCode();
+        hash = (hash * 16777619) ^ Partitions.GetHashCode();
+        return (hash * 16777619) ^ PopulatedCollisionReportCount.GetHashCode();
     }
 }

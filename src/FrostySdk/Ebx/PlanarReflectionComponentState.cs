@@ -152,17 +152,17 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // This is the FNV-1a offset basis, and 16777619 is the FNV prime. Unchecked int
             // overflow wraps, which is expected here.
-            int num = -2128831035;
+            int hash = -2128831035;
             // Calling GetHashCode on a Vec3 member throws if that member was set to null, even
             // though Equals accepts null.
-            num = num * 16777619 ^ GroundColorReflection.GetHashCode();
-            num = num * 16777619 ^ KeyColorReflection.GetHashCode();
-            num = num * 16777619 ^ SkyColorReflection.GetHashCode();
-            num = num * 16777619 ^ FieldFlagOverride0.GetHashCode();
-            num = num * 16777619 ^ TerrainReflectionsEnable.GetHashCode();
-            num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-            num = num * 16777619 ^ SkyRenderEnable.GetHashCode();
-            return num * 16777619 ^ OverideOutdoorLightColors.GetHashCode();
+            hash = hash * 16777619 ^ GroundColorReflection.GetHashCode();
+            hash = hash * 16777619 ^ KeyColorReflection.GetHashCode();
+            hash = hash * 16777619 ^ SkyColorReflection.GetHashCode();
+            hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
+            hash = hash * 16777619 ^ TerrainReflectionsEnable.GetHashCode();
+            hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            hash = hash * 16777619 ^ SkyRenderEnable.GetHashCode();
+            return hash * 16777619 ^ OverideOutdoorLightColors.GetHashCode();
         }
 
         protected Vec3 _GroundColorReflection = new Vec3();

@@ -166,17 +166,17 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// -2128831035 is the unsigned seed 2166136261 reinterpreted as a signed int.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The multiply is done in long and then cast to int, so the product wraps to its low
 			// 32 bits instead of overflowing. For example, a seed of -2128831035 times 16777619
 			// keeps only its low 32 bits.
-			num = (int)(((long)num * 16777619L) ^ Transform.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ AttenDistance.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ InnerAngle.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ OuterAngle.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ FieldFlagChanged0.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ Enable.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ UseAsDirectionalShadow.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ Transform.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ AttenDistance.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ InnerAngle.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ OuterAngle.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ Enable.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ UseAsDirectionalShadow.GetHashCode());
 		}
 	}
 }

@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		{
 			// This uses the same signed FNV seed and 16777619 multiplier as the other state
 			// classes, with the product wrapped to 32 bits.
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ ObjectLayers.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ ObjectLayers.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

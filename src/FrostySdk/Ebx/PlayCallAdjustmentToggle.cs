@@ -85,14 +85,14 @@ namespace FrostySdk.Ebx {
         /// 16777619 and then XOR.
         /// </summary>
         public override int GetHashCode() {
-            int num = -2128831035;
+            int hash = -2128831035;
             // Hashes the list reference, which matches the reference comparison in Equals.
-            num = num * 16777619 ^ this.Options.GetHashCode();
+            hash = hash * 16777619 ^ this.Options.GetHashCode();
             // Assumes Display is not null; a null CString here would throw.
-            num = num * 16777619 ^ this.Display.GetHashCode();
-            num = num * 16777619 ^ this.Key.GetHashCode();
-            num = num * 16777619 ^ this.Backend.GetHashCode();
-            return num * 16777619 ^ this.DisplayType.GetHashCode();
+            hash = hash * 16777619 ^ this.Display.GetHashCode();
+            hash = hash * 16777619 ^ this.Key.GetHashCode();
+            hash = hash * 16777619 ^ this.Backend.GetHashCode();
+            return hash * 16777619 ^ this.DisplayType.GetHashCode();
         }
 
         /// <summary>

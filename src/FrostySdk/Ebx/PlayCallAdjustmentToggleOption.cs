@@ -88,14 +88,14 @@ namespace FrostySdk.Ebx {
         /// -2128831035.
         /// </summary>
         public override int GetHashCode() {
-            int num = -2128831035;
+            int hash = -2128831035;
             // Each string field must be non-null, which holds here because the backing fields are
             // initialized.
-            num = num * 16777619 ^ this.Con.GetHashCode();
-            num = num * 16777619 ^ this.Display.GetHashCode();
-            num = num * 16777619 ^ this.Description.GetHashCode();
-            num = num * 16777619 ^ this.Pro.GetHashCode();
-            return num * 16777619 ^ this.Value.GetHashCode();
+            hash = hash * 16777619 ^ this.Con.GetHashCode();
+            hash = hash * 16777619 ^ this.Display.GetHashCode();
+            hash = hash * 16777619 ^ this.Description.GetHashCode();
+            hash = hash * 16777619 ^ this.Pro.GetHashCode();
+            return hash * 16777619 ^ this.Value.GetHashCode();
         }
 
         protected CString _Con = new CString();

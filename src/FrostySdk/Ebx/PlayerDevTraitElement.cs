@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style mix: start from the offset basis, multiply by the prime with
 				// wraparound, then XOR each field's hash in declaration order.
-				int num = -2128831035;
-				num = unchecked(num * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(num * 16777619) ^ PlayerDevTraitType.GetHashCode();
+				int hash = -2128831035;
+				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
+				return unchecked(hash * 16777619) ^ PlayerDevTraitType.GetHashCode();
 			}
 		}
 	}

@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
 			{
 				// Same multiply-then-XOR mix as the other elements; changing the field order
 				// changes every hash value.
-				int num = -2128831035;
-				num = unchecked(num * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(num * 16777619) ^ PlayerType.GetHashCode();
+				int hash = -2128831035;
+				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
+				return unchecked(hash * 16777619) ^ PlayerType.GetHashCode();
 			}
 		}
 	}

@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 			{
 				// Each field folds in through multiply-then-XOR, and the overflow is deliberately
 				// unchecked, so large products wrap around instead of throwing.
-				int num = -2128831035;
-				num = unchecked(num * 16777619) ^ ActorName.GetHashCode();
-				num = unchecked(num * 16777619) ^ PlayerEventType.GetHashCode();
-				return unchecked(num * 16777619) ^ PlayerEventValue.GetHashCode();
+				int hash = -2128831035;
+				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
+				hash = unchecked(hash * 16777619) ^ PlayerEventType.GetHashCode();
+				return unchecked(hash * 16777619) ^ PlayerEventValue.GetHashCode();
 			}
 		}
 	}

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 			checked
 			{
 				// The unchecked multiply wraps on overflow even though the block is checked.
-				int num = -2128831035;
-				num = unchecked(num * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(num * 16777619) ^ PlayerIdentityType.GetHashCode();
+				int hash = -2128831035;
+				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
+				return unchecked(hash * 16777619) ^ PlayerIdentityType.GetHashCode();
 			}
 		}
 	}

@@ -307,24 +307,24 @@ namespace FrostySdk.Ebx
 		{
 			// The seed -2128831035 is 2166136261 read as a signed int, and 16777619 is the FNV
 			// prime.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The multiply wraps silently, because C# arithmetic is unchecked by default. For
 			// example, (-2128831035 * 16777619) keeps only the low 32 bits.
-			num = (num * 16777619) ^ HighSchoolType.GetHashCode();
-			num = (num * 16777619) ^ OriginalUnsanitizedFirstName.GetHashCode();
-			num = (num * 16777619) ^ OriginalUnsanitizedLastName.GetHashCode();
-			num = (num * 16777619) ^ HighSchoolName.GetHashCode();
-			num = (num * 16777619) ^ SanitizedFirstName.GetHashCode();
-			num = (num * 16777619) ^ DisplayFirstName.GetHashCode();
-			num = (num * 16777619) ^ CityName.GetHashCode();
-			num = (num * 16777619) ^ SanitizedLastName.GetHashCode();
-			num = (num * 16777619) ^ DisplayLastName.GetHashCode();
-			num = (num * 16777619) ^ StateId.GetHashCode();
-			num = (num * 16777619) ^ HighSchoolTeamId.GetHashCode();
-			num = (num * 16777619) ^ JerseyNum.GetHashCode();
-			num = (num * 16777619) ^ HighSchoolTypeCharacterCount.GetHashCode();
-			num = (num * 16777619) ^ HighSchoolNameCharacterCount.GetHashCode();
-			return (num * 16777619) ^ IsNameSanitized.GetHashCode();
+			hash = (hash * 16777619) ^ HighSchoolType.GetHashCode();
+			hash = (hash * 16777619) ^ OriginalUnsanitizedFirstName.GetHashCode();
+			hash = (hash * 16777619) ^ OriginalUnsanitizedLastName.GetHashCode();
+			hash = (hash * 16777619) ^ HighSchoolName.GetHashCode();
+			hash = (hash * 16777619) ^ SanitizedFirstName.GetHashCode();
+			hash = (hash * 16777619) ^ DisplayFirstName.GetHashCode();
+			hash = (hash * 16777619) ^ CityName.GetHashCode();
+			hash = (hash * 16777619) ^ SanitizedLastName.GetHashCode();
+			hash = (hash * 16777619) ^ DisplayLastName.GetHashCode();
+			hash = (hash * 16777619) ^ StateId.GetHashCode();
+			hash = (hash * 16777619) ^ HighSchoolTeamId.GetHashCode();
+			hash = (hash * 16777619) ^ JerseyNum.GetHashCode();
+			hash = (hash * 16777619) ^ HighSchoolTypeCharacterCount.GetHashCode();
+			hash = (hash * 16777619) ^ HighSchoolNameCharacterCount.GetHashCode();
+			return (hash * 16777619) ^ IsNameSanitized.GetHashCode();
 		}
 	}
 }

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 			{
 				// Hash order here is name, data, type, which is the declaration order, not the
 				// field index order.
-				int num = -2128831035;
-				num = unchecked(num * 16777619) ^ ActorName.GetHashCode();
-				num = unchecked(num * 16777619) ^ PlayerInjuryData.GetHashCode();
-				return unchecked(num * 16777619) ^ PlayerInjuryDataType.GetHashCode();
+				int hash = -2128831035;
+				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
+				hash = unchecked(hash * 16777619) ^ PlayerInjuryData.GetHashCode();
+				return unchecked(hash * 16777619) ^ PlayerInjuryDataType.GetHashCode();
 			}
 		}
 	}

@@ -58,11 +58,11 @@ namespace FrostySdk.Ebx
 		{
 			checked
 			{
-				int num = -2128831035;
+				int hash = -2128831035;
 				// The unchecked multiply wraps on overflow; the fields are hashed in the same
 				// order Equals compares them.
-				num = unchecked(num * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(num * 16777619) ^ PlayerInjuryStatus.GetHashCode();
+				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
+				return unchecked(hash * 16777619) ^ PlayerInjuryStatus.GetHashCode();
 			}
 		}
 	}

@@ -53,10 +53,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash seeded with the offset basis and multiplied by the FNV prime;
 			// overflow wraps silently, as the code is unchecked by default.
-			int num = -2128831035;
-			num = num * 16777619 ^ OnlineId.GetHashCode();
-			num = num * 16777619 ^ TotalScore.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ OnlineId.GetHashCode();
+			hash = hash * 16777619 ^ TotalScore.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -28,33 +28,33 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the FNV offset basis as a signed int, then for each
 			// field multiply by the FNV prime and XOR in its hash. Unchecked int overflow wraps,
 			// which is intended.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Fields are folded in the same order as the comparison in Equals; reordering them
 			// changes every hash value produced.
-			num = num * 16777619 ^ OnOrbit.GetHashCode();
-			num = num * 16777619 ^ OrbitLateralRotationSpeedRatio.GetHashCode();
-			num = num * 16777619 ^ OrbitLateralInput.GetHashCode();
-			num = num * 16777619 ^ OrbitVerticalRotationSpeedRatio.GetHashCode();
-			num = num * 16777619 ^ OrbitVerticalInput.GetHashCode();
-			num = num * 16777619 ^ MaxForwardSpeedRatio.GetHashCode();
-			num = num * 16777619 ^ ForwardInput.GetHashCode();
-			num = num * 16777619 ^ MaxLateralSpeedRatio.GetHashCode();
-			num = num * 16777619 ^ LateralInput.GetHashCode();
-			num = num * 16777619 ^ MaxVerticalSpeedRatio.GetHashCode();
-			num = num * 16777619 ^ VerticalInput.GetHashCode();
-			num = num * 16777619 ^ LateralAimingInput.GetHashCode();
-			num = num * 16777619 ^ VerticalAimingInput.GetHashCode();
-			num = num * 16777619 ^ ClusterLateralInput.GetHashCode();
-			num = num * 16777619 ^ ClusterVerticalInput.GetHashCode();
-			num = num * 16777619 ^ HasTarget.GetHashCode();
-			num = num * 16777619 ^ TabTargetting.GetHashCode();
-			num = num * 16777619 ^ Enabled.GetHashCode();
-			num = num * 16777619 ^ SelectInCluster.GetHashCode();
-			num = num * 16777619 ^ SelectInSystem.GetHashCode();
-			num = num * 16777619 ^ BackToCluster.GetHashCode();
+			hash = hash * 16777619 ^ OnOrbit.GetHashCode();
+			hash = hash * 16777619 ^ OrbitLateralRotationSpeedRatio.GetHashCode();
+			hash = hash * 16777619 ^ OrbitLateralInput.GetHashCode();
+			hash = hash * 16777619 ^ OrbitVerticalRotationSpeedRatio.GetHashCode();
+			hash = hash * 16777619 ^ OrbitVerticalInput.GetHashCode();
+			hash = hash * 16777619 ^ MaxForwardSpeedRatio.GetHashCode();
+			hash = hash * 16777619 ^ ForwardInput.GetHashCode();
+			hash = hash * 16777619 ^ MaxLateralSpeedRatio.GetHashCode();
+			hash = hash * 16777619 ^ LateralInput.GetHashCode();
+			hash = hash * 16777619 ^ MaxVerticalSpeedRatio.GetHashCode();
+			hash = hash * 16777619 ^ VerticalInput.GetHashCode();
+			hash = hash * 16777619 ^ LateralAimingInput.GetHashCode();
+			hash = hash * 16777619 ^ VerticalAimingInput.GetHashCode();
+			hash = hash * 16777619 ^ ClusterLateralInput.GetHashCode();
+			hash = hash * 16777619 ^ ClusterVerticalInput.GetHashCode();
+			hash = hash * 16777619 ^ HasTarget.GetHashCode();
+			hash = hash * 16777619 ^ TabTargetting.GetHashCode();
+			hash = hash * 16777619 ^ Enabled.GetHashCode();
+			hash = hash * 16777619 ^ SelectInCluster.GetHashCode();
+			hash = hash * 16777619 ^ SelectInSystem.GetHashCode();
+			hash = hash * 16777619 ^ BackToCluster.GetHashCode();
 			// The last field is folded into the returned expression rather than assigned, giving
 			// 22 mixing steps in all.
-			return num * 16777619 ^ ToAerialViewpoint.GetHashCode();
+			return hash * 16777619 ^ ToAerialViewpoint.GetHashCode();
 		}
 
 		/// <summary>

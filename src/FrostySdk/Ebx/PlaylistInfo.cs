@@ -80,15 +80,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Map.GetHashCode must agree with the string comparison in Equals, or equal playlists
 			// could hash differently.
-			num = num * 16777619 ^ Map.GetHashCode();
-			num = num * 16777619 ^ Difficulty.GetHashCode();
-			num = num * 16777619 ^ NumWaves.GetHashCode();
-			num = num * 16777619 ^ OnSuccessPlaylistIndex.GetHashCode();
-			num = num * 16777619 ^ OnFailPlaylistIndex.GetHashCode();
-			return num;
+			hash = hash * 16777619 ^ Map.GetHashCode();
+			hash = hash * 16777619 ^ Difficulty.GetHashCode();
+			hash = hash * 16777619 ^ NumWaves.GetHashCode();
+			hash = hash * 16777619 ^ OnSuccessPlaylistIndex.GetHashCode();
+			hash = hash * 16777619 ^ OnFailPlaylistIndex.GetHashCode();
+			return hash;
 		}
 	}
 }

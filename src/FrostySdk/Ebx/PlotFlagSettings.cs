@@ -69,10 +69,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ _PlotFlag.GetHashCode();
-			num = num * 16777619 ^ _TelemetrySettings.GetHashCode();
-			return num * 16777619 ^ LogTelemetry.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ _PlotFlag.GetHashCode();
+			hash = hash * 16777619 ^ _TelemetrySettings.GetHashCode();
+			return hash * 16777619 ^ LogTelemetry.GetHashCode();
 		}
 
 		protected PlotFlagReference _PlotFlag = new PlotFlagReference();

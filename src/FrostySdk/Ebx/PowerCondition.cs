@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Condition.GetHashCode();
-			return num * 16777619 ^ FailString.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Condition.GetHashCode();
+			return hash * 16777619 ^ FailString.GetHashCode();
 		}
 
 		protected PointerRef _Condition;

@@ -87,11 +87,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// List<T>.GetHashCode is the reference hash, so it ignores the list contents.
-			num = num * 16777619 ^ Points.GetHashCode();
-			num = num * 16777619 ^ Count.GetHashCode();
-			return num * 16777619 ^ PathWidth.GetHashCode();
+			hash = hash * 16777619 ^ Points.GetHashCode();
+			hash = hash * 16777619 ^ Count.GetHashCode();
+			return hash * 16777619 ^ PathWidth.GetHashCode();
 		}
 	}
 }

@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style multiply-then-XOR combine as the other embedded records.
-			int num = -2128831035;
-			num = num * 16777619 ^ Name.GetHashCode();
-			return num * 16777619 ^ PowerCount.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Name.GetHashCode();
+			return hash * 16777619 ^ PowerCount.GetHashCode();
 		}
 
 		protected LocalizedStringReference _Name = new LocalizedStringReference();

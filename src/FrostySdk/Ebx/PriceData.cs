@@ -93,12 +93,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: each step multiplies by 16777619 and xors in the next field; overflow
 			// wraps.
-			int num = -2128831035;
-			num = (num * 16777619) ^ PurchasePrice.GetHashCode();
-			num = (num * 16777619) ^ PurchasePremiumPrice.GetHashCode();
-			num = (num * 16777619) ^ Rarity.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ PurchasePrice.GetHashCode();
+			hash = (hash * 16777619) ^ PurchasePremiumPrice.GetHashCode();
+			hash = (hash * 16777619) ^ Rarity.GetHashCode();
 			// Field order matters; swapping two fields changes the hash even with the same values.
-			return (num * 16777619) ^ SellValue.GetHashCode();
+			return (hash * 16777619) ^ SellValue.GetHashCode();
 		}
 	}
 }

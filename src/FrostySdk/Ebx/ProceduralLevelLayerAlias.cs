@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ SourceNameHash.GetHashCode();
-			return num * 16777619 ^ ProceduralName.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ SourceNameHash.GetHashCode();
+			return hash * 16777619 ^ ProceduralName.GetHashCode();
 		}
 
 		protected int _SourceNameHash;

@@ -99,12 +99,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)((long)((long)num * 16777619) ^ (long)Vec3.GetHashCode());
-			num = (int)((long)((long)num * 16777619) ^ (long)EffectParameter.GetHashCode());
-			num = (int)((long)((long)num * 16777619) ^ (long)Int.GetHashCode());
-			num = (int)((long)((long)num * 16777619) ^ (long)Float.GetHashCode());
-			return (int)((long)((long)num * 16777619) ^ (long)Bool.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)((long)((long)hash * 16777619) ^ (long)Vec3.GetHashCode());
+			hash = (int)((long)((long)hash * 16777619) ^ (long)EffectParameter.GetHashCode());
+			hash = (int)((long)((long)hash * 16777619) ^ (long)Int.GetHashCode());
+			hash = (int)((long)((long)hash * 16777619) ^ (long)Float.GetHashCode());
+			return (int)((long)((long)hash * 16777619) ^ (long)Bool.GetHashCode());
 		}
 
 		protected PointerRef _EffectParameter;

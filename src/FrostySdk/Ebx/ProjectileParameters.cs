@@ -97,13 +97,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashes the list's identity, in line with Equals. Float fields follow, so NaN values
 			// hash consistently even though Equals rejects them.
-			num = (num * 16777619) ^ EffectParameters.GetHashCode();
-			num = (num * 16777619) ^ MinDamageMultiplier.GetHashCode();
-			num = (num * 16777619) ^ MaxDamageMultiplier.GetHashCode();
-			return (num * 16777619) ^ ApplyDamageMultiplier.GetHashCode();
+			hash = (hash * 16777619) ^ EffectParameters.GetHashCode();
+			hash = (hash * 16777619) ^ MinDamageMultiplier.GetHashCode();
+			hash = (hash * 16777619) ^ MaxDamageMultiplier.GetHashCode();
+			return (hash * 16777619) ^ ApplyDamageMultiplier.GetHashCode();
 		}
 	}
 }

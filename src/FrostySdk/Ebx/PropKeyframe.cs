@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Time.GetHashCode();
-			return num * 16777619 ^ ActionId.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Time.GetHashCode();
+			return hash * 16777619 ^ ActionId.GetHashCode();
 		}
 
 		protected float _Time;

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ PolynomalMax.GetHashCode();
-            num = (num * 16777619) ^ QuadraticCoefficient.GetHashCode();
-            return (num * 16777619) ^ PolynomalDegree.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ PolynomalMax.GetHashCode();
+            hash = (hash * 16777619) ^ QuadraticCoefficient.GetHashCode();
+            return (hash * 16777619) ^ PolynomalDegree.GetHashCode();
         }
     }
 }

@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: start from the offset basis, multiply by the prime and XOR each
 			// field hash in turn; unchecked int overflow wraps, which is intended for hashing.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ Color.GetHashCode());
-			num = ((num * 16777619) ^ Opacity.GetHashCode());
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ Color.GetHashCode());
+			hash = ((hash * 16777619) ^ Opacity.GetHashCode());
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		protected Vec3 _Color = new Vec3();

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by 16777619 and xor in
 			// each field's hash, letting the arithmetic wrap.
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.CatalogItemGuid.GetHashCode());
-			num = (num * 16777619 ^ this.TargetStat.GetHashCode());
-			return num * 16777619 ^ this.GateValue.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.CatalogItemGuid.GetHashCode());
+			hash = (hash * 16777619 ^ this.TargetStat.GetHashCode());
+			return hash * 16777619 ^ this.GateValue.GetHashCode();
 		}
 
 		public RankRewardResult()

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ RarityValue.GetHashCode();
-			num = num * 16777619 ^ RarityName.GetHashCode();
-			return num * 16777619 ^ RarityColorWrapperString.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ RarityValue.GetHashCode();
+			hash = hash * 16777619 ^ RarityName.GetHashCode();
+			return hash * 16777619 ^ RarityColorWrapperString.GetHashCode();
 		}
 
 		protected int _RarityValue;

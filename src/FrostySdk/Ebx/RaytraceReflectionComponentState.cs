@@ -99,11 +99,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.MinSmoothness.GetHashCode());
-			num = (num * 16777619 ^ this.Enable.GetHashCode());
-			num = (num * 16777619 ^ this.FieldFlagOverride0.GetHashCode());
-			return num * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.MinSmoothness.GetHashCode());
+			hash = (hash * 16777619 ^ this.Enable.GetHashCode());
+			hash = (hash * 16777619 ^ this.FieldFlagOverride0.GetHashCode());
+			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

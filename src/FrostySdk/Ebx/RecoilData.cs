@@ -181,24 +181,24 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Each step folds in one field in declaration order. Reordering these lines changes
 			// every hash value, so it must stay in step with the order in Equals.
-			num = ((num * 16777619) ^ MaxRecoilAngleX.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilAngleX.GetHashCode());
-			num = ((num * 16777619) ^ MaxRecoilAngleY.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilAngleY.GetHashCode());
-			num = ((num * 16777619) ^ MaxRecoilAngleZ.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilAngleZ.GetHashCode());
-			num = ((num * 16777619) ^ MaxRecoilFov.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilFov.GetHashCode());
-			num = ((num * 16777619) ^ MaxRecoilPositionOffsetX.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilPositionOffsetX.GetHashCode());
-			num = ((num * 16777619) ^ MaxRecoilPositionOffsetY.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilPositionOffsetY.GetHashCode());
-			num = ((num * 16777619) ^ MaxRecoilPositionOffsetZ.GetHashCode());
-			num = ((num * 16777619) ^ MinRecoilPositionOffsetZ.GetHashCode());
-			return ((num * 16777619) ^ RecoilFollowsDispersion.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilAngleX.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilAngleX.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilAngleY.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilAngleY.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilAngleZ.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilAngleZ.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilFov.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilFov.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilPositionOffsetX.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilPositionOffsetX.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilPositionOffsetY.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilPositionOffsetY.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxRecoilPositionOffsetZ.GetHashCode());
+			hash = ((hash * 16777619) ^ MinRecoilPositionOffsetZ.GetHashCode());
+			return ((hash * 16777619) ^ RecoilFollowsDispersion.GetHashCode());
 		}
 	}
 }

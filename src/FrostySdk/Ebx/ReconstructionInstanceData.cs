@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis and, for each field, multiply by the
 			// prime 16777619 and then xor in that field's hash.
-			int num = -2128831035;
-			num = num * 16777619 ^ IdHierarchy.GetHashCode();
-			return num * 16777619 ^ MeshAssetIndex.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ IdHierarchy.GetHashCode();
+			return hash * 16777619 ^ MeshAssetIndex.GetHashCode();
 		}
 
 		[FieldIndex(0)]

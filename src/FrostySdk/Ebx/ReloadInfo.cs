@@ -50,20 +50,20 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other structs: each field's hash is mixed in order, so
 			// reordering these lines changes every hash.
-			int num = -2128831035;
-			num = num * 16777619 ^ MaxAmmoCountInWeapon.GetHashCode();
-			num = num * 16777619 ^ MinAmmoCountInWeapon.GetHashCode();
-			num = num * 16777619 ^ ReloadType.GetHashCode();
-			num = num * 16777619 ^ ReloadThreshold.GetHashCode();
-			num = num * 16777619 ^ ReloadSpeed.GetHashCode();
-			num = num * 16777619 ^ ReloadDelay.GetHashCode();
-			num = num * 16777619 ^ BridgeDelay.GetHashCode();
-			num = num * 16777619 ^ ReloadTime.GetHashCode();
-			num = num * 16777619 ^ ReloadTimeBulletsLeft.GetHashCode();
-			num = num * 16777619 ^ PostReloadDelay.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ MaxAmmoCountInWeapon.GetHashCode();
+			hash = hash * 16777619 ^ MinAmmoCountInWeapon.GetHashCode();
+			hash = hash * 16777619 ^ ReloadType.GetHashCode();
+			hash = hash * 16777619 ^ ReloadThreshold.GetHashCode();
+			hash = hash * 16777619 ^ ReloadSpeed.GetHashCode();
+			hash = hash * 16777619 ^ ReloadDelay.GetHashCode();
+			hash = hash * 16777619 ^ BridgeDelay.GetHashCode();
+			hash = hash * 16777619 ^ ReloadTime.GetHashCode();
+			hash = hash * 16777619 ^ ReloadTimeBulletsLeft.GetHashCode();
+			hash = hash * 16777619 ^ PostReloadDelay.GetHashCode();
 			// The list contributes its reference hash, which agrees with the reference check in
 			// Equals.
-			return num * 16777619 ^ ReloadTimerArray.GetHashCode();
+			return hash * 16777619 ^ ReloadTimerArray.GetHashCode();
 		}
 
 		[FieldIndex(0)]

@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style combine as RemoteEventProperty. Keep it consistent with Equals so
             // equal definitions always hash alike.
-            int num = -2128831035;
-            num = (num * 16777619) ^ PropertyId.GetHashCode();
-            return (num * 16777619) ^PropertyType.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ PropertyId.GetHashCode();
+            return (hash * 16777619) ^PropertyType.GetHashCode();
         }
 
         protected int _PropertyId;

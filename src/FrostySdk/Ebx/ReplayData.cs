@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV mixing as the other indicator types; field order changes the result.
-			int num = -2128831035;
-			num = num * 16777619 ^ Color.GetHashCode();
-			num = num * 16777619 ^ HeightOffset.GetHashCode();
-			num = num * 16777619 ^ Scale.GetHashCode();
-			return num * 16777619 ^ IsVisible.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Color.GetHashCode();
+			hash = hash * 16777619 ^ HeightOffset.GetHashCode();
+			hash = hash * 16777619 ^ Scale.GetHashCode();
+			return hash * 16777619 ^ IsVisible.GetHashCode();
 		}
 	}
 }

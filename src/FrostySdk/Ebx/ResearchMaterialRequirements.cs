@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from the same FNV offset basis as the other records, so two fields give
 			// exactly two multiply-and-XOR steps.
-			int num = -2128831035;
-			num = (int)((long)num * 16777619) ^ ((object)PositiveRequirementsWrapper).GetHashCode();
-			return (int)((long)num * 16777619) ^ ((object)NegativeRequirementsWrapper).GetHashCode();
+			int hash = -2128831035;
+			hash = (int)((long)hash * 16777619) ^ ((object)PositiveRequirementsWrapper).GetHashCode();
+			return (int)((long)hash * 16777619) ^ ((object)NegativeRequirementsWrapper).GetHashCode();
 		}
 	}
 }

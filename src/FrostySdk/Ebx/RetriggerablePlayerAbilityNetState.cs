@@ -109,11 +109,11 @@ public class RetriggerablePlayerAbilityNetState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = num * 16777619 ^ _RetriggerableCount.GetHashCode();
-		num = num * 16777619 ^ _TriggerEvent.GetHashCode();
-		num = num * 16777619 ^ _RetriggerCooldown.GetHashCode();
-		num = num * 16777619 ^ _RetriggerHoldTime.GetHashCode();
-		return num * 16777619 ^ _Retriggerable.GetHashCode();
+		int hash = -2128831035;
+		hash = hash * 16777619 ^ _RetriggerableCount.GetHashCode();
+		hash = hash * 16777619 ^ _TriggerEvent.GetHashCode();
+		hash = hash * 16777619 ^ _RetriggerCooldown.GetHashCode();
+		hash = hash * 16777619 ^ _RetriggerHoldTime.GetHashCode();
+		return hash * 16777619 ^ _Retriggerable.GetHashCode();
 	}
 }

@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing. Each field multiplies the running value by 16777619 and XORs in
 			// the field's hash, so swapping two threshold values changes the result. Overflow
 			// wraps, because the project compiles unchecked by default.
-			int num = -2128831035;
-			num = num * 16777619 ^ BodyGraph3Threshold.GetHashCode();
-			num = num * 16777619 ^ FaceGraphThreshold.GetHashCode();
-			num = num * 16777619 ^ BodyGraph1Threshold.GetHashCode();
-			return num * 16777619 ^ BodyGraph2Threshold.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ BodyGraph3Threshold.GetHashCode();
+			hash = hash * 16777619 ^ FaceGraphThreshold.GetHashCode();
+			hash = hash * 16777619 ^ BodyGraph1Threshold.GetHashCode();
+			return hash * 16777619 ^ BodyGraph2Threshold.GetHashCode();
 		}
 
 		protected float _BodyGraph3Threshold;

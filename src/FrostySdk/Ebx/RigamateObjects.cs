@@ -157,15 +157,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ EyesRbo.GetHashCode();
-            num = (num * 16777619) ^ BodyValrono0Rbo.GetHashCode();
-            num = (num * 16777619) ^ JerseyWrinkleRbo.GetHashCode();
-            num = (num * 16777619) ^ FaceRbo.GetHashCode();
-            num = (num * 16777619) ^ BodyValrono1Rbo.GetHashCode();
-            num = (num * 16777619) ^ BodyValrono2Rbo.GetHashCode();
-            num = (num * 16777619) ^ FaceWrinkleRbo.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ EyesRbo.GetHashCode();
+            hash = (hash * 16777619) ^ BodyValrono0Rbo.GetHashCode();
+            hash = (hash * 16777619) ^ JerseyWrinkleRbo.GetHashCode();
+            hash = (hash * 16777619) ^ FaceRbo.GetHashCode();
+            hash = (hash * 16777619) ^ BodyValrono1Rbo.GetHashCode();
+            hash = (hash * 16777619) ^ BodyValrono2Rbo.GetHashCode();
+            hash = (hash * 16777619) ^ FaceWrinkleRbo.GetHashCode();
+            return hash;
         }
     }
 }

@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ CustomInclusionCritera.GetHashCode();
-			num = (num * 16777619) ^ IsNotCoopLayer.GetHashCode();
-			num = (num * 16777619) ^ IsSingleplayerLayer.GetHashCode();
-			num = (num * 16777619) ^ IsMultiplayerLayer.GetHashCode();
-			return (num * 16777619) ^ IsCoopLayer.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ CustomInclusionCritera.GetHashCode();
+			hash = (hash * 16777619) ^ IsNotCoopLayer.GetHashCode();
+			hash = (hash * 16777619) ^ IsSingleplayerLayer.GetHashCode();
+			hash = (hash * 16777619) ^ IsMultiplayerLayer.GetHashCode();
+			return (hash * 16777619) ^ IsCoopLayer.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -277,11 +277,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Layout.GetHashCode();
-			num = (num * 16777619) ^ InterpolationMode.GetHashCode();
-			num = (num * 16777619) ^ Time.GetHashCode();
-			return (num * 16777619) ^ InterpolationType.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Layout.GetHashCode();
+			hash = (hash * 16777619) ^ InterpolationMode.GetHashCode();
+			hash = (hash * 16777619) ^ Time.GetHashCode();
+			return (hash * 16777619) ^ InterpolationType.GetHashCode();
 		}
 	}
 	/// <summary>

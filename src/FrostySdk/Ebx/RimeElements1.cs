@@ -498,11 +498,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ AnisotropyQuality.GetHashCode();
-			num = (num * 16777619) ^ MinFilter.GetHashCode();
-			num = (num * 16777619) ^ MagFilter.GetHashCode();
-			return (num * 16777619) ^ MipFilter.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ AnisotropyQuality.GetHashCode();
+			hash = (hash * 16777619) ^ MinFilter.GetHashCode();
+			hash = (hash * 16777619) ^ MagFilter.GetHashCode();
+			return (hash * 16777619) ^ MipFilter.GetHashCode();
 		}
 	}
 }

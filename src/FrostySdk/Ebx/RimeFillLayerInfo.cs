@@ -231,18 +231,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ StartColor.GetHashCode();
-			num = num * 16777619 ^ EndColor.GetHashCode();
-			num = num * 16777619 ^ Texture.GetHashCode();
-			num = num * 16777619 ^ Offset.GetHashCode();
-			num = num * 16777619 ^ Direction.GetHashCode();
-			num = num * 16777619 ^ LayerType.GetHashCode();
-			num = num * 16777619 ^ Alignment.GetHashCode();
-			num = num * 16777619 ^ Thickness.GetHashCode();
-			num = num * 16777619 ^ BlendMode.GetHashCode();
-			num = num * 16777619 ^ Expand.GetHashCode();
-			return num * 16777619 ^ Smooth.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ StartColor.GetHashCode();
+			hash = hash * 16777619 ^ EndColor.GetHashCode();
+			hash = hash * 16777619 ^ Texture.GetHashCode();
+			hash = hash * 16777619 ^ Offset.GetHashCode();
+			hash = hash * 16777619 ^ Direction.GetHashCode();
+			hash = hash * 16777619 ^ LayerType.GetHashCode();
+			hash = hash * 16777619 ^ Alignment.GetHashCode();
+			hash = hash * 16777619 ^ Thickness.GetHashCode();
+			hash = hash * 16777619 ^ BlendMode.GetHashCode();
+			hash = hash * 16777619 ^ Expand.GetHashCode();
+			return hash * 16777619 ^ Smooth.GetHashCode();
 		}
 	}
 }

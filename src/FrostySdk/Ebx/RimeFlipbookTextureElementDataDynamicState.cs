@@ -323,23 +323,23 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are hashed in declaration order. Each one is mixed with the FNV prime,
 			// and overflow wraps.
-			int num = -2128831035;
-			num = num * 16777619 ^ BaseLayoutData.GetHashCode();
-			num = num * 16777619 ^ Texture.GetHashCode();
-			num = num * 16777619 ^ SimEventQueueItem.GetHashCode();
-			num = num * 16777619 ^ ResizeMode.GetHashCode();
-			num = num * 16777619 ^ VerticalAlignment.GetHashCode();
-			num = num * 16777619 ^ Progress.GetHashCode();
-			num = num * 16777619 ^ State.GetHashCode();
-			num = num * 16777619 ^ PlaybackRate.GetHashCode();
-			num = num * 16777619 ^ HorizontalAlignment.GetHashCode();
-			num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			num = num * 16777619 ^ SmoothEdges.GetHashCode();
-			num = num * 16777619 ^ FlipHorizontal.GetHashCode();
-			num = num * 16777619 ^ Loop.GetHashCode();
-			num = num * 16777619 ^ RandomFrames.GetHashCode();
-			num = num * 16777619 ^ FlipVertical.GetHashCode();
-			return num * 16777619 ^ ClipToBounds.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
+			hash = hash * 16777619 ^ Texture.GetHashCode();
+			hash = hash * 16777619 ^ SimEventQueueItem.GetHashCode();
+			hash = hash * 16777619 ^ ResizeMode.GetHashCode();
+			hash = hash * 16777619 ^ VerticalAlignment.GetHashCode();
+			hash = hash * 16777619 ^ Progress.GetHashCode();
+			hash = hash * 16777619 ^ State.GetHashCode();
+			hash = hash * 16777619 ^ PlaybackRate.GetHashCode();
+			hash = hash * 16777619 ^ HorizontalAlignment.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * 16777619 ^ SmoothEdges.GetHashCode();
+			hash = hash * 16777619 ^ FlipHorizontal.GetHashCode();
+			hash = hash * 16777619 ^ Loop.GetHashCode();
+			hash = hash * 16777619 ^ RandomFrames.GetHashCode();
+			hash = hash * 16777619 ^ FlipVertical.GetHashCode();
+			return hash * 16777619 ^ ClipToBounds.GetHashCode();
 		}
 	}
 }

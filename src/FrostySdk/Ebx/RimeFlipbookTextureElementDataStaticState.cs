@@ -69,9 +69,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Two-field FNV-style mix, starting from the 32-bit offset basis.
-			int num = -2128831035;
-			num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return num * 16777619 ^ DisplayStateHandle.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return hash * 16777619 ^ DisplayStateHandle.GetHashCode();
 		}
 	}
 }

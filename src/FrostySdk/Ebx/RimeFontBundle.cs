@@ -72,13 +72,13 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the 32-bit offset basis, then multiply by the prime and
             // XOR each field's hash in declaration order. Reordering the lines changes every hash.
-            int num = unchecked((int)2166136261);
+            int hash = unchecked((int)2166136261);
             // Unchecked int arithmetic wraps on overflow. A null Fonts list throws here.
-            num = num * 16777619 ^ this.Fonts.GetHashCode();
-            num = num * 16777619 ^ this.BundlePath.GetHashCode();
-            num = num * 16777619 ^ this.Language.GetHashCode();
+            hash = hash * 16777619 ^ this.Fonts.GetHashCode();
+            hash = hash * 16777619 ^ this.BundlePath.GetHashCode();
+            hash = hash * 16777619 ^ this.Language.GetHashCode();
 
-            return num;
+            return hash;
         }
 
         #endregion

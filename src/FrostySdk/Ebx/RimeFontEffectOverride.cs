@@ -61,11 +61,11 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style scheme as the other value entries: the field order here fixes the
             // result.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.EffectScript.GetHashCode();
-            num = num * 16777619 ^ this.Language.GetHashCode();
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.EffectScript.GetHashCode();
+            hash = hash * 16777619 ^ this.Language.GetHashCode();
 
-            return num;
+            return hash;
         }
 
         #endregion

@@ -55,11 +55,11 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Wraps silently; the unchecked cast turns the 32-bit basis into a negative int.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.FontAssetPath.GetHashCode();
-            num = num * 16777619 ^ this.Language.GetHashCode();
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.FontAssetPath.GetHashCode();
+            hash = hash * 16777619 ^ this.Language.GetHashCode();
 
-            return num;
+            return hash;
         }
 
         #endregion

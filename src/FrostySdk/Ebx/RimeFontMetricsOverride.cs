@@ -95,14 +95,14 @@ namespace FrostySdk.Ebx
         {
             // Float hashes come from float.GetHashCode, so 0.0 and -0.0 compare equal above and
             // still hash consistently. The five fields are mixed in declaration order.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.LineHeight.GetHashCode();
-            num = num * 16777619 ^ this.LineHeightMode.GetHashCode();
-            num = num * 16777619 ^ this.Language.GetHashCode();
-            num = num * 16777619 ^ this.PointSize.GetHashCode();
-            num = num * 16777619 ^ this.LetterSpacing.GetHashCode();
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.LineHeight.GetHashCode();
+            hash = hash * 16777619 ^ this.LineHeightMode.GetHashCode();
+            hash = hash * 16777619 ^ this.Language.GetHashCode();
+            hash = hash * 16777619 ^ this.PointSize.GetHashCode();
+            hash = hash * 16777619 ^ this.LetterSpacing.GetHashCode();
 
-            return num;
+            return hash;
         }
 
         #endregion

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash over both fields. Equals compares BaseLayoutData by value through its
 			// own Equals.
-			int num = -2128831035;
-			num = num * 16777619 ^ BaseLayoutData.GetHashCode();
-			return num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
+			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

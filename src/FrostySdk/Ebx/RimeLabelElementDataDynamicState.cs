@@ -239,23 +239,23 @@ namespace FrostySdk.Ebx
 			// -2128831035 is 2166136261 read as a signed 32-bit int. Each step multiplies by
 			// 16777619 and XORs in one property's hash, wrapping silently on overflow in C#'s
 			// default unchecked context.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Reordering these lines changes every hash value. Every property hashed here must
 			// also be compared in Equals, or two equal instances could get different hashes.
-			num = (num * 16777619) ^ BaseLayoutData.GetHashCode();
-			num = (num * 16777619) ^ TextColor.GetHashCode();
-			num = (num * 16777619) ^ FontStyle.GetHashCode();
-			num = (num * 16777619) ^ Text.GetHashCode();
-			num = (num * 16777619) ^ FontEffect.GetHashCode();
-			num = (num * 16777619) ^ VerticalAlignment.GetHashCode();
-			num = (num * 16777619) ^ HorizontalAlignment.GetHashCode();
-			num = (num * 16777619) ^ PointSize.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ ParseMarkup.GetHashCode();
-			num = (num * 16777619) ^ UseLocaleDirection.GetHashCode();
-			num = (num * 16777619) ^ ClipToRect.GetHashCode();
-			num = (num * 16777619) ^ WordWrap.GetHashCode();
-			return (num * 16777619) ^ TextSizeHandle.GetHashCode();
+			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * 16777619) ^ TextColor.GetHashCode();
+			hash = (hash * 16777619) ^ FontStyle.GetHashCode();
+			hash = (hash * 16777619) ^ Text.GetHashCode();
+			hash = (hash * 16777619) ^ FontEffect.GetHashCode();
+			hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
+			hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
+			hash = (hash * 16777619) ^ PointSize.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ ParseMarkup.GetHashCode();
+			hash = (hash * 16777619) ^ UseLocaleDirection.GetHashCode();
+			hash = (hash * 16777619) ^ ClipToRect.GetHashCode();
+			hash = (hash * 16777619) ^ WordWrap.GetHashCode();
+			return (hash * 16777619) ^ TextSizeHandle.GetHashCode();
 		}
 
 		/// <summary>

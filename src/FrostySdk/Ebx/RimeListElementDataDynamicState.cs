@@ -203,20 +203,20 @@ namespace FrostySdk.Ebx
 			// FNV-style mix: start from the offset basis, then for each field multiply by the
 			// prime and XOR its hash. Wrapping on overflow is expected under default unchecked
 			// arithmetic.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if BaseLayoutData or Children was set to null, because the hash reads them
 			// without a null check.
-			num = num * 16777619 ^ BaseLayoutData.GetHashCode();
-			num = num * 16777619 ^ Children.GetHashCode();
-			num = num * 16777619 ^ ItemSpacing.GetHashCode();
-			num = num * 16777619 ^ ItemRenderOrder.GetHashCode();
-			num = num * 16777619 ^ FocusedIndex.GetHashCode();
-			num = num * 16777619 ^ ItemSize.GetHashCode();
-			num = num * 16777619 ^ Orientation.GetHashCode();
-			num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			num = num * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			num = num * 16777619 ^ ItemFitContent.GetHashCode();
-			return num * 16777619 ^ RenderFocusedOnTop.GetHashCode();
+			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
+			hash = hash * 16777619 ^ Children.GetHashCode();
+			hash = hash * 16777619 ^ ItemSpacing.GetHashCode();
+			hash = hash * 16777619 ^ ItemRenderOrder.GetHashCode();
+			hash = hash * 16777619 ^ FocusedIndex.GetHashCode();
+			hash = hash * 16777619 ^ ItemSize.GetHashCode();
+			hash = hash * 16777619 ^ Orientation.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
+			hash = hash * 16777619 ^ ItemFitContent.GetHashCode();
+			return hash * 16777619 ^ RenderFocusedOnTop.GetHashCode();
 		}
 
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// With a single field this comes to (basis * prime) ^ Id.GetHashCode().
-			return num * 16777619 ^ Id.GetHashCode();
+			return hash * 16777619 ^ Id.GetHashCode();
 		}
 
 		protected int _Id;

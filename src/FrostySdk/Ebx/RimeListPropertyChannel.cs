@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Id.GetHashCode();
-			return num * 16777619 ^ FieldTypeHash.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Id.GetHashCode();
+			return hash * 16777619 ^ FieldTypeHash.GetHashCode();
 		}
 
 		protected int _Id;

@@ -72,11 +72,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if Conditions was set to null. LevelName hashes through CString.
-			num = num * 16777619 ^ Conditions.GetHashCode();
-			num = num * 16777619 ^ LevelName.GetHashCode();
-			return num * 16777619 ^ LoadScreen.GetHashCode();
+			hash = hash * 16777619 ^ Conditions.GetHashCode();
+			hash = hash * 16777619 ^ LevelName.GetHashCode();
+			return hash * 16777619 ^ LoadScreen.GetHashCode();
 		}
 
 		/// <summary>

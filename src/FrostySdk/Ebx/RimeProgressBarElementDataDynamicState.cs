@@ -222,25 +222,25 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if BaseLayoutData or FillStyleLayers was set to null.
-			num = (num * 16777619) ^ BaseLayoutData.GetHashCode();
-			num = (num * 16777619) ^ FillStyleLayers.GetHashCode();
-			num = (num * 16777619) ^ SegmentGap.GetHashCode();
-			num = (num * 16777619) ^ Orientation.GetHashCode();
-			num = (num * 16777619) ^ MinimumFillSize.GetHashCode();
-			num = (num * 16777619) ^ SegmentBehavior.GetHashCode();
-			num = (num * 16777619) ^ Progress.GetHashCode();
-			num = (num * 16777619) ^ FillDirection.GetHashCode();
-			num = (num * 16777619) ^ MinimumSegmentSize.GetHashCode();
-			num = (num * 16777619) ^ FillBehavior.GetHashCode();
-			num = (num * 16777619) ^ SegmentCount.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ SmoothEdges.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			num = (num * 16777619) ^ WholeSegmentsOnly.GetHashCode();
-			num = (num * 16777619) ^ HasFillFillStyle.GetHashCode();
-			return (num * 16777619) ^ DisplayStateHandle.GetHashCode();
+			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * 16777619) ^ FillStyleLayers.GetHashCode();
+			hash = (hash * 16777619) ^ SegmentGap.GetHashCode();
+			hash = (hash * 16777619) ^ Orientation.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumFillSize.GetHashCode();
+			hash = (hash * 16777619) ^ SegmentBehavior.GetHashCode();
+			hash = (hash * 16777619) ^ Progress.GetHashCode();
+			hash = (hash * 16777619) ^ FillDirection.GetHashCode();
+			hash = (hash * 16777619) ^ MinimumSegmentSize.GetHashCode();
+			hash = (hash * 16777619) ^ FillBehavior.GetHashCode();
+			hash = (hash * 16777619) ^ SegmentCount.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ SmoothEdges.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * 16777619) ^ WholeSegmentsOnly.GetHashCode();
+			hash = (hash * 16777619) ^ HasFillFillStyle.GetHashCode();
+			return (hash * 16777619) ^ DisplayStateHandle.GetHashCode();
 		}
 	}
 }

@@ -148,19 +148,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws when any reference-typed member has been set to null.
-			num = (num * 16777619) ^ BaseLayoutData.GetHashCode();
-			num = (num * 16777619) ^ StartColor.GetHashCode();
-			num = (num * 16777619) ^ EndColor.GetHashCode();
-			num = (num * 16777619) ^ Offset.GetHashCode();
-			num = (num * 16777619) ^ EndAlpha.GetHashCode();
-			num = (num * 16777619) ^ GradientDirection.GetHashCode();
-			num = (num * 16777619) ^ StartAlpha.GetHashCode();
-			num = (num * 16777619) ^ Expand.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			return (num * 16777619) ^ SmoothEdges.GetHashCode();
+			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * 16777619) ^ StartColor.GetHashCode();
+			hash = (hash * 16777619) ^ EndColor.GetHashCode();
+			hash = (hash * 16777619) ^ Offset.GetHashCode();
+			hash = (hash * 16777619) ^ EndAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ GradientDirection.GetHashCode();
+			hash = (hash * 16777619) ^ StartAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ Expand.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			return (hash * 16777619) ^ SmoothEdges.GetHashCode();
 		}
 	}
 }

@@ -148,18 +148,18 @@ namespace FrostySdk.Ebx
         {
             // These are the 32-bit FNV offset basis and prime, held as int. The multiplications
             // overflow and must wrap; in a checked context they would throw OverflowException.
-            int num = -2128831035;
-            num = (num * 16777619) ^ BaseLayoutData.GetHashCode();
-            num = (num * 16777619) ^ Text.GetHashCode();
-            num = (num * 16777619) ^ FontEffect.GetHashCode();
-            num = (num * 16777619) ^ FontStyle.GetHashCode();
-            num = (num * 16777619) ^ HorizontalAlignment.GetHashCode();
-            num = (num * 16777619) ^ VerticalAlignment.GetHashCode();
-            num = (num * 16777619) ^ PointSize.GetHashCode();
-            num = (num * 16777619) ^ ParseMarkup.GetHashCode();
-            num = (num * 16777619) ^ UseLocaleDirection.GetHashCode();
-            num = (num * 16777619) ^ ClipToRect.GetHashCode();
-            return (num * 16777619) ^ WordWrap.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+            hash = (hash * 16777619) ^ Text.GetHashCode();
+            hash = (hash * 16777619) ^ FontEffect.GetHashCode();
+            hash = (hash * 16777619) ^ FontStyle.GetHashCode();
+            hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
+            hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
+            hash = (hash * 16777619) ^ PointSize.GetHashCode();
+            hash = (hash * 16777619) ^ ParseMarkup.GetHashCode();
+            hash = (hash * 16777619) ^ UseLocaleDirection.GetHashCode();
+            hash = (hash * 16777619) ^ ClipToRect.GetHashCode();
+            return (hash * 16777619) ^ WordWrap.GetHashCode();
         }
     }
 }

@@ -342,30 +342,30 @@ namespace FrostySdk.Ebx
 		{
 			// Example of the first step: the start value multiplied by 16777619 wraps in 32 bits.
 			// It is then XORed with BaseLayoutData's hash, and the rest follow the same pattern.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws NullReferenceException if BaseLayoutData, Children or
 			// MaxSegmentItemCountHandle has been set to null. Equals would not throw in that case.
-			num = (num * 16777619) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
 			// List<T> does not override GetHashCode, so this hashes the list reference. That
 			// matches the reference test in Equals.
-			num = (num * 16777619) ^ Children.GetHashCode();
-			num = (num * 16777619) ^ ColumnFlowDirection.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ FocusedIndex.GetHashCode();
-			num = (num * 16777619) ^ ColumnSpacing.GetHashCode();
-			num = (num * 16777619) ^ StaticSegmentItemCount.GetHashCode();
-			num = (num * 16777619) ^ SegmentDistribution.GetHashCode();
-			num = (num * 16777619) ^ ColumnSize.GetHashCode();
-			num = (num * 16777619) ^ RowFlowDirection.GetHashCode();
-			num = (num * 16777619) ^ Orientation.GetHashCode();
-			num = (num * 16777619) ^ RowSize.GetHashCode();
-			num = (num * 16777619) ^ ItemRenderOrder.GetHashCode();
-			num = (num * 16777619) ^ RowSpacing.GetHashCode();
-			num = (num * 16777619) ^ SegmentCountMode.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			num = (num * 16777619) ^ RenderFocusedOnTop.GetHashCode();
-			num = (num * 16777619) ^ ItemFitContent.GetHashCode();
-			return (num * 16777619) ^ MaxSegmentItemCountHandle.GetHashCode();
+			hash = (hash * 16777619) ^ Children.GetHashCode();
+			hash = (hash * 16777619) ^ ColumnFlowDirection.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ FocusedIndex.GetHashCode();
+			hash = (hash * 16777619) ^ ColumnSpacing.GetHashCode();
+			hash = (hash * 16777619) ^ StaticSegmentItemCount.GetHashCode();
+			hash = (hash * 16777619) ^ SegmentDistribution.GetHashCode();
+			hash = (hash * 16777619) ^ ColumnSize.GetHashCode();
+			hash = (hash * 16777619) ^ RowFlowDirection.GetHashCode();
+			hash = (hash * 16777619) ^ Orientation.GetHashCode();
+			hash = (hash * 16777619) ^ RowSize.GetHashCode();
+			hash = (hash * 16777619) ^ ItemRenderOrder.GetHashCode();
+			hash = (hash * 16777619) ^ RowSpacing.GetHashCode();
+			hash = (hash * 16777619) ^ SegmentCountMode.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * 16777619) ^ RenderFocusedOnTop.GetHashCode();
+			hash = (hash * 16777619) ^ ItemFitContent.GetHashCode();
+			return (hash * 16777619) ^ MaxSegmentItemCountHandle.GetHashCode();
 		}
 
 		protected RimeFlowDirection _ColumnFlowDirection;

@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ BaseLayoutData.GetHashCode();
-			num = (num * 16777619) ^ Shape.GetHashCode();
-			num = (num * 16777619) ^ ResizeMode.GetHashCode();
-			num = (num * 16777619) ^ ExtraGeometry.GetHashCode();
-			num = (num * 16777619) ^ GlowSize.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (num * 16777619) ^ ScaleLineWidths.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * 16777619) ^ Shape.GetHashCode();
+			hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
+			hash = (hash * 16777619) ^ ExtraGeometry.GetHashCode();
+			hash = (hash * 16777619) ^ GlowSize.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * 16777619) ^ ScaleLineWidths.GetHashCode();
 		}
 
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();

@@ -65,8 +65,8 @@ public class RpcWhitelist
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = num * 16777619 ^ _RpcAdress.GetHashCode();
-		return num * 16777619 ^ _DynamicAttributes.GetHashCode();
+		int hash = -2128831035;
+		hash = hash * 16777619 ^ _RpcAdress.GetHashCode();
+		return hash * 16777619 ^ _DynamicAttributes.GetHashCode();
 	}
 }

@@ -76,9 +76,9 @@ public class RpcWhitelistAttribute
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = num * 16777619 ^ _AttributeName.GetHashCode();
-		num = num * 16777619 ^ _IsCustomizable.GetHashCode();
-		return num * 16777619 ^ _IsVisualCustomizable.GetHashCode();
+		int hash = -2128831035;
+		hash = hash * 16777619 ^ _AttributeName.GetHashCode();
+		hash = hash * 16777619 ^ _IsCustomizable.GetHashCode();
+		return hash * 16777619 ^ _IsVisualCustomizable.GetHashCode();
 	}
 }

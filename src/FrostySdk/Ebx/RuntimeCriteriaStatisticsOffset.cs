@@ -62,12 +62,12 @@ namespace FrostySdk.Ebx
         {
             // Same FNV mixing as the sibling record; equal values always give equal hashes, as
             // Equals requires.
-            int num = -2128831035;
-            num = (num * 16777619 ^ this.CategoryOffset.GetHashCode());
-            num = (num * 16777619 ^ this.CategorySize.GetHashCode());
+            int hash = -2128831035;
+            hash = (hash * 16777619 ^ this.CategoryOffset.GetHashCode());
+            hash = (hash * 16777619 ^ this.CategorySize.GetHashCode());
             // For example, all three fields zero still gives a fixed nonzero hash from the mixing
             // constants alone.
-            return num * 16777619 ^ this.StatOffset.GetHashCode();
+            return hash * 16777619 ^ this.StatOffset.GetHashCode();
         }
     }
 }

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and XOR each
 			// field's hash. With a single field the result depends only on NameHash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ NameHash.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ NameHash.GetHashCode();
+			return hash;
 		}
 	}
 }

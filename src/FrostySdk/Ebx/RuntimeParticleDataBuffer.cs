@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are folded in the same order as Equals compares them; both methods must
 			// cover the same fields, or equal buffers could hash differently.
-			int num = -2128831035;
-			num = (num * 16777619) ^ VariableName.GetHashCode();
-			num = (num * 16777619) ^ BufferType.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ VariableName.GetHashCode();
+			hash = (hash * 16777619) ^ BufferType.GetHashCode();
+			return hash;
 		}
 	}
 }

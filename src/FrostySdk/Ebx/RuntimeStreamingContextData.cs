@@ -104,13 +104,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Context is hashed first and the two settings after it in field order; a null setting
 			// assigned through a property would throw here.
-			num = (num * 16777619) ^ Context.GetHashCode();
-			num = (num * 16777619) ^ SkipMipBeforeForceLoading.GetHashCode();
-			num = (num * 16777619) ^ SkipMipBeforeStreaming.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Context.GetHashCode();
+			hash = (hash * 16777619) ^ SkipMipBeforeForceLoading.GetHashCode();
+			hash = (hash * 16777619) ^ SkipMipBeforeStreaming.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -84,16 +84,16 @@ namespace FrostySdk.Ebx
 		}
 		/// <summary>
 		/// FNV-1a-style fold: seed 2166136261 seen as the signed -2128831035, then for each field
-		/// num = (num * 16777619) ^ field hash, in the same order as Equals.
+		/// hash = (hash * 16777619) ^ field hash, in the same order as Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The multiplications wrap around in unchecked int arithmetic, which the hash relies
 			// on.
-			num = (((((((num * 16777619) ^ Texture.GetHashCode()) * 16777619) ^ UserData.GetHashCode()) * 16777619) ^ SaveTextureDoneCallback.GetHashCode()) * 16777619) ^ FrameDelay.GetHashCode();
-			num = (((num * 16777619) ^ SaveWidth.GetHashCode()) * 16777619) ^ SaveHeight.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (((((((hash * 16777619) ^ Texture.GetHashCode()) * 16777619) ^ UserData.GetHashCode()) * 16777619) ^ SaveTextureDoneCallback.GetHashCode()) * 16777619) ^ FrameDelay.GetHashCode();
+			hash = (((hash * 16777619) ^ SaveWidth.GetHashCode()) * 16777619) ^ SaveHeight.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -83,11 +83,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ SetplayIndex.GetHashCode();
-            num = (num * 16777619) ^ SetplayType.GetHashCode();
-            num = (num * 16777619) ^ SetplayTime.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ SetplayIndex.GetHashCode();
+            hash = (hash * 16777619) ^ SetplayType.GetHashCode();
+            hash = (hash * 16777619) ^ SetplayTime.GetHashCode();
+            return hash;
         }
     }
 }

@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ SSDSetplayList.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ SSDSetplayList.GetHashCode();
+            return hash;
         }
     }
 }

@@ -207,18 +207,18 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ IsRecordEnabled.GetHashCode();
-            num = (num * 16777619) ^ IsDesyncTest.GetHashCode();
-            num = (num * 16777619) ^ EnableAutoSkip.GetHashCode();
-            num = (num * 16777619) ^ UseRecipe.GetHashCode();
-            num = (num * 16777619) ^ IsPlaybackBEnabled.GetHashCode();
-            num = (num * 16777619) ^ SilenceAsserts.GetHashCode();
-            num = (num * 16777619) ^ RepeatLastMode.GetHashCode();
-            num = (num * 16777619) ^ IsPlaybackEnabled.GetHashCode();
-            num = (num * 16777619) ^ IsContinuous.GetHashCode();
-            num = (num * 16777619) ^ JumpEveryFrame.GetHashCode();
-            return num;
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ IsRecordEnabled.GetHashCode();
+            hash = (hash * 16777619) ^ IsDesyncTest.GetHashCode();
+            hash = (hash * 16777619) ^ EnableAutoSkip.GetHashCode();
+            hash = (hash * 16777619) ^ UseRecipe.GetHashCode();
+            hash = (hash * 16777619) ^ IsPlaybackBEnabled.GetHashCode();
+            hash = (hash * 16777619) ^ SilenceAsserts.GetHashCode();
+            hash = (hash * 16777619) ^ RepeatLastMode.GetHashCode();
+            hash = (hash * 16777619) ^ IsPlaybackEnabled.GetHashCode();
+            hash = (hash * 16777619) ^ IsContinuous.GetHashCode();
+            hash = (hash * 16777619) ^ JumpEveryFrame.GetHashCode();
+            return hash;
         }
     }
 }

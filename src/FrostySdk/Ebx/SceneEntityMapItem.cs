@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ GameModeSceneEntityId.GetHashCode();
-			num = (num * 16777619) ^ SceneEntitySportsPlayerIndex.GetHashCode();
-			return (num * 16777619) ^ SceneEntity.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ GameModeSceneEntityId.GetHashCode();
+			hash = (hash * 16777619) ^ SceneEntitySportsPlayerIndex.GetHashCode();
+			return (hash * 16777619) ^ SceneEntity.GetHashCode();
 		}
 	}
 }

@@ -49,11 +49,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Function.GetHashCode();
-			num = (num * 16777619) ^ UpdatePass.GetHashCode();
-			num = (num * 16777619) ^ Realm.GetHashCode();
-			return (num * 16777619) ^ FieldOffset.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Function.GetHashCode();
+			hash = (hash * 16777619) ^ UpdatePass.GetHashCode();
+			hash = (hash * 16777619) ^ Realm.GetHashCode();
+			return (hash * 16777619) ^ FieldOffset.GetHashCode();
 		}
 
 		/// <summary>

@@ -48,10 +48,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-1a style mixing: start from the 32-bit offset basis, then multiply by the prime
             // 16777619 and xor in each field's hash.
-            int num = -2128831035;
+            int hash = -2128831035;
             // Throws if Events has been set to null, since GetHashCode is called on it directly.
-            num = (int)((uint)(num * 16777619) ^ (uint)Events.GetHashCode());
-            return num;
+            hash = (int)((uint)(hash * 16777619) ^ (uint)Events.GetHashCode());
+            return hash;
         }
     }
     [Guid("ad5fcc7d-e496-a72b-af08-885b6f0da145")]
@@ -87,10 +87,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (int)((uint)(num * 16777619) ^ (uint)Slot.GetHashCode());
-            num = (int)((uint)(num * 16777619) ^ (uint)ExpectedPartData.GetHashCode());
-            return num;
+            int hash = -2128831035;
+            hash = (int)((uint)(hash * 16777619) ^ (uint)Slot.GetHashCode());
+            hash = (int)((uint)(hash * 16777619) ^ (uint)ExpectedPartData.GetHashCode());
+            return hash;
         }
     }
 	[EbxClassMeta(34, 8, 24, "FootballRenderingShared")]
@@ -123,12 +123,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (int)((uint)(num * 16777619) ^ (uint)ExpectedType.GetHashCode());
+            int hash = -2128831035;
+            hash = (int)((uint)(hash * 16777619) ^ (uint)ExpectedType.GetHashCode());
             // Throws if ExpectedName was never assigned and its GetHashCode cannot run on the
             // default value.
-            num = (int)((uint)(num * 16777619) ^ (uint)ExpectedName.GetHashCode());
-            return num;
+            hash = (int)((uint)(hash * 16777619) ^ (uint)ExpectedName.GetHashCode());
+            return hash;
         }
     }
 }

@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Value.GetHashCode();
-			num = (num * 16777619) ^ TargetOffset.GetHashCode();
-			return (num * 16777619) ^ ParameterIndex.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ TargetOffset.GetHashCode();
+			return (hash * 16777619) ^ ParameterIndex.GetHashCode();
 		}
 
 		/// <summary>

@@ -272,12 +272,12 @@ namespace FrostySdk.Ebx
 			// int), then for each field multiply by the FNV prime and XOR in the field's hash. The
 			// casts to uint let the multiply wrap silently instead of depending on checked
 			// arithmetic.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Field order matters: hashing FiringDelay first would give a different result for the
 			// same values, so keep this order matched to Equals.
-			num = (int)(((uint)num * 16777619u) ^ (uint)PendingFireWindow.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)FiringDelay.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)WaitOnTriggerRelease.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)PendingFireWindow.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)FiringDelay.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)WaitOnTriggerRelease.GetHashCode());
 		}
 	}
 
@@ -592,11 +592,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)MappedIndex.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)MappedIndex.GetHashCode());
 			// MappedIndex is mixed in before ItemId; the two fields are combined in the same order
 			// Equals checks them.
-			return (int)(((uint)num * 16777619u) ^ (uint)ItemId.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)ItemId.GetHashCode());
 		}
 	}
 
@@ -662,11 +662,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)GroupName.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)GroupName.GetHashCode());
 			// Hashes the list reference, matching the reference comparison in Equals; changing the
 			// list's contents does not change this hash, but replacing the list does.
-			return (int)(((uint)num * 16777619u) ^ (uint)Variations.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)Variations.GetHashCode());
 		}
 	}
 

@@ -122,14 +122,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
+            int hash = -2128831035;
             // Field order matters. Swapping two lines gives different hash values for the same
             // data, though Equals stays the same.
-            num = (num * 16777619 ^ TriggerAutoRenderDelay.GetHashCode());
-            num = (num * 16777619 ^ FieldFlagChanged0.GetHashCode());
-            num = (num * 16777619 ^ IsFrozen.GetHashCode());
-            num = (num * 16777619 ^ ForceAutoRender.GetHashCode());
-            return num * 16777619 ^ IsAutoRenderPaused.GetHashCode();
+            hash = (hash * 16777619 ^ TriggerAutoRenderDelay.GetHashCode());
+            hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
+            hash = (hash * 16777619 ^ IsFrozen.GetHashCode());
+            hash = (hash * 16777619 ^ ForceAutoRender.GetHashCode());
+            return hash * 16777619 ^ IsAutoRenderPaused.GetHashCode();
         }
     }
 }

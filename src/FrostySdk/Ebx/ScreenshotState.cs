@@ -583,44 +583,44 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
+            int hash = -2128831035;
             // The CString values are hashed directly, while Equals compares their string casts.
-            num = (num * 16777619 ^ ExplicitFileName.GetHashCode());
-            num = (num * 16777619 ^ RenderLayers.GetHashCode());
-            num = (num * 16777619 ^ GpuCaptureName.GetHashCode());
-            num = (num * 16777619 ^ Width.GetHashCode());
-            num = (num * 16777619 ^ FieldFlagChanged0.GetHashCode());
+            hash = (hash * 16777619 ^ ExplicitFileName.GetHashCode());
+            hash = (hash * 16777619 ^ RenderLayers.GetHashCode());
+            hash = (hash * 16777619 ^ GpuCaptureName.GetHashCode());
+            hash = (hash * 16777619 ^ Width.GetHashCode());
+            hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
             // Enum values are boxed before hashing, so the hash follows the underlying enum value.
-            num = (num * 16777619 ^ ((object)FrameNamingMode).GetHashCode());
-            num = (num * 16777619 ^ StartingYPos.GetHashCode());
-            num = (num * 16777619 ^ ScaleHeight.GetHashCode());
-            num = (num * 16777619 ^ StartingXPos.GetHashCode());
-            num = (num * 16777619 ^ SequenceLength.GetHashCode());
-            num = (num * 16777619 ^ SequenceIndex.GetHashCode());
-            num = (num * 16777619 ^ RepeatFrames.GetHashCode());
-            num = (num * 16777619 ^ ((object)LayerMode).GetHashCode());
-            num = (num * 16777619 ^ AntiAliasMultiplier.GetHashCode());
-            num = (num * 16777619 ^ ScaleWidth.GetHashCode());
-            num = (num * 16777619 ^ Quality.GetHashCode());
-            num = (num * 16777619 ^ ((object)Format).GetHashCode());
-            num = (num * 16777619 ^ ByFrame.GetHashCode());
-            num = (num * 16777619 ^ Height.GetHashCode());
-            num = (num * 16777619 ^ ResolutionMultiplier.GetHashCode());
-            num = (num * 16777619 ^ CaptureEveryNFrames.GetHashCode());
-            num = (num * 16777619 ^ FramePadding.GetHashCode());
-            num = (num * 16777619 ^ PngCompressionLevel.GetHashCode());
-            num = (num * 16777619 ^ DelayFrames.GetHashCode());
-            num = (num * 16777619 ^ Overwrite.GetHashCode());
-            num = (num * 16777619 ^ SurroundCapture.GetHashCode());
-            num = (num * 16777619 ^ DebugRenderingTextQueueEnable.GetHashCode());
-            num = (num * 16777619 ^ UseNativeFileSystem.GetHashCode());
-            num = (num * 16777619 ^ UniqueSessionNames.GetHashCode());
-            num = (num * 16777619 ^ AlphaEnable.GetHashCode());
-            num = (num * 16777619 ^ UploadToJuice.GetHashCode());
-            num = (num * 16777619 ^ ResetCounter.GetHashCode());
+            hash = (hash * 16777619 ^ ((object)FrameNamingMode).GetHashCode());
+            hash = (hash * 16777619 ^ StartingYPos.GetHashCode());
+            hash = (hash * 16777619 ^ ScaleHeight.GetHashCode());
+            hash = (hash * 16777619 ^ StartingXPos.GetHashCode());
+            hash = (hash * 16777619 ^ SequenceLength.GetHashCode());
+            hash = (hash * 16777619 ^ SequenceIndex.GetHashCode());
+            hash = (hash * 16777619 ^ RepeatFrames.GetHashCode());
+            hash = (hash * 16777619 ^ ((object)LayerMode).GetHashCode());
+            hash = (hash * 16777619 ^ AntiAliasMultiplier.GetHashCode());
+            hash = (hash * 16777619 ^ ScaleWidth.GetHashCode());
+            hash = (hash * 16777619 ^ Quality.GetHashCode());
+            hash = (hash * 16777619 ^ ((object)Format).GetHashCode());
+            hash = (hash * 16777619 ^ ByFrame.GetHashCode());
+            hash = (hash * 16777619 ^ Height.GetHashCode());
+            hash = (hash * 16777619 ^ ResolutionMultiplier.GetHashCode());
+            hash = (hash * 16777619 ^ CaptureEveryNFrames.GetHashCode());
+            hash = (hash * 16777619 ^ FramePadding.GetHashCode());
+            hash = (hash * 16777619 ^ PngCompressionLevel.GetHashCode());
+            hash = (hash * 16777619 ^ DelayFrames.GetHashCode());
+            hash = (hash * 16777619 ^ Overwrite.GetHashCode());
+            hash = (hash * 16777619 ^ SurroundCapture.GetHashCode());
+            hash = (hash * 16777619 ^ DebugRenderingTextQueueEnable.GetHashCode());
+            hash = (hash * 16777619 ^ UseNativeFileSystem.GetHashCode());
+            hash = (hash * 16777619 ^ UniqueSessionNames.GetHashCode());
+            hash = (hash * 16777619 ^ AlphaEnable.GetHashCode());
+            hash = (hash * 16777619 ^ UploadToJuice.GetHashCode());
+            hash = (hash * 16777619 ^ ResetCounter.GetHashCode());
             // Field order here sets the resulting value. Reordering changes the hashes but not
             // equality.
-            return num * 16777619 ^ DebugRenderingEnable.GetHashCode();
+            return hash * 16777619 ^ DebugRenderingEnable.GetHashCode();
         }
     }
 }

@@ -93,11 +93,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.MarketplaceOfferId.GetHashCode();
-			num = num * 16777619 ^ this.GainedCurrency.GetHashCode();
-			num = num * 16777619 ^ this.Skillpoint.GetHashCode();
-			return num * 16777619 ^ this.GainedAmount.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.MarketplaceOfferId.GetHashCode();
+			hash = hash * 16777619 ^ this.GainedCurrency.GetHashCode();
+			hash = hash * 16777619 ^ this.Skillpoint.GetHashCode();
+			return hash * 16777619 ^ this.GainedAmount.GetHashCode();
 		}
     }
 }

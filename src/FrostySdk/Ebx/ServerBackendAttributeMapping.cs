@@ -50,10 +50,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Attribute.GetHashCode();
-            num = num * 16777619 ^ Setting.GetHashCode();
-            return num = num * 16777619 ^ DefaultValue.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Attribute.GetHashCode();
+            hash = hash * 16777619 ^ Setting.GetHashCode();
+            return hash = hash * 16777619 ^ DefaultValue.GetHashCode();
         }
         
         protected  ServerBackendAttribute _Attribute;

@@ -89,10 +89,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Score.GetHashCode();
-			num = (num * 16777619) ^ BestSquadId.GetHashCode();
-			return (num * 16777619) ^ BestSquadTeamId.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Score.GetHashCode();
+			hash = (hash * 16777619) ^ BestSquadId.GetHashCode();
+			return (hash * 16777619) ^ BestSquadTeamId.GetHashCode();
 		}
 
 		public ServerBestSquadEntry()

@@ -86,12 +86,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start at the offset basis, then multiply by 16777619 and XOR in
 			// each field's hash. Overflow wraps, because arithmetic is unchecked by default.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// List hashes are reference-based, which matches the reference equality in Equals. A
 			// null list throws here.
-			num = ((num * 16777619) ^ Abilities.GetHashCode());
-			num = ((num * 16777619) ^ AbilitySubcategories.GetHashCode());
-			return (num * 16777619) ^ KitId.GetHashCode();
+			hash = ((hash * 16777619) ^ Abilities.GetHashCode());
+			hash = ((hash * 16777619) ^ AbilitySubcategories.GetHashCode());
+			return (hash * 16777619) ^ KitId.GetHashCode();
 		}
 	}
 

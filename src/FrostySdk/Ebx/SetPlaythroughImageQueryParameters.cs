@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ playthroughId.GetHashCode());
-			return ((num * 16777619) ^ image.GetHashCode());
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ playthroughId.GetHashCode());
+			return ((hash * 16777619) ^ image.GetHashCode());
 		}
 	}
 }

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((num * 16777619) ^ parameters.GetHashCode());
-			return ((num * 16777619) ^ payload.GetHashCode());
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ parameters.GetHashCode());
+			return ((hash * 16777619) ^ payload.GetHashCode());
 		}
 	}
 }

@@ -36,8 +36,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return ((num * 16777619) ^ payload.GetHashCode());
+			int hash = -2128831035;
+			return ((hash * 16777619) ^ payload.GetHashCode());
 		}
 	}
 }

@@ -68,8 +68,8 @@ public class ShaderBlockBool
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (int)((long)((long)num * 16777619L) ^ (long)Name.GetHashCode());
-		return (int)((long)((long)num * 16777619L) ^ (long)Value.GetHashCode());
+		int hash = -2128831035;
+		hash = (int)((long)((long)hash * 16777619L) ^ (long)Name.GetHashCode());
+		return (int)((long)((long)hash * 16777619L) ^ (long)Value.GetHashCode());
 	}
 }

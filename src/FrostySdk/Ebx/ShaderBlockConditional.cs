@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: -2128831035 is the FNV offset basis 2166136261 read as a signed
 			// int, and 16777619 is the FNV prime. Overflow wraps because the code runs unchecked.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if Name has been set to null, because GetHashCode is called on it directly.
-			num = (num * 16777619 ^ this.Name.GetHashCode());
-			return num * 16777619 ^ this.Value.GetHashCode();
+			hash = (hash * 16777619 ^ this.Name.GetHashCode());
+			return hash * 16777619 ^ this.Value.GetHashCode();
 		}
 	}
 }

@@ -92,11 +92,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ X.GetHashCode();
-			num = (num * 16777619) ^ Y.GetHashCode();
-			num = (num * 16777619) ^ Z.GetHashCode();
-			return (num * 16777619) ^ W.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ X.GetHashCode();
+			hash = (hash * 16777619) ^ Y.GetHashCode();
+			hash = (hash * 16777619) ^ Z.GetHashCode();
+			return (hash * 16777619) ^ W.GetHashCode();
 		}
 	}
 }

@@ -190,16 +190,16 @@ namespace FrostySdk.Ebx
 		    // Any field added to Equals must be hashed here too, or equal objects could hash
 		    // differently.
 		    int prime = 16777619;
-		    int num = -2128831035;
+		    int hash = -2128831035;
 		    // Multiplication wraps silently, since projects compile unchecked by default.
-		    num = prime * num ^ ((object)ColorValue).GetHashCode();
-		    num = prime * num ^ ((object)Vec4Value).GetHashCode();
-		    num = prime * num ^ ((object)ParameterType).GetHashCode();
-		    num = prime * num ^ ((object)Name).GetHashCode();
-		    num = prime * num ^ ((object)FloatValue).GetHashCode();
-		    num = prime * num ^ ((object)TextureValue).GetHashCode();
-		    num = prime * num ^ ((object)BoolValue).GetHashCode();
-		    return num;
+		    hash = prime * hash ^ ((object)ColorValue).GetHashCode();
+		    hash = prime * hash ^ ((object)Vec4Value).GetHashCode();
+		    hash = prime * hash ^ ((object)ParameterType).GetHashCode();
+		    hash = prime * hash ^ ((object)Name).GetHashCode();
+		    hash = prime * hash ^ ((object)FloatValue).GetHashCode();
+		    hash = prime * hash ^ ((object)TextureValue).GetHashCode();
+		    hash = prime * hash ^ ((object)BoolValue).GetHashCode();
+		    return hash;
 	    }
     }
 }

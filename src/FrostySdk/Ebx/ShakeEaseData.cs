@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ EaseType.GetHashCode();
-            return num = num * 16777619 ^ Value.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ EaseType.GetHashCode();
+            return hash = hash * 16777619 ^ Value.GetHashCode();
         }
         
         protected  ShakeEaseType _EaseType;

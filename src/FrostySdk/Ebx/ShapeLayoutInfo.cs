@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = num * 16777619 ^ Name.GetHashCode();
-            return num = num * 16777619 ^ Enabled.GetHashCode();
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ Name.GetHashCode();
+            return hash = hash * 16777619 ^ Enabled.GetHashCode();
         }
         
         protected  CString _Name = default(CString);

@@ -136,14 +136,14 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: start at the 32-bit offset basis, then for each field multiply by
 			// 16777619 and XOR its hash, truncating back to int each step; field order changes the
 			// result.
-			int num = -2128831035;
-			num = (int)(((long)((ulong)num * 16777619L)) ^ High.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ Medium.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ PrimaryRadius.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ PrimaryLength.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ SecondaryRadius.GetHashCode());
-			num = (int)(((long)((ulong)num * 16777619L)) ^ SecondaryLength.GetHashCode());
-			return (int)(((long)((ulong)num * 16777619L)) ^ IsEnabled.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ High.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ Medium.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ PrimaryRadius.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ PrimaryLength.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ SecondaryRadius.GetHashCode());
+			hash = (int)(((long)((ulong)hash * 16777619L)) ^ SecondaryLength.GetHashCode());
+			return (int)(((long)((ulong)hash * 16777619L)) ^ IsEnabled.GetHashCode());
 		}
 	}
 }

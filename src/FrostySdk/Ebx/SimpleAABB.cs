@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then multiply by the prime and XOR in
 			// each corner's hash, Min before Max, so swapping corners changes the result.
-			int num = -2128831035;
-			num = unchecked((int)(((long)num * 16777619L) ^ Min.GetHashCode()));
-			return (int)(((long)num * 16777619L) ^ Max.GetHashCode());
+			int hash = -2128831035;
+			hash = unchecked((int)(((long)hash * 16777619L) ^ Min.GetHashCode()));
+			return (int)(((long)hash * 16777619L) ^ Max.GetHashCode());
 		}
 
 		protected Vec3 _Min = new Vec3();

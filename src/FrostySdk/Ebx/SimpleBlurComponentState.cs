@@ -246,19 +246,19 @@ namespace FrostySdk.Ebx
 			// This is an FNV-1a style hash: offset basis 2166136261 as an int, prime 16777619. The
 			// uint arithmetic wraps instead of overflowing. Keep the fields in the same set as
 			// Equals.
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)BlurVisibility.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)FadeInTime.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)MaxBlur.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)BlurFilter.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)BlurBaseResolution.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)FadeOutTime.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)BlurFactor.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)FieldFlagOverride0.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)FieldFlagChanged0.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)Enable.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)VisibilityUsesDeviation.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)EnableScaleWithResolution.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)BlurVisibility.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)FadeInTime.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)MaxBlur.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)BlurFilter.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)BlurBaseResolution.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)FadeOutTime.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)BlurFactor.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)FieldFlagOverride0.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)FieldFlagChanged0.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)Enable.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)VisibilityUsesDeviation.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)EnableScaleWithResolution.GetHashCode());
 		}
 	}
 }

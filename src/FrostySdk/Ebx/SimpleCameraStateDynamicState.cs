@@ -137,15 +137,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The hash reads the backing fields directly, while Equals goes through the
 			// properties. Both must cover the same six members.
-			num = (int)(((uint)num * 16777619u) ^ (uint)_CameraTransform.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_Aspect.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_NearPlane.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_CameraFov.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_FarPlane.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)_FieldFlagChanged0.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_CameraTransform.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_Aspect.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_NearPlane.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_CameraFov.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_FarPlane.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)_FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

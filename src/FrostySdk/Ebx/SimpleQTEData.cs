@@ -121,12 +121,12 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are hashed in the same order as they are compared in Equals. Using the
 			// same FNV constants as the other types keeps the approach consistent.
-			int num = -2128831035;
-			num = (int)(((uint)num * 16777619u) ^ (uint)ButtonText.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)PreLabelText.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)ScreenPosition.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)Button.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)WaitForever.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)ButtonText.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)PreLabelText.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)ScreenPosition.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)Button.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)WaitForever.GetHashCode());
 		}
 	}
 }

@@ -111,12 +111,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style fold in declaration order. Reordering these lines changes the hashes but
 			// not equality.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ Transform.GetHashCode());
-			num = ((num * 16777619) ^ Emission.GetHashCode());
-			num = ((num * 16777619) ^ Exponent.GetHashCode());
-			num = ((num * 16777619) ^ EmissionScale.GetHashCode());
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ Transform.GetHashCode());
+			hash = ((hash * 16777619) ^ Emission.GetHashCode());
+			hash = ((hash * 16777619) ^ Exponent.GetHashCode());
+			hash = ((hash * 16777619) ^ EmissionScale.GetHashCode());
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

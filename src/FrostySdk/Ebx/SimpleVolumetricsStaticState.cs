@@ -165,16 +165,16 @@ namespace FrostySdk.Ebx
 			// FNV-style multiply-and-XOR over all nine fields with wrapping overflow. Because
 			// float hashing differs for 0.0 and -0.0, values that Equals treats as equal can hash
 			// differently.
-			int num = -2128831035;
-			num = ((num * 16777619) ^ FadeOutEndRadius.GetHashCode());
-			num = ((num * 16777619) ^ FadeOutStartRadius.GetHashCode());
-			num = ((num * 16777619) ^ FarFadeStartDistance.GetHashCode());
-			num = ((num * 16777619) ^ FarFadeEndDistance.GetHashCode());
-			num = ((num * 16777619) ^ ClippingPlaneOffset.GetHashCode());
-			num = ((num * 16777619) ^ DrawPass.GetHashCode());
-			num = ((num * 16777619) ^ UseClippingPlane.GetHashCode());
-			num = ((num * 16777619) ^ ScaleToExposure.GetHashCode());
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = ((hash * 16777619) ^ FadeOutEndRadius.GetHashCode());
+			hash = ((hash * 16777619) ^ FadeOutStartRadius.GetHashCode());
+			hash = ((hash * 16777619) ^ FarFadeStartDistance.GetHashCode());
+			hash = ((hash * 16777619) ^ FarFadeEndDistance.GetHashCode());
+			hash = ((hash * 16777619) ^ ClippingPlaneOffset.GetHashCode());
+			hash = ((hash * 16777619) ^ DrawPass.GetHashCode());
+			hash = ((hash * 16777619) ^ UseClippingPlane.GetHashCode());
+			hash = ((hash * 16777619) ^ ScaleToExposure.GetHashCode());
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

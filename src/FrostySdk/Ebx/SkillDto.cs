@@ -132,16 +132,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.i18nName.GetHashCode());
-			num = (num * 16777619 ^ this.i18nDescription.GetHashCode());
-			num = (num * 16777619 ^ this.locName.GetHashCode());
-			num = (num * 16777619 ^ this.locDescription.GetHashCode());
-			num = (num * 16777619 ^ this.name.GetHashCode());
-			num = (num * 16777619 ^ this.customAttributes.GetHashCode());
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.i18nName.GetHashCode());
+			hash = (hash * 16777619 ^ this.i18nDescription.GetHashCode());
+			hash = (hash * 16777619 ^ this.locName.GetHashCode());
+			hash = (hash * 16777619 ^ this.locDescription.GetHashCode());
+			hash = (hash * 16777619 ^ this.name.GetHashCode());
+			hash = (hash * 16777619 ^ this.customAttributes.GetHashCode());
 			// levels must not be null here, or GetHashCode throws. The list hash is its reference
 			// hash, which matches the reference equality in Equals.
-			return num * 16777619 ^ this.levels.GetHashCode();
+			return hash * 16777619 ^ this.levels.GetHashCode();
 		}
 		protected CString _i18nName = default(CString);
 		protected CString _i18nDescription = default(CString);

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.tier.GetHashCode());
-			return num * 16777619 ^ this.skills.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.tier.GetHashCode());
+			return hash * 16777619 ^ this.skills.GetHashCode();
 		}
 		protected int _tier;
 		protected List<SkillDto> _skills = new List<SkillDto>();

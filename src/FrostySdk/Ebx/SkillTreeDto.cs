@@ -123,14 +123,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.i18nName.GetHashCode());
-			num = (num * 16777619 ^ this.i18nDescription.GetHashCode());
-			num = (num * 16777619 ^ this.locName.GetHashCode());
-			num = (num * 16777619 ^ this.locDescription.GetHashCode());
-			num = (num * 16777619 ^ this.customAttributes.GetHashCode());
-			num = (num * 16777619 ^ this.tiers.GetHashCode());
-			return num * 16777619 ^ this.name.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.i18nName.GetHashCode());
+			hash = (hash * 16777619 ^ this.i18nDescription.GetHashCode());
+			hash = (hash * 16777619 ^ this.locName.GetHashCode());
+			hash = (hash * 16777619 ^ this.locDescription.GetHashCode());
+			hash = (hash * 16777619 ^ this.customAttributes.GetHashCode());
+			hash = (hash * 16777619 ^ this.tiers.GetHashCode());
+			return hash * 16777619 ^ this.name.GetHashCode();
 		}
 		protected CString _i18nName = default(CString);
 		protected CString _i18nDescription = default(CString);

@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ _ThirdPersonBundle.GetHashCode();
-			num = num * 16777619 ^ _FirstPersonBundle.GetHashCode();
-			num = num * 16777619 ^ _SkinGuid.GetHashCode();
-			num = num * 16777619 ^ _Identifier.GetHashCode();
-			return num * 16777619 ^ _VisibleInUI.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ _ThirdPersonBundle.GetHashCode();
+			hash = hash * 16777619 ^ _FirstPersonBundle.GetHashCode();
+			hash = hash * 16777619 ^ _SkinGuid.GetHashCode();
+			hash = hash * 16777619 ^ _Identifier.GetHashCode();
+			return hash * 16777619 ^ _VisibleInUI.GetHashCode();
 		}
 	}
 }

@@ -375,25 +375,25 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are folded in the same order as Equals compares them; the order changes the
 			// result but not whether equal objects match.
-			int num = -2128831035;
-			num = num * 16777619 ^ KickbackFactor.GetHashCode();
-			num = num * 16777619 ^ PushbackFactor.GetHashCode();
-			num = num * 16777619 ^ WeaponOffsetX.GetHashCode();
-			num = num * 16777619 ^ WeaponOffsetY.GetHashCode();
-			num = num * 16777619 ^ WeaponOffsetZ.GetHashCode();
-			num = num * 16777619 ^ WeaponLagPivotOffsetX.GetHashCode();
-			num = num * 16777619 ^ WeaponLagPivotOffsetY.GetHashCode();
-			num = num * 16777619 ^ WeaponLagPivotOffsetZ.GetHashCode();
-			num = num * 16777619 ^ WeaponYaw.GetHashCode();
-			num = num * 16777619 ^ WeaponPitch.GetHashCode();
-			num = num * 16777619 ^ ZoomOutSpeed.GetHashCode();
-			num = num * 16777619 ^ ZoomInSpeed.GetHashCode();
-			num = num * 16777619 ^ ShakeAmount.GetHashCode();
-			num = num * 16777619 ^ CenterofShaking.GetHashCode();
-			num = num * 16777619 ^ ZoomGunswayPositionX.GetHashCode();
-			num = num * 16777619 ^ ZoomGunswayPositionY.GetHashCode();
-			num = num * 16777619 ^ SupportedHipPosition.GetHashCode();
-			return num * 16777619 ^ SupportedZoomPosition.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ KickbackFactor.GetHashCode();
+			hash = hash * 16777619 ^ PushbackFactor.GetHashCode();
+			hash = hash * 16777619 ^ WeaponOffsetX.GetHashCode();
+			hash = hash * 16777619 ^ WeaponOffsetY.GetHashCode();
+			hash = hash * 16777619 ^ WeaponOffsetZ.GetHashCode();
+			hash = hash * 16777619 ^ WeaponLagPivotOffsetX.GetHashCode();
+			hash = hash * 16777619 ^ WeaponLagPivotOffsetY.GetHashCode();
+			hash = hash * 16777619 ^ WeaponLagPivotOffsetZ.GetHashCode();
+			hash = hash * 16777619 ^ WeaponYaw.GetHashCode();
+			hash = hash * 16777619 ^ WeaponPitch.GetHashCode();
+			hash = hash * 16777619 ^ ZoomOutSpeed.GetHashCode();
+			hash = hash * 16777619 ^ ZoomInSpeed.GetHashCode();
+			hash = hash * 16777619 ^ ShakeAmount.GetHashCode();
+			hash = hash * 16777619 ^ CenterofShaking.GetHashCode();
+			hash = hash * 16777619 ^ ZoomGunswayPositionX.GetHashCode();
+			hash = hash * 16777619 ^ ZoomGunswayPositionY.GetHashCode();
+			hash = hash * 16777619 ^ SupportedHipPosition.GetHashCode();
+			return hash * 16777619 ^ SupportedZoomPosition.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Activated.GetHashCode();
-			num = (num * 16777619) ^ IsSkiing.GetHashCode();
-			num = (num * 16777619) ^ Turn.GetHashCode();
-			num = (num * 16777619) ^ PushOffTurn.GetHashCode();
-			num = (num * 16777619) ^ PushOffStart.GetHashCode();
-			return (num * 16777619) ^ PushOff.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Activated.GetHashCode();
+			hash = (hash * 16777619) ^ IsSkiing.GetHashCode();
+			hash = (hash * 16777619) ^ Turn.GetHashCode();
+			hash = (hash * 16777619) ^ PushOffTurn.GetHashCode();
+			hash = (hash * 16777619) ^ PushOffStart.GetHashCode();
+			return (hash * 16777619) ^ PushOff.GetHashCode();
 		}
 	}
 }

@@ -153,15 +153,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 num = -2128831035;
-			num = num * 16777619 ^ StartRpm.GetHashCode();
-			num = num * 16777619 ^ EndRpm.GetHashCode();
-			num = num * 16777619 ^ StartSoundRpm.GetHashCode();
-			num = num * 16777619 ^ EndSoundRpm.GetHashCode();
-			num = num * 16777619 ^ IncreaseInterpolatorSpeed.GetHashCode();
-			num = num * 16777619 ^ DecreaseInterpolatorSpeed.GetHashCode();
-			num = num * 16777619 ^ AirborneMultiplicator.GetHashCode();
-			return num * 16777619 ^ SlipMultiplicator.GetHashCode();
+			Int32 hash = -2128831035;
+			hash = hash * 16777619 ^ StartRpm.GetHashCode();
+			hash = hash * 16777619 ^ EndRpm.GetHashCode();
+			hash = hash * 16777619 ^ StartSoundRpm.GetHashCode();
+			hash = hash * 16777619 ^ EndSoundRpm.GetHashCode();
+			hash = hash * 16777619 ^ IncreaseInterpolatorSpeed.GetHashCode();
+			hash = hash * 16777619 ^ DecreaseInterpolatorSpeed.GetHashCode();
+			hash = hash * 16777619 ^ AirborneMultiplicator.GetHashCode();
+			return hash * 16777619 ^ SlipMultiplicator.GetHashCode();
 		}
 	}
 }

@@ -50,11 +50,11 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style fold as SoundRelevanceEntry, with the enum's hash mixed in first;
             // changing field order in this chain changes every hash value.
-            int num = -2128831035;
-            num = unchecked(num * 16777619 ^ SoundType.GetHashCode());
-            num = unchecked(num * 16777619 ^ Relevance.GetHashCode());
-            num = unchecked(num * 16777619 ^ DurationOverride.GetHashCode());
-            return unchecked(num * 16777619 ^ IgnoreFriendlySoundSources.GetHashCode());
+            int hash = -2128831035;
+            hash = unchecked(hash * 16777619 ^ SoundType.GetHashCode());
+            hash = unchecked(hash * 16777619 ^ Relevance.GetHashCode());
+            hash = unchecked(hash * 16777619 ^ DurationOverride.GetHashCode());
+            return unchecked(hash * 16777619 ^ IgnoreFriendlySoundSources.GetHashCode());
         }
     }
 }

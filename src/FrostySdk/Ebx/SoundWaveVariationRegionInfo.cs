@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 num = -2128831035;
-			num = num * 16777619 ^ StartTime.GetHashCode();
-			num = num * 16777619 ^ Duration.GetHashCode();
-			return num * 16777619 ^ Name.GetHashCode();
+			Int32 hash = -2128831035;
+			hash = hash * 16777619 ^ StartTime.GetHashCode();
+			hash = hash * 16777619 ^ Duration.GetHashCode();
+			return hash * 16777619 ^ Name.GetHashCode();
 		}
 	}
 }

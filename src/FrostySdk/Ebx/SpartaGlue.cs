@@ -976,19 +976,19 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// FNV-1a style seed (offset basis) and multiplier 16777619 folded over every field;
 			// the products overflow and wrap silently because the project is not built checked.
 			// Keep the field order and set matching Equals, or equal scores could hash
 			// differently.
-			num = (num * 16777619) ^ Rank.GetHashCode();
-			num = (num * 16777619) ^ Kills.GetHashCode();
-			num = (num * 16777619) ^ Deaths.GetHashCode();
-			num = (num * 16777619) ^ Assists.GetHashCode();
-			num = (num * 16777619) ^ ScoreMultiplier.GetHashCode();
-			num = (num * 16777619) ^ Score.GetHashCode();
-			num = (num * 16777619) ^ GlobalScoreOriginal.GetHashCode();
-			return (num * 16777619) ^ GlobalScoreUpdated.GetHashCode();
+			hash = (hash * 16777619) ^ Rank.GetHashCode();
+			hash = (hash * 16777619) ^ Kills.GetHashCode();
+			hash = (hash * 16777619) ^ Deaths.GetHashCode();
+			hash = (hash * 16777619) ^ Assists.GetHashCode();
+			hash = (hash * 16777619) ^ ScoreMultiplier.GetHashCode();
+			hash = (hash * 16777619) ^ Score.GetHashCode();
+			hash = (hash * 16777619) ^ GlobalScoreOriginal.GetHashCode();
+			return (hash * 16777619) ^ GlobalScoreUpdated.GetHashCode();
 		}
 	}
 }

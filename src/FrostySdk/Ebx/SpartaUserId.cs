@@ -108,12 +108,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1a style mixing as Equals' field order; keep both in sync when adding or
 			// reordering fields.
-			int num = unchecked((int)2166136261u);
-			num = (int)(((uint)num * 16777619u) ^ (uint)_SceNpId.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_XUid.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_NucleusId.GetHashCode());
-			num = (int)(((uint)num * 16777619u) ^ (uint)_PersonaId.GetHashCode());
-			return (int)(((uint)num * 16777619u) ^ (uint)_PersonaName.GetHashCode());
+			int hash = unchecked((int)2166136261u);
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_SceNpId.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_XUid.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_NucleusId.GetHashCode());
+			hash = (int)(((uint)hash * 16777619u) ^ (uint)_PersonaId.GetHashCode());
+			return (int)(((uint)hash * 16777619u) ^ (uint)_PersonaName.GetHashCode());
 		}
 
 	}

@@ -35,13 +35,13 @@ namespace FrostySdk.Ebx
         {
             // The basis is larger than int.MaxValue, so the cast has to be unchecked to keep the
             // bit pattern as a negative int.
-            int num = unchecked((int)2166136261);
-            num = (num * 16777619 ^ DebugDrawColor.GetHashCode());
-            num = (num * 16777619 ^ DebugLifeTime.GetHashCode());
-            num = (num * 16777619 ^ DebugQuery.GetHashCode());
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619 ^ DebugDrawColor.GetHashCode());
+            hash = (hash * 16777619 ^ DebugLifeTime.GetHashCode());
+            hash = (hash * 16777619 ^ DebugQuery.GetHashCode());
             // Fields equal under Equals hash alike, which keeps instances usable as dictionary
             // keys. Changing a field after insertion breaks that lookup.
-            return num;
+            return hash;
         }
 
         [EbxFieldMeta(26660, 0, null, false, 0), FieldIndex(1)]

@@ -75,12 +75,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ ValronoGroupOverride.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ValronoGroupOverride.GetHashCode();
 			// This throws if RigamateValronoGroup has been set to null. The field initialiser avoids
 			// that only for new instances.
-			num = num * 16777619 ^ RigamateValronoGroup.GetHashCode();
-			return num * 16777619 ^ UseCustomValronoDetermination.GetHashCode();
+			hash = hash * 16777619 ^ RigamateValronoGroup.GetHashCode();
+			return hash * 16777619 ^ UseCustomValronoDetermination.GetHashCode();
 		}
 
 		protected PointerRef _ValronoGroupOverride;

@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		{
 			// If you add a field to Equals, add it here in the same order, or equal records could
 			// hash differently.
-			int num = -2128831035;
-			num = num * 16777619 ^ AdditionalSpotTime.GetHashCode();
-			num = num * 16777619 ^ SpotTimeMultiplier.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ AdditionalSpotTime.GetHashCode();
+			hash = hash * 16777619 ^ SpotTimeMultiplier.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -227,25 +227,25 @@ namespace FrostySdk.Ebx
 			return true;
 		}
 		/// <summary>
-		/// Hashes in the same field order as Equals: seed -2128831035, then num = num*16777619 ^
+		/// Hashes in the same field order as Equals: seed -2128831035, then hash = hash*16777619 ^
 		/// hash for each field, letting the multiply overflow.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ SpringK.GetHashCode();
-			num = num * 16777619 ^ SpringD.GetHashCode();
-			num = num * 16777619 ^ Length.GetHashCode();
-			num = num * 16777619 ^ Stiffness.GetHashCode();
-			num = num * 16777619 ^ Damping.GetHashCode();
-			num = num * 16777619 ^ AttachOffsetY.GetHashCode();
-			num = num * 16777619 ^ VisualClipOffset.GetHashCode();
-			num = num * 16777619 ^ ProgressiveStartRatio.GetHashCode();
-			num = num * 16777619 ^ ProgressiveExponent.GetHashCode();
-			num = num * 16777619 ^ SpringForceModifier.GetHashCode();
-			// The last field is folded straight into the return value rather than stored in num
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ SpringK.GetHashCode();
+			hash = hash * 16777619 ^ SpringD.GetHashCode();
+			hash = hash * 16777619 ^ Length.GetHashCode();
+			hash = hash * 16777619 ^ Stiffness.GetHashCode();
+			hash = hash * 16777619 ^ Damping.GetHashCode();
+			hash = hash * 16777619 ^ AttachOffsetY.GetHashCode();
+			hash = hash * 16777619 ^ VisualClipOffset.GetHashCode();
+			hash = hash * 16777619 ^ ProgressiveStartRatio.GetHashCode();
+			hash = hash * 16777619 ^ ProgressiveExponent.GetHashCode();
+			hash = hash * 16777619 ^ SpringForceModifier.GetHashCode();
+			// The last field is folded straight into the return value rather than stored in hash
 			// first.
-			return num * 16777619 ^ UseContactNormal.GetHashCode();
+			return hash * 16777619 ^ UseContactNormal.GetHashCode();
 		}
 	}
 }

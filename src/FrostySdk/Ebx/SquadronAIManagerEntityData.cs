@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ MaxHeight.GetHashCode();
-            num = (num * 16777619) ^ MinHeight.GetHashCode();
-            return (num * 16777619) ^ UseHeightLimits.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ MaxHeight.GetHashCode();
+            hash = (hash * 16777619) ^ MinHeight.GetHashCode();
+            return (hash * 16777619) ^ UseHeightLimits.GetHashCode();
         }
     }
 

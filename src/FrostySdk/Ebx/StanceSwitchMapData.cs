@@ -54,11 +54,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashes the list reference, matching the reference comparison in Equals; a null
 			// Inputs throws here.
-			num = (num * 16777619 ^ this.Inputs.GetHashCode());
-			return num * 16777619 ^ this.Stance.GetHashCode();
+			hash = (hash * 16777619 ^ this.Inputs.GetHashCode());
+			return hash * 16777619 ^ this.Stance.GetHashCode();
 		}
 
 		protected List<int> _Inputs = new List<int>();

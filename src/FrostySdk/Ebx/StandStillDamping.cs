@@ -136,14 +136,14 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other data types, over the same fields in the same
 			// order as Equals.
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.LinearDamping.GetHashCode());
-			num = (num * 16777619 ^ this.LinearCutOff.GetHashCode());
-			num = (num * 16777619 ^ this.AngularDamping.GetHashCode());
-			num = (num * 16777619 ^ this.AngularCutOff.GetHashCode());
-			num = (num * 16777619 ^ this.LinearLimit.GetHashCode());
-			num = (num * 16777619 ^ this.AngularLimit.GetHashCode());
-			return num * 16777619 ^ this.UseDamping.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.LinearDamping.GetHashCode());
+			hash = (hash * 16777619 ^ this.LinearCutOff.GetHashCode());
+			hash = (hash * 16777619 ^ this.AngularDamping.GetHashCode());
+			hash = (hash * 16777619 ^ this.AngularCutOff.GetHashCode());
+			hash = (hash * 16777619 ^ this.LinearLimit.GetHashCode());
+			hash = (hash * 16777619 ^ this.AngularLimit.GetHashCode());
+			return hash * 16777619 ^ this.UseDamping.GetHashCode();
 		}
 
 		protected float _LinearLimit;

@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hash mixes the key then the value; keep it in step with Equals.
-			num = num * 16777619 ^ Key.GetHashCode();
-			return num * 16777619 ^ Value.GetHashCode();
+			hash = hash * 16777619 ^ Key.GetHashCode();
+			return hash * 16777619 ^ Value.GetHashCode();
 		}
 	}
 }

@@ -60,11 +60,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hash uses the list's own reference hash, matching the reference comparison in
 			// Equals.
-			num = num * 16777619 ^ SteeringSensitivity.GetHashCode();
-			return num * 16777619 ^ HasSteeringInverted.GetHashCode();
+			hash = hash * 16777619 ^ SteeringSensitivity.GetHashCode();
+			return hash * 16777619 ^ HasSteeringInverted.GetHashCode();
 		}
 	}
 }

@@ -104,14 +104,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.MinDistanceFromParentPrefab.GetHashCode());
-			num = (num * 16777619 ^ this.MaxDistanceFromParentPrefab.GetHashCode());
-			num = (num * 16777619 ^ this.MinDistanceFromPlayer.GetHashCode());
-			num = (num * 16777619 ^ this.MaxDistanceFromPlayer.GetHashCode());
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.MinDistanceFromParentPrefab.GetHashCode());
+			hash = (hash * 16777619 ^ this.MaxDistanceFromParentPrefab.GetHashCode());
+			hash = (hash * 16777619 ^ this.MinDistanceFromPlayer.GetHashCode());
+			hash = (hash * 16777619 ^ this.MaxDistanceFromPlayer.GetHashCode());
 			// Packs hashes by list identity, which keeps this in step with Equals; a null Packs
 			// throws here.
-			return num * 16777619 ^ this.Packs.GetHashCode();
+			return hash * 16777619 ^ this.Packs.GetHashCode();
 		}
 
 		protected float _MinDistanceFromParentPrefab;

@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Same FNV-style mix as the linked proxy, using three fields in declaration order.
-			num = (num * 16777619 ^ this.Condition.GetHashCode());
-			num = (num * 16777619 ^ this.OverrideValue.GetHashCode());
-			return num * 16777619 ^ this.OverrideValueProvider.GetHashCode();
+			hash = (hash * 16777619 ^ this.Condition.GetHashCode());
+			hash = (hash * 16777619 ^ this.OverrideValue.GetHashCode());
+			return hash * 16777619 ^ this.OverrideValueProvider.GetHashCode();
 		}
 
 		protected PointerRef _Condition;

@@ -105,11 +105,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ StrandParameterEnd.GetHashCode();
-			num = (num * 16777619) ^ BeginConstraintFactor.GetHashCode();
-			num = (num * 16777619) ^ EndConstraintFactor.GetHashCode();
-			return (num * 16777619) ^ StrandParameter.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ StrandParameterEnd.GetHashCode();
+			hash = (hash * 16777619) ^ BeginConstraintFactor.GetHashCode();
+			hash = (hash * 16777619) ^ EndConstraintFactor.GetHashCode();
+			return (hash * 16777619) ^ StrandParameter.GetHashCode();
 		}
 	}
 }

@@ -292,23 +292,23 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws if Gravity or LocalShapeFactor has been set to null, since both are
 			// dereferenced without a check.
-			num = (num * 16777619) ^ Gravity.GetHashCode();
-			num = (num * 16777619) ^ LocalShapeFactor.GetHashCode();
-			num = (num * 16777619) ^ IterationCount.GetHashCode();
-			num = (num * 16777619) ^ InternalFrictionFactor.GetHashCode();
-			num = (num * 16777619) ^ WindFactor.GetHashCode();
-			num = (num * 16777619) ^ VolumePreservationFactor.GetHashCode();
-			num = (num * 16777619) ^ TessellationPointCount.GetHashCode();
-			num = (num * 16777619) ^ Damping.GetHashCode();
-			num = (num * 16777619) ^ LiftForceCoefficient.GetHashCode();
-			num = (num * 16777619) ^ ShapeDragForceCoefficient.GetHashCode();
-			num = (num * 16777619) ^ LongRangeStrandLengthConstraintFactor.GetHashCode();
-			num = (num * 16777619) ^ ColliderFrictionFactor.GetHashCode();
-			num = (num * 16777619) ^ HairMassMultiplier.GetHashCode();
-			return (num * 16777619) ^ SpecifyIterationCount.GetHashCode();
+			hash = (hash * 16777619) ^ Gravity.GetHashCode();
+			hash = (hash * 16777619) ^ LocalShapeFactor.GetHashCode();
+			hash = (hash * 16777619) ^ IterationCount.GetHashCode();
+			hash = (hash * 16777619) ^ InternalFrictionFactor.GetHashCode();
+			hash = (hash * 16777619) ^ WindFactor.GetHashCode();
+			hash = (hash * 16777619) ^ VolumePreservationFactor.GetHashCode();
+			hash = (hash * 16777619) ^ TessellationPointCount.GetHashCode();
+			hash = (hash * 16777619) ^ Damping.GetHashCode();
+			hash = (hash * 16777619) ^ LiftForceCoefficient.GetHashCode();
+			hash = (hash * 16777619) ^ ShapeDragForceCoefficient.GetHashCode();
+			hash = (hash * 16777619) ^ LongRangeStrandLengthConstraintFactor.GetHashCode();
+			hash = (hash * 16777619) ^ ColliderFrictionFactor.GetHashCode();
+			hash = (hash * 16777619) ^ HairMassMultiplier.GetHashCode();
+			return (hash * 16777619) ^ SpecifyIterationCount.GetHashCode();
 		}
 	}
 }

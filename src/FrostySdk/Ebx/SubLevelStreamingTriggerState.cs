@@ -154,14 +154,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ SubLevelLinkPinHash.GetHashCode();
-			num = num * 16777619 ^ ActivatingEventPinHash.GetHashCode();
-			num = num * 16777619 ^ DeactivatingEventPinHash.GetHashCode();
-			num = num * 16777619 ^ ActivePropertyPinHash.GetHashCode();
-			num = num * 16777619 ^ PlotActivePropertyPinHash.GetHashCode();
-			num = num * 16777619 ^ NonSpatialRequestType.GetHashCode();
-			return num * 16777619 ^ Conditions.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ SubLevelLinkPinHash.GetHashCode();
+			hash = hash * 16777619 ^ ActivatingEventPinHash.GetHashCode();
+			hash = hash * 16777619 ^ DeactivatingEventPinHash.GetHashCode();
+			hash = hash * 16777619 ^ ActivePropertyPinHash.GetHashCode();
+			hash = hash * 16777619 ^ PlotActivePropertyPinHash.GetHashCode();
+			hash = hash * 16777619 ^ NonSpatialRequestType.GetHashCode();
+			return hash * 16777619 ^ Conditions.GetHashCode();
 		}
 	}
 }

@@ -56,11 +56,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Tag is mixed before the hash, so swapping the order changes every result.
-			num = (num * 16777619) ^ Tag.GetHashCode();
-			num = (num * 16777619) ^ PropertyNameHash.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ Tag.GetHashCode();
+			hash = (hash * 16777619) ^ PropertyNameHash.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Tag.GetHashCode();
-			num = (num * 16777619) ^ Texture.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Tag.GetHashCode();
+			hash = (hash * 16777619) ^ Texture.GetHashCode();
+			return hash;
 		}
 	}
 }

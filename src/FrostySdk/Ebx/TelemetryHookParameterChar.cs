@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.ParameterType.GetHashCode());
-			num = (num * 16777619 ^ this.ParameterName.GetHashCode());
-			return num * 16777619 ^ this.Data.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.ParameterType.GetHashCode());
+			hash = (hash * 16777619 ^ this.ParameterName.GetHashCode());
+			return hash * 16777619 ^ this.Data.GetHashCode();
 		}
 
 		protected TelemetryParameterType _ParameterType;

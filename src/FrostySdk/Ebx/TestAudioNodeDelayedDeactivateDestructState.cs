@@ -103,12 +103,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.DestructsRemaining.GetHashCode();
-			num = num * 16777619 ^ this.DeactivateCount.GetHashCode();
-			num = num * 16777619 ^ this.DestructCount.GetHashCode();
-			num = num * 16777619 ^ this.DeactivatesRemaining.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.DestructsRemaining.GetHashCode();
+			hash = hash * 16777619 ^ this.DeactivateCount.GetHashCode();
+			hash = hash * 16777619 ^ this.DestructCount.GetHashCode();
+			hash = hash * 16777619 ^ this.DeactivatesRemaining.GetHashCode();
+			return hash;
 		}
 	}
 }

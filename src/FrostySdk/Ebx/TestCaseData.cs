@@ -208,18 +208,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ this.TestGroup.GetHashCode();
-			num = num * 16777619 ^ this.EnabledPlatforms.GetHashCode();
-			num = num * 16777619 ^ this.TestAuthorName.GetHashCode();
-			num = num * 16777619 ^ this.FailureMessage.GetHashCode();
-			num = num * 16777619 ^ this.TestCaseName.GetHashCode();
-			num = num * 16777619 ^ this.Description.GetHashCode();
-			num = num * 16777619 ^ this.TimeOut.GetHashCode();
-			num = num * 16777619 ^ this.CleanupTimeout.GetHashCode();
-			num = num * 16777619 ^ this.Stable.GetHashCode();
-			num = num * 16777619 ^ this.Enabled.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.TestGroup.GetHashCode();
+			hash = hash * 16777619 ^ this.EnabledPlatforms.GetHashCode();
+			hash = hash * 16777619 ^ this.TestAuthorName.GetHashCode();
+			hash = hash * 16777619 ^ this.FailureMessage.GetHashCode();
+			hash = hash * 16777619 ^ this.TestCaseName.GetHashCode();
+			hash = hash * 16777619 ^ this.Description.GetHashCode();
+			hash = hash * 16777619 ^ this.TimeOut.GetHashCode();
+			hash = hash * 16777619 ^ this.CleanupTimeout.GetHashCode();
+			hash = hash * 16777619 ^ this.Stable.GetHashCode();
+			hash = hash * 16777619 ^ this.Enabled.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -90,11 +90,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)TeamId).GetHashCode();
-			num = (num * 16777619) ^ TeamWins.GetHashCode();
-			num = (num * 16777619) ^ TeamLosses.GetHashCode();
-			return (num * 16777619) ^ Draws.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)TeamId).GetHashCode();
+			hash = (hash * 16777619) ^ TeamWins.GetHashCode();
+			hash = (hash * 16777619) ^ TeamLosses.GetHashCode();
+			return (hash * 16777619) ^ Draws.GetHashCode();
 		}
 	}
 }

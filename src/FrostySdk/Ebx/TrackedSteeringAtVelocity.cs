@@ -98,12 +98,12 @@ namespace FrostySdk.Ebx
         {
             // Fields are mixed in declaration order; changing that order changes every hash but
             // not equality.
-            int num = -2128831035;
-            num = (num * 16777619) ^ AddedThrottleCurve.GetHashCode();
-            num = (num * 16777619) ^ BrakingCurve.GetHashCode();
-            num = (num * 16777619) ^ ScaleBrakeByThrottleCurve.GetHashCode();
-            num = (num * 16777619) ^ BrakingAtFullThrottleCurve.GetHashCode();
-            return (num * 16777619) ^ BrakingAtNoThrottleCurve.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ AddedThrottleCurve.GetHashCode();
+            hash = (hash * 16777619) ^ BrakingCurve.GetHashCode();
+            hash = (hash * 16777619) ^ ScaleBrakeByThrottleCurve.GetHashCode();
+            hash = (hash * 16777619) ^ BrakingAtFullThrottleCurve.GetHashCode();
+            return (hash * 16777619) ^ BrakingAtNoThrottleCurve.GetHashCode();
         }
     }
 }

@@ -129,13 +129,13 @@ namespace FrostySdk.Ebx
 		{
 			// Mixes the fields in declaration order with the usual multiply-then-XOR step;
 			// reordering these lines changes every hash.
-			int num = -2128831035;
-			num = num * 16777619 ^ ((object)govId).GetHashCode();
-			num = num * 16777619 ^ ((object)clientId).GetHashCode();
-			num = num * 16777619 ^ ((object)tId).GetHashCode();
-			num = num * 16777619 ^ ((object)tIdT).GetHashCode();
-			num = num * 16777619 ^ ((object)pidMap).GetHashCode();
-			return num * 16777619 ^ trackingTagList.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ ((object)govId).GetHashCode();
+			hash = hash * 16777619 ^ ((object)clientId).GetHashCode();
+			hash = hash * 16777619 ^ ((object)tId).GetHashCode();
+			hash = hash * 16777619 ^ ((object)tIdT).GetHashCode();
+			hash = hash * 16777619 ^ ((object)pidMap).GetHashCode();
+			return hash * 16777619 ^ trackingTagList.GetHashCode();
 		}
 	}
 }

@@ -63,8 +63,8 @@ public class TrailDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ _Points.GetHashCode();
-		return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ _Points.GetHashCode();
+		return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 	}
 }

@@ -113,11 +113,11 @@ public class TrailStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ RgbaBegin.GetHashCode();
-		num = (num * 16777619) ^ RgbaEnd.GetHashCode();
-		num = (num * 16777619) ^ LineWidth.GetHashCode();
-		num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		return (num * 16777619) ^ DrawArrow.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ RgbaBegin.GetHashCode();
+		hash = (hash * 16777619) ^ RgbaEnd.GetHashCode();
+		hash = (hash * 16777619) ^ LineWidth.GetHashCode();
+		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		return (hash * 16777619) ^ DrawArrow.GetHashCode();
 	}
 }

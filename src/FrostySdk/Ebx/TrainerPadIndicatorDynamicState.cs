@@ -234,18 +234,18 @@ public class TrainerPadIndicatorDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ LeftStickMagnitude1.GetHashCode();
-		num = (num * 16777619) ^ LeftStickMagnitude0.GetHashCode();
-		num = (num * 16777619) ^ RightStickMagnitude1.GetHashCode();
-		num = (num * 16777619) ^ LeftStickRawAngle0.GetHashCode();
-		num = (num * 16777619) ^ ButtonStates0.GetHashCode();
-		num = (num * 16777619) ^ RightStickMagnitude0.GetHashCode();
-		num = (num * 16777619) ^ RightStickRawAngle1.GetHashCode();
-		num = (num * 16777619) ^ ButtonStates1.GetHashCode();
-		num = (num * 16777619) ^ LeftStickRawAngle1.GetHashCode();
-		num = (num * 16777619) ^ RightStickRawAngle0.GetHashCode();
-		num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		return (num * 16777619) ^ IsValid.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ LeftStickMagnitude1.GetHashCode();
+		hash = (hash * 16777619) ^ LeftStickMagnitude0.GetHashCode();
+		hash = (hash * 16777619) ^ RightStickMagnitude1.GetHashCode();
+		hash = (hash * 16777619) ^ LeftStickRawAngle0.GetHashCode();
+		hash = (hash * 16777619) ^ ButtonStates0.GetHashCode();
+		hash = (hash * 16777619) ^ RightStickMagnitude0.GetHashCode();
+		hash = (hash * 16777619) ^ RightStickRawAngle1.GetHashCode();
+		hash = (hash * 16777619) ^ ButtonStates1.GetHashCode();
+		hash = (hash * 16777619) ^ LeftStickRawAngle1.GetHashCode();
+		hash = (hash * 16777619) ^ RightStickRawAngle0.GetHashCode();
+		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		return (hash * 16777619) ^ IsValid.GetHashCode();
 	}
 }

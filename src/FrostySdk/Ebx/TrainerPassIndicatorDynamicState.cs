@@ -251,19 +251,19 @@ public class TrainerPassIndicatorDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ PassReceiverPlayerPosition1.GetHashCode();
-		num = (num * 16777619) ^ PassingAimPosition.GetHashCode();
-		num = (num * 16777619) ^ PassingPlayerPosition.GetHashCode();
-		num = (num * 16777619) ^ PassReceiverPlayerPosition0.GetHashCode();
-		num = (num * 16777619) ^ AimAlpha.GetHashCode();
-		num = (num * 16777619) ^ PassReceiverAlpha1.GetHashCode();
-		num = (num * 16777619) ^ PassReceiverAlpha0.GetHashCode();
-		num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		num = (num * 16777619) ^ IsValid.GetHashCode();
-		num = (num * 16777619) ^ Teleport.GetHashCode();
-		num = (num * 16777619) ^ TeleportReceiver0.GetHashCode();
-		num = (num * 16777619) ^ IsThroughPass.GetHashCode();
-		return (num * 16777619) ^ TeleportReceiver1.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ PassReceiverPlayerPosition1.GetHashCode();
+		hash = (hash * 16777619) ^ PassingAimPosition.GetHashCode();
+		hash = (hash * 16777619) ^ PassingPlayerPosition.GetHashCode();
+		hash = (hash * 16777619) ^ PassReceiverPlayerPosition0.GetHashCode();
+		hash = (hash * 16777619) ^ AimAlpha.GetHashCode();
+		hash = (hash * 16777619) ^ PassReceiverAlpha1.GetHashCode();
+		hash = (hash * 16777619) ^ PassReceiverAlpha0.GetHashCode();
+		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		hash = (hash * 16777619) ^ IsValid.GetHashCode();
+		hash = (hash * 16777619) ^ Teleport.GetHashCode();
+		hash = (hash * 16777619) ^ TeleportReceiver0.GetHashCode();
+		hash = (hash * 16777619) ^ IsThroughPass.GetHashCode();
+		return (hash * 16777619) ^ TeleportReceiver1.GetHashCode();
 	}
 }

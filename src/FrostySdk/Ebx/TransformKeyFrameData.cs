@@ -38,11 +38,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            uint num = 2166136261;
-            num = num * 16777619 ^ (uint)TransAndScale.GetHashCode();
-            num = num * 16777619 ^ (uint)Rotation.GetHashCode();
+            uint hash = 2166136261;
+            hash = hash * 16777619 ^ (uint)TransAndScale.GetHashCode();
+            hash = hash * 16777619 ^ (uint)Rotation.GetHashCode();
             // Time is already a uint, so its hash is XORed in without a cast.
-            return (int)(num * 16777619 ^ Time.GetHashCode());
+            return (int)(hash * 16777619 ^ Time.GetHashCode());
         }
     }
 }

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
         {
             // Same multiply-then-XOR mix as Vec3NetworkQuantization. Field order matters to the
             // result.
-            uint num = 2166136261;
-            num = num * 16777619 ^ (uint)QuatScale.GetHashCode();
-            return (int)(num * 16777619 ^ (uint)TranslationQuantization.GetHashCode());
+            uint hash = 2166136261;
+            hash = hash * 16777619 ^ (uint)QuatScale.GetHashCode();
+            return (int)(hash * 16777619 ^ (uint)TranslationQuantization.GetHashCode());
         }
     }
 }

@@ -122,25 +122,25 @@ namespace FrostySdk.Ebx
         {
             // Sixteen rounds of the multiply-then-XOR mix, one per field in declaration order.
             // Reordering the lines changes every hash.
-            uint num = 2166136261;
+            uint hash = 2166136261;
             // Uses the list's own hash, which is tied to the list instance rather than its
             // contents.
-            num = num * 16777619 ^ (uint)ChildConditions.GetHashCode();
-            num = num * 16777619 ^ (uint)Target.GetHashCode();
-            num = num * 16777619 ^ (uint)Blend.GetHashCode();
-            num = num * 16777619 ^ (uint)StartTick.GetHashCode();
-            num = num * 16777619 ^ (uint)Length.GetHashCode();
-            num = num * 16777619 ^ (uint)ConditionType.GetHashCode();
-            num = num * 16777619 ^ (uint)BoolChannel1.GetHashCode();
-            num = num * 16777619 ^ (uint)BoolChannel2.GetHashCode();
-            num = num * 16777619 ^ (uint)BoolCompareMode.GetHashCode();
-            num = num * 16777619 ^ (uint)IntChannel.GetHashCode();
-            num = num * 16777619 ^ (uint)IntValue.GetHashCode();
-            num = num * 16777619 ^ (uint)FloatChannel.GetHashCode();
-            num = num * 16777619 ^ (uint)FloatValue.GetHashCode();
-            num = num * 16777619 ^ (uint)NumericCompareMode.GetHashCode();
-            num = num * 16777619 ^ (uint)AlwaysActive.GetHashCode();
-            return (int)(num * 16777619 ^ (uint)Invert.GetHashCode());
+            hash = hash * 16777619 ^ (uint)ChildConditions.GetHashCode();
+            hash = hash * 16777619 ^ (uint)Target.GetHashCode();
+            hash = hash * 16777619 ^ (uint)Blend.GetHashCode();
+            hash = hash * 16777619 ^ (uint)StartTick.GetHashCode();
+            hash = hash * 16777619 ^ (uint)Length.GetHashCode();
+            hash = hash * 16777619 ^ (uint)ConditionType.GetHashCode();
+            hash = hash * 16777619 ^ (uint)BoolChannel1.GetHashCode();
+            hash = hash * 16777619 ^ (uint)BoolChannel2.GetHashCode();
+            hash = hash * 16777619 ^ (uint)BoolCompareMode.GetHashCode();
+            hash = hash * 16777619 ^ (uint)IntChannel.GetHashCode();
+            hash = hash * 16777619 ^ (uint)IntValue.GetHashCode();
+            hash = hash * 16777619 ^ (uint)FloatChannel.GetHashCode();
+            hash = hash * 16777619 ^ (uint)FloatValue.GetHashCode();
+            hash = hash * 16777619 ^ (uint)NumericCompareMode.GetHashCode();
+            hash = hash * 16777619 ^ (uint)AlwaysActive.GetHashCode();
+            return (int)(hash * 16777619 ^ (uint)Invert.GetHashCode());
         }
     }
 }

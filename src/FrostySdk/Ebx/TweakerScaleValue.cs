@@ -70,10 +70,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ maxScale.GetHashCode());
-			num = (num * 16777619 ^ minScale.GetHashCode());
-			return num;
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ maxScale.GetHashCode());
+			hash = (hash * 16777619 ^ minScale.GetHashCode());
+			return hash;
 		}
 
 		public TweakerScaleValue()

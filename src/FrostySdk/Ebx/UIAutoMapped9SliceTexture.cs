@@ -67,11 +67,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ TextureRef.GetHashCode();
-			num = num * 16777619 ^ Id.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ TextureRef.GetHashCode();
+			hash = hash * 16777619 ^ Id.GetHashCode();
 			// SliceData is read without a null check, so a null SliceData throws here.
-			return num * 16777619 ^ SliceData.GetHashCode();
+			return hash * 16777619 ^ SliceData.GetHashCode();
 		}
 	}
 }

@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The same FNV-style combine is applied to both references in field order.
-			int num = -2128831035;
-			num = num * 16777619 ^ Condition.GetHashCode();
-			return num * 16777619 ^ Blueprint.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Condition.GetHashCode();
+			return hash * 16777619 ^ Blueprint.GetHashCode();
 		}
 	}
 }

@@ -118,15 +118,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// This hashes the list reference, not its contents. Identifier and the other CStrings
 			// use their own GetHashCode.
-			num = num * 16777619 ^ InputConcepts.GetHashCode();
-			num = num * 16777619 ^ Identifier.GetHashCode();
-			num = num * 16777619 ^ MarkupString.GetHashCode();
-			num = num * 16777619 ^ TextureId.GetHashCode();
-			num = num * 16777619 ^ ControlVisibility.GetHashCode();
-			return num * 16777619 ^ UseDoubleWidthIcon.GetHashCode();
+			hash = hash * 16777619 ^ InputConcepts.GetHashCode();
+			hash = hash * 16777619 ^ Identifier.GetHashCode();
+			hash = hash * 16777619 ^ MarkupString.GetHashCode();
+			hash = hash * 16777619 ^ TextureId.GetHashCode();
+			hash = hash * 16777619 ^ ControlVisibility.GetHashCode();
+			return hash * 16777619 ^ UseDoubleWidthIcon.GetHashCode();
 		}
 	}
 }

@@ -74,12 +74,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.Color.GetHashCode();
-            num = num * 16777619 ^ this.MatchTrue.GetHashCode();
-            num = num * 16777619 ^ this.MatchFalse.GetHashCode();
-            num = num * 16777619 ^ this.Opacity.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.Color.GetHashCode();
+            hash = hash * 16777619 ^ this.MatchTrue.GetHashCode();
+            hash = hash * 16777619 ^ this.MatchFalse.GetHashCode();
+            hash = hash * 16777619 ^ this.Opacity.GetHashCode();
+            return hash;
         }
     }
 
@@ -123,10 +123,10 @@ namespace FrostySdk.Ebx
         {
             // Same mixing as UIButtonState. The result depends on member order, so Prefix stays
             // first.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.Prefix.GetHashCode();
-            num = num * 16777619 ^ this.States.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.Prefix.GetHashCode();
+            hash = hash * 16777619 ^ this.States.GetHashCode();
+            return hash;
         }
     }
 
@@ -172,10 +172,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.AxesTextures.GetHashCode();
-            num = num * 16777619 ^ this.PadTextures.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.AxesTextures.GetHashCode();
+            hash = hash * 16777619 ^ this.PadTextures.GetHashCode();
+            return hash;
         }
     }
 
@@ -520,11 +520,11 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Same order-dependent mixing. The nested colors must be non-null, or hashing throws.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.ActiveBackgroundColor.GetHashCode();
-            num = num * 16777619 ^ this.PassiveBackgroundColor.GetHashCode();
-            num = num * 16777619 ^ this.UseBlurredBackground.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.ActiveBackgroundColor.GetHashCode();
+            hash = hash * 16777619 ^ this.PassiveBackgroundColor.GetHashCode();
+            hash = hash * 16777619 ^ this.UseBlurredBackground.GetHashCode();
+            return hash;
         }
     }
 
@@ -568,10 +568,10 @@ namespace FrostySdk.Ebx
         {
             // Settings is hashed first regardless of its FieldIndex. Reordering these lines
             // changes the result.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.Settings.GetHashCode();
-            num = num * 16777619 ^ this.Mode.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.Settings.GetHashCode();
+            hash = hash * 16777619 ^ this.Mode.GetHashCode();
+            return hash;
         }
     }
 }

@@ -176,13 +176,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Center.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)ShaderProgram.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Thickness.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Radius.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Center.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)ShaderProgram.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Thickness.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Radius.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

@@ -189,14 +189,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ (long)Vertices.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Width.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)FillRight.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Closed.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ (long)FillLeft.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ (long)Vertices.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Width.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)FillRight.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Closed.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ (long)FillLeft.GetHashCode());
 		}
 	}
 }

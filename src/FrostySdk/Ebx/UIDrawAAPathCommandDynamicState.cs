@@ -193,14 +193,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ (long)Vertices.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Indices.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Uvs.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)RampWidth.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)GeometryWidth.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ (long)Vertices.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Indices.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Uvs.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)RampWidth.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)GeometryWidth.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

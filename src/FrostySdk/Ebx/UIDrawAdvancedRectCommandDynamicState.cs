@@ -238,16 +238,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ (long)GradientParams.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)UvRect2.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Rect.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)UvRect1.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Texture1.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ (long)Texture2.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ (long)GradientParams.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)UvRect2.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Rect.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)UvRect1.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Texture1.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ (long)Texture2.GetHashCode());
 		}
 	}
 }

@@ -195,14 +195,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ (long)AddressU.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)ShaderProgram.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)AddressV.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Outlined.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)Filled.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ (long)Gradient.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ (long)AddressU.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)ShaderProgram.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)AddressV.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Outlined.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)Filled.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ (long)Gradient.GetHashCode());
 		}
 	}
 }

@@ -85,10 +85,10 @@ namespace FrostySdk.Ebx
 			// FNV constants: -2128831035 is 2166136261 read as an int, and 16777619 is the FNV
 			// prime. Each step multiplies, then xors in the next field, so reordering the lines
 			// changes every hash.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 	}
 }

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other command states. Arithmetic is unchecked by default,
 			// so the multiplications wrap instead of throwing.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)BlendMode).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)BlendMode).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 	}
 }

@@ -39,12 +39,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
+            int hash = unchecked((int)2166136261u);
             // Field order here must stay in step with Equals so equal objects keep equal hashes.
-            num = (num * 16777619) ^ this.Rect.GetHashCode();
-            num = (num * 16777619) ^ this.Color.GetHashCode();
-            num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ this.Rect.GetHashCode();
+            hash = (hash * 16777619) ^ this.Color.GetHashCode();
+            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

@@ -67,19 +67,19 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
-            num = (num * 16777619) ^ this.KeyboardFontColor.GetHashCode();
-            num = (num * 16777619) ^ this.KeyboardRectangleColor.GetHashCode();
+            int hash = unchecked((int)2166136261u);
+            hash = (hash * 16777619) ^ this.KeyboardFontColor.GetHashCode();
+            hash = (hash * 16777619) ^ this.KeyboardRectangleColor.GetHashCode();
             // List hashing is by reference too, so this stays consistent with the reference
             // comparison in Equals.
-            num = (num * 16777619) ^ this.Icons.GetHashCode();
+            hash = (hash * 16777619) ^ this.Icons.GetHashCode();
             // Boxing the enum before GetHashCode goes through object's virtual call; the hash is
             // the same as for the unboxed value.
-            num = (num * 16777619) ^ ((object)this.VerticalAlignment).GetHashCode();
-            num = (num * 16777619) ^ ((object)this.HorizontalAlignment).GetHashCode();
-            num = (num * 16777619) ^ this.Dummy.GetHashCode();
-            num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ ((object)this.VerticalAlignment).GetHashCode();
+            hash = (hash * 16777619) ^ ((object)this.HorizontalAlignment).GetHashCode();
+            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
+            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

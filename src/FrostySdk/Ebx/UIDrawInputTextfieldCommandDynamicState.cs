@@ -243,21 +243,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)BackgroundColor).GetHashCode();
-			num = (num * 16777619) ^ ((object)SelectionColor).GetHashCode();
-			num = (num * 16777619) ^ ((object)TextColor).GetHashCode();
-			num = (num * 16777619) ^ ((object)CursorColor).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)BackgroundColor).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)SelectionColor).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)TextColor).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CursorColor).GetHashCode();
 			// Text is hashed as a CString object, not through its string cast, while Equals
 			// compares the string form.
-			num = (num * 16777619) ^ ((object)Text).GetHashCode();
-			num = (num * 16777619) ^ ((object)SelectionStart).GetHashCode();
-			num = (num * 16777619) ^ ((object)SelectionEnd).GetHashCode();
-			num = (num * 16777619) ^ ((object)CursorThickness).GetHashCode();
-			num = (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
-			num = (num * 16777619) ^ ((object)CursorVisible).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Text).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)SelectionStart).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)SelectionEnd).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CursorThickness).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CursorVisible).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
 		}
 	}
 }

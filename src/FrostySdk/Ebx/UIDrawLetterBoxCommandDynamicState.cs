@@ -98,13 +98,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
 			// The float is boxed and hashed with its own GetHashCode, which stays consistent with
 			// the exact comparison in Equals.
-			num = (num * 16777619) ^ ((object)PortionToDraw).GetHashCode();
-			num = (num * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)PortionToDraw).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 	}
 }

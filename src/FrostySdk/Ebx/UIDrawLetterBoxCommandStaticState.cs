@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)BlendMode).GetHashCode();
-			num = (num * 16777619) ^ ((object)Area).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)BlendMode).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Area).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 	}
 }

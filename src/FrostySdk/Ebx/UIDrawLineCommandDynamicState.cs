@@ -53,13 +53,13 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
-            num = (num * 16777619) ^ this.Color.GetHashCode();
-            num = (num * 16777619) ^ this.From.GetHashCode();
-            num = (num * 16777619) ^ this.To.GetHashCode();
-            num = (num * 16777619) ^ this.Thickness.GetHashCode();
-            num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261u);
+            hash = (hash * 16777619) ^ this.Color.GetHashCode();
+            hash = (hash * 16777619) ^ this.From.GetHashCode();
+            hash = (hash * 16777619) ^ this.To.GetHashCode();
+            hash = (hash * 16777619) ^ this.Thickness.GetHashCode();
+            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

@@ -58,16 +58,16 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
+            int hash = unchecked((int)2166136261u);
             // float.GetHashCode gives 0.0 and -0.0 different hashes even though == treats them as
             // equal.
-            num = (num * 16777619) ^ this.Falloff.GetHashCode();
-            num = (num * 16777619) ^ this.AntialiasingFactor.GetHashCode();
-            num = (num * 16777619) ^ this.Dummy.GetHashCode();
-            num = (num * 16777619) ^ this.StartRounded.GetHashCode();
-            num = (num * 16777619) ^ this.EndRounded.GetHashCode();
-            num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ this.Falloff.GetHashCode();
+            hash = (hash * 16777619) ^ this.AntialiasingFactor.GetHashCode();
+            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
+            hash = (hash * 16777619) ^ this.StartRounded.GetHashCode();
+            hash = (hash * 16777619) ^ this.EndRounded.GetHashCode();
+            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

@@ -81,18 +81,18 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
-            num = (num * 16777619) ^ this.Rect.GetHashCode();
-            num = (num * 16777619) ^ this.Color.GetHashCode();
-            num = (num * 16777619) ^ this.Points.GetHashCode();
+            int hash = unchecked((int)2166136261u);
+            hash = (hash * 16777619) ^ this.Rect.GetHashCode();
+            hash = (hash * 16777619) ^ this.Color.GetHashCode();
+            hash = (hash * 16777619) ^ this.Points.GetHashCode();
             // Hashes the params by value through their own GetHashCode, matching Equals.
-            num = (num * 16777619) ^ this.VectorPolygonDynamicParams.GetHashCode();
-            num = (num * 16777619) ^ ((object)this.CapType).GetHashCode();
-            num = (num * 16777619) ^ ((object)this.CornerType).GetHashCode();
-            num = (num * 16777619) ^ this.NrOfPoints.GetHashCode();
-            num = (num * 16777619) ^ this.Progress.GetHashCode();
-            num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ this.VectorPolygonDynamicParams.GetHashCode();
+            hash = (hash * 16777619) ^ ((object)this.CapType).GetHashCode();
+            hash = (hash * 16777619) ^ ((object)this.CornerType).GetHashCode();
+            hash = (hash * 16777619) ^ this.NrOfPoints.GetHashCode();
+            hash = (hash * 16777619) ^ this.Progress.GetHashCode();
+            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

@@ -65,16 +65,16 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
-            num = (num * 16777619) ^ this.BlurLightnessSettings.GetHashCode();
-            num = (num * 16777619) ^ this.VectorPolygonStaticParams.GetHashCode();
+            int hash = unchecked((int)2166136261u);
+            hash = (hash * 16777619) ^ this.BlurLightnessSettings.GetHashCode();
+            hash = (hash * 16777619) ^ this.VectorPolygonStaticParams.GetHashCode();
             // Boxed enum hash; it equals the hash of the underlying integer value.
-            num = (num * 16777619) ^ ((object)this.LocalPlayerId).GetHashCode();
-            num = (num * 16777619) ^ this.Dummy.GetHashCode();
-            num = (num * 16777619) ^ this.RelativeCoordinates.GetHashCode();
-            num = (num * 16777619) ^ this.BlurredBackground.GetHashCode();
-            num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            return num;
+            hash = (hash * 16777619) ^ ((object)this.LocalPlayerId).GetHashCode();
+            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
+            hash = (hash * 16777619) ^ this.RelativeCoordinates.GetHashCode();
+            hash = (hash * 16777619) ^ this.BlurredBackground.GetHashCode();
+            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

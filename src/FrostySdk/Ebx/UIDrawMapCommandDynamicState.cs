@@ -99,13 +99,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// A null MapDrawInfo or MapUpdateInfo makes this hash step throw
 			// NullReferenceException.
-			num = (num * 16777619) ^ ((object)MapDrawInfo).GetHashCode();
-			num = (num * 16777619) ^ ((object)ShaderParameters).GetHashCode();
-			num = (num * 16777619) ^ ((object)MapUpdateInfo).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)MapDrawInfo).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)ShaderParameters).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)MapUpdateInfo).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 	}
 }

@@ -130,15 +130,15 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other stat records, one step per format field in
 			// declaration order.
-			int num = -2128831035;
-			num = (int)((long)num * 16777619) ^ ((object)StatFormat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)PositiveSignFormat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)NegativeSignFormat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)PercentageFormat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)PositiveWrapperFormat).GetHashCode();
+			int hash = -2128831035;
+			hash = (int)((long)hash * 16777619) ^ ((object)StatFormat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)PositiveSignFormat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)NegativeSignFormat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)PercentageFormat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)PositiveWrapperFormat).GetHashCode();
 			// The last step returns directly instead of storing, so the final XOR is with
 			// NegativeWrapperFormat.
-			return (int)((long)num * 16777619) ^ ((object)NegativeWrapperFormat).GetHashCode();
+			return (int)((long)hash * 16777619) ^ ((object)NegativeWrapperFormat).GetHashCode();
 		}
 	}
 }

@@ -146,12 +146,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)(((long)num * 16777619L) ^ (long)BottomRightColor.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)TopLeftColor.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)TopRightColor.GetHashCode());
-			num = (int)(((long)num * 16777619L) ^ (long)BottomLeftColor.GetHashCode());
-			return (int)(((long)num * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)(((long)hash * 16777619L) ^ (long)BottomRightColor.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)TopLeftColor.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)TopRightColor.GetHashCode());
+			hash = (int)(((long)hash * 16777619L) ^ (long)BottomLeftColor.GetHashCode());
+			return (int)(((long)hash * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
 		}
 	}
 }

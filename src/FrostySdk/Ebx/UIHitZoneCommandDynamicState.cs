@@ -71,11 +71,11 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, multiply by the prime, XOR each field
             // in turn.
-            int num = -2128831035;
-            num = (num * 16777619) ^ Transform.GetHashCode();
-            num = (num * 16777619) ^ ViewProjection.GetHashCode();
-            num = (num * 16777619) ^ Rect.GetHashCode();
-            return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ Transform.GetHashCode();
+            hash = (hash * 16777619) ^ ViewProjection.GetHashCode();
+            hash = (hash * 16777619) ^ Rect.GetHashCode();
+            return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

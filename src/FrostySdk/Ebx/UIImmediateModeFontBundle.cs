@@ -53,12 +53,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = -2128831035;
+            int hash = -2128831035;
             // Uses the list's own hash, so it changes with the list instance, not with its
             // contents.
-            num = (num * 16777619) ^ TtfAssets.GetHashCode();
-            num = (num * 16777619) ^ BundlePath.GetHashCode();
-            return (num * 16777619) ^ Language.GetHashCode();
+            hash = (hash * 16777619) ^ TtfAssets.GetHashCode();
+            hash = (hash * 16777619) ^ BundlePath.GetHashCode();
+            return (hash * 16777619) ^ Language.GetHashCode();
         }
     }
 }

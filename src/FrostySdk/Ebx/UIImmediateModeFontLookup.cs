@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
         {
             // Uses the same offset basis and prime as the other records, mixing the path before
             // the language.
-            int num = -2128831035;
-            num = (num * 16777619) ^ FontAssetPath.GetHashCode();
-            return (num * 16777619) ^ Language.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ FontAssetPath.GetHashCode();
+            return (hash * 16777619) ^ Language.GetHashCode();
         }
     }
 }

@@ -107,15 +107,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis and for each field multiply by the
 			// FNV prime, then XOR in the field hash.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The multiply is done in long and truncated to int, so the wraparound is explicit
 			// rather than relying on an unchecked context.
-			num = (int)((long)num * 16777619) ^ ((object)StatName).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)StatIcon).GetHashCode();
-			num = (int)((long)num * 16777619) ^ MaxValue.GetHashCode();
-			num = (int)((long)num * 16777619) ^ MultiplicationFactor.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)StatName).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)StatIcon).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ MaxValue.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ MultiplicationFactor.GetHashCode();
 			// Keeps the same field order as Equals so equal values hash the same.
-			return (int)((long)num * 16777619) ^ InvertPositive.GetHashCode();
+			return (int)((long)hash * 16777619) ^ InvertPositive.GetHashCode();
 		}
 	}
 }

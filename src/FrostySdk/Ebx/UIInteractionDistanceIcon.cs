@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ _InteractionIconOffset.GetHashCode());
-			num = (num * 16777619 ^ _IconBehavior.GetHashCode());
-			num = (num * 16777619 ^ _ProgressbarScale.GetHashCode());
-			return num * 16777619 ^ _ProgressbarWidth.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ _InteractionIconOffset.GetHashCode());
+			hash = (hash * 16777619 ^ _IconBehavior.GetHashCode());
+			hash = (hash * 16777619 ^ _ProgressbarScale.GetHashCode());
+			return hash * 16777619 ^ _ProgressbarWidth.GetHashCode();
 		}
 	}
 }

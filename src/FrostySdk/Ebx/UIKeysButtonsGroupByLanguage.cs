@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hashing: start from the offset basis, then multiply by the prime and xor
 			// in each field's hash.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Boxing Language calls its own GetHashCode, so equal languages give equal hashes.
-			num = (num * 16777619) ^ ((object)Language).GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ ((object)Language).GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -135,13 +135,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)Rect).GetHashCode();
-			num = (num * 16777619) ^ ((object)Color).GetHashCode();
-			num = (num * 16777619) ^ ((object)Rotation).GetHashCode();
-			num = (num * 16777619) ^ ((object)RotationPivot).GetHashCode();
-			num = (num * 16777619) ^ ((object)PixelsPerMeter).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Rotation).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)RotationPivot).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)PixelsPerMeter).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
 		}
 	}
 }

@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other types. The field order here has to stay fixed for
 			// hashes to stay stable.
-			int num = -2128831035;
-			num = (num * 16777619) ^ ((object)ClampIndentations).GetHashCode();
-			num = (num * 16777619) ^ ((object)WorldCenter).GetHashCode();
-			num = (num * 16777619) ^ ((object)WorldHalfExtents).GetHashCode();
-			num = (num * 16777619) ^ ((object)UseRadius).GetHashCode();
-			return (num * 16777619) ^ ((object)UseCameraTransform).GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ((object)ClampIndentations).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)WorldCenter).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)WorldHalfExtents).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)UseRadius).GetHashCode();
+			return (hash * 16777619) ^ ((object)UseCameraTransform).GetHashCode();
 		}
 	}
 }

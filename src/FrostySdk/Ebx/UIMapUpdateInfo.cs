@@ -100,13 +100,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Hashing the list uses the list object's own hash, so it does not change when routes
 			// are added or removed.
-			num = (num * 16777619) ^ ((object)Routes).GetHashCode();
-			num = (num * 16777619) ^ ((object)CenterWorldSpace).GetHashCode();
-			num = (num * 16777619) ^ ((object)Size).GetHashCode();
-			return (num * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Routes).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)CenterWorldSpace).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)Size).GetHashCode();
+			return (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
 		}
 	}
 }

@@ -79,11 +79,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Uses the list's reference hash, which matches the reference comparison in Equals.
-			num = num * 16777619 ^ Icons.GetHashCode();
-			num = num * 16777619 ^ TextStyle.GetHashCode();
-			return num * 16777619 ^ Text.GetHashCode();
+			hash = hash * 16777619 ^ Icons.GetHashCode();
+			hash = hash * 16777619 ^ TextStyle.GetHashCode();
+			return hash * 16777619 ^ Text.GetHashCode();
 		}
 	}
 }

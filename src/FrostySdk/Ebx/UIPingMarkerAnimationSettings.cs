@@ -139,16 +139,16 @@ namespace FrostySdk.Ebx {
             // signed int, with prime 0x1000193. Each step multiplies and then XORs in a field
             // hash, and overflow wraps without error because the project does not use checked
             // arithmetic.
-            int num = -2128831035;
-            num = (num * 0x1000193) ^ this.IconOpacityCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.IconVerticalOffsetCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.PlacementDotOpacityCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.PlacementAnimOpacityCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.PlacementAnimScaleCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.TextOpacityCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.TextLocalVerticalOffsetCurve.GetHashCode();
-            num = (num * 0x1000193) ^ this.Duration.GetHashCode();
-            return ((num * 0x1000193) ^ this.PlacementAnimDuration.GetHashCode());
+            int hash = -2128831035;
+            hash = (hash * 0x1000193) ^ this.IconOpacityCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.IconVerticalOffsetCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PlacementDotOpacityCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PlacementAnimOpacityCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.PlacementAnimScaleCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.TextOpacityCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.TextLocalVerticalOffsetCurve.GetHashCode();
+            hash = (hash * 0x1000193) ^ this.Duration.GetHashCode();
+            return ((hash * 0x1000193) ^ this.PlacementAnimDuration.GetHashCode());
         }
     }
 }

@@ -355,26 +355,26 @@ namespace FrostySdk.Ebx
 		{
 			// Unchecked int arithmetic lets the multiply wrap, which the mixing relies on; a
 			// checked context would throw.
-			int num = -2128831035;
-			num = num * 16777619 ^ CloseDistance.GetHashCode();
-			num = num * 16777619 ^ IconScalingStartDistance.GetHashCode();
-			num = num * 16777619 ^ IconScalingStopDistance.GetHashCode();
-			num = num * 16777619 ^ IconMinScale.GetHashCode();
-			num = num * 16777619 ^ LookAtHalfAngle.GetHashCode();
-			num = num * 16777619 ^ MinLookAtOpacityScale.GetHashCode();
-			num = num * 16777619 ^ MaxLookAtOpacityScale.GetHashCode();
-			num = num * 16777619 ^ MinLookAtOpacityScaleADS.GetHashCode();
-			num = num * 16777619 ^ MaxLookAtOpacityScaleADS.GetHashCode();
-			num = num * 16777619 ^ IconFadeAwayBeginOpacity.GetHashCode();
-			num = num * 16777619 ^ IconFadeAwayEndOpacity.GetHashCode();
-			num = num * 16777619 ^ MagneticToScreen.GetHashCode();
-			num = num * 16777619 ^ ContextIconVisibility.GetHashCode();
-			num = num * 16777619 ^ MarkerIconVisibility.GetHashCode();
-			num = num * 16777619 ^ PlacementDotVisibility.GetHashCode();
-			num = num * 16777619 ^ PlacementAnimVisibility.GetHashCode();
-			num = num * 16777619 ^ LocationNameVisibility.GetHashCode();
-			num = num * 16777619 ^ PickupNameVisibility.GetHashCode();
-			return num * 16777619 ^ DistanceVisibility.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ CloseDistance.GetHashCode();
+			hash = hash * 16777619 ^ IconScalingStartDistance.GetHashCode();
+			hash = hash * 16777619 ^ IconScalingStopDistance.GetHashCode();
+			hash = hash * 16777619 ^ IconMinScale.GetHashCode();
+			hash = hash * 16777619 ^ LookAtHalfAngle.GetHashCode();
+			hash = hash * 16777619 ^ MinLookAtOpacityScale.GetHashCode();
+			hash = hash * 16777619 ^ MaxLookAtOpacityScale.GetHashCode();
+			hash = hash * 16777619 ^ MinLookAtOpacityScaleADS.GetHashCode();
+			hash = hash * 16777619 ^ MaxLookAtOpacityScaleADS.GetHashCode();
+			hash = hash * 16777619 ^ IconFadeAwayBeginOpacity.GetHashCode();
+			hash = hash * 16777619 ^ IconFadeAwayEndOpacity.GetHashCode();
+			hash = hash * 16777619 ^ MagneticToScreen.GetHashCode();
+			hash = hash * 16777619 ^ ContextIconVisibility.GetHashCode();
+			hash = hash * 16777619 ^ MarkerIconVisibility.GetHashCode();
+			hash = hash * 16777619 ^ PlacementDotVisibility.GetHashCode();
+			hash = hash * 16777619 ^ PlacementAnimVisibility.GetHashCode();
+			hash = hash * 16777619 ^ LocationNameVisibility.GetHashCode();
+			hash = hash * 16777619 ^ PickupNameVisibility.GetHashCode();
+			return hash * 16777619 ^ DistanceVisibility.GetHashCode();
 		}
 	}
 }

@@ -222,28 +222,28 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Each step is num = num * 16777619 ^ field hash, starting from the FNV offset basis.
+		/// Each step is hash = hash * 16777619 ^ field hash, starting from the FNV offset basis.
 		/// Field order changes the result, so reordering these lines changes every stored hash
 		/// value. This matters wherever hashes are kept.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.RenderTexture.GetHashCode());
-			num = (num * 16777619 ^ this.Size.GetHashCode());
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.RenderTexture.GetHashCode());
+			hash = (hash * 16777619 ^ this.Size.GetHashCode());
 			// Name starts as default(CString). Calling GetHashCode on it relies on the CString
 			// struct handling its default state.
-			num = (num * 16777619 ^ this.Name.GetHashCode());
-			num = (num * 16777619 ^ this.ResolutionScale.GetHashCode());
-			num = (num * 16777619 ^ this.RenderTargetId.GetHashCode());
-			num = (num * 16777619 ^ this.NestingDepth.GetHashCode());
-			num = (num * 16777619 ^ this.Dummy.GetHashCode());
-			num = (num * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
-			num = (num * 16777619 ^ this.StencilSupported.GetHashCode());
-			num = (num * 16777619 ^ this.BatchedClearSupported.GetHashCode());
-			num = (num * 16777619 ^ this.ClearOnPush.GetHashCode());
-			num = (num * 16777619 ^ this.FeedbackSupported.GetHashCode());
-			return num * 16777619 ^ this.AlwaysFlush.GetHashCode();
+			hash = (hash * 16777619 ^ this.Name.GetHashCode());
+			hash = (hash * 16777619 ^ this.ResolutionScale.GetHashCode());
+			hash = (hash * 16777619 ^ this.RenderTargetId.GetHashCode());
+			hash = (hash * 16777619 ^ this.NestingDepth.GetHashCode());
+			hash = (hash * 16777619 ^ this.Dummy.GetHashCode());
+			hash = (hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+			hash = (hash * 16777619 ^ this.StencilSupported.GetHashCode());
+			hash = (hash * 16777619 ^ this.BatchedClearSupported.GetHashCode());
+			hash = (hash * 16777619 ^ this.ClearOnPush.GetHashCode());
+			hash = (hash * 16777619 ^ this.FeedbackSupported.GetHashCode());
+			return hash * 16777619 ^ this.AlwaysFlush.GetHashCode();
 		}
 
 		protected PointerRef _RenderTexture;

@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.UvRect.GetHashCode());
-			num = (num * 16777619 ^ this.Size.GetHashCode());
-			return num * 16777619 ^ this.Texture.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.UvRect.GetHashCode());
+			hash = (hash * 16777619 ^ this.Size.GetHashCode());
+			return hash * 16777619 ^ this.Texture.GetHashCode();
 		}
 
 		protected Vec4 _UvRect = new Vec4();

@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
 		{
 			// Hashing follows the FNV pattern. Multiplication wraps silently in the default
 			// unchecked context, and equal entries always hash the same.
-			int num = -2128831035;
-			num = num * 16777619 ^ UseLocalization.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ UseLocalization.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (num * 16777619) ^ TextureId.GetHashCode();
+			int hash = -2128831035;
+			return (hash * 16777619) ^ TextureId.GetHashCode();
 		}
 	}
 }

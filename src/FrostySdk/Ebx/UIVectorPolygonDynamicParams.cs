@@ -56,13 +56,13 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
-            num = (num * 16777619) ^ this.LineWidth.GetHashCode();
-            num = (num * 16777619) ^ this.DashWidth.GetHashCode();
-            num = (num * 16777619) ^ this.DashGap.GetHashCode();
-            num = (num * 16777619) ^ this.DashOffset.GetHashCode();
-            num = (num * 16777619) ^ ((object)this.DashType).GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261u);
+            hash = (hash * 16777619) ^ this.LineWidth.GetHashCode();
+            hash = (hash * 16777619) ^ this.DashWidth.GetHashCode();
+            hash = (hash * 16777619) ^ this.DashGap.GetHashCode();
+            hash = (hash * 16777619) ^ this.DashOffset.GetHashCode();
+            hash = (hash * 16777619) ^ ((object)this.DashType).GetHashCode();
+            return hash;
         }
     }
 }

@@ -28,9 +28,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int num = unchecked((int)2166136261u);
-            num = (num * 16777619) ^ this.ExtraGeometry.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261u);
+            hash = (hash * 16777619) ^ this.ExtraGeometry.GetHashCode();
+            return hash;
         }
     }
 }

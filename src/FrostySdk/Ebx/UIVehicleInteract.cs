@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ _InteractAsset.GetHashCode());
-			num = (num * 16777619 ^ _IconName.GetHashCode());
-			num = (num * 16777619 ^ _IconBehavior.GetHashCode());
-			num = (num * 16777619 ^ _MaxNumIcons.GetHashCode());
-			return num * 16777619 ^ _LowOnAmmoThreshold.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ _InteractAsset.GetHashCode());
+			hash = (hash * 16777619 ^ _IconName.GetHashCode());
+			hash = (hash * 16777619 ^ _IconBehavior.GetHashCode());
+			hash = (hash * 16777619 ^ _MaxNumIcons.GetHashCode());
+			return hash * 16777619 ^ _LowOnAmmoThreshold.GetHashCode();
 		}
 	}
 }

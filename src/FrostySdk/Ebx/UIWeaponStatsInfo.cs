@@ -144,16 +144,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Nested hashes come from each stat's overridden GetHashCode, so two records built
 			// from the same stat values hash alike, matching Equals.
-			num = (int)((long)num * 16777619) ^ ((object)DamageStat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)RateOfFireStat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)ClipSizeStat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)MaxAmmoStat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)AccuracyStat).GetHashCode();
-			num = (int)((long)num * 16777619) ^ ((object)WeightStat).GetHashCode();
-			return (int)((long)num * 16777619) ^ ((object)ForceStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)DamageStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)RateOfFireStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)ClipSizeStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)MaxAmmoStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)AccuracyStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ((object)WeightStat).GetHashCode();
+			return (int)((long)hash * 16777619) ^ ((object)ForceStat).GetHashCode();
 		}
 	}
 }

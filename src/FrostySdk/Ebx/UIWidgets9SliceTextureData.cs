@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Left.GetHashCode();
-			num = num * 16777619 ^ Right.GetHashCode();
-			num = num * 16777619 ^ Top.GetHashCode();
-			num = num * 16777619 ^ Bottom.GetHashCode();
-			num = num * 16777619 ^ UseSizeAsCenterSlice.GetHashCode();
-			return num * 16777619 ^ UsedSlices.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Left.GetHashCode();
+			hash = hash * 16777619 ^ Right.GetHashCode();
+			hash = hash * 16777619 ^ Top.GetHashCode();
+			hash = hash * 16777619 ^ Bottom.GetHashCode();
+			hash = hash * 16777619 ^ UseSizeAsCenterSlice.GetHashCode();
+			return hash * 16777619 ^ UsedSlices.GetHashCode();
 		}
 	}
 }

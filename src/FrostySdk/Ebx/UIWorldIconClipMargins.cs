@@ -66,11 +66,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ _Left.GetHashCode());
-			num = (num * 16777619 ^ _Top.GetHashCode());
-			num = (num * 16777619 ^ _Right.GetHashCode());
-			return num * 16777619 ^ _Bottom.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ _Left.GetHashCode());
+			hash = (hash * 16777619 ^ _Top.GetHashCode());
+			hash = (hash * 16777619 ^ _Right.GetHashCode());
+			return hash * 16777619 ^ _Bottom.GetHashCode();
 		}
 	}
 }

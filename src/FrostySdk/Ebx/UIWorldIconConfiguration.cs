@@ -761,55 +761,55 @@ namespace FrostySdk.Ebx
 		{
 			// Example: with one member hash h, the result is (-2128831035 * 16777619) ^ h,
 			// truncated to 32 bits.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Throws NullReferenceException if any nested config or the list has been set to null
 			// through its property.
-			num = (num * 16777619) ^ LockingCfg.GetHashCode();
-			num = (num * 16777619) ^ StdColors.GetHashCode();
-			num = (num * 16777619) ^ InteractionDistanceIcon.GetHashCode();
-			num = (num * 16777619) ^ DakarInteractionDistanceIcon.GetHashCode();
-			num = (num * 16777619) ^ ClipCornerRadius.GetHashCode();
-			num = (num * 16777619) ^ ClipMarginsCfg.GetHashCode();
-			num = (num * 16777619) ^ Deploy3DClipMarginsCfg.GetHashCode();
-			num = (num * 16777619) ^ SpectatorOverviewClipMarginsCfg.GetHashCode();
-			num = (num * 16777619) ^ SpectatorOverviewNoBordersClipMarginsCfg.GetHashCode();
-			num = (num * 16777619) ^ DefaultNametagCfg.GetHashCode();
-			num = (num * 16777619) ^ HardcoreNametagCfg.GetHashCode();
-			num = (num * 16777619) ^ CoopNametagCfg.GetHashCode();
-			num = (num * 16777619) ^ DakarNametagCfg.GetHashCode();
-			num = (num * 16777619) ^ ShieldIconCfg.GetHashCode();
+			hash = (hash * 16777619) ^ LockingCfg.GetHashCode();
+			hash = (hash * 16777619) ^ StdColors.GetHashCode();
+			hash = (hash * 16777619) ^ InteractionDistanceIcon.GetHashCode();
+			hash = (hash * 16777619) ^ DakarInteractionDistanceIcon.GetHashCode();
+			hash = (hash * 16777619) ^ ClipCornerRadius.GetHashCode();
+			hash = (hash * 16777619) ^ ClipMarginsCfg.GetHashCode();
+			hash = (hash * 16777619) ^ Deploy3DClipMarginsCfg.GetHashCode();
+			hash = (hash * 16777619) ^ SpectatorOverviewClipMarginsCfg.GetHashCode();
+			hash = (hash * 16777619) ^ SpectatorOverviewNoBordersClipMarginsCfg.GetHashCode();
+			hash = (hash * 16777619) ^ DefaultNametagCfg.GetHashCode();
+			hash = (hash * 16777619) ^ HardcoreNametagCfg.GetHashCode();
+			hash = (hash * 16777619) ^ CoopNametagCfg.GetHashCode();
+			hash = (hash * 16777619) ^ DakarNametagCfg.GetHashCode();
+			hash = (hash * 16777619) ^ ShieldIconCfg.GetHashCode();
 			// List hashing uses the list's own reference hash, matching the reference comparison
 			// in Equals; changing list contents does not change this hash.
-			num = (num * 16777619) ^ ColorBlindModes.GetHashCode();
-			num = (num * 16777619) ^ ZoneDistanceCfg.GetHashCode();
-			num = (num * 16777619) ^ VehicleRepairDamage.GetHashCode();
-			num = (num * 16777619) ^ VehicleResupplyAmmo.GetHashCode();
-			num = (num * 16777619) ^ SoldierResupply.GetHashCode();
-			num = (num * 16777619) ^ Fortification.GetHashCode();
-			num = (num * 16777619) ^ FortificationDensity.GetHashCode();
-			num = (num * 16777619) ^ RequestIconBlinkRate.GetHashCode();
-			num = (num * 16777619) ^ KitIconVisibilityTime.GetHashCode();
-			num = (num * 16777619) ^ OcclusionNametagAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionResupplyAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionVehicleAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionCapturePointAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionFortificationAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionHQAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionProjectileAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionBombAlpha.GetHashCode();
-			num = (num * 16777619) ^ OcclusionAlphaFadeSpeeed.GetHashCode();
-			num = (num * 16777619) ^ GrenadeCfg.GetHashCode();
-			num = (num * 16777619) ^ ObjectiveIconCfg.GetHashCode();
-			num = (num * 16777619) ^ DefaultPingMarkerCfg.GetHashCode();
-			num = (num * 16777619) ^ DakarPingMarkerCfg.GetHashCode();
-			num = (num * 16777619) ^ MapFont.GetHashCode();
-			num = (num * 16777619) ^ MapEffect.GetHashCode();
-			num = (num * 16777619) ^ HudFont.GetHashCode();
-			num = (num * 16777619) ^ HudEffect.GetHashCode();
-			num = (num * 16777619) ^ OcclusionFadeEnabled.GetHashCode();
+			hash = (hash * 16777619) ^ ColorBlindModes.GetHashCode();
+			hash = (hash * 16777619) ^ ZoneDistanceCfg.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleRepairDamage.GetHashCode();
+			hash = (hash * 16777619) ^ VehicleResupplyAmmo.GetHashCode();
+			hash = (hash * 16777619) ^ SoldierResupply.GetHashCode();
+			hash = (hash * 16777619) ^ Fortification.GetHashCode();
+			hash = (hash * 16777619) ^ FortificationDensity.GetHashCode();
+			hash = (hash * 16777619) ^ RequestIconBlinkRate.GetHashCode();
+			hash = (hash * 16777619) ^ KitIconVisibilityTime.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionNametagAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionResupplyAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionVehicleAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionCapturePointAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionFortificationAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionHQAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionProjectileAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionBombAlpha.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionAlphaFadeSpeeed.GetHashCode();
+			hash = (hash * 16777619) ^ GrenadeCfg.GetHashCode();
+			hash = (hash * 16777619) ^ ObjectiveIconCfg.GetHashCode();
+			hash = (hash * 16777619) ^ DefaultPingMarkerCfg.GetHashCode();
+			hash = (hash * 16777619) ^ DakarPingMarkerCfg.GetHashCode();
+			hash = (hash * 16777619) ^ MapFont.GetHashCode();
+			hash = (hash * 16777619) ^ MapEffect.GetHashCode();
+			hash = (hash * 16777619) ^ HudFont.GetHashCode();
+			hash = (hash * 16777619) ^ HudEffect.GetHashCode();
+			hash = (hash * 16777619) ^ OcclusionFadeEnabled.GetHashCode();
 			// Member order matters: swapping two lines gives a different hash for the same data,
 			// so Equals and this method must keep covering the same members.
-			return (num * 16777619) ^ AllowAIWorldPlayerIcons.GetHashCode();
+			return (hash * 16777619) ^ AllowAIWorldPlayerIcons.GetHashCode();
 		}
 	}
 }

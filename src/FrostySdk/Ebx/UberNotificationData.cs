@@ -166,18 +166,18 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: starts from the 32-bit offset basis and multiplies by the FNV
 			// prime before each XOR, in field order; unchecked overflow wraps.
-			int num = -2128831035;
-			num = (num * 16777619) ^ TitleTextStringId.GetHashCode();
-			num = (num * 16777619) ^ SubTextStringId.GetHashCode();
-			num = (num * 16777619) ^ TitleTextString.GetHashCode();
-			num = (num * 16777619) ^ SubTextString.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ TitleTextStringId.GetHashCode();
+			hash = (hash * 16777619) ^ SubTextStringId.GetHashCode();
+			hash = (hash * 16777619) ^ TitleTextString.GetHashCode();
+			hash = (hash * 16777619) ^ SubTextString.GetHashCode();
 			// Hashes list identity, not contents, which keeps it consistent with the reference
 			// comparison in Equals.
-			num = (num * 16777619) ^ TitleArguments.GetHashCode();
-			num = (num * 16777619) ^ SubtitleArguments.GetHashCode();
-			num = (num * 16777619) ^ DataID.GetHashCode();
-			num = (num * 16777619) ^ ProgressValue.GetHashCode();
-			return (num * 16777619) ^ ProgressTotal.GetHashCode();
+			hash = (hash * 16777619) ^ TitleArguments.GetHashCode();
+			hash = (hash * 16777619) ^ SubtitleArguments.GetHashCode();
+			hash = (hash * 16777619) ^ DataID.GetHashCode();
+			hash = (hash * 16777619) ^ ProgressValue.GetHashCode();
+			return (hash * 16777619) ^ ProgressTotal.GetHashCode();
 		}
 	}
 }

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ name.GetHashCode();
-			return (num * 16777619) ^ balance.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ name.GetHashCode();
+			return (hash * 16777619) ^ balance.GetHashCode();
 		}
 
 	}

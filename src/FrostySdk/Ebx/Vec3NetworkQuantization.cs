@@ -43,10 +43,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mix with the 32-bit offset basis and prime. Each step multiplies, then
             // XORs in the next axis hash, so swapping X and Y changes the result.
-            uint num = 2166136261;
-            num = num * 16777619 ^ (uint)XQuant.GetHashCode();
-            num = num * 16777619 ^ (uint)YQuant.GetHashCode();
-            return (int)(num * 16777619 ^ (uint)ZQuant.GetHashCode());
+            uint hash = 2166136261;
+            hash = hash * 16777619 ^ (uint)XQuant.GetHashCode();
+            hash = hash * 16777619 ^ (uint)YQuant.GetHashCode();
+            return (int)(hash * 16777619 ^ (uint)ZQuant.GetHashCode());
         }
     }
 }

@@ -178,17 +178,17 @@ namespace FrostySdk.Ebx
 			// Hash starts from the 32-bit FNV offset basis, read as a signed int, and multiplies
 			// by the FNV prime. The multiply runs in long so it cannot overflow. The cast back to
 			// int keeps only the low 32 bits.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Fields are folded in declaration order, the same order Equals compares them.
 			// Reordering lines changes every hash value, but not equality.
-			num = (int)(((long)num * 16777619) ^ CustomizationOffset.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ Texture.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ Customization.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ IconName.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ VehicleItemHash.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ MinimapIcon.GetHashCode());
-			num = (int)(((long)num * 16777619) ^ ShowHealth.GetHashCode());
-			return (int)(((long)num * 16777619) ^ RotateInMap.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ CustomizationOffset.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ Texture.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ Customization.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ IconName.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ VehicleItemHash.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ MinimapIcon.GetHashCode());
+			hash = (int)(((long)hash * 16777619) ^ ShowHealth.GetHashCode());
+			return (int)(((long)hash * 16777619) ^ RotateInMap.GetHashCode());
 		}
 	}
 }

@@ -468,31 +468,31 @@ namespace FrostySdk.Ebx
 			// throwing. Because each step multiplies before it XORs, the result depends on field
 			// order. Reordering these lines changes every stored hash, though equality is
 			// unaffected.
-			int num = -2128831035;
+			int hash = -2128831035;
 			// Every field compared in Equals is folded in here, so equal records hash alike. A
 			// field added to one method must be added to the other.
-			num = (num * 16777619) ^ RollInertiaInDuration.GetHashCode();
-			num = (num * 16777619) ^ PitchInertiaMinRatio.GetHashCode();
-			num = (num * 16777619) ^ BrakeDeadzone.GetHashCode();
-			num = (num * 16777619) ^ YawDeadzone.GetHashCode();
-			num = (num * 16777619) ^ RollInertiaOutDuration.GetHashCode();
-			num = (num * 16777619) ^ YawInertiaInDuration.GetHashCode();
-			num = (num * 16777619) ^ ThrottleDeadzone.GetHashCode();
-			num = (num * 16777619) ^ RollInertiaMinRatio.GetHashCode();
-			num = (num * 16777619) ^ YawInertiaMinRatio.GetHashCode();
-			num = (num * 16777619) ^ BrakeInertiaMinRatio.GetHashCode();
-			num = (num * 16777619) ^ ThrottleInertiaOutDuration.GetHashCode();
-			num = (num * 16777619) ^ BrakeInertiaInDuration.GetHashCode();
-			num = (num * 16777619) ^ BrakeInertiaOutDuration.GetHashCode();
-			num = (num * 16777619) ^ PitchDeadzone.GetHashCode();
-			num = (num * 16777619) ^ ThrottleInertiaInDuration.GetHashCode();
-			num = (num * 16777619) ^ PitchInertiaInDuration.GetHashCode();
-			num = (num * 16777619) ^ PitchInertiaOutDuration.GetHashCode();
-			num = (num * 16777619) ^ RollDeadzone.GetHashCode();
-			num = (num * 16777619) ^ ThrottleInertiaMinRatio.GetHashCode();
+			hash = (hash * 16777619) ^ RollInertiaInDuration.GetHashCode();
+			hash = (hash * 16777619) ^ PitchInertiaMinRatio.GetHashCode();
+			hash = (hash * 16777619) ^ BrakeDeadzone.GetHashCode();
+			hash = (hash * 16777619) ^ YawDeadzone.GetHashCode();
+			hash = (hash * 16777619) ^ RollInertiaOutDuration.GetHashCode();
+			hash = (hash * 16777619) ^ YawInertiaInDuration.GetHashCode();
+			hash = (hash * 16777619) ^ ThrottleDeadzone.GetHashCode();
+			hash = (hash * 16777619) ^ RollInertiaMinRatio.GetHashCode();
+			hash = (hash * 16777619) ^ YawInertiaMinRatio.GetHashCode();
+			hash = (hash * 16777619) ^ BrakeInertiaMinRatio.GetHashCode();
+			hash = (hash * 16777619) ^ ThrottleInertiaOutDuration.GetHashCode();
+			hash = (hash * 16777619) ^ BrakeInertiaInDuration.GetHashCode();
+			hash = (hash * 16777619) ^ BrakeInertiaOutDuration.GetHashCode();
+			hash = (hash * 16777619) ^ PitchDeadzone.GetHashCode();
+			hash = (hash * 16777619) ^ ThrottleInertiaInDuration.GetHashCode();
+			hash = (hash * 16777619) ^ PitchInertiaInDuration.GetHashCode();
+			hash = (hash * 16777619) ^ PitchInertiaOutDuration.GetHashCode();
+			hash = (hash * 16777619) ^ RollDeadzone.GetHashCode();
+			hash = (hash * 16777619) ^ ThrottleInertiaMinRatio.GetHashCode();
 			// The last field is folded in the return itself rather than through a final
 			// assignment, so it still counts toward the hash.
-			return (num * 16777619) ^ YawInertiaOutDuration.GetHashCode();
+			return (hash * 16777619) ^ YawInertiaOutDuration.GetHashCode();
 		}
 	}
 }

@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ WeaponUnlock.GetHashCode();
-			num = num * 16777619 ^ HighestAllowableState.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ WeaponUnlock.GetHashCode();
+			hash = hash * 16777619 ^ HighestAllowableState.GetHashCode();
+			return hash;
 		}
 	}
 }

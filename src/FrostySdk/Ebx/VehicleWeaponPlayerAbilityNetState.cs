@@ -121,13 +121,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ DumbFireCooldown.GetHashCode();
-			num = num * 16777619 ^ NextShotCooldown.GetHashCode();
-			num = num * 16777619 ^ NumShotsFired.GetHashCode();
-			num = num * 16777619 ^ NumTargets.GetHashCode();
-			num = num * 16777619 ^ IsFiring.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ DumbFireCooldown.GetHashCode();
+			hash = hash * 16777619 ^ NextShotCooldown.GetHashCode();
+			hash = hash * 16777619 ^ NumShotsFired.GetHashCode();
+			hash = hash * 16777619 ^ NumTargets.GetHashCode();
+			hash = hash * 16777619 ^ IsFiring.GetHashCode();
+			return hash;
 		}
 	}
 }

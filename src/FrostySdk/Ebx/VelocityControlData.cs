@@ -128,14 +128,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ VerticalVelocityCurve.GetHashCode();
-			num = num * 16777619 ^ MomentumCurve.GetHashCode();
-			num = num * 16777619 ^ LateralAirControlCurve.GetHashCode();
-			num = num * 16777619 ^ FrontAirControlCurve.GetHashCode();
-			num = num * 16777619 ^ BackAirControlCurve.GetHashCode();
-			num = num * 16777619 ^ Duration.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ VerticalVelocityCurve.GetHashCode();
+			hash = hash * 16777619 ^ MomentumCurve.GetHashCode();
+			hash = hash * 16777619 ^ LateralAirControlCurve.GetHashCode();
+			hash = hash * 16777619 ^ FrontAirControlCurve.GetHashCode();
+			hash = hash * 16777619 ^ BackAirControlCurve.GetHashCode();
+			hash = hash * 16777619 ^ Duration.GetHashCode();
+			return hash;
 		}
 
 		protected EnvelopeData _VerticalVelocityCurve = new EnvelopeData();

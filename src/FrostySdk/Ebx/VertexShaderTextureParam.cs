@@ -117,12 +117,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Description.GetHashCode();
-			num = (num * 16777619) ^ ParamName.GetHashCode();
-			num = (num * 16777619) ^ Value.GetHashCode();
-			num = (num * 16777619) ^ FilterMode.GetHashCode();
-			return (num * 16777619) ^ AddressMode.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Description.GetHashCode();
+			hash = (hash * 16777619) ^ ParamName.GetHashCode();
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * 16777619) ^ FilterMode.GetHashCode();
+			return (hash * 16777619) ^ AddressMode.GetHashCode();
 		}
 	}
 }

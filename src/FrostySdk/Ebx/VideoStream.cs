@@ -226,18 +226,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ FrameInfos.GetHashCode();
-			num = (num * 16777619) ^ Length.GetHashCode();
-			num = (num * 16777619) ^ type.GetHashCode();
-			num = (num * 16777619) ^ PrivateDataOffset.GetHashCode();
-			num = (num * 16777619) ^ BitRate.GetHashCode();
-			num = (num * 16777619) ^ Codec.GetHashCode();
-			num = (num * 16777619) ^ PrivateDataSize.GetHashCode();
-			num = (num * 16777619) ^ Fps.GetHashCode();
-			num = (num * 16777619) ^ Width.GetHashCode();
-			num = (num * 16777619) ^ Height.GetHashCode();
-			return (num * 16777619) ^ Frames.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FrameInfos.GetHashCode();
+			hash = (hash * 16777619) ^ Length.GetHashCode();
+			hash = (hash * 16777619) ^ type.GetHashCode();
+			hash = (hash * 16777619) ^ PrivateDataOffset.GetHashCode();
+			hash = (hash * 16777619) ^ BitRate.GetHashCode();
+			hash = (hash * 16777619) ^ Codec.GetHashCode();
+			hash = (hash * 16777619) ^ PrivateDataSize.GetHashCode();
+			hash = (hash * 16777619) ^ Fps.GetHashCode();
+			hash = (hash * 16777619) ^ Width.GetHashCode();
+			hash = (hash * 16777619) ^ Height.GetHashCode();
+			return (hash * 16777619) ^ Frames.GetHashCode();
 		}
 	}
 }

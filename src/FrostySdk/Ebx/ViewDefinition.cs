@@ -232,18 +232,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ OffsetX.GetHashCode();
-			num = (num * 16777619) ^ ViewId.GetHashCode();
-			num = (num * 16777619) ^ OffsetY.GetHashCode();
-			num = (num * 16777619) ^ ViewType.GetHashCode();
-			num = (num * 16777619) ^ FovScale.GetHashCode();
-			num = (num * 16777619) ^ DesiredAspectRatio.GetHashCode();
-			num = (num * 16777619) ^ Height.GetHashCode();
-			num = (num * 16777619) ^ ScreenIndex.GetHashCode();
-			num = (num * 16777619) ^ Width.GetHashCode();
-			num = (num * 16777619) ^ EnableFixedAspectRatio.GetHashCode();
-			return (num * 16777619) ^ NormalizedSize.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ OffsetX.GetHashCode();
+			hash = (hash * 16777619) ^ ViewId.GetHashCode();
+			hash = (hash * 16777619) ^ OffsetY.GetHashCode();
+			hash = (hash * 16777619) ^ ViewType.GetHashCode();
+			hash = (hash * 16777619) ^ FovScale.GetHashCode();
+			hash = (hash * 16777619) ^ DesiredAspectRatio.GetHashCode();
+			hash = (hash * 16777619) ^ Height.GetHashCode();
+			hash = (hash * 16777619) ^ ScreenIndex.GetHashCode();
+			hash = (hash * 16777619) ^ Width.GetHashCode();
+			hash = (hash * 16777619) ^ EnableFixedAspectRatio.GetHashCode();
+			return (hash * 16777619) ^ NormalizedSize.GetHashCode();
 		}
 	}
 }

@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ Value.GetHashCode();
-            return (num * 16777619) ^ NameHash.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ Value.GetHashCode();
+            return (hash * 16777619) ^ NameHash.GetHashCode();
         }
 	}
 }

@@ -217,18 +217,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ PosMin.GetHashCode();
-			num = num * 16777619 ^ PosMax.GetHashCode();
-			num = num * 16777619 ^ PosCentroid.GetHashCode();
-			num = num * 16777619 ^ Items.GetHashCode();
-			num = num * 16777619 ^ Triangles.GetHashCode();
-			num = num * 16777619 ^ Edges.GetHashCode();
-			num = num * 16777619 ^ GridItems.GetHashCode();
-			num = num * 16777619 ^ XGridStep.GetHashCode();
-			num = num * 16777619 ^ YGridStep.GetHashCode();
-			num = num * 16777619 ^ Rows.GetHashCode();
-			return num * 16777619 ^ Columns.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ PosMin.GetHashCode();
+			hash = hash * 16777619 ^ PosMax.GetHashCode();
+			hash = hash * 16777619 ^ PosCentroid.GetHashCode();
+			hash = hash * 16777619 ^ Items.GetHashCode();
+			hash = hash * 16777619 ^ Triangles.GetHashCode();
+			hash = hash * 16777619 ^ Edges.GetHashCode();
+			hash = hash * 16777619 ^ GridItems.GetHashCode();
+			hash = hash * 16777619 ^ XGridStep.GetHashCode();
+			hash = hash * 16777619 ^ YGridStep.GetHashCode();
+			hash = hash * 16777619 ^ Rows.GetHashCode();
+			return hash * 16777619 ^ Columns.GetHashCode();
 		}
 	}
 }

@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is FNV-1a style mixing. Each field is folded in after a multiply by the 32-bit
 			// prime, and unchecked lets the product wrap instead of throwing on overflow.
-			int num = -2128831035;
-			num = unchecked(num * 16777619) ^ ClassInstanceGuid.GetHashCode();
-			num = unchecked(num * 16777619) ^ this.WSClass.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = unchecked(hash * 16777619) ^ ClassInstanceGuid.GetHashCode();
+			hash = unchecked(hash * 16777619) ^ this.WSClass.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 		{
 			// This uses the same FNV-style hash as Equals, over the same three fields. The two
 			// must stay in step so that equal pairs hash alike.
-			int num = -2128831035;
-			num = unchecked(num * 16777619) ^ CharacterGuid.GetHashCode();
-			num = unchecked(num * 16777619) ^ CharacterInstanceGuid.GetHashCode();
-			num = unchecked(num * 16777619) ^ this.WSClass.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = unchecked(hash * 16777619) ^ CharacterGuid.GetHashCode();
+			hash = unchecked(hash * 16777619) ^ CharacterInstanceGuid.GetHashCode();
+			hash = unchecked(hash * 16777619) ^ this.WSClass.GetHashCode();
+			return hash;
 		}
 	}
 }

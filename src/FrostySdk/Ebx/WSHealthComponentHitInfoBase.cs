@@ -234,19 +234,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ DamageAmount.GetHashCode();
-			num = (num * 16777619) ^ HitAngle.GetHashCode();
-			num = (num * 16777619) ^ Effectiveness.GetHashCode();
-			num = (num * 16777619) ^ DamageUnlockId.GetHashCode();
-			num = (num * 16777619) ^ IsCriticalHit.GetHashCode();
-			num = (num * 16777619) ^ IsBulletDamage.GetHashCode();
-			num = (num * 16777619) ^ IsExplosionDamage.GetHashCode();
-			num = (num * 16777619) ^ IsHeadShot.GetHashCode();
-			num = (num * 16777619) ^ IsHeal.GetHashCode();
-			num = (num * 16777619) ^ IsSuicide.GetHashCode();
-			num = (num * 16777619) ^ IsVehicleDamage.GetHashCode();
-			return (num * 16777619) ^ WasKill.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ DamageAmount.GetHashCode();
+			hash = (hash * 16777619) ^ HitAngle.GetHashCode();
+			hash = (hash * 16777619) ^ Effectiveness.GetHashCode();
+			hash = (hash * 16777619) ^ DamageUnlockId.GetHashCode();
+			hash = (hash * 16777619) ^ IsCriticalHit.GetHashCode();
+			hash = (hash * 16777619) ^ IsBulletDamage.GetHashCode();
+			hash = (hash * 16777619) ^ IsExplosionDamage.GetHashCode();
+			hash = (hash * 16777619) ^ IsHeadShot.GetHashCode();
+			hash = (hash * 16777619) ^ IsHeal.GetHashCode();
+			hash = (hash * 16777619) ^ IsSuicide.GetHashCode();
+			hash = (hash * 16777619) ^ IsVehicleDamage.GetHashCode();
+			return (hash * 16777619) ^ WasKill.GetHashCode();
 		}
 	}
 }

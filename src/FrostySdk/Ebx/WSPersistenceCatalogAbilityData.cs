@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Ability.GetHashCode();
-			num = (num * 16777619) ^ CraftingInfo.GetHashCode();
-			num = (num * 16777619) ^ Gates.GetHashCode();
-			num = (num * 16777619) ^ Name.GetHashCode();
-			return (num * 16777619) ^ CharacterClass.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Ability.GetHashCode();
+			hash = (hash * 16777619) ^ CraftingInfo.GetHashCode();
+			hash = (hash * 16777619) ^ Gates.GetHashCode();
+			hash = (hash * 16777619) ^ Name.GetHashCode();
+			return (hash * 16777619) ^ CharacterClass.GetHashCode();
 		}
 	}
 }

@@ -270,22 +270,22 @@ public class WSPersistenceCatalogBundleData
         // FNV-1a style mixing: start at the 32-bit offset basis 2166136261, then for each field
         // multiply by the prime 16777619 and XOR in that field's hash. The uint casts make the
         // multiply wrap instead of overflow.
-        int num = -2128831035;
+        int hash = -2128831035;
         // List hashes are reference-based, matching the reference comparison in Equals. A list
         // swapped for an equal copy changes the hash.
-        num = (int)(((uint)num * 16777619u) ^ (uint)MaterialsToBuy.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)AbilityItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)ModifierItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)SkinItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)TrooperSkinItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)CharacterItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)EmoteItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)VoiceLineItems.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)Name.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)Description.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)RarityType.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)VisualType.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)CatalogTags.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)Enabled.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)MaterialsToBuy.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)AbilityItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)ModifierItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)SkinItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)TrooperSkinItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)CharacterItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)EmoteItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)VoiceLineItems.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Name.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Description.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)RarityType.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)VisualType.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)CatalogTags.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)Enabled.GetHashCode());
     }
 }

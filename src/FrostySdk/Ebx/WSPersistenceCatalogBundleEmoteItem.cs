@@ -58,8 +58,8 @@ public class WSPersistenceCatalogBundleEmoteItem
     {
         // Uses the same FNV-style fold as the bundle, over Item and then ScrapValue. Swapping the
         // order gives different hashes.
-        int num = -2128831035;
-        num = (int)(((uint)num * 16777619u) ^ (uint)Item.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)ScrapValue.GetHashCode());
+        int hash = -2128831035;
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }
 }

@@ -58,8 +58,8 @@ public class WSPersistenceCatalogBundleSkinItem
     {
         // The FNV-style hash folds Item and then ScrapValue. It stays consistent with Equals
         // because it uses the same two fields.
-        int num = -2128831035;
-        num = (int)(((uint)num * 16777619u) ^ (uint)Item.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)ScrapValue.GetHashCode());
+        int hash = -2128831035;
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }
 }

@@ -58,8 +58,8 @@ public class WSPersistenceCatalogBundleTrooperSkinItem
     {
         // Hashes Item first, then ScrapValue. This must use the same fields as Equals for hashed
         // collections to work correctly.
-        int num = -2128831035;
-        num = (int)(((uint)num * 16777619u) ^ (uint)Item.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)ScrapValue.GetHashCode());
+        int hash = -2128831035;
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }
 }

@@ -58,8 +58,8 @@ public class WSPersistenceCatalogBundleVoiceLineItem
     {
         // FNV-style fold of Item, then ScrapValue. The field order is part of the resulting hash
         // value.
-        int num = -2128831035;
-        num = (int)(((uint)num * 16777619u) ^ (uint)Item.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)ScrapValue.GetHashCode());
+        int hash = -2128831035;
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }
 }

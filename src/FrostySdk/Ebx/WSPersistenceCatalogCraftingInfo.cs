@@ -77,11 +77,11 @@ public class WSPersistenceCatalogCraftingInfo
 
     public override int GetHashCode()
     {
-        int num = -2128831035;
+        int hash = -2128831035;
         // Hashes the list references, which keeps it consistent with the reference comparison in
         // Equals.
-        num = (int)(((uint)num * 16777619u) ^ (uint)MaterialsToCraft.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)MaterialsFromScrap.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)Rarity.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)MaterialsToCraft.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)MaterialsFromScrap.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)Rarity.GetHashCode());
     }
 }

@@ -59,9 +59,9 @@ public class WSPersistenceCatalogCraftingMaterialInfo
 
     public override int GetHashCode()
     {
-        int num = -2128831035;
+        int hash = -2128831035;
         // FNV-style fold of Amount, then MaterialType.
-        num = (int)(((uint)num * 16777619u) ^ (uint)Amount.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)MaterialType.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Amount.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)MaterialType.GetHashCode());
     }
 }

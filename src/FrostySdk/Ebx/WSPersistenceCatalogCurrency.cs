@@ -151,16 +151,16 @@ namespace FrostySdk.Ebx
             // unchecked lets the multiply wrap instead of throwing in a checked build.
             unchecked
             {
-                int num = -2128831035;
+                int hash = -2128831035;
                 // Each field is boxed and its own GetHashCode is used. Keep the fields here in
                 // step with Equals, or equal records may hash differently.
-                num = num * 16777619 ^ ((object)Balance).GetHashCode();
-                num = num * 16777619 ^ ((object)Support).GetHashCode();
-                num = num * 16777619 ^ ((object)Currency).GetHashCode();
-                num = num * 16777619 ^ ((object)Name).GetHashCode();
-                num = num * 16777619 ^ ((object)Description).GetHashCode();
-                num = num * 16777619 ^ ((object)Premium).GetHashCode();
-                return num;
+                hash = hash * 16777619 ^ ((object)Balance).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Support).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Currency).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Description).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Premium).GetHashCode();
+                return hash;
             }
         }
     }

@@ -72,10 +72,10 @@ public class WSPersistenceCatalogCurrencyBalance
 
     public override int GetHashCode()
     {
-        int num = -2128831035;
+        int hash = -2128831035;
         // FNV-style fold in field order: Initial, Minimum, Maximum.
-        num = (int)(((uint)num * 16777619u) ^ (uint)Initial.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)Minimum.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)Maximum.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Initial.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Minimum.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)Maximum.GetHashCode());
     }
 }

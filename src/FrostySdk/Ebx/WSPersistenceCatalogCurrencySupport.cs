@@ -97,10 +97,10 @@ public class WSPersistenceCatalogCurrencySupport
     {
         // Hashes in declaration order (limits, then flags), which differs from the FieldIndex
         // order. Either order works as long as Equals uses the same fields.
-        int num = -2128831035;
-        num = (int)(((uint)num * 16777619u) ^ (uint)MaximumCreditable.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)MaximumDebitable.GetHashCode());
-        num = (int)(((uint)num * 16777619u) ^ (uint)Creditable.GetHashCode());
-        return (int)(((uint)num * 16777619u) ^ (uint)Debitable.GetHashCode());
+        int hash = -2128831035;
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)MaximumCreditable.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)MaximumDebitable.GetHashCode());
+        hash = (int)(((uint)hash * 16777619u) ^ (uint)Creditable.GetHashCode());
+        return (int)(((uint)hash * 16777619u) ^ (uint)Debitable.GetHashCode());
     }
 }

@@ -81,10 +81,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int num = -2128831035;
-                num = num * 16777619 ^ ((object)GateInfo).GetHashCode();
-                num = num * 16777619 ^ ((object)Unlocks).GetHashCode();
-                return num;
+                int hash = -2128831035;
+                hash = hash * 16777619 ^ ((object)GateInfo).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Unlocks).GetHashCode();
+                return hash;
             }
         }
     }

@@ -117,13 +117,13 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int num = -2128831035;
-                num = num * 16777619 ^ ((object)Emote).GetHashCode();
+                int hash = -2128831035;
+                hash = hash * 16777619 ^ ((object)Emote).GetHashCode();
                 // Hashes the list reference, which agrees with the reference comparison in Equals.
-                num = num * 16777619 ^ ((object)CraftingInfo).GetHashCode();
-                num = num * 16777619 ^ ((object)Name).GetHashCode();
-                num = num * 16777619 ^ ((object)CharacterClass).GetHashCode();
-                return num;
+                hash = hash * 16777619 ^ ((object)CraftingInfo).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
+                hash = hash * 16777619 ^ ((object)CharacterClass).GetHashCode();
+                return hash;
             }
         }
     }

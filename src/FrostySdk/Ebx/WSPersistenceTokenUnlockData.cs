@@ -98,12 +98,12 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int num = -2128831035;
-                num = num * 16777619 ^ ((object)Unlock).GetHashCode();
+                int hash = -2128831035;
+                hash = hash * 16777619 ^ ((object)Unlock).GetHashCode();
                 // Uses the list's reference hash, matching the reference comparison in Equals.
-                num = num * 16777619 ^ ((object)CraftingInfo).GetHashCode();
-                num = num * 16777619 ^ ((object)Name).GetHashCode();
-                return num;
+                hash = hash * 16777619 ^ ((object)CraftingInfo).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
+                return hash;
             }
         }
     }

@@ -136,14 +136,14 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int num = -2128831035;
-                num = num * 16777619 ^ ((object)TrooperSkin).GetHashCode();
+                int hash = -2128831035;
+                hash = hash * 16777619 ^ ((object)TrooperSkin).GetHashCode();
                 // Hashes the list reference, not its contents, in line with Equals.
-                num = num * 16777619 ^ ((object)CraftingInfo).GetHashCode();
-                num = num * 16777619 ^ ((object)Name).GetHashCode();
-                num = num * 16777619 ^ ((object)CharacterClass).GetHashCode();
-                num = num * 16777619 ^ ((object)CatalogTags).GetHashCode();
-                return num;
+                hash = hash * 16777619 ^ ((object)CraftingInfo).GetHashCode();
+                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
+                hash = hash * 16777619 ^ ((object)CharacterClass).GetHashCode();
+                hash = hash * 16777619 ^ ((object)CatalogTags).GetHashCode();
+                return hash;
             }
         }
     }

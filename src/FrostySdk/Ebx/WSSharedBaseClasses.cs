@@ -164,17 +164,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The hash order follows Equals and declaration order. Reordering it changes stored
 			// hash values.
-			num = (num * 16777619) ^ RifleTroopers.GetHashCode();
-			num = (num * 16777619) ^ OfficerTroopers.GetHashCode();
-			num = (num * 16777619) ^ ScoutTroopers.GetHashCode();
-			num = (num * 16777619) ^ HeavyTroopers.GetHashCode();
-			num = (num * 16777619) ^ RocketTroopers.GetHashCode();
-			num = (num * 16777619) ^ FlameTroopers.GetHashCode();
-			num = (num * 16777619) ^ SquadSizeOverride.GetHashCode();
-			return (num * 16777619) ^ TimeOffset.GetHashCode();
+			hash = (hash * 16777619) ^ RifleTroopers.GetHashCode();
+			hash = (hash * 16777619) ^ OfficerTroopers.GetHashCode();
+			hash = (hash * 16777619) ^ ScoutTroopers.GetHashCode();
+			hash = (hash * 16777619) ^ HeavyTroopers.GetHashCode();
+			hash = (hash * 16777619) ^ RocketTroopers.GetHashCode();
+			hash = (hash * 16777619) ^ FlameTroopers.GetHashCode();
+			hash = (hash * 16777619) ^ SquadSizeOverride.GetHashCode();
+			return (hash * 16777619) ^ TimeOffset.GetHashCode();
 		}
 	}
 

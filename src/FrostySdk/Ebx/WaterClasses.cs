@@ -364,30 +364,30 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The member order here must stay fixed. Swapping two lines changes every hash value
 			// already computed.
-			num = (num * 16777619) ^ Shader.GetHashCode();
-			num = (num * 16777619) ^ ShaderLowDetail.GetHashCode();
-			num = (num * 16777619) ^ Effects.GetHashCode();
-			num = (num * 16777619) ^ InteractiveFoamSplatTexture.GetHashCode();
-			num = (num * 16777619) ^ CullingAabbs.GetHashCode();
-			num = (num * 16777619) ^ LowDetailDistance.GetHashCode();
-			num = (num * 16777619) ^ ProjectorElevation.GetHashCode();
-			num = (num * 16777619) ^ InteractiveFoamHalfLife.GetHashCode();
-			num = (num * 16777619) ^ InteractiveFoamTargetScale.GetHashCode();
-			num = (num * 16777619) ^ InteractiveFoamSplatInterval.GetHashCode();
-			num = (num * 16777619) ^ InteractiveWaveDisturbanceScale.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			num = (num * 16777619) ^ ClipInfo.GetHashCode();
-			num = (num * 16777619) ^ InteractiveFoamEnable.GetHashCode();
-			num = (num * 16777619) ^ InteractiveWavesEnable.GetHashCode();
-			num = (num * 16777619) ^ TerrainVirtualTextureAccessEnable.GetHashCode();
-			num = (num * 16777619) ^ CoarseSimulation.GetHashCode();
-			num = (num * 16777619) ^ DetailSimulation.GetHashCode();
-			// The final step is folded into the return rather than assigned to num, so
+			hash = (hash * 16777619) ^ Shader.GetHashCode();
+			hash = (hash * 16777619) ^ ShaderLowDetail.GetHashCode();
+			hash = (hash * 16777619) ^ Effects.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveFoamSplatTexture.GetHashCode();
+			hash = (hash * 16777619) ^ CullingAabbs.GetHashCode();
+			hash = (hash * 16777619) ^ LowDetailDistance.GetHashCode();
+			hash = (hash * 16777619) ^ ProjectorElevation.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveFoamHalfLife.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveFoamTargetScale.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveFoamSplatInterval.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveWaveDisturbanceScale.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ ClipInfo.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveFoamEnable.GetHashCode();
+			hash = (hash * 16777619) ^ InteractiveWavesEnable.GetHashCode();
+			hash = (hash * 16777619) ^ TerrainVirtualTextureAccessEnable.GetHashCode();
+			hash = (hash * 16777619) ^ CoarseSimulation.GetHashCode();
+			hash = (hash * 16777619) ^ DetailSimulation.GetHashCode();
+			// The final step is folded into the return rather than assigned to hash, so
 			// TransformSpace is mixed in exactly once.
-			return (num * 16777619) ^ TransformSpace.GetHashCode();
+			return (hash * 16777619) ^ TransformSpace.GetHashCode();
 		}
 	}
 
@@ -426,10 +426,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// With one member the hash is (-2128831035 * 16777619) ^ Transform hash, wrapped to 32
 			// bits.
-			return (num * 16777619) ^ Transform.GetHashCode();
+			return (hash * 16777619) ^ Transform.GetHashCode();
 		}
 	}
 
@@ -506,11 +506,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Radius.GetHashCode();
-			num = (num * 16777619) ^ Amplitude.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Radius.GetHashCode();
+			hash = (hash * 16777619) ^ Amplitude.GetHashCode();
 			// FieldFlagChanged0 is mixed in last, matching its place at the end of Equals.
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -581,9 +581,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (num * 16777619) ^ TransformSpace.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * 16777619) ^ TransformSpace.GetHashCode();
 		}
 	}
 }

@@ -54,10 +54,10 @@ public class WaterSimulationDynamicState
 	{
 		// FNV-style mixing: start from the offset basis, multiply by the prime and XOR each field
 		// hash; unchecked int arithmetic wraps on overflow.
-		int num = unchecked((int)2166136261u);
-		num = (num * 16777619) ^ Choppiness.GetHashCode();
-		num = (num * 16777619) ^ Enable.GetHashCode();
-		return (num * 16777619) ^ EnableFoam.GetHashCode();
+		int hash = unchecked((int)2166136261u);
+		hash = (hash * 16777619) ^ Choppiness.GetHashCode();
+		hash = (hash * 16777619) ^ Enable.GetHashCode();
+		return (hash * 16777619) ^ EnableFoam.GetHashCode();
 	}
 }
 }

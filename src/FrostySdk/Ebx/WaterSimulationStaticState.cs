@@ -138,19 +138,19 @@ public class WaterSimulationStaticState
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
-			num = (num * 16777619) ^ WindDistribution.GetHashCode();
-			num = (num * 16777619) ^ Resolution.GetHashCode();
-			num = (num * 16777619) ^ TileDimension.GetHashCode();
-			num = (num * 16777619) ^ WaveAmplitude.GetHashCode();
-			num = (num * 16777619) ^ WindSpeed.GetHashCode();
-			num = (num * 16777619) ^ WindAngle.GetHashCode();
-			num = (num * 16777619) ^ LowPassFilter.GetHashCode();
-			num = (num * 16777619) ^ HighPassFilter.GetHashCode();
-			num = (num * 16777619) ^ FoamHalfLife.GetHashCode();
-			num = (num * 16777619) ^ FoamThreshold.GetHashCode();
-			num = (num * 16777619) ^ FoamMaxValue.GetHashCode();
-			return (num * 16777619) ^ PhysicsSimulationEnabled.GetHashCode();
+			int hash = unchecked((int)2166136261u);
+			hash = (hash * 16777619) ^ WindDistribution.GetHashCode();
+			hash = (hash * 16777619) ^ Resolution.GetHashCode();
+			hash = (hash * 16777619) ^ TileDimension.GetHashCode();
+			hash = (hash * 16777619) ^ WaveAmplitude.GetHashCode();
+			hash = (hash * 16777619) ^ WindSpeed.GetHashCode();
+			hash = (hash * 16777619) ^ WindAngle.GetHashCode();
+			hash = (hash * 16777619) ^ LowPassFilter.GetHashCode();
+			hash = (hash * 16777619) ^ HighPassFilter.GetHashCode();
+			hash = (hash * 16777619) ^ FoamHalfLife.GetHashCode();
+			hash = (hash * 16777619) ^ FoamThreshold.GetHashCode();
+			hash = (hash * 16777619) ^ FoamMaxValue.GetHashCode();
+			return (hash * 16777619) ^ PhysicsSimulationEnabled.GetHashCode();
 		}
 }
 }

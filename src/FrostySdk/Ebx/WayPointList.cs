@@ -37,9 +37,9 @@ public class WayPointList
 
 	public override int GetHashCode()
 	{
-		int num = unchecked((int)2166136261u);
+		int hash = unchecked((int)2166136261u);
 		// Uses the list's own hash, which follows the same reference identity as Equals.
-		return (num * 16777619) ^ WayPoints.GetHashCode();
+		return (hash * 16777619) ^ WayPoints.GetHashCode();
 	}
 }
 }

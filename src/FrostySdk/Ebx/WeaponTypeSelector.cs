@@ -31,12 +31,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ Pistols.GetHashCode();
-			num = num * 16777619 ^ AssaultRifles.GetHashCode();
-			num = num * 16777619 ^ Shotguns.GetHashCode();
-			num = num * 16777619 ^ SniperRifles.GetHashCode();
-			return num * 16777619 ^ MeleeWeapons.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ Pistols.GetHashCode();
+			hash = hash * 16777619 ^ AssaultRifles.GetHashCode();
+			hash = hash * 16777619 ^ Shotguns.GetHashCode();
+			hash = hash * 16777619 ^ SniperRifles.GetHashCode();
+			return hash * 16777619 ^ MeleeWeapons.GetHashCode();
 		}
 
 		/// <summary>

@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix: start at the offset basis and, for each field, multiply by
 			// the prime and XOR in the field's hash. Field order changes the result.
-			int num = -2128831035;
-			num = num * 16777619 ^ this.ArcOffset.GetHashCode();
-			num = num * 16777619 ^ this.ArcAngle.GetHashCode();
-			num = num * 16777619 ^ this.AngleInputChannel.GetHashCode();
-			num = num * 16777619 ^ this.WithinAngleArcChannel.GetHashCode();
-			return num * 16777619 ^ this.InvertTest.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ this.ArcOffset.GetHashCode();
+			hash = hash * 16777619 ^ this.ArcAngle.GetHashCode();
+			hash = hash * 16777619 ^ this.AngleInputChannel.GetHashCode();
+			hash = hash * 16777619 ^ this.WithinAngleArcChannel.GetHashCode();
+			return hash * 16777619 ^ this.InvertTest.GetHashCode();
 		}
 	}
 }

@@ -84,9 +84,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = ((((num * 16777619) ^ Params.GetHashCode()) * 16777619) ^ Id.GetHashCode()) * 16777619 ^ Class.GetHashCode();
-			return num;
+			int hash = -2128831035;
+			hash = ((((hash * 16777619) ^ Params.GetHashCode()) * 16777619) ^ Id.GetHashCode()) * 16777619 ^ Class.GetHashCode();
+			return hash;
 		}
 	}
 }

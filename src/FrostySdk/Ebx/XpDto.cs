@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = num * 16777619 ^ current.GetHashCode();
-			num = num * 16777619 ^ last.GetHashCode();
-			return num * 16777619 ^ next.GetHashCode();
+			int hash = -2128831035;
+			hash = hash * 16777619 ^ current.GetHashCode();
+			hash = hash * 16777619 ^ last.GetHashCode();
+			return hash * 16777619 ^ next.GetHashCode();
 		}
 	}
 }

@@ -119,11 +119,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int num = -2128831035;
-				num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				num = (num * 16777619) ^ PartialZPassEnabled.GetHashCode();
-				num = (num * 16777619) ^ CacheDepthForZBufferNodeEnabled.GetHashCode();
-				return (num * 16777619) ^ FieldFlagOverride0.GetHashCode();
+				int hash = -2128831035;
+				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * 16777619) ^ PartialZPassEnabled.GetHashCode();
+				hash = (hash * 16777619) ^ CacheDepthForZBufferNodeEnabled.GetHashCode();
+				return (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
 			}
 		}
 	}

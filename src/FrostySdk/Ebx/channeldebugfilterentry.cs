@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from a fixed seed. Each field multiplies the running value by the prime, then
 			// XORs in the field hash.
-			uint num = 2166136261u;
-			num = (num * 16777619) ^ (uint)Channel.GetHashCode();
-			return (int)num;
+			uint hash = 2166136261u;
+			hash = (hash * 16777619) ^ (uint)Channel.GetHashCode();
+			return (int)hash;
 		}
 	}
 }

@@ -149,28 +149,28 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Transform.GetHashCode();
-			num = (num * 16777619) ^ ColorLinear.GetHashCode();
-			num = (num * 16777619) ^ TransformPivot.GetHashCode();
-			num = (num * 16777619) ^ SizingWeight.GetHashCode();
-			num = (num * 16777619) ^ SizingPivot.GetHashCode();
-			num = (num * 16777619) ^ BlendMode.GetHashCode();
-			num = (num * 16777619) ^ OffsetBottom.GetHashCode();
-			num = (num * 16777619) ^ AnchorTop.GetHashCode();
-			num = (num * 16777619) ^ OffsetRight.GetHashCode();
-			num = (num * 16777619) ^ AuthoredHeight.GetHashCode();
-			num = (num * 16777619) ^ OffsetLeft.GetHashCode();
-			num = (num * 16777619) ^ AnchorBottom.GetHashCode();
-			num = (num * 16777619) ^ AnchorLeft.GetHashCode();
-			num = (num * 16777619) ^ AuthoredWidth.GetHashCode();
-			num = (num * 16777619) ^ AnchorRight.GetHashCode();
-			num = (num * 16777619) ^ OffsetTop.GetHashCode();
-			num = (num * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			num = (num * 16777619) ^ LayoutInfoHandleId.GetHashCode();
-			num = (num * 16777619) ^ FitHeightToContent.GetHashCode();
-			num = (num * 16777619) ^ FitWidthToContent.GetHashCode();
-			return (num * 16777619) ^ Visible.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Transform.GetHashCode();
+			hash = (hash * 16777619) ^ ColorLinear.GetHashCode();
+			hash = (hash * 16777619) ^ TransformPivot.GetHashCode();
+			hash = (hash * 16777619) ^ SizingWeight.GetHashCode();
+			hash = (hash * 16777619) ^ SizingPivot.GetHashCode();
+			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
+			hash = (hash * 16777619) ^ OffsetBottom.GetHashCode();
+			hash = (hash * 16777619) ^ AnchorTop.GetHashCode();
+			hash = (hash * 16777619) ^ OffsetRight.GetHashCode();
+			hash = (hash * 16777619) ^ AuthoredHeight.GetHashCode();
+			hash = (hash * 16777619) ^ OffsetLeft.GetHashCode();
+			hash = (hash * 16777619) ^ AnchorBottom.GetHashCode();
+			hash = (hash * 16777619) ^ AnchorLeft.GetHashCode();
+			hash = (hash * 16777619) ^ AuthoredWidth.GetHashCode();
+			hash = (hash * 16777619) ^ AnchorRight.GetHashCode();
+			hash = (hash * 16777619) ^ OffsetTop.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * 16777619) ^ LayoutInfoHandleId.GetHashCode();
+			hash = (hash * 16777619) ^ FitHeightToContent.GetHashCode();
+			hash = (hash * 16777619) ^ FitWidthToContent.GetHashCode();
+			return (hash * 16777619) ^ Visible.GetHashCode();
 		}
 	}
 }

@@ -59,11 +59,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ shaderParms.GetHashCode();
-			num = (num * 16777619) ^ Mesh.GetHashCode();
-			num = (num * 16777619) ^ Behavior.GetHashCode();
-			return (num * 16777619) ^ NumMeshes.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ shaderParms.GetHashCode();
+			hash = (hash * 16777619) ^ Mesh.GetHashCode();
+			hash = (hash * 16777619) ^ Behavior.GetHashCode();
+			return (hash * 16777619) ^ NumMeshes.GetHashCode();
 		}
 	}
 }

@@ -306,10 +306,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)((long)num * 16777619L ^ (long)this.Translation.GetHashCode());
-			num = (int)((long)num * 16777619L ^ (long)this.Scale.GetHashCode());
-			return (int)((long)num * 16777619L ^ (long)this.QuatValue.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)((long)hash * 16777619L ^ (long)this.Translation.GetHashCode());
+			hash = (int)((long)hash * 16777619L ^ (long)this.Scale.GetHashCode());
+			return (int)((long)hash * 16777619L ^ (long)this.QuatValue.GetHashCode());
 		}
 
 		/// <summary>
@@ -387,9 +387,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)((long)num * 16777619L ^ (long)this.ActorName.GetHashCode());
-			return (int)((long)num * 16777619L ^ (long)this.StadiumCanRainValue.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
+			return (int)((long)hash * 16777619L ^ (long)this.StadiumCanRainValue.GetHashCode());
 		}
 
 		protected bool _StadiumCanRainValue;
@@ -462,9 +462,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)((long)num * 16777619L ^ (long)this.ActorName.GetHashCode());
-			return (int)((long)num * 16777619L ^ (long)this.StadiumCanSnowValue.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
+			return (int)((long)hash * 16777619L ^ (long)this.StadiumCanSnowValue.GetHashCode());
 		}
 
 		protected bool _StadiumCanSnowValue;
@@ -720,9 +720,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (int)((long)num * 16777619L ^ (long)this.ActorName.GetHashCode());
-			return (int)((long)num * 16777619L ^ (long)this.StadiumFieldType.GetHashCode());
+			int hash = -2128831035;
+			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
+			return (int)((long)hash * 16777619L ^ (long)this.StadiumFieldType.GetHashCode());
 		}
 
 		protected StadiumFieldType _StadiumFieldType;

@@ -481,40 +481,40 @@ namespace FrostySdk.Ebx
 		{
 			// The seed and the multiplier are the FNV-1 offset basis and prime. Each step
 			// multiplies first, then XORs the next field hash.
-			uint num = 2166136261u;
+			uint hash = 2166136261u;
 			// The multiplication wraps around modulo 2^32 in the default unchecked context instead
 			// of throwing on overflow.
-			num = (num * 16777619) ^ (uint)BoolBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)BoolBucketValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetBoolBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetBoolBucketValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)IntBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetIntBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)FloatBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetFloatBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)Vec3BucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetVec3BucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)TransformBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetTransformBucketMasks.GetHashCode();
-			num = (num * 16777619) ^ (uint)IntChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)IntChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetIntChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetIntChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)FloatChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)FloatChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetFloatChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetFloatChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)Vec3ChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)Vec3ChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetVec3ChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetVec3ChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)TransformChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)TransformChannelValues.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetTransformChannelIndices.GetHashCode();
-			num = (num * 16777619) ^ (uint)NetTransformChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)BoolBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)BoolBucketValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetBoolBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetBoolBucketValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)IntBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetIntBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)FloatBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetFloatBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)Vec3BucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetVec3BucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)TransformBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetTransformBucketMasks.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)IntChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)IntChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetIntChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetIntChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)FloatChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)FloatChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetFloatChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetFloatChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)Vec3ChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)Vec3ChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetVec3ChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetVec3ChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)TransformChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)TransformChannelValues.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetTransformChannelIndices.GetHashCode();
+			hash = (hash * 16777619) ^ (uint)NetTransformChannelValues.GetHashCode();
 			// The cast back to int keeps all 32 bits, so a large unsigned result becomes a
 			// negative hash.
-			return (int)num;
+			return (int)hash;
 		}
 	}
 }

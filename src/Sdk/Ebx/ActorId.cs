@@ -31,11 +31,11 @@ namespace Sdk.Ebx
 			// This is an FNV-style mix: start from 2166136261, and for each field multiply by
 			// 16777619, then XOR in that field's hash. The multiplication wraps in the default
 			// unchecked context.
-			int num = unchecked((int)2166136261);
-			num = (num * 16777619) ^ this.Index.GetHashCode();
-			num = (num * 16777619) ^ this.Team.GetHashCode();
-			num = (num * 16777619) ^ this.IsStaff.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ this.Index.GetHashCode();
+			hash = (hash * 16777619) ^ this.Team.GetHashCode();
+			hash = (hash * 16777619) ^ this.IsStaff.GetHashCode();
+			return hash;
 		}
 
 		protected int _Index;

@@ -33,19 +33,19 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
+			int hash = unchecked((int)2166136261);
 			// The same FNV-style mixing is used here. The hash order follows the Equals order, not
 			// FieldIndex.
-			num = (num * 16777619) ^ this.Name.GetHashCode();
-			num = (num * 16777619) ^ ((object)(this.ActorId)).GetHashCode();
-			num = (num * 16777619) ^ this.Nationality.GetHashCode();
-			num = (num * 16777619) ^ this.Age.GetHashCode();
-			num = (num * 16777619) ^ this.BodyTypeCode.GetHashCode();
-			num = (num * 16777619) ^ this.Weight.GetHashCode();
-			num = (num * 16777619) ^ this.Gender.GetHashCode();
-			num = (num * 16777619) ^ ((object)(this.DbId)).GetHashCode();
-			num = (num * 16777619) ^ this.Height.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ this.Name.GetHashCode();
+			hash = (hash * 16777619) ^ ((object)(this.ActorId)).GetHashCode();
+			hash = (hash * 16777619) ^ this.Nationality.GetHashCode();
+			hash = (hash * 16777619) ^ this.Age.GetHashCode();
+			hash = (hash * 16777619) ^ this.BodyTypeCode.GetHashCode();
+			hash = (hash * 16777619) ^ this.Weight.GetHashCode();
+			hash = (hash * 16777619) ^ this.Gender.GetHashCode();
+			hash = (hash * 16777619) ^ ((object)(this.DbId)).GetHashCode();
+			hash = (hash * 16777619) ^ this.Height.GetHashCode();
+			return hash;
 		}
 
 		protected CString _Name;

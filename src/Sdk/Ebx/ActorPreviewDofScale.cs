@@ -25,10 +25,10 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
-			num = (num * 16777619) ^ this.DofName.GetHashCode();
-			num = (num * 16777619) ^ this.ScaleFactor.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ this.DofName.GetHashCode();
+			hash = (hash * 16777619) ^ this.ScaleFactor.GetHashCode();
+			return hash;
 		}
 
 		protected CString _DofName;

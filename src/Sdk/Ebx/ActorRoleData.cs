@@ -27,11 +27,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
-			num = (num * 16777619) ^ this.Team.GetHashCode();
-			num = (num * 16777619) ^ this.RoleFlags.GetHashCode();
-			num = (num * 16777619) ^ this.PlayerOfMatchRanking.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ this.Team.GetHashCode();
+			hash = (hash * 16777619) ^ this.RoleFlags.GetHashCode();
+			hash = (hash * 16777619) ^ this.PlayerOfMatchRanking.GetHashCode();
+			return hash;
 		}
 
 		protected global::Sdk.Ebx.TormetroTeam _Team;

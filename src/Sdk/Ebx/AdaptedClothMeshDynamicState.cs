@@ -26,13 +26,13 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
+			int hash = unchecked((int)2166136261);
 			// The list hashes are object hashes, consistent with the reference comparison in
 			// Equals.
-			num = (num * 16777619) ^ ((object)(this.AddInstances)).GetHashCode();
-			num = (num * 16777619) ^ ((object)(this.RemoveInstances)).GetHashCode();
-			num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-			return num;
+			hash = (hash * 16777619) ^ ((object)(this.AddInstances)).GetHashCode();
+			hash = (hash * 16777619) ^ ((object)(this.RemoveInstances)).GetHashCode();
+			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			return hash;
 		}
 
 		/// <summary>

@@ -26,11 +26,11 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
-			num = (num * 16777619) ^ this.ClothAsset.GetHashCode();
-			num = (num * 16777619) ^ this.BlendInternalId.GetHashCode();
-			num = (num * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ this.ClothAsset.GetHashCode();
+			hash = (hash * 16777619) ^ this.BlendInternalId.GetHashCode();
+			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			return hash;
 		}
 
 		protected PointerRef _ClothAsset;

@@ -25,11 +25,11 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
-			num = (num * 16777619) ^ this.Name.GetHashCode();
-			num = (num * 16777619) ^ this.AdapterIndex.GetHashCode();
-			num = (num * 16777619) ^ this.SupportsRaytracing.GetHashCode();
-			return num;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ this.Name.GetHashCode();
+			hash = (hash * 16777619) ^ this.AdapterIndex.GetHashCode();
+			hash = (hash * 16777619) ^ this.SupportsRaytracing.GetHashCode();
+			return hash;
 		}
 
 		protected CString _Name;

@@ -301,22 +301,22 @@ namespace Sdk.Ebx
 		{
 			// 2166136261 exceeds int.MaxValue, so the unchecked cast reinterprets its bits as a
 			// negative int.
-			int num = unchecked((int)(2166136261));
-			num = ((num * 16777619) ^ ContactPositionOffset.GetHashCode());
-			num = ((num * 16777619) ^ SecondaryContactPositionOffset.GetHashCode());
-			num = ((num * 16777619) ^ TouchTimeStart.GetHashCode());
-			num = ((num * 16777619) ^ TouchTimeWindow.GetHashCode());
-			num = ((num * 16777619) ^ ContactJoint.GetHashCode());
-			num = ((num * 16777619) ^ ContactTimeGroundSupportType.GetHashCode());
-			num = ((num * 16777619) ^ SecondaryContactJoint.GetHashCode());
-			num = ((num * 16777619) ^ TakeOffCOMHeight.GetHashCode());
-			num = ((num * 16777619) ^ PeakCOMHeight.GetHashCode());
-			num = ((num * 16777619) ^ LandingCOMHeight.GetHashCode());
-			num = ((num * 16777619) ^ TakeOffTime.GetHashCode());
-			num = ((num * 16777619) ^ PeakTime.GetHashCode());
-			num = ((num * 16777619) ^ LandingTime.GetHashCode());
-			num = ((num * 16777619) ^ LandingWithBody.GetHashCode());
-			return num;
+			int hash = unchecked((int)(2166136261));
+			hash = ((hash * 16777619) ^ ContactPositionOffset.GetHashCode());
+			hash = ((hash * 16777619) ^ SecondaryContactPositionOffset.GetHashCode());
+			hash = ((hash * 16777619) ^ TouchTimeStart.GetHashCode());
+			hash = ((hash * 16777619) ^ TouchTimeWindow.GetHashCode());
+			hash = ((hash * 16777619) ^ ContactJoint.GetHashCode());
+			hash = ((hash * 16777619) ^ ContactTimeGroundSupportType.GetHashCode());
+			hash = ((hash * 16777619) ^ SecondaryContactJoint.GetHashCode());
+			hash = ((hash * 16777619) ^ TakeOffCOMHeight.GetHashCode());
+			hash = ((hash * 16777619) ^ PeakCOMHeight.GetHashCode());
+			hash = ((hash * 16777619) ^ LandingCOMHeight.GetHashCode());
+			hash = ((hash * 16777619) ^ TakeOffTime.GetHashCode());
+			hash = ((hash * 16777619) ^ PeakTime.GetHashCode());
+			hash = ((hash * 16777619) ^ LandingTime.GetHashCode());
+			hash = ((hash * 16777619) ^ LandingWithBody.GetHashCode());
+			return hash;
 		}
 	}
 
@@ -362,9 +362,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)(2166136261));
-			num = ((num * 16777619) ^ NumPlantedRanges.GetHashCode());
-			return num;
+			int hash = unchecked((int)(2166136261));
+			hash = ((hash * 16777619) ^ NumPlantedRanges.GetHashCode());
+			return hash;
 		}
 	}
 

@@ -65,10 +65,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)(2166136261));
-			num = ((num * 16777619) ^ X.GetHashCode());
-			num = ((num * 16777619) ^ Z.GetHashCode());
-			return num;
+			int hash = unchecked((int)(2166136261));
+			hash = ((hash * 16777619) ^ X.GetHashCode());
+			hash = ((hash * 16777619) ^ Z.GetHashCode());
+			return hash;
 		}
 	}
 
@@ -164,12 +164,12 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)(2166136261));
-			num = ((num * 16777619) ^ StartTicks.GetHashCode());
-			num = ((num * 16777619) ^ EndTicks.GetHashCode());
-			num = ((num * 16777619) ^ StepPos.GetHashCode());
-			num = ((num * 16777619) ^ AverageCOMPos.GetHashCode());
-			return num;
+			int hash = unchecked((int)(2166136261));
+			hash = ((hash * 16777619) ^ StartTicks.GetHashCode());
+			hash = ((hash * 16777619) ^ EndTicks.GetHashCode());
+			hash = ((hash * 16777619) ^ StepPos.GetHashCode());
+			hash = ((hash * 16777619) ^ AverageCOMPos.GetHashCode());
+			return hash;
 		}
 	}
 
@@ -232,10 +232,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)(2166136261));
-			num = ((num * 16777619) ^ MinDist.GetHashCode());
-			num = ((num * 16777619) ^ MaxDist.GetHashCode());
-			return num;
+			int hash = unchecked((int)(2166136261));
+			hash = ((hash * 16777619) ^ MinDist.GetHashCode());
+			hash = ((hash * 16777619) ^ MaxDist.GetHashCode());
+			return hash;
 		}
 	}
 }

@@ -530,9 +530,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ Identifier.GetHashCode();
-			return (num * 16777619) ^ Value.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Identifier.GetHashCode();
+			return (hash * 16777619) ^ Value.GetHashCode();
 		}
 	}
 	[Guid("b34fe71c-dd36-1dd5-d091-5db89e3c5ca0")]
@@ -634,10 +634,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ShotAssistantType.GetHashCode();
-			num = (num * 16777619) ^ KickPower.GetHashCode();
-			return (num * 16777619) ^ KickAngle.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ShotAssistantType.GetHashCode();
+			hash = (hash * 16777619) ^ KickPower.GetHashCode();
+			return (hash * 16777619) ^ KickAngle.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -924,13 +924,13 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ RightTriggerMagnitude.GetHashCode();
-			num = (num * 16777619) ^ LeftTriggerMagnitude.GetHashCode();
-			num = (num * 16777619) ^ RightStickAngle.GetHashCode();
-			num = (num * 16777619) ^ LeftStickAngle.GetHashCode();
-			num = (num * 16777619) ^ LeftStickMagnitude.GetHashCode();
-			return (num * 16777619) ^ RightStickMagnitude.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ RightTriggerMagnitude.GetHashCode();
+			hash = (hash * 16777619) ^ LeftTriggerMagnitude.GetHashCode();
+			hash = (hash * 16777619) ^ RightStickAngle.GetHashCode();
+			hash = (hash * 16777619) ^ LeftStickAngle.GetHashCode();
+			hash = (hash * 16777619) ^ LeftStickMagnitude.GetHashCode();
+			return (hash * 16777619) ^ RightStickMagnitude.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -1098,10 +1098,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619) ^ ActorId.GetHashCode();
-			num = (num * 16777619) ^ DbId.GetHashCode();
-			return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ ActorId.GetHashCode();
+			hash = (hash * 16777619) ^ DbId.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -1164,11 +1164,11 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
+			int hash = -2128831035;
 			// The list's hash is its reference hash, consistent with the reference comparison in
 			// Equals.
-			num = (num * 16777619) ^ Attributes.GetHashCode();
-			return (num * 16777619) ^ ActorId.GetHashCode();
+			hash = (hash * 16777619) ^ Attributes.GetHashCode();
+			return (hash * 16777619) ^ ActorId.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -1213,8 +1213,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			return (num * 16777619) ^ Props.GetHashCode();
+			int hash = -2128831035;
+			return (hash * 16777619) ^ Props.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -99,10 +99,10 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: it starts from the 32-bit offset basis and multiplies by 16777619
 			// before each XOR. The int arithmetic wraps silently on overflow.
-			int num = -2128831035;
-			num = (num * 16777619) ^ SubWorldReference.GetHashCode();
-			num = (num * 16777619) ^ DSub.GetHashCode();
-			return (num * 16777619) ^ StreamGroupIndex.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ SubWorldReference.GetHashCode();
+			hash = (hash * 16777619) ^ DSub.GetHashCode();
+			return (hash * 16777619) ^ StreamGroupIndex.GetHashCode();
 		}
 	}
 }

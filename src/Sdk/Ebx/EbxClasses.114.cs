@@ -93,12 +93,12 @@ namespace Sdk.Ebx
 			// FNV-1a style mixing: start from the 32-bit offset basis, then for each field
 			// multiply by 16777619 and XOR in that field's hash. The cast reinterprets 2166136261
 			// as the int -2128831035.
-			int num = unchecked((int)2166136261);
+			int hash = unchecked((int)2166136261);
 			// Products wrap modulo 2^32 rather than throw, unless the project enables checked
 			// arithmetic. A field that was set to null through its setter makes this throw
 			// NullReferenceException, so both reference fields must stay non-null. The field order
 			// matters: reordering the terms changes every hash.
-			return (((num * 16777619 ^ _BaseLayoutData.GetHashCode()) * 16777619 ^ _Layers.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode());
+			return (((hash * 16777619 ^ _BaseLayoutData.GetHashCode()) * 16777619 ^ _Layers.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode());
 		}
 
 	}
@@ -331,10 +331,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
+			int hash = unchecked((int)2166136261);
 			// Same mixing as the other types, over all twelve fields in declaration order. It
 			// throws if StartColor, EndColor or Offset has been set to null.
-			return ((((((((((((num * 16777619 ^ _StartColor.GetHashCode()) * 16777619 ^ _EndColor.GetHashCode()) * 16777619 ^ _Texture.GetHashCode()) * 16777619 ^ _Image.GetHashCode()) * 16777619 ^ _Offset.GetHashCode()) * 16777619 ^ _LayerType.GetHashCode()) * 16777619 ^ _Expand.GetHashCode()) * 16777619 ^ _BlendMode.GetHashCode()) * 16777619 ^ _Alignment.GetHashCode()) * 16777619 ^ _Direction.GetHashCode()) * 16777619 ^ _Thickness.GetHashCode()) * 16777619 ^ _Smooth.GetHashCode());
+			return ((((((((((((hash * 16777619 ^ _StartColor.GetHashCode()) * 16777619 ^ _EndColor.GetHashCode()) * 16777619 ^ _Texture.GetHashCode()) * 16777619 ^ _Image.GetHashCode()) * 16777619 ^ _Offset.GetHashCode()) * 16777619 ^ _LayerType.GetHashCode()) * 16777619 ^ _Expand.GetHashCode()) * 16777619 ^ _BlendMode.GetHashCode()) * 16777619 ^ _Alignment.GetHashCode()) * 16777619 ^ _Direction.GetHashCode()) * 16777619 ^ _Thickness.GetHashCode()) * 16777619 ^ _Smooth.GetHashCode());
 		}
 
 	}
@@ -408,8 +408,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
-			return (((num * 16777619 ^ _SimEventId.GetHashCode()) * 16777619 ^ _SimEventActions.GetHashCode()));
+			int hash = unchecked((int)2166136261);
+			return (((hash * 16777619 ^ _SimEventId.GetHashCode()) * 16777619 ^ _SimEventActions.GetHashCode()));
 		}
 
 	}
@@ -709,10 +709,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261);
+			int hash = unchecked((int)2166136261);
 			// Sixteen fields are mixed in declaration order. BaseLayoutData and SimEventQueueItem
 			// must be non-null.
-			return ((((((((((((((((num * 16777619 ^ _BaseLayoutData.GetHashCode()) * 16777619 ^ _Texture.GetHashCode()) * 16777619 ^ _SimEventQueueItem.GetHashCode()) * 16777619 ^ _ResizeMode.GetHashCode()) * 16777619 ^ _VerticalAlignment.GetHashCode()) * 16777619 ^ _Progress.GetHashCode()) * 16777619 ^ _State.GetHashCode()) * 16777619 ^ _PlaybackRate.GetHashCode()) * 16777619 ^ _HorizontalAlignment.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode()) * 16777619 ^ _SmoothEdges.GetHashCode()) * 16777619 ^ _FlipHorizontal.GetHashCode()) * 16777619 ^ _Loop.GetHashCode()) * 16777619 ^ _RandomFrames.GetHashCode()) * 16777619 ^ _FlipVertical.GetHashCode()) * 16777619 ^ _ClipToBounds.GetHashCode());
+			return ((((((((((((((((hash * 16777619 ^ _BaseLayoutData.GetHashCode()) * 16777619 ^ _Texture.GetHashCode()) * 16777619 ^ _SimEventQueueItem.GetHashCode()) * 16777619 ^ _ResizeMode.GetHashCode()) * 16777619 ^ _VerticalAlignment.GetHashCode()) * 16777619 ^ _Progress.GetHashCode()) * 16777619 ^ _State.GetHashCode()) * 16777619 ^ _PlaybackRate.GetHashCode()) * 16777619 ^ _HorizontalAlignment.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode()) * 16777619 ^ _SmoothEdges.GetHashCode()) * 16777619 ^ _FlipHorizontal.GetHashCode()) * 16777619 ^ _Loop.GetHashCode()) * 16777619 ^ _RandomFrames.GetHashCode()) * 16777619 ^ _FlipVertical.GetHashCode()) * 16777619 ^ _ClipToBounds.GetHashCode());
 		}
 
 	}

@@ -412,34 +412,34 @@ namespace Sdk.Ebx
 			// step gives unchecked((int)2166136261u) = -2128831035, and the multiply wraps
 			// silently. Reordering these lines changes every hash, so keep them in the same order
 			// as the comparisons in Equals.
-			int num = unchecked((int)2166136261u);
-			num = unchecked((num * 16777619) ^ Transform.GetHashCode());
-			num = unchecked((num * 16777619) ^ ColorFilterLinear.GetHashCode());
+			int hash = unchecked((int)2166136261u);
+			hash = unchecked((hash * 16777619) ^ Transform.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ColorFilterLinear.GetHashCode());
 			// The list is hashed by its reference, not its contents. Two lists holding the same
 			// floats give different hashes. A null list throws here, so the setter must not be
 			// given null if the object will be hashed.
-			num = unchecked((num * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
-			num = unchecked((num * 16777619) ^ SplitScreenMargin.GetHashCode());
-			num = unchecked((num * 16777619) ^ RootWidgetSize.GetHashCode());
-			num = unchecked((num * 16777619) ^ ViewTypeOffsets.GetHashCode());
-			num = unchecked((num * 16777619) ^ GlobalFadeValue.GetHashCode());
-			num = unchecked((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			num = unchecked((num * 16777619) ^ Scale.GetHashCode());
-			num = unchecked((num * 16777619) ^ UpdateOrder.GetHashCode());
-			num = unchecked((num * 16777619) ^ ScreenIndex.GetHashCode());
-			num = unchecked((num * 16777619) ^ ViewType.GetHashCode());
-			num = unchecked((num * 16777619) ^ RenderTargetTriggerCount.GetHashCode());
-			num = unchecked((num * 16777619) ^ RenderTargetOnTrigger.GetHashCode());
-			num = unchecked((num * 16777619) ^ ClearRenderTarget.GetHashCode());
-			num = unchecked((num * 16777619) ^ EnableDepthCulling.GetHashCode());
-			num = unchecked((num * 16777619) ^ Enabled.GetHashCode());
-			num = unchecked((num * 16777619) ^ Visible.GetHashCode());
-			num = unchecked((num * 16777619) ^ FieldFlagTeleported0.GetHashCode());
-			num = unchecked((num * 16777619) ^ ProjectionTransformSpace.GetHashCode());
-			num = unchecked((num * 16777619) ^ PlayerViewportRect.GetHashCode());
-			// The last field is folded into the return value rather than into num, so adding a
+			hash = unchecked((hash * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
+			hash = unchecked((hash * 16777619) ^ SplitScreenMargin.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ RootWidgetSize.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ViewTypeOffsets.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ GlobalFadeValue.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ Scale.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ UpdateOrder.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ScreenIndex.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ViewType.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ RenderTargetTriggerCount.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ RenderTargetOnTrigger.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ClearRenderTarget.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ EnableDepthCulling.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ Enabled.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ Visible.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FieldFlagTeleported0.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ProjectionTransformSpace.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ PlayerViewportRect.GetHashCode());
+			// The last field is folded into the return value rather than into hash, so adding a
 			// field after this means moving the return.
-			return unchecked((num * 16777619) ^ ViewportRect.GetHashCode());
+			return unchecked((hash * 16777619) ^ ViewportRect.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(34, 8, 64, "Rime")]
@@ -768,27 +768,27 @@ namespace Sdk.Ebx
 		{
 			// Uses the same hashing scheme as RimeScreenImplDynamicState. The hash starts at
 			// -2128831035, and each field is multiplied in and then XORed.
-			int num = unchecked((int)2166136261u);
+			int hash = unchecked((int)2166136261u);
 			// DebugName starts with no initializer and is hashed directly here. A state whose name
 			// was never set relies on the default CString value supporting GetHashCode.
-			num = unchecked((num * 16777619) ^ ScreenData.GetHashCode());
-			num = unchecked((num * 16777619) ^ DebugName.GetHashCode());
-			num = unchecked((num * 16777619) ^ RenderTarget.GetHashCode());
-			num = unchecked((num * 16777619) ^ ScreenSamplerSettings.GetHashCode());
-			num = unchecked((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			num = unchecked((num * 16777619) ^ FieldOfView.GetHashCode());
-			num = unchecked((num * 16777619) ^ RenderPass.GetHashCode());
-			num = unchecked((num * 16777619) ^ ViewId.GetHashCode());
-			num = unchecked((num * 16777619) ^ LocalPlayerId.GetHashCode());
-			num = unchecked((num * 16777619) ^ ZPlane.GetHashCode());
-			num = unchecked((num * 16777619) ^ ProjectionMode.GetHashCode());
-			num = unchecked((num * 16777619) ^ Compartment.GetHashCode());
-			num = unchecked((num * 16777619) ^ UseGameViewProjection.GetHashCode());
-			num = unchecked((num * 16777619) ^ CenterScreen.GetHashCode());
-			num = unchecked((num * 16777619) ^ ApplyRenderTargetSorting.GetHashCode());
-			num = unchecked((num * 16777619) ^ CreateRenderTargetStencil.GetHashCode());
-			num = unchecked((num * 16777619) ^ RenderViewHandle.GetHashCode());
-			return unchecked((num * 16777619) ^ RootWidget.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ScreenData.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ DebugName.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ RenderTarget.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ScreenSamplerSettings.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FieldOfView.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ RenderPass.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ViewId.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ LocalPlayerId.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ZPlane.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ProjectionMode.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ Compartment.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ UseGameViewProjection.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ CenterScreen.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ApplyRenderTargetSorting.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ CreateRenderTargetStencil.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ RenderViewHandle.GetHashCode());
+			return unchecked((hash * 16777619) ^ RootWidget.GetHashCode());
 		}
 	}
 	/// <summary>
@@ -893,12 +893,12 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
+			int hash = unchecked((int)2166136261u);
 			// ScreenDebugName has no initializer, so hashing a fresh instance relies on the
 			// default CString value supporting GetHashCode.
-			num = unchecked((num * 16777619) ^ ScreenDebugName.GetHashCode());
-			num = unchecked((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			return unchecked((num * 16777619) ^ ScreenHandle.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ScreenDebugName.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			return unchecked((hash * 16777619) ^ ScreenHandle.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(34, 8, 32, "Rime")]
@@ -1038,15 +1038,15 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int num = unchecked((int)2166136261u);
+			int hash = unchecked((int)2166136261u);
 			// The list reference is hashed, not its contents, and a null list throws here.
-			num = unchecked((num * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
-			num = unchecked((num * 16777619) ^ SplitScreenMargin.GetHashCode());
-			num = unchecked((num * 16777619) ^ ViewTypeOffsets.GetHashCode());
-			num = unchecked((num * 16777619) ^ ViewType.GetHashCode());
-			num = unchecked((num * 16777619) ^ ScreenIndex.GetHashCode());
-			num = unchecked((num * 16777619) ^ ViewportRect.GetHashCode());
-			return unchecked((num * 16777619) ^ PlayerViewportRect.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
+			hash = unchecked((hash * 16777619) ^ SplitScreenMargin.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ViewTypeOffsets.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ViewType.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ScreenIndex.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ ViewportRect.GetHashCode());
+			return unchecked((hash * 16777619) ^ PlayerViewportRect.GetHashCode());
 		}
 	}
 }

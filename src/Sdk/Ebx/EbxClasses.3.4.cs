@@ -936,15 +936,15 @@ namespace Sdk.Ebx
             {
                 // Seed -2128831035 and multiplier 16777619 are the 32-bit FNV-1a offset basis and
                 // prime; unchecked lets the multiply wrap instead of throwing OverflowException.
-                var num = -2128831035;
+                var hash = -2128831035;
                 var num2 = 16777619;
                 // ActorName.GetHashCode() is called on the CString directly, so a null ActorName
                 // throws here even though Equals compares it through a string cast.
-                num = (num * num2) ^ ActorName.GetHashCode();
-                num *= num2;
+                hash = (hash * num2) ^ ActorName.GetHashCode();
+                hash *= num2;
                 // Mixing order matters: swapping ActorName and MedalType changes every hash, so
                 // stored hashes from older builds would no longer match.
-                return num ^ MedalType.GetHashCode();
+                return hash ^ MedalType.GetHashCode();
             }
         }
     }

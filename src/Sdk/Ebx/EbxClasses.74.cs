@@ -153,12 +153,12 @@ namespace Sdk.Ebx
 			// otherwise throw in a checked build.
 			unchecked
 			{
-				int num = 0 ^ (int)2166136261;
-				num = (num * 16777619) ^ MaxCoincidentVertexTolerance.GetHashCode();
-				num = (num * 16777619) ^ MinEdgeLength.GetHashCode();
-				num = (num * 16777619) ^ MinFaceArea.GetHashCode();
-				num = (num * 16777619) ^ MaxColinearEdgeAngle.GetHashCode();
-				return num;
+				int hash = 0 ^ (int)2166136261;
+				hash = (hash * 16777619) ^ MaxCoincidentVertexTolerance.GetHashCode();
+				hash = (hash * 16777619) ^ MinEdgeLength.GetHashCode();
+				hash = (hash * 16777619) ^ MinFaceArea.GetHashCode();
+				hash = (hash * 16777619) ^ MaxColinearEdgeAngle.GetHashCode();
+				return hash;
 			}
 		}
 	}
@@ -349,12 +349,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int num = 0 ^ (int)2166136261;
-				num = (num * 16777619) ^ IsEdgeFlat.GetHashCode();
-				num = (num * 16777619) ^ Indices.GetHashCode();
-				num = (num * 16777619) ^ EdgeCosines.GetHashCode();
-				num = (num * 16777619) ^ IsEdgeConcave.GetHashCode();
-				return num;
+				int hash = 0 ^ (int)2166136261;
+				hash = (hash * 16777619) ^ IsEdgeFlat.GetHashCode();
+				hash = (hash * 16777619) ^ Indices.GetHashCode();
+				hash = (hash * 16777619) ^ EdgeCosines.GetHashCode();
+				hash = (hash * 16777619) ^ IsEdgeConcave.GetHashCode();
+				return hash;
 			}
 		}
 	}
@@ -399,11 +399,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int num = 0 ^ (int)2166136261;
-				num = (num * 16777619) ^ ExcludeDynamicBodies.GetHashCode();
-				num = (num * 16777619) ^ ExcludeFixedBodies.GetHashCode();
-				num = (num * 16777619) ^ ExcludeKeyframedBodies.GetHashCode();
-				return num;
+				int hash = 0 ^ (int)2166136261;
+				hash = (hash * 16777619) ^ ExcludeDynamicBodies.GetHashCode();
+				hash = (hash * 16777619) ^ ExcludeFixedBodies.GetHashCode();
+				hash = (hash * 16777619) ^ ExcludeKeyframedBodies.GetHashCode();
+				return hash;
 			}
 		}
 	}

@@ -125,12 +125,12 @@ namespace Sdk.Ebx
         {
             // This is an FNV-style fold. The start value is cast unchecked because 2166136261 does
             // not fit in an int.
-            int num = unchecked((int)2166136261);
-            num = num * 16777619 ^ this.Transform.GetHashCode();
-            num = num * 16777619 ^ this.Extents.GetHashCode();
-            num = num * 16777619 ^ this.Mass.GetHashCode();
-            num = num * 16777619 ^ this.ShapeType.GetHashCode();
-            return num;
+            int hash = unchecked((int)2166136261);
+            hash = hash * 16777619 ^ this.Transform.GetHashCode();
+            hash = hash * 16777619 ^ this.Extents.GetHashCode();
+            hash = hash * 16777619 ^ this.Mass.GetHashCode();
+            hash = hash * 16777619 ^ this.ShapeType.GetHashCode();
+            return hash;
         }
     }
 }

@@ -130,16 +130,16 @@ namespace Sdk.Ebx {
             // unchecked lets the multiply wrap around instead of failing as an overflow in a
             // constant expression. The later multiplies are not constants, so they wrap under the
             // default unchecked context.
-            int num = unchecked(-2128831035 * 16777619);
-            num = (num ^ Models.GetHashCode()) * 16777619;
-            num = (num ^ Sublevel.GetHashCode()) * 16777619;
-            num = (num ^ VEs.GetHashCode()) * 16777619;
-            num = (num ^ Enlighten.GetHashCode()) * 16777619;
-            num = (num ^ Appearance.GetHashCode()) * 16777619;
-            num = (num ^ Lights.GetHashCode()) * 16777619;
-            num = (num ^ Flares.GetHashCode()) * 16777619;
+            int hash = unchecked(-2128831035 * 16777619);
+            hash = (hash ^ Models.GetHashCode()) * 16777619;
+            hash = (hash ^ Sublevel.GetHashCode()) * 16777619;
+            hash = (hash ^ VEs.GetHashCode()) * 16777619;
+            hash = (hash ^ Enlighten.GetHashCode()) * 16777619;
+            hash = (hash ^ Appearance.GetHashCode()) * 16777619;
+            hash = (hash ^ Lights.GetHashCode()) * 16777619;
+            hash = (hash ^ Flares.GetHashCode()) * 16777619;
             // The last flag is XORed in without a final multiply.
-            return num ^ RVs.GetHashCode();
+            return hash ^ RVs.GetHashCode();
         }
     }
 }

@@ -52,14 +52,14 @@ namespace Sdk.Ebx
             // These are the FNV offset basis and prime. The basis exceeds int.MaxValue, so it
             // needs an unchecked cast. The multiplications then wrap silently in the default
             // unchecked context.
-            int num = unchecked((int)2166136261);
+            int hash = unchecked((int)2166136261);
 
             // The combination depends on order, so swapping Old and New gives a different hash.
             // That matches Equals, which compares each handle in its own position.
-            num = (num * 16777619) ^ this.OldThemeHandle.GetHashCode();
-            num = (num * 16777619) ^ this.NewThemeHandle.GetHashCode();
+            hash = (hash * 16777619) ^ this.OldThemeHandle.GetHashCode();
+            hash = (hash * 16777619) ^ this.NewThemeHandle.GetHashCode();
 
-            return num;
+            return hash;
         }
     }
 }

@@ -59,8 +59,8 @@ namespace Sdk.Ebx
         {
             // FNV-style mixing: start from the seed, multiply by the prime 0x1000193, XOR in each
             // field hash; unchecked lets the products wrap instead of throwing.
-            int num = (unchecked((-2128831035 * 0x1000193) ^ this.Texture.GetHashCode())) * 0x1000193;
-            return (num ^ this.AspectRatio.GetHashCode());
+            int hash = (unchecked((-2128831035 * 0x1000193) ^ this.Texture.GetHashCode())) * 0x1000193;
+            return (hash ^ this.AspectRatio.GetHashCode());
         }
 
         protected PointerRef _Texture;

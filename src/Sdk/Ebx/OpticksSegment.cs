@@ -178,18 +178,18 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = (unchecked((-2128831035 * 0x1000193) ^ this.Id.GetHashCode())) * 0x1000193;
-            num = (num ^ this.MomentId.GetHashCode()) * 0x1000193;
-            num = (num ^ this.CameraId.GetHashCode()) * 0x1000193;
-            num = (num ^ this.StartTimeInMoment.GetHashCode()) * 0x1000193;
-            num = (num ^ this.MomentDuration.GetHashCode()) * 0x1000193;
-            num = (num ^ this.EndTimeBounds.GetHashCode()) * 0x1000193;
-            num = (num ^ this.PassedTime.GetHashCode()) * 0x1000193;
-            num = (num ^ this.StartTimeBounds.GetHashCode()) * 0x1000193;
-            num = (num ^ this.Duration.GetHashCode()) * 0x1000193;
+            int hash = (unchecked((-2128831035 * 0x1000193) ^ this.Id.GetHashCode())) * 0x1000193;
+            hash = (hash ^ this.MomentId.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.CameraId.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.StartTimeInMoment.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.MomentDuration.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.EndTimeBounds.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.PassedTime.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.StartTimeBounds.GetHashCode()) * 0x1000193;
+            hash = (hash ^ this.Duration.GetHashCode()) * 0x1000193;
             // The last field is XORed without a final multiply, matching the pattern used in
             // OpticksBorderTextureRatio.
-            return (num ^ this.EndTimeInMoment.GetHashCode());
+            return (hash ^ this.EndTimeInMoment.GetHashCode());
         }
 
         protected Guid _Id;

@@ -218,25 +218,25 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.PreviousPos.GetHashCode();
-            num = (num * 16777619) ^ this.Pos.GetHashCode();
-            num = (num * 16777619) ^ this.Velocity.GetHashCode();
-            num = (num * 16777619) ^ this.Acceleration.GetHashCode();
-            num = (num * 16777619) ^ this.Yaw.GetHashCode();
-            num = (num * 16777619) ^ this.YawSpeed.GetHashCode();
-            num = (num * 16777619) ^ this.Pitch.GetHashCode();
-            num = (num * 16777619) ^ this.IsCrouching.GetHashCode();
-            num = (num * 16777619) ^ this.IsProne.GetHashCode();
-            num = (num * 16777619) ^ this.IsInAir.GetHashCode();
-            num = (num * 16777619) ^ this.InVehicle.GetHashCode();
-            num = (num * 16777619) ^ this.HasBeenCulled.GetHashCode();
-            num = (num * 16777619) ^ this.HasBeenInitialized.GetHashCode();
-            num = (num * 16777619) ^ this.ResetController.GetHashCode();
-            num = (num * 16777619) ^ this.ResetTrajectory.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.PreviousPos.GetHashCode();
+            hash = (hash * 16777619) ^ this.Pos.GetHashCode();
+            hash = (hash * 16777619) ^ this.Velocity.GetHashCode();
+            hash = (hash * 16777619) ^ this.Acceleration.GetHashCode();
+            hash = (hash * 16777619) ^ this.Yaw.GetHashCode();
+            hash = (hash * 16777619) ^ this.YawSpeed.GetHashCode();
+            hash = (hash * 16777619) ^ this.Pitch.GetHashCode();
+            hash = (hash * 16777619) ^ this.IsCrouching.GetHashCode();
+            hash = (hash * 16777619) ^ this.IsProne.GetHashCode();
+            hash = (hash * 16777619) ^ this.IsInAir.GetHashCode();
+            hash = (hash * 16777619) ^ this.InVehicle.GetHashCode();
+            hash = (hash * 16777619) ^ this.HasBeenCulled.GetHashCode();
+            hash = (hash * 16777619) ^ this.HasBeenInitialized.GetHashCode();
+            hash = (hash * 16777619) ^ this.ResetController.GetHashCode();
+            hash = (hash * 16777619) ^ this.ResetTrajectory.GetHashCode();
             // For example, with only flags differing, 1 versus 0 changes just the low bit of the
             // final value.
-            return (num * 16777619) ^ this.flags.GetHashCode();
+            return (hash * 16777619) ^ this.flags.GetHashCode();
         }
     }
 }

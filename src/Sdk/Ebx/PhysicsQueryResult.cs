@@ -139,17 +139,17 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.HitPoint.GetHashCode();
-            num = (num * 16777619) ^ this.HitNormal.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.HitPoint.GetHashCode();
+            hash = (hash * 16777619) ^ this.HitNormal.GetHashCode();
             // Needs HitEntity's GetHashCode to agree with its == for records that compare equal.
-            num = (num * 16777619) ^ this.HitEntity.GetHashCode();
-            num = (num * 16777619) ^ this.HitEcsEntity.GetHashCode();
-            num = (num * 16777619) ^ this.HitEcsShapeEntity.GetHashCode();
-            num = (num * 16777619) ^ this.LineCoordinate.GetHashCode();
-            num = (num * 16777619) ^ this.HitSourcePart.GetHashCode();
-            num = (num * 16777619) ^ this.Overlap.GetHashCode();
-            return (num * 16777619) ^ this.HitMaterial.GetHashCode();
+            hash = (hash * 16777619) ^ this.HitEntity.GetHashCode();
+            hash = (hash * 16777619) ^ this.HitEcsEntity.GetHashCode();
+            hash = (hash * 16777619) ^ this.HitEcsShapeEntity.GetHashCode();
+            hash = (hash * 16777619) ^ this.LineCoordinate.GetHashCode();
+            hash = (hash * 16777619) ^ this.HitSourcePart.GetHashCode();
+            hash = (hash * 16777619) ^ this.Overlap.GetHashCode();
+            return (hash * 16777619) ^ this.HitMaterial.GetHashCode();
         }
     }
 }

@@ -160,19 +160,19 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.Render.GetHashCode();
-            num = (num * 16777619) ^ this.ShowBody.GetHashCode();
-            num = (num * 16777619) ^ this.ShowMass.GetHashCode();
-            num = (num * 16777619) ^ this.ShowInertia.GetHashCode();
-            num = (num * 16777619) ^ this.ShowCollisionGroup.GetHashCode();
-            num = (num * 16777619) ^ this.ShowEntity.GetHashCode();
-            num = (num * 16777619) ^ this.SimpleVelocityDisplay.GetHashCode();
-            num = (num * 16777619) ^ this.ShowCollisionCategories.GetHashCode();
-            num = (num * 16777619) ^ this.ShowMaterial.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.Render.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowBody.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowMass.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowInertia.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowCollisionGroup.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowEntity.GetHashCode();
+            hash = (hash * 16777619) ^ this.SimpleVelocityDisplay.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowCollisionCategories.GetHashCode();
+            hash = (hash * 16777619) ^ this.ShowMaterial.GetHashCode();
             // bool.GetHashCode gives 1 or 0, so each flag flips at most the low bit before the
             // next multiply spreads it.
-            return (num * 16777619) ^ this.ShowContactProperties.GetHashCode();
+            return (hash * 16777619) ^ this.ShowContactProperties.GetHashCode();
         }
     }
 }

@@ -81,11 +81,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int num = -2128831035;
-            num = (num * 16777619) ^ this.Level.GetHashCode();
-            num = (num * 16777619) ^ this.WarnAt.GetHashCode();
-            num = (num * 16777619) ^ this.TrackBudgetReset.GetHashCode();
-            return (num * 16777619) ^ this.TrackMaximumBudget.GetHashCode();
+            int hash = -2128831035;
+            hash = (hash * 16777619) ^ this.Level.GetHashCode();
+            hash = (hash * 16777619) ^ this.WarnAt.GetHashCode();
+            hash = (hash * 16777619) ^ this.TrackBudgetReset.GetHashCode();
+            return (hash * 16777619) ^ this.TrackMaximumBudget.GetHashCode();
         }
     }
 }

@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
 			{
 				// FNV-style mixing starting from the offset basis and multiplying by the prime
 				// 0x1000193, with overflow wrapping inside unchecked.
-				int num = -2128831035;
+				int hash = -2128831035;
 				// Reference hashes of the lists, which agrees with the reference comparison done
 				// in Equals.
-				int num2 = num * 0x1000193 ^ ((object)Transforms).GetHashCode();
+				int num2 = hash * 0x1000193 ^ ((object)Transforms).GetHashCode();
 				return num2 * 0x1000193 ^ ((object)JointIndices).GetHashCode();
 			}
 		}

@@ -88,10 +88,10 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				int num = -2128831035;
+				int hash = -2128831035;
 				// Each step is (hash * 0x1000193) ^ next, taken in the order Dofs, SqtNames, Sqts,
 				// DofNames; changing that order changes every stored hash.
-				int num2 = (((num * 0x1000193 ^ ((object)Dofs).GetHashCode()) * 0x1000193 ^ ((object)SqtNames).GetHashCode()) * 0x1000193 ^ ((object)Sqts).GetHashCode()) * 0x1000193;
+				int num2 = (((hash * 0x1000193 ^ ((object)Dofs).GetHashCode()) * 0x1000193 ^ ((object)SqtNames).GetHashCode()) * 0x1000193 ^ ((object)Sqts).GetHashCode()) * 0x1000193;
 				return num2 ^ ((object)DofNames).GetHashCode();
 			}
 		}

@@ -130,14 +130,14 @@ namespace Sdk.Ebx
 			// and then XORs in that field's hash. The unchecked cast is needed because 0x811C9DC5
 			// (2166136261) is above int.MaxValue, so it becomes -2128831035. Field order changes
 			// the result, so keep it in step with Equals if fields are added.
-			var num = unchecked((int)0x811C9DC5);
+			var hash = unchecked((int)0x811C9DC5);
 			// Multiplying Name, Key and Value in this order mixes each field into the running
 			// value. Swapping two fields with equal hashes would still change the result, because
 			// earlier fields are multiplied more times.
-			num *= 16777619; num ^= Name.GetHashCode();
-			num *= 16777619; num ^= Key.GetHashCode();
-			num *= 16777619; num ^= Value.GetHashCode();
-			return num;
+			hash *= 16777619; hash ^= Name.GetHashCode();
+			hash *= 16777619; hash ^= Key.GetHashCode();
+			hash *= 16777619; hash ^= Value.GetHashCode();
+			return hash;
 		}
 		
 		protected CString _Name;
@@ -356,10 +356,10 @@ namespace Sdk.Ebx
 			// This uses the same multiply-then-XOR scheme as AppearanceBoolParam, over Value and
 			// then Parameter. Value is created non-null at construction, so hashing a fresh
 			// instance only depends on Parameter.
-			var num = unchecked((int)0x811C9DC5);
-			num *= 16777619; num ^= Value.GetHashCode();
-			num *= 16777619; num ^= Parameter.GetHashCode();
-			return num;
+			var hash = unchecked((int)0x811C9DC5);
+			hash *= 16777619; hash ^= Value.GetHashCode();
+			hash *= 16777619; hash ^= Parameter.GetHashCode();
+			return hash;
 		}
 		
 		/// <summary>
@@ -411,10 +411,10 @@ namespace Sdk.Ebx
 		{
 			// Value and ParamKey are both created at construction, so hashing a new instance calls
 			// GetHashCode on real objects rather than on null.
-			var num = unchecked((int)0x811C9DC5);
-			num *= 16777619; num ^= Value.GetHashCode();
-			num *= 16777619; num ^= ParamKey.GetHashCode();
-			return num;
+			var hash = unchecked((int)0x811C9DC5);
+			hash *= 16777619; hash ^= Value.GetHashCode();
+			hash *= 16777619; hash ^= ParamKey.GetHashCode();
+			return hash;
 		}
 		
 		/// <summary>

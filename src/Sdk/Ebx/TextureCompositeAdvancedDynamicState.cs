@@ -97,12 +97,12 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.TextureInputMask.GetHashCode());
-			num = (num * 16777619 ^ this.Params.GetHashCode());
-			num = (num * 16777619 ^ this.Hash.GetHashCode());
-			num = (num * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
-			return num * 16777619 ^ this.IgnoreBaseAlpha.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.TextureInputMask.GetHashCode());
+			hash = (hash * 16777619 ^ this.Params.GetHashCode());
+			hash = (hash * 16777619 ^ this.Hash.GetHashCode());
+			hash = (hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+			return hash * 16777619 ^ this.IgnoreBaseAlpha.GetHashCode();
 		}
 	}
 }

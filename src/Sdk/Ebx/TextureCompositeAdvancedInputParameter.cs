@@ -278,26 +278,26 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int num = -2128831035;
-			num = (num * 16777619 ^ this.OverlayColor.GetHashCode());
-			num = (num * 16777619 ^ this.ConstantColor.GetHashCode());
-			num = (num * 16777619 ^ this.SrcMultColor.GetHashCode());
-			num = (num * 16777619 ^ this.Image.GetHashCode());
-			num = (num * 16777619 ^ this.Text.GetHashCode());
-			num = (num * 16777619 ^ this.InputName.GetHashCode());
-			num = (num * 16777619 ^ this.TypeSetter.GetHashCode());
-			num = (num * 16777619 ^ this.Scale.GetHashCode());
-			num = (num * 16777619 ^ this.Position.GetHashCode());
-			num = (num * 16777619 ^ this.HorizontalConstraint.GetHashCode());
-			num = (num * 16777619 ^ this.Opacity.GetHashCode());
-			num = (num * 16777619 ^ this.Rotation.GetHashCode());
-			num = (num * 16777619 ^ this.OffsetByDeltaRatio.GetHashCode());
-			num = (num * 16777619 ^ this.AlphaBlendMode.GetHashCode());
-			num = (num * 16777619 ^ this.CompositeBlendMode.GetHashCode());
-			num = (num * 16777619 ^ this.Padding.GetHashCode());
-			num = (num * 16777619 ^ this.UseTextureHandle.GetHashCode());
-			num = (num * 16777619 ^ this.ResizeLayer.GetHashCode());
-			return num * 16777619 ^ this.CompositeAlphaChannel.GetHashCode();
+			int hash = -2128831035;
+			hash = (hash * 16777619 ^ this.OverlayColor.GetHashCode());
+			hash = (hash * 16777619 ^ this.ConstantColor.GetHashCode());
+			hash = (hash * 16777619 ^ this.SrcMultColor.GetHashCode());
+			hash = (hash * 16777619 ^ this.Image.GetHashCode());
+			hash = (hash * 16777619 ^ this.Text.GetHashCode());
+			hash = (hash * 16777619 ^ this.InputName.GetHashCode());
+			hash = (hash * 16777619 ^ this.TypeSetter.GetHashCode());
+			hash = (hash * 16777619 ^ this.Scale.GetHashCode());
+			hash = (hash * 16777619 ^ this.Position.GetHashCode());
+			hash = (hash * 16777619 ^ this.HorizontalConstraint.GetHashCode());
+			hash = (hash * 16777619 ^ this.Opacity.GetHashCode());
+			hash = (hash * 16777619 ^ this.Rotation.GetHashCode());
+			hash = (hash * 16777619 ^ this.OffsetByDeltaRatio.GetHashCode());
+			hash = (hash * 16777619 ^ this.AlphaBlendMode.GetHashCode());
+			hash = (hash * 16777619 ^ this.CompositeBlendMode.GetHashCode());
+			hash = (hash * 16777619 ^ this.Padding.GetHashCode());
+			hash = (hash * 16777619 ^ this.UseTextureHandle.GetHashCode());
+			hash = (hash * 16777619 ^ this.ResizeLayer.GetHashCode());
+			return hash * 16777619 ^ this.CompositeAlphaChannel.GetHashCode();
 		}
 	}
 }

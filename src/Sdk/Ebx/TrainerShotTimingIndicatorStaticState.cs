@@ -95,9 +95,9 @@ public class TrainerShotTimingIndicatorStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ ShotTimingBarTexture.GetHashCode();
-		num = (num * 16777619) ^ ShotTimingCursorTexture.GetHashCode();
-		return (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ ShotTimingBarTexture.GetHashCode();
+		hash = (hash * 16777619) ^ ShotTimingCursorTexture.GetHashCode();
+		return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 	}
 }

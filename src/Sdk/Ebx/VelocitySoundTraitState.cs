@@ -148,12 +148,12 @@ public class VelocitySoundTraitState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ CurrentVelocityPosition.GetHashCode();
-		num = (num * 16777619) ^ Velocity.GetHashCode();
-		num = (num * 16777619) ^ NewVelocityPosition.GetHashCode();
-		num = (num * 16777619) ^ VelocityHistory.GetHashCode();
-		num = (num * 16777619) ^ StationaryDuration.GetHashCode();
-		return (num * 16777619) ^ ShouldCalculateVelocity.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ CurrentVelocityPosition.GetHashCode();
+		hash = (hash * 16777619) ^ Velocity.GetHashCode();
+		hash = (hash * 16777619) ^ NewVelocityPosition.GetHashCode();
+		hash = (hash * 16777619) ^ VelocityHistory.GetHashCode();
+		hash = (hash * 16777619) ^ StationaryDuration.GetHashCode();
+		return (hash * 16777619) ^ ShouldCalculateVelocity.GetHashCode();
 	}
 }

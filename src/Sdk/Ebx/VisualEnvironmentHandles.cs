@@ -254,69 +254,69 @@ namespace Sdk.Ebx
     {
       // This is the FNV 32-bit offset basis, 2166136261, written as a signed int. 2166136261 −
       // 4294967296 = −2128831035.
-      int num = -2128831035;
-      // The multiply binds tighter than the xor, so each step is (16777619 × num) xor hash. That
+      int hash = -2128831035;
+      // The multiply binds tighter than the xor, so each step is (16777619 × hash) xor hash. That
       // is the FNV-1 order: multiply first, then mix in the next value. The multiply overflows and
       // wraps, as C# does by default outside a checked context. Dereferencing a null handle here
       // throws NullReferenceException.
-      num = 16777619 * num ^ AntiAlias.GetHashCode();
-      num = 16777619 * num ^ Debug.GetHashCode();
-      num = 16777619 * num ^ FilmGrain.GetHashCode();
-      num = 16777619 * num ^ Sky.GetHashCode();
-      num = 16777619 * num ^ SwarmControl.GetHashCode();
-      num = 16777619 * num ^ SunFlare.GetHashCode();
-      num = 16777619 * num ^ SurfelGI.GetHashCode();
-      num = 16777619 * num ^ SubSurfaceScattering.GetHashCode();
-      num = 16777619 * num ^ PlanarShadow.GetHashCode();
-      num = 16777619 * num ^ ForwardDepthPassControl.GetHashCode();
-      num = 16777619 * num ^ FilmicEffects.GetHashCode();
-      num = 16777619 * num ^ EmitterVisibility.GetHashCode();
-      num = 16777619 * num ^ LensScope.GetHashCode();
-      num = 16777619 * num ^ Wind.GetHashCode();
+      hash = 16777619 * hash ^ AntiAlias.GetHashCode();
+      hash = 16777619 * hash ^ Debug.GetHashCode();
+      hash = 16777619 * hash ^ FilmGrain.GetHashCode();
+      hash = 16777619 * hash ^ Sky.GetHashCode();
+      hash = 16777619 * hash ^ SwarmControl.GetHashCode();
+      hash = 16777619 * hash ^ SunFlare.GetHashCode();
+      hash = 16777619 * hash ^ SurfelGI.GetHashCode();
+      hash = 16777619 * hash ^ SubSurfaceScattering.GetHashCode();
+      hash = 16777619 * hash ^ PlanarShadow.GetHashCode();
+      hash = 16777619 * hash ^ ForwardDepthPassControl.GetHashCode();
+      hash = 16777619 * hash ^ FilmicEffects.GetHashCode();
+      hash = 16777619 * hash ^ EmitterVisibility.GetHashCode();
+      hash = 16777619 * hash ^ LensScope.GetHashCode();
+      hash = 16777619 * hash ^ Wind.GetHashCode();
       // VisualEnvironment takes part in the hash at its declared position like any other handle,
       // even though it carries FieldIndex 0.
-      num = 16777619 * num ^ VisualEnvironment.GetHashCode();
-      num = 16777619 * num ^ ScreenSpaceRaytrace.GetHashCode();
-      num = 16777619 * num ^ ColorCorrection.GetHashCode();
-      num = 16777619 * num ^ DynamicResolution.GetHashCode();
-      num = 16777619 * num ^ Dof.GetHashCode();
-      num = 16777619 * num ^ HalfResPassControl.GetHashCode();
-      num = 16777619 * num ^ Cloud.GetHashCode();
-      num = 16777619 * num ^ Gi.GetHashCode();
-      num = 16777619 * num ^ MotionBlur.GetHashCode();
-      num = 16777619 * num ^ OffscreenRender.GetHashCode();
-      num = 16777619 * num ^ StochasticTransparencyPassControl.GetHashCode();
-      num = 16777619 * num ^ ScreenEffect.GetHashCode();
-      num = 16777619 * num ^ Ocean.GetHashCode();
-      num = 16777619 * num ^ MeshSettings.GetHashCode();
-      num = 16777619 * num ^ RaytraceShadows.GetHashCode();
-      num = 16777619 * num ^ Fog.GetHashCode();
-      num = 16777619 * num ^ DynamicEnvmap.GetHashCode();
-      num = 16777619 * num ^ RaytraceReflections.GetHashCode();
-      num = 16777619 * num ^ Tonemap.GetHashCode();
-      num = 16777619 * num ^ DynamicAO.GetHashCode();
-      num = 16777619 * num ^ DamageEffect.GetHashCode();
-      num = 16777619 * num ^ WhiteBalance.GetHashCode();
-      num = 16777619 * num ^ Shadows.GetHashCode();
-      num = 16777619 * num ^ OutdoorLight.GetHashCode();
-      num = 16777619 * num ^ TransparentEdgePostDOFPassControl.GetHashCode();
-      num = 16777619 * num ^ Vignette.GetHashCode();
-      num = 16777619 * num ^ PlanarReflection.GetHashCode();
-      num = 16777619 * num ^ ObjectHighlightParams.GetHashCode();
-      num = 16777619 * num ^ BakedLighting.GetHashCode();
-      num = 16777619 * num ^ ShaderParams.GetHashCode();
-      num = 16777619 * num ^ ZPassControl.GetHashCode();
-      num = 16777619 * num ^ CameraParams.GetHashCode();
-      num = 16777619 * num ^ PerformanceControl.GetHashCode();
-      num = 16777619 * num ^ ScreenSpaceGlobalIllumination.GetHashCode();
-      num = 16777619 * num ^ LensFlares.GetHashCode();
-      num = 16777619 * num ^ RadialBlur.GetHashCode();
+      hash = 16777619 * hash ^ VisualEnvironment.GetHashCode();
+      hash = 16777619 * hash ^ ScreenSpaceRaytrace.GetHashCode();
+      hash = 16777619 * hash ^ ColorCorrection.GetHashCode();
+      hash = 16777619 * hash ^ DynamicResolution.GetHashCode();
+      hash = 16777619 * hash ^ Dof.GetHashCode();
+      hash = 16777619 * hash ^ HalfResPassControl.GetHashCode();
+      hash = 16777619 * hash ^ Cloud.GetHashCode();
+      hash = 16777619 * hash ^ Gi.GetHashCode();
+      hash = 16777619 * hash ^ MotionBlur.GetHashCode();
+      hash = 16777619 * hash ^ OffscreenRender.GetHashCode();
+      hash = 16777619 * hash ^ StochasticTransparencyPassControl.GetHashCode();
+      hash = 16777619 * hash ^ ScreenEffect.GetHashCode();
+      hash = 16777619 * hash ^ Ocean.GetHashCode();
+      hash = 16777619 * hash ^ MeshSettings.GetHashCode();
+      hash = 16777619 * hash ^ RaytraceShadows.GetHashCode();
+      hash = 16777619 * hash ^ Fog.GetHashCode();
+      hash = 16777619 * hash ^ DynamicEnvmap.GetHashCode();
+      hash = 16777619 * hash ^ RaytraceReflections.GetHashCode();
+      hash = 16777619 * hash ^ Tonemap.GetHashCode();
+      hash = 16777619 * hash ^ DynamicAO.GetHashCode();
+      hash = 16777619 * hash ^ DamageEffect.GetHashCode();
+      hash = 16777619 * hash ^ WhiteBalance.GetHashCode();
+      hash = 16777619 * hash ^ Shadows.GetHashCode();
+      hash = 16777619 * hash ^ OutdoorLight.GetHashCode();
+      hash = 16777619 * hash ^ TransparentEdgePostDOFPassControl.GetHashCode();
+      hash = 16777619 * hash ^ Vignette.GetHashCode();
+      hash = 16777619 * hash ^ PlanarReflection.GetHashCode();
+      hash = 16777619 * hash ^ ObjectHighlightParams.GetHashCode();
+      hash = 16777619 * hash ^ BakedLighting.GetHashCode();
+      hash = 16777619 * hash ^ ShaderParams.GetHashCode();
+      hash = 16777619 * hash ^ ZPassControl.GetHashCode();
+      hash = 16777619 * hash ^ CameraParams.GetHashCode();
+      hash = 16777619 * hash ^ PerformanceControl.GetHashCode();
+      hash = 16777619 * hash ^ ScreenSpaceGlobalIllumination.GetHashCode();
+      hash = 16777619 * hash ^ LensFlares.GetHashCode();
+      hash = 16777619 * hash ^ RadialBlur.GetHashCode();
       // Adding or removing a handle property means updating Equals, this method, and the field
       // offsets together. Otherwise equal records could hash differently, or a handle could be
       // ignored.
-      num = 16777619 * num ^ SkyCelestialRotation.GetHashCode();
-      // num is already an int, so this cast leaves the value unchanged.
-      return (int)num;
+      hash = 16777619 * hash ^ SkyCelestialRotation.GetHashCode();
+      // hash is already an int, so this cast leaves the value unchanged.
+      return (int)hash;
     }
   }
 }

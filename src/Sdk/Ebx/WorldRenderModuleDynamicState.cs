@@ -83,9 +83,9 @@ public class WorldRenderModuleDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int num = -2128831035;
-		num = (num * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		num = (num * 16777619) ^ LevelFinalized.GetHashCode();
-		return (num * 16777619) ^ IsFmvPlaying.GetHashCode();
+		int hash = -2128831035;
+		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		hash = (hash * 16777619) ^ LevelFinalized.GetHashCode();
+		return (hash * 16777619) ^ IsFmvPlaying.GetHashCode();
 	}
 }
