@@ -1,5 +1,4 @@
 using System.Reflection;
-using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
@@ -28,7 +27,7 @@ namespace Sdk.Ebx
 		/// namespace, else the bare class name. For this class that gives
 		/// "SportsAudioUtilShared.AfwHarmonyLookupCacheEntry" or "AfwHarmonyLookupCacheEntry".
 		/// </summary>
-		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<Attrib>() is Attrib classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
+		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
 		[HashAttribute(-582195638)]
 		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
 		[FieldIndex(0)]

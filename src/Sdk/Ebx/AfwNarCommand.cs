@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Reflection;
-using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
@@ -23,7 +22,7 @@ namespace Sdk.Ebx
 		/// Same Id fallback as the other containers: non-empty __id, then namespaced class name
 		/// when enabled, else the class name.
 		/// </summary>
-		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<Attrib>() is Attrib classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
+		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
 		/// <summary>
 		/// Each entry points to an AfwNarInterface.
 		/// </summary>

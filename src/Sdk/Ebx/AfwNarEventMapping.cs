@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Reflection;
-using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
@@ -23,7 +22,7 @@ namespace Sdk.Ebx
 		/// Id resolves to __id when non-empty, otherwise to the class name, prefixed with its
 		/// namespace when that display option is on.
 		/// </summary>
-		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<Attrib>() is Attrib classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
+		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
 		/// <summary>
 		/// Holds AfwNarCommand pointers, indexed last after EventSystem and Event.
 		/// </summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Reflection;
-using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
@@ -23,7 +22,7 @@ namespace Sdk.Ebx
 		/// Id is __id if set, else the class name, namespaced when the global display flag is on
 		/// and a namespace exists.
 		/// </summary>
-		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<Attrib>() is Attrib classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
+		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
 		/// <summary>
 		/// Shares its hash with the string Interface field of the lookup cache entry, but here it
 		/// is a pointer to interface data.

@@ -1,5 +1,4 @@
 using System.Reflection;
-using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
@@ -22,7 +21,7 @@ namespace Sdk.Ebx
 		/// Id comes from __id when non-empty, else from the class name, namespaced under the global
 		/// display flag.
 		/// </summary>
-		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<Attrib>() is Attrib classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
+		protected virtual CString GetId() { return ((__id != "") ? __id : ((GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is EbxClassMetaAttribute classMeta && classMeta.Namespace != "") ? (CString)(classMeta.Namespace + "." + GetType().Name) : (CString)GetType().Name)); }
 		/// <summary>
 		/// Points to the parameter definition; Value below points to what it is set to.
 		/// </summary>
