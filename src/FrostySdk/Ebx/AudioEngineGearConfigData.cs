@@ -180,8 +180,7 @@ namespace FrostySdk.Ebx
 			AudioEngineGearConfigData audioEngineGearConfigData = (AudioEngineGearConfigData)obj;
 			// Floats are compared with ==, so a field holding NaN makes the record unequal even to
 			// itself.
-			bool result = ChangeUpThreshold == audioEngineGearConfigData.ChangeUpThreshold && TimeOverThresholdForChangeUp == audioEngineGearConfigData.TimeOverThresholdForChangeUp && ChangeDownThreshold == audioEngineGearConfigData.ChangeDownThreshold && ChangeDownRpmBoostTime == audioEngineGearConfigData.ChangeDownRpmBoostTime && ChangeDownRpmScale == audioEngineGearConfigData.ChangeDownRpmScale && ChangeDownBoostTimeToFullRpm == audioEngineGearConfigData.ChangeDownBoostTimeToFullRpm && TimeUnderThresholdForChangeDown == audioEngineGearConfigData.TimeUnderThresholdForChangeDown && TimeToMaxRpm == audioEngineGearConfigData.TimeToMaxRpm && TimeToMinRpm == audioEngineGearConfigData.TimeToMinRpm;
-			return result;
+			return ChangeUpThreshold == audioEngineGearConfigData.ChangeUpThreshold && TimeOverThresholdForChangeUp == audioEngineGearConfigData.TimeOverThresholdForChangeUp && ChangeDownThreshold == audioEngineGearConfigData.ChangeDownThreshold && ChangeDownRpmBoostTime == audioEngineGearConfigData.ChangeDownRpmBoostTime && ChangeDownRpmScale == audioEngineGearConfigData.ChangeDownRpmScale && ChangeDownBoostTimeToFullRpm == audioEngineGearConfigData.ChangeDownBoostTimeToFullRpm && TimeUnderThresholdForChangeDown == audioEngineGearConfigData.TimeUnderThresholdForChangeDown && TimeToMaxRpm == audioEngineGearConfigData.TimeToMaxRpm && TimeToMinRpm == audioEngineGearConfigData.TimeToMinRpm;
 		}
 
 		public override int GetHashCode()

@@ -18,8 +18,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                CString levelName = _LevelName;
-                return levelName;
+                return _LevelName;
             }
             set
             {
@@ -33,8 +32,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				CString gameMode = _GameMode;
-				return gameMode;
+				return _GameMode;
             }
             set
             {
@@ -48,8 +46,7 @@ namespace FrostySdk.Ebx
 		{
 			get
 			{
-				int levelDifficulty = _LevelDifficulty;
-				return levelDifficulty;
+				return _LevelDifficulty;
 			}
 			set
 			{
@@ -67,8 +64,7 @@ namespace FrostySdk.Ebx
 		{
 			get
 			{
-				int episodeIndex = _EpisodeIndex;
-				return episodeIndex;
+				return _EpisodeIndex;
 			}
 			set
 			{
@@ -82,8 +78,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                bool resumeFromCheckPoint = _ResumeFromCheckPoint;
-                return resumeFromCheckPoint;
+                return _ResumeFromCheckPoint;
             }
             set
             {

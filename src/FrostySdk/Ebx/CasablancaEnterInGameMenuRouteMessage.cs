@@ -20,8 +20,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				CasablancaInGameMenuRoute route = _Route;
-                return route;
+                return _Route;
             }
             set
             {

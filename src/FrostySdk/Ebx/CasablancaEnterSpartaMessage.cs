@@ -20,8 +20,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                CString spartaScreen = _SpartaScreen;
-                return spartaScreen;
+                return _SpartaScreen;
             }
             set
             {

@@ -20,8 +20,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				bool hasHighlights = _HasHighlights;
-				return hasHighlights;
+				return _HasHighlights;
             }
             set
             {

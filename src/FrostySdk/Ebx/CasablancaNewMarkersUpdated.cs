@@ -22,8 +22,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                var updated = _Updated;
-                return updated;
+                return _Updated;
             }
             set
             {

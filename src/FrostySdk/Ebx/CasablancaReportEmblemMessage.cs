@@ -20,8 +20,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                CString personaId = _PersonaId;
-                return personaId;
+                return _PersonaId;
             }
             set
             {

@@ -17,8 +17,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                var localTeamScoreboard = _LocalTeamScoreboard;
-                return localTeamScoreboard;
+                return _LocalTeamScoreboard;
             }
             set
             {

@@ -18,8 +18,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				CasablancaEndOfRoundType endOfRoundType = _EndOfRoundType;
-				return endOfRoundType;
+				return _EndOfRoundType;
             }
             set
             {
@@ -37,8 +36,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				PointerRef localTeamScoreboard = _LocalTeamScoreboard;
-				return localTeamScoreboard;
+				return _LocalTeamScoreboard;
             }
             set
             {

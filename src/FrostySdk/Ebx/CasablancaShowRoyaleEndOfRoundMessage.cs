@@ -17,8 +17,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				PointerRef localTeamScoreboard = _LocalTeamScoreboard;
-				return localTeamScoreboard;
+				return _LocalTeamScoreboard;
             }
             set
             {
@@ -35,8 +34,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				int finalStanding = _FinalStanding;
-				return finalStanding;
+				return _FinalStanding;
             }
             set
             {
@@ -50,8 +48,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				int maxTeams = _MaxTeams;
-				return maxTeams;
+				return _MaxTeams;
             }
             set
             {

@@ -20,8 +20,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				CasablancaRimeScreen currentRimeScreen = _CurrentRimeScreen;
-				return currentRimeScreen;
+				return _CurrentRimeScreen;
             }
             set
             {

@@ -17,8 +17,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				int visualType = _VisualType;
-				return visualType;
+				return _VisualType;
             }
             set
             {

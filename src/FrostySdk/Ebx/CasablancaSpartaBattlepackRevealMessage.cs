@@ -19,8 +19,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                var items = _Items;
-                return items;
+                return _Items;
             }
             set
             {
@@ -38,8 +37,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				PointerRef revealItem = _RevealItem;
-				return revealItem;
+				return _RevealItem;
             }
             set
             {

@@ -21,8 +21,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                var episodes = _Episodes;
-                return episodes;
+                return _Episodes;
             }
             set
             {
@@ -39,8 +38,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				CString lastPlayedSpLevelName = _LastPlayedSpLevelName;
-				return lastPlayedSpLevelName;
+				return _LastPlayedSpLevelName;
             }
             set
             {
@@ -54,8 +52,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				int lastPlayedSpDifficulty = _LastPlayedSpDifficulty;
-				return lastPlayedSpDifficulty;
+				return _LastPlayedSpDifficulty;
             }
             set
             {
@@ -69,8 +66,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				int lastPlayedSpEpisode = _LastPlayedSpEpisode;
-				return lastPlayedSpEpisode;
+				return _LastPlayedSpEpisode;
             }
             set
             {

@@ -17,8 +17,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                CString gameId = _GameId;
-                return gameId;
+                return _GameId;
             }
             set
             {
@@ -35,8 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			get
 			{
-				int serverAction = _ServerAction;
-				return serverAction;
+				return _ServerAction;
 			}
 			set
 			{

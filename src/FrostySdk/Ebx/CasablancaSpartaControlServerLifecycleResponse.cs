@@ -17,8 +17,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                CString gameId = _GameId;
-                return gameId;
+                return _GameId;
             }
             set
             {
@@ -35,8 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			get
 			{
-				SpartaControlServerResult result = _Result;
-				return result;
+				return _Result;
 			}
 			set
 			{

@@ -566,8 +566,7 @@ namespace FrostySdk.Ebx
             // its own Equals. That is consistent only if PlotFlagReference keeps those two in
             // step. A null PlotFlagReference throws here, so the field is created non-null and
             // must stay set.
-            int hashCode3 = hashCode2 * 16777619 ^ this.PlotFlagReference.GetHashCode();
-            return hashCode3;
+            return hashCode2 * 16777619 ^ this.PlotFlagReference.GetHashCode();
         }
     }
     #endregion

@@ -18,8 +18,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-                var roundId = _RoundId;
-                return roundId;
+                return _RoundId;
             }
             set
             {
@@ -36,8 +35,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				PointerRef awardReports = _AwardReports;
-				return awardReports;
+				return _AwardReports;
             }
             set
             {
@@ -51,8 +49,7 @@ namespace FrostySdk.Ebx
         {
             get
             {
-				bool isSpectator = _IsSpectator;
-				return isSpectator;
+				return _IsSpectator;
             }
             set
             {

@@ -72,8 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			EngineLfoData engineLfoData = (EngineLfoData)obj;
-			bool result = Frequency == engineLfoData.Frequency && Amplitude == engineLfoData.Amplitude && DecayTime == engineLfoData.DecayTime;
-			return result;
+			return Frequency == engineLfoData.Frequency && Amplitude == engineLfoData.Amplitude && DecayTime == engineLfoData.DecayTime;
 		}
 
 		public override int GetHashCode()

@@ -65,8 +65,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style fold as the other screen records. The order index is mixed first,
             // then the handle. Swapping them changes the hash.
-            Int32 value = (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.AppearanceDataHandle.GetHashCode();
-            return value;
+            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.AppearanceDataHandle.GetHashCode();
         }
     }
 

@@ -281,8 +281,7 @@ namespace Sdk.Ebx
         {
             // Fourteen-step FNV-style fold in the declaration order of the fields. Reordering the
             // terms changes the hash without any warning.
-            Int32 value = (((((((((((((unchecked((Int32)2166136261 * 16777619) ^ this.DisplayRect.GetHashCode()) * 16777619 ^ this.PlayerViewportRectSize.GetHashCode()) * 16777619 ^ this.WidgetScaledRectSize.GetHashCode()) * 16777619 ^ this.PlayerScaledRectSize.GetHashCode()) * 16777619 ^ this.UpdateOrder.GetHashCode()) * 16777619 ^ this.ScreenDisplayScale.GetHashCode()) * 16777619 ^ this.ScreenIndex.GetHashCode()) * 16777619 ^ this.GlobalFadeValue.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode()) * 16777619 ^ this.SkipRendering.GetHashCode()) * 16777619 ^ this.RootRenderBranchHandle.GetHashCode()) * 16777619 ^ this.ViewportRect.GetHashCode()) * 16777619 ^ this.PlayerViewportRect.GetHashCode()) * 16777619 ^ this.LayoutDataHandle.GetHashCode();
-            return value;
+            return (((((((((((((unchecked((Int32)2166136261 * 16777619) ^ this.DisplayRect.GetHashCode()) * 16777619 ^ this.PlayerViewportRectSize.GetHashCode()) * 16777619 ^ this.WidgetScaledRectSize.GetHashCode()) * 16777619 ^ this.PlayerScaledRectSize.GetHashCode()) * 16777619 ^ this.UpdateOrder.GetHashCode()) * 16777619 ^ this.ScreenDisplayScale.GetHashCode()) * 16777619 ^ this.ScreenIndex.GetHashCode()) * 16777619 ^ this.GlobalFadeValue.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode()) * 16777619 ^ this.SkipRendering.GetHashCode()) * 16777619 ^ this.RootRenderBranchHandle.GetHashCode()) * 16777619 ^ this.ViewportRect.GetHashCode()) * 16777619 ^ this.PlayerViewportRect.GetHashCode()) * 16777619 ^ this.LayoutDataHandle.GetHashCode();
         }
     }
 

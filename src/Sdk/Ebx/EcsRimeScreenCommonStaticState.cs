@@ -80,8 +80,7 @@ namespace Sdk.Ebx
         {
             // FNV-style fold of RenderPass, then ReverseHandle, then RenderViewHandle. The order
             // is significant.
-            Int32 value = ((unchecked((Int32)2166136261 * 16777619) ^ this.RenderPass.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode()) * 16777619 ^ this.RenderViewHandle.GetHashCode();
-            return value;
+            return ((unchecked((Int32)2166136261 * 16777619) ^ this.RenderPass.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode()) * 16777619 ^ this.RenderViewHandle.GetHashCode();
         }
     }
 

@@ -62,8 +62,7 @@ namespace Sdk.Ebx
         public override Int32 GetHashCode()
         {
             // FNV-style fold of the order index, then the handle. Keep this order stable.
-            Int32 value = (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.ElementDataHandle.GetHashCode();
-            return value;
+            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.ElementDataHandle.GetHashCode();
         }
     }
 

@@ -63,8 +63,7 @@ namespace Sdk.Ebx
         {
             // FNV-style fold of the order index, then the handle. Swapping the order changes every
             // hash.
-            Int32 value = (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.MaskingDataHandle.GetHashCode();
-            return value;
+            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.MaskingDataHandle.GetHashCode();
         }
     }
 

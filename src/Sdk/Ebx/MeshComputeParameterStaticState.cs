@@ -65,10 +65,9 @@ namespace Sdk.Ebx
             {
                 // The fields are mixed in a fixed order. Reordering them changes every hash but
                 // keeps it consistent with Equals.
-                int result = (((int)2166136261 * 16777619)
+                return (((int)2166136261 * 16777619)
                         ^ NameHash.GetHashCode()) * 16777619
                         ^ FieldFlagChanged0.GetHashCode();
-                return result;
             }
         }
 #pragma warning restore CS0809, CS0672

@@ -175,7 +175,7 @@ namespace Sdk.Ebx
             {
                 // Nine fields are folded in FieldIndex-independent declaration order. Unchecked
                 // lets the products wrap.
-                int result = ((((((((((int)2166136261 * 16777619)
+                return ((((((((((int)2166136261 * 16777619)
                         ^ ValronoSubsetCounts.GetHashCode()) * 16777619
                         ^ SubsetOffsets.GetHashCode()) * 16777619
                         ^ DebugName.GetHashCode()) * 16777619
@@ -185,7 +185,6 @@ namespace Sdk.Ebx
                         ^ BufferType.GetHashCode()) * 16777619
                         ^ ElementCount.GetHashCode()) * 16777619
                         ^ HasExternalDependencies.GetHashCode();
-                return result;
             }
         }
 #pragma warning restore CS0809, CS0672

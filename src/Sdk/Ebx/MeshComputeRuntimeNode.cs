@@ -129,14 +129,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (((((((int)2166136261 * 16777619)
+                return (((((((int)2166136261 * 16777619)
                         ^ ParameterIndices.GetHashCode()) * 16777619
                         ^ OutputBufferIndices.GetHashCode()) * 16777619
                         ^ DebugName.GetHashCode()) * 16777619
                         ^ NodeResource.GetHashCode()) * 16777619
                         ^ InputBufferIndices.GetHashCode()) * 16777619
                         ^ NodeType.GetHashCode();
-                return result;
             }
         }
 #pragma warning restore CS0809, CS0672

@@ -48,8 +48,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hashes the list reference, matching the reference comparison in Equals.
-			int hash = unchecked(((int)2166136261 * 16777619) ^ this._Path.GetHashCode());
-			return hash;
+			return unchecked(((int)2166136261 * 16777619) ^ this._Path.GetHashCode());
 		}
 		#endregion
 	}

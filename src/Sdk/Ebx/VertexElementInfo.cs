@@ -78,11 +78,10 @@ namespace Sdk.Ebx
             {
                 // Every field compared in Equals also feeds the hash, so equal values produce
                 // equal hashes.
-                int result = ((((int)2166136261 * 16777619)
+                return ((((int)2166136261 * 16777619)
                         ^ Stride.GetHashCode()) * 16777619
                         ^ Format.GetHashCode()) * 16777619
                         ^ Usage.GetHashCode();
-                return result;
             }
         }
 #pragma warning restore CS0809, CS0672

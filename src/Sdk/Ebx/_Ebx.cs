@@ -150,8 +150,7 @@ namespace Sdk.Ebx
                 // 2166136261 shows as -2128831035 once stored in an int. The unchecked block lets
                 // each multiply wrap instead of throwing on overflow.
                 int readonlyField = -2128831035;
-                int hash = (readonlyField * 16777619) ^ StrandRatio.GetHashCode();
-                return hash;
+                return (readonlyField * 16777619) ^ StrandRatio.GetHashCode();
             }
         }
     }
@@ -291,8 +290,7 @@ namespace Sdk.Ebx
         public override int GetHashCode() {
             unchecked {
                 int readonlyField = -2128831035;
-                int hash = (readonlyField * 16777619) ^ EntityHandle.GetHashCode();
-                return hash;
+                return (readonlyField * 16777619) ^ EntityHandle.GetHashCode();
             }
         }
     }
