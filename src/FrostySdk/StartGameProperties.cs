@@ -166,7 +166,7 @@ namespace FrostySdk
 					return false;
 				}
 				StartGameProperties startGameProperties = (StartGameProperties)obj;
-				if (PitchSizes == startGameProperties.PitchSizes && NetSizes == startGameProperties.NetSizes && GameIndex == startGameProperties.GameIndex && (string)JuegoName == (string)startGameProperties.JuegoName && (string)Name == (string)startGameProperties.Name && GameType == startGameProperties.GameType && IsSmallSided == startGameProperties.IsSmallSided)
+				if (PitchSizes == startGameProperties.PitchSizes && NetSizes == startGameProperties.NetSizes && GameIndex == startGameProperties.GameIndex && JuegoName == startGameProperties.JuegoName && Name == startGameProperties.Name && GameType == startGameProperties.GameType && IsSmallSided == startGameProperties.IsSmallSided)
 				{
 					return AllowWalls == startGameProperties.AllowWalls;
 				}

@@ -106,7 +106,7 @@ namespace Sdk
 				RimeFontEffectOverride d = (RimeFontEffectOverride)obj;
 				// Compares the two scripts as strings, so overrides with the same text and
 				// language count as equal even when they hold separate CString instances.
-				return (string)EffectScript == (string)d.EffectScript && Language == d.Language;
+				return EffectScript == d.EffectScript && Language == d.Language;
 			}
 
 			public override int GetHashCode()
@@ -176,7 +176,7 @@ namespace Sdk
 				RimeFontLookup d = (RimeFontLookup)obj;
 				// Two lookups are equal when the path text and the language match, so a list can
 				// hold duplicate entries that compare equal.
-				return (string)FontAssetPath == (string)d.FontAssetPath && Language == d.Language;
+				return FontAssetPath == d.FontAssetPath && Language == d.Language;
 			}
 
 			public override int GetHashCode()

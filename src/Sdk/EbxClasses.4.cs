@@ -318,7 +318,7 @@ namespace Sdk
                 // Names are compared as plain strings, so two CString instances holding the same
                 // text count as equal.
                 return
-                    (string)ParameterName == (string)t.ParameterName &&
+                    ParameterName == t.ParameterName &&
                     Depth == t.Depth &&
                     Height == t.Height &&
                     TextureType == t.TextureType &&
@@ -601,7 +601,7 @@ namespace Sdk
                     return false;
                 EmitterOperatorOutputData t = (EmitterOperatorOutputData)obj;
                 return
-                    (string)Name == (string)t.Name &&
+                    Name == t.Name &&
                     IOType == t.IOType &&
                     DataType == t.DataType;
             }

@@ -512,7 +512,7 @@ namespace Sdk {
 				// DebugName is compared as string values, after casting CString to string. Guid is
 				// compared by value and TransformSpace by reference. Equal objects must therefore
 				// share one TransformSpaceHandle instance.
-				return (string)DebugName == (string)other.DebugName && Guid == other.Guid && (object)TransformSpace == (object)other.TransformSpace;
+				return DebugName == other.DebugName && Guid == other.Guid && (object)TransformSpace == (object)other.TransformSpace;
 			}
 			public override int GetHashCode() {
 				// The fold order here is DebugName, Guid, TransformSpace. This differs from the

@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 			DSubInformation dSubInformation = (DSubInformation)obj;
 			// Both sides are cast to string so the names are compared by content, not by CString
 			// reference.
-			if ((string)DSubName != (string)dSubInformation.DSubName)
+			if (DSubName != dSubInformation.DSubName)
 			{
 				return false;
 			}

@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx {
                     FrostySdk.Attributes.EbxClassMetaAttribute a = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
                     // If the meta attribute is missing or its namespace is empty, this falls
                     // through to the bare type name rather than producing a leading dot.
-                    if ((object)a != null && a.Namespace != "") {
+                    if (a != null && a.Namespace != "") {
                         return a.Namespace + "." + GetType().Name;
                     }
                 }
@@ -390,7 +390,7 @@ namespace FrostySdk.Ebx {
             a = a * 16777619 ^ CommandTimeStamp.GetHashCode();
             // SignalFormat is boxed before hashing. The result still depends only on the enum
             // value, so it agrees with the == comparison in Equals.
-            a = a * 16777619 ^ ((object)SignalFormat).GetHashCode();
+            a = a * 16777619 ^ SignalFormat.GetHashCode();
             a = a * 16777619 ^ PacketPlayerHasStarted.GetHashCode();
             return a;
         }

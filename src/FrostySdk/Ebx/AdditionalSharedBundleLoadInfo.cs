@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
             }
 
             AdditionalSharedBundleLoadInfo info = (AdditionalSharedBundleLoadInfo)obj;
-            return (string)SuperbundleName == (string)info.SuperbundleName && (string)BundleName == (string)info.BundleName;
+            return SuperbundleName == info.SuperbundleName && BundleName == info.BundleName;
         }
 
         public override int GetHashCode()

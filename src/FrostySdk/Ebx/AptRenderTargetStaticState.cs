@@ -187,7 +187,7 @@ namespace FrostySdk.Ebx
                  AptRenderTargetStaticState o = (AptRenderTargetStaticState)obj;
                  // Adding a field requires extending both this comparison and GetHashCode, or
                  // equal objects could produce different hashes.
-                 return TargetTexture == o.TargetTexture && (string)Name == (string)o.Name && Width == o.Width
+                 return TargetTexture == o.TargetTexture && Name == o.Name && Width == o.Width
                      && AptLevelMask == o.AptLevelMask && Height == o.Height && MaxMips == o.MaxMips && EnableDepthBuffer == o.EnableDepthBuffer
                      && SampleSRGB == o.SampleSRGB && FieldFlagChanged0 == o.FieldFlagChanged0;
              }

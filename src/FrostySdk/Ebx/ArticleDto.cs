@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 			// CString fields are compared by their string value, customAttributes and durations by value,
 			// but the lists are compared by reference, so two records with equal contents
 			// in separate lists are not equal.
-			return (string)catalogName == (string)articleDto.catalogName && (string)i18nName == (string)articleDto.i18nName && (string)i18nDescription == (string)articleDto.i18nDescription && (string)locName == (string)articleDto.locName && (string)locDescription == (string)articleDto.locDescription && categories == articleDto.categories && prices == articleDto.prices && limits == articleDto.limits && (string)itemName == (string)articleDto.itemName && (string)name == (string)articleDto.name && object.Equals(availableDuration, articleDto.availableDuration) && object.Equals(visibleDuration, articleDto.visibleDuration) && customAttributes == articleDto.customAttributes && seen == articleDto.seen;
+			return catalogName == articleDto.catalogName && i18nName == articleDto.i18nName && i18nDescription == articleDto.i18nDescription && locName == articleDto.locName && locDescription == articleDto.locDescription && categories == articleDto.categories && prices == articleDto.prices && limits == articleDto.limits && itemName == articleDto.itemName && name == articleDto.name && object.Equals(availableDuration, articleDto.availableDuration) && object.Equals(visibleDuration, articleDto.visibleDuration) && customAttributes == articleDto.customAttributes && seen == articleDto.seen;
 		}
 
 		public override int GetHashCode()
@@ -268,19 +268,19 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis and, for each field, multiply by
 			// 16777619 then XOR the field hash, with int overflow wrapping silently.
 			int hash = -2128831035;
-			hash = hash * 16777619 ^ ((object)catalogName).GetHashCode();
-			hash = hash * 16777619 ^ ((object)i18nName).GetHashCode();
-			hash = hash * 16777619 ^ ((object)i18nDescription).GetHashCode();
-			hash = hash * 16777619 ^ ((object)locName).GetHashCode();
-			hash = hash * 16777619 ^ ((object)locDescription).GetHashCode();
+			hash = hash * 16777619 ^ catalogName.GetHashCode();
+			hash = hash * 16777619 ^ i18nName.GetHashCode();
+			hash = hash * 16777619 ^ i18nDescription.GetHashCode();
+			hash = hash * 16777619 ^ locName.GetHashCode();
+			hash = hash * 16777619 ^ locDescription.GetHashCode();
 			hash = hash * 16777619 ^ categories.GetHashCode();
 			hash = hash * 16777619 ^ prices.GetHashCode();
 			hash = hash * 16777619 ^ limits.GetHashCode();
-			hash = hash * 16777619 ^ ((object)itemName).GetHashCode();
-			hash = hash * 16777619 ^ ((object)name).GetHashCode();
+			hash = hash * 16777619 ^ itemName.GetHashCode();
+			hash = hash * 16777619 ^ name.GetHashCode();
 			hash = hash * 16777619 ^ availableDuration.GetHashCode();
 			hash = hash * 16777619 ^ visibleDuration.GetHashCode();
-			hash = hash * 16777619 ^ ((object)customAttributes).GetHashCode();
+			hash = hash * 16777619 ^ customAttributes.GetHashCode();
 			return hash * 16777619 ^ seen.GetHashCode();
 		}
 	}

@@ -50,13 +50,13 @@ namespace FrostySdk.Ebx
 			ArticlePriceDto articlePriceDto = (ArticlePriceDto)obj;
 			// The currency is compared as a string, so two distinct CString instances with the
 			// same text count as equal.
-			return (string)currency == (string)articlePriceDto.currency && finalPrice == articlePriceDto.finalPrice;
+			return currency == articlePriceDto.currency && finalPrice == articlePriceDto.finalPrice;
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = hash * 16777619 ^ ((object)currency).GetHashCode();
+			hash = hash * 16777619 ^ currency.GetHashCode();
 			return hash * 16777619 ^ finalPrice.GetHashCode();
 		}
 	}

@@ -50,14 +50,14 @@ namespace FrostySdk.Ebx
 			ArticlePurchaseDto articlePurchaseDto = (ArticlePurchaseDto)obj;
 			// Both fields are compared by string value, so equality does not depend on CString
 			// instance identity.
-			return (string)currency == (string)articlePurchaseDto.currency && (string)articleName == (string)articlePurchaseDto.articleName;
+			return currency == articlePurchaseDto.currency && articleName == articlePurchaseDto.articleName;
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = hash * 16777619 ^ ((object)currency).GetHashCode();
-			return hash * 16777619 ^ ((object)articleName).GetHashCode();
+			hash = hash * 16777619 ^ currency.GetHashCode();
+			return hash * 16777619 ^ articleName.GetHashCode();
 		}
 	}
 }

@@ -753,7 +753,7 @@ namespace FrostySdk.Ebx {
         /// Determine whether the specified object is equal to the current object.
         /// </summary>
         /// <param name="obj">The object to compare with the current object.</param>
-        public override bool Equals(object obj) => obj is NotificationArgumentData o && this.ArgumentType == o.ArgumentType && ((string)this.ArgumentName) == ((string)o.ArgumentName);
+        public override bool Equals(object obj) => obj is NotificationArgumentData o && this.ArgumentType == o.ArgumentType && (this.ArgumentName) == (o.ArgumentName);
 
         /// <summary>
         /// Serves as the default hash function.

@@ -48,7 +48,7 @@ public class MPPlayerPrestigeStat
 		MPPlayerPrestigeStat mPPlayerPrestigeStat = (MPPlayerPrestigeStat)obj;
 		// Comparing through the string casts makes two separate CString instances with equal text
 		// count as equal.
-		if ((string)StatName == (string)mPPlayerPrestigeStat.StatName)
+		if (StatName == mPPlayerPrestigeStat.StatName)
 		{
 			return StatValue == mPPlayerPrestigeStat.StatValue;
 		}

@@ -105,7 +105,7 @@ public class MPSquadmateUIData : UIBaseSelectorChildItem
 		{
 			return __id;
 		}
-		if ((string)_Name != "")
+		if (_Name != "")
 		{
 			return _Name.Sanitize();
 		}

@@ -50,7 +50,7 @@ public class NetworkOnlineId
 		if (NativeId == networkOnlineId.NativeId)
 		{
 			// Names compare by text through the string cast, not by CString reference.
-			return (string)Name == (string)networkOnlineId.Name;
+			return Name == networkOnlineId.Name;
 		}
 		return false;
 	}

@@ -811,7 +811,7 @@ namespace FrostySdk.Ebx
                 return false;
             CoreDataTable other = (CoreDataTable)obj;
             // Both names are cast to string so the comparison is on text, not on CString identity.
-            if ((string)TableName != (string)other.TableName)
+            if (TableName != other.TableName)
                 return false;
             // This uses PointerRef's own inequality operator, so what counts as the same asset
             // depends on that operator.

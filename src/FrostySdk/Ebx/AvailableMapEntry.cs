@@ -107,9 +107,9 @@ namespace FrostySdk.Ebx
 
 			AvailableMapEntry am = (AvailableMapEntry)obj;
 			// Casting to string compares the text rather than the CString instances.
-			return ((string)LevelName == (string)am.LevelName &&
-				(string)GameMode == (string)am.GameMode &&
-				(string)LevelLocation == (string)am.LevelLocation &&
+			return (LevelName == am.LevelName &&
+				GameMode == am.GameMode &&
+				LevelLocation == am.LevelLocation &&
 				Equals(GameSize, am.GameSize) &&
 				Equals(Rounds, am.Rounds) &&
 				Equals(PreRoundSize, am.PreRoundSize) &&

@@ -88,8 +88,8 @@ namespace FrostySdk.Ebx
 			BFServerConfigurationData val = (BFServerConfigurationData)obj;
 			return
 				(ScoreMultiplier == val.ScoreMultiplier) &&
-				((string)LicenseExemptExperiences == (string)val.LicenseExemptExperiences) &&
-				((string)LicenseExemptLevels == (string)val.LicenseExemptLevels) &&
+				(LicenseExemptExperiences == val.LicenseExemptExperiences) &&
+				(LicenseExemptLevels == val.LicenseExemptLevels) &&
 				(EnforceSpectatorLevelLicenseCheck == val.EnforceSpectatorLevelLicenseCheck);
 		}
 

@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
                     && this.HostBlazeId == temp.HostBlazeId
                     && this.Leader == temp.Leader
                     && this.GameSessionId == temp.GameSessionId
-                    && (string)this.ProtocolVersion == (string)temp.ProtocolVersion
+                    && this.ProtocolVersion == temp.ProtocolVersion
                     && this.Players == temp.Players; 
 			}
 		}

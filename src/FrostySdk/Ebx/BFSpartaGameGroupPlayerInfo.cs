@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
                 // Name compares by string text; the other fields compare by value.
                 return this.PlatformId == temp.PlatformId
                     && this.BlazeId == temp.BlazeId
-                    && (string)this.Name == (string)temp.Name
+                    && this.Name == temp.Name
                     && this.IsConnected == temp.IsConnected
                     && this.IsLeader == temp.IsLeader; 
 			}

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 				BFSpartaIncomingGroupAttribute temp = (BFSpartaIncomingGroupAttribute)obj;
                 // Both fields compare by string text, so separate objects with equal text are
                 // equal.
-                return (string)this.Name == (string)temp.Name
+                return this.Name == temp.Name
                     && (string)this.Value == (string)temp.Value; 
 			}
 		}

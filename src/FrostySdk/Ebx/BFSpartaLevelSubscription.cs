@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFSpartaLevelSubscription other = (BFSpartaLevelSubscription)obj;
-			return (string)LevelName == (string)other.LevelName;
+			return LevelName == other.LevelName;
 		}
 
 		public override int GetHashCode()

@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 
 			BFSpartaStreamingSubscriptionInfo bFSpartaStreamingSubscriptionInfo = (BFSpartaStreamingSubscriptionInfo)obj;
-			return (string)Level == (string)bFSpartaStreamingSubscriptionInfo.Level && (string)InstallGroupName == (string)bFSpartaStreamingSubscriptionInfo.InstallGroupName;
+			return Level == bFSpartaStreamingSubscriptionInfo.Level && InstallGroupName == bFSpartaStreamingSubscriptionInfo.InstallGroupName;
 		}
 
 		/// <summary>

@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			BFSpartaVoipSpeakerInfo bFSpartaVoipSpeakerInfo = (BFSpartaVoipSpeakerInfo)obj;
 			// Strings are compared as text by casting, so separate instances with the same text
 			// compare equal.
-			if ((string)SpeakerId == (string)bFSpartaVoipSpeakerInfo.SpeakerId && (string)OnlineId == (string)bFSpartaVoipSpeakerInfo.OnlineId && (string)Name == (string)bFSpartaVoipSpeakerInfo.Name && (string)Tag == (string)bFSpartaVoipSpeakerInfo.Tag)
+			if (SpeakerId == bFSpartaVoipSpeakerInfo.SpeakerId && OnlineId == bFSpartaVoipSpeakerInfo.OnlineId && Name == bFSpartaVoipSpeakerInfo.Name && Tag == bFSpartaVoipSpeakerInfo.Tag)
 			{
 				return Status == bFSpartaVoipSpeakerInfo.Status;
 			}

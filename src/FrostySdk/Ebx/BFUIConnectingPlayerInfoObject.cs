@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if ((string)_Name != "")
+				if (_Name != "")
 					return _Name.Sanitize();
 
 				if (GlobalAttributes.DisplayModuleInClassId)

@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			BFUICustomizationSlotDescription other = (BFUICustomizationSlotDescription)obj;
 			// Two instances are equal when Slot matches and Sid matches as a string, so distinct
 			// CString objects holding the same text count as equal.
-			return Slot == other.Slot && (string)Sid == (string)other.Sid;
+			return Slot == other.Slot && Sid == other.Sid;
 		}
 
 		public override int GetHashCode()
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// FNV-style combine: start from the offset basis and multiply by the prime before each
 			// xor, so swapping Slot and Sid changes the hash.
-			hash = hash * 16777619 ^ ((object)Slot).GetHashCode();
+			hash = hash * 16777619 ^ Slot.GetHashCode();
 			// Unlike Equals, this calls Sid.GetHashCode directly, so it depends on how CString
 			// hashes its text.
 			return hash * 16777619 ^ Sid.GetHashCode();

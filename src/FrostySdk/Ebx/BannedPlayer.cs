@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			BannedPlayer bannedPlayer = (BannedPlayer)obj;
 			// Name is compared through its string form, so two CString values with the same text
 			// count as equal.
-			return this.PersonaId == bannedPlayer.PersonaId && this.PlatformId == bannedPlayer.PlatformId && (string)this.Name == (string)bannedPlayer.Name;
+			return this.PersonaId == bannedPlayer.PersonaId && this.PlatformId == bannedPlayer.PlatformId && this.Name == bannedPlayer.Name;
 		}
 
 		public override int GetHashCode()

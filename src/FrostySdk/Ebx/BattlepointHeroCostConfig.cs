@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			BattlepointHeroCostConfig battlepointHeroCostConfig = (BattlepointHeroCostConfig)obj;
 			// The entry list is compared by reference, so two configs with equal but separate
 			// lists are not equal.
-			return (object)BattlepointHeroCostEntries == battlepointHeroCostConfig.BattlepointHeroCostEntries && (string)GameMode == (string)battlepointHeroCostConfig.GameMode;
+			return (object)BattlepointHeroCostEntries == battlepointHeroCostConfig.BattlepointHeroCostEntries && GameMode == battlepointHeroCostConfig.GameMode;
 		}
 
 		public override int GetHashCode()

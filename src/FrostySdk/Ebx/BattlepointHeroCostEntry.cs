@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 			BattlepointHeroCostEntry battlepointHeroCostEntry = (BattlepointHeroCostEntry)obj;
 			// Hero names are compared as strings, so entries with equal text are equal even if
 			// they are separate CString instances.
-			return (string)Hero == (string)battlepointHeroCostEntry.Hero && EraCost == battlepointHeroCostEntry.EraCost && NoneEraCost == battlepointHeroCostEntry.NoneEraCost;
+			return Hero == battlepointHeroCostEntry.Hero && EraCost == battlepointHeroCostEntry.EraCost && NoneEraCost == battlepointHeroCostEntry.NoneEraCost;
 		}
 
 		public override int GetHashCode()

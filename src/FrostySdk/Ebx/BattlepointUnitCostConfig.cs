@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 			BattlepointUnitCostConfig battlepointUnitCostConfig = (BattlepointUnitCostConfig)obj;
 			// Only the list reference is checked, not its elements. Cloning the list makes configs
 			// unequal even when every entry matches.
-			return (object)BattlepointUnitCostEntries == battlepointUnitCostConfig.BattlepointUnitCostEntries && (string)GameMode == (string)battlepointUnitCostConfig.GameMode && (string)Map == (string)battlepointUnitCostConfig.Map;
+			return (object)BattlepointUnitCostEntries == battlepointUnitCostConfig.BattlepointUnitCostEntries && GameMode == battlepointUnitCostConfig.GameMode && Map == battlepointUnitCostConfig.Map;
 		}
 
 		public override int GetHashCode()

@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 			BattlepointUnitCostEntry battlepointUnitCostEntry = (BattlepointUnitCostEntry)obj;
 			// Compares the name text and the cost. Either one differing makes the entries unequal.
-			return (string)Character == (string)battlepointUnitCostEntry.Character && Cost == battlepointUnitCostEntry.Cost;
+			return Character == battlepointUnitCostEntry.Character && Cost == battlepointUnitCostEntry.Cost;
 		}
 
 		public override int GetHashCode()

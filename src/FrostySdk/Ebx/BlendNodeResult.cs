@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BlendNodeResult obj2 = (BlendNodeResult)obj;
-			return (string)NodeName == (string)obj2.NodeName && (string)FieldName == (string)obj2.FieldName && MaximumValue == obj2.MaximumValue && MinimumValue == obj2.MinimumValue && Value == obj2.Value;
+			return NodeName == obj2.NodeName && FieldName == obj2.FieldName && MaximumValue == obj2.MaximumValue && MinimumValue == obj2.MinimumValue && Value == obj2.Value;
 		}
 
 		/// <summary>

@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx {
 			BoolChangedEventDescriptor boolChangedEventDescriptor = (BoolChangedEventDescriptor)obj;
 			// Names are compared as strings, so two distinct CString values with the same text
 			// match.
-			if ((string)EventName == (string)boolChangedEventDescriptor.EventName && EventHash == boolChangedEventDescriptor.EventHash) {
+			if (EventName == boolChangedEventDescriptor.EventName && EventHash == boolChangedEventDescriptor.EventHash) {
 				// Compares the criteria by value through their own Equals.
 				return object.Equals(Criteria, boolChangedEventDescriptor.Criteria);
 			}

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BridgeInputProperty bridgeInputProperty = (BridgeInputProperty)obj;
-			return (string)Name == (string)bridgeInputProperty.Name && PropertyType == bridgeInputProperty.PropertyType;
+			return Name == bridgeInputProperty.Name && PropertyType == bridgeInputProperty.PropertyType;
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 		{
 			int hash = -2128831035;
 			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ ((object)PropertyType).GetHashCode();
+			return (hash * 16777619) ^ PropertyType.GetHashCode();
 		}
 	}
 }

@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BridgeLink bridgeLink = (BridgeLink)obj;
-			return (string)Name == (string)bridgeLink.Name && (string)LinkType == (string)bridgeLink.LinkType;
+			return Name == bridgeLink.Name && LinkType == bridgeLink.LinkType;
 		}
 
 		/// <summary>

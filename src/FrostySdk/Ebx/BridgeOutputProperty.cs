@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BridgeOutputProperty bridgeOutputProperty = (BridgeOutputProperty)obj;
-			return (string)DefaultValue == (string)bridgeOutputProperty.DefaultValue && (string)Name == (string)bridgeOutputProperty.Name && PropertyType == bridgeOutputProperty.PropertyType;
+			return DefaultValue == bridgeOutputProperty.DefaultValue && Name == bridgeOutputProperty.Name && PropertyType == bridgeOutputProperty.PropertyType;
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
 			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ ((object)PropertyType).GetHashCode();
+			return (hash * 16777619) ^ PropertyType.GetHashCode();
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 
             var rhs = (BtreeNodeOutputEventEntry)obj;
             // Casting both names to string compares their text.
-            return (string)EventName == (string)rhs.EventName && EventType == rhs.EventType;
+            return EventName == rhs.EventName && EventType == rhs.EventType;
         }
         public override int GetHashCode()
         {

@@ -24,9 +24,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is BundledAssetInfo))
 				return false;
 			BundledAssetInfo rhs = (BundledAssetInfo)obj;
-			if (!((string)AssetName == (string)rhs.AssetName))
+			if (!(AssetName == rhs.AssetName))
 				return false;
-			if (!((string)BundleName == (string)rhs.BundleName))
+			if (!(BundleName == rhs.BundleName))
 				return false;
 			return true;
 		}

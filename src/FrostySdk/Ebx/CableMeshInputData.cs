@@ -92,9 +92,9 @@ namespace FrostySdk.Ebx
 				return false;
 
 			CableMeshInputData val = (CableMeshInputData)obj;
-			return ((string)AssetName == (string)val.AssetName)
-				&& ((string)SandboxFileName == (string)val.SandboxFileName)
-				&& ((string)ValronoGroupName == (string)val.ValronoGroupName)
+			return (AssetName == val.AssetName)
+				&& (SandboxFileName == val.SandboxFileName)
+				&& (ValronoGroupName == val.ValronoGroupName)
 				&& (CastShadowEnable == val.CastShadowEnable)
 				&& (Subdivisions == val.Subdivisions)
 				&& (Tension == val.Tension)

@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 			CameraVariableTableEntryData val = (CameraVariableTableEntryData)obj;
 			// Floats compare exactly, so 0.1f and a value that differs only in rounding are not
 			// equal.
-			return BlendThresholdToFalse == val.BlendThresholdToFalse && BlendThresholdToTrue == val.BlendThresholdToTrue && VariableType == val.VariableType && (string)VariableName == (string)val.VariableName && VariableId == val.VariableId && IsLocal == val.IsLocal;
+			return BlendThresholdToFalse == val.BlendThresholdToFalse && BlendThresholdToTrue == val.BlendThresholdToTrue && VariableType == val.VariableType && VariableName == val.VariableName && VariableId == val.VariableId && IsLocal == val.IsLocal;
 		}
 
 		public override int GetHashCode()

@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 			// Lists compare by reference, not contents: two records holding equal but separate
 			// lists are unequal, and a copied record is equal only while it shares the same list
 			// objects.
-			return (object)ControllableAssetIds == (object)val.ControllableAssetIds && (object)ControllableBlueprintIds == (object)val.ControllableBlueprintIds && (string)SettingsName == (string)val.SettingsName && OnSettingsUsedHash == val.OnSettingsUsedHash && TrailSamplingDistance == val.TrailSamplingDistance && TrailSamplingYOffset == val.TrailSamplingYOffset && TrailFollowingExclusionDistance == val.TrailFollowingExclusionDistance && TrailFollowingSpeed == val.TrailFollowingSpeed && TrailFollowingAcceleration == val.TrailFollowingAcceleration && LookAtAvatarCorpse == val.LookAtAvatarCorpse && ForceCameraCutOnDeath == val.ForceCameraCutOnDeath;
+			return (object)ControllableAssetIds == (object)val.ControllableAssetIds && (object)ControllableBlueprintIds == (object)val.ControllableBlueprintIds && SettingsName == val.SettingsName && OnSettingsUsedHash == val.OnSettingsUsedHash && TrailSamplingDistance == val.TrailSamplingDistance && TrailSamplingYOffset == val.TrailSamplingYOffset && TrailFollowingExclusionDistance == val.TrailFollowingExclusionDistance && TrailFollowingSpeed == val.TrailFollowingSpeed && TrailFollowingAcceleration == val.TrailFollowingAcceleration && LookAtAvatarCorpse == val.LookAtAvatarCorpse && ForceCameraCutOnDeath == val.ForceCameraCutOnDeath;
 		}
 
 		public override int GetHashCode()

@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			CasablancaSpartaPelberixStatCategoriesData c = ((CasablancaSpartaPelberixStatCategoriesData)obj);
 			// Each CString is cast to string before comparing, so the comparison is by text
 			// content rather than by wrapper identity.
-			return (string)MpCategory == (string)c.MpCategory && (string)CoopCategory == (string)c.CoopCategory && (string)SpCategory == (string)c.SpCategory && (string)RoyaleCategory == (string)c.RoyaleCategory && (string)CommonCategory == (string)c.CommonCategory;
+			return MpCategory == c.MpCategory && CoopCategory == c.CoopCategory && SpCategory == c.SpCategory && RoyaleCategory == c.RoyaleCategory && CommonCategory == c.CommonCategory;
 		}
 
 		// FNV hash

@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 			// Strings compare by value after a cast to string, durations and reward through their
 			// own Equals. The lists and customAttributes compare with ==, which matches on
 			// reference unless those types overload it; equal copies can therefore differ.
-			return (string)i18nTitle == (string)o.i18nTitle && (string)i18nDescription == (string)o.i18nDescription && (string)challengeId == (string)o.challengeId && (string)name == (string)o.name && categories == o.categories && parents == o.parents && counters == o.counters && progress == o.progress && object.Equals(availableDuration, o.availableDuration) && object.Equals(visibleDuration, o.visibleDuration) && pointValue == o.pointValue && object.Equals(reward, o.reward) && customAttributes == o.customAttributes && community == o.community && enabled == o.enabled;
+			return i18nTitle == o.i18nTitle && i18nDescription == o.i18nDescription && challengeId == o.challengeId && name == o.name && categories == o.categories && parents == o.parents && counters == o.counters && progress == o.progress && object.Equals(availableDuration, o.availableDuration) && object.Equals(visibleDuration, o.visibleDuration) && pointValue == o.pointValue && object.Equals(reward, o.reward) && customAttributes == o.customAttributes && community == o.community && enabled == o.enabled;
 		}
 		public override int GetHashCode()
 		{

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			var o = (ChallengeItemDto)obj;
 			// Name and Namespace compare by string value and count compares by number, so two
 			// items with equal text and count are equal.
-			return (string)name == (string)o.name && count == o.count && (string)Namespace == (string)o.Namespace;
+			return name == o.name && count == o.count && Namespace == o.Namespace;
 		}
 		public override int GetHashCode()
 		{

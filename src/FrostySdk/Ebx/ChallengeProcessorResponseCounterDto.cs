@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 				return false;
 			var o = (ChallengeProcessorResponseCounterDto)obj;
 			// Compares only currentCount and name, and both by value.
-			return currentCount == o.currentCount && (string)name == (string)o.name;
+			return currentCount == o.currentCount && name == o.name;
 		}
 		public override int GetHashCode()
 		{

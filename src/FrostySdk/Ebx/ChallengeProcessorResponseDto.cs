@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			var o = (ChallengeProcessorResponseDto)obj;
 			// counters compares by list reference, so two replies with equal counter contents are
 			// equal only when they share the same list.
-			return (string)challengeId == (string)o.challengeId && (string)statusChange == (string)o.statusChange && counters == o.counters;
+			return challengeId == o.challengeId && statusChange == o.statusChange && counters == o.counters;
 		}
 		public override int GetHashCode()
 		{

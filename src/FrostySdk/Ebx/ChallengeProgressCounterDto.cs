@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 				return false;
 			var o = (ChallengeProgressCounterDto)obj;
 			// All four fields compare by value, so this type has full value equality.
-			return (string)name == (string)o.name && currentCount == o.currentCount && targetCount == o.targetCount && totalCount == o.totalCount;
+			return name == o.name && currentCount == o.currentCount && targetCount == o.targetCount && totalCount == o.totalCount;
 		}
 		public override int GetHashCode()
 		{

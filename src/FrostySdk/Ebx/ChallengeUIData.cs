@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			if (__id != "")
 				return __id;
 			// The name is sanitized so that the id can hold only characters that Sanitize allows.
-			if ((string)_Name != "")
+			if (_Name != "")
 				return (CString)_Name.Sanitize();
 			return base.GetId();
 		}

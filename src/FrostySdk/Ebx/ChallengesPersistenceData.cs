@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			var o = (ChallengesPersistenceData)obj;
 			// Challenges compares by list reference, while the table and group compare by string
 			// value.
-			return Challenges == o.Challenges && (string)PersistenceTable == (string)o.PersistenceTable && (string)PersistenceGroup == (string)o.PersistenceGroup;
+			return Challenges == o.Challenges && PersistenceTable == o.PersistenceTable && PersistenceGroup == o.PersistenceGroup;
 		}
 		public override int GetHashCode()
 		{

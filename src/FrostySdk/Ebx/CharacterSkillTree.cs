@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 			CharacterSkillTree characterSkillTree = (CharacterSkillTree)obj;
 			// Tiers is compared with ==, which for a List is reference equality, so two trees with
 			// equal but separate tier lists are not equal.
-			return (string)this.OrbitName == (string)characterSkillTree.OrbitName && (string)this.I18nName == (string)characterSkillTree.I18nName && (string)this.LocName == (string)characterSkillTree.LocName && this.Tiers == characterSkillTree.Tiers && (string)this.Timestamp == (string)characterSkillTree.Timestamp && this.ActivePower == characterSkillTree.ActivePower;
+			return this.OrbitName == characterSkillTree.OrbitName && this.I18nName == characterSkillTree.I18nName && this.LocName == characterSkillTree.LocName && this.Tiers == characterSkillTree.Tiers && this.Timestamp == characterSkillTree.Timestamp && this.ActivePower == characterSkillTree.ActivePower;
 		}
 
 		public override int GetHashCode()

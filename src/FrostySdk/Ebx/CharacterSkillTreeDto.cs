@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			CharacterSkillTreeDto characterSkillTreeDto = (CharacterSkillTreeDto)obj;
 			// tree is compared by list reference, so equal tiers held in different lists still
 			// make the two objects unequal.
-			return (string)this.name == (string)characterSkillTreeDto.name && this.tree == characterSkillTreeDto.tree && this.obsolete == characterSkillTreeDto.obsolete;
+			return this.name == characterSkillTreeDto.name && this.tree == characterSkillTreeDto.tree && this.obsolete == characterSkillTreeDto.obsolete;
 		}
 
 		public override int GetHashCode()

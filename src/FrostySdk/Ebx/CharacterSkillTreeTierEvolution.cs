@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 			CharacterSkillTreeTierEvolution characterSkillTreeTierEvolution = (CharacterSkillTreeTierEvolution)obj;
 			// Name is compared as a string after conversion, so it is compared by text; the three
 			// flags must all match too.
-			return (string)this.Name == (string)characterSkillTreeTierEvolution.Name && this.IsUnlocked == characterSkillTreeTierEvolution.IsUnlocked && this.IsPrimer == characterSkillTreeTierEvolution.IsPrimer && this.IsDetonator == characterSkillTreeTierEvolution.IsDetonator;
+			return this.Name == characterSkillTreeTierEvolution.Name && this.IsUnlocked == characterSkillTreeTierEvolution.IsUnlocked && this.IsPrimer == characterSkillTreeTierEvolution.IsPrimer && this.IsDetonator == characterSkillTreeTierEvolution.IsDetonator;
 		}
 
 		public override int GetHashCode()

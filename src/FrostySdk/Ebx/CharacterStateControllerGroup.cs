@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CharacterStateControllerGroup other = (CharacterStateControllerGroup)obj;
-			return (string)Name == (string)other.Name && ControllersInGroup == other.ControllersInGroup;
+			return Name == other.Name && ControllersInGroup == other.ControllersInGroup;
 		}
 
 		/// <summary>

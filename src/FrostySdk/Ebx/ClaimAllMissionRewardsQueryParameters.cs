@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
             }
 
             ClaimAllMissionRewardsQueryParameters other = (ClaimAllMissionRewardsQueryParameters)obj;
-            return (string)playthroughId == (string)other.playthroughId && offset == other.offset && count == other.count && includeDefinitions == other.includeDefinitions && includeMissions == other.includeMissions;
+            return playthroughId == other.playthroughId && offset == other.offset && count == other.count && includeDefinitions == other.includeDefinitions && includeMissions == other.includeMissions;
         }
 
         /// <summary>

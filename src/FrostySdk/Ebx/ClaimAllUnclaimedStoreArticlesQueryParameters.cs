@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
             }
 
             ClaimAllUnclaimedStoreArticlesQueryParameters other = (ClaimAllUnclaimedStoreArticlesQueryParameters)obj;
-            return (string)ticket == (string)other.ticket && (string)titleId == (string)other.titleId;
+            return ticket == other.ticket && titleId == other.titleId;
         }
 
         /// <summary>

@@ -501,7 +501,7 @@ namespace FrostySdk.Ebx
 			CustomShaderParameter customShaderParameter = (CustomShaderParameter)obj;
 			// Names compare as strings, so two CStrings with the same text are equal. Value uses
 			// the PointerRef == operator, so both fields must agree.
-			return (string)ParameterName == (string)customShaderParameter.ParameterName && Value == customShaderParameter.Value;
+			return ParameterName == customShaderParameter.ParameterName && Value == customShaderParameter.Value;
 		}
 
 		public override int GetHashCode()

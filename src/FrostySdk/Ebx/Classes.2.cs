@@ -191,7 +191,7 @@ namespace FrostySdk.Ebx
             PlayerContractDataIntElement o = (PlayerContractDataIntElement)obj;
             // Both names are cast to string so the comparison is on text, not on the CString
             // references themselves.
-            return ((string)ActorName == (string)o.ActorName &&
+            return (ActorName == o.ActorName &&
                 PlayerContractData == o.PlayerContractData &&
                 PlayerContractDataType == o.PlayerContractDataType);
         }
@@ -608,7 +608,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             PlayerDataElement o = (PlayerDataElement)obj;
-            return ((string)ActorName == (string)o.ActorName &&
+            return (ActorName == o.ActorName &&
                 PlayerDataValue == o.PlayerDataValue &&
                 PlayerDataType == o.PlayerDataType);
         }

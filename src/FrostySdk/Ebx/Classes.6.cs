@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx
             // FragmentationDebug is compared by value through its own Equals, and the filter text
             // by value through its string conversion.
             return object.Equals(FragmentationDebug, cls.FragmentationDebug)
-&& (string)IncomingReplicationStatusReportFilter == (string)cls.IncomingReplicationStatusReportFilter
+&& IncomingReplicationStatusReportFilter == cls.IncomingReplicationStatusReportFilter
 && ReportReplicationWarningsAfterFrames == cls.ReportReplicationWarningsAfterFrames
 && IncomingReplicationStatusReportMaxDelta == cls.IncomingReplicationStatusReportMaxDelta
 && IncomingReplicationStatusReportViewDistance == cls.IncomingReplicationStatusReportViewDistance

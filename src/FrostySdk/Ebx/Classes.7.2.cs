@@ -589,7 +589,7 @@ namespace FrostySdk.Ebx
 			TelemetryCareerBlock o = (TelemetryCareerBlock)obj;
 			// CString values are cast to string so text is compared by value; the integers compare
 			// directly.
-			return ((string)instance_id == (string)o.instance_id && (string)gend == (string)o.gend && level == o.level && (string)profile == (string)o.profile && profile_level == o.profile_level && (string)max_milestone == (string)o.max_milestone && (string)keyplot == (string)o.keyplot && diff == o.diff && cdur == o.cdur && prating == o.prating);
+			return (instance_id == o.instance_id && gend == o.gend && level == o.level && profile == o.profile && profile_level == o.profile_level && max_milestone == o.max_milestone && keyplot == o.keyplot && diff == o.diff && cdur == o.cdur && prating == o.prating);
 		}
 
 		public override int GetHashCode()
@@ -783,7 +783,7 @@ namespace FrostySdk.Ebx
 			TelemetryMatchSettings o = (TelemetryMatchSettings)obj;
 			// Mixed rule: strings and ints compare by value, but team and mods compare by
 			// reference, so copies with identical list contents are unequal.
-			return ((string)enemy == (string)o.enemy && ReferenceEquals(team, o.team) && (string)tut == (string)o.tut && (string)is_private == (string)o.is_private && lobdur == o.lobdur && srchdur == o.srchdur && (string)quick == (string)o.quick && (string)rand_diff == (string)o.rand_diff && (string)rand_map == (string)o.rand_map && (string)rand_enemy == (string)o.rand_enemy && (string)seas == (string)o.seas && ReferenceEquals(mods, o.mods) && (string)diff == (string)o.diff);
+			return (enemy == o.enemy && ReferenceEquals(team, o.team) && tut == o.tut && is_private == o.is_private && lobdur == o.lobdur && srchdur == o.srchdur && quick == o.quick && rand_diff == o.rand_diff && rand_map == o.rand_map && rand_enemy == o.rand_enemy && seas == o.seas && ReferenceEquals(mods, o.mods) && (string)diff == (string)o.diff);
 		}
 
 		public override int GetHashCode()
@@ -861,7 +861,7 @@ namespace FrostySdk.Ebx
 			TelemetryMatchResults o = (TelemetryMatchResults)obj;
 			// deaths compares by reference, so equality holds only when both share the same list
 			// object.
-			return ((string)result == (string)o.result && wave_reached == o.wave_reached && ReferenceEquals(deaths, o.deaths));
+			return (result == o.result && wave_reached == o.wave_reached && ReferenceEquals(deaths, o.deaths));
 		}
 
 		public override int GetHashCode()

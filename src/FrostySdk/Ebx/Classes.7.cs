@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
 				return false;
 			VideoBoardImageData objA = (VideoBoardImageData)obj;
 			// CString is cast to string so the text is compared rather than the wrapper instances.
-			if (((string)Image == (string)objA.Image && Position == objA.Position && Size == objA.Size))
+			if ((Image == objA.Image && Position == objA.Position && Size == objA.Size))
 				return FillVideoBoard == objA.FillVideoBoard;
 			return false;
 		}

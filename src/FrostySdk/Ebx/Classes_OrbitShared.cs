@@ -513,7 +513,7 @@ namespace FrostySdk.Ebx
 			}
 			// Only reached when no explicit id was set; Name stays untouched because Sanitize
 			// returns a new value.
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				return _Name.Sanitize();
 			}

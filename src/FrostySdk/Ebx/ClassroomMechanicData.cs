@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx
 		/// Any field added to the class must be added here and to GetHashCode together, or equal
 		/// objects could hash differently.
 		/// </summary>
-		public override bool Equals(object obj) => obj is ClassroomMechanicData d && (string)ChoiceTextPre4 == (string)d.ChoiceTextPre4 && (string)ChoiceTextPre1 == (string)d.ChoiceTextPre1 && (string)ChoiceText1 == (string)d.ChoiceText1 && (string)ChoiceTextPre3 == (string)d.ChoiceTextPre3 && (string)ChoiceText3 == (string)d.ChoiceText3 && (string)ChoiceText2 == (string)d.ChoiceText2 && (string)ChoiceText4 == (string)d.ChoiceText4 && (string)ChoiceTextPre2 == (string)d.ChoiceTextPre2 && ChoiceScreenPos1 == d.ChoiceScreenPos1 && ChoiceScreenPos4 == d.ChoiceScreenPos4 && ChoiceScreenPos2 == d.ChoiceScreenPos2 && ChoiceScreenPos3 == d.ChoiceScreenPos3 && NumberOfChoices == d.NumberOfChoices && AllowSilentOption == d.AllowSilentOption && WaitForever == d.WaitForever;
+		public override bool Equals(object obj) => obj is ClassroomMechanicData d && ChoiceTextPre4 == d.ChoiceTextPre4 && ChoiceTextPre1 == d.ChoiceTextPre1 && ChoiceText1 == d.ChoiceText1 && ChoiceTextPre3 == d.ChoiceTextPre3 && ChoiceText3 == d.ChoiceText3 && ChoiceText2 == d.ChoiceText2 && ChoiceText4 == d.ChoiceText4 && ChoiceTextPre2 == d.ChoiceTextPre2 && ChoiceScreenPos1 == d.ChoiceScreenPos1 && ChoiceScreenPos4 == d.ChoiceScreenPos4 && ChoiceScreenPos2 == d.ChoiceScreenPos2 && ChoiceScreenPos3 == d.ChoiceScreenPos3 && NumberOfChoices == d.NumberOfChoices && AllowSilentOption == d.AllowSilentOption && WaitForever == d.WaitForever;
 		public override int GetHashCode()
 		{
 			unchecked
@@ -598,7 +598,7 @@ namespace FrostySdk.Ebx
 		/// ClassType is compared by string value. AutopaintOutputs is compared with the PointerRef
 		/// == operator.
 		/// </summary>
-		public override bool Equals(object obj) => obj is ClassTypeAutopaintOutputsMap c && (string)ClassType == (string)c.ClassType && AutopaintOutputs == c.AutopaintOutputs;
+		public override bool Equals(object obj) => obj is ClassTypeAutopaintOutputsMap c && ClassType == c.ClassType && AutopaintOutputs == c.AutopaintOutputs;
 		public override int GetHashCode()
 		{
 			unchecked

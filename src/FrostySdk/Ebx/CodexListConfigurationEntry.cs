@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 			CodexListConfigurationEntry codexListConfigurationEntry = (CodexListConfigurationEntry)obj;
 			// Both CString values are cast to string so that text is compared rather than the
 			// wrapper instances.
-			return (string)DesignerInteractDescriptor == (string)codexListConfigurationEntry.DesignerInteractDescriptor && object.Equals(InteractTextOverride, codexListConfigurationEntry.InteractTextOverride) && CodexHash == codexListConfigurationEntry.CodexHash && CanInteract == codexListConfigurationEntry.CanInteract && CloseOnInteract == codexListConfigurationEntry.CloseOnInteract && AlwaysInteract == codexListConfigurationEntry.AlwaysInteract && ShowIconWhenInteractable == codexListConfigurationEntry.ShowIconWhenInteractable;
+			return DesignerInteractDescriptor == codexListConfigurationEntry.DesignerInteractDescriptor && object.Equals(InteractTextOverride, codexListConfigurationEntry.InteractTextOverride) && CodexHash == codexListConfigurationEntry.CodexHash && CanInteract == codexListConfigurationEntry.CanInteract && CloseOnInteract == codexListConfigurationEntry.CloseOnInteract && AlwaysInteract == codexListConfigurationEntry.AlwaysInteract && ShowIconWhenInteractable == codexListConfigurationEntry.ShowIconWhenInteractable;
 		}
 
 		public override int GetHashCode()

@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CommonSocketData val = (CommonSocketData)obj;
-			return (TransformOffset == val.TransformOffset && (string)SocketNameAssetGUID == (string)val.SocketNameAssetGUID && SocketHash.Equals(val.SocketHash) && BoneNameHash.Equals(val.BoneNameHash) && MirroredBoneNameHash.Equals(val.MirroredBoneNameHash) && ApplyANTRotationCompensation.Equals(val.ApplyANTRotationCompensation));
+			return (TransformOffset == val.TransformOffset && SocketNameAssetGUID == val.SocketNameAssetGUID && SocketHash.Equals(val.SocketHash) && BoneNameHash.Equals(val.BoneNameHash) && MirroredBoneNameHash.Equals(val.MirroredBoneNameHash) && ApplyANTRotationCompensation.Equals(val.ApplyANTRotationCompensation));
 		}
 
 

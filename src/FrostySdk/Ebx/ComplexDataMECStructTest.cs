@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ComplexDataMECStructTest val = (ComplexDataMECStructTest)obj;
-			return ((string)Name == (string)val.Name && object.Equals(Test2, val.Test2));
+			return (Name == val.Name && object.Equals(Test2, val.Test2));
 		}
 
 

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ComplexDataMECStructTest2 val = (ComplexDataMECStructTest2)obj;
-			return ((string)Name2 == (string)val.Name2);
+			return (Name2 == val.Name2);
 		}
 
 

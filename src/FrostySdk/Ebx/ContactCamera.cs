@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 			MessageBoxInputConfigData val = (MessageBoxInputConfigData)obj;
 			return Concept == val.Concept
 				&& object.Equals(InputTextReference, val.InputTextReference)
-				&& (string)ButtonIconTextureID == (string)val.ButtonIconTextureID;
+				&& ButtonIconTextureID == val.ButtonIconTextureID;
 		}
 
 		/// <summary>

@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
             ContactProviderSettings comparator = (ContactProviderSettings)obj;
             // Url is compared through its string form so that two CString instances with the same
             // text count as equal.
-            return (string)Url == (string)comparator.Url
+            return Url == comparator.Url
                && SnapshotRefreshFrequency == comparator.SnapshotRefreshFrequency
                && Enabled == comparator.Enabled
                && SSL == comparator.SSL

@@ -691,7 +691,7 @@ namespace FrostySdk.Ebx
                     FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
                     // Falls back to the bare class name when the attribute is absent or its
                     // namespace is empty, so no leading dot appears.
-                    if ((object)w != null && w.Namespace != "")
+                    if (w != null && w.Namespace != "")
                     {
                         return w.Namespace + "." + GetType().Name;
                     }

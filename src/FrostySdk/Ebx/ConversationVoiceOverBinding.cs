@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
                     FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
-                    if ((object)w != null && w.Namespace != "")
+                    if (w != null && w.Namespace != "")
                     {
                         return w.Namespace + "." + GetType().Name;
                     }

@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 			HeapArenaSettings heapArenaSettings = (HeapArenaSettings)obj;
 			// Id is compared through its string conversion, so equality is by text content; the
 			// fields are checked in declaration order and the first mismatch stops the check.
-			if ((string)Id == (string)heapArenaSettings.Id && InitialCommitSize == heapArenaSettings.InitialCommitSize && OverrideHeapType == heapArenaSettings.OverrideHeapType && SmallBlockSetting == heapArenaSettings.SmallBlockSetting && InitialReservationSize == heapArenaSettings.InitialReservationSize && AllowGrow == heapArenaSettings.AllowGrow)
+			if (Id == heapArenaSettings.Id && InitialCommitSize == heapArenaSettings.InitialCommitSize && OverrideHeapType == heapArenaSettings.OverrideHeapType && SmallBlockSetting == heapArenaSettings.SmallBlockSetting && InitialReservationSize == heapArenaSettings.InitialReservationSize && AllowGrow == heapArenaSettings.AllowGrow)
 			{
 				return AssertOnLeaks == heapArenaSettings.AssertOnLeaks;
 			}

@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 				GeneratedTextureStaticState generatedTextureStaticState = (GeneratedTextureStaticState)obj;
 				// DebugName is compared as a string, not as a CString, so two distinct CString
 				// instances holding the same text still count as equal.
-				result = ((string)this.DebugName == (string)generatedTextureStaticState.DebugName && this.Id == generatedTextureStaticState.Id && this.CompressedFormat == generatedTextureStaticState.CompressedFormat && this.Depth == generatedTextureStaticState.Depth && this.FieldFlagChanged0 == generatedTextureStaticState.FieldFlagChanged0 && this.Height == generatedTextureStaticState.Height && this.Width == generatedTextureStaticState.Width && this.MipmapCount == generatedTextureStaticState.MipmapCount && this.QueryOnly == generatedTextureStaticState.QueryOnly && this.Compress == generatedTextureStaticState.Compress && this.CompleteCallback == generatedTextureStaticState.CompleteCallback);
+				result = (this.DebugName == generatedTextureStaticState.DebugName && this.Id == generatedTextureStaticState.Id && this.CompressedFormat == generatedTextureStaticState.CompressedFormat && this.Depth == generatedTextureStaticState.Depth && this.FieldFlagChanged0 == generatedTextureStaticState.FieldFlagChanged0 && this.Height == generatedTextureStaticState.Height && this.Width == generatedTextureStaticState.Width && this.MipmapCount == generatedTextureStaticState.MipmapCount && this.QueryOnly == generatedTextureStaticState.QueryOnly && this.Compress == generatedTextureStaticState.Compress && this.CompleteCallback == generatedTextureStaticState.CompleteCallback);
 			}
 			return result;
 		}

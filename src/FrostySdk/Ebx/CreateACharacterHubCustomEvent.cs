@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
             }
 
             var o = (CreateACharacterHubCustomEvent)obj;
-            return (string)EventName == (string)o.EventName;
+            return EventName == o.EventName;
         }
 
         public override int GetHashCode()

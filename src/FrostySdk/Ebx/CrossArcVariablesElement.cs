@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
             }
 
             var o = (CrossArcVariablesElement)obj;
-            return (string)VariableName == (string)o.VariableName
+            return VariableName == o.VariableName
 				&& Value == o.Value			;
         }
 

@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 					FrostySdk.Attributes.EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Without the attribute, or with an empty namespace, the code falls through to
 					// the bare type name rather than producing a leading dot.
-					if ((object)customAttribute != null && !(customAttribute.Namespace == ""))
+					if (customAttribute != null && !(customAttribute.Namespace == ""))
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}

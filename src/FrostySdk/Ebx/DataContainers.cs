@@ -176,9 +176,9 @@ namespace FrostySdk.Ebx
 			FieldBakedLightMapsProcessingData other = (FieldBakedLightMapsProcessingData)obj;
 			// The names are cast to string before comparing, so two separate CString instances
 			// holding the same text count as equal.
-			return (string)BakedVisibilityProcessingShaderName == (string)other.BakedVisibilityProcessingShaderName
-				&& (string)PitchMaterialName == (string)other.PitchMaterialName
-				&& (string)EnlightenProcessingShaderName == (string)other.EnlightenProcessingShaderName
+			return BakedVisibilityProcessingShaderName == other.BakedVisibilityProcessingShaderName
+				&& PitchMaterialName == other.PitchMaterialName
+				&& EnlightenProcessingShaderName == other.EnlightenProcessingShaderName
 				&& Valid == other.Valid;
 		}
 

@@ -70,9 +70,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DefaultBlueprintOverride defaultBlueprintOverride = (DefaultBlueprintOverride)obj;
-			if (Realm == defaultBlueprintOverride.Realm && (string)Name == (string)defaultBlueprintOverride.Name)
+			if (Realm == defaultBlueprintOverride.Realm && Name == defaultBlueprintOverride.Name)
 			{
-				return (string)TypeName == (string)defaultBlueprintOverride.TypeName;
+				return TypeName == defaultBlueprintOverride.TypeName;
 			}
 			return false;
 		}

@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis, then multiply by the prime and xor
 			// each field's hash in declaration order.
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)Difficulty).GetHashCode();
+			hash = (hash * 16777619) ^ Difficulty.GetHashCode();
 			return (hash * 16777619) ^ Value.GetHashCode();
 		}
 	}

@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 			hash = (hash * 16777619) ^ MaxHoldTime.GetHashCode();
 			// The enum is boxed before hashing, which gives the same result as hashing its
 			// underlying value.
-			hash = (hash * 16777619) ^ ((object)ToWeapon).GetHashCode();
+			hash = (hash * 16777619) ^ ToWeapon.GetHashCode();
 			hash = (hash * 16777619) ^ SwitchBackToPrevMaxTimePressed.GetHashCode();
 			hash = (hash * 16777619) ^ FireAndSwitchBackToPrev.GetHashCode();
 			hash = (hash * 16777619) ^ FireUntilActionReleased.GetHashCode();

@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 			DirectorFunction directorFunction = (DirectorFunction)obj;
 			// Names are compared as strings, so two distinct CString instances with the same text
 			// count as equal.
-			if ((string)FunctionName != (string)directorFunction.FunctionName)
+			if (FunctionName != directorFunction.FunctionName)
 			{
 				return false;
 			}

@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DirectorMetadata directorMetadata = (DirectorMetadata)obj;
-			if ((string)Metadata != (string)directorMetadata.Metadata)
+			if (Metadata != directorMetadata.Metadata)
 			{
 				return false;
 			}

@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DirectorOperation directorOperation = (DirectorOperation)obj;
-			if ((string)Binding != (string)directorOperation.Binding)
+			if (Binding != directorOperation.Binding)
 			{
 				return false;
 			}

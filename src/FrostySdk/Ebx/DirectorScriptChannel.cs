@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DirectorScriptChannel directorScriptChannel = (DirectorScriptChannel)obj;
-			if ((string)ChannelName != (string)directorScriptChannel.ChannelName)
+			if (ChannelName != directorScriptChannel.ChannelName)
 			{
 				return false;
 			}

@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DirectorScriptSignal directorScriptSignal = (DirectorScriptSignal)obj;
-			if ((string)SignalName != (string)directorScriptSignal.SignalName)
+			if (SignalName != directorScriptSignal.SignalName)
 			{
 				return false;
 			}

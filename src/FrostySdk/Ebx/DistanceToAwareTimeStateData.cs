@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		{
 			int hash = -2128831035;
 			// Boxing the enum before hashing yields the same hash as its underlying value.
-			hash = (hash * 16777619) ^ ((object)State).GetHashCode();
+			hash = (hash * 16777619) ^ State.GetHashCode();
 			return (hash * 16777619) ^ Curve.GetHashCode();
 		}
 	}

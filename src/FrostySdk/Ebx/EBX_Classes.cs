@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 				// ownerIds and property are compared with the list reference operator, not element
 				// by element. Two instances whose lists hold the same items but are separate List
 				// objects compare unequal.
-				result = ((string)this.name != (string)getLeaderboardQueryParameter.name || this.offset != getLeaderboardQueryParameter.offset || this.count != getLeaderboardQueryParameter.count || this.ownerIds != getLeaderboardQueryParameter.ownerIds || this.property != getLeaderboardQueryParameter.property ? false : this.centered == getLeaderboardQueryParameter.centered);
+				result = (this.name != getLeaderboardQueryParameter.name || this.offset != getLeaderboardQueryParameter.offset || this.count != getLeaderboardQueryParameter.count || this.ownerIds != getLeaderboardQueryParameter.ownerIds || this.property != getLeaderboardQueryParameter.property ? false : this.centered == getLeaderboardQueryParameter.centered);
 			}
 			return result;
 		}
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetMissionTeamsQueryParameters getMissionTeamsQueryParameter = (GetMissionTeamsQueryParameters)obj;
-				result = (string)this.playthroughId == (string)getMissionTeamsQueryParameter.playthroughId;
+				result = this.playthroughId == getMissionTeamsQueryParameter.playthroughId;
 			}
 			return result;
 		}
@@ -505,7 +505,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetSlotWorldStateViewQueryParameters getSlotWorldStateViewQueryParameter = (GetSlotWorldStateViewQueryParameters)obj;
-				result = ((string)this.slotId != (string)getSlotWorldStateViewQueryParameter.slotId ? false : (string)this.view == (string)getSlotWorldStateViewQueryParameter.view);
+				result = (this.slotId != getSlotWorldStateViewQueryParameter.slotId ? false : this.view == getSlotWorldStateViewQueryParameter.view);
 			}
 			return result;
 		}
@@ -612,7 +612,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetStorageSlotDocQueryParameters getStorageSlotDocQueryParameter = (GetStorageSlotDocQueryParameters)obj;
-				result = ((string)this.slotId != (string)getStorageSlotDocQueryParameter.slotId ? false : (string)this.name == (string)getStorageSlotDocQueryParameter.name);
+				result = (this.slotId != getStorageSlotDocQueryParameter.slotId ? false : this.name == getStorageSlotDocQueryParameter.name);
 			}
 			return result;
 		}
@@ -1027,7 +1027,7 @@ namespace FrostySdk.Ebx
 				// Equals compares the fields in a different order from their FieldIndex order, but
 				// the result is the same because every field must match. Only the hash order below
 				// has to stay in step with itself for results to be reproducible.
-				result = ((string)this.afterMissionId != (string)getUserMissionsQueryParameter.afterMissionId || (string)this.playthroughId != (string)getUserMissionsQueryParameter.playthroughId || this.count != getUserMissionsQueryParameter.count || this.offset != getUserMissionsQueryParameter.offset || this.includeDefinitions != getUserMissionsQueryParameter.includeDefinitions ? false : this.includeExpired == getUserMissionsQueryParameter.includeExpired);
+				result = (this.afterMissionId != getUserMissionsQueryParameter.afterMissionId || this.playthroughId != getUserMissionsQueryParameter.playthroughId || this.count != getUserMissionsQueryParameter.count || this.offset != getUserMissionsQueryParameter.offset || this.includeDefinitions != getUserMissionsQueryParameter.includeDefinitions ? false : this.includeExpired == getUserMissionsQueryParameter.includeExpired);
 			}
 			return result;
 		}

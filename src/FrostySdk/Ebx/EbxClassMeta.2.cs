@@ -403,7 +403,7 @@ namespace FrostySdk.Ebx {
             var rhs = (BWAggregatedStatLookup)obj;
             // The key is compared as string on both sides, so equality goes by the text rather
             // than by how CString itself defines ==.
-            return StatReference == rhs.StatReference && (string)AggregatedStatKey == (string)rhs.AggregatedStatKey;
+            return StatReference == rhs.StatReference && AggregatedStatKey == rhs.AggregatedStatKey;
         }
         public override int GetHashCode() {
             unchecked {

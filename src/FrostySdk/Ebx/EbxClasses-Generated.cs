@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 					// GetType() reads the attribute of the runtime type, so a subclass without its
 					// own id logic still shows its own name and module.
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}
@@ -530,7 +530,7 @@ namespace FrostySdk.Ebx
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}

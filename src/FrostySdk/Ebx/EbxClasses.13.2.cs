@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 			Property property = (Property)obj;
 			// Name is compared through its string conversion, so two records with equal text count
 			// as equal even when they hold different CString instances.
-			return ValueType == property.ValueType && (string)Name == (string)property.Name;
+			return ValueType == property.ValueType && Name == property.Name;
 		}
 
 		public override int GetHashCode()

@@ -50,11 +50,11 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// Calls GetHashCode on the field itself, so a null assigned through the setter throws
 			// NullReferenceException here.
-			hash = (hash * 16777619) ^ ((object)PlayerTransform).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)LineWidth).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ PlayerTransform.GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ Color.GetHashCode();
+			hash = (hash * 16777619) ^ LineWidth.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -183,12 +183,12 @@ namespace FrostySdk.Ebx
 		{
 			int hash = -2128831035;
 			// A null list assigned through the setter throws here.
-			hash = (hash * 16777619) ^ ((object)CombatAreaVertices).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CombatAreaIndices).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CornerType).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)WorldRadius).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Dummy).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ CombatAreaVertices.GetHashCode();
+			hash = (hash * 16777619) ^ CombatAreaIndices.GetHashCode();
+			hash = (hash * 16777619) ^ CornerType.GetHashCode();
+			hash = (hash * 16777619) ^ WorldRadius.GetHashCode();
+			hash = (hash * 16777619) ^ Dummy.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -329,10 +329,10 @@ namespace FrostySdk.Ebx
 			// Four fields are mixed. Starting from the offset basis, each step is hash = hash *
 			// 16777619 ^ field hash, with wraparound.
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)LineWidth).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)LineFuzz).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)SquareSize).GetHashCode();
-			return (hash * 16777619) ^ ((object)MaxRange).GetHashCode();
+			hash = (hash * 16777619) ^ LineWidth.GetHashCode();
+			hash = (hash * 16777619) ^ LineFuzz.GetHashCode();
+			hash = (hash * 16777619) ^ SquareSize.GetHashCode();
+			return (hash * 16777619) ^ MaxRange.GetHashCode();
 		}
 
 		[EbxFieldMeta(24886, 0u, null, false, 0)]
@@ -430,13 +430,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)PlayerTransform).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
+			hash = (hash * 16777619) ^ PlayerTransform.GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ Color.GetHashCode();
 			// Here the nested params' own GetHashCode is used. A null assigned through the setter
 			// throws.
-			hash = (hash * 16777619) ^ ((object)RadarGridDynamicParams).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ RadarGridDynamicParams.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		[FieldIndex(0)]
@@ -557,13 +557,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)PlayerTransform).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
+			hash = (hash * 16777619) ^ PlayerTransform.GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ Color.GetHashCode();
 			// List hashing does not look at the elements, so element edits leave this hash
 			// unchanged.
-			hash = (hash * 16777619) ^ ((object)Icons).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ Icons.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		[EbxFieldMeta(26660, 0u, null, false, 0)]
@@ -683,12 +683,12 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// DirectionShapeAsset is not initialized below. It is hashed as whatever default its
 			// type gives.
-			hash = (hash * 16777619) ^ ((object)DirectionShapeAsset).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)DirectionShapeSize).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)WorldRadius).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)IconType).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Dummy).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ DirectionShapeAsset.GetHashCode();
+			hash = (hash * 16777619) ^ DirectionShapeSize.GetHashCode();
+			hash = (hash * 16777619) ^ WorldRadius.GetHashCode();
+			hash = (hash * 16777619) ^ IconType.GetHashCode();
+			hash = (hash * 16777619) ^ Dummy.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -824,16 +824,16 @@ namespace FrostySdk.Ebx
 			// Ten fields are mixed in declaration order. Keep this list in step with the fields
 			// compared in Equals.
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)VectorPolygonDynamicParams).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CornerRoundness).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)TopLeftCornerRoundness).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)TopRightCornerRoundness).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)BottomLeftCornerRoundness).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)BottomRightCornerRoundness).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)GlowWidth).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ Color.GetHashCode();
+			hash = (hash * 16777619) ^ VectorPolygonDynamicParams.GetHashCode();
+			hash = (hash * 16777619) ^ CornerRoundness.GetHashCode();
+			hash = (hash * 16777619) ^ TopLeftCornerRoundness.GetHashCode();
+			hash = (hash * 16777619) ^ TopRightCornerRoundness.GetHashCode();
+			hash = (hash * 16777619) ^ BottomLeftCornerRoundness.GetHashCode();
+			hash = (hash * 16777619) ^ BottomRightCornerRoundness.GetHashCode();
+			hash = (hash * 16777619) ^ GlowWidth.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>

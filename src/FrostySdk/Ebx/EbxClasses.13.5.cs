@@ -524,23 +524,23 @@ namespace FrostySdk.Ebx
 
 			// Strings are compared after casting to string, so equality depends on text content
 			// rather than on the CString instances.
-			if ((string)name != (string)val.name)
+			if (name != val.name)
 			{
 				return false;
 			}
-			if ((string)i18nName != (string)val.i18nName)
+			if (i18nName != val.i18nName)
 			{
 				return false;
 			}
-			if ((string)i18nDescription != (string)val.i18nDescription)
+			if (i18nDescription != val.i18nDescription)
 			{
 				return false;
 			}
-			if ((string)locName != (string)val.locName)
+			if (locName != val.locName)
 			{
 				return false;
 			}
-			if ((string)locDescription != (string)val.locDescription)
+			if (locDescription != val.locDescription)
 			{
 				return false;
 			}
@@ -863,19 +863,19 @@ namespace FrostySdk.Ebx
 
 			// Every text field and both value fields must match for equality. Changing the field
 			// set means updating the hash below in the same order.
-			if ((string)categoryId != (string)val.categoryId)
+			if (categoryId != val.categoryId)
 			{
 				return false;
 			}
-			if ((string)name != (string)val.name)
+			if (name != val.name)
 			{
 				return false;
 			}
-			if ((string)i18nTitle != (string)val.i18nTitle)
+			if (i18nTitle != val.i18nTitle)
 			{
 				return false;
 			}
-			if ((string)i18nDescription != (string)val.i18nDescription)
+			if (i18nDescription != val.i18nDescription)
 			{
 				return false;
 			}
@@ -1070,15 +1070,15 @@ namespace FrostySdk.Ebx
 
 			var val = (ChallengeCounterDto)obj;
 
-			if ((string)name != (string)val.name)
+			if (name != val.name)
 			{
 				return false;
 			}
-			if ((string)i18nTitle != (string)val.i18nTitle)
+			if (i18nTitle != val.i18nTitle)
 			{
 				return false;
 			}
-			if ((string)i18nDescription != (string)val.i18nDescription)
+			if (i18nDescription != val.i18nDescription)
 			{
 				return false;
 			}

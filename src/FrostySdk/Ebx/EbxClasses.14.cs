@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			// Compares the string forms so two distinct CString instances with the same text count
 			// as equal, keeping Equals consistent with the hash below only if CString hashes by
 			// content.
-			if ((string)Name != (string)val.Name)
+			if (Name != val.Name)
 				return false;
 			if (TypeGuid != val.TypeGuid)
 				return false;
@@ -200,7 +200,7 @@ namespace FrostySdk.Ebx
 			// changes what the editor shows for every instance.
 			if (__id != "")
 				return __id;
-			if ((string)_Name != "")
+			if (_Name != "")
 				return _Name.Sanitize();
 			if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 			{

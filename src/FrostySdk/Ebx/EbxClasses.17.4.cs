@@ -922,7 +922,7 @@ namespace FrostySdk.Ebx
 			DestinationV3 destinationV = (DestinationV3)obj;
 			// Ids are compared as strings via the cast, so two distinct CString instances with the
 			// same text match here.
-			if ((string)destinationId == (string)destinationV.destinationId)
+			if (destinationId == destinationV.destinationId)
 			{
 				return msgs == destinationV.msgs;
 			}

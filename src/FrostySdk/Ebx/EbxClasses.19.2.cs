@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFSpartaOutgoingGroupAttribute bFSpartaOutgoingGroupAttribute = (BFSpartaOutgoingGroupAttribute)obj;
-			return (string)Name == (string)bFSpartaOutgoingGroupAttribute.Name && (string)Value == (string)bFSpartaOutgoingGroupAttribute.Value;
+			return Name == bFSpartaOutgoingGroupAttribute.Name && Value == bFSpartaOutgoingGroupAttribute.Value;
 		}
 
 		/// <summary>
@@ -749,7 +749,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFSpartaUserId bFSpartaUserId = (BFSpartaUserId)obj;
-			return XUid == bFSpartaUserId.XUid && NucleusId == bFSpartaUserId.NucleusId && PersonaId == bFSpartaUserId.PersonaId && (string)SceNpId == (string)bFSpartaUserId.SceNpId && (string)PersonaName == (string)bFSpartaUserId.PersonaName;
+			return XUid == bFSpartaUserId.XUid && NucleusId == bFSpartaUserId.NucleusId && PersonaId == bFSpartaUserId.PersonaId && SceNpId == bFSpartaUserId.SceNpId && PersonaName == bFSpartaUserId.PersonaName;
 		}
 
 		/// <summary>
@@ -996,7 +996,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFSpartaPartyMember bFSpartaPartyMember = (BFSpartaPartyMember)obj;
-			return GameGroupId == bFSpartaPartyMember.GameGroupId && PartyId == bFSpartaPartyMember.PartyId && PersonaId == bFSpartaPartyMember.PersonaId && object.Equals(this.SpartaUserId, bFSpartaPartyMember.SpartaUserId) && OriginalPartyId == bFSpartaPartyMember.OriginalPartyId && (string)DisplayName == (string)bFSpartaPartyMember.DisplayName && Rank == bFSpartaPartyMember.Rank && (string)ProfileImageUrl == (string)bFSpartaPartyMember.ProfileImageUrl && (string)OnlineId == (string)bFSpartaPartyMember.OnlineId && (string)JoinStatus == (string)bFSpartaPartyMember.JoinStatus && MemberAttributes == bFSpartaPartyMember.MemberAttributes && IsLeader == bFSpartaPartyMember.IsLeader;
+			return GameGroupId == bFSpartaPartyMember.GameGroupId && PartyId == bFSpartaPartyMember.PartyId && PersonaId == bFSpartaPartyMember.PersonaId && object.Equals(this.SpartaUserId, bFSpartaPartyMember.SpartaUserId) && OriginalPartyId == bFSpartaPartyMember.OriginalPartyId && DisplayName == bFSpartaPartyMember.DisplayName && Rank == bFSpartaPartyMember.Rank && ProfileImageUrl == bFSpartaPartyMember.ProfileImageUrl && OnlineId == bFSpartaPartyMember.OnlineId && JoinStatus == bFSpartaPartyMember.JoinStatus && MemberAttributes == bFSpartaPartyMember.MemberAttributes && IsLeader == bFSpartaPartyMember.IsLeader;
 		}
 
 		/// <summary>

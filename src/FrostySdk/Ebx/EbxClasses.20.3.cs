@@ -373,7 +373,7 @@ public class SetActiveCharacterQueryParameters
 		SetActiveCharacterQueryParameters inst = (SetActiveCharacterQueryParameters)obj;
 		// Comparison goes through the string conversion, so two distinct CString instances holding
 		// the same text count as equal.
-		return ((string)characterId == (string)inst.characterId);
+		return (characterId == inst.characterId);
 	}
 
 	public override int GetHashCode()
@@ -419,7 +419,7 @@ public class SetActiveCharacterRequestData
 		int result = -2128831035;
 		// The cast to object calls the overridden GetHashCode of the parameters, which hashes the
 		// characterId text, the same text their Equals compares.
-		result = result * 16777619 ^ ((object)parameters).GetHashCode();
+		result = result * 16777619 ^ parameters.GetHashCode();
 		return result;
 	}
 	/// <summary>
@@ -468,7 +468,7 @@ public class SetCharacterAppearanceRequestParameters
 			return false;
 
 		SetCharacterAppearanceRequestParameters inst = (SetCharacterAppearanceRequestParameters)obj;
-		return ((string)characterId == (string)inst.characterId);
+		return (characterId == inst.characterId);
 	}
 
 	public override int GetHashCode()
@@ -517,7 +517,7 @@ public class SetCharacterAppearanceRequestData
 		int result = -2128831035;
 		// Fields are folded in declaration order. Swapping these two steps changes every hash
 		// value, but equal objects still hash alike.
-		result = result * 16777619 ^ ((object)parameters).GetHashCode();
+		result = result * 16777619 ^ parameters.GetHashCode();
 		result = result * 16777619 ^ payload.GetHashCode();
 		return result;
 	}
@@ -542,7 +542,7 @@ public class SetCharacterEquipmentQueryParameters
 			return false;
 
 		SetCharacterEquipmentQueryParameters inst = (SetCharacterEquipmentQueryParameters)obj;
-		return ((string)characterId == (string)inst.characterId);
+		return (characterId == inst.characterId);
 	}
 
 	public override int GetHashCode()
@@ -584,7 +584,7 @@ public class SetCharacterEquipmentRequestData
 	public override int GetHashCode()
 	{
 		int result = -2128831035;
-		result = result * 16777619 ^ ((object)parameters).GetHashCode();
+		result = result * 16777619 ^ parameters.GetHashCode();
 		result = result * 16777619 ^ payload.GetHashCode();
 		return result;
 	}
@@ -622,7 +622,7 @@ public class SetCharacterNameQueryParameters
 		SetCharacterNameQueryParameters inst = (SetCharacterNameQueryParameters)obj;
 		// Both characterId and name must match as strings; the hash below folds in the same two
 		// fields in the same order.
-		return ((string)characterId == (string)inst.characterId && (string)name == (string)inst.name);
+		return (characterId == inst.characterId && name == inst.name);
 	}
 
 	public override int GetHashCode()
@@ -663,7 +663,7 @@ public class SetCharacterNameRequestData
 	public override int GetHashCode()
 	{
 		int result = -2128831035;
-		result = result * 16777619 ^ ((object)parameters).GetHashCode();
+		result = result * 16777619 ^ parameters.GetHashCode();
 		return result;
 	}
 	protected SetCharacterNameQueryParameters _parameters = new SetCharacterNameQueryParameters();
@@ -686,7 +686,7 @@ public class SetCharacterSkillTreeQueryParameters
 			return false;
 
 		SetCharacterSkillTreeQueryParameters inst = (SetCharacterSkillTreeQueryParameters)obj;
-		return ((string)characterId == (string)inst.characterId);
+		return (characterId == inst.characterId);
 	}
 
 	public override int GetHashCode()
@@ -728,7 +728,7 @@ public class SetCharacterSkillTreeRequestData
 	public override int GetHashCode()
 	{
 		int result = -2128831035;
-		result = result * 16777619 ^ ((object)parameters).GetHashCode();
+		result = result * 16777619 ^ parameters.GetHashCode();
 		result = result * 16777619 ^ payload.GetHashCode();
 		return result;
 	}
@@ -762,7 +762,7 @@ public class SetContentDto
 		SetContentDto inst = (SetContentDto)obj;
 		// name is compared as text and flags through PointerRef equality. Two DTOs with the same
 		// name but pointing at different JsonMap objects are unequal.
-		return ((string)name == (string)inst.name && flags == inst.flags);
+		return (name == inst.name && flags == inst.flags);
 	}
 
 	public override int GetHashCode()
@@ -771,7 +771,7 @@ public class SetContentDto
 		result = result * 16777619 ^ name.GetHashCode();
 		// The cast to object boxes the PointerRef before hashing; the value hashed is the same as
 		// calling GetHashCode directly.
-		result = result * 16777619 ^ ((object)flags).GetHashCode();
+		result = result * 16777619 ^ flags.GetHashCode();
 		return result;
 	}
 	protected CString _name = new CString();

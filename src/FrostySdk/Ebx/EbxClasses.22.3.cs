@@ -111,11 +111,11 @@ namespace FrostySdk.Ebx
 			TelemetryItem inst = (TelemetryItem)obj;
 			// The strings are compared by value through the cast to string. Two items with equal
 			// text in every field and the same quantity count as equal.
-			if ((string)category != (string)inst.category)
+			if (category != inst.category)
 				return false;
-			if ((string)id != (string)inst.id)
+			if (id != inst.id)
 				return false;
-			if ((string)name != (string)inst.name)
+			if (name != inst.name)
 				return false;
 			if (quantity != inst.quantity)
 				return false;
@@ -181,9 +181,9 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is TelemetryMatchModifier)) return false;
 			TelemetryMatchModifier inst = (TelemetryMatchModifier)obj;
-			if ((string)name != (string)inst.name)
+			if (name != inst.name)
 				return false;
-			if ((string)setting != (string)inst.setting)
+			if (setting != inst.setting)
 				return false;
 			return true;
 		}
@@ -400,7 +400,7 @@ namespace FrostySdk.Ebx
 			TelemetryPersonaId inst = (TelemetryPersonaId)obj;
 			if (pid != inst.pid)
 				return false;
-			if ((string)friend != (string)inst.friend)
+			if (friend != inst.friend)
 				return false;
 			return true;
 		}
@@ -648,9 +648,9 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is TelemetryLocationBlock)) return false;
 			TelemetryLocationBlock inst = (TelemetryLocationBlock)obj;
-			if ((string)Map != (string)inst.Map)
+			if (Map != inst.Map)
 				return false;
-			if ((string)LocationType != (string)inst.LocationType)
+			if (LocationType != inst.LocationType)
 				return false;
 			// Float comparison with != means a NaN coordinate never equals itself. An instance
 			// holding NaN is therefore unequal even to itself under Equals.
@@ -792,7 +792,7 @@ namespace FrostySdk.Ebx
 				return false;
 			if (locz != inst.locz)
 				return false;
-			if ((string)killedby != (string)inst.killedby)
+			if (killedby != inst.killedby)
 				return false;
 			return true;
 		}
@@ -926,7 +926,7 @@ namespace FrostySdk.Ebx
 				return false;
 			if ((object)wave_objectives != (object)inst.wave_objectives)
 				return false;
-			if ((string)map != (string)inst.map)
+			if (map != inst.map)
 				return false;
 			return true;
 		}
@@ -1090,9 +1090,9 @@ namespace FrostySdk.Ebx
 				return false;
 			if (gdur != inst.gdur)
 				return false;
-			if ((string)gid != (string)inst.gid)
+			if (gid != inst.gid)
 				return false;
-			if ((string)mode != (string)inst.mode)
+			if (mode != inst.mode)
 				return false;
 			return true;
 		}

@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 			TypeInfoAttributeArgument typeInfoAttributeArgument = (TypeInfoAttributeArgument)obj;
 			// Equality is by the string text of Name and Value, so two arguments built separately
 			// with the same text compare equal.
-			return (string)Name == (string)typeInfoAttributeArgument.Name && (string)Value == (string)typeInfoAttributeArgument.Value;
+			return Name == typeInfoAttributeArgument.Name && (string)Value == (string)typeInfoAttributeArgument.Value;
 		}
 		public override int GetHashCode()
 		{

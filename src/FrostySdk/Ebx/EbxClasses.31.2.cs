@@ -257,7 +257,7 @@ namespace FrostySdk.Ebx
 			}
 			// Compares Code by its string conversion rather than by reference, so two distinct
 			// CString values with the same text count as equal.
-			if ((string)Code != (string)xdpAchievementData.Code)
+			if (Code != xdpAchievementData.Code)
 			{
 				return false;
 			}

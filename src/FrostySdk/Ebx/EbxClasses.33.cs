@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx
 			PreplayTip preplayTip = (PreplayTip)obj;
 			// Names are compared after casting to string, so two tips with the same text count as
 			// equal even when their CString instances differ.
-			return (string)name == (string)preplayTip.name && priority == preplayTip.priority;
+			return name == preplayTip.name && priority == preplayTip.priority;
 		}
 		
 		public override int GetHashCode()

@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx
 			MeshComputeRuntimeBuffer meshComputeRuntimeBuffer = (MeshComputeRuntimeBuffer)obj;
 			// Lists are compared by reference here, so two buffers holding equal contents in separate
 			// list instances are not equal; VertexElement is compared by value.
-			return ValronoSubsetCounts == meshComputeRuntimeBuffer.ValronoSubsetCounts && SubsetOffsets == meshComputeRuntimeBuffer.SubsetOffsets && (string)DebugName == (string)meshComputeRuntimeBuffer.DebugName && ValronoElementCounts == meshComputeRuntimeBuffer.ValronoElementCounts && SubsetSizes == meshComputeRuntimeBuffer.SubsetSizes && object.Equals(VertexElement, meshComputeRuntimeBuffer.VertexElement) && BufferType == meshComputeRuntimeBuffer.BufferType && ElementCount == meshComputeRuntimeBuffer.ElementCount && HasExternalDependencies == meshComputeRuntimeBuffer.HasExternalDependencies;
+			return ValronoSubsetCounts == meshComputeRuntimeBuffer.ValronoSubsetCounts && SubsetOffsets == meshComputeRuntimeBuffer.SubsetOffsets && DebugName == meshComputeRuntimeBuffer.DebugName && ValronoElementCounts == meshComputeRuntimeBuffer.ValronoElementCounts && SubsetSizes == meshComputeRuntimeBuffer.SubsetSizes && object.Equals(VertexElement, meshComputeRuntimeBuffer.VertexElement) && BufferType == meshComputeRuntimeBuffer.BufferType && ElementCount == meshComputeRuntimeBuffer.ElementCount && HasExternalDependencies == meshComputeRuntimeBuffer.HasExternalDependencies;
 		}
 
 		public override int GetHashCode()
@@ -833,7 +833,7 @@ namespace FrostySdk.Ebx
 			MeshComputeRuntimeNode meshComputeRuntimeNode = (MeshComputeRuntimeNode)obj;
 			// Index lists are compared by reference, so a node only equals another that shares the
 			// same list instances; DebugName is compared as text through its string conversion.
-			return ParameterIndices == meshComputeRuntimeNode.ParameterIndices && OutputBufferIndices == meshComputeRuntimeNode.OutputBufferIndices && (string)DebugName == (string)meshComputeRuntimeNode.DebugName && NodeResource == meshComputeRuntimeNode.NodeResource && InputBufferIndices == meshComputeRuntimeNode.InputBufferIndices && NodeType == meshComputeRuntimeNode.NodeType;
+			return ParameterIndices == meshComputeRuntimeNode.ParameterIndices && OutputBufferIndices == meshComputeRuntimeNode.OutputBufferIndices && DebugName == meshComputeRuntimeNode.DebugName && NodeResource == meshComputeRuntimeNode.NodeResource && InputBufferIndices == meshComputeRuntimeNode.InputBufferIndices && NodeType == meshComputeRuntimeNode.NodeType;
 		}
 
 		public override int GetHashCode()

@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
             // Names are compared as strings and types as enum values, so two properties with the
             // same name but a different data type are not equal. GetHashCode hashes the same two
             // members, which keeps equal properties in the same hash bucket.
-            if ((string)Name == (string)gameModeInfoProperty.Name)
+            if (Name == gameModeInfoProperty.Name)
             {
                 return DataType == gameModeInfoProperty.DataType;
             }

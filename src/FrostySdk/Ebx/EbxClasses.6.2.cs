@@ -629,7 +629,7 @@ namespace FrostySdk.Ebx
 			CatalogRuntimeBoostData val = (CatalogRuntimeBoostData)obj;
 			// Name is cast to string on both sides, so the text is compared rather than the
 			// CString instances. PointerRef fields are compared with their own == operator.
-			return AssetGuid == val.AssetGuid && (string)Name == (string)val.Name && ItemType == val.ItemType && IncreaseValue == val.IncreaseValue && SphereOfInfluence == val.SphereOfInfluence && SOI_IncreaseValue == val.SOI_IncreaseValue && Stackable == val.Stackable && StatContextKey == val.StatContextKey && DiffStatContextKey == val.DiffStatContextKey && BoostType == val.BoostType && TimeStampOffset == val.TimeStampOffset && Duration == val.Duration && IsAutoActivate == val.IsAutoActivate;
+			return AssetGuid == val.AssetGuid && Name == val.Name && ItemType == val.ItemType && IncreaseValue == val.IncreaseValue && SphereOfInfluence == val.SphereOfInfluence && SOI_IncreaseValue == val.SOI_IncreaseValue && Stackable == val.Stackable && StatContextKey == val.StatContextKey && DiffStatContextKey == val.DiffStatContextKey && BoostType == val.BoostType && TimeStampOffset == val.TimeStampOffset && Duration == val.Duration && IsAutoActivate == val.IsAutoActivate;
 		}
 
 		public override int GetHashCode()
@@ -812,7 +812,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CatalogRuntimeItemData val = (CatalogRuntimeItemData)obj;
-			return AssetGuid == val.AssetGuid && SkinAssetGuids == val.SkinAssetGuids && (string)Name == (string)val.Name && Rarity == val.Rarity && ItemType == val.ItemType && GameType == val.GameType && IsAlwaysAvailable == val.IsAlwaysAvailable && IsOfflineAvailable == val.IsOfflineAvailable && IsProgressable == val.IsProgressable;
+			return AssetGuid == val.AssetGuid && SkinAssetGuids == val.SkinAssetGuids && Name == val.Name && Rarity == val.Rarity && ItemType == val.ItemType && GameType == val.GameType && IsAlwaysAvailable == val.IsAlwaysAvailable && IsOfflineAvailable == val.IsOfflineAvailable && IsProgressable == val.IsProgressable;
 		}
 
 		public override int GetHashCode()
@@ -1021,7 +1021,7 @@ namespace FrostySdk.Ebx
 			}
 			ChannelDebugFilterData val = (ChannelDebugFilterData)obj;
 			// As in the other records, Name is compared by its string text.
-			return (string)Name == (string)val.Name && Channels == val.Channels;
+			return Name == val.Name && Channels == val.Channels;
 		}
 
 		public override int GetHashCode()

@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
 			// unless it is overloaded elsewhere this compares references and two entries with
 			// equal bounds values may count as different; GetHashCode still hashes Bounds, so both
 			// must change together.
-			return Bounds == hotspotEntry.Bounds && Rotation == hotspotEntry.Rotation && (string)Group == (string)hotspotEntry.Group && (string)Name == (string)hotspotEntry.Name;
+			return Bounds == hotspotEntry.Bounds && Rotation == hotspotEntry.Rotation && Group == hotspotEntry.Group && (string)Name == (string)hotspotEntry.Name;
 		}
 
 		public override int GetHashCode()
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
 			// Keys match when both Group and Name match as strings. This is the same pair of
 			// fields HotspotEntry compares, so an entry and a key with the same Group and Name
 			// describe the same hotspot name.
-			return (string)Group == (string)hotspotKey.Group && (string)Name == (string)hotspotKey.Name;
+			return Group == hotspotKey.Group && (string)Name == (string)hotspotKey.Name;
 		}
 
 		public override int GetHashCode()

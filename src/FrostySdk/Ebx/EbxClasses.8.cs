@@ -575,7 +575,7 @@ namespace FrostySdk.Ebx
 			SampleBankResolveDesc sampleBankResolveDesc = (SampleBankResolveDesc)obj;
 			// The CString values are cast to string, so the prefixes and format strings are
 			// compared by their text.
-			if ((string)PropertyPrefix == (string)sampleBankResolveDesc.PropertyPrefix && (string)NameFormatString == (string)sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType)
+			if (PropertyPrefix == sampleBankResolveDesc.PropertyPrefix && NameFormatString == sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType)
 			{
 				return TokenCount == sampleBankResolveDesc.TokenCount;
 			}

@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// The attribute may be absent or carry an empty namespace; either case falls
 					// through to the bare class name rather than producing a leading dot.
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}
@@ -809,7 +809,7 @@ namespace FrostySdk.Ebx
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}

@@ -185,7 +185,7 @@ public class CharacterProxyShapeData
 		CharacterProxyShapeData o = (CharacterProxyShapeData)obj;
 		// Value equality over all six fields, compared in declaration order; two shapes with the
 		// same name but any differing number or index are unequal.
-		return (string)Name == (string)o.Name && CharacterHeight == o.CharacterHeight && CharacterStepHeight == o.CharacterStepHeight && CharacterRadius == o.CharacterRadius && ShapeIndex == o.ShapeIndex && object.Equals(MaterialPair, o.MaterialPair);
+		return Name == o.Name && CharacterHeight == o.CharacterHeight && CharacterStepHeight == o.CharacterStepHeight && CharacterRadius == o.CharacterRadius && ShapeIndex == o.ShapeIndex && object.Equals(MaterialPair, o.MaterialPair);
 	}
 
 	public override int GetHashCode()

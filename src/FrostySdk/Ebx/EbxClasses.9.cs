@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx
             // than by CString reference, so two separately built elements with the same text,
             // type, option id and data type count as equal. Any field added to the record must be
             // added both here and in GetHashCode, or equal elements could hash apart.
-            return (((((string)this.SideActivityDataValue == (string)element.SideActivityDataValue) && this.SideActivityType.Equals(element.SideActivityType)) && (this.SideActivityOptionId == element.SideActivityOptionId)) && this.SideActivityDataType.Equals(element.SideActivityDataType));
+            return ((((this.SideActivityDataValue == element.SideActivityDataValue) && this.SideActivityType.Equals(element.SideActivityType)) && (this.SideActivityOptionId == element.SideActivityOptionId)) && this.SideActivityDataType.Equals(element.SideActivityDataType));
         }
 
         public override int GetHashCode()

@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             MonitoredNodeMetaData other = (MonitoredNodeMetaData)obj;
-            return (string)NodeName == (string)other.NodeName && NodeGuid == other.NodeGuid && EventPorts == other.EventPorts && ParamPorts == other.ParamPorts && AssetPorts == other.AssetPorts && EnumPorts == other.EnumPorts && SelectionPorts == other.SelectionPorts;
+            return NodeName == other.NodeName && NodeGuid == other.NodeGuid && EventPorts == other.EventPorts && ParamPorts == other.ParamPorts && AssetPorts == other.AssetPorts && EnumPorts == other.EnumPorts && SelectionPorts == other.SelectionPorts;
         }
 
         public override int GetHashCode()

@@ -363,9 +363,9 @@ namespace FrostySdk.Ebx
             OperationsBattle deep = (OperationsBattle)obj;
 			// The field checks follow FieldIndex order 0 to 6, and the method returns false at the
 			// first difference.
-			if ((string)LevelName != (string)deep.LevelName) return false;
-			if ((string)GameMode != (string)deep.GameMode) return false;
-			if ((string)BattleTitleSid != (string)deep.BattleTitleSid) return false;
+			if (LevelName != deep.LevelName) return false;
+			if (GameMode != deep.GameMode) return false;
+			if (BattleTitleSid != deep.BattleTitleSid) return false;
 			if(CarryOverType != deep.CarryOverType) return false;
 			if(BehemothType != deep.BehemothType) return false;
 			if(SectorCount != deep.SectorCount) return false;

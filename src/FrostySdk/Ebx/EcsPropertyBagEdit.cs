@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
             int hash = -2128831035;
             hash = (hash * 16777619) ^ this.Values.GetHashCode();
             // Boxed before hashing, so the hash comes from the enum's underlying value.
-            return (hash * 16777619) ^ ((object)EditType).GetHashCode();
+            return (hash * 16777619) ^ EditType.GetHashCode();
         }
     }
 }

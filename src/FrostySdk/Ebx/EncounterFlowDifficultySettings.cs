@@ -72,8 +72,8 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// The FNV steps for Difficulty and PrimaryEncounters are folded into one expression.
 			// The order must still match Equals field by field.
-			hash = (((hash * 16777619) ^ ((object)Difficulty).GetHashCode()) * 16777619) ^ ((object)PrimaryEncounters).GetHashCode();
-			return (hash * 16777619) ^ ((object)PlayerSpawn).GetHashCode();
+			hash = (((hash * 16777619) ^ Difficulty.GetHashCode()) * 16777619) ^ PrimaryEncounters.GetHashCode();
+			return (hash * 16777619) ^ PlayerSpawn.GetHashCode();
 		}
 
 		protected Difficulty _Difficulty;

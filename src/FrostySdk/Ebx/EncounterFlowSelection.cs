@@ -105,8 +105,8 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			hash = (hash * 16777619) ^ Min.GetHashCode();
 			hash = (hash * 16777619) ^ Max.GetHashCode();
-			hash = (hash * 16777619) ^ ((object)IncludedTypes).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)ExcludedTypes).GetHashCode();
+			hash = (hash * 16777619) ^ IncludedTypes.GetHashCode();
+			hash = (hash * 16777619) ^ ExcludedTypes.GetHashCode();
 			return (hash * 16777619) ^ Simultaneous.GetHashCode();
 		}
 

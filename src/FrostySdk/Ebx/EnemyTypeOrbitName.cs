@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			return EnemyTypeID == p.EnemyTypeID && (string)OrbitName == (string)p.OrbitName;
+			return EnemyTypeID == p.EnemyTypeID && OrbitName == p.OrbitName;
 		}
 
 		public override int GetHashCode()

@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			EntityAbilityData other = (EntityAbilityData)obj;
-			return ActivateLogic == other.ActivateLogic && (PassiveAbilities == other.PassiveAbilities && (DeactivateLogic == other.DeactivateLogic && (ActiveAbilities == other.ActiveAbilities && ((string)PlayerDescription == (string)other.PlayerDescription && (PlayerImageIndex == other.PlayerImageIndex && (EnabledInProbowl == other.EnabledInProbowl && EnabledInBeta == other.EnabledInBeta))))));
+			return ActivateLogic == other.ActivateLogic && (PassiveAbilities == other.PassiveAbilities && (DeactivateLogic == other.DeactivateLogic && (ActiveAbilities == other.ActiveAbilities && (PlayerDescription == other.PlayerDescription && (PlayerImageIndex == other.PlayerImageIndex && (EnabledInProbowl == other.EnabledInProbowl && EnabledInBeta == other.EnabledInBeta))))));
 		}
 
 		/// <summary>

@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 			int hash = unchecked((int)2166136261);
 			// The enum is boxed before GetHashCode; the result equals the hash of the unboxed enum
 			// value.
-			hash = hash * 16777619 ^ ((object)this.SeatType).GetHashCode();
+			hash = hash * 16777619 ^ this.SeatType.GetHashCode();
 			hash = hash * 16777619 ^ this.Index.GetHashCode();
 			hash = hash * 16777619 ^ this.MaximizeMiniMapOnEntry.GetHashCode();
 			hash = hash * 16777619 ^ this.Frustum.GetHashCode();

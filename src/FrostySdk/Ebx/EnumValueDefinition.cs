@@ -70,7 +70,7 @@ public class EnumValueDefinition
 		EnumValueDefinition enumValueDefinition = (EnumValueDefinition)obj;
 		// Names are compared as strings, so two distinct CString instances holding the same text
 		// count as equal.
-		if ((string)Name == (string)enumValueDefinition.Name && Value == enumValueDefinition.Value)
+		if (Name == enumValueDefinition.Name && Value == enumValueDefinition.Value)
 		{
 			return PropertyHash == enumValueDefinition.PropertyHash;
 		}

@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
 			fNV_hashInit = fNV_hashInit * 16777619 ^ ParameterName.GetHashCode();
 			// The enum is boxed to object before hashing, which gives the same value as calling
 			// GetHashCode on the enum directly.
-			fNV_hashInit = fNV_hashInit * 16777619 ^ ((object)ParameterType).GetHashCode();
+			fNV_hashInit = fNV_hashInit * 16777619 ^ ParameterType.GetHashCode();
 			fNV_hashInit = fNV_hashInit * 16777619 ^ TextureHandle.GetHashCode();
 			fNV_hashInit = fNV_hashInit * 16777619 ^ ParameterHandle.GetHashCode();
 			fNV_hashInit = fNV_hashInit * 16777619 ^ InputHash.GetHashCode();

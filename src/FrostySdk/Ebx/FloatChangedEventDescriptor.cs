@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			FloatChangedEventDescriptor rhs = (FloatChangedEventDescriptor)obj;
-			return (string)EventName == (string)rhs.EventName
+			return EventName == rhs.EventName
 				&& EventHash == rhs.EventHash
 				&& Criteria == rhs.Criteria;
 		}

@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FlowControlPopupData flowControlPopupData = (FlowControlPopupData)obj;
-			return (string)this.TextToDisplay == (string)flowControlPopupData.TextToDisplay && this.LatencyIconState == flowControlPopupData.LatencyIconState && this.ShowFlowControlPopup == flowControlPopupData.ShowFlowControlPopup;
+			return this.TextToDisplay == flowControlPopupData.TextToDisplay && this.LatencyIconState == flowControlPopupData.LatencyIconState && this.ShowFlowControlPopup == flowControlPopupData.ShowFlowControlPopup;
 		}
 
 		public override int GetHashCode()

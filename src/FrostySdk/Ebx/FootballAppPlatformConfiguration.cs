@@ -57,8 +57,8 @@ namespace FrostySdk.Ebx
             FootballAppPlatformConfiguration other = (FootballAppPlatformConfiguration) obj;
             // Casting to string compares the text content, so two separate CString values holding
             // the same text compare equal.
-            return (string) JuiceVisionNetworkDirectory == (string) other.JuiceVisionNetworkDirectory &&
-                   (string) BotfileNetworkPath == (string) other.BotfileNetworkPath && Platform == other.Platform;
+            return JuiceVisionNetworkDirectory == other.JuiceVisionNetworkDirectory &&
+                   BotfileNetworkPath == other.BotfileNetworkPath && Platform == other.Platform;
         }
 
         /// <summary>

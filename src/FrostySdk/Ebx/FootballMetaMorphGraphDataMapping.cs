@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 			}
 			FootballMetaMorphGraphDataMapping footballMetaMorphGraphDataMapping = (FootballMetaMorphGraphDataMapping)obj;
 			// Fails on the first differing field; Multiplier is compared last.
-			if ((string)GraphFieldName == (string)footballMetaMorphGraphDataMapping.GraphFieldName && (string)DataFieldName == (string)footballMetaMorphGraphDataMapping.DataFieldName && (string)GraphNodeName == (string)footballMetaMorphGraphDataMapping.GraphNodeName && MaxValue == footballMetaMorphGraphDataMapping.MaxValue && MinValue == footballMetaMorphGraphDataMapping.MinValue)
+			if (GraphFieldName == footballMetaMorphGraphDataMapping.GraphFieldName && DataFieldName == footballMetaMorphGraphDataMapping.DataFieldName && GraphNodeName == footballMetaMorphGraphDataMapping.GraphNodeName && MaxValue == footballMetaMorphGraphDataMapping.MaxValue && MinValue == footballMetaMorphGraphDataMapping.MinValue)
 			{
 				return Multiplier == footballMetaMorphGraphDataMapping.Multiplier;
 			}

@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			{
 				FootballOnScreenTextBoxData footballOnScreenTextBoxData = (FootballOnScreenTextBoxData)obj;
 				// Text is compared as string, so equality is by character content.
-				result = ((string)this.Text == (string)footballOnScreenTextBoxData.Text && this.BoxIdentifier == footballOnScreenTextBoxData.BoxIdentifier);
+				result = (this.Text == footballOnScreenTextBoxData.Text && this.BoxIdentifier == footballOnScreenTextBoxData.BoxIdentifier);
 			}
 			return result;
 		}

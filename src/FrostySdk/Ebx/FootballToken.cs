@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)TokenType).GetHashCode();
+			hash = (hash * 16777619) ^ TokenType.GetHashCode();
 			return hash;
 		}
 	}

@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is FormatStringEntityParam))
 				return false;
 			var param = (FormatStringEntityParam)obj;
-			return ((string)Name == (string)param.Name && (string)Token == (string)param.Token && VarType == param.VarType);
+			return (Name == param.Name && Token == param.Token && VarType == param.VarType);
 
 		}
 

@@ -764,9 +764,9 @@ namespace FrostySdk.Ebx
 			// Compares the two CStrings as strings, so equal text matches even when the wrappers
 			// are different objects. The activity comparison uses ActivityDto's own Equals, so
 			// separate instances with the same content match.
-			return (string)targetType == (string)typedObj.targetType
+			return targetType == typedObj.targetType
 				 && Equals(activity, typedObj.activity)
-				 && (string)filter == (string)typedObj.filter;
+				 && filter == typedObj.filter;
 		}
 
 		public override int GetHashCode()

@@ -49,9 +49,9 @@ namespace FrostySdk.Ebx
 			GameAttribute gameAttribute = (GameAttribute)obj;
 			// Compares the string values rather than CString instances, so equality is
 			// case-sensitive text matching.
-			if ((string)Name == (string)gameAttribute.Name)
+			if (Name == gameAttribute.Name)
 			{
-				return (string)Value == (string)gameAttribute.Value;
+				return Value == gameAttribute.Value;
 			}
 			return false;
 		}

@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is GameModeOverride))
                 return false;
             GameModeOverride val = (GameModeOverride)obj;
-            return (string)GameMode == (string)val.GameMode
+            return GameMode == val.GameMode
             && RichPresenceString == val.RichPresenceString
             && EnableSquadStringIfMembercountIsAbove == val.EnableSquadStringIfMembercountIsAbove
             && RichPresenceStringInSquad == val.RichPresenceStringInSquad;

@@ -256,15 +256,15 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is GameModeSize))
                 return false;
             GameModeSize val = (GameModeSize)obj;
-            return (string)Name == (string)val.Name
-            && (string)NameSID == (string)val.NameSID
-            && (string)ShortName == (string)val.ShortName
-            && (string)ShortNameSID == (string)val.ShortNameSID
-            && (string)Description == (string)val.Description
-            && (string)HeaderDescription == (string)val.HeaderDescription
-            && (string)BodyDescription == (string)val.BodyDescription
+            return Name == val.Name
+            && NameSID == val.NameSID
+            && ShortName == val.ShortName
+            && ShortNameSID == val.ShortNameSID
+            && Description == val.Description
+            && HeaderDescription == val.HeaderDescription
+            && BodyDescription == val.BodyDescription
             && (object)Hints == (object)val.Hints
-            && (string)MetaIdentifier == (string)val.MetaIdentifier
+            && MetaIdentifier == val.MetaIdentifier
             && PlayerCount == val.PlayerCount
             && CommanderCount == val.CommanderCount
             && (object)Teams == (object)val.Teams

@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is GameModeVariation))
                 return false;
             GameModeVariation val = (GameModeVariation)obj;
-            return (string)Identifier == (string)val.Identifier
+            return Identifier == val.Identifier
             && NameSid == val.NameSid;
         }
 

@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
         {
             if (__id != "")
                 return __id;
-            if ((string)_SettingName != "")
+            if (_SettingName != "")
                 return _SettingName.Sanitize();
             return base.GetId();
         }

@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 			GameTipData gameTipData = (GameTipData)obj;
 			// Text is compared through its string conversion, so two CStrings with the same
 			// characters are equal even when they are distinct instances.
-			return (string)Text == (string)gameTipData.Text && ModeFilter == gameTipData.ModeFilter && TierFilter == gameTipData.TierFilter;
+			return Text == gameTipData.Text && ModeFilter == gameTipData.ModeFilter && TierFilter == gameTipData.TierFilter;
 		}
 
 		public override int GetHashCode()

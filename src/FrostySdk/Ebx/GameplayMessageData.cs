@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             GameplayMessageData comparePair = (GameplayMessageData)obj;
-            return (string)VariableData == (string)comparePair.VariableData && MessageType == comparePair.MessageType;
+            return VariableData == comparePair.VariableData && MessageType == comparePair.MessageType;
         }
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 			if (GearType == gearTypeName.GearType && object.Equals(TypeName, gearTypeName.TypeName) && object.Equals(NotificationTypeName, gearTypeName.NotificationTypeName))
 			{
 				// ShelfDataID compares as string content after the cast.
-				return (string)ShelfDataID == (string)gearTypeName.ShelfDataID;
+				return ShelfDataID == gearTypeName.ShelfDataID;
 			}
 			return false;
 		}

@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
             var rhs = (GetCharacterEquipmentCollectionQueryParameters)obj;
             // The ids are cast to string so the text is compared rather than the CString
             // instances.
-            return (string)characterId == (string)rhs.characterId;
+            return characterId == rhs.characterId;
         }
 
         /// <summary>

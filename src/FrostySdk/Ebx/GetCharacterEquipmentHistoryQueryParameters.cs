@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
             var rhs = (GetCharacterEquipmentHistoryQueryParameters)obj;
             // Compares the ids as strings, so two separate CString objects with the same text are
             // equal.
-            return (string)characterId == (string)rhs.characterId;
+            return characterId == rhs.characterId;
         }
 
         public override int GetHashCode()

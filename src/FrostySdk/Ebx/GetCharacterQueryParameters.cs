@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             }
             var rhs = (GetCharacterQueryParameters)obj;
             // String cast makes equality depend on the text of the ids.
-            return (string)characterId == (string)rhs.characterId;
+            return characterId == rhs.characterId;
         }
 
         public override int GetHashCode()

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             }
             var rhs = (GetCharacterSkillTreeCollectionQueryParameters)obj;
             // Equal when the two character ids have the same text.
-            return (string)characterId == (string)rhs.characterId;
+            return characterId == rhs.characterId;
         }
 
         public override int GetHashCode()

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             }
             var rhs = (GetGameConfigurationQueryParameters)obj;
             // Paths compare by text after the cast to string.
-            return (string)settingsPath == (string)rhs.settingsPath;
+            return settingsPath == rhs.settingsPath;
         }
 
         public override int GetHashCode()

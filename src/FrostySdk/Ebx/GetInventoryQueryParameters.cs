@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
             var rhs = (GetInventoryQueryParameters)obj;
             // Equality requires all five fields to match. Strings are compared by text and the
             // rest by value.
-            return offset == rhs.offset && count == rhs.count && (string)categories == (string)rhs.categories && (string)Namespace == (string)rhs.Namespace && includeDefinitions == rhs.includeDefinitions;
+            return offset == rhs.offset && count == rhs.count && categories == rhs.categories && Namespace == rhs.Namespace && includeDefinitions == rhs.includeDefinitions;
         }
 
         public override int GetHashCode()

@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GrantMissionTeamQueryParameters other = (GrantMissionTeamQueryParameters)obj;
-			return (string)teamName == (string)other.teamName && (string)playthroughId == (string)other.playthroughId;
+			return teamName == other.teamName && playthroughId == other.playthroughId;
 		}
 
 		/// <summary>

@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			var o = (InfiniteGrassProcessingData)obj;
 			// Equality casts each CString to string, so two instances with the same names and
 			// Valid flag compare equal even when they are distinct objects.
-			return (string)ProcessingShaderName == (string)o.ProcessingShaderName && (string)PitchMaterialName == (string)o.PitchMaterialName && Valid == o.Valid;
+			return ProcessingShaderName == o.ProcessingShaderName && PitchMaterialName == o.PitchMaterialName && Valid == o.Valid;
 		}
 		public override int GetHashCode()
 		{

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			InstanceEmitterInput c = (InstanceEmitterInput)obj;
    
 			// Value is compared by its contents; Name is compared as text.
-			return (Value.Equals(c.Value) && (string)Name == (string)c.Name);
+			return (Value.Equals(c.Value) && Name == c.Name);
 		}
          
 		public override int GetHashCode() {

@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			IntChangedEventDescriptor intChangedEventDescriptor = (IntChangedEventDescriptor)obj;
 			// EventName is compared as text through its string conversion. EventHash is stored
 			// separately, and nothing here keeps it in step with the name.
-			if ((string)EventName == (string)intChangedEventDescriptor.EventName && EventHash == intChangedEventDescriptor.EventHash)
+			if (EventName == intChangedEventDescriptor.EventName && EventHash == intChangedEventDescriptor.EventHash)
 			{
 				// Uses the field-by-field Equals of IntChangedEventCriteria rather than reference
 				// equality.

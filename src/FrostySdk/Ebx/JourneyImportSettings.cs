@@ -508,32 +508,32 @@ namespace FrostySdk.Ebx
                 && object.Equals(UtilityGroup2, other.UtilityGroup2)
                 && object.Equals(AudioGroup4, other.AudioGroup4)
                 && object.Equals(Track4, other.Track4)
-                && (string)DecisionWheelPrefab == (string)other.DecisionWheelPrefab
-                && (string)CMNewsDebugScreenData == (string)other.CMNewsDebugScreenData
-                && (string)CMLightingPrepPrefab == (string)other.CMLightingPrepPrefab
-                && (string)OnScreenMessagingPrefab == (string)other.OnScreenMessagingPrefab
-                && (string)CMBMACullingPrefab == (string)other.CMBMACullingPrefab
-                && (string)DroneTriggerPrefab == (string)other.DroneTriggerPrefab
-                && (string)CinematicSettings == (string)other.CinematicSettings
-                && (string)DetachableSublevelPath == (string)other.DetachableSublevelPath
-                && (string)CharacterInitDataPath == (string)other.CharacterInitDataPath
-                && (string)CMOverlayWatermark == (string)other.CMOverlayWatermark
-                && (string)StartPointDsubBasePrefab == (string)other.StartPointDsubBasePrefab
-                && (string)CMNewsRenderTextureName == (string)other.CMNewsRenderTextureName
-                && (string)DefaultPhysicalCameraLens == (string)other.DefaultPhysicalCameraLens
-                && (string)ScenesSchematicName == (string)other.ScenesSchematicName
-                && (string)CinematicSceneController == (string)other.CinematicSceneController
-                && (string)DefaultPhysicalCameraBody == (string)other.DefaultPhysicalCameraBody
-                && (string)CMNewsMechanic == (string)other.CMNewsMechanic
-                && (string)SbaPath == (string)other.SbaPath
+                && DecisionWheelPrefab == other.DecisionWheelPrefab
+                && CMNewsDebugScreenData == other.CMNewsDebugScreenData
+                && CMLightingPrepPrefab == other.CMLightingPrepPrefab
+                && OnScreenMessagingPrefab == other.OnScreenMessagingPrefab
+                && CMBMACullingPrefab == other.CMBMACullingPrefab
+                && DroneTriggerPrefab == other.DroneTriggerPrefab
+                && CinematicSettings == other.CinematicSettings
+                && DetachableSublevelPath == other.DetachableSublevelPath
+                && CharacterInitDataPath == other.CharacterInitDataPath
+                && CMOverlayWatermark == other.CMOverlayWatermark
+                && StartPointDsubBasePrefab == other.StartPointDsubBasePrefab
+                && CMNewsRenderTextureName == other.CMNewsRenderTextureName
+                && DefaultPhysicalCameraLens == other.DefaultPhysicalCameraLens
+                && ScenesSchematicName == other.ScenesSchematicName
+                && CinematicSceneController == other.CinematicSceneController
+                && DefaultPhysicalCameraBody == other.DefaultPhysicalCameraBody
+                && CMNewsMechanic == other.CMNewsMechanic
+                && SbaPath == other.SbaPath
                 && numGroupTracksDefault == other.numGroupTracksDefault
                 && JourneySceneType == other.JourneySceneType
                 && numPartitionTracks == other.numPartitionTracks
-                && (string)CinematicInstancePath == (string)other.CinematicInstancePath
-                && (string)CMFadeManager == (string)other.CMFadeManager
-                && (string)StartPointPrefab == (string)other.StartPointPrefab
+                && CinematicInstancePath == other.CinematicInstancePath
+                && CMFadeManager == other.CMFadeManager
+                && StartPointPrefab == other.StartPointPrefab
                 && numGroupTracksAnimation == other.numGroupTracksAnimation
-                && (string)CMNewsDebugScreenBlueprint == (string)other.CMNewsDebugScreenBlueprint
+                && CMNewsDebugScreenBlueprint == other.CMNewsDebugScreenBlueprint
                 && numGroupTracksCamera == other.numGroupTracksCamera
                 && ShouldSetHandleDoStart == other.ShouldSetHandleDoStart
                 && ShouldCreateTimelineLocator == other.ShouldCreateTimelineLocator

@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			KeybindingStringTranslation keybindingStringTranslation = (KeybindingStringTranslation)obj;
 			// The texts are compared after casting both to string, so the comparison works on text
 			// content.
-			return Language == keybindingStringTranslation.Language && (string)Text == (string)keybindingStringTranslation.Text;
+			return Language == keybindingStringTranslation.Language && Text == keybindingStringTranslation.Text;
 		}
 
 		public override int GetHashCode()

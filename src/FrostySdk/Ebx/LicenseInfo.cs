@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 			// Name is compared as a string, while the three lists are compared with ==, which for
 			// List is reference identity. Two copies with the same entries therefore count as
 			// different.
-			if ((string)Name == (string)licenseInfo.Name && Platform == licenseInfo.Platform && Licenses == licenseInfo.Licenses && NucleusEntitlements == licenseInfo.NucleusEntitlements)
+			if (Name == licenseInfo.Name && Platform == licenseInfo.Platform && Licenses == licenseInfo.Licenses && NucleusEntitlements == licenseInfo.NucleusEntitlements)
 			{
 				return FirstPartyEntitlements == licenseInfo.FirstPartyEntitlements;
 			}

@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			LightStaticState val = (LightStaticState)obj;
 			// DebugName is compared as string, so two different CString instances holding the same
 			// text compare equal.
-			return (string)DebugName == (string)val.DebugName && Guid == val.Guid && TransformSpace == val.TransformSpace;
+			return DebugName == val.DebugName && Guid == val.Guid && TransformSpace == val.TransformSpace;
 		}
 
 		public override int GetHashCode()

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
             {
                 return __id;
             }
-            if ((string)_name != "")
+            if (_name != "")
             {
                 // A non-empty name wins over the type name, so renaming a mission changes its
                 // displayed Id.

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 			}
 			LiveMissionModifierDto val = (LiveMissionModifierDto)obj;
 			// Text comparison, so equal strings match across distinct CString objects.
-			if ((string)name != (string)val.name)
+			if (name != val.name)
 			{
 				return false;
 			}

@@ -43,11 +43,11 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			LoadoutSlotDto val = (LoadoutSlotDto)obj;
-			if ((string)slot != (string)val.slot)
+			if (slot != val.slot)
 			{
 				return false;
 			}
-			if ((string)name != (string)val.name)
+			if (name != val.name)
 			{
 				return false;
 			}

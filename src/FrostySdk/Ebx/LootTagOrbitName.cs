@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 
             LootTagOrbitName val = ((LootTagOrbitName)obj);
             // The names are compared as strings, not as CString references.
-            return Tag == val.Tag && (string)OrbitName == (string)val.OrbitName;
+            return Tag == val.Tag && OrbitName == val.OrbitName;
         }
 
         public override int GetHashCode()

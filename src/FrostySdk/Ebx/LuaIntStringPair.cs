@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             LuaIntStringPair casted = (LuaIntStringPair)obj;
             // The strings are compared through their string conversion, so a null key matches only
             // another null key.
-            return (string)_Key == (string)casted._Key && _Value == casted._Value;
+            return _Key == casted._Key && _Value == casted._Value;
         }
 
         public override int GetHashCode()

@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             LuaKeyValuePair casted = (LuaKeyValuePair)obj;
             // Compares keys and values through their string form. Two pairs with the same text are
             // equal.
-            return (string)_Key == (string)casted._Key && (string)_Value == (string)casted._Value;
+            return _Key == casted._Key && _Value == casted._Value;
         }
 
         public override int GetHashCode()

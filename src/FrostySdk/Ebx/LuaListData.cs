@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
             LuaListData casted = (LuaListData)obj;
             // Equality holds only when all three lists are the same instances and the names match.
             // Lists with equal contents but separate instances count as different.
-            return (object)_IntMappings == (object)casted._IntMappings && (object)_StringMappings == (object)casted._StringMappings && (object)_EORDataFieldMappings == (object)casted._EORDataFieldMappings && (string)_Name == (string)casted._Name;
+            return (object)_IntMappings == (object)casted._IntMappings && (object)_StringMappings == (object)casted._StringMappings && (object)_EORDataFieldMappings == (object)casted._EORDataFieldMappings && _Name == casted._Name;
         }
 
         public override int GetHashCode()

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
             }
             LuaMappingPair casted = (LuaMappingPair)obj;
             // Compares the enum keys by value and the strings through their text.
-            return _Key == casted._Key && (string)_Value == (string)casted._Value;
+            return _Key == casted._Key && _Value == casted._Value;
         }
 
         public override int GetHashCode()

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
             LuaScriptProperty casted = (LuaScriptProperty)obj;
             // Floats are compared with ==, so a NaN FloatVal makes a property unequal to itself,
             // and 0.0 equals -0.0.
-            return (string)_Name == (string)casted._Name && _FloatVal == casted._FloatVal && _IntVal == casted._IntVal && (string)_StringVal == (string)casted._StringVal;
+            return _Name == casted._Name && _FloatVal == casted._FloatVal && _IntVal == casted._IntVal && _StringVal == casted._StringVal;
         }
 
         public override int GetHashCode()

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 			}
 			MatchModifierValueDto cmp = (MatchModifierValueDto)obj;
 			// Names are compared as strings, so two records with equal text match.
-			if ((string)this.name != (string)cmp.name) { return false; }
+			if (this.name != cmp.name) { return false; }
 			if (!object.Equals(this.xpData, cmp.xpData)) { return false; }
 			if (this.currencyData != cmp.currencyData) { return false; }
 			return true;

@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
 			MatchReportBadge cmp = (MatchReportBadge)obj;
 			// Both names are compared as strings, so equal text matches even across different
 			// instances.
-			if ((string)this.Name != (string)cmp.Name) { return false; }
-			if ((string)this.LevelName != (string)cmp.LevelName) { return false; }
+			if (this.Name != cmp.Name) { return false; }
+			if (this.LevelName != cmp.LevelName) { return false; }
 			return true;
 		}
 

@@ -49,8 +49,8 @@ namespace FrostySdk.Ebx
 			MatchReportBonus cmp = (MatchReportBonus)obj;
 			// The Double is compared exactly, so rounding differences make records unequal.
 			if (this.Additive != cmp.Additive) { return false; }
-			if ((string)this.BonusType != (string)cmp.BonusType) { return false; }
-			if ((string)this.Currency != (string)cmp.Currency) { return false; }
+			if (this.BonusType != cmp.BonusType) { return false; }
+			if (this.Currency != cmp.Currency) { return false; }
 			return true;
 		}
 

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MatchReportCurrencySource cmp = (MatchReportCurrencySource)obj;
-			if ((string)this.Name != (string)cmp.Name) { return false; }
+			if (this.Name != cmp.Name) { return false; }
 			// Exact float comparison.
 			if (this.Value != cmp.Value) { return false; }
 			return true;

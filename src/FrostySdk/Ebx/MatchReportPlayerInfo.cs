@@ -215,9 +215,9 @@ namespace FrostySdk.Ebx
 			}
 			MatchReportPlayerInfo cmp = (MatchReportPlayerInfo)obj;
 			if (this.PlayerOnlineId != cmp.PlayerOnlineId) { return false; }
-			if ((string)this.Name != (string)cmp.Name) { return false; }
+			if (this.Name != cmp.Name) { return false; }
 			if (this.KitId != cmp.KitId) { return false; }
-			if ((string)this.LevelTableName != (string)cmp.LevelTableName) { return false; }
+			if (this.LevelTableName != cmp.LevelTableName) { return false; }
 			if (this.PreviousLevel != cmp.PreviousLevel) { return false; }
 			if (this.CurrentLevel != cmp.CurrentLevel) { return false; }
 			if (this.CurrentXP != cmp.CurrentXP) { return false; }

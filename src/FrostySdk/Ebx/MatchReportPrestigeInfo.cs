@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			MatchReportPrestigeInfo matchReportPrestigeInfo = (MatchReportPrestigeInfo)obj;
 			// PrestigeName is compared as a string, so two CString instances with equal text count
 			// as equal.
-			if ((string)PrestigeName == (string)matchReportPrestigeInfo.PrestigeName && PreviousXP == matchReportPrestigeInfo.PreviousXP && CurrentXP == matchReportPrestigeInfo.CurrentXP && CurrentLevel == matchReportPrestigeInfo.CurrentLevel)
+			if (PrestigeName == matchReportPrestigeInfo.PrestigeName && PreviousXP == matchReportPrestigeInfo.PreviousXP && CurrentXP == matchReportPrestigeInfo.CurrentXP && CurrentLevel == matchReportPrestigeInfo.CurrentLevel)
 			{
 				return PreviousLevel == matchReportPrestigeInfo.PreviousLevel;
 			}

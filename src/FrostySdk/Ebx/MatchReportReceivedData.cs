@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 			MatchReportReceivedData matchReportReceivedData = (MatchReportReceivedData)obj;
 			// Both lists are compared with ==, which on List is reference equality, so two records
 			// holding separate lists with the same contents are not equal.
-			if (Map == matchReportReceivedData.Map && EnemyType == matchReportReceivedData.EnemyType && Difficulty == matchReportReceivedData.Difficulty && WavesCompleted == matchReportReceivedData.WavesCompleted && (string)Duration == (string)matchReportReceivedData.Duration && (string)MissionId == (string)matchReportReceivedData.MissionId && MatchModifiers == matchReportReceivedData.MatchModifiers)
+			if (Map == matchReportReceivedData.Map && EnemyType == matchReportReceivedData.EnemyType && Difficulty == matchReportReceivedData.Difficulty && WavesCompleted == matchReportReceivedData.WavesCompleted && Duration == matchReportReceivedData.Duration && MissionId == matchReportReceivedData.MissionId && MatchModifiers == matchReportReceivedData.MatchModifiers)
 			{
 				return PlayerInfo == matchReportReceivedData.PlayerInfo;
 			}

@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 			MatchReportRewardSource matchReportRewardSource = (MatchReportRewardSource)obj;
 			// Currencies is compared by list reference, as in the other records here.
-			if ((string)Name == (string)matchReportRewardSource.Name && Xp == matchReportRewardSource.Xp)
+			if (Name == matchReportRewardSource.Name && Xp == matchReportRewardSource.Xp)
 			{
 				return Currencies == matchReportRewardSource.Currencies;
 			}

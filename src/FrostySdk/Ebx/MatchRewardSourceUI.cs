@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 			{
 				return __id;
 			}
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				return _Name.Sanitize();
 			}

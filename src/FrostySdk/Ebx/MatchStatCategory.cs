@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 			MatchStatCategory matchStatCategory = (MatchStatCategory)obj;
 			// MatchStatItems is compared by list reference, so separate lists with equal items
 			// still compare unequal.
-			if ((string)CategoryName == (string)matchStatCategory.CategoryName)
+			if (CategoryName == matchStatCategory.CategoryName)
 			{
 				return MatchStatItems == matchStatCategory.MatchStatItems;
 			}

@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 			MatchStatItem temp = (MatchStatItem)obj;
 			// Compares as plain strings, so two distinct CString instances holding the same text
 			// are equal.
-			return (string)ItemName == (string)temp.ItemName;
+			return ItemName == temp.ItemName;
 		}
 
 		public override int GetHashCode()

@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
             if (__id != "")
                 return __id;
 
-            if ((string)Name != "")
+            if (Name != "")
                 return Name.Sanitize();
 
             if (GlobalAttributes.DisplayModuleInClassId)

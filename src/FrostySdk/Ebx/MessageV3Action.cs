@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 			MessageV3Action messageV3Action = (MessageV3Action)obj;
 			// The type string is compared by contents, Data by value with PointerRef's ==.
-			return (string)type == (string)messageV3Action.type && Data == messageV3Action.Data;
+			return type == messageV3Action.type && Data == messageV3Action.Data;
 		}
 
 		public override int GetHashCode()

@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			MessageV3Render messageV3Render = (MessageV3Render)obj;
 			// Strings are cast to string so that their contents are compared, while Data is
 			// compared by value with PointerRef's ==.
-			return (string)asset == (string)messageV3Render.asset && (string)contentId == (string)messageV3Render.contentId && (string)text == (string)messageV3Render.text && (string)adUnitId == (string)messageV3Render.adUnitId && Data == messageV3Render.Data;
+			return asset == messageV3Render.asset && contentId == messageV3Render.contentId && text == messageV3Render.text && adUnitId == messageV3Render.adUnitId && Data == messageV3Render.Data;
 		}
 
 		public override int GetHashCode()

@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			MessageV3Track messageV3Track = (MessageV3Track)obj;
 			// Each string is cast so that contents are compared; Data is compared by value with
 			// PointerRef's ==.
-			return (string)experimentGrp == (string)messageV3Track.experimentGrp && (string)trackingTag == (string)messageV3Track.trackingTag && (string)view == (string)messageV3Track.view && (string)action == (string)messageV3Track.action && (string)conv == (string)messageV3Track.conv && (string)error == (string)messageV3Track.error && Data == messageV3Track.Data;
+			return experimentGrp == messageV3Track.experimentGrp && trackingTag == messageV3Track.trackingTag && view == messageV3Track.view && action == messageV3Track.action && conv == messageV3Track.conv && error == messageV3Track.error && Data == messageV3Track.Data;
 		}
 
 		/// <summary>

@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 			}
 			MessagesV3 messagesV = (MessagesV3)obj;
 			// The nested parts compare by value through their own Equals.
-			return messageId == messagesV.messageId && (string)type == (string)messagesV.type && object.Equals(render, messagesV.render) && object.Equals(action, messagesV.action) && object.Equals(track, messagesV.track);
+			return messageId == messagesV.messageId && type == messagesV.type && object.Equals(render, messagesV.render) && object.Equals(action, messagesV.action) && object.Equals(track, messagesV.track);
 		}
 
 		public override int GetHashCode()

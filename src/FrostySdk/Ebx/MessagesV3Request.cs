@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
 			MessagesV3Request messagesV3Request = (MessagesV3Request)obj;
 			// String fields are compared by value, ints and the bool directly, and the three map
 			// references by value with PointerRef's ==.
-			return (string)govId == (string)messagesV3Request.govId && (string)clientId == (string)messagesV3Request.clientId && (string)yob == (string)messagesV3Request.yob && age == messagesV3Request.age && (string)geo == (string)messagesV3Request.geo && (string)debugIp == (string)messagesV3Request.debugIp && rand == messagesV3Request.rand && pidMap == messagesV3Request.pidMap && didMap == messagesV3Request.didMap && State == messagesV3Request.State && isDebug == messagesV3Request.isDebug;
+			return govId == messagesV3Request.govId && clientId == messagesV3Request.clientId && yob == messagesV3Request.yob && age == messagesV3Request.age && geo == messagesV3Request.geo && debugIp == messagesV3Request.debugIp && rand == messagesV3Request.rand && pidMap == messagesV3Request.pidMap && didMap == messagesV3Request.didMap && State == messagesV3Request.State && isDebug == messagesV3Request.isDebug;
 		}
 
 		public override int GetHashCode()
@@ -213,16 +213,16 @@ namespace FrostySdk.Ebx
 			// Hashes the fields in the same order they are compared, using the same
 			// multiply-then-XOR step.
 			int hash = -2128831035;
-			hash = hash * 16777619 ^ ((object)govId).GetHashCode();
-			hash = hash * 16777619 ^ ((object)clientId).GetHashCode();
-			hash = hash * 16777619 ^ ((object)yob).GetHashCode();
+			hash = hash * 16777619 ^ govId.GetHashCode();
+			hash = hash * 16777619 ^ clientId.GetHashCode();
+			hash = hash * 16777619 ^ yob.GetHashCode();
 			hash = hash * 16777619 ^ age.GetHashCode();
-			hash = hash * 16777619 ^ ((object)geo).GetHashCode();
-			hash = hash * 16777619 ^ ((object)debugIp).GetHashCode();
+			hash = hash * 16777619 ^ geo.GetHashCode();
+			hash = hash * 16777619 ^ debugIp.GetHashCode();
 			hash = hash * 16777619 ^ rand.GetHashCode();
-			hash = hash * 16777619 ^ ((object)pidMap).GetHashCode();
-			hash = hash * 16777619 ^ ((object)didMap).GetHashCode();
-			hash = hash * 16777619 ^ ((object)State).GetHashCode();
+			hash = hash * 16777619 ^ pidMap.GetHashCode();
+			hash = hash * 16777619 ^ didMap.GetHashCode();
+			hash = hash * 16777619 ^ State.GetHashCode();
 			return hash * 16777619 ^ isDebug.GetHashCode();
 		}
 	}

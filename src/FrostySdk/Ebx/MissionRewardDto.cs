@@ -113,10 +113,10 @@ namespace FrostySdk.Ebx
 			var cls = (MissionRewardDto)obj;
 
 			// Strings are cast to string so they compare by text content.
-			return (string)definitionId == (string)cls.definitionId
+			return definitionId == cls.definitionId
 				&& mission == cls.mission
 				&& object.Equals(missionDefinition, cls.missionDefinition)
-				&& (string)teamName == (string)cls.teamName
+				&& teamName == cls.teamName
 				&& deltaExp == cls.deltaExp
 				&& finalExp == cls.finalExp
 				&& deltaLevel == cls.deltaLevel

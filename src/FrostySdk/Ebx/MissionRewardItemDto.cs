@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 
 			// The name compares by string content, stackSize with ==, and instanceAttributes
 			// through its own Equals.
-			return (string)definitionName == (string)cls.definitionName
+			return definitionName == cls.definitionName
 				&& stackSize == cls.stackSize
 				&& object.Equals(instanceAttributes, cls.instanceAttributes);
 		}

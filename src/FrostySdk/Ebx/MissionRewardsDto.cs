@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			MissionRewardsDto val = (MissionRewardsDto)obj;
 			// Names compare as strings, so two CString instances with the same text count as
 			// equal.
-			if ((string)name != (string)val.name)
+			if (name != val.name)
 			{
 				return false;
 			}

@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 
 			// Only LiveMissionName is compared by text content, through the cast to string.
 			return MatchId == cls.MatchId
-				&& (string)LiveMissionName == (string)cls.LiveMissionName
+				&& LiveMissionName == cls.LiveMissionName
 				&& object.Equals(StartMissionModifiers, cls.StartMissionModifiers);
 		}
 

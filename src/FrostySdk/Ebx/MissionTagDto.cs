@@ -74,11 +74,11 @@ namespace FrostySdk.Ebx
 			var cls = (MissionTagDto)obj;
 
 			// All five strings compare by content. customAttributes compares with ==.
-			return (string)name == (string)cls.name
-				&& (string)i18nName == (string)cls.i18nName
-				&& (string)locName == (string)cls.locName
-				&& (string)i18nDesc == (string)cls.i18nDesc
-				&& (string)locDesc == (string)cls.locDesc
+			return name == cls.name
+				&& i18nName == cls.i18nName
+				&& locName == cls.locName
+				&& i18nDesc == cls.i18nDesc
+				&& locDesc == cls.locDesc
 				&& customAttributes == cls.customAttributes;
 		}
 

@@ -43,9 +43,9 @@ namespace FrostySdk.Ebx
 			var cls = (MissionTeamDefinitionDto)obj;
 
 			// The casts make two different CString instances holding the same text count as equal.
-			return (string)name == (string)cls.name
-				&& (string)i18nName == (string)cls.i18nName
-				&& (string)i18nDescription == (string)cls.i18nDescription;
+			return name == cls.name
+				&& i18nName == cls.i18nName
+				&& i18nDescription == cls.i18nDescription;
 		}
 
 		public override int GetHashCode()

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 			// Precedence is explicit id, then sanitized Name, then the base fallback; an empty
 			// Name never becomes the label.
 			if (__id != "")	return __id;
-			if ((string)_Name != "")	return _Name.Sanitize();
+			if (_Name != "")	return _Name.Sanitize();
 			return base.GetId();
 		}
 		protected CString _Desc = default(CString);

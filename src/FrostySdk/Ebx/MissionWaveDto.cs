@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 			MissionWaveDto w = (MissionWaveDto)obj;
 			// Strings compare by text; descriptor uses its own Equals, customAttributes its ==
 			// operator.
-			return (string)name == (string)w.name && object.Equals(descriptor, w.descriptor) && (string)objectiveName == (string)w.objectiveName && customAttributes == w.customAttributes;
+			return name == w.name && object.Equals(descriptor, w.descriptor) && objectiveName == w.objectiveName && customAttributes == w.customAttributes;
 		}
 
 		public override int GetHashCode()

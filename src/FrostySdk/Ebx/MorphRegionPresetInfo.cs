@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 				}
 				MorphRegionPresetInfo objA = (MorphRegionPresetInfo)obj;
 				// Casting to string compares the name text rather than the CString references.
-				if (Id == objA.Id && (string)Name == (string)objA.Name && NameHash == objA.NameHash)
+				if (Id == objA.Id && Name == objA.Name && NameHash == objA.NameHash)
 				{
 					return true;
 				}

@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 					return false;
 				}
 				MorphRegionsInterface objA = (MorphRegionsInterface)obj;
-				if (Tweaks == objA.Tweaks && Presets == objA.Presets && (string)Name == (string)objA.Name && NameHash == objA.NameHash)
+				if (Tweaks == objA.Tweaks && Presets == objA.Presets && Name == objA.Name && NameHash == objA.NameHash)
 				{
 					return true;
 				}

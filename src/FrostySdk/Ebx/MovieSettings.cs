@@ -314,7 +314,7 @@ public class MovieSettings : DataContainer
 			{
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// Missing attribute or empty namespace falls through to the plain type name.
-				if ((object)customAttribute != null && customAttribute.Namespace != "")
+				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + "." + GetType().Name;
 				}

@@ -404,7 +404,7 @@ namespace FrostySdk.Ebx
 			// ColumnName is compared through its string conversion, so two columns with the same
 			// text are equal even as different CString instances.
 			return (HeaderFontColor == comp.HeaderFontColor)
-				&& ((string)ColumnName == (string)comp.ColumnName)
+				&& (ColumnName == comp.ColumnName)
 				&& (HeaderTextAlignment == comp.HeaderTextAlignment)
 				&& (ElementTextAlignment == comp.ElementTextAlignment)
 				&& (ColumnType == comp.ColumnType)

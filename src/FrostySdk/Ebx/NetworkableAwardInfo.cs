@@ -103,19 +103,19 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			NetworkableAwardInfo networkableAwardInfo = (NetworkableAwardInfo)obj;
-			if ((string)NameSid != (string)networkableAwardInfo.NameSid)
+			if (NameSid != networkableAwardInfo.NameSid)
 			{
 				return false;
 			}
-			if ((string)DescriptionSid != (string)networkableAwardInfo.DescriptionSid)
+			if (DescriptionSid != networkableAwardInfo.DescriptionSid)
 			{
 				return false;
 			}
-			if ((string)ImageName != (string)networkableAwardInfo.ImageName)
+			if (ImageName != networkableAwardInfo.ImageName)
 			{
 				return false;
 			}
-			if ((string)Code != (string)networkableAwardInfo.Code)
+			if (Code != networkableAwardInfo.Code)
 			{
 				return false;
 			}

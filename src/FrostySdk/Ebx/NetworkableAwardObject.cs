@@ -161,15 +161,15 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			NetworkableAwardObject networkableAwardObject = (NetworkableAwardObject)obj;
-			if ((string)NameSid != (string)networkableAwardObject.NameSid)
+			if (NameSid != networkableAwardObject.NameSid)
 			{
 				return false;
 			}
-			if ((string)DescriptionSid != (string)networkableAwardObject.DescriptionSid)
+			if (DescriptionSid != networkableAwardObject.DescriptionSid)
 			{
 				return false;
 			}
-			if ((string)Code != (string)networkableAwardObject.Code)
+			if (Code != networkableAwardObject.Code)
 			{
 				return false;
 			}

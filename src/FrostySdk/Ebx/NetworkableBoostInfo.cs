@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			NetworkableBoostInfo networkableBoostInfo = (NetworkableBoostInfo)obj;
-			if ((string)ActiveBoostsBoostDataName != (string)networkableBoostInfo.ActiveBoostsBoostDataName)
+			if (ActiveBoostsBoostDataName != networkableBoostInfo.ActiveBoostsBoostDataName)
 			{
 				return false;
 			}

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 			NotificationMessageArgument other = (NotificationMessageArgument)obj;
 			return ArgumentType == other.ArgumentType
-				&& (string)ArgumentString == (string)other.ArgumentString
+				&& ArgumentString == other.ArgumentString
 				&& Argument == other.Argument;
 		}
 

@@ -76,9 +76,9 @@ namespace FrostySdk.Ebx
                 return false;
             }
             NucleusEnvironmentConfiguration nucleusEnvironmentConfiguration = (NucleusEnvironmentConfiguration)obj;
-            if (Env == nucleusEnvironmentConfiguration.Env && (string)BaseUrl == (string)nucleusEnvironmentConfiguration.BaseUrl && (string)NucleusClientId == (string)nucleusEnvironmentConfiguration.NucleusClientId)
+            if (Env == nucleusEnvironmentConfiguration.Env && BaseUrl == nucleusEnvironmentConfiguration.BaseUrl && NucleusClientId == nucleusEnvironmentConfiguration.NucleusClientId)
             {
-                return (string)NucleusS2SClientId == (string)nucleusEnvironmentConfiguration.NucleusS2SClientId;
+                return NucleusS2SClientId == nucleusEnvironmentConfiguration.NucleusS2SClientId;
             }
             return false;
         }

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			OnDemandBundle c = (OnDemandBundle)obj;
 			// Strings are compared through their string conversion, so two bundles with equal text
 			// and hash are equal even as distinct CString instances.
-			return (string)SuperBundle == (string)c.SuperBundle && BundleHash == c.BundleHash;
+			return SuperBundle == c.SuperBundle && BundleHash == c.BundleHash;
 		}
 		public override int GetHashCode()
 		{

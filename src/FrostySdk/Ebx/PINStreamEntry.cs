@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 			PINStreamEntry obj2 = (PINStreamEntry)obj;
 			// The names are compared as string text; the stream pointers are compared with
 			// PointerRef equality.
-			if ((string)PinStreamName == (string)obj2.PinStreamName)
+			if (PinStreamName == obj2.PinStreamName)
 			{
 				return FixedEventStream == obj2.FixedEventStream;
 			}

@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PS4AccountCountryToSKUMapping pS4AccountCountryToSKUMapping = (PS4AccountCountryToSKUMapping)obj;
-			return CountryCode == pS4AccountCountryToSKUMapping.CountryCode && SKU == pS4AccountCountryToSKUMapping.SKU && (string)StoreCodeKey == (string)pS4AccountCountryToSKUMapping.StoreCodeKey;
+			return CountryCode == pS4AccountCountryToSKUMapping.CountryCode && SKU == pS4AccountCountryToSKUMapping.SKU && StoreCodeKey == pS4AccountCountryToSKUMapping.StoreCodeKey;
 		}
 
 		/// <summary>

@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 			ParameterDesc parameterDesc = (ParameterDesc)obj;
 			// Names compare as strings, so two descriptors with equal text but distinct CString
 			// instances are equal.
-			return SurfaceShaderNameHash == parameterDesc.SurfaceShaderNameHash && ArraySize == parameterDesc.ArraySize && (string)ParameterName == (string)parameterDesc.ParameterName && ValueType == parameterDesc.ValueType;
+			return SurfaceShaderNameHash == parameterDesc.SurfaceShaderNameHash && ArraySize == parameterDesc.ArraySize && ParameterName == parameterDesc.ParameterName && ValueType == parameterDesc.ValueType;
 		}
 
 		public override int GetHashCode()

@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 			PayloadFieldDefinition payloadFieldDefinition = (PayloadFieldDefinition)obj;
 			// Both CString fields compare by string value; TypeNameHash and PayloadFieldType
 			// compare by value.
-			return (string)Name == (string)payloadFieldDefinition.Name && TypeNameHash == payloadFieldDefinition.TypeNameHash && PayloadFieldType == payloadFieldDefinition.PayloadFieldType && (string)JsMessageType == (string)payloadFieldDefinition.JsMessageType;
+			return Name == payloadFieldDefinition.Name && TypeNameHash == payloadFieldDefinition.TypeNameHash && PayloadFieldType == payloadFieldDefinition.PayloadFieldType && JsMessageType == payloadFieldDefinition.JsMessageType;
 		}
 
 		public override int GetHashCode()

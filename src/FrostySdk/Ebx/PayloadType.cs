@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PayloadType payloadType = (PayloadType)obj;
-			return (string)ClassName == (string)payloadType.ClassName;
+			return ClassName == payloadType.ClassName;
 		}
 
 		public override int GetHashCode()

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 			}
 
 			var val = (PhysicsCategoryDefinition)obj;
-			return (string)Name == (string)val.Name && (string)Description == (string)val.Description;
+			return Name == val.Name && Description == val.Description;
 		}
 
 		/// <summary>

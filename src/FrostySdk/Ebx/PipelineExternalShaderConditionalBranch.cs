@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			PipelineExternalShaderConditionalBranch p = (PipelineExternalShaderConditionalBranch)obj;
 			// The names are compared as strings, so two distinct CString instances holding the
 			// same text count as equal.
-			if ((string)BranchName != (string)p.BranchName || (string)ConditionName != (string)p.ConditionName || Index != p.Index || IsGlobal != p.IsGlobal)
+			if (BranchName != p.BranchName || ConditionName != p.ConditionName || Index != p.Index || IsGlobal != p.IsGlobal)
 			{
 				return false;
 			}

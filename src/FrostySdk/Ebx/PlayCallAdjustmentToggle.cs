@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx {
             PlayCallAdjustmentToggle other = (PlayCallAdjustmentToggle)obj;
             // Options is compared by reference, so two toggles holding equal but separate option
             // lists are unequal. Display is compared as string text.
-            return (object)this.Options == (object)other.Options && (string)this.Display == (string)other.Display && this.Key == other.Key && this.Backend == other.Backend && this.DisplayType == other.DisplayType;
+            return (object)this.Options == (object)other.Options && this.Display == other.Display && this.Key == other.Key && this.Backend == other.Backend && this.DisplayType == other.DisplayType;
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx {
             }
             PlayCallAdjustmentToggleOption other = (PlayCallAdjustmentToggleOption)obj;
             // Each CString is compared through its string text, not by reference.
-            return (string)this.Con == (string)other.Con && (string)this.Display == (string)other.Display && (string)this.Description == (string)other.Description && (string)this.Pro == (string)other.Pro && this.Value == other.Value;
+            return this.Con == other.Con && this.Display == other.Display && this.Description == other.Description && this.Pro == other.Pro && this.Value == other.Value;
         }
 
         /// <summary>

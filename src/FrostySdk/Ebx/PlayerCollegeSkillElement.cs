@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx {
             PlayerCollegeSkillElement other = (PlayerCollegeSkillElement)obj;
             // Both strings are compared as text, so separate CString instances with the same text
             // count as equal.
-            return (string)this.PlayerCollegeSkill == (string)other.PlayerCollegeSkill && (string)this.ActorName == (string)other.ActorName && this.PlayerCollegeSkillType == other.PlayerCollegeSkillType;
+            return this.PlayerCollegeSkill == other.PlayerCollegeSkill && this.ActorName == other.ActorName && this.PlayerCollegeSkillType == other.PlayerCollegeSkillType;
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 			PlaylistInfo val = (PlaylistInfo)obj;
 			// Map is compared as string so two distinct CString instances with equal text count as
 			// equal.
-			return (string)Map == (string)val.Map && Difficulty == val.Difficulty && NumWaves == val.NumWaves && OnSuccessPlaylistIndex == val.OnSuccessPlaylistIndex && OnFailPlaylistIndex == val.OnFailPlaylistIndex;
+			return Map == val.Map && Difficulty == val.Difficulty && NumWaves == val.NumWaves && OnSuccessPlaylistIndex == val.OnSuccessPlaylistIndex && OnFailPlaylistIndex == val.OnFailPlaylistIndex;
 		}
 
 		/// <summary>

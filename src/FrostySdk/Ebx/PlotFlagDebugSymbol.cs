@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PlotFlagDebugSymbol o = (obj as PlotFlagDebugSymbol);
-			return ((string)flagName == (string)o.flagName) && (object.Equals(flagId, o.flagId)) && (flagType == o.flagType) && ((string)flagValue == (string)o.flagValue) && ((string)defaultValue == (string)o.defaultValue) && (comments == o.comments);
+			return (flagName == o.flagName) && (object.Equals(flagId, o.flagId)) && (flagType == o.flagType) && (flagValue == o.flagValue) && (defaultValue == o.defaultValue) && (comments == o.comments);
 		}
 
 		public override int GetHashCode()

@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 			}
 
 			PlotFlagTelemetrySettings plotFlagTelemetrySettings = (PlotFlagTelemetrySettings)obj;
-			return TelemetryPINEvent == plotFlagTelemetrySettings.TelemetryPINEvent && (string)TelemetryEventName == (string)plotFlagTelemetrySettings.TelemetryEventName;
+			return TelemetryPINEvent == plotFlagTelemetrySettings.TelemetryPINEvent && TelemetryEventName == plotFlagTelemetrySettings.TelemetryEventName;
 		}
 
 		public override int GetHashCode()

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PotentialObjectiveInfo o = (obj as PotentialObjectiveInfo);
-			return (Objective == o.Objective) && ((string)WaveEndOnObjectiveComplete == (string)o.WaveEndOnObjectiveComplete);
+			return (Objective == o.Objective) && (WaveEndOnObjectiveComplete == o.WaveEndOnObjectiveComplete);
 		}
 
 		public override int GetHashCode()

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if ((object)obj == null || !(obj is PowerCondition))
+			if (obj == null || !(obj is PowerCondition))
 			{
 				return false;
 			}

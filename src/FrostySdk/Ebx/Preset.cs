@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			if ((object)obj == null || !(obj is Preset))
+			if (obj == null || !(obj is Preset))
 			{
 				return false;
 			}

@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 #pragma warning restore
 					// Without a namespace in the meta attribute, the bare type name is used
 					// instead.
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						// For example, namespace "CasablancaShared" gives
 						// "CasablancaShared.PrivateGamesAvailableMutators".

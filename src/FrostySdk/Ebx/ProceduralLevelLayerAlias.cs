@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			if ((object)obj == null || !(obj is ProceduralLevelLayerAlias))
+			if (obj == null || !(obj is ProceduralLevelLayerAlias))
 			{
 				return false;
 			}
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 			// objects still matches.
 			if (SourceNameHash == proceduralLevelLayerAlias.SourceNameHash)
 			{
-				return (string)ProceduralName == (string)proceduralLevelLayerAlias.ProceduralName;
+				return ProceduralName == proceduralLevelLayerAlias.ProceduralName;
 			}
 			return false;
 		}

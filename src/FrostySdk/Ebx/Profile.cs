@@ -58,7 +58,7 @@ public class ProfileLine
 		}
 		// The two string references compare through their own Equals; both lists compare by
 		// reference, so lines with equal but separate lists are not equal.
-		if (object.Equals(Name, profileLine.Name) && object.Equals(Description, profileLine.Description) && (string)LineIconStr == (string)profileLine.LineIconStr && MoodImage == profileLine.MoodImage && MoodImageFemale == profileLine.MoodImageFemale && (object)ProfileRankList == profileLine.ProfileRankList && UIIconMeshLoadout == profileLine.UIIconMeshLoadout && (object)TimelinesApplied == profileLine.TimelinesApplied)
+		if (object.Equals(Name, profileLine.Name) && object.Equals(Description, profileLine.Description) && LineIconStr == profileLine.LineIconStr && MoodImage == profileLine.MoodImage && MoodImageFemale == profileLine.MoodImageFemale && (object)ProfileRankList == profileLine.ProfileRankList && UIIconMeshLoadout == profileLine.UIIconMeshLoadout && (object)TimelinesApplied == profileLine.TimelinesApplied)
 		{
 			return TypeId == profileLine.TypeId;
 		}

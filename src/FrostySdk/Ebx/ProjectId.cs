@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ProjectId projectId = (ProjectId)obj;
-			return Platform == projectId.Platform && (string)Id == (string)projectId.Id;
+			return Platform == projectId.Platform && Id == projectId.Id;
 		}
 
 		public override int GetHashCode()

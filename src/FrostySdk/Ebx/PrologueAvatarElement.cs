@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			PrologueAvatarElement _type = obj as PrologueAvatarElement;
 			// Both sides are cast to string so the comparison is by text, not by CString
 			// reference.
-			if ((string)Filename != (string)_type.Filename) return false;
+			if (Filename != _type.Filename) return false;
 			return true;
 		}
 

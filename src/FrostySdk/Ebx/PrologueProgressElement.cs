@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			PrologueProgressElement _type = obj as PrologueProgressElement;
-			if ((string)Filename != (string)_type.Filename) return false;
+			if (Filename != _type.Filename) return false;
 			return true;
 		}
 

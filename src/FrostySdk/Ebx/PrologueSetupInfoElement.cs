@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			PrologueSetupInfoElement _type = obj as PrologueSetupInfoElement;
-			if ((string)Filename != (string)_type.Filename) return false;
+			if (Filename != _type.Filename) return false;
 			return true;
 		}
 

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is PromoteCharacterQueryParameters)) return false;
 			PromoteCharacterQueryParameters classObject = (PromoteCharacterQueryParameters)obj;
-			if ((string)characterId != (string)classObject.characterId) return false;
+			if (characterId != classObject.characterId) return false;
 			return true;
 		}
 

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is PurchaseStrikeTeamQueryParameters)) return false;
 			PurchaseStrikeTeamQueryParameters classObject = (PurchaseStrikeTeamQueryParameters)obj;
-			if ((string)CurrencyName != (string)classObject.CurrencyName) return false;
+			if (CurrencyName != classObject.CurrencyName) return false;
 			return true;
 		}
 

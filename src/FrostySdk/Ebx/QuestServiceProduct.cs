@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is QuestServiceProduct))
 				return false;
 			QuestServiceProduct b = (QuestServiceProduct)obj;
-			return (string)ProductName == (string)b.ProductName && (string)ProductNameSid == (string)b.ProductNameSid;
+			return ProductName == b.ProductName && ProductNameSid == b.ProductNameSid;
 		}
 		public override int GetHashCode()
 		{

@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is QuickscopeBudgetEntry))
 				return false;
 			QuickscopeBudgetEntry b = (QuickscopeBudgetEntry)obj;
-			return (string)CategoryName == (string)b.CategoryName && Budgets == b.Budgets;
+			return CategoryName == b.CategoryName && Budgets == b.Budgets;
 		}
 		public override int GetHashCode()
 		{

@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 			if (!(obj is QuickscopeCategory))
 				return false;
 		    QuickscopeCategory instance = (QuickscopeCategory)obj;
-		    return (string)Name == (string)instance.Name && Frame == instance.Frame && Processor == instance.Processor && IncludeScope == instance.IncludeScope && ExcludeScope == instance.ExcludeScope;
+		    return Name == instance.Name && Frame == instance.Frame && Processor == instance.Processor && IncludeScope == instance.IncludeScope && ExcludeScope == instance.ExcludeScope;
 		}
 
 		public override int GetHashCode()

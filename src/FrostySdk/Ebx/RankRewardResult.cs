@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 				RankRewardResult rankRewardResult = (RankRewardResult)obj;
 				// Any field added to this struct must also go in this comparison and in
 				// GetHashCode, or equal values could hash differently.
-				result = (this.CatalogItemGuid == rankRewardResult.CatalogItemGuid && (string)this.TargetStat == (string)rankRewardResult.TargetStat && this.GateValue == rankRewardResult.GateValue);
+				result = (this.CatalogItemGuid == rankRewardResult.CatalogItemGuid && this.TargetStat == rankRewardResult.TargetStat && this.GateValue == rankRewardResult.GateValue);
 			}
 			return result;
 		}

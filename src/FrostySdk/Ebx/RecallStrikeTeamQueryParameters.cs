@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             RecallStrikeTeamQueryParameters rhs = (RecallStrikeTeamQueryParameters)obj;
-            return (string)StrikeTeamId == (string)rhs.StrikeTeamId;
+            return StrikeTeamId == rhs.StrikeTeamId;
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			RenderViewStaticState o = (RenderViewStaticState)obj;
 			// DebugName is compared as string, so two names with equal text are equal even when
 			// the CString instances differ.
-			return ((string)DebugName == (string)o.DebugName && Priority == o.Priority && FieldFlagChanged0 == o.FieldFlagChanged0 && IgnoreResolutionScale == o.IgnoreResolutionScale && TargetTexture == o.TargetTexture);
+			return (DebugName == o.DebugName && Priority == o.Priority && FieldFlagChanged0 == o.FieldFlagChanged0 && IgnoreResolutionScale == o.IgnoreResolutionScale && TargetTexture == o.TargetTexture);
 		}
 
 		public override int GetHashCode()

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			ReplacementData ObjReplacementData = (ReplacementData)obj; 
 			// The codes are compared as strings after casting, so equality is by text and not by
 			// CString instance.
-			return (string)this.LowerCaseCode == (string)ObjReplacementData.LowerCaseCode && (string)this.UpperCaseCode == (string)ObjReplacementData.UpperCaseCode;
+			return this.LowerCaseCode == ObjReplacementData.LowerCaseCode && this.UpperCaseCode == ObjReplacementData.UpperCaseCode;
 		}
         public override int GetHashCode() 
 		{ 

@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Falls back to the bare type name when the attribute is missing or its
 					// namespace is empty.
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}

@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ResetObsoleteCharacterQueryParameters resetObsoleteCharacterQueryParameters = (ResetObsoleteCharacterQueryParameters)obj;
-			return (string)characterId == (string)resetObsoleteCharacterQueryParameters.characterId;
+			return characterId == resetObsoleteCharacterQueryParameters.characterId;
 		}
 
 		/// <summary>

@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			RimeLoadScreenOverride rimeLoadScreenOverride = (RimeLoadScreenOverride)obj;
 			// Conditions uses its own Equals. LevelName is compared as a string, and
 			// LoadScreen uses PointerRef equality.
-			return object.Equals(Conditions, rimeLoadScreenOverride.Conditions) && (string)LevelName == (string)rimeLoadScreenOverride.LevelName && LoadScreen == rimeLoadScreenOverride.LoadScreen;
+			return object.Equals(Conditions, rimeLoadScreenOverride.Conditions) && LevelName == rimeLoadScreenOverride.LevelName && LoadScreen == rimeLoadScreenOverride.LoadScreen;
 		}
 
 		public override int GetHashCode()

@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 			var b = (RimeScreenStaticState)obj;
 			// The name is compared as string text through the cast, while ScreenHandle uses
 			// reference equality, so equal handles in separate instances never match.
-			return ((string)ScreenDebugName == (string)b.ScreenDebugName) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ScreenHandle == (object)b.ScreenHandle);
+			return (ScreenDebugName == b.ScreenDebugName) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ScreenHandle == (object)b.ScreenHandle);
 		}
 
 		public override int GetHashCode()

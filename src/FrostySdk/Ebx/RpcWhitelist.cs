@@ -52,7 +52,7 @@ public class RpcWhitelist
 		{
 			return false;
 		}
-		if ((string)_RpcAdress == (string)rpcWhitelist._RpcAdress)
+		if (_RpcAdress == rpcWhitelist._RpcAdress)
 		{
 			return (object)_DynamicAttributes == rpcWhitelist._DynamicAttributes;
 		}

@@ -64,7 +64,7 @@ public class RpcWhitelistAttribute
 		{
 			return false;
 		}
-		if ((string)_AttributeName == (string)rpcWhitelistAttribute._AttributeName && _IsCustomizable == rpcWhitelistAttribute._IsCustomizable)
+		if (_AttributeName == rpcWhitelistAttribute._AttributeName && _IsCustomizable == rpcWhitelistAttribute._IsCustomizable)
 		{
 			return _IsVisualCustomizable == rpcWhitelistAttribute._IsVisualCustomizable;
 		}

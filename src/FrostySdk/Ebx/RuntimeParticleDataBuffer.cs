@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			RuntimeParticleDataBuffer runtimeParticleDataBuffer = (RuntimeParticleDataBuffer)obj;
 			// Both names are cast to string before comparing, so two CString values with the same
 			// text count as equal even when they are different instances.
-			if ((string)VariableName != (string)runtimeParticleDataBuffer.VariableName)
+			if (VariableName != runtimeParticleDataBuffer.VariableName)
 			{
 				return false;
 			}

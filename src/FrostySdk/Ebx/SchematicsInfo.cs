@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             AppearanceItemExpectedData appearanceItemExpectedData = (AppearanceItemExpectedData)obj;
-            return object.Equals(ExpectedType, appearanceItemExpectedData.ExpectedType) && (string)ExpectedName == (string)appearanceItemExpectedData.ExpectedName;
+            return object.Equals(ExpectedType, appearanceItemExpectedData.ExpectedType) && ExpectedName == appearanceItemExpectedData.ExpectedName;
         }
 
         public override int GetHashCode()

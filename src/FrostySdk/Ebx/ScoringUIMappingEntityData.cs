@@ -650,7 +650,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FrostySdk.Ebx.SelectionItemGroup selectionItemGroup = (FrostySdk.Ebx.SelectionItemGroup)obj;
-			if ((string)GroupName == (string)selectionItemGroup.GroupName)
+			if (GroupName == selectionItemGroup.GroupName)
 			{
 				// Variations is compared by list reference, not by contents, so two groups with
 				// equal names and separately built lists that hold the same items are never equal.

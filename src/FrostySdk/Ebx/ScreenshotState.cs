@@ -570,7 +570,7 @@ namespace FrostySdk.Ebx
             ScreenshotState obj2 = (ScreenshotState)obj;
             // The chain short-circuits at the first mismatch. DebugRenderingEnable is checked
             // last, in the return below.
-            if ((string)ExplicitFileName == (string)obj2.ExplicitFileName && (string)RenderLayers == (string)obj2.RenderLayers && (string)GpuCaptureName == (string)obj2.GpuCaptureName && Width == obj2.Width && FieldFlagChanged0 == obj2.FieldFlagChanged0 && FrameNamingMode == obj2.FrameNamingMode && StartingYPos == obj2.StartingYPos && ScaleHeight == obj2.ScaleHeight && StartingXPos == obj2.StartingXPos && SequenceLength == obj2.SequenceLength && SequenceIndex == obj2.SequenceIndex && RepeatFrames == obj2.RepeatFrames && LayerMode == obj2.LayerMode && AntiAliasMultiplier == obj2.AntiAliasMultiplier && ScaleWidth == obj2.ScaleWidth && Quality == obj2.Quality && Format == obj2.Format && ByFrame == obj2.ByFrame && Height == obj2.Height && ResolutionMultiplier == obj2.ResolutionMultiplier && CaptureEveryNFrames == obj2.CaptureEveryNFrames && FramePadding == obj2.FramePadding && PngCompressionLevel == obj2.PngCompressionLevel && DelayFrames == obj2.DelayFrames && Overwrite == obj2.Overwrite && SurroundCapture == obj2.SurroundCapture && DebugRenderingTextQueueEnable == obj2.DebugRenderingTextQueueEnable && UseNativeFileSystem == obj2.UseNativeFileSystem && UniqueSessionNames == obj2.UniqueSessionNames && AlphaEnable == obj2.AlphaEnable && UploadToJuice == obj2.UploadToJuice && ResetCounter == obj2.ResetCounter)
+            if (ExplicitFileName == obj2.ExplicitFileName && RenderLayers == obj2.RenderLayers && GpuCaptureName == obj2.GpuCaptureName && Width == obj2.Width && FieldFlagChanged0 == obj2.FieldFlagChanged0 && FrameNamingMode == obj2.FrameNamingMode && StartingYPos == obj2.StartingYPos && ScaleHeight == obj2.ScaleHeight && StartingXPos == obj2.StartingXPos && SequenceLength == obj2.SequenceLength && SequenceIndex == obj2.SequenceIndex && RepeatFrames == obj2.RepeatFrames && LayerMode == obj2.LayerMode && AntiAliasMultiplier == obj2.AntiAliasMultiplier && ScaleWidth == obj2.ScaleWidth && Quality == obj2.Quality && Format == obj2.Format && ByFrame == obj2.ByFrame && Height == obj2.Height && ResolutionMultiplier == obj2.ResolutionMultiplier && CaptureEveryNFrames == obj2.CaptureEveryNFrames && FramePadding == obj2.FramePadding && PngCompressionLevel == obj2.PngCompressionLevel && DelayFrames == obj2.DelayFrames && Overwrite == obj2.Overwrite && SurroundCapture == obj2.SurroundCapture && DebugRenderingTextQueueEnable == obj2.DebugRenderingTextQueueEnable && UseNativeFileSystem == obj2.UseNativeFileSystem && UniqueSessionNames == obj2.UniqueSessionNames && AlphaEnable == obj2.AlphaEnable && UploadToJuice == obj2.UploadToJuice && ResetCounter == obj2.ResetCounter)
             {
                 return DebugRenderingEnable == obj2.DebugRenderingEnable;
             }
@@ -591,18 +591,18 @@ namespace FrostySdk.Ebx
             hash = (hash * 16777619 ^ Width.GetHashCode());
             hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
             // Enum values are boxed before hashing, so the hash follows the underlying enum value.
-            hash = (hash * 16777619 ^ ((object)FrameNamingMode).GetHashCode());
+            hash = (hash * 16777619 ^ FrameNamingMode.GetHashCode());
             hash = (hash * 16777619 ^ StartingYPos.GetHashCode());
             hash = (hash * 16777619 ^ ScaleHeight.GetHashCode());
             hash = (hash * 16777619 ^ StartingXPos.GetHashCode());
             hash = (hash * 16777619 ^ SequenceLength.GetHashCode());
             hash = (hash * 16777619 ^ SequenceIndex.GetHashCode());
             hash = (hash * 16777619 ^ RepeatFrames.GetHashCode());
-            hash = (hash * 16777619 ^ ((object)LayerMode).GetHashCode());
+            hash = (hash * 16777619 ^ LayerMode.GetHashCode());
             hash = (hash * 16777619 ^ AntiAliasMultiplier.GetHashCode());
             hash = (hash * 16777619 ^ ScaleWidth.GetHashCode());
             hash = (hash * 16777619 ^ Quality.GetHashCode());
-            hash = (hash * 16777619 ^ ((object)Format).GetHashCode());
+            hash = (hash * 16777619 ^ Format.GetHashCode());
             hash = (hash * 16777619 ^ ByFrame.GetHashCode());
             hash = (hash * 16777619 ^ Height.GetHashCode());
             hash = (hash * 16777619 ^ ResolutionMultiplier.GetHashCode());

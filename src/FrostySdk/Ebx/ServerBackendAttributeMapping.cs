@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             }
             ServerBackendAttributeMapping rhs = (ServerBackendAttributeMapping)obj;
             // Any single differing field makes the two mappings unequal.
-            if (Attribute != rhs.Attribute || (string)Setting != (string)rhs.Setting || (string)DefaultValue != (string)rhs.DefaultValue)
+            if (Attribute != rhs.Attribute || Setting != rhs.Setting || DefaultValue != rhs.DefaultValue)
             {
                 return false;
             }

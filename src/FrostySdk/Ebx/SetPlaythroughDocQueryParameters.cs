@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SetPlaythroughDocQueryParameters val = (SetPlaythroughDocQueryParameters)obj;
-			if ((string)playthroughId == (string)val.playthroughId)
+			if (playthroughId == val.playthroughId)
 			{
-				return (string)name == (string)val.name;
+				return name == val.name;
 			}
 			return false;
 		}

@@ -49,9 +49,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SetPlaythroughImageQueryParameters val = (SetPlaythroughImageQueryParameters)obj;
-			if ((string)playthroughId == (string)val.playthroughId)
+			if (playthroughId == val.playthroughId)
 			{
-				return (string)image == (string)val.image;
+				return image == val.image;
 			}
 			return false;
 		}

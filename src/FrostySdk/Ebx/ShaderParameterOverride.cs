@@ -192,13 +192,13 @@ namespace FrostySdk.Ebx
 		    int prime = 16777619;
 		    int hash = -2128831035;
 		    // Multiplication wraps silently, since projects compile unchecked by default.
-		    hash = prime * hash ^ ((object)ColorValue).GetHashCode();
-		    hash = prime * hash ^ ((object)Vec4Value).GetHashCode();
-		    hash = prime * hash ^ ((object)ParameterType).GetHashCode();
-		    hash = prime * hash ^ ((object)Name).GetHashCode();
-		    hash = prime * hash ^ ((object)FloatValue).GetHashCode();
-		    hash = prime * hash ^ ((object)TextureValue).GetHashCode();
-		    hash = prime * hash ^ ((object)BoolValue).GetHashCode();
+		    hash = prime * hash ^ ColorValue.GetHashCode();
+		    hash = prime * hash ^ Vec4Value.GetHashCode();
+		    hash = prime * hash ^ ParameterType.GetHashCode();
+		    hash = prime * hash ^ Name.GetHashCode();
+		    hash = prime * hash ^ FloatValue.GetHashCode();
+		    hash = prime * hash ^ TextureValue.GetHashCode();
+		    hash = prime * hash ^ BoolValue.GetHashCode();
 		    return hash;
 	    }
     }

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             ShapeLayoutInfo rhs = (ShapeLayoutInfo)obj;
-            if ((string)Name != (string)rhs.Name || Enabled != rhs.Enabled)
+            if (Name != rhs.Name || Enabled != rhs.Enabled)
             {
                 return false;
             }

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
             if (__id != "")
                 return __id;
 
-            if ((string)_name != "")
+            if (_name != "")
             {
                 // The name is sanitized before use as a label; the stored field keeps its raw
                 // value.

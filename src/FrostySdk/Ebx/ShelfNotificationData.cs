@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             return ((ShelfNotificationData)obj).NotificationTextStringId == NotificationTextStringId
-                && (string)((ShelfNotificationData)obj).NotificationTextString == (string)NotificationTextString
+                && (string)((ShelfNotificationData)obj).NotificationTextString == NotificationTextString
                 && ((ShelfNotificationData)obj).TitleArguments == TitleArguments
                 && ((ShelfNotificationData)obj).DataID == DataID;
         }

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				SoldierCharacterItemSlot soldierCharacterItemSlot = (SoldierCharacterItemSlot)obj;
 				// Names are compared as converted strings, so two distinct CString values with the
 				// same text count as equal.
-				result = ((string)Name == (string)soldierCharacterItemSlot.Name && DefaultMeshIndex == soldierCharacterItemSlot.DefaultMeshIndex);
+				result = (Name == soldierCharacterItemSlot.Name && DefaultMeshIndex == soldierCharacterItemSlot.DefaultMeshIndex);
 			}
 			return result;
 		}

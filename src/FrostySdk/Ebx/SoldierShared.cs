@@ -659,7 +659,7 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// Falls back to the bare type name when the attribute is missing or carries an
 					// empty module.
-					if ((object)customAttribute != null && customAttribute.Namespace != "")
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						return customAttribute.Namespace + "." + GetType().Name;
 					}

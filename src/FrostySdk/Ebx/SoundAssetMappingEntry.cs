@@ -44,7 +44,7 @@ public class SoundAssetMappingEntry
 		// is compared as string, so equal text in distinct CString values counts as equal.
 		if (obj != null && obj is SoundAssetMappingEntry { Sound: var sound } sampleMappingEntry && Sound == sound)
 		{
-			return (string)Name == (string)sampleMappingEntry.Name;
+			return Name == sampleMappingEntry.Name;
 		}
 		return false;
 	}

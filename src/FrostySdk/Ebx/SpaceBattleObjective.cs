@@ -305,7 +305,7 @@ public class SpaceBattleObjective : DataContainer
 		{
 			return __id;
 		}
-		if ((string)_Name != "")
+		if (_Name != "")
 		{
 			return _Name.Sanitize();
 		}

@@ -76,7 +76,7 @@ public class SpaceBattleObjectiveList : DataContainer
 		{
 			return __id;
 		}
-		if ((string)_Name != "")
+		if (_Name != "")
 		{
 			return _Name.Sanitize();
 		}

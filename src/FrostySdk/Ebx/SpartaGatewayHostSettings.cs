@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 
 			var otherObj = (SpartaGatewayHostSettings)obj;
 			// The string casts compare text instead of CString instances.
-			return ((string)ManifestProtocol == (string)otherObj.ManifestProtocol) &&
-				   ((string)ManifestHost == (string)otherObj.ManifestHost) &&
-				   ((string)ManifestPath == (string)otherObj.ManifestPath) &&
-				   ((string)TenancyRootEnv == (string)otherObj.TenancyRootEnv) &&
-				   ((string)TenancyBlazeEnv == (string)otherObj.TenancyBlazeEnv);
+			return (ManifestProtocol == otherObj.ManifestProtocol) &&
+				   (ManifestHost == otherObj.ManifestHost) &&
+				   (ManifestPath == otherObj.ManifestPath) &&
+				   (TenancyRootEnv == otherObj.TenancyRootEnv) &&
+				   (TenancyBlazeEnv == otherObj.TenancyBlazeEnv);
 		}
 
 		/// <summary>

@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 			SpartaUserId b = (SpartaUserId)obj;
 			// Equality compares all five identifiers as text, so any differing field, including
 			// only PersonaName, makes two ids unequal.
-			return (string)SceNpId == (string)b.SceNpId && (string)XUid == (string)b.XUid && (string)NucleusId == (string)b.NucleusId && (string)PersonaId == (string)b.PersonaId && (string)PersonaName == (string)b.PersonaName;
+			return SceNpId == b.SceNpId && XUid == b.XUid && NucleusId == b.NucleusId && PersonaId == b.PersonaId && PersonaName == b.PersonaName;
 		}
 
 

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 
             SpawnRosterData value = (SpawnRosterData)obj;
 
-            if ((string)SoldierInstance != (string)value.SoldierInstance)
+            if (SoldierInstance != value.SoldierInstance)
             { return false; }
-            if ((string)VehicleInstance != (string)value.VehicleInstance)
+            if (VehicleInstance != value.VehicleInstance)
             { return false; }
             return true;
         }

@@ -95,13 +95,13 @@ namespace FrostySdk.Ebx
 
             SpeakerChange value = (SpeakerChange)obj;
 
-            if ((string)SpeakerId != (string)value.SpeakerId)
+            if (SpeakerId != value.SpeakerId)
             { return false; }
-            if ((string)OnlineId != (string)value.OnlineId)
+            if (OnlineId != value.OnlineId)
             { return false; }
-            if ((string)Name != (string)value.Name)
+            if (Name != value.Name)
             { return false; }
-            if ((string)Tag != (string)value.Tag)
+            if (Tag != value.Tag)
             { return false; }
             if (Status != value.Status)
             { return false; }

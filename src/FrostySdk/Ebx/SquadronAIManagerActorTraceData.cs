@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 				&& TargetSpeed == typedObj.TargetSpeed
 				&& RecoveryTime == typedObj.RecoveryTime
 				&& ActorId == typedObj.ActorId
-				&& (string)BehaviourString == (string)typedObj.BehaviourString
+				&& BehaviourString == typedObj.BehaviourString
 				&& BehaviourRunning == typedObj.BehaviourRunning
 				&& TargetPositionValid == typedObj.TargetPositionValid
 				&& CollisionAvoidanceRunning == typedObj.CollisionAvoidanceRunning

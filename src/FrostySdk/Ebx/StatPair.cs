@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			StatPair statPair = (StatPair)obj;
 			// Keys compare as strings and values by exact float equality, so tiny rounding
 			// differences make pairs unequal.
-			return (string)Key == (string)statPair.Key && Value == statPair.Value;
+			return Key == statPair.Key && Value == statPair.Value;
 		}
 
 		public override int GetHashCode()

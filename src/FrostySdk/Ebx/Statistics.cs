@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx {
 			if (__id != "")
 				return __id;
 
-			if ((string)_Name != "")
+			if (_Name != "")
 				return _Name.Sanitize();
 
 			if (GlobalAttributes.DisplayModuleInClassId) {

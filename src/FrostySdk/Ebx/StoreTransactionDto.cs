@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
             StoreTransactionDto p = (StoreTransactionDto)obj;
             // Strings compare by their text through the string cast, so two separate CString
             // instances holding the same text are equal.
-            return ((string)storeTransactionId == (string)p.storeTransactionId) && ((string)articleId == (string)p.articleId) && ((string)storeTransactionState == (string)p.storeTransactionState) && (useCount == p.useCount) && (timestamp == p.timestamp);
+            return (storeTransactionId == p.storeTransactionId) && (articleId == p.articleId) && (storeTransactionState == p.storeTransactionState) && (useCount == p.useCount) && (timestamp == p.timestamp);
         }
 
         public override int GetHashCode()

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
             {
                 return __id;
             }
-            if ((string)_name != "")
+            if (_name != "")
             {
                 return _name.Sanitize();
             }

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
                 return __id;
             }
             // Uses Name, not NameId, as the readable Id source.
-            if ((string)_Name != "")
+            if (_Name != "")
             {
                 return _Name.Sanitize();
             }

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
                 return __id;
             }
             // Only a non-empty name is used, and it goes through Sanitize first.
-            if ((string)_name != "")
+            if (_name != "")
             {
                 return _name.Sanitize();
             }

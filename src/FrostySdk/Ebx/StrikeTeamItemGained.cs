@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 
             StrikeTeamItemGained p = (StrikeTeamItemGained)obj;
             // Display names compare by their text through the string cast.
-            return (Quantity == p.Quantity) && (ItemHash == p.ItemHash) && ((string)ItemDisplayName == (string)p.ItemDisplayName);
+            return (Quantity == p.Quantity) && (ItemHash == p.ItemHash) && (ItemDisplayName == p.ItemDisplayName);
         }
 
         public override int GetHashCode()

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			StrikeTeamSinglePlayerItemReward strikeTeamSinglePlayerItemReward = (StrikeTeamSinglePlayerItemReward)obj;
-			if ((string)ItemDefinitionId == (string)strikeTeamSinglePlayerItemReward.ItemDefinitionId)
+			if (ItemDefinitionId == strikeTeamSinglePlayerItemReward.ItemDefinitionId)
 			{
 				return Count == strikeTeamSinglePlayerItemReward.Count;
 			}

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 			// Sanitize is applied to the name only when it becomes the id; the stored name is left
 			// as is.
-			if ((string)_name != "")
+			if (_name != "")
 			{
 				return _name.Sanitize();
 			}

@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 				return __id;
 			}
 			// Sanitize is applied only to the returned id; the stored name is left as is.
-			if ((string)_name != "")
+			if (_name != "")
 			{
 				return _name.Sanitize();
 			}

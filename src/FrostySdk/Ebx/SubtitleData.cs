@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 			}
 
 			SubtitleData data = (SubtitleData)obj;
-			if ((string)Subtitle != (string)data.Subtitle || (string)CharacterName != (string)data.CharacterName)
+			if (Subtitle != data.Subtitle || CharacterName != data.CharacterName)
 			{
 				return false;
 			}

@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 			SubtitleStream data = (SubtitleStream)obj;
 			// FrameInfos is compared with != on the List, which checks the reference and not the
 			// contents. Two streams holding equal but separate lists are therefore unequal.
-			if (FrameInfos != data.FrameInfos || (string)Language != (string)data.Language || Codec != data.Codec)
+			if (FrameInfos != data.FrameInfos || Language != data.Language || Codec != data.Codec)
 			{
 				return false;
 			}

@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
 			// Lists are compared by reference, so two instances holding equal but separate lists
 			// are not equal; only a shared list instance matches. The name is compared as a
 			// string.
-			return (object)TextureHandleParameters == other.TextureHandleParameters && (string)SurfaceShaderName == (string)other.SurfaceShaderName && (object)TextureParameters == other.TextureParameters && (object)VectorParameters == other.VectorParameters && (object)ConditionalParameters == other.ConditionalParameters && (object)BoolParameters == other.BoolParameters && (object)VectorArrayParameters == other.VectorArrayParameters && Hash == other.Hash;
+			return (object)TextureHandleParameters == other.TextureHandleParameters && SurfaceShaderName == other.SurfaceShaderName && (object)TextureParameters == other.TextureParameters && (object)VectorParameters == other.VectorParameters && (object)ConditionalParameters == other.ConditionalParameters && (object)BoolParameters == other.BoolParameters && (object)VectorArrayParameters == other.VectorArrayParameters && Hash == other.Hash;
 		}
 
 		public override int GetHashCode()

@@ -255,7 +255,7 @@ namespace FrostySdk.Ebx
 			SurfaceShaderTextureCompositeStaticState other = (SurfaceShaderTextureCompositeStaticState)obj;
 			// The lists and ParentTextureHandle are compared by reference; the other fields are
 			// compared by value.
-			return (string)TextureSliceIndexShaderParameterName == (string)other.TextureSliceIndexShaderParameterName && (object)ChildTextureHandles == other.ChildTextureHandles && (object)MipmapSharpenAmounts == other.MipmapSharpenAmounts && (string)SurfaceShaderName == (string)other.SurfaceShaderName && Height == other.Height && Depth == other.Depth && this.TextureType == other.TextureType && MaxSlicesPerDrawCall == other.MaxSlicesPerDrawCall && ChildCount == other.ChildCount && Width == other.Width && CompressionQuality == other.CompressionQuality && FieldFlagChanged0 == other.FieldFlagChanged0 && (object)ParentTextureHandle == other.ParentTextureHandle;
+			return TextureSliceIndexShaderParameterName == other.TextureSliceIndexShaderParameterName && (object)ChildTextureHandles == other.ChildTextureHandles && (object)MipmapSharpenAmounts == other.MipmapSharpenAmounts && SurfaceShaderName == other.SurfaceShaderName && Height == other.Height && Depth == other.Depth && this.TextureType == other.TextureType && MaxSlicesPerDrawCall == other.MaxSlicesPerDrawCall && ChildCount == other.ChildCount && Width == other.Width && CompressionQuality == other.CompressionQuality && FieldFlagChanged0 == other.FieldFlagChanged0 && (object)ParentTextureHandle == other.ParentTextureHandle;
 		}
 
 		public override int GetHashCode()

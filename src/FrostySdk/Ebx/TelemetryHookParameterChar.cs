@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			TelemetryHookParameterChar telemetryHookParameterChar = (TelemetryHookParameterChar)obj;
 			// ParameterName is compared as converted string text rather than with CString
 			// equality.
-			return this.ParameterType == telemetryHookParameterChar.ParameterType && (string)this.ParameterName == (string)telemetryHookParameterChar.ParameterName && this.Data == telemetryHookParameterChar.Data;
+			return this.ParameterType == telemetryHookParameterChar.ParameterType && this.ParameterName == telemetryHookParameterChar.ParameterName && this.Data == telemetryHookParameterChar.Data;
 		}
 
 		/// <summary>

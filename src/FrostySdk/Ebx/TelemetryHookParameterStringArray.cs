@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			TelemetryHookParameterStringArray telemetryHookParameterStringArray = (TelemetryHookParameterStringArray)obj;
-			return this.ParameterType == telemetryHookParameterStringArray.ParameterType && (string)this.ParameterName == (string)telemetryHookParameterStringArray.ParameterName && this.Data == telemetryHookParameterStringArray.Data;
+			return this.ParameterType == telemetryHookParameterStringArray.ParameterType && this.ParameterName == telemetryHookParameterStringArray.ParameterName && this.Data == telemetryHookParameterStringArray.Data;
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var property = (TelemetryJsonDataProperty)obj;
-			return (string)FieldName == (string)property.FieldName &&
+			return FieldName == property.FieldName &&
 				DataType == property.DataType;
 		}
 

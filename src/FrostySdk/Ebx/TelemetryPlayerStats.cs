@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			// Both values are converted to string, so Json is compared by text, not by reference.
-			return (string)Json == (string)telemetryPlayerStat.Json;
+			return Json == telemetryPlayerStat.Json;
 		}
 
 		public override int GetHashCode()

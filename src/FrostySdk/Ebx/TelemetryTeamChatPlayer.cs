@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
             TelemetryTeamChatPlayer b = (TelemetryTeamChatPlayer)obj;
             // The persona id is compared as ulong, which gives the same result as a long compare
             // because the cast keeps every bit.
-            return ((ulong)persona_id == (ulong)b.persona_id && (string)muted == (string)b.muted && (string)microphone == (string)b.microphone);
+            return ((ulong)persona_id == (ulong)b.persona_id && muted == b.muted && microphone == b.microphone);
         }
         public override int GetHashCode()
         {

@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			TestCaseData testCaseData = (TestCaseData)obj;
-			return (string)this.TestGroup == (string)testCaseData.TestGroup && this.EnabledPlatforms == testCaseData.EnabledPlatforms && (string)this.TestAuthorName == (string)testCaseData.TestAuthorName && (string)this.FailureMessage == (string)testCaseData.FailureMessage && (string)this.TestCaseName == (string)testCaseData.TestCaseName && (string)this.Description == (string)testCaseData.Description && this.TimeOut == testCaseData.TimeOut && this.CleanupTimeout == testCaseData.CleanupTimeout && this.Stable == testCaseData.Stable && this.Enabled == testCaseData.Enabled;
+			return this.TestGroup == testCaseData.TestGroup && this.EnabledPlatforms == testCaseData.EnabledPlatforms && this.TestAuthorName == testCaseData.TestAuthorName && this.FailureMessage == testCaseData.FailureMessage && this.TestCaseName == testCaseData.TestCaseName && this.Description == testCaseData.Description && this.TimeOut == testCaseData.TimeOut && this.CleanupTimeout == testCaseData.CleanupTimeout && this.Stable == testCaseData.Stable && this.Enabled == testCaseData.Enabled;
 		}
 
 		/// <summary>

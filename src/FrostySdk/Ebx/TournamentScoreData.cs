@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)TeamId).GetHashCode();
+			hash = (hash * 16777619) ^ TeamId.GetHashCode();
 			hash = (hash * 16777619) ^ TeamWins.GetHashCode();
 			hash = (hash * 16777619) ^ TeamLosses.GetHashCode();
 			return (hash * 16777619) ^ Draws.GetHashCode();

@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			}
 
 			TournamentTeamData tournamentTeamData = (TournamentTeamData)obj;
-			return TeamId == tournamentTeamData.TeamId && (string)TeamName == (string)tournamentTeamData.TeamName && (string)TeamIcon == (string)tournamentTeamData.TeamIcon;
+			return TeamId == tournamentTeamData.TeamId && TeamName == tournamentTeamData.TeamName && TeamIcon == tournamentTeamData.TeamIcon;
 		}
 
 		/// <summary>
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)TeamId).GetHashCode();
+			hash = (hash * 16777619) ^ TeamId.GetHashCode();
 			hash = (hash * 16777619) ^ TeamName.GetHashCode();
 			return (hash * 16777619) ^ TeamIcon.GetHashCode();
 		}

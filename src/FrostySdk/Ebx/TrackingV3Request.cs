@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 			TrackingV3Request trackingV3Request = (TrackingV3Request)obj;
 			// The four strings are compared by value, pidMap by value with PointerRef's ==, and the
 			// tag list must be the very same instance.
-			return (string)govId == (string)trackingV3Request.govId && (string)clientId == (string)trackingV3Request.clientId && (string)tId == (string)trackingV3Request.tId && (string)tIdT == (string)trackingV3Request.tIdT && pidMap == trackingV3Request.pidMap && trackingTagList == trackingV3Request.trackingTagList;
+			return govId == trackingV3Request.govId && clientId == trackingV3Request.clientId && tId == trackingV3Request.tId && tIdT == trackingV3Request.tIdT && pidMap == trackingV3Request.pidMap && trackingTagList == trackingV3Request.trackingTagList;
 		}
 
 		public override int GetHashCode()
@@ -130,11 +130,11 @@ namespace FrostySdk.Ebx
 			// Mixes the fields in declaration order with the usual multiply-then-XOR step;
 			// reordering these lines changes every hash.
 			int hash = -2128831035;
-			hash = hash * 16777619 ^ ((object)govId).GetHashCode();
-			hash = hash * 16777619 ^ ((object)clientId).GetHashCode();
-			hash = hash * 16777619 ^ ((object)tId).GetHashCode();
-			hash = hash * 16777619 ^ ((object)tIdT).GetHashCode();
-			hash = hash * 16777619 ^ ((object)pidMap).GetHashCode();
+			hash = hash * 16777619 ^ govId.GetHashCode();
+			hash = hash * 16777619 ^ clientId.GetHashCode();
+			hash = hash * 16777619 ^ tId.GetHashCode();
+			hash = hash * 16777619 ^ tIdT.GetHashCode();
+			hash = hash * 16777619 ^ pidMap.GetHashCode();
 			return hash * 16777619 ^ trackingTagList.GetHashCode();
 		}
 	}

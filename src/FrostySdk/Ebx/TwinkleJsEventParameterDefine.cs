@@ -55,7 +55,7 @@ public class TwinkleJsEventParameterDefine
 		}
 		// Names are compared as strings, so two separate CString values with the same text are
 		// equal.
-		if ((string)Name == (string)twinkleJsEventParameterDefine.Name)
+		if (Name == twinkleJsEventParameterDefine.Name)
 		{
 			return DataType == twinkleJsEventParameterDefine.DataType;
 		}

@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 			// InputConcepts is compared by list reference, so two lists with the same contents in
 			// different instances are unequal. The CStrings are cast to string, so they compare by
 			// text.
-			return InputConcepts == ioActionMapping.InputConcepts && (string)Identifier == (string)ioActionMapping.Identifier && (string)MarkupString == (string)ioActionMapping.MarkupString && (string)TextureId == (string)ioActionMapping.TextureId && ControlVisibility == ioActionMapping.ControlVisibility && UseDoubleWidthIcon == ioActionMapping.UseDoubleWidthIcon;
+			return InputConcepts == ioActionMapping.InputConcepts && Identifier == ioActionMapping.Identifier && MarkupString == ioActionMapping.MarkupString && TextureId == ioActionMapping.TextureId && ControlVisibility == ioActionMapping.ControlVisibility && UseDoubleWidthIcon == ioActionMapping.UseDoubleWidthIcon;
 		}
 
 		public override int GetHashCode()

@@ -86,9 +86,9 @@ namespace FrostySdk.Ebx
 			// prime. Each step multiplies, then xors in the next field, so reordering the lines
 			// changes every hash.
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

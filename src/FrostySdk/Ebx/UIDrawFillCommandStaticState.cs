@@ -65,8 +65,8 @@ namespace FrostySdk.Ebx
 			// Same FNV-style fold as the other command states. Arithmetic is unchecked by default,
 			// so the multiplications wrap instead of throwing.
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)BlendMode).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -75,8 +75,8 @@ namespace FrostySdk.Ebx
             hash = (hash * 16777619) ^ this.Icons.GetHashCode();
             // Boxing the enum before GetHashCode goes through object's virtual call; the hash is
             // the same as for the unboxed value.
-            hash = (hash * 16777619) ^ ((object)this.VerticalAlignment).GetHashCode();
-            hash = (hash * 16777619) ^ ((object)this.HorizontalAlignment).GetHashCode();
+            hash = (hash * 16777619) ^ this.VerticalAlignment.GetHashCode();
+            hash = (hash * 16777619) ^ this.HorizontalAlignment.GetHashCode();
             hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
             hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;

@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 			UIDrawInputTextfieldCommandDynamicState other = (UIDrawInputTextfieldCommandDynamicState)obj;
 			// Text is compared after casting to string, so two CString values with the same
 			// characters match here. The vector fields compare through their own Equals.
-			if (object.Equals(Rect, other.Rect) && object.Equals(BackgroundColor, other.BackgroundColor) && object.Equals(SelectionColor, other.SelectionColor) && object.Equals(TextColor, other.TextColor) && object.Equals(CursorColor, other.CursorColor) && (string)Text == (string)other.Text && SelectionStart == other.SelectionStart && SelectionEnd == other.SelectionEnd && CursorThickness == other.CursorThickness && FieldFlagChanged0 == other.FieldFlagChanged0 && CursorVisible == other.CursorVisible)
+			if (object.Equals(Rect, other.Rect) && object.Equals(BackgroundColor, other.BackgroundColor) && object.Equals(SelectionColor, other.SelectionColor) && object.Equals(TextColor, other.TextColor) && object.Equals(CursorColor, other.CursorColor) && Text == other.Text && SelectionStart == other.SelectionStart && SelectionEnd == other.SelectionEnd && CursorThickness == other.CursorThickness && FieldFlagChanged0 == other.FieldFlagChanged0 && CursorVisible == other.CursorVisible)
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;
 			}
@@ -244,20 +244,20 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)BackgroundColor).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)SelectionColor).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)TextColor).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CursorColor).GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ BackgroundColor.GetHashCode();
+			hash = (hash * 16777619) ^ SelectionColor.GetHashCode();
+			hash = (hash * 16777619) ^ TextColor.GetHashCode();
+			hash = (hash * 16777619) ^ CursorColor.GetHashCode();
 			// Text is hashed as a CString object, not through its string cast, while Equals
 			// compares the string form.
-			hash = (hash * 16777619) ^ ((object)Text).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)SelectionStart).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)SelectionEnd).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CursorThickness).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CursorVisible).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			hash = (hash * 16777619) ^ Text.GetHashCode();
+			hash = (hash * 16777619) ^ SelectionStart.GetHashCode();
+			hash = (hash * 16777619) ^ SelectionEnd.GetHashCode();
+			hash = (hash * 16777619) ^ CursorThickness.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ CursorVisible.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
 		}
 	}
 }

@@ -99,12 +99,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
 			// The float is boxed and hashed with its own GetHashCode, which stays consistent with
 			// the exact comparison in Equals.
-			hash = (hash * 16777619) ^ ((object)PortionToDraw).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ PortionToDraw.GetHashCode();
+			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -83,9 +83,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)BlendMode).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Area).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
+			hash = (hash * 16777619) ^ Area.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

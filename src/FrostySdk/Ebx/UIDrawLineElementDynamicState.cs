@@ -87,8 +87,8 @@ namespace FrostySdk.Ebx
             hash = (hash * 16777619) ^ this.Points.GetHashCode();
             // Hashes the params by value through their own GetHashCode, matching Equals.
             hash = (hash * 16777619) ^ this.VectorPolygonDynamicParams.GetHashCode();
-            hash = (hash * 16777619) ^ ((object)this.CapType).GetHashCode();
-            hash = (hash * 16777619) ^ ((object)this.CornerType).GetHashCode();
+            hash = (hash * 16777619) ^ this.CapType.GetHashCode();
+            hash = (hash * 16777619) ^ this.CornerType.GetHashCode();
             hash = (hash * 16777619) ^ this.NrOfPoints.GetHashCode();
             hash = (hash * 16777619) ^ this.Progress.GetHashCode();
             hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();

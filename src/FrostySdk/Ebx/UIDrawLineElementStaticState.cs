@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
             hash = (hash * 16777619) ^ this.BlurLightnessSettings.GetHashCode();
             hash = (hash * 16777619) ^ this.VectorPolygonStaticParams.GetHashCode();
             // Boxed enum hash; it equals the hash of the underlying integer value.
-            hash = (hash * 16777619) ^ ((object)this.LocalPlayerId).GetHashCode();
+            hash = (hash * 16777619) ^ this.LocalPlayerId.GetHashCode();
             hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
             hash = (hash * 16777619) ^ this.RelativeCoordinates.GetHashCode();
             hash = (hash * 16777619) ^ this.BlurredBackground.GetHashCode();

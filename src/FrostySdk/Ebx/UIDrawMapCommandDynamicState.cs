@@ -102,10 +102,10 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// A null MapDrawInfo or MapUpdateInfo makes this hash step throw
 			// NullReferenceException.
-			hash = (hash * 16777619) ^ ((object)MapDrawInfo).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)ShaderParameters).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)MapUpdateInfo).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
+			hash = (hash * 16777619) ^ MapDrawInfo.GetHashCode();
+			hash = (hash * 16777619) ^ ShaderParameters.GetHashCode();
+			hash = (hash * 16777619) ^ MapUpdateInfo.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

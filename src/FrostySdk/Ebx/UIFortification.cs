@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
             UIFortification cls = (UIFortification)obj;
             // Names are compared as strings after casting, so two CString values with the same
             // text match; pointer references rely on PointerRef's own == operator.
-            return (string)IconName == (string)cls.IconName && (string)BuiltIconName == (string)cls.BuiltIconName && IconBehavior == cls.IconBehavior && BuiltIconBehavior == cls.BuiltIconBehavior && SphereQueryRadius == cls.SphereQueryRadius && BackgroundOpacity == cls.BackgroundOpacity && BackgroundScale == cls.BackgroundScale;
+            return IconName == cls.IconName && BuiltIconName == cls.BuiltIconName && IconBehavior == cls.IconBehavior && BuiltIconBehavior == cls.BuiltIconBehavior && SphereQueryRadius == cls.SphereQueryRadius && BackgroundOpacity == cls.BackgroundOpacity && BackgroundScale == cls.BackgroundScale;
         }
 
         public override Int32 GetHashCode()

@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
             UIFortificationDensity cls = (UIFortificationDensity)obj;
             // String casts make name comparison go by text; thresholds compare exactly, and the
             // radius compares with float ==, so NaN never matches.
-            return (string)LowIconName == (string)cls.LowIconName && (string)MediumIconName == (string)cls.MediumIconName && (string)HighIconName == (string)cls.HighIconName && LowThreshold == cls.LowThreshold && HighThreshold == cls.HighThreshold && IconBehavior == cls.IconBehavior && SphereQueryRadius == cls.SphereQueryRadius;
+            return LowIconName == cls.LowIconName && MediumIconName == cls.MediumIconName && HighIconName == cls.HighIconName && LowThreshold == cls.LowThreshold && HighThreshold == cls.HighThreshold && IconBehavior == cls.IconBehavior && SphereQueryRadius == cls.SphereQueryRadius;
         }
 
         public override Int32 GetHashCode()

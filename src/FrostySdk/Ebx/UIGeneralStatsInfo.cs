@@ -131,14 +131,14 @@ namespace FrostySdk.Ebx
 			// Same FNV-style mix as the other stat records, one step per format field in
 			// declaration order.
 			int hash = -2128831035;
-			hash = (int)((long)hash * 16777619) ^ ((object)StatFormat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)PositiveSignFormat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)NegativeSignFormat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)PercentageFormat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)PositiveWrapperFormat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ StatFormat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ PositiveSignFormat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ NegativeSignFormat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ PercentageFormat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ PositiveWrapperFormat.GetHashCode();
 			// The last step returns directly instead of storing, so the final XOR is with
 			// NegativeWrapperFormat.
-			return (int)((long)hash * 16777619) ^ ((object)NegativeWrapperFormat).GetHashCode();
+			return (int)((long)hash * 16777619) ^ NegativeWrapperFormat.GetHashCode();
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
             UIImmediateModeFontBundle val = obj as UIImmediateModeFontBundle;
             // TtfAssets is compared by list reference, so two separate lists with the same entries
             // are unequal. Paths are compared as strings.
-            return TtfAssets == val.TtfAssets && (string)BundlePath == (string)val.BundlePath && Language == val.Language;
+            return TtfAssets == val.TtfAssets && BundlePath == val.BundlePath && Language == val.Language;
         }
 
         public override int GetHashCode()

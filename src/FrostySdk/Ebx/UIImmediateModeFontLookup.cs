@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
             UIImmediateModeFontLookup val = obj as UIImmediateModeFontLookup;
             // Paths are compared as strings, so distinct CString instances with the same text
             // match.
-            return (string)FontAssetPath == (string)val.FontAssetPath && Language == val.Language;
+            return FontAssetPath == val.FontAssetPath && Language == val.Language;
         }
 
         public override int GetHashCode()

@@ -110,8 +110,8 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// The multiply is done in long and truncated to int, so the wraparound is explicit
 			// rather than relying on an unchecked context.
-			hash = (int)((long)hash * 16777619) ^ ((object)StatName).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)StatIcon).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ StatName.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ StatIcon.GetHashCode();
 			hash = (int)((long)hash * 16777619) ^ MaxValue.GetHashCode();
 			hash = (int)((long)hash * 16777619) ^ MultiplicationFactor.GetHashCode();
 			// Keeps the same field order as Equals so equal values hash the same.

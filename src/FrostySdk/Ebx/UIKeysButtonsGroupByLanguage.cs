@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			// in each field's hash.
 			int hash = -2128831035;
 			// Boxing Language calls its own GetHashCode, so equal languages give equal hashes.
-			hash = (hash * 16777619) ^ ((object)Language).GetHashCode();
+			hash = (hash * 16777619) ^ Language.GetHashCode();
 			return hash;
 		}
 	}

@@ -41,8 +41,8 @@ namespace FrostySdk.Ebx
                 return false;
 
             UILevelToInstallGroup type = (UILevelToInstallGroup)obj;
-            return (string)this.Level == (string)type.Level && 
-                    (string)this.InstallGroupName == (string)type.InstallGroupName;
+            return this.Level == type.Level && 
+                    this.InstallGroupName == type.InstallGroupName;
         }
 
         /// <summary>

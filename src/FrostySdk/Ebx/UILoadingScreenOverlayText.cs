@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             UILoadingScreenOverlayText type = (UILoadingScreenOverlayText)obj;
-            return (string)this.SID == (string)type.SID && 
+            return this.SID == type.SID && 
                     this.Pos == type.Pos &&
                     this.TextField == type.TextField &&
                     this.StartTime == type.StartTime &&

@@ -191,14 +191,14 @@ namespace FrostySdk.Ebx
 				TextOffset              == objSettings.TextOffset &&
 				DistanceScale           == objSettings.DistanceScale &&
 				DistanceMaxScaleMod     == objSettings.DistanceMaxScaleMod &&
-				(string)DefaultTargetIcon    == (string)objSettings.DefaultTargetIcon &&
-				(string)DefaultChevronIcon   == (string)objSettings.DefaultChevronIcon &&
+				DefaultTargetIcon    == objSettings.DefaultTargetIcon &&
+				DefaultChevronIcon   == objSettings.DefaultChevronIcon &&
 				LockingQuadSpacingStart == objSettings.LockingQuadSpacingStart &&
 				LockedQuadSpacing       == objSettings.LockedQuadSpacing &&
 				LockTextOffset          == objSettings.LockTextOffset &&
-				(string)LockedText           == (string)objSettings.LockedText &&
-				(string)LockedGuidingText    == (string)objSettings.LockedGuidingText &&
-				(string)NotLockedGuidingText == (string)objSettings.NotLockedGuidingText &&
+				LockedText           == objSettings.LockedText &&
+				LockedGuidingText    == objSettings.LockedGuidingText &&
+				NotLockedGuidingText == objSettings.NotLockedGuidingText &&
 				DistanceTextOffset      == objSettings.DistanceTextOffset &&
 				LockingBlinkRate        == objSettings.LockingBlinkRate &&
 				PulseTargetChevronSpacing == objSettings.PulseTargetChevronSpacing &&

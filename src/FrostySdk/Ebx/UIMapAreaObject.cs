@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			{
 				return __id;
 			}
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				return (CString)_Name.Sanitize();
 			}

@@ -136,12 +136,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)Rect).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Color).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Rotation).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)RotationPivot).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)PixelsPerMeter).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			hash = (hash * 16777619) ^ Rect.GetHashCode();
+			hash = (hash * 16777619) ^ Color.GetHashCode();
+			hash = (hash * 16777619) ^ Rotation.GetHashCode();
+			hash = (hash * 16777619) ^ RotationPivot.GetHashCode();
+			hash = (hash * 16777619) ^ PixelsPerMeter.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
 		}
 	}
 }

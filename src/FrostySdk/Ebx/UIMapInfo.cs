@@ -120,11 +120,11 @@ namespace FrostySdk.Ebx
 			// Same FNV-style fold as the other types. The field order here has to stay fixed for
 			// hashes to stay stable.
 			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ((object)ClampIndentations).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)WorldCenter).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)WorldHalfExtents).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)UseRadius).GetHashCode();
-			return (hash * 16777619) ^ ((object)UseCameraTransform).GetHashCode();
+			hash = (hash * 16777619) ^ ClampIndentations.GetHashCode();
+			hash = (hash * 16777619) ^ WorldCenter.GetHashCode();
+			hash = (hash * 16777619) ^ WorldHalfExtents.GetHashCode();
+			hash = (hash * 16777619) ^ UseRadius.GetHashCode();
+			return (hash * 16777619) ^ UseCameraTransform.GetHashCode();
 		}
 	}
 }

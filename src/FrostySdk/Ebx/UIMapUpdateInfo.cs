@@ -103,10 +103,10 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// Hashing the list uses the list object's own hash, so it does not change when routes
 			// are added or removed.
-			hash = (hash * 16777619) ^ ((object)Routes).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)CenterWorldSpace).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)Size).GetHashCode();
-			return (hash * 16777619) ^ ((object)FieldFlagTeleported0).GetHashCode();
+			hash = (hash * 16777619) ^ Routes.GetHashCode();
+			hash = (hash * 16777619) ^ CenterWorldSpace.GetHashCode();
+			hash = (hash * 16777619) ^ Size.GetHashCode();
+			return (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
 		}
 	}
 }

@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UINametagMark uINametagMark = (UINametagMark)obj;
-			if ((string)IconName == (string)uINametagMark.IconName && IconPadding == uINametagMark.IconPadding)
+			if (IconName == uINametagMark.IconName && IconPadding == uINametagMark.IconPadding)
 			{
 				return Condition == uINametagMark.Condition;
 			}

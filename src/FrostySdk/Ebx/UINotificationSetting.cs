@@ -113,10 +113,10 @@ namespace FrostySdk.Ebx
 			// treated as different.
 			return NotificationType == o.NotificationType &&
 				   Interaction == o.Interaction &&
-				   (string)Header == (string)o.Header &&
-				   (string)Description == (string)o.Description &&
+				   Header == o.Header &&
+				   Description == o.Description &&
 				   Duration == o.Duration &&
-				   (string)ImageRef == (string)o.ImageRef &&
+				   ImageRef == o.ImageRef &&
 				   CanJoin == o.CanJoin &&
 				   CanRead == o.CanRead &&
 				   AutoAccept == o.AutoAccept;

@@ -592,7 +592,7 @@ namespace FrostySdk.Ebx
 			{
 				return __id;
 			}
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				// Sanitize is applied only on this fallback; an explicit id is returned as stored.
 				return _Name.Sanitize();

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UITextureRef uITextureRef = (UITextureRef)obj;
-			return (string)TextureId == (string)uITextureRef.TextureId;
+			return TextureId == uITextureRef.TextureId;
 		}
 
 		public override int GetHashCode()

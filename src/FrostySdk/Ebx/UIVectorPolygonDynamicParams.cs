@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
             hash = (hash * 16777619) ^ this.DashWidth.GetHashCode();
             hash = (hash * 16777619) ^ this.DashGap.GetHashCode();
             hash = (hash * 16777619) ^ this.DashOffset.GetHashCode();
-            hash = (hash * 16777619) ^ ((object)this.DashType).GetHashCode();
+            hash = (hash * 16777619) ^ this.DashType.GetHashCode();
             return hash;
         }
     }

@@ -147,13 +147,13 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			// Nested hashes come from each stat's overridden GetHashCode, so two records built
 			// from the same stat values hash alike, matching Equals.
-			hash = (int)((long)hash * 16777619) ^ ((object)DamageStat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)RateOfFireStat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)ClipSizeStat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)MaxAmmoStat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)AccuracyStat).GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ((object)WeightStat).GetHashCode();
-			return (int)((long)hash * 16777619) ^ ((object)ForceStat).GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ DamageStat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ RateOfFireStat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ ClipSizeStat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ MaxAmmoStat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ AccuracyStat.GetHashCode();
+			hash = (int)((long)hash * 16777619) ^ WeightStat.GetHashCode();
+			return (int)((long)hash * 16777619) ^ ForceStat.GetHashCode();
 		}
 	}
 }

@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
 			UrlArubaConfig other = (UrlArubaConfig)obj;
 			// Compared as strings, so two configs match when both texts are equal, regardless of
 			// instance.
-			if ((string)Environment == (string)other.Environment)
+			if (Environment == other.Environment)
 			{
-				return (string)Url == (string)other.Url;
+				return Url == other.Url;
 			}
 			return false;
 		}

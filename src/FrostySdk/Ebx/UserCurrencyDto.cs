@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UserCurrencyDto userCurrencyDto = (UserCurrencyDto)obj;
-			if ((string)name == (string)userCurrencyDto.name)
+			if (name == userCurrencyDto.name)
 			{
 				return balance == userCurrencyDto.balance;
 			}

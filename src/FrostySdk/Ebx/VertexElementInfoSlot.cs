@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 #pragma warning disable 0252, 0253
 			// The names are compared by their string values through the cast, so separate CString
 			// instances with the same text are equal.
-			return (string)PinName == (string)temp.PinName
+			return PinName == temp.PinName
 				&& Stride == temp.Stride
 				&& Format == temp.Format
 				&& Usage == temp.Usage;

@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			VertexShaderFragmentStaticState temp = (VertexShaderFragmentStaticState)obj;
 #pragma warning disable 0252, 0253
 			// The path is compared as string text, and the flag byte by value.
-			return (string)FragmentPath == (string)temp.FragmentPath
+			return FragmentPath == temp.FragmentPath
 				&& FieldFlagChanged0 == temp.FieldFlagChanged0;
 		}
 

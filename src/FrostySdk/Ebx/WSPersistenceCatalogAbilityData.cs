@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 			}
 			WSPersistenceCatalogAbilityData wSPersistenceCatalogAbilityData = (WSPersistenceCatalogAbilityData)obj;
 			// The cast to string makes Name compare by text rather than as a CString.
-			if (Ability == wSPersistenceCatalogAbilityData.Ability && CraftingInfo == wSPersistenceCatalogAbilityData.CraftingInfo && Gates == wSPersistenceCatalogAbilityData.Gates && (string)Name == wSPersistenceCatalogAbilityData.Name && CharacterClass == wSPersistenceCatalogAbilityData.CharacterClass)
+			if (Ability == wSPersistenceCatalogAbilityData.Ability && CraftingInfo == wSPersistenceCatalogAbilityData.CraftingInfo && Gates == wSPersistenceCatalogAbilityData.Gates && Name == wSPersistenceCatalogAbilityData.Name && CharacterClass == wSPersistenceCatalogAbilityData.CharacterClass)
 			{
 				return true;
 			}

@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WSPersistenceCatalogBundleAbilityItem wSPersistenceCatalogBundleAbilityItem = (WSPersistenceCatalogBundleAbilityItem)obj;
-			if ((string)Item == wSPersistenceCatalogBundleAbilityItem.Item)
+			if (Item == wSPersistenceCatalogBundleAbilityItem.Item)
 			{
 				return ScrapValue == wSPersistenceCatalogBundleAbilityItem.ScrapValue;
 			}

@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WSPersistenceCatalogBundleCharacterItem wSPersistenceCatalogBundleCharacterItem = (WSPersistenceCatalogBundleCharacterItem)obj;
-			if ((string)Item == wSPersistenceCatalogBundleCharacterItem.Item)
+			if (Item == wSPersistenceCatalogBundleCharacterItem.Item)
 			{
 				return ScrapValue == wSPersistenceCatalogBundleCharacterItem.ScrapValue;
 			}

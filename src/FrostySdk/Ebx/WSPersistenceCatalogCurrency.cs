@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is WSPersistenceCatalogCurrency)) return false;
             WSPersistenceCatalogCurrency val = (WSPersistenceCatalogCurrency)obj;
             // Balance and Support use the Equals of their own types.
-            return object.Equals(Balance, val.Balance) && object.Equals(Support, val.Support) && Currency == val.Currency && (string)Name == (string)val.Name && (string)Description == (string)val.Description && Premium == val.Premium;
+            return object.Equals(Balance, val.Balance) && object.Equals(Support, val.Support) && Currency == val.Currency && Name == val.Name && Description == val.Description && Premium == val.Premium;
         }
 
         /// <summary>
@@ -154,12 +154,12 @@ namespace FrostySdk.Ebx
                 int hash = -2128831035;
                 // Each field is boxed and its own GetHashCode is used. Keep the fields here in
                 // step with Equals, or equal records may hash differently.
-                hash = hash * 16777619 ^ ((object)Balance).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Support).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Currency).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Description).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Premium).GetHashCode();
+                hash = hash * 16777619 ^ Balance.GetHashCode();
+                hash = hash * 16777619 ^ Support.GetHashCode();
+                hash = hash * 16777619 ^ Currency.GetHashCode();
+                hash = hash * 16777619 ^ Name.GetHashCode();
+                hash = hash * 16777619 ^ Description.GetHashCode();
+                hash = hash * 16777619 ^ Premium.GetHashCode();
                 return hash;
             }
         }

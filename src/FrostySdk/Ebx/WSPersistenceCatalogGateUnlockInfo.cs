@@ -82,8 +82,8 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 int hash = -2128831035;
-                hash = hash * 16777619 ^ ((object)GateInfo).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Unlocks).GetHashCode();
+                hash = hash * 16777619 ^ GateInfo.GetHashCode();
+                hash = hash * 16777619 ^ Unlocks.GetHashCode();
                 return hash;
             }
         }

@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is WSPersistenceEmoteData)) return false;
             WSPersistenceEmoteData val = (WSPersistenceEmoteData)obj;
-            return Emote == val.Emote && CraftingInfo == val.CraftingInfo && (string)Name == (string)val.Name && CharacterClass == val.CharacterClass;
+            return Emote == val.Emote && CraftingInfo == val.CraftingInfo && Name == val.Name && CharacterClass == val.CharacterClass;
         }
 
         /// <summary>
@@ -118,11 +118,11 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 int hash = -2128831035;
-                hash = hash * 16777619 ^ ((object)Emote).GetHashCode();
+                hash = hash * 16777619 ^ Emote.GetHashCode();
                 // Hashes the list reference, which agrees with the reference comparison in Equals.
-                hash = hash * 16777619 ^ ((object)CraftingInfo).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
-                hash = hash * 16777619 ^ ((object)CharacterClass).GetHashCode();
+                hash = hash * 16777619 ^ CraftingInfo.GetHashCode();
+                hash = hash * 16777619 ^ Name.GetHashCode();
+                hash = hash * 16777619 ^ CharacterClass.GetHashCode();
                 return hash;
             }
         }

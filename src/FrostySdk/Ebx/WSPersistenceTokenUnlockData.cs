@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is WSPersistenceTokenUnlockData)) return false;
             WSPersistenceTokenUnlockData val = (WSPersistenceTokenUnlockData)obj;
-            return Unlock == val.Unlock && CraftingInfo == val.CraftingInfo && (string)Name == (string)val.Name;
+            return Unlock == val.Unlock && CraftingInfo == val.CraftingInfo && Name == val.Name;
         }
 
         /// <summary>
@@ -99,10 +99,10 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 int hash = -2128831035;
-                hash = hash * 16777619 ^ ((object)Unlock).GetHashCode();
+                hash = hash * 16777619 ^ Unlock.GetHashCode();
                 // Uses the list's reference hash, matching the reference comparison in Equals.
-                hash = hash * 16777619 ^ ((object)CraftingInfo).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
+                hash = hash * 16777619 ^ CraftingInfo.GetHashCode();
+                hash = hash * 16777619 ^ Name.GetHashCode();
                 return hash;
             }
         }

@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is WSPersistenceTrooperSkinUnlockData)) return false;
             WSPersistenceTrooperSkinUnlockData val = (WSPersistenceTrooperSkinUnlockData)obj;
-            return TrooperSkin == val.TrooperSkin && CraftingInfo == val.CraftingInfo && (string)Name == (string)val.Name && CharacterClass == val.CharacterClass && (string)CatalogTags == (string)val.CatalogTags;
+            return TrooperSkin == val.TrooperSkin && CraftingInfo == val.CraftingInfo && Name == val.Name && CharacterClass == val.CharacterClass && CatalogTags == val.CatalogTags;
         }
 
         /// <summary>
@@ -137,12 +137,12 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 int hash = -2128831035;
-                hash = hash * 16777619 ^ ((object)TrooperSkin).GetHashCode();
+                hash = hash * 16777619 ^ TrooperSkin.GetHashCode();
                 // Hashes the list reference, not its contents, in line with Equals.
-                hash = hash * 16777619 ^ ((object)CraftingInfo).GetHashCode();
-                hash = hash * 16777619 ^ ((object)Name).GetHashCode();
-                hash = hash * 16777619 ^ ((object)CharacterClass).GetHashCode();
-                hash = hash * 16777619 ^ ((object)CatalogTags).GetHashCode();
+                hash = hash * 16777619 ^ CraftingInfo.GetHashCode();
+                hash = hash * 16777619 ^ Name.GetHashCode();
+                hash = hash * 16777619 ^ CharacterClass.GetHashCode();
+                hash = hash * 16777619 ^ CatalogTags.GetHashCode();
                 return hash;
             }
         }

@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
             if(obj == null || !(obj is WSPersistenceUnlockData)) { return false; }
             WSPersistenceUnlockData val = (WSPersistenceUnlockData)obj;
             // Names and tags are compared as strings rather than as CString values.
-            return this.Unlock == val.Unlock && this.CraftingInfo == val.CraftingInfo && (string)this.Name == (string)val.Name && this.CharacterClass == val.CharacterClass && (string)this.CatalogTags == (string)val.CatalogTags && this.quantityLimit == val.quantityLimit;
+            return this.Unlock == val.Unlock && this.CraftingInfo == val.CraftingInfo && this.Name == val.Name && this.CharacterClass == val.CharacterClass && this.CatalogTags == val.CatalogTags && this.quantityLimit == val.quantityLimit;
         }
 
         public override int GetHashCode()

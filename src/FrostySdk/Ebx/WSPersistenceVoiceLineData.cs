@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
             if(obj == null || !(obj is WSPersistenceVoiceLineData)) { return false; }
             WSPersistenceVoiceLineData val = (WSPersistenceVoiceLineData)obj;
             // Equality depends on the list reference for CraftingInfo, not on its contents.
-            return this.VoiceLine == val.VoiceLine && this.CraftingInfo == val.CraftingInfo && (string)this.Name == (string)val.Name && this.CharacterClass == val.CharacterClass;
+            return this.VoiceLine == val.VoiceLine && this.CraftingInfo == val.CraftingInfo && this.Name == val.Name && this.CharacterClass == val.CharacterClass;
         }
 
         public override int GetHashCode()

@@ -70,9 +70,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WriterSettings writerSettings = (WriterSettings)obj;
-			if ((string)Params == (string)writerSettings.Params && (string)Id == (string)writerSettings.Id)
+			if (Params == writerSettings.Params && Id == writerSettings.Id)
 			{
-				return (string)Class == (string)writerSettings.Class;
+				return Class == writerSettings.Class;
 			}
 			return false;
 		}

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			DebugRenderEntityPropertyInfo rhs = (DebugRenderEntityPropertyInfo)obj;
 			// The names are compared as strings rather than as CString references, so equal text
 			// counts as equal.
-			if ((string)PropertyName != (string)rhs.PropertyName || PropertyType != rhs.PropertyType)
+			if (PropertyName != rhs.PropertyName || PropertyType != rhs.PropertyType)
 			{
 				return false;
 			}

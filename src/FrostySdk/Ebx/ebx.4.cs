@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx {
                     FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name, which avoids producing a leading ".".
-                    if ((object)classMeta != null && classMeta.Namespace != "") {
+                    if (classMeta != null && classMeta.Namespace != "") {
                         return classMeta.Namespace + "." + GetType().Name;
                     }
                 }
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx {
             if (__id == "") {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) {
                     FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
-                    if ((object)classMeta != null && classMeta.Namespace != "") {
+                    if (classMeta != null && classMeta.Namespace != "") {
                         return classMeta.Namespace + "." + GetType().Name;
                     }
                 }
@@ -770,7 +770,7 @@ namespace FrostySdk.Ebx {
             int hash = -2128831035;
             // Point is hashed by value, as Equals compares it by value.
             hash = hash * 16777619 ^ Point.GetHashCode();
-            hash = hash * 16777619 ^ ((object)LineType).GetHashCode();
+            hash = hash * 16777619 ^ LineType.GetHashCode();
             // Equality uses float ==, so NaN curve scales never match, while 0.0 and -0.0 compare
             // equal even though their hashes may differ.
             hash = hash * 16777619 ^ CurveScale.GetHashCode();

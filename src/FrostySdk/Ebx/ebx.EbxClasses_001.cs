@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 			}
 			IconDataSet iconDataSet = (IconDataSet)obj;
 			// Equals compares IconPath as strings, and Position and ScreenOffset by value.
-			if ((string)IconPath == (string)iconDataSet.IconPath && Position == iconDataSet.Position)
+			if (IconPath == iconDataSet.IconPath && Position == iconDataSet.Position)
 			{
 				return object.Equals(ScreenOffset, iconDataSet.ScreenOffset);
 			}

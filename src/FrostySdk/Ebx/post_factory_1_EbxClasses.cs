@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 			if (object.ReferenceEquals(objA, null)) return false;
 			// Both sides go through the string conversion, so names that convert to equal strings
 			// count as equal.
-			if ((string)Name != (string)objA.Name) return false;
+			if (Name != objA.Name) return false;
 			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
 			return true;
 		}

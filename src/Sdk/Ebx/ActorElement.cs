@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ActorElement actorElement = (ActorElement)obj;
-			if ((string)ActorName == (string)actorElement.ActorName)
+			if (ActorName == actorElement.ActorName)
 			{
 				return ActorType == actorElement.ActorType;
 			}

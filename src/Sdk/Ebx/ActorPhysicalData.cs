@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 			// ActorId and DbId are compared with object.Equals, so nested ids with equal fields
 			// make the records equal even when they are separate instances.
 			return
-				(string)this.Name == (string)clsOther.Name &&
+				this.Name == clsOther.Name &&
 				object.Equals(this.ActorId, clsOther.ActorId) &&
 				this.Nationality == clsOther.Nationality &&
 				this.Age == clsOther.Age &&

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 			// DofName is cast to string so names compare by text; ScaleFactor uses exact float
 			// equality.
 			return
-				(string)this.DofName == (string)clsOther.DofName &&
+				this.DofName == clsOther.DofName &&
 				this.ScaleFactor == clsOther.ScaleFactor;
 		}
 		

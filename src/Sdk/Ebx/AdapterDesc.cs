@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 			// Names compare by string text, so two adapters are equal only when name, index and
 			// raytracing support all match.
 			return
-				(string)this.Name == (string)clsOther.Name &&
+				this.Name == clsOther.Name &&
 				this.AdapterIndex == clsOther.AdapterIndex &&
 				this.SupportsRaytracing == clsOther.SupportsRaytracing;
 		}

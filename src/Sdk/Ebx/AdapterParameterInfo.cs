@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			AdapterParameterInfo adapterParameterInfo = (AdapterParameterInfo)obj;
-			if ((string)ParameterName == (string)adapterParameterInfo.ParameterName)
+			if (ParameterName == adapterParameterInfo.ParameterName)
 			{
 				return ParameterType == adapterParameterInfo.ParameterType;
 			}

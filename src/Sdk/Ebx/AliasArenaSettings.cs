@@ -71,13 +71,13 @@ namespace Sdk.Ebx {
             AliasArenaSettings o = (AliasArenaSettings)obj;
             // The values are compared after conversion to string, so two CString values with equal
             // text match.
-            if ((string)this.Id != (string)o.Id) {
+            if (this.Id != o.Id) {
                 return false;
             }
-            if ((string)this.UserName != (string)o.UserName) {
+            if (this.UserName != o.UserName) {
                 return false;
             }
-            if ((string)this.ReferenceArena != (string)o.ReferenceArena) {
+            if (this.ReferenceArena != o.ReferenceArena) {
                 return false;
             }
             if (this.UserFlags != o.UserFlags) {

@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
                     EbxClassMetaAttribute a = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)base.GetType());
                     // If the attribute is missing or its namespace is empty, the code falls
                     // through to the plain type name.
-                    if ((object)a != null && a.Namespace != "") {
+                    if (a != null && a.Namespace != "") {
                         return (CString)(a.Namespace + "." + ((global::System.Reflection.MemberInfo)base.GetType()).Name);
                     }
                 }

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is AnimStreamJointTemplateInfo))
 				return false;
 			AnimStreamJointTemplateInfo p = (AnimStreamJointTemplateInfo)obj;
-			return TemplateIndex == p.TemplateIndex && TemplateJointIndex == p.TemplateJointIndex && (string)JointName == (string)p.JointName;
+			return TemplateIndex == p.TemplateIndex && TemplateJointIndex == p.TemplateJointIndex && JointName == p.JointName;
 		}
 
 		/// <summary>

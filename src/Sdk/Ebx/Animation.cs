@@ -69,13 +69,13 @@ namespace Sdk.Ebx {
                 return false;
             }
             global::Sdk.Ebx.AnimationUnlockCriteria a = (global::Sdk.Ebx.AnimationUnlockCriteria)obj;
-            return (string)UnlockMethodDescription == (string)a.UnlockMethodDescription && (object)Ratings == (object)a.Ratings && (object)EquippedAbilities == (object)a.EquippedAbilities && Level == a.Level;
+            return UnlockMethodDescription == a.UnlockMethodDescription && (object)Ratings == (object)a.Ratings && (object)EquippedAbilities == (object)a.EquippedAbilities && Level == a.Level;
         }
         public override int GetHashCode() {
             // Uses FNV-style mixing: it starts from the 32-bit FNV offset basis times the prime
             // 16777619, then XORs in and multiplies by the prime for each field, with overflow
             // wrapping. A null UnlockMethodDescription throws here.
-            return (((unchecked(-2128831035 * 16777619) ^ UnlockMethodDescription.GetHashCode()) * 16777619 ^ ((object)Ratings).GetHashCode()) * 16777619 ^ ((object)EquippedAbilities).GetHashCode()) * 16777619 ^ Level.GetHashCode();
+            return (((unchecked(-2128831035 * 16777619) ^ UnlockMethodDescription.GetHashCode()) * 16777619 ^ Ratings.GetHashCode()) * 16777619 ^ EquippedAbilities.GetHashCode()) * 16777619 ^ Level.GetHashCode();
         }
         /// <summary>
         /// These initializers run before the constructor body, so a new instance always starts with
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             global::Sdk.Ebx.TierGroupDefinition a = (global::Sdk.Ebx.TierGroupDefinition)obj;
-            return (string)TierGroupName == (string)a.TierGroupName && TierGroupIndex == a.TierGroupIndex;
+            return TierGroupName == a.TierGroupName && TierGroupIndex == a.TierGroupIndex;
         }
         public override int GetHashCode() {
             // Uses the same FNV-style mixing as the other structs; the name's hash is taken

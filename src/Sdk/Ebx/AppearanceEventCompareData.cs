@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The hash uses the list's identity, which keeps it consistent with the reference
             // equality in Equals.
-            return unchecked(-2128831035 * 16777619) ^ ((object)Events).GetHashCode();
+            return unchecked(-2128831035 * 16777619) ^ Events.GetHashCode();
         }
     }
 
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             return Slot == a.Slot && (object)ExpectedPartData == a.ExpectedPartData;
         }
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ Slot.GetHashCode()) * 16777619 ^ ((object)ExpectedPartData).GetHashCode();
+            return (unchecked(-2128831035 * 16777619) ^ Slot.GetHashCode()) * 16777619 ^ ExpectedPartData.GetHashCode();
         }
     }
 
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
             }
             global::Sdk.Ebx.AppearanceItemExpectedData a = (global::Sdk.Ebx.AppearanceItemExpectedData)obj;
             // ExpectedType is compared by value through its own Equals, matching its hash.
-            return object.Equals(ExpectedType, a.ExpectedType) && (string)ExpectedName == (string)a.ExpectedName;
+            return object.Equals(ExpectedType, a.ExpectedType) && ExpectedName == a.ExpectedName;
         }
         public override int GetHashCode() {
             // A null ExpectedName throws during hashing.

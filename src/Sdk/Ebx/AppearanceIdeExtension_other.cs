@@ -778,8 +778,8 @@ namespace Sdk.Ebx
 			MessageCenter_DataFieldDefinition b = (MessageCenter_DataFieldDefinition)obj;
 			// This compares EditorPropertyType first, although Name is declared first. The hash
 			// below uses the same order.
-			return (string)EditorPropertyType == (string)b.EditorPropertyType
-				&& (string)Name == (string)b.Name
+			return EditorPropertyType == b.EditorPropertyType
+				&& Name == b.Name
 				&& IsArray == b.IsArray;
 		}
 

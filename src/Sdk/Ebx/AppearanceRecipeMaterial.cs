@@ -132,7 +132,7 @@ namespace Sdk.Ebx
             return (object)CompositeTextures == (object)other.CompositeTextures &&
                 (object)Vec4Params == (object)other.Vec4Params &&
                 (object)TextureParams == (object)other.TextureParams &&
-                (string)MaterialName == (string)other.MaterialName &&
+                MaterialName == other.MaterialName &&
                 (object)TextureResourceIndices == (object)other.TextureResourceIndices &&
                 (object)BoolParams == (object)other.BoolParams;
         }
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ ((object)CompositeTextures).GetHashCode()) * 16777619 ^ ((object)Vec4Params).GetHashCode()) * 16777619 ^ ((object)TextureParams).GetHashCode()) * 16777619 ^ MaterialName.GetHashCode()) * 16777619 ^ ((object)TextureResourceIndices).GetHashCode()) * 16777619 ^ ((object)BoolParams).GetHashCode();
+            return (((((unchecked((int)2166136261 * 16777619) ^ CompositeTextures.GetHashCode()) * 16777619 ^ Vec4Params.GetHashCode()) * 16777619 ^ TextureParams.GetHashCode()) * 16777619 ^ MaterialName.GetHashCode()) * 16777619 ^ TextureResourceIndices.GetHashCode()) * 16777619 ^ BoolParams.GetHashCode();
         }
     }
 }

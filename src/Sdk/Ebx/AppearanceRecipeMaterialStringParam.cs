@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 
             var other = (AppearanceRecipeMaterialStringParam)obj;
 
-            return (string)Value == (string)other.Value &&
+            return Value == other.Value &&
                 object.Equals(Key, other.Key);
         }
 

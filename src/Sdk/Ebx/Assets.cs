@@ -130,7 +130,7 @@ public class BundleSettingsInfo
 		BundleSettingsInfo rhs = (BundleSettingsInfo)obj;
 		// Names are compared as strings, not as CString instances, so two distinct CString objects
 		// with the same text count as equal.
-		return (string)GroupName == (string)rhs.GroupName && GroupIdentifier == rhs.GroupIdentifier;
+		return GroupName == rhs.GroupName && GroupIdentifier == rhs.GroupIdentifier;
 	}
 	public override int GetHashCode()
 	{
@@ -234,7 +234,7 @@ public class BlueprintBundleReference
 		// List<T> has no == operator of its own, so the three list fields match only when both
 		// sides hold the very same list object. Copies with equal contents make the whole
 		// comparison false.
-		return object.Equals(Settings, rhs.Settings) && (string)Name == (string)rhs.Name && ParentBlueprintBundleReference == rhs.ParentBlueprintBundleReference && Parents == rhs.Parents && AutoLoadBundles == rhs.AutoLoadBundles && Instanced == rhs.Instanced && ContainsControllable == rhs.ContainsControllable;
+		return object.Equals(Settings, rhs.Settings) && Name == rhs.Name && ParentBlueprintBundleReference == rhs.ParentBlueprintBundleReference && Parents == rhs.Parents && AutoLoadBundles == rhs.AutoLoadBundles && Instanced == rhs.Instanced && ContainsControllable == rhs.ContainsControllable;
 	}
 	public override int GetHashCode()
 	{
@@ -273,7 +273,7 @@ public class BlueprintInfo
 			return false;
 		}
 		BlueprintInfo rhs = (BlueprintInfo)obj;
-		return (string)Name == (string)rhs.Name && Blueprint == rhs.Blueprint;
+		return Name == rhs.Name && Blueprint == rhs.Blueprint;
 	}
 	public override int GetHashCode()
 	{

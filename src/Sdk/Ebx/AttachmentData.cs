@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 			AttachmentData d = (AttachmentData)obj;
 			return 
 				this.JointPositionOffset == d.JointPositionOffset &&
-				(string)this.JointName == (string)d.JointName;
+				this.JointName == d.JointName;
 		}
 
 		/// <summary>

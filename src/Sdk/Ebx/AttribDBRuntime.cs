@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		{
 			if (__id != "")
 				return __id;
-			if ((string)_Name != "")
+			if (_Name != "")
 				return _Name.Sanitize();
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{

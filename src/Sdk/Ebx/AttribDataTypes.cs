@@ -596,7 +596,7 @@ namespace Sdk.Ebx
             // Both CString members are cast to string and compared by value, so two modifiers with
             // the same text are equal even when they hold different CString instances. Floats use
             // ==, so NaN never equals itself and 0.0 equals -0.0.
-            return (string)FieldName == (string)rhs.FieldName && (string)NodeNameModifier == (string)rhs.NodeNameModifier && MaximumValue == rhs.MaximumValue && MinimumValue == rhs.MinimumValue && PropertyType == rhs.PropertyType && OverrideNodeName == rhs.OverrideNodeName;
+            return FieldName == rhs.FieldName && NodeNameModifier == rhs.NodeNameModifier && MaximumValue == rhs.MaximumValue && MinimumValue == rhs.MinimumValue && PropertyType == rhs.PropertyType && OverrideNodeName == rhs.OverrideNodeName;
         }
 
         public override  int GetHashCode()

@@ -553,7 +553,7 @@ namespace Sdk.Ebx
 			// Equality compares the name by string value plus the two numeric fields; any field
 			// added to the class must be added here and to GetHashCode, or equal values can hash
 			// differently.
-			return (string)ReactionName == (string)objValue.ReactionName && Duration == objValue.Duration && ReactionAnimationType == objValue.ReactionAnimationType;
+			return ReactionName == objValue.ReactionName && Duration == objValue.Duration && ReactionAnimationType == objValue.ReactionAnimationType;
 		}
 
 		public override int GetHashCode()

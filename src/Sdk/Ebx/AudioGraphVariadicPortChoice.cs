@@ -60,7 +60,7 @@ public class AudioGraphVariadicPortChoice
 		{
 			return false;
 		}
-		if ((string)Name == (string)audioGraphVariadicPortChoice.Name && PortType == audioGraphVariadicPortChoice.PortType)
+		if (Name == audioGraphVariadicPortChoice.Name && PortType == audioGraphVariadicPortChoice.PortType)
 		{
 			return SortKey == audioGraphVariadicPortChoice.SortKey;
 		}

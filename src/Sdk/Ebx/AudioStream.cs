@@ -212,7 +212,7 @@ namespace Sdk.Ebx
             // FrameInfos is compared by list reference, so two streams with separately built but
             // identical lists are unequal.
             return ReferenceEquals(FrameInfos, other.FrameInfos)
-                && (string)Language == (string)other.Language
+                && Language == other.Language
                 && Codec == other.Codec
                 && BitRate == other.BitRate
                 && PrivateDataOffset == other.PrivateDataOffset

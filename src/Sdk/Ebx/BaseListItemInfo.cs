@@ -138,7 +138,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // The attribute may be absent from a subclass, so it is checked for null
                     // before its namespace is read.
-                    if ((object)ebxclass != null && ebxclass.Namespace != "")
+                    if (ebxclass != null && ebxclass.Namespace != "")
                     {
                         return ebxclass.Namespace + "." + GetType().Name;
                     }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			o = (BindingEntitySourceDescription) obj;
 			// Two descriptions are equal only when both the expression text and the object type
 			// match. Reference identity is not used.
-			return (string) Expression == (string) o.Expression && ObjectType == o.ObjectType;
+			return Expression == o.Expression && ObjectType == o.ObjectType;
 		}
 
 		// Namespace: Sdk.Ebx

@@ -105,8 +105,8 @@ namespace Sdk.Ebx
                 return false;
             }
             BlendNodeResult o = (BlendNodeResult)obj;
-            return ((string)NodeName == (string)o.NodeName)
-                && ((string)FieldName == (string)o.FieldName)
+            return (NodeName == o.NodeName)
+                && (FieldName == o.FieldName)
                 && (MaximumValue == o.MaximumValue)
                 && (MinimumValue == o.MinimumValue)
                 && (Value == o.Value);

@@ -72,7 +72,7 @@ public class BlockoutMaterial
         // are equal.
         return 
             (Color == d.Color) && 
-            ((string)Name == (string)d.Name) && 
+            (Name == d.Name) && 
             (IsLocked == d.IsLocked);
     }
 

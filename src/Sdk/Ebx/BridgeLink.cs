@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
                 return false;
             BridgeLink o = (BridgeLink)obj;
             return 
-                ((string)Name == (string)o.Name) &&
-                ((string)LinkType == (string)o.LinkType);
+                (Name == o.Name) &&
+                (LinkType == o.LinkType);
         }
     
         /// <summary>

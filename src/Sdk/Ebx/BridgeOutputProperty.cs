@@ -57,8 +57,8 @@ namespace Sdk.Ebx {
                 return false;
             BridgeOutputProperty o = (BridgeOutputProperty)obj;
             return 
-                ((string)DefaultValue == (string)o.DefaultValue) &&
-                ((string)Name == (string)o.Name) &&
+                (DefaultValue == o.DefaultValue) &&
+                (Name == o.Name) &&
                 (PropertyType == o.PropertyType);
         }
     

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             var o0 = (BundleMetaData)obj;
             // Value is compared by value while Key is compared as strings through the CString
             // cast.
-            return this.Value == o0.Value && (string)this.Key == (string)o0.Key;
+            return this.Value == o0.Value && this.Key == o0.Key;
         }
 
         public override int GetHashCode() {

@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
             var o0 = (BundleMetaDataHierarchyInfo)obj;
             // Names compare as strings; Value compares by value, so equal boxed contents in
             // separate objects match.
-            return this.Value == o0.Value && (string)this.InstallChunkName == (string)o0.InstallChunkName && (string)this.SuperBundleName == (string)o0.SuperBundleName && (string)this.BundleName == (string)o0.BundleName;
+            return this.Value == o0.Value && this.InstallChunkName == o0.InstallChunkName && this.SuperBundleName == o0.SuperBundleName && this.BundleName == o0.BundleName;
         }
 
         public override int GetHashCode() {

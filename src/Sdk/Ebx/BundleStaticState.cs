@@ -94,7 +94,7 @@ public class BundleStaticState
         BundleStaticState objectStream = (BundleStaticState)obj;
         // Name is compared as a string, so two distinct CString instances with the same text count
         // as equal.
-        return (string)Name == (string)objectStream.Name && DeserializedParentUid == objectStream.DeserializedParentUid && BundleId == objectStream.BundleId && InitialHeapSize == objectStream.InitialHeapSize && CompartmentHash == objectStream.CompartmentHash && HeapType == objectStream.HeapType && Compartment == objectStream.Compartment && ParentCompartment == objectStream.ParentCompartment && FieldFlagChanged0 == objectStream.FieldFlagChanged0 && AllowHeapGrowth == objectStream.AllowHeapGrowth;
+        return Name == objectStream.Name && DeserializedParentUid == objectStream.DeserializedParentUid && BundleId == objectStream.BundleId && InitialHeapSize == objectStream.InitialHeapSize && CompartmentHash == objectStream.CompartmentHash && HeapType == objectStream.HeapType && Compartment == objectStream.Compartment && ParentCompartment == objectStream.ParentCompartment && FieldFlagChanged0 == objectStream.FieldFlagChanged0 && AllowHeapGrowth == objectStream.AllowHeapGrowth;
     }
 
     /// <summary>

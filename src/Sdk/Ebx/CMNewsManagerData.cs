@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 			{
 				return __id;
 			}
-			if (((string)_Name) != "")
+			if ((_Name) != "")
 			{
 				return _Name.Sanitize();
 			}

@@ -136,7 +136,7 @@ namespace Sdk.Ebx
                     // The attribute is read from the runtime type, so a subclass reports its own
                     // namespace, and a subclass without the attribute falls back to the bare name.
                     EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if ((object)ebxclass != null && ebxclass.Namespace != "")
+                    if (ebxclass != null && ebxclass.Namespace != "")
                     {
                         return ebxclass.Namespace + "." + GetType().Name;
                     }

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
                 // "CamerasShared.CameraTransitionConditionData".
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
-                    if ((object)d != null && d.Namespace != "") {
+                    if (d != null && d.Namespace != "") {
                         return (CString)(d.Namespace + "." + ((System.Reflection.MemberInfo)base.GetType()).Name);
                     }
                 }

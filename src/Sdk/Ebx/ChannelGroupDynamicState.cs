@@ -65,8 +65,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             uint hash = 2166136261;
-            hash = (hash * 16777619) ^ (uint)(((object)_FloatChannelValues).GetHashCode());
-            hash = (hash * 16777619) ^ (uint)(((object)_QuatChannelValues).GetHashCode());
+            hash = (hash * 16777619) ^ (uint)(_FloatChannelValues.GetHashCode());
+            hash = (hash * 16777619) ^ (uint)(_QuatChannelValues.GetHashCode());
             hash = (hash * 16777619) ^ (uint)(_FieldFlagChanged0.GetHashCode());
             return (int)hash;
         }

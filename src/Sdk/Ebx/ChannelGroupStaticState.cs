@@ -163,12 +163,12 @@ namespace Sdk.Ebx
         {
             int result = unchecked((int)2166136261u);
 			// This throws NullReferenceException if the property has been set to null.
-			result = (result * 16777619) ^ ((object)QuatChannelNameHashes).GetHashCode();
-			result = (result * 16777619) ^ ((object)QuatChannelNames).GetHashCode();
-			result = (result * 16777619) ^ ((object)QuatToEulerItems).GetHashCode();
-			result = (result * 16777619) ^ ((object)FloatChannelNames).GetHashCode();
-			result = (result * 16777619) ^ ((object)FloatChannelNameHashes).GetHashCode();
-			result = (result * 16777619) ^ ((object)TransformSpaceBasedChannelNameHashes).GetHashCode();
+			result = (result * 16777619) ^ QuatChannelNameHashes.GetHashCode();
+			result = (result * 16777619) ^ QuatChannelNames.GetHashCode();
+			result = (result * 16777619) ^ QuatToEulerItems.GetHashCode();
+			result = (result * 16777619) ^ FloatChannelNames.GetHashCode();
+			result = (result * 16777619) ^ FloatChannelNameHashes.GetHashCode();
+			result = (result * 16777619) ^ TransformSpaceBasedChannelNameHashes.GetHashCode();
 			result = (result * 16777619) ^ AnimatableID.GetHashCode();
 			result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			result = (result * 16777619) ^ TSHandle.GetHashCode();

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is ChannelRemapEntry)) return false;
             ChannelRemapEntry o = (ChannelRemapEntry)obj;
-            return (string)this.InputName == (string)o.InputName && this.OutputNames == o.OutputNames;
+            return this.InputName == o.InputName && this.OutputNames == o.OutputNames;
         }
 
         public override int GetHashCode()

@@ -87,7 +87,7 @@ namespace Sdk.Ebx
             ChannelSettings d = (ChannelSettings)obj;
             
               if ((object)Writers != (object)d.Writers) return false;
-              if ((string)Id != (string)d.Id) return false;
+              if (Id != d.Id) return false;
               if (Level != d.Level) return false;
               if (InheritsWriters != d.InheritsWriters) return false;
               if (InheritsLevel != d.InheritsLevel) return false;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             int result = unchecked((int)2166136261u);
-			result = (result * 16777619) ^ ((object)Writers).GetHashCode();
+			result = (result * 16777619) ^ Writers.GetHashCode();
 			// Id reads as "" when it was never set, because a default CString holds no text, so
 			// this works on a fresh object too.
 			result = (result * 16777619) ^ Id.GetHashCode();

@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
             var inst = (ChoiceQTEData)obj;
             // Button1 and Button2 are compared with Equals, so QTEButton's own equality decides
             // these two terms.
-            return (string)this.ButtonText2 == (string)inst.ButtonText2 && (string)this.ButtonText1 == (string)inst.ButtonText1 && (string)this.PreLabelText2 == (string)inst.PreLabelText2 && (string)this.PreLabelText1 == (string)inst.PreLabelText1 && object.Equals(this.ButtonPosition1, inst.ButtonPosition1) && object.Equals(this.ButtonPosition2, inst.ButtonPosition2) && this.Button1.Equals(inst.Button1) && this.Button2.Equals(inst.Button2) && this.WaitForever.Equals(inst.WaitForever);
+            return this.ButtonText2 == inst.ButtonText2 && this.ButtonText1 == inst.ButtonText1 && this.PreLabelText2 == inst.PreLabelText2 && this.PreLabelText1 == inst.PreLabelText1 && object.Equals(this.ButtonPosition1, inst.ButtonPosition1) && object.Equals(this.ButtonPosition2, inst.ButtonPosition2) && this.Button1.Equals(inst.Button1) && this.Button2.Equals(inst.Button2) && this.WaitForever.Equals(inst.WaitForever);
         }
         /// <summary>
         /// FNV-style mixing: start from the offset basis, then multiply by the prime and xor in

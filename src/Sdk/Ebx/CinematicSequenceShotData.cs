@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             }
 
             CinematicSequenceShotData p = (CinematicSequenceShotData)obj;
-            return ((string)ShotName == (string)p.ShotName) && ((object)ShotTimelines == (object)p.ShotTimelines) && ((string)ShotLogicPin == (string)p.ShotLogicPin) && (SetRequestBlockingSetting == p.SetRequestBlockingSetting) && (LoopLogicCount == p.LoopLogicCount) && (SetRequest == p.SetRequest) && (ShotAction == p.ShotAction) && (LoopCondition == p.LoopCondition);
+            return (ShotName == p.ShotName) && ((object)ShotTimelines == (object)p.ShotTimelines) && (ShotLogicPin == p.ShotLogicPin) && (SetRequestBlockingSetting == p.SetRequestBlockingSetting) && (LoopLogicCount == p.LoopLogicCount) && (SetRequest == p.SetRequest) && (ShotAction == p.ShotAction) && (LoopCondition == p.LoopCondition);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         {
             int hash = unchecked((int)2166136261);
             hash = hash * 16777619 ^ ShotName.GetHashCode();
-            hash = hash * 16777619 ^ ((object)ShotTimelines).GetHashCode();
+            hash = hash * 16777619 ^ ShotTimelines.GetHashCode();
             hash = hash * 16777619 ^ ShotLogicPin.GetHashCode();
             hash = hash * 16777619 ^ SetRequestBlockingSetting.GetHashCode();
             hash = hash * 16777619 ^ LoopLogicCount.GetHashCode();

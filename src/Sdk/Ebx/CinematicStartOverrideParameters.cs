@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 					EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
 					// Skips the prefix when the attribute is absent or its namespace is empty, so
 					// the name never starts with a bare dot.
-					if ((object)ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
+					if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
 						return (CString)(ebxClassMetaAttribute.Namespace + "." + ((System.Reflection.MemberInfo)GetType()).Name);
 					}
 				}

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is ClassAbilitySlotDefinition)) return false;
             var inst = (ClassAbilitySlotDefinition)obj;
-            return (string)this.Description == (string)inst.Description && (string)this.Name == (string)inst.Name && this.Index.Equals(inst.Index);
+            return this.Description == inst.Description && this.Name == inst.Name && this.Index.Equals(inst.Index);
         }
         /// <summary>
         /// Hashes fields in the same order Equals compares them; a null Description or Name throws

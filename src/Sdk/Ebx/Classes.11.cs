@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 			JuegoFrostbiteSetting juegoFrostbiteSetting = (JuegoFrostbiteSetting)obj;
 			// Comparison goes through the string conversion, so equality follows the text of both
 			// strings.
-			if ((string)Identifier != (string)juegoFrostbiteSetting.Identifier || (string)Value != (string)juegoFrostbiteSetting.Value)
+			if (Identifier != juegoFrostbiteSetting.Identifier || Value != juegoFrostbiteSetting.Value)
 			{
 				return false;
 			}

@@ -605,7 +605,7 @@ namespace Sdk.Ebx
 			MonitorInputEntry other = (MonitorInputEntry)obj;
 			// Casting to string compares the text of the names rather than the CString references,
 			// so two entries with equal names but separate CString objects count as equal.
-			return (string)InputName == (string)other.InputName
+			return InputName == other.InputName
 				&& TextureInput == other.TextureInput
 				&& TextureHandleInput == other.TextureHandleInput;
 		}
@@ -645,8 +645,8 @@ namespace Sdk.Ebx
 			}
 
 			MorphHeadElement other = (MorphHeadElement)obj;
-			return (string)ActorName == (string)other.ActorName
-				&& (string)Filename == (string)other.Filename;
+			return ActorName == other.ActorName
+				&& Filename == other.Filename;
 		}
 
 		public override int GetHashCode()

@@ -789,7 +789,7 @@ namespace Sdk.Ebx {
 			CrowdPropDataRaw d = (CrowdPropDataRaw)obj;
 			// The Vec3 fields are compared by value through their own Equals. The CString fields
 			// are compared through their string conversion.
-			return object.Equals(this.PropOffsetRotation, d.PropOffsetRotation) && object.Equals(this.PropOffsetTranslation, d.PropOffsetTranslation) && (string)this.PositionName == (string)d.PositionName && (string)this.PropTargetBoneName == (string)d.PropTargetBoneName && this.PropOffsetScale == d.PropOffsetScale && this.PropTargetBoneIndex == d.PropTargetBoneIndex;
+			return object.Equals(this.PropOffsetRotation, d.PropOffsetRotation) && object.Equals(this.PropOffsetTranslation, d.PropOffsetTranslation) && this.PositionName == d.PositionName && this.PropTargetBoneName == d.PropTargetBoneName && this.PropOffsetScale == d.PropOffsetScale && this.PropTargetBoneIndex == d.PropTargetBoneIndex;
 		}
 
 		public override int GetHashCode() {

@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) ^ ((object)Colliders).GetHashCode()) * 16777619 ^ ((object)ColliderRequiredTransformIds).GetHashCode()) * 16777619 ^ CollisionLayerHash.GetHashCode();
+            return ((unchecked(-2128831035 * 16777619) ^ Colliders.GetHashCode()) * 16777619 ^ ColliderRequiredTransformIds.GetHashCode()) * 16777619 ^ CollisionLayerHash.GetHashCode();
         }
         
         /// <summary>

@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ ((object)JointWeightsSecondEnd).GetHashCode()) * 16777619 ^ ((object)JointIds).GetHashCode()) * 16777619 ^ ((object)JointWeights).GetHashCode()) * 16777619 ^ ((object)JointIdsSecondEnd).GetHashCode()) * 16777619 ^ ColliderType.GetHashCode()) * 16777619 ^ HalfLengthB.GetHashCode()) * 16777619 ^ HalfLengthA.GetHashCode()) * 16777619 ^ HalfLengthC.GetHashCode()) * 16777619 ^ RadiusB.GetHashCode()) * 16777619 ^ RadiusA.GetHashCode();
+            return ((((((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ JointWeightsSecondEnd.GetHashCode()) * 16777619 ^ JointIds.GetHashCode()) * 16777619 ^ JointWeights.GetHashCode()) * 16777619 ^ JointIdsSecondEnd.GetHashCode()) * 16777619 ^ ColliderType.GetHashCode()) * 16777619 ^ HalfLengthB.GetHashCode()) * 16777619 ^ HalfLengthA.GetHashCode()) * 16777619 ^ HalfLengthC.GetHashCode()) * 16777619 ^ RadiusB.GetHashCode()) * 16777619 ^ RadiusA.GetHashCode();
         }
         
         /// <summary>

@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 			CoachRenderDataElement type = (CoachRenderDataElement)obj;
 			// ActorName is compared as a string, so two distinct CString instances with the same
 			// text count as equal.
-			if ((string)this.ActorName == (string)type.ActorName && this.CoachRenderData == type.CoachRenderData && this.CoachRenderDataType == type.CoachRenderDataType) {
+			if (this.ActorName == type.ActorName && this.CoachRenderData == type.CoachRenderData && this.CoachRenderDataType == type.CoachRenderDataType) {
 				return true;
 			}
 			return false;

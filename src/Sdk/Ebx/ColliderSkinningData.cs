@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
       var val = (ColliderSkinningData)obj;
       // Names compare by string value after conversion, unlike the reference comparisons
       // elsewhere.
-      return (string)JointName == (string)val.JointName && JointWeight == val.JointWeight;
+      return JointName == val.JointName && JointWeight == val.JointWeight;
     }
     public override int GetHashCode() {
       // JointName.GetHashCode is called directly, so a null name here would throw.

@@ -186,8 +186,8 @@ namespace Sdk.Ebx
 
             ComparisonData data = (ComparisonData)obj;
             return (string)this.Title == (string)data.Title &&
-            (string)this.HomeRating == (string)data.HomeRating &&
-            (string)this.AwayRating == (string)data.AwayRating &&
+            this.HomeRating == data.HomeRating &&
+            this.AwayRating == data.AwayRating &&
             this.AwayIconImageId == data.AwayIconImageId &&
             this.HomeIconImageId == data.HomeIconImageId &&
             this.HomeIconLibraryId == data.HomeIconLibraryId &&

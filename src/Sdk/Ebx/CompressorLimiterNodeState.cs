@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         /// compare equal.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is CompressorLimiterNodeState)) {
+            if (obj == null || !(obj is CompressorLimiterNodeState)) {
                 return false;
             }
             CompressorLimiterNodeState objData = (CompressorLimiterNodeState)obj;

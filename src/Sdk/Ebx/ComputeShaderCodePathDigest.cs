@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// Two digests are equal when both the guid and the path match.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is ComputeShaderCodePathDigest)) {
+            if (obj == null || !(obj is ComputeShaderCodePathDigest)) {
                 return false;
             }
             ComputeShaderCodePathDigest objData = (ComputeShaderCodePathDigest)obj;

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// contents. Two copies with the same bytes in separate lists are therefore unequal.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is ComputeShaderResources)) {
+            if (obj == null || !(obj is ComputeShaderResources)) {
                 return false;
             }
             ComputeShaderResources objData = (ComputeShaderResources)obj;

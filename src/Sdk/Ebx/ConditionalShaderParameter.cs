@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             ConditionalShaderParameter d = (ConditionalShaderParameter)obj;
             // Both values are cast to string, so the comparison is by text content, not by CString
             // identity.
-            return (string)Value == (string)d.Value &&
+            return Value == d.Value &&
                    ConditionalAsset == d.ConditionalAsset;
         }
 

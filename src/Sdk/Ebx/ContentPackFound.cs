@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 			
 			global::Sdk.Ebx.ContentPackFound other = (global::Sdk.Ebx.ContentPackFound)(obj);
 			return
-				(string)ContentPack == (string)other.ContentPack;
+				ContentPack == other.ContentPack;
 		}
 
 		/// <summary>

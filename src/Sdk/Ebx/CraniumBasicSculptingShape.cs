@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 			}
 			var o = (CraniumBasicSculptingShape)obj;
 			// Compares the names as strings, so equality goes by text.
-			return (string)ControllerName == (string)o.ControllerName && (string)DisplayName == (string)o.DisplayName && (string)UniqueId == (string)o.UniqueId && (string)PresetSlotTag == (string)o.PresetSlotTag;
+			return ControllerName == o.ControllerName && DisplayName == o.DisplayName && UniqueId == o.UniqueId && PresetSlotTag == o.PresetSlotTag;
 		}
 		public override int GetHashCode()
 		{

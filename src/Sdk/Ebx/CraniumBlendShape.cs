@@ -37,7 +37,7 @@ namespace Sdk.Ebx
             }
 
             CraniumBlendShape d = (CraniumBlendShape)obj;
-            return (string)ShapeName == (string)d.ShapeName;
+            return ShapeName == d.ShapeName;
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace Sdk.Ebx
             }
 
             CraniumCameraOffset d = (CraniumCameraOffset)obj;
-            return (object.Equals(Offset, d.Offset)) && ((string)Name == (string)d.Name);
+            return (object.Equals(Offset, d.Offset)) && (Name == d.Name);
         }
 
         /// <summary>

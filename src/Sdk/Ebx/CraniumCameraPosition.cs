@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             }
 
             CraniumCameraPosition d = (CraniumCameraPosition)obj;
-            return (object.Equals(Position, d.Position)) && (object.Equals(InnerOffset, d.InnerOffset)) && ((string)Name == (string)d.Name) && ((AnimationPreset == d.AnimationPreset));
+            return (object.Equals(Position, d.Position)) && (object.Equals(InnerOffset, d.InnerOffset)) && (Name == d.Name) && ((AnimationPreset == d.AnimationPreset));
         }
 
         /// <summary>

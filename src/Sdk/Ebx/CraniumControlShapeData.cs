@@ -213,12 +213,12 @@ namespace Sdk.Ebx {
             object.Equals(this.RSlider, cs.RSlider) &&
             object.Equals(this.NWSlider, cs.NWSlider) &&
             object.Equals(this.USlider, cs.USlider) &&
-            (string)this.SymmetricControllerName ==  (string)cs.SymmetricControllerName &&
-            (string)this.MaterialName ==  (string)cs.MaterialName &&
-            (string)this.ControlType ==  (string)cs.ControlType &&
+            this.SymmetricControllerName ==  cs.SymmetricControllerName &&
+            this.MaterialName ==  cs.MaterialName &&
+            this.ControlType ==  cs.ControlType &&
             this.RegionNames ==  cs.RegionNames &&
-            (string)this.ControllerName ==  (string)cs.ControllerName &&
-            (string)this.DisplayName ==  (string)cs.DisplayName &&
+            this.ControllerName ==  cs.ControllerName &&
+            this.DisplayName ==  cs.DisplayName &&
             this.Side ==  cs.Side &&
             this.SecondaryFormRegion ==  cs.SecondaryFormRegion &&
             this.ConstraintMultiplier ==  cs.ConstraintMultiplier &&

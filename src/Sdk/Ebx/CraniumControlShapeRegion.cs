@@ -31,8 +31,8 @@ namespace Sdk.Ebx {
         return false;
       }
       CraniumControlShapeRegion cs = (CraniumControlShapeRegion)obj;
-      return (string)this.RegionName ==  (string)cs.RegionName &&
-            (string)this.DisplayName ==  (string)cs.DisplayName;
+      return this.RegionName ==  cs.RegionName &&
+            this.DisplayName ==  cs.DisplayName;
 
     }
 

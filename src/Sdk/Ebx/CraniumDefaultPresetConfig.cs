@@ -75,7 +75,7 @@ namespace Sdk.Ebx
             CraniumDefaultPresetConfig o = (CraniumDefaultPresetConfig)obj;
             // Strings are compared after casting to string, so the comparison is by text content,
             // not by CString instance.
-            return DefaultIconTexture == o.DefaultIconTexture && (string)PresetStringId == (string)o.PresetStringId && (string)SlotName == (string)o.SlotName && (string)LineupPresetStringId == (string)o.LineupPresetStringId && (string)CustomPresetStringId == (string)o.CustomPresetStringId && NonePreset == o.NonePreset && CustomIconTexture == o.CustomIconTexture && (string)CategoryStringId == (string)o.CategoryStringId && (string)RandomPresetStringId == (string)o.RandomPresetStringId;
+            return DefaultIconTexture == o.DefaultIconTexture && PresetStringId == o.PresetStringId && SlotName == o.SlotName && LineupPresetStringId == o.LineupPresetStringId && CustomPresetStringId == o.CustomPresetStringId && NonePreset == o.NonePreset && CustomIconTexture == o.CustomIconTexture && CategoryStringId == o.CategoryStringId && RandomPresetStringId == o.RandomPresetStringId;
         }
         
         public override int GetHashCode()

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 
             CraniumMaterialEditorTextureData other = (CraniumMaterialEditorTextureData)obj;
             // The CStrings are compared as strings, so two instances with the same text are equal.
-            return (string)TextureName == (string)other.TextureName &&
+            return TextureName == other.TextureName &&
                 Equals(MipMapCount, other.MipMapCount) &&
                 Equals(Width, other.Width) &&
                 Equals(Height, other.Height) &&

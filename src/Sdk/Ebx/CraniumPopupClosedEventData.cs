@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 			CraniumPopupClosedEventData craniumPopupClosedEventData = (CraniumPopupClosedEventData)obj;
 			// Strings are compared through their string conversion, so two different CString
 			// instances with the same text are equal.
-			return (string)this.StringData == (string)craniumPopupClosedEventData.StringData && this.ButtonActionType == craniumPopupClosedEventData.ButtonActionType && this.PopupId == craniumPopupClosedEventData.PopupId && this.IntData == craniumPopupClosedEventData.IntData;
+			return this.StringData == craniumPopupClosedEventData.StringData && this.ButtonActionType == craniumPopupClosedEventData.ButtonActionType && this.PopupId == craniumPopupClosedEventData.PopupId && this.IntData == craniumPopupClosedEventData.IntData;
 		}
 
 		public override int GetHashCode()

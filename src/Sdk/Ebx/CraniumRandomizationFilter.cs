@@ -42,7 +42,7 @@ public class CraniumRandomizationFilter
     {
         if (obj == null || !(obj is CraniumRandomizationFilter pType))
             return false;
-        return (string)FilterName == (string)pType.FilterName && IsActive == pType.IsActive;
+        return FilterName == pType.FilterName && IsActive == pType.IsActive;
     }
 
     public override int GetHashCode()

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
             CraniumSecondaryFormConfig casted = (CraniumSecondaryFormConfig)obj;
             // Casting to string compares the text, not the CString instances.
-            return (string)DisplayName == (string)casted.DisplayName &&
+            return DisplayName == casted.DisplayName &&
                    Region == casted.Region;
         }
 

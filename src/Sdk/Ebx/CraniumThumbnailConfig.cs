@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             if (!(obj is CraniumThumbnailConfig)) return false;
             CraniumThumbnailConfig o = (CraniumThumbnailConfig)obj;
             // The path is compared as text, and the format by value through Equals.
-            return (string)RootPath == (string)o.RootPath && Format.Equals(o.Format);
+            return RootPath == o.RootPath && Format.Equals(o.Format);
         }
         
         public override int GetHashCode()

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			CreateACharacterHubCustomEvent _o_ = (CreateACharacterHubCustomEvent)obj;
-			if ((string)EventName != (string)_o_.EventName) return false;
+			if (EventName != _o_.EventName) return false;
 			return true;
 		}
 		/// <summary>

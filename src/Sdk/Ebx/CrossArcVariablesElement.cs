@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			CrossArcVariablesElement _o_ = (CrossArcVariablesElement)obj;
-			if ((string)VariableName != (string)_o_.VariableName) return false;
+			if (VariableName != _o_.VariableName) return false;
 			if (Value != _o_.Value) return false;
 			return true;
 		}

@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
             }
             CrowdDynamicVec4Param val = ((CrowdDynamicVec4Param)(obj));
             return (((object.Equals(this.ParamValue, val.ParamValue))
-                        && ((string)this.ParamName == (string)val.ParamName))
+                        && (this.ParamName == val.ParamName))
                         && (object.Equals(this.EsParamKey, val.EsParamKey)));
         }
 

@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)((object)this).GetType());
-                    if ((object)ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
+                    if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
                         return (CString)(ebxClassMetaAttribute.Namespace + "." + ((System.Reflection.MemberInfo)((object)this).GetType()).Name);
                     }
                 }

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            return __id == "" ? (CString)(GlobalAttributes.DisplayModuleInClassId ? (GetType().GetCustomAttribute<EbxClassMetaAttribute>() is var attr1 && (object)attr1 != null && attr1.Namespace != "" ? attr1.Namespace + "." + GetType().Name : GetType().Name) : GetType().Name) : __id;
+            return __id == "" ? (CString)(GlobalAttributes.DisplayModuleInClassId ? (GetType().GetCustomAttribute<EbxClassMetaAttribute>() is var attr1 && attr1 != null && attr1.Namespace != "" ? attr1.Namespace + "." + GetType().Name : GetType().Name) : GetType().Name) : __id;
         }
 
     } // CrowdPartTypeArray

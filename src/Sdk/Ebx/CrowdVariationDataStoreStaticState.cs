@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 16777619) ^ ((object)TexVariationData2).GetHashCode()) * 16777619 ^ ((object)MeshVariationTypeData).GetHashCode()) * 16777619 ^ ((object)AgentVariationData).GetHashCode()) * 16777619 ^ ((object)MeshVariationData).GetHashCode()) * 16777619 ^ ((object)TexVariationData1).GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CrowdHandle.GetHashCode();
+            return ((((((unchecked(-2128831035 * 16777619) ^ TexVariationData2.GetHashCode()) * 16777619 ^ MeshVariationTypeData.GetHashCode()) * 16777619 ^ AgentVariationData.GetHashCode()) * 16777619 ^ MeshVariationData.GetHashCode()) * 16777619 ^ TexVariationData1.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CrowdHandle.GetHashCode();
         }
     }
 }

@@ -91,7 +91,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            return (string)this.ParameterName == (string)other.ParameterName
+            return this.ParameterName == other.ParameterName
                 && this.CurveDefault == other.CurveDefault
                 && this.CurveMin == other.CurveMin
                 && this.CurveMax == other.CurveMax;

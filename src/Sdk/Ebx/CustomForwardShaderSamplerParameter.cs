@@ -282,8 +282,8 @@ namespace Sdk.Ebx
                 return false;
             }
             // The string casts come first in the chain, so equal text is checked before any enum.
-            return (string)this.Description == (string)other.Description
-                && (string)this.Name == (string)other.Name
+            return this.Description == other.Description
+                && this.Name == other.Name
                 && this.AnisotropicQuality == other.AnisotropicQuality
                 && this.TextureType == other.TextureType
                 && this.AddressU == other.AddressU

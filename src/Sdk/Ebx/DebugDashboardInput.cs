@@ -49,7 +49,7 @@ public override bool Equals(object obj) {
 	var other = (DebugDashboardInput)obj;
 	// Strings compare by their converted value, so two inputs with equal text are equal even when
 	// they are distinct CString objects.
-	return (string)Name == (string)other.Name && (string)NameInternal == (string)other.NameInternal && (string)TypeName == (string)other.TypeName && Index == other.Index && TypeClass == other.TypeClass && NameHash == other.NameHash;
+	return Name == other.Name && NameInternal == other.NameInternal && TypeName == other.TypeName && Index == other.Index && TypeClass == other.TypeClass && NameHash == other.NameHash;
 }
 
 public override int GetHashCode() {

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// An attribute with an empty Namespace falls through to the bare type name
 					// instead of producing a leading dot.
-					if ((object)classAttr != null && classAttr.Namespace != "")
+					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;
 					}

@@ -47,7 +47,7 @@ public class DecalCategoryConstructionInfo
             return false;
         // The name is compared as text, but the decal list is compared by reference, so equal
         // contents in distinct lists compare unequal.
-        return (string)CategoryName == (string)pType.CategoryName && (object)DecalConstructionInfo == (object)pType.DecalConstructionInfo;
+        return CategoryName == pType.CategoryName && (object)DecalConstructionInfo == (object)pType.DecalConstructionInfo;
     }
 
     public override int GetHashCode()

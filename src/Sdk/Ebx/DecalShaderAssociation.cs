@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			DecalShaderAssociation _o_ = (DecalShaderAssociation)obj;
-			if ((string)ShaderParameterName != (string)_o_.ShaderParameterName) return false;
-			if ((string)PropName != (string)_o_.PropName) return false;
-			if ((string)DecalName != (string)_o_.DecalName) return false;
+			if (ShaderParameterName != _o_.ShaderParameterName) return false;
+			if (PropName != _o_.PropName) return false;
+			if (DecalName != _o_.DecalName) return false;
 			return true;
 		}
 		/// <summary>

@@ -67,7 +67,7 @@ namespace Sdk.Ebx
                 // The names are compared as strings, so equal text matches even when the CString
                 // instances differ. The operation lists are compared by reference, so two
                 // functions holding separate but identical lists are not equal.
-                return (string)FunctionName == (string)val.FunctionName && Operations == val.Operations && ID == val.ID;
+                return FunctionName == val.FunctionName && Operations == val.Operations && ID == val.ID;
             }
             return false;
         }

@@ -47,7 +47,7 @@ namespace Sdk.Ebx
             {
                 DirectorMetadata val = (DirectorMetadata)obj;
                 // Compares the metadata text as strings, not by CString reference.
-                return (string)Metadata == (string)val.Metadata && MetadataId == val.MetadataId;
+                return Metadata == val.Metadata && MetadataId == val.MetadataId;
             }
             return false;
         }

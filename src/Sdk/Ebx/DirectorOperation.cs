@@ -95,7 +95,7 @@ namespace Sdk.Ebx
                 DirectorOperation val = (DirectorOperation)obj;
                 // All five fields take part in equality, so two operations differing only in a
                 // link value are not equal.
-                return (string)Binding == (string)val.Binding && Next == val.Next && Branch == val.Branch && Opcode == val.Opcode && Argument == val.Argument;
+                return Binding == val.Binding && Next == val.Next && Branch == val.Branch && Opcode == val.Opcode && Argument == val.Argument;
             }
             return false;
         }

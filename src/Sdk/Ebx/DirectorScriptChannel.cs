@@ -85,7 +85,7 @@ namespace Sdk.Ebx
                 DirectorScriptChannel val = (DirectorScriptChannel)obj;
                 // Signals are compared by list reference, so channels with equal but separate
                 // signal lists are not equal.
-                return (string)ChannelName == (string)val.ChannelName && Signals == val.Signals && ActiveSignal == val.ActiveSignal && ChannelId == val.ChannelId;
+                return ChannelName == val.ChannelName && Signals == val.Signals && ActiveSignal == val.ActiveSignal && ChannelId == val.ChannelId;
             }
             return false;
         }

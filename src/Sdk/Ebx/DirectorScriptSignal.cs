@@ -79,7 +79,7 @@ namespace Sdk.Ebx
                 DirectorScriptSignal val = (DirectorScriptSignal)obj;
                 // Every field, including IsActive, takes part in equality, so toggling the flag
                 // makes a signal unequal to its previous state.
-                return (string)SignalName == (string)val.SignalName && ChannelId == val.ChannelId && SignalId == val.SignalId && IsActive == val.IsActive;
+                return SignalName == val.SignalName && ChannelId == val.ChannelId && SignalId == val.SignalId && IsActive == val.IsActive;
             }
             return false;
         }

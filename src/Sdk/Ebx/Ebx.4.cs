@@ -309,7 +309,7 @@ namespace Sdk.Ebx
             }
 
             InfiniteGrassProcessingData data = (InfiniteGrassProcessingData)obj;
-            return this.ProcessingInstanceKey == data.ProcessingInstanceKey && (string)this.PitchMaterialName == (string)data.PitchMaterialName && (string)this.ProcessingShaderName == (string)data.ProcessingShaderName && this.Valid == data.Valid;
+            return this.ProcessingInstanceKey == data.ProcessingInstanceKey && this.PitchMaterialName == data.PitchMaterialName && this.ProcessingShaderName == data.ProcessingShaderName && this.Valid == data.Valid;
         }
         
         public override int GetHashCode()

@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
             // their text and Key match, even if they hold distinct CString instances. Any change
             // to this rule must keep GetHashCode in step, or lookups in hashed collections will
             // miss.
-            return ((string)this.Event == (string)other.Event && this.Key == other.Key);
+            return (this.Event == other.Event && this.Key == other.Key);
         }
 
         public override int GetHashCode()

@@ -394,7 +394,7 @@ namespace Sdk.Ebx
 			// Names are compared as strings, so two distinct CString instances holding the same
 			// text count as equal. Weight uses float equality, so NaN weights never match and 0
 			// and -0 do.
-			return (string)ChannelName == (string)other.ChannelName && Weight == other.Weight;
+			return ChannelName == other.ChannelName && Weight == other.Weight;
 		}
 		public override int GetHashCode()
 		{

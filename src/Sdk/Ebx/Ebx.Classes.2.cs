@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 			// optionally prefixed by the class-meta namespace, e.g.
 			// "Reflection.TypeInfoFieldData".
 			if (__id != "") return __id;
-			else if ((string)_Name != "") return _Name.Sanitize();
+			else if (_Name != "") return _Name.Sanitize();
 			else if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 			// Same fallback order as TypeInfoFieldData.GetId: explicit id, sanitized Name, then
 			// the type name with an optional namespace prefix.
 			if (__id != "") return __id;
-			else if ((string)_Name != "") return _Name.Sanitize();
+			else if (_Name != "") return _Name.Sanitize();
 			else if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();

@@ -456,7 +456,7 @@ namespace Sdk.Ebx
             global::Sdk.Ebx.BoneNameOverride tmp = (global::Sdk.Ebx.BoneNameOverride)obj;
             // Both names are cast to string before comparing, so two distinct CString instances
             // holding the same text compare equal.
-            return (string)this.OverrideBoneName == (string)tmp.OverrideBoneName && this.BoneIndex == tmp.BoneIndex;
+            return this.OverrideBoneName == tmp.OverrideBoneName && this.BoneIndex == tmp.BoneIndex;
         }
 
         public override int GetHashCode()
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
             global::Sdk.Ebx.BookmarkKeyframe tmp = (global::Sdk.Ebx.BookmarkKeyframe)obj;
             // Time and PlaybackRateUponJump are compared with float ==. A NaN value therefore
             // never equals itself, and 0.0f equals -0.0f.
-            return (string)this.Name == (string)tmp.Name && this.OutputTimePinID == tmp.OutputTimePinID && this.PlayBehaviour == tmp.PlayBehaviour && this.Time == tmp.Time && this.OutputEventPinID == tmp.OutputEventPinID && this.PlayBehaviourBookmarkJumpNameID == tmp.PlayBehaviourBookmarkJumpNameID && this.PlaybackRateUponJump == tmp.PlaybackRateUponJump && this.JumpBehaviour == tmp.JumpBehaviour && this.NameID == tmp.NameID;
+            return this.Name == tmp.Name && this.OutputTimePinID == tmp.OutputTimePinID && this.PlayBehaviour == tmp.PlayBehaviour && this.Time == tmp.Time && this.OutputEventPinID == tmp.OutputEventPinID && this.PlayBehaviourBookmarkJumpNameID == tmp.PlayBehaviourBookmarkJumpNameID && this.PlaybackRateUponJump == tmp.PlaybackRateUponJump && this.JumpBehaviour == tmp.JumpBehaviour && this.NameID == tmp.NameID;
         }
 
         public override int GetHashCode()

@@ -820,8 +820,8 @@ namespace Sdk.Ebx {
             JointOffsetSwapSet casted = ((JointOffsetSwapSet)(obj));
             // Both names must match. Swapping which name is the original and which is the
             // replacement gives an unequal set.
-            return (((string)this.OriginalJoint == (string)casted.OriginalJoint) 
-                        && ((string)this.ReplacementJoint == (string)casted.ReplacementJoint));
+            return ((this.OriginalJoint == casted.OriginalJoint) 
+                        && (this.ReplacementJoint == casted.ReplacementJoint));
         }
         
         /// <summary>

@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 			BindingObjectDescription p = (BindingObjectDescription)obj;
 			// ComponentType and EntityHandle compare through their own Equals; FindObjectMethod
 			// and ExcludeSelf compare by value.
-			return object.Equals(ComponentType, p.ComponentType) && SourceAsset == p.SourceAsset && (string)DataContextName == (string)p.DataContextName && object.Equals(EntityHandle, p.EntityHandle) && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
+			return object.Equals(ComponentType, p.ComponentType) && SourceAsset == p.SourceAsset && DataContextName == p.DataContextName && object.Equals(EntityHandle, p.EntityHandle) && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
 		}
 		
 		public override int GetHashCode()
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
 			}
 			BindingObjectAndPathDescription p = (BindingObjectAndPathDescription)obj;
 			// Object is compared by value through its own Equals, Expression as text.
-			return object.Equals(Object, p.Object) && (string)Expression == (string)p.Expression;
+			return object.Equals(Object, p.Object) && Expression == p.Expression;
 		}
 		
 		public override int GetHashCode()
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 			BindingExpressionElement p = (BindingExpressionElement)obj;
 			// Text is compared as converted strings and FbHash by value, so two elements match
 			// only when both agree.
-			return (string)Text == (string)p.Text && FbHash == p.FbHash;
+			return Text == p.Text && FbHash == p.FbHash;
 		}
 		
 		public override int GetHashCode()

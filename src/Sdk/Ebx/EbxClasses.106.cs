@@ -975,7 +975,7 @@ namespace Sdk.Ebx
 			OnScreenshotComparisonFailed d = (OnScreenshotComparisonFailed)obj;
 			// Screenshot names are compared after conversion to string, so two CString instances
 			// holding the same text count as equal.
-			return object.Equals(EntityHandle, d.EntityHandle) && (string)ScreenshotName == (string)d.ScreenshotName;
+			return object.Equals(EntityHandle, d.EntityHandle) && ScreenshotName == d.ScreenshotName;
 		}
 
 		public override int GetHashCode()
@@ -1028,7 +1028,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnScreenshotComparisonSucceeded d = (OnScreenshotComparisonSucceeded)obj;
-			return object.Equals(EntityHandle, d.EntityHandle) && (string)ScreenshotName == (string)d.ScreenshotName;
+			return object.Equals(EntityHandle, d.EntityHandle) && ScreenshotName == d.ScreenshotName;
 		}
 
 		public override int GetHashCode()

@@ -540,7 +540,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
                     // The prefix is skipped when the type has no EbxClassMetaAttribute or its
                     // namespace is empty, so the id never starts with a stray ".".
-                    if ((object)classMeta != null && classMeta.Namespace != "")
+                    if (classMeta != null && classMeta.Namespace != "")
                     {
                         return (CString)(classMeta.Namespace + "." + ((System.Reflection.MemberInfo)base.GetType()).Name);
                     }

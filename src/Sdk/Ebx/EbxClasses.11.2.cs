@@ -54,7 +54,7 @@ namespace Sdk.Ebx
             // CString instances with the same text count as equal. The type check uses "is", so an
             // instance of a derived class can compare equal to a base instance with the same two
             // values.
-            return (string)PersonalityTraitName == (string)other.PersonalityTraitName
+            return PersonalityTraitName == other.PersonalityTraitName
                 && UserPersonalityType == other.UserPersonalityType;
         }
 

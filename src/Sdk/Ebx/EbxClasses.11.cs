@@ -1137,7 +1137,7 @@ namespace Sdk.Ebx
 			}
 			// The string comparisons run first, so Key is compared only when both names already
 			// match.
-			if ((string)AssetName == (string)weakTextureRefParameter.AssetName && (string)ParameterName == (string)weakTextureRefParameter.ParameterName)
+			if (AssetName == weakTextureRefParameter.AssetName && ParameterName == weakTextureRefParameter.ParameterName)
 			{
 				return object.Equals(Key, weakTextureRefParameter.Key);
 			}

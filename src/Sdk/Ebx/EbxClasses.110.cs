@@ -983,7 +983,7 @@ namespace Sdk.Ebx
 			}
 			// Names are compared as strings after casting, so two ports whose names hold the same
 			// text are equal even when the CString instances differ.
-			return (string)this.Name == (string)other.Name
+			return this.Name == other.Name
 				&& this.Realm == other.Realm;
 		}
 
@@ -1063,8 +1063,8 @@ namespace Sdk.Ebx
 			}
 			// Name, TypeName and IsArray together form the port's identity; GetHashCode mixes the
 			// same three fields in the same order.
-			return (string)this.Name == (string)other.Name
-				&& (string)this.TypeName == (string)other.TypeName
+			return this.Name == other.Name
+				&& this.TypeName == other.TypeName
 				&& this.IsArray == other.IsArray;
 		}
 
@@ -1143,8 +1143,8 @@ namespace Sdk.Ebx
 			}
 			// Realm takes part in identity, so the same property name and type in two realms
 			// counts as two different ports.
-			return (string)this.Name == (string)other.Name
-				&& (string)this.TypeName == (string)other.TypeName
+			return this.Name == other.Name
+				&& this.TypeName == other.TypeName
 				&& this.Realm == other.Realm;
 		}
 

@@ -1044,7 +1044,7 @@ namespace Sdk.Ebx
 			}
 			// Name is cast to string for the comparison, so only a non-empty Name is used; an
 			// empty one falls through to the class-based Id.
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				return _Name.Sanitize();
 			}

@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is RasterizedTextDynamicState)) return false;
 			RasterizedTextDynamicState o = (RasterizedTextDynamicState)obj;
-			return ((string)Text == (string)o.Text) && (Font == o.Font) && (Hash == o.Hash) && (ExternalTargetId == o.ExternalTargetId) && (ExternalTargetSlice == o.ExternalTargetSlice) && (UseExternalTextureArrayTarget == o.UseExternalTextureArrayTarget) && (ReleaseResourceOnly == o.ReleaseResourceOnly) && (FieldFlagChanged0 == o.FieldFlagChanged0);
+			return (Text == o.Text) && (Font == o.Font) && (Hash == o.Hash) && (ExternalTargetId == o.ExternalTargetId) && (ExternalTargetSlice == o.ExternalTargetSlice) && (UseExternalTextureArrayTarget == o.UseExternalTextureArrayTarget) && (ReleaseResourceOnly == o.ReleaseResourceOnly) && (FieldFlagChanged0 == o.FieldFlagChanged0);
 		}
 
 		/// <summary>
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is RasterizedTextStaticState)) return false;
 			RasterizedTextStaticState o = (RasterizedTextStaticState)obj;
-			return ((string)Text == (string)o.Text) && (TextureFormat == o.TextureFormat) && (FontSize == o.FontSize) && (OutlineWidth == o.OutlineWidth) && (FieldFlagChanged0 == o.FieldFlagChanged0) && ((object)GeneratedTexture == (object)o.GeneratedTexture) && ((object)GeneratedTexture1 == (object)o.GeneratedTexture1);
+			return (Text == o.Text) && (TextureFormat == o.TextureFormat) && (FontSize == o.FontSize) && (OutlineWidth == o.OutlineWidth) && (FieldFlagChanged0 == o.FieldFlagChanged0) && ((object)GeneratedTexture == (object)o.GeneratedTexture) && ((object)GeneratedTexture1 == (object)o.GeneratedTexture1);
 		}
 
 		/// <summary>

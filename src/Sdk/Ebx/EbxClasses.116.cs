@@ -418,7 +418,7 @@ namespace Sdk.Ebx
 			// The list is hashed by its reference, not its contents. Two lists holding the same
 			// floats give different hashes. A null list throws here, so the setter must not be
 			// given null if the object will be hashed.
-			hash = unchecked((hash * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FullScreenSafeArea.GetHashCode());
 			hash = unchecked((hash * 16777619) ^ SplitScreenMargin.GetHashCode());
 			hash = unchecked((hash * 16777619) ^ RootWidgetSize.GetHashCode());
 			hash = unchecked((hash * 16777619) ^ ViewTypeOffsets.GetHashCode());
@@ -757,7 +757,7 @@ namespace Sdk.Ebx
 			// ScreenData and RenderTarget are compared with the PointerRef inequality operator
 			// (a value comparison), while DebugName is cast to string and compared by text. Two
 			// distinct CString instances with the same characters therefore count as equal.
-			if (ScreenData != rimeScreenImplStaticState.ScreenData || (string)DebugName != (string)rimeScreenImplStaticState.DebugName || RenderTarget != rimeScreenImplStaticState.RenderTarget || !object.Equals(ScreenSamplerSettings, rimeScreenImplStaticState.ScreenSamplerSettings) || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != rimeScreenImplStaticState.RootWidget)
+			if (ScreenData != rimeScreenImplStaticState.ScreenData || DebugName != rimeScreenImplStaticState.DebugName || RenderTarget != rimeScreenImplStaticState.RenderTarget || !object.Equals(ScreenSamplerSettings, rimeScreenImplStaticState.ScreenSamplerSettings) || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != rimeScreenImplStaticState.RootWidget)
 			{
 				return false;
 			}
@@ -884,7 +884,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeScreenStaticState rimeScreenStaticState = (RimeScreenStaticState)obj;
-			if ((string)ScreenDebugName != (string)rimeScreenStaticState.ScreenDebugName || FieldFlagChanged0 != rimeScreenStaticState.FieldFlagChanged0 || (object)ScreenHandle != (object)rimeScreenStaticState.ScreenHandle)
+			if (ScreenDebugName != rimeScreenStaticState.ScreenDebugName || FieldFlagChanged0 != rimeScreenStaticState.FieldFlagChanged0 || (object)ScreenHandle != (object)rimeScreenStaticState.ScreenHandle)
 			{
 				return false;
 			}
@@ -1040,7 +1040,7 @@ namespace Sdk.Ebx
 		{
 			int hash = unchecked((int)2166136261u);
 			// The list reference is hashed, not its contents, and a null list throws here.
-			hash = unchecked((hash * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FullScreenSafeArea.GetHashCode());
 			hash = unchecked((hash * 16777619) ^ SplitScreenMargin.GetHashCode());
 			hash = unchecked((hash * 16777619) ^ ViewTypeOffsets.GetHashCode());
 			hash = unchecked((hash * 16777619) ^ ViewType.GetHashCode());

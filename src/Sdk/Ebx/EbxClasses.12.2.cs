@@ -101,7 +101,7 @@ namespace Sdk.Ebx
             // Equality compares ActorName through its string conversion and all three other fields
             // by value, so two elements with the same text and values are equal even when the
             // CString instances differ.
-            return ((string)this.ActorName == (string)pe.ActorName) && (this.PlayerStatValue == pe.PlayerStatValue) && (this.PlayerStatType == pe.PlayerStatType) && (this.PlayerStatPeriod == pe.PlayerStatPeriod);
+            return (this.ActorName == pe.ActorName) && (this.PlayerStatValue == pe.PlayerStatValue) && (this.PlayerStatType == pe.PlayerStatType) && (this.PlayerStatPeriod == pe.PlayerStatPeriod);
         }
 
         public override int GetHashCode()

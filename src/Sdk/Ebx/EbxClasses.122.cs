@@ -263,7 +263,7 @@ namespace Sdk.Ebx
             // Name is compared after casting both sides to string, so two CString values holding
             // the same text count as equal. Any field added to this class must be added here and
             // to GetHashCode in the same position, or equal objects can hash differently.
-            return ((string)Name == (string)b.Name && TextureType == b.TextureType && SampleCount == b.SampleCount && AddressU == b.AddressU && AddressW == b.AddressW && AddressV == b.AddressV && ValueType == b.ValueType && MagFilter == b.MagFilter && TextureFormat == b.TextureFormat && BorderColor == b.BorderColor && MinFilter == b.MinFilter && MipFilter == b.MipFilter && AnisotropicQuality == b.AnisotropicQuality && HwPcfFilterEnable == b.HwPcfFilterEnable);
+            return (Name == b.Name && TextureType == b.TextureType && SampleCount == b.SampleCount && AddressU == b.AddressU && AddressW == b.AddressW && AddressV == b.AddressV && ValueType == b.ValueType && MagFilter == b.MagFilter && TextureFormat == b.TextureFormat && BorderColor == b.BorderColor && MinFilter == b.MinFilter && MipFilter == b.MipFilter && AnisotropicQuality == b.AnisotropicQuality && HwPcfFilterEnable == b.HwPcfFilterEnable);
         }
         public override int GetHashCode()
         {

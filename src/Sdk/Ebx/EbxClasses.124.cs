@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
             StartGameProperties d = (StartGameProperties)obj;
             // JuegoName and Name are cast to string so each pair compares as text with string ==.
             // Two null names count as equal.
-            return PitchSizes == d.PitchSizes && (string)JuegoName == (string)d.JuegoName && NetSizes == d.NetSizes && (string)Name == (string)d.Name && GameIndex == d.GameIndex && GameType == d.GameType && IsSmallSided == d.IsSmallSided && AllowWalls == d.AllowWalls;
+            return PitchSizes == d.PitchSizes && JuegoName == d.JuegoName && NetSizes == d.NetSizes && Name == d.Name && GameIndex == d.GameIndex && GameType == d.GameType && IsSmallSided == d.IsSmallSided && AllowWalls == d.AllowWalls;
         }
         
         /// <summary>

@@ -616,7 +616,7 @@ namespace Sdk.Ebx
             }
             // Both names are cast to string before comparing, so equality goes by text rather than
             // by CString instance.
-            return (string)this.ParameterName == (string)d.ParameterName && this.Value == d.Value;
+            return this.ParameterName == d.ParameterName && this.Value == d.Value;
         }
 
         public override int GetHashCode()

@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 			}
 			TimelineGoToBookmark d = (TimelineGoToBookmark)obj;
 			// EntityHandle is compared by value through its own Equals.
-			return object.Equals(this.EntityHandle, d.EntityHandle) && (string)this.Bookmarklabel == (string)d.Bookmarklabel && this.BookmarkType == d.BookmarkType && this.Time == d.Time;
+			return object.Equals(this.EntityHandle, d.EntityHandle) && this.Bookmarklabel == d.Bookmarklabel && this.BookmarkType == d.BookmarkType && this.Time == d.Time;
 		}
 
 		public override int GetHashCode()

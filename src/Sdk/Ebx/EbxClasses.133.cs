@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 			VisualEnvironmentStaticState visualEnvironmentStaticState = (VisualEnvironmentStaticState)obj;
 			// DebugName is compared after casting to string, so two CString instances holding the
 			// same text count as equal. GetHashCode must give equal results for such pairs.
-			return (((string)DebugName == (string)visualEnvironmentStaticState.DebugName && FieldFlagChanged0 == visualEnvironmentStaticState.FieldFlagChanged0) && TransformSpace == visualEnvironmentStaticState.TransformSpace);
+			return ((DebugName == visualEnvironmentStaticState.DebugName && FieldFlagChanged0 == visualEnvironmentStaticState.FieldFlagChanged0) && TransformSpace == visualEnvironmentStaticState.TransformSpace);
 		}
 
 		public override int GetHashCode()

@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 			WeakTextureRefWithFallbackParameter value = (WeakTextureRefWithFallbackParameter)obj;
 			// Asset and Key compare by value through their own Equals. ParameterName is compared
 			// as string, so it goes by text.
-			return object.Equals(this.Asset, value.Asset) && (string)ParameterName == (string)value.ParameterName && object.Equals(Key, value.Key);
+			return object.Equals(this.Asset, value.Asset) && ParameterName == value.ParameterName && object.Equals(Key, value.Key);
 		}
 
 		public override int GetHashCode()

@@ -675,7 +675,7 @@ namespace Sdk.Ebx
             // CString instances with the same text are equal. The other three fields are compared
             // by value.
             SideActivitiesOptionsElement o = (SideActivitiesOptionsElement)obj;
-            return (string)SideActivityDataValue == (string)o.SideActivityDataValue &&
+            return SideActivityDataValue == o.SideActivityDataValue &&
                 SideActivityType == o.SideActivityType &&
                 SideActivityOptionId == o.SideActivityOptionId &&
                 SideActivityDataType == o.SideActivityDataType;

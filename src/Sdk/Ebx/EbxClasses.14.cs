@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
             var data = (CameraVariableTableEntryData)obj;
             // Every field takes part, so changing any field, including a threshold, changes
             // identity. An entry already stored in a hashed collection must not be mutated.
-            return (string)VariableName == (string)data.VariableName &&  BlendThresholdToFalse == data.BlendThresholdToFalse &&  BlendThresholdToTrue == data.BlendThresholdToTrue &&  VariableId == data.VariableId &&  VariableType == data.VariableType &&  IsAngular == data.IsAngular &&  IsLocal == data.IsLocal;
+            return VariableName == data.VariableName &&  BlendThresholdToFalse == data.BlendThresholdToFalse &&  BlendThresholdToTrue == data.BlendThresholdToTrue &&  VariableId == data.VariableId &&  VariableType == data.VariableType &&  IsAngular == data.IsAngular &&  IsLocal == data.IsLocal;
         }
 
         /// <summary>

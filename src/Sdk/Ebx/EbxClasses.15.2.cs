@@ -360,7 +360,7 @@ namespace Sdk.Ebx
             // Both names are cast to string before comparing, so equality is by text. Hashing uses
             // ActorName's own hash, so CString's hash must agree with this text comparison for
             // dictionaries to work.
-            return (string)ActorName == (string)b.ActorName && StadiumCanRainValue == b.StadiumCanRainValue;
+            return ActorName == b.ActorName && StadiumCanRainValue == b.StadiumCanRainValue;
         }
         public override int GetHashCode() {
             unchecked {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var b = ((StadiumCanSnowElement)obj);
-            return (string)ActorName == (string)b.ActorName && StadiumCanSnowValue == b.StadiumCanSnowValue;
+            return ActorName == b.ActorName && StadiumCanSnowValue == b.StadiumCanSnowValue;
         }
         public override int GetHashCode() {
             unchecked {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var b = ((StadiumFieldElement)obj);
-            return (string)ActorName == (string)b.ActorName && StadiumFieldType == b.StadiumFieldType;
+            return ActorName == b.ActorName && StadiumFieldType == b.StadiumFieldType;
         }
         public override int GetHashCode() {
             unchecked {

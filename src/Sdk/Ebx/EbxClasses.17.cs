@@ -101,7 +101,7 @@ public partial class ScaledPoint
         int c = unchecked((int)2166136261);
         // The cast to object means the hash comes from the list reference, not from its elements,
         // which keeps it consistent with the reference-based Equals above.
-        c = (c * 16777619) ^ ((object)TransformChain).GetHashCode();
+        c = (c * 16777619) ^ TransformChain.GetHashCode();
         return c;
     }
 }

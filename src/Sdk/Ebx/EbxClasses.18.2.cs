@@ -650,7 +650,7 @@ namespace Sdk.Ebx
 			UIDictionaryInterfaceEntry o = (UIDictionaryInterfaceEntry)obj;
 			// Equality compares Name by its string value, so two entries with different CString
 			// instances but the same text are equal; DataType uses the == operator of TypeRef.
-			return (string)Name == (string)o.Name && DataType == o.DataType;
+			return Name == o.Name && DataType == o.DataType;
 		}
 		
 		public override int GetHashCode()
@@ -976,7 +976,7 @@ namespace Sdk.Ebx
 			// ManifestEntry is compared with PointerRef's ==, which is value equality
 			// on the references; UIPreloadFile is compared
 			// by string value.
-			return ManifestEntry == o.ManifestEntry && (string)UIPreloadFile == (string)o.UIPreloadFile;
+			return ManifestEntry == o.ManifestEntry && UIPreloadFile == o.UIPreloadFile;
 		}
 		
 		public override int GetHashCode()

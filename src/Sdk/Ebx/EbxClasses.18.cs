@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx
             // hash; it follows Value's GetHashCode, which keeps it consistent with the value
             // comparison in Equals.
             return unchecked(-2128831035 * 16777619) ^
-                ((object)this.Value).GetHashCode();
+                this.Value.GetHashCode();
         }
     }
 }

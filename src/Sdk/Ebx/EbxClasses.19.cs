@@ -76,7 +76,7 @@ public class ContextDataGroup : Sdk.Ebx.DataContainer
 	/// that prefix, e.g. "AudioContextShared.ContextDataGroup". Only the explicit __id is returned
 	/// unsanitized.
 	/// </summary>
-	protected virtual CString GetId() { if (__id != "") return __id; if ((string)_Name != "") return _Name.Sanitize(); if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; }
+	protected virtual CString GetId() { if (__id != "") return __id; if (_Name != "") return _Name.Sanitize(); if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; }
 	[HashAttribute(-1254305829)]
 	[EbxFieldMeta(16643, 32, null, false, 0)]
 	[FieldIndexAttribute(1)]
@@ -205,7 +205,7 @@ public class ContextInterruptChannel : Sdk.Ebx.DataContainer
 	/// Same precedence as the other named containers: explicit __id, then sanitized Name, then the
 	/// optionally module-qualified type name.
 	/// </summary>
-	protected virtual CString GetId() { if (__id != "") return __id; if ((string)_Name != "") return _Name.Sanitize(); if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; }
+	protected virtual CString GetId() { if (__id != "") return __id; if (_Name != "") return _Name.Sanitize(); if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; }
 	/// <summary>
 	/// Field indices and byte offsets follow separate orders here. This is index 3 but lies at
 	/// offset 32, before ChannelIndex (index 1, offset 36), so neither can be derived from the
@@ -257,7 +257,7 @@ public class ContextOutputEvent : Sdk.Ebx.DataContainer
 	/// Same precedence as the other named containers: explicit __id, then sanitized Name, then the
 	/// optionally module-qualified type name.
 	/// </summary>
-	protected virtual CString GetId() { if (__id != "") return __id; if ((string)_Name != "") return _Name.Sanitize(); if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; }
+	protected virtual CString GetId() { if (__id != "") return __id; if (_Name != "") return _Name.Sanitize(); if (GlobalAttributes.DisplayModuleInClassId) { var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classAttribute != null && classAttribute.Namespace != "") return classAttribute.Namespace + "." + GetType().Name; } return GetType().Name; }
 	[HashAttribute(1144925454)]
 	[EbxFieldMeta(16643, 40, null, false, 0)]
 	[FieldIndexAttribute(1)]

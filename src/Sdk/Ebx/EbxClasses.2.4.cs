@@ -49,7 +49,7 @@ namespace Sdk.Ebx
             global::Sdk.Ebx.CoreDataTable coreDataTable = (global::Sdk.Ebx.CoreDataTable)obj;
             // Names are compared through their string conversion, so two tables whose names have
             // the same text count as equal.
-            return (string)TableName == (string)coreDataTable.TableName && TableAsset == coreDataTable.TableAsset;
+            return TableName == coreDataTable.TableName && TableAsset == coreDataTable.TableAsset;
         }
 
         public override int GetHashCode()

@@ -129,14 +129,14 @@ namespace Sdk.Ebx
 			CraniumCategoryFilterConfig d = (CraniumCategoryFilterConfig)obj;
 			// The list is compared with object casts, so this test decides by reference identity,
 			// and GetHashCode below matches that.
-			return (string)PresetSlotName == (string)d.PresetSlotName && (object)CategoryFilterMap == (object)d.CategoryFilterMap;
+			return PresetSlotName == d.PresetSlotName && (object)CategoryFilterMap == (object)d.CategoryFilterMap;
 		}
 
 		public override int GetHashCode()
 		{
 			// This hash seeds with -2128831035 and multiplies by 16777619 for each member, XORing
 			// in each hash. The unchecked product wraps in 32 bits instead of throwing.
-			return (((unchecked(-2128831035 * 16777619) ^ PresetSlotName.GetHashCode()) * 16777619) ^ ((object)CategoryFilterMap).GetHashCode());
+			return (((unchecked(-2128831035 * 16777619) ^ PresetSlotName.GetHashCode()) * 16777619) ^ CategoryFilterMap.GetHashCode());
 		}
 
 		protected CString _PresetSlotName;
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumCategoryFilterMap))
 				return false;
 			CraniumCategoryFilterMap d = (CraniumCategoryFilterMap)obj;
-			return (string)ID == (string)d.ID && Value == d.Value;
+			return ID == d.ID && Value == d.Value;
 		}
 
 		public override int GetHashCode()
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ ((object)Categories).GetHashCode());
+			return (unchecked(-2128831035 * 16777619) ^ Categories.GetHashCode());
 		}
 
 		protected List<CraniumCategoryFilterConfig> _Categories = new List<CraniumCategoryFilterConfig>();
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 			CraniumConstructionHistory d = (CraniumConstructionHistory)obj;
 			// PresetId uses the == of its own type, a value
 			// comparison.
-			return (string)PresetSlotName == (string)d.PresetSlotName && PresetId == d.PresetId;
+			return PresetSlotName == d.PresetSlotName && PresetId == d.PresetId;
 		}
 
 		public override int GetHashCode()
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumControlShapeControlType))
 				return false;
 			CraniumControlShapeControlType d = (CraniumControlShapeControlType)obj;
-			return (string)TypeName == (string)d.TypeName && (string)DisplayName == (string)d.DisplayName;
+			return TypeName == d.TypeName && DisplayName == d.DisplayName;
 		}
 
 		public override int GetHashCode()
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumSculptSlider))
 				return false;
 			CraniumSculptSlider d = (CraniumSculptSlider)obj;
-			return (string)SliderName == (string)d.SliderName && (string)LeftLabel == (string)d.LeftLabel && (string)RightLabel == (string)d.RightLabel && MaxRange == d.MaxRange && MinRange == d.MinRange;
+			return SliderName == d.SliderName && LeftLabel == d.LeftLabel && RightLabel == d.RightLabel && MaxRange == d.MaxRange && MinRange == d.MinRange;
 		}
 
 		public override int GetHashCode()

@@ -311,7 +311,7 @@ namespace Sdk.Ebx
 				FlowControlPopupData other = (FlowControlPopupData)obj;
 				// The fields are compared in the same order that GetHashCode mixes them. Keep both
 				// lists in sync when a field is added.
-				return (string)TextToDisplay == (string)other.TextToDisplay && LatencyIconState == other.LatencyIconState && ShowFlowControlPopup == other.ShowFlowControlPopup;
+				return TextToDisplay == other.TextToDisplay && LatencyIconState == other.LatencyIconState && ShowFlowControlPopup == other.ShowFlowControlPopup;
 			}
 			/// <summary>
 			/// This hash must stay consistent with Equals. Any field added to Equals must also be

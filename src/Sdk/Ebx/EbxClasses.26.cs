@@ -207,7 +207,7 @@ namespace Sdk.Ebx
             // FNV-1a style fold: start from 2166136261 times the prime 16777619, then for each
             // field XOR its hash and multiply by 16777619 again; unchecked lets the products wrap
             // silently instead of throwing on overflow.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ ((object)_EnlightenAssetData).GetHashCode()) * 16777619 ^ ((object)_CellSetData).GetHashCode()) * 16777619 ^ ((object)_DefaultProbe).GetHashCode()) * 16777619 ^ _MaxDynamicUploadProbeCount.GetHashCode()) * 16777619 ^ _GiGridProbesDefaultProbeMode.GetHashCode()) * 16777619 ^ _EnableDynamicUpdates.GetHashCode()) * 16777619 ^ _SeamlessCells.GetHashCode();
+            return ((((((unchecked((int)2166136261 * 16777619) ^ _EnlightenAssetData.GetHashCode()) * 16777619 ^ _CellSetData.GetHashCode()) * 16777619 ^ _DefaultProbe.GetHashCode()) * 16777619 ^ _MaxDynamicUploadProbeCount.GetHashCode()) * 16777619 ^ _GiGridProbesDefaultProbeMode.GetHashCode()) * 16777619 ^ _EnableDynamicUpdates.GetHashCode()) * 16777619 ^ _SeamlessCells.GetHashCode();
         }
 
     }
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // WorldOffsetCellSize is hashed and compared through its own GetHashCode and Equals.
-            return (((unchecked((int)2166136261 * 16777619) ^ _WorldOffsetCellSize.GetHashCode()) * 16777619 ^ ((object)_CellSets).GetHashCode()) * 16777619 ^ _GridGuid.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode();
+            return (((unchecked((int)2166136261 * 16777619) ^ _WorldOffsetCellSize.GetHashCode()) * 16777619 ^ _CellSets.GetHashCode()) * 16777619 ^ _GridGuid.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode();
         }
 
     }
@@ -766,7 +766,7 @@ namespace Sdk.Ebx
         {
             // A single-field fold, so the hash is the seeded prime product XORed with the list's
             // reference hash.
-            return unchecked((int)2166136261 * 16777619) ^ ((object)_AssetList).GetHashCode();
+            return unchecked((int)2166136261 * 16777619) ^ _AssetList.GetHashCode();
         }
 
     }

@@ -500,7 +500,7 @@ namespace Sdk.Ebx
             var t = (CalririoIgniteBlendRegion)obj;
             // RegionDescription is compared after a cast to string, so two CString values holding
             // the same text count as equal even when they are different instances.
-            return (string)RegionDescription == (string)t.RegionDescription
+            return RegionDescription == t.RegionDescription
             && BaseBodyBlend == t.BaseBodyBlend
             && BarycentricBlend == t.BarycentricBlend
             ;

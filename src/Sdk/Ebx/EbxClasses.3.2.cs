@@ -463,9 +463,9 @@ namespace Sdk.Ebx
 			// The CString values are cast to string, so the comparison is by text content. Two
 			// separately built CStrings with the same characters count as equal.
 			return 
-				(string)this.camera == (string)other.camera &&
-				(string)this.startTimeType == (string)other.startTimeType &&
-				(string)this.endTimeType == (string)other.endTimeType &&
+				this.camera == other.camera &&
+				this.startTimeType == other.startTimeType &&
+				this.endTimeType == other.endTimeType &&
 				this.playbackSpeed == other.playbackSpeed &&
 				this.startOffset == other.startOffset &&
 				this.endOffset == other.endOffset;
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 			// BoneName is compared as text and NodeId by Guid value. Both take part in the hash in
 			// the same order.
 			return 
-				(string)this.BoneName == (string)other.BoneName &&
+				this.BoneName == other.BoneName &&
 				this.NodeId == other.NodeId;
 		}
 
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 			// Every parameter field is compared, whatever ParameterType says. Two parameters that
 			// differ only in a value their type does not use are still unequal.
 			return 
-				(string)this.StringValue == (string)other.StringValue &&
+				this.StringValue == other.StringValue &&
 				this.NodeId == other.NodeId &&
 				this.IntValue == other.IntValue &&
 				this.ParameterType == other.ParameterType &&

@@ -157,7 +157,7 @@ namespace Sdk.Ebx
                 return false;
             // BindName is compared as string on both sides, so two different CString instances
             // holding the same text count as equal.
-            if (!((string)BindName == (string)val.BindName))
+            if (!(BindName == val.BindName))
                 return false;
             if (!(TextureMap == val.TextureMap))
                 return false;

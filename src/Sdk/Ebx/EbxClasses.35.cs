@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         /// equal but separate lists are not equal.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is PhysicsPartDef)) return false;
+            if (obj == null || !(obj is PhysicsPartDef)) return false;
             PhysicsPartDef typedObj = (PhysicsPartDef)obj;
             // Float comparison with != means a NaN in any float field makes an instance unequal
             // even to itself, and 0.0 equals -0.0.
@@ -263,11 +263,11 @@ namespace Sdk.Ebx {
         public global::Sdk.Ebx.PhysicsCategorySetDefinition QueryCategories { get => _QueryCategories; set => _QueryCategories = value; }
 
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is PhysicsQueryPresetDefinition)) return false;
+            if (obj == null || !(obj is PhysicsQueryPresetDefinition)) return false;
             PhysicsQueryPresetDefinition typedObj = (PhysicsQueryPresetDefinition)obj;
             // The preset names compare as strings, so two separate CString values with equal text
             // are equal.
-            if ((string)PresetName != (string)typedObj.PresetName) return false;
+            if (PresetName != typedObj.PresetName) return false;
             // QueryCategories is compared by value through its own Equals.
             if (!object.Equals(QueryCategories, typedObj.QueryCategories)) return false;
             return true;
@@ -316,11 +316,11 @@ namespace Sdk.Ebx {
         public global::Sdk.Ebx.PhysicsCategorySetDefinition InCategories { get => _InCategories; set => _InCategories = value; }
 
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is PhysicsShapePresetDefinition)) return false;
+            if (obj == null || !(obj is PhysicsShapePresetDefinition)) return false;
             PhysicsShapePresetDefinition typedObj = (PhysicsShapePresetDefinition)obj;
             // Both category sets compare by value through their own Equals, the name by text.
             if (!object.Equals(CollidesWithCategories, typedObj.CollidesWithCategories)) return false;
-            if ((string)PresetName != (string)typedObj.PresetName) return false;
+            if (PresetName != typedObj.PresetName) return false;
             if (!object.Equals(InCategories, typedObj.InCategories)) return false;
             return true;
         }
@@ -429,7 +429,7 @@ namespace Sdk.Ebx {
         /// equal.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is PieWedgeZone)) return false;
+            if (obj == null || !(obj is PieWedgeZone)) return false;
             PieWedgeZone typedObj = (PieWedgeZone)obj;
             if (RangeMin != typedObj.RangeMin) return false;
             if (RangeMax != typedObj.RangeMax) return false;

@@ -426,7 +426,7 @@ namespace Sdk.Ebx
 
             // PlayerDescription is compared by its string conversion, so two CString values with
             // the same text are equal even when they are distinct objects.
-            if ((string) this.PlayerDescription != (string) entityAbility.PlayerDescription)
+            if (this.PlayerDescription != entityAbility.PlayerDescription)
             {
                 return false;
             }

@@ -749,7 +749,7 @@ namespace Sdk.Ebx
                 return false;
             }
             AssetBinding other = (AssetBinding)obj;
-            return (string)this.Name == (string)other.Name && this.Asset == other.Asset;
+            return this.Name == other.Name && this.Asset == other.Asset;
         }
 
         /// <summary>

@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
 
             // Name is cast to string so the two names are compared by their text rather than by
             // CString instance.
-            return (string)this.Name == (string)o.Name &&
+            return this.Name == o.Name &&
                    this.StadiumId == o.StadiumId &&
                    this.AwayTechZoneMaxZ == o.AwayTechZoneMaxZ &&
                    this.HomeTechZoneMinZ == o.HomeTechZoneMinZ &&

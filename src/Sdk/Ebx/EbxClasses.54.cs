@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 			// in the list's reference hash, multiply by the prime again, then XOR in NodeCount.
 			// Equal objects under Equals share the same list reference and count, so they always
 			// produce equal hashes.
-			return (unchecked(-2128831035 * 16777619) ^ ((object)Nodes).GetHashCode()) * 16777619 ^ NodeCount.GetHashCode();
+			return (unchecked(-2128831035 * 16777619) ^ Nodes.GetHashCode()) * 16777619 ^ NodeCount.GetHashCode();
 		}
 
 		protected global::System.Collections.Generic.List<BTNodeEvaluationTraceData> _Nodes = new global::System.Collections.Generic.List<BTNodeEvaluationTraceData>();
@@ -1102,7 +1102,7 @@ namespace Sdk.Ebx
 			BTNodeEvaluationTraceData bTNodeEvaluationTraceData = (BTNodeEvaluationTraceData)obj;
 			// Name and EvalText are compared as strings after conversion, so two separate CString
 			// instances with the same text count as equal. NodeIndex must also match.
-			if ((string)Name == (string)bTNodeEvaluationTraceData.Name && (string)EvalText == (string)bTNodeEvaluationTraceData.EvalText && NodeIndex == bTNodeEvaluationTraceData.NodeIndex)
+			if (Name == bTNodeEvaluationTraceData.Name && (string)EvalText == (string)bTNodeEvaluationTraceData.EvalText && NodeIndex == bTNodeEvaluationTraceData.NodeIndex)
 			{
 				return true;
 			}

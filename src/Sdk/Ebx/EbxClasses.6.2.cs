@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 			global::Sdk.Ebx.FootballAudioUISoundEvent other = (global::Sdk.Ebx.FootballAudioUISoundEvent)obj;
 			// Names are compared as strings, not as CString references, so two events with equal
 			// text but separate CString instances still count as equal.
-			if ((string)Name == (string)other.Name)
+			if (Name == other.Name)
 			{
 				return UiSfxId == other.UiSfxId;
 			}
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
 			{
 				return __id;
 			}
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				// Only this path sanitizes. An explicit __id and the class-name fallback are
 				// returned as they are.

@@ -601,7 +601,7 @@ namespace Sdk.Ebx
                 if(GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute ebxClassMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if((object)ebxClassMeta != null && ebxClassMeta.Namespace != "")
+                    if(ebxClassMeta != null && ebxClassMeta.Namespace != "")
                     {
                         return ebxClassMeta.Namespace + "." + this.GetType().Name;
                     }

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             // objects hold the very same list instance, so two copies with equal contents are
             // still unequal.
             return
-                (string)DetachedSubLevelName == (string)o.DetachedSubLevelName &&
+                DetachedSubLevelName == o.DetachedSubLevelName &&
                 object.ReferenceEquals(StartPoints, o.StartPoints);
         }
 
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             // tolerates two null names.
             return unchecked(
                 (((-2128831035 * 16777619) ^ DetachedSubLevelName.GetHashCode()) * 16777619) ^
-                ((object)StartPoints).GetHashCode()
+                StartPoints.GetHashCode()
             );
         }
     }

@@ -217,7 +217,7 @@ namespace Sdk.Ebx
       var d = (EcsValidationError)obj;
       // Message is compared through its string conversion, so two CString values holding the same
       // text count as equal. The other three fields use their own `==`.
-      return (((string)Message == (string)d.Message) && (SourceId == d.SourceId) && ((this.Context == d.Context) && (Severity == d.Severity)));
+      return ((Message == d.Message) && (SourceId == d.SourceId) && ((this.Context == d.Context) && (Severity == d.Severity)));
     }
 
     public override int GetHashCode()
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
       // The list contributes its reference hash, matching the reference comparison in Equals.
       // Every field is settable and takes part in the hash, so changing any of them while the
       // record is a dictionary key or set member strands it under its old hash.
-      return ((((unchecked((int)2166136261 * 16777619)) ^ ((object)KitCycleItems).GetHashCode()) * 16777619 ^ (SelectedKitCycleItemIndex.GetHashCode())) * 16777619 ^ (IsReady.GetHashCode()));
+      return ((((unchecked((int)2166136261 * 16777619)) ^ KitCycleItems.GetHashCode()) * 16777619 ^ (SelectedKitCycleItemIndex.GetHashCode())) * 16777619 ^ (IsReady.GetHashCode()));
     }
 
   }

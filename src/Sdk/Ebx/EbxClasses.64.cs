@@ -639,7 +639,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsMatchAnalysisHeaderData other = (EcsMatchAnalysisHeaderData)obj;
-            return (string)this.awayTeam == (string)other.awayTeam && (string)this.matchTimer == (string)other.matchTimer && (string)this.homeTeam == (string)other.homeTeam && this.homeScore == other.homeScore && this.awayCrest == other.awayCrest && this.homeCrest == other.homeCrest && this.awayScore == other.awayScore && this.isCustomAwayCrest == other.isCustomAwayCrest && this.isCustomHomeCrest == other.isCustomHomeCrest;
+            return this.awayTeam == other.awayTeam && this.matchTimer == other.matchTimer && this.homeTeam == other.homeTeam && this.homeScore == other.homeScore && this.awayCrest == other.awayCrest && this.homeCrest == other.homeCrest && this.awayScore == other.awayScore && this.isCustomAwayCrest == other.isCustomAwayCrest && this.isCustomHomeCrest == other.isCustomHomeCrest;
         }
         public override int GetHashCode()
         {
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsPitchAnalysisData other = (EcsPitchAnalysisData)obj;
-            return object.Equals(this.HexGridData, other.HexGridData) && (string)this.MapName == (string)other.MapName && object.Equals(this.ColorArrayUHL, other.ColorArrayUHL) && this.PitchRotation == other.PitchRotation && this.PitchVisible == other.PitchVisible;
+            return object.Equals(this.HexGridData, other.HexGridData) && this.MapName == other.MapName && object.Equals(this.ColorArrayUHL, other.ColorArrayUHL) && this.PitchRotation == other.PitchRotation && this.PitchVisible == other.PitchVisible;
         }
         /// <summary>
         /// Hashes the same five fields that Equals checks, in declaration order. It calls

@@ -154,24 +154,24 @@ namespace Sdk.Ebx
             // required. Without it, a checked build would throw OverflowException on the first
             // multiply.
             unchecked {
-                result = 16777619 * result ^ (int)this.UvRect.GetHashCode();
-                result = 16777619 * result ^ (int)this.FieldFlagChanged0.GetHashCode();
-                result = 16777619 * result ^ (int)this.MoviePlayerState.GetHashCode();
-                result = 16777619 * result ^ (int)this.AddressV.GetHashCode();
-                result = 16777619 * result ^ (int)this.ResizeMode.GetHashCode();
-                result = 16777619 * result ^ (int)this.AddressU.GetHashCode();
-                result = 16777619 * result ^ (int)this.UvBorderColor.GetHashCode();
-                result = 16777619 * result ^ (int)this.HorizontalAlignment.GetHashCode();
-                result = 16777619 * result ^ (int)this.VerticalAlignment.GetHashCode();
-                result = 16777619 * result ^ (int)this.UseLocaleDirection.GetHashCode();
-                result = 16777619 * result ^ (int)this.ShowPlaceholder.GetHashCode();
-                result = 16777619 * result ^ (int)this.FlipVertical.GetHashCode();
-                result = 16777619 * result ^ (int)this.CanRender.GetHashCode();
-                result = 16777619 * result ^ (int)this.FullScreen.GetHashCode();
-                result = 16777619 * result ^ (int)this.ClipToBounds.GetHashCode();
-                result = 16777619 * result ^ (int)this.FlipHorizontal.GetHashCode();
-                result = 16777619 * result ^ (int)this.Movie.GetHashCode();
-                result = 16777619 * result ^ (int)this.MovieReverseHandle.GetHashCode();
+                result = 16777619 * result ^ this.UvRect.GetHashCode();
+                result = 16777619 * result ^ this.FieldFlagChanged0.GetHashCode();
+                result = 16777619 * result ^ this.MoviePlayerState.GetHashCode();
+                result = 16777619 * result ^ this.AddressV.GetHashCode();
+                result = 16777619 * result ^ this.ResizeMode.GetHashCode();
+                result = 16777619 * result ^ this.AddressU.GetHashCode();
+                result = 16777619 * result ^ this.UvBorderColor.GetHashCode();
+                result = 16777619 * result ^ this.HorizontalAlignment.GetHashCode();
+                result = 16777619 * result ^ this.VerticalAlignment.GetHashCode();
+                result = 16777619 * result ^ this.UseLocaleDirection.GetHashCode();
+                result = 16777619 * result ^ this.ShowPlaceholder.GetHashCode();
+                result = 16777619 * result ^ this.FlipVertical.GetHashCode();
+                result = 16777619 * result ^ this.CanRender.GetHashCode();
+                result = 16777619 * result ^ this.FullScreen.GetHashCode();
+                result = 16777619 * result ^ this.ClipToBounds.GetHashCode();
+                result = 16777619 * result ^ this.FlipHorizontal.GetHashCode();
+                result = 16777619 * result ^ this.Movie.GetHashCode();
+                result = 16777619 * result ^ this.MovieReverseHandle.GetHashCode();
             }
             return result;
         }
@@ -239,8 +239,8 @@ namespace Sdk.Ebx
         public override int GetHashCode() {
             int result = unchecked((int)2166136261);
             unchecked {
-                result = 16777619 * result ^ (int)this.RenderOrderIndex.GetHashCode();
-                result = 16777619 * result ^ (int)this.RenderBranchHandle.GetHashCode();
+                result = 16777619 * result ^ this.RenderOrderIndex.GetHashCode();
+                result = 16777619 * result ^ this.RenderBranchHandle.GetHashCode();
             }
             return result;
         }
@@ -504,22 +504,22 @@ namespace Sdk.Ebx
             // and should follow the field order used in Equals.
             int result = unchecked((int)2166136261);
             unchecked {
-                result = 16777619 * result ^ (int)this.EndCaps.GetHashCode();
-                result = 16777619 * result ^ (int)this.Orientation.GetHashCode();
+                result = 16777619 * result ^ this.EndCaps.GetHashCode();
+                result = 16777619 * result ^ this.Orientation.GetHashCode();
                 // float.GetHashCode gives 0.0f and -0.0f the same hash, which matches == treating
                 // them as equal. NaN values hash alike but never compare equal under ==, so a
                 // state holding NaN is never equal to anything, not even to itself.
-                result = 16777619 * result ^ (int)this.ProgressStart.GetHashCode();
-                result = 16777619 * result ^ (int)this.ProgressEnd.GetHashCode();
-                result = 16777619 * result ^ (int)this.FillDirection.GetHashCode();
-                result = 16777619 * result ^ (int)this.SegmentGap.GetHashCode();
-                result = 16777619 * result ^ (int)this.Glow.GetHashCode();
-                result = 16777619 * result ^ (int)this.SegmentCount.GetHashCode();
-                result = 16777619 * result ^ (int)this.MinSegmentSize.GetHashCode();
-                result = 16777619 * result ^ (int)this.MinFillSize.GetHashCode();
-                result = 16777619 * result ^ (int)this.FieldFlagChanged0.GetHashCode();
-                result = 16777619 * result ^ (int)this.FieldFlagTeleported0.GetHashCode();
-                result = 16777619 * result ^ (int)this.WholeSegmentsOnly.GetHashCode();
+                result = 16777619 * result ^ this.ProgressStart.GetHashCode();
+                result = 16777619 * result ^ this.ProgressEnd.GetHashCode();
+                result = 16777619 * result ^ this.FillDirection.GetHashCode();
+                result = 16777619 * result ^ this.SegmentGap.GetHashCode();
+                result = 16777619 * result ^ this.Glow.GetHashCode();
+                result = 16777619 * result ^ this.SegmentCount.GetHashCode();
+                result = 16777619 * result ^ this.MinSegmentSize.GetHashCode();
+                result = 16777619 * result ^ this.MinFillSize.GetHashCode();
+                result = 16777619 * result ^ this.FieldFlagChanged0.GetHashCode();
+                result = 16777619 * result ^ this.FieldFlagTeleported0.GetHashCode();
+                result = 16777619 * result ^ this.WholeSegmentsOnly.GetHashCode();
             }
             return result;
         }

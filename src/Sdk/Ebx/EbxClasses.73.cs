@@ -613,9 +613,9 @@ namespace Sdk.Ebx {
                 return false;
             }
             LoadSlotByNameParams d = (LoadSlotByNameParams)obj;
-            return (string)this.Slot == (string)d.Slot &&
-                   (string)this.View == (string)d.View &&
-                   (string)this.Db == (string)d.Db &&
+            return this.Slot == d.Slot &&
+                   this.View == d.View &&
+                   this.Db == d.Db &&
                    this.Direction == d.Direction &&
                    this.SkipTransition == d.SkipTransition;
         }

@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		{
 			// The list's own hash is taken, not one built from its items, which keeps it in step
 			// with the reference compare of Filter in Equals.
-			return (((unchecked(-2128831035 * 16777619) ^ ((object)Filter).GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SourceBlock.GetHashCode();
+			return (((unchecked(-2128831035 * 16777619) ^ Filter.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SourceBlock.GetHashCode();
 		}
 	}
 

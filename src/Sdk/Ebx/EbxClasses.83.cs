@@ -580,7 +580,7 @@ namespace Sdk.Ebx
                    OffsetY == d.OffsetY &&
                    PlayerInstruction2 == d.PlayerInstruction2 &&
                    OffsetX == d.OffsetX &&
-                   (string)FormationName == (string)d.FormationName &&
+                   FormationName == d.FormationName &&
                    Position == d.Position &&
                    this.TeamId.Equals(d.TeamId) &&
                    this.FormationId.Equals(d.FormationId) &&

@@ -220,8 +220,8 @@ namespace Sdk.Ebx {
             if(this.TeamVTeamValues != d.TeamVTeamValues) return false;
             // Names are compared through their string conversion, so two CString instances holding
             // the same text count as equal.
-            if((string)HomeTeamName != (string)d.HomeTeamName) return false;
-            if((string)AwayTeamName != (string)d.AwayTeamName) return false;
+            if(HomeTeamName != d.HomeTeamName) return false;
+            if(AwayTeamName != d.AwayTeamName) return false;
             if(!object.Equals(this.CommonWidgetData, d.CommonWidgetData)) return false;
             if(StatTypeToTrigger != d.StatTypeToTrigger) return false;
             if(HomeCrestID != d.HomeCrestID) return false;
@@ -282,8 +282,8 @@ namespace Sdk.Ebx {
             if(obj == null) return false;
             if(!(obj is PlayerStatInfoPanelData)) return false;
             var d = (PlayerStatInfoPanelData)obj;
-            if((string)StatName != (string)d.StatName) return false;
-            if((string)Title != (string)d.Title) return false;
+            if(StatName != d.StatName) return false;
+            if(Title != d.Title) return false;
             if(CrestID != d.CrestID) return false;
             return true;
         }

@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
 			GeneratedTextureHandleParameter d = (GeneratedTextureHandleParameter)obj;
 			// Key is compared by value through ParamDbKeySerialized's own Equals, matching its hash.
 			// ParameterName is compared through its string conversion.
-			return (string)ParameterName == (string)d.ParameterName && object.Equals(Key, d.Key) && Handle == d.Handle;
+			return ParameterName == d.ParameterName && object.Equals(Key, d.Key) && Handle == d.Handle;
 		}
 
 		public override int GetHashCode()
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
 			// CompleteCallback is compared by reference, so two states are equal only when they
 			// share the same SimSignalHandle instance, not when their handles merely hold the same
 			// values.
-			return (string)DebugName == (string)d.DebugName && Id == d.Id && CompressionQuality == d.CompressionQuality && CompressedFormat == d.CompressedFormat && Width == d.Width && FieldFlagChanged0 == d.FieldFlagChanged0 && Height == d.Height && Depth == d.Depth && Compress == d.Compress && MipmapCount == d.MipmapCount && QueryOnly == d.QueryOnly && (object)CompleteCallback == (object)d.CompleteCallback;
+			return DebugName == d.DebugName && Id == d.Id && CompressionQuality == d.CompressionQuality && CompressedFormat == d.CompressedFormat && Width == d.Width && FieldFlagChanged0 == d.FieldFlagChanged0 && Height == d.Height && Depth == d.Depth && Compress == d.Compress && MipmapCount == d.MipmapCount && QueryOnly == d.QueryOnly && (object)CompleteCallback == (object)d.CompleteCallback;
 		}
 
 		public override int GetHashCode()

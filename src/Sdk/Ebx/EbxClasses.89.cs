@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
                 return false;
             var realObj = (HarmonyEventInputState)obj;
             // Each CString is cast to string before comparing, so names are matched by text.
-            return ((string)this.PatchName == (string)realObj.PatchName) && ((string)this.InterfaceName == (string)realObj.InterfaceName) && ((string)this.EventName == (string)realObj.EventName) && (this.HarmonyEventState == realObj.HarmonyEventState) && (this.HarmonyCacheHandle == realObj.HarmonyCacheHandle);
+            return (this.PatchName == realObj.PatchName) && (this.InterfaceName == realObj.InterfaceName) && (this.EventName == realObj.EventName) && (this.HarmonyEventState == realObj.HarmonyEventState) && (this.HarmonyCacheHandle == realObj.HarmonyCacheHandle);
         }
     
         /// <summary>
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonyFloatParameterInputState))
                 return false;
             var realObj = (HarmonyFloatParameterInputState)obj;
-            return ((string)this.ParameterName == (string)realObj.ParameterName) && ((string)this.InterfaceName == (string)realObj.InterfaceName) && ((string)this.PatchName == (string)realObj.PatchName) && (this.DefaultValue == realObj.DefaultValue) && (this.ParameterCacheHandle == realObj.ParameterCacheHandle);
+            return (this.ParameterName == realObj.ParameterName) && (this.InterfaceName == realObj.InterfaceName) && (this.PatchName == realObj.PatchName) && (this.DefaultValue == realObj.DefaultValue) && (this.ParameterCacheHandle == realObj.ParameterCacheHandle);
         }
     
         public override int GetHashCode() {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonyImportPlatform))
                 return false;
             var realObj = (HarmonyImportPlatform)obj;
-            return ((string)this.BuildDir == (string)realObj.BuildDir) && (this.Platform == realObj.Platform);
+            return (this.BuildDir == realObj.BuildDir) && (this.Platform == realObj.Platform);
         }
     
         /// <summary>
@@ -354,7 +354,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonyIntParameterInputState))
                 return false;
             var realObj = (HarmonyIntParameterInputState)obj;
-            return ((string)this.ParameterName == (string)realObj.ParameterName) && ((string)this.InterfaceName == (string)realObj.InterfaceName) && ((string)this.PatchName == (string)realObj.PatchName) && (this.DefaultValue == realObj.DefaultValue) && (this.ParameterCacheHandle == realObj.ParameterCacheHandle);
+            return (this.ParameterName == realObj.ParameterName) && (this.InterfaceName == realObj.InterfaceName) && (this.PatchName == realObj.PatchName) && (this.DefaultValue == realObj.DefaultValue) && (this.ParameterCacheHandle == realObj.ParameterCacheHandle);
         }
     
         public override int GetHashCode() {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonyParameterInputState))
                 return false;
             var realObj = (HarmonyParameterInputState)obj;
-            return ((string)this.ParameterName == (string)realObj.ParameterName) && ((string)this.PatchName == (string)realObj.PatchName) && ((string)this.InterfaceName == (string)realObj.InterfaceName);
+            return (this.ParameterName == realObj.ParameterName) && (this.PatchName == realObj.PatchName) && (this.InterfaceName == realObj.InterfaceName);
         }
     
         /// <summary>
@@ -870,7 +870,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonySignalOutputState))
                 return false;
             var realObj = (HarmonySignalOutputState)obj;
-            return (this.VoicePtr == realObj.VoicePtr) && ((string)this.RuntimePatchName == (string)realObj.RuntimePatchName) && (this.SampleBufferPtr == realObj.SampleBufferPtr) && (this.SendPtr == realObj.SendPtr) && ((string)this.RuntimeInterfaceName == (string)realObj.RuntimeInterfaceName) && ((string)this.RuntimeSignalName == (string)realObj.RuntimeSignalName) && (this.PacketPlayerPtr == realObj.PacketPlayerPtr) && (this.SignalFormat == realObj.SignalFormat) && (this.IsConnected == realObj.IsConnected);
+            return (this.VoicePtr == realObj.VoicePtr) && (this.RuntimePatchName == realObj.RuntimePatchName) && (this.SampleBufferPtr == realObj.SampleBufferPtr) && (this.SendPtr == realObj.SendPtr) && (this.RuntimeInterfaceName == realObj.RuntimeInterfaceName) && (this.RuntimeSignalName == realObj.RuntimeSignalName) && (this.PacketPlayerPtr == realObj.PacketPlayerPtr) && (this.SignalFormat == realObj.SignalFormat) && (this.IsConnected == realObj.IsConnected);
         }
     
         /// <summary>
@@ -973,7 +973,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonyUintParameterInputState))
                 return false;
             var realObj = (HarmonyUintParameterInputState)obj;
-            return ((string)this.ParameterName == (string)realObj.ParameterName) && ((string)this.InterfaceName == (string)realObj.InterfaceName) && ((string)this.PatchName == (string)realObj.PatchName) && (this.DefaultValue == realObj.DefaultValue) && (this.ParameterCacheHandle == realObj.ParameterCacheHandle);
+            return (this.ParameterName == realObj.ParameterName) && (this.InterfaceName == realObj.InterfaceName) && (this.PatchName == realObj.PatchName) && (this.DefaultValue == realObj.DefaultValue) && (this.ParameterCacheHandle == realObj.ParameterCacheHandle);
         }
     
         public override int GetHashCode() {

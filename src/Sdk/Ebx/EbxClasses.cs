@@ -778,7 +778,7 @@ namespace Sdk.Ebx
             ActionCalloutMapping other = (ActionCalloutMapping)obj;
             // Callout is compared as string, so two distinct CString values that hold the same
             // text count as equal.
-            return Action == other.Action && (string)Callout == (string)other.Callout;
+            return Action == other.Action && Callout == other.Callout;
         }
 
         /// <summary>

@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261 * 16777619) ^ ((object)PromptData).GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
+            return (unchecked((int)2166136261 * 16777619) ^ PromptData.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
         }
 
         protected List<ButtonPromptSystemData> _PromptData = new List<ButtonPromptSystemData>();

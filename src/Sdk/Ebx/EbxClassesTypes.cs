@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			}
 			var d = (EcsRenderMaterialParameterExpose)obj;
 			// Both names are cast to string, so equality is by text, not by CString instance.
-			return (string)ExposedName == (string)d.ExposedName;
+			return ExposedName == d.ExposedName;
 		}
 
 		public override int GetHashCode ()

@@ -417,7 +417,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			RigamatePoseCorrectionJointSetting cast = (RigamatePoseCorrectionJointSetting)obj;
-			return (string)this.JointName == (string)cast.JointName && this.Enabled == cast.Enabled;
+			return this.JointName == cast.JointName && this.Enabled == cast.Enabled;
 		}
 		/// <summary>
 		/// This hashes the CString directly while Equals compares string conversions. Equal objects
@@ -468,7 +468,7 @@ namespace Sdk.Ebx {
 			RigamatePoseCorrectionRegion cast = (RigamatePoseCorrectionRegion)obj;
 			// Name is compared by text, but JointSettings only by list reference; equal element
 			// lists in different instances do not match.
-			return (string)this.Name == (string)cast.Name && JointSettings == cast.JointSettings;
+			return this.Name == cast.Name && JointSettings == cast.JointSettings;
 		}
 		public override int GetHashCode() {
 			int hash = unchecked((int)2166136261);
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
 			RigamatePoseSetAssetInput cast = (RigamatePoseSetAssetInput)obj;
 			// PoseSetParamName is matched by text and Asset by PointerRef value; both feed the
 			// hash in the same order.
-			return (string)this.PoseSetParamName == (string)cast.PoseSetParamName && this.Asset == cast.Asset;
+			return this.PoseSetParamName == cast.PoseSetParamName && this.Asset == cast.Asset;
 		}
 		public override int GetHashCode() {
 			int hash = unchecked((int)2166136261);

@@ -311,7 +311,7 @@ namespace Sdk.Ebx
 			// the same list instance, not equal contents. Two toggles with identical options in
 			// separate lists are unequal. Display is cast to string so its text is compared rather
 			// than the CString instances.
-			if (Options == playCallAdjustmentToggle.Options && (string)Display == (string)playCallAdjustmentToggle.Display && Key == playCallAdjustmentToggle.Key && Backend == playCallAdjustmentToggle.Backend && DisplayType == playCallAdjustmentToggle.DisplayType)
+			if (Options == playCallAdjustmentToggle.Options && Display == playCallAdjustmentToggle.Display && Key == playCallAdjustmentToggle.Key && Backend == playCallAdjustmentToggle.Backend && DisplayType == playCallAdjustmentToggle.DisplayType)
 			{
 				return true;
 			}
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
 			}
 			// Every CString is cast to string, so equality depends on the text alone. All five
 			// fields must match, including Value.
-			if ((string)Con == (string)playCallAdjustmentToggleOption.Con && (string)Display == (string)playCallAdjustmentToggleOption.Display && (string)Description == (string)playCallAdjustmentToggleOption.Description && (string)Pro == (string)playCallAdjustmentToggleOption.Pro && Value == playCallAdjustmentToggleOption.Value)
+			if (Con == playCallAdjustmentToggleOption.Con && Display == playCallAdjustmentToggleOption.Display && Description == playCallAdjustmentToggleOption.Description && Pro == playCallAdjustmentToggleOption.Pro && Value == playCallAdjustmentToggleOption.Value)
 			{
 				return true;
 			}
@@ -900,7 +900,7 @@ namespace Sdk.Ebx
 			}
 			// Both names are compared as strings and the skill type as an enum. All three must
 			// match.
-			if ((string)PlayerCollegeSkill == (string)playerCollegeSkillElement.PlayerCollegeSkill && (string)ActorName == (string)playerCollegeSkillElement.ActorName && PlayerCollegeSkillType == playerCollegeSkillElement.PlayerCollegeSkillType)
+			if (PlayerCollegeSkill == playerCollegeSkillElement.PlayerCollegeSkill && ActorName == playerCollegeSkillElement.ActorName && PlayerCollegeSkillType == playerCollegeSkillElement.PlayerCollegeSkillType)
 			{
 				return true;
 			}

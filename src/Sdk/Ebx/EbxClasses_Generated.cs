@@ -82,7 +82,7 @@ namespace Sdk.Ebx
             // ParameterName is compared by its string value rather than by reference, so two
             // separately built names with the same text count as equal.
             return 
-				((string)((ShaderBufferDefinition)this).ParameterName == (string)d.ParameterName) &&
+				((string)((ShaderBufferDefinition)this).ParameterName == d.ParameterName) &&
 				((ShaderBufferDefinition)this).TypedFormat == d.TypedFormat &&
 				((ShaderBufferDefinition)this).RawComponentCount == d.RawComponentCount &&
 				((ShaderBufferDefinition)this).BufferType == d.BufferType &&

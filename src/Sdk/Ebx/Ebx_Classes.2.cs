@@ -243,7 +243,7 @@ public class FloatOption
 		}
 
 		FloatOption d = (FloatOption)obj;
-		return (string)Name == (string)d.Name && Step == d.Step && Max == d.Max && Value == d.Value && Min == d.Min;
+		return Name == d.Name && Step == d.Step && Max == d.Max && Value == d.Value && Min == d.Min;
 	}
 
 	/// <summary>

@@ -176,7 +176,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Without a namespace in the meta, this falls back to the bare type name
                     // rather than emitting a leading dot.
-                    if ((((object)attribute != null) && (attribute.Namespace != "")))
+                    if (((attribute != null) && (attribute.Namespace != "")))
                     {
                         return attribute.Namespace + "." + this.GetType().Name;
                     }

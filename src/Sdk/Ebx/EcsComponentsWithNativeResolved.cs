@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             {
                 Int32 hash = (Int32)2166136261;
                 Int32 temp;
-                temp = ((object)this.TypeInfoRef).GetHashCode();
+                temp = this.TypeInfoRef.GetHashCode();
                 hash = (hash * 16777619) ^ temp;
                 return hash;
             }

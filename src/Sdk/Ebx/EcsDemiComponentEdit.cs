@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             {
                 Int32 hash = (Int32)2166136261;
                 Int32 temp;
-                temp = ((object)this.Values).GetHashCode();
+                temp = this.Values.GetHashCode();
                 hash = (hash * 16777619) ^ temp;
                 return hash;
             }

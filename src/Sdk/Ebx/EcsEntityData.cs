@@ -65,14 +65,14 @@ namespace Sdk.Ebx {
             if (__id != "") {
                 return __id;
             }
-            if ((string)_Name != "") {
+            if (_Name != "") {
                 return _Name.Sanitize();
             }
             // The namespace comes from this type's EbxClassMeta. It is used only when the
             // attribute is present and its namespace is non-empty.
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute d = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                if ((object)d != null && d.Namespace != "") {
+                if (d != null && d.Namespace != "") {
                     return d.Namespace + "." + GetType().Name;
                 }
             }

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsEntityNameEdit d = (EcsEntityNameEdit)obj;
-            return object.Equals(ChildPath, d.ChildPath) && (string)Name == (string)d.Name;
+            return object.Equals(ChildPath, d.ChildPath) && Name == d.Name;
         }
 
         public override int GetHashCode() {

@@ -67,7 +67,7 @@ namespace Sdk.Ebx
             if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                if ((((object)attribute != null) && (attribute.Namespace != "")))
+                if (((attribute != null) && (attribute.Namespace != "")))
                 {
                     return attribute.Namespace + "." + this.GetType().Name;
                 }

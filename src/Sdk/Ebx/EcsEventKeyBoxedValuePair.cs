@@ -59,7 +59,7 @@ namespace Sdk.Ebx
                 return false;
 
             var cls = (EcsEventKeyBoxedValuePair)obj;
-            return this.Value == cls.Value && (string)this.Key == (string)cls.Key;
+            return this.Value == cls.Value && this.Key == cls.Key;
         }
 
         /// <summary>

@@ -94,10 +94,10 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is EcsMatchAnalysisKeyEventsData other))
                 return false;
-            return (string)HomePlayerName == (string)other.HomePlayerName
-                && (string)AwayPlayerOutName == (string)other.AwayPlayerOutName
-                && (string)AwayPlayerName == (string)other.AwayPlayerName
-                && (string)HomePlayerOutName == (string)other.HomePlayerOutName
+            return HomePlayerName == other.HomePlayerName
+                && AwayPlayerOutName == other.AwayPlayerOutName
+                && AwayPlayerName == other.AwayPlayerName
+                && HomePlayerOutName == other.HomePlayerOutName
                 && EventTime == other.EventTime
                 && AwayEventType == other.AwayEventType
                 && HomeEventType == other.HomeEventType

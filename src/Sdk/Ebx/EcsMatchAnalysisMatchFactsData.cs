@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is EcsMatchAnalysisMatchFactsData other))
                 return false;
-            return (string)AwayValue == (string)other.AwayValue
-                && (string)Label == (string)other.Label
-                && (string)HomeValue == (string)other.HomeValue
+            return AwayValue == other.AwayValue
+                && Label == other.Label
+                && HomeValue == other.HomeValue
                 && IsHeader == other.IsHeader
                 && AwayGoals == other.AwayGoals
                 && HomeGoals == other.HomeGoals

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
             EcsNetworkTestCaseMessageReceivedEvent other = (EcsNetworkTestCaseMessageReceivedEvent)obj;
             return 
-                (string)this.Payload == (string)other.Payload;
+                this.Payload == other.Payload;
         }
 
         /// <summary>

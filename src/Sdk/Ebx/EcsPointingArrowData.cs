@@ -246,10 +246,10 @@ namespace Sdk.Ebx {
 
             // The strings compare by their string value. Colors and points compare by value through
             // their own Equals.
-            return (string)StartAsset == (string)cobj.StartAsset &&
-                (string)EndLabel == (string)cobj.EndLabel &&
-                (string)EndAsset == (string)cobj.EndAsset &&
-                (string)StartLabel == (string)cobj.StartLabel &&
+            return StartAsset == cobj.StartAsset &&
+                EndLabel == cobj.EndLabel &&
+                EndAsset == cobj.EndAsset &&
+                StartLabel == cobj.StartLabel &&
                 object.Equals(LineColor, cobj.LineColor) &&
                 object.Equals(EndColor, cobj.EndColor) &&
                 object.Equals(StartColor, cobj.StartColor) &&

@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 
             EcsPrefabAssetEditingRestriction cobj = (EcsPrefabAssetEditingRestriction)obj;
 
-            return (string)Reason == (string)cobj.Reason &&
+            return Reason == cobj.Reason &&
                 Restricted == cobj.Restricted;
         }
 

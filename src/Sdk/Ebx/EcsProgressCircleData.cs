@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 
             EcsProgressCircleData cobj = (EcsProgressCircleData)obj;
 
-            return (string)Name == (string)cobj.Name &&
+            return Name == cobj.Name &&
                 object.Equals(Color, cobj.Color) &&
                 ProgressStart == cobj.ProgressStart &&
                 ProgressEnd == cobj.ProgressEnd;

@@ -410,7 +410,7 @@ namespace Sdk.Ebx
 			EcsRimeLabelDynamicState other = (EcsRimeLabelDynamicState)obj;
 
 			return TextColor == other.TextColor
-				&& (string)Text == (string)other.Text
+				&& Text == other.Text
 				&& FontEffect == other.FontEffect
 				&& FontPaths == other.FontPaths
 				&& TextOverflowSettingsAsset == other.TextOverflowSettingsAsset

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 			EcsShaderParamsComponentState other = (EcsShaderParamsComponentState)obj;
 			// Both names are converted to string before comparing, so text content decides
 			// equality, not the CString instance.
-			return object.Equals(Vec4Value, other.Vec4Value) && (string)ParameterName == (string)other.ParameterName && (string)ConditionalName == (string)other.ConditionalName && TextureValue == other.TextureValue && (ValueType == other.ValueType) && ConditionalValue == other.ConditionalValue && FieldFlagChanged0 == other.FieldFlagChanged0 && FieldFlagOverride0 == other.FieldFlagOverride0 && BoolValue == other.BoolValue && object.Equals(ParameterKey, other.ParameterKey);
+			return object.Equals(Vec4Value, other.Vec4Value) && ParameterName == other.ParameterName && ConditionalName == other.ConditionalName && TextureValue == other.TextureValue && (ValueType == other.ValueType) && ConditionalValue == other.ConditionalValue && FieldFlagChanged0 == other.FieldFlagChanged0 && FieldFlagOverride0 == other.FieldFlagOverride0 && BoolValue == other.BoolValue && object.Equals(ParameterKey, other.ParameterKey);
 		}
 		/// <summary>
 		/// Uses the FNV-1 offset basis and prime, multiplying before each xor and relying on

@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         {
             return (unchecked((int)(2166136261) * 16777619) ^
              this.EdgeModelsData.GetHashCode()) * 16777619 ^
-             ((object)PhysicsData).GetHashCode();
+             PhysicsData.GetHashCode();
         }
     }
 }

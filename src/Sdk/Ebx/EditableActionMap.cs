@@ -69,7 +69,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EditableActionMap d = (EditableActionMap)obj;
-            return (this.InputGraph == d.InputGraph && (string)Id == (string)d.Id && ActionMap == d.ActionMap);
+            return (this.InputGraph == d.InputGraph && Id == d.Id && ActionMap == d.ActionMap);
         }
 
         public override int GetHashCode()

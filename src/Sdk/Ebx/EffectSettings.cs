@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 			{
 				int hash = -2128831035 * 16777619;
 				hash = (hash ^ _VelocityScale.GetHashCode()) * 16777619;
-				hash = (hash ^ ((object)_Conditions).GetHashCode()) * 16777619;
+				hash = (hash ^ _Conditions.GetHashCode()) * 16777619;
 				hash = (hash ^ _Effect.GetHashCode()) * 16777619;
 				hash = (hash ^ _VelocitySetting.GetHashCode()) * 16777619;
 				hash = (hash ^ _TargetType.GetHashCode()) * 16777619;

@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
             if (__id != "")
                 return __id;
             // An empty Name falls through to the base rule instead of producing an empty id.
-            if ((string)_Name != "")
+            if (_Name != "")
                 return _Name.Sanitize();
             return base.GetId();
         }

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EyebrowArchDataMapping eyebrowArchDataMapping = (EyebrowArchDataMapping)obj;
-            return (string)ArchName == (string)eyebrowArchDataMapping.ArchName && ArchType == eyebrowArchDataMapping.ArchType;
+            return ArchName == eyebrowArchDataMapping.ArchName && ArchType == eyebrowArchDataMapping.ArchType;
         }
 
         public override int GetHashCode()

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			EyebrowOptionData eyebrowOptionData = (EyebrowOptionData)obj;
-			if ((string)StringId == (string)eyebrowOptionData.StringId)
+			if (StringId == eyebrowOptionData.StringId)
 			{
 				return (string)Tag == (string)eyebrowOptionData.Tag;
 			}

@@ -76,7 +76,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EyebrowShapeDataMapping eyebrowShapeDataMapping = (EyebrowShapeDataMapping)obj;
-            return ArchesMapping == eyebrowShapeDataMapping.ArchesMapping && (string)ShapeName == (string)eyebrowShapeDataMapping.ShapeName && ShapeType == eyebrowShapeDataMapping.ShapeType;
+            return ArchesMapping == eyebrowShapeDataMapping.ArchesMapping && ShapeName == eyebrowShapeDataMapping.ShapeName && ShapeType == eyebrowShapeDataMapping.ShapeType;
         }
 
         public override int GetHashCode()

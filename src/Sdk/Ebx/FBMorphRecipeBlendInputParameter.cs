@@ -38,7 +38,7 @@ public class FBMorphRecipeBlendInputParameter
 
 		FBMorphRecipeBlendInputParameter other = (FBMorphRecipeBlendInputParameter)obj;
 		// Names compare as strings. Value compares as float, so NaN never matches.
-		return (string)BlendInputName == (string)other.BlendInputName && NodeId == other.NodeId && FieldId == other.FieldId && Value == other.Value;
+		return BlendInputName == other.BlendInputName && NodeId == other.NodeId && FieldId == other.FieldId && Value == other.Value;
 	}
 	
 	public override int GetHashCode()

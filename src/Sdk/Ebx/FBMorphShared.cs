@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         // "FBMorphShared.FBMorphPresetParameter".
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-          if ((object)d != null && (string)d.Namespace != "") {
+          if (d != null && (string)d.Namespace != "") {
             return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
           }
         }
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
       if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-          if ((object)d != null && (string)d.Namespace != "") {
+          if (d != null && (string)d.Namespace != "") {
             return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
           }
         }
@@ -346,12 +346,12 @@ namespace Sdk.Ebx {
         return (CString)__id;
       }
       // Only nodes with an empty Name fall through to the type-derived id.
-      if ((string)_Name != "") {
+      if (_Name != "") {
         return (CString)_Name.Sanitize();
       }
       if (GlobalAttributes.DisplayModuleInClassId) {
         EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-        if ((object)d != null && (string)d.Namespace != "") {
+        if (d != null && (string)d.Namespace != "") {
           return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
         }
       }
@@ -721,7 +721,7 @@ namespace Sdk.Ebx {
     /// setter changes the hash.
     /// </summary>
     public override int GetHashCode() {
-      return (unchecked((int)2166136261U * 16777619) ^ ((object)Targets).GetHashCode()) * 16777619 ^ DataFieldNameHash.GetHashCode();
+      return (unchecked((int)2166136261U * 16777619) ^ Targets.GetHashCode()) * 16777619 ^ DataFieldNameHash.GetHashCode();
     }
     protected System.Collections.Generic.List<FBMorphGraphDataMappingTarget> _Targets = new System.Collections.Generic.List<FBMorphGraphDataMappingTarget>();
     protected uint _DataFieldNameHash;
@@ -920,7 +920,7 @@ namespace Sdk.Ebx {
       if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-          if ((object)d != null && (string)d.Namespace != "") {
+          if (d != null && (string)d.Namespace != "") {
             return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
           }
         }

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             }
 
             FCPlayerIndexTimelinePair d = (FCPlayerIndexTimelinePair)obj;
-            return (string)TimelineName == (string)d.TimelineName && IndexType == d.IndexType;
+            return TimelineName == d.TimelineName && IndexType == d.IndexType;
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Without the attribute or with an empty namespace, the plain type name is
                     // used.
-                    if ((object)ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
+                    if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
                     {
                         return ebxClassMetaAttribute.Namespace + '.' + GetType().Name;
                     }

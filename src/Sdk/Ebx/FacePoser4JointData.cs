@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			if ((string)JointName == (string)facePoser4JointData.JointName)
+			if (JointName == facePoser4JointData.JointName)
 			{
-				return (string)MeshName == (string)facePoser4JointData.MeshName;
+				return MeshName == facePoser4JointData.MeshName;
 			}
 			return false;
 		}
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		{
 			// List<T> does not override GetHashCode, so the vertex list hashes by identity.
 			// Editing its contents keeps the hash, while assigning another list changes it.
-			return (((unchecked((int)2166136261u * 16777619) ^ Offset.GetHashCode()) * 16777619 ^ ((object)FacePoser4VertData).GetHashCode()) * 16777619 ^ JointName.GetHashCode()) * 16777619 ^ MeshName.GetHashCode();
+			return (((unchecked((int)2166136261u * 16777619) ^ Offset.GetHashCode()) * 16777619 ^ FacePoser4VertData.GetHashCode()) * 16777619 ^ JointName.GetHashCode()) * 16777619 ^ MeshName.GetHashCode();
 		}
 	}
 }

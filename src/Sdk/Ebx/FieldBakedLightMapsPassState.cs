@@ -49,7 +49,7 @@ return false;
 FieldBakedLightMapsPassState d = (FieldBakedLightMapsPassState)obj;
 // The shader names are compared as strings, so two distinct CString instances with the same text
 // are equal. All ten fields must match.
-return EnlightenProcessingShaderInstanceKey == d.EnlightenProcessingShaderInstanceKey && (string)EnlightenProcessingShaderName == (string)d.EnlightenProcessingShaderName && (string)BakedVisibilityProcessingShaderName == (string)d.BakedVisibilityProcessingShaderName && BakedVisibilityProcessingShaderInstanceKey == d.BakedVisibilityProcessingShaderInstanceKey && BakedVisibilityMapWidth == d.BakedVisibilityMapWidth && EnlightenMapHeight == d.EnlightenMapHeight && BakedVisibilityMapHeight == d.BakedVisibilityMapHeight && EnlightenMapWidth == d.EnlightenMapWidth && ProcessingPassIndex == d.ProcessingPassIndex && Valid == d.Valid;
+return EnlightenProcessingShaderInstanceKey == d.EnlightenProcessingShaderInstanceKey && EnlightenProcessingShaderName == d.EnlightenProcessingShaderName && BakedVisibilityProcessingShaderName == d.BakedVisibilityProcessingShaderName && BakedVisibilityProcessingShaderInstanceKey == d.BakedVisibilityProcessingShaderInstanceKey && BakedVisibilityMapWidth == d.BakedVisibilityMapWidth && EnlightenMapHeight == d.EnlightenMapHeight && BakedVisibilityMapHeight == d.BakedVisibilityMapHeight && EnlightenMapWidth == d.EnlightenMapWidth && ProcessingPassIndex == d.ProcessingPassIndex && Valid == d.Valid;
 }
 public override int GetHashCode()
 {

@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             FieldBakedLightMapsProcessingData d = (FieldBakedLightMapsProcessingData)obj;
-            return BakedVisibilityProcessingInstanceKey == d.BakedVisibilityProcessingInstanceKey && EnlightenProcessingInstanceKey == d.EnlightenProcessingInstanceKey && (string)EnlightenProcessingShaderName == (string)d.EnlightenProcessingShaderName && (string)PitchMaterialName == (string)d.PitchMaterialName && (string)BakedVisibilityProcessingShaderName == (string)d.BakedVisibilityProcessingShaderName && Valid == d.Valid;
+            return BakedVisibilityProcessingInstanceKey == d.BakedVisibilityProcessingInstanceKey && EnlightenProcessingInstanceKey == d.EnlightenProcessingInstanceKey && EnlightenProcessingShaderName == d.EnlightenProcessingShaderName && PitchMaterialName == d.PitchMaterialName && BakedVisibilityProcessingShaderName == d.BakedVisibilityProcessingShaderName && Valid == d.Valid;
         }
         public override int GetHashCode() {
             // FNV-style combine: start from the offset basis times the prime, then xor each field

@@ -221,7 +221,7 @@ namespace Sdk.Ebx
                 return false;
             }
             FilteredShaderParameter d = (FilteredShaderParameter)obj;
-            return VecParam == d.VecParam && string.Equals((string)ParameterName, (string)d.ParameterName) && BindingParameter == d.BindingParameter && TextureParam == d.TextureParam && object.Equals(ESKey, d.ESKey) && ParameterHandle == d.ParameterHandle && TextureHandle == d.TextureHandle && InputHash == d.InputHash && ParameterType == d.ParameterType && BoolParam == d.BoolParam && UsingES == d.UsingES;
+            return VecParam == d.VecParam && string.Equals(ParameterName, d.ParameterName) && BindingParameter == d.BindingParameter && TextureParam == d.TextureParam && object.Equals(ESKey, d.ESKey) && ParameterHandle == d.ParameterHandle && TextureHandle == d.TextureHandle && InputHash == d.InputHash && ParameterType == d.ParameterType && BoolParam == d.BoolParam && UsingES == d.UsingES;
         }
 
         /// <summary>

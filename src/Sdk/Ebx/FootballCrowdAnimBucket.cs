@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
       int h = unchecked((int)2166136261);
       // The cast to object uses the list's reference hash, matching the reference comparison in
       // Equals.
-      h = unchecked(h * 16777619) ^ ((object)AnimIndexList).GetHashCode();
+      h = unchecked(h * 16777619) ^ AnimIndexList.GetHashCode();
       h = unchecked(h * 16777619) ^ TotalWeights.GetHashCode();
       h = unchecked(h * 16777619) ^ AnimType.GetHashCode();
       h = unchecked(h * 16777619) ^ NumAnimIndices.GetHashCode();

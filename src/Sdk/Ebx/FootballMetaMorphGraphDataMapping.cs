@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             var obj2 = (FootballMetaMorphGraphDataMapping)obj;
             // Strings are compared after casting to string, so content decides equality, not the
             // CString instances.
-            return (string)GraphFieldName == (string)obj2.GraphFieldName
-                && (string)DataFieldName == (string)obj2.DataFieldName
-                && (string)GraphNodeName == (string)obj2.GraphNodeName
+            return GraphFieldName == obj2.GraphFieldName
+                && DataFieldName == obj2.DataFieldName
+                && GraphNodeName == obj2.GraphNodeName
                 && MaxValue == obj2.MaxValue
                 && MinValue == obj2.MinValue
                 && Multiplier == obj2.Multiplier;

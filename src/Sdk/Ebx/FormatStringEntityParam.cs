@@ -54,7 +54,7 @@ namespace Sdk.Ebx // Gameplay_Sim
                 return false;
             }
             FormatStringEntityParam d = (FormatStringEntityParam)obj;
-            return (string)Name == (string)d.Name && (string)Token == (string)d.Token && VarType == d.VarType;
+            return Name == d.Name && Token == d.Token && VarType == d.VarType;
         }
         public override int GetHashCode()
         {

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			var x = (FragmentationDebugSettings)obj;
 			// Names compare as strings, so two distinct CString instances with the same text are
 			// equal.
-			return ((string)ForceSupportByName == (string)x.ForceSupportByName && AlternativeRemainingPacketBitCount == x.AlternativeRemainingPacketBitCount && ForceSupportByIndex == x.ForceSupportByIndex && Enabled == x.Enabled);
+			return (ForceSupportByName == x.ForceSupportByName && AlternativeRemainingPacketBitCount == x.AlternativeRemainingPacketBitCount && ForceSupportByIndex == x.ForceSupportByIndex && Enabled == x.Enabled);
 		}
 
 		public override int GetHashCode()

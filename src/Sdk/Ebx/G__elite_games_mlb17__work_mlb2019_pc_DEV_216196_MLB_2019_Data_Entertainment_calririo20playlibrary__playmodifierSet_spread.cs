@@ -342,7 +342,7 @@ namespace Sdk.Ebx
           if (GlobalAttributes.DisplayModuleInClassId)
           {
             var attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-            if ((object) attribute != null && attribute.Namespace != "")
+            if (attribute != null && attribute.Namespace != "")
               return attribute.Namespace + "." + GetType().Name;
           }
           return GetType().Name;
@@ -1025,7 +1025,7 @@ namespace Sdk.Ebx
             return false;
           var playerStyle = (PlayerStyle) obj;
           // UnlockCriteria is compared by value through its own Equals.
-          if (object.Equals(UnlockCriteria, playerStyle.UnlockCriteria) && (string) PlayerStyleName == (string) playerStyle.PlayerStyleName && (string) PlayerStyleDescription == (string) playerStyle.PlayerStyleDescription && ((string) PlayerStyleIcon == (string) playerStyle.PlayerStyleIcon && TeamId == playerStyle.TeamId))
+          if (object.Equals(UnlockCriteria, playerStyle.UnlockCriteria) && PlayerStyleName == playerStyle.PlayerStyleName && PlayerStyleDescription == playerStyle.PlayerStyleDescription && (PlayerStyleIcon == playerStyle.PlayerStyleIcon && TeamId == playerStyle.TeamId))
             return true;
           return false;
         }

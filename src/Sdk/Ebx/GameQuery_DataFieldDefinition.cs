@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 			GameQuery_DataFieldDefinition val = (GameQuery_DataFieldDefinition)obj;
 			// Strings are cast to string before comparing, so equal text counts as equal whatever
 			// the CString instances are.
-			return (string)EditorPropertyType == (string)val.EditorPropertyType && (string)Name == (string)val.Name && TypeNameHash == val.TypeNameHash && IsInput == val.IsInput && IsArray == val.IsArray;
+			return EditorPropertyType == val.EditorPropertyType && Name == val.Name && TypeNameHash == val.TypeNameHash && IsInput == val.IsInput && IsArray == val.IsArray;
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Calls GetHashCode on EditorPropertyType and Name without a null check, so hashing a
 			// definition whose strings were never set may throw.
-			return ((((unchecked(-2128831035 * 16777619) ^ ((object)EditorPropertyType).GetHashCode()) * 16777619 ^ ((object)Name).GetHashCode()) * 16777619 ^ ((object)TypeNameHash).GetHashCode()) * 16777619 ^ ((object)IsInput).GetHashCode()) * 16777619 ^ ((object)IsArray).GetHashCode();
+			return ((((unchecked(-2128831035 * 16777619) ^ EditorPropertyType.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ TypeNameHash.GetHashCode()) * 16777619 ^ IsInput.GetHashCode()) * 16777619 ^ IsArray.GetHashCode();
 		}
 
 		#endregion

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
                 return false;
             // Both names are cast to string, so the comparison is by content rather than by
             // reference. NameHash must also match.
-            return (string)GameVarOrParameterName == (string)other.GameVarOrParameterName && NameHash == other.NameHash;
+            return GameVarOrParameterName == other.GameVarOrParameterName && NameHash == other.NameHash;
         }
 
         public override int GetHashCode()

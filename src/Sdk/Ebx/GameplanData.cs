@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			GameplanData cast = (GameplanData)obj;
-			return (string)this.Title == (string)cast.Title && (string)this.Description == (string)cast.Description && this.LibraryId == cast.LibraryId && this.ImageId == cast.ImageId;
+			return this.Title == cast.Title && this.Description == cast.Description && this.LibraryId == cast.LibraryId && this.ImageId == cast.ImageId;
 		}
 
 		/// <summary>

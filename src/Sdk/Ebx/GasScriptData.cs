@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
             if (__id != "") {
                 return __id;
             }
-            if ((string)_Name != "") {
+            if (_Name != "") {
                 // Name is sanitized before use as an id; the stored Name itself is left unchanged.
                 return _Name.Sanitize();
             }

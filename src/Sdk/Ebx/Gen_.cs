@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
             // Equality is mixed: the slot handle counts only when both sides hold the same
             // instance, while View compares by its string text. Two parameter sets with equal but
             // separate handle objects are therefore never equal.
-            return object.Equals(SlotEntityHandle, rhs.SlotEntityHandle) && (string)View == (string)rhs.View && Direction == rhs.Direction && SkipTransition == rhs.SkipTransition;
+            return object.Equals(SlotEntityHandle, rhs.SlotEntityHandle) && View == rhs.View && Direction == rhs.Direction && SkipTransition == rhs.SkipTransition;
         }
 
         public override int GetHashCode() {

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			return
-				(string)Name == (string)casted.Name &&
+				Name == casted.Name &&
 				PropertyHash == casted.PropertyHash;
 		}
 

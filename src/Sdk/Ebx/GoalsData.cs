@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			GoalsData cast = (GoalsData)obj;
-			return (string)this.Value2 == (string)cast.Value2 && (string)this.Title == (string)cast.Title && (string)this.Value1 == (string)cast.Value1 && (string)this.Goal2 == (string)cast.Goal2 && (string)this.Goal0 == (string)cast.Goal0 && (string)this.Goal1 == (string)cast.Goal1 && (string)this.Value0 == (string)cast.Value0;
+			return this.Value2 == cast.Value2 && this.Title == cast.Title && this.Value1 == cast.Value1 && this.Goal2 == cast.Goal2 && this.Goal0 == cast.Goal0 && this.Goal1 == cast.Goal1 && this.Value0 == cast.Value0;
 		}
 
 		/// <summary>

@@ -152,7 +152,7 @@ namespace Sdk.Ebx
             GpuDeformMeshWrapDeformedIdentifier objType = (GpuDeformMeshWrapDeformedIdentifier)obj;
             // Lods is compared with ==, which on List is reference equality, so two records with
             // equal but separate lists are unequal.
-            return WrapResource == (objType.WrapResource) && (string)WrapsOntoName == ((string)objType.WrapsOntoName) && Lods == (objType.Lods) && SubsetId == (objType.SubsetId) && ConstraintOffsetMultipler == (objType.ConstraintOffsetMultipler) && MinValrono == (objType.MinValrono) && ConstraintMaxDistance == (objType.ConstraintMaxDistance) && MaxValrono == (objType.MaxValrono) && FadeRangeEnd == (objType.FadeRangeEnd) && BaseSubsetId == (objType.BaseSubsetId) && FadeRangeStart == (objType.FadeRangeStart) && WrapsOntoNameHash == (objType.WrapsOntoNameHash) && ApplyWrap == (objType.ApplyWrap) && ApplyWrapFadeRange == (objType.ApplyWrapFadeRange) && Required == (objType.Required) && PostWrapConstraint == (objType.PostWrapConstraint);
+            return WrapResource == (objType.WrapResource) && WrapsOntoName == (objType.WrapsOntoName) && Lods == (objType.Lods) && SubsetId == (objType.SubsetId) && ConstraintOffsetMultipler == (objType.ConstraintOffsetMultipler) && MinValrono == (objType.MinValrono) && ConstraintMaxDistance == (objType.ConstraintMaxDistance) && MaxValrono == (objType.MaxValrono) && FadeRangeEnd == (objType.FadeRangeEnd) && BaseSubsetId == (objType.BaseSubsetId) && FadeRangeStart == (objType.FadeRangeStart) && WrapsOntoNameHash == (objType.WrapsOntoNameHash) && ApplyWrap == (objType.ApplyWrap) && ApplyWrapFadeRange == (objType.ApplyWrapFadeRange) && Required == (objType.Required) && PostWrapConstraint == (objType.PostWrapConstraint);
         }
 
         /// <summary>

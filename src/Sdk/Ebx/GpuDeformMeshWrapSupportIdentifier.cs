@@ -70,7 +70,7 @@ namespace Sdk.Ebx
                 return false;
             }
             GpuDeformMeshWrapSupportIdentifier objType = (GpuDeformMeshWrapSupportIdentifier)obj;
-            return Lods == (objType.Lods) && (string)WrapName == ((string)objType.WrapName) && SubsetId == (objType.SubsetId) && MaxValrono == (objType.MaxValrono) && MinValrono == (objType.MinValrono) && WrapNameHash == (objType.WrapNameHash);
+            return Lods == (objType.Lods) && WrapName == (objType.WrapName) && SubsetId == (objType.SubsetId) && MaxValrono == (objType.MaxValrono) && MinValrono == (objType.MinValrono) && WrapNameHash == (objType.WrapNameHash);
         }
 
         /// <summary>

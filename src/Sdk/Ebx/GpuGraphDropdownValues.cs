@@ -35,7 +35,7 @@ namespace Sdk.Ebx
                 return false;
             }
             GpuGraphDropdownValues objType = (GpuGraphDropdownValues)obj;
-            return (string)Name == ((string)objType.Name) && value == (objType.value);
+            return Name == (objType.Name) && value == (objType.value);
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // An empty namespace would yield a leading dot, so it is treated like missing
                     // metadata.
-                    if ((object)meta != null && meta.Namespace != "")
+                    if (meta != null && meta.Namespace != "")
                     {
                         return meta.Namespace + "." + GetType().Name;
                     }

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HairOption))
                 return false;
             HairOption inst = (HairOption)obj;
-            if ((string)this.Name != (string)inst.Name) return false;
+            if (this.Name != inst.Name) return false;
             if (this.HairId != inst.HairId) return false;
             return true;
         }

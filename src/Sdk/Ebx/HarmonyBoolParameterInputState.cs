@@ -77,9 +77,9 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HarmonyBoolParameterInputState))
                 return false;
             HarmonyBoolParameterInputState inst = (HarmonyBoolParameterInputState)obj;
-            if ((string)this.ParameterName != (string)inst.ParameterName) return false;
-            if ((string)this.InterfaceName != (string)inst.InterfaceName) return false;
-            if ((string)this.PatchName != (string)inst.PatchName) return false;
+            if (this.ParameterName != inst.ParameterName) return false;
+            if (this.InterfaceName != inst.InterfaceName) return false;
+            if (this.PatchName != inst.PatchName) return false;
             if (this.ParameterCacheHandle != inst.ParameterCacheHandle) return false;
             if (this.DefaultValue != inst.DefaultValue) return false;
             return true;

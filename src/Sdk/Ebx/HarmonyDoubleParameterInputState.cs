@@ -72,10 +72,10 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HarmonyDoubleParameterInputState))
                 return false;
             HarmonyDoubleParameterInputState inst = (HarmonyDoubleParameterInputState)obj;
-            if ((string)this.ParameterName != (string)inst.ParameterName) return false;
-            if ((string)this.InterfaceName != (string)inst.InterfaceName) return false;
+            if (this.ParameterName != inst.ParameterName) return false;
+            if (this.InterfaceName != inst.InterfaceName) return false;
             if (this.DefaultValue != inst.DefaultValue) return false;
-            if ((string)this.PatchName != (string)inst.PatchName) return false;
+            if (this.PatchName != inst.PatchName) return false;
             if (this.ParameterCacheHandle != inst.ParameterCacheHandle) return false;
             return true;
         }

@@ -128,7 +128,7 @@ namespace Sdk.Ebx
             var typedObj = (HeapArenaSettings)obj;
             // Comparing Id as string rather than by reference keeps two separately read Ids with
             // the same text equal.
-            return (string)Id == (string)typedObj.Id && InitialCommitSize == typedObj.InitialCommitSize && OverrideHeapType == typedObj.OverrideHeapType && SmallBlockSetting == typedObj.SmallBlockSetting && InitialReservationSize == typedObj.InitialReservationSize && AllowGrow == typedObj.AllowGrow && AssertOnLeaks == typedObj.AssertOnLeaks;
+            return Id == typedObj.Id && InitialCommitSize == typedObj.InitialCommitSize && OverrideHeapType == typedObj.OverrideHeapType && SmallBlockSetting == typedObj.SmallBlockSetting && InitialReservationSize == typedObj.InitialReservationSize && AllowGrow == typedObj.AllowGrow && AssertOnLeaks == typedObj.AssertOnLeaks;
         }
         /// <summary>
         /// Hashes every field Equals compares, so equal settings hash alike; unchecked lets the

@@ -48,8 +48,8 @@ namespace Sdk.Ebx
             HintStruct o = (HintStruct)obj;
             // The titles and descriptions are compared as strings after casting, so equality is by
             // text rather than by CString instance.
-            return ((string)this.Title == (string)o.Title) &&
-                ((string)this.Description == (string)o.Description);
+            return (this.Title == o.Title) &&
+                (this.Description == o.Description);
         }
 
 

@@ -90,8 +90,8 @@ namespace Sdk.Ebx
 			}
 
 			return Bounds == other.Bounds
-				&& (string)Group == (string)other.Group
-				&& (string)Name == (string)other.Name
+				&& Group == other.Group
+				&& Name == other.Name
 				&& Rotation == other.Rotation;
 		}
 

@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
         public CString Announcer { get { return _Announcer; } set { _Announcer = value; } }
         protected CString _Announcer;
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is ImporterSettingEntry)) return false;
+            if (obj == null || !(obj is ImporterSettingEntry)) return false;
             ImporterSettingEntry realInst = (ImporterSettingEntry)obj;
-            return object.Equals(this.Setting, realInst.Setting) && (string)this.Announcer == (string)realInst.Announcer;
+            return object.Equals(this.Setting, realInst.Setting) && this.Announcer == realInst.Announcer;
         }
         /// <summary>
         /// Announcer has no default, so hashing a fresh instance depends on how CString handles

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected System.Collections.Generic.List<uint> _Indices = new System.Collections.Generic.List<uint>();
         public override bool Equals(object obj) {
-            if ((object)obj == null || !(obj is IndexedTriangle)) return false;
+            if (obj == null || !(obj is IndexedTriangle)) return false;
             IndexedTriangle realInst = (IndexedTriangle)obj;
             return this.Indices == realInst.Indices;
         }

@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			InputNavMapping inputNavMapping = (InputNavMapping)obj!;
-			return (string)InputName == (string)inputNavMapping!.InputName && (string)NavEvent == (string)inputNavMapping!.NavEvent && (string)PromptName == (string)inputNavMapping!.PromptName && Enabled == inputNavMapping!.Enabled;
+			return InputName == (string)inputNavMapping!.InputName && NavEvent == (string)inputNavMapping!.NavEvent && PromptName == (string)inputNavMapping!.PromptName && Enabled == inputNavMapping!.Enabled;
 		}
 
 		public override int GetHashCode()

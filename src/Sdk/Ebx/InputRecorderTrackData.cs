@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			InputRecorderTrackData inputRecorderTrackData = (InputRecorderTrackData)obj!;
-			return PropertyTrack == inputRecorderTrackData!.PropertyTrack && (string)Name == (string)inputRecorderTrackData!.Name && InputAction == inputRecorderTrackData!.InputAction;
+			return PropertyTrack == inputRecorderTrackData!.PropertyTrack && Name == (string)inputRecorderTrackData!.Name && InputAction == inputRecorderTrackData!.InputAction;
 		}
 
 		public override int GetHashCode()

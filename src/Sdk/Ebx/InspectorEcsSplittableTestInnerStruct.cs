@@ -110,7 +110,7 @@ namespace Sdk.Ebx
                 && AssetReferenceArray == b.AssetReferenceArray
                 && InspectorComponentEcsTestClassArray == b.InspectorComponentEcsTestClassArray
                 && object.Equals(EcsEntityHandle, b.EcsEntityHandle)
-                && (string)String == (string)b.String
+                && String == b.String
                 && EcsEntityHandleArray == b.EcsEntityHandleArray
                 && Enum == b.Enum
                 && Int == b.Int

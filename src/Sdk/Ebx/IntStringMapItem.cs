@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             // equal.
             IntStringMapItem casted = (IntStringMapItem)obj;
             return
-                (string)Name == (string)casted.Name &&
+                Name == casted.Name &&
                 KeyInt == casted.KeyInt;
         }
 

@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             }
             ItemInfo a = (ItemInfo)obj;
             // Names and tags are compared after conversion to string.
-            return LoadoutSlots == a.LoadoutSlots && (string)ItemName == (string)a.ItemName && (string)ItemTag == (string)a.ItemTag && ItemId == a.ItemId;
+            return LoadoutSlots == a.LoadoutSlots && ItemName == a.ItemName && ItemTag == a.ItemTag && ItemId == a.ItemId;
         }
 
         /// <summary>

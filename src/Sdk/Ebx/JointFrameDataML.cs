@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
             JointFrameDataML d = (JointFrameDataML)obj;
             // The ControllerName values are cast to string, so two separate CString instances with
             // the same text count as equal.
-            return (string)ControllerName == (string)d.ControllerName && Tick == d.Tick && RootPos == d.RootPos && RootFacing == d.RootFacing && RootDeltaPos == d.RootDeltaPos && RootDeltaFacing == d.RootDeltaFacing && JointsPos == d.JointsPos && JointsVelG == d.JointsVelG && JointsVelL == d.JointsVelL && JointsYDir == d.JointsYDir && JointsZDir == d.JointsZDir;
+            return ControllerName == d.ControllerName && Tick == d.Tick && RootPos == d.RootPos && RootFacing == d.RootFacing && RootDeltaPos == d.RootDeltaPos && RootDeltaFacing == d.RootDeltaFacing && JointsPos == d.JointsPos && JointsVelG == d.JointsVelG && JointsVelL == d.JointsVelL && JointsYDir == d.JointsYDir && JointsZDir == d.JointsZDir;
         }
 
         /// <summary>

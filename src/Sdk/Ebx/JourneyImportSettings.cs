@@ -939,33 +939,33 @@ namespace Sdk.Ebx
 				&& object.Equals(VFXGroup3, other.VFXGroup3)
 				&& object.Equals(Track6, other.Track6)
 				&& object.Equals(CraftDesignGroup1, other.CraftDesignGroup1)
-				&& (string)DefaultPhysicalCameraBody == (string)other.DefaultPhysicalCameraBody
-				&& (string)CMNewsDebugScreenData == (string)other.CMNewsDebugScreenData
-				&& (string)OnScreenMessagingPrefab == (string)other.OnScreenMessagingPrefab
-				&& (string)DroneTriggerPrefab == (string)other.DroneTriggerPrefab
-				&& (string)SbaPath == (string)other.SbaPath
-				&& (string)DecisionWheelPrefab == (string)other.DecisionWheelPrefab
-				&& (string)StartPointDsubBasePrefab == (string)other.StartPointDsubBasePrefab
+				&& DefaultPhysicalCameraBody == other.DefaultPhysicalCameraBody
+				&& CMNewsDebugScreenData == other.CMNewsDebugScreenData
+				&& OnScreenMessagingPrefab == other.OnScreenMessagingPrefab
+				&& DroneTriggerPrefab == other.DroneTriggerPrefab
+				&& SbaPath == other.SbaPath
+				&& DecisionWheelPrefab == other.DecisionWheelPrefab
+				&& StartPointDsubBasePrefab == other.StartPointDsubBasePrefab
 				&& object.Equals(SceneOpMatrix, other.SceneOpMatrix)
-				&& (string)CharacterInitDataPath == (string)other.CharacterInitDataPath
-				&& (string)DetachableSublevelPath == (string)other.DetachableSublevelPath
-				&& (string)CinematicPlatformSplitterPrefab == (string)other.CinematicPlatformSplitterPrefab
-				&& (string)CinematicCullingPrefab == (string)other.CinematicCullingPrefab
-				&& (string)CMFadeManager == (string)other.CMFadeManager
-				&& (string)StartPointPrefab == (string)other.StartPointPrefab
-				&& (string)CMNewsRenderTextureName == (string)other.CMNewsRenderTextureName
-				&& (string)CMNewsMechanic == (string)other.CMNewsMechanic
+				&& CharacterInitDataPath == other.CharacterInitDataPath
+				&& DetachableSublevelPath == other.DetachableSublevelPath
+				&& CinematicPlatformSplitterPrefab == other.CinematicPlatformSplitterPrefab
+				&& CinematicCullingPrefab == other.CinematicCullingPrefab
+				&& CMFadeManager == other.CMFadeManager
+				&& StartPointPrefab == other.StartPointPrefab
+				&& CMNewsRenderTextureName == other.CMNewsRenderTextureName
+				&& CMNewsMechanic == other.CMNewsMechanic
 				&& object.Equals(CinePropActor, other.CinePropActor)
-				&& (string)ScenesSchematicName == (string)other.ScenesSchematicName
-				&& (string)DefaultPhysicalCameraLens == (string)other.DefaultPhysicalCameraLens
-				&& (string)CinematicSceneController == (string)other.CinematicSceneController
-				&& (string)CMBMACullingPrefab == (string)other.CMBMACullingPrefab
-				&& (string)TemplateCinematicInstance == (string)other.TemplateCinematicInstance
-				&& (string)CinematicInstancePath == (string)other.CinematicInstancePath
-				&& (string)CMOverlayWatermark == (string)other.CMOverlayWatermark
-				&& (string)DefaultCameraRig == (string)other.DefaultCameraRig
+				&& ScenesSchematicName == other.ScenesSchematicName
+				&& DefaultPhysicalCameraLens == other.DefaultPhysicalCameraLens
+				&& CinematicSceneController == other.CinematicSceneController
+				&& CMBMACullingPrefab == other.CMBMACullingPrefab
+				&& TemplateCinematicInstance == other.TemplateCinematicInstance
+				&& CinematicInstancePath == other.CinematicInstancePath
+				&& CMOverlayWatermark == other.CMOverlayWatermark
+				&& DefaultCameraRig == other.DefaultCameraRig
 				&& object.Equals(Actor, other.Actor)
-				&& (string)CMNewsDebugScreenBlueprint == (string)other.CMNewsDebugScreenBlueprint
+				&& CMNewsDebugScreenBlueprint == other.CMNewsDebugScreenBlueprint
 				&& numPartitionTracks == other.numPartitionTracks
 				&& numGroupTracksCamera == other.numGroupTracksCamera
 				&& numGroupTracksDefault == other.numGroupTracksDefault

@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
       JuegoAiObjective d = (JuegoAiObjective)obj;
       // Name is compared through its string conversion, while every other value field is compared
       // directly.
-      return (object)CustomAttributes == (object)d.CustomAttributes && (string)Name == (string)d.Name && TeamId == d.TeamId && ObjectiveIndex == d.ObjectiveIndex && ObjectiveState == d.ObjectiveState && StartTick == d.StartTick && RivalId == d.RivalId && ObjectiveLevel == d.ObjectiveLevel && ObjectiveId == d.ObjectiveId && Enabled == d.Enabled;
+      return (object)CustomAttributes == (object)d.CustomAttributes && Name == d.Name && TeamId == d.TeamId && ObjectiveIndex == d.ObjectiveIndex && ObjectiveState == d.ObjectiveState && StartTick == d.StartTick && RivalId == d.RivalId && ObjectiveLevel == d.ObjectiveLevel && ObjectiveId == d.ObjectiveId && Enabled == d.Enabled;
     }
 
     /// <summary>
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
     {
       // The list's reference hash is used, to match the reference comparison in Equals; hashing
       // list contents here would break that pairing.
-      return (((((((((unchecked(-2128831035 * 16777619) ^ ((object)CustomAttributes).GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ TeamId.GetHashCode()) * 16777619 ^ ObjectiveIndex.GetHashCode()) * 16777619 ^ ObjectiveState.GetHashCode()) * 16777619 ^ StartTick.GetHashCode()) * 16777619 ^ RivalId.GetHashCode()) * 16777619 ^ ObjectiveLevel.GetHashCode()) * 16777619 ^ ObjectiveId.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+      return (((((((((unchecked(-2128831035 * 16777619) ^ CustomAttributes.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ TeamId.GetHashCode()) * 16777619 ^ ObjectiveIndex.GetHashCode()) * 16777619 ^ ObjectiveState.GetHashCode()) * 16777619 ^ StartTick.GetHashCode()) * 16777619 ^ RivalId.GetHashCode()) * 16777619 ^ ObjectiveLevel.GetHashCode()) * 16777619 ^ ObjectiveId.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
     }
 
     public JuegoAiObjective()

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode()
     {
       // Reference hashes of both lists, in the same order Equals checks them.
-      return (unchecked(-2128831035 * 16777619) ^ ((object)HomeObjectives).GetHashCode()) * 16777619 ^ ((object)AwayObjectives).GetHashCode();
+      return (unchecked(-2128831035 * 16777619) ^ HomeObjectives.GetHashCode()) * 16777619 ^ AwayObjectives.GetHashCode();
     }
 
     public JuegoAiObjectives()

@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBallStep_PlaySequence d = (JuegoBallStep_PlaySequence)obj;
-      return (string)SequenceName == (string)d.SequenceName && EndTickData == d.EndTickData && ActorIndex == d.ActorIndex && StartTickData == d.StartTickData && FieldFlagChanged0 == d.FieldFlagChanged0;
+      return SequenceName == d.SequenceName && EndTickData == d.EndTickData && ActorIndex == d.ActorIndex && StartTickData == d.StartTickData && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     public override int GetHashCode()

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             {
                 return this.__id;
             }
-            else if (((string)this._Name) != "")
+            else if ((this._Name) != "")
             {
                 // Sanitize applies only to Name. An explicit Id is returned as it was set.
                 return this._Name.Sanitize();

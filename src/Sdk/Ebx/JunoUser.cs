@@ -75,7 +75,7 @@ namespace Sdk.Ebx
             {
                 return this.__id;
             }
-            else if (((string)this._Name) != "")
+            else if ((this._Name) != "")
             {
                 return this._Name.Sanitize();
             }

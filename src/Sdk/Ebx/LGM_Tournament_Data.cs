@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 					// derived type without its own meta attribute may therefore get null here,
 					// which falls through to the plain type name.
 					EbxClassMetaAttribute val = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
-					if ((object)val != null && val.Namespace != "")
+					if (val != null && val.Namespace != "")
 					{
 						return val.Namespace + "." + this.GetType().Name;
 					}

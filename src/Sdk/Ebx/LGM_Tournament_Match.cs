@@ -69,10 +69,10 @@ namespace Sdk.Ebx
 			// accepted only if it is an LGM_Tournament_Match.
 			if (obj == null || !(obj is LGM_Tournament_Match)) { return false; }
 			LGM_Tournament_Match d = (LGM_Tournament_Match)obj;
-			return ((string)HomeName == (string)d.HomeName)
-				&& ((string)AwayScore == (string)d.AwayScore)
-				&& ((string)AwayName == (string)d.AwayName)
-				&& ((string)HomeScore == (string)d.HomeScore)
+			return (HomeName == d.HomeName)
+				&& (AwayScore == d.AwayScore)
+				&& (AwayName == d.AwayName)
+				&& (HomeScore == d.HomeScore)
 				&& HomeAnimation == d.HomeAnimation
 				&& AwayIcon == d.AwayIcon
 				&& AwayAnimation == d.AwayAnimation

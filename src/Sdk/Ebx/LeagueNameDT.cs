@@ -91,7 +91,7 @@ public class LeagueNameDT
         }
 
         var leagueNameDT = (LeagueNameDT)obj;
-        return (string)LeagueNameFullUpper == (string)leagueNameDT.LeagueNameFullUpper && (string)LeagueName15 == (string)leagueNameDT.LeagueName15 && (string)LeagueNameFull == (string)leagueNameDT.LeagueNameFull && (string)LeagueName15Upper == (string)leagueNameDT.LeagueName15Upper;
+        return LeagueNameFullUpper == leagueNameDT.LeagueNameFullUpper && LeagueName15 == leagueNameDT.LeagueName15 && LeagueNameFull == leagueNameDT.LeagueNameFull && LeagueName15Upper == leagueNameDT.LeagueName15Upper;
     }
 
     public override int GetHashCode()

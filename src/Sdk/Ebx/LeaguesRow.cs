@@ -92,7 +92,7 @@ public class LeaguesRow
 
         var leaguesRow = (LeaguesRow)obj;
         // Compares the name as a string and the three ids by value.
-        return (string)LeagueName == (string)leaguesRow.LeagueName && LeagueId == leaguesRow.LeagueId && CountryId == leaguesRow.CountryId && LeagueType == leaguesRow.LeagueType;
+        return LeagueName == leaguesRow.LeagueName && LeagueId == leaguesRow.LeagueId && CountryId == leaguesRow.CountryId && LeagueType == leaguesRow.LeagueType;
     }
 
     public override int GetHashCode()

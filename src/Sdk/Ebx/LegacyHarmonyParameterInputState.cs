@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyHarmonyParameterInputState d = (LegacyHarmonyParameterInputState)obj;
-            return (string)ParameterName == (string)d.ParameterName && (string)PatchName == (string)d.PatchName && (string)InterfaceName == (string)d.InterfaceName;
+            return ParameterName == d.ParameterName && PatchName == d.PatchName && InterfaceName == d.InterfaceName;
         }
         /// <summary>
         /// This is the FNV pattern: start from offset basis -2128831035 (2166136261 unsigned), then

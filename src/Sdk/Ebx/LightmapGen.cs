@@ -236,7 +236,7 @@ namespace Sdk.Ebx
             LightmapGenLevelDataStaticState b = (LightmapGenLevelDataStaticState)obj;
 
             return Instances == b.Instances
-                && (string)DatabaseName == (string)b.DatabaseName
+                && DatabaseName == b.DatabaseName
                 && FieldFlagChanged0 == b.FieldFlagChanged0;
         }
 

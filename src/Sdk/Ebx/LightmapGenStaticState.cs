@@ -92,7 +92,7 @@ namespace Sdk.Ebx
             // two states with equal but separate lists are not equal. SubWorldName is compared by
             // its string form.
             return object.Equals(Meshes, ebxClass.Meshes)
-                && (string)SubWorldName == (string)ebxClass.SubWorldName
+                && SubWorldName == ebxClass.SubWorldName
                 && ObjectLayers.Equals(ebxClass.ObjectLayers)
                 && FieldFlagChanged0.Equals(ebxClass.FieldFlagChanged0);
         }

@@ -72,7 +72,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace gives the bare type name instead
                     // of a leading dot.
-                    if ((object)customAttribute != null && customAttribute.Namespace != "")
+                    if (customAttribute != null && customAttribute.Namespace != "")
                     {
                         return customAttribute.Namespace + "." + GetType().Name;
                     }

@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 
             // Names are compared as strings, so equal text matches even when the CString instances
             // differ.
-            return (string)ApplicationInstanceName == (string)instance.ApplicationInstanceName && Version == instance.Version && Permutations == instance.Permutations && InactivePermutations == instance.InactivePermutations && ShaderStatdaldaTix == instance.ShaderStatdaldaTix;
+            return ApplicationInstanceName == instance.ApplicationInstanceName && Version == instance.Version && Permutations == instance.Permutations && InactivePermutations == instance.InactivePermutations && ShaderStatdaldaTix == instance.ShaderStatdaldaTix;
         }
 
         public override int GetHashCode()

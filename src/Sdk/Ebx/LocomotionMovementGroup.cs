@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             // MovementAnimations is compared by list reference, so two groups holding equal
             // entries in separate lists are not equal; the names are compared as strings after the
             // cast.
-            return MovementAnimations == d.MovementAnimations && (string)MovementGroupName == (string)d.MovementGroupName && SlopeRangeInDegrees == d.SlopeRangeInDegrees;
+            return MovementAnimations == d.MovementAnimations && MovementGroupName == d.MovementGroupName && SlopeRangeInDegrees == d.SlopeRangeInDegrees;
         }
 
         public override int GetHashCode()

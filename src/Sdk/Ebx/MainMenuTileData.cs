@@ -96,13 +96,13 @@ public class MainMenuTileData
 
 		MainMenuTileData inst = (MainMenuTileData)obj;
 		return
-			(string)IntroMovie == (string)inst.IntroMovie &&
-			(string)Display == (string)inst.Display &&
-			(string)RenderType == (string)inst.RenderType &&
-			(string)PreviewIcon == (string)inst.PreviewIcon &&
-			(string)PreviewSubTitle == (string)inst.PreviewSubTitle &&
-			(string)PreviewDesc == (string)inst.PreviewDesc &&
-			(string)PreviewMedia == (string)inst.PreviewMedia;
+			IntroMovie == inst.IntroMovie &&
+			Display == inst.Display &&
+			RenderType == inst.RenderType &&
+			PreviewIcon == inst.PreviewIcon &&
+			PreviewSubTitle == inst.PreviewSubTitle &&
+			PreviewDesc == inst.PreviewDesc &&
+			PreviewMedia == inst.PreviewMedia;
 	}
 
 	/// <summary>

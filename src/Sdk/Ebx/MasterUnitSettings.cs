@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             if (__id != "") { return __id; }
-            if ((string)_Name != "") { return _Name.Sanitize(); }
+            if (_Name != "") { return _Name.Sanitize(); }
             // With the flag on and Namespace "AudioLegacy", the id becomes
             // "AudioLegacy.MasterUnitSettings".
             if (GlobalAttributes.DisplayModuleInClassId)

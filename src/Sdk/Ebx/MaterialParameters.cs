@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 				&& AppearanceShaderPresets == b.AppearanceShaderPresets
 				&& WeakExpressionShaderPresetRefs == b.WeakExpressionShaderPresetRefs
 				&& EsValueParams == b.EsValueParams
-				&& (string)MaterialName == (string)b.MaterialName
+				&& MaterialName == b.MaterialName
 				&& TextureHandles == b.TextureHandles
 				&& ExpressionShaderPresets == b.ExpressionShaderPresets
 				&& Bools == b.Bools

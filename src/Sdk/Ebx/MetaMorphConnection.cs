@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			MetaMorphConnection metaMorphConnection = (MetaMorphConnection)obj;
-			return (string)DstMember == (string)metaMorphConnection.DstMember && (string)SrcMember == (string)metaMorphConnection.SrcMember && SrcNode == metaMorphConnection.SrcNode && DstNode == metaMorphConnection.DstNode;
+			return DstMember == metaMorphConnection.DstMember && SrcMember == metaMorphConnection.SrcMember && SrcNode == metaMorphConnection.SrcNode && DstNode == metaMorphConnection.DstNode;
 		}
 
 		public override int GetHashCode()

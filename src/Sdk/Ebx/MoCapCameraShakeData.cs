@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id != "") { return __id; }
-            if ((string)_Name != "") { return _Name.Sanitize(); }
+            if (_Name != "") { return _Name.Sanitize(); }
             System.Type type = GetType();
             if (GlobalAttributes.DisplayModuleInClassId) {
                 EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(type);

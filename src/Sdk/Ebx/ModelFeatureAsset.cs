@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 			var other = (ModelFeatureAssetItem)obj;
 			// ModelName is cast to string so the texts are compared, not the CString wrappers.
 			return ModelAsset == other.ModelAsset
-			    && (string)ModelName == (string)other.ModelName
+			    && ModelName == other.ModelName
 			    && ModelFileChecksum == other.ModelFileChecksum;
 		}
 

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 			global::Sdk.Ebx.MuseEnumTypeInfo museEnumTypeInfo = (global::Sdk.Ebx.MuseEnumTypeInfo)obj;
 			// Both names are compared as strings, so equal text counts as equal.
-			return (string)_EnumTypeName == (string)museEnumTypeInfo._EnumTypeName;
+			return _EnumTypeName == museEnumTypeInfo._EnumTypeName;
 		}
 
 		public override int GetHashCode()

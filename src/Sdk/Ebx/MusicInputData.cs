@@ -61,7 +61,7 @@ public class MusicInputData : DataContainer
 		{
 			return __id;
 		}
-		if ((string)_Name != "")
+		if (_Name != "")
 		{
 			return _Name.Sanitize();
 		}

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var s = (NamePair)obj;
-			return (string)this.PhysicsName == (string)s.PhysicsName && (string)this.JointName == (string)s.JointName;
+			return this.PhysicsName == s.PhysicsName && this.JointName == s.JointName;
 		}
 
 		/// <summary>

@@ -50,7 +50,7 @@ public class NamedGuid
 		NamedGuid d = (NamedGuid)obj;
 		// Names are compared as strings, so equal text counts as equal even when the objects are
 		// separate.
-		return (string)Name == (string)d.Name && Guid == d.Guid;
+		return Name == d.Name && Guid == d.Guid;
 	}
 	public override int GetHashCode()
 	{

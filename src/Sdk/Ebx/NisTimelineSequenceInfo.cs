@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             var val = (NisTimelineSequenceInfo)obj;
 			// Names are compared as strings, so two distinct CString objects with the same text
 			// are treated as equal.
-			return  (string)Name == (string)val.Name &&
+			return  Name == val.Name &&
 FocusTeam == val.FocusTeam &&
 NisType == val.NisType &&
 StartTime == val.StartTime &&

@@ -71,7 +71,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            return (string)Id == (string)other.Id
+            return Id == other.Id
                 && ReferenceEquals(SBABucketSizes, other.SBABucketSizes)
                 && MemoryProtections == other.MemoryProtections
                 && InitialCoreSize == other.InitialCoreSize

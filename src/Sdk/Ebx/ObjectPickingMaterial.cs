@@ -45,7 +45,7 @@ if (obj == null || !(obj is ObjectPickingMaterial))
 return false;
 ObjectPickingMaterial other = (ObjectPickingMaterial)obj;
 // Names are compared as strings, so two CString instances holding the same text are equal.
-return (string)this.MaterialName == (string)other.MaterialName && this.PickingId == other.PickingId;
+return this.MaterialName == other.MaterialName && this.PickingId == other.PickingId;
 }
 
 public override int GetHashCode()

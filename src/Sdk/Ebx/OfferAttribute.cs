@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
             OfferAttribute that = (OfferAttribute)obj;
             // The CStrings are compared through their string conversion. The lists are compared
             // with == on the list objects.
-            return this.StringCollection == that.StringCollection && (string)this.StringValue == (string)that.StringValue && (string)this.ReferenceValue == (string)that.ReferenceValue && (string)this.Name == (string)that.Name && this.IntOneOf == that.IntOneOf && this.IntMin == that.IntMin && this.IntValue == that.IntValue && this.FloatOneOf == that.FloatOneOf && (string)this.DateValue == (string)that.DateValue && (string)this.LocalisedStringValue == (string)that.LocalisedStringValue && this.StringOneOf == that.StringOneOf && this.IntMax == that.IntMax && this.AttributeType == that.AttributeType && this.FloatValue == that.FloatValue && this.FloatMin == that.FloatMin && this.FloatMax == that.FloatMax && this.Required == that.Required && this.BoolValue == that.BoolValue;
+            return this.StringCollection == that.StringCollection && this.StringValue == that.StringValue && this.ReferenceValue == that.ReferenceValue && this.Name == that.Name && this.IntOneOf == that.IntOneOf && this.IntMin == that.IntMin && this.IntValue == that.IntValue && this.FloatOneOf == that.FloatOneOf && this.DateValue == that.DateValue && this.LocalisedStringValue == that.LocalisedStringValue && this.StringOneOf == that.StringOneOf && this.IntMax == that.IntMax && this.AttributeType == that.AttributeType && this.FloatValue == that.FloatValue && this.FloatMin == that.FloatMin && this.FloatMax == that.FloatMax && this.Required == that.Required && this.BoolValue == that.BoolValue;
         }
 
         public override int GetHashCode() {

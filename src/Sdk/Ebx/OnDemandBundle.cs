@@ -45,7 +45,7 @@ if (obj == null || !(obj is OnDemandBundle))
 return false;
 OnDemandBundle other = (OnDemandBundle)obj;
 // The names are compared by text, not by CString reference.
-return (string)this.SuperBundle == (string)other.SuperBundle && this.BundleHash == other.BundleHash;
+return this.SuperBundle == other.SuperBundle && this.BundleHash == other.BundleHash;
 }
 
 public override int GetHashCode()

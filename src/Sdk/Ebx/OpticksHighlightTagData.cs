@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             if (__id != "")
                 return __id;
             // Sanitize is applied to Name only. An explicit __id is returned exactly as stored.
-            if ((string)_Name != "")
+            if (_Name != "")
                 return _Name.Sanitize();
             if (GlobalAttributes.DisplayModuleInClassId)
             {

@@ -41,11 +41,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override bool Equals(Object obj)
         {
-            if ((object)obj == null || !(obj is OpticksNotification))
+            if (obj == null || !(obj is OpticksNotification))
                 return false;
             OpticksNotification o = (OpticksNotification)obj;
             return 
-                (string)Text == (string)o.Text &&
+                Text == o.Text &&
                 Id == o.Id;
         }
 
@@ -60,8 +60,8 @@ namespace Sdk.Ebx
                 int hash = (int)2166136261;
                 // Uses the CString's own GetHashCode. Equals compares string values, so this hash
                 // only stays consistent with Equals if CString hashes by its value.
-                hash = (hash * 16777619) ^ (((object)Text).GetHashCode());
-                hash = (hash * 16777619) ^ (((object)Id).GetHashCode());
+                hash = (hash * 16777619) ^ (Text.GetHashCode());
+                hash = (hash * 16777619) ^ (Id.GetHashCode());
                 return hash;
             }
         }

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override bool Equals(Object obj)
         {
-            if ((object)obj == null || !(obj is OpticksPlaybackSpeedEffect))
+            if (obj == null || !(obj is OpticksPlaybackSpeedEffect))
                 return false;
             OpticksPlaybackSpeedEffect o = (OpticksPlaybackSpeedEffect)obj;
             return 
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
             unchecked 
             {
                 int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ (((object)Speed).GetHashCode());
-                hash = (hash * 16777619) ^ (((object)StartTime).GetHashCode());
-                hash = (hash * 16777619) ^ (((object)EndTime).GetHashCode());
+                hash = (hash * 16777619) ^ (Speed.GetHashCode());
+                hash = (hash * 16777619) ^ (StartTime.GetHashCode());
+                hash = (hash * 16777619) ^ (EndTime.GetHashCode());
                 return hash;
             }
         }

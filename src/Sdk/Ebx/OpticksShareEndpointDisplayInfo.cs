@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			{
 				return __id;
 			}
-			else if ((string)_Name != "")
+			else if (_Name != "")
 			{
 				return _Name.Sanitize();
 			}

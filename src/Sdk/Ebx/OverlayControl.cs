@@ -57,7 +57,7 @@ public class OverlayControl : DataContainer
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-				if ((object)customAttribute != null && customAttribute.Namespace != "")
+				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + "." + GetType().Name;
 				}

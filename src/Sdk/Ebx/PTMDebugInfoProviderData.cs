@@ -30,8 +30,8 @@ namespace Sdk.Ebx
                 return false;
 
             PTMDebugInfoProviderData c = (PTMDebugInfoProviderData)obj;
-            return (string)PTMDebugInfoName == (string)c.PTMDebugInfoName
-                && (string)ProviderName == (string)c.ProviderName;
+            return PTMDebugInfoName == c.PTMDebugInfoName
+                && ProviderName == c.ProviderName;
         }
 
         /// <summary>

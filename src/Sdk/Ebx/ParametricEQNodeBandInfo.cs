@@ -148,14 +148,14 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) ^ ((int)(this.KernelCount.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.Order.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.Gain.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.Frequency.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.BandType.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.Q.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.ParameterChanged.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.Enabled.GetHashCode())));
+            hash = ((hash * 16777619) ^ this.KernelCount.GetHashCode());
+            hash = ((hash * 16777619) ^ this.Order.GetHashCode());
+            hash = ((hash * 16777619) ^ this.Gain.GetHashCode());
+            hash = ((hash * 16777619) ^ this.Frequency.GetHashCode());
+            hash = ((hash * 16777619) ^ this.BandType.GetHashCode());
+            hash = ((hash * 16777619) ^ this.Q.GetHashCode());
+            hash = ((hash * 16777619) ^ this.ParameterChanged.GetHashCode());
+            hash = ((hash * 16777619) ^ this.Enabled.GetHashCode());
             return hash;
         }
         #endregion

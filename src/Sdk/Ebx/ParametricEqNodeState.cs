@@ -135,13 +135,13 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) ^ ((int)(this.BandInfo.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.FilterKernels.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.BandInfoPrevious.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.RemainingDecaySampleCount.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.SignalFormat.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.BandCount.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.FilterKernelCountTotal.GetHashCode())));
+            hash = ((hash * 16777619) ^ this.BandInfo.GetHashCode());
+            hash = ((hash * 16777619) ^ this.FilterKernels.GetHashCode());
+            hash = ((hash * 16777619) ^ this.BandInfoPrevious.GetHashCode());
+            hash = ((hash * 16777619) ^ this.RemainingDecaySampleCount.GetHashCode());
+            hash = ((hash * 16777619) ^ this.SignalFormat.GetHashCode());
+            hash = ((hash * 16777619) ^ this.BandCount.GetHashCode());
+            hash = ((hash * 16777619) ^ this.FilterKernelCountTotal.GetHashCode());
             return hash;
         }
         #endregion

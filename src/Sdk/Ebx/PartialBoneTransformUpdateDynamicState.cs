@@ -108,11 +108,11 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) ^ ((int)(this.AnimToRenderMapping.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.IgnoreBones.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.ParentBones.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.RenderToAnimMapping.GetHashCode())));
-            hash = ((hash * 16777619) ^ ((int)(this.FieldFlagChanged0.GetHashCode())));
+            hash = ((hash * 16777619) ^ this.AnimToRenderMapping.GetHashCode());
+            hash = ((hash * 16777619) ^ this.IgnoreBones.GetHashCode());
+            hash = ((hash * 16777619) ^ this.ParentBones.GetHashCode());
+            hash = ((hash * 16777619) ^ this.RenderToAnimMapping.GetHashCode());
+            hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
             return hash;
         }
         #endregion

@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
             PersonalityData val = obj as PersonalityData;
             // Names are compared as strings, so two distinct CString instances holding the same
             // text count as equal.
-            return (string)Name == (string)val.Name
+            return Name == val.Name
                 && ImageId == val.ImageId
                 && TraitValue == val.TraitValue
                 && MaxValue == val.MaxValue

@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			PhysicsCategoryDefinition d = (PhysicsCategoryDefinition)obj;
 			// Both Name and Description take part, so two categories that share a name but differ
 			// in description are not equal.
-			return ((string)Name == (string)d.Name) && ((string)Description == (string)d.Description) && (IsForcedAvailable == d.IsForcedAvailable);
+			return (Name == d.Name) && (Description == d.Description) && (IsForcedAvailable == d.IsForcedAvailable);
 		}
 
 		/// <summary>

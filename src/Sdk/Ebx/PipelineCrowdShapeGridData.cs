@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
 				int hash = (int)2166136261;
 				// The list is hashed through object, which matches the reference equality used in
 				// Equals.
-				hash = (hash * 16777619) ^ ((object)GridCells).GetHashCode();
+				hash = (hash * 16777619) ^ GridCells.GetHashCode();
 				// This hashes the Vec2 through its own GetHashCode, matching Equals.
 				hash = (hash * 16777619) ^ firstValidCellTopLeftPos.GetHashCode();
 				hash = (hash * 16777619) ^ MinExtentsX.GetHashCode();

@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 			// The string casts make ConditionName compare by text, assuming CString converts to
 			// string.
 			return (
-				((string)ConditionName == (string)d.ConditionName)
+				(ConditionName == d.ConditionName)
 				 && ((object)Branches == (object)d.Branches)
 				 && (DefaultValue == d.DefaultValue)
 				 && (IsGlobal == d.IsGlobal)
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 				// This throws if ConditionName is null, because GetHashCode is called on it
 				// directly.
 				hash = (hash * 16777619) ^ ConditionName.GetHashCode();
-				hash = (hash * 16777619) ^ ((object)Branches).GetHashCode();
+				hash = (hash * 16777619) ^ Branches.GetHashCode();
 				hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
 				hash = (hash * 16777619) ^ IsGlobal.GetHashCode();
 				return hash;

@@ -61,8 +61,8 @@ namespace Sdk.Ebx {
 			// Both names compare as strings, so two branches match when their text, Index and
 			// IsGlobal agree.
 			return (
-				((string)BranchName == (string)d.BranchName)
-				 && ((string)ConditionName == (string)d.ConditionName)
+				(BranchName == d.BranchName)
+				 && (ConditionName == d.ConditionName)
 				 && (Index == d.Index)
 				 && (IsGlobal == d.IsGlobal)
 			)

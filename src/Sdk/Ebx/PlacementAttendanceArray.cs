@@ -63,7 +63,7 @@ public class PlacementAttendanceArray : DataContainer
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-				if ((object)customAttribute != null && customAttribute.Namespace != "")
+				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + "." + base.GetType().Name;
 				}

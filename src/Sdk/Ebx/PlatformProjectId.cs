@@ -58,7 +58,7 @@ namespace Sdk.Ebx
             PlatformProjectId other = (PlatformProjectId) obj;
             // Both sides are cast to string so the comparison is on text, not reference identity
             // of the CString wrappers.
-            return ((string)ProjectId == (string)other.ProjectId) 
+            return (ProjectId == other.ProjectId) 
                 && (Platform == other.Platform);
         }
 

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 			PlayerContractDataIntElement playerContractDataIntElement = (PlayerContractDataIntElement)obj;
 			// ActorName is compared through its string conversion, so two elements whose names
 			// convert to equal strings match.
-			return (string)ActorName == (string)playerContractDataIntElement.ActorName && PlayerContractData == playerContractDataIntElement.PlayerContractData && PlayerContractDataType == playerContractDataIntElement.PlayerContractDataType;
+			return ActorName == playerContractDataIntElement.ActorName && PlayerContractData == playerContractDataIntElement.PlayerContractData && PlayerContractDataType == playerContractDataIntElement.PlayerContractDataType;
 		}
 
 		/// <summary>

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 			PlayerDataElement playerDataElement = (PlayerDataElement)obj;
 			// The names are compared as strings, and the value and type members must also match
 			// exactly.
-			return (string)ActorName == (string)playerDataElement.ActorName && PlayerDataValue == playerDataElement.PlayerDataValue && PlayerDataType == playerDataElement.PlayerDataType;
+			return ActorName == playerDataElement.ActorName && PlayerDataValue == playerDataElement.PlayerDataValue && PlayerDataType == playerDataElement.PlayerDataType;
 		}
 
 		/// <summary>

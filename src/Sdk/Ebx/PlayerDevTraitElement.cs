@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 			}
 			PlayerDevTraitElement playerDevTraitElement = (PlayerDevTraitElement)obj;
 			// Equal only when both the name strings and the trait types match.
-			return (string)ActorName == (string)playerDevTraitElement.ActorName && PlayerDevTraitType == playerDevTraitElement.PlayerDevTraitType;
+			return ActorName == playerDevTraitElement.ActorName && PlayerDevTraitType == playerDevTraitElement.PlayerDevTraitType;
 		}
 
 		/// <summary>

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// Both names are compared as strings, so two different CString objects holding the same
 		/// text are equal.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerElement a && (string)ActorName == (string)a.ActorName && PlayerType == a.PlayerType;
+		public override bool Equals(object obj) => obj is PlayerElement a && ActorName == a.ActorName && PlayerType == a.PlayerType;
 		/// <summary>
 		/// FNV-style mix: seed times 16777619, XOR with each field hash, then multiply again. The
 		/// fields go in declaration order, and unchecked lets the product wrap.

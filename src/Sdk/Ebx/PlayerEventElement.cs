@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		/// A change to any of the three fields changes equality. Keep this list in step with
 		/// GetHashCode so equal objects always hash alike.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerEventElement a && (string)ActorName == (string)a.ActorName && PlayerEventType == a.PlayerEventType && PlayerEventValue == a.PlayerEventValue;
+		public override bool Equals(object obj) => obj is PlayerEventElement a && ActorName == a.ActorName && PlayerEventType == a.PlayerEventType && PlayerEventValue == a.PlayerEventValue;
 		/// <summary>
 		/// Same wrapping multiply-XOR chain over three fields. Reordering the terms changes the
 		/// hash value but not equality.

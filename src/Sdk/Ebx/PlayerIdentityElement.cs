@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Names are compared by string content, not by CString reference.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerIdentityElement a && (string)ActorName == (string)a.ActorName && PlayerIdentityType == a.PlayerIdentityType;
+		public override bool Equals(object obj) => obj is PlayerIdentityElement a && ActorName == a.ActorName && PlayerIdentityType == a.PlayerIdentityType;
 		/// <summary>
 		/// Wrapping FNV-style mix over two fields. Equal elements give equal hashes.
 		/// </summary>

@@ -306,15 +306,15 @@ namespace Sdk.Ebx {
             PlayerInfoData val = obj as PlayerInfoData;
             // Strings are compared by text, not by CString instance; every one of the fifteen
             // fields must match.
-            return (string)HighSchoolType == (string)val.HighSchoolType
-                && (string)OriginalUnsanitizedFirstName == (string)val.OriginalUnsanitizedFirstName
-                && (string)OriginalUnsanitizedLastName == (string)val.OriginalUnsanitizedLastName
-                && (string)HighSchoolName == (string)val.HighSchoolName
-                && (string)SanitizedFirstName == (string)val.SanitizedFirstName
-                && (string)DisplayFirstName == (string)val.DisplayFirstName
-                && (string)CityName == (string)val.CityName
-                && (string)SanitizedLastName == (string)val.SanitizedLastName
-                && (string)DisplayLastName == (string)val.DisplayLastName
+            return HighSchoolType == val.HighSchoolType
+                && OriginalUnsanitizedFirstName == val.OriginalUnsanitizedFirstName
+                && OriginalUnsanitizedLastName == val.OriginalUnsanitizedLastName
+                && HighSchoolName == val.HighSchoolName
+                && SanitizedFirstName == val.SanitizedFirstName
+                && DisplayFirstName == val.DisplayFirstName
+                && CityName == val.CityName
+                && SanitizedLastName == val.SanitizedLastName
+                && DisplayLastName == val.DisplayLastName
                 && StateId == val.StateId
                 && HighSchoolTeamId == val.HighSchoolTeamId
                 && JerseyNum == val.JerseyNum

@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Equality needs the name, the integer data and its type to all match.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerInjuryDataIntElement a && (string)ActorName == (string)a.ActorName && PlayerInjuryData == a.PlayerInjuryData && PlayerInjuryDataType == a.PlayerInjuryDataType;
+		public override bool Equals(object obj) => obj is PlayerInjuryDataIntElement a && ActorName == a.ActorName && PlayerInjuryData == a.PlayerInjuryData && PlayerInjuryDataType == a.PlayerInjuryDataType;
 		/// <summary>
 		/// Hash terms follow declaration order (name, data, type), not FieldIndex order, so any
 		/// consistent order works.

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// CString values are compared through their string form.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerInjuryStatusElement a && (string)ActorName == (string)a.ActorName && PlayerInjuryStatus == a.PlayerInjuryStatus;
+		public override bool Equals(object obj) => obj is PlayerInjuryStatusElement a && ActorName == a.ActorName && PlayerInjuryStatus == a.PlayerInjuryStatus;
 		/// <summary>
 		/// Wrapping FNV-style combination of the two equality fields.
 		/// </summary>

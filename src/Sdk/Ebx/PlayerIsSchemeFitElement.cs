@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// An element with the flag false never equals one with the same name and the flag true.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerIsSchemeFitElement a && (string)ActorName == (string)a.ActorName && PlayerIsSchemeFitValue == a.PlayerIsSchemeFitValue;
+		public override bool Equals(object obj) => obj is PlayerIsSchemeFitElement a && ActorName == a.ActorName && PlayerIsSchemeFitValue == a.PlayerIsSchemeFitValue;
 		/// <summary>
 		/// The bool hash feeds the same wrapping multiply-XOR chain as the other elements.
 		/// </summary>

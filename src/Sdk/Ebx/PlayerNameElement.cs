@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		/// All three fields must match. The name value and the actor name are both compared as
 		/// strings.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerNameElement a && (string)PlayerNameValue == (string)a.PlayerNameValue && (string)ActorName == (string)a.ActorName && PlayerNameType == a.PlayerNameType;
+		public override bool Equals(object obj) => obj is PlayerNameElement a && PlayerNameValue == a.PlayerNameValue && ActorName == a.ActorName && PlayerNameType == a.PlayerNameType;
 		/// <summary>
 		/// Hash mixes the fields in offset order: value, actor, type.
 		/// </summary>

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// String-content comparison of names, plus enum equality.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerPersonalityElement a && (string)ActorName == (string)a.ActorName && PlayerPersonalityType == a.PlayerPersonalityType;
+		public override bool Equals(object obj) => obj is PlayerPersonalityElement a && ActorName == a.ActorName && PlayerPersonalityType == a.PlayerPersonalityType;
 		/// <summary>
 		/// Wrapping FNV-style combination of the same two fields.
 		/// </summary>

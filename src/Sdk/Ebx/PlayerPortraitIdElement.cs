@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Equal only when both the name and the numeric id match.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerPortraitIdElement a && (string)ActorName == (string)a.ActorName && PlayerPortraitIdValue == a.PlayerPortraitIdValue;
+		public override bool Equals(object obj) => obj is PlayerPortraitIdElement a && ActorName == a.ActorName && PlayerPortraitIdValue == a.PlayerPortraitIdValue;
 		/// <summary>
 		/// The int hash feeds the wrapping multiply-XOR chain.
 		/// </summary>

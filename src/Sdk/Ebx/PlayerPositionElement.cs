@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// CString names are compared by content.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerPositionElement a && (string)ActorName == (string)a.ActorName && PlayerPositionType == a.PlayerPositionType;
+		public override bool Equals(object obj) => obj is PlayerPositionElement a && ActorName == a.ActorName && PlayerPositionType == a.PlayerPositionType;
 		/// <summary>
 		/// Wrapping FNV-style combination of name and position.
 		/// </summary>

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Both CString fields are compared by text.
 		/// </summary>
-		public override bool Equals(object obj) => obj is PlayerRenderDataElement a && (string)ActorName == (string)a.ActorName && (string)Filename == (string)a.Filename;
+		public override bool Equals(object obj) => obj is PlayerRenderDataElement a && ActorName == a.ActorName && Filename == a.Filename;
 		/// <summary>
 		/// Wrapping FNV-style combination of the two string hashes.
 		/// </summary>

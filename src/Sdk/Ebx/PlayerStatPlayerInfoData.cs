@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is PlayerStatPlayerInfoData))
 				return false;
 			PlayerStatPlayerInfoData o = (PlayerStatPlayerInfoData)obj;
-			return (string)PlayerRole == (string)o.PlayerRole && (string)PlayerLastName == (string)o.PlayerLastName && (string)PlayerFirstName == (string)o.PlayerFirstName && (string)PlayerCommonName == (string)o.PlayerCommonName && PlayerId == o.PlayerId && PlayerRating == o.PlayerRating && PlayerStatValue == o.PlayerStatValue;
+			return PlayerRole == o.PlayerRole && PlayerLastName == o.PlayerLastName && PlayerFirstName == o.PlayerFirstName && PlayerCommonName == o.PlayerCommonName && PlayerId == o.PlayerId && PlayerRating == o.PlayerRating && PlayerStatValue == o.PlayerStatValue;
 		}
 
 		/// <summary>

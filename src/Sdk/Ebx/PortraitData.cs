@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 			PortraitData cast = (PortraitData)obj;
 			// Floats are compared exactly; a colour component holding NaN makes an object unequal
 			// to itself.
-			return (string)this.FirstName == (string)cast.FirstName && (string)this.LastName == (string)cast.LastName && (string)this.StatText == (string)cast.StatText && this.PortraitImageId == cast.PortraitImageId && this.TeamColorG == cast.TeamColorG && this.PortraitLibraryId == cast.PortraitLibraryId && this.TeamColorR == cast.TeamColorR && this.TeamColorB == cast.TeamColorB && this.TeamColorHex == cast.TeamColorHex && this.LogoImageId == cast.LogoImageId && this.LogoLibraryId == cast.LogoLibraryId;
+			return this.FirstName == cast.FirstName && this.LastName == cast.LastName && this.StatText == cast.StatText && this.PortraitImageId == cast.PortraitImageId && this.TeamColorG == cast.TeamColorG && this.PortraitLibraryId == cast.PortraitLibraryId && this.TeamColorR == cast.TeamColorR && this.TeamColorB == cast.TeamColorB && this.TeamColorHex == cast.TeamColorHex && this.LogoImageId == cast.LogoImageId && this.LogoLibraryId == cast.LogoLibraryId;
 		}
 
 		/// <summary>

@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 				int hash = -2128831035;
 				// Bind starts non-null, but assigning null through the setter makes this line
 				// throw.
-				int num2 = ((hash * 0x1000193 ^ Bind.GetHashCode()) * 0x1000193 ^ ((object)Poses).GetHashCode()) * 0x1000193;
+				int num2 = ((hash * 0x1000193 ^ Bind.GetHashCode()) * 0x1000193 ^ Poses.GetHashCode()) * 0x1000193;
 				bool flag = RotationNormalization;
 				return num2 ^ flag.GetHashCode();
 			}

@@ -62,8 +62,8 @@ namespace Sdk.Ebx {
 				int hash = -2128831035;
 				// Reference hashes of the lists, which agrees with the reference comparison done
 				// in Equals.
-				int num2 = hash * 0x1000193 ^ ((object)Transforms).GetHashCode();
-				return num2 * 0x1000193 ^ ((object)JointIndices).GetHashCode();
+				int num2 = hash * 0x1000193 ^ Transforms.GetHashCode();
+				return num2 * 0x1000193 ^ JointIndices.GetHashCode();
 			}
 		}
 

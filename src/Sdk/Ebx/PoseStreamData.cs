@@ -91,8 +91,8 @@ namespace Sdk.Ebx {
 				int hash = -2128831035;
 				// Each step is (hash * 0x1000193) ^ next, taken in the order Dofs, SqtNames, Sqts,
 				// DofNames; changing that order changes every stored hash.
-				int num2 = (((hash * 0x1000193 ^ ((object)Dofs).GetHashCode()) * 0x1000193 ^ ((object)SqtNames).GetHashCode()) * 0x1000193 ^ ((object)Sqts).GetHashCode()) * 0x1000193;
-				return num2 ^ ((object)DofNames).GetHashCode();
+				int num2 = (((hash * 0x1000193 ^ Dofs.GetHashCode()) * 0x1000193 ^ SqtNames.GetHashCode()) * 0x1000193 ^ Sqts.GetHashCode()) * 0x1000193;
+				return num2 ^ DofNames.GetHashCode();
 			}
 		}
 

@@ -258,7 +258,7 @@ namespace Sdk.Ebx
             // Strings are compared after conversion to string, so two CString values that convert
             // to the same text count as equal. Any field added to the class must be added here and
             // in GetHashCode together.
-            return ((string)HeaderText3 == (string)o.HeaderText3 && (string)ChoiceName4 == (string)o.ChoiceName4 && (string)HeaderTextDefault == (string)o.HeaderTextDefault && (string)ChoiceName3 == (string)o.ChoiceName3 && (string)HintText1 == (string)o.HintText1 && (string)HintText2 == (string)o.HintText2 && (string)HeaderText2 == (string)o.HeaderText2 && (string)ChoiceName1 == (string)o.ChoiceName1 && (string)HintText4 == (string)o.HintText4 && (string)HeaderText4 == (string)o.HeaderText4 && (string)HeaderText1 == (string)o.HeaderText1 && (string)ChoiceName2 == (string)o.ChoiceName2 && (string)HintText3 == (string)o.HintText3 && NumberOfChoices == o.NumberOfChoices && IsTablet == o.IsTablet && AllowSilentOption == o.AllowSilentOption && WaitForever == o.WaitForever);
+            return (HeaderText3 == o.HeaderText3 && ChoiceName4 == o.ChoiceName4 && HeaderTextDefault == o.HeaderTextDefault && ChoiceName3 == o.ChoiceName3 && HintText1 == o.HintText1 && HintText2 == o.HintText2 && HeaderText2 == o.HeaderText2 && ChoiceName1 == o.ChoiceName1 && HintText4 == o.HintText4 && HeaderText4 == o.HeaderText4 && HeaderText1 == o.HeaderText1 && ChoiceName2 == o.ChoiceName2 && HintText3 == o.HintText3 && NumberOfChoices == o.NumberOfChoices && IsTablet == o.IsTablet && AllowSilentOption == o.AllowSilentOption && WaitForever == o.WaitForever);
         }
         
         /// <summary>

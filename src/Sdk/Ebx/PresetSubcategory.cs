@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 
 			PresetSubcategory model = (PresetSubcategory)obj;
 
-			return (string)this.SubcatTitle == (string)model.SubcatTitle && 
+			return this.SubcatTitle == model.SubcatTitle && 
 				this.SubcatId == model.SubcatId;
 		}
 

@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         return false;
       }
       PrimaryReplayEvent other = (PrimaryReplayEvent)obj;
-      return _LowPrioritySecondaryEvents == other._LowPrioritySecondaryEvents && _PrimaryConditions == other._PrimaryConditions && (string)_IndicatorPostfix == (string)other._IndicatorPostfix && _HighPrioritySecondaryEvents == other._HighPrioritySecondaryEvents && _MediumPrioritySecondaryEvents == other._MediumPrioritySecondaryEvents && (string)_IndicatorTitle == (string)other._IndicatorTitle && _PrimaryReplayEventType == other._PrimaryReplayEventType && _IndicatorType == other._IndicatorType && _TriggerMessage == other._TriggerMessage && _IndicatorMaxValue == other._IndicatorMaxValue && _IsBallIndicator == other._IsBallIndicator;
+      return _LowPrioritySecondaryEvents == other._LowPrioritySecondaryEvents && _PrimaryConditions == other._PrimaryConditions && _IndicatorPostfix == other._IndicatorPostfix && _HighPrioritySecondaryEvents == other._HighPrioritySecondaryEvents && _MediumPrioritySecondaryEvents == other._MediumPrioritySecondaryEvents && _IndicatorTitle == other._IndicatorTitle && _PrimaryReplayEventType == other._PrimaryReplayEventType && _IndicatorType == other._IndicatorType && _TriggerMessage == other._TriggerMessage && _IndicatorMaxValue == other._IndicatorMaxValue && _IsBallIndicator == other._IsBallIndicator;
     }
 
     /// <summary>

@@ -114,17 +114,17 @@ namespace Sdk.Ebx {
 			}
 			ProcessingPassState instance = (ProcessingPassState)obj;
 			return
-				(string)MaterialName == (string)instance.MaterialName &&
-				(string)HeightMapShaderName == (string)instance.HeightMapShaderName &&
+				MaterialName == instance.MaterialName &&
+				HeightMapShaderName == instance.HeightMapShaderName &&
 				OverlayShaderInstanceKey == instance.OverlayShaderInstanceKey &&
-				(string)CollisionMapShaderName == (string)instance.CollisionMapShaderName &&
-				(string)DensityMapShaderName == (string)instance.DensityMapShaderName &&
-				(string)BakedVisibilityProbeMapShaderName == (string)instance.BakedVisibilityProbeMapShaderName &&
-				(string)BakedVisibilityMapMapShaderName == (string)instance.BakedVisibilityMapMapShaderName &&
-				(string)ColorMapShaderName == (string)instance.ColorMapShaderName &&
-				(string)IndirectLightMapMapShaderName == (string)instance.IndirectLightMapMapShaderName &&
-				(string)NormalMapShaderName == (string)instance.NormalMapShaderName &&
-				(string)IndirectLightProbeMapShaderName == (string)instance.IndirectLightProbeMapShaderName &&
+				CollisionMapShaderName == instance.CollisionMapShaderName &&
+				DensityMapShaderName == instance.DensityMapShaderName &&
+				BakedVisibilityProbeMapShaderName == instance.BakedVisibilityProbeMapShaderName &&
+				BakedVisibilityMapMapShaderName == instance.BakedVisibilityMapMapShaderName &&
+				ColorMapShaderName == instance.ColorMapShaderName &&
+				IndirectLightMapMapShaderName == instance.IndirectLightMapMapShaderName &&
+				NormalMapShaderName == instance.NormalMapShaderName &&
+				IndirectLightProbeMapShaderName == instance.IndirectLightProbeMapShaderName &&
 				UseBakedVisibilityProbeMap == instance.UseBakedVisibilityProbeMap &&
 				UseIndirectLightProbeMap == instance.UseIndirectLightProbeMap &&
 				UseBakedVisibilityMapMap == instance.UseBakedVisibilityMapMap &&

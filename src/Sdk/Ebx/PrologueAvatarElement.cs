@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         return false;
       }
       PrologueAvatarElement other = (PrologueAvatarElement)obj;
-      return (string)_Filename == (string)other._Filename;
+      return _Filename == other._Filename;
     }
 
     /// <summary>

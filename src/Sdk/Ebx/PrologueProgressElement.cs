@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         return false;
       }
       PrologueProgressElement other = (PrologueProgressElement)obj;
-      return (string)_Filename == (string)other._Filename;
+      return _Filename == other._Filename;
     }
 
     /// <summary>

@@ -573,7 +573,7 @@ namespace Sdk.Ebx {
             }
 
             KitCycleItem data = (KitCycleItem) obj;
-            return (string) Name == (string) data.Name
+            return Name == data.Name
                 && KitType == data.KitType
                 && TeamID == data.TeamID
                 && SecondaryColor == data.SecondaryColor

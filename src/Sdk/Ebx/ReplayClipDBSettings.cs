@@ -58,7 +58,7 @@ namespace Sdk.Ebx
                     var classMetaAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Falls back to the bare type name when the attribute is absent or its
                     // namespace is empty, so the result never begins with a stray dot.
-                    if ((object)classMetaAttr != null && classMetaAttr.Namespace != "")
+                    if (classMetaAttr != null && classMetaAttr.Namespace != "")
                         return classMetaAttr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;

@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 			return RigOp == inst.RigOp &&
 				Params == inst.Params &&
 				EnabledAsset == inst.EnabledAsset &&
-				(string)RigOpType == (string)inst.RigOpType;
+				RigOpType == inst.RigOpType;
 		}
 
 		/// <summary>

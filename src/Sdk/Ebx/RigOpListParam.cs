@@ -125,8 +125,8 @@ namespace Sdk.Ebx
 				DofSet == inst.DofSet &&
 				ValueAsset == inst.ValueAsset &&
 				DofListId == inst.DofListId &&
-				(string)Name == (string)inst.Name &&
-				(string)ParameterName == (string)inst.ParameterName;
+				Name == inst.Name &&
+				ParameterName == inst.ParameterName;
 		}
 
 		/// <summary>

@@ -75,7 +75,7 @@ namespace Sdk.Ebx
       var d = (RigamateBlendPoseAsset)obj;
       // The string casts go through CString's conversion; a null Name on either side is converted
       // rather than dereferenced here.
-      return (string)this.Name == (string)d.Name
+      return this.Name == d.Name
         && Object.ReferenceEquals(this.Transforms, d.Transforms)
         && Object.ReferenceEquals(this.JointIndices, d.JointIndices)
         && this.ScaleAccumulationMode == d.ScaleAccumulationMode

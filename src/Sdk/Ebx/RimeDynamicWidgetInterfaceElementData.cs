@@ -293,7 +293,7 @@ namespace Sdk.Ebx
             // Fonts is compared by reference, so two bundles holding separate lists with identical
             // entries are not equal; BundlePath is compared through its string conversion, so two
             // CString values with the same text match.
-            return ((object)Fonts == (object)p.Fonts) && ((string)BundlePath == (string)p.BundlePath) && (Language == p.Language);
+            return ((object)Fonts == (object)p.Fonts) && (BundlePath == p.BundlePath) && (Language == p.Language);
         }
 
         public override int GetHashCode()

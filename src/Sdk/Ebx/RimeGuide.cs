@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 			if (this.__id != "") {
 				return this.__id;
 			}
-			if ((string)this._Name != "") {
+			if (this._Name != "") {
 				return this._Name.Sanitize();
 			}
 			if (GlobalAttributes.DisplayModuleInClassId) {

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
                 return false;
             }
             RimeLoadScreenOverride d = (RimeLoadScreenOverride)(obj);
-            return (((object.Equals(Conditions, d.Conditions)) && (LoadScreen == d.LoadScreen)) && ((string)LevelName == (string)d.LevelName)) && (OverrideBootLoadingScreen == d.OverrideBootLoadingScreen);
+            return (((object.Equals(Conditions, d.Conditions)) && (LoadScreen == d.LoadScreen)) && (LevelName == d.LevelName)) && (OverrideBootLoadingScreen == d.OverrideBootLoadingScreen);
         }
         /// <summary>
         /// Hashes LevelName through CString itself, not through its string. Equal text therefore

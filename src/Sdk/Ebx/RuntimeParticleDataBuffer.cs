@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             var c = (RuntimeParticleDataBuffer)obj;
             // Names are compared as strings, so equal text in different CString instances still
             // matches.
-            return (string)VariableName == (string)c.VariableName && BufferType == c.BufferType;
+            return VariableName == c.VariableName && BufferType == c.BufferType;
         }
 
         public override int GetHashCode() {

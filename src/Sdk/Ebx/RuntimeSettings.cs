@@ -85,8 +85,8 @@ namespace Sdk.Ebx
 
 			RuntimeSettings o = (RuntimeSettings)obj;
 			// Every field takes part, so a change to any one setting makes the records unequal.
-			return ((string)StaticBundleName == (string)o.StaticBundleName &&
-				(string)KeychainEndpoint == (string)o.KeychainEndpoint &&
+			return (StaticBundleName == o.StaticBundleName &&
+				KeychainEndpoint == o.KeychainEndpoint &&
 				TimeToWaitForQuitTaskCompletion == o.TimeToWaitForQuitTaskCompletion &&
 				XboxTransientPlacedResourceVaSizeGb == o.XboxTransientPlacedResourceVaSizeGb &&
 				DebugRenderServerViewTransformCooldownMs == o.DebugRenderServerViewTransformCooldownMs &&

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
             SampleBankResolveDesc sampleBankResolveDesc = (SampleBankResolveDesc)(obj);
             // Casting CString to string compares the text, not the instances, so equal names in
             // separate objects still match.
-            return (string)PropertyPrefix == (string)sampleBankResolveDesc.PropertyPrefix && (string)NameFormatString == (string)sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType && TokenCount == sampleBankResolveDesc.TokenCount;
+            return PropertyPrefix == sampleBankResolveDesc.PropertyPrefix && NameFormatString == sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType && TokenCount == sampleBankResolveDesc.TokenCount;
         }
 
         public override int GetHashCode()

@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			SaveGameHeaderEntry saveGameHeaderEntry = (SaveGameHeaderEntry)obj;
 			// Values are compared as strings, so two separate CString objects with the same text
 			// count as equal.
-			if ((string)Value == (string)saveGameHeaderEntry.Value)
+			if (Value == saveGameHeaderEntry.Value)
 			{
 				return Key == saveGameHeaderEntry.Key;
 			}

@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
             var instance = (SavedInputDroneSetting)obj;
             // Strings are compared by value via the string conversion, so two distinct CString
             // instances holding the same text count as equal.
-            return (string)this.SettingRestoreValue == (string)instance.SettingRestoreValue && (string)this.SettingName == (string)instance.SettingName && (string)this.SettingValue == (string)instance.SettingValue && this.GameplayTickToApplySetting == instance.GameplayTickToApplySetting && this.DisableSyncCheck == instance.DisableSyncCheck;
+            return this.SettingRestoreValue == instance.SettingRestoreValue && this.SettingName == instance.SettingName && this.SettingValue == instance.SettingValue && this.GameplayTickToApplySetting == instance.GameplayTickToApplySetting && this.DisableSyncCheck == instance.DisableSyncCheck;
         }
 
         public override int GetHashCode() {

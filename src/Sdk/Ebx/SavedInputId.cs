@@ -109,7 +109,7 @@ namespace Sdk.Ebx
             SavedInputId savedInputId = (SavedInputId)obj;
             // CString values are compared as strings, so two ids with equal text match even when
             // they are different instances.
-            if ((string)Name == (string)savedInputId.Name && (string)BranchName == (string)savedInputId.BranchName && EbuildGui == savedInputId.EbuildGui && MatchGuid == savedInputId.MatchGuid && Platform == savedInputId.Platform)
+            if (Name == savedInputId.Name && BranchName == savedInputId.BranchName && EbuildGui == savedInputId.EbuildGui && MatchGuid == savedInputId.MatchGuid && Platform == savedInputId.Platform)
             {
                 return Changelist == savedInputId.Changelist;
             }

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
                 return false;
             }
             SavedInputLogId savedInputLogId = (SavedInputLogId)obj;
-            if ((string)Description == (string)savedInputLogId.Description && MatchGuid == savedInputLogId.MatchGuid && ErrGuid == savedInputLogId.ErrGuid)
+            if (Description == savedInputLogId.Description && MatchGuid == savedInputLogId.MatchGuid && ErrGuid == savedInputLogId.ErrGuid)
             {
                 return LogType == savedInputLogId.LogType;
             }

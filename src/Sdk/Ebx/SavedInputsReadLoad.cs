@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             SavedInputsReadLoad savedInputsReadLoad = (SavedInputsReadLoad)obj;
             // Compared as strings, so a file name and a recipe name must both match; the hash
             // mixes the file name first and the recipe name second.
-            if ((string)Filename == (string)savedInputsReadLoad.Filename)
+            if (Filename == savedInputsReadLoad.Filename)
             {
-                return (string)RecipeFilename == (string)savedInputsReadLoad.RecipeFilename;
+                return RecipeFilename == savedInputsReadLoad.RecipeFilename;
             }
             return false;
         }

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
             SavedInputsSaveRecipe savedInputsSaveRecipe = (SavedInputsSaveRecipe)obj;
             // Equality rests on the file name text alone.
-            return (string)Filename == (string)savedInputsSaveRecipe.Filename;
+            return Filename == savedInputsSaveRecipe.Filename;
         }
 
         public override int GetHashCode()

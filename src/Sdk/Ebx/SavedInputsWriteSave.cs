@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
             SavedInputsWriteSave savedInputsWriteSave = (SavedInputsWriteSave)obj;
             // String comparison, consistent with the file name hash below.
-            return (string)Filename == (string)savedInputsWriteSave.Filename;
+            return Filename == savedInputsWriteSave.Filename;
         }
 
         public override int GetHashCode()

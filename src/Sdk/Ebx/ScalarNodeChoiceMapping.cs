@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             ScalarNodeChoiceMapping d = ((ScalarNodeChoiceMapping)(obj));
             // Strings are compared through their string conversion, so two mappings with the same
             // text but different CString instances are equal.
-            return ((((string)this.Tooltip == (string)d.Tooltip) && ((string)this.Label == (string)d.Label)) 
+            return (((this.Tooltip == d.Tooltip) && ((string)this.Label == (string)d.Label)) 
                         && (this.Value == d.Value));
         }
         

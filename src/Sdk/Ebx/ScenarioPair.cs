@@ -33,7 +33,7 @@ namespace Sdk.Ebx
                 return false;
             }
             ScenarioPair val = (ScenarioPair)obj;
-            return (string)ScenarioString == (string)val.ScenarioString && ScenarioGuid == val.ScenarioGuid;
+            return ScenarioString == val.ScenarioString && ScenarioGuid == val.ScenarioGuid;
         }
 
         public override int GetHashCode()

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			ScreenGrabStaticState d = (ScreenGrabStaticState)obj;
-			return (string)Name == (string)d.Name && this.ScreenGrabType == d.ScreenGrabType && ParamHandle == d.ParamHandle && Format == d.Format && Width == d.Width && Height == d.Height && FieldFlagChanged0 == d.FieldFlagChanged0;
+			return Name == d.Name && this.ScreenGrabType == d.ScreenGrabType && ParamHandle == d.ParamHandle && Format == d.Format && Width == d.Width && Height == d.Height && FieldFlagChanged0 == d.FieldFlagChanged0;
 		}
 		/// <summary>
 		/// Same seed-and-multiply mix as the other types. Its field order must match Equals for the

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			ScreenshotCompareParams d = (ScreenshotCompareParams)obj;
-			return object.Equals(EntityHandle, d.EntityHandle) && (string)ScreenshotName == (string)d.ScreenshotName && WaitFrames == d.WaitFrames && AllowedDiffPercentage == d.AllowedDiffPercentage && EnableDebugRendering == d.EnableDebugRendering;
+			return object.Equals(EntityHandle, d.EntityHandle) && ScreenshotName == d.ScreenshotName && WaitFrames == d.WaitFrames && AllowedDiffPercentage == d.AllowedDiffPercentage && EnableDebugRendering == d.EnableDebugRendering;
 		}
 		/// <summary>
 		/// Mixes the five fields in declaration order. Reordering the terms changes every stored

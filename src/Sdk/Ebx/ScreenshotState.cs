@@ -705,9 +705,9 @@ namespace Sdk.Ebx
             // The three CString fields are cast to string and compared with ==, so equality rests
             // on the converted text. GetHashCode calls CString.GetHashCode instead, so equal
             // states hash alike only if CString hashes by that same text.
-            return ((((((((((((((((((((((((((((((((((((((((((string)ExplicitFileName) == ((string)d.ExplicitFileName)) 
-                        && (((string)RenderLayers) == ((string)d.RenderLayers))) 
-                        && (((string)GpuCaptureName) == ((string)d.GpuCaptureName))) 
+            return (((((((((((((((((((((((((((((((((((((((((ExplicitFileName) == (d.ExplicitFileName)) 
+                        && ((RenderLayers) == (d.RenderLayers))) 
+                        && ((GpuCaptureName) == (d.GpuCaptureName))) 
                         && (AntiAliasMultiplier == d.AntiAliasMultiplier)) 
                         && (ResetFrameLeadCount == d.ResetFrameLeadCount)) 
                         && (PngCompressionLevel == d.PngCompressionLevel)) 

@@ -409,7 +409,7 @@ namespace Sdk.Ebx
 			int hashCode = unchecked((int)(2166136261)); // FNV offset basis
 			// The cast to object hashes the list's identity, which matches the reference
 			// comparison in Equals.
-			hashCode = unchecked((hashCode * 16777619) ^ (((object)Ratings).GetHashCode())); // FNV prime
+			hashCode = unchecked((hashCode * 16777619) ^ (Ratings.GetHashCode())); // FNV prime
 			hashCode = unchecked((hashCode * 16777619) ^ (Level.GetHashCode())); // FNV prime
 			return hashCode;
 		}

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 			// XOR in each field's hash, in the same order Equals compares them. unchecked lets the
 			// multiplications wrap instead of throwing under checked builds. Keep Equals and
 			// GetHashCode listing the same fields.
-			return (((unchecked(((int)2166136261) * 16777619) ^ ((object)Points).GetHashCode()) * 16777619 ^ Percent.GetHashCode()) * 16777619 ^ Alpha.GetHashCode()) * 16777619 ^ NumPoints.GetHashCode();
+			return (((unchecked(((int)2166136261) * 16777619) ^ Points.GetHashCode()) * 16777619 ^ Percent.GetHashCode()) * 16777619 ^ Alpha.GetHashCode()) * 16777619 ^ NumPoints.GetHashCode();
 		}
 
 		/// <summary>

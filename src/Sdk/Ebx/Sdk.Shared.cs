@@ -477,8 +477,8 @@ namespace Sdk.Ebx
 				object.Equals(NextGenStatsBallPosition, val.NextGenStatsBallPosition) && 
 				object.Equals(TeamSecondaryColor, val.TeamSecondaryColor) && 
 				object.Equals(TeamPrimaryColor, val.TeamPrimaryColor) && 
-				(string)StatPostfix == (string)val.StatPostfix && 
-				(string)StatName == (string)val.StatName && 
+				StatPostfix == val.StatPostfix && 
+				StatName == val.StatName && 
 				TeamLogoId == val.TeamLogoId && 
 				StatValue == val.StatValue && 
 				SignificantFigures == val.SignificantFigures && 

@@ -289,9 +289,9 @@ namespace Sdk.Ebx
             var dataSecond = (MovieStaticState)obj;
             // Floats are compared with ==, so 0.0f and -0.0f count as equal here.
             return (dataFirst.FullScreenDefaultColor == dataSecond.FullScreenDefaultColor)
-                && ((string)dataFirst.SubtitleName == (string)dataSecond.SubtitleName)
-                && ((string)dataFirst.AudioTrackId == (string)dataSecond.AudioTrackId)
-                && ((string)dataFirst.MovieName == (string)dataSecond.MovieName)
+                && (dataFirst.SubtitleName == dataSecond.SubtitleName)
+                && (dataFirst.AudioTrackId == dataSecond.AudioTrackId)
+                && (dataFirst.MovieName == dataSecond.MovieName)
                 && (dataFirst.LanguageOverride == dataSecond.LanguageOverride)
                 && (dataFirst.BufferSize == dataSecond.BufferSize)
                 && (dataFirst.DecoderThreads == dataSecond.DecoderThreads)
@@ -779,7 +779,7 @@ namespace Sdk.Ebx
             var dataSecond = (MovieSubtitleData)obj;
             // Data is compared as text via the string cast, while the times use exact float
             // equality.
-            return ((string)dataFirst.Data == (string)dataSecond.Data)
+            return (dataFirst.Data == dataSecond.Data)
                 && (dataFirst.StartTime == dataSecond.StartTime)
                 && (dataFirst.StopTime == dataSecond.StopTime);
         }

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
                 return false;
             var d = (SelectNameAndColor)obj;
             // Color is compared through its own Equals; Name is compared by its string value.
-            return object.Equals(this.Color, d.Color) && (string)this.Name == (string)d.Name && this.Alpha == d.Alpha;
+            return object.Equals(this.Color, d.Color) && this.Name == d.Name && this.Alpha == d.Alpha;
         }
 
         public override int GetHashCode()

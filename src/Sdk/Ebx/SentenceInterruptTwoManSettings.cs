@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             SentenceInterruptTwoManSettings o = (SentenceInterruptTwoManSettings)obj;
-            return (string)InterruptTwoManPatchName == (string)o.InterruptTwoManPatchName && (string)InterruptTwoManIsColorQuietParamName == (string)o.InterruptTwoManIsColorQuietParamName && (string)InterruptTwoManInterfaceName == (string)o.InterruptTwoManInterfaceName && (string)InterruptTwoManIsMainQuietParamName == (string)o.InterruptTwoManIsMainQuietParamName && (string)InterruptTwoManCurrentSpeakerParamName == (string)o.InterruptTwoManCurrentSpeakerParamName && ForceInterruptOffsetTime == o.ForceInterruptOffsetTime && InterruptFadeTime == o.InterruptFadeTime;
+            return InterruptTwoManPatchName == o.InterruptTwoManPatchName && InterruptTwoManIsColorQuietParamName == o.InterruptTwoManIsColorQuietParamName && InterruptTwoManInterfaceName == o.InterruptTwoManInterfaceName && InterruptTwoManIsMainQuietParamName == o.InterruptTwoManIsMainQuietParamName && InterruptTwoManCurrentSpeakerParamName == o.InterruptTwoManCurrentSpeakerParamName && ForceInterruptOffsetTime == o.ForceInterruptOffsetTime && InterruptFadeTime == o.InterruptFadeTime;
         }
         /// <summary>
         /// FNV-style mixing: each field is XORed in and then multiplied by the FNV prime 16777619.

@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override bool Equals(object obj) {
             // Rejects null and any object that is not this type or derived from it.
-            if ((object)obj == null || !(obj is SentencePlayerMarkerBasedImporterConfiguration)) return false;
+            if (obj == null || !(obj is SentencePlayerMarkerBasedImporterConfiguration)) return false;
             SentencePlayerMarkerBasedImporterConfiguration realInst = (SentencePlayerMarkerBasedImporterConfiguration)obj;
             return this.SilenceDetectionNoiseFloor == realInst.SilenceDetectionNoiseFloor && this.NormalizationLevel == realInst.NormalizationLevel && this.TrailingPadLengthInMs.Equals(realInst.TrailingPadLengthInMs) && this.LeadingPadLengthInMs.Equals(realInst.LeadingPadLengthInMs) && this.MinimumRegionLengthInMs.Equals(realInst.MinimumRegionLengthInMs) && this.WindowSizeInMs.Equals(realInst.WindowSizeInMs) && this.ChosenNormalizationMethod.Equals(realInst.ChosenNormalizationMethod) && this.MinimumSilenceLengthInMs.Equals(realInst.MinimumSilenceLengthInMs);
         }

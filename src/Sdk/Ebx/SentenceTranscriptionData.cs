@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			}
 			SentenceTranscriptionData sentenceTranscriptionData = (SentenceTranscriptionData)obj;
 			// Casting both sides to string compares text content rather than object identity.
-			if ((string)Transcription == (string)sentenceTranscriptionData.Transcription)
+			if (Transcription == sentenceTranscriptionData.Transcription)
 			{
 				return StringId == sentenceTranscriptionData.StringId;
 			}

@@ -50,7 +50,7 @@ public class ServerSubWorld
 		ServerSubWorld aSubWorldStruct = (ServerSubWorld)obj;
 		// Names are compared as strings, so two distinct CString instances with equal text count
 		// as equal.
-		return (string)Name == (string)aSubWorldStruct.Name && OwnedByClient == aSubWorldStruct.OwnedByClient;
+		return Name == aSubWorldStruct.Name && OwnedByClient == aSubWorldStruct.OwnedByClient;
 	}
 
 	public override int GetHashCode()

@@ -43,7 +43,7 @@ public class SettingsStaticState
             return false;
 
         // Casting to string compares the text rather than the CString wrappers.
-        return (string)Identifier == (string)o.Identifier && FieldFlagChanged0 == o.FieldFlagChanged0 && BaseStream == o.BaseStream;
+        return Identifier == o.Identifier && FieldFlagChanged0 == o.FieldFlagChanged0 && BaseStream == o.BaseStream;
     }
 
     public override int GetHashCode() {

@@ -149,7 +149,7 @@ namespace Sdk.Ebx
             ShaderParameterAssignments val = (ShaderParameterAssignments)obj;
 
             return ((string)this.MaterialName == (string)val.MaterialName)
-                && ((string)this.ParameterName == (string)val.ParameterName)
+                && (this.ParameterName == val.ParameterName)
                 && (this.BindingParameter == val.BindingParameter)
                 && (object.Equals(this.Key, val.Key))
                 && (this.MaterialHash == val.MaterialHash);

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
             ShaderParameterMaterialSet instance = (ShaderParameterMaterialSet)obj;
             // Lists compare by reference, not by contents, so two sets holding equal entries in
             // separate lists are unequal. The name compares as text through its string conversion.
-            return _ExpressionShaderParameters == instance._ExpressionShaderParameters && (string)_MaterialName == (string)instance._MaterialName && _ShaderParameters == instance._ShaderParameters;
+            return _ExpressionShaderParameters == instance._ExpressionShaderParameters && _MaterialName == instance._MaterialName && _ShaderParameters == instance._ShaderParameters;
         }
 
         public override int GetHashCode()

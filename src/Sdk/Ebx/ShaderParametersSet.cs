@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             // Lists are compared with ==, which for List is reference equality; two sets holding
             // equal parameters in separate lists are not equal.
             return (this.ShaderParameters == val.ShaderParameters)
-                && ((string)this.MaterialName == (string)val.MaterialName)
+                && (this.MaterialName == val.MaterialName)
                 && (this.MaterialNameHash == val.MaterialNameHash);
         }
 

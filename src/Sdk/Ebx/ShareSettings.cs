@@ -44,12 +44,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override bool Equals(Object obj)
         {
-            if ((object)obj == null || !(obj is ShareSettings))
+            if (obj == null || !(obj is ShareSettings))
                 return false;
             ShareSettings o = (ShareSettings)obj;
             return 
                 object.Equals(SlackSettings, o.SlackSettings) &&
-                (string)OpticksServiceUrl == (string)o.OpticksServiceUrl;
+                OpticksServiceUrl == o.OpticksServiceUrl;
         }
 
         public override int GetHashCode() 
@@ -59,8 +59,8 @@ namespace Sdk.Ebx
                 int hash = (int)2166136261;
                 // This uses SlackSettings' value-based hash, matching the value comparison in
                 // Equals above.
-                hash = (hash * 16777619) ^ (((object)SlackSettings).GetHashCode());
-                hash = (hash * 16777619) ^ (((object)OpticksServiceUrl).GetHashCode());
+                hash = (hash * 16777619) ^ (SlackSettings.GetHashCode());
+                hash = (hash * 16777619) ^ (OpticksServiceUrl.GetHashCode());
                 return hash;
             }
         }

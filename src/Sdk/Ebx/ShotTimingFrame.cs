@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
                     EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
                     // A missing attribute or empty namespace drops to the bare type name and never
                     // yields a leading dot.
-                    if ((object)classMeta != null && classMeta.Namespace != "") {
+                    if (classMeta != null && classMeta.Namespace != "") {
                         return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }
                 }

@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
-                    if ((object)classMeta != null && classMeta.Namespace != "") {
+                    if (classMeta != null && classMeta.Namespace != "") {
                         return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }
                 }

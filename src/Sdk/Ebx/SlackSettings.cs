@@ -58,13 +58,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override bool Equals(Object obj)
         {
-            if ((object)obj == null || !(obj is SlackSettings))
+            if (obj == null || !(obj is SlackSettings))
                 return false;
             SlackSettings o = (SlackSettings)obj;
             return 
-                (string)ContentBoundary == (string)o.ContentBoundary &&
-                (string)Token == (string)o.Token &&
-                (string)Channel == (string)o.Channel;
+                ContentBoundary == o.ContentBoundary &&
+                Token == o.Token &&
+                Channel == o.Channel;
         }
 
         /// <summary>
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
             unchecked 
             {
                 int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ (((object)ContentBoundary).GetHashCode());
-                hash = (hash * 16777619) ^ (((object)Token).GetHashCode());
-                hash = (hash * 16777619) ^ (((object)Channel).GetHashCode());
+                hash = (hash * 16777619) ^ (ContentBoundary.GetHashCode());
+                hash = (hash * 16777619) ^ (Token.GetHashCode());
+                hash = (hash * 16777619) ^ (Channel.GetHashCode());
                 return hash;
             }
         }

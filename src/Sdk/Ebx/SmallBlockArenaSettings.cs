@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 			global::Sdk.Ebx.SmallBlockArenaSettings settings = (global::Sdk.Ebx.SmallBlockArenaSettings)obj;
 			// Id is compared as a string after a cast, so equality follows the text and not the
 			// CString instance.
-			return (string)this.Id == (string)settings.Id && this.ReserveSize == settings.ReserveSize && this.MaxAllocationSize == settings.MaxAllocationSize && this.AssertOnLeaks == settings.AssertOnLeaks && this.Enabled == settings.Enabled && this.TrackAllocations == settings.TrackAllocations;
+			return this.Id == settings.Id && this.ReserveSize == settings.ReserveSize && this.MaxAllocationSize == settings.MaxAllocationSize && this.AssertOnLeaks == settings.AssertOnLeaks && this.Enabled == settings.Enabled && this.TrackAllocations == settings.TrackAllocations;
 		}
 
 		/// <summary>

@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 		protected virtual CString GetId() {
 			// Only a non-empty explicit id short-circuits; an empty one falls through to the Name.
 			if(__id != "") return __id;
-			if((string)_Name != "") return _Name.Sanitize();
+			if(_Name != "") return _Name.Sanitize();
 			if(GlobalAttributes.DisplayModuleInClassId) {
 				// Uses the runtime type, so a subclass reports its own module and name rather than
 				// this class's.

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			{
 				return __id;
 			}
-			if ((string)_Name != "")
+			if (_Name != "")
 			{
 				return _Name.Sanitize();
 			}

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             if (__id != "") {
                 return __id;
             }
-            else if ((string)_Name != "") {
+            else if (_Name != "") {
                 return (CString)_Name.Sanitize();
             }
             else if (GlobalAttributes.DisplayModuleInClassId) {

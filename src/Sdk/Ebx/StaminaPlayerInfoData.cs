@@ -103,10 +103,10 @@ namespace Sdk.Ebx {
             StaminaPlayerInfoData other = (StaminaPlayerInfoData)obj;
             // The strings are compared after casting to string, so two CString values that hold
             // the same text are equal even when they are separate objects.
-            return (string)this.PlayerRole == (string)other.PlayerRole
-                && (string)this.PlayerLastName == (string)other.PlayerLastName
-                && (string)this.PlayerFirstName == (string)other.PlayerFirstName
-                && (string)this.PlayerCommonName == (string)other.PlayerCommonName
+            return this.PlayerRole == other.PlayerRole
+                && this.PlayerLastName == other.PlayerLastName
+                && this.PlayerFirstName == other.PlayerFirstName
+                && this.PlayerCommonName == other.PlayerCommonName
                 && this.PlayerId == other.PlayerId
                 && this.PlayerRating == other.PlayerRating
                 && this.StaminaPercent == other.StaminaPercent;

@@ -67,7 +67,7 @@ namespace Sdk.Ebx
             if ((obj == null) || !(obj is StateNavEventInfo))
                 return false;
             StateNavEventInfo cls = (StateNavEventInfo)obj;
-            return (((string)this.OnEventName == (string)cls.OnEventName) && (this.TriggerEventHash == cls.TriggerEventHash) && (this.OnEventHash == cls.OnEventHash));
+            return ((this.OnEventName == cls.OnEventName) && (this.TriggerEventHash == cls.TriggerEventHash) && (this.OnEventHash == cls.OnEventHash));
         }
 
 

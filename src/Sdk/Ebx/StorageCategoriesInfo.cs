@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 			var rhs = (StorageCategoriesInfo)obj;
 			// Name is compared as string, so two names with equal text match even when they are
 			// distinct CString instances.
-			return (string)this.Name == (string)rhs.Name &&
+			return this.Name == rhs.Name &&
 				this.Size == rhs.Size &&
 				this.CategoryId == rhs.CategoryId &&
 				this.ShouldDisplaySeparately == rhs.ShouldDisplaySeparately;

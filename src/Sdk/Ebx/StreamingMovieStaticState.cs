@@ -316,10 +316,10 @@ namespace Sdk.Ebx {
             // references, so AudioPrivateData and ParameterBlock match only when both sides share
             // the same instance.
             return object.Equals(FullScreenDefaultColor, other.FullScreenDefaultColor)
-                && (string)Url == (string)other.Url
+                && Url == other.Url
                 && SegmentSize == other.SegmentSize
                 && Duration == other.Duration
-                && (string)SubtitleUrl == (string)other.SubtitleUrl
+                && SubtitleUrl == other.SubtitleUrl
                 && (object)AudioPrivateData == (object)other.AudioPrivateData
                 && AudioIndex == other.AudioIndex
                 && AudioPrivateDataSize == other.AudioPrivateDataSize
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
                 hash = hash * 16777619 ^ Duration.GetHashCode();
                 hash = hash * 16777619 ^ SubtitleUrl.GetHashCode();
                 // Hashes the list by reference, matching the reference comparison in Equals.
-                hash = hash * 16777619 ^ ((object)AudioPrivateData).GetHashCode();
+                hash = hash * 16777619 ^ AudioPrivateData.GetHashCode();
                 hash = hash * 16777619 ^ AudioIndex.GetHashCode();
                 hash = hash * 16777619 ^ AudioPrivateDataSize.GetHashCode();
                 hash = hash * 16777619 ^ Height.GetHashCode();

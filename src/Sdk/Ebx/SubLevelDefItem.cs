@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 
             // Names are compared as strings, so two distinct CString instances with the same text
             // count as equal.
-            return (string)SubWorldName == (string)inst.SubWorldName
+            return SubWorldName == inst.SubWorldName
                 && SubWorldData == inst.SubWorldData
                 && KeyId == inst.KeyId;
         }

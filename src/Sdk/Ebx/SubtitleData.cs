@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			SubtitleData subtitleData = (SubtitleData)obj;
 			// Equality is by text content of both strings, so copies with the same subtitle and
 			// speaker compare equal.
-			if ((string)Subtitle != (string)subtitleData.Subtitle || (string)CharacterName != (string)subtitleData.CharacterName)
+			if (Subtitle != subtitleData.Subtitle || CharacterName != subtitleData.CharacterName)
 			{
 				return false;
 			}

@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var data = (SurfaceShaderInstanceDataStruct)obj;
-			return (object)ConditionalParameters == (object)data.ConditionalParameters && Shader == data.Shader && (object)TextureParameters == (object)data.TextureParameters && (object)VectorParameters == (object)data.VectorParameters && (string)SurfaceShaderName == (string)data.SurfaceShaderName && (object)BoolParameters == (object)data.BoolParameters && (object)VectorArrayParameters == (object)data.VectorArrayParameters;
+			return (object)ConditionalParameters == (object)data.ConditionalParameters && Shader == data.Shader && (object)TextureParameters == (object)data.TextureParameters && (object)VectorParameters == (object)data.VectorParameters && SurfaceShaderName == data.SurfaceShaderName && (object)BoolParameters == (object)data.BoolParameters && (object)VectorArrayParameters == (object)data.VectorArrayParameters;
 		}
 
 		/// <summary>

@@ -64,7 +64,7 @@ public class SwarmDynamicVec4Info
 		
 		SwarmDynamicVec4Info d = (SwarmDynamicVec4Info)obj;
 		// Names compare as strings. The key compares through its own Equals.
-		return (string)DynamicVec4Name == (string)d.DynamicVec4Name && (string)ShaderParameterName == (string)d.ShaderParameterName && object.Equals(ShaderExpressionDynamicVec4Key, d.ShaderExpressionDynamicVec4Key);
+		return DynamicVec4Name == d.DynamicVec4Name && ShaderParameterName == d.ShaderParameterName && object.Equals(ShaderExpressionDynamicVec4Key, d.ShaderExpressionDynamicVec4Key);
 	}
 	
 	public override int GetHashCode()

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             SwarmShadowAppearanceItem d = (SwarmShadowAppearanceItem)obj;
             // The slot name is compared through its string conversion, so two distinct CString
             // instances with the same text count as equal.
-            return (string)OutfitSlotName == (string)d.OutfitSlotName && Part == d.Part;
+            return OutfitSlotName == d.OutfitSlotName && Part == d.Part;
         }
     
         public override int GetHashCode() {

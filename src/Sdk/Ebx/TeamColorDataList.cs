@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
     	public override int GetHashCode() {
     		unchecked {
     			int hash = -2128831035;
-    			hash = (hash * 16777619) ^ ((object)this.ColorList).GetHashCode();
+    			hash = (hash * 16777619) ^ this.ColorList.GetHashCode();
     			hash = (hash * 16777619) ^ this.InvertForCrowd.GetHashCode();
     			return hash;
     		}

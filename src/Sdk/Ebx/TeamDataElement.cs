@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
     		if (other == null) {
     			return false;
     		}
-    		return (string)this.ActorName == (string)other.ActorName
+    		return this.ActorName == other.ActorName
     			&& this.TeamDataValue == other.TeamDataValue
     			&& this.TeamDataType == other.TeamDataType;
     	}

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
     		if (other == null) {
     			return false;
     		}
-    		return (string)this.ActorName == (string)other.ActorName
+    		return this.ActorName == other.ActorName
     			&& this.TeamEventType == other.TeamEventType
     			&& this.TeamEventValue == other.TeamEventValue;
     	}

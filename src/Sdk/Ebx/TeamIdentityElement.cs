@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
     		if (other == null) {
     			return false;
     		}
-    		return (string)this.ActorName == (string)other.ActorName
+    		return this.ActorName == other.ActorName
     			&& this.TeamIdentityType == other.TeamIdentityType;
     	}
 

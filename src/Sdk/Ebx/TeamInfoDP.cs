@@ -344,8 +344,8 @@ namespace Sdk.Ebx
 			// All fields compare by value; the records through their own Equals.
 			return object.Equals(this.TeamName, d.TeamName)
 				&& object.Equals(this.LeagueName, d.LeagueName)
-				&& (string)this.ClubRank == (string)d.ClubRank
-				&& (string)this.FormationType == (string)d.FormationType
+				&& this.ClubRank == d.ClubRank
+				&& this.FormationType == d.FormationType
 				&& object.Equals(this.GoalieKitInfo, d.GoalieKitInfo)
 				&& object.Equals(this.KitInfo, d.KitInfo)
 				&& object.Equals(this.TeamColour1, d.TeamColour1)

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 			}
 			TeamInfoData cast = (TeamInfoData)obj;
 			// Location is compared as text, and the logo ids by value.
-			return (string)this.Location == (string)cast.Location && this.LogoLibraryId == cast.LogoLibraryId && this.LogoImageId == cast.LogoImageId;
+			return this.Location == cast.Location && this.LogoLibraryId == cast.LogoLibraryId && this.LogoImageId == cast.LogoImageId;
 		}
 
 		/// <summary>

@@ -134,14 +134,14 @@ namespace Sdk.Ebx
 				return false;
 			var d = (TeamNameDT)obj;
 			
-			return (string)this.TeamName15Upper == (string)d.TeamName15Upper
-				&& (string)this.TeamName3 == (string)d.TeamName3
-				&& (string)this.TeamName10Upper == (string)d.TeamName10Upper
-				&& (string)this.TeamNameFull == (string)d.TeamNameFull
-				&& (string)this.TeamNameFullUpper == (string)d.TeamNameFullUpper
-				&& (string)this.TeamName10 == (string)d.TeamName10
-				&& (string)this.TeamName15 == (string)d.TeamName15
-				&& (string)this.TeamName3Upper == (string)d.TeamName3Upper;
+			return this.TeamName15Upper == d.TeamName15Upper
+				&& this.TeamName3 == d.TeamName3
+				&& this.TeamName10Upper == d.TeamName10Upper
+				&& this.TeamNameFull == d.TeamNameFull
+				&& this.TeamNameFullUpper == d.TeamNameFullUpper
+				&& this.TeamName10 == d.TeamName10
+				&& this.TeamName15 == d.TeamName15
+				&& this.TeamName3Upper == d.TeamName3Upper;
 		}
 		/// <summary>
 		/// FNV-style fold: seed multiplied by the prime, then XOR and multiply once per field;

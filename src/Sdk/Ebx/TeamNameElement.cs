@@ -46,8 +46,8 @@ namespace Sdk.Ebx {
     		if (other == null) {
     			return false;
     		}
-    		return (string)this.TeamNameValue == (string)other.TeamNameValue
-    			&& (string)this.ActorName == (string)other.ActorName
+    		return this.TeamNameValue == other.TeamNameValue
+    			&& this.ActorName == other.ActorName
     			&& this.TeamNameType == other.TeamNameType;
     	}
 

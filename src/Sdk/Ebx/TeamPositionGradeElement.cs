@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     		if (other == null) {
     			return false;
     		}
-    		return (string)this.ActorName == (string)other.ActorName
+    		return this.ActorName == other.ActorName
     			&& this.TeamPositionGrade == other.TeamPositionGrade
     			&& this.PlayerPositionType == other.PlayerPositionType;
     	}

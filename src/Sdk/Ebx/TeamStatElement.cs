@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
     		if (other == null) {
     			return false;
     		}
-    		return (string)this.ActorName == (string)other.ActorName
+    		return this.ActorName == other.ActorName
     			&& this.TeamStatValue == other.TeamStatValue
     			&& this.TeamStatType == other.TeamStatType
     			&& this.TeamStatPeriod == other.TeamStatPeriod;

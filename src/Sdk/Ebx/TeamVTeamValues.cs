@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
             var o = (TeamVTeamValues)obj;
             // Float comparison uses ==, so NaN values never compare equal and a row holding NaN is
             // not equal to itself.
-            return (string)Title == (string)o.Title && (string)ContestedTitle == (string)o.ContestedTitle && AwayValue == o.AwayValue && ContestedValue == o.ContestedValue && HomeValue == o.HomeValue;
+            return Title == o.Title && ContestedTitle == o.ContestedTitle && AwayValue == o.AwayValue && ContestedValue == o.ContestedValue && HomeValue == o.HomeValue;
         }
 
         public override int GetHashCode() {

@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
             // TeamName is compared after casting to string, so two rows with equal text but
             // distinct CString instances still count as equal; keep GetHashCode consistent with
             // this if the comparison changes.
-            return (string)TeamName == (string)o.TeamName && LeftCornerKickTakerId == o.LeftCornerKickTakerId && TeamId == o.TeamId && LongKickTakerId == o.LongKickTakerId && Trait1VWeak == o.Trait1VWeak && RightFreeKickTakerId == o.RightFreeKickTakerId && RivalTeam == o.RivalTeam && PenaltyTakerId == o.PenaltyTakerId && Trait1VStrong == o.Trait1VStrong && Trait1VEqual == o.Trait1VEqual && CaptainId == o.CaptainId && LeftFreeKickTakerId == o.LeftFreeKickTakerId && RightCornerKickTakerId == o.RightCornerKickTakerId && OverallRating == o.OverallRating && OpponentWeakThreshold == o.OpponentWeakThreshold && OpponentStrongThreshold == o.OpponentStrongThreshold;
+            return TeamName == o.TeamName && LeftCornerKickTakerId == o.LeftCornerKickTakerId && TeamId == o.TeamId && LongKickTakerId == o.LongKickTakerId && Trait1VWeak == o.Trait1VWeak && RightFreeKickTakerId == o.RightFreeKickTakerId && RivalTeam == o.RivalTeam && PenaltyTakerId == o.PenaltyTakerId && Trait1VStrong == o.Trait1VStrong && Trait1VEqual == o.Trait1VEqual && CaptainId == o.CaptainId && LeftFreeKickTakerId == o.LeftFreeKickTakerId && RightCornerKickTakerId == o.RightCornerKickTakerId && OverallRating == o.OverallRating && OpponentWeakThreshold == o.OpponentWeakThreshold && OpponentStrongThreshold == o.OpponentStrongThreshold;
         }
 
         public override int GetHashCode() {

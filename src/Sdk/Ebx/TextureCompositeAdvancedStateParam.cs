@@ -334,7 +334,7 @@ namespace Sdk.Ebx
                 && OverlayColor == classInstance.OverlayColor
                 && Image == classInstance.Image
                 && TextureInput == classInstance.TextureInput
-                && (string)Text == (string)classInstance.Text
+                && Text == classInstance.Text
                 && TypeSetter == classInstance.TypeSetter
                 && Scale == classInstance.Scale
                 && Position == classInstance.Position

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             ThemeData themeData = (ThemeData)obj;
             // Strings are compared after conversion, so two separate CString objects holding the
             // same text count as equal.
-            return (string)ThemeAffixName == (string)themeData.ThemeAffixName && MatchThemeType == themeData.MatchThemeType;
+            return ThemeAffixName == themeData.ThemeAffixName && MatchThemeType == themeData.MatchThemeType;
         }
 
         /// <summary>

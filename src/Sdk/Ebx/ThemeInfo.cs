@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 				return false;
 			// All four fields take part in equality. GetHashCode mixes the same four so that equal
 			// instances hash alike.
-			return (string)Name == (string)other.Name && ThemeId == other.ThemeId && IsTokenEditable == other.IsTokenEditable && IsStack == other.IsStack;
+			return Name == other.Name && ThemeId == other.ThemeId && IsTokenEditable == other.IsTokenEditable && IsStack == other.IsStack;
 		}
 
 		public override int GetHashCode() {

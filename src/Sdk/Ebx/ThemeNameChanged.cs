@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 			if (other == null)
 				return false;
 			// Name is compared as a string value, matching ThemeInfo.
-			return (string)Name == (string)other.Name && ThemeId == other.ThemeId;
+			return Name == other.Name && ThemeId == other.ThemeId;
 		}
 
 		public override int GetHashCode() {

@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var d = (ThreadCachedEASmallBlockArenaSettings)obj;
-			return CustomPoolSizes == d.CustomPoolSizes && (string)Id == (string)d.Id && ReserveSize == d.ReserveSize && MaxAllocationSize == d.MaxAllocationSize && CoreBlockSize == d.CoreBlockSize && AssertOnLeaks == d.AssertOnLeaks && TrackAllocations == d.TrackAllocations && Enabled == d.Enabled;
+			return CustomPoolSizes == d.CustomPoolSizes && Id == d.Id && ReserveSize == d.ReserveSize && MaxAllocationSize == d.MaxAllocationSize && CoreBlockSize == d.CoreBlockSize && AssertOnLeaks == d.AssertOnLeaks && TrackAllocations == d.TrackAllocations && Enabled == d.Enabled;
 		}
 
 		/// <summary>

@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 			}
 			var d = (ThreadCachedSmallBlockArenaSettings)obj;
 			// Id is compared as text, so different CString instances with equal content are equal.
-			return (string)Id == (string)d.Id && ReserveSize == d.ReserveSize && MaxAllocationSize == d.MaxAllocationSize && AssertOnLeaks == d.AssertOnLeaks && Enabled == d.Enabled && TrackAllocations == d.TrackAllocations;
+			return Id == d.Id && ReserveSize == d.ReserveSize && MaxAllocationSize == d.MaxAllocationSize && AssertOnLeaks == d.AssertOnLeaks && Enabled == d.Enabled && TrackAllocations == d.TrackAllocations;
 		}
 
 		/// <summary>

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 			TimelineDebugMobu data = (TimelineDebugMobu)obj;
 			// Compares the two strings by value after the cast, so two instances holding equal
 			// text count as equal.
-			return (string)MobuString == (string)data.MobuString &&
+			return MobuString == data.MobuString &&
 				StartTime == data.StartTime &&
 				EndTime == data.EndTime;
 		}

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             }
             var val = (TimelineGroupData)obj;
             // GroupColour is compared by value through its own Equals.
-            return object.Equals(GroupColour, val.GroupColour) && (string)GroupName == (string)val.GroupName && TrackType == val.TrackType && InUse == val.InUse;
+            return object.Equals(GroupColour, val.GroupColour) && GroupName == val.GroupName && TrackType == val.TrackType && InUse == val.InUse;
         }
         public override int GetHashCode()
         {

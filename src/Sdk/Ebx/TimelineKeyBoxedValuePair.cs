@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 			// This is a value comparison: two distinct BoxedValueRef instances match when they
 			// hold the same contents.
 			return Value == data.Value &&
-				(string)Key == (string)data.Key;
+				Key == data.Key;
 		}
 
 		public override int GetHashCode()

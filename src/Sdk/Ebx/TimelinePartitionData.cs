@@ -39,7 +39,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var val = (TimelinePartitionData)obj;
-            return object.Equals(TrackColour, val.TrackColour) && (string)TrackName == (string)val.TrackName && TrackType == val.TrackType && InUse == val.InUse;
+            return object.Equals(TrackColour, val.TrackColour) && TrackName == val.TrackName && TrackType == val.TrackType && InUse == val.InUse;
         }
         /// <summary>
         /// FNV-style combine with offset basis -2128831035 and prime 16777619; unchecked lets the

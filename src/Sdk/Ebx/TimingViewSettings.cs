@@ -548,19 +548,19 @@ namespace Sdk.Ebx
 	
 			// Strings are compared through their string conversion, so two different CString
 			// instances holding the same text count as equal.
-			return (string)this.GroupName1 == (string)o.GroupName1 &&
-			(string)this.GroupName3 == (string)o.GroupName3 &&
-			(string)this.GroupName4 == (string)o.GroupName4 &&
-			(string)this.GroupName2 == (string)o.GroupName2 &&
-			(string)this.GroupFilter0 == (string)o.GroupFilter0 &&
-			(string)this.AutolockNameFilter == (string)o.AutolockNameFilter &&
-			(string)this.GroupName0 == (string)o.GroupName0 &&
-			(string)this.GroupFilter3 == (string)o.GroupFilter3 &&
-			(string)this.FilterEventName == (string)o.FilterEventName &&
-			(string)this.SnoopEventName == (string)o.SnoopEventName &&
-			(string)this.GroupFilter2 == (string)o.GroupFilter2 &&
-			(string)this.GroupFilter4 == (string)o.GroupFilter4 &&
-			(string)this.GroupFilter1 == (string)o.GroupFilter1 &&
+			return this.GroupName1 == o.GroupName1 &&
+			this.GroupName3 == o.GroupName3 &&
+			this.GroupName4 == o.GroupName4 &&
+			this.GroupName2 == o.GroupName2 &&
+			this.GroupFilter0 == o.GroupFilter0 &&
+			this.AutolockNameFilter == o.AutolockNameFilter &&
+			this.GroupName0 == o.GroupName0 &&
+			this.GroupFilter3 == o.GroupFilter3 &&
+			this.FilterEventName == o.FilterEventName &&
+			this.SnoopEventName == o.SnoopEventName &&
+			this.GroupFilter2 == o.GroupFilter2 &&
+			this.GroupFilter4 == o.GroupFilter4 &&
+			this.GroupFilter1 == o.GroupFilter1 &&
 			this.BarMinTime == o.BarMinTime &&
 			this.GroupsScreenOffset == o.GroupsScreenOffset &&
 			this.LegendDisplayMode == o.LegendDisplayMode &&

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 	
 			TokenDefinition o = (TokenDefinition)obj;
 	
-			return (string)this.TokenName == (string)o.TokenName &&
+			return this.TokenName == o.TokenName &&
 			this.TokenIndex == o.TokenIndex &&
 			this.TokenType == o.TokenType;
 			;

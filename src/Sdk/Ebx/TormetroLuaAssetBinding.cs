@@ -57,7 +57,7 @@ namespace Sdk.Ebx
                 return false;
 
             var cls = (TormetroLuaAssetBinding)obj;
-            return (string)this.Name == (string)cls.Name && this.Asset == cls.Asset;
+            return this.Name == cls.Name && this.Asset == cls.Asset;
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
       if (Font != other.Font) return false;
       // The family is compared through its string conversion, so equal text counts as equal
       // whatever the instance.
-      if (((string)FontFamily) != ((string)other.FontFamily)) return false;
+      if ((FontFamily) != (other.FontFamily)) return false;
       return true;
     }
     public override int GetHashCode() {

@@ -59,8 +59,8 @@ namespace Sdk.Ebx
             unchecked
             {
                 int hash = (int)0x811C9DC5;
-                hash = hash * 0x1000193 ^ ((object)Zones).GetHashCode();
-                hash = hash * 0x1000193 ^ ((object)Celebrations).GetHashCode();
+                hash = hash * 0x1000193 ^ Zones.GetHashCode();
+                hash = hash * 0x1000193 ^ Celebrations.GetHashCode();
                 return hash;
             }
         }

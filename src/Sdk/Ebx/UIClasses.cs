@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 			// Both sides are cast to string, so AssetName and DisplayName compare by their text
 			// rather than by CString reference. Any field added to this class must also join this
 			// chain and the hash below, or two equal presets could hash differently.
-			return (Color == d.Color) && (string)AssetName == (string)d.AssetName && IconTexture == d.IconTexture && (string)DisplayName == (string)d.DisplayName && Tags == d.Tags && Index == d.Index && LayerIdx == d.LayerIdx && GlobalIdHash == d.GlobalIdHash && FocusedState == d.FocusedState && SelectedState == d.SelectedState && IsRecipe == d.IsRecipe && HasLayers == d.HasLayers;
+			return (Color == d.Color) && AssetName == d.AssetName && IconTexture == d.IconTexture && DisplayName == d.DisplayName && Tags == d.Tags && Index == d.Index && LayerIdx == d.LayerIdx && GlobalIdHash == d.GlobalIdHash && FocusedState == d.FocusedState && SelectedState == d.SelectedState && IsRecipe == d.IsRecipe && HasLayers == d.HasLayers;
 		}
 
 		public override int GetHashCode()

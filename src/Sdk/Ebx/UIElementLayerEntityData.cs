@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			{
 				return __id;
 			}
-			if ((string)_InternalLayerName != "")
+			if (_InternalLayerName != "")
 			{
 				return _InternalLayerName.Sanitize();
 			}

@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
             }
             // The name is sanitized before use as an id, so two names that sanitize to the same
             // text give the same id.
-            if (((string)this._InstanceName != "")) {
+            if ((this._InstanceName != "")) {
                 return this._InstanceName.Sanitize();
             }
             return base.GetId();

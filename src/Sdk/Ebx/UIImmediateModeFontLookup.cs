@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
             }
             UIImmediateModeFontLookup data = ((UIImmediateModeFontLookup)(obj));
             // The path is cast to string so the comparison uses text equality.
-            return (((string)this.FontAssetPath == (string)data.FontAssetPath) 
+            return ((this.FontAssetPath == data.FontAssetPath) 
                         && (this.Language == data.Language));
         }
         

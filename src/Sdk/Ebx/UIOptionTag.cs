@@ -36,11 +36,11 @@ namespace Sdk.Ebx {
         /// Null or a different type compares unequal.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || obj is UIOptionTag == false) {
+            if (obj == null || obj is UIOptionTag == false) {
                 return false;
             }
             global::Sdk.Ebx.UIOptionTag o = (global::Sdk.Ebx.UIOptionTag)obj;
-            return (string)this.Name == (string)o.Name && (object)this.Tags == (object)o.Tags;
+            return this.Name == o.Name && (object)this.Tags == (object)o.Tags;
         }
         public override int GetHashCode() {
             // Same FNV-style combine as the other value types, over Name and Tags.

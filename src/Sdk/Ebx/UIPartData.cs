@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             if (this.__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute v = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
-                    if ((object)v != null) {
+                    if (v != null) {
                         if ((string)v.Namespace != "") {
                             return v.Namespace + "." + this.GetType().Name;
                         }

@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             UiDataChangedEvent s = (UiDataChangedEvent)obj;
             // Strings compare by content after the string cast, and widgetHandle by value through
             // its own Equals, so two events with distinct but equal handles are equal.
-            return ((string)newValue == (string)s.newValue && (string)oldValue == (string)s.oldValue && (string)widgetName == (string)s.widgetName && widgetId == s.widgetId && object.Equals(widgetHandle, s.widgetHandle) && (string)propertyName == (string)s.propertyName);
+            return (newValue == s.newValue && oldValue == s.oldValue && widgetName == s.widgetName && widgetId == s.widgetId && object.Equals(widgetHandle, s.widgetHandle) && propertyName == s.propertyName);
         }
         
         public override int GetHashCode() {

@@ -46,16 +46,16 @@ namespace Sdk.Ebx
         {
             // Null or another type is never equal, including subclasses only if they fail the type
             // test.
-            if ((Object)obj == null || !(obj is UiMetaData))
+            if (obj == null || !(obj is UiMetaData))
             {
                 return false;
             }
             UiMetaData uiMetaData = (UiMetaData)obj;
-            return (string)this.DescriptionId == (string)uiMetaData.DescriptionId
-                && (string)this.ShortNameId == (string)uiMetaData.ShortNameId
+            return this.DescriptionId == uiMetaData.DescriptionId
+                && this.ShortNameId == uiMetaData.ShortNameId
                 && this.Texture == uiMetaData.Texture
-                && (string)this.LongNameId == (string)uiMetaData.LongNameId
-                && (string)this.MediumNameId == (string)uiMetaData.MediumNameId;
+                && this.LongNameId == uiMetaData.LongNameId
+                && this.MediumNameId == uiMetaData.MediumNameId;
         }
 
         /// <summary>

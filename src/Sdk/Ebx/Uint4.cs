@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         /// unequal.
         /// </summary>
         public override bool Equals(object obj) {
-            if ((object)obj == null || obj is Uint4 == false) {
+            if (obj == null || obj is Uint4 == false) {
                 return false;
             }
             global::Sdk.Ebx.Uint4 o = (global::Sdk.Ebx.Uint4)obj;

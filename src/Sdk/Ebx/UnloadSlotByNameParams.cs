@@ -64,7 +64,7 @@ namespace Sdk.Ebx
             }
             UnloadSlotByNameParams val = (UnloadSlotByNameParams)obj;
             // Casting to string makes the comparison by text rather than by CString identity.
-            return (string)Slot == (string)val.Slot && (string)View == (string)val.View && Direction == val.Direction && SkipTransition == val.SkipTransition;
+            return Slot == val.Slot && View == val.View && Direction == val.Direction && SkipTransition == val.SkipTransition;
         }
 
         public override int GetHashCode()

@@ -54,8 +54,8 @@ namespace Sdk.Ebx
 				// These are the FNV offset basis and prime. unchecked lets the multiply wrap
 				// instead of throwing on overflow.
 				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ (int)EquipSlot.GetHashCode();
-				hash = (hash * 16777619) ^ (int)OverridenBy.GetHashCode();
+				hash = (hash * 16777619) ^ EquipSlot.GetHashCode();
+				hash = (hash * 16777619) ^ OverridenBy.GetHashCode();
 				return hash;
 			}
 		}

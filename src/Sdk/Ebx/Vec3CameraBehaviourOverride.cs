@@ -51,8 +51,8 @@ namespace Sdk.Ebx
 				// The hash uses FNV constants. unchecked keeps the wrapping multiply from throwing
 				// on overflow.
 				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ (int)Value.GetHashCode();
-				hash = (hash * 16777619) ^ (int)PropertyId.GetHashCode();
+				hash = (hash * 16777619) ^ Value.GetHashCode();
+				hash = (hash * 16777619) ^ PropertyId.GetHashCode();
 				return hash;
 			}
 		}

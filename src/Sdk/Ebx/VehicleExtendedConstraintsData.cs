@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             CString id = __id;
-            if ((string)id == "")
+            if (id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {

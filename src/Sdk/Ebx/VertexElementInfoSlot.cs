@@ -79,7 +79,7 @@ namespace Sdk.Ebx
             VertexElementInfoSlot casted = (VertexElementInfoSlot)obj;
             // PinName is compared through its string conversion, so two distinct CString instances
             // holding equal text count as equal.
-            return ((string)PinName == (string)casted.PinName) && (Stride == casted.Stride) && (Format == casted.Format) && (Usage == casted.Usage);
+            return (PinName == casted.PinName) && (Stride == casted.Stride) && (Format == casted.Format) && (Usage == casted.Usage);
         }
         public override int GetHashCode()
         {

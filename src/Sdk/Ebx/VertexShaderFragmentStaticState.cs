@@ -44,7 +44,7 @@ namespace Sdk.Ebx
                 return false;
             VertexShaderFragmentStaticState casted = (VertexShaderFragmentStaticState)obj;
             // FragmentPath is compared as text, not by CString reference.
-            return ((string)FragmentPath == (string)casted.FragmentPath) && (FieldFlagChanged0 == casted.FieldFlagChanged0);
+            return (FragmentPath == casted.FragmentPath) && (FieldFlagChanged0 == casted.FieldFlagChanged0);
         }
         public override int GetHashCode()
         {

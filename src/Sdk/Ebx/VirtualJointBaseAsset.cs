@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
         {
             if (__id != "") return __id;
-            else if ((string)_Name != "") return _Name.Sanitize();
+            else if (_Name != "") return _Name.Sanitize();
             else if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute metaInfo = GetType().GetCustomAttribute<EbxClassMetaAttribute>();

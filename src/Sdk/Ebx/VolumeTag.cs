@@ -47,7 +47,7 @@ namespace Sdk.Ebx
             // An empty explicit id means "not set", so the id follows Name until a value is
             // assigned.
             if (__id != "") return __id;
-            else if ((string)_Name != "") return _Name.Sanitize();
+            else if (_Name != "") return _Name.Sanitize();
             else if (GlobalAttributes.DisplayModuleInClassId)
             {
                 EbxClassMetaAttribute metaInfo = GetType().GetCustomAttribute<EbxClassMetaAttribute>();

@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
             }
             var o = (WriterSettings)obj;
             return (
-                (string)this.Params == (string)o.Params &&
-                (string)this.Id == (string)o.Id &&
-                (string)this.Class == (string)o.Class
+                this.Params == o.Params &&
+                this.Id == o.Id &&
+                this.Class == o.Class
             );
         }
         /// <summary>

@@ -202,10 +202,10 @@ namespace Sdk.Ebx
 				&& Tags == castObj.Tags
 				&& UvRegions == castObj.UvRegions
 				&& Zones == castObj.Zones
-				&& (string)MaterialName == (string)castObj.MaterialName
+				&& MaterialName == castObj.MaterialName
 				&& PrimingTextureData == castObj.PrimingTextureData
-				&& (string)SubmeshName == (string)castObj.SubmeshName
-				&& (string)Slot == (string)castObj.Slot
+				&& SubmeshName == castObj.SubmeshName
+				&& Slot == castObj.Slot
 				&& CompatabilityId == castObj.CompatabilityId
 				&& UvSet == castObj.UvSet;
 		}

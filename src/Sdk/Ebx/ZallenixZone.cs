@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 			}
 			ZallenixZone c = (ZallenixZone)obj;
 			// The centre is compared by value through its own Equals.
-			if (!(((string)this.ZoneName == (string)c.ZoneName)
+			if (!((this.ZoneName == c.ZoneName)
 				&& (object.Equals(this.ZoneCenterUV, c.ZoneCenterUV))
 				&& (this.ZoneIndexOverall == c.ZoneIndexOverall)
 				&& (this.TextureIndex == c.TextureIndex)

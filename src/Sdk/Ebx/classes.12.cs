@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 			// The hash follows the FNV-1 pattern: start from 0x811C9DC5, multiply by 0x1000193 and
 			// XOR in each field. The first product is folded at compile time and wraps under
 			// unchecked. If fieldSideData has been set to null, the GetHashCode call on it throws.
-			return unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)fieldSideData).GetHashCode()));
+			return unchecked((int)(0x811C9DC5 * 0x1000193) ^ (fieldSideData.GetHashCode()));
 		}
 	}
 
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 			// The FNV-style chaining is applied once per field, in the same order as Equals. Each
 			// step is (previous * 0x1000193) ^ fieldHash, all unchecked, so overflow wraps instead
 			// of throwing.
-			return unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)MeshBlueprints).GetHashCode()))) * 0x1000193) ^ (GroupID.GetHashCode())));
+			return unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (MeshBlueprints.GetHashCode()))) * 0x1000193) ^ (GroupID.GetHashCode())));
 		}
 	}
 
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 			return TextureAsset == val.TextureAsset && TextureID == val.TextureID;
 		}
 		public override int GetHashCode() {
-			return unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)TextureAsset).GetHashCode()))) * 0x1000193) ^ (TextureID.GetHashCode())));
+			return unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (TextureAsset.GetHashCode()))) * 0x1000193) ^ (TextureID.GetHashCode())));
 		}
 	}
 
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
 			BlendMappingData val = (BlendMappingData)obj;
 			// Both names are converted to string so that == compares text contents. Two null names
 			// count as equal.
-			return (string)NodeName == (string)val.NodeName && LoadoutSlot == val.LoadoutSlot;
+			return NodeName == val.NodeName && LoadoutSlot == val.LoadoutSlot;
 		}
 		public override int GetHashCode() {
 			// NodeName is hashed directly rather than through its string form, so equal records
@@ -190,12 +190,12 @@ namespace Sdk.Ebx {
 			BaseBlendMapping val = (BaseBlendMapping)obj;
 			// BaseMappingData is compared through BlendMappingData's own Equals. The four floats
 			// use ==, so a NaN bound makes a record unequal to itself.
-			return object.Equals(BaseMappingData, val.BaseMappingData) && (string)BaseFieldName == (string)val.BaseFieldName && (string)BarycentricFieldName == (string)val.BarycentricFieldName && MaxBarycentricValue == val.MaxBarycentricValue && MinBarycentricValue == val.MinBarycentricValue && MinBaseValue == val.MinBaseValue && MaxBaseValue == val.MaxBaseValue;
+			return object.Equals(BaseMappingData, val.BaseMappingData) && BaseFieldName == val.BaseFieldName && BarycentricFieldName == val.BarycentricFieldName && MaxBarycentricValue == val.MaxBarycentricValue && MinBarycentricValue == val.MinBarycentricValue && MinBaseValue == val.MinBaseValue && MaxBaseValue == val.MaxBaseValue;
 		}
 		public override int GetHashCode() {
 			// Seven fields are folded into the hash in the same order as Equals. The float hashes
 			// treat 0.0f and -0.0f according to float.GetHashCode, while == treats them as equal.
-			return unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)BaseMappingData).GetHashCode()))) * 0x1000193) ^ (BaseFieldName.GetHashCode()))) * 0x1000193) ^ (BarycentricFieldName.GetHashCode()))) * 0x1000193) ^ (MaxBarycentricValue.GetHashCode()))) * 0x1000193) ^ (MinBarycentricValue.GetHashCode()))) * 0x1000193) ^ (MinBaseValue.GetHashCode()))) * 0x1000193) ^ (MaxBaseValue.GetHashCode()))));
+			return unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (BaseMappingData.GetHashCode()))) * 0x1000193) ^ (BaseFieldName.GetHashCode()))) * 0x1000193) ^ (BarycentricFieldName.GetHashCode()))) * 0x1000193) ^ (MaxBarycentricValue.GetHashCode()))) * 0x1000193) ^ (MinBarycentricValue.GetHashCode()))) * 0x1000193) ^ (MinBaseValue.GetHashCode()))) * 0x1000193) ^ (MaxBaseValue.GetHashCode()))));
 		}
 	}
 
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// The hash uses the list's reference hash, matching Equals. A null MaximumMoves makes
 			// this call throw.
-			return unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)MaximumMoves).GetHashCode()));
+			return unchecked((int)(0x811C9DC5 * 0x1000193) ^ (MaximumMoves.GetHashCode()));
 		}
 	}
 
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
 			return (object.ReferenceEquals(IntendedMaxResistance, val.IntendedMaxResistance));
 		}
 		public override int GetHashCode() {
-			return unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)IntendedMaxResistance).GetHashCode()));
+			return unchecked((int)(0x811C9DC5 * 0x1000193) ^ (IntendedMaxResistance.GetHashCode()));
 		}
 	}
 }

@@ -332,7 +332,7 @@ namespace Sdk.Ebx {
       return object.Equals(this.position, v.position) &&
         object.Equals(this.size, v.size) &&
         this.id == v.id &&
-        (string)this.name == (string)v.name &&
+        this.name == v.name &&
         this.properties == v.properties &&
         object.Equals(this.widgetHandle, v.widgetHandle) &&
         this.type == v.type &&
@@ -385,8 +385,8 @@ namespace Sdk.Ebx {
       var v = (WidgetProperty)obj;
       // Both sides are converted to string before comparing, so equality depends on text rather
       // than on CString instance identity.
-      return (string)this.name == (string)v.name &&
-        (string)this.value == (string)v.value;
+      return this.name == v.name &&
+        this.value == v.value;
     }
     /// <summary>
     /// GetHashCode returns the hash code of this WidgetProperty based on the contained values.

@@ -254,8 +254,8 @@ namespace Sdk.Ebx
             if (!object.Equals(this.SlotEntityHandle, o.SlotEntityHandle)) return false;
             // Both sides are cast to string so the comparison is by text content rather than by
             // CString reference.
-            if ((string)this.View != (string)o.View) return false;
-            if ((string)this.Db != (string)o.Db) return false;
+            if (this.View != o.View) return false;
+            if (this.Db != o.Db) return false;
             if (this.Direction != o.Direction) return false;
             if (this.SkipTransition != o.SkipTransition) return false;
 

@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
         /// to a base instance.
         /// </summary>
         public override bool Equals(object obj) {
-            if (((object)obj == null) || !(obj is CustomGameSetupInfoData)) {
+            if ((obj == null) || !(obj is CustomGameSetupInfoData)) {
                 return false;
             }
             CustomGameSetupInfoData objCastResult = (CustomGameSetupInfoData)obj;
@@ -376,11 +376,11 @@ namespace Sdk.Ebx {
         /// same name text and type are interchangeable.
         /// </summary>
         public override bool Equals(object obj) {
-            if (((object)obj == null) || !(obj is DatasourceParameterInfo)) {
+            if ((obj == null) || !(obj is DatasourceParameterInfo)) {
                 return false;
             }
             DatasourceParameterInfo objCastResult = (DatasourceParameterInfo)obj;
-            return (((string)this.ParamName == (string)objCastResult.ParamName) && (this.ParamType == objCastResult.ParamType));
+            return ((this.ParamName == objCastResult.ParamName) && (this.ParamType == objCastResult.ParamType));
         }
         /// <summary>
         /// This mixes the same two fields as Equals in fixed order, using the same FNV-style scheme

@@ -645,7 +645,7 @@ namespace Sdk.Ebx
             PropertiesToMonitor t = (PropertiesToMonitor)obj;
             // Paths are compared as strings after conversion, so two distinct CString instances
             // with the same text are equal.
-            return (string)this.PropertyPath == (string)t.PropertyPath && this.TrackChanges == t.TrackChanges;
+            return this.PropertyPath == t.PropertyPath && this.TrackChanges == t.TrackChanges;
         }
 
         public override int GetHashCode()

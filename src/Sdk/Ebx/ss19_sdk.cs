@@ -565,7 +565,7 @@ namespace Sdk.Ebx
             }
             
             // Name is sanitized only on this path. An explicit __id is returned exactly as stored.
-            if ((string)_Name != "")
+            if (_Name != "")
             {
                 return _Name.Sanitize();
             }
@@ -755,7 +755,7 @@ namespace Sdk.Ebx
             // MaterialName is compared through its string form, so two distinct name objects
             // holding the same text count as equal.
             return (Color == _o.Color &&
-                    (string)MaterialName == (string)_o.MaterialName &&
+                    MaterialName == _o.MaterialName &&
                     Opacity == _o.Opacity &&
                     EmissiveIntensity == _o.EmissiveIntensity);
         }

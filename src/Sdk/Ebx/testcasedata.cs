@@ -193,7 +193,7 @@ public class TestCaseData
         // Strings compare by value through the string casts, but EnabledPlatforms compares by
         // reference, so two instances with equal platform lists are still unequal unless they
         // share one list.
-        return ((string)this.TestGroup == (string)src.TestGroup && (object)this.EnabledPlatforms == (object)src.EnabledPlatforms && (string)this.TestAuthorName == (string)src.TestAuthorName && (string)this.FailureMessage == (string)src.FailureMessage && (string)this.TestCaseName == (string)src.TestCaseName && (string)this.Description == (string)src.Description && this.TimeOut == src.TimeOut && this.CleanupTimeout == src.CleanupTimeout && this.Stable == src.Stable && this.Enabled == src.Enabled);
+        return (this.TestGroup == src.TestGroup && (object)this.EnabledPlatforms == (object)src.EnabledPlatforms && this.TestAuthorName == src.TestAuthorName && this.FailureMessage == src.FailureMessage && this.TestCaseName == src.TestCaseName && this.Description == src.Description && this.TimeOut == src.TimeOut && this.CleanupTimeout == src.CleanupTimeout && this.Stable == src.Stable && this.Enabled == src.Enabled);
     }
 
     public override int GetHashCode()
@@ -201,6 +201,6 @@ public class TestCaseData
         // FNV-style mixing: start from the offset basis times the prime, then for each field XOR
         // its hash and multiply by 16777619. Overflow wraps because of the unchecked context. A
         // null CString field makes this call throw.
-        return (((((((((unchecked(-2128831035 * 16777619) ^ TestGroup.GetHashCode()) * 16777619 ^ ((object)EnabledPlatforms).GetHashCode()) * 16777619 ^ TestAuthorName.GetHashCode()) * 16777619 ^ FailureMessage.GetHashCode()) * 16777619 ^ TestCaseName.GetHashCode()) * 16777619 ^ Description.GetHashCode()) * 16777619 ^ TimeOut.GetHashCode()) * 16777619 ^ CleanupTimeout.GetHashCode()) * 16777619 ^ Stable.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+        return (((((((((unchecked(-2128831035 * 16777619) ^ TestGroup.GetHashCode()) * 16777619 ^ EnabledPlatforms.GetHashCode()) * 16777619 ^ TestAuthorName.GetHashCode()) * 16777619 ^ FailureMessage.GetHashCode()) * 16777619 ^ TestCaseName.GetHashCode()) * 16777619 ^ Description.GetHashCode()) * 16777619 ^ TimeOut.GetHashCode()) * 16777619 ^ CleanupTimeout.GetHashCode()) * 16777619 ^ Stable.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
     }
 }

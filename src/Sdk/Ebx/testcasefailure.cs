@@ -32,7 +32,7 @@ public class TestCaseFailure
 
         TestCaseFailure src = (TestCaseFailure)obj;
         // Compares the two messages by string value.
-        return ((string)this.FailureMessage == (string)src.FailureMessage);
+        return (this.FailureMessage == src.FailureMessage);
     }
 
     public override int GetHashCode()

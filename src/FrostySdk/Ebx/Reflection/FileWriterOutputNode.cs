@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 			// text match; GetHashCode uses CString's own hash, which must agree with this for
 			// dictionary use.
 			return RuntimeState == other.RuntimeState
-				&& (string)FileName == (string)other.FileName
+				&& FileName == other.FileName
 				&& FileType == other.FileType
 				&& SignalFormat == other.SignalFormat
 				&& Enable == other.Enable
