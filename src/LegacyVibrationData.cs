@@ -119,7 +119,7 @@ Sdk.Ebx
             // Uses the FNV-1a offset basis and prime over the same five fields Equals compares, so
             // equal records hash equal; unchecked lets the multiplications wrap instead of
             // throwing.
-            return unchecked(((((((int)2166136261 * 16777619) ^ LowFrequencyData.GetHashCode()) * 16777619 ^ HighFrequencyData.GetHashCode()) * 16777619 ^ MinimumMagnitude.GetHashCode()) * 16777619 ^ Duration.GetHashCode()) * 16777619 ^ VibrationType.GetHashCode());
+            return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ LowFrequencyData.GetHashCode()) * FNV1Hash.Prime ^ HighFrequencyData.GetHashCode()) * FNV1Hash.Prime ^ MinimumMagnitude.GetHashCode()) * FNV1Hash.Prime ^ Duration.GetHashCode()) * FNV1Hash.Prime ^ VibrationType.GetHashCode());
         }
 
 	}

@@ -43,9 +43,9 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ Alias.GetHashCode();
-				hash = hash * 16777619 ^ Action.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Alias.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Action.GetHashCode();
 				return hash;
 			}
 		}

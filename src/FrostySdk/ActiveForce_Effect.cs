@@ -43,9 +43,9 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ EffectAsset.GetHashCode();
-				hash = hash * 16777619 ^ EffectSetup.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ EffectAsset.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EffectSetup.GetHashCode();
 				return hash;
 			}
 		}

@@ -115,17 +115,17 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ StartPos.GetHashCode();
-				hash = hash * 16777619 ^ Priority.GetHashCode();
-				hash = hash * 16777619 ^ Group.GetHashCode();
-				hash = hash * 16777619 ^ LRumble.GetHashCode();
-				hash = hash * 16777619 ^ RRumble.GetHashCode();
-				hash = hash * 16777619 ^ LTrigger.GetHashCode();
-				hash = hash * 16777619 ^ RTrigger.GetHashCode();
-				hash = hash * 16777619 ^ Modifier.GetHashCode();
-				hash = hash * 16777619 ^ Strength.GetHashCode();
-				hash = hash * 16777619 ^ Repeats.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ StartPos.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Priority.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Group.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ LRumble.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ RRumble.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ LTrigger.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ RTrigger.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Modifier.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Strength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Repeats.GetHashCode();
 				return hash;
 			}
 		}

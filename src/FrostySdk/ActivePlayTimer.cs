@@ -88,14 +88,14 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ TimeDeltaType.GetHashCode();
-				hash = hash * 16777619 ^ IdleTimeTreshold.GetHashCode();
-				hash = hash * 16777619 ^ ActivePlayTimerContext.GetHashCode();
-				hash = hash * 16777619 ^ Time.GetHashCode();
-				hash = hash * 16777619 ^ IdleTimer.GetHashCode();
-				hash = hash * 16777619 ^ ExcludeInMP.GetHashCode();
-				hash = hash * 16777619 ^ IsIdle.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ TimeDeltaType.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IdleTimeTreshold.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ActivePlayTimerContext.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Time.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IdleTimer.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ExcludeInMP.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IsIdle.GetHashCode();
 				return hash;
 			}
 		}

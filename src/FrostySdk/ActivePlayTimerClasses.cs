@@ -54,10 +54,10 @@ namespace FrostySdk
 				{
 					// FNV constants: the offset basis 2166136261 becomes -2128831035 as an int,
 					// and each field is folded in by multiplying by 16777619 and then XORing.
-					int hash = (int)2166136261;
-					hash = (hash * 16777619) ^ ActivePlayTimerContext.GetHashCode();
-					hash = (hash * 16777619) ^ Time.GetHashCode();
-					hash = (hash * 16777619) ^ IsIdle.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ ActivePlayTimerContext.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ IsIdle.GetHashCode();
 					return hash;
 				}
 			}

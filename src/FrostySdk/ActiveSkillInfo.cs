@@ -57,11 +57,11 @@ namespace FrostySdk
 				{
 					// This is the same FNV fold as the other records. Fields are mixed in
 					// declaration order, so reordering them changes every hash value.
-					int hash = (int)2166136261;
-					hash = (hash * 16777619) ^ ActiveSkillLineHash.GetHashCode();
-					hash = (hash * 16777619) ^ ActiveSkillLineRank.GetHashCode();
-					hash = (hash * 16777619) ^ ActiveSkillGroupHash.GetHashCode();
-					hash = (hash * 16777619) ^ SkillGroupTypeId.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ ActiveSkillLineHash.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ ActiveSkillLineRank.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ ActiveSkillGroupHash.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ SkillGroupTypeId.GetHashCode();
 					return hash;
 				}
 			}

@@ -43,9 +43,9 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ Key.GetHashCode();
-				hash = hash * 16777619 ^ Value.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Key.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
 				return hash;
 			}
 		}

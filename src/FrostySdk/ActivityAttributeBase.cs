@@ -87,11 +87,11 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int hash = (int)2166136261;
-					hash = (hash * 16777619) ^ ActivityName.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ ActivityName.GetHashCode();
 					// This hashes the list object itself, which is consistent with the reference
 					// comparison in Equals.
-					hash = (hash * 16777619) ^ ActivityAttributes.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ ActivityAttributes.GetHashCode();
 					return hash;
 				}
 			}
@@ -274,9 +274,9 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int hash = (int)2166136261;
-					hash = (hash * 16777619) ^ name.GetHashCode();
-					hash = (hash * 16777619) ^ attributes.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ attributes.GetHashCode();
 					return hash;
 				}
 			}
@@ -414,10 +414,10 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int hash = (int)2166136261;
-					hash = (hash * 16777619) ^ name.GetHashCode();
-					hash = (hash * 16777619) ^ options.GetHashCode();
-					hash = (hash * 16777619) ^ activities.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ options.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ activities.GetHashCode();
 					return hash;
 				}
 			}

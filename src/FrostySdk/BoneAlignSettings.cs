@@ -79,10 +79,10 @@ namespace FrostySdk
 			{
 				// Each field is folded in order with multiply-then-xor; reordering the lines
 				// changes every stored hash.
-				int result = unchecked( (int)2166136261 );
-				result = unchecked ( result * 16777619 ^ AlignBone.GetHashCode() );
-				result = unchecked ( result * 16777619 ^ IdleAlignTargetDistance.GetHashCode() );
-				result = unchecked ( result * 16777619 ^ MinimumBoneAlignDistance.GetHashCode() );
+				int result = FNV1Hash.Init;
+				result = unchecked ( result * FNV1Hash.Prime ^ AlignBone.GetHashCode() );
+				result = unchecked ( result * FNV1Hash.Prime ^ IdleAlignTargetDistance.GetHashCode() );
+				result = unchecked ( result * FNV1Hash.Prime ^ MinimumBoneAlignDistance.GetHashCode() );
 				return result;
 			}
 		}

@@ -46,8 +46,8 @@ namespace FrostySdk
 			{
 				// FNV-style seed and prime; with one field the hash is just seed times prime xor
 				// the reference's hash, wrapping on overflow.
-				int result = unchecked( (int)2166136261 );
-				result = unchecked ( result * 16777619 ^ HitByVehicle.GetHashCode() );
+				int result = FNV1Hash.Init;
+				result = unchecked ( result * FNV1Hash.Prime ^ HitByVehicle.GetHashCode() );
 				return result;
 			}
 		}

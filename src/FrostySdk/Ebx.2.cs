@@ -296,12 +296,12 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hashCode = -2128831035;
+				int hashCode = FNV1Hash.Init;
 				unchecked
 				{
-					hashCode = hashCode * 16777619 ^ Description.GetHashCode();
-					hashCode = hashCode * 16777619 ^ Name.GetHashCode();
-					hashCode = hashCode * 16777619 ^ NeedsRestart.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ Description.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ Name.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ NeedsRestart.GetHashCode();
 				}
 
 				return hashCode;
@@ -428,14 +428,14 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hashCode = -2128831035;
+				int hashCode = FNV1Hash.Init;
 				unchecked
 				{
-					hashCode = hashCode * 16777619 ^ Transform.GetHashCode();
-					hashCode = hashCode * 16777619 ^ TransformRect.GetHashCode();
-					hashCode = hashCode * 16777619 ^ TransformPivot.GetHashCode();
-					hashCode = hashCode * 16777619 ^ TransformCut.GetHashCode();
-					hashCode = hashCode * 16777619 ^ FieldFlagChanged0.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ Transform.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ TransformRect.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ TransformPivot.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ TransformCut.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				}
 
 				return hashCode;
@@ -510,16 +510,16 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hashCode = -2128831035;
+				int hashCode = FNV1Hash.Init;
 				unchecked
 				{
-					hashCode = hashCode * 16777619 ^ PlayerTransform.GetHashCode();
-					hashCode = hashCode * 16777619 ^ WorldPosition.GetHashCode();
-					hashCode = hashCode * 16777619 ^ RadarRect.GetHashCode();
-					hashCode = hashCode * 16777619 ^ WidgetSize.GetHashCode();
-					hashCode = hashCode * 16777619 ^ WorldRadius.GetHashCode();
-					hashCode = hashCode * 16777619 ^ EdgePolicy.GetHashCode();
-					hashCode = hashCode * 16777619 ^ FieldFlagChanged0.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ PlayerTransform.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ WorldPosition.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ RadarRect.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ WidgetSize.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ WorldRadius.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ EdgePolicy.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				}
 
 				return hashCode;
@@ -584,14 +584,14 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hashCode = -2128831035;
+				int hashCode = FNV1Hash.Init;
 				unchecked
 				{
-					hashCode = hashCode * 16777619 ^ LocalPlayerId.GetHashCode();
-					hashCode = hashCode * 16777619 ^ Dummy.GetHashCode();
-					hashCode = hashCode * 16777619 ^ FieldFlagChanged0.GetHashCode();
-					hashCode = hashCode * 16777619 ^ NormalizedPositionOffsetHandle.GetHashCode();
-					hashCode = hashCode * 16777619 ^ IsStuckToEdgeHandle.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ LocalPlayerId.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ Dummy.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ NormalizedPositionOffsetHandle.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ IsStuckToEdgeHandle.GetHashCode();
 				}
 
 				return hashCode;
@@ -636,11 +636,11 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hashCode = -2128831035;
+				int hashCode = FNV1Hash.Init;
 				unchecked
 				{
-					hashCode = hashCode * 16777619 ^ Transform.GetHashCode();
-					hashCode = hashCode * 16777619 ^ FieldFlagChanged0.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ Transform.GetHashCode();
+					hashCode = hashCode * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				}
 
 				return hashCode;

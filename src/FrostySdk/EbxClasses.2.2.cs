@@ -431,10 +431,10 @@ namespace FrostySdk
 					var hash = (int)2166136261L;
 					// Each step multiplies by the FNV prime before folding in a field hash;
 					// overflow wraps silently inside the unchecked block.
-					hash = hash * 16777619 ^ Name.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
 					// Order of mixing matters: swapping Name and Description here changes the
 					// hash, though Equals stays symmetric either way.
-					hash = hash * 16777619 ^ Description.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ Description.GetHashCode();
 					return hash;
 				}
 			}

@@ -183,17 +183,17 @@ namespace FrostySdk
 				// the cast is unchecked because 2166136261 exceeds int.MaxValue and becomes a
 				// negative int. Products overflow and wrap silently, which is expected here since
 				// the project does not enable checked arithmetic.
-				const int offsetBasis = unchecked((int)2166136261);
+				const int offsetBasis = FNV1Hash.Init;
 				int hash = offsetBasis;
 
 				// The fields are mixed in the same order that Equals compares them. Reordering
 				// these lines changes every hash value but keeps equal objects hashing equally,
 				// because both sides of a comparison use the same order.
-				hash = (hash * 16777619) ^ RefreshCounter.GetHashCode();
-				hash = (hash * 16777619) ^ IsEditorVisible.GetHashCode();
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
-				hash = (hash * 16777619) ^ IsVisible.GetHashCode();
-				hash = (hash * 16777619) ^ ForceRefresh.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RefreshCounter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsEditorVisible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsVisible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ForceRefresh.GetHashCode();
 
 				return hash;
 			}
@@ -528,32 +528,32 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				const int offsetBasis = unchecked((int)2166136261);
+				const int offsetBasis = FNV1Hash.Init;
 				int hash = offsetBasis;
 
-				hash = (hash * 16777619) ^ BakedTexture.GetHashCode();
-				hash = (hash * 16777619) ^ Guid.GetHashCode();
-				hash = (hash * 16777619) ^ BiasSkyVisibility.GetHashCode();
-				hash = (hash * 16777619) ^ CaptureDistance.GetHashCode();
-				hash = (hash * 16777619) ^ Mode.GetHashCode();
-				hash = (hash * 16777619) ^ SharpenSkyVisibility.GetHashCode();
-				hash = (hash * 16777619) ^ ReprojectionBoundaryFadeRange.GetHashCode();
-				hash = (hash * 16777619) ^ CaptureFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ OutsidePlaneFadeRange.GetHashCode();
-				hash = (hash * 16777619) ^ InfluenceExpandDistance.GetHashCode();
-				hash = (hash * 16777619) ^ InfluenceFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-				hash = (hash * 16777619) ^ UpdateWhenMoving.GetHashCode();
-				hash = (hash * 16777619) ^ CaptureSkyMask.GetHashCode();
-				hash = (hash * 16777619) ^ DoNotUpdateBakedTexture.GetHashCode();
-				hash = (hash * 16777619) ^ UseProxyReprojection.GetHashCode();
-				hash = (hash * 16777619) ^ UseSkyVisibilityAsAO.GetHashCode();
-				hash = (hash * 16777619) ^ CaptureSky.GetHashCode();
-				hash = (hash * 16777619) ^ CaptureFog.GetHashCode();
-				hash = (hash * 16777619) ^ UseSkyVisibilityAsMask.GetHashCode();
-				hash = (hash * 16777619) ^ TransformSpace.GetHashCode();
-				hash = (hash * 16777619) ^ RenderVisibleEndHandle.GetHashCode();
-				hash = (hash * 16777619) ^ RenderVisibleStartHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BakedTexture.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Guid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BiasSkyVisibility.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CaptureDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Mode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SharpenSkyVisibility.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReprojectionBoundaryFadeRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CaptureFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OutsidePlaneFadeRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InfluenceExpandDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InfluenceFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UpdateWhenMoving.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CaptureSkyMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DoNotUpdateBakedTexture.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseProxyReprojection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseSkyVisibilityAsAO.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CaptureSky.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CaptureFog.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseSkyVisibilityAsMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderVisibleEndHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderVisibleStartHandle.GetHashCode();
 
 				return hash;
 			}

@@ -176,9 +176,9 @@ namespace FrostySdk
 				// by the FNV prime then XOR in that field's hash. Field order matters, so swapping
 				// the two lines changes every hash. The multiply wraps silently because the
 				// project is unchecked by default.
-				int result = unchecked((int)2166136261);
-				result = result * 16777619 ^ Effect.GetHashCode();
-				result = result * 16777619 ^ MoraleToStartEffect.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ Effect.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MoraleToStartEffect.GetHashCode();
 				return result;
 			}
 

@@ -81,12 +81,12 @@ namespace FrostySdk
 				// first wrapping multiply.
 				unchecked
 				{
-					int a = (int)2166136261;
-					a = (a * 16777619) ^ RootPoses.GetHashCode();
-					a = (a * 16777619) ^ Bones.GetHashCode();
-					a = (a * 16777619) ^ Expressions.GetHashCode();
-					a = (a * 16777619) ^ CullDistance.GetHashCode();
-					a = (a * 16777619) ^ CullFadeDistance.GetHashCode();
+					int a = FNV1Hash.Init;
+					a = (a * FNV1Hash.Prime) ^ RootPoses.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ Bones.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ Expressions.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ CullFadeDistance.GetHashCode();
 					return a;
 				}
 			}
@@ -194,10 +194,10 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = (int)2166136261;
-					a = (a * 16777619) ^ Pose.GetHashCode();
-					a = (a * 16777619) ^ LocalPose.GetHashCode();
-					a = (a * 16777619) ^ ParentIndex.GetHashCode();
+					int a = FNV1Hash.Init;
+					a = (a * FNV1Hash.Prime) ^ Pose.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ LocalPose.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ ParentIndex.GetHashCode();
 					return a;
 				}
 			}
@@ -277,13 +277,13 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = (int)2166136261;
-					a = (a * 16777619) ^ BoneIndices.GetHashCode();
-					a = (a * 16777619) ^ BoneInputNodeHashes.GetHashCode();
-					a = (a * 16777619) ^ Graph.GetHashCode();
-					a = (a * 16777619) ^ RuntimeParameters.GetHashCode();
-					a = (a * 16777619) ^ BoneOutputNodeHashes.GetHashCode();
-					a = (a * 16777619) ^ GlobalsNodeHash.GetHashCode();
+					int a = FNV1Hash.Init;
+					a = (a * FNV1Hash.Prime) ^ BoneIndices.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ BoneInputNodeHashes.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ Graph.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ RuntimeParameters.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ BoneOutputNodeHashes.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ GlobalsNodeHash.GetHashCode();
 					return a;
 				}
 			}
@@ -322,9 +322,9 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = (int)2166136261;
-					a = (a * 16777619) ^ LocalPose.GetHashCode();
-					a = (a * 16777619) ^ Index.GetHashCode();
+					int a = FNV1Hash.Init;
+					a = (a * FNV1Hash.Prime) ^ LocalPose.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ Index.GetHashCode();
 					return a;
 				}
 			}
@@ -381,12 +381,12 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = (int)2166136261;
+					int a = FNV1Hash.Init;
 					// This calls GetHashCode on PropMesh directly, which relies on CString's
 					// default being usable as a receiver.
-					a = (a * 16777619) ^ PropMesh.GetHashCode();
-					a = (a * 16777619) ^ HeadTable.GetHashCode();
-					a = (a * 16777619) ^ PropType.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ PropMesh.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ HeadTable.GetHashCode();
+					a = (a * FNV1Hash.Prime) ^ PropType.GetHashCode();
 					return a;
 				}
 			}

@@ -117,19 +117,19 @@ namespace FrostySdk {
 			public override int GetHashCode() {
 				// 2166136261 does not fit in an int, so unchecked reinterprets the bits as
 				// -2128831035 instead of giving a compile error.
-				int overallHash = unchecked((int)2166136261);
+				int overallHash = FNV1Hash.Init;
 
 				// Because each step multiplies before it XORs, the result depends on field order.
 				// Swapping two fields with different hashes gives a different result. The multiply
 				// wraps silently because the project does not enable checked arithmetic.
-				overallHash = (overallHash * 16777619) ^ ConditionSchematic.GetHashCode();
-				overallHash = (overallHash * 16777619) ^ ConditionExpression.GetHashCode();
-				overallHash = (overallHash * 16777619) ^ ConditionType.GetHashCode();
+				overallHash = (overallHash * FNV1Hash.Prime) ^ ConditionSchematic.GetHashCode();
+				overallHash = (overallHash * FNV1Hash.Prime) ^ ConditionExpression.GetHashCode();
+				overallHash = (overallHash * FNV1Hash.Prime) ^ ConditionType.GetHashCode();
 				// This dereferences _PlotFlagReference. It is created when the object is
 				// constructed, but the public setter accepts null, which would make this line
 				// throw.
-				overallHash = (overallHash * 16777619) ^ PlotFlagReference.GetHashCode();
-				overallHash = (overallHash * 16777619) ^ DesiredValue.GetHashCode();
+				overallHash = (overallHash * FNV1Hash.Prime) ^ PlotFlagReference.GetHashCode();
+				overallHash = (overallHash * FNV1Hash.Prime) ^ DesiredValue.GetHashCode();
 
 				return overallHash;
 			}

@@ -181,9 +181,9 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ ((SortType).GetHashCode());
-				return (hash * 16777619) ^ SortName.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ((SortType).GetHashCode());
+				return (hash * FNV1Hash.Prime) ^ SortName.GetHashCode();
 			}
 		}
 
@@ -260,10 +260,10 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ (Min.GetHashCode());
-				hash = (hash * 16777619) ^ (Max.GetHashCode());
-				return (hash * 16777619) ^ (MaxDifferenceInLevels.GetHashCode());
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ (Min.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (Max.GetHashCode());
+				return (hash * FNV1Hash.Prime) ^ (MaxDifferenceInLevels.GetHashCode());
 			}
 		}
 
@@ -421,11 +421,11 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ ((State).GetHashCode());
-				hash = (hash * 16777619) ^ (TargetFPS.GetHashCode());
-				hash = (hash * 16777619) ^ (MinFPS.GetHashCode());
-				return (hash * 16777619) ^ (ReferenceDelta.GetHashCode());
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ((State).GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TargetFPS.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (MinFPS.GetHashCode());
+				return (hash * FNV1Hash.Prime) ^ (ReferenceDelta.GetHashCode());
 			}
 		}
 

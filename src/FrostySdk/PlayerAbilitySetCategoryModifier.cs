@@ -60,11 +60,11 @@ namespace FrostySdk
 			{
 				// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime; unchecked
 				// lets the multiplication wrap.
-				int hash = unchecked((int)2166136261);
+				int hash = FNV1Hash.Init;
 
 				// Throws if either list has been set to null.
-				hash = (hash * 16777619) ^ BlockingCategories.GetHashCode();
-				hash = (hash * 16777619) ^ InputModifiers.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlockingCategories.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InputModifiers.GetHashCode();
 				return hash;
 			}
 

@@ -220,10 +220,10 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The cast needs unchecked because 2166136261 exceeds int.MaxValue. The
 				// multiplications below also wrap on overflow in the default unchecked context.
-				int hash = unchecked((int)2166136261);
+				int hash = FNV1Hash.Init;
 
 				// The order of these steps determines the result. Reordering them changes every
 				// stored hash value, although equal objects still hash alike.

@@ -35,8 +35,8 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ Guid.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Guid.GetHashCode();
 				return hash;
 			}
 		}

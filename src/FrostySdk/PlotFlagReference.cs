@@ -34,8 +34,8 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				int hash = unchecked((int)2166136261);
-				hash = hash * 16777619 ^ PlotFlagId.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ PlotFlagId.GetHashCode();
 				return hash;
 			}
 		}

@@ -209,17 +209,17 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ TeamId.GetHashCode();
-				hash = hash * 16777619 ^ Draws.GetHashCode();
-				hash = hash * 16777619 ^ GoalsFor.GetHashCode();
-				hash = hash * 16777619 ^ Points.GetHashCode();
-				hash = hash * 16777619 ^ GamesPlayed.GetHashCode();
-				hash = hash * 16777619 ^ GoalsAgainst.GetHashCode();
-				hash = hash * 16777619 ^ GoalDiff.GetHashCode();
-				hash = hash * 16777619 ^ Position.GetHashCode();
-				hash = hash * 16777619 ^ Wins.GetHashCode();
-				return hash * 16777619 ^ Losses.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ TeamId.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Draws.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GoalsFor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Points.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GamesPlayed.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GoalsAgainst.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GoalDiff.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Position.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Wins.GetHashCode();
+				return hash * FNV1Hash.Prime ^ Losses.GetHashCode();
 			}
 		}
 	}

@@ -179,15 +179,15 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ PitchSizes.GetHashCode();
-				hash = hash * 16777619 ^ NetSizes.GetHashCode();
-				hash = hash * 16777619 ^ GameIndex.GetHashCode();
-				hash = hash * 16777619 ^ JuegoName.GetHashCode();
-				hash = hash * 16777619 ^ Name.GetHashCode();
-				hash = hash * 16777619 ^ GameType.GetHashCode();
-				hash = hash * 16777619 ^ IsSmallSided.GetHashCode();
-				return hash * 16777619 ^ AllowWalls.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ PitchSizes.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ NetSizes.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GameIndex.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ JuegoName.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GameType.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IsSmallSided.GetHashCode();
+				return hash * FNV1Hash.Prime ^ AllowWalls.GetHashCode();
 			}
 		}
 	}

@@ -63,10 +63,10 @@ namespace FrostySdk
             public override int GetHashCode() {
                 // Starts from 2166136261 and multiplies by 16777619, the FNV-1 constants; with one
                 // field this reduces to one multiply and one xor.
-                int hash = unchecked((int)2166136261);
+                int hash = FNV1Hash.Init;
                 // Depends on the list's reference hash, so assigning a new list changes the
                 // result, and a null list throws here.
-                hash = (hash * 16777619) ^ HeadEntries.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeadEntries.GetHashCode();
                 return hash;
             }
 			#endregion

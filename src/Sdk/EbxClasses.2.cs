@@ -116,12 +116,12 @@ namespace Sdk
 					// FNV-1a style mix: start from the 32-bit offset basis, multiply by the FNV
 					// prime, then XOR each field's hash. Unchecked lets the multiply wrap instead
 					// of throwing on overflow.
-					int hash = (int)2166136261;
+					int hash = FNV1Hash.Init;
 					// Throws if EffectScript is null, while Equals compares through string casts
 					// and can treat two null scripts as equal. Set the field before using the
 					// override as a dictionary or set key.
-					hash = (hash * 16777619) ^ EffectScript.GetHashCode();
-					hash = (hash * 16777619) ^ Language.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ EffectScript.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
 					return hash;
 				}
 			}
@@ -183,11 +183,11 @@ namespace Sdk
 			{
 				unchecked
 				{
-					int hash = (int)2166136261;
+					int hash = FNV1Hash.Init;
 					// Same null rule as the effect override: FontAssetPath must be set before
 					// hashing, although Equals does not need it.
-					hash = (hash * 16777619) ^ FontAssetPath.GetHashCode();
-					hash = (hash * 16777619) ^ Language.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ FontAssetPath.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
 					return hash;
 				}
 			}
@@ -308,14 +308,14 @@ namespace Sdk
 			{
 				unchecked
 				{
-					int hash = (int)2166136261;
+					int hash = FNV1Hash.Init;
 					// The fields are mixed in declaration order, not FieldIndex order. Reordering
 					// these lines changes every hash value, but equality stays the same.
-					hash = (hash * 16777619) ^ LineHeight.GetHashCode();
-					hash = (hash * 16777619) ^ LineHeightMode.GetHashCode();
-					hash = (hash * 16777619) ^ Language.GetHashCode();
-					hash = (hash * 16777619) ^ PointSize.GetHashCode();
-					hash = (hash * 16777619) ^ LetterSpacing.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ LineHeight.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ LineHeightMode.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ PointSize.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ LetterSpacing.GetHashCode();
 					return hash;
 				}
 			}

@@ -61,13 +61,13 @@ namespace Sdk
                 // Seeds the hash with the 32-bit FNV offset basis; each field below is folded in
                 // by multiplying by the FNV prime and XOR-ing its own hash. The unchecked block
                 // lets the multiply wrap instead of throwing when the project checks overflow.
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
                     // Fields are folded in a fixed order, so swapping two lines changes every hash
                     // already computed; keep this order matching the comparison in Equals.
-                    h = (h * 16777619) ^ Enable.GetHashCode();
-                    h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Enable.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 }
                 return h;
             }
@@ -330,22 +330,22 @@ namespace Sdk
 
             public override int GetHashCode()
             {
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
                     // ParameterName is hashed through CString.GetHashCode while Equals compares
                     // the string conversions; if either side is unset, the hash call dereferences
                     // a null reference where Equals only compares converted values.
-                    h = (h * 16777619) ^ ParameterName.GetHashCode();
-                    h = (h * 16777619) ^ Depth.GetHashCode();
-                    h = (h * 16777619) ^ Height.GetHashCode();
-                    h = (h * 16777619) ^ TextureType.GetHashCode();
-                    h = (h * 16777619) ^ RenderFormat.GetHashCode();
-                    h = (h * 16777619) ^ Width.GetHashCode();
-                    h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Depth.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Height.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ TextureType.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ RenderFormat.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Width.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                     // TransformSpace starts as a new instance, so by default this call has an
                     // object to work on; assigning null to the property would make it throw.
-                    h = (h * 16777619) ^ TransformSpace.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
                 }
                 return h;
             }
@@ -608,14 +608,14 @@ namespace Sdk
 
             public override int GetHashCode()
             {
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
                     // Throws if Name was never assigned, because the CString field has no
                     // initializer.
-                    h = (h * 16777619) ^ Name.GetHashCode();
-                    h = (h * 16777619) ^ IOType.GetHashCode();
-                    h = (h * 16777619) ^ DataType.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Name.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ IOType.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ DataType.GetHashCode();
                 }
                 return h;
             }
@@ -750,14 +750,14 @@ namespace Sdk
 
             public override int GetHashCode()
             {
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
                     // Positive and negative zero compare equal above but may hash differently
                     // through float.GetHashCode.
-                    h = (h * 16777619) ^ Value.GetHashCode();
-                    h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                    h = (h * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Value.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
                 }
                 return h;
             }
@@ -908,15 +908,15 @@ namespace Sdk
 
             public override int GetHashCode()
             {
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
-                    h = (h * 16777619) ^ Value.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Value.GetHashCode();
                     // Hashes the PointerRef; Equals above compares the same field, so the two stay
                     // consistent only while its hash follows its equality.
-                    h = (h * 16777619) ^ Parameter.GetHashCode();
-                    h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                    h = (h * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Parameter.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
                 }
                 return h;
             }
@@ -961,10 +961,10 @@ namespace Sdk
 
             public override int GetHashCode()
             {
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
-                    h = (h * 16777619) ^ Shader.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Shader.GetHashCode();
                 }
                 return h;
             }
@@ -1021,11 +1021,11 @@ namespace Sdk
 
             public override int GetHashCode()
             {
-                int h = unchecked((int)0x811c9dc5);
+                int h = FNV1Hash.Init;
                 unchecked
                 {
-                    h = (h * 16777619) ^ Shader.GetHashCode();
-                    h = (h * 16777619) ^ PassFrequency.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ Shader.GetHashCode();
+                    h = (h * FNV1Hash.Prime) ^ PassFrequency.GetHashCode();
                 }
                 return h;
             }

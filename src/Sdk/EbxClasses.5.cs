@@ -324,7 +324,7 @@ namespace Sdk {
 				// overflow instead of throwing. The unchecked cast is needed because 0x811c9dc5 is
 				// larger than int.MaxValue. The fields are folded in declaration order, so
 				// reordering the terms changes every hash value.
-				return (((((((((((((((((unchecked((int)0x811c9dc5 * 0x1000193) ^ Transform.GetHashCode()) * 0x1000193 ^ FieldFlagChanged0.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMinX.GetHashCode()) * 0x1000193 ^ Xres.GetHashCode()) * 0x1000193 ^ BlendDistance.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMaxX.GetHashCode()) * 0x1000193 ^ Weight.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMaxY.GetHashCode()) * 0x1000193 ^ DistanceOffsetAlongNormal.GetHashCode()) * 0x1000193 ^ Priority.GetHashCode()) * 0x1000193 ^ MetersPerProbe.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMinZ.GetHashCode()) * 0x1000193 ^ Zres.GetHashCode()) * 0x1000193 ^ Yres.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMinY.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMaxZ.GetHashCode()) * 0x1000193 ^ AutoComputeResolution.GetHashCode()) * 0x1000193 ^ Enable.GetHashCode();
+				return (((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMinX.GetHashCode()) * FNV1Hash.Prime ^ Xres.GetHashCode()) * FNV1Hash.Prime ^ BlendDistance.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMaxX.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMaxY.GetHashCode()) * FNV1Hash.Prime ^ DistanceOffsetAlongNormal.GetHashCode()) * FNV1Hash.Prime ^ Priority.GetHashCode()) * FNV1Hash.Prime ^ MetersPerProbe.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMinZ.GetHashCode()) * FNV1Hash.Prime ^ Zres.GetHashCode()) * FNV1Hash.Prime ^ Yres.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMinY.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMaxZ.GetHashCode()) * FNV1Hash.Prime ^ AutoComputeResolution.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode();
 			}
 		};
 		[EbxClassMetaAttribute(16418, 1, 1, "WorldSim")]
@@ -359,7 +359,7 @@ namespace Sdk {
 			public override int GetHashCode() {
 				// With a single bool, true hashes as 1 and false as 0. The two possible hash
 				// values differ only in their lowest bit.
-				return unchecked((int)0x811c9dc5 * 0x1000193) ^ Enable.GetHashCode();
+				return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Enable.GetHashCode();
 			}
 		};
 		[EbxClassMetaAttribute(16418, 4, 20, "WorldBase")]
@@ -418,7 +418,7 @@ namespace Sdk {
 			public override int GetHashCode() {
 				// This is the same fold as the other state types, over Guid and then
 				// FieldFlagChanged0. Swapping the order would give different hash values.
-				return (unchecked((int)0x811c9dc5 * 0x1000193) ^ Guid.GetHashCode()) * 0x1000193 ^ FieldFlagChanged0.GetHashCode();
+				return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Guid.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 			}
 		};
 		/// <summary>
@@ -518,7 +518,7 @@ namespace Sdk {
 				// The fold order here is DebugName, Guid, TransformSpace. This differs from the
 				// declaration order, where TransformSpace comes first. Keep the order as it is if
 				// stored hashes have to match.
-				return ((unchecked((int)0x811c9dc5 * 0x1000193) ^ DebugName.GetHashCode()) * 0x1000193 ^ Guid.GetHashCode()) * 0x1000193 ^ TransformSpace.GetHashCode();
+				return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DebugName.GetHashCode()) * FNV1Hash.Prime ^ Guid.GetHashCode()) * FNV1Hash.Prime ^ TransformSpace.GetHashCode();
 			}
 		};
 		/// <summary>

@@ -156,7 +156,7 @@ namespace Sdk
 				// then for each field multiply by 16777619 and XOR in that field's hash. The
 				// multiply wraps silently on overflow in the default unchecked context. Field
 				// order changes the result, so keep it in step with Equals.
-				return (((((unchecked((int)2166136261 * 16777619) ^ Node.GetHashCode()) * 16777619 ^ Direction.GetHashCode()) * 16777619 ^ Angle.GetHashCode()) * 16777619 ^ Rotation.GetHashCode()) * 16777619 ^ TolNeg.GetHashCode()) * 16777619 ^ TolPos.GetHashCode();
+				return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Node.GetHashCode()) * FNV1Hash.Prime ^ Direction.GetHashCode()) * FNV1Hash.Prime ^ Angle.GetHashCode()) * FNV1Hash.Prime ^ Rotation.GetHashCode()) * FNV1Hash.Prime ^ TolNeg.GetHashCode()) * FNV1Hash.Prime ^ TolPos.GetHashCode();
 			}
 		}
 
@@ -929,7 +929,7 @@ namespace Sdk
 				// Same FNV-style fold as the other value structs, over all seven fields in
 				// declaration order. Any field added to Equals must also be folded in here, or
 				// equal instances could hash differently.
-				return ((((((unchecked((int)2166136261 * 16777619) ^ Node.GetHashCode()) * 16777619 ^ InitialDirection.GetHashCode()) * 16777619 ^ Axis.GetHashCode()) * 16777619 ^ MaxAngle.GetHashCode()) * 16777619 ^ TolPos.GetHashCode()) * 16777619 ^ TolNeg.GetHashCode()) * 16777619 ^ MinAngle.GetHashCode();
+				return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Node.GetHashCode()) * FNV1Hash.Prime ^ InitialDirection.GetHashCode()) * FNV1Hash.Prime ^ Axis.GetHashCode()) * FNV1Hash.Prime ^ MaxAngle.GetHashCode()) * FNV1Hash.Prime ^ TolPos.GetHashCode()) * FNV1Hash.Prime ^ TolNeg.GetHashCode()) * FNV1Hash.Prime ^ MinAngle.GetHashCode();
 			}
 		}
 
@@ -1238,7 +1238,7 @@ namespace Sdk
 			{
 				// FNV-style fold over the six fields in the same order Equals compares them. Seed
 				// 2166136261 and prime 16777619 are used unchecked, so wrapping is expected.
-				return (((((unchecked((int)2166136261 * 16777619) ^ PalmDirection.GetHashCode()) * 16777619 ^ PalmOffset.GetHashCode()) * 16777619 ^ ForeArmWeight.GetHashCode()) * 16777619 ^ MaximumPalmAngle.GetHashCode()) * 16777619 ^ MaximumPalmInitAngle.GetHashCode()) * 16777619 ^ MaximumForeArmAngle.GetHashCode();
+				return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PalmDirection.GetHashCode()) * FNV1Hash.Prime ^ PalmOffset.GetHashCode()) * FNV1Hash.Prime ^ ForeArmWeight.GetHashCode()) * FNV1Hash.Prime ^ MaximumPalmAngle.GetHashCode()) * FNV1Hash.Prime ^ MaximumPalmInitAngle.GetHashCode()) * FNV1Hash.Prime ^ MaximumForeArmAngle.GetHashCode();
 			}
 		}
 

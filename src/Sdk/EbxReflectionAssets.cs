@@ -104,24 +104,24 @@ namespace Ebx {
 			unchecked {
 				// The cast reinterprets 2166136261 as a negative int. It needs unchecked because
 				// the constant exceeds int.MaxValue.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ this.deltaLtRt.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.deltaLtRt.GetHashCode();
 
 				// A nested record's hash comes from its own GetHashCode, matching its own Equals.
-				hash = (hash * 16777619) ^ this.LeftStick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.LeftStick.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.RightStick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RightStick.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.LeftTrigger.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.LeftTrigger.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.RightTrigger.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RightTrigger.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.Hold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Hold.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.Press.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Press.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.Release.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Release.GetHashCode();
 					
 				return hash;
 			}
@@ -190,17 +190,17 @@ namespace Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ this.minTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.minTime.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.maxTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.maxTime.GetHashCode();
 
 				// This hashes validState with GamepadState's field-based hash. The list hash is
 				// List's default identity hash.
-				hash = (hash * 16777619) ^ this.validState.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.validState.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.invalidStates.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.invalidStates.GetHashCode();
 					
 				return hash;
 			}
@@ -462,35 +462,35 @@ namespace Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ this.XL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.XL.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.YL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.YL.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.AngleL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.AngleL.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.MagnitudeL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MagnitudeL.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.TriggerL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TriggerL.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.XR.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.XR.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.YR.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.YR.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.AngleR.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.AngleR.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.MagnitudeR.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MagnitudeR.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.TriggerR.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TriggerR.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.CharAngleL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CharAngleL.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.CharAngleR.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CharAngleR.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.CameraAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CameraAngle.GetHashCode();
 
-				hash = (hash * 16777619) ^ this.ButtonState.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ButtonState.GetHashCode();
 					
 				return hash;
 			}

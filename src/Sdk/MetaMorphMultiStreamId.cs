@@ -47,8 +47,8 @@ namespace Sdk
 			{
 				unchecked
 				{
-					const int p = 16777619;
-					int hash = (int)2166136261;
+					const int p = FNV1Hash.Prime;
+					int hash = FNV1Hash.Init;
 					hash = (hash * p) ^ InternalId.GetHashCode();
 					return hash;
 				}

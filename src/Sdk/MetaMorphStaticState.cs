@@ -152,8 +152,8 @@ namespace Sdk
 			{
 				unchecked
 				{
-					const int p = 16777619;
-					int hash = (int)2166136261;
+					const int p = FNV1Hash.Prime;
+					int hash = FNV1Hash.Init;
 					hash = (hash * p) ^ GraphData.GetHashCode();
 					hash = (hash * p) ^ DataContainerParams.GetHashCode();
 					hash = (hash * p) ^ InstanceData.GetHashCode();

@@ -71,7 +71,7 @@ namespace Sdk {
                 // 16777619, then for each field XORs its hash and multiplies by the prime, in the
                 // order Ultra, Low, Med, High. Unchecked arithmetic lets products wrap instead of
                 // throwing on overflow.
-                return ((((((((((((((((unchecked(-2128831035 * 16777619) ^ this.Ultra.GetHashCode())) * 16777619) ^ this.Low.GetHashCode())) * 16777619) ^ this.Med.GetHashCode())) * 16777619) ^ this.High.GetHashCode())))))));
+                return ((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Ultra.GetHashCode())) * FNV1Hash.Prime) ^ this.Low.GetHashCode())) * FNV1Hash.Prime) ^ this.Med.GetHashCode())) * FNV1Hash.Prime) ^ this.High.GetHashCode())))))));
             }
             #endregion
         }

@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style hash: start from the offset basis and fold in each field with the
 			// 16777619 prime, matching the single field Equals uses.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Only DSubName is hashed, keeping GetHashCode consistent with Equals.
-			hash = hash * 16777619 ^ DSubName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DSubName.GetHashCode();
 			return hash;
 		}
 	}

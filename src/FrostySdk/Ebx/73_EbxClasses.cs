@@ -208,11 +208,11 @@ namespace FrostySdk.Ebx {
             // Equals and GetHashCode must stay in step. Both read Mixer and MixerInstance, so
             // adding a field to one without the other lets equal objects hash differently and
             // breaks dictionary and set lookups.
-            int a = -2128831035;
+            int a = FNV1Hash.Init;
             // Each step multiplies the running value by 16777619 and XORs in the next field hash.
             // The int multiply wraps on overflow by design, so the field order changes the result.
-            a = a * 16777619 ^ Mixer.GetHashCode();
-            a = a * 16777619 ^ MixerInstance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ Mixer.GetHashCode();
+            a = a * FNV1Hash.Prime ^ MixerInstance.GetHashCode();
             return a;
         }
         public LegacyMixerSoundComponentState() {
@@ -382,16 +382,16 @@ namespace FrostySdk.Ebx {
             return MainSend == a.MainSend && PacketPlayerPtr == a.PacketPlayerPtr && VoicePtr == a.VoicePtr && SampleBufferPtr == a.SampleBufferPtr && CommandTimeStamp == a.CommandTimeStamp && SignalFormat == a.SignalFormat && PacketPlayerHasStarted == a.PacketPlayerHasStarted;
         }
         public override int GetHashCode() {
-            int a = -2128831035;
-            a = a * 16777619 ^ MainSend.GetHashCode();
-            a = a * 16777619 ^ PacketPlayerPtr.GetHashCode();
-            a = a * 16777619 ^ VoicePtr.GetHashCode();
-            a = a * 16777619 ^ SampleBufferPtr.GetHashCode();
-            a = a * 16777619 ^ CommandTimeStamp.GetHashCode();
+            int a = FNV1Hash.Init;
+            a = a * FNV1Hash.Prime ^ MainSend.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PacketPlayerPtr.GetHashCode();
+            a = a * FNV1Hash.Prime ^ VoicePtr.GetHashCode();
+            a = a * FNV1Hash.Prime ^ SampleBufferPtr.GetHashCode();
+            a = a * FNV1Hash.Prime ^ CommandTimeStamp.GetHashCode();
             // SignalFormat is boxed before hashing. The result still depends only on the enum
             // value, so it agrees with the == comparison in Equals.
-            a = a * 16777619 ^ SignalFormat.GetHashCode();
-            a = a * 16777619 ^ PacketPlayerHasStarted.GetHashCode();
+            a = a * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PacketPlayerHasStarted.GetHashCode();
             return a;
         }
         public LegacyOutputNodeState() {
@@ -456,12 +456,12 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = -2128831035;
+            int a = FNV1Hash.Init;
             // float.GetHashCode gives equal hashes for equal values, and 0.0 and -0.0 compare
             // equal under ==, so the hash must not tell them apart.
-            a = a * 16777619 ^ BleedMaxDistance.GetHashCode();
-            a = a * 16777619 ^ PanSize.GetHashCode();
-            a = a * 16777619 ^ BleedMinDistance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
             return a;
         }
         public LegacyPannerHelper5_1NodeState() {
@@ -525,10 +525,10 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = -2128831035;
-            a = a * 16777619 ^ BleedMaxDistance.GetHashCode();
-            a = a * 16777619 ^ PanSize.GetHashCode();
-            a = a * 16777619 ^ BleedMinDistance.GetHashCode();
+            int a = FNV1Hash.Init;
+            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
             return a;
         }
         public LegacyPannerHelper7_1NodeState() {
@@ -581,10 +581,10 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = -2128831035;
-            a = a * 16777619 ^ BleedMaxDistance.GetHashCode();
-            a = a * 16777619 ^ PanSize.GetHashCode();
-            a = a * 16777619 ^ BleedMinDistance.GetHashCode();
+            int a = FNV1Hash.Init;
+            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
             return a;
         }
         public LegacyPannerHelperNodeState() {
@@ -648,10 +648,10 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = -2128831035;
-            a = a * 16777619 ^ BleedMaxDistance.GetHashCode();
-            a = a * 16777619 ^ PanSize.GetHashCode();
-            a = a * 16777619 ^ BleedMinDistance.GetHashCode();
+            int a = FNV1Hash.Init;
+            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
             return a;
         }
         public LegacyPannerHelperQuadNodeState() {
@@ -715,10 +715,10 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = -2128831035;
-            a = a * 16777619 ^ BleedMaxDistance.GetHashCode();
-            a = a * 16777619 ^ PanSize.GetHashCode();
-            a = a * 16777619 ^ BleedMinDistance.GetHashCode();
+            int a = FNV1Hash.Init;
+            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
             return a;
         }
         public LegacyPannerHelperStereoNodeState() {

@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis and multiply by the FNV prime before
 			// XOR-ing each field hash; unchecked overflow wraps silently.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ BoneAlignTarget.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BoneAlignTarget.GetHashCode();
 			return hash;
 		}
 	}

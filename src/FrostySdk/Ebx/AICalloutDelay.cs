@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are mixed in a fixed order; swapping them changes every hash value.
-			hash = (hash * 16777619) ^ State.GetHashCode();
-			hash = (hash * 16777619) ^ Delay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Delay.GetHashCode();
 			return hash;
 		}
 	}

@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Uses the same FNV-style mixing as the other value structs; field order matters.
-			hash = (hash * 16777619) ^ VisionRange.GetHashCode();
-			hash = (hash * 16777619) ^ MinHeadHeightAboveTerrain.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VisionRange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinHeadHeightAboveTerrain.GetHashCode();
 			return hash;
 		}
 	}

@@ -185,19 +185,19 @@ namespace FrostySdk.Ebx
 		{
 			// Multiplying by 16777619 may overflow; C# code is unchecked by default, so it wraps
 			// instead of throwing.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ IsCoverDestroyed.GetHashCode();
-			hash = (hash * 16777619) ^ EndTargetIsCover.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredCoverStateEnum.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredCoverRelativeAngle.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredCoverHeight.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredDistanceToCover.GetHashCode();
-			hash = (hash * 16777619) ^ IsInPeekFireState.GetHashCode();
-			hash = (hash * 16777619) ^ HasPreviousCover.GetHashCode();
-			hash = (hash * 16777619) ^ PreviousCoverHeight.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ IsCoverDestroyed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndTargetIsCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredCoverStateEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredCoverRelativeAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredCoverHeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredDistanceToCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsInPeekFireState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasPreviousCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviousCoverHeight.GetHashCode();
 			// Field order matters here, so swapping two slots changes the hash even when the set
 			// of values is the same.
-			return ((hash * 16777619) ^ DistanceToPreviousCover.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ DistanceToPreviousCover.GetHashCode());
 		}
 	}
 }

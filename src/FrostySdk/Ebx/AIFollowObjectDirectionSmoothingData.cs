@@ -142,13 +142,13 @@ public class AIFollowObjectDirectionSmoothingData
 	{
 		// Any field added to Equals must also be mixed in here, or equal objects could still hash
 		// alike but unequal ones collide more.
-		int hash = -2128831035;
-		hash = hash * 16777619 ^ LinearSpeedToAngularSpeedMax.GetHashCode();
-		hash = hash * 16777619 ^ LinearSpeedLowerThreshold.GetHashCode();
-		hash = hash * 16777619 ^ LinearSpeedUpperThreshold.GetHashCode();
-		hash = hash * 16777619 ^ MoveDistanceToAngularSpeedMax.GetHashCode();
-		hash = hash * 16777619 ^ MoveDistanceLowerThreshold.GetHashCode();
-		hash = hash * 16777619 ^ MoveDistanceUpperThreshold.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ LinearSpeedToAngularSpeedMax.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ LinearSpeedLowerThreshold.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ LinearSpeedUpperThreshold.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ MoveDistanceToAngularSpeedMax.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ MoveDistanceLowerThreshold.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ MoveDistanceUpperThreshold.GetHashCode();
 		return hash;
 	}
 }

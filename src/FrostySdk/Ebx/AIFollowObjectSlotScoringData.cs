@@ -151,14 +151,14 @@ public class AIFollowObjectSlotScoringData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = hash * 16777619 ^ SlotDistanceAdjustCostCurve.GetHashCode();
-		hash = hash * 16777619 ^ FutureOccludedCost.GetHashCode();
-		hash = hash * 16777619 ^ FutureCollidingCost.GetHashCode();
-		hash = hash * 16777619 ^ PathDistToSlotCostCurve.GetHashCode();
-		hash = hash * 16777619 ^ DistanceFromAssignedSlotCostCurve.GetHashCode();
-		hash = hash * 16777619 ^ CrossFrontOfTargetCost.GetHashCode();
-		hash = hash * 16777619 ^ CrossBehindTargetCost.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ SlotDistanceAdjustCostCurve.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ FutureOccludedCost.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ FutureCollidingCost.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ PathDistToSlotCostCurve.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ DistanceFromAssignedSlotCostCurve.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ CrossFrontOfTargetCost.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ CrossBehindTargetCost.GetHashCode();
 		return hash;
 	}
 }

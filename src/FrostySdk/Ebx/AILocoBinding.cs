@@ -153,25 +153,25 @@ namespace FrostySdk.Ebx
 			// Seed and multiplier are the 32-bit FNV constants: 2166136261 read as a signed int is
 			// -2128831035. Products wrap around in the default unchecked context instead of
 			// throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Each step multiplies and then mixes in one field. Swapping two lines gives different
 			// hash values, so keep the same order as the field declarations.
-			hash = (hash * 16777619) ^ this.FalseSignal.GetHashCode();
-			hash = (hash * 16777619) ^ this.LocoTarget.GetHashCode();
-			hash = (hash * 16777619) ^ this.CurrentWaypointType.GetHashCode();
-			hash = (hash * 16777619) ^ this.AttentionState.GetHashCode();
-			hash = (hash * 16777619) ^ this.EndPoseEnum.GetHashCode();
-			hash = (hash * 16777619) ^ this.CurrentPoseEnum.GetHashCode();
-			hash = (hash * 16777619) ^ this.EnterExitPoseEnum.GetHashCode();
-			hash = (hash * 16777619) ^ this.TargetWaypointPosition.GetHashCode();
-			hash = (hash * 16777619) ^ this.TargetWaypointRadius.GetHashCode();
-			hash = (hash * 16777619) ^ this.TargetSpeedLevel.GetHashCode();
-			hash = (hash * 16777619) ^ this.CruiseSpeedLevel.GetHashCode();
-			hash = (hash * 16777619) ^ this.EnableProceduralHeadAim.GetHashCode();
-			hash = (hash * 16777619) ^ this.AIAction.GetHashCode();
-			hash = (hash * 16777619) ^ this.Stopping.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FalseSignal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.LocoTarget.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CurrentWaypointType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AttentionState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.EndPoseEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CurrentPoseEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.EnterExitPoseEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TargetWaypointPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TargetWaypointRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TargetSpeedLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CruiseSpeedLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.EnableProceduralHeadAim.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AIAction.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Stopping.GetHashCode();
 			// The last field is folded into the return value rather than into hash.
-			return (hash * 16777619) ^ this.Crouch.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.Crouch.GetHashCode();
 		}
 
 		/// <summary>

@@ -73,11 +73,11 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style fold as the other binding classes, so hash values stay
 			// consistent in style across these types.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.PhysicsActive.GetHashCode();
-			hash = (hash * 16777619) ^ this.EnableCharacterState.GetHashCode();
-			hash = (hash * 16777619) ^ this.Transform.GetHashCode();
-			return (hash * 16777619) ^ this.ClassicLocoYaw.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.PhysicsActive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.EnableCharacterState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Transform.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.ClassicLocoYaw.GetHashCode();
 		}
 	}
 }

@@ -252,36 +252,36 @@ namespace FrostySdk.Ebx
 		{
 			// The signed form of the FNV offset basis. The multiply by 16777619 overflows and
 			// wraps silently in the default unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The order of the folds follows FieldIndex order. Changing it changes the value
 			// produced for the same data.
-			hash = (hash * 16777619) ^ this.PrepareFire.GetHashCode();
-			hash = (hash * 16777619) ^ this.PrepareChangedToTrue.GetHashCode();
-			hash = (hash * 16777619) ^ this.ThrowGrenade.GetHashCode();
-			hash = (hash * 16777619) ^ this.PeekOut.GetHashCode();
-			hash = (hash * 16777619) ^ this.IdleBehindCover.GetHashCode();
-			hash = (hash * 16777619) ^ this.PeekType.GetHashCode();
-			hash = (hash * 16777619) ^ this.IdleTypePrevious.GetHashCode();
-			hash = (hash * 16777619) ^ this.IdleType.GetHashCode();
-			hash = (hash * 16777619) ^ this.IdleTypeChanged.GetHashCode();
-			hash = (hash * 16777619) ^ this.CoverTypeEnum.GetHashCode();
-			hash = (hash * 16777619) ^ this.CoverFireStyle.GetHashCode();
-			hash = (hash * 16777619) ^ this.EnterCover.GetHashCode();
-			hash = (hash * 16777619) ^ this.ExitCover.GetHashCode();
-			hash = (hash * 16777619) ^ this.CoverDistanceSmall.GetHashCode();
-			hash = (hash * 16777619) ^ this.CoverDistanceMedium.GetHashCode();
-			hash = (hash * 16777619) ^ this.DistanceScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.AbsoluteDistance.GetHashCode();
-			hash = (hash * 16777619) ^ this.AngleToNormal.GetHashCode();
-			hash = (hash * 16777619) ^ this.DirectionToCoverVsAITrajectory.GetHashCode();
-			hash = (hash * 16777619) ^ this.CoverNormalVsAITrajectory.GetHashCode();
-			hash = (hash * 16777619) ^ this.OutAngle.GetHashCode();
-			hash = (hash * 16777619) ^ this.ExitCoverDistance.GetHashCode();
-			hash = (hash * 16777619) ^ this.EnterStrategy.GetHashCode();
-			hash = (hash * 16777619) ^ this.TriggerStep.GetHashCode();
-			hash = (hash * 16777619) ^ this.IsStepping.GetHashCode();
-			hash = (hash * 16777619) ^ this.SideStepDirection.GetHashCode();
-			return (hash * 16777619) ^ this.SideStepFuturePose.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PrepareFire.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PrepareChangedToTrue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ThrowGrenade.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PeekOut.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IdleBehindCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PeekType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IdleTypePrevious.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IdleType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IdleTypeChanged.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CoverTypeEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CoverFireStyle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.EnterCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ExitCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CoverDistanceSmall.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CoverDistanceMedium.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.DistanceScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AbsoluteDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AngleToNormal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.DirectionToCoverVsAITrajectory.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CoverNormalVsAITrajectory.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.OutAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ExitCoverDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.EnterStrategy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TriggerStep.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsStepping.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SideStepDirection.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.SideStepFuturePose.GetHashCode();
 		}
 
 		/// <summary>

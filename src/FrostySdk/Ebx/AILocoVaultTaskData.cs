@@ -105,17 +105,17 @@ namespace FrostySdk.Ebx
         {
             // unchecked lets the constant, which is above int.MaxValue, wrap into a negative int
             // instead of failing to compile.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ StartPoint.GetHashCode();
-            hash = (hash * 16777619) ^ ConnectTransform.GetHashCode();
-            hash = (hash * 16777619) ^ DistanceBeforeVault.GetHashCode();
-            hash = (hash * 16777619) ^ HeightBeforeVault.GetHashCode();
-            hash = (hash * 16777619) ^ LengthOfVaultableObject.GetHashCode();
-            hash = (hash * 16777619) ^ HeightAfterVault.GetHashCode();
-            hash = (hash * 16777619) ^ DistanceAfterVault.GetHashCode();
-            hash = (hash * 16777619) ^ WorldAngle.GetHashCode();
-            hash = (hash * 16777619) ^ VaultType.GetHashCode();
-            hash = (hash * 16777619) ^ UseClientPosition.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ StartPoint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ConnectTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DistanceBeforeVault.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeightBeforeVault.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LengthOfVaultableObject.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeightAfterVault.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DistanceAfterVault.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WorldAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VaultType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseClientPosition.GetHashCode();
             return hash;
         }
     }

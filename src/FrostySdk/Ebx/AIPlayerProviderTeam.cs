@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Names.GetHashCode();
-            hash = (hash * 16777619) ^ TeamId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Names.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamId.GetHashCode();
             return hash;
         }
     }

@@ -379,42 +379,42 @@ namespace FrostySdk.Ebx
 			{
 				// The cast from the unsigned literal 2166136261 wraps to the negative int
 				// -2128831035. It needs unchecked because the value exceeds int.MaxValue.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Example step: with hash = -2128831035, hash * 16777619 keeps only the low 32
 				// bits, and the field hash is then xored in.
-				hash = (hash * 16777619) ^ IsPanicking.GetHashCode();
-				hash = (hash * 16777619) ^ AimUpAndDown.GetHashCode();
-				hash = (hash * 16777619) ^ FocusAimScale.GetHashCode();
-				hash = (hash * 16777619) ^ FocusAiming.GetHashCode();
-				hash = (hash * 16777619) ^ EnableProceduralHeadAim.GetHashCode();
-				hash = (hash * 16777619) ^ KillFromAnimation.GetHashCode();
-				hash = (hash * 16777619) ^ PlayerAnimationKill.GetHashCode();
-				hash = (hash * 16777619) ^ AISuppressed.GetHashCode();
-				hash = (hash * 16777619) ^ LookAtHuman.GetHashCode();
-				hash = (hash * 16777619) ^ TargetYaw.GetHashCode();
-				hash = (hash * 16777619) ^ TargetYawRad.GetHashCode();
-				hash = (hash * 16777619) ^ TargetYawWorldRad.GetHashCode();
-				hash = (hash * 16777619) ^ TargetPitch.GetHashCode();
-				hash = (hash * 16777619) ^ HasWantedPrecision.GetHashCode();
-				hash = (hash * 16777619) ^ TargetVisible.GetHashCode();
-				hash = (hash * 16777619) ^ IsTargetingDummyTarget.GetHashCode();
-				hash = (hash * 16777619) ^ WantedAimTargetVisible.GetHashCode();
-				hash = (hash * 16777619) ^ TargetSpotted.GetHashCode();
-				hash = (hash * 16777619) ^ TargetDistance.GetHashCode();
-				hash = (hash * 16777619) ^ CruiseSpeedLevel.GetHashCode();
-				hash = (hash * 16777619) ^ DrasticAimYawChange.GetHashCode();
-				hash = (hash * 16777619) ^ MeleeAttack.GetHashCode();
-				hash = (hash * 16777619) ^ AlertedPositionYawRad.GetHashCode();
-				hash = (hash * 16777619) ^ AlertedPositionWorldYawRad.GetHashCode();
-				hash = (hash * 16777619) ^ HitByVehicle.GetHashCode();
-				hash = (hash * 16777619) ^ HitByVehicleNonLethal.GetHashCode();
-				hash = (hash * 16777619) ^ Evading.GetHashCode();
-				hash = (hash * 16777619) ^ SustainedFireSpinUp.GetHashCode();
-				hash = (hash * 16777619) ^ CurrentTargetIsHuman.GetHashCode();
-				hash = (hash * 16777619) ^ SquadLeaderMoveOrderGiven.GetHashCode();
-				hash = (hash * 16777619) ^ SquadLeaderMoveOrderWorldAngle.GetHashCode();
-				hash = (hash * 16777619) ^ SquadLeaderMoveOrderRelativeAngle.GetHashCode();
-				hash = (hash * 16777619) ^ WasEverAlerted.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsPanicking.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AimUpAndDown.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FocusAimScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FocusAiming.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnableProceduralHeadAim.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ KillFromAnimation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlayerAnimationKill.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AISuppressed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LookAtHuman.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetYaw.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetYawRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetYawWorldRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetPitch.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HasWantedPrecision.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetVisible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsTargetingDummyTarget.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WantedAimTargetVisible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetSpotted.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CruiseSpeedLevel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DrasticAimYawChange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MeleeAttack.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AlertedPositionYawRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AlertedPositionWorldYawRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HitByVehicle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HitByVehicleNonLethal.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Evading.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SustainedFireSpinUp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CurrentTargetIsHuman.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SquadLeaderMoveOrderGiven.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SquadLeaderMoveOrderWorldAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SquadLeaderMoveOrderRelativeAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WasEverAlerted.GetHashCode();
 
 				return hash;
 			}

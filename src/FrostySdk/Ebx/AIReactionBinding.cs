@@ -126,15 +126,15 @@ namespace FrostySdk.Ebx
 			{
 				// 2166136261 does not fit in int; the cast wraps it to -2128831035, and the bit
 				// pattern is what the algorithm uses.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ AIReaction.GetHashCode();
-				hash = (hash * 16777619) ^ AIExplosionReaction.GetHashCode();
-				hash = (hash * 16777619) ^ AIExplosionForce.GetHashCode();
-				hash = (hash * 16777619) ^ AIStunReaction.GetHashCode();
-				hash = (hash * 16777619) ^ AIStunReactionRandomFactor.GetHashCode();
-				hash = (hash * 16777619) ^ AIReactionOnTheSpot.GetHashCode();
-				hash = (hash * 16777619) ^ AIReactionDirection.GetHashCode();
-				hash = (hash * 16777619) ^ FireNearby.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ AIReaction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AIExplosionReaction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AIExplosionForce.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AIStunReaction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AIStunReactionRandomFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AIReactionOnTheSpot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AIReactionDirection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FireNearby.GetHashCode();
 
 				return hash;
 			}

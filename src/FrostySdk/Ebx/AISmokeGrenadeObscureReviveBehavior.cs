@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis and multiply by the 32-bit prime before
 			// each XOR; unchecked int overflow wraps by design.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ PercentOfDistanceBetweenCorpseAndEnemyToThrow.GetHashCode();
-			return hash * 16777619 ^ MinDistanceBetweenCorpseAndEnemyToThrow.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PercentOfDistanceBetweenCorpseAndEnemyToThrow.GetHashCode();
+			return hash * FNV1Hash.Prime ^ MinDistanceBetweenCorpseAndEnemyToThrow.GetHashCode();
 		}
 	}
 }

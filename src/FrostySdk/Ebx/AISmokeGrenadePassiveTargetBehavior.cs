@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other behaviour structs; the field order here fixes the
 			// hash value, so reordering changes hashes.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ PercentOfDistanceBetweenAIAndTargetToThrow.GetHashCode();
-			hash = hash * 16777619 ^ MinDistanceFromAIToThrow.GetHashCode();
-			return hash * 16777619 ^ EnableSmokeGrenadesAgainstPassiveTarget.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PercentOfDistanceBetweenAIAndTargetToThrow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinDistanceFromAIToThrow.GetHashCode();
+			return hash * FNV1Hash.Prime ^ EnableSmokeGrenadesAgainstPassiveTarget.GetHashCode();
 		}
 	}
 }

@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 		{
 			// Each step is hash = hash * 16777619 XOR field hash; the multiply may overflow and
 			// wrap, which the mix relies on.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ PercentOfDistanceBetweenVictimAndEnemyToThrow.GetHashCode();
-			hash = hash * 16777619 ^ MinDistanceFromVictimToThrow.GetHashCode();
-			return hash * 16777619 ^ EnableSmokeGrenadesToProtectFriendlies.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PercentOfDistanceBetweenVictimAndEnemyToThrow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinDistanceFromVictimToThrow.GetHashCode();
+			return hash * FNV1Hash.Prime ^ EnableSmokeGrenadesToProtectFriendlies.GetHashCode();
 		}
 	}
 }

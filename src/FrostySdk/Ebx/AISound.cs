@@ -86,12 +86,12 @@ namespace FrostySdk.Ebx {
 			{
 				// FNV-style seed and prime; the unchecked block lets the multiply wrap instead of
 				// throwing on overflow.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ SoundType.GetHashCode();
-				hash = (hash * 16777619) ^ Radius.GetHashCode();
-				hash = (hash * 16777619) ^ Priority.GetHashCode();
-				hash = (hash * 16777619) ^ Volume.GetHashCode();
-				hash = (hash * 16777619) ^ MaxInvestigators.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ SoundType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Volume.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxInvestigators.GetHashCode();
 				return hash;
 			}
 		}

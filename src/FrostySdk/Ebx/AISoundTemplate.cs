@@ -208,20 +208,20 @@ namespace FrostySdk.Ebx
 		{
 			// Eleven rounds of the same multiply-then-XOR step, one per field in FieldIndex order;
 			// adding a field needs a new round here and a new term in Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SoundType.GetHashCode();
-			hash = hash * 16777619 ^ AlertRange.GetHashCode();
-			hash = hash * 16777619 ^ StationaryInvestigateRange.GetHashCode();
-			hash = hash * 16777619 ^ InvestigateRange.GetHashCode();
-			hash = hash * 16777619 ^ UrgentInvestigateRange.GetHashCode();
-			hash = hash * 16777619 ^ SearchAreaRange.GetHashCode();
-			hash = hash * 16777619 ^ VerticalRangeFactor.GetHashCode();
-			hash = hash * 16777619 ^ StationaryInvestigateSuspicionAmount.GetHashCode();
-			hash = hash * 16777619 ^ SuspicionAmount.GetHashCode();
-			hash = hash * 16777619 ^ UrgentInvestigateSuspicionAmount.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SoundType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AlertRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StationaryInvestigateRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InvestigateRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UrgentInvestigateRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SearchAreaRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VerticalRangeFactor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StationaryInvestigateSuspicionAmount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SuspicionAmount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UrgentInvestigateSuspicionAmount.GetHashCode();
 			// The last round returns directly instead of assigning hash; the result may be
 			// negative after the wrapping multiplies.
-			return hash * 16777619 ^ SearchAreaSuspicionAmount.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SearchAreaSuspicionAmount.GetHashCode();
 		}
 	}
 }

@@ -30,10 +30,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Folds the one field into the FNV seed. With this single field, the result depends
 			// only on that field's hash.
-			return (hash * 16777619) ^ this.SprintStyleEnumGameState.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.SprintStyleEnumGameState.GetHashCode();
 		}
 
 		protected AntRef _SprintStyleEnumGameState = new AntRef();

@@ -78,11 +78,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ IsSurprised.GetHashCode();
-				hash = (hash * 16777619) ^ SurprisePos.GetHashCode();
-				hash = (hash * 16777619) ^ SurpriseYawRad.GetHashCode();
-				hash = (hash * 16777619) ^ SurpriseYawWorldRad.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ IsSurprised.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SurprisePos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SurpriseYawRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SurpriseYawWorldRad.GetHashCode();
 
 				return hash;
 			}

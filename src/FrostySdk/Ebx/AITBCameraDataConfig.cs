@@ -77,11 +77,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ReplayCameras.GetHashCode();
-			hash = (hash * 16777619) ^ GameplayCameras.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ReplayCameras.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GameplayCameras.GetHashCode();
 			// Keep this field list in step with Equals so that equal configs always hash the same.
-			return (hash * 16777619) ^ IsValid.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsValid.GetHashCode();
 		}
 
 		protected PointerRef _ReplayCameras;

@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DataAsset.GetHashCode();
-			return (hash * 16777619) ^ AccessKey.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DataAsset.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AccessKey.GetHashCode();
 		}
 	}
 }

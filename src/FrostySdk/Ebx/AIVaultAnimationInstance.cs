@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
 
             // for correctness, use a hashing algorithm that is order-dependent!
 
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
             {
                 // Uses the list's own hash, which matches the reference comparison in Equals;
                 // throws if ConnectTransforms was set to null.
-                hash = (hash * 0x1000193) ^ this.ConnectTransforms.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ConnectTransforms.GetHashCode();
             }
 
             return hash;

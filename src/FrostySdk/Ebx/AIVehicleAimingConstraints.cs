@@ -66,7 +66,7 @@ protected float	_MaxDelta;
         public override int GetHashCode()
         {
             // Order-dependent, so swapping MinAngle and MaxAngle values changes the hash.
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
 
             // for correctness, use a hashing algorithm that is order-dependent!
 
@@ -74,9 +74,9 @@ protected float	_MaxDelta;
             {
                 // float.GetHashCode treats 0.0 and -0.0 as equal, in line with the == test in
                 // Equals.
-                hash = (hash * 0x1000193) ^ this.MinAngle.GetHashCode();
-                hash = (hash * 0x1000193) ^ this.MaxAngle.GetHashCode();
-                hash = (hash * 0x1000193) ^ this.MaxDelta.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MinAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MaxAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MaxDelta.GetHashCode();
             }
 
             return hash;

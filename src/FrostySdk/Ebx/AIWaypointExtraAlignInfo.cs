@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style fold over the same two fields that Equals checks, keeping equal
 				// instances hashed alike.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ AlignPos.GetHashCode();
-				result = (result * 16777619) ^ AlignFacing.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ AlignPos.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AlignFacing.GetHashCode();
 
 				return result;
 			}

@@ -61,12 +61,12 @@ namespace FrostySdk.Ebx
 			{
 				// Folds the fields in declaration order with wrapping multiplication. Any field
 				// added to Equals must also be added here.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ DesiredFacing.GetHashCode();
-				result = (result * 16777619) ^ SpeedLevel.GetHashCode();
-				result = (result * 16777619) ^ Stop.GetHashCode();
-				result = (result * 16777619) ^ Backwards.GetHashCode();
-				result = (result * 16777619) ^ ForceHeight.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ DesiredFacing.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SpeedLevel.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Stop.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Backwards.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ForceHeight.GetHashCode();
 
 				return result;
 			}

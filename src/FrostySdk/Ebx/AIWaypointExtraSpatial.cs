@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
 			{
 				// Hashes the same three fields that Equals compares, so instances that compare
 				// equal hash the same.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Position.GetHashCode();
-				result = (result * 16777619) ^ Radius.GetHashCode();
-				result = (result * 16777619) ^ Yaw.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Position.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Radius.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Yaw.GetHashCode();
 
 				return result;
 			}

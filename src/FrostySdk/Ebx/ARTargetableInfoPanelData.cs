@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if TargetName has been set to null.
-			return (hash * 16777619) ^ TargetName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TargetName.GetHashCode();
 		}
 	}
 }

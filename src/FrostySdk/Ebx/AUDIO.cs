@@ -59,10 +59,10 @@ namespace FrostySdk.Ebx
 			// multiply is expected to wrap rather than throw.
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ TimeStamp.GetHashCode();
-				hash = (hash * 16777619) ^ VariationId.GetHashCode();
-				hash = (hash * 16777619) ^ IsValid.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ TimeStamp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ VariationId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsValid.GetHashCode();
 				return hash;
 			}
 		}
@@ -119,10 +119,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ InstanceGuid.GetHashCode();
-				hash = (hash * 16777619) ^ PartitionGuid.GetHashCode();
-				hash = (hash * 16777619) ^ Id.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ InstanceGuid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PartitionGuid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
 				return hash;
 			}
 		}

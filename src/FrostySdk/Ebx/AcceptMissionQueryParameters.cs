@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as other value types; field order changes the hash, and null
 			// strings would fail here.
-			int result = -2128831035;
-			result = (result * 16777619) ^ definitionId.GetHashCode();
-			result = (result * 16777619) ^ teamName.GetHashCode();
-			result = (result * 16777619) ^ playthroughId.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ definitionId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ teamName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ playthroughId.GetHashCode();
 			return result;
 		}
 	}

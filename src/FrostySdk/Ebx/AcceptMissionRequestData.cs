@@ -30,9 +30,9 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			// Hash comes from the parameter's own field-based hash.
-			result = (result * 16777619) ^ parameters.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ parameters.GetHashCode();
 			return result;
 		}
 	}

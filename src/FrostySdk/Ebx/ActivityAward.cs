@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis and fold in each field by
 			// multiply-then-xor, in field order.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ AwardStat.GetHashCode();
-			hash = hash * 16777619 ^ Activity.GetHashCode();
-			return hash * 16777619 ^ ActivityFilter.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ AwardStat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Activity.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ActivityFilter.GetHashCode();
 		}
 	}
 }

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
         {
             // Mixes the two name hashes in FNV style; unchecked lets the multiplications wrap
             // instead of throwing on overflow.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ SuperbundleName.GetHashCode();
-            hash = (hash * 16777619) ^ BundleName.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ SuperbundleName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BundleName.GetHashCode();
             return hash;
         }
     }

@@ -33,8 +33,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // Field order changes the result, so keep it matching Equals when fields are
                 // added.
                 hash = (hash * p) ^ this.MinYaw.GetHashCode();

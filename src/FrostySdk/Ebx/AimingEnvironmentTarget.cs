@@ -28,8 +28,8 @@ namespace FrostySdk.Ebx
             // in declaration order, wrapping on overflow.
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ this.Position.GetHashCode();
                 hash = (hash * p) ^ this.SnapPosition.GetHashCode();
                 hash = (hash * p) ^ this.Velocity.GetHashCode();

@@ -28,8 +28,8 @@ namespace FrostySdk.Ebx
             // throwing.
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ this.AimerPosition.GetHashCode();
                 hash = (hash * p) ^ this.LastHitPosition.GetHashCode();
                 hash = (hash * p) ^ this.RecoilCompensation.GetHashCode();

@@ -201,42 +201,42 @@ namespace FrostySdk.Ebx
         {
             // 2166136261 is the FNV offset basis. It exceeds int.MaxValue, so the cast must be
             // unchecked to compile.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime 16777619 and then mixes in one member. The
 			// multiply relies on silent wraparound and would throw if the project were built with
 			// checked arithmetic.
-			hash = (hash*16777619) ^ AimerPosition.GetHashCode();
-			hash = (hash*16777619) ^ AimerSafePosition.GetHashCode();
-			hash = (hash*16777619) ^ LastAimDirection.GetHashCode();
-			hash = (hash*16777619) ^ LastHitPosition.GetHashCode();
-			hash = (hash*16777619) ^ AimingInput.GetHashCode();
-			hash = (hash*16777619) ^ InputDirection.GetHashCode();
-			hash = (hash*16777619) ^ InputAccelerationVelocity.GetHashCode();
-			hash = (hash*16777619) ^ RecoilOffset.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ AimerPosition.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ AimerSafePosition.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ LastAimDirection.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ LastHitPosition.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ AimingInput.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ InputDirection.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ InputAccelerationVelocity.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ RecoilOffset.GetHashCode();
 			// Members are mixed in the same order as in Equals. Reordering these lines changes
 			// every stored hash value but not equality.
-			hash = (hash*16777619) ^ LastTick.GetHashCode();
-			hash = (hash*16777619) ^ LastApplyAnglesFromSimTick.GetHashCode();
-			hash = (hash*16777619) ^ Yaw.GetHashCode();
-			hash = (hash*16777619) ^ Pitch.GetHashCode();
-			hash = (hash*16777619) ^ InputMagnitude.GetHashCode();
-			hash = (hash*16777619) ^ SoftZoneLambdaYawAttract.GetHashCode();
-			hash = (hash*16777619) ^ SoftZoneLambdaPitchAttract.GetHashCode();
-			hash = (hash*16777619) ^ SoftZoneLambdaSlowdown.GetHashCode();
-			hash = (hash*16777619) ^ TargetDistance.GetHashCode();
-			hash = (hash*16777619) ^ YawChangeAttract.GetHashCode();
-			hash = (hash*16777619) ^ PitchChangeAttract.GetHashCode();
-			hash = (hash*16777619) ^ TimeSinceYawInput.GetHashCode();
-			hash = (hash*16777619) ^ TimeSincePitchInput.GetHashCode();
-			hash = (hash*16777619) ^ Acceleration.GetHashCode();
-			hash = (hash*16777619) ^ AccelerationTimer.GetHashCode();
-			hash = (hash*16777619) ^ AimerArmLength.GetHashCode();
-			hash = (hash*16777619) ^ TimeToDelayAfterCollision.GetHashCode();
-			hash = (hash*16777619) ^ SnapZoomBreakAway.GetHashCode();
-			hash = (hash*16777619) ^ IsMouseAiming.GetHashCode();
-			hash = (hash*16777619) ^ UseAimAssist.GetHashCode();
-			hash = (hash*16777619) ^ UseInputPolynomials.GetHashCode();
-			hash = (hash*16777619) ^ AllowBlendOut.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ LastTick.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ LastApplyAnglesFromSimTick.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ Yaw.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ Pitch.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ InputMagnitude.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ SoftZoneLambdaYawAttract.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ SoftZoneLambdaPitchAttract.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ SoftZoneLambdaSlowdown.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ TargetDistance.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ YawChangeAttract.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ PitchChangeAttract.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ TimeSinceYawInput.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ TimeSincePitchInput.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ Acceleration.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ AccelerationTimer.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ AimerArmLength.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ TimeToDelayAfterCollision.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ SnapZoomBreakAway.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ IsMouseAiming.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ UseAimAssist.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ UseInputPolynomials.GetHashCode();
+			hash = (hash*FNV1Hash.Prime) ^ AllowBlendOut.GetHashCode();
 
             return hash;
         }

@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: offset basis then prime. Overflow wraps because arithmetic is
 			// unchecked by default.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ YawScale.GetHashCode();
-			hash = (hash * 16777619) ^ PitchScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ YawScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PitchScale.GetHashCode();
 			return hash;
 		}
 	}

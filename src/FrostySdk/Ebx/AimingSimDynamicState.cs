@@ -917,76 +917,76 @@ namespace FrostySdk.Ebx
 		{
 			// This is the 32-bit FNV offset basis. 2166136261 is larger than int.MaxValue, so the
 			// cast needs unchecked to compile. It wraps to 2166136261 - 4294967296 = -2128831035.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by the 32-bit FNV prime and then XORs in the next property
 			// hash. Overflow wraps silently in the default unchecked context. Because the running
 			// value is multiplied before each XOR, changing the property order changes every
 			// resulting hash.
-			hash = (hash * 16777619) ^ AimingEnvironmentTarget.GetHashCode();
-			hash = (hash * 16777619) ^ CharacterEntitySpaceComponentTransform.GetHashCode();
-			hash = (hash * 16777619) ^ LockAimTransform.GetHashCode();
-			hash = (hash * 16777619) ^ AimerRootPosition.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredAimerLocalPosition.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredAimerSafePosition.GetHashCode();
-			hash = (hash * 16777619) ^ StaticAimerSafePosition.GetHashCode();
-			hash = (hash * 16777619) ^ ForceAimSnapTargetPosition.GetHashCode();
-			hash = (hash * 16777619) ^ ReticleSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ SurfaceAngularVelocity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimingEnvironmentTarget.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterEntitySpaceComponentTransform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockAimTransform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimerRootPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredAimerLocalPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredAimerSafePosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaticAimerSafePosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceAimSnapTargetPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReticleSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SurfaceAngularVelocity.GetHashCode();
 			// This mixes in the hash of a field that is never given an initializer below, so its
 			// value here is the default for its type unless a setter has run.
-			hash = (hash * 16777619) ^ SoliderAimingSimulationData.GetHashCode();
-			hash = (hash * 16777619) ^ AimingConstraints.GetHashCode();
-			hash = (hash * 16777619) ^ SimAimingInput.GetHashCode();
-			hash = (hash * 16777619) ^ AimScale.GetHashCode();
-			hash = (hash * 16777619) ^ AttractDistanceFallOff.GetHashCode();
-			hash = (hash * 16777619) ^ MaxAngularVelocity.GetHashCode();
-			hash = (hash * 16777619) ^ MovementInput.GetHashCode();
-			hash = (hash * 16777619) ^ Recoil.GetHashCode();
-			hash = (hash * 16777619) ^ AimSwayOffset.GetHashCode();
-			hash = (hash * 16777619) ^ ZoomLevel.GetHashCode();
-			hash = (hash * 16777619) ^ Tick.GetHashCode();
-			hash = (hash * 16777619) ^ ApplyAnglesFromSimTick.GetHashCode();
-			hash = (hash * 16777619) ^ IgnoreConstraintsTick.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SoliderAimingSimulationData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimingConstraints.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SimAimingInput.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttractDistanceFallOff.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxAngularVelocity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MovementInput.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Recoil.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimSwayOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ZoomLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Tick.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ApplyAnglesFromSimTick.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IgnoreConstraintsTick.GetHashCode();
 			// Float property hashes come from float.GetHashCode, so values that are equal under ==
 			// still produce matching hashes here, as Equals requires.
-			hash = (hash * 16777619) ^ AttractUserInputMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ AttractZoomingPostTimer.GetHashCode();
-			hash = (hash * 16777619) ^ AttractZoomingPostTime.GetHashCode();
-			hash = (hash * 16777619) ^ LastHitPositionDistance.GetHashCode();
-			hash = (hash * 16777619) ^ LookSpeedMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumPitch.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumPitch.GetHashCode();
-			hash = (hash * 16777619) ^ ReticleFieldOfView.GetHashCode();
-			hash = (hash * 16777619) ^ SimPitchToApply.GetHashCode();
-			hash = (hash * 16777619) ^ SimYawToApply.GetHashCode();
-			hash = (hash * 16777619) ^ SnapZoomBreakAwayTimer.GetHashCode();
-			hash = (hash * 16777619) ^ SnapZoomTimer.GetHashCode();
-			hash = (hash * 16777619) ^ SnapZoomTime.GetHashCode();
-			hash = (hash * 16777619) ^ WorldSpaceLockEfficiencyPitch.GetHashCode();
-			hash = (hash * 16777619) ^ WorldSpaceLockEfficiencyYaw.GetHashCode();
-			hash = (hash * 16777619) ^ AimerCollisionBlendOut.GetHashCode();
-			hash = (hash * 16777619) ^ TimeToDelayAfterCollision.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttractUserInputMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttractZoomingPostTimer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttractZoomingPostTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LastHitPositionDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LookSpeedMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumPitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumPitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReticleFieldOfView.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SimPitchToApply.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SimYawToApply.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SnapZoomBreakAwayTimer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SnapZoomTimer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SnapZoomTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldSpaceLockEfficiencyPitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldSpaceLockEfficiencyYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimerCollisionBlendOut.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeToDelayAfterCollision.GetHashCode();
 			// The enum contributes its own GetHashCode, which depends on its underlying value.
-			hash = (hash * 16777619) ^ OverrideMode.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode();
 			// Each bool contributes one of only two hash values, so these thirteen flags add
 			// little spread on their own. The multiply before each XOR keeps their positions
 			// distinct.
-			hash = (hash * 16777619) ^ AimAtLastHitPosition.GetHashCode();
-			hash = (hash * 16777619) ^ ForceAimSnap.GetHashCode();
-			hash = (hash * 16777619) ^ HasAimingConstraints.GetHashCode();
-			hash = (hash * 16777619) ^ HasAngularVelocityConstraints.GetHashCode();
-			hash = (hash * 16777619) ^ HasCharacterEntitySpaceComponent.GetHashCode();
-			hash = (hash * 16777619) ^ IsAlive.GetHashCode();
-			hash = (hash * 16777619) ^ IsDead.GetHashCode();
-			hash = (hash * 16777619) ^ IsFpsAimingDisabled.GetHashCode();
-			hash = (hash * 16777619) ^ IsSnapZoomed.GetHashCode();
-			hash = (hash * 16777619) ^ SnapZoomAllowed.GetHashCode();
-			hash = (hash * 16777619) ^ ZoomHasChanged.GetHashCode();
-			hash = (hash * 16777619) ^ ZoomInAimingHelpActive.GetHashCode();
-			hash = (hash * 16777619) ^ AimAssistOptionEnabled.GetHashCode();
-			hash = (hash * 16777619) ^ CollisionExcludedBodies.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimAtLastHitPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceAimSnap.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasAimingConstraints.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasAngularVelocityConstraints.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasCharacterEntitySpaceComponent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsAlive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsDead.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsFpsAimingDisabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsSnapZoomed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SnapZoomAllowed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ZoomHasChanged.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ZoomInAimingHelpActive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimAssistOptionEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CollisionExcludedBodies.GetHashCode();
 			// Returning the wrapped int as is; negative results are expected and valid.
 			return hash;
 		}

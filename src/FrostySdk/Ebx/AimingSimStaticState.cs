@@ -58,11 +58,11 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style seed and prime. Unchecked lets the multiply wrap instead of
 				// throwing, and the fields are folded in declaration order.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ LocalPlayerId.GetHashCode();
-				result = (result * 16777619) ^ YawInputAction.GetHashCode();
-				result = (result * 16777619) ^ PitchInputAction.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ YawInputAction.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ PitchInputAction.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 				return result;
 			}

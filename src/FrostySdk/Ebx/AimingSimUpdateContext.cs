@@ -144,26 +144,26 @@ namespace FrostySdk.Ebx
 				// Same FNV-style fold as the other value types. Every field that Equals compares
 				// is hashed here as well, so equal instances hash alike; keep the two lists in
 				// step.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ DifficultyData.GetHashCode();
-				result = (result * 16777619) ^ AimingRange.GetHashCode();
-				result = (result * 16777619) ^ AttractPitchStrength.GetHashCode();
-				result = (result * 16777619) ^ AttractSoftZone.GetHashCode();
-				result = (result * 16777619) ^ AttractYawStrength.GetHashCode();
-				result = (result * 16777619) ^ SnapZoomPostTimeNoInput.GetHashCode();
-				result = (result * 16777619) ^ SnapZoomPostTime.GetHashCode();
-				result = (result * 16777619) ^ SnapZoomSinceLastTimer.GetHashCode();
-				result = (result * 16777619) ^ ZoomTransitionTimer.GetHashCode();
-				result = (result * 16777619) ^ LocalPlayerId.GetHashCode();
-				result = (result * 16777619) ^ AttractZoomingPostPlayerAiming.GetHashCode();
-				result = (result * 16777619) ^ ForceAimSnapDeactivate.GetHashCode();
-				result = (result * 16777619) ^ ForcePickBestTarget.GetHashCode();
-				result = (result * 16777619) ^ HasBeenSprinting.GetHashCode();
-				result = (result * 16777619) ^ IsSprinting.GetHashCode();
-				result = (result * 16777619) ^ UseAimHelpersRotation.GetHashCode();
-				result = (result * 16777619) ^ UseAimHelpersSlowdown.GetHashCode();
-				result = (result * 16777619) ^ SnapZoomPostTimeDynamicPoint.GetHashCode();
-				result = (result * 16777619) ^ SnapZoomTargetChanged.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ DifficultyData.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AimingRange.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AttractPitchStrength.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AttractSoftZone.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AttractYawStrength.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SnapZoomPostTimeNoInput.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SnapZoomPostTime.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SnapZoomSinceLastTimer.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ZoomTransitionTimer.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AttractZoomingPostPlayerAiming.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ForceAimSnapDeactivate.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ForcePickBestTarget.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ HasBeenSprinting.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ IsSprinting.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseAimHelpersRotation.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseAimHelpersSlowdown.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SnapZoomPostTimeDynamicPoint.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SnapZoomTargetChanged.GetHashCode();
 
 				return result;
 			}

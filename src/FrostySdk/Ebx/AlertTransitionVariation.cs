@@ -64,17 +64,17 @@ namespace FrostySdk.Ebx
 				hash = 0x811C9DC5;
 
 				// AlertTransitionType
-				hash = (hash * 0x1000193) ^ (uint)AlertTransitionType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)AlertTransitionType.GetHashCode();
 				// ValidTriggerTypes
-				hash = (hash * 0x1000193) ^ (uint)ValidTriggerTypes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)ValidTriggerTypes.GetHashCode();
 				// ValidForDistance
-				hash = (hash * 0x1000193) ^ (uint)ValidForDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)ValidForDistance.GetHashCode();
 				// MinClearanceRadius
-				hash = (hash * 0x1000193) ^ (uint)MinClearanceRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)MinClearanceRadius.GetHashCode();
 				// Duration
-				hash = (hash * 0x1000193) ^ (uint)Duration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)Duration.GetHashCode();
 				// Displacement
-				hash = (hash * 0x1000193) ^ (uint)Displacement.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)Displacement.GetHashCode();
 
 				return (int)hash;
 			}

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ AlertTransitionData.GetHashCode();
-            return hash * 16777619 ^ EnableAlertnessStates.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ AlertTransitionData.GetHashCode();
+            return hash * FNV1Hash.Prime ^ EnableAlertnessStates.GetHashCode();
         }
     }
 }

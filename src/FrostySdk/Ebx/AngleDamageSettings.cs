@@ -112,15 +112,15 @@ namespace FrostySdk.Ebx
         {
             // The unchecked cast is needed because 2166136261 exceeds int.MaxValue; it becomes the
             // negative int with the same bits.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ HitPlane.GetHashCode();
-            hash = (hash * 16777619) ^ OverrideIndex.GetHashCode();
-            hash = (hash * 16777619) ^ DamageModifierCurve.GetHashCode();
-            hash = (hash * 16777619) ^ DamageModifierCurveVehicle.GetHashCode();
-            hash = (hash * 16777619) ^ HitTypeAngles.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalFactor.GetHashCode();
-            hash = (hash * 16777619) ^ ExplosionDamageModifierParts.GetHashCode();
-            hash = (hash * 16777619) ^ ExplosionDamageModifierVehicle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ HitPlane.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverrideIndex.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DamageModifierCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DamageModifierCurveVehicle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HitTypeAngles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalFactor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExplosionDamageModifierParts.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExplosionDamageModifierVehicle.GetHashCode();
 
             return hash;
         }

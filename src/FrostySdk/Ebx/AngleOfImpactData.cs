@@ -69,13 +69,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = -2128831035;
-            result = result * 16777619 ^ Zone3Multiplier.GetHashCode();
-            result = result * 16777619 ^ Zone1Multiplier.GetHashCode();
-            result = result * 16777619 ^ Zone12Delimiter.GetHashCode();
-            result = result * 16777619 ^ Zone23Delimiter.GetHashCode();
-            result = result * 16777619 ^ Zone2Multiplier.GetHashCode();
-            result = result * 16777619 ^ Enabled.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = result * FNV1Hash.Prime ^ Zone3Multiplier.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Zone1Multiplier.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Zone12Delimiter.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Zone23Delimiter.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Zone2Multiplier.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Enabled.GetHashCode();
             return result;
         }
     }

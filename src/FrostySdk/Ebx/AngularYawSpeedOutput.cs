@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ MultiplyValue.GetHashCode();
-            hash = (hash * 16777619) ^ AdditionValue.GetHashCode();
-            hash = (hash * 16777619) ^ AngularYawSpeedChannel.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MultiplyValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AdditionValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AngularYawSpeedChannel.GetHashCode();
 
             return hash;
         }

@@ -642,12 +642,12 @@ namespace FrostySdk.Ebx
             {
                 // The starting value 2166136261 does not fit in int, so the cast reinterprets its
                 // bits as the negative value -2128831035.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies the running hash by 16777619 and then XORs in the member's
                 // own hash. Because of this, the same values in a different order give a different
                 // result.
                 foreach (AntRef field in fields)
-                    hash = hash * 16777619 ^ field.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ field.GetHashCode();
                 // The result depends only on the member hashes and their order, so it stays stable
                 // while those members do not change.
                 return hash;

@@ -31,8 +31,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = -2128831035;
-            result = result * 16777619 ^ PassingStyle.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = result * FNV1Hash.Prime ^ PassingStyle.GetHashCode();
             return result;
         }
     }

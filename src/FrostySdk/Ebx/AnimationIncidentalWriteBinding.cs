@@ -146,11 +146,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style seed and prime; the multiply wraps silently in an unchecked context
 			// instead of throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Every field is folded in with the same xor-then-multiply step, so field order
 			// matters: swapping two fields changes the hash.
-			hash = ((((((hash * 16777619) ^ RunTowardsObjectBraceLeft.GetHashCode()) * 16777619) ^ RunTowardsObjectBraceRight.GetHashCode()) * 16777619) ^ RunTowardsObjectImpactLeft.GetHashCode()) * 16777619;
-			hash = ((((((hash ^ RunTowardsObjectImpactRight.GetHashCode()) * 16777619) ^ IsAimingIntoCloseObject.GetHashCode()) * 16777619) ^ OnGroundIncidental.GetHashCode()) * 16777619) ^ GroundMaterialIndex.GetHashCode();
+			hash = ((((((hash * FNV1Hash.Prime) ^ RunTowardsObjectBraceLeft.GetHashCode()) * FNV1Hash.Prime) ^ RunTowardsObjectBraceRight.GetHashCode()) * FNV1Hash.Prime) ^ RunTowardsObjectImpactLeft.GetHashCode()) * FNV1Hash.Prime;
+			hash = ((((((hash ^ RunTowardsObjectImpactRight.GetHashCode()) * FNV1Hash.Prime) ^ IsAimingIntoCloseObject.GetHashCode()) * FNV1Hash.Prime) ^ OnGroundIncidental.GetHashCode()) * FNV1Hash.Prime) ^ GroundMaterialIndex.GetHashCode();
 			return hash;
 		}
 	}

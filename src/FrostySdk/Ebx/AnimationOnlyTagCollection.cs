@@ -41,8 +41,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (hash * 16777619) ^ TagCollection.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ TagCollection.GetHashCode();
 		}
 	}
 }

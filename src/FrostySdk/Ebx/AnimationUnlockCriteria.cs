@@ -54,11 +54,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = -2128831035;
-            result = result * 16777619 ^ UnlockMethodDescription.GetHashCode();
-            result = result * 16777619 ^ Ratings.GetHashCode();
-            result = result * 16777619 ^ EquippedAbilities.GetHashCode();
-            result = result * 16777619 ^ Level.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = result * FNV1Hash.Prime ^ UnlockMethodDescription.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Ratings.GetHashCode();
+            result = result * FNV1Hash.Prime ^ EquippedAbilities.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Level.GetHashCode();
             return result;
         }
     }

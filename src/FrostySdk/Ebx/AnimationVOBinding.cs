@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication binds tighter than xor, so the last step xors Amplitude onto the
 			// already multiplied value, matching the FNV-1a step order.
-			return ((((hash * 16777619) ^ HasAnimationData.GetHashCode()) * 16777619) ^ IsPlaying.GetHashCode()) * 16777619 ^ Amplitude.GetHashCode();
+			return ((((hash * FNV1Hash.Prime) ^ HasAnimationData.GetHashCode()) * FNV1Hash.Prime) ^ IsPlaying.GetHashCode()) * FNV1Hash.Prime ^ Amplitude.GetHashCode();
 		}
 	}
 }

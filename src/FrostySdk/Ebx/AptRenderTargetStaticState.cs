@@ -200,17 +200,17 @@ namespace FrostySdk.Ebx
             {
                 // The cast reinterprets 2166136261 as -2128831035, the same seed the other records
                 // use.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ TargetTexture.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ TargetTexture.GetHashCode();
                 // Throws if Name is still the default and its GetHashCode cannot run on it.
-                hash = (hash * 16777619) ^ Name.GetHashCode();
-                hash = (hash * 16777619) ^ Width.GetHashCode();
-                hash = (hash * 16777619) ^ AptLevelMask.GetHashCode();
-                hash = (hash * 16777619) ^ Height.GetHashCode();
-                hash = (hash * 16777619) ^ MaxMips.GetHashCode();
-                hash = (hash * 16777619) ^ EnableDepthBuffer.GetHashCode();
-                hash = (hash * 16777619) ^ SampleSRGB.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AptLevelMask.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxMips.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnableDepthBuffer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SampleSRGB.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

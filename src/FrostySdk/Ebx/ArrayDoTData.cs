@@ -78,14 +78,14 @@ namespace FrostySdk.Ebx
 		{
 			// The seed and multiplier are the 32-bit FNV-1 constants; each field multiplies and
 			// then XORs in, so field order changes the result.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Ticks.GetHashCode();
-			hash = (hash * 16777619) ^ DoTTickDamage.GetHashCode();
-			hash = (hash * 16777619) ^ DoTSuppressionValue.GetHashCode();
-			hash = (hash * 16777619) ^ DoTSuppressionType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Ticks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DoTTickDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DoTSuppressionValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DoTSuppressionType.GetHashCode();
 			// The material's own hash is used here, as Equals compares it by value; keep
 			// the two consistent if either changes.
-			hash = (hash * 16777619) ^ DamageMaterial.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DamageMaterial.GetHashCode();
 			return hash;
 		}
 	}

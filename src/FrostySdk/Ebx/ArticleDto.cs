@@ -267,21 +267,21 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis and, for each field, multiply by
 			// 16777619 then XOR the field hash, with int overflow wrapping silently.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ catalogName.GetHashCode();
-			hash = hash * 16777619 ^ i18nName.GetHashCode();
-			hash = hash * 16777619 ^ i18nDescription.GetHashCode();
-			hash = hash * 16777619 ^ locName.GetHashCode();
-			hash = hash * 16777619 ^ locDescription.GetHashCode();
-			hash = hash * 16777619 ^ categories.GetHashCode();
-			hash = hash * 16777619 ^ prices.GetHashCode();
-			hash = hash * 16777619 ^ limits.GetHashCode();
-			hash = hash * 16777619 ^ itemName.GetHashCode();
-			hash = hash * 16777619 ^ name.GetHashCode();
-			hash = hash * 16777619 ^ availableDuration.GetHashCode();
-			hash = hash * 16777619 ^ visibleDuration.GetHashCode();
-			hash = hash * 16777619 ^ customAttributes.GetHashCode();
-			return hash * 16777619 ^ seen.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ catalogName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nDescription.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ locName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ locDescription.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ categories.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ prices.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ limits.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ itemName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ availableDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ visibleDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ customAttributes.GetHashCode();
+			return hash * FNV1Hash.Prime ^ seen.GetHashCode();
 		}
 	}
 }

@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-XOR mixing as the other records; changing the field order changes
 			// the hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ scope.GetHashCode();
-			hash = hash * 16777619 ^ maximum.GetHashCode();
-			return hash * 16777619 ^ quantityRemaining.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ scope.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ maximum.GetHashCode();
+			return hash * FNV1Hash.Prime ^ quantityRemaining.GetHashCode();
 		}
 	}
 }

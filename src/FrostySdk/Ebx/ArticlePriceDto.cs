@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ currency.GetHashCode();
-			return hash * 16777619 ^ finalPrice.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ currency.GetHashCode();
+			return hash * FNV1Hash.Prime ^ finalPrice.GetHashCode();
 		}
 	}
 }

@@ -76,11 +76,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A ulong hash folds its high and low halves, so distinct ids can still share a hash.
-			hash = hash * 16777619 ^ requestId.GetHashCode();
-			hash = hash * 16777619 ^ messagesRequest.GetHashCode();
-			return hash * 16777619 ^ destinations.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ requestId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ messagesRequest.GetHashCode();
+			return hash * FNV1Hash.Prime ^ destinations.GetHashCode();
 		}
 	}
 }

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// A single field mixed once: the offset basis times 16777619, XOR the parameters hash.
-			int hash = -2128831035;
-			return hash * 16777619 ^ parameters.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ parameters.GetHashCode();
 		}
 	}
 }

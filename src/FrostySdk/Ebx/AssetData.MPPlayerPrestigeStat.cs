@@ -61,7 +61,7 @@ public class MPPlayerPrestigeStat
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
+		int hash = FNV1Hash.Init;
 		hash = (int)((hash * 16777619L) ^ StatName.GetHashCode());
 		return (int)((hash * 16777619L) ^ StatValue.GetHashCode());
 	}

@@ -60,7 +60,7 @@ public class NetworkOnlineId
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
+		int hash = FNV1Hash.Init;
 		hash = (int)((hash * 16777619L) ^ NativeId.GetHashCode());
 		return (int)((hash * 16777619L) ^ Name.GetHashCode());
 	}

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = ((hash * 16777619) ^ _TargetInstanceRef.GetHashCode());
-            return (hash * 16777619) ^ _Template.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) ^ _TargetInstanceRef.GetHashCode());
+            return (hash * FNV1Hash.Prime) ^ _Template.GetHashCode();
         }
     }
 }

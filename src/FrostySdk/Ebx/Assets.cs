@@ -130,14 +130,14 @@ namespace FrostySdk.Ebx
 		{
 			// Casting 2166136261 to int inside unchecked gives -2128831035. The other classes here
 			// write that starting value directly.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by 16777619 and XORs in the next field. Swapping two lines
 			// changes the result for the same data.
-			hash = (hash * 16777619) ^ RefreshCounter.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ ForceRefresh.GetHashCode();
-			hash = (hash * 16777619) ^ Enabled.GetHashCode();
-			hash = (hash * 16777619) ^ IsVisible.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RefreshCounter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceRefresh.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsVisible.GetHashCode();
 			return hash;
 		}
 	}
@@ -333,8 +333,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashField = -2128831035;
-			var hashMul = 16777619;
+			var hashField = FNV1Hash.Init;
+			var hashMul = FNV1Hash.Prime;
 			var hash = unchecked(hashField);
 			hash = unchecked((hash * hashMul) ^ (LocalOffset).GetHashCode());
 			hash = unchecked((hash * hashMul) ^ (BakedTexture).GetHashCode());
@@ -410,8 +410,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = -2128831035;
-			var hashMul = 16777619;
+			var hashField = FNV1Hash.Init;
+			var hashMul = FNV1Hash.Prime;
 			var hash = unchecked(hashField);
 			hash = unchecked((hash * hashMul) ^ (Transform).GetHashCode());
 			hash = unchecked((hash * hashMul) ^ (RefreshCounter).GetHashCode());
@@ -486,8 +486,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = -2128831035;
-			var hashMul = 16777619;
+			var hashField = FNV1Hash.Init;
+			var hashMul = FNV1Hash.Prime;
 			var hash = unchecked(hashField);
 			hash = unchecked((hash * hashMul) ^ (BakedTexture).GetHashCode());
 			hash = unchecked((hash * hashMul) ^ (Guid).GetHashCode());

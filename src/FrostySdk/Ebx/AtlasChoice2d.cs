@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = ((hash * 16777619) ^ ChoiceId.GetHashCode());
-            hash = ((hash * 16777619) ^ Texture.GetHashCode());
-            return (hash * 16777619) ^ Value.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) ^ ChoiceId.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ Texture.GetHashCode());
+            return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
         }
     }
 }

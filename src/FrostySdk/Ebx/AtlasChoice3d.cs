@@ -77,10 +77,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = ((hash * 16777619) ^ Value.GetHashCode());
-            hash = ((hash * 16777619) ^ ChoiceId.GetHashCode());
-            return (hash * 16777619) ^ Texture.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) ^ Value.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ ChoiceId.GetHashCode());
+            return (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
         }
     }
 }

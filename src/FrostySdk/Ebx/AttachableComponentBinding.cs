@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // One FNV-style step over the single field.
-            return (hash * 16777619) ^ _AnimatableScale.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ _AnimatableScale.GetHashCode();
         }
     }
 }

@@ -37,13 +37,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
 				// Hash is order-dependent: swapping Minimum and Maximum gives a different value
 				// for different inputs.
-				result = (result * 16777619) ^ this.MinimumTimeInCoverToRequest.GetHashCode();
-				result = (result * 16777619) ^ this.MaximumTimeInCoverToRequest.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.MinimumTimeInCoverToRequest.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.MaximumTimeInCoverToRequest.GetHashCode();
 			}
 
 			return result;

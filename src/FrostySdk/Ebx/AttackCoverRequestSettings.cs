@@ -307,26 +307,26 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the offset basis -2128831035 and, for each field in
 			// declaration order, multiply by the prime 16777619 and XOR in the field hash;
 			// overflow wraps silently in the default unchecked context.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinimumTimeInCoverToRequest.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumTimeInCoverToRequest.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumTimeIntervalToRequestProtectiveCover.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumTimeIntervalToRequestProtectiveCover.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumTimeInCoverAfterTargetLost.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumTimeInCoverAfterTargetLost.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumTimeInCoverAfterTargetLOFLost.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumTimeInCoverAfterTargetLOFLost.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceToTargetCompromisedThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumDistanceToTarget.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumDistanceToTargetVehicle.GetHashCode();
-			hash = (hash * 16777619) ^ TimeRequiredAfterShotAtToRequestGoalCover.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinimumTimeInCoverToRequest.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumTimeInCoverToRequest.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumTimeIntervalToRequestProtectiveCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumTimeIntervalToRequestProtectiveCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumTimeInCoverAfterTargetLost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumTimeInCoverAfterTargetLost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumTimeInCoverAfterTargetLOFLost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumTimeInCoverAfterTargetLOFLost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceToTargetCompromisedThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumDistanceToTarget.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumDistanceToTargetVehicle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeRequiredAfterShotAtToRequestGoalCover.GetHashCode();
 			// The hashes of the two curves and the advance settings come from those types' own
 			// GetHashCode, so values equal under their own Equals hash alike, as Equals requires.
-			hash = (hash * 16777619) ^ MinimumInitialDelay.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumInitialDelay.GetHashCode();
-			hash = (hash * 16777619) ^ AdvanceOnTargetSettings.GetHashCode();
-			hash = (hash * 16777619) ^ TryAdvanceEvenIfAlreadyInWeaponRange.GetHashCode();
-			return (hash * 16777619) ^ UseTacticalInsteadOfValidCoverWhenHavingBeenInCombat.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumInitialDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumInitialDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AdvanceOnTargetSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TryAdvanceEvenIfAlreadyInWeaponRange.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ UseTacticalInsteadOfValidCoverWhenHavingBeenInCombat.GetHashCode();
 		}
 	}
 }

@@ -829,11 +829,11 @@ namespace FrostySdk.Ebx
             // These are the FNV offset basis and prime, combined as multiply-then-xor. The int
             // cast inside unchecked reinterprets the value above int.MaxValue as a negative number
             // instead of failing to compile.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // The multiplication overflows on purpose and wraps in the default unchecked context.
             // Each step mixes in one more field, so the name is combined before the asset.
-            hash = (hash * 16777619) ^ TableName.GetHashCode();
-            hash = (hash * 16777619) ^ TableAsset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TableName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TableAsset.GetHashCode();
             return hash;
         }
 

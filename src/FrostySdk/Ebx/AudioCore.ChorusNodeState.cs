@@ -242,20 +242,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ KernelState.GetHashCode();
-			hash = (hash * 16777619) ^ LargestDelayCurrent.GetHashCode();
-			hash = (hash * 16777619) ^ TapCount.GetHashCode();
-			hash = (hash * 16777619) ^ PreviousTapSeparation.GetHashCode();
-			hash = (hash * 16777619) ^ PreviousFeedback.GetHashCode();
-			hash = (hash * 16777619) ^ LargestDelayCurrentFeedback.GetHashCode();
-			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ PreviousDelay.GetHashCode();
-			hash = (hash * 16777619) ^ PreviousModulationDepth.GetHashCode();
-			hash = (hash * 16777619) ^ DelayMax.GetHashCode();
-			hash = (hash * 16777619) ^ PreviousModulationFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ FeedbackMode.GetHashCode();
-			return (hash * 16777619) ^ SignalFormat.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ KernelState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LargestDelayCurrent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TapCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviousTapSeparation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviousFeedback.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LargestDelayCurrentFeedback.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviousDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviousModulationDepth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DelayMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviousModulationFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FeedbackMode.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
 		}
 	}
 }

@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TapInfo.GetHashCode();
-			hash = (hash * 16777619) ^ DelayLineBuffers.GetHashCode();
-			hash = (hash * 16777619) ^ ChannelCount.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumDelay.GetHashCode();
-			hash = (hash * 16777619) ^ WriteIndex.GetHashCode();
-			hash = (hash * 16777619) ^ IsProcessing.GetHashCode();
-			return (hash * 16777619) ^ IsOn.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TapInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DelayLineBuffers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChannelCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WriteIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsProcessing.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsOn.GetHashCode();
 		}
 	}
 }

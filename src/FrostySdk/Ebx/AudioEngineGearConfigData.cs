@@ -190,17 +190,17 @@ namespace FrostySdk.Ebx
 			uint hash = 2166136261u;
 			// The int cast makes the multiply wrap on overflow instead of throwing when the code
 			// is compiled with overflow checking enabled.
-			hash = (uint)(((int)hash * 16777619) ^ ChangeUpThreshold.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ TimeOverThresholdForChangeUp.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ ChangeDownThreshold.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ ChangeDownRpmBoostTime.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ ChangeDownRpmScale.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ ChangeDownBoostTimeToFullRpm.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ TimeUnderThresholdForChangeDown.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ TimeToMaxRpm.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ ChangeUpThreshold.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ TimeOverThresholdForChangeUp.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ ChangeDownThreshold.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ ChangeDownRpmBoostTime.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ ChangeDownRpmScale.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ ChangeDownBoostTimeToFullRpm.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ TimeUnderThresholdForChangeDown.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ TimeToMaxRpm.GetHashCode());
 			// Fields are folded in declaration order, so swapping two fields with different values
 			// changes the hash. This keeps hashing consistent with the field-by-field Equals.
-			return (int)((uint)((int)hash * 16777619) ^ TimeToMinRpm.GetHashCode());
+			return (int)((uint)((int)hash * FNV1Hash.Prime) ^ TimeToMinRpm.GetHashCode());
 		}
 	}
 }

@@ -113,15 +113,15 @@ namespace FrostySdk.Ebx
 		{
 			// Mix every field used in Equals so that equal objects hash alike; adding a field
 			// means updating both methods.
-			int hash = unchecked((int)0x811C9DC5);
+			int hash = FNV1Hash.Init;
 			// FNV-style mixing: start from the offset basis 0x811C9DC5, then multiply by the prime
 			// 0x1000193 and xor in each field; unchecked lets the multiply wrap.
-			hash = unchecked(hash * 0x1000193 ^ Update.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ Deactivate.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ Destruct.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ EntryPointRegister.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ Construct.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ Activate.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Update.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Deactivate.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Destruct.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ EntryPointRegister.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Construct.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Activate.GetHashCode());
 			return hash;
 		}
         #endregion
@@ -174,9 +174,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811C9DC5);
-			hash = unchecked(hash * 0x1000193 ^ Offset.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ Size.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime ^ Offset.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Size.GetHashCode());
 			return hash;
 		}
         #endregion
@@ -380,9 +380,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811C9DC5);
-			hash = unchecked(hash * 0x1000193 ^ Interface.GetHashCode());
-			hash = unchecked(hash * 0x1000193 ^ ValuesOffset.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime ^ Interface.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ ValuesOffset.GetHashCode());
 			return hash;
 		}
         #endregion

@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
 			// This is the FNV-1a offset basis written as a signed int. Each step multiplies by the
 			// FNV prime and then XORs in a field hash, and overflow wraps because the code runs
 			// unchecked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AugmentationText.GetHashCode();
-			return (hash * 16777619) ^ AugmentationWrapper.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AugmentationText.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AugmentationWrapper.GetHashCode();
 		}
 	}
 }

@@ -41,13 +41,13 @@ namespace FrostySdk.Ebx
         {
             // Hash starts from the FNV offset basis as a signed int and multiplies by the FNV
             // prime; overflow wraps under the default unchecked context.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Mixes fields in the same order Equals compares them, so equal records keep matching
             // hashes only while both lists stay in step.
-            hash = (hash * 16777619) ^ PatrolAreaCenter.GetHashCode();
-            hash = (hash * 16777619) ^ PatrolAreaInnerRadius.GetHashCode();
-            hash = (hash * 16777619) ^ PatrolAreaOuterRadius.GetHashCode();
-            hash = (hash * 16777619) ^ WayPointLists.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PatrolAreaCenter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PatrolAreaInnerRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PatrolAreaOuterRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WayPointLists.GetHashCode();
             return hash;
         }
     }

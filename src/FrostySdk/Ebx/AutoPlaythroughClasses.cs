@@ -203,17 +203,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Source.GetHashCode();
-			hash = (hash * 16777619) ^ Target.GetHashCode();
-			hash = (hash * 16777619) ^ SequenceGuid.GetHashCode();
-			hash = (hash * 16777619) ^ Level.GetHashCode();
-			hash = (hash * 16777619) ^ Checkpoint.GetHashCode();
-			hash = (hash * 16777619) ^ Data.GetHashCode();
-			hash = (hash * 16777619) ^ Length.GetHashCode();
-			hash = (hash * 16777619) ^ SourceYaw.GetHashCode();
-			hash = (hash * 16777619) ^ SourcePitch.GetHashCode();
-			return (hash * 16777619) ^ IsYawPitchValid.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Source.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Target.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SequenceGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Level.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Checkpoint.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SourceYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SourcePitch.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsYawPitchValid.GetHashCode();
 		}
 	}
 	/// <summary>

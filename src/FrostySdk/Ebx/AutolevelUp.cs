@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ GroupIndex.GetHashCode();
-			hash = (hash * 16777619) ^ LineIndex.GetHashCode();
-			hash = (hash * 16777619) ^ RankIndex.GetHashCode();
-			return (hash * 16777619) ^ SkillIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ GroupIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RankIndex.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SkillIndex.GetHashCode();
 		}
 	}
 }

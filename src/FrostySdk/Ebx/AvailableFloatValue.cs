@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
-			hash = (hash * 16777619) ^ Behavior.GetHashCode();
-			return (hash * 16777619) ^ AvailableFloatValues.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Behavior.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AvailableFloatValues.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -155,10 +155,10 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ValueType.GetHashCode();
-			hash = (hash * 16777619) ^ Range.GetHashCode();
-			return (hash * 16777619) ^ SparseValues.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ValueType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Range.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SparseValues.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -214,9 +214,9 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinValue.GetHashCode();
-			return (hash * 16777619) ^ MaxValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MaxValue.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -250,8 +250,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (hash * 16777619) ^ Values.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ Values.GetHashCode();
 		}
 
 		public override bool Equals(object obj)

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ availableMutators.GetHashCode();
-			return (hash * 16777619) ^ availableMaps.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ availableMutators.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ availableMaps.GetHashCode();
 		}
 	}
 }

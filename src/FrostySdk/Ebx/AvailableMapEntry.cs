@@ -122,15 +122,15 @@ namespace FrostySdk.Ebx
 			// FNV-style hash. The constant is larger than int.MaxValue, so it has to be cast
 			// unchecked; it becomes -2128831035. Equals and this method must cover the same
 			// fields.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ LevelName.GetHashCode();
-			hash = (hash * 16777619) ^ GameMode.GetHashCode();
-			hash = (hash * 16777619) ^ LevelLocation.GetHashCode();
-			hash = (hash * 16777619) ^ GameSize.GetHashCode();
-			hash = (hash * 16777619) ^ Rounds.GetHashCode();
-			hash = (hash * 16777619) ^ PreRoundSize.GetHashCode();
-			hash = (hash * 16777619) ^ WarmUpSize.GetHashCode();
-			hash = (hash * 16777619) ^ AllowedSpectators.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ LevelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LevelLocation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GameSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rounds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreRoundSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WarmUpSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AllowedSpectators.GetHashCode();
 			return hash;
 		}
 	}

@@ -165,15 +165,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TimeToConsider.GetHashCode();
-			hash = hash * 16777619 ^ ObsticalWidth.GetHashCode();
-			hash = hash * 16777619 ^ BehaviourTowardsPlayers.GetHashCode();
-			hash = hash * 16777619 ^ AvoidanceConeWidth.GetHashCode();
-			hash = hash * 16777619 ^ MaxRepulsionWeight.GetHashCode();
-			hash = hash * 16777619 ^ RepulsionGainRate.GetHashCode();
-			hash = hash * 16777619 ^ RepulsionDecayRate.GetHashCode();
-			return hash * 16777619 ^ AvoidsWeaponsFire.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TimeToConsider.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ObsticalWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BehaviourTowardsPlayers.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AvoidanceConeWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxRepulsionWeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RepulsionGainRate.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RepulsionDecayRate.GetHashCode();
+			return hash * FNV1Hash.Prime ^ AvoidsWeaponsFire.GetHashCode();
 		}
 	}
 }

@@ -109,12 +109,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Key.GetHashCode();
-			hash = hash * 16777619 ^ HonorAwardId.GetHashCode();
-			hash = hash * 16777619 ^ StatCode.GetHashCode();
-			hash = hash * 16777619 ^ FloatValue.GetHashCode();
-			return hash * 16777619 ^ DataField.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Key.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HonorAwardId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StatCode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FloatValue.GetHashCode();
+			return hash * FNV1Hash.Prime ^ DataField.GetHashCode();
 		}
 	}
 }

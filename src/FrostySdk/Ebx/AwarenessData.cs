@@ -292,24 +292,24 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style seed and prime; unchecked wrap-around on the multiply is expected and
 			// does not throw in default builds.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ DegreesOfTargetLKPAngleChangeForSurprise.GetHashCode();
-			hash = (hash * 16777619) ^ TimeToSearchAreaCurve.GetHashCode();
-			hash = (hash * 16777619) ^ TimeToCombatInvestigateCurve.GetHashCode();
-			hash = (hash * 16777619) ^ TimeInCombatBeforeSearchingArea.GetHashCode();
-			hash = (hash * 16777619) ^ TimeInCombatBeforeCombatInvestigate.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceFractionWhenNewEventIsMoreUrgent.GetHashCode();
-			hash = (hash * 16777619) ^ TimeBeforeNewEventIsMoreUrgent.GetHashCode();
-			hash = (hash * 16777619) ^ MaxDistanceForAlliedVisionSpreadingAwareness.GetHashCode();
-			hash = (hash * 16777619) ^ MaxDistanceForAlliedVisionToStationaryInvestigate.GetHashCode();
-			hash = (hash * 16777619) ^ TimeWithLOSForAlliedVisionSpreadingAwareness.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DegreesOfTargetLKPAngleChangeForSurprise.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeToSearchAreaCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeToCombatInvestigateCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeInCombatBeforeSearchingArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeInCombatBeforeCombatInvestigate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceFractionWhenNewEventIsMoreUrgent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeBeforeNewEventIsMoreUrgent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxDistanceForAlliedVisionSpreadingAwareness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxDistanceForAlliedVisionToStationaryInvestigate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeWithLOSForAlliedVisionSpreadingAwareness.GetHashCode();
 			// Throws if CalloutDelays was set to null, because GetHashCode is called on it
 			// directly.
-			hash = (hash * 16777619) ^ CalloutDelays.GetHashCode();
-			hash = (hash * 16777619) ^ ElevateInvestigationsDuringSearchAreaTo.GetHashCode();
-			hash = (hash * 16777619) ^ UseTimeToSearchAreaCurve.GetHashCode();
-			hash = (hash * 16777619) ^ UseTimeToCombatInvestigateCurve.GetHashCode();
-			hash = (hash * 16777619) ^ ReturnToSearchAreaAfterInvestigating.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CalloutDelays.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ElevateInvestigationsDuringSearchAreaTo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseTimeToSearchAreaCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseTimeToCombatInvestigateCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReturnToSearchAreaAfterInvestigating.GetHashCode();
 			return hash;
 		}
 	}

@@ -107,13 +107,13 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from the FNV-1a offset basis as a signed int and multiplies by the FNV prime
 			// each step; overflow wraps silently since the default context is unchecked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ RagdollBlendValue.GetHashCode();
-			hash = (hash * 16777619) ^ RagdollBlendEarlyValue.GetHashCode();
-			hash = (hash * 16777619) ^ RagdollOnBack.GetHashCode();
-			hash = (hash * 16777619) ^ RagdollIsSettled.GetHashCode();
-			hash = (hash * 16777619) ^ RagdollDoNotSettle.GetHashCode();
-			return (hash * 16777619) ^ RagdollMode.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RagdollBlendValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RagdollBlendEarlyValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RagdollOnBack.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RagdollIsSettled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RagdollDoNotSettle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ RagdollMode.GetHashCode();
 		}
 	}
 }

@@ -65,12 +65,12 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start at the 32-bit offset basis and, for each field, multiply by
 			// the prime 16777619 and then XOR. Overflow wraps, because the default context is
 			// unchecked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Platform.GetHashCode();
-			hash = (hash * 16777619) ^ Ownership.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Platform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Ownership.GetHashCode();
 			// Licenses.GetHashCode is the list's reference hash, which matches the reference
 			// comparison in Equals.
-			return (hash * 16777619) ^ Licenses.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Licenses.GetHashCode();
 		}
 	}
 }

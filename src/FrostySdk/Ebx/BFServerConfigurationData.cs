@@ -98,13 +98,13 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis and, for each field in a fixed order,
 			// multiply by the prime and XOR in the field hash. Reordering the lines changes every
 			// hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication wraps on overflow in an unchecked context, so large products never
 			// throw.
-			hash = (hash * 16777619) ^ ScoreMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ LicenseExemptExperiences.GetHashCode();
-			hash = (hash * 16777619) ^ LicenseExemptLevels.GetHashCode();
-			hash = (hash * 16777619) ^ EnforceSpectatorLevelLicenseCheck.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScoreMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LicenseExemptExperiences.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LicenseExemptLevels.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnforceSpectatorLevelLicenseCheck.GetHashCode();
 			return hash;
 		}
 

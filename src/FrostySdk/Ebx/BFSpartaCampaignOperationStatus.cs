@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
 		{
 			// Hash seeds with the FNV offset basis and folds each field with the FNV prime,
 			// letting integer overflow wrap.
-			int result = -2128831035;
-			result = result * 16777619 ^ OperationIndex.GetHashCode();
-			result = result * 16777619 ^ CurrentScore.GetHashCode();
-			result = result * 16777619 ^ RequiredScore.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ OperationIndex.GetHashCode();
+			result = result * FNV1Hash.Prime ^ CurrentScore.GetHashCode();
+			result = result * FNV1Hash.Prime ^ RequiredScore.GetHashCode();
 
 			return result;
 		}

@@ -76,16 +76,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
-			result = result * 16777619 ^ GameGroupId.GetHashCode();
-			result = result * 16777619 ^ MaxSize.GetHashCode();
-			result = result * 16777619 ^ NrPlayers.GetHashCode();
-			result = result * 16777619 ^ HostBlazeId.GetHashCode();
-			result = result * 16777619 ^ Leader.GetHashCode();
-			result = result * 16777619 ^ GameSessionId.GetHashCode();
-			result = result * 16777619 ^ ProtocolVersion.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ GameGroupId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MaxSize.GetHashCode();
+			result = result * FNV1Hash.Prime ^ NrPlayers.GetHashCode();
+			result = result * FNV1Hash.Prime ^ HostBlazeId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Leader.GetHashCode();
+			result = result * FNV1Hash.Prime ^ GameSessionId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ProtocolVersion.GetHashCode();
 			// Hashes the list reference, matching the reference comparison in Equals.
-			result = result * 16777619 ^ Players.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Players.GetHashCode();
 
 			return result;
 		}

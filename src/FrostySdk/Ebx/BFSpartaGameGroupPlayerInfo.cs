@@ -57,12 +57,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other records; field order in the fold changes the
 			// result.
-			int result = -2128831035;
-			result = result * 16777619 ^ PlatformId.GetHashCode();
-			result = result * 16777619 ^ BlazeId.GetHashCode();
-			result = result * 16777619 ^ Name.GetHashCode();
-			result = result * 16777619 ^ IsConnected.GetHashCode();
-			result = result * 16777619 ^ IsLeader.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ PlatformId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ BlazeId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Name.GetHashCode();
+			result = result * FNV1Hash.Prime ^ IsConnected.GetHashCode();
+			result = result * FNV1Hash.Prime ^ IsLeader.GetHashCode();
 
 			return result;
 		}

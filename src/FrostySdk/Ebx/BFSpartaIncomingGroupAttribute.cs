@@ -38,9 +38,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style fold over Name then Value; swapping the order changes the hash.
-			int result = -2128831035;
-			result = result * 16777619 ^ Name.GetHashCode();
-			result = result * 16777619 ^ Value.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ Name.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Value.GetHashCode();
 
 			return result;
 		}

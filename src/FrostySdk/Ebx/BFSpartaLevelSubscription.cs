@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Two FNV-style constants on one field; the hash rests only on LevelName so it agrees
 			// with Equals.
-			return hash * 16777619 ^ LevelName.GetHashCode();
+			return hash * FNV1Hash.Prime ^ LevelName.GetHashCode();
 		}
 	}
 }

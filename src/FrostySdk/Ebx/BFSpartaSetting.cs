@@ -92,15 +92,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             // Key and StrVal must be non-null or GetHashCode throws; they start as new CString
             // instances.
-            hash = (hash * 16777619) ^ Key.GetHashCode();
-            hash = (hash * 16777619) ^ ProfileOptionsType.GetHashCode();
-            hash = (hash * 16777619) ^ VariantType.GetHashCode();
-            hash = (hash * 16777619) ^ StrVal.GetHashCode();
-            hash = (hash * 16777619) ^ IntVal.GetHashCode();
-            hash = (hash * 16777619) ^ FloatVal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ProfileOptionsType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VariantType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StrVal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntVal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FloatVal.GetHashCode();
             return hash;
         }
     }

@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ ProfileOptionsType.GetHashCode();
-            hash = (hash * 16777619) ^ key.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ProfileOptionsType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ key.GetHashCode();
             return hash;
         }
     }

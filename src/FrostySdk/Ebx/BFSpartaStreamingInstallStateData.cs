@@ -99,11 +99,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ InstallProgress.GetHashCode();
-			hash = (hash * 16777619) ^ SubscriptionStateInfo.GetHashCode();
-			hash = (hash * 16777619) ^ IsInstalling.GetHashCode();
-			return (hash * 16777619) ^ IsMpInstalled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InstallProgress.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubscriptionStateInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsInstalling.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsMpInstalled.GetHashCode();
 		}
 	}
 }

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Level.GetHashCode();
-			return (hash * 16777619) ^ InstallGroupName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Level.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InstallGroupName.GetHashCode();
 		}
 	}
 }

@@ -97,11 +97,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ StreamingGroupSubscription.GetHashCode();
-			hash = (hash * 16777619) ^ Progress.GetHashCode();
-			hash = (hash * 16777619) ^ Eta.GetHashCode();
-			return (hash * 16777619) ^ IsInstalling.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StreamingGroupSubscription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Progress.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Eta.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsInstalling.GetHashCode();
 		}
 	}
 }

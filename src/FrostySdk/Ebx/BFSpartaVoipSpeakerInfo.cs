@@ -118,12 +118,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis and multiply by the prime before
 			// each XOR.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SpeakerId.GetHashCode();
-			hash = (hash * 16777619) ^ OnlineId.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Tag.GetHashCode();
-			return (hash * 16777619) ^ Status.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SpeakerId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OnlineId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Tag.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Status.GetHashCode();
 		}
 	}
 }

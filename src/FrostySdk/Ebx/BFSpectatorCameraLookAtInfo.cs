@@ -143,15 +143,15 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode()
         {
             // The int form of the unsigned FNV offset basis 2166136261.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.MaxPitch.GetHashCode();
-            hash = (hash * 16777619) ^ this.MinDistanceFromTarget.GetHashCode();
-            hash = (hash * 16777619) ^ this.SmoothingMaxSpeed.GetHashCode();
-            hash = (hash * 16777619) ^ this.SmoothingEaseInTime.GetHashCode();
-            hash = (hash * 16777619) ^ this.SmoothingEaseOutTime.GetHashCode();
-            hash = (hash * 16777619) ^ this.SmoothingCatchUpSnapAngle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.MaxPitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MinDistanceFromTarget.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SmoothingMaxSpeed.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SmoothingEaseInTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SmoothingEaseOutTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SmoothingCatchUpSnapAngle.GetHashCode();
             // Field order matters: swapping two lines changes the hash even for the same values.
-            return ((hash * 16777619) ^ this.SmoothingCatchUpDuration.GetHashCode());
+            return ((hash * FNV1Hash.Prime) ^ this.SmoothingCatchUpDuration.GetHashCode());
         }
     }
 }

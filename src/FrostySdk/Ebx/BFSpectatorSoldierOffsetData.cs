@@ -222,22 +222,22 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication wraps on overflow under the default unchecked context. Field order
 			// changes the result, so keep it in step with Equals.
-			hash = (hash * 16777619) ^ StandState.GetHashCode();
-			hash = (hash * 16777619) ^ CrouchState.GetHashCode();
-			hash = (hash * 16777619) ^ ProneState.GetHashCode();
-			hash = (hash * 16777619) ^ SprintStandState.GetHashCode();
-			hash = (hash * 16777619) ^ SprintCrouchState.GetHashCode();
-			hash = (hash * 16777619) ^ FreefallState.GetHashCode();
-			hash = (hash * 16777619) ^ ParachuteState.GetHashCode();
-			hash = (hash * 16777619) ^ SwimmingState.GetHashCode();
-			hash = (hash * 16777619) ^ VaultingState.GetHashCode();
-			hash = (hash * 16777619) ^ LadderState.GetHashCode();
-			hash = (hash * 16777619) ^ ReviveState.GetHashCode();
-			hash = (hash * 16777619) ^ ManDownState.GetHashCode();
-			hash = (hash * 16777619) ^ DownedState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StandState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CrouchState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProneState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SprintStandState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SprintCrouchState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FreefallState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParachuteState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SwimmingState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VaultingState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LadderState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReviveState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ManDownState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DownedState.GetHashCode();
 			return hash;
 		}
 

@@ -232,19 +232,19 @@ namespace FrostySdk.Ebx
         {
             // Arithmetic wraps silently unless the project checks for overflow, which would make
             // the multiplications throw.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ this.DampeningFactorX.GetHashCode();
-            hash = hash * 16777619 ^ this.DampeningFactorY.GetHashCode();
-            hash = hash * 16777619 ^ this.YDisplacementFactor.GetHashCode();
-            hash = hash * 16777619 ^ this.XAngleThreshold.GetHashCode();
-            hash = hash * 16777619 ^ this.XAngleMax.GetHashCode();
-            hash = hash * 16777619 ^ this.XAngleCurve.GetHashCode();
-            hash = hash * 16777619 ^ this.YAngleThreshold.GetHashCode();
-            hash = hash * 16777619 ^ this.YAngleMax.GetHashCode();
-            hash = hash * 16777619 ^ this.YAngleCurve.GetHashCode();
-            hash = hash * 16777619 ^ this.FilterSize.GetHashCode();
-            hash = hash * 16777619 ^ this.XScale.GetHashCode();
-            hash = hash * 16777619 ^ this.YScale.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.DampeningFactorX.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.DampeningFactorY.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.YDisplacementFactor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.XAngleThreshold.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.XAngleMax.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.XAngleCurve.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.YAngleThreshold.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.YAngleMax.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.YAngleCurve.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.FilterSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.XScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.YScale.GetHashCode();
             return hash;
         }
     }

@@ -45,8 +45,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime; the multiply wraps silently on overflow, which is expected
 			// for hashing.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Hysteresis.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Hysteresis.GetHashCode();
 			return hash;
 		}
 	}

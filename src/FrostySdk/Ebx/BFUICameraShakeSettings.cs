@@ -170,15 +170,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ XAngleThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ XAngleMax.GetHashCode();
-			hash = (hash * 16777619) ^ XAngleCurve.GetHashCode();
-			hash = (hash * 16777619) ^ YAngleThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ YAngleMax.GetHashCode();
-			hash = (hash * 16777619) ^ YAngleCurve.GetHashCode();
-			hash = (hash * 16777619) ^ XScale.GetHashCode();
-			return (hash * 16777619) ^ YScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ XAngleThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XAngleMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XAngleCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YAngleThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YAngleMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YAngleCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XScale.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ YScale.GetHashCode();
 		}
 	}
 }

@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Throws if SnapSettings has been set to null.
-            hash = hash * 16777619 ^ this.SnapSettings.GetHashCode();
-            hash = hash * 16777619 ^ this.OverrideDefaultLayout.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.SnapSettings.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.OverrideDefaultLayout.GetHashCode();
             return hash;
         }
     }

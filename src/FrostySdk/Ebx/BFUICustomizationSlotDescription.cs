@@ -63,13 +63,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-style combine: start from the offset basis and multiply by the prime before each
 			// xor, so swapping Slot and Sid changes the hash.
-			hash = hash * 16777619 ^ Slot.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Slot.GetHashCode();
 			// Unlike Equals, this calls Sid.GetHashCode directly, so it depends on how CString
 			// hashes its text.
-			return hash * 16777619 ^ Sid.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Sid.GetHashCode();
 		}
 	}
 }

@@ -50,8 +50,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ FactionGuid.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ FactionGuid.GetHashCode());
 			return hash;
 		}
 	}

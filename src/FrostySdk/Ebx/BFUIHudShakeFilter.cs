@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-1a offset basis and prime written as a signed int. The multiplications overflow
             // and wrap, because C# arithmetic is unchecked by default.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ FilterType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FilterType.GetHashCode();
             // Categories must not be null here, or this call throws.
-            return (hash * 16777619) ^ Categories.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ Categories.GetHashCode();
         }
     }
 }

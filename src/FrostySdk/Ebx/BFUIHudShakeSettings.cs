@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ CameraShakeSettings.GetHashCode();
-            hash = (hash * 16777619) ^ ViewSwaySettings.GetHashCode();
-            hash = (hash * 16777619) ^ AimTrackingSettings.GetHashCode();
-            hash = (hash * 16777619) ^ Enabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ CameraShakeSettings.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ViewSwaySettings.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AimTrackingSettings.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
             return hash;
         }
 

@@ -91,15 +91,15 @@ namespace FrostySdk.Ebx
 			{
 				// FNV style hash: the offset basis is cast to int, then each field multiplies by
 				// the prime and XORs in its own hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Sid is a CString default value, so this relies on its GetHashCode working on an
 				// unset string.
-				hash = (hash * 16777619) ^ Sid.GetHashCode();
-				hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ HorizonalAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ HorizonalAlignmentForRTL.GetHashCode();
-				hash = (hash * 16777619) ^ Wordwrap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Sid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HorizonalAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HorizonalAlignmentForRTL.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Wordwrap.GetHashCode();
 
 				return hash;
 			}

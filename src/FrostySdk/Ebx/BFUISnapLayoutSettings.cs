@@ -92,11 +92,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ this.Left.GetHashCode();
-            hash = hash * 16777619 ^ this.Right.GetHashCode();
-            hash = hash * 16777619 ^ this.Top.GetHashCode();
-            hash = hash * 16777619 ^ this.Bottom.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Left.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Right.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Top.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Bottom.GetHashCode();
             return hash;
         }
     }

@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ SoldierClassGuid.GetHashCode();
-			hash = (hash * 16777619) ^ SoldierArchetypeGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SoldierClassGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SoldierArchetypeGuid.GetHashCode();
 
 			return hash;
 		}

@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mixing: start from the offset basis, then for each field multiply by the
             // prime and XOR in its hash; the int multiply wraps silently.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ SoldierClassGuid.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierArchetypeGuid.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierKitGuid.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ SoldierClassGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierArchetypeGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierKitGuid.GetHashCode();
             return hash;
         }
 

@@ -92,16 +92,16 @@ namespace FrostySdk.Ebx {
         /// Equals; a null list would throw here.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ SoldierClassGuid.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierArchetypeGuid.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierKitGuid.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierBodyGuid.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierAppearanceGuids.GetHashCode();
-            hash = (hash * 16777619) ^ WeaponClassGuid.GetHashCode();
-            hash = (hash * 16777619) ^ WeaponGuid.GetHashCode();
-            hash = (hash * 16777619) ^ WeaponAppearanceGuids.GetHashCode();
-            hash = (hash * 16777619) ^ WeaponModifierGuids.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ SoldierClassGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierArchetypeGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierKitGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierBodyGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierAppearanceGuids.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeaponClassGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeaponGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeaponAppearanceGuids.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeaponModifierGuids.GetHashCode();
             return hash;
         }
 

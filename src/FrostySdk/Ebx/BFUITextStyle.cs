@@ -54,10 +54,10 @@ return FontStyle == other.FontStyle && FontEffect == other.FontEffect;
 /// prime for each field.
 /// </summary>
 public override int GetHashCode() {
-int hash = -2128831035;
+int hash = FNV1Hash.Init;
 unchecked { // Overflow is fine, just wrap
-hash = hash * 16777619 ^ FontStyle.GetHashCode();
-hash = hash * 16777619 ^ FontEffect.GetHashCode();
+hash = hash * FNV1Hash.Prime ^ FontStyle.GetHashCode();
+hash = hash * FNV1Hash.Prime ^ FontEffect.GetHashCode();
 }
 return hash;
 }

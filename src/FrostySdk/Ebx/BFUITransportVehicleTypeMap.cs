@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
 		{
 			// The unchecked cast lets the constant above int.MaxValue wrap to a negative seed
 			// instead of causing a compile error.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The multiply overflows silently by default, so the hash wraps instead of throwing.
-			hash = (hash * 16777619) ^ SpawnerVehicleType.GetHashCode();
-			hash = (hash * 16777619) ^ TransportVehicleType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpawnerVehicleType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TransportVehicleType.GetHashCode();
 			return hash;
 		}
 		#endregion

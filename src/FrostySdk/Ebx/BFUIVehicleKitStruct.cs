@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ VehicleClassGuid.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleKitGuid.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ VehicleClassGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleKitGuid.GetHashCode();
 			return hash;
 		}
 		#endregion

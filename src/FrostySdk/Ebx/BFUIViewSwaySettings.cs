@@ -115,16 +115,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ XSwayThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ XSwayMax.GetHashCode();
-			hash = (hash * 16777619) ^ XSwayCurve.GetHashCode();
-			hash = (hash * 16777619) ^ YSwayThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ YSwayMax.GetHashCode();
-			hash = (hash * 16777619) ^ YSwayCurve.GetHashCode();
-			hash = (hash * 16777619) ^ FilterSize.GetHashCode();
-			hash = (hash * 16777619) ^ XScale.GetHashCode();
-			hash = (hash * 16777619) ^ YScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ XSwayThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XSwayMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XSwayCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YSwayThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YSwayMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YSwayCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YScale.GetHashCode();
 			return hash;
 		}
 

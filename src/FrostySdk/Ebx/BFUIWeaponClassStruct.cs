@@ -37,11 +37,11 @@ namespace FrostySdk.Ebx
         {
             // FNV style seed and prime; unchecked lets the multiply wrap instead of throwing on
             // overflow.
-            int result = -2128831035;
+            int result = FNV1Hash.Init;
             unchecked
             {
 				// Equal Guids give equal hashes, keeping this consistent with Equals.
-				result = result * 16777619 ^ WeaponClassGuid.GetHashCode();
+				result = result * FNV1Hash.Prime ^ WeaponClassGuid.GetHashCode();
             }
             return result;
         }

@@ -69,11 +69,11 @@ namespace FrostySdk.Ebx
 			// FNV-style mix: start from 2166136261 and, for each field, multiply by 16777619 and
 			// XOR in its hash. Arithmetic wraps without checking. The list hashes depend on
 			// reference identity, which matches Equals.
-			var hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ WeaponClassGuid.GetHashCode();
-			hash = (hash * 16777619) ^ WeaponGuid.GetHashCode();
-			hash = (hash * 16777619) ^ WeaponAppearanceGuids.GetHashCode();
-			hash = (hash * 16777619) ^ WeaponModifierGuids.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ WeaponClassGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeaponGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeaponAppearanceGuids.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeaponModifierGuids.GetHashCode();
 			return hash;
 		}
 

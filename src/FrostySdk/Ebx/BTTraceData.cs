@@ -118,15 +118,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by the prime and XOR in
 			// each field, relying on unchecked int wraparound.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Id.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
 			// This uses the list's reference hash, so it stays in step with the reference
 			// comparison that Equals makes on Nodes.
-			hash = (hash * 16777619) ^ Nodes.GetHashCode();
-			hash = (hash * 16777619) ^ CurrentParentIndex.GetHashCode();
-			hash = (hash * 16777619) ^ CurrentNodeIndex.GetHashCode();
-			hash = (hash * 16777619) ^ CurrnetNodeHeight.GetHashCode();
-			hash = (hash * 16777619) ^ DidEvaluate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Nodes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrentParentIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrentNodeIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrnetNodeHeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DidEvaluate.GetHashCode();
 			return hash;
 		}
 

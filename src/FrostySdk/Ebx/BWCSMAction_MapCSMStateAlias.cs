@@ -49,9 +49,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int w = -2128831035;
-			w = w * 16777619 ^ AliasState.GetHashCode();
-			w = w * 16777619 ^ StateRef.GetHashCode();
+			int w = FNV1Hash.Init;
+			w = w * FNV1Hash.Prime ^ AliasState.GetHashCode();
+			w = w * FNV1Hash.Prime ^ StateRef.GetHashCode();
 			return w;
 		}
 	}

@@ -181,16 +181,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ReactionType.GetHashCode();
-			hash = (hash * 16777619) ^ MinMagnitude.GetHashCode();
-			hash = (hash * 16777619) ^ MaxMagnitude.GetHashCode();
-			hash = (hash * 16777619) ^ AngleOffset.GetHashCode();
-			hash = (hash * 16777619) ^ AngleSpan.GetHashCode();
-			hash = (hash * 16777619) ^ HitBodies.GetHashCode();
-			hash = (hash * 16777619) ^ StateRef.GetHashCode();
-			hash = (hash * 16777619) ^ TimelineRef.GetHashCode();
-			return (hash * 16777619) ^ AddTags.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ReactionType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinMagnitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxMagnitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleSpan.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitBodies.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StateRef.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimelineRef.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AddTags.GetHashCode();
 		}
 	}
 }

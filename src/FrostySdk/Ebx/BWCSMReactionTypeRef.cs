@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = -2128831035;
-            hashCode = hashCode * 16777619 ^ ReactionNameHash.GetHashCode();
-            return hashCode * 16777619 ^ DestructibleDamage.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = hashCode * FNV1Hash.Prime ^ ReactionNameHash.GetHashCode();
+            return hashCode * FNV1Hash.Prime ^ DestructibleDamage.GetHashCode();
         }
     }
 }

@@ -199,17 +199,17 @@ namespace FrostySdk.Ebx
 		{
 			// The offset basis does not fit in int, so the unchecked cast turns it into its
 			// negative two's-complement value.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ MantlingUpWallHeightFloatAsset.GetHashCode();
-			hash = (hash * 16777619) ^ VaultWallDepthAsset.GetHashCode();
-			hash = (hash * 16777619) ^ VaultDropHeightAsset.GetHashCode();
-			hash = (hash * 16777619) ^ DropDownHeightFloatAsset.GetHashCode();
-			hash = (hash * 16777619) ^ StepUpHeightFloatAsset.GetHashCode();
-			hash = (hash * 16777619) ^ MantleAngle.GetHashCode();
-			hash = (hash * 16777619) ^ IsExoticTraversalRunning.GetHashCode();
-			hash = (hash * 16777619) ^ VaultRequested.GetHashCode();
-			hash = (hash * 16777619) ^ MantleRequested.GetHashCode();
-			hash = (hash * 16777619) ^ IsAcceptingLedges.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MantlingUpWallHeightFloatAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VaultWallDepthAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VaultDropHeightAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DropDownHeightFloatAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StepUpHeightFloatAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MantleAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsExoticTraversalRunning.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VaultRequested.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MantleRequested.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsAcceptingLedges.GetHashCode();
 			return hash;
 		}
 

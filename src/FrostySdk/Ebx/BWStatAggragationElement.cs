@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: starts from the offset basis 2166136261, written as a signed int,
 			// and multiplies by the prime 16777619 before each XOR.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ StatLookup.GetHashCode();
-			return hash * 16777619 ^ StatValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StatLookup.GetHashCode();
+			return hash * FNV1Hash.Prime ^ StatValue.GetHashCode();
 		}
 	}
 }

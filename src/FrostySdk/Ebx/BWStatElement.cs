@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style seed and prime as BWStatAggragationElement, combining Stat
 			// and then Value.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Stat.GetHashCode();
-			return hash * 16777619 ^ Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Stat.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Value.GetHashCode();
 		}
 	}
 }

@@ -282,10 +282,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Unchecked int arithmetic lets the multiply wrap on overflow without throwing.
-			hash = (hash * 16777619) ^ TimelineAlias.GetHashCode();
-			return (hash * 16777619) ^ TimelineRef.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimelineAlias.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TimelineRef.GetHashCode();
 		}
 	}
 

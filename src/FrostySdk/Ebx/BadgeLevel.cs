@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix: each field's hash is folded in by multiplying by 16777619
 			// and then XOR-ing. Overflow wraps, so field order changes the result.
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ LevelName.GetHashCode();
-			hash = hash * 16777619 ^ TargetCount.GetHashCode();
-			hash = hash * 16777619 ^ ScoreReward.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ LevelName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TargetCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ScoreReward.GetHashCode();
 			return hash;
 		}
 	}

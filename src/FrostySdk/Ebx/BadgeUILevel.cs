@@ -96,11 +96,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ LevelName.GetHashCode();
-			hash = hash * 16777619 ^ TargetCount.GetHashCode();
-			hash = hash * 16777619 ^ ImgPath.GetHashCode();
-			hash = hash * 16777619 ^ Score.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ LevelName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TargetCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ImgPath.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Score.GetHashCode();
 			return hash;
 		}
 	}

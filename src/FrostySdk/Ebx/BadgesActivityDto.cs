@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ activityName.GetHashCode();
-			hash = hash * 16777619 ^ filter.GetHashCode();
-			hash = hash * 16777619 ^ incrementProgressBy.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ activityName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ filter.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ incrementProgressBy.GetHashCode();
 			return hash;
 		}
 	}

@@ -164,16 +164,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ name.GetHashCode();
-			hash = hash * 16777619 ^ imgPath.GetHashCode();
-			hash = hash * 16777619 ^ imgURLFull.GetHashCode();
-			hash = hash * 16777619 ^ targetCount.GetHashCode();
-			hash = hash * 16777619 ^ xpReward.GetHashCode();
-			hash = hash * 16777619 ^ currencyReward.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ imgPath.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ imgURLFull.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ targetCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ xpReward.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ currencyReward.GetHashCode();
 			// Adding items to the same list instance leaves this hash unchanged.
-			hash = hash * 16777619 ^ rewards.GetHashCode();
-			hash = hash * 16777619 ^ customAttributes.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ rewards.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ customAttributes.GetHashCode();
 			return hash;
 		}
 	}

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ name.GetHashCode();
-			hash = hash * 16777619 ^ attributes.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ attributes.GetHashCode();
 			return hash;
 		}
 	}

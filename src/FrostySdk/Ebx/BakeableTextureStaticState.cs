@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style offset basis and prime; multiplication wraps silently under default
 			// unchecked arithmetic.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hash uses the same two fields as Equals, so equal objects always hash alike.
-			hash = (hash * 16777619) ^ this.BakedTexture.GetHashCode();
-			hash = (hash * 16777619) ^ this.DoNotUpdateBakedTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BakedTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.DoNotUpdateBakedTexture.GetHashCode();
 			return hash;
 		}
 	}

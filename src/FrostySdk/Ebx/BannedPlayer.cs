@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash mixing: start from the offset basis, multiply by the prime, then XOR
 			// each field's hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.PersonaId.GetHashCode();
-			hash = hash * 16777619 ^ this.PlatformId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.PersonaId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.PlatformId.GetHashCode();
 			// Uses the same three fields as Equals, so equal records always hash alike.
-			return hash * 16777619 ^ this.Name.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.Name.GetHashCode();
 		}
 
 		protected CString _Name = default(CString);

@@ -50,10 +50,10 @@ namespace FrostySdk.Ebx
             // Multiplying by the FNV prime overflows int by design; unchecked keeps it from
             // throwing.
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ItemName.GetHashCode();
-                hash = (hash * 16777619) ^ ItemIcon.GetHashCode();
-                hash = (hash * 16777619) ^ BarterTab.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ItemName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ItemIcon.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BarterTab.GetHashCode();
                 return hash;
             }
         }

@@ -146,10 +146,10 @@ namespace FrostySdk.Ebx
 			// the build has overflow checking on.
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The FNV-1 offset basis 2166136261 is above int.MaxValue, so this cast only
 				// compiles inside the unchecked block; it wraps to a negative int.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Each step multiplies and then XORs, so the result depends on field order.
 				// Reordering these lines changes every stored hash value but not equality.
@@ -396,10 +396,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The basis is cast and the multiplications wrap for the same reason as in the
 				// other value types here; the unchecked block is required.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// The fields are mixed in the same order that Equals compares them. Keep the two
 				// lists in step when a field is added or removed, or equal objects may hash
@@ -504,8 +504,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// The nested bone index struct contributes its own combined hash as a single value
 				// before the flag and the goalie bit are mixed in.
@@ -759,10 +759,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The same FNV-1 style mix is used as for the Int16 bone indices, but here each
 				// step folds in the CString's own hash code.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * p) ^ LeftForeArm.GetHashCode();
 				hash = (hash * p) ^ LeftHandMiddleEnd.GetHashCode();

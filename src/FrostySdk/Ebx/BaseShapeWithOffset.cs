@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other value records; field order here has to match the
 			// fields used in Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.Offset.GetHashCode();
-			hash = hash * 16777619 ^ this.OwnerTransform.GetHashCode();
-			return hash * 16777619 ^ this.Shape.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.OwnerTransform.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.Shape.GetHashCode();
 		}
 
 		/// <summary>

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: the seed is the 32-bit FNV offset basis and each step multiplies
 			// by the FNV prime, wrapping silently on overflow.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ResponseTime.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumAngleDeflection.GetHashCode();
-			return (hash * 16777619) ^ ErrorDistance.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ResponseTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumAngleDeflection.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ErrorDistance.GetHashCode();
 		}
 	}
 }

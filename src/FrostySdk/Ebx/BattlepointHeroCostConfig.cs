@@ -61,11 +61,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the list instance rather than its contents, in line with the reference
 			// comparison in Equals.
-			hash = (hash * 16777619) ^ BattlepointHeroCostEntries.GetHashCode();
-			return (hash * 16777619) ^ GameMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BattlepointHeroCostEntries.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();
 		}
 	}
 }

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Hero.GetHashCode();
-			hash = (hash * 16777619) ^ EraCost.GetHashCode();
-			return (hash * 16777619) ^ NoneEraCost.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Hero.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EraCost.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NoneEraCost.GetHashCode();
 		}
 	}
 }

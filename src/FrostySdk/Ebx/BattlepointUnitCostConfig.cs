@@ -77,11 +77,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the list by identity, which keeps the hash consistent with Equals.
-			hash = (hash * 16777619) ^ BattlepointUnitCostEntries.GetHashCode();
-			hash = (hash * 16777619) ^ GameMode.GetHashCode();
-			return (hash * 16777619) ^ Map.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BattlepointUnitCostEntries.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Map.GetHashCode();
 		}
 	}
 }

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Character.GetHashCode();
-			return (hash * 16777619) ^ Cost.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Character.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Cost.GetHashCode();
 		}
 	}
 }

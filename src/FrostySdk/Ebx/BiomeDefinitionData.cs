@@ -210,18 +210,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ BiomeName.GetHashCode();
-			hash = (hash * 16777619) ^ ScanInterval.GetHashCode();
-			hash = (hash * 16777619) ^ BiomeNameHash.GetHashCode();
-			hash = (hash * 16777619) ^ InstanceDensities.GetHashCode();
-			hash = (hash * 16777619) ^ ChunkId.GetHashCode();
-			hash = (hash * 16777619) ^ ChunkSize.GetHashCode();
-			hash = (hash * 16777619) ^ Bounds.GetHashCode();
-			hash = (hash * 16777619) ^ WidthSampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ HeightSampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ SuperSampleTerrain.GetHashCode();
-			hash = (hash * 16777619) ^ SuperSampleExtraPointsPerAxis.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BiomeName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanInterval.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BiomeNameHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InstanceDensities.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChunkId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChunkSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Bounds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WidthSampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeightSampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SuperSampleTerrain.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SuperSampleExtraPointsPerAxis.GetHashCode();
 			return hash;
 		}
 	}

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Instances.GetHashCode();
-			hash = (hash * 16777619) ^ CombinationType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Instances.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CombinationType.GetHashCode();
 			return hash;
 		}
 	}

@@ -125,13 +125,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.FilterState.GetHashCode());
-			hash = (hash * 16777619 ^ this.RemainingDecaySampleCount.GetHashCode());
-			hash = (hash * 16777619 ^ this.Q.GetHashCode());
-			hash = (hash * 16777619 ^ this.NormalizedCutoffFrequency.GetHashCode());
-			hash = (hash * 16777619 ^ this.SignalFormat.GetHashCode());
-			return hash * 16777619 ^ this.LinearGain.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.FilterState.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.RemainingDecaySampleCount.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Q.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.NormalizedCutoffFrequency.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SignalFormat.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.LinearGain.GetHashCode();
 		}
 
 		protected IirKernelState _FilterState = new IirKernelState();

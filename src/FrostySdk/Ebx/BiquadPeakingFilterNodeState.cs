@@ -138,13 +138,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FilterState.GetHashCode();
-			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ LinearGain.GetHashCode();
-			hash = (hash * 16777619) ^ NormalizedCenterFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-			return (hash * 16777619) ^ Q.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FilterState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LinearGain.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NormalizedCenterFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Q.GetHashCode();
 		}
 	}
 }

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ BitToTest.GetHashCode();
-			hash = (hash * 16777619) ^ BoolOutputChannel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BitToTest.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BoolOutputChannel.GetHashCode();
 			return hash;
 		}
 	}

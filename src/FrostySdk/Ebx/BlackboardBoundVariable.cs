@@ -86,10 +86,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ BoundType.GetHashCode();
-			hash = (hash * 16777619) ^ VariableNameHash.GetHashCode();
-			return (hash * 16777619) ^ Offset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BoundType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VariableNameHash.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
 		}
 	}
 }

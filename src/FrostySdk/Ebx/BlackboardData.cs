@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style fold; the bools hash to 1 or 0 before mixing.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Key.GetHashCode();
-			hash = hash * 16777619 ^ Unique.GetHashCode();
-			return hash * 16777619 ^ Serialize.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Key.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Unique.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Serialize.GetHashCode();
 		}
 	}
 }

@@ -117,12 +117,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ NodeName.GetHashCode();
-			hash = (hash * 16777619) ^ FieldName.GetHashCode();
-			hash = (hash * 16777619) ^ MaximumValue.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumValue.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ NodeName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaximumValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 	}
 }

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Shape.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceFromPrevious.GetHashCode();
-			return (hash * 16777619) ^ IsControlPoint.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Shape.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceFromPrevious.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsControlPoint.GetHashCode();
 		}
 	}
 }

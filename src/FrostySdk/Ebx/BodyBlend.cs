@@ -49,8 +49,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: starts from 2166136261, multiplies by 16777619 and xors each field
 			// in field order.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Barycentric.GetHashCode();hash = (hash * 16777619) ^ Base.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Barycentric.GetHashCode();hash = (hash * FNV1Hash.Prime) ^ Base.GetHashCode();
 			return hash;
 		}
 		public BodyBlend() : base()

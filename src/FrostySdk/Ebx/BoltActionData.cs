@@ -167,19 +167,19 @@ namespace FrostySdk.Ebx {
 		/// scheme expects.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are mixed in declaration order, so swapping two lines changes every hash
 			// result.
-			hash = (hash * 16777619) ^ BoltActionDelay.GetHashCode();
-			hash = (hash * 16777619) ^ SuppressionBoltActionDelay.GetHashCode();
-			hash = (hash * 16777619) ^ BoltActionTime.GetHashCode();
-			hash = (hash * 16777619) ^ BoltActionTimeCompletedFraction.GetHashCode();
-			hash = (hash * 16777619) ^ HoldBoltActionUntilFireRelease.GetHashCode();
-			hash = (hash * 16777619) ^ HoldBoltActionUntilZoomRelease.GetHashCode();
-			hash = (hash * 16777619) ^ ForceBoltActionOnFireTrigger.GetHashCode();
-			hash = (hash * 16777619) ^ UnZoomOnBoltAction.GetHashCode();
-			hash = (hash * 16777619) ^ ReturnToZoomAfterBoltAction.GetHashCode();
-			return (hash * 16777619) ^ TriggerBoltActionWhenOutOfAmmo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BoltActionDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SuppressionBoltActionDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BoltActionTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BoltActionTimeCompletedFraction.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HoldBoltActionUntilFireRelease.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HoldBoltActionUntilZoomRelease.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceBoltActionOnFireTrigger.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UnZoomOnBoltAction.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReturnToZoomAfterBoltAction.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TriggerBoltActionWhenOutOfAmmo.GetHashCode();
 		}
 	}
 }

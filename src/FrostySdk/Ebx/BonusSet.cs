@@ -146,16 +146,16 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then per field multiply by 16777619 and
 			// XOR the field hash; the multiply wraps silently on overflow, which is expected.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Field order in this chain matters: swapping two lines changes every hash even for
 			// identical data.
-			hash = (hash * 16777619) ^ Brand.GetHashCode();
-			hash = (hash * 16777619) ^ BrandCountRequirement.GetHashCode();
-			hash = (hash * 16777619) ^ SpeedUpgradePercent.GetHashCode();
-			hash = (hash * 16777619) ^ AccelerationUpgradePercent.GetHashCode();
-			hash = (hash * 16777619) ^ NosUpgradePercent.GetHashCode();
-			hash = (hash * 16777619) ^ AeroUpgradePercent.GetHashCode();
-			return (hash * 16777619) ^ BrakeUpgradePercent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Brand.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BrandCountRequirement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpeedUpgradePercent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AccelerationUpgradePercent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NosUpgradePercent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AeroUpgradePercent.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ BrakeUpgradePercent.GetHashCode();
 		}
 	}
 }

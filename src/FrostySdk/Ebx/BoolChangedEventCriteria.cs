@@ -113,13 +113,13 @@ namespace FrostySdk.Ebx {
 		/// result.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FromComparison.GetHashCode();
-			hash = (hash * 16777619) ^ ToComparison.GetHashCode();
-			hash = (hash * 16777619) ^ FromComparisonWithCurrentValue.GetHashCode();
-			hash = (hash * 16777619) ^ ToComparisonWithPreviousValue.GetHashCode();
-			hash = (hash * 16777619) ^ FromValue.GetHashCode();
-			return (hash * 16777619) ^ ToValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FromComparison.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ToComparison.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FromComparisonWithCurrentValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ToComparisonWithPreviousValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FromValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ToValue.GetHashCode();
 		}
 	}
 }

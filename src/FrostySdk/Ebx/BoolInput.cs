@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-and-XOR mix as the other records, over the three fields in declaration
 			// order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ NameHash.GetHashCode();
-			hash = (hash * 16777619) ^ Index.GetHashCode();
-			return (hash * 16777619) ^ Input.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ NameHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Input.GetHashCode();
 		}
 	}
 }

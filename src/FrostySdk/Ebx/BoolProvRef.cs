@@ -656,11 +656,11 @@ namespace FrostySdk.Ebx
 			// FNV-1 style mix: start from the 32-bit offset basis, multiply by the FNV prime, then
 			// XOR in the tag hash. unchecked lets the basis, which is above int.MaxValue, wrap to
 			// a negative int instead of failing to compile.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// The multiply overflows int and wraps. That is fine for a hash, because only TagHash
 			// feeds it, so two refs that are Equal always hash the same.
-			hash = (hash * 0x01000193) ^ TagHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TagHash.GetHashCode();
 
 			return hash;
 		}

@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ PropertyType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PropertyType.GetHashCode();
 		}
 	}
 }

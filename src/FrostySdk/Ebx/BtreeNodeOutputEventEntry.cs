@@ -32,10 +32,10 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int p = 16777619;
+            const int p = FNV1Hash.Prime;
             // Starts from the FNV offset basis and multiplies by the FNV prime before each xor, so
             // name then type are mixed in order; swapping the two steps changes every hash.
-            int hashCode = unchecked((int)2166136261);
+            int hashCode = FNV1Hash.Init;
 
             // Equal entries give equal names and types, so the hash agrees with Equals.
             hashCode = (hashCode * p) ^ EventName.GetHashCode();

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		{
 			// Hash of the two ints; an all-zero container still yields a fixed, nonzero
 			// seed-derived value.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ BucketScore.GetHashCode();
-			hash = (hash * 16777619) ^ RawBucketScore.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BucketScore.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RawBucketScore.GetHashCode();
 			return hash;
 		}
 

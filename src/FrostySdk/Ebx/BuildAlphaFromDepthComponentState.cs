@@ -89,11 +89,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ DepthThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Enable.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DepthThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 			return hash;
 		}
 

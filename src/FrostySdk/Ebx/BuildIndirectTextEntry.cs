@@ -122,14 +122,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Hashes the list reference, which matches the reference comparison in Equals.
-			hash = (hash * 16777619) ^ Indices.GetHashCode();
-			hash = (hash * 16777619) ^ Y.GetHashCode();
-			hash = (hash * 16777619) ^ Id.GetHashCode();
-			hash = (hash * 16777619) ^ X.GetHashCode();
-			hash = (hash * 16777619) ^ TextWidth.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Indices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 

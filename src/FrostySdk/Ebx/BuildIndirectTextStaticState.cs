@@ -153,15 +153,15 @@ namespace FrostySdk.Ebx
 		{
 			// The hash inputs follow the same order as the fields in Equals, so changing one list
 			// means changing the other as well.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ArrayFont.GetHashCode();
-			hash = (hash * 16777619) ^ TextArray.GetHashCode();
-			hash = (hash * 16777619) ^ KerningGap.GetHashCode();
-			hash = (hash * 16777619) ^ PixelRatio.GetHashCode();
-			hash = (hash * 16777619) ^ FontWidth.GetHashCode();
-			hash = (hash * 16777619) ^ FieldWidth.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ GeneratedTexture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ArrayFont.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextArray.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KerningGap.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PixelRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FontWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GeneratedTexture.GetHashCode();
 			return hash;
 		}
 

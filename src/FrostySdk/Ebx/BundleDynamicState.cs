@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		{
 			// For example, with IsLoaded false and a flag of 0, both steps multiply by the prime
 			// and XOR in 0, and the result wraps silently.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ IsLoaded.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ IsLoaded.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 

@@ -35,13 +35,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis, then for each field multiply by the
 			// prime and xor in the field's hash.
-			int result = unchecked((int)0x811c9dc5);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
 				// Order matters: swapping AssetName and BundleName gives a different hash, which
 				// stays consistent with Equals comparing each field in its own place.
-				result = result*0x1000193 ^ AssetName.GetHashCode();
-				result = result*0x1000193 ^ BundleName.GetHashCode();
+				result = result*FNV1Hash.Prime ^ AssetName.GetHashCode();
+				result = result*FNV1Hash.Prime ^ BundleName.GetHashCode();
 			}
 			return result;
 		}

@@ -28,10 +28,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style start as BundledAssetInfo, folding in the single payload field.
-			int result = unchecked((int)0x811c9dc5);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = result*0x1000193 ^ payload.GetHashCode();
+				result = result*FNV1Hash.Prime ^ payload.GetHashCode();
 			}
 			return result;
 		}

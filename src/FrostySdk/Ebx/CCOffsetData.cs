@@ -145,13 +145,13 @@ namespace FrostySdk.Ebx
 			// FNV-style mix. Start from the offset basis and, for each field, multiply by 16777619
 			// and XOR in the field's hash. The arithmetic runs unchecked, so overflow wraps
 			// instead of throwing. The field order changes the result.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PositionOffset.GetHashCode();
-			hash = (hash * 16777619) ^ FocusOffset.GetHashCode();
-			hash = (hash * 16777619) ^ TiltOffset.GetHashCode();
-			hash = (hash * 16777619) ^ LensAngleOffset.GetHashCode();
-			hash = (hash * 16777619) ^ MirrorW.GetHashCode();
-			return (hash * 16777619) ^ MirrorL.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PositionOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FocusOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TiltOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LensAngleOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MirrorW.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MirrorL.GetHashCode();
 		}
 	}
 }

@@ -139,13 +139,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as CCOffsetData: multiply by 16777619 and XOR per field, with
 			// overflow wrapping. Adding or reordering fields changes every hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OutY.GetHashCode();
-			hash = (hash * 16777619) ^ OutX.GetHashCode();
-			hash = (hash * 16777619) ^ InX.GetHashCode();
-			hash = (hash * 16777619) ^ InTangentType.GetHashCode();
-			hash = (hash * 16777619) ^ OutTangentType.GetHashCode();
-			return (hash * 16777619) ^ InY.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OutY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InTangentType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutTangentType.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InY.GetHashCode();
 		}
 	}
 }

@@ -73,9 +73,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the other value records. It depends on OffsetData's own
 			// content-based hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OffsetData.GetHashCode();
-			return (hash * 16777619) ^ WorldId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OffsetData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ WorldId.GetHashCode();
 		}
 	}
 }

@@ -148,16 +148,16 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = -2128831035;
+            int hashCode = FNV1Hash.Init;
             // AnimationController and BlendMaskAsset must not be null here or this throws; the
             // field initializers ensure they are set unless a caller assigns null.
-            hashCode = hashCode * 16777619 ^ AnimationController.GetHashCode();
-            hashCode = hashCode * 16777619 ^ BlendMaskAsset.GetHashCode();
-            hashCode = hashCode * 16777619 ^ StartOffset.GetHashCode();
-            hashCode = hashCode * 16777619 ^ Rate.GetHashCode();
-            hashCode = hashCode * 16777619 ^ ExtractVelocity.GetHashCode();
-            hashCode = hashCode * 16777619 ^ Looping.GetHashCode();
-            return hashCode * 16777619 ^ Mirror.GetHashCode();
+            hashCode = hashCode * FNV1Hash.Prime ^ AnimationController.GetHashCode();
+            hashCode = hashCode * FNV1Hash.Prime ^ BlendMaskAsset.GetHashCode();
+            hashCode = hashCode * FNV1Hash.Prime ^ StartOffset.GetHashCode();
+            hashCode = hashCode * FNV1Hash.Prime ^ Rate.GetHashCode();
+            hashCode = hashCode * FNV1Hash.Prime ^ ExtractVelocity.GetHashCode();
+            hashCode = hashCode * FNV1Hash.Prime ^ Looping.GetHashCode();
+            return hashCode * FNV1Hash.Prime ^ Mirror.GetHashCode();
         }
     }
 }

@@ -67,13 +67,13 @@ namespace FrostySdk.Ebx
             // FNV-style mixing: start from the offset basis, then multiply by the 32-bit prime and
             // xor in each field's hash, in declaration order. Overflow wraps because the project
             // does not check arithmetic.
-            int hash = unchecked((int)0x811C9DC5);
-            hash = (hash * 16777619) ^ BlendAsset.GetHashCode();
-            hash = (hash * 16777619) ^ BlendTime.GetHashCode();
-            hash = (hash * 16777619) ^ BlendType.GetHashCode();
-            hash = (hash * 16777619) ^ DofWeightCurves.GetHashCode();
-            hash = (hash * 16777619) ^ OverriddenBlendAssetBlendTime.GetHashCode();
-            hash = (hash * 16777619) ^ EvaluateTagsDuringBlend.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ BlendAsset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BlendTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BlendType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DofWeightCurves.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverriddenBlendAssetBlendTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EvaluateTagsDuringBlend.GetHashCode();
             return hash;
         }
     }

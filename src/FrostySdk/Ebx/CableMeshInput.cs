@@ -53,11 +53,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Data and References start as new instances; assigning null through a setter
 				// makes this call throw.
-				hash = (hash * 16777619) ^ Data.GetHashCode();
-				hash = (hash * 16777619) ^ References.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ References.GetHashCode();
 				return hash;
 			}
 		}

@@ -110,20 +110,20 @@ namespace FrostySdk.Ebx
 			// overflow instead of throwing.
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// AssetName is a CString holding default(CString), so this call relies on CString
 				// handling its default value.
-				hash = (hash * 16777619) ^ AssetName.GetHashCode();
-				hash = (hash * 16777619) ^ SandboxFileName.GetHashCode();
-				hash = (hash * 16777619) ^ ValronoGroupName.GetHashCode();
-				hash = (hash * 16777619) ^ CastShadowEnable.GetHashCode();
-				hash = (hash * 16777619) ^ Subdivisions.GetHashCode();
-				hash = (hash * 16777619) ^ Tension.GetHashCode();
-				hash = (hash * 16777619) ^ Thickness.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AssetName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SandboxFileName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ValronoGroupName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CastShadowEnable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Subdivisions.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Tension.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Thickness.GetHashCode();
 				// The list hashes by identity, which matches the reference comparison in Equals.
-				hash = (hash * 16777619) ^ ConnectionPoints1.GetHashCode();
-				hash = (hash * 16777619) ^ ConnectionPoints2.GetHashCode();
-				hash = (hash * 16777619) ^ CrossPlane.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ConnectionPoints1.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ConnectionPoints2.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CrossPlane.GetHashCode();
 				return hash;
 			}
 		}

@@ -60,12 +60,12 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Shader starts as a new instance, so this call has an object unless a setter
 				// assigned null.
-				hash = (hash * 16777619) ^ Shader.GetHashCode();
-				hash = (hash * 16777619) ^ ValronoGroup.GetHashCode();
-				hash = (hash * 16777619) ^ ProceduralAnimation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Shader.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ValronoGroup.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProceduralAnimation.GetHashCode();
 				return hash;
 			}
 		}

@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing with the 32-bit offset basis and prime; unchecked int overflow
 			// wraps, which is expected here.
-			int result = -2128831035;
-			result = result * 16777619 ^ CameraOverrides.GetHashCode();
-			result = result * 16777619 ^ GameplayCameras.GetHashCode();
-			result = result * 16777619 ^ ReplayCameras.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ CameraOverrides.GetHashCode();
+			result = result * FNV1Hash.Prime ^ GameplayCameras.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ReplayCameras.GetHashCode();
 			return result;
 		}
 	}

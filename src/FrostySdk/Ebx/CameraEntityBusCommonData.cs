@@ -78,11 +78,11 @@ namespace FrostySdk.Ebx
 		/// each field. Unchecked int overflow wraps, which is expected here.
 		/// </summary>
 		public override int GetHashCode() {
-			int fields = -2128831035;
-			fields = (fields * 16777619) ^ Camera.GetHashCode();
-			fields = (fields * 16777619) ^ ActivationPolicy.GetHashCode();
-			fields = (fields * 16777619) ^ DeactivationPolicy.GetHashCode();
-			fields = (fields * 16777619) ^ ForceDisablePolicy.GetHashCode();
+			int fields = FNV1Hash.Init;
+			fields = (fields * FNV1Hash.Prime) ^ Camera.GetHashCode();
+			fields = (fields * FNV1Hash.Prime) ^ ActivationPolicy.GetHashCode();
+			fields = (fields * FNV1Hash.Prime) ^ DeactivationPolicy.GetHashCode();
+			fields = (fields * FNV1Hash.Prime) ^ ForceDisablePolicy.GetHashCode();
 			return fields;
 		}
 	}

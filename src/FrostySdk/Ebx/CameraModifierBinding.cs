@@ -44,8 +44,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style hash: the offset basis written as a signed int, and 16777619 as the
 			// prime. The multiplication wraps silently in the default unchecked context.
-			int hash = -2128831035;
-			return hash * 16777619 ^ CameraSmallSpaceActive.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ CameraSmallSpaceActive.GetHashCode();
 		}
 	}
 }

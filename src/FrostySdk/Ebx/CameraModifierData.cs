@@ -164,15 +164,15 @@ namespace FrostySdk.Ebx
 		{
 			// Folds the fields in the same order Equals checks them, using the FNV-1a style mixing
 			// with the prime 16777619. Overflow wraps.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Camera3PMode.GetHashCode();
-			hash = hash * 16777619 ^ Camera3PSide.GetHashCode();
-			hash = hash * 16777619 ^ CameraSmallSpaceMode.GetHashCode();
-			hash = hash * 16777619 ^ CameraRollMode.GetHashCode();
-			hash = hash * 16777619 ^ CameraRollFactor_1p.GetHashCode();
-			hash = hash * 16777619 ^ CameraRollFactor_3p.GetHashCode();
-			hash = hash * 16777619 ^ CameraRollFactor_Other.GetHashCode();
-			return hash * 16777619 ^ CameraRoll.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Camera3PMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Camera3PSide.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CameraSmallSpaceMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CameraRollMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CameraRollFactor_1p.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CameraRollFactor_3p.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CameraRollFactor_Other.GetHashCode();
+			return hash * FNV1Hash.Prime ^ CameraRoll.GetHashCode();
 		}
 	}
 }

@@ -63,10 +63,10 @@ namespace FrostySdk.Ebx
 		}
 
 		public override int GetHashCode() {
-			int fields = -2128831035;
-			fields = (fields * 16777619) ^ Frequency.GetHashCode();
-			fields = (fields * 16777619) ^ Magnitude.GetHashCode();
-			fields = (fields * 16777619) ^ Enabled.GetHashCode();
+			int fields = FNV1Hash.Init;
+			fields = (fields * FNV1Hash.Prime) ^ Frequency.GetHashCode();
+			fields = (fields * FNV1Hash.Prime) ^ Magnitude.GetHashCode();
+			fields = (fields * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 			return fields;
 		}
 	}

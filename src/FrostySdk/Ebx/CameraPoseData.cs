@@ -61,30 +61,30 @@ namespace FrostySdk.Ebx
             // Multiplication wraps silently because the project does not enable checked
             // arithmetic, and the overflow is what spreads the bits. Reordering the steps changes
             // the resulting numbers but not whether equal poses match.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Target.GetHashCode();
-			hash = (hash * 16777619) ^ Up.GetHashCode();
-			hash = (hash * 16777619) ^ Position.GetHashCode();
-			hash = (hash * 16777619) ^ SpotMeterOffset.GetHashCode();
-			hash = (hash * 16777619) ^ ExposureCompensation.GetHashCode();
-			hash = (hash * 16777619) ^ ObjectLayersMask.GetHashCode();
-			hash = (hash * 16777619) ^ NearPlane.GetHashCode();
-			hash = (hash * 16777619) ^ Aperture.GetHashCode();
-			hash = (hash * 16777619) ^ ISO.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ SpotMeterScale.GetHashCode();
-			hash = (hash * 16777619) ^ SensorWidth.GetHashCode();
-			hash = (hash * 16777619) ^ AutoExposureMethod.GetHashCode();
-			hash = (hash * 16777619) ^ ShutterSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ FarPlane.GetHashCode();
-			hash = (hash * 16777619) ^ FocalLength.GetHashCode();
-			hash = (hash * 16777619) ^ SensorHeight.GetHashCode();
-			hash = (hash * 16777619) ^ FieldOfView.GetHashCode();
-			hash = (hash * 16777619) ^ FocusDistance.GetHashCode();
-			hash = (hash * 16777619) ^ EV100.GetHashCode();
-			hash = (hash * 16777619) ^ UseCameraExposure.GetHashCode();
-			hash = (hash * 16777619) ^ UseLensBreathing.GetHashCode();
-			hash = (hash * 16777619) ^ UsePhysicalCamera.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Target.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Up.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpotMeterOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExposureCompensation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ObjectLayersMask.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NearPlane.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Aperture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ISO.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpotMeterScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SensorWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AutoExposureMethod.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShutterSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FarPlane.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FocalLength.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SensorHeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldOfView.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FocusDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EV100.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseCameraExposure.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseLensBreathing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UsePhysicalCamera.GetHashCode();
             return hash;
         }
         

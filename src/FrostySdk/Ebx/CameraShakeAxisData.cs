@@ -74,12 +74,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and xor each
 			// field; overflow wraps silently because the project is unchecked by default.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Intensity.GetHashCode();
-			hash = (hash * 16777619) ^ SinRange.GetHashCode();
-			hash = (hash * 16777619) ^ SinFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ NoiseRange.GetHashCode();
-			return (hash * 16777619) ^ NoiseFrequency.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Intensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SinRange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SinFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NoiseRange.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NoiseFrequency.GetHashCode();
 		}
 	}
 }

@@ -80,13 +80,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the other value structs; field order here changes the
 			// hash, so keep it aligned with Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TransitionType.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ EaseType.GetHashCode();
-			hash = (hash * 16777619) ^ Duration.GetHashCode();
-			hash = (hash * 16777619) ^ SpringConstant.GetHashCode();
-			return (hash * 16777619) ^ SpringMaxVelocity.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TransitionType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EaseType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpringConstant.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SpringMaxVelocity.GetHashCode();
 		}
 	}
 }

@@ -109,13 +109,13 @@ namespace FrostySdk.Ebx
 		{
 			// Each field is folded in with multiply then xor; reordering these lines changes every
 			// hash.
-			int result = -2128831035;
-			result = result * 16777619 ^ BlendThresholdToFalse.GetHashCode();
-			result = result * 16777619 ^ BlendThresholdToTrue.GetHashCode();
-			result = result * 16777619 ^ VariableType.GetHashCode();
-			result = result * 16777619 ^ VariableName.GetHashCode();
-			result = result * 16777619 ^ VariableId.GetHashCode();
-			result = result * 16777619 ^ IsLocal.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ BlendThresholdToFalse.GetHashCode();
+			result = result * FNV1Hash.Prime ^ BlendThresholdToTrue.GetHashCode();
+			result = result * FNV1Hash.Prime ^ VariableType.GetHashCode();
+			result = result * FNV1Hash.Prime ^ VariableName.GetHashCode();
+			result = result * FNV1Hash.Prime ^ VariableId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ IsLocal.GetHashCode();
 			return result;
 		}
 	}

@@ -136,21 +136,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// List hashes are identity-based, matching the reference comparison in Equals.
-			hash = (hash * 16777619) ^ ControllableAssetIds.GetHashCode();
-			hash = (hash * 16777619) ^ ControllableBlueprintIds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ControllableAssetIds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ControllableBlueprintIds.GetHashCode();
 			// SettingsName is cast to string in Equals but hashed as CString directly; both must
 			// agree for equal names to hash alike.
-			hash = (hash * 16777619) ^ SettingsName.GetHashCode();
-			hash = (hash * 16777619) ^ OnSettingsUsedHash.GetHashCode();
-			hash = (hash * 16777619) ^ TrailSamplingDistance.GetHashCode();
-			hash = (hash * 16777619) ^ TrailSamplingYOffset.GetHashCode();
-			hash = (hash * 16777619) ^ TrailFollowingExclusionDistance.GetHashCode();
-			hash = (hash * 16777619) ^ TrailFollowingSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ TrailFollowingAcceleration.GetHashCode();
-			hash = (hash * 16777619) ^ LookAtAvatarCorpse.GetHashCode();
-			return (hash * 16777619) ^ ForceCameraCutOnDeath.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SettingsName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OnSettingsUsedHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TrailSamplingDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TrailSamplingYOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TrailFollowingExclusionDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TrailFollowingSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TrailFollowingAcceleration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LookAtAvatarCorpse.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ForceCameraCutOnDeath.GetHashCode();
 		}
 	}
 }

@@ -78,11 +78,11 @@ namespace FrostySdk.Ebx
 		{
 			// Uses signed int multiplication; in a checked build context this can throw on
 			// overflow, unlike the uint form used elsewhere.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// List.GetHashCode is reference-based, which matches the reference comparison in
 			// Equals.
-			hash = (hash * 16777619) ^ Players.GetHashCode();
-			return (hash * 16777619) ^ Teams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Players.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Teams.GetHashCode();
 		}
 
 		protected List<PointerRef> _Players = new List<PointerRef>();

@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each field's hash in field order; reordering the lines changes every
 			// hash.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// Arithmetic is done on uint so the multiply wraps modulo 2^32 instead of depending on
 			// checked/unchecked context for int.
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)_MpCategory.GetHashCode());

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OfferName.GetHashCode();
-			hash = (hash * 16777619) ^ _Prices.GetHashCode();
-			return (hash * 16777619) ^ _Contents.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OfferName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _Prices.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _Contents.GetHashCode();
 		}
 	}
 }

@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TeamData.GetHashCode();
-			hash = (hash * 16777619) ^ BaseVisualCustomizationTeam.GetHashCode();
-			return (hash * 16777619) ^ EnableMirroringLoadout.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TeamData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseVisualCustomizationTeam.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ EnableMirroringLoadout.GetHashCode();
 		}
 	}
 }

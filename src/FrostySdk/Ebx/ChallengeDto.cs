@@ -91,22 +91,22 @@ namespace FrostySdk.Ebx
 			// The seed and multiplier are the 32-bit FNV offset basis and prime. The multiply
 			// wraps without an exception because the code is unchecked by default. Each field is
 			// folded in the same order that Equals lists it.
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ i18nTitle.GetHashCode();
-			hash = (hash * 16777619) ^ i18nDescription.GetHashCode();
-			hash = (hash * 16777619) ^ challengeId.GetHashCode();
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ categories.GetHashCode();
-			hash = (hash * 16777619) ^ parents.GetHashCode();
-			hash = (hash * 16777619) ^ counters.GetHashCode();
-			hash = (hash * 16777619) ^ progress.GetHashCode();
-			hash = (hash * 16777619) ^ availableDuration.GetHashCode();
-			hash = (hash * 16777619) ^ visibleDuration.GetHashCode();
-			hash = (hash * 16777619) ^ pointValue.GetHashCode();
-			hash = (hash * 16777619) ^ reward.GetHashCode();
-			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
-			hash = (hash * 16777619) ^ community.GetHashCode();
-			hash = (hash * 16777619) ^ enabled.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ i18nTitle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ challengeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ categories.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ parents.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ counters.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ progress.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ availableDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ visibleDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ pointValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ reward.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ community.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ enabled.GetHashCode();
 			return hash;
 		}
 	}

@@ -32,10 +32,10 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ count.GetHashCode();
-			hash = (hash * 16777619) ^ Namespace.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ count.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Namespace.GetHashCode();
 			return hash;
 		}
 	}

@@ -28,9 +28,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ currentCount.GetHashCode();
-			hash = (hash * 16777619) ^ name.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ currentCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
 			return hash;
 		}
 	}

@@ -33,11 +33,11 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ challengeId.GetHashCode();
-			hash = (hash * 16777619) ^ statusChange.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ challengeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ statusChange.GetHashCode();
 			// Hashes the list's reference hash, which matches how Equals treats counters.
-			hash = (hash * 16777619) ^ counters.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ counters.GetHashCode();
 			return hash;
 		}
 	}

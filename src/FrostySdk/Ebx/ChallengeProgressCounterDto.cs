@@ -36,11 +36,11 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ currentCount.GetHashCode();
-			hash = (hash * 16777619) ^ targetCount.GetHashCode();
-			hash = (hash * 16777619) ^ totalCount.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ currentCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ targetCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ totalCount.GetHashCode();
 			return hash;
 		}
 	}

@@ -29,9 +29,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ timesCompleted.GetHashCode();
-			hash = (hash * 16777619) ^ counters.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ timesCompleted.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ counters.GetHashCode();
 			return hash;
 		}
 	}

@@ -130,13 +130,13 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: start from the offset basis, then for each field multiply by the
 			// prime and xor in its hash. The int products wrap on overflow rather than throwing,
 			// in the default unchecked context.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ targetCount.GetHashCode();
-			hash = (hash * 16777619) ^ interval.GetHashCode();
-			hash = (hash * 16777619) ^ totalCount.GetHashCode();
-			hash = (hash * 16777619) ^ currentCount.GetHashCode();
-			return (hash * 16777619) ^ lastChanged.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ targetCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ interval.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ totalCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ currentCount.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ lastChanged.GetHashCode();
 		}
 	}
 }

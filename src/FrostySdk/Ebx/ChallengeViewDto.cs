@@ -266,21 +266,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ i18nTitle.GetHashCode();
-			hash = (hash * 16777619) ^ i18nIncomplete.GetHashCode();
-			hash = (hash * 16777619) ^ i18nDescription.GetHashCode();
-			hash = (hash * 16777619) ^ i18nComplete.GetHashCode();
-			hash = (hash * 16777619) ^ i18nNotification.GetHashCode();
-			hash = (hash * 16777619) ^ i18nMultiPlayerNotification.GetHashCode();
-			hash = (hash * 16777619) ^ i18nRewardDescription.GetHashCode();
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ timesCompleted.GetHashCode();
-			hash = (hash * 16777619) ^ pointValue.GetHashCode();
-			hash = (hash * 16777619) ^ challengeId.GetHashCode();
-			hash = (hash * 16777619) ^ counters.GetHashCode();
-			hash = (hash * 16777619) ^ canRepeat.GetHashCode();
-			return (hash * 16777619) ^ community.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ i18nTitle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nIncomplete.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nComplete.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nNotification.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nMultiPlayerNotification.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nRewardDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ timesCompleted.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ pointValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ challengeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ counters.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ canRepeat.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ community.GetHashCode();
 		}
 	}
 }

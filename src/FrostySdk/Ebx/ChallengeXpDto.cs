@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ characterClass.GetHashCode();
-			return (hash * 16777619) ^ xp.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ characterClass.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ xp.GetHashCode();
 		}
 	}
 }

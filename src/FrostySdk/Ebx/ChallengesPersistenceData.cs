@@ -34,11 +34,11 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
+			var hash = FNV1Hash.Init;
 			// Uses the list's reference hash, to stay consistent with Equals.
-			hash = (hash * 16777619) ^ Challenges.GetHashCode();
-			hash = (hash * 16777619) ^ PersistenceTable.GetHashCode();
-			hash = (hash * 16777619) ^ PersistenceGroup.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Challenges.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PersistenceTable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PersistenceGroup.GetHashCode();
 			return hash;
 		}
 	}

@@ -147,8 +147,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 
                 // Each step multiplies, then XORs, so member order feeds into the result. Keep it
                 // in sync with the Equals member list.

@@ -195,10 +195,10 @@ namespace FrostySdk.Ebx
             // is on.
             unchecked
             {
-                const int p = 16777619;
+                const int p = FNV1Hash.Prime;
                 // The cast reinterprets the uint bit pattern, giving -2128831035; unchecked keeps
                 // it from being a compile error.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 
                 // A null property throws NullReferenceException here, since the setters allow
                 // null. Reordering these lines changes every hash value.

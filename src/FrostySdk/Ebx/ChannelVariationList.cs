@@ -96,8 +96,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 
                 hash = (hash * p) ^ IntVariations.GetHashCode();
                 hash = (hash * p) ^ BoolVariations.GetHashCode();

@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L) ^ Enable.GetHashCode();
 			return (int)((long)hash * 16777619L) ^ WriteTransformToAimRotationBone.GetHashCode();
 		}

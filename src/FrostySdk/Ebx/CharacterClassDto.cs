@@ -247,20 +247,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ i18nName.GetHashCode();
-			hash = (hash * 16777619) ^ i18nDescription.GetHashCode();
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ locName.GetHashCode();
-			hash = (hash * 16777619) ^ locDescription.GetHashCode();
-			hash = (hash * 16777619) ^ levelName.GetHashCode();
-			hash = (hash * 16777619) ^ skillTrees.GetHashCode();
-			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
-			hash = (hash * 16777619) ^ prestigeLevelName.GetHashCode();
-			hash = (hash * 16777619) ^ itemLink.GetHashCode();
-			hash = (hash * 16777619) ^ defaultCustomization.GetHashCode();
-			hash = (hash * 16777619) ^ unlocked.GetHashCode();
-			return (hash * 16777619) ^ initialActiveCandidate.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ i18nName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ levelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ skillTrees.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ prestigeLevelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ itemLink.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ defaultCustomization.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ unlocked.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ initialActiveCandidate.GetHashCode();
 		}
 	}
 }

@@ -70,9 +70,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ ColorShaderData.GetHashCode();
-			hash = hash * 16777619 ^ Vec4ShaderData.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ ColorShaderData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Vec4ShaderData.GetHashCode();
 			return hash;
 		}
 	}

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Value.GetHashCode();
-			hash = hash * 16777619 ^ ParameterId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParameterId.GetHashCode();
 			return hash;
 		}
 	}

@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L) ^ TriggerMelee.GetHashCode();
 			hash = (int)((long)hash * 16777619L) ^ MeleeKill.GetHashCode();
 			hash = (int)((long)hash * 16777619L) ^ SelfActor.GetHashCode();

@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L) ^ MeleeDistance.GetHashCode();
 			hash = (int)((long)hash * 16777619L) ^ MeleeAngle.GetHashCode();
 			hash = (int)((long)hash * 16777619L) ^ MeleeDirection.GetHashCode();

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AnimationDuration.GetHashCode();
-			hash = (hash * 16777619) ^ DistributionMedian.GetHashCode();
-			return (hash * 16777619) ^ DistributionDeviation.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AnimationDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistributionMedian.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ DistributionDeviation.GetHashCode();
 		}
 	}
 }

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ KitId.GetHashCode();
-			hash = hash * 16777619 ^ SkillIconTextures.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ KitId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SkillIconTextures.GetHashCode();
 			return hash;
 		}
 	}

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		{
 			// Hash seed and multiplier are the 32-bit FNV constants; each field is folded in as
 			// hash * prime XOR field hash, so the order of the fields changes the result.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.tier.GetHashCode();
-			return hash * 16777619 ^ this.skills.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.tier.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.skills.GetHashCode();
 		}
 	}
 }

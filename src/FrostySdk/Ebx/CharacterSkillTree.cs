@@ -120,15 +120,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.OrbitName.GetHashCode();
-			hash = hash * 16777619 ^ this.I18nName.GetHashCode();
-			hash = hash * 16777619 ^ this.LocName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.OrbitName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.I18nName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.LocName.GetHashCode();
 			// Tiers contributes the list object's own hash, not its items' hashes, which matches
 			// the reference comparison in Equals.
-			hash = hash * 16777619 ^ this.Tiers.GetHashCode();
-			hash = hash * 16777619 ^ this.Timestamp.GetHashCode();
-			return hash * 16777619 ^ this.ActivePower.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Tiers.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Timestamp.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.ActivePower.GetHashCode();
 		}
 	}
 }

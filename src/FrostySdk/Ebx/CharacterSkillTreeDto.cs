@@ -70,12 +70,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.name.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.name.GetHashCode();
 			// tree hashes by list identity, which keeps the hash consistent with the reference
 			// comparison in Equals.
-			hash = hash * 16777619 ^ this.tree.GetHashCode();
-			return hash * 16777619 ^ this.obsolete.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.tree.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.obsolete.GetHashCode();
 		}
 	}
 }

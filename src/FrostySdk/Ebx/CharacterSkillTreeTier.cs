@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.Tier.GetHashCode();
-			hash = hash * 16777619 ^ this.SkillPointCost.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Tier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.SkillPointCost.GetHashCode();
 			// Same FNV-style combine as the other records; Evolutions adds its list identity hash.
-			return hash * 16777619 ^ this.Evolutions.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.Evolutions.GetHashCode();
 		}
 	}
 }

@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.Name.GetHashCode();
-			hash = hash * 16777619 ^ this.IsUnlocked.GetHashCode();
-			hash = hash * 16777619 ^ this.IsPrimer.GetHashCode();
-			return hash * 16777619 ^ this.IsDetonator.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.IsUnlocked.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.IsPrimer.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.IsDetonator.GetHashCode();
 		}
 	}
 }

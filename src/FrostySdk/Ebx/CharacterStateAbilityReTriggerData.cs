@@ -38,10 +38,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash comes from the List instance, so it follows identity as Equals does.
 			// Mutating the list's contents leaves the hash unchanged.
-			return (hash * 16777619) ^ SetChannelValuesOnReTrigger.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SetChannelValuesOnReTrigger.GetHashCode();
 		}
 	}
 }

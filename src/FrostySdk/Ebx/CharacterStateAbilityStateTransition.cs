@@ -115,14 +115,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null list assigned through a setter throws here, and so does an unset list in
 			// Equals' callers that hash.
-			hash = (hash * 16777619) ^ RequiredChannelValues.GetHashCode();
-			hash = (hash * 16777619) ^ SetChannelValue.GetHashCode();
-			hash = (hash * 16777619) ^ FromAbilityState.GetHashCode();
-			hash = (hash * 16777619) ^ ToAbilityState.GetHashCode();
-			return (hash * 16777619) ^ StateChangeTimeout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequiredChannelValues.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SetChannelValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FromAbilityState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ToAbilityState.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ StateChangeTimeout.GetHashCode();
 		}
 	}
 }

@@ -45,10 +45,10 @@ namespace FrostySdk.Ebx
             // FNV-style mixing: start from the 32-bit offset basis and for each field multiply by
             // the prime 16777619 then XOR the field hash; overflow wraps silently because the
             // project does not compile this as checked.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // With a single field the result is (basis * prime) ^ hash, so two references with the
             // same hash always land on the same value.
-            hash = (hash * 16777619) ^ ConfigurationIndexChannel.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ConfigurationIndexChannel.GetHashCode();
             return hash;
         }
     }
@@ -260,16 +260,16 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ ForwardConstant.GetHashCode();
-            hash = (hash * 16777619) ^ BackwardConstant.GetHashCode();
-            hash = (hash * 16777619) ^ LeftConstant.GetHashCode();
-            hash = (hash * 16777619) ^ RightConstant.GetHashCode();
-            hash = (hash * 16777619) ^ UpHillMaxAngle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ForwardConstant.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BackwardConstant.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LeftConstant.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RightConstant.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UpHillMaxAngle.GetHashCode();
             // Hashes the nested objects by value through their own GetHashCode, so equal-content
             // copies hash alike, matching Equals above.
-            hash = (hash * 16777619) ^ UpHillModification.GetHashCode();
-            hash = (hash * 16777619) ^ DownHillModification.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UpHillModification.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DownHillModification.GetHashCode();
             return hash;
         }
     }
@@ -340,10 +340,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ MinAngle.GetHashCode();
-            hash = (hash * 16777619) ^ MaxAngle.GetHashCode();
-            hash = (hash * 16777619) ^ SpeedModifier.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MinAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SpeedModifier.GetHashCode();
             return hash;
         }
     }
@@ -599,10 +599,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ ModificationChannel.GetHashCode();
-            hash = (hash * 16777619) ^ ConstantMultiplier.GetHashCode();
-            hash = (hash * 16777619) ^ EnabledChannel.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ModificationChannel.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ConstantMultiplier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnabledChannel.GetHashCode();
             return hash;
         }
     }

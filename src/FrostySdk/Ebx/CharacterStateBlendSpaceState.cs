@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TimeOffset.GetHashCode();
-			return hash * 16777619 ^ LastTriangleIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TimeOffset.GetHashCode();
+			return hash * FNV1Hash.Prime ^ LastTriangleIndex.GetHashCode();
 		}
 	}
 }

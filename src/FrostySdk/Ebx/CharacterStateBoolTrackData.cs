@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Keyframes must be non-null, or hashing throws.
-				hash = hash * 16777619 ^ Keyframes.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Keyframes.GetHashCode();
 				return hash;
 			}
 		}

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		{
 			// Equal instances must hash alike, so every field compared in Equals goes into the
 			// hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TickCounter.GetHashCode();
-			return (hash * 16777619) ^ WaitingForRequestRelease.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TickCounter.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ WaitingForRequestRelease.GetHashCode();
 		}
 
 		protected byte _TickCounter;

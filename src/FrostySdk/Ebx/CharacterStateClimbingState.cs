@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ChildAbsoluteTime.GetHashCode();
-			hash = (hash * 16777619) ^ ClimbingObjectHeight.GetHashCode();
-			hash = (hash * 16777619) ^ ClimbingRotation.GetHashCode();
-			return (hash * 16777619) ^ ClimbingObjectPosition.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ChildAbsoluteTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClimbingObjectHeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClimbingRotation.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ClimbingObjectPosition.GetHashCode();
 		}
 
 		protected float _ChildAbsoluteTime;

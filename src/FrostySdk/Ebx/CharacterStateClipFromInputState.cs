@@ -38,9 +38,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ CurrentRotation.GetHashCode();
-            hash = (hash * 16777619) ^ ChosenIndex.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ CurrentRotation.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ChosenIndex.GetHashCode();
             return hash;
         }
     }

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx {
 		/// any field added to one method must be added to the other.
 		/// </summary>
 		public override int GetHashCode() {
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// The FNV offset basis does not fit in an int, so unchecked is needed to turn it into
 			// a negative int without a compile error.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// Multiplying before the XOR makes field order matter; for example, swapping Scale and
 			// BlendTime values gives a different hash.

@@ -36,9 +36,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ TimeOffset.GetHashCode();
-            hash = (hash * 16777619) ^ LastTriangleIndex.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ TimeOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LastTriangleIndex.GetHashCode();
             return hash;
         }
     }

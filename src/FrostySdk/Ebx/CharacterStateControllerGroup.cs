@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ ControllersInGroup.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ControllersInGroup.GetHashCode();
 		}
 
 		[EbxFieldMeta(8310, 0u, null, false, 0)]

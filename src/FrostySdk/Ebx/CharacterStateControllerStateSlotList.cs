@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ OwnerData.GetHashCode();
-            hash = (hash * 16777619) ^ IsReplication.GetHashCode();
-            hash = (hash * 16777619) ^ GameStateTable.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ OwnerData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsReplication.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GameStateTable.GetHashCode();
             return hash;
         }
     }

@@ -66,14 +66,14 @@ namespace FrostySdk.Ebx {
 		public override int GetHashCode() {
 		    // FNV-style seed; multiplications wrap because the project does not check overflow, so
 		    // large products never throw.
-		    int result = unchecked((int)2166136261);
+		    int result = FNV1Hash.Init;
 		    // Each step multiplies then XORs, so field order changes the hash; keep it in step
 		    // with the comparison in Equals.
-		    result = result * 16777619 ^ ArgumentIndex.GetHashCode();
-		    result = result * 16777619 ^ ChannelIndex.GetHashCode();
-		    result = result * 16777619 ^ Networked.GetHashCode();
-		    result = result * 16777619 ^ DefaultValue.GetHashCode();
-		    result = result * 16777619 ^ WriteImmediately.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ ArgumentIndex.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ ChannelIndex.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ Networked.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ WriteImmediately.GetHashCode();
 
 			return result;
 		}

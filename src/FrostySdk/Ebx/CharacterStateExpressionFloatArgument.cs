@@ -70,14 +70,14 @@ namespace FrostySdk.Ebx {
 		public override int GetHashCode() {
 		    // Same seed and mixing as the other argument types, with fields hashed in Equals
 		    // order.
-		    int result = unchecked((int)2166136261);
-		    result = result * 16777619 ^ ArgumentIndex.GetHashCode();
-		    result = result * 16777619 ^ ChannelIndex.GetHashCode();
+		    int result = FNV1Hash.Init;
+		    result = result * FNV1Hash.Prime ^ ArgumentIndex.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ ChannelIndex.GetHashCode();
 		    // Hashing the float keeps equal values hashing alike, except for NaN as noted at the
 		    // comparison.
-		    result = result * 16777619 ^ DefaultValue.GetHashCode();
-		    result = result * 16777619 ^ Networked.GetHashCode();
-		    result = result * 16777619 ^ WriteImmediately.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ Networked.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ WriteImmediately.GetHashCode();
 
 			return result;
 		}

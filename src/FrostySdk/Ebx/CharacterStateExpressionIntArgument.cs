@@ -68,12 +68,12 @@ namespace FrostySdk.Ebx {
 		public override int GetHashCode() {
 		    // Seed and per-field multiply-XOR wrap on overflow; order matters and follows the
 		    // comparison.
-		    int result = unchecked((int)2166136261);
-		    result = result * 16777619 ^ ArgumentIndex.GetHashCode();
-		    result = result * 16777619 ^ ChannelIndex.GetHashCode();
-		    result = result * 16777619 ^ DefaultValue.GetHashCode();
-		    result = result * 16777619 ^ Networked.GetHashCode();
-		    result = result * 16777619 ^ WriteImmediately.GetHashCode();
+		    int result = FNV1Hash.Init;
+		    result = result * FNV1Hash.Prime ^ ArgumentIndex.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ ChannelIndex.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ Networked.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ WriteImmediately.GetHashCode();
 
 			return result;
 		}

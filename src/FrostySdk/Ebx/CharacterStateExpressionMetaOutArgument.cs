@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx {
 		///<summary>Serves as a hash function for a particular type.</summary>
 		public override int GetHashCode() {
 		    // Hashes the reference, the name and the flag in comparison order.
-		    int result = unchecked((int)2166136261);
-		    result = result * 16777619 ^ Channel.GetHashCode();
-		    result = result * 16777619 ^ ArgumentName.GetHashCode();
-		    result = result * 16777619 ^ WriteImmediately.GetHashCode();
+		    int result = FNV1Hash.Init;
+		    result = result * FNV1Hash.Prime ^ Channel.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ ArgumentName.GetHashCode();
+		    result = result * FNV1Hash.Prime ^ WriteImmediately.GetHashCode();
 
 			return result;
 		}

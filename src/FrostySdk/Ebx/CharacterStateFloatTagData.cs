@@ -53,13 +53,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CopyFrom.GetHashCode();
-			hash = (hash * 16777619) ^ Keyframes.GetHashCode();
-			hash = (hash * 16777619) ^ ResetMode.GetHashCode();
-			hash = (hash * 16777619) ^ ResetValue.GetHashCode();
-			hash = (hash * 16777619) ^ Time.GetHashCode();
-			return (hash * 16777619) ^ Duration.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CopyFrom.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Keyframes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ResetMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ResetValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
 		}
 
 		[EbxFieldMeta(50, 0u, typeof(FloatChannelData), false, 0)]

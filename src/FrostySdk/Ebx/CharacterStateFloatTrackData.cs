@@ -35,8 +35,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (hash * 16777619) ^ FloatTags.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ FloatTags.GetHashCode();
 		}
 
 		[EbxFieldMeta(72, 0u, typeof(CharacterStateFloatTagData), true, 41)]

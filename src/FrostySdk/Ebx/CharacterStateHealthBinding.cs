@@ -181,18 +181,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ IsDownedChannel.GetHashCode();
-			hash = (hash * 16777619) ^ IsManDownChannel.GetHashCode();
-			hash = (hash * 16777619) ^ HitBodyPartChannel.GetHashCode();
-			hash = (hash * 16777619) ^ HitDirectionChannel.GetHashCode();
-			hash = (hash * 16777619) ^ HitByWeaponTypeChannel.GetHashCode();
-			hash = (hash * 16777619) ^ HitByDamageTypeChannel.GetHashCode();
-			hash = (hash * 16777619) ^ IsMeleeVictimChannel.GetHashCode();
-			hash = (hash * 16777619) ^ HealthStateChannel.GetHashCode();
-			hash = (hash * 16777619) ^ ImpulseOrigin.GetHashCode();
-			hash = (hash * 16777619) ^ IsExplosionDamageChannel.GetHashCode();
-			hash = (hash * 16777619) ^ RandomValueChannel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ IsDownedChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsManDownChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitBodyPartChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitDirectionChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitByWeaponTypeChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitByDamageTypeChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsMeleeVictimChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HealthStateChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ImpulseOrigin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsExplosionDamageChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RandomValueChannel.GetHashCode();
 			return hash;
 		}
 

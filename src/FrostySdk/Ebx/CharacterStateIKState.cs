@@ -91,14 +91,14 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style seed and prime; the multiply wraps past int range by design inside
 				// unchecked.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ IKTargetRotation.GetHashCode();
-				hash = (hash * 16777619) ^ IKTargetPosition.GetHashCode();
-				hash = (hash * 16777619) ^ IKToAnimRotation.GetHashCode();
-				hash = (hash * 16777619) ^ IKToAnimPosition.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ IKTargetRotation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IKTargetPosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IKToAnimRotation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IKToAnimPosition.GetHashCode();
 				// Keep the same fields as Equals, or equal records could hash differently.
-				hash = (hash * 16777619) ^ BlendTicks.GetHashCode();
-				hash = (hash * 16777619) ^ DisabledTick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlendTicks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisabledTick.GetHashCode();
 				return hash;
 			}
 		}

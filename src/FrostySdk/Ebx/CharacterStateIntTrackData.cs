@@ -36,10 +36,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV style mixing uses the offset basis 2166136261 and the prime 16777619. The cast
 			// is unchecked because the basis does not fit in a signed int.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Keyframes must not be null here. The list's own GetHashCode is reference based,
 			// which matches Equals.
-			hash = (hash * 16777619) ^ Keyframes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Keyframes.GetHashCode();
 			return hash;
 		}
 	}

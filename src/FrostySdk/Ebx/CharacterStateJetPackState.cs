@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 			{
 				// Same FNV-style mixing as the IK state, wrapping on overflow; e.g. the seed cast
 				// gives -2128831035.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ JetpackState.GetHashCode();
-				hash = (hash * 16777619) ^ ButtonWasDownLastUpdate.GetHashCode();
-				hash = (hash * 16777619) ^ ActiveTicks.GetHashCode();
-				hash = (hash * 16777619) ^ LandingTicks.GetHashCode();
-				hash = (hash * 16777619) ^ HeightLimit.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ JetpackState.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ButtonWasDownLastUpdate.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ActiveTicks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LandingTicks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeightLimit.GetHashCode();
 				return hash;
 			}
 		}

@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Integer overflow here wraps, since the project does not use checked arithmetic.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _ActiveTicks.GetHashCode();
-			hash = (hash * 16777619) ^ _LandingTicks.GetHashCode();
-			hash = (hash * 16777619) ^ _LastFramePosYVel.GetHashCode();
-			hash = (hash * 16777619) ^ _ButtonWasDownLastUpdate.GetHashCode();
-			return (hash * 16777619) ^ _JetpackState.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _ActiveTicks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _LandingTicks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _LastFramePosYVel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ButtonWasDownLastUpdate.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _JetpackState.GetHashCode();
 		}
 	}
 }

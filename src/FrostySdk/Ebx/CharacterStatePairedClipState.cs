@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style mix as the other state records. It hashes exactly the three
 			// fields that Equals compares.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _CurrentBlend.GetHashCode();
-			hash = (hash * 16777619) ^ _StartConnectTransAndScale.GetHashCode();
-			return (hash * 16777619) ^ _StartConnectQuat.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _CurrentBlend.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _StartConnectTransAndScale.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _StartConnectQuat.GetHashCode();
 		}
 	}
 }

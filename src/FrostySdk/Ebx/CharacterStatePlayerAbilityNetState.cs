@@ -117,12 +117,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = unchecked(hash * 16777619 ^ StateChangeTimeout.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ Charge.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ IsRunning.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ Retriggers.GetHashCode());
-			return unchecked(hash * 16777619 ^ IsStopTrigger.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime ^ StateChangeTimeout.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Charge.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ IsRunning.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Retriggers.GetHashCode());
+			return unchecked(hash * FNV1Hash.Prime ^ IsStopTrigger.GetHashCode());
 		}
 	}
 }

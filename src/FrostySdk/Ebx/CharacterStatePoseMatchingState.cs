@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return unchecked(hash * 16777619 ^ TickOffset.GetHashCode());
+			int hash = FNV1Hash.Init;
+			return unchecked(hash * FNV1Hash.Prime ^ TickOffset.GetHashCode());
 		}
 	}
 }

@@ -439,9 +439,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ PublicChannel.GetHashCode();
-			hash = (hash * 16777619) ^ PrivateChannel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PublicChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PrivateChannel.GetHashCode();
 			return hash;
 		}
 

@@ -101,11 +101,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = unchecked(hash * 16777619 ^ Trans.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ Q.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ InteractRequestType.GetHashCode());
-			return unchecked(hash * 16777619 ^ Flags.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime ^ Trans.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ Q.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ InteractRequestType.GetHashCode());
+			return unchecked(hash * FNV1Hash.Prime ^ Flags.GetHashCode());
 		}
 	}
 }

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a offset basis and prime; each field is multiplied in, then XORed, wrapping
 			// without overflow checks.
-			int hash = unchecked((int)0x811C9DC5);
-			hash = (hash * 16777619) ^ StartTime.GetHashCode();
-			hash = (hash * 16777619) ^ ChildOffsetTime.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChildOffsetTime.GetHashCode();
 			return hash;
 		}
 

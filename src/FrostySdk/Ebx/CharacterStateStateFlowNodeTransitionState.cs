@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mix as the other state types, applied to a single field.
-			int hash = unchecked((int)0x811C9DC5);
-			hash = (hash * 16777619) ^ StartTime.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
 			return hash;
 		}
 

@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811C9DC5);
-			hash = (hash * 16777619) ^ TimeMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TimeMultiplier.GetHashCode();
 			return hash;
 		}
 

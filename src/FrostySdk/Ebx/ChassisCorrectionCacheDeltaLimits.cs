@@ -96,13 +96,13 @@ namespace FrostySdk.Ebx
 		{
 			// This is FNV-1a style mixing: the FNV offset basis, then multiply by the FNV prime
 			// for each field. Arithmetic wraps silently in an unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The fields are combined in the same order Equals compares them. Equal records hash
 			// equally, except for NaN and the ±0 cases, which follow float.GetHashCode.
-			hash = hash * 16777619 ^ PositionDeltaLimit.GetHashCode();
-			hash = hash * 16777619 ^ SpeedDeltaLimit.GetHashCode();
-			hash = hash * 16777619 ^ AngularSpeedDeltaLimit.GetHashCode();
-			return hash * 16777619 ^ OrientationDeltaLimit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PositionDeltaLimit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpeedDeltaLimit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AngularSpeedDeltaLimit.GetHashCode();
+			return hash * FNV1Hash.Prime ^ OrientationDeltaLimit.GetHashCode();
 		}
 	}
 }

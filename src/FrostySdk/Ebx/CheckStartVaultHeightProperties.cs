@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ StartHeightMin.GetHashCode();
-			hash = hash * 16777619 ^ StartHeightMax.GetHashCode();
-			hash = hash * 16777619 ^ RaycastHeightMax.GetHashCode();
-			hash = hash * 16777619 ^ MaxForwardVelocity.GetHashCode();
-			return hash * 16777619 ^ VaultFailEnabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StartHeightMin.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StartHeightMax.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RaycastHeightMax.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxForwardVelocity.GetHashCode();
+			return hash * FNV1Hash.Prime ^ VaultFailEnabled.GetHashCode();
 		}
 	}
 }

@@ -30,10 +30,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
+            const int p = FNV1Hash.Prime;
             // Wrapped in unchecked because the literal exceeds int.MaxValue and must reinterpret
             // as a negative int.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ AttachOffset.GetHashCode();
 			return hash;
         }

@@ -104,15 +104,15 @@ namespace FrostySdk.Ebx
             // This is an FNV-style mix. The hash starts from the 32-bit offset basis, and each
             // step multiplies by 16777619 and then XORs in the next field's hash, so field order
             // changes the result. Overflow wraps because of unchecked.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = unchecked((hash * 16777619) ^ ReachRadii.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Positions.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ PrevWpIds.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ NavPathIds.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Rotations.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ WaypointIds.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ NextWpIds.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ ReachRadii.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Positions.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ PrevWpIds.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ NavPathIds.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Rotations.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ WaypointIds.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ NextWpIds.GetHashCode());
 
             return hash;
         }

@@ -114,12 +114,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ playthroughId.GetHashCode();
-            hash = (hash * 16777619) ^ offset.GetHashCode();
-            hash = (hash * 16777619) ^ count.GetHashCode();
-            hash = (hash * 16777619) ^ includeDefinitions.GetHashCode();
-            hash = (hash * 16777619) ^ includeMissions.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ playthroughId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ offset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ count.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ includeDefinitions.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ includeMissions.GetHashCode();
             return hash;
         }
     }

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ ticket.GetHashCode();
-            hash = (hash * 16777619) ^ titleId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ticket.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ titleId.GetHashCode();
             return hash;
         }
     }

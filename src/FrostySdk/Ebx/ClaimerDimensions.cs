@@ -88,13 +88,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// float.GetHashCode uses the bit pattern, so 0 and -0 can hash differently even though
 			// Equals treats them as equal.
-			hash = (hash * 16777619) ^ Width.GetHashCode();
-			hash = (hash * 16777619) ^ HeightMedium.GetHashCode();
-			hash = (hash * 16777619) ^ HeightHigh.GetHashCode();
-			return ((hash * 16777619) ^ HeightVeryHigh.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeightMedium.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeightHigh.GetHashCode();
+			return ((hash * FNV1Hash.Prime) ^ HeightVeryHigh.GetHashCode());
 		}
 	}
 }

@@ -59,13 +59,13 @@ namespace FrostySdk.Ebx
 			// Hash seed and multiplier are the 32-bit FNV offset basis and prime; the seed is
 			// written as a signed int, and the multiplications wrap silently in the default
 			// unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by the prime and then XORs in the next field, so the result
 			// depends on field order. Swapping two lines changes every hash value while Equals
 			// stays the same.
-			hash = (hash * 16777619) ^ Style.GetHashCode();
-			hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-			hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Style.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
 			return hash;
 		}
 	}
@@ -153,13 +153,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ AngleSpan.GetHashCode();
-			hash = (hash * 16777619) ^ StartAngle.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Texture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleSpan.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
 			return hash;
 		}
 	}
@@ -249,14 +249,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ UvRect.GetHashCode();
-			hash = (hash * 16777619) ^ RelativeCenterOfCircle.GetHashCode();
-			hash = (hash * 16777619) ^ StartAngle.GetHashCode();
-			hash = (hash * 16777619) ^ MeterType.GetHashCode();
-			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-			hash = (hash * 16777619) ^ UseFuzzyEdge.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ UvRect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RelativeCenterOfCircle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MeterType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseFuzzyEdge.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -343,14 +343,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ CurrentColor.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrentColor.GetHashCode();
 			// The list contributes its own GetHashCode, not a hash built from its elements.
-			hash = (hash * 16777619) ^ RecentColors.GetHashCode();
-			hash = (hash * 16777619) ^ SelectedIndex.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecentColors.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectedIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -513,21 +513,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CurrentColorMargins.GetHashCode();
-			hash = (hash * 16777619) ^ RecentColorButtonMargins.GetHashCode();
-			hash = (hash * 16777619) ^ FirstColumnButtonMargins.GetHashCode();
-			hash = (hash * 16777619) ^ ColorButtonMargins.GetHashCode();
-			hash = (hash * 16777619) ^ SelectionBoxColor.GetHashCode();
-			hash = (hash * 16777619) ^ Colors.GetHashCode();
-			hash = (hash * 16777619) ^ CurrentColorButtonSize.GetHashCode();
-			hash = (hash * 16777619) ^ RecentColorButtonSize.GetHashCode();
-			hash = (hash * 16777619) ^ FirstColumnButtonSize.GetHashCode();
-			hash = (hash * 16777619) ^ ColorButtonSize.GetHashCode();
-			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-			hash = (hash * 16777619) ^ SelectionBoxBorderThickness.GetHashCode();
-			hash = (hash * 16777619) ^ ColorColumnCount.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CurrentColorMargins.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecentColorButtonMargins.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstColumnButtonMargins.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColorButtonMargins.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectionBoxColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Colors.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrentColorButtonSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecentColorButtonSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstColumnButtonSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColorButtonSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectionBoxBorderThickness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColorColumnCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -608,13 +608,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ NonPremultipliedColor.GetHashCode();
-			hash = (hash * 16777619) ^ Eula.GetHashCode();
-			hash = (hash * 16777619) ^ ScrollProgress.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Eula.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScrollProgress.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -691,14 +691,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash uses Config's field-by-field GetHashCode, so two configs with equal fields
 			// give the same contribution here.
-			hash = (hash * 16777619) ^ Config.GetHashCode();
-			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-			hash = (hash * 16777619) ^ LineBreakSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ ParagraphSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Config.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineBreakSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParagraphSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx {
             unchecked {
                 // The cast from the unsigned offset constant is only legal inside unchecked,
                 // because the value does not fit in a signed int.
-                const int p = 16777619; int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime; int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ TargetEntity.GetHashCode();
                 hash = (hash * p) ^ SourceEntity.GetHashCode();
                 hash = (hash * p) ^ SourceItem.GetHashCode();
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619; int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime; int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ this.BlackboardElementQuery.GetHashCode();
                 hash = (hash * p) ^ this.BlackboardElement.GetHashCode();
                 return hash;

@@ -298,21 +298,21 @@ namespace FrostySdk.Ebx
 			// Starts from the 32-bit FNV-1a offset basis as a signed int, then folds each field
 			// with the FNV prime, so the order of these lines fixes the hash value. Equals and
 			// GetHashCode must cover the same twelve fields.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply wraps silently, since the project does not compile this as checked
 			// arithmetic, and overflow here is expected.
-			hash = (hash * 16777619) ^ StartingNosCapacity.GetHashCode();
-			hash = (hash * 16777619) ^ EndingNosCapacity.GetHashCode();
-			hash = (hash * 16777619) ^ StartingNosPower.GetHashCode();
-			hash = (hash * 16777619) ^ EndingNosPower.GetHashCode();
-			hash = (hash * 16777619) ^ StartingAirtime.GetHashCode();
-			hash = (hash * 16777619) ^ EndingAirtime.GetHashCode();
-			hash = (hash * 16777619) ^ StartingLanding.GetHashCode();
-			hash = (hash * 16777619) ^ EndingLanding.GetHashCode();
-			hash = (hash * 16777619) ^ StartingStoppingDistance.GetHashCode();
-			hash = (hash * 16777619) ^ EndingStoppingDistance.GetHashCode();
-			hash = (hash * 16777619) ^ StartingBrakeResponse.GetHashCode();
-			return (hash * 16777619) ^ EndingBrakeResponse.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartingNosCapacity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndingNosCapacity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartingNosPower.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndingNosPower.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartingAirtime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndingAirtime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartingLanding.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndingLanding.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartingStoppingDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndingStoppingDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartingBrakeResponse.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ EndingBrakeResponse.GetHashCode();
 		}
 	}
 
@@ -1060,8 +1060,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Uses the same FNV-style seed and prime as OrbStats, applied to the single field.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ DerelictSpawnLocationKeys.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ DerelictSpawnLocationKeys.GetHashCode();
 		}
 	}
 

@@ -387,11 +387,11 @@ namespace FrostySdk.Ebx
 			// FNV-1a style seeds: 2166136261 is the offset basis, reinterpreted as a negative int
 			// by the unchecked cast, and 16777619 is the prime each step multiplies by before
 			// mixing in a field.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
             // Multiplication may overflow; with no checked context this wraps silently instead of
             // throwing, which a hash relies on.
-            hash = (hash * 16777619) ^ ClusterToSpawn.GetHashCode();
-            hash = (hash * 16777619) ^ Weight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClusterToSpawn.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
 			return hash;
 		}
 	}

@@ -268,7 +268,7 @@ namespace FrostySdk.Ebx
 		{
 			// This is the 32-bit FNV-1 offset basis, 2166136261, written as a signed int. Each
 			// step below multiplies by the FNV prime 16777619 and then XORs in one field's hash.
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			// The multiply overflows on the first step, so unchecked keeps the wraparound from
 			// throwing when the project builds with overflow checking on.
 			unchecked
@@ -276,9 +276,9 @@ namespace FrostySdk.Ebx
 				// The order of these lines affects the result, because each multiply spreads the
 				// earlier fields' bits before the next XOR. Swapping two lines changes every hash
 				// value.
-				result = result * 16777619 ^ Function.GetHashCode();
-				result = result * 16777619 ^ UpdatePass.GetHashCode();
-				result = result * 16777619 ^ FieldOffset.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Function.GetHashCode();
+				result = result * FNV1Hash.Prime ^ UpdatePass.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FieldOffset.GetHashCode();
 			}
 			return result;
 		}
@@ -594,23 +594,23 @@ namespace FrostySdk.Ebx
 			// This uses the same FNV-1 style seed and prime as SchematicsEventSubscriberPatch. For
 			// example, with Enable = true, bool.GetHashCode() returns 1, which is XORed in after
 			// the multiply.
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = result * 16777619 ^ InnerColor.GetHashCode();
-				result = result * 16777619 ^ OuterColor.GetHashCode();
+				result = result * FNV1Hash.Prime ^ InnerColor.GetHashCode();
+				result = result * FNV1Hash.Prime ^ OuterColor.GetHashCode();
 				// float.GetHashCode is based on the bit pattern, so 0.0 and -0.0 can hash
 				// differently even though Equals treats them as equal.
-				result = result * 16777619 ^ LuminanceScale.GetHashCode();
-				result = result * 16777619 ^ LuminanceThreshold.GetHashCode();
-				result = result * 16777619 ^ SizeScale.GetHashCode();
-				result = result * 16777619 ^ MixStart.GetHashCode();
-				result = result * 16777619 ^ PostScale.GetHashCode();
-				result = result * 16777619 ^ DistortionFactor.GetHashCode();
-				result = result * 16777619 ^ MixStop.GetHashCode();
-				result = result * 16777619 ^ LuminanceExponent.GetHashCode();
-				result = result * 16777619 ^ Enable.GetHashCode();
-				result = result * 16777619 ^ MirrorReflection.GetHashCode();
+				result = result * FNV1Hash.Prime ^ LuminanceScale.GetHashCode();
+				result = result * FNV1Hash.Prime ^ LuminanceThreshold.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SizeScale.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MixStart.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PostScale.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DistortionFactor.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MixStop.GetHashCode();
+				result = result * FNV1Hash.Prime ^ LuminanceExponent.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Enable.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MirrorReflection.GetHashCode();
 			}
 			return result;
 		}

@@ -374,10 +374,10 @@ namespace FrostySdk.Ebx
 			// the 16777619 prime and XOR each field in turn. Arithmetic wraps silently in the
 			// default unchecked context, so overflow is expected. Field order matters, because
 			// swapping two fields gives a different hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PackedIndex.GetHashCode();
-			hash = (hash * 16777619) ^ UISliderId.GetHashCode();
-			return (hash * 16777619) ^ InterfaceIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PackedIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UISliderId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InterfaceIndex.GetHashCode();
 		}
 	}
 
@@ -506,11 +506,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Same FNV-style combine as the other structs, over name then value, kept in step with
 			// Equals.
-			hash = (hash * 16777619) ^ ParameterName.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 	}
 
@@ -745,10 +745,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine over DamageType, Resistance and AngleProvider, in declaration
 			// order, with wraparound on overflow.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DamageType.GetHashCode();
-			hash = (hash * 16777619) ^ Resistance.GetHashCode();
-			return (hash * 16777619) ^ AngleProvider.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DamageType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Resistance.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AngleProvider.GetHashCode();
 		}
 	}
 

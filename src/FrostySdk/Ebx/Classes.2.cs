@@ -203,10 +203,10 @@ namespace FrostySdk.Ebx
         {
             // The prime and offset basis are the 32-bit FNV constants. Each step multiplies first
             // and then xors in the next member's hash.
-            const int p = 16777619;
+            const int p = FNV1Hash.Prime;
             // 2166136261 is larger than int.MaxValue and would not compile as an int without
             // unchecked. As a signed value it becomes -2128831035.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // The multiplications are expected to wrap past int range. Member order matters, so
             // swapping two lines changes every hash produced.
@@ -618,9 +618,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
+            const int p = FNV1Hash.Prime;
             // The unchecked cast turns the 32-bit offset basis into the signed int -2128831035.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // Multiply-then-xor lets overflow wrap. A null ActorName reference would fail here,
             // while Equals only casts it.

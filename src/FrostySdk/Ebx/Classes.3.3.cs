@@ -680,12 +680,12 @@ namespace FrostySdk.Ebx
     {
       // FNV-1a offset basis 2166136261 written as a signed int. Each step multiplies by the FNV
       // prime 16777619 and XORs in the next field, in the same field order that Equals uses.
-      int hash = -2128831035;
+      int hash = FNV1Hash.Init;
       // The multiply is meant to wrap on overflow. A checked context would throw here.
-      hash = hash * 16777619 ^ this.DefaultValue.GetHashCode();
+      hash = hash * FNV1Hash.Prime ^ this.DefaultValue.GetHashCode();
       // Both list hashes are reference-based, matching the reference comparison in Equals.
-      hash = hash * 16777619 ^ this.AdditiveModifiers.GetHashCode();
-      hash = hash * 16777619 ^ this.MultiplicativeModifiers.GetHashCode();
+      hash = hash * FNV1Hash.Prime ^ this.AdditiveModifiers.GetHashCode();
+      hash = hash * FNV1Hash.Prime ^ this.MultiplicativeModifiers.GetHashCode();
       return hash;
     }
   }

@@ -485,16 +485,16 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: this is the 32-bit offset basis 2166136261 read as a signed int, and
 			// 16777619 is the FNV prime. The multiply wraps silently because C# integer arithmetic
 			// is unchecked by default.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The members are mixed in the same order that Equals compares them. Reordering these
 			// lines changes every stored hash but not equality.
-			hash = (hash * 16777619) ^ this.DisplayName.GetHashCode();
-			hash = (hash * 16777619) ^ this.Description.GetHashCode();
-			hash = (hash * 16777619) ^ this.PreviewTexture.GetHashCode();
-			hash = (hash * 16777619) ^ this.IconTexture.GetHashCode();
-			hash = (hash * 16777619) ^ this.BOSSetting.GetHashCode();
-			hash = (hash * 16777619) ^ this.GameAttrValue.GetHashCode();
-			return (hash * 16777619) ^ this.IsRandomSetting.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.DisplayName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Description.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PreviewTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IconTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BOSSetting.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.GameAttrValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.IsRandomSetting.GetHashCode();
 		}
 	}
 
@@ -550,11 +550,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null SettingData makes this call throw, because nothing here guards against a null
 			// member.
-			hash = (hash * 16777619) ^ this.SettingData.GetHashCode();
-			return (hash * 16777619) ^ this.Difficulty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SettingData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.Difficulty.GetHashCode();
 		}
 	}
 
@@ -607,9 +607,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.SettingData.GetHashCode();
-			return (hash * 16777619) ^ this.EnemyType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.SettingData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.EnemyType.GetHashCode();
 		}
 	}
 
@@ -680,9 +680,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.SettingData.GetHashCode();
-			return (hash * 16777619) ^ this.LevelPath.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.SettingData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.LevelPath.GetHashCode();
 		}
 	}
 
@@ -737,9 +737,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.FlatAmount.GetHashCode();
-			return (hash * 16777619) ^ this.AdditiveMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.FlatAmount.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.AdditiveMultiplier.GetHashCode();
 		}
 	}
 
@@ -890,19 +890,19 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The members are hashed in the same order Equals lists them. A null member throws
 			// here.
-			hash = (hash * 16777619) ^ this.SettingData.GetHashCode();
-			hash = (hash * 16777619) ^ this.BifFieldIndex.GetHashCode();
-			hash = (hash * 16777619) ^ this.MatchModifierName.GetHashCode();
-			hash = (hash * 16777619) ^ this.RewardXP.GetHashCode();
-			hash = (hash * 16777619) ^ this.RewardCredits.GetHashCode();
-			hash = (hash * 16777619) ^ this.RewardMTX.GetHashCode();
-			hash = (hash * 16777619) ^ this.RewardMissionFunds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SettingData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BifFieldIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.MatchModifierName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RewardXP.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RewardCredits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RewardMTX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RewardMissionFunds.GetHashCode();
 			// The list's own GetHashCode is used, so a list with the same elements in a different
 			// instance hashes differently.
-			return (hash * 16777619) ^ this.Effects.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.Effects.GetHashCode();
 		}
 	}
 

@@ -220,23 +220,23 @@ namespace FrostySdk.Ebx
 			// under unchecked so it compiles. Each step multiplies by the FNV prime and then XORs
 			// the next field hash; fields are folded in declaration order, so reordering these
 			// lines changes every stored hash value without breaking equality.
-			int hash = unchecked((int)2166136261);			
-			hash = unchecked(hash * 16777619 ^ this.Animation.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.ScreenSafeZone.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.OffsetBias.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Offset.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Orientation.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.PositionLimit.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Position.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.ScreenPosition.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.ScreenPivotZone.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.ScreenSafeScale.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.ImageSize.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Placement.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.ScaleOffsetAnchor.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.PivotDuration.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.IsEnabled.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.IsEnlarged.GetHashCode());
+			int hash = FNV1Hash.Init;			
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Animation.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ScreenSafeZone.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.OffsetBias.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Offset.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Orientation.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.PositionLimit.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Position.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ScreenPosition.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ScreenPivotZone.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ScreenSafeScale.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ImageSize.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Placement.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ScaleOffsetAnchor.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.PivotDuration.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.IsEnabled.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.IsEnlarged.GetHashCode());
 			return hash;
 		}
 	}
@@ -348,15 +348,15 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);			
-			hash = unchecked(hash * 16777619 ^ this.TexCoord.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.TiltAngle.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.MutAdditiveColor.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.MutSubtractiveColor.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.MutProgramColor.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Scale.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.MeshGroupID.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.MutBorderIntensity.GetHashCode());
+			int hash = FNV1Hash.Init;			
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.TexCoord.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.TiltAngle.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.MutAdditiveColor.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.MutSubtractiveColor.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.MutProgramColor.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Scale.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.MeshGroupID.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.MutBorderIntensity.GetHashCode());
 			return hash;
 		}
 	}
@@ -456,13 +456,13 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);			
-			hash = unchecked(hash * 16777619 ^ this.ArtCoord.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Offset.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.TexCoord.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.TiltAngle.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Scale.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.SkewScale.GetHashCode());
+			int hash = FNV1Hash.Init;			
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.ArtCoord.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Offset.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.TexCoord.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.TiltAngle.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Scale.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.SkewScale.GetHashCode());
 			return hash;
 		}
 	}
@@ -535,12 +535,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);			
+			int hash = FNV1Hash.Init;			
 			// Hashes Quad3 first to match the order in which fields are declared and compared.
-			hash = unchecked(hash * 16777619 ^ this.Quad3.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Quad0.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Quad1.GetHashCode());
-			hash = unchecked(hash * 16777619 ^ this.Quad2.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Quad3.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Quad0.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Quad1.GetHashCode());
+			hash = unchecked(hash * FNV1Hash.Prime ^ this.Quad2.GetHashCode());
 			return hash;
 		}
 	}

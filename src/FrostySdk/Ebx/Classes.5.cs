@@ -380,19 +380,19 @@ namespace FrostySdk.Ebx
 			// FNV-style combine: start from a fixed seed, then for each field multiply by a fixed
 			// prime and XOR in that field's hash. The arithmetic is unchecked, so the multiply
 			// wraps around instead of throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Order matters. Swapping two lines changes every hash, even for equal values. Keep
 			// the sequence aligned with the fields compared in Equals, so that equal objects keep
 			// producing equal hashes.
-			hash = (hash * 16777619) ^ IntensityMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
-			hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCacheEnable.GetHashCode();
-			hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-			hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IntensityMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCacheUpdateCounter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsFirstPerson.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCacheEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
 			// The last field is folded into the return value instead of being stored back into
 			// hash.
-			return (hash * 16777619) ^ IncludedCullId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
 		}
 	}
 	[Guid("ed4c9b38-3ee3-5fa1-0918-d5e579e7b0d0")]
@@ -480,11 +480,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Parts starts out non-null, but its setter accepts null. Null here would make this
 			// call throw.
-			hash = (hash * 16777619) ^ Parts.GetHashCode();
-			return (hash * 16777619) ^ DbGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Parts.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ DbGuid.GetHashCode();
 		}
 	}
 	[Guid("d38003ba-a035-1367-a40a-d1376d5ebc1e")]
@@ -520,10 +520,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// With a single field the seed and prime are applied once. For example, two parts refs
 			// with the same InstanceHash always hash alike, whatever list holds them.
-			return (hash * 16777619) ^ InstanceHash.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InstanceHash.GetHashCode();
 		}
 	}
 	[EbxClassMeta(0x4022, 4, 28, "LightmapGen")]
@@ -615,11 +615,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DbGuid.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ LayerMask.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DbGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LayerMask.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 	[EbxClassMeta(0x31, 4, 0, "LightmapGen")]
@@ -697,10 +697,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Instances is non-null only while no null has been assigned through the setter.
-			hash = (hash * 16777619) ^ Instances.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Instances.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 	[Guid("b2edb0bb-3d1b-e28e-7e28-6c32194303f0")]
@@ -787,12 +787,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PassType.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PassType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			// TargetModelHandle starts as a new instance. It only becomes null through the setter,
 			// and that would make this call throw.
-			return (hash * 16777619) ^ TargetModelHandle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TargetModelHandle.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -919,14 +919,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Same field order as Equals. Keep the two in step when adding a field.
-			hash = (hash * 16777619) ^ Transform.GetHashCode();
-			hash = (hash * 16777619) ^ Mesh.GetHashCode();
-			hash = (hash * 16777619) ^ DbPartHash.GetHashCode();
-			hash = (hash * 16777619) ^ UseThinEdgeBiasing.GetHashCode();
-			hash = (hash * 16777619) ^ CastShadow.GetHashCode();
-			return (hash * 16777619) ^ ReceiveShadow.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DbPartHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseThinEdgeBiasing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastShadow.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ReceiveShadow.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -983,9 +983,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ QueryBakeCount.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ QueryBakeCount.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

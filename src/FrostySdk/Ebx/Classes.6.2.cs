@@ -352,15 +352,15 @@ namespace FrostySdk.Ebx
 		{
 			// The FNV offset basis 2166136261 is larger than int.MaxValue, so this constant cast
 			// only compiles inside unchecked and gives a negative int with the same bits.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime 16777619, then XORs in the next field's hash.
 			// Overflow wraps rather than throws because the default arithmetic context is
 			// unchecked. Keep the field order the same as in Equals.
-			hash = (hash * 16777619) ^ GameType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GameType.GetHashCode();
 			// This uses the list's reference hash, not a hash of its items. That matches the
 			// reference comparison in Equals, so equal objects still hash alike. Attributes must
 			// not be null here; a null list assigned through the property makes this line throw.
-			hash = (hash * 16777619) ^ this.Attributes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Attributes.GetHashCode();
 			return hash;
 		}
 	}

@@ -69,8 +69,8 @@ namespace FrostySdk.Ebx
         {
             // Offset basis for a single FNV-style round. Two handles with the same Data always
             // hash alike, which matches Equals.
-            int hash = unchecked((int)0x811c9dc5);
-            hash = (hash * 0x01000193) ^ Data.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
             return hash;
         }
     }
@@ -173,15 +173,15 @@ namespace FrostySdk.Ebx
             // FNV-style seed and prime. Each step multiplies by 0x01000193 and XORs in one field's
             // hash, so the result depends on field order; reordering these lines changes every
             // hash.
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             // List hashes are reference hashes, so replacing a list with an equal copy changes the
             // hash even though the points are the same.
-            hash = (hash * 0x01000193) ^ RopeNet0_0.GetHashCode();
-            hash = (hash * 0x01000193) ^ PointData0.GetHashCode();
-            hash = (hash * 0x01000193) ^ PointData1.GetHashCode();
-            hash = (hash * 0x01000193) ^ RopeNet1_0.GetHashCode();
-            hash = (hash * 0x01000193) ^ NetShape.GetHashCode();
-            hash = (hash * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RopeNet0_0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PointData0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PointData1.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RopeNet1_0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NetShape.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }
@@ -264,11 +264,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)0x811c9dc5);
-            hash = (hash * 0x01000193) ^ X.GetHashCode();
-            hash = (hash * 0x01000193) ^ Y.GetHashCode();
-            hash = (hash * 0x01000193) ^ StartTick.GetHashCode();
-            hash = (hash * 0x01000193) ^ Radius.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StartTick.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
             return hash;
         }
     }
@@ -502,28 +502,28 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             // A null FragmentationDebug or filter throws here; the field initializers keep both
             // non-null until a setter assigns null.
-            hash = (hash * 0x01000193) ^ FragmentationDebug.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FragmentationDebug.GetHashCode();
             // This hashes the CString object itself rather than its string form, so it does not
             // follow the value comparison that Equals uses for the filter.
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportFilter.GetHashCode();
-            hash = (hash * 0x01000193) ^ ReportReplicationWarningsAfterFrames.GetHashCode();
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportMaxDelta.GetHashCode();
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportViewDistance.GetHashCode();
-            hash = (hash * 0x01000193) ^ InitialGraceTimeInFrames.GetHashCode();
-            hash = (hash * 0x01000193) ^ OutputObjectProtocols.GetHashCode();
-            hash = (hash * 0x01000193) ^ EnableIncomingReplicationStatusReport.GetHashCode();
-            hash = (hash * 0x01000193) ^ EnableReplicationWarnings.GetHashCode();
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportDrawName.GetHashCode();
-            hash = (hash * 0x01000193) ^ WarnOnNoStateCanBeSent.GetHashCode();
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportIncludeNonSpatial.GetHashCode();
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportIncludeStatic.GetHashCode();
-            hash = (hash * 0x01000193) ^ WarnOnWaitingForCreationAck.GetHashCode();
-            hash = (hash * 0x01000193) ^ WarnOnTooLargeNetObject.GetHashCode();
-            hash = (hash * 0x01000193) ^ WarnOnMissingInitDependency.GetHashCode();
-            hash = (hash * 0x01000193) ^ IncomingReplicationStatusReportIncludeSpatial.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportFilter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ReportReplicationWarningsAfterFrames.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportMaxDelta.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportViewDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InitialGraceTimeInFrames.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OutputObjectProtocols.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnableIncomingReplicationStatusReport.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnableReplicationWarnings.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportDrawName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WarnOnNoStateCanBeSent.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportIncludeNonSpatial.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportIncludeStatic.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WarnOnWaitingForCreationAck.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WarnOnTooLargeNetObject.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WarnOnMissingInitDependency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncomingReplicationStatusReportIncludeSpatial.GetHashCode();
             return hash;
         }
     }

@@ -262,14 +262,14 @@ namespace FrostySdk.Ebx
 				// by the prime and XOR the field's hash. Unchecked lets the multiply wrap instead
 				// of throwing, and the cast reinterprets the basis above int.MaxValue as a
 				// negative int.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Field order matters: swapping two lines gives different hashes, so keep this
 				// sequence fixed if callers store hashes.
-				hash = (hash * 16777619) ^ PickTargetType.GetHashCode();
-				hash = (hash * 16777619) ^ MinimumWeaponRange.GetHashCode();
-				hash = (hash * 16777619) ^ MaximumWeaponRange.GetHashCode();
-				hash = (hash * 16777619) ^ UseOrderedTarget.GetHashCode();
-				hash = (hash * 16777619) ^ UseWeaponRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PickTargetType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinimumWeaponRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaximumWeaponRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseOrderedTarget.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseWeaponRange.GetHashCode();
 				return hash;
 			}
 		}
@@ -321,9 +321,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ TeamId.GetHashCode();
-				hash = (hash * 16777619) ^ GroupId.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ TeamId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GroupId.GetHashCode();
 				return hash;
 			}
 		}
@@ -375,12 +375,12 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Hashes the list references, matching the reference equality above. Setting any
 				// list property to null makes this throw NullReferenceException.
-				hash = (hash * 16777619) ^ real.GetHashCode();
-				hash = (hash * 16777619) ^ premium.GetHashCode();
-				hash = (hash * 16777619) ^ grind.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ real.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ premium.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ grind.GetHashCode();
 				return hash;
 			}
 		}
@@ -434,10 +434,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ durable.GetHashCode();
-				hash = (hash * 16777619) ^ consumable.GetHashCode();
-				hash = (hash * 16777619) ^ pack.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ durable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ consumable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ pack.GetHashCode();
 				return hash;
 			}
 		}
@@ -483,11 +483,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Throws if either nested record was set to null; the constructors always create
 				// them, so only a setter can cause this.
-				hash = (hash * 16777619) ^ currencies.GetHashCode();
-				hash = (hash * 16777619) ^ items.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ currencies.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ items.GetHashCode();
 				return hash;
 			}
 		}
@@ -596,19 +596,19 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each CString hash comes from CString itself; equality above goes through the
 				// string cast, so the two must agree for hashing to stay consistent.
-				hash = (hash * 16777619) ^ instance_id.GetHashCode();
-				hash = (hash * 16777619) ^ gend.GetHashCode();
-				hash = (hash * 16777619) ^ level.GetHashCode();
-				hash = (hash * 16777619) ^ profile.GetHashCode();
-				hash = (hash * 16777619) ^ profile_level.GetHashCode();
-				hash = (hash * 16777619) ^ max_milestone.GetHashCode();
-				hash = (hash * 16777619) ^ keyplot.GetHashCode();
-				hash = (hash * 16777619) ^ diff.GetHashCode();
-				hash = (hash * 16777619) ^ cdur.GetHashCode();
-				hash = (hash * 16777619) ^ prating.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ instance_id.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ gend.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ level.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ profile.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ profile_level.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ max_milestone.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ keyplot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ diff.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ cdur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ prating.GetHashCode();
 				return hash;
 			}
 		}
@@ -653,8 +653,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ currencies.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ currencies.GetHashCode();
 				return hash;
 			}
 		}
@@ -790,24 +790,24 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ enemy.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ enemy.GetHashCode();
 				// List hashes are reference based to match the Equals rule above; a null list
 				// throws here.
-				hash = (hash * 16777619) ^ team.GetHashCode();
-				hash = (hash * 16777619) ^ tut.GetHashCode();
-				hash = (hash * 16777619) ^ is_private.GetHashCode();
-				hash = (hash * 16777619) ^ lobdur.GetHashCode();
-				hash = (hash * 16777619) ^ srchdur.GetHashCode();
-				hash = (hash * 16777619) ^ quick.GetHashCode();
-				hash = (hash * 16777619) ^ rand_diff.GetHashCode();
-				hash = (hash * 16777619) ^ rand_map.GetHashCode();
-				hash = (hash * 16777619) ^ rand_enemy.GetHashCode();
-				hash = (hash * 16777619) ^ seas.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ team.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ tut.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ is_private.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ lobdur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ srchdur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ quick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ rand_diff.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ rand_map.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ rand_enemy.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ seas.GetHashCode();
 				// Hash order follows field index order (enemy through diff); keep it aligned with
 				// Equals when fields change.
-				hash = (hash * 16777619) ^ mods.GetHashCode();
-				hash = (hash * 16777619) ^ diff.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ mods.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ diff.GetHashCode();
 				return hash;
 			}
 		}
@@ -868,10 +868,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ result.GetHashCode();
-				hash = (hash * 16777619) ^ wave_reached.GetHashCode();
-				hash = (hash * 16777619) ^ deaths.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ result.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ wave_reached.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ deaths.GetHashCode();
 				return hash;
 			}
 		}

@@ -49,19 +49,19 @@ namespace FrostySdk.Ebx
 			// Seed for a multiply-then-xor combine. Each step is h = (h * 16777619) ^ fieldHash.
 			// The int multiply wraps silently in the default unchecked context instead of
 			// throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The fields are combined in a fixed order, so reordering these steps changes every
 			// stored or compared hash value.
 			int hashCode1 = ForegroundRightAsset.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = ForegroundLeftAsset.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			int hashCode3 = BackgroundLeftAsset.GetHashCode();
-			int num3 = (num2 * 16777619) ^ hashCode3;
+			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
 			int hashCode4 = BackgroundRightAsset.GetHashCode();
-			int num4 = (num3 * 16777619) ^ hashCode4;
+			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
 			int hashCode5 = RibbonVideoAsset.GetHashCode();
-			int num5 = (num4 * 16777619) ^ hashCode5;
+			int num5 = (num4 * FNV1Hash.Prime) ^ hashCode5;
 			return num5;
 		}
 
@@ -178,17 +178,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Image starts as default(CString). It is hashed the same way as the other fields, in
 			// the order Equals checks them.
 			int hashCode1 = Image.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = Position.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			int hashCode3 = Size.GetHashCode();
-			int num3 = (num2 * 16777619) ^ hashCode3;
+			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
 			int hashCode4 = FillVideoBoard.GetHashCode();
-			int num4 = (num3 * 16777619) ^ hashCode4;
+			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
 			return num4;
 		}
 
@@ -284,17 +284,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			int hashCode1 = Size.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = Position.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			int hashCode3 = Movie.GetHashCode();
-			int num3 = (num2 * 16777619) ^ hashCode3;
+			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
 			int hashCode4 = FillVideoBoard.GetHashCode();
-			int num4 = (num3 * 16777619) ^ hashCode4;
+			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
 			int hashCode5 = ShouldLoop.GetHashCode();
-			int num5 = (num4 * 16777619) ^ hashCode5;
+			int num5 = (num4 * FNV1Hash.Prime) ^ hashCode5;
 			return num5;
 		}
 
@@ -408,13 +408,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			int hashCode1 = ImageLayer.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = MovieLayer.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			int hashCode3 = IsLeftVideoBoard.GetHashCode();
-			int num3 = (num2 * 16777619) ^ hashCode3;
+			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
 			return num3;
 		}
 
@@ -568,11 +568,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			int hashCode1 = Slot.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = ViewDescription.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			return num2;
 		}
 
@@ -688,23 +688,23 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			int hashCode1 = Color.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = Scale.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			int hashCode3 = Offset.GetHashCode();
-			int num3 = (num2 * 16777619) ^ hashCode3;
+			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
 			int hashCode4 = Opacity.GetHashCode();
-			int num4 = (num3 * 16777619) ^ hashCode4;
+			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
 			int hashCode5 = Exponent.GetHashCode();
-			int num5 = (num4 * 16777619) ^ hashCode5;
+			int num5 = (num4 * FNV1Hash.Prime) ^ hashCode5;
 			int hashCode6 = FieldFlagOverride0.GetHashCode();
-			int num6 = (num5 * 16777619) ^ hashCode6;
+			int num6 = (num5 * FNV1Hash.Prime) ^ hashCode6;
 			int hashCode7 = Enable.GetHashCode();
-			int num7 = (num6 * 16777619) ^ hashCode7;
+			int num7 = (num6 * FNV1Hash.Prime) ^ hashCode7;
 			int hashCode8 = FieldFlagChanged0.GetHashCode();
-			int num8 = (num7 * 16777619) ^ hashCode8;
+			int num8 = (num7 * FNV1Hash.Prime) ^ hashCode8;
 			return num8;
 		}
 
@@ -999,11 +999,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			int hashCode1 = Transform.GetHashCode();
-			int num1 = (hash * 16777619) ^ hashCode1;
+			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
 			int hashCode2 = FieldFlagChanged0.GetHashCode();
-			int num2 = (num1 * 16777619) ^ hashCode2;
+			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
 			return num2;
 		}
 

@@ -334,9 +334,9 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing with the 32-bit offset basis and prime; multiplication overflow
 			// wraps because the project does not use checked arithmetic. Uses the same two fields
 			// as Equals, so equal scorings hash alike.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Amount.GetHashCode();
-			hash = (hash * 16777619) ^ ScoringStatEvents.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Amount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScoringStatEvents.GetHashCode();
 			return hash;
 		}
 

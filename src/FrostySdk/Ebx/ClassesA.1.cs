@@ -71,11 +71,11 @@ namespace FrostySdk.Ebx
 			// Hash mixing uses the 32-bit FNV-1a offset basis (-2128831035 is 0x811C9DC5) and
 			// prime 16777619. The multiply wraps silently on overflow, because the project
 			// compiles without checked arithmetic.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Equals compares Value through DynamicCameraLinearTransform's own Equals; the hash and
 			// Equals must agree on that.
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ PropertyId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PropertyId.GetHashCode();
 			return hash;
 		}
 	}
@@ -196,14 +196,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Same FNV mixing as the other value types. Fields are folded in declaration order, so
 			// swapping two lines changes every stored hash.
-			hash = (hash * 16777619) ^ Start.GetHashCode();
-			hash = (hash * 16777619) ^ End.GetHashCode();
-			hash = (hash * 16777619) ^ Material.GetHashCode();
-			hash = (hash * 16777619) ^ Style.GetHashCode();
-			hash = (hash * 16777619) ^ Colour.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Start.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ End.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Material.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Style.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Colour.GetHashCode();
 			return hash;
 		}
 	}
@@ -934,10 +934,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1a basis again; reordering these lines changes the hash but not Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OutfitId.GetHashCode();
-			hash = (hash * 16777619) ^ TeamID.GetHashCode();
-			hash = (hash * 16777619) ^ WeatherType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OutfitId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeatherType.GetHashCode();
 			return hash;
 		}
 	}

@@ -350,8 +350,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ DefaultValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
 		}
 	}
 	[EbxClassMeta(32809, 4, 4, "Contact")]
@@ -386,8 +386,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ DefaultValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
 		}
 	}
 	[EbxClassMeta(32809, 4, 4, "Contact")]
@@ -421,8 +421,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ DefaultValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
 		}
 	}
 	[EbxClassMeta(32809, 16, 64, "Contact")]
@@ -457,8 +457,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ DefaultValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 8, 16, "Contact")]
@@ -602,9 +602,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ OverrideReactionType.GetHashCode();
-			return hash * 16777619 ^ OverrideReactionSet.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ OverrideReactionType.GetHashCode();
+			return hash * FNV1Hash.Prime ^ OverrideReactionSet.GetHashCode();
 		}
 	}
 }

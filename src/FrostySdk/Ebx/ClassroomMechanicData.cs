@@ -190,22 +190,22 @@ namespace FrostySdk.Ebx
 				// unchecked lets the multiply overflow and wrap instead of throwing. Fields are
 				// folded in the same order Equals compares them, so equal instances always hash
 				// equal.
-				int hashCode = (int)2166136261;
-				hashCode = hashCode * 16777619 ^ ChoiceTextPre4.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceTextPre1.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceText1.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceTextPre3.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceText3.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceText2.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceText4.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceTextPre2.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceScreenPos1.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceScreenPos4.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceScreenPos2.GetHashCode();
-				hashCode = hashCode * 16777619 ^ ChoiceScreenPos3.GetHashCode();
-				hashCode = hashCode * 16777619 ^ NumberOfChoices.GetHashCode();
-				hashCode = hashCode * 16777619 ^ AllowSilentOption.GetHashCode();
-				hashCode = hashCode * 16777619 ^ WaitForever.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceTextPre4.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceTextPre1.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceText1.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceTextPre3.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceText3.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceText2.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceText4.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceTextPre2.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceScreenPos1.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceScreenPos4.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceScreenPos2.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceScreenPos3.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ NumberOfChoices.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ AllowSilentOption.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ WaitForever.GetHashCode();
 				return hashCode;
 			}
 		}
@@ -456,11 +456,11 @@ namespace FrostySdk.Ebx
 			{
 				// This uses the same FNV-style fold as the other classes. Since byte.GetHashCode
 				// returns the byte value, each step mixes in just 0 to 255.
-				int hashCode = (int)2166136261;
-				hashCode = hashCode * 16777619 ^ red.GetHashCode();
-				hashCode = hashCode * 16777619 ^ green.GetHashCode();
-				hashCode = hashCode * 16777619 ^ blue.GetHashCode();
-				hashCode = hashCode * 16777619 ^ alpha.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = hashCode * FNV1Hash.Prime ^ red.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ green.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ blue.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ alpha.GetHashCode();
 				return hashCode;
 			}
 		}
@@ -603,9 +603,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hashCode = (int)2166136261;
-				hashCode = hashCode * 16777619 ^ ClassType.GetHashCode();
-				hashCode = hashCode * 16777619 ^ AutopaintOutputs.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = hashCode * FNV1Hash.Prime ^ ClassType.GetHashCode();
+				hashCode = hashCode * FNV1Hash.Prime ^ AutopaintOutputs.GetHashCode();
 				return hashCode;
 			}
 		}

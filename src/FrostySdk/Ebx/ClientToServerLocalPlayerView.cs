@@ -86,13 +86,13 @@ namespace FrostySdk.Ebx
         {
             // These are the well-known FNV offset basis and prime; the cast needs unchecked
             // because 2166136261 is larger than int.MaxValue.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Multiplying before the XOR makes the result depend on field order; in the default
             // unchecked context overflow wraps instead of throwing.
-            hash = (hash * 16777619) ^ IsActive.GetHashCode();
-            hash = (hash * 16777619) ^ CameraPos.GetHashCode();
-            hash = (hash * 16777619) ^ CameraForward.GetHashCode();
-            hash = (hash * 16777619) ^ CameraFov.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsActive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CameraPos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CameraForward.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CameraFov.GetHashCode();
             return hash;
         }
     }

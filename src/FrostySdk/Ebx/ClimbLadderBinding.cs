@@ -116,12 +116,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis 2166136261 (as signed int) and
 			// multiply by the prime 16777619 per field, with unchecked wrap-around on overflow.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashing calls GetHashCode on each AntRef, so a null field set through a setter would
 			// throw here.
-			hash = unchecked(((hash * 16777619) ^ ClimbLadderPhase.GetHashCode()) * 16777619) ^ ClimbLadderConnectPhase.GetHashCode();
-			hash = unchecked((hash * 16777619) ^ ClimbLadderTransitionPhase.GetHashCode()) * 16777619;
-			return unchecked(((hash ^ OnLadder.GetHashCode()) * 16777619) ^ LadderTopTransition.GetHashCode());
+			hash = unchecked(((hash * FNV1Hash.Prime) ^ ClimbLadderPhase.GetHashCode()) * FNV1Hash.Prime) ^ ClimbLadderConnectPhase.GetHashCode();
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ClimbLadderTransitionPhase.GetHashCode()) * FNV1Hash.Prime;
+			return unchecked(((hash ^ OnLadder.GetHashCode()) * FNV1Hash.Prime) ^ LadderTopTransition.GetHashCode());
 		}
 	}
 }

@@ -38,9 +38,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var Hash = -2128831035;
+			var Hash = FNV1Hash.Init;
 			// Overflow wraps silently because arithmetic is unchecked by default.
-			Hash = (Hash * 16777619) ^ ColliderName.GetHashCode();
+			Hash = (Hash * FNV1Hash.Prime) ^ ColliderName.GetHashCode();
 			return Hash;
 		}
 		protected CString _ColliderName;

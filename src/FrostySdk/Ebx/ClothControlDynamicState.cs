@@ -314,11 +314,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             // The 32-bit FNV prime 16777619, used as the multiplier at each step.
-            const int cPrime = 16777619;
+            const int cPrime = FNV1Hash.Prime;
             // The FNV offset basis 2166136261 exceeds int.MaxValue, so it needs an unchecked cast
             // to be reinterpreted as a negative int. Without unchecked, the constant conversion
             // fails to compile.
-            int res = unchecked((int)2166136261);
+            int res = FNV1Hash.Init;
 
             // Each step multiplies first, then XORs in the property hash. The multiplication may
             // wrap around, which is harmless in the default unchecked context but would throw

@@ -57,15 +57,15 @@ namespace FrostySdk.Ebx
 				hash = 0x811C9DC5;
 
 				// IslandCount
-				hash = (hash * 0x1000193) ^ (uint)IslandCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)IslandCount.GetHashCode();
 				// AreaWidth
-				hash = (hash * 0x1000193) ^ (uint)AreaWidth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)AreaWidth.GetHashCode();
 				// AreaHeight
-				hash = (hash * 0x1000193) ^ (uint)AreaHeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)AreaHeight.GetHashCode();
 				// ChunkId
-				hash = (hash * 0x1000193) ^ (uint)ChunkId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)ChunkId.GetHashCode();
 				// ChunkSize
-				hash = (hash * 0x1000193) ^ (uint)ChunkSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ (uint)ChunkSize.GetHashCode();
 
 				return (int)hash;
 			}

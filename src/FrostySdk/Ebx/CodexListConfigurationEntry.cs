@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing over every field compared in Equals, in the same order, so equal
 			// records hash equally. Any field added to Equals must also be added here.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)DesignerInteractDescriptor.GetHashCode()));
 			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)InteractTextOverride.GetHashCode()));
 			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ CodexHash.GetHashCode()));

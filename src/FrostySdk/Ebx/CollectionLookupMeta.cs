@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Key is cast to uint so that the XOR stays unsigned before the cast back to int.
 			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)Key.GetHashCode()));
 			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ Position.GetHashCode()));

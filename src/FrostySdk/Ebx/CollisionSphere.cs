@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			long hashCode = 2166136261;
-			hashCode = (hashCode * 16777619) ^ BoneOffset.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ Radius.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ BoneOffset.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Radius.GetHashCode();
 			return (int)hashCode;
 		}
 

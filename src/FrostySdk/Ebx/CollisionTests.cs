@@ -56,13 +56,13 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style mixing as the other value types: hashes combine in declaration order
             // and overflow wraps.
-            int hash = unchecked((int)0x811C9DC5);
-            hash = (hash * 16777619) ^ StaticGeometry.GetHashCode();
-            hash = (hash * 16777619) ^ EnemySoldiers.GetHashCode();
-            hash = (hash * 16777619) ^ FriendlySoldiers.GetHashCode();
-            hash = (hash * 16777619) ^ NeutralSoldiers.GetHashCode();
-            hash = (hash * 16777619) ^ Bangers.GetHashCode();
-            hash = (hash * 16777619) ^ Self.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ StaticGeometry.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnemySoldiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FriendlySoldiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NeutralSoldiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Bangers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Self.GetHashCode();
             return hash;
         }
     }

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// One multiply-XOR round applied to the offset basis.
 			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)CombatDirective.GetHashCode()));
 		}

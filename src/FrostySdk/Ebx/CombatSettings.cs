@@ -129,13 +129,13 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: the offset basis 2166136261 is written as a signed int, and the
 			// prime is 16777619. Overflow wraps, because the default context is unchecked. Each
 			// field is mixed in field order, so swapping two values changes the hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MoveTime.GetHashCode();
-			hash = (hash * 16777619) ^ UpdateTime.GetHashCode();
-			hash = (hash * 16777619) ^ IterationCount.GetHashCode();
-			hash = (hash * 16777619) ^ AngleStep.GetHashCode();
-			hash = (hash * 16777619) ^ TestLength.GetHashCode();
-			return (hash * 16777619) ^ StraightOnly.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MoveTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UpdateTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IterationCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleStep.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TestLength.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ StraightOnly.GetHashCode();
 		}
 	}
 }

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			long hashCode = 2166136261;
-			hashCode = (hashCode * 16777619) ^ DamageInfo.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ Primer.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ DetonatorItemHash.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ DamageInfo.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Primer.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ DetonatorItemHash.GetHashCode();
 			return (int)hashCode;
 		}
 

@@ -264,23 +264,23 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash uses each AntRef's own GetHashCode, as Equals uses each AntRef's own Equals.
 			// Changes to either method need to keep equal objects hashing alike.
-			hash = (hash * 16777619) ^ TriggerEnter.GetHashCode();
-			hash = (hash * 16777619) ^ TriggerExit.GetHashCode();
-			hash = (hash * 16777619) ^ InVehicle.GetHashCode();
-			hash = (hash * 16777619) ^ InOpenEntry.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEntryIndex.GetHashCode();
-			hash = (hash * 16777619) ^ VehiclePreviousEntryIndex.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEntryIndexUpdated.GetHashCode();
-			hash = (hash * 16777619) ^ SpawnedInVehicle.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleFire.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEnterDirection.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEnterDirectionRelativeVehicle.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEntryForceX.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEntryForceY.GetHashCode();
-			return (hash * 16777619) ^ VehicleEntryForceZ.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TriggerEnter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TriggerExit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InVehicle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InOpenEntry.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEntryIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehiclePreviousEntryIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEntryIndexUpdated.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpawnedInVehicle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleFire.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEnterDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEnterDirectionRelativeVehicle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEntryForceX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEntryForceY.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ VehicleEntryForceZ.GetHashCode();
 		}
 	}
 }

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix with prime 16777619. It must combine the same fields Equals
 			// compares, so equal values hash alike.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Transform.GetHashCode();
-			hash = (hash * 16777619) ^ Scale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
 
 			return hash;
 		}

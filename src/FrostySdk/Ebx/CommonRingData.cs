@@ -121,13 +121,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start at the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each member hash; overflow wraps silently outside a checked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws NullReferenceException if RingFill has been set to null.
-			hash = hash * 16777619 ^ RingFill.GetHashCode();
-			hash = hash * 16777619 ^ RingOuterGlow.GetHashCode();
-			hash = hash * 16777619 ^ RingInnerGlow.GetHashCode();
-			hash = hash * 16777619 ^ PlayerRingColor.GetHashCode();
-			return hash * 16777619 ^ GlowHeightOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RingFill.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RingOuterGlow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RingInnerGlow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlayerRingColor.GetHashCode();
+			return hash * FNV1Hash.Prime ^ GlowHeightOffset.GetHashCode();
 		}
 	}
 }

@@ -90,12 +90,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			long hashCode = 2166136261;
-			hashCode = (hashCode * 16777619) ^ TransformOffset.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ SocketNameAssetGUID.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ SocketHash.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ BoneNameHash.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ MirroredBoneNameHash.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ ApplyANTRotationCompensation.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ TransformOffset.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ SocketNameAssetGUID.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ SocketHash.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ BoneNameHash.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ MirroredBoneNameHash.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ ApplyANTRotationCompensation.GetHashCode();
 			return (int)hashCode;
 		}
 

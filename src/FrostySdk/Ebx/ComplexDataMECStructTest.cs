@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			long hashCode = 2166136261;
-			hashCode = (hashCode * 16777619) ^ Name.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ Test2.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Test2.GetHashCode();
 			return (int)hashCode;
 		}
 

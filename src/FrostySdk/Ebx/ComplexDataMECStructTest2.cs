@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			long hashCode = 2166136261;
-			hashCode = (hashCode * 16777619) ^ Name2.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Name2.GetHashCode();
 			return (int)hashCode;
 		}
 

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes both fields in the same order as Equals so that equal values produce equal
 			// hashes.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)Condition.GetHashCode()));
 			return unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)Material.GetHashCode()));
 		}

@@ -143,9 +143,9 @@ namespace FrostySdk.Ebx
             // Multiplication is meant to wrap around, so overflow must not throw here.
             unchecked
             {
-                const int p = 16777619;
+                const int p = FNV1Hash.Prime;
                 // The cast keeps the unsigned starting value's bit pattern as a negative int.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ Condition.GetHashCode();
                 hash = (hash * p) ^ AttachToSocket.GetHashCode();
                 hash = (hash * p) ^ CapsuleLength.GetHashCode();

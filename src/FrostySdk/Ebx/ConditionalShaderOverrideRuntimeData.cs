@@ -86,12 +86,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash *= 16777619;
+			int hash = FNV1Hash.Init;
+			hash *= FNV1Hash.Prime;
 			hash ^= ShaderParameterOverrides.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= RequiredTagNameHashes.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			return hash ^ UnlockData.GetHashCode();
 		}
 	}

@@ -66,8 +66,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ Condition.GetHashCode();
                 hash = (hash * p) ^ TargetFinder.GetHashCode();
                 return hash;

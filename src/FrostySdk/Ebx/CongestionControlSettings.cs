@@ -285,36 +285,36 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// -2128831035 is the FNV offset basis reinterpreted as a signed int.
-			int hash = -2128831035;
-			hash *= 16777619;
+			int hash = FNV1Hash.Init;
+			hash *= FNV1Hash.Prime;
 			hash ^= LatencyMsMax.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= PacketLossMin.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= PacketLossMax.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= LatencyIncrPercMax.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= LatencyIncrJitter.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= LatencyIncrThreshold.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= ConnectionGradeGood.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= ConnectionGradeBad.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= FreqDistScaleMax.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= AdaptionStepCount.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= MaxFrequencyDivider.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= MaxBwUtilForIncrease.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= MoveFrequencyDividerBest.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			hash ^= MoveFrequencyDividerWorst.GetHashCode();
-			hash *= 16777619;
+			hash *= FNV1Hash.Prime;
 			return hash ^ Enabled.GetHashCode();
 		}
 	}

@@ -144,10 +144,10 @@ namespace FrostySdk.Ebx
 			// throwing, even if the project enables overflow checking.
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Concept.GetHashCode();
-				hash = (hash * 16777619) ^ InputTextReference.GetHashCode();
-				hash = (hash * 16777619) ^ ButtonIconTextureID.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Concept.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InputTextReference.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ButtonIconTextureID.GetHashCode();
 				return hash;
 			}
 		}
@@ -446,10 +446,10 @@ namespace FrostySdk.Ebx
 			// unchecked lets the multiplications wrap on overflow instead of throwing.
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ AllowedTags.GetHashCode();
-				hash = (hash * 16777619) ^ DisallowedTags.GetHashCode();
-				hash = (hash * 16777619) ^ RequiredTags.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ AllowedTags.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisallowedTags.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RequiredTags.GetHashCode();
 				return hash;
 			}
 		}

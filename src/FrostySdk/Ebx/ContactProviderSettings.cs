@@ -107,14 +107,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Url.GetHashCode is called on the CString itself, so equal text has to give equal
             // hashes for Equals and hashing to agree.
-            hash = hash * 16777619 ^ Url.GetHashCode();
-            hash = hash * 16777619 ^ SnapshotRefreshFrequency.GetHashCode();
-            hash = hash * 16777619 ^ Enabled.GetHashCode();
-            hash = hash * 16777619 ^ SSL.GetHashCode();
-            hash = hash * 16777619 ^ GzipCompression.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Url.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SnapshotRefreshFrequency.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Enabled.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SSL.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ GzipCompression.GetHashCode();
             return hash;
         }
         

@@ -121,9 +121,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ itemsGranted.GetHashCode();
-            return (hash * 16777619) ^ transaction.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ itemsGranted.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ transaction.GetHashCode();
         }
     }
 
@@ -192,8 +192,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            return (hash * 16777619) ^ playthroughId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            return (hash * FNV1Hash.Prime) ^ playthroughId.GetHashCode();
         }
     }
 
@@ -229,9 +229,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ parameters.GetHashCode();
-            return (hash * 16777619) ^ payload.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ parameters.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ payload.GetHashCode();
         }
     }
 
@@ -256,8 +256,8 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            return (hash * 16777619) ^ playthroughId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            return (hash * FNV1Hash.Prime) ^ playthroughId.GetHashCode();
         }
     }
 
@@ -294,9 +294,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ parameters.GetHashCode();
-            return (hash * 16777619) ^ payload.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ parameters.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ payload.GetHashCode();
         }
     }
 }

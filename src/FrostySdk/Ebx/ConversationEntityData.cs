@@ -484,11 +484,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// FNV-1a offset basis and prime, but each step multiplies before XOR, so this is FNV-1
 			// order. The unchecked cast lets the constant, which exceeds int.MaxValue, become a
 			// negative int; the multiplications wrap silently in the default unchecked context.
-			int hashCode = unchecked((int)2166136261);
+			int hashCode = FNV1Hash.Init;
 			// String is a reference-type field that starts non-null, but a caller can set it to
 			// null through the property, and then this line throws. Equals compares it by value and
 			// would accept two nulls, so the two methods disagree on that case.

@@ -162,14 +162,14 @@ namespace FrostySdk.Ebx
 		{
 			// Hash mixes the same seven fields Equals compares, so equal instances give equal
 			// hashes as long as Id hashes by its text.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-1a style mixing: start from the offset basis -2128831035, then for each field
 			// multiply by 16777619 and xor its hash. Arithmetic wraps in int, so overflow is
 			// expected and harmless here.
-			hash = ((((((((((hash * 16777619) ^ Id.GetHashCode()) * 16777619) ^ InitialCommitSize.GetHashCode()) * 16777619) ^ OverrideHeapType.GetHashCode()) * 16777619) ^ SmallBlockSetting.GetHashCode()) * 16777619) ^ InitialReservationSize.GetHashCode()) * 16777619;
+			hash = ((((((((((hash * FNV1Hash.Prime) ^ Id.GetHashCode()) * FNV1Hash.Prime) ^ InitialCommitSize.GetHashCode()) * FNV1Hash.Prime) ^ OverrideHeapType.GetHashCode()) * FNV1Hash.Prime) ^ SmallBlockSetting.GetHashCode()) * FNV1Hash.Prime) ^ InitialReservationSize.GetHashCode()) * FNV1Hash.Prime;
 			// The last field is xored without a trailing multiply, matching the pattern used by
 			// the other hash methods in this file.
-			hash = ((hash ^ AllowGrow.GetHashCode()) * 16777619) ^ AssertOnLeaks.GetHashCode();
+			hash = ((hash ^ AllowGrow.GetHashCode()) * FNV1Hash.Prime) ^ AssertOnLeaks.GetHashCode();
 			return hash;
 		}
 	}
@@ -410,10 +410,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Transform.GetHashCode is whatever LinearTransform supplies; Equals here uses
 			// LinearTransform's own Equals, so that hash must agree with it.
-			hash = ((hash * 16777619) ^ Transform.GetHashCode()) * 16777619;
+			hash = ((hash * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime;
 			return hash ^ Mesh.GetHashCode();
 		}
 	}
@@ -569,10 +569,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Field order in the mix is the declaration order, not the FieldIndex order;
 			// reordering the terms changes every hash value.
-			hash = ((((((((((((hash * 16777619) ^ HeightMapHeight.GetHashCode()) * 16777619) ^ TextureHeight.GetHashCode()) * 16777619) ^ Handle.GetHashCode()) * 16777619) ^ TextureWidth.GetHashCode()) * 16777619) ^ HeightMapSize.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619;
+			hash = ((((((((((((hash * FNV1Hash.Prime) ^ HeightMapHeight.GetHashCode()) * FNV1Hash.Prime) ^ TextureHeight.GetHashCode()) * FNV1Hash.Prime) ^ Handle.GetHashCode()) * FNV1Hash.Prime) ^ TextureWidth.GetHashCode()) * FNV1Hash.Prime) ^ HeightMapSize.GetHashCode()) * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime;
 			return hash ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
@@ -658,8 +658,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((((hash * 16777619) ^ Meshes.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619;
+			int hash = FNV1Hash.Init;
+			hash = ((((hash * FNV1Hash.Prime) ^ Meshes.GetHashCode()) * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime;
 			return hash ^ FieldFlagChanged0.GetHashCode();
 		}
 	}

@@ -213,21 +213,21 @@ namespace FrostySdk.Ebx
 			// Hash starts from the 32-bit FNV offset basis and folds in each field by multiplying
 			// with the FNV prime, then XOR. The int arithmetic is unchecked, so overflow wraps and
 			// never throws.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Every field compared in Equals is folded in here as well, so equal objects give
 			// equal hashes. A field added to Equals without being added here keeps that true but
 			// collides more. A field added here without being added to Equals breaks it.
-			hash = (hash * 16777619 ^ this.DebugName.GetHashCode());
-			hash = (hash * 16777619 ^ this.Id.GetHashCode());
-			hash = (hash * 16777619 ^ this.CompressedFormat.GetHashCode());
-			hash = (hash * 16777619 ^ this.Depth.GetHashCode());
-			hash = (hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
-			hash = (hash * 16777619 ^ this.Height.GetHashCode());
-			hash = (hash * 16777619 ^ this.Width.GetHashCode());
-			hash = (hash * 16777619 ^ this.MipmapCount.GetHashCode());
-			hash = (hash * 16777619 ^ this.QueryOnly.GetHashCode());
-			hash = (hash * 16777619 ^ this.Compress.GetHashCode());
-			return hash * 16777619 ^ this.CompleteCallback.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.DebugName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Id.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.CompressedFormat.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Depth.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Height.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Width.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MipmapCount.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.QueryOnly.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Compress.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.CompleteCallback.GetHashCode();
 		}
 		/// <summary>
 		/// CString is initialised to its default. The hash calls DebugName.GetHashCode() without a
@@ -347,8 +347,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ this.__LastTriggered.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ this.__LastTriggered.GetHashCode();
 		}
 		protected uint ___LastTriggered;
 	}
@@ -444,11 +444,11 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.RuntimeState.GetHashCode());
-			hash = (hash * 16777619 ^ this.ConcurrentPlayMax.GetHashCode());
-			hash = (hash * 16777619 ^ this.SignalFormat.GetHashCode());
-			return hash * 16777619 ^ this.ResampleMode.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.RuntimeState.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ConcurrentPlayMax.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SignalFormat.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.ResampleMode.GetHashCode();
 		}
 		protected long _RuntimeState;
 		protected uint _ConcurrentPlayMax;
@@ -552,13 +552,13 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This hash goes through PlayerKernelState.GetHashCode, which is field-based like its Equals.
-			hash = (hash * 16777619 ^ this.PlayerKernelState.GetHashCode());
-			hash = (hash * 16777619 ^ this.LastUpdateCount.GetHashCode());
-			hash = (hash * 16777619 ^ this.OutputFormat.GetHashCode());
-			hash = (hash * 16777619 ^ this.MaxPolyphony.GetHashCode());
-			return hash * 16777619 ^ this.ResampleMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.PlayerKernelState.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.LastUpdateCount.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OutputFormat.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MaxPolyphony.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.ResampleMode.GetHashCode();
 		}
 		/// <summary>
 		/// Created eagerly so the hash can read it on a fresh object. Assigning null would make
@@ -813,21 +813,21 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.SeekOffset.GetHashCode());
-			hash = (hash * 16777619 ^ this.FadeOutDuration.GetHashCode());
-			hash = (hash * 16777619 ^ this.RelativeStartTime.GetHashCode());
-			hash = (hash * 16777619 ^ this.FadeInDuration.GetHashCode());
-			hash = (hash * 16777619 ^ this.Length.GetHashCode());
-			hash = (hash * 16777619 ^ this.StartPosition.GetHashCode());
-			hash = (hash * 16777619 ^ this.FadeOutType.GetHashCode());
-			hash = (hash * 16777619 ^ this.InsertMode.GetHashCode());
-			hash = (hash * 16777619 ^ this.LoopCount.GetHashCode());
-			hash = (hash * 16777619 ^ this.PlaybackSpeed.GetHashCode());
-			hash = (hash * 16777619 ^ this.Gain.GetHashCode());
-			hash = (hash * 16777619 ^ this.FadeInType.GetHashCode());
-			hash = (hash * 16777619 ^ this.RelativeRequestId.GetHashCode());
-			return hash * 16777619 ^ this.LoopMode.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.SeekOffset.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FadeOutDuration.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.RelativeStartTime.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FadeInDuration.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Length.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.StartPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FadeOutType.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.InsertMode.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.LoopCount.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.PlaybackSpeed.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Gain.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FadeInType.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.RelativeRequestId.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.LoopMode.GetHashCode();
 		}
 		protected double _SeekOffset;
 		protected double _FadeOutDuration;

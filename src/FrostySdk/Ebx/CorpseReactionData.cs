@@ -53,11 +53,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis and, per field, multiply by the prime
 			// then XOR in that field's hash; unchecked overflow wraps by design.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ CorpseAge.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceToCorpse.GetHashCode();
-			hash = (hash * 16777619) ^ TargetState.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceToCorpseSq.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CorpseAge.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceToCorpse.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceToCorpseSq.GetHashCode();
 			return hash;
 		}
 

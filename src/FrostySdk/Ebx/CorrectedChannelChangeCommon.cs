@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ TickToApply.GetHashCode();
-            hash = hash * 16777619 ^ Length.GetHashCode();
-            hash = hash * 16777619 ^ Hash.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ TickToApply.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Length.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Hash.GetHashCode();
             return hash;
         }
 

@@ -70,10 +70,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ Value.GetHashCode();
-            hash = hash * 16777619 ^ ResetValue.GetHashCode();
-            hash = hash * 16777619 ^ Reset.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ResetValue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Reset.GetHashCode();
             return hash;
         }
         

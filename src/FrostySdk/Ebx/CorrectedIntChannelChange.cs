@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx
             {
                 // FNV-1a offset basis and prime. The unchecked block lets the multiply wrap
                 // instead of throwing on overflow.
-                Int32 result = (int)2166136261;
-                result = (result * 16777619) ^ Value.GetHashCode();
-                result = (result * 16777619) ^ ResetValue.GetHashCode();
-                result = (result * 16777619) ^ Reset.GetHashCode();
+                Int32 result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ResetValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Reset.GetHashCode();
                 return result;
             }
         }

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                Int32 result = (int)2166136261;
-                result = (result * 16777619) ^ Transform.GetHashCode();
-                result = (result * 16777619) ^ HaveTarget.GetHashCode();
+                Int32 result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ Transform.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HaveTarget.GetHashCode();
                 return result;
             }
         }

@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                Int32 result = (int)2166136261;
-                result = (result * 16777619) ^ Value.GetHashCode();
+                Int32 result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
                 return result;
             }
         }

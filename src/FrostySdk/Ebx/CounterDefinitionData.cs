@@ -521,13 +521,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hash combining follows the FNV-1a pattern: start from -2128831035 and for each field
 			// multiply by 16777619, then XOR in that field's hash. Overflow wraps silently, since
 			// the project compiles unchecked by default. Equal objects must hash equally, so keep
 			// the fields here in step with Equals.
-			hash = (hash * 16777619) ^ FirstCoverIndex.GetHashCode();
-			return (hash * 16777619) ^ CoverCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstCoverIndex.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CoverCount.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -735,24 +735,24 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Every field compared in Equals is folded in here, in the same order as the
 			// FieldIndex values. A field added to one method but not the other breaks dictionary
 			// and set lookups.
-			hash = (hash * 16777619) ^ VaultStartDistance.GetHashCode();
-			hash = (hash * 16777619) ^ VaultEndDistance.GetHashCode();
-			hash = (hash * 16777619) ^ ExtraClearanceDistance.GetHashCode();
-			hash = (hash * 16777619) ^ MaxCoverPanelSlope.GetHashCode();
-			hash = (hash * 16777619) ^ MaxCoverPanelSeparation.GetHashCode();
-			hash = (hash * 16777619) ^ MaxCoverPanelAlignmentAngle.GetHashCode();
-			hash = (hash * 16777619) ^ MaxGroundHeightDeviation.GetHashCode();
-			hash = (hash * 16777619) ^ MaxGroundHeightStepBetweenWallSides.GetHashCode();
-			hash = (hash * 16777619) ^ MinPathLinkWidth.GetHashCode();
-			hash = (hash * 16777619) ^ EdgeRetractionDistance.GetHashCode();
-			hash = (hash * 16777619) ^ ClearanceDistAboveWall.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VaultStartDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VaultEndDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExtraClearanceDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxCoverPanelSlope.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxCoverPanelSeparation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxCoverPanelAlignmentAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxGroundHeightDeviation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxGroundHeightStepBetweenWallSides.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinPathLinkWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EdgeRetractionDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClearanceDistAboveWall.GetHashCode();
 			// PathLinkData takes part in both equality and hashing, so two configs with identical
 			// floats but different link targets are unequal.
-			return (hash * 16777619) ^ PathLinkData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PathLinkData.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -932,19 +932,19 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Mirrors Equals field for field. Adding a serialized field means adding it in both
 			// places and keeping the multiply-then-XOR order.
-			hash = (hash * 16777619) ^ FloorClearanceDistTop.GetHashCode();
-			hash = (hash * 16777619) ^ ForwardClearanceDist.GetHashCode();
-			hash = (hash * 16777619) ^ ForwardClearanceRange.GetHashCode();
-			hash = (hash * 16777619) ^ ForwardJumpDist.GetHashCode();
-			hash = (hash * 16777619) ^ MinDropDistance.GetHashCode();
-			hash = (hash * 16777619) ^ MaxDropDistance.GetHashCode();
-			hash = (hash * 16777619) ^ ClearanceOffsetFromGround.GetHashCode();
-			hash = (hash * 16777619) ^ MaxGroundHeightDeltaAtBase.GetHashCode();
-			hash = (hash * 16777619) ^ minLinkWidth.GetHashCode();
-			return (hash * 16777619) ^ PathLinkData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FloorClearanceDistTop.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForwardClearanceDist.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForwardClearanceRange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForwardJumpDist.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinDropDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxDropDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClearanceOffsetFromGround.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxGroundHeightDeltaAtBase.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ minLinkWidth.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PathLinkData.GetHashCode();
 		}
 	}
 }

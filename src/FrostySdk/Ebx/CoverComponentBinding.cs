@@ -137,15 +137,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CoverStateEnum.GetHashCode();
-			hash = (hash * 16777619) ^ IsInCover.GetHashCode();
-			hash = (hash * 16777619) ^ CoverHeight.GetHashCode();
-			hash = (hash * 16777619) ^ CoverDistance.GetHashCode();
-			hash = (hash * 16777619) ^ CoverRelativeAngle.GetHashCode();
-			hash = (hash * 16777619) ^ CoverMovementRelativeAngle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CoverStateEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsInCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoverHeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoverDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoverRelativeAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoverMovementRelativeAngle.GetHashCode();
 			// The last step returns the result directly instead of storing it back in hash.
-			return ((hash * 16777619) ^ IsPeeking.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ IsPeeking.GetHashCode());
 		}
 	}
 }

@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style hash: start from 2166136261, and for each field multiply by 16777619
 				// and XOR in its hash.
-				int n = (int)2166136261;
-				n = (n * 16777619) ^ SoldierHeatmapCoverSelectionStrategy.GetHashCode();
-				n = (n * 16777619) ^ CoverHeatmapCoverSelectionStrategy.GetHashCode();
+				int n = FNV1Hash.Init;
+				n = (n * FNV1Hash.Prime) ^ SoldierHeatmapCoverSelectionStrategy.GetHashCode();
+				n = (n * FNV1Hash.Prime) ^ CoverHeatmapCoverSelectionStrategy.GetHashCode();
 				return n;
 			}
 		}

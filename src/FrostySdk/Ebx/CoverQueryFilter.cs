@@ -167,21 +167,21 @@ namespace FrostySdk.Ebx
             {
                 // The hash folds the fields in declaration order. Changing the order changes the
                 // hash value but not equality.
-                Int32 result = (int)2166136261;
-                result = (result * 16777619) ^ LeftBlocked.GetHashCode();
-                result = (result * 16777619) ^ LeftNotBlocked.GetHashCode();
-                result = (result * 16777619) ^ RightBlocked.GetHashCode();
-                result = (result * 16777619) ^ RightNotBlocked.GetHashCode();
-                result = (result * 16777619) ^ TopBlocked.GetHashCode();
-                result = (result * 16777619) ^ TopNotBlocked.GetHashCode();
-                result = (result * 16777619) ^ CrouchBlocked.GetHashCode();
-                result = (result * 16777619) ^ CrouchNotBlocked.GetHashCode();
-                result = (result * 16777619) ^ StandCovers.GetHashCode();
-                result = (result * 16777619) ^ MediumCovers.GetHashCode();
-                result = (result * 16777619) ^ CrouchCovers.GetHashCode();
-                result = (result * 16777619) ^ ProneCovers.GetHashCode();
-                result = (result * 16777619) ^ OpenCovers.GetHashCode();
-                result = (result * 16777619) ^ OpenDirectionalCovers.GetHashCode();
+                Int32 result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ LeftBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LeftNotBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RightBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RightNotBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TopBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TopNotBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CrouchBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CrouchNotBlocked.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ StandCovers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MediumCovers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CrouchCovers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ProneCovers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ OpenCovers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ OpenDirectionalCovers.GetHashCode();
                 return result;
             }
         }

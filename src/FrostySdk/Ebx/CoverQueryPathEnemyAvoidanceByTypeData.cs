@@ -97,16 +97,16 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                Int32 result = (int)2166136261;
-                result = (result * 16777619) ^ AvoidanceType.GetHashCode();
+                Int32 result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ AvoidanceType.GetHashCode();
                 // Single.GetHashCode can give different hashes for 0.0 and -0.0, even though ==
                 // treats them as equal.
-                result = (result * 16777619) ^ AvoidanceInnerRadius.GetHashCode();
-                result = (result * 16777619) ^ AvoidanceOuterRadius.GetHashCode();
-                result = (result * 16777619) ^ AvoidanceHeight.GetHashCode();
-                result = (result * 16777619) ^ LookAheadDistance.GetHashCode();
-                result = (result * 16777619) ^ Enabled.GetHashCode();
-                result = (result * 16777619) ^ CheckNavRaycast.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AvoidanceInnerRadius.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AvoidanceOuterRadius.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AvoidanceHeight.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LookAheadDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CheckNavRaycast.GetHashCode();
                 return result;
             }
         }

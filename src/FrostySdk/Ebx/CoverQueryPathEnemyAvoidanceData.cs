@@ -80,14 +80,14 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                Int32 result = (int)2166136261;
+                Int32 result = FNV1Hash.Init;
                 // Calling GetHashCode on a nested record assigned null throws
                 // NullReferenceException.
-                result = (result * 16777619) ^ AvoidHumans.GetHashCode();
-                result = (result * 16777619) ^ AvoidAI.GetHashCode();
-                result = (result * 16777619) ^ InnerZoneScore.GetHashCode();
-                result = (result * 16777619) ^ OuterZoneScore.GetHashCode();
-                result = (result * 16777619) ^ NotPassingAvoidanceAreaScore.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AvoidHumans.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AvoidAI.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ InnerZoneScore.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ OuterZoneScore.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NotPassingAvoidanceAreaScore.GetHashCode();
                 return result;
             }
         }

@@ -30,10 +30,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int n = (int)2166136261;
+				int n = FNV1Hash.Init;
 				// Uses the hash of the list reference, which stays consistent with the reference
 				// comparison in Equals.
-				n = (n * 16777619) ^ columns.GetHashCode();
+				n = (n * FNV1Hash.Prime) ^ columns.GetHashCode();
 				return n;
 			}
 		}

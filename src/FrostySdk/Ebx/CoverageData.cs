@@ -131,15 +131,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Any member set to null throws here, because the hash calls GetHashCode on every
 			// reference member.
-			hash = hash * 16777619 ^ DefenderPosition.GetHashCode();
-			hash = hash * 16777619 ^ Color.GetHashCode();
-			hash = hash * 16777619 ^ LineThickness.GetHashCode();
-			hash = hash * 16777619 ^ Height.GetHashCode();
-			hash = hash * 16777619 ^ Scale.GetHashCode();
-			return hash * 16777619 ^ IsVisible.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DefenderPosition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LineThickness.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Height.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Scale.GetHashCode();
+			return hash * FNV1Hash.Prime ^ IsVisible.GetHashCode();
 		}
 	}
 }

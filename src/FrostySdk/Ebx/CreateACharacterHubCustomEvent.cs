@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                var result = (int)2166136261;
+                var result = FNV1Hash.Init;
 				// FNV-style mixing: start from the offset basis 2166136261, multiply by 16777619,
 				// then xor in the field hash; unchecked lets the multiply wrap.
-				result = (result * 16777619) ^ EventName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EventName.GetHashCode();
                 return result;
             }
         }

@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is the FNV-1a style offset basis and prime. Overflow wraps in the default
 			// unchecked context instead of throwing. A null list or AntRef here throws.
-			int value = -2128831035;
-			value = value * 16777619 ^ EarlyOutBranchTypes.GetHashCode();
-			value = value * 16777619 ^ WarpAngle.GetHashCode();
-			return value * 16777619 ^ BreakoutEarly.GetHashCode();
+			int value = FNV1Hash.Init;
+			value = value * FNV1Hash.Prime ^ EarlyOutBranchTypes.GetHashCode();
+			value = value * FNV1Hash.Prime ^ WarpAngle.GetHashCode();
+			return value * FNV1Hash.Prime ^ BreakoutEarly.GetHashCode();
 		}
 	}
 }

@@ -190,17 +190,17 @@ namespace FrostySdk.Ebx
 		{
 			// This mixes the fields in declaration order, and the same order must be kept.
 			// Unchecked overflow wraps. A null field throws.
-			int value = -2128831035;
-			value = value * 16777619 ^ CurrentSpeed.GetHashCode();
-			value = value * 16777619 ^ LocoSpeedMultiplier.GetHashCode();
-			value = value * 16777619 ^ G_Force.GetHashCode();
-			value = value * 16777619 ^ RelativePitch.GetHashCode();
-			value = value * 16777619 ^ PathSteering.GetHashCode();
-			value = value * 16777619 ^ RelativeSteering.GetHashCode();
-			value = value * 16777619 ^ RawDelatTraj.GetHashCode();
-			value = value * 16777619 ^ SpeedMode.GetHashCode();
-			value = value * 16777619 ^ AwarenessXTarget.GetHashCode();
-			return value * 16777619 ^ AwarenessYTarget.GetHashCode();
+			int value = FNV1Hash.Init;
+			value = value * FNV1Hash.Prime ^ CurrentSpeed.GetHashCode();
+			value = value * FNV1Hash.Prime ^ LocoSpeedMultiplier.GetHashCode();
+			value = value * FNV1Hash.Prime ^ G_Force.GetHashCode();
+			value = value * FNV1Hash.Prime ^ RelativePitch.GetHashCode();
+			value = value * FNV1Hash.Prime ^ PathSteering.GetHashCode();
+			value = value * FNV1Hash.Prime ^ RelativeSteering.GetHashCode();
+			value = value * FNV1Hash.Prime ^ RawDelatTraj.GetHashCode();
+			value = value * FNV1Hash.Prime ^ SpeedMode.GetHashCode();
+			value = value * FNV1Hash.Prime ^ AwarenessXTarget.GetHashCode();
+			return value * FNV1Hash.Prime ^ AwarenessYTarget.GetHashCode();
 		}
 	}
 }

@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Probability.GetHashCode();
-			hash = hash * 16777619 ^ MinimumDuration.GetHashCode();
-			return hash * 16777619 ^ MaximumDuration.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Probability.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinimumDuration.GetHashCode();
+			return hash * FNV1Hash.Prime ^ MaximumDuration.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -81,11 +81,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BranchInPhase.GetHashCode();
-			hash = hash * 16777619 ^ AlignTranslation.GetHashCode();
-			hash = hash * 16777619 ^ AlignFacingRotation.GetHashCode();
-			return hash * 16777619 ^ AntInPlayAnimation.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BranchInPhase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AlignTranslation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AlignFacingRotation.GetHashCode();
+			return hash * FNV1Hash.Prime ^ AntInPlayAnimation.GetHashCode();
 		}
 	}
 	/// <summary>

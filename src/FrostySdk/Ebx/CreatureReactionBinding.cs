@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ ReactionTrigger.GetHashCode();
-			hash = hash * 16777619 ^ ReactionFromStop.GetHashCode();
-			return hash * 16777619 ^ ReactionEventType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ ReactionTrigger.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReactionFromStop.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ReactionEventType.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -145,10 +145,10 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ StartFacingOffset.GetHashCode();
-			hash = hash * 16777619 ^ StartMotionDelta.GetHashCode();
-			return hash * 16777619 ^ StartTrigger.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StartFacingOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StartMotionDelta.GetHashCode();
+			return hash * FNV1Hash.Prime ^ StartTrigger.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -229,11 +229,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ StopAngle.GetHashCode();
-			hash = hash * 16777619 ^ StopRelativeFacingAngle.GetHashCode();
-			hash = hash * 16777619 ^ StopPhase.GetHashCode();
-			return hash * 16777619 ^ StopTrigger.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StopAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StopRelativeFacingAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StopPhase.GetHashCode();
+			return hash * FNV1Hash.Prime ^ StopTrigger.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -296,10 +296,10 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TurnAngle.GetHashCode();
-			hash = hash * 16777619 ^ TurnPhase.GetHashCode();
-			return hash * 16777619 ^ TurnTrigger.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TurnAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurnPhase.GetHashCode();
+			return hash * FNV1Hash.Prime ^ TurnTrigger.GetHashCode();
 		}
 	}
 	/// <summary>

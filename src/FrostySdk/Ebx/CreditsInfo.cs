@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
         {
             // These are the FNV-1a offset basis and prime. The multiply wraps on overflow in the
             // default unchecked context and never throws.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ CreditsName.GetHashCode();
-            return hash * 16777619 ^ CreditsTexture.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ CreditsName.GetHashCode();
+            return hash * FNV1Hash.Prime ^ CreditsTexture.GetHashCode();
         }
     }
 }

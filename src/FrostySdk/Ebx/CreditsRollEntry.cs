@@ -94,12 +94,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Title.GetHashCode();
-            hash = hash * 16777619 ^ HeaderStyle.GetHashCode();
-            hash = hash * 16777619 ^ ColumnCount.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Title.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HeaderStyle.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ColumnCount.GetHashCode();
             // Items contributes the list object's own hash.
-            return hash * 16777619 ^ Items.GetHashCode();
+            return hash * FNV1Hash.Prime ^ Items.GetHashCode();
         }
     }
 }

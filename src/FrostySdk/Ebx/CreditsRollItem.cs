@@ -127,13 +127,13 @@ namespace FrostySdk.Ebx
         {
             // This is the FNV-1a offset basis. Each step multiplies by the FNV prime, then XORs in
             // one field hash. Overflow wraps silently.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Text.GetHashCode();
-            hash = hash * 16777619 ^ LocalizedText.GetHashCode();
-            hash = hash * 16777619 ^ TextSuffix.GetHashCode();
-            hash = hash * 16777619 ^ Spacing.GetHashCode();
-            hash = hash * 16777619 ^ HeaderStyle.GetHashCode();
-            return hash * 16777619 ^ ItemType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LocalizedText.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TextSuffix.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Spacing.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HeaderStyle.GetHashCode();
+            return hash * FNV1Hash.Prime ^ ItemType.GetHashCode();
         }
     }
 }

@@ -64,11 +64,11 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                var result = (int)2166136261;
+                var result = FNV1Hash.Init;
 				// Each step multiplies by the FNV prime and xors in the next field hash, so field
 				// order changes the result.
-				result = (result * 16777619) ^ VariableName.GetHashCode();
-				result = (result * 16777619) ^ Value.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ VariableName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
                 return result;
             }
         }

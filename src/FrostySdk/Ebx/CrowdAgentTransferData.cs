@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
             {
                 // 2166136261 exceeds int.MaxValue, so the unchecked cast wraps it to a negative
                 // int. That is intended; the multiplications below wrap the same way.
-                var result = (int)2166136261;
-				result = (result * 16777619) ^ AditionalAgentTransferBufferCount.GetHashCode();
-				result = (result * 16777619) ^ CrowdAgentTransferEnabled.GetHashCode();
+                var result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ AditionalAgentTransferBufferCount.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CrowdAgentTransferEnabled.GetHashCode();
                 return result;
             }
         }

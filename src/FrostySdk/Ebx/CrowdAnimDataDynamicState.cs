@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-style mixing: start from the offset basis, multiply by the prime 16777619 and
 			// XOR each field hash, wrapping on overflow.
-			hash = ((hash * 16777619) ^ AnimationData.GetHashCode());
-			hash = ((hash * 16777619) ^ AgentCount.GetHashCode());
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = ((hash * FNV1Hash.Prime) ^ AnimationData.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ AgentCount.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

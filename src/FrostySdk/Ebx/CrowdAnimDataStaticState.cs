@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ AnimationData.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ AnimationData.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 			// Hashing calls GetHashCode on CrowdHandle and AnimationData, so setting either to
 			// null makes this throw.
-			return (hash * 16777619) ^ this.CrowdHandle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.CrowdHandle.GetHashCode();
 		}
 	}
 }

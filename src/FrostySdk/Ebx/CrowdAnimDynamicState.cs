@@ -204,18 +204,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ TargetTrackingFocalPoint.GetHashCode());
-			hash = ((hash * 16777619) ^ SwarmToGlobalMap.GetHashCode());
-			hash = ((hash * 16777619) ^ AnimationStreams.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ TargetTrackingFocalPoint.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ SwarmToGlobalMap.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ AnimationStreams.GetHashCode());
 			// The nested OffsetManagementData contributes its own field-based hash, matching Equals.
-			hash = ((hash * 16777619) ^ OffsetManagement.GetHashCode());
-			hash = ((hash * 16777619) ^ GlobalAnimationTime.GetHashCode());
-			hash = ((hash * 16777619) ^ ResetAnimationOffsetTimeCount.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = ((hash * 16777619) ^ TransitionAnimationStreamCount.GetHashCode());
-			hash = ((hash * 16777619) ^ PooledAnimationStreamCount.GetHashCode());
-			return (hash * 16777619) ^ StaticAnimationStreamCount.GetHashCode();
+			hash = ((hash * FNV1Hash.Prime) ^ OffsetManagement.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ GlobalAnimationTime.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ResetAnimationOffsetTimeCount.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TransitionAnimationStreamCount.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ PooledAnimationStreamCount.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ StaticAnimationStreamCount.GetHashCode();
 		}
 	}
 }

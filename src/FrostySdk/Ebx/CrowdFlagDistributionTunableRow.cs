@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 		{
 			// FNV constants: offset basis 2166136261 seen as a signed int, and the 32-bit prime
 			// 16777619. The uint casts let the multiply wrap instead of overflowing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are mixed in a fixed order, so reordering these lines changes every hash.
 			hash = (int)(((uint)hash * 16777619u) ^ _Global.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ _UltraHome.GetHashCode());

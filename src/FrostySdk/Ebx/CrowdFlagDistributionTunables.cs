@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null row assigned through a setter throws a NullReferenceException here.
 			hash = (int)(((uint)hash * 16777619u) ^ _DoubleFlag.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ _OversizeFlag.GetHashCode());

@@ -57,9 +57,9 @@ public class CrowdSMPrincipalDesc
 		{
 			// FNV-style mixing: seed 2166136261 cast to int, then multiply by 16777619 and XOR
 			// each field. Overflow wraps inside unchecked, so large ids never throw.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ PlayerId.GetHashCode();
-			hash = hash * 16777619 ^ OutfitId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PlayerId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OutfitId.GetHashCode();
 
 			return hash;
 		}
@@ -124,11 +124,11 @@ public class CrowdTextureFanCardDataShadow
 		{
 			// Byte hash codes are their values, so each of the four fields changes the hash even
 			// when it is zero.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ SignSlice.GetHashCode();
-			hash = hash * 16777619 ^ FanCardU.GetHashCode();
-			hash = hash * 16777619 ^ FanCardV.GetHashCode();
-			hash = hash * 16777619 ^ FanCardType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SignSlice.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FanCardU.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FanCardV.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FanCardType.GetHashCode();
 
 			return hash;
 		}

@@ -46,8 +46,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TintColor1AndDiffuseSliceIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TintColor1AndDiffuseSliceIndex.GetHashCode();
 			return hash;
 		}
 	}

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TintColor2.GetHashCode();
-			hash = (hash * 16777619) ^ TintColor3.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TintColor2.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TintColor3.GetHashCode();
 			return hash;
 		}
 	}

@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TexVariationData2.GetHashCode();
-			hash = (hash * 16777619) ^ MeshVariationTypeData.GetHashCode();
-			hash = (hash * 16777619) ^ AgentVariationData.GetHashCode();
-			hash = (hash * 16777619) ^ MeshVariationData.GetHashCode();
-			hash = (hash * 16777619) ^ TexVariationData1.GetHashCode();
-			hash = (hash * 16777619) ^ AgentCount.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TexVariationData2.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MeshVariationTypeData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AgentVariationData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MeshVariationData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TexVariationData1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AgentCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

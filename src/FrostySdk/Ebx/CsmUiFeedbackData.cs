@@ -57,8 +57,8 @@ namespace FrostySdk.Ebx
         {
             // FNV-1 offset basis and prime: each step multiplies, then XORs in one field's hash.
             // The order of the three fields affects the result.
-            const int offset = unchecked((int)2166136261);
-            const int prime = 16777619;
+            const int offset = FNV1Hash.Init;
+            const int prime = FNV1Hash.Prime;
             int hash = offset;
 
             hash = hash * prime ^ PropertyName.GetHashCode();

@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ FontStyle.GetHashCode();
-			hash = (hash * 16777619) ^ FontEffect.GetHashCode();
-			hash = (hash * 16777619) ^ FontPaletteIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FontStyle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FontEffect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FontPaletteIndex.GetHashCode();
 			return hash;
 		}
 	}

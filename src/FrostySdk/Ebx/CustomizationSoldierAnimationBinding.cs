@@ -100,18 +100,18 @@ namespace FrostySdk.Ebx
         {
             // The FNV offset basis is larger than int.MaxValue, so it needs an unchecked cast to
             // fit into an int seed.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // Each step multiplies by the FNV prime and then XORs in the next field's hash. Field
             // order therefore changes the result. The step dereferences every field, and the
             // defaults are non-null AntRef instances.
-            hash = hash * 16777619 ^ CustomizeWeaponSwitch.GetHashCode(); hash = hash * 16777619 ^ Deploy3P.GetHashCode();
-            hash = hash * 16777619 ^ Deploy.GetHashCode(); hash = hash * 16777619 ^ AnimType.GetHashCode();
-            hash = hash * 16777619 ^ GripType_LH.GetHashCode(); hash = hash * 16777619 ^ GripType_RH.GetHashCode();
-            hash = hash * 16777619 ^ WeaponChooserSignal.GetHashCode(); hash = hash * 16777619 ^ WeaponClassSignal.GetHashCode();
-            hash = hash * 16777619 ^ CustomizationScreen.GetHashCode(); hash = hash * 16777619 ^ CustomizeWeapon.GetHashCode();
-            hash = hash * 16777619 ^ RepresentsLocalPlayer.GetHashCode(); hash = hash * 16777619 ^ JoinedSquad.GetHashCode();
-            hash = hash * 16777619 ^ DidAppearOnScreen.GetHashCode(); hash = hash * 16777619 ^ WeaponCharmPosition.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CustomizeWeaponSwitch.GetHashCode(); hash = hash * FNV1Hash.Prime ^ Deploy3P.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Deploy.GetHashCode(); hash = hash * FNV1Hash.Prime ^ AnimType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ GripType_LH.GetHashCode(); hash = hash * FNV1Hash.Prime ^ GripType_RH.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WeaponChooserSignal.GetHashCode(); hash = hash * FNV1Hash.Prime ^ WeaponClassSignal.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CustomizationScreen.GetHashCode(); hash = hash * FNV1Hash.Prime ^ CustomizeWeapon.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RepresentsLocalPlayer.GetHashCode(); hash = hash * FNV1Hash.Prime ^ JoinedSquad.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DidAppearOnScreen.GetHashCode(); hash = hash * FNV1Hash.Prime ^ WeaponCharmPosition.GetHashCode();
 
             return hash;
         }

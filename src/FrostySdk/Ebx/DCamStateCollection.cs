@@ -147,17 +147,17 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Transform and Target hash with their own GetHashCode, and a null in either
 				// throws here, which the eager field initialisers keep from happening by default.
-				hash = hash * 16777619 ^ Transform.GetHashCode();
-				hash = hash * 16777619 ^ Target.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Transform.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Target.GetHashCode();
 				// Float hashing treats 0.0 and -0.0 as equal to ==, so Equals and the hash stay
 				// consistent for the scalar fields.
-				hash = hash * 16777619 ^ FocalLength.GetHashCode();
-				hash = hash * 16777619 ^ Elapsed.GetHashCode();
-				hash = hash * 16777619 ^ Id.GetHashCode();
-				hash = hash * 16777619 ^ Length.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FocalLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Elapsed.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Id.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Length.GetHashCode();
 
 				return hash;
 			}

@@ -211,15 +211,15 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style seed: 2166136261 does not fit in int, so the unchecked cast wraps
 				// it to -2128831035 instead of failing to compile.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each step multiplies by the FNV prime and then XORs in one field, with overflow
 				// wrapping inside unchecked. The fields go in the same order as Equals compares
 				// them, so equal events always give equal hashes.
-				hash = (hash * 16777619) ^ PlayerNameHash.GetHashCode();
-				hash = (hash * 16777619) ^ WeaponUnlockHash.GetHashCode();
-				hash = (hash * 16777619) ^ Amount.GetHashCode();
-				hash = (hash * 16777619) ^ Health.GetHashCode();
-				hash = (hash * 16777619) ^ HitReactionType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlayerNameHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WeaponUnlockHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Amount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Health.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HitReactionType.GetHashCode();
 				return hash;
 			}
 		}

@@ -187,13 +187,13 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: it starts from the 32-bit offset basis and multiplies by the FNV
 			// prime before each XOR. The arithmetic wraps on overflow in the default unchecked
 			// context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The raw CString hash codes are used here, while Equals compares the string text.
 			// Matching hashes for equal values depends on CString hashing by content.
-			hash = (hash * 16777619) ^ BakedVisibilityProcessingShaderName.GetHashCode();
-			hash = (hash * 16777619) ^ PitchMaterialName.GetHashCode();
-			hash = (hash * 16777619) ^ EnlightenProcessingShaderName.GetHashCode();
-			hash = (hash * 16777619) ^ Valid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BakedVisibilityProcessingShaderName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PitchMaterialName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnlightenProcessingShaderName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Valid.GetHashCode();
 			return hash;
 		}
 	}

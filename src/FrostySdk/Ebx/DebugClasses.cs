@@ -490,9 +490,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Concept.GetHashCode();
-				result = (result * 16777619) ^ Modes.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Concept.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Modes.GetHashCode();
 				return result;
 			}
 		}
@@ -560,11 +560,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Minimum.GetHashCode();
-				result = (result * 16777619) ^ Default.GetHashCode();
-				result = (result * 16777619) ^ Maximum.GetHashCode();
-				result = (result * 16777619) ^ FollowReferenceRotation.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Minimum.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Default.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Maximum.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FollowReferenceRotation.GetHashCode();
 				return result;
 			}
 		}

@@ -51,11 +51,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ Up.GetHashCode();
-				hash = hash * 16777619 ^ Trans.GetHashCode();
-				hash = hash * 16777619 ^ Slip.GetHashCode();
-				hash = hash * 16777619 ^ Width.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Up.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Trans.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Slip.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();
 				return hash;
 			}
 		}

@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 		{
 			// 2166136261 seen as a signed int; each step multiplies by 16777619, then XORs in the
 			// next field's hash.
-			int hash = -2128831035;
-			hash = (int)((hash * 16777619) ^ (uint)Realm.GetHashCode());
-			hash = (int)((hash * 16777619) ^ (uint)Name.GetHashCode());
-			return (int)((hash * 16777619) ^ (uint)TypeName.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (int)((hash * FNV1Hash.Prime) ^ (uint)Realm.GetHashCode());
+			hash = (int)((hash * FNV1Hash.Prime) ^ (uint)Name.GetHashCode());
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)TypeName.GetHashCode());
 		}
 	}
 }

@@ -63,13 +63,13 @@ namespace FrostySdk.Ebx
 			{
 				// FNV offset basis, cast to int; the multiply then wraps silently because of
 				// unchecked.
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ BoneOffset.GetHashCode();
-				hash = hash * 16777619 ^ BoneId.GetHashCode();
-				hash = hash * 16777619 ^ Radius.GetHashCode();
-				hash = hash * 16777619 ^ TargetIndex.GetHashCode();
-				hash = hash * 16777619 ^ DisableLayer.GetHashCode();
-				hash = hash * 16777619 ^ MaxAttachmentDepth.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ BoneOffset.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ BoneId.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ TargetIndex.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DisableLayer.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MaxAttachmentDepth.GetHashCode();
 				return hash;
 			}
 		}

@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// unchecked lets the offset exceed int range and wrap to a negative int.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			hash = (hash * p) ^ TargetScript.GetHashCode();
 			hash = (hash * p) ^ arguments.GetHashCode();

@@ -31,8 +31,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ DemonEnemyType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ DemonEnemyType.GetHashCode();
 				return hash;
 			}
 		}

@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// One FNV-style mixing step over the single field hash, in line with Equals.
-			return (hash * 16777619) ^ this.DestinationData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ this.DestinationData.GetHashCode();
 		}
 	}
 }

@@ -73,9 +73,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ MemoryOffset.GetHashCode();
-            hash = (hash * 16777619) ^ Quantization.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MemoryOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Quantization.GetHashCode();
             return hash;
         }
     }

@@ -123,12 +123,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            hash = (hash * 16777619) ^ SimExpression.GetHashCode();
-            hash = (hash * 16777619) ^ PresentExpression.GetHashCode();
-            hash = (hash * 16777619) ^ TriggerChannel.GetHashCode();
-            hash = (hash * 16777619) ^ ChannelHash.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SimExpression.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PresentExpression.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TriggerChannel.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ChannelHash.GetHashCode();
             return hash;
         }
     }

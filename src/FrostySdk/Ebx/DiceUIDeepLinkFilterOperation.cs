@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combination as the other value types, over operation type then
 			// comparison.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OperationType.GetHashCode();
-			hash = (hash * 16777619) ^ Comparison.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OperationType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Comparison.GetHashCode();
 			return hash;
 		}
 	}

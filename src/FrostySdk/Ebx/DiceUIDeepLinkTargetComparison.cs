@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then multiply by the prime and xor each
 			// field in order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ComparisonType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ComparisonType.GetHashCode();
 			// Field order matters; swapping the two lines changes every hash.
-			hash = (hash * 16777619) ^ Target.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Target.GetHashCode();
 			return hash;
 		}
 	}

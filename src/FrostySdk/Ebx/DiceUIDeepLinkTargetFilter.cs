@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Comparison.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Comparison.GetHashCode();
 			// List hash is identity-based, so equal contents can give different hashes.
-			hash = (hash * 16777619) ^ Operations.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Operations.GetHashCode();
 			return hash;
 		}
 	}

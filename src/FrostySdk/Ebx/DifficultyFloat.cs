@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by the prime and xor
 			// each field's hash in declaration order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Difficulty.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Difficulty.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 	}
 }

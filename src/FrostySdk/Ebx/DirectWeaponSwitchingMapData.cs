@@ -159,17 +159,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Action.GetHashCode();
-			hash = (hash * 16777619) ^ MaxHoldTime.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Action.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxHoldTime.GetHashCode();
 			// The enum is boxed before hashing, which gives the same result as hashing its
 			// underlying value.
-			hash = (hash * 16777619) ^ ToWeapon.GetHashCode();
-			hash = (hash * 16777619) ^ SwitchBackToPrevMaxTimePressed.GetHashCode();
-			hash = (hash * 16777619) ^ FireAndSwitchBackToPrev.GetHashCode();
-			hash = (hash * 16777619) ^ FireUntilActionReleased.GetHashCode();
-			hash = (hash * 16777619) ^ BlockWeaponSwitchingUntilActionReleased.GetHashCode();
-			return (hash * 16777619) ^ UseQuickSwitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ToWeapon.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SwitchBackToPrevMaxTimePressed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FireAndSwitchBackToPrev.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FireUntilActionReleased.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlockWeaponSwitchingUntilActionReleased.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ UseQuickSwitch.GetHashCode();
 		}
 	}
 }

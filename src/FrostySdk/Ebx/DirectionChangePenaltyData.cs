@@ -258,25 +258,25 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the list reference, not its contents, matching the reference comparison in
 			// Equals.
-			hash = (hash * 16777619) ^ ValidPoses.GetHashCode();
-			hash = (hash * 16777619) ^ PenaltyLeftRightAccelerationGain.GetHashCode();
-			hash = (hash * 16777619) ^ LeftRightInputDeadZone.GetHashCode();
-			hash = (hash * 16777619) ^ ForwardBackwardInputDeadZone.GetHashCode();
-			hash = (hash * 16777619) ^ MaxForwardBackwardInputTime.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionResetTime.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumLeftRightInputTime.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionChangeLimit.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionChangeIncrement.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionChangeDecayRate.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionChangeDecayDelay.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionChangeDecayDelayAtLimit.GetHashCode();
-			hash = (hash * 16777619) ^ PenaltyAccelerationGrowthRate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ValidPoses.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PenaltyLeftRightAccelerationGain.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftRightInputDeadZone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForwardBackwardInputDeadZone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxForwardBackwardInputTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionResetTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumLeftRightInputTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionChangeLimit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionChangeIncrement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionChangeDecayRate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionChangeDecayDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionChangeDecayDelayAtLimit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PenaltyAccelerationGrowthRate.GetHashCode();
 			// Every field named in Equals is mixed in here too, so equal records hash equally;
 			// keep both lists in step when adding fields.
-			return (hash * 16777619) ^ PenaltyAccelerationDecayRate.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PenaltyAccelerationDecayRate.GetHashCode();
 		}
 	}
 }

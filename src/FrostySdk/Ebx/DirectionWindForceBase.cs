@@ -197,19 +197,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Direction.GetHashCode());
-			hash = (hash * 16777619 ^ this.TurbulenceMultiplier.GetHashCode());
-			hash = (hash * 16777619 ^ this.MicroVariation.GetHashCode());
-			hash = (hash * 16777619 ^ this.Id.GetHashCode());
-			hash = (hash * 16777619 ^ this.Variation.GetHashCode());
-			hash = (hash * 16777619 ^ this.DirectionVariationMultiplier.GetHashCode());
-			hash = (hash * 16777619 ^ this.OscillationFrequency.GetHashCode());
-			hash = (hash * 16777619 ^ this.OscillationAmplitude.GetHashCode());
-			hash = (hash * 16777619 ^ this.Strength.GetHashCode());
-			hash = (hash * 16777619 ^ this.VariationRate.GetHashCode());
-			hash = (hash * 16777619 ^ this.TurbulenceScale.GetHashCode());
-			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Direction.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.TurbulenceMultiplier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MicroVariation.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Id.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Variation.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DirectionVariationMultiplier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OscillationFrequency.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OscillationAmplitude.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Strength.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.VariationRate.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.TurbulenceScale.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>

@@ -528,43 +528,43 @@ namespace FrostySdk.Ebx
 			// The FNV offset basis 2166136261 read as a signed int: 2166136261 - 4294967296 =
 			// -2128831035. The multiplications wrap on overflow because C# arithmetic is unchecked
 			// by default.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A list's own hash depends on its identity, not its contents, which matches Equals
 			// comparing the lists by reference.
-			hash = hash * 16777619 ^ _Exposure.GetHashCode();
-			hash = hash * 16777619 ^ _CamPosX.GetHashCode();
-			hash = hash * 16777619 ^ _FocusPosZ.GetHashCode();
-			hash = hash * 16777619 ^ _FOV.GetHashCode();
-			hash = hash * 16777619 ^ _Pan.GetHashCode();
-			hash = hash * 16777619 ^ _FStop.GetHashCode();
-			hash = hash * 16777619 ^ _AutoFrameVert.GetHashCode();
-			hash = hash * 16777619 ^ _FocusPosX.GetHashCode();
-			hash = hash * 16777619 ^ _CamPosZ.GetHashCode();
-			hash = hash * 16777619 ^ _Dutch.GetHashCode();
-			hash = hash * 16777619 ^ _Tilt.GetHashCode();
-			hash = hash * 16777619 ^ _Metadata.GetHashCode();
-			hash = hash * 16777619 ^ _CamPosY.GetHashCode();
-			hash = hash * 16777619 ^ _ExposureBias.GetHashCode();
-			hash = hash * 16777619 ^ _FocalDistance.GetHashCode();
-			hash = hash * 16777619 ^ _AutoFrameHoriz.GetHashCode();
-			hash = hash * 16777619 ^ _FocusPosY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _Exposure.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _CamPosX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FocusPosZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FOV.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _Pan.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FStop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _AutoFrameVert.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FocusPosX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _CamPosZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _Dutch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _Tilt.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _Metadata.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _CamPosY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _ExposureBias.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FocalDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _AutoFrameHoriz.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FocusPosY.GetHashCode();
 			// The scalar fields are hashed after the lists in the same order Equals lists them;
 			// all seventeen lists and all fifteen scalars are included.
-			hash = hash * 16777619 ^ Length.GetHashCode();
-			hash = hash * 16777619 ^ FocalDistType.GetHashCode();
-			hash = hash * 16777619 ^ AnimType.GetHashCode();
-			hash = hash * 16777619 ^ NumLoops.GetHashCode();
-			hash = hash * 16777619 ^ UseFollowOrient.GetHashCode();
-			hash = hash * 16777619 ^ FocusHeading.GetHashCode();
-			hash = hash * 16777619 ^ AllowFlipTargetX.GetHashCode();
-			hash = hash * 16777619 ^ UseFocusOrient.GetHashCode();
-			hash = hash * 16777619 ^ Loop.GetHashCode();
-			hash = hash * 16777619 ^ AllowFlipZ.GetHashCode();
-			hash = hash * 16777619 ^ FollowHeading.GetHashCode();
-			hash = hash * 16777619 ^ AllowFlipTargetY.GetHashCode();
-			hash = hash * 16777619 ^ AllowFlipX.GetHashCode();
-			hash = hash * 16777619 ^ AllowFlipY.GetHashCode();
-			return hash * 16777619 ^ AllowFlipTargetZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Length.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FocalDistType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AnimType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NumLoops.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseFollowOrient.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FocusHeading.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AllowFlipTargetX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseFocusOrient.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Loop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AllowFlipZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FollowHeading.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AllowFlipTargetY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AllowFlipX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AllowFlipY.GetHashCode();
+			return hash * FNV1Hash.Prime ^ AllowFlipTargetZ.GetHashCode();
 		}
 	}
 }

@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Min.GetHashCode());
-			hash = (hash * 16777619 ^ this.Max.GetHashCode());
-			hash = (hash * 16777619 ^ this.UseMax.GetHashCode());
-			return hash * 16777619 ^ this.UseMin.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Min.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Max.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UseMax.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.UseMin.GetHashCode();
 		}
 
 		/// <summary>

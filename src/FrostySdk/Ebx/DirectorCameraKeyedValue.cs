@@ -204,15 +204,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OutTangentX.GetHashCode();
-			hash = (hash * 16777619) ^ Time.GetHashCode();
-			hash = (hash * 16777619) ^ OutTangentType.GetHashCode();
-			hash = (hash * 16777619) ^ InTangentX.GetHashCode();
-			hash = (hash * 16777619) ^ OutTangentY.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ InTangentType.GetHashCode();
-			return (hash * 16777619) ^ InTangentY.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OutTangentX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutTangentType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InTangentX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutTangentY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InTangentType.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InTangentY.GetHashCode();
 		}
 	}
 }

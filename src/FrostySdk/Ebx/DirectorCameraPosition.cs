@@ -230,22 +230,22 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Constrain.GetHashCode());
-			hash = (hash * 16777619 ^ this.Position.GetHashCode());
-			hash = (hash * 16777619 ^ this.MaxVelocity.GetHashCode());
-			hash = (hash * 16777619 ^ this.ConstrainEaseIn.GetHashCode());
-			hash = (hash * 16777619 ^ this.ConstrainEaseOut.GetHashCode());
-			hash = (hash * 16777619 ^ this.EaseOut.GetHashCode());
-			hash = (hash * 16777619 ^ this.EaseIn.GetHashCode());
-			hash = (hash * 16777619 ^ this.ConstrainMaxVelocity.GetHashCode());
-			hash = (hash * 16777619 ^ this.ProportionalGain.GetHashCode());
-			hash = (hash * 16777619 ^ this.UseTarget.GetHashCode());
-			hash = (hash * 16777619 ^ this.UseCameraTargetGain.GetHashCode());
-			hash = (hash * 16777619 ^ this.UsePrevPosition.GetHashCode());
-			hash = (hash * 16777619 ^ this.LockPosition.GetHashCode());
-			hash = (hash * 16777619 ^ this.UsePrevVelocity.GetHashCode());
-			return hash * 16777619 ^ this.OffsetMotion.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Constrain.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Position.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MaxVelocity.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ConstrainEaseIn.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ConstrainEaseOut.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.EaseOut.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.EaseIn.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ConstrainMaxVelocity.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ProportionalGain.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UseTarget.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UseCameraTargetGain.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UsePrevPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.LockPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UsePrevVelocity.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.OffsetMotion.GetHashCode();
 		}
 
 		/// <summary>

@@ -98,11 +98,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ MaxVelocity.GetHashCode();
-			hash = hash * 16777619 ^ Value.GetHashCode();
-			hash = hash * 16777619 ^ Min.GetHashCode();
-			return hash * 16777619 ^ Max.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ MaxVelocity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Min.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Max.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -300,17 +300,17 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV offset basis and prime as the other records; the hash changes if the order
 			// of these lines changes.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Tilt.GetHashCode();
-			hash = hash * 16777619 ^ Dutch.GetHashCode();
-			hash = hash * 16777619 ^ Pan.GetHashCode();
-			hash = hash * 16777619 ^ EaseIn.GetHashCode();
-			hash = hash * 16777619 ^ EaseOut.GetHashCode();
-			hash = hash * 16777619 ^ UsePrev.GetHashCode();
-			hash = hash * 16777619 ^ OffsetMotion.GetHashCode();
-			hash = hash * 16777619 ^ Constrain.GetHashCode();
-			hash = hash * 16777619 ^ Lock.GetHashCode();
-			return hash * 16777619 ^ UsePrevVelocity.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Tilt.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Dutch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Pan.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EaseIn.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EaseOut.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UsePrev.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OffsetMotion.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Constrain.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Lock.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UsePrevVelocity.GetHashCode();
 		}
 	}
 }

@@ -89,11 +89,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FunctionName must be non-null here, or GetHashCode throws.
-			hash = (hash * 16777619) ^ FunctionName.GetHashCode();
-			hash = (hash * 16777619) ^ Operations.GetHashCode();
-			return (hash * 16777619) ^ ID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FunctionName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Operations.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ID.GetHashCode();
 		}
 	}
 }

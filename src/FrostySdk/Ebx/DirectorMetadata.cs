@@ -70,9 +70,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Metadata.GetHashCode();
-			return (hash * 16777619) ^ MetadataId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Metadata.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MetadataId.GetHashCode();
 		}
 	}
 }

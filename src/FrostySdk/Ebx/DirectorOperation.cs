@@ -133,12 +133,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Binding.GetHashCode();
-			hash = (hash * 16777619) ^ Next.GetHashCode();
-			hash = (hash * 16777619) ^ Branch.GetHashCode();
-			hash = (hash * 16777619) ^ Opcode.GetHashCode();
-			return (hash * 16777619) ^ Argument.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Binding.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Next.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Branch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Opcode.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Argument.GetHashCode();
 		}
 	}
 }

@@ -118,11 +118,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ChannelName.GetHashCode();
-			hash = (hash * 16777619) ^ Signals.GetHashCode();
-			hash = (hash * 16777619) ^ ActiveSignal.GetHashCode();
-			return (hash * 16777619) ^ ChannelId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ChannelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Signals.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ActiveSignal.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ChannelId.GetHashCode();
 		}
 	}
 }

@@ -108,11 +108,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SignalName.GetHashCode();
-			hash = (hash * 16777619) ^ ChannelId.GetHashCode();
-			hash = (hash * 16777619) ^ SignalId.GetHashCode();
-			return (hash * 16777619) ^ IsActive.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SignalName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChannelId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsActive.GetHashCode();
 		}
 	}
 }

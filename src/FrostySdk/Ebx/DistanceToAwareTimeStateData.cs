@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Boxing the enum before hashing yields the same hash as its underlying value.
-			hash = (hash * 16777619) ^ State.GetHashCode();
-			return (hash * 16777619) ^ Curve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Curve.GetHashCode();
 		}
 	}
 }

@@ -549,42 +549,42 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Overflow wraps on purpose. In a checked context, multiplying by 16777619 would
 			// throw.
 			unchecked
 			{
 				// Each step multiplies first and then XORs the field's hash, so the field order
 				// changes the result.
-				hash = (hash * 16777619) ^ SpriteDofBokehTexture.GetHashCode();
-				hash = (hash * 16777619) ^ IronsightsDofStartFade.GetHashCode();
-				hash = (hash * 16777619) ^ IronsightsDofCircleFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ IronsightsFocalDistance.GetHashCode();
-				hash = (hash * 16777619) ^ Anisotropy.GetHashCode();
-				hash = (hash * 16777619) ^ IronsightsDofCircleDistance.GetHashCode();
-				hash = (hash * 16777619) ^ SpriteDofNearStart.GetHashCode();
-				hash = (hash * 16777619) ^ SimpleDofFarEnd.GetHashCode();
-				hash = (hash * 16777619) ^ FocusDistance.GetHashCode();
-				hash = (hash * 16777619) ^ SpriteDofNearEnd.GetHashCode();
-				hash = (hash * 16777619) ^ SimpleDofMaxBlur.GetHashCode();
-				hash = (hash * 16777619) ^ SpriteDofFarEnd.GetHashCode();
-				hash = (hash * 16777619) ^ SimpleDofBlurFilter.GetHashCode();
-				hash = (hash * 16777619) ^ SimpleDofFarStart.GetHashCode();
-				hash = (hash * 16777619) ^ SimpleDofNearStart.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ HipToIronsightsFade.GetHashCode();
-				hash = (hash * 16777619) ^ BlurFactor.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-				hash = (hash * 16777619) ^ SpriteDofMaxBlur.GetHashCode();
-				hash = (hash * 16777619) ^ SpriteDofFarStart.GetHashCode();
-				hash = (hash * 16777619) ^ BlurAdd.GetHashCode();
-				hash = (hash * 16777619) ^ SimpleDofNearEnd.GetHashCode();
-				hash = (hash * 16777619) ^ DebugDrawFocusPlane.GetHashCode();
-				hash = (hash * 16777619) ^ UseCameraSettings.GetHashCode();
-				hash = (hash * 16777619) ^ TransparentEdgePostDoFEnable.GetHashCode();
-				hash = (hash * 16777619) ^ IronsightsDofActive.GetHashCode();
-				hash = (hash * 16777619) ^ Enable.GetHashCode();
-				hash = (hash * 16777619) ^ IronsightsDofCircleBlur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpriteDofBokehTexture.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IronsightsDofStartFade.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IronsightsDofCircleFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IronsightsFocalDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Anisotropy.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IronsightsDofCircleDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpriteDofNearStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimpleDofFarEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FocusDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpriteDofNearEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimpleDofMaxBlur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpriteDofFarEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimpleDofBlurFilter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimpleDofFarStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimpleDofNearStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HipToIronsightsFade.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlurFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpriteDofMaxBlur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpriteDofFarStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlurAdd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimpleDofNearEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DebugDrawFocusPlane.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseCameraSettings.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TransparentEdgePostDoFEnable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IronsightsDofActive.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IronsightsDofCircleBlur.GetHashCode();
             }
 
 			return hash;

@@ -74,15 +74,15 @@ namespace FrostySdk.Ebx
             // guarantees regardless of project overflow settings.
             unchecked // Overflow is fine, just wrap
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ FocusDistance.GetHashCode();
-hash = (hash * 16777619) ^ Filter.GetHashCode();
-hash = (hash * 16777619) ^ DofMaxBlur.GetHashCode();
-hash = (hash * 16777619) ^ DofNearEnd.GetHashCode();
-hash = (hash * 16777619) ^ DofNearStart.GetHashCode();
-hash = (hash * 16777619) ^ DofFarStart.GetHashCode();
-hash = (hash * 16777619) ^ DofFarEnd.GetHashCode();
-hash = (hash * 16777619) ^ Aperture.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ FocusDistance.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ Filter.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ DofMaxBlur.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ DofNearEnd.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ DofNearStart.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ DofFarStart.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ DofFarEnd.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ Aperture.GetHashCode();
                 return hash;
             }
         }

@@ -160,29 +160,29 @@ namespace FrostySdk.Ebx
 			{
 				// The seed and multiplier are the 32-bit FNV constants. The cast keeps the bit
 				// pattern of 2166136261, which does not fit in a signed int.
-				var hashCode = (int)2166136261;
+				var hashCode = FNV1Hash.Init;
 
 				// This throws NullReferenceException if KernelState has been set to null. The
 				// field initializer gives a fresh instance, so a new object does not hit this.
-				hashCode = (hashCode * 16777619) ^ KernelState.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ KernelState.GetHashCode();
 				// Each step multiplies and then XORs, so the result depends on field order. Keep
 				// it in step with Equals when fields are added or removed.
-				hashCode = (hashCode * 16777619) ^ LookAheadDelay.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SidechainFormat.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SignalFormat.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ MakeupGain.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LookAheadDelaySamplesMaximum.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ReleaseTime.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ AttackTime.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LookAheadDelaySamples.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ChannelMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Threshold.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LookAheadMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LookAheadDelayEnabled.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ DrcIsOn.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ GroupChannels.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SidechainEnabled.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LookAheadDelay.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SidechainFormat.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ MakeupGain.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LookAheadDelaySamplesMaximum.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ReleaseTime.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ AttackTime.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LookAheadDelaySamples.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ChannelMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Threshold.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LookAheadMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LookAheadDelayEnabled.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ DrcIsOn.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ GroupChannels.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SidechainEnabled.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -88,15 +88,15 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis and for each field multiply by the
             // prime then XOR the field hash; overflow wraps by design.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ CriticalHitPointsPercentage.GetHashCode();
-            hash = (hash * 16777619) ^ BonusHitPointsRatio.GetHashCode();
-            hash = (hash * 16777619) ^ TimeBeforeDecay.GetHashCode();
-            hash = (hash * 16777619) ^ ExtraHitPointsDuration.GetHashCode();
-            hash = (hash * 16777619) ^ Duration.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ CriticalHitPointsPercentage.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BonusHitPointsRatio.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TimeBeforeDecay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExtraHitPointsDuration.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
             // The bool is mixed last, in a different order from Equals; that is fine since equal
             // records still produce equal hashes.
-            hash = (hash * 16777619) ^ HealToMaxBeforeDecay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HealToMaxBeforeDecay.GetHashCode();
             return hash;
         }
     }

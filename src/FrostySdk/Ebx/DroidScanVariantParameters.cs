@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style hash as the other variant records, combining fields in FieldIndex
             // order.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ ScanDuration.GetHashCode();
-            hash = (hash * 16777619) ^ SphereDetectionSpeed.GetHashCode();
-            hash = (hash * 16777619) ^ SpherePulseCooldown.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ScanDuration.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SphereDetectionSpeed.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SpherePulseCooldown.GetHashCode();
             return hash;
         }
     }

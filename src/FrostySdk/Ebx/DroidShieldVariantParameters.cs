@@ -64,11 +64,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ RegenWaitTime.GetHashCode();
-            hash = (hash * 16777619) ^ RegenRate.GetHashCode();
-            hash = (hash * 16777619) ^ MaxHealth.GetHashCode();
-            hash = (hash * 16777619) ^ HideShieldWhenPlayerFires.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ RegenWaitTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RegenRate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxHealth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HideShieldWhenPlayerFires.GetHashCode();
             return hash;
         }
     }

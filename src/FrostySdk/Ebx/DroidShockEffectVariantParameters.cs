@@ -43,9 +43,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Two rounds of the multiply and XOR mix over the two fields.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ ShockDuration.GetHashCode();
-            hash = (hash * 16777619) ^ DamagePerSeconds.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ShockDuration.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DamagePerSeconds.GetHashCode();
             return hash;
         }
     }

@@ -116,16 +116,16 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Mixes the seven numeric fields first, then the two bools, for nine rounds in all.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ AreaOfEffectDistance.GetHashCode();
-            hash = (hash * 16777619) ^ AITargetProximityDetection.GetHashCode();
-            hash = (hash * 16777619) ^ AITargetAutomaticDetection.GetHashCode();
-            hash = (hash * 16777619) ^ AITargetDetectionConeAngle.GetHashCode();
-            hash = (hash * 16777619) ^ ChainExtraTarget.GetHashCode();
-            hash = (hash * 16777619) ^ ChainDistance.GetHashCode();
-            hash = (hash * 16777619) ^ ChainDelayBetweenTargets.GetHashCode();
-            hash = (hash * 16777619) ^ WillBecomeAITarget.GetHashCode();
-            hash = (hash * 16777619) ^ WarnAIWhenApproaching.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AreaOfEffectDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AITargetProximityDetection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AITargetAutomaticDetection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AITargetDetectionConeAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ChainExtraTarget.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ChainDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ChainDelayBetweenTargets.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WillBecomeAITarget.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WarnAIWhenApproaching.GetHashCode();
             return hash;
         }
     }

@@ -44,9 +44,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Two-field FNV-style hash using the same constants as the sibling records.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ DetectionDistance.GetHashCode();
-            hash = (hash * 16777619) ^ ReleaseDetectionDistance.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ DetectionDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ReleaseDetectionDistance.GetHashCode();
             return hash;
         }
     }

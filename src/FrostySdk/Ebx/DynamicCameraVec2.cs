@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
         {
             // This is the same FNV-style mix as the other structs. Variable is folded in before
             // Value, and overflow wraps because of unchecked.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = unchecked((hash * 16777619) ^ Variable.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Value.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Variable.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Value.GetHashCode());
 
             return hash;
         }

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime: hash = (2166136261 * 16777619) ^ DynamicData hash,
 			// wrapping on overflow.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ DynamicData.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DynamicData.GetHashCode();
 			return hash;
 		}
 	}

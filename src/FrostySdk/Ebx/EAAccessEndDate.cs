@@ -125,13 +125,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Year.GetHashCode();
-			hash = (hash * 16777619) ^ Month.GetHashCode();
-			hash = (hash * 16777619) ^ Day.GetHashCode();
-			hash = (hash * 16777619) ^ Hour.GetHashCode();
-			hash = (hash * 16777619) ^ Minute.GetHashCode();
-			return (hash * 16777619) ^ Second.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Year.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Month.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Day.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Hour.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Minute.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Second.GetHashCode();
 		}
 	}
 }

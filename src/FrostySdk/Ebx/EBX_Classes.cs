@@ -75,9 +75,9 @@ namespace FrostySdk.Ebx
 			// folded in as hash = hash * 16777619 ^ fieldHash, in unchecked int arithmetic that
 			// wraps on overflow. For example, with offset 0 the first step gives -2128831035 *
 			// 16777619 ^ 0, truncated to 32 bits. Changing the field order changes the result.
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.offset.GetHashCode();
-			return hashCode * 16777619 ^ this.count.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.offset.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.count.GetHashCode();
 		}
 	}
 
@@ -123,10 +123,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
+			int hashCode = FNV1Hash.Init;
 			// This throws NullReferenceException if parameters has been set to null. Equals just
 			// compares the null reference and does not throw.
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -266,19 +266,19 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
+			int hashCode = FNV1Hash.Init;
 			// This calls GetHashCode on the CString instance, while Equals compares the string
 			// conversion. Equality and hashing agree only if CString hashes by its text. A
 			// null-valued name throws here if CString is a reference type.
-			hashCode = hashCode * 16777619 ^ this.name.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.offset.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.count.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.name.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.offset.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.count.GetHashCode();
 			// The list hashes come from List<T>.GetHashCode, which is reference-based. Hashing is
 			// therefore consistent with the reference comparison in Equals, but it ignores list
 			// contents.
-			hashCode = hashCode * 16777619 ^ this.ownerIds.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.property.GetHashCode();
-			return hashCode * 16777619 ^ this.centered.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.ownerIds.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.property.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.centered.GetHashCode();
 		}
 	}
 
@@ -341,8 +341,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.playthroughId.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.playthroughId.GetHashCode();
 		}
 	}
 
@@ -386,8 +386,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -446,8 +446,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -512,9 +512,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.slotId.GetHashCode();
-			return hashCode * 16777619 ^ this.view.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.slotId.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.view.GetHashCode();
 		}
 	}
 
@@ -558,8 +558,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -619,9 +619,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.slotId.GetHashCode();
-			return hashCode * 16777619 ^ this.name.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.slotId.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.name.GetHashCode();
 		}
 	}
 
@@ -665,8 +665,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -726,9 +726,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.offset.GetHashCode();
-			return hashCode * 16777619 ^ this.count.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.offset.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.count.GetHashCode();
 		}
 	}
 
@@ -772,8 +772,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -853,10 +853,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.offset.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.count.GetHashCode();
-			return hashCode * 16777619 ^ this.metadata.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.offset.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.count.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.metadata.GetHashCode();
 		}
 	}
 
@@ -900,8 +900,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -1034,16 +1034,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
+			int hashCode = FNV1Hash.Init;
 			// This hashes afterMissionId first, which is FieldIndex 2. Reordering these lines
 			// changes every hash value even when the objects are equal. Equal objects still hash
 			// alike, because both sides use the same order.
-			hashCode = hashCode * 16777619 ^ this.afterMissionId.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.playthroughId.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.count.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.offset.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.includeDefinitions.GetHashCode();
-			return hashCode * 16777619 ^ this.includeExpired.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.afterMissionId.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.playthroughId.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.count.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.offset.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.includeDefinitions.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.includeExpired.GetHashCode();
 		}
 	}
 
@@ -1087,8 +1087,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ this.parameters.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ this.parameters.GetHashCode();
 		}
 	}
 
@@ -1178,9 +1178,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.Quantity.GetHashCode();
-			return hashCode * 16777619 ^ this.Item.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.Quantity.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ this.Item.GetHashCode();
 		}
 	}
 

@@ -226,39 +226,39 @@ namespace FrostySdk.Ebx
         {
             // 2166136261 is larger than int.MaxValue, so the cast has to be unchecked to compile.
             // It keeps the same 32 bits as the negative int -2128831035.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // In the default unchecked context the multiply wraps at 32 bits instead of throwing.
             // For example, the first step is -2128831035 * 16777619 truncated to an int, then
             // XORed with BoneSocket's hash.
-            hash = (hash * 16777619) ^ BoneSocket.GetHashCode();
-            hash = (hash * 16777619) ^ CapsuleLength.GetHashCode();
-            hash = (hash * 16777619) ^ CapsuleRadius.GetHashCode();
-            hash = (hash * 16777619) ^ WeakPointBlueprint.GetHashCode();
-            hash = (hash * 16777619) ^ WeakPointAppearanceItem.GetHashCode();
-            hash = (hash * 16777619) ^ WeakPointMaterial.GetHashCode();
-            hash = (hash * 16777619) ^ IsActiveProvider.GetHashCode();
-            hash = (hash * 16777619) ^ WeakPointDamageMultiplierProvider.GetHashCode();
-            hash = (hash * 16777619) ^ OverrideDamageMultipliersProvider.GetHashCode();
-            hash = (hash * 16777619) ^ HitEffect.GetHashCode();
-            hash = (hash * 16777619) ^ HitSoundEffect.GetHashCode();
-            hash = (hash * 16777619) ^ CanBeDestroyedProvider.GetHashCode();
-            hash = (hash * 16777619) ^ CanBeDamagedWhenShieldsUpProvider.GetHashCode();
-            hash = (hash * 16777619) ^ HealthProvider.GetHashCode();
-            hash = (hash * 16777619) ^ DestructionBonusDamageProvider.GetHashCode();
-            hash = (hash * 16777619) ^ DestructionImpactPackage.GetHashCode();
-            hash = (hash * 16777619) ^ DestructionEffect.GetHashCode();
-            hash = (hash * 16777619) ^ DestructionSoundEffect.GetHashCode();
-            hash = (hash * 16777619) ^ DestroyedWeakPointBlueprint.GetHashCode();
-            hash = (hash * 16777619) ^ DestroyedWeakPointAppearanceItem.GetHashCode();
-            hash = (hash * 16777619) ^ DestroyedAppearanceSlot.GetHashCode();
-            hash = (hash * 16777619) ^ CanGibProvider.GetHashCode();
-            hash = (hash * 16777619) ^ GibEffect.GetHashCode();
-            hash = (hash * 16777619) ^ GibSoundEffect.GetHashCode();
-            hash = (hash * 16777619) ^ GibAppearanceSlot.GetHashCode();
-            hash = (hash * 16777619) ^ GibbedAppearanceItem.GetHashCode();
-            hash = (hash * 16777619) ^ DisableWeakpointOnDeath.GetHashCode();
-            hash = (hash * 16777619) ^ UseAsCollisionCapsule.GetHashCode();
-            hash = (hash * 16777619) ^ RequiresTargetedDamage.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoneSocket.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CapsuleLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CapsuleRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeakPointBlueprint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeakPointAppearanceItem.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeakPointMaterial.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsActiveProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeakPointDamageMultiplierProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverrideDamageMultipliersProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HitEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HitSoundEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CanBeDestroyedProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CanBeDamagedWhenShieldsUpProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HealthProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestructionBonusDamageProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestructionImpactPackage.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestructionEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestructionSoundEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestroyedWeakPointBlueprint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestroyedWeakPointAppearanceItem.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DestroyedAppearanceSlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CanGibProvider.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GibEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GibSoundEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GibAppearanceSlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GibbedAppearanceItem.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DisableWeakpointOnDeath.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseAsCollisionCapsule.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RequiresTargetedDamage.GetHashCode();
             return hash;
         }
 
@@ -589,8 +589,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Value.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
             return hash;
         }
 
@@ -642,8 +642,8 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ WeaponAugmentType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ WeaponAugmentType.GetHashCode();
             return hash;
         }
 
@@ -683,9 +683,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Sound.GetHashCode();
-            hash = (hash * 16777619) ^ Requirements.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Sound.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Requirements.GetHashCode();
             return hash;
         }
 
@@ -734,8 +734,8 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Values.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Values.GetHashCode();
             return hash;
         }
 

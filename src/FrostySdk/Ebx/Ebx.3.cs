@@ -130,11 +130,11 @@ namespace FrostySdk.Ebx
         {
             // This is the FNV offset basis, 2166136261, written as a signed int. Each field then
             // multiplies by the FNV prime and XORs in its own hash.
-            int __result = -2128831035;
+            int __result = FNV1Hash.Init;
             // The field order matters. Swapping these two lines changes every hash, though Equals
             // stays the same.
-            __result = __result * 16777619 ^ WeaponCustomizationSocket.GetHashCode();
-            __result = __result * 16777619 ^ Unlock.GetHashCode();
+            __result = __result * FNV1Hash.Prime ^ WeaponCustomizationSocket.GetHashCode();
+            __result = __result * FNV1Hash.Prime ^ Unlock.GetHashCode();
             return __result;
         }
 
@@ -483,11 +483,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int __result = -2128831035;
-            __result = __result * 16777619 ^ XQuant.GetHashCode();
-            __result = __result * 16777619 ^ YQuant.GetHashCode();
-            __result = __result * 16777619 ^ ZQuant.GetHashCode();
-            __result = __result * 16777619 ^ WQuant.GetHashCode();
+            int __result = FNV1Hash.Init;
+            __result = __result * FNV1Hash.Prime ^ XQuant.GetHashCode();
+            __result = __result * FNV1Hash.Prime ^ YQuant.GetHashCode();
+            __result = __result * FNV1Hash.Prime ^ ZQuant.GetHashCode();
+            __result = __result * FNV1Hash.Prime ^ WQuant.GetHashCode();
             return __result;
         }
 

@@ -535,14 +535,14 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset value, then for each member multiply by
             // 16777619 and XOR in that member's hash.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The multiply overflows int almost at once. In the default unchecked context it wraps
             // around. Under checked arithmetic it would throw OverflowException.
-            hash = (hash * 16777619) ^ AnimIndexList.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AnimIndexList.GetHashCode();
             // A uint's hash is its bit pattern as an int, so TotalWeights 3 mixes in 3.
-            hash = (hash * 16777619) ^ TotalWeights.GetHashCode();
-            hash = (hash * 16777619) ^ AnimType.GetHashCode();
-            hash = (hash * 16777619) ^ NumAnimIndices.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TotalWeights.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AnimType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NumAnimIndices.GetHashCode();
             return hash;
         }
     }

@@ -90,17 +90,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ UndeployFinished.GetHashCode();
-			hash = hash * 16777619 ^ CameraFreeWeight.GetHashCode();
-			hash = hash * 16777619 ^ Deploy1P.GetHashCode();
-			hash = hash * 16777619 ^ SkipDeploy1P.GetHashCode();
-			hash = hash * 16777619 ^ NumberOfBulletsLeftInMag.GetHashCode();
-			hash = hash * 16777619 ^ MagCapacity.GetHashCode();
-			hash = hash * 16777619 ^ HideWeapon1p.GetHashCode();
-			hash = hash * 16777619 ^ WeaponCharmPosition.GetHashCode();
-			hash = hash * 16777619 ^ WeaponCharmRelativeCollisionPlanePosition.GetHashCode();
-			hash = hash * 16777619 ^ WeaponCharmRotationOffset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ UndeployFinished.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CameraFreeWeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Deploy1P.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SkipDeploy1P.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NumberOfBulletsLeftInMag.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MagCapacity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HideWeapon1p.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponCharmPosition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponCharmRelativeCollisionPlanePosition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponCharmRotationOffset.GetHashCode();
 			return hash;
 		}
 	}
@@ -201,20 +201,20 @@ namespace FrostySdk.Ebx
 			// This is an FNV-style multiply-then-xor over the fields. 2166136261 is larger than
 			// int.MaxValue, so it needs the unchecked cast and starts as -2128831035. Later
 			// products wrap silently in C#'s default unchecked context.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ TransitionCurve.GetHashCode();
-			hash = hash * 16777619 ^ TransitionDuration.GetHashCode();
-			hash = hash * 16777619 ^ SparseInterpolationStep.GetHashCode();
-			hash = hash * 16777619 ^ DestinationStateIndex.GetHashCode();
-			hash = hash * 16777619 ^ EdgeId.GetHashCode();
-			hash = hash * 16777619 ^ EdgeEventServer.GetHashCode();
-			hash = hash * 16777619 ^ EdgeEventClient.GetHashCode();
-			hash = hash * 16777619 ^ EdgeIdCan.GetHashCode();
-			hash = hash * 16777619 ^ EdgeIdStart.GetHashCode();
-			hash = hash * 16777619 ^ EdgeIdDone.GetHashCode();
-			hash = hash * 16777619 ^ InterruptsTransition.GetHashCode();
-			hash = hash * 16777619 ^ SkipInterpolationOnServer.GetHashCode();
-			hash = hash * 16777619 ^ SparseInterpolationOnServer.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TransitionCurve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TransitionDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SparseInterpolationStep.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DestinationStateIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EdgeId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EdgeEventServer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EdgeEventClient.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EdgeIdCan.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EdgeIdStart.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EdgeIdDone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InterruptsTransition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SkipInterpolationOnServer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SparseInterpolationOnServer.GetHashCode();
 			return hash;
 		}
 	}
@@ -303,11 +303,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Transform.GetHashCode();
-			hash = hash * 16777619 ^ StateIdInitialTransform.GetHashCode();
-			hash = hash * 16777619 ^ Edges.GetHashCode();
-			hash = hash * 16777619 ^ CustomPropertyValues.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Transform.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StateIdInitialTransform.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Edges.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CustomPropertyValues.GetHashCode();
 			return hash;
 		}
 	}

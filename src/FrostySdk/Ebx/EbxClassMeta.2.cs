@@ -233,9 +233,9 @@ namespace FrostySdk.Ebx {
                 // lets the multiply wrap instead of throwing on overflow. Each field is folded in
                 // the order Equals compares them, so swapping lines changes every stored hash
                 // value.
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ AliasTree.GetHashCode();
-                hash = hash * 16777619 ^ Tree.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ AliasTree.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Tree.GetHashCode();
                 return hash;
             }
         }
@@ -258,9 +258,9 @@ namespace FrostySdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ Concept.GetHashCode();
-                hash = hash * 16777619 ^ Intent.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Concept.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Intent.GetHashCode();
                 return hash;
             }
         }
@@ -299,11 +299,11 @@ namespace FrostySdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ InputConcepts.GetHashCode();
-                hash = hash * 16777619 ^ Label.GetHashCode();
-                hash = hash * 16777619 ^ Highlighted.GetHashCode();
-                hash = hash * 16777619 ^ Disabled.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ InputConcepts.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Label.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Highlighted.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Disabled.GetHashCode();
                 return hash;
             }
         }
@@ -360,14 +360,14 @@ namespace FrostySdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ Description.GetHashCode();
-                hash = hash * 16777619 ^ ShortDescription.GetHashCode();
-                hash = hash * 16777619 ^ DisplayAsPercentage.GetHashCode();
-                hash = hash * 16777619 ^ DisplayDecimals.GetHashCode();
-                hash = hash * 16777619 ^ DisplaySign.GetHashCode();
-                hash = hash * 16777619 ^ InvertUIDisplay.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Description.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShortDescription.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DisplayAsPercentage.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DisplayDecimals.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DisplaySign.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InvertUIDisplay.GetHashCode();
                 return hash;
             }
         }
@@ -407,11 +407,11 @@ namespace FrostySdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ StatReference.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ StatReference.GetHashCode();
                 // This hashes the CString while Equals compares its string form; the two agree
                 // only if CString's hash follows its text.
-                hash = hash * 16777619 ^ AggregatedStatKey.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AggregatedStatKey.GetHashCode();
                 return hash;
             }
         }
@@ -442,10 +442,10 @@ namespace FrostySdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ AnimationControlled.GetHashCode();
-                hash = hash * 16777619 ^ CannedAnimation.GetHashCode();
-                hash = hash * 16777619 ^ EnableSetPositionRigOp.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ AnimationControlled.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CannedAnimation.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EnableSetPositionRigOp.GetHashCode();
                 return hash;
             }
         }

@@ -194,9 +194,9 @@ namespace FrostySdk.Ebx
 			// FNV-style combining: start from the offset basis, then for each field multiply by
 			// the prime and XOR in its hash. The order of the fields changes the result, so keep
 			// it in step with Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AntBool.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AntBool.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 16, "Ant")]
@@ -592,9 +592,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Condition.GetHashCode();
-			return (hash * 16777619) ^ AppearanceData.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AppearanceData.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 12, "Contact")]
@@ -770,15 +770,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// List<T>.GetHashCode is the reference hash, so it agrees with the == list comparison
 			// in Equals.
-			hash = (hash * 16777619) ^ Slots.GetHashCode();
-			hash = (hash * 16777619) ^ MaterialName.GetHashCode();
-			hash = (hash * 16777619) ^ SlotMaterials.GetHashCode();
-			hash = (hash * 16777619) ^ MaterialHash.GetHashCode();
-			hash = (hash * 16777619) ^ ShaderParameterHandle.GetHashCode();
-			return (hash * 16777619) ^ IsTextureParam.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Slots.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaterialName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SlotMaterials.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaterialHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShaderParameterHandle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsTextureParam.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 20, "Contact")]

@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 			// 16777619 and 2166136261 are the 32-bit FNV prime and offset basis. The unchecked
 			// cast lets the basis, which is above int.MaxValue, wrap into a negative int instead
 			// of failing to compile.
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			// The multiply sits in an unchecked context by default, so overflow wraps silently.
 			// List.GetHashCode is reference-based, which matches the reference comparison in
 			// Equals. If the list has been set to null, this line throws NullReferenceException.

@@ -282,10 +282,10 @@ namespace FrostySdk.Ebx
 			// These are the 32-bit FNV offset basis and prime. Each step multiplies the running
 			// hash by the prime and then XORs in the next field's hash, so field order changes the
 			// result.
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// 2166136261 exceeds int.MaxValue. It needs the unchecked cast to fold into a negative
 			// int with the same bits.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// The multiplications are meant to wrap on overflow. Compiling with overflow checking
 			// turned on would make them throw.
@@ -507,8 +507,8 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style mixing as the sibling class. Two instances with equal fields
 			// in both classes therefore produce the same hash value.
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 
 			hash = (hash * p) ^ OverridePriority.GetHashCode();
 			hash = (hash * p) ^ ScanlineLowMult.GetHashCode();

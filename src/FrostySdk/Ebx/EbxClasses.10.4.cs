@@ -281,11 +281,11 @@ namespace FrostySdk.Ebx
             // throwing. The (int) cast reinterprets the basis as a negative Int32.
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // The order of the mixing steps matters. Swapping the two field lines gives
                 // different hash values for the same data.
-                hash = (hash * 16777619) ^ Channels.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Channels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }
@@ -342,9 +342,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ NumChannels.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ NumChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

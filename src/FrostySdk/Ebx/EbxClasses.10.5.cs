@@ -469,18 +469,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Category.GetHashCode();
-			hash = hash * 16777619 ^ MaxSimultaneous.GetHashCode();
-			hash = hash * 16777619 ^ MaxVarietySimultaneous.GetHashCode();
-			hash = hash * 16777619 ^ SpawnPointProbability.GetHashCode();
-			hash = hash * 16777619 ^ SpawnPointCooldown.GetHashCode();
-			hash = hash * 16777619 ^ NonPersistencePolicy.GetHashCode();
-			hash = hash * 16777619 ^ MaxObjectsToLightPersist.GetHashCode();
-			hash = hash * 16777619 ^ MaxObjectsToFullPersist.GetHashCode();
-			hash = hash * 16777619 ^ TuningOverride.GetHashCode();
-			hash = hash * 16777619 ^ AllowDisablingOfInnerRadius.GetHashCode();
-			hash = hash * 16777619 ^ SpawnPointOccupiedBySpawns.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Category.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxSimultaneous.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxVarietySimultaneous.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpawnPointProbability.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpawnPointCooldown.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NonPersistencePolicy.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxObjectsToLightPersist.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxObjectsToFullPersist.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TuningOverride.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AllowDisablingOfInnerRadius.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpawnPointOccupiedBySpawns.GetHashCode();
 			return hash;
 		}
 
@@ -568,11 +568,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SpawnOuterRange.GetHashCode();
-			hash = hash * 16777619 ^ SpawnInnerRange.GetHashCode();
-			hash = hash * 16777619 ^ DeSpawnOuterRange.GetHashCode();
-			hash = hash * 16777619 ^ RearRangeScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SpawnOuterRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpawnInnerRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DeSpawnOuterRange.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RearRangeScale.GetHashCode();
 			return hash;
 		}
 
@@ -698,10 +698,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Category.GetHashCode();
-			hash = hash * 16777619 ^ TuningOverride.GetHashCode();
-			hash = hash * 16777619 ^ ShouldPersist.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Category.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TuningOverride.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShouldPersist.GetHashCode();
 			return hash;
 		}
 

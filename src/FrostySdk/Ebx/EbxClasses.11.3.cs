@@ -191,19 +191,19 @@ namespace FrostySdk.Ebx
         {
             // Each step is "multiply, then xor", so field order matters. Swapping two lines
             // changes every hash. Keep the same fields as Equals so that equal objects hash alike.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Rect and Color are hashed through Vec4.GetHashCode. A null Vec4 assigned through the
             // setter would throw here.
-            hash = hash * 16777619 ^ Rect.GetHashCode();
-            hash = hash * 16777619 ^ Color.GetHashCode();
-            hash = hash * 16777619 ^ DitherSize.GetHashCode();
-            hash = hash * 16777619 ^ RotationDegrees.GetHashCode();
-            hash = hash * 16777619 ^ Falloff.GetHashCode();
-            hash = hash * 16777619 ^ Intensity.GetHashCode();
-            hash = hash * 16777619 ^ Limit.GetHashCode();
-            hash = hash * 16777619 ^ DitherType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DitherSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RotationDegrees.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Falloff.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Intensity.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Limit.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DitherType.GetHashCode();
             // The flag byte is folded in last, matching its position at the end of Equals.
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -279,10 +279,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ Dummy.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ RenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -387,12 +387,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ FirstRenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ SecondRenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ BlendMode.GetHashCode();
-            hash = hash * 16777619 ^ Dummy.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ FirstRenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SecondRenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -490,11 +490,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ Dummy.GetHashCode();
-            hash = hash * 16777619 ^ Vertical.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ RenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Vertical.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -585,11 +585,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ ClippingRect.GetHashCode();
-            hash = hash * 16777619 ^ Rect.GetHashCode();
-            hash = hash * 16777619 ^ Color.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ ClippingRect.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -657,10 +657,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ Dummy.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ RenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -729,10 +729,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ Dummy.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ RenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -824,11 +824,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Rect.GetHashCode();
-            hash = hash * 16777619 ^ ReferencePosition.GetHashCode();
-            hash = hash * 16777619 ^ DepthTestingEnabled.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ReferencePosition.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DepthTestingEnabled.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 
@@ -921,11 +921,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ RenderTargetId.GetHashCode();
-            hash = hash * 16777619 ^ ObscuredAlpha.GetHashCode();
-            hash = hash * 16777619 ^ Dummy.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ RenderTargetId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ObscuredAlpha.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
     /// <summary>
@@ -1014,11 +1014,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Rect.GetHashCode();
-            hash = hash * 16777619 ^ ReferencePosition.GetHashCode();
-            hash = hash * 16777619 ^ DepthTestingEnabled.GetHashCode();
-            return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ReferencePosition.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DepthTestingEnabled.GetHashCode();
+            return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -380,8 +380,8 @@ namespace FrostySdk.Ebx
 			// by the FNV prime, so the value depends on field order; unchecked lets the product
 			// wrap instead of throwing on overflow.
 			var hash = unchecked((int) 2166136261L);
-			hash = unchecked((hash * 0x01000193) ^ CommunicationMode.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ CommunicationKeyHash.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CommunicationMode.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CommunicationKeyHash.GetHashCode());
 			return hash;
 		}
 	}

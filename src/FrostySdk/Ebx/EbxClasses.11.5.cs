@@ -787,11 +787,11 @@ namespace FrostySdk.Ebx
 			// here as its signed int value), then for each field multiply by the FNV prime
 			// 16777619 and XOR in that field's hash. Unchecked int arithmetic wraps on overflow,
 			// which the scheme relies on.
-			int fx = -2128831035;
+			int fx = FNV1Hash.Init;
 			// Hash the same two fields that Equals compares, in a fixed order. Objects that
 			// compare equal then always hash equal.
-			fx = fx * 16777619 ^ CenterPoint.GetHashCode();
-			fx = fx * 16777619 ^ Radius.GetHashCode();
+			fx = fx * FNV1Hash.Prime ^ CenterPoint.GetHashCode();
+			fx = fx * FNV1Hash.Prime ^ Radius.GetHashCode();
 			return fx;
 		}
 

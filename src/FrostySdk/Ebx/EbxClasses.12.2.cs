@@ -266,19 +266,19 @@ namespace FrostySdk.Ebx
 		{
 			// Hash starts from the 32-bit FNV offset basis (2166136261 read as a signed int) and
 			// each step multiplies by the FNV prime before XOR-ing in the next field's hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiplications overflow on almost every step, so they must stay unchecked; in a
 			// checked build context they would throw OverflowException.
 			unchecked
 			{
 				// Fields are folded in the same order Equals compares them, so two paddings that
 				// compare equal also hash equal; keep both lists in step if a field is added.
-				hash = (hash * 16777619) ^ ContextIconPadding.GetHashCode();
-				hash = (hash * 16777619) ^ MarkerIconPadding.GetHashCode();
-				hash = (hash * 16777619) ^ PlacementDotPadding.GetHashCode();
-				hash = (hash * 16777619) ^ PlacementAnimPadding.GetHashCode();
-				hash = (hash * 16777619) ^ LocationNamePadding.GetHashCode();
-				hash = (hash * 16777619) ^ DistancePadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ContextIconPadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MarkerIconPadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlacementDotPadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlacementAnimPadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LocationNamePadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DistancePadding.GetHashCode();
 			}
 			return hash;
 		}

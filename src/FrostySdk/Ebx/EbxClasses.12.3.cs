@@ -51,14 +51,14 @@ namespace FrostySdk.Ebx
 			{
 				// The cast of 2166136261 only compiles inside unchecked, because the value exceeds
 				// int.MaxValue. It wraps to -2128831035.
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ Rect.GetHashCode();
-				hash = hash * 16777619 ^ Color.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
 				// List.GetHashCode is reference-based, matching the reference comparison in
 				// Equals. A null list throws a NullReferenceException.
-				hash = hash * 16777619 ^ Images.GetHashCode();
-				hash = hash * 16777619 ^ progress.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Images.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ progress.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}
@@ -147,15 +147,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ Rect.GetHashCode();
-				hash = hash * 16777619 ^ Color.GetHashCode();
-				hash = hash * 16777619 ^ MarkdownTextEntries.GetHashCode();
-				hash = hash * 16777619 ^ Text.GetHashCode();
-				hash = hash * 16777619 ^ ScrollOffset.GetHashCode();
-				hash = hash * 16777619 ^ AnimationProgress.GetHashCode();
-				hash = hash * 16777619 ^ UsesPad.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MarkdownTextEntries.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ScrollOffset.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AnimationProgress.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UsesPad.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}
@@ -267,17 +267,17 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ FontColor.GetHashCode();
-				hash = hash * 16777619 ^ FontEffect.GetHashCode();
-				hash = hash * 16777619 ^ FontStyle.GetHashCode();
-				hash = hash * 16777619 ^ OverflowPolicy.GetHashCode();
-				hash = hash * 16777619 ^ VerticalAlignment.GetHashCode();
-				hash = hash * 16777619 ^ HorizontalAlignment.GetHashCode();
-				hash = hash * 16777619 ^ RowSpacing.GetHashCode();
-				hash = hash * 16777619 ^ WordWrap.GetHashCode();
-				hash = hash * 16777619 ^ UsePixelSnap.GetHashCode();
-				hash = hash * 16777619 ^ StoreContent.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ FontColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FontEffect.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FontStyle.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ OverflowPolicy.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ RowSpacing.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ WordWrap.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UsePixelSnap.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StoreContent.GetHashCode();
 				return hash;
 			}
 		}
@@ -408,19 +408,19 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ Config.GetHashCode();
-				hash = hash * 16777619 ^ KeyboardFontColor.GetHashCode();
-				hash = hash * 16777619 ^ KeyboardRectangleColor.GetHashCode();
-				hash = hash * 16777619 ^ StyleMapConfig.GetHashCode();
-				hash = hash * 16777619 ^ AnimationAsset.GetHashCode();
-				hash = hash * 16777619 ^ BlurLightnessSettings.GetHashCode();
-				hash = hash * 16777619 ^ MinimumFontSize.GetHashCode();
-				hash = hash * 16777619 ^ LocalPlayerId.GetHashCode();
-				hash = hash * 16777619 ^ Dummy.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-				hash = hash * 16777619 ^ UseFontColor.GetHashCode();
-				hash = hash * 16777619 ^ BlurredFill.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Config.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ KeyboardFontColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ KeyboardRectangleColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StyleMapConfig.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AnimationAsset.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ BlurLightnessSettings.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MinimumFontSize.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ LocalPlayerId.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UseFontColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ BlurredFill.GetHashCode();
 				return hash;
 			}
 		}
@@ -576,9 +576,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ PlayerName.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ PlayerName.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}
@@ -626,12 +626,12 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ PlayerTransform.GetHashCode();
-				hash = hash * 16777619 ^ Rect.GetHashCode();
-				hash = hash * 16777619 ^ Color.GetHashCode();
-				hash = hash * 16777619 ^ VectorPolygonDynamicParams.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ PlayerTransform.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ VectorPolygonDynamicParams.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}
@@ -709,16 +709,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ CaptureAreas.GetHashCode();
-				hash = hash * 16777619 ^ CaptureAreaColor.GetHashCode();
-				hash = hash * 16777619 ^ OutlineColor.GetHashCode();
-				hash = hash * 16777619 ^ VectorPolygonStaticParams.GetHashCode();
-				hash = hash * 16777619 ^ WorldRadius.GetHashCode();
-				hash = hash * 16777619 ^ OutlineLineWidth.GetHashCode();
-				hash = hash * 16777619 ^ Dummy.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-				hash = hash * 16777619 ^ EnableOutline.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ CaptureAreas.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CaptureAreaColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ OutlineColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ VectorPolygonStaticParams.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ WorldRadius.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ OutlineLineWidth.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EnableOutline.GetHashCode();
 				return hash;
 			}
 		}

@@ -87,13 +87,13 @@ namespace FrostySdk.Ebx
 			// signed int, and 16777619 is the FNV prime. Each step multiplies, then XORs in the
 			// next field's hash. Overflow wraps silently in the default unchecked context, which
 			// this mixing relies on.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are mixed in the same order Equals compares them. Reordering these lines
 			// changes every hash value but not equality.
-			hash = (hash * 16777619) ^ OverrideDeadZone.GetHashCode();
-			hash = (hash * 16777619) ^ AnalogInput.GetHashCode();
-			hash = (hash * 16777619) ^ XAxisConceptIdentifier.GetHashCode();
-			return (hash * 16777619) ^ YAxisConceptIdentifier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideDeadZone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AnalogInput.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XAxisConceptIdentifier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ YAxisConceptIdentifier.GetHashCode();
 		}
 
 		protected float _OverrideDeadZone;
@@ -207,12 +207,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1 scheme as the other hashed types here: the offset basis, then
 			// multiply-and-XOR for Name and then DataType.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Name is a CString value initialised to default, and DataType starts as a new
 			// TypeRef. Entries created by the class itself therefore hash without a null check. If
 			// DataType is later set to null, this line throws.
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ DataType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ DataType.GetHashCode();
 		}
 
 		protected CString _Name = default(CString);
@@ -578,12 +578,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style mixing in the same field order as Equals. The bool hash of AllowRepeat
 			// is folded in last.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OverrideRepeatSpeedSec.GetHashCode();
-			hash = (hash * 16777619) ^ OverrideRepeatDelaySec.GetHashCode();
-			hash = (hash * 16777619) ^ InputAction.GetHashCode();
-			hash = (hash * 16777619) ^ ConceptIdentifier.GetHashCode();
-			return (hash * 16777619) ^ AllowRepeat.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OverrideRepeatSpeedSec.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideRepeatDelaySec.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InputAction.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConceptIdentifier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AllowRepeat.GetHashCode();
 		}
 
 		protected float _OverrideRepeatSpeedSec;

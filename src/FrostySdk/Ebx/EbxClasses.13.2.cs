@@ -60,11 +60,11 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mix: start from the 32-bit offset basis, multiply by the FNV prime,
 			// then xor each field's hash, so ValueType and Name both feed the result in that
 			// order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ValueType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ValueType.GetHashCode();
 			// GetHashCode uses Name.GetHashCode while Equals compares Name as a string; keep both
 			// keyed on the same content so equal records land in the same hash bucket.
-			return (hash * 16777619) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 28, "CasablancaShared")]

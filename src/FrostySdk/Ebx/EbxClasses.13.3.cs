@@ -47,14 +47,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Calls GetHashCode on the field itself, so a null assigned through the setter throws
 			// NullReferenceException here.
-			hash = (hash * 16777619) ^ PlayerTransform.GetHashCode();
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ LineWidth.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerTransform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineWidth.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -181,14 +181,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null list assigned through the setter throws here.
-			hash = (hash * 16777619) ^ CombatAreaVertices.GetHashCode();
-			hash = (hash * 16777619) ^ CombatAreaIndices.GetHashCode();
-			hash = (hash * 16777619) ^ CornerType.GetHashCode();
-			hash = (hash * 16777619) ^ WorldRadius.GetHashCode();
-			hash = (hash * 16777619) ^ Dummy.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CombatAreaVertices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CombatAreaIndices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -328,11 +328,11 @@ namespace FrostySdk.Ebx
 		{
 			// Four fields are mixed. Starting from the offset basis, each step is hash = hash *
 			// 16777619 ^ field hash, with wraparound.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ LineWidth.GetHashCode();
-			hash = (hash * 16777619) ^ LineFuzz.GetHashCode();
-			hash = (hash * 16777619) ^ SquareSize.GetHashCode();
-			return (hash * 16777619) ^ MaxRange.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ LineWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineFuzz.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SquareSize.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MaxRange.GetHashCode();
 		}
 
 		[EbxFieldMeta(24886, 0u, null, false, 0)]
@@ -429,14 +429,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PlayerTransform.GetHashCode();
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PlayerTransform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
 			// Here the nested params' own GetHashCode is used. A null assigned through the setter
 			// throws.
-			hash = (hash * 16777619) ^ RadarGridDynamicParams.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RadarGridDynamicParams.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		[FieldIndex(0)]
@@ -556,14 +556,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PlayerTransform.GetHashCode();
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PlayerTransform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
 			// List hashing does not look at the elements, so element edits leave this hash
 			// unchanged.
-			hash = (hash * 16777619) ^ Icons.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Icons.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		[EbxFieldMeta(26660, 0u, null, false, 0)]
@@ -680,15 +680,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// DirectionShapeAsset is not initialized below. It is hashed as whatever default its
 			// type gives.
-			hash = (hash * 16777619) ^ DirectionShapeAsset.GetHashCode();
-			hash = (hash * 16777619) ^ DirectionShapeSize.GetHashCode();
-			hash = (hash * 16777619) ^ WorldRadius.GetHashCode();
-			hash = (hash * 16777619) ^ IconType.GetHashCode();
-			hash = (hash * 16777619) ^ Dummy.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionShapeAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectionShapeSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -823,17 +823,17 @@ namespace FrostySdk.Ebx
 		{
 			// Ten fields are mixed in declaration order. Keep this list in step with the fields
 			// compared in Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ VectorPolygonDynamicParams.GetHashCode();
-			hash = (hash * 16777619) ^ CornerRoundness.GetHashCode();
-			hash = (hash * 16777619) ^ TopLeftCornerRoundness.GetHashCode();
-			hash = (hash * 16777619) ^ TopRightCornerRoundness.GetHashCode();
-			hash = (hash * 16777619) ^ BottomLeftCornerRoundness.GetHashCode();
-			hash = (hash * 16777619) ^ BottomRightCornerRoundness.GetHashCode();
-			hash = (hash * 16777619) ^ GlowWidth.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VectorPolygonDynamicParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CornerRoundness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TopLeftCornerRoundness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TopRightCornerRoundness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BottomLeftCornerRoundness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BottomRightCornerRoundness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GlowWidth.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>

@@ -297,14 +297,14 @@ namespace FrostySdk.Ebx
 			// Hash follows the 32-bit FNV-1 pattern: start from the offset basis 0x811c9dc5, then
 			// for each field multiply by the prime 0x1000193 and XOR in the field's hash. The
 			// multiply wraps on overflow in the default unchecked context.
-			int hash = unchecked((int)0x811c9dc5);
+			int hash = FNV1Hash.Init;
 			// Field order matters here: swapping two lines changes the result, so keep it matching
 			// the order used in Equals.
-			hash = hash * 0x1000193 ^ totalCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ totalCount.GetHashCode();
 			// The list's hash comes from the list object itself, which matches the reference
 			// comparison in Equals.
-			hash = hash * 0x1000193 ^ list.GetHashCode();
-			hash = hash * 0x1000193 ^ cap.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ list.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ cap.GetHashCode();
 			return hash;
 		}
 
@@ -553,15 +553,15 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811c9dc5);
+			int hash = FNV1Hash.Init;
 			// Same FNV-1 chaining as the other records, over all six fields in Equals order. Keep
 			// the two lists of fields in step.
-			hash = hash * 0x1000193 ^ name.GetHashCode();
-			hash = hash * 0x1000193 ^ i18nName.GetHashCode();
-			hash = hash * 0x1000193 ^ i18nDescription.GetHashCode();
-			hash = hash * 0x1000193 ^ locName.GetHashCode();
-			hash = hash * 0x1000193 ^ locDescription.GetHashCode();
-			hash = hash * 0x1000193 ^ index.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nDescription.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ locName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ locDescription.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ index.GetHashCode();
 			return hash;
 		}
 
@@ -892,13 +892,13 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811c9dc5);
-			hash = hash * 0x1000193 ^ categoryId.GetHashCode();
-			hash = hash * 0x1000193 ^ name.GetHashCode();
-			hash = hash * 0x1000193 ^ i18nTitle.GetHashCode();
-			hash = hash * 0x1000193 ^ i18nDescription.GetHashCode();
-			hash = hash * 0x1000193 ^ index.GetHashCode();
-			hash = hash * 0x1000193 ^ visible.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ categoryId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nTitle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nDescription.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ index.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ visible.GetHashCode();
 			return hash;
 		}
 
@@ -1101,14 +1101,14 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811c9dc5);
-			hash = hash * 0x1000193 ^ name.GetHashCode();
-			hash = hash * 0x1000193 ^ i18nTitle.GetHashCode();
-			hash = hash * 0x1000193 ^ i18nDescription.GetHashCode();
-			hash = hash * 0x1000193 ^ targetCount.GetHashCode();
-			hash = hash * 0x1000193 ^ interval.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nTitle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ i18nDescription.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ targetCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ interval.GetHashCode();
 			// Hashes the list object, consistent with the reference comparison in Equals.
-			hash = hash * 0x1000193 ^ activities.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ activities.GetHashCode();
 			return hash;
 		}
 
@@ -1236,10 +1236,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 over the three list references, in the same order as Equals.
-			int hash = unchecked((int)0x811c9dc5);
-			hash = hash * 0x1000193 ^ currencies.GetHashCode();
-			hash = hash * 0x1000193 ^ xp.GetHashCode();
-			hash = hash * 0x1000193 ^ items.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ currencies.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ xp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ items.GetHashCode();
 			return hash;
 		}
 

@@ -440,34 +440,34 @@ namespace FrostySdk.Ebx
 			// Hash mixing runs in C#'s default unchecked context, so each multiply by 16777619
 			// wraps around Int32 instead of throwing. The seed -2128831035 and this prime are the
 			// 32-bit FNV constants, multiply then XOR per field.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// TargetOffset is hashed first even though it is declared last. Equal field values
 			// give an equal hash only if the per-field order here stays the same on every run.
-			hash = (hash * 16777619) ^ TargetOffset.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutDistanceType.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutDistance.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutAngle.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutXZAngle.GetHashCode();
-			hash = (hash * 16777619) ^ HeightDifference.GetHashCode();
-			hash = (hash * 16777619) ^ MinTargetAngleFromForwardDirection.GetHashCode();
-			hash = (hash * 16777619) ^ MaxTargetAngleFromForwardDirection.GetHashCode();
-			hash = (hash * 16777619) ^ MaxResults.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceSortingWeight.GetHashCode();
-			hash = (hash * 16777619) ^ AngleSortingWeight.GetHashCode();
-			hash = (hash * 16777619) ^ SortOutputMode.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutFriendly.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutEnemies.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutSpecificControllable.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutAllButSquad.GetHashCode();
-			hash = (hash * 16777619) ^ SelectOnlyFirstMatching.GetHashCode();
-			hash = (hash * 16777619) ^ FilterClearLineOfSight.GetHashCode();
-			hash = (hash * 16777619) ^ IgnoreCharactersForLos.GetHashCode();
-			hash = (hash * 16777619) ^ IgnoreSeeThroughMaterial.GetHashCode();
-			hash = (hash * 16777619) ^ IgnorePenetrableMaterial.GetHashCode();
-			hash = (hash * 16777619) ^ UseEyePositionForLos.GetHashCode();
-			hash = (hash * 16777619) ^ PoseFilter.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutDeadControllables.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOutShieldedCharacters.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutDistanceType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutXZAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeightDifference.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinTargetAngleFromForwardDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxTargetAngleFromForwardDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxResults.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceSortingWeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleSortingWeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SortOutputMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutFriendly.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutEnemies.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutSpecificControllable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutAllButSquad.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectOnlyFirstMatching.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterClearLineOfSight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IgnoreCharactersForLos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IgnoreSeeThroughMaterial.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IgnorePenetrableMaterial.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseEyePositionForLos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PoseFilter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutDeadControllables.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOutShieldedCharacters.GetHashCode();
 			return hash;
 		}
 	}

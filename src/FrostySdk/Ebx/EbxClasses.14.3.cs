@@ -117,18 +117,18 @@ namespace FrostySdk.Ebx
 			{
 				// 2166136261 exceeds int.MaxValue, so the cast only compiles inside `unchecked`.
 				// It becomes -2128831035 as an int.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Each step multiplies by 16777619 and then XORs in one field's hash, so field
 				// order changes the result. Every reference field must be non-null here, or this
 				// throws NullReferenceException.
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ VectorPolygonDynamicParams.GetHashCode();
-				result = (result * 16777619) ^ DynamicScanlineParams.GetHashCode();
-				result = (result * 16777619) ^ Radius.GetHashCode();
-				result = (result * 16777619) ^ CornerRoundness.GetHashCode();
-				result = (result * 16777619) ^ GlowWidth.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ VectorPolygonDynamicParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DynamicScanlineParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Radius.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CornerRoundness.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ GlowWidth.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}
@@ -269,17 +269,17 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ VectorPolygonStaticParams.GetHashCode();
-				result = (result * 16777619) ^ Sides.GetHashCode();
-				result = (result * 16777619) ^ LineWidthBehavior.GetHashCode();
-				result = (result * 16777619) ^ CornerType.GetHashCode();
-				result = (result * 16777619) ^ RoundedCornerType.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ Fill.GetHashCode();
-				result = (result * 16777619) ^ Rotate.GetHashCode();
-				result = (result * 16777619) ^ FitToSize.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ VectorPolygonStaticParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Sides.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ LineWidthBehavior.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CornerType.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RoundedCornerType.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Fill.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Rotate.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FitToSize.GetHashCode();
 				return result;
 			}
 		}
@@ -357,11 +357,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ Texture.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Texture.GetHashCode();
 				return result;
 			}
 		}
@@ -430,11 +430,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ VectorPolygonDynamicParams.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ VectorPolygonDynamicParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}
@@ -539,15 +539,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ VectorPolygonStaticParams.GetHashCode();
-				result = (result * 16777619) ^ DashWidth.GetHashCode();
-				result = (result * 16777619) ^ DashSpace.GetHashCode();
-				result = (result * 16777619) ^ DashOffset.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ Rotate.GetHashCode();
-				result = (result * 16777619) ^ UseDash.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ VectorPolygonStaticParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DashWidth.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DashSpace.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DashOffset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Rotate.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseDash.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}
@@ -620,11 +620,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ SoftEdgeSize.GetHashCode();
-				result = (result * 16777619) ^ RenderTargetId.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ SoftEdgeSize.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RenderTargetId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}
@@ -711,14 +711,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
 				// List.GetHashCode is the reference hash, which matches the reference comparison
 				// in Equals. Assigning a null list makes this throw.
-				result = (result * 16777619) ^ Amplitudes.GetHashCode();
-				result = (result * 16777619) ^ UseSecondaryColor.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Amplitudes.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseSecondaryColor.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}
@@ -808,13 +808,13 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ PrimaryColor.GetHashCode();
-				result = (result * 16777619) ^ SecondaryColor.GetHashCode();
-				result = (result * 16777619) ^ CornerRoundness.GetHashCode();
-				result = (result * 16777619) ^ SampleWidth.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ PrimaryColor.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SecondaryColor.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CornerRoundness.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SampleWidth.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}

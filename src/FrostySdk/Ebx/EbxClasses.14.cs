@@ -68,14 +68,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// FNV-1a style mixing: start from the 32-bit offset basis 2166136261 and, per field,
 			// multiply by the prime 16777619 then XOR the field hash. Overflow wraps silently
 			// because the project does not enable checked arithmetic here. Field order matters:
 			// swapping two lines changes every hash.
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ TypeGuid.GetHashCode();
-			hash = hash * 16777619 ^ SortKey.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TypeGuid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SortKey.GetHashCode();
 			return hash;
 		}
 	}
@@ -352,13 +352,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1a style mix as the other value types; all six offsets feed the hash in
 			// declaration order, which must match the fields Equals compares.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Update.GetHashCode();
-			hash = hash * 16777619 ^ Deactivate.GetHashCode();
-			hash = hash * 16777619 ^ Destruct.GetHashCode();
-			hash = hash * 16777619 ^ EntryPointRegister.GetHashCode();
-			hash = hash * 16777619 ^ Construct.GetHashCode();
-			hash = hash * 16777619 ^ Activate.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Update.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Deactivate.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Destruct.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EntryPointRegister.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Construct.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Activate.GetHashCode();
 			return hash;
 		}
 	}
@@ -409,9 +409,9 @@ namespace FrostySdk.Ebx
 		{
 			// Two fields hashed in order; swapping Offset and Size values produces a different
 			// hash, so (4, 8) and (8, 4) stay distinct.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			hash = hash * 16777619 ^ Size.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Size.GetHashCode();
 			return hash;
 		}
 	}

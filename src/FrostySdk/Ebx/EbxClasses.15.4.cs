@@ -46,11 +46,11 @@ namespace FrostySdk.Ebx
 				// FNV-1a style hash: start from the 32-bit offset basis 2166136261 and, for each
 				// field, multiply by the prime 16777619 then xor in that field's hash. The cast
 				// and multiply wrap, which unchecked allows instead of throwing on overflow.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Fields are mixed in the same order Equals compares them, so objects that compare
 				// equal always get the same hash.
-				result = result * 16777619 ^ Value.GetHashCode();
-				result = result * 16777619 ^ PropertyId.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Value.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PropertyId.GetHashCode();
 				return result;
 			}
 		}
@@ -92,11 +92,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// The same FNV-style mixing as the Vec3 override, applied over the same two fields
 				// in the same order as Equals.
-				result = result * 16777619 ^ Value.GetHashCode();
-				result = result * 16777619 ^ PropertyId.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Value.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PropertyId.GetHashCode();
 				return result;
 			}
 		}
@@ -377,14 +377,14 @@ namespace FrostySdk.Ebx
 			{
 				// The fields are mixed in the order Equals compares them; changing a field means
 				// changing both methods together.
-				int result = (int)2166136261;
-				result = result * 16777619 ^ IndicatorOffscreenTransform.GetHashCode();
-				result = result * 16777619 ^ IndicatorWorldPosition.GetHashCode();
-				result = result * 16777619 ^ ScreenScale.GetHashCode();
-				result = result * 16777619 ^ IndicatorScaleSetting.GetHashCode();
-				result = result * 16777619 ^ HasYellowCard.GetHashCode();
-				result = result * 16777619 ^ IsOffscreen.GetHashCode();
-				result = result * 16777619 ^ IsPowerBarEnabled.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ IndicatorOffscreenTransform.GetHashCode();
+				result = result * FNV1Hash.Prime ^ IndicatorWorldPosition.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ScreenScale.GetHashCode();
+				result = result * FNV1Hash.Prime ^ IndicatorScaleSetting.GetHashCode();
+				result = result * FNV1Hash.Prime ^ HasYellowCard.GetHashCode();
+				result = result * FNV1Hash.Prime ^ IsOffscreen.GetHashCode();
+				result = result * FNV1Hash.Prime ^ IsPowerBarEnabled.GetHashCode();
 				return result;
 			}
 		}
@@ -542,14 +542,14 @@ namespace FrostySdk.Ebx
 			{
 				// The same FNV-style fold as the other value types: each step multiplies by
 				// 16777619, then xors in the next field's hash.
-				int result = (int)2166136261;
-				result = result * 16777619 ^ Pos.GetHashCode();
-				result = result * 16777619 ^ EndColour.GetHashCode();
-				result = result * 16777619 ^ StartColour.GetHashCode();
-				result = result * 16777619 ^ Angle1.GetHashCode();
-				result = result * 16777619 ^ Radius.GetHashCode();
-				result = result * 16777619 ^ Angle0.GetHashCode();
-				result = result * 16777619 ^ NumDivision.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ Pos.GetHashCode();
+				result = result * FNV1Hash.Prime ^ EndColour.GetHashCode();
+				result = result * FNV1Hash.Prime ^ StartColour.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Angle1.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Radius.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Angle0.GetHashCode();
+				result = result * FNV1Hash.Prime ^ NumDivision.GetHashCode();
 				return result;
 			}
 		}

@@ -725,9 +725,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime. Each field is folded in as hash = (hash * prime) ^
 			// fieldHash, so swapping the field order changes the result.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ items.GetHashCode();
-			hash = (hash * 16777619) ^ Namespace.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ items.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Namespace.GetHashCode();
 			return hash;
 		}
 		
@@ -766,10 +766,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// payload must be non-null. Its hash depends on the items list reference, not on the
 			// list contents.
-			hash = (hash * 16777619) ^ payload.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ payload.GetHashCode();
 			return hash;
 		}
 		
@@ -816,9 +816,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style fold as ConsumeDto. Both ids must be non-null when hashed.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ itemId.GetHashCode();
-			hash = (hash * 16777619) ^ targetId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ itemId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ targetId.GetHashCode();
 			return hash;
 		}
 		

@@ -250,12 +250,12 @@ namespace FrostySdk.Ebx
             // Hash starts from the 32-bit FNV offset basis and folds in each field with
             // multiply-then-xor by the FNV prime, wrapping on overflow in the default unchecked
             // context.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Transform is hashed by its own GetHashCode, so a null Transform throws here but not
             // in Equals.
-            hash = (hash * 16777619) ^ Transform.GetHashCode();
-            hash = (hash * 16777619) ^ Opacity.GetHashCode();
-            hash = (hash * 16777619) ^ Enabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Opacity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
             return hash;
         }
     }

@@ -111,18 +111,18 @@ namespace FrostySdk.Ebx
 				// FNV-1a style start: 2166136261 is the 32-bit offset basis and 16777619 the
 				// prime. The cast wraps the basis to a negative int, and unchecked lets each
 				// multiply overflow silently instead of throwing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Order matters: each step multiplies the running hash before XOR, so swapping two
 				// fields changes the result. Each field must be non-null here or GetHashCode
 				// throws, which the field initializers guarantee only until a setter stores null.
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
-				hash = (hash * 16777619) ^ SteerLeftRight.GetHashCode();
-				hash = (hash * 16777619) ^ AccelerateBrake.GetHashCode();
-				hash = (hash * 16777619) ^ Pitch.GetHashCode();
-				hash = (hash * 16777619) ^ Roll.GetHashCode();
-				hash = (hash * 16777619) ^ RelativeForwardAngle.GetHashCode();
-				hash = (hash * 16777619) ^ DisableTimer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SteerLeftRight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AccelerateBrake.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Pitch.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Roll.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RelativeForwardAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisableTimer.GetHashCode();
 
 				return hash;
 			}
@@ -386,25 +386,25 @@ namespace FrostySdk.Ebx
         {
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Active.GetHashCode();
-				hash = (hash * 16777619) ^ Aborted.GetHashCode();
-				hash = (hash * 16777619) ^ IsRevivingActor.GetHashCode();
-				hash = (hash * 16777619) ^ IsRevivableActor.GetHashCode();
-				hash = (hash * 16777619) ^ SequenceTime.GetHashCode();
-				hash = (hash * 16777619) ^ IsRevivable.GetHashCode();
-				hash = (hash * 16777619) ^ IsInjured.GetHashCode();
-				hash = (hash * 16777619) ^ IsRagdollOnBack.GetHashCode();
-				hash = (hash * 16777619) ^ ReviverDistance.GetHashCode();
-				hash = (hash * 16777619) ^ ReviverPosition.GetHashCode();
-				hash = (hash * 16777619) ^ ReviveePosition.GetHashCode();
-				hash = (hash * 16777619) ^ ReviveAngle.GetHashCode();
-				hash = (hash * 16777619) ^ ReviveeSlopePitch.GetHashCode();
-				hash = (hash * 16777619) ^ ReviveeSlopeRoll.GetHashCode();
-				hash = (hash * 16777619) ^ ReviveType.GetHashCode();
-				hash = (hash * 16777619) ^ PredictedRevive.GetHashCode();
-				hash = (hash * 16777619) ^ PredictedReviveType.GetHashCode();
-				hash = (hash * 16777619) ^ SkipReviveAnimation.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Active.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Aborted.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsRevivingActor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsRevivableActor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SequenceTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsRevivable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsInjured.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsRagdollOnBack.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviverDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviverPosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviveePosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviveAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviveeSlopePitch.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviveeSlopeRoll.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReviveType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PredictedRevive.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PredictedReviveType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SkipReviveAnimation.GetHashCode();
 				return hash;
 			}
 		}

@@ -246,16 +246,16 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis and, per field, multiply by the
 			// FNV prime and xor in that field's hash. The arithmetic is unchecked by default, so
 			// the multiplication wraps on overflow instead of throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Field order in this chain matters. Reordering the lines changes every hash value,
 			// though not equality, so hashes stored anywhere from an earlier build would stop
 			// matching.
-			hash = (hash * 16777619) ^ Pos4.GetHashCode();
-			hash = (hash * 16777619) ^ Pos2.GetHashCode();
-			hash = (hash * 16777619) ^ Pos.GetHashCode();
-			hash = (hash * 16777619) ^ Pos3.GetHashCode();
-			hash = (hash * 16777619) ^ Material.GetHashCode();
-			return (hash * 16777619) ^ InZone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Pos4.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Pos2.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Pos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Pos3.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Material.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InZone.GetHashCode();
 		}
 	}
 	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]

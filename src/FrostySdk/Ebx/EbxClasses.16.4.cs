@@ -116,11 +116,11 @@ namespace FrostySdk.Ebx
         {
             // Seed and multiplier are the 32-bit FNV offset basis and prime. Multiplication wraps
             // silently in the default unchecked context, so large intermediate values never throw.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Hashes the list reference, consistent with Equals comparing references. Throws
             // NullReferenceException if Tags has been set to null, while Equals on the same object
             // returns false without throwing.
-            hash = hash * 16777619 ^ Tags.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Tags.GetHashCode();
             return hash;
         }
         /// <summary>
@@ -148,10 +148,10 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // uint.GetHashCode returns the value's bits as int. For DataID = 1 the hash is
             // -2128831035 * 16777619 ^ 1 after 32-bit wraparound.
-            hash = hash * 16777619 ^ DataID.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DataID.GetHashCode();
             return hash;
         }
         public ContentUpdateData() { }
@@ -255,14 +255,14 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Each field is folded in order, so swapping Action with another int field would
             // change the hash. Keep this order in step with the fields compared in Equals.
-            hash = hash * 16777619 ^ this.Action.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Action.GetHashCode();
             // float.GetHashCode gives 0.0 and -0.0 the same hash, so equal values under == still
             // hash alike.
-            hash = hash * 16777619 ^ DeadZone.GetHashCode();
-            hash = hash * 16777619 ^ Delay.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DeadZone.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Delay.GetHashCode();
             return hash;
         }
         public ControllerLookAtActionEntityInputActionData() { }
@@ -579,14 +579,14 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The fold order follows field index 0 to 4. If a field is added to Equals, add it
             // here as well so that equal values keep equal hashes.
-            hash = hash * 16777619 ^ StringID.GetHashCode();
-            hash = hash * 16777619 ^ VoiceVariant.GetHashCode();
-            hash = hash * 16777619 ^ LanguageVariant.GetHashCode();
-            hash = hash * 16777619 ^ FaceFXLength.GetHashCode();
-            hash = hash * 16777619 ^ VOLength.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ StringID.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VoiceVariant.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LanguageVariant.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FaceFXLength.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VOLength.GetHashCode();
             return hash;
         }
         public ConversationLocalizedLineLength() { }

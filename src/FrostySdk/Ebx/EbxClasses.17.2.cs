@@ -493,7 +493,7 @@ namespace FrostySdk.Ebx
   {
    // 2166136261 does not fit in an int, so the unchecked cast wraps it to -2128831035; this is the
    // usual FNV offset basis.
-   int result = unchecked((int)2166136261);
+   int result = FNV1Hash.Init;
 
    // Both multiplications by 16777619 overflow routinely, so they must stay unchecked or a checked
    // build would throw.
@@ -502,10 +502,10 @@ namespace FrostySdk.Ebx
     // Each step multiplies first, then XORs in the next hash; for example -2128831035 * 16777619
     // wraps before the first list hash is mixed in, so swapping the two lines changes every
     // result.
-    result = result * 16777619 ^ (_CurrentUnlocks.GetHashCode());
+    result = result * FNV1Hash.Prime ^ (_CurrentUnlocks.GetHashCode());
     // If either list property was set to null, this method throws a NullReferenceException; the
     // field initializers only guarantee non-null lists until a setter replaces them.
-    result = result * 16777619 ^ (_ReplacementUnlocks.GetHashCode());
+    result = result * FNV1Hash.Prime ^ (_ReplacementUnlocks.GetHashCode());
    }
 
    return result;

@@ -205,10 +205,10 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mix: -2128831035 is the 32-bit offset basis 2166136261 read as a signed
 			// int, and 16777619 is the FNV prime. Each field is folded in by multiply-then-xor, so
 			// field order changes the hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Destination.GetHashCode();
-			hash = hash * 16777619 ^ Journals.GetHashCode();
-			return hash * 16777619 ^ Tasks.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Destination.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Journals.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Tasks.GetHashCode();
 		}
 	}
 
@@ -931,10 +931,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the same two fields Equals compares, so equal records give equal hashes.
-			hash = hash * 16777619 ^ destinationId.GetHashCode();
-			return hash * 16777619 ^ msgs.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ destinationId.GetHashCode();
+			return hash * FNV1Hash.Prime ^ msgs.GetHashCode();
 		}
 	}
 

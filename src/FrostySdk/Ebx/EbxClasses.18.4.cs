@@ -326,10 +326,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// FNV-1 offset basis; the cast wraps to a negative int, which is why this block is
 				// unchecked.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 	
 				// FNV-1 order: multiply by the prime first, then XOR in the field hash. Overflow
 				// of hash * p wraps instead of throwing because of unchecked.

@@ -261,11 +261,11 @@ namespace FrostySdk.Ebx
 					// The hash starts from the 32-bit FNV offset basis and each step multiplies by
 					// the FNV prime before folding in one list's hash; unchecked lets the product
 					// wrap instead of throwing.
-					int hash = (int)2166136261;
+					int hash = FNV1Hash.Init;
 					// List hashes here are reference-based, which keeps this consistent with
 					// Equals: equal instances share the same lists and so get the same hash.
-					hash = hash * 16777619 ^ Channels.GetHashCode();
-					hash = hash * 16777619 ^ Writers.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ Channels.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ Writers.GetHashCode();
 					return (hash);
 				}
 			}

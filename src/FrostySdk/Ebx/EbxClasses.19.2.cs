@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Name is folded in before Value. Swapping them changes every stored hash, because
 			// each step multiplies the result so far.
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 			return hash;
 		}
 	}
@@ -758,12 +758,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ XUid.GetHashCode();
-			hash = (hash * 16777619) ^ NucleusId.GetHashCode();
-			hash = (hash * 16777619) ^ PersonaId.GetHashCode();
-			hash = (hash * 16777619) ^ SceNpId.GetHashCode();
-			hash = (hash * 16777619) ^ PersonaName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ XUid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NucleusId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PersonaId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SceNpId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PersonaName.GetHashCode();
 			return hash;
 		}
 	}
@@ -1005,19 +1005,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ GameGroupId.GetHashCode();
-			hash = (hash * 16777619) ^ PartyId.GetHashCode();
-			hash = (hash * 16777619) ^ PersonaId.GetHashCode();
-			hash = (hash * 16777619) ^ this.SpartaUserId.GetHashCode();
-			hash = (hash * 16777619) ^ OriginalPartyId.GetHashCode();
-			hash = (hash * 16777619) ^ DisplayName.GetHashCode();
-			hash = (hash * 16777619) ^ Rank.GetHashCode();
-			hash = (hash * 16777619) ^ ProfileImageUrl.GetHashCode();
-			hash = (hash * 16777619) ^ OnlineId.GetHashCode();
-			hash = (hash * 16777619) ^ JoinStatus.GetHashCode();
-			hash = (hash * 16777619) ^ MemberAttributes.GetHashCode();
-			hash = (hash * 16777619) ^ IsLeader.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ GameGroupId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PartyId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PersonaId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SpartaUserId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OriginalPartyId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rank.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProfileImageUrl.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OnlineId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ JoinStatus.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MemberAttributes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsLeader.GetHashCode();
 			return hash;
 		}
 	}

@@ -114,12 +114,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.MetersToAwayEndzone.GetHashCode();
-			hash = hash * 16777619 ^ this.MetersToAwayEndline.GetHashCode();
-			hash = hash * 16777619 ^ this.MetersToSideline.GetHashCode();
-			hash = hash * 16777619 ^ this.MetersToHomeEndline.GetHashCode();
-			hash = hash * 16777619 ^ this.MetersToHomeEndzone.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.MetersToAwayEndzone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MetersToAwayEndline.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MetersToSideline.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MetersToHomeEndline.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MetersToHomeEndzone.GetHashCode();
 			return hash;
 		}
 	}
@@ -359,10 +359,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ this.CheckForIdle.GetHashCode();
-			hash = hash * 16777619 ^ this.CompleteCallback.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.CheckForIdle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.CompleteCallback.GetHashCode();
 			return hash;
 		}
 	}

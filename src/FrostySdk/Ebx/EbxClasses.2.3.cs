@@ -141,26 +141,26 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The seed and multiplier are the 32-bit FNV offset basis and prime; unchecked
             // arithmetic lets each step wrap on overflow instead of throwing.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Multiply binds tighter than xor, so each step is (hash * 16777619) ^ field hash,
             // which makes the result depend on field order; reordering these lines changes every
             // stored hash.
-            hash = hash * 16777619 ^ IsAnimationControlled.GetHashCode();
-			hash = hash * 16777619 ^ AntCurrentSpeed.GetHashCode();
-			hash = hash * 16777619 ^ Translation.GetHashCode();
-			hash = hash * 16777619 ^ RotationQuat.GetHashCode();
-			hash = hash * 16777619 ^ OutMovementSpeed.GetHashCode();
-			hash = hash * 16777619 ^ OutRelativeMove.GetHashCode();
-			hash = hash * 16777619 ^ OutFacingAngle.GetHashCode();
-			hash = hash * 16777619 ^ OutRelativeFacingAngle.GetHashCode();
-			hash = hash * 16777619 ^ IsPhysicsDrivenBehavior.GetHashCode();
-			hash = hash * 16777619 ^ EnablePhysicsMotion.GetHashCode();
-			hash = hash * 16777619 ^ EnableSteering.GetHashCode();
-			hash = hash * 16777619 ^ Sprint.GetHashCode();
-			hash = hash * 16777619 ^ GunDown.GetHashCode();
-			hash = hash * 16777619 ^ AimPitch.GetHashCode();
-			hash = hash * 16777619 ^ AiAimPitchValue.GetHashCode();
-			hash = hash * 16777619 ^ AiHasFocusAim.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ IsAnimationControlled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AntCurrentSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Translation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RotationQuat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OutMovementSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OutRelativeMove.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OutFacingAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OutRelativeFacingAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsPhysicsDrivenBehavior.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EnablePhysicsMotion.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EnableSteering.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Sprint.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GunDown.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AimPitch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AiAimPitchValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AiHasFocusAim.GetHashCode();
             return hash;
         }
         
@@ -234,9 +234,9 @@ namespace FrostySdk.Ebx {
         /// Same FNV-style fold as the larger binding, over two fields in declaration order.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ RelativeAim.GetHashCode();
-			hash = hash * 16777619 ^ DesiredSteering.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ RelativeAim.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DesiredSteering.GetHashCode();
             return hash;
         }
         
@@ -537,8 +537,8 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // With one field the hash is the FNV basis times the prime, xored with that field's
             // hash.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ ProjectileFiringState.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ ProjectileFiringState.GetHashCode();
             return hash;
         }
         

@@ -284,9 +284,9 @@ namespace FrostySdk.Ebx {
                 // and then XORs in the next field's hash, so swapping AwardStat and Challenge
                 // gives a different hash. unchecked lets the multiply wrap instead of throwing on
                 // overflow.
-                int hash = (int)2166136261;
-                hash = (hash*16777619) ^ AwardStat.GetHashCode();
-                hash = (hash*16777619) ^ Challenge.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash*FNV1Hash.Prime) ^ AwardStat.GetHashCode();
+                hash = (hash*FNV1Hash.Prime) ^ Challenge.GetHashCode();
                 return hash;
             }
         }
@@ -362,11 +362,11 @@ namespace FrostySdk.Ebx {
                 // Same multiply-then-XOR chain as ChallengeAward, over the four fields in
                 // declaration order. Days=1,Hours=0 and Days=0,Hours=1 hash differently because
                 // order matters.
-                int hash = (int)2166136261;
-                hash = (hash*16777619) ^ Days.GetHashCode();
-                hash = (hash*16777619) ^ Hours.GetHashCode();
-                hash = (hash*16777619) ^ Minutes.GetHashCode();
-                hash = (hash*16777619) ^ Seconds.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash*FNV1Hash.Prime) ^ Days.GetHashCode();
+                hash = (hash*FNV1Hash.Prime) ^ Hours.GetHashCode();
+                hash = (hash*FNV1Hash.Prime) ^ Minutes.GetHashCode();
+                hash = (hash*FNV1Hash.Prime) ^ Seconds.GetHashCode();
                 return hash;
             }
         }
@@ -777,10 +777,10 @@ namespace FrostySdk.Ebx {
             {
                 // Same hash chain over Translation, Scale and Rotation; it depends on Vec3 and
                 // Vec4 hashing their components consistently with the == used in Equals.
-                int hash = (int)2166136261;
-                hash = (hash*16777619) ^ Translation.GetHashCode();
-                hash = (hash*16777619) ^ Scale.GetHashCode();
-                hash = (hash*16777619) ^ Rotation.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash*FNV1Hash.Prime) ^ Translation.GetHashCode();
+                hash = (hash*FNV1Hash.Prime) ^ Scale.GetHashCode();
+                hash = (hash*FNV1Hash.Prime) ^ Rotation.GetHashCode();
                 return hash;
             }
         }

@@ -920,12 +920,12 @@ namespace FrostySdk.Ebx
 			// multiply by the FNV prime 16777619 and xor in the field hash. The multiply wraps
 			// silently because the project does not compile in checked mode, which is intended
 			// here.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ DimeConfigurationFile.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ DimeConfigurationFile.GetHashCode());
 			// Field order matters: swapping DimeConfigurationFile and Platform would give a
 			// different hash for the same values, so keep this order if hashes are ever persisted
 			// or compared across builds.
-			return (hash * 16777619) ^ Platform.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Platform.GetHashCode();
 		}
 	}
 	/// <summary>

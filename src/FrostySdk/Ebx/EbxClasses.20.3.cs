@@ -380,10 +380,10 @@ public class SetActiveCharacterQueryParameters
 	{
 		// Seeds with the FNV-1a offset basis and multiplies by the FNV prime; the multiply runs
 		// before the XOR, and the int arithmetic wraps on overflow without throwing.
-		int result = -2128831035;
+		int result = FNV1Hash.Init;
 		// The hash depends only on characterId, matching Equals, which compares only that field as
 		// a string; equal instances therefore hash alike.
-		result = result * 16777619 ^ characterId.GetHashCode();
+		result = result * FNV1Hash.Prime ^ characterId.GetHashCode();
 		return result;
 	}
 	/// <summary>
@@ -416,10 +416,10 @@ public class SetActiveCharacterRequestData
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
+		int result = FNV1Hash.Init;
 		// The cast to object calls the overridden GetHashCode of the parameters, which hashes the
 		// characterId text, the same text their Equals compares.
-		result = result * 16777619 ^ parameters.GetHashCode();
+		result = result * FNV1Hash.Prime ^ parameters.GetHashCode();
 		return result;
 	}
 	/// <summary>
@@ -473,8 +473,8 @@ public class SetCharacterAppearanceRequestParameters
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ characterId.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ characterId.GetHashCode();
 		return result;
 	}
 	protected CString _characterId = new CString();
@@ -514,11 +514,11 @@ public class SetCharacterAppearanceRequestData
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
+		int result = FNV1Hash.Init;
 		// Fields are folded in declaration order. Swapping these two steps changes every hash
 		// value, but equal objects still hash alike.
-		result = result * 16777619 ^ parameters.GetHashCode();
-		result = result * 16777619 ^ payload.GetHashCode();
+		result = result * FNV1Hash.Prime ^ parameters.GetHashCode();
+		result = result * FNV1Hash.Prime ^ payload.GetHashCode();
 		return result;
 	}
 	protected SetCharacterAppearanceRequestParameters _parameters = new SetCharacterAppearanceRequestParameters();
@@ -547,8 +547,8 @@ public class SetCharacterEquipmentQueryParameters
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ characterId.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ characterId.GetHashCode();
 		return result;
 	}
 	protected CString _characterId = new CString();
@@ -583,9 +583,9 @@ public class SetCharacterEquipmentRequestData
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ parameters.GetHashCode();
-		result = result * 16777619 ^ payload.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ parameters.GetHashCode();
+		result = result * FNV1Hash.Prime ^ payload.GetHashCode();
 		return result;
 	}
 	protected SetCharacterEquipmentQueryParameters _parameters = new SetCharacterEquipmentQueryParameters();
@@ -627,9 +627,9 @@ public class SetCharacterNameQueryParameters
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ characterId.GetHashCode();
-		result = result * 16777619 ^ name.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ characterId.GetHashCode();
+		result = result * FNV1Hash.Prime ^ name.GetHashCode();
 		return result;
 	}
 	protected CString _characterId = new CString();
@@ -662,8 +662,8 @@ public class SetCharacterNameRequestData
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ parameters.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ parameters.GetHashCode();
 		return result;
 	}
 	protected SetCharacterNameQueryParameters _parameters = new SetCharacterNameQueryParameters();
@@ -691,8 +691,8 @@ public class SetCharacterSkillTreeQueryParameters
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ characterId.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ characterId.GetHashCode();
 		return result;
 	}
 	protected CString _characterId = new CString();
@@ -727,9 +727,9 @@ public class SetCharacterSkillTreeRequestData
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ parameters.GetHashCode();
-		result = result * 16777619 ^ payload.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ parameters.GetHashCode();
+		result = result * FNV1Hash.Prime ^ payload.GetHashCode();
 		return result;
 	}
 	protected SetCharacterSkillTreeQueryParameters _parameters = new SetCharacterSkillTreeQueryParameters();
@@ -767,11 +767,11 @@ public class SetContentDto
 
 	public override int GetHashCode()
 	{
-		int result = -2128831035;
-		result = result * 16777619 ^ name.GetHashCode();
+		int result = FNV1Hash.Init;
+		result = result * FNV1Hash.Prime ^ name.GetHashCode();
 		// The cast to object boxes the PointerRef before hashing; the value hashed is the same as
 		// calling GetHashCode directly.
-		result = result * 16777619 ^ flags.GetHashCode();
+		result = result * FNV1Hash.Prime ^ flags.GetHashCode();
 		return result;
 	}
 	protected CString _name = new CString();

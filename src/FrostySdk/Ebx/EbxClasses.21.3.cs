@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 			// variant multiplies before XOR and overflow wraps silently in unchecked context.
 			// Equal instances must hash equal, so any field added to Equals must also be mixed in
 			// here, in the same order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SkillGroupIndex.GetHashCode();
-			hash = (hash * 16777619) ^ SkillLineIndex.GetHashCode();
-			hash = (hash * 16777619) ^ Rank.GetHashCode();
-			hash = (hash * 16777619) ^ SkillGroupTypeId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SkillGroupIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillLineIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rank.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillGroupTypeId.GetHashCode();
 			return hash;
 		}
 
@@ -523,9 +523,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other value types: Hash is folded in first, then Index,
 			// so swapping the two fields changes the result. Keep this in step with Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Hash.GetHashCode();
-			hash = (hash * 16777619) ^ Index.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Hash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
 			return hash;
 		}
 

@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 			uint hash = 2166136261u;
 			// Field order matters here; swapping two lines gives a different hash for the same
 			// values, so keep the order in step with Equals.
-			hash = (hash * 16777619) ^ ((uint)DatabaseVersion.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
-			return (int)((hash * 16777619) ^ (uint)Enable.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)DatabaseVersion.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)FieldFlagChanged0.GetHashCode());
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)Enable.GetHashCode());
 		}
 	}
 
@@ -108,12 +108,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint hash = 2166136261u;
-			hash = (hash * 16777619) ^ ((uint)EnlightenData.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)Priority.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)ObjectLayers.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)RenderVisibleBegin.GetHashCode());
-			return (int)((hash * 16777619) ^ (uint)RenderSyncCountdownVisibleEnd.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)EnlightenData.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)Priority.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)ObjectLayers.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)FieldFlagChanged0.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)RenderVisibleBegin.GetHashCode());
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)RenderSyncCountdownVisibleEnd.GetHashCode());
 		}
 	}
 
@@ -202,13 +202,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint hash = 2166136261u;
-			hash = (hash * 16777619) ^ ((uint)SkyColorEnvmap.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)KeyColorEnvmap.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)GroundColorEnvmap.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)FieldFlagChanged0.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)Enable.GetHashCode());
-			hash = (hash * 16777619) ^ ((uint)FieldFlagOverride0.GetHashCode());
-			return (int)((hash * 16777619) ^ (uint)TerrainReflectionsEnable.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)SkyColorEnvmap.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)KeyColorEnvmap.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)GroundColorEnvmap.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)FieldFlagChanged0.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)Enable.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ ((uint)FieldFlagOverride0.GetHashCode());
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)TerrainReflectionsEnable.GetHashCode());
 		}
 	}
 

@@ -130,10 +130,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// The basis exceeds int.MaxValue, so it has to be cast under unchecked to be
 			// reinterpreted as a negative int. A checked constant conversion would not compile.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// This must hash the same content that Equals compares, so that equal items land in
 			// the same hash bucket.
 			hash = (hash * p) ^ category.GetHashCode();
@@ -190,8 +190,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ name.GetHashCode();
 			hash = (hash * p) ^ setting.GetHashCode();
 			return hash;
@@ -254,8 +254,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ party_size.GetHashCode();
 			// List<T> does not override GetHashCode, so this hashes list identity. That matches
 			// the reference test in Equals.
@@ -347,8 +347,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ player_score.GetHashCode();
 			hash = (hash * p) ^ waves_completed.GetHashCode();
 			hash = (hash * p) ^ player_deaths.GetHashCode();
@@ -407,8 +407,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ pid.GetHashCode();
 			hash = (hash * p) ^ friend.GetHashCode();
 			return hash;
@@ -473,8 +473,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ CharacterId.GetHashCode();
 			hash = (hash * p) ^ NameLocalizedStringId.GetHashCode();
 			return hash;
@@ -546,8 +546,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ nuc_id.GetHashCode();
 			hash = (hash * p) ^ pers_id.GetHashCode();
 			return hash;
@@ -665,8 +665,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ Map.GetHashCode();
 			hash = (hash * p) ^ LocationType.GetHashCode();
 			hash = (hash * p) ^ x.GetHashCode();
@@ -799,8 +799,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ ts.GetHashCode();
 			hash = (hash * p) ^ revivedby.GetHashCode();
 			hash = (hash * p) ^ locx.GetHashCode();
@@ -933,8 +933,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			// The hash of the nested objects comes from their own GetHashCode, which the types
 			// shown here do not define.
 			hash = (hash * p) ^ match_settings.GetHashCode();
@@ -1099,8 +1099,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ sdur.GetHashCode();
 			hash = (hash * p) ^ gdur.GetHashCode();
 			hash = (hash * p) ^ gid.GetHashCode();
@@ -1151,8 +1151,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ match_settings.GetHashCode();
 			return hash;
 		}

@@ -152,11 +152,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.VisibilityMask.GetHashCode();
-			hash = hash * 16777619 ^ this.SpawningMask.GetHashCode();
-			hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ this.FieldFlagOverride0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.VisibilityMask.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.SpawningMask.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode();
 			return hash;
 		}
 	}

@@ -551,16 +551,16 @@ namespace FrostySdk.Ebx
 			// (0x811C9DC5 as signed) and 16777619 is the FNV prime. Multiplication wraps silently
 			// because the project does not use checked arithmetic, so overflow is expected and
 			// harmless.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ RequiredWeapon1.GetHashCode();
-			hash = (hash * 16777619) ^ RequiredWeapon2.GetHashCode();
-			hash = (hash * 16777619) ^ Zone.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ MaxNPCs.GetHashCode();
-			hash = (hash * 16777619) ^ RequireConditionA.GetHashCode();
-			hash = (hash * 16777619) ^ RequireConditionB.GetHashCode();
-			hash = (hash * 16777619) ^ RequireSMG.GetHashCode();
-			return (hash * 16777619) ^ PreferCover.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RequiredWeapon1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequiredWeapon2.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Zone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxNPCs.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequireConditionA.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequireConditionB.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequireSMG.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PreferCover.GetHashCode();
 		}
 	}
 	[EbxClassMeta(50, 4, 0, "WorldSim")]
@@ -903,29 +903,29 @@ namespace FrostySdk.Ebx
 			// Same FNV-style fold as EncounterZoneConfig: start from the offset basis, then
 			// multiply by the prime and XOR each field in declaration order. Reordering these
 			// lines changes every hash value.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TerrainColor.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxSkyColor.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxGroundColor.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxSunLightColor.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxBackLightColor.GetHashCode();
-			hash = (hash * 16777619) ^ OpaqueAlphaTestSimpleScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TerrainColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxSkyColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxGroundColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxSunLightColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxBackLightColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OpaqueAlphaTestSimpleScale.GetHashCode();
 			// Float hashes come from float.GetHashCode, which is consistent with the == comparison
 			// in Equals for ordinary values.
-			hash = (hash * 16777619) ^ BounceScale.GetHashCode();
-			hash = (hash * 16777619) ^ SunScale.GetHashCode();
-			hash = (hash * 16777619) ^ CullDistance.GetHashCode();
-			hash = (hash * 16777619) ^ CullRadius.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxBlendMode.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxBlend.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxSunLightColorSize.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxBackLightColorSize.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxBackLightRotationX.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxBackLightRotationY.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ SkyBoxEnable.GetHashCode();
-			return (hash * 16777619) ^ SkyBoxCutBottom.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BounceScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SunScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CullRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxBlendMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxBlend.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxSunLightColorSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxBackLightColorSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxBackLightRotationX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxBackLightRotationY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkyBoxEnable.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SkyBoxCutBottom.GetHashCode();
 		}
 	}
 	[EbxClassMeta(50, 8, 16, "DiceCommonsShared")]

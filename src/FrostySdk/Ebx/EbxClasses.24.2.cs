@@ -619,13 +619,13 @@ namespace FrostySdk.Ebx
 			// FNV-style combine. Start from the 32-bit offset basis and, for each field, multiply
 			// by 16777619 and then XOR in that field's hash. The multiply wraps on overflow
 			// because the code runs unchecked.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The order matters. Hashing DeltaTime first and Ticks second gives a different result
 			// than the reverse, so keep it in step with the order Equals compares the fields.
-			hash = hash * 16777619 ^ DeltaTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DeltaTime.GetHashCode();
 			// Both fields are settable and both feed the hash. Changing either one while the
 			// instance is a dictionary or set key leaves it filed under its old hash.
-			return hash * 16777619 ^ Ticks.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Ticks.GetHashCode();
 		}
 	}
 	[GuidAttribute("b1480812-3a1b-ebb2-9dda-e28c5c9647fa")]

@@ -315,11 +315,11 @@ namespace FrostySdk.Ebx
 			// FNV-1a style fold with offset basis 2166136261 and prime 16777619, combining exactly
 			// the fields Equals compares, so equal snapshots always hash alike. Arithmetic wraps
 			// inside unchecked, so overflow never throws.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Name.GetHashCode is called on the field value, so two snapshots with equal names
 			// give the same first step; adding a field to Equals means adding a step here too.
-			unchecked { hash = (hash * 16777619) ^ Name.GetHashCode(); }
-			unchecked { hash = (hash * 16777619) ^ SnapshotType.GetHashCode(); }
+			unchecked { hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode(); }
+			unchecked { hash = (hash * FNV1Hash.Prime) ^ SnapshotType.GetHashCode(); }
 			return hash;
 		}
 
@@ -717,10 +717,10 @@ namespace FrostySdk.Ebx
 			// Same offset basis and prime as the snapshot hash; each field is folded in the order
 			// Equals checks them, and changing that order changes every hash value but not
 			// equality.
-			int hash = unchecked((int)2166136261);
-			unchecked { hash = (hash * 16777619) ^ BannerState.GetHashCode(); }
-			unchecked { hash = (hash * 16777619) ^ CommonState.GetHashCode(); }
-			unchecked { hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode(); }
+			int hash = FNV1Hash.Init;
+			unchecked { hash = (hash * FNV1Hash.Prime) ^ BannerState.GetHashCode(); }
+			unchecked { hash = (hash * FNV1Hash.Prime) ^ CommonState.GetHashCode(); }
+			unchecked { hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode(); }
 			return hash;
 		}
 

@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The cast reinterprets the unsigned basis, giving -2128831035 as the int seed.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// All fields are mutable. Changing one after the instance is used as a dictionary
 				// key or set member changes its hash and strands that entry.
-				result = (result * 16777619) ^ (Id).GetHashCode();
-				result = (result * 16777619) ^ (Image).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Id).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Image).GetHashCode();
 				return result;
 			}
 		}
@@ -132,11 +132,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// The fields are folded in the same order they are compared in Equals.
-				result = (result * 16777619) ^ (GameMode).GetHashCode();
-				result = (result * 16777619) ^ (LoadingTitle).GetHashCode();
-				result = (result * 16777619) ^ (LoadingDescription).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (GameMode).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (LoadingTitle).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (LoadingDescription).GetHashCode();
 				return result;
 			}
 		}
@@ -190,9 +190,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ (GameMode).GetHashCode();
-				result = (result * 16777619) ^ (RankGateAsset).GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ (GameMode).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (RankGateAsset).GetHashCode();
 				return result;
 			}
 		}
@@ -246,9 +246,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ (GameMode).GetHashCode();
-				result = (result * 16777619) ^ (Variation).GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ (GameMode).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Variation).GetHashCode();
 				return result;
 			}
 		}
@@ -307,10 +307,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ (Name).GetHashCode();
-				result = (result * 16777619) ^ (Id).GetHashCode();
-				result = (result * 16777619) ^ (Realm).GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ (Name).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Id).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Realm).GetHashCode();
 				return result;
 			}
 		}
@@ -373,11 +373,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ (Name).GetHashCode();
-				result = (result * 16777619) ^ (Id).GetHashCode();
-				result = (result * 16777619) ^ (TypeName).GetHashCode();
-				result = (result * 16777619) ^ (Realm).GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ (Name).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Id).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (TypeName).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Realm).GetHashCode();
 				return result;
 			}
 		}
@@ -433,11 +433,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// The float and bool hashes come from the framework. 0.0f and -0.0f compare equal
 				// above, so they must also hash alike for dictionary use.
-				result = (result * 16777619) ^ (AcceptAngle).GetHashCode();
-				result = (result * 16777619) ^ (IgnoreOwner).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (AcceptAngle).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (IgnoreOwner).GetHashCode();
 				return result;
 			}
 		}
@@ -491,9 +491,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ (Channel).GetHashCode();
-				result = (result * 16777619) ^ (Operation).GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ (Channel).GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ (Operation).GetHashCode();
 				return result;
 			}
 		}

@@ -530,26 +530,26 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis, then for each field multiply
 			// by the prime and XOR in its hash. Overflow wraps because the project compiles
 			// unchecked by default; enabling checked arithmetic would make this throw.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The field order here fixes the result, so reordering these lines changes every hash
 			// while leaving Equals unaffected.
-			hash = (hash * 16777619) ^ Rank.GetHashCode();
-			hash = (hash * 16777619) ^ Kills.GetHashCode();
-			hash = (hash * 16777619) ^ Assists.GetHashCode();
-			hash = (hash * 16777619) ^ Deaths.GetHashCode();
-			hash = (hash * 16777619) ^ Score.GetHashCode();
-			hash = (hash * 16777619) ^ Headshots.GetHashCode();
-			hash = (hash * 16777619) ^ Revives.GetHashCode();
-			hash = (hash * 16777619) ^ TimesRevived.GetHashCode();
-			hash = (hash * 16777619) ^ Resupplies.GetHashCode();
-			hash = (hash * 16777619) ^ PrisonerOfWar.GetHashCode();
-			hash = (hash * 16777619) ^ RawKills.GetHashCode();
-			hash = (hash * 16777619) ^ CoopKills.GetHashCode();
-			hash = (hash * 16777619) ^ CoopDeaths.GetHashCode();
-			hash = (hash * 16777619) ^ CoopHeadshots.GetHashCode();
-			hash = (hash * 16777619) ^ CoopRevives.GetHashCode();
-			hash = (hash * 16777619) ^ CoopTimesRevived.GetHashCode();
-			hash = (hash * 16777619) ^ CoopResupplies.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rank.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Kills.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Assists.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Deaths.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Score.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Headshots.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Revives.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimesRevived.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Resupplies.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PrisonerOfWar.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RawKills.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopKills.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopDeaths.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopHeadshots.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopRevives.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopTimesRevived.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopResupplies.GetHashCode();
 			return hash;
 		}
 	}
@@ -778,20 +778,20 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The list fields contribute their reference hash, not a hash of their contents,
 			// matching the reference comparison in Equals.
-			hash = (hash * 16777619) ^ CharacterCustomizationAsset.GetHashCode();
-			hash = (hash * 16777619) ^ CharacterDefinition.GetHashCode();
-			hash = (hash * 16777619) ^ VisualUnlockAssets.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleDefinition.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleCustomizationAsset.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleUnlockAssets.GetHashCode();
-			hash = (hash * 16777619) ^ ClassSpecialization.GetHashCode();
-			hash = (hash * 16777619) ^ ClassSpecializationSelected.GetHashCode();
-			hash = (hash * 16777619) ^ Gender.GetHashCode();
-			hash = (hash * 16777619) ^ SpecTreeUnlocks.GetHashCode();
-			hash = (hash * 16777619) ^ GenerateWeaponLoadout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterCustomizationAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterDefinition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VisualUnlockAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleDefinition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleCustomizationAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleUnlockAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClassSpecialization.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClassSpecializationSelected.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Gender.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpecTreeUnlocks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GenerateWeaponLoadout.GetHashCode();
 			return hash;
 		}
 	}
@@ -837,8 +837,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Weapons.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Weapons.GetHashCode();
 			return hash;
 		}
 	}
@@ -935,11 +935,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Slot.GetHashCode();
-			hash = (hash * 16777619) ^ SoldierWeaponUnlockAsset.GetHashCode();
-			hash = (hash * 16777619) ^ UnlockAssets.GetHashCode();
-			hash = (hash * 16777619) ^ InstanceId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Slot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SoldierWeaponUnlockAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UnlockAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InstanceId.GetHashCode();
 			return hash;
 		}
 	}

@@ -100,23 +100,23 @@ namespace FrostySdk.Ebx {
         {
             // FNV-1a offset basis; the unchecked cast is needed because 2166136261 exceeds
             // int.MaxValue and would not compile as a constant int otherwise.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Multiply-then-xor folds each field in turn, so the order of these lines decides the
             // result; keep it matching the field order used in Equals so equal objects keep equal
             // hashes.
-            hash = (hash * 16777619) ^ NextGenStatsBallPosition.GetHashCode();
-            hash = (hash * 16777619) ^ TeamSecondaryColor.GetHashCode();
-            hash = (hash * 16777619) ^ TeamPrimaryColor.GetHashCode();
-            hash = (hash * 16777619) ^ StatPostfix.GetHashCode();
-            hash = (hash * 16777619) ^ StatName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamLogoId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NextGenStatsBallPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamSecondaryColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamPrimaryColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatPostfix.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamLogoId.GetHashCode();
             // Float hashing follows float.Equals, so 0.0 and -0.0 compare equal with == here yet
             // may hash differently; NaN never equals itself with == above.
-            hash = (hash * 16777619) ^ StatValue.GetHashCode();
-            hash = (hash * 16777619) ^ SignificantFigures.GetHashCode();
-            hash = (hash * 16777619) ^ NextGenStatsStyle.GetHashCode();
-            hash = (hash * 16777619) ^ StatMaximum.GetHashCode();
-            hash = (hash * 16777619) ^ NextGenStatsBallIsVisible.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SignificantFigures.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NextGenStatsStyle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatMaximum.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NextGenStatsBallIsVisible.GetHashCode();
             return hash;
         }
     }
@@ -156,9 +156,9 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode()
         {
             // Same FNV-style fold as the other classes, starting from the offset basis 2166136261.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ RingPosition.GetHashCode();
-            hash = (hash * 16777619) ^ RingIsVisible.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ RingPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RingIsVisible.GetHashCode();
             return hash;
         }
     }
@@ -249,17 +249,17 @@ namespace FrostySdk.Ebx {
         {
             // Overflow in these multiplications wraps in the default unchecked context, which the
             // hash relies on.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ OverallTimerStringFloat.GetHashCode();
-            hash = (hash * 16777619) ^ OverallTimerStringInt.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushPassTimeRemaining.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushLockOutTimeRemaining.GetHashCode();
-            hash = (hash * 16777619) ^ TimerMode.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushLockOutTimePct.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushPassTimePct.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushLockoutFieldLineCanDisplay.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushLockOutTimeExpired.GetHashCode();
-            hash = (hash * 16777619) ^ PassRushLockoutTimerCanDisplay.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ OverallTimerStringFloat.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverallTimerStringInt.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushPassTimeRemaining.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushLockOutTimeRemaining.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TimerMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushLockOutTimePct.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushPassTimePct.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushLockoutFieldLineCanDisplay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushLockOutTimeExpired.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassRushLockoutTimerCanDisplay.GetHashCode();
             return hash;
         }
     }

@@ -946,11 +946,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Calls GetHashCode on the property value directly, so it relies on InstallGroupName
             // being a non-null CString instance. The fields start out as a null-cast CString.
-            hash = hash * 16777619 ^ InstallGroupName.GetHashCode();
-            hash = hash * 16777619 ^ PrettyName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ InstallGroupName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PrettyName.GetHashCode();
             return hash;
         }
     }

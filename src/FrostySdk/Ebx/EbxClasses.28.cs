@@ -150,11 +150,11 @@ namespace FrostySdk.Ebx
 		{
 			// The hash starts from the FNV offset basis and folds each field with the FNV prime,
 			// in declaration order; the products wrap in an unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws NullReferenceException if either list was set to null through its setter.
-			hash = (hash * 16777619) ^ PointColliders.GetHashCode();
-			hash = (hash * 16777619) ^ EllipsoidColliders.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PointColliders.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EllipsoidColliders.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		public GrassCollisionDynamicState()
@@ -342,11 +342,11 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are folded in declaration order, not FieldIndex order; changing that order
 			// changes every hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Enable.GetHashCode();
-			hash = (hash * 16777619) ^ InfiniteGrassEnable.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InfiniteGrassEnable.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 		}
 	}
 
@@ -459,12 +459,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			// Throws NullReferenceException if either handle was set to null; the constructor
 			// alone never leaves one null.
-			hash = (hash * 16777619) ^ GrassHandle.GetHashCode();
-			return (hash * 16777619) ^ ShaderParameterBlockHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GrassHandle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ShaderParameterBlockHandle.GetHashCode();
 		}
 
 		public GrassGeneratedTexturesStaticState()

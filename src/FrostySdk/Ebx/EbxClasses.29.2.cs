@@ -130,12 +130,12 @@ namespace FrostySdk.Ebx
 			// Hash starts from an offset and multiplies by a prime on each step, in the FNV
 			// manner. Name is folded in before Value, so the order of the two steps changes the
 			// result and must stay fixed.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication wraps on overflow here, since the project's default unchecked context
 			// is assumed. Equal Name and Value must give equal hashes, which only holds if CString
 			// hashes by its text as Equals compares it.
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 		protected CString _Name = default;
 		protected CString _Value = default;

@@ -976,11 +976,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-1a's 32-bit offset basis (2166136261 read as a signed int) is multiplied by the
 			// FNV prime and then XORed with the float's hash, so two instances with equal
 			// AspectRatio values always hash the same, as Equals requires.
-			return hash * 16777619 ^ AspectRatio.GetHashCode();
+			return hash * FNV1Hash.Prime ^ AspectRatio.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -194,8 +194,8 @@ namespace FrostySdk.Ebx
 			// These are the FNV prime and offset basis. The offset 2166136261 is above
 			// int.MaxValue (2147483647), so it needs the unchecked cast and becomes -2128831035 as
 			// an int.
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			// Each field multiplies the running hash by the prime and then XORs in the field's own
 			// hash. Overflow wraps silently in the default unchecked context instead of throwing.
 			hash=(hash*p)^MaterialToPenetrate.GetHashCode();
@@ -550,10 +550,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// The same FNV basis and prime as above, here folded over nine fields in the same
 			// order as in Equals.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ AssetGuid.GetHashCode();
 			hash = (hash * p) ^ Rarity.GetHashCode();
 			hash = (hash * p) ^ ItemDefinitionAlias.GetHashCode();
@@ -651,8 +651,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash=(hash*p)^StatsCategory.GetHashCode();
 			hash=(hash*p)^Category.GetHashCode();
 			return hash;
@@ -709,8 +709,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash=(hash*p)^AssetGuids.GetHashCode();
 			hash=(hash*p)^License.GetHashCode();
 			return hash;

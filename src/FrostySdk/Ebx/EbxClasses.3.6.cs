@@ -376,13 +376,13 @@ namespace FrostySdk.Ebx
 			// The seed is above int.MaxValue, so it needs an unchecked cast and becomes a negative
 			// int. The multiplications below rely on C#'s default unchecked arithmetic to wrap
 			// around rather than throw.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// Precedence makes this (hash * 16777619) ^ filter.GetHashCode(): multiply first, then
 			// XOR. Swapping the two steps or reordering these lines changes every hash value,
 			// though equal elements still hash equally.
-			hash = hash * 16777619 ^ filter.GetHashCode();
-			hash = hash * 16777619 ^ value.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ filter.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ value.GetHashCode();
 
 			return hash;
 		}

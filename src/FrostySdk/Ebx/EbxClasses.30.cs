@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
 			// multiply by the FNV prime and xor in that field's hash. The unsigned casts let the
 			// multiply wrap silently instead of depending on checked arithmetic. Fields are folded
 			// in a fixed order, so swapping two of them changes the result.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)Value.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)NodeId.GetHashCode());
 			return (int)(((uint)hash * 16777619u) ^ (uint)FieldId.GetHashCode());
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			return (int)(((uint)hash * 16777619u) ^ (uint)Deltas.GetHashCode());
 		}
 	}
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)FloatParams.GetHashCode());
 			return (int)(((uint)hash * 16777619u) ^ (uint)FieldFlagChanged0.GetHashCode());
 		}
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Offset basis of the fold; changing it changes every hash produced here.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)NodeId.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)Value.GetHashCode());
 			return (int)(((uint)hash * 16777619u) ^ (uint)FieldId.GetHashCode());
@@ -791,7 +791,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			return (int)(((uint)hash * 16777619u) ^ (uint)ValronoDeltas.GetHashCode());
 		}
 	}

@@ -101,10 +101,10 @@ namespace FrostySdk.Ebx
 			// multiply by the prime 16777619 then XOR the field's hash. Overflow wraps silently
 			// because the project does not check arithmetic, so the result is order-dependent:
 			// swapping two lines changes every stored hash.
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ MemOffset.GetHashCode();
-			hash = (hash * 16777619) ^ Hash.GetHashCode();
-			return (hash * 16777619) ^ WrapperType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MemOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Hash.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ WrapperType.GetHashCode();
 		}
 	}
 
@@ -278,13 +278,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ Id.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
 			// Code's own hash is used here while Equals compares its string form, so equal objects
 			// hash alike only if CString hashes by its text.
-			hash = (hash * 16777619) ^ Code.GetHashCode();
-			hash = (hash * 16777619) ^ Threshold.GetHashCode();
-			return (hash * 16777619) ^ CounterAsSourceOfProgression.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Code.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Threshold.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CounterAsSourceOfProgression.GetHashCode();
 		}
 	}
 

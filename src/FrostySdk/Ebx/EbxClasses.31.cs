@@ -98,17 +98,17 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis, then for each field multiply
 			// by the prime 16777619 and XOR in the field's hash. The multiply wraps silently in
 			// the default unchecked context, and field order changes the result.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Category.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Category.GetHashCode();
 			// This is the list's reference hash, matching the reference comparison in Equals.
 			// Equal states therefore still hash alike, but replacing the list changes the hash
 			// even if its contents are identical.
-			hash = (hash * 16777619) ^ Models.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Models.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			// Fields are mixed in a different order from their FieldIndex order, and the Equals
 			// check follows this same order. Any field added to Equals must also be added here, or
 			// equal objects can hash differently.
-			hash = (hash * 16777619) ^ CullIdHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CullIdHandle.GetHashCode();
 			return hash;
 		}
 	}
@@ -498,12 +498,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// ObstructionObject is mixed first although its FieldIndex is 2. Its offset of 0 puts
 			// it first in the stored layout, ahead of the two floats at 8 and 12.
-			hash = (hash * 16777619) ^ ObstructionObject.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionFactor.GetHashCode();
-			hash = (hash * 16777619) ^ ObstructionValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ObstructionObject.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ObstructionValue.GetHashCode();
 			return hash;
 		}
 	}
@@ -631,12 +631,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Transform, FieldFlagChanged0, then Visible is the same order Equals uses. Keep the
 			// two in step when adding fields.
-			hash = (hash * 16777619) ^ Transform.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Visible.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
 			return hash;
 		}
 	}
@@ -734,11 +734,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// With two fields the hash is ((basis * prime) ^ h(Mesh)) * prime ^ h(flag), with each
 			// multiply wrapping in unchecked int arithmetic.
-			hash = (hash * 16777619) ^ Mesh.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -810,12 +810,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Mixed in the same order as the Equals check above. The final value is the wrapped
 			// 32-bit result of the multiply-and-XOR chain.
-			hash = (hash * 16777619) ^ Transform.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Visible.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
 			return hash;
 		}
 	}

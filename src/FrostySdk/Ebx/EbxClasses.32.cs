@@ -280,17 +280,17 @@ namespace FrostySdk.Ebx
 			// 2166136261 as a signed int, the FNV-1a 32-bit offset basis; each step multiplies by
 			// the FNV prime 16777619 before xoring, so a field's effect depends on its position in
 			// the chain.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication wraps silently here because the project default is unchecked; under
 			// checked arithmetic this would throw OverflowException on almost any input.
-			hash = hash * 16777619 ^ PreviousWidth.GetHashCode();
-			hash = hash * 16777619 ^ OscillatorWaveform.GetHashCode();
-			hash = hash * 16777619 ^ Width.GetHashCode();
-			hash = hash * 16777619 ^ Amplitude.GetHashCode();
-			hash = hash * 16777619 ^ Phase.GetHashCode();
-			hash = hash * 16777619 ^ Frequency.GetHashCode();
-			hash = hash * 16777619 ^ PreviousFrequency.GetHashCode();
-			return hash * 16777619 ^ PreviousAmplitude.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PreviousWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OscillatorWaveform.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Amplitude.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Phase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Frequency.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PreviousFrequency.GetHashCode();
+			return hash * FNV1Hash.Prime ^ PreviousAmplitude.GetHashCode();
 		}
 
 		protected float _PreviousWidth;

@@ -441,16 +441,16 @@ namespace FrostySdk.Ebx
 			// prime and XOR each field's hash in declaration order. The arithmetic runs unchecked,
 			// so overflow wraps instead of throwing. Reordering the lines changes every hash,
 			// though equality is unaffected.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Profile3.GetHashCode());
-			hash = ((hash * 16777619) ^ Profile0.GetHashCode());
-			hash = ((hash * 16777619) ^ Profile6.GetHashCode());
-			hash = ((hash * 16777619) ^ Profile4.GetHashCode());
-			hash = ((hash * 16777619) ^ Profile1.GetHashCode());
-			hash = ((hash * 16777619) ^ Profile2.GetHashCode());
-			hash = ((hash * 16777619) ^ Profile5.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Profile3.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Profile0.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Profile6.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Profile4.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Profile1.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Profile2.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Profile5.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>
@@ -521,11 +521,11 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This hashes the CString itself while Equals compares string text. Both must agree
 			// for equal names, or tips could misbehave as dictionary keys.
-			hash = ((hash * 16777619) ^ name.GetHashCode());
-			return (hash * 16777619) ^ priority.GetHashCode();
+			hash = ((hash * FNV1Hash.Prime) ^ name.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ priority.GetHashCode();
 		}
 
 		protected CString _name = default(CString);

@@ -172,10 +172,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same mixing as the other records: -2128831035 is the starting value and each field
 			// folds in with a multiply by 16777619 and an XOR, in declaration order.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			hash = hash * 16777619 ^ ParentJointIndex.GetHashCode();
-			return hash * 16777619 ^ Radius.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParentJointIndex.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Radius.GetHashCode();
 		}
 
 		/// <summary>
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
 		{
 			// The seed and multiplier match the other hash methods here, but the hash of a List is
 			// its reference hash, so two strands with equal points usually hash differently.
-			return unchecked(-2128831035 * 16777619) ^ Points.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Points.GetHashCode();
 		}
 
 		/// <summary>
@@ -391,10 +391,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
 		}
 
 		protected HairBlendMode _BlendMode;
@@ -747,18 +747,18 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis and, for each field in turn,
 			// multiply by 16777619 then XOR the field's hash. Changing the field order changes the
 			// result, so keep it in step with Equals if fields are added.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The list contributes its reference hash, consistent with the reference comparison in
 			// Equals.
-			hash = hash * 16777619 ^ ShaderBlockHandles.GetHashCode();
-			hash = hash * 16777619 ^ SeekId.GetHashCode();
-			hash = hash * 16777619 ^ SeekOffset.GetHashCode();
-			hash = hash * 16777619 ^ SeekFrame.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
-			hash = hash * 16777619 ^ PlayFullScreen.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ Buffering.GetHashCode();
-			return hash * 16777619 ^ Paused.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShaderBlockHandles.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SeekId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SeekOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SeekFrame.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlayFullScreen.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Buffering.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Paused.GetHashCode();
 		}
 
 		/// <summary>

@@ -559,14 +559,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            int hashCode1 = hash * 16777619 ^ this.ActionType.GetHashCode();
-            int hashCode2 = hashCode1 * 16777619 ^ this.ActionSchematic.GetHashCode();
+            int hash = FNV1Hash.Init;
+            int hashCode1 = hash * FNV1Hash.Prime ^ this.ActionType.GetHashCode();
+            int hashCode2 = hashCode1 * FNV1Hash.Prime ^ this.ActionSchematic.GetHashCode();
             // This hashes PlotFlagReference by its own GetHashCode while Equals compares it by
             // its own Equals. That is consistent only if PlotFlagReference keeps those two in
             // step. A null PlotFlagReference throws here, so the field is created non-null and
             // must stay set.
-            return hashCode2 * 16777619 ^ this.PlotFlagReference.GetHashCode();
+            return hashCode2 * FNV1Hash.Prime ^ this.PlotFlagReference.GetHashCode();
         }
     }
     #endregion

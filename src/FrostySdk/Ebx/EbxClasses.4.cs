@@ -86,10 +86,10 @@ namespace FrostySdk.Ebx
 			// Seed and multiplier are the 32-bit FNV-1 offset basis and prime; multiplication
 			// wraps on overflow because the project does not check arithmetic. Field order
 			// matters: swapping two lines changes every hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ RuntimeNodeIndex.GetHashCode();
-			hash = (hash * 16777619) ^ OutputType.GetHashCode();
-			return (hash * 16777619) ^ MotionVectorEnabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RuntimeNodeIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutputType.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MotionVectorEnabled.GetHashCode();
 		}
 	}
 
@@ -525,10 +525,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1 style mix as the output node; Stride, Format and Usage are all value
 			// types, so this never throws.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Stride.GetHashCode();
-			hash = (hash * 16777619) ^ Format.GetHashCode();
-			return (hash * 16777619) ^ Usage.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Stride.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Format.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Usage.GetHashCode();
 		}
 	}
 
@@ -703,18 +703,18 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the list references and VertexElement's own hash, matching the comparisons in
 			// Equals; a null list or VertexElement throws here.
-			hash = (hash * 16777619) ^ ValronoSubsetCounts.GetHashCode();
-			hash = (hash * 16777619) ^ SubsetOffsets.GetHashCode();
-			hash = (hash * 16777619) ^ DebugName.GetHashCode();
-			hash = (hash * 16777619) ^ ValronoElementCounts.GetHashCode();
-			hash = (hash * 16777619) ^ SubsetSizes.GetHashCode();
-			hash = (hash * 16777619) ^ VertexElement.GetHashCode();
-			hash = (hash * 16777619) ^ BufferType.GetHashCode();
-			hash = (hash * 16777619) ^ ElementCount.GetHashCode();
-			return (hash * 16777619) ^ HasExternalDependencies.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ValronoSubsetCounts.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubsetOffsets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DebugName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ValronoElementCounts.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubsetSizes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VertexElement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BufferType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ElementCount.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ HasExternalDependencies.GetHashCode();
 		}
 	}
 
@@ -838,15 +838,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The list hashes are reference based to agree with Equals; a null list throws
 			// NullReferenceException.
-			hash = (hash * 16777619) ^ ParameterIndices.GetHashCode();
-			hash = (hash * 16777619) ^ OutputBufferIndices.GetHashCode();
-			hash = (hash * 16777619) ^ DebugName.GetHashCode();
-			hash = (hash * 16777619) ^ NodeResource.GetHashCode();
-			hash = (hash * 16777619) ^ InputBufferIndices.GetHashCode();
-			return (hash * 16777619) ^ NodeType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParameterIndices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutputBufferIndices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DebugName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeResource.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InputBufferIndices.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NodeType.GetHashCode();
 		}
 	}
 

@@ -556,10 +556,10 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the 32-bit offset basis, then for each component
 			// multiply by the FNV prime and XOR in that component's hash. Multiplication wraps
 			// silently because the project is not compiled as checked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Translation.GetHashCode();
-			hash = (hash * 16777619) ^ Rotation.GetHashCode();
-			return (hash * 16777619) ^ Scale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Translation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
 		}
 
 		/// <summary>

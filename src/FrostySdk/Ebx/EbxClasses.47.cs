@@ -95,17 +95,17 @@ namespace FrostySdk.Ebx
 				// This is the FNV offset basis 2166136261 read as a signed int. Each step
 				// multiplies by the FNV prime 16777619 and then XORs, because * binds tighter than
 				// ^.
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// A field set to null throws NullReferenceException here, but Equals accepts a
 				// null field.
-				hash = hash * 16777619 ^ InputForward.GetHashCode();
-				hash = hash * 16777619 ^ InputBackward.GetHashCode();
-				hash = hash * 16777619 ^ InputLeft.GetHashCode();
-				hash = hash * 16777619 ^ InputRight.GetHashCode();
-				hash = hash * 16777619 ^ InputExclusiveForward.GetHashCode();
-				hash = hash * 16777619 ^ InputExclusiveBackward.GetHashCode();
-				hash = hash * 16777619 ^ InputExclusiveLeft.GetHashCode();
-				hash = hash * 16777619 ^ InputExclusiveRight.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputForward.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputBackward.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputLeft.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputRight.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputExclusiveForward.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputExclusiveBackward.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputExclusiveLeft.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InputExclusiveRight.GetHashCode();
 				return hash;
 			}
 		}
@@ -180,15 +180,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ HasInvestigateTarget.GetHashCode();
-				hash = hash * 16777619 ^ InvestigateTarget.GetHashCode();
-				hash = hash * 16777619 ^ InvestigateTargetYawRad.GetHashCode();
-				hash = hash * 16777619 ^ InvestigateTargetWorldYawRad.GetHashCode();
-				hash = hash * 16777619 ^ this.InvestigateState.GetHashCode();
-				hash = hash * 16777619 ^ NewInvestigationStarted.GetHashCode();
-				hash = hash * 16777619 ^ TriggerInvestigateEndTurn.GetHashCode();
-				hash = hash * 16777619 ^ StationaryInvestigateEndAngle.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ HasInvestigateTarget.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InvestigateTarget.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InvestigateTargetYawRad.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ InvestigateTargetWorldYawRad.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.InvestigateState.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ NewInvestigationStarted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ TriggerInvestigateEndTurn.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StationaryInvestigateEndAngle.GetHashCode();
 				return hash;
 			}
 		}

@@ -71,12 +71,12 @@ namespace FrostySdk.Ebx
 			// int) and multiplies by the FNV prime before each xor. Arithmetic wraps silently in
 			// an unchecked context, which is what keeps the hash in int range. Each field is
 			// folded in declaration order, so reordering these lines changes every hash value.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CollisionLeft.GetHashCode();
-			hash = (hash * 16777619) ^ CollisionRight.GetHashCode();
-			hash = (hash * 16777619) ^ CollisionFront.GetHashCode();
-			hash = (hash * 16777619) ^ CollisionBack.GetHashCode();
-			hash = (hash * 16777619) ^ RagdollDeath.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CollisionLeft.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CollisionRight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CollisionFront.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CollisionBack.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RagdollDeath.GetHashCode();
 			return hash;
 		}
 		/// <summary>
@@ -135,12 +135,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Single.GetHashCode is folded in here, so any change to how equality treats floats
 			// has to be mirrored in this hash.
-			hash = (hash * 16777619) ^ DamageMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ AffectsDamage.GetHashCode();
-			hash = (hash * 16777619) ^ AffectsHeal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DamageMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AffectsDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AffectsHeal.GetHashCode();
 			return hash;
 		}
 
@@ -230,17 +230,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Offsets 0 to 24 are seven 4-byte floats and the bool sits at 28, giving 29 bytes of
 			// data padded to the 32-byte size declared with 4-byte alignment.
-			hash = (hash * 16777619) ^ StartValue.GetHashCode();
-			hash = (hash * 16777619) ^ FullValue.GetHashCode();
-			hash = (hash * 16777619) ^ ChargeUpStepValue.GetHashCode();
-			hash = (hash * 16777619) ^ ChargeUpStepDelay.GetHashCode();
-			hash = (hash * 16777619) ^ DepleteStepValue.GetHashCode();
-			hash = (hash * 16777619) ^ DepleteStepDelay.GetHashCode();
-			hash = (hash * 16777619) ^ DelayUntilDepletionStart.GetHashCode();
-			hash = (hash * 16777619) ^ CancelChargeUpOnDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FullValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChargeUpStepValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChargeUpStepDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DepleteStepValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DepleteStepDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DelayUntilDepletionStart.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CancelChargeUpOnDamage.GetHashCode();
 			return hash;
 		}
 

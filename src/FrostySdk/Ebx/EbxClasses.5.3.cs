@@ -528,8 +528,8 @@ namespace FrostySdk.Ebx
             // multiply by the prime then xor in its hash. Arithmetic wraps silently because the
             // project does not use checked context here; the unchecked cast is needed only because
             // 2166136261 exceeds int.MaxValue.
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             // The field order matters: swapping these two lines changes every hash, though
             // equality stays the same.
             hash = (hash * p) ^ IdleTurnAngle.GetHashCode();
@@ -640,8 +640,8 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // FNV style hash over one field: (basis * prime) xor GUID hash, wrapping on overflow.
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             hash = (hash * p) ^ GUID.GetHashCode();
             return hash;
         }

@@ -629,21 +629,21 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // This is the FNV offset basis 2166136261 read as a signed int.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
 
             // Multiplication overflows and wraps, because C# arithmetic is unchecked by default.
             // The field order matters: swapping two lines changes the result, though equality
             // still holds.
-            hash = (hash * 16777619) ^ RagdollState.GetHashCode();
-            hash = (hash * 16777619) ^ RagdollFallingDirection.GetHashCode();
-            hash = (hash * 16777619) ^ RagdollActive.GetHashCode();
-            hash = (hash * 16777619) ^ PersistentRagdollActive.GetHashCode();
-            hash = (hash * 16777619) ^ RagdollBlend.GetHashCode();
-            hash = (hash * 16777619) ^ IsANTRagdollActive.GetHashCode();
-            hash = (hash * 16777619) ^ IsDeathRagdoll.GetHashCode();
-            hash = (hash * 16777619) ^ RagdollLinearMomentumMagnitude.GetHashCode();
-            hash = (hash * 16777619) ^ AnimationIsPaused.GetHashCode();
-            hash = (hash * 16777619) ^ DisableUpdatesFromMuscles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RagdollState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RagdollFallingDirection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RagdollActive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PersistentRagdollActive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RagdollBlend.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsANTRagdollActive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsDeathRagdoll.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RagdollLinearMomentumMagnitude.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AnimationIsPaused.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DisableUpdatesFromMuscles.GetHashCode();
 
             // Objects that are equal under Equals always produce the same value here, because both
             // methods walk the same ten fields.

@@ -296,12 +296,12 @@ namespace FrostySdk.Ebx
             // This hash starts from the 32-bit FNV offset basis and runs one multiply-then-xor
             // step per member, with 16777619 as the prime. The cast from the unsigned basis needs
             // unchecked because 2166136261 is larger than int.MaxValue.
-            int hash = unchecked((int)2166136261u);
+            int hash = FNV1Hash.Init;
             // The multiply is allowed to wrap silently, because the project's default overflow
             // checking is unchecked. If checked arithmetic were turned on for the build, this line
             // would throw OverflowException.
-            hash = hash * 16777619 ^ Name.GetHashCode();
-            return hash * 16777619 ^ DataType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+            return hash * FNV1Hash.Prime ^ DataType.GetHashCode();
         }
     }
 }

@@ -250,10 +250,10 @@ namespace FrostySdk.Ebx
 		{
 			// The seed is written as unsigned and cast inside unchecked. Its value does not fit in
 			// int, so the cast of that constant would not compile without unchecked.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// The multiply overflows int. It wraps only while the project is built without checked
 			// arithmetic; under checked arithmetic this line throws OverflowException.
-			hash = (hash * 16777619) ^ Filter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Filter.GetHashCode();
 			return hash;
 		}
 	}
@@ -688,16 +688,16 @@ namespace FrostySdk.Ebx
 		{
 			// The seed needs unchecked for the same reason as in PartyMemberFilterWrapper. The
 			// multiplies that follow also depend on wrapping arithmetic.
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ AimingPitch.GetHashCode();
-			hash = (hash * 16777619) ^ AimingYaw.GetHashCode();
-			hash = (hash * 16777619) ^ AimingFriendly.GetHashCode();
-			hash = (hash * 16777619) ^ AimingDistance.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceToTarget.GetHashCode();
-			hash = (hash * 16777619) ^ WorldAngleToTargetYaw.GetHashCode();
-			hash = (hash * 16777619) ^ AngleToTargetYaw.GetHashCode();
-			hash = (hash * 16777619) ^ AngleToTargetPitch.GetHashCode();
-			hash = (hash * 16777619) ^ TargetInLineOfSight.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AimingPitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimingYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimingFriendly.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimingDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceToTarget.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldAngleToTargetYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleToTargetYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AngleToTargetPitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetInLineOfSight.GetHashCode();
 			return hash;
 		}
 	}
@@ -733,8 +733,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ SelectedSocket.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SelectedSocket.GetHashCode();
 			return hash;
 		}
 	}

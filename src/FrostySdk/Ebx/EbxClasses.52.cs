@@ -44,13 +44,13 @@ namespace FrostySdk.Ebx
 			// FNV constants: 2166136261 is above int.MaxValue, so the cast needs unchecked, giving
 			// -2128831035. Each step multiplies by 16777619 and then XORs in the next field's
 			// hash.
-			int res = unchecked((int)2166136261);
+			int res = FNV1Hash.Init;
 			// The order of these steps is part of the hash. Reordering the lines changes every
 			// result even when the fields are the same.
-			res = (res * 16777619) ^ Grind.GetHashCode();
-			res = (res * 16777619) ^ SideSlam.GetHashCode();
-			res = (res * 16777619) ^ Pit.GetHashCode();
-			res = (res * 16777619) ^ HandbrakeBlock.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ Grind.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ SideSlam.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ Pit.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ HandbrakeBlock.GetHashCode();
 			return res;
 		}
 
@@ -75,8 +75,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int res = unchecked((int)2166136261);
-			res = (res * 16777619) ^ Block.GetHashCode();
+			int res = FNV1Hash.Init;
+			res = (res * FNV1Hash.Prime) ^ Block.GetHashCode();
 			return res;
 		}
 
@@ -101,8 +101,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int res = unchecked((int)2166136261);
-			res = (res * 16777619) ^ Ram.GetHashCode();
+			int res = FNV1Hash.Init;
+			res = (res * FNV1Hash.Prime) ^ Ram.GetHashCode();
 			return res;
 		}
 
@@ -127,8 +127,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int res = unchecked((int)2166136261);
-			res = (res * 16777619) ^ KillSwitch.GetHashCode();
+			int res = FNV1Hash.Init;
+			res = (res * FNV1Hash.Prime) ^ KillSwitch.GetHashCode();
 			return res;
 		}
 
@@ -181,11 +181,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV seed and prime as the child types. Each child's own GetHashCode is folded
 			// in, in the order Side, Front, Behind, Other.
-			int res = unchecked((int)2166136261);
-			res = (res * 16777619) ^ Side.GetHashCode();
-			res = (res * 16777619) ^ Front.GetHashCode();
-			res = (res * 16777619) ^ Behind.GetHashCode();
-			res = (res * 16777619) ^ Other.GetHashCode();
+			int res = FNV1Hash.Init;
+			res = (res * FNV1Hash.Prime) ^ Side.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ Front.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ Behind.GetHashCode();
+			res = (res * FNV1Hash.Prime) ^ Other.GetHashCode();
 			return res;
 		}
 

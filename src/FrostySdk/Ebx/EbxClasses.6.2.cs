@@ -64,11 +64,11 @@ namespace FrostySdk.Ebx
 			// -2128831035 is the 32-bit FNV offset basis 2166136261 stored as a signed int.
 			// 16777619 is the FNV prime. Each step multiplies and then XORs, and overflow wraps
 			// because the default context is unchecked.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Each field is folded in turn, so the result depends on field order. Two fields
 			// swapped give a different hash even when the values are the same.
-			hash = hash * 16777619 ^ PlayerCount.GetHashCode();
-			hash = hash * 16777619 ^ Multiplier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlayerCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Multiplier.GetHashCode();
 			return hash;
 		}
 
@@ -126,9 +126,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Basic.GetHashCode();
-			hash = hash * 16777619 ^ Editable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Basic.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Editable.GetHashCode();
 			return hash;
 		}
 
@@ -354,8 +354,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ CombatRoles.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CombatRoles.GetHashCode();
 			return hash;
 		}
 
@@ -409,9 +409,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ CombatRoleGuid.GetHashCode();
-			hash = hash * 16777619 ^ Unlocks.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CombatRoleGuid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Unlocks.GetHashCode();
 			return hash;
 		}
 
@@ -634,22 +634,22 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ AssetGuid.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ AssetGuid.GetHashCode();
 			// Name is hashed through CString.GetHashCode, while Equals compares it as a string.
 			// Keep the two in agreement if either one changes.
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ ItemType.GetHashCode();
-			hash = hash * 16777619 ^ IncreaseValue.GetHashCode();
-			hash = hash * 16777619 ^ SphereOfInfluence.GetHashCode();
-			hash = hash * 16777619 ^ SOI_IncreaseValue.GetHashCode();
-			hash = hash * 16777619 ^ Stackable.GetHashCode();
-			hash = hash * 16777619 ^ StatContextKey.GetHashCode();
-			hash = hash * 16777619 ^ DiffStatContextKey.GetHashCode();
-			hash = hash * 16777619 ^ BoostType.GetHashCode();
-			hash = hash * 16777619 ^ TimeStampOffset.GetHashCode();
-			hash = hash * 16777619 ^ Duration.GetHashCode();
-			hash = hash * 16777619 ^ IsAutoActivate.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ItemType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IncreaseValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SphereOfInfluence.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SOI_IncreaseValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Stackable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StatContextKey.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DiffStatContextKey.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BoostType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TimeStampOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Duration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsAutoActivate.GetHashCode();
 			return hash;
 		}
 
@@ -817,16 +817,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ AssetGuid.GetHashCode();
-			hash = hash * 16777619 ^ SkinAssetGuids.GetHashCode();
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ Rarity.GetHashCode();
-			hash = hash * 16777619 ^ ItemType.GetHashCode();
-			hash = hash * 16777619 ^ GameType.GetHashCode();
-			hash = hash * 16777619 ^ IsAlwaysAvailable.GetHashCode();
-			hash = hash * 16777619 ^ IsOfflineAvailable.GetHashCode();
-			hash = hash * 16777619 ^ IsProgressable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ AssetGuid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SkinAssetGuids.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Rarity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ItemType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GameType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsAlwaysAvailable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsOfflineAvailable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsProgressable.GetHashCode();
 			return hash;
 		}
 
@@ -1026,9 +1026,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ Channels.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Channels.GetHashCode();
 			return hash;
 		}
 

@@ -392,15 +392,15 @@ namespace FrostySdk.Ebx
 			// then for each field multiply by the FNV prime 16777619 and XOR in that field's hash.
 			// Overflow wraps in the default unchecked context, so huge products are expected and
 			// harmless.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Bounds.GetHashCode();
-			hash = (hash * 16777619) ^ Rotation.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Bounds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
 			// Group and Name hash by calling GetHashCode on the CString objects, while Equals
 			// compares them through their string conversion. For the class to keep working as a
 			// key, CString must hash by its text; otherwise equal entries could land in different
 			// buckets.
-			hash = (hash * 16777619) ^ Group.GetHashCode();
-			return (hash * 16777619) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Group.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 		}
 
 		protected Vec4 _Bounds = new Vec4();
@@ -462,9 +462,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV combine as HotspotEntry but over only Group and Name. Keep the field order
 			// here in step with Equals so equal keys always hash alike.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Group.GetHashCode();
-			return (hash * 16777619) ^ Name.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Group.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 		}
 
 		protected CString _Group = new CString();

@@ -117,15 +117,15 @@ namespace FrostySdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      int hash = -2128831035;
-      hash = (hash * 16777619 ^ this.StaticGeometry.GetHashCode());
-      hash = (hash * 16777619 ^ this.EnemySoldiers.GetHashCode());
-      hash = (hash * 16777619 ^ this.FriendlySoldiers.GetHashCode());
-      hash = (hash * 16777619 ^ this.Bangers.GetHashCode());
-      hash = (hash * 16777619 ^ this.Debris.GetHashCode());
+      int hash = FNV1Hash.Init;
+      hash = (hash * FNV1Hash.Prime ^ this.StaticGeometry.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.EnemySoldiers.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.FriendlySoldiers.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.Bangers.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.Debris.GetHashCode());
       // With every flag false, each step XORs in 0, because false hashes to 0. So the result is
       // just the seed times the prime six times, wrapped.
-      return hash * 16777619 ^ this.ExcludePrimaryTarget.GetHashCode();
+      return hash * FNV1Hash.Prime ^ this.ExcludePrimaryTarget.GetHashCode();
     }
 
     protected bool _StaticGeometry;
@@ -372,21 +372,21 @@ namespace FrostySdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      int hash = -2128831035;
-      hash = (hash * 16777619 ^ this.Conditional.GetHashCode());
-      hash = (hash * 16777619 ^ this.AreaOfEffect.GetHashCode());
-      hash = (hash * 16777619 ^ this.ImpactDirection.GetHashCode());
-      hash = (hash * 16777619 ^ this.DamageInfo.GetHashCode());
-      hash = (hash * 16777619 ^ this.StatusEffect.GetHashCode());
-      hash = (hash * 16777619 ^ this.CarrierStatusEffect.GetHashCode());
-      hash = (hash * 16777619 ^ this.AttackerStatusEffect.GetHashCode());
-      hash = (hash * 16777619 ^ this.ComboData.GetHashCode());
-      hash = (hash * 16777619 ^ this.ImpactMaterial.GetHashCode());
-      hash = (hash * 16777619 ^ this.ImpactEffect.GetHashCode());
-      hash = (hash * 16777619 ^ this.EffectOrientation.GetHashCode());
-      hash = (hash * 16777619 ^ this.CharacterImpactEffectOrientation.GetHashCode());
-      hash = (hash * 16777619 ^ this.ImpactSound.GetHashCode());
-      return hash * 16777619 ^ this.TargetMask.GetHashCode();
+      int hash = FNV1Hash.Init;
+      hash = (hash * FNV1Hash.Prime ^ this.Conditional.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.AreaOfEffect.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.ImpactDirection.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.DamageInfo.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.StatusEffect.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.CarrierStatusEffect.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.AttackerStatusEffect.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.ComboData.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.ImpactMaterial.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.ImpactEffect.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.EffectOrientation.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.CharacterImpactEffectOrientation.GetHashCode());
+      hash = (hash * FNV1Hash.Prime ^ this.ImpactSound.GetHashCode());
+      return hash * FNV1Hash.Prime ^ this.TargetMask.GetHashCode();
     }
 
     protected PointerRef _Conditional;

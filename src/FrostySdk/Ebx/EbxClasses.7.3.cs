@@ -144,10 +144,10 @@ namespace FrostySdk.Ebx {
 			// FNV-1a style seed and prime: each field multiplies the running hash by 16777619 and
 			// XORs in that field's hash, so field order changes the result and overflow wraps in
 			// the unchecked block.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ PauseNPCActivity.GetHashCode();
-				hash = (hash * 16777619) ^ UseFacing.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PauseNPCActivity.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseFacing.GetHashCode();
 			}
 			return hash;
 		}
@@ -383,21 +383,21 @@ namespace FrostySdk.Ebx {
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ ForwardSpeed.GetHashCode();
-				hash = (hash * 16777619) ^ RightSpeed.GetHashCode();
-				hash = (hash * 16777619) ^ HitDirection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ForwardSpeed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightSpeed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HitDirection.GetHashCode();
 				// float.GetHashCode gives 0.0 and -0.0 different hashes although == calls them
 				// equal, so two records that compare equal can hash differently on that field.
-				hash = (hash * 16777619) ^ RandomValue.GetHashCode();
-				hash = (hash * 16777619) ^ Pose.GetHashCode();
-				hash = (hash * 16777619) ^ HitReactionType.GetHashCode();
-				hash = (hash * 16777619) ^ UniqueIndex.GetHashCode();
-				hash = (hash * 16777619) ^ DeathAnimationTriggered.GetHashCode();
-				hash = (hash * 16777619) ^ OnGround.GetHashCode();
-				hash = (hash * 16777619) ^ Sprinting.GetHashCode();
-				hash = (hash * 16777619) ^ Explosion.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RandomValue.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Pose.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HitReactionType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UniqueIndex.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DeathAnimationTriggered.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OnGround.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Sprinting.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Explosion.GetHashCode();
 			}
 			return hash;
 		}
@@ -452,10 +452,10 @@ namespace FrostySdk.Ebx {
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ IdType.GetHashCode();
-				hash = (hash * 16777619) ^ IdNumber.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IdType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IdNumber.GetHashCode();
 			}
 			return hash;
 		}
@@ -517,16 +517,16 @@ namespace FrostySdk.Ebx {
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ InvitePlatform.GetHashCode();
-				hash = (hash * 16777619) ^ InviteType.GetHashCode();
-				hash = (hash * 16777619) ^ JoinMethod.GetHashCode();
-				hash = (hash * 16777619) ^ GameId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InvitePlatform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InviteType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ JoinMethod.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GameId.GetHashCode();
 				// Player is hashed directly, so a null Player throws here even though Equals
 				// compares it null-safely through object.Equals; the field starts as a new
 				// instance.
-				hash = (hash * 16777619) ^ Player.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Player.GetHashCode();
 			}
 			return hash;
 		}

@@ -529,20 +529,20 @@ namespace FrostySdk.Ebx
 			// This is the FNV offset basis 2166136261 stored as a signed int. Each step below
 			// multiplies by the FNV prime 16777619 and then XORs in the next field, since * binds
 			// tighter than ^.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Overflow wraps silently in the default unchecked context, which the hash depends on.
 			// int.GetHashCode returns the value itself, so for example KitArmbandId 3 gives
 			// (-2128831035 * 16777619) ^ 3.
-			hash = hash * 16777619 ^ this.KitArmbandId.GetHashCode();
-			hash = hash * 16777619 ^ this.KitTeamId.GetHashCode();
-			hash = hash * 16777619 ^ this.KitBadgeChestId.GetHashCode();
-			hash = hash * 16777619 ^ this.KitBadgeLeftSleeveId.GetHashCode();
-			hash = hash * 16777619 ^ this.KitCompetitionId.GetHashCode();
-			hash = hash * 16777619 ^ this.KitTypeId.GetHashCode();
-			hash = hash * 16777619 ^ this.KitYearId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitArmbandId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitTeamId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitBadgeChestId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitBadgeLeftSleeveId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitCompetitionId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitTypeId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.KitYearId.GetHashCode();
 			// The field order here must stay fixed. Swapping two lines changes every hash,
 			// although Equals would still say the kits match.
-			return hash * 16777619 ^ this.KitBadgeRightSleeveId.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.KitBadgeRightSleeveId.GetHashCode();
 		}
 	}
 

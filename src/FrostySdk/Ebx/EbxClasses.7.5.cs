@@ -256,24 +256,24 @@ namespace FrostySdk.Ebx
 			// unchecked int arithmetic. Every field that Equals compares is mixed in, in the same
 			// order, so equal bindings always hash alike. If a field is added to Equals, it must
 			// be added here too.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ LocoStyleEnum.GetHashCode();
-			hash = hash * 16777619 ^ Mirror.GetHashCode();
-			hash = hash * 16777619 ^ DesiredMirror.GetHashCode();
-			hash = hash * 16777619 ^ IsFiring.GetHashCode();
-			hash = hash * 16777619 ^ IsZooming.GetHashCode();
-			hash = hash * 16777619 ^ CoverStateEnum.GetHashCode();
-			hash = hash * 16777619 ^ HipsHeightOffsetFromIK.GetHashCode();
-			hash = hash * 16777619 ^ RelativeDesiredAngle.GetHashCode();
-			hash = hash * 16777619 ^ CurrentAnimDrivenFacingAngle.GetHashCode();
-			hash = hash * 16777619 ^ InputRotateX.GetHashCode();
-			hash = hash * 16777619 ^ MovementMagnitude.GetHashCode();
-			hash = hash * 16777619 ^ DistanceToGround.GetHashCode();
-			hash = hash * 16777619 ^ DesiredVelocity.GetHashCode();
-			hash = hash * 16777619 ^ DesiredFacing.GetHashCode();
-			hash = hash * 16777619 ^ PhysicsState.GetHashCode();
-			hash = hash * 16777619 ^ DelayedPhysicsState.GetHashCode();
-			hash = hash * 16777619 ^ MaxSpeed.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ LocoStyleEnum.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Mirror.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DesiredMirror.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsFiring.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsZooming.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CoverStateEnum.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HipsHeightOffsetFromIK.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RelativeDesiredAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CurrentAnimDrivenFacingAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InputRotateX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MovementMagnitude.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DistanceToGround.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DesiredVelocity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DesiredFacing.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PhysicsState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DelayedPhysicsState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxSpeed.GetHashCode();
 			return hash;
 		}
 	}
@@ -465,13 +465,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the movement binding: the seed, then multiply and xor for
 			// each field, in the order Equals checks them.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Zoomed.GetHashCode();
-			hash = hash * 16777619 ^ Recoil.GetHashCode();
-			hash = hash * 16777619 ^ Mirror.GetHashCode();
-			hash = hash * 16777619 ^ IsFiringEnabled.GetHashCode();
-			hash = hash * 16777619 ^ WeaponType.GetHashCode();
-			hash = hash * 16777619 ^ WeaponFired.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Zoomed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Recoil.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Mirror.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsFiringEnabled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponFired.GetHashCode();
 			return hash;
 		}
 	}
@@ -506,8 +506,8 @@ namespace FrostySdk.Ebx
 		{
 			// A single field still goes through the seed and one fold step, so the result differs
 			// from WeaponFired's own hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ WeaponFired.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ WeaponFired.GetHashCode();
 			return hash;
 		}
 	}

@@ -71,8 +71,8 @@ namespace FrostySdk.Ebx
             {
                 // 2166136261 lies above int.MaxValue, so the cast stores it as -2128831035
                 // (2166136261 - 4294967296).
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ X.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
                 return hash;
             }
         }
@@ -252,13 +252,13 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ GroupTag.GetHashCode();
-                hash = (hash * 16777619) ^ StaticRoadblockSpawnProbability.GetHashCode();
-                hash = (hash * 16777619) ^ SmashableRoadblockSpawnProbability.GetHashCode();
-                hash = (hash * 16777619) ^ SpikestripRoadblockSpawnProbability.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleRoadblockSpawnProbability.GetHashCode();
-                hash = (hash * 16777619) ^ Priority.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ GroupTag.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StaticRoadblockSpawnProbability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SmashableRoadblockSpawnProbability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SpikestripRoadblockSpawnProbability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleRoadblockSpawnProbability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
                 return hash;
             }
         }
@@ -399,10 +399,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ DistanceMapped.GetHashCode();
-                hash = (hash * 16777619) ^ StartUpVec.GetHashCode();
-                hash = (hash * 16777619) ^ EndUpVec.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ DistanceMapped.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartUpVec.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndUpVec.GetHashCode();
                 return hash;
             }
         }
@@ -454,10 +454,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Lanes.GetHashCode();
-                hash = (hash * 16777619) ^ Points.GetHashCode();
-                hash = (hash * 16777619) ^ ProfileLaneDirections.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Lanes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Points.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ProfileLaneDirections.GetHashCode();
                 return hash;
             }
         }
@@ -492,8 +492,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Mappings.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Mappings.GetHashCode();
                 return hash;
             }
 

@@ -387,9 +387,9 @@ namespace FrostySdk.Ebx
             // prime and XOR in its hash. The multiply wraps on overflow because the project does
             // not enable checked arithmetic. The fields are mixed in order, so swapping MinRadius
             // and MaxRadius normally changes the hash.
-            int fnvBasis = unchecked((int)2166136261);
-            fnvBasis = (fnvBasis * 16777619) ^ MinRadius.GetHashCode();
-            fnvBasis = (fnvBasis * 16777619) ^ MaxRadius.GetHashCode();
+            int fnvBasis = FNV1Hash.Init;
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MinRadius.GetHashCode();
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MaxRadius.GetHashCode();
             return fnvBasis;
         }
     }
@@ -437,11 +437,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int fnvBasis = unchecked((int)2166136261);
+            int fnvBasis = FNV1Hash.Init;
             // GetHashCode dereferences Default and Modifiers, so both must be non-null whenever an
             // instance is hashed.
-            fnvBasis = (fnvBasis * 16777619) ^ Default.GetHashCode();
-            fnvBasis = (fnvBasis * 16777619) ^ Modifiers.GetHashCode();
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ Default.GetHashCode();
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
             return fnvBasis;
         }
     }
@@ -620,11 +620,11 @@ namespace FrostySdk.Ebx
             // Same FNV-style combine as the other value types. The field order is MinClusterSize,
             // MaxClusterSize, MinClusterRadius, MaxClusterRadius, and changing that order changes
             // every hash.
-            int fnvBasis = unchecked((int)2166136261);
-            fnvBasis = (fnvBasis * 16777619) ^ MinClusterSize.GetHashCode();
-            fnvBasis = (fnvBasis * 16777619) ^ MaxClusterSize.GetHashCode();
-            fnvBasis = (fnvBasis * 16777619) ^ MinClusterRadius.GetHashCode();
-            fnvBasis = (fnvBasis * 16777619) ^ MaxClusterRadius.GetHashCode();
+            int fnvBasis = FNV1Hash.Init;
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MinClusterSize.GetHashCode();
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MaxClusterSize.GetHashCode();
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MinClusterRadius.GetHashCode();
+            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MaxClusterRadius.GetHashCode();
             return fnvBasis;
         }
     }

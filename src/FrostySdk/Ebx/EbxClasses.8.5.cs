@@ -298,10 +298,10 @@ namespace FrostySdk.Ebx
             {
                 // The seed and the multiplier are the 32-bit FNV offset basis and prime; each
                 // field is folded in by a multiply and then an XOR.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Category.GetHashCode();
-                hash = (hash * 16777619) ^ OptionsToReset.GetHashCode();
-                hash = (hash * 16777619) ^ ResetKeybindings.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Category.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OptionsToReset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ResetKeybindings.GetHashCode();
                 return hash;
             }
         }

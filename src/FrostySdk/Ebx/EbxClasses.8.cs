@@ -163,11 +163,11 @@ namespace FrostySdk.Ebx
 			// The seed is the 32-bit FNV offset basis 0x811C9DC5 written as a signed int, and
 			// 16777619 is the FNV prime. Each step multiplies and then XORs in one field. In the
 			// default unchecked context the product wraps around instead of throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This hashes the list object itself rather than its elements, which matches the
 			// reference check in Equals. The list must not be null here, or the call throws.
-			hash = (hash * 16777619) ^ overrideData.GetHashCode();
-			return (hash * 16777619) ^ Mode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ overrideData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Mode.GetHashCode();
 		}
 	}
 
@@ -584,13 +584,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The CString hashes must agree with the string comparison in Equals, so changing one
 			// side without the other breaks hash-based lookups.
-			hash = (hash * 16777619) ^ PropertyPrefix.GetHashCode();
-			hash = (hash * 16777619) ^ NameFormatString.GetHashCode();
-			hash = (hash * 16777619) ^ TokenType.GetHashCode();
-			return (hash * 16777619) ^ TokenCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PropertyPrefix.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NameFormatString.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TokenType.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TokenCount.GetHashCode();
 		}
 	}
 
@@ -692,13 +692,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The list hashes are taken from the list objects, in the same field order that Equals
 			// checks them.
-			hash = (hash * 16777619) ^ Values.GetHashCode();
-			hash = (hash * 16777619) ^ Keys.GetHashCode();
-			hash = (hash * 16777619) ^ VariationId.GetHashCode();
-			return (hash * 16777619) ^ EntryCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Values.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Keys.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VariationId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ EntryCount.GetHashCode();
 		}
 	}
 
@@ -766,9 +766,9 @@ namespace FrostySdk.Ebx
 		{
 			// This uses the same FNV-style seed and prime as the other Equals/GetHashCode pairs in
 			// this file.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ VariationId.GetHashCode();
-			return (hash * 16777619) ^ Probability.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ VariationId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Probability.GetHashCode();
 		}
 	}
 

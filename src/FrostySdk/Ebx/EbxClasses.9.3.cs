@@ -91,15 +91,15 @@ namespace FrostySdk.Ebx
             // throws. Each step multiplies first and then XORs in a field hash, so the result
             // depends on field order: swapping two lines changes every hash even though Equals is
             // unaffected.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ AimerPosition.GetHashCode();
-            hash = (hash * 16777619) ^ HitPosition.GetHashCode();
-            hash = (hash * 16777619) ^ Yaw.GetHashCode();
-            hash = (hash * 16777619) ^ Pitch.GetHashCode();
-            hash = (hash * 16777619) ^ ArmLength.GetHashCode();
-            hash = (hash * 16777619) ^ PreviousArmLength.GetHashCode();
-            hash = (hash * 16777619) ^ PreviousCollidedArmLength.GetHashCode();
-            hash = (hash * 16777619) ^ IsColliding.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AimerPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HitPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Yaw.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Pitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ArmLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PreviousArmLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PreviousCollidedArmLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsColliding.GetHashCode();
             return hash;
         }
 
@@ -285,34 +285,34 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ LocalTransform.GetHashCode();
-            hash = (hash * 16777619) ^ FreeTransform.GetHashCode();
-            hash = (hash * 16777619) ^ ProceduralTransform.GetHashCode();
-            hash = (hash * 16777619) ^ ShakeTransform.GetHashCode();
-            hash = (hash * 16777619) ^ RollTransform.GetHashCode();
-            hash = (hash * 16777619) ^ SimAimerPosition.GetHashCode();
-            hash = (hash * 16777619) ^ SimHitPosition.GetHashCode();
-            hash = (hash * 16777619) ^ SimYaw.GetHashCode();
-            hash = (hash * 16777619) ^ SimPitch.GetHashCode();
-            hash = (hash * 16777619) ^ MaxPitch.GetHashCode();
-            hash = (hash * 16777619) ^ ArmLength.GetHashCode();
-            hash = (hash * 16777619) ^ MinReducePitch.GetHashCode();
-            hash = (hash * 16777619) ^ MaxReducePitch.GetHashCode();
-            hash = (hash * 16777619) ^ MaxReducedLength.GetHashCode();
-            hash = (hash * 16777619) ^ CollisionWidthPadding.GetHashCode();
-            hash = (hash * 16777619) ^ CollisionBlendIn.GetHashCode();
-            hash = (hash * 16777619) ^ CollisionBlendOut.GetHashCode();
-            hash = (hash * 16777619) ^ FreeTransformBlendValue.GetHashCode();
-            hash = (hash * 16777619) ^ NearPlane.GetHashCode();
-            hash = (hash * 16777619) ^ FarPlane.GetHashCode();
-            hash = (hash * 16777619) ^ Fov.GetHashCode();
-            hash = (hash * 16777619) ^ AspectRatio.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ ReduceArmLengthLookingUp.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ LocalTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FreeTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ProceduralTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShakeTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RollTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SimAimerPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SimHitPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SimYaw.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SimPitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxPitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ArmLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinReducePitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxReducePitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxReducedLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CollisionWidthPadding.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CollisionBlendIn.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CollisionBlendOut.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FreeTransformBlendValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NearPlane.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FarPlane.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Fov.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AspectRatio.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ReduceArmLengthLookingUp.GetHashCode();
             // Aiming is hashed last, matching its place at the end of the Equals chain; Aiming
             // must be non-null or this call throws.
-            hash = (hash * 16777619) ^ Aiming.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Aiming.GetHashCode();
             return hash;
         }
 
@@ -355,12 +355,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // A PointerRef field has no initializer, so this relies on its default value
             // supporting GetHashCode.
-            hash = (hash * 16777619) ^ SoldierWeaponUnlockAsset.GetHashCode();
-            hash = (hash * 16777619) ^ WeaponInstanceId.GetHashCode();
-            hash = (hash * 16777619) ^ SubLevelId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierWeaponUnlockAsset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WeaponInstanceId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SubLevelId.GetHashCode();
             return hash;
         }
 
@@ -405,11 +405,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Index.GetHashCode();
-            hash = (hash * 16777619) ^ Enable.GetHashCode();
-            hash = (hash * 16777619) ^ IsMask.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsMask.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
 
@@ -475,13 +475,13 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Color1.GetHashCode();
-            hash = (hash * 16777619) ^ Color2.GetHashCode();
-            hash = (hash * 16777619) ^ Color3.GetHashCode();
-            hash = (hash * 16777619) ^ Enable.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Color1.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Color2.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Color3.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
 
@@ -524,12 +524,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Hash order follows the Equals order here, with the flag first, not the declaration
             // order.
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ RenderViewHandle.GetHashCode();
-            hash = (hash * 16777619) ^ ModelHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RenderViewHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ModelHandle.GetHashCode();
             return hash;
         }
 

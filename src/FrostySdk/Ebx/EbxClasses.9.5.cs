@@ -286,12 +286,12 @@ public class PlayerMESoldierMovementComponentBinding
 	{
 		// FNV-1a style mixing: start from the offset basis, multiply by the prime 16777619, then
 		// xor in each field hash, in field order. Changing the order changes every hash.
-		int hash = -2128831035;
+		int hash = FNV1Hash.Init;
 		// Throws if a binding property was set to null, while Equals would still accept it. The
 		// three AntRef fields are created in the initializers to avoid that by default.
-		hash = hash * 16777619 ^ LeftStickAngle.GetHashCode();
-		hash = hash * 16777619 ^ RelativeLeftStickAngle.GetHashCode();
-		return hash * 16777619 ^ MovementBlocked.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ LeftStickAngle.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ RelativeLeftStickAngle.GetHashCode();
+		return hash * FNV1Hash.Prime ^ MovementBlocked.GetHashCode();
 	}
 }
 

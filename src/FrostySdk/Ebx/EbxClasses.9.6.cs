@@ -193,17 +193,17 @@ public class CharacterProxyShapeData
 		// FNV-style mixing: start from the 32-bit offset basis, then for each field multiply by
 		// the prime 16777619 and XOR in that field's hash. The multiply wraps silently on
 		// overflow, which the mixing relies on.
-		int hash = unchecked((int)0x811C9DC5);
+		int hash = FNV1Hash.Init;
 		// Field order matters: swapping two lines changes every resulting hash, so keep this
 		// sequence aligned with the fields compared in Equals.
-		hash = hash * 16777619 ^ Name.GetHashCode();
-		hash = hash * 16777619 ^ CharacterHeight.GetHashCode();
-		hash = hash * 16777619 ^ CharacterStepHeight.GetHashCode();
-		hash = hash * 16777619 ^ CharacterRadius.GetHashCode();
-		hash = hash * 16777619 ^ ShapeIndex.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ CharacterHeight.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ CharacterStepHeight.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ CharacterRadius.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ ShapeIndex.GetHashCode();
 		// MaterialPair is hashed by its own GetHashCode while Equals compares it by its own Equals;
 		// objects equal here must still produce the same hash.
-		hash = hash * 16777619 ^ MaterialPair.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ MaterialPair.GetHashCode();
 		return hash;
 	}
 }

@@ -396,11 +396,11 @@ namespace FrostySdk.Ebx
             // multiplies by the FNV prime 0x1000193 (16777619) before each xor. The products
             // overflow and wrap, which is fine in the default unchecked context but would throw if
             // this were compiled with overflow checking.
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ this.SideActivityDataValue.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.SideActivityType.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.SideActivityOptionId.GetHashCode();
-            return ((hash * 0x1000193) ^ this.SideActivityDataType.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.SideActivityDataValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SideActivityType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SideActivityOptionId.GetHashCode();
+            return ((hash * FNV1Hash.Prime) ^ this.SideActivityDataType.GetHashCode());
         }
     }
 

@@ -221,8 +221,8 @@ namespace FrostySdk.Ebx
 			// prime; with only one field, the result is (-2128831035 * 16777619) ^
 			// Handle.GetHashCode(), and the multiply wraps silently in unchecked context. It must
 			// stay in step with Equals, which also compares only Handle.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Handle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Handle.GetHashCode();
 			return hash;
 		}
 	}

@@ -151,8 +151,8 @@ namespace FrostySdk.Ebx
 			// FNV-1a style seed and prime over the single Guid. Hash depends only on
 			// SoldierClassGuid, matching Equals, so equal structs always hash alike; unchecked
 			// keeps the seed cast from failing on overflow.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ SoldierClassGuid.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SoldierClassGuid.GetHashCode();
             return hash;
         }
 

@@ -321,12 +321,12 @@ namespace FrostySdk.Ebx
             {
                 // The cast reinterprets the unsigned seed as a negative int. It is allowed here
                 // only because the block is unchecked.
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ FieldIndex.GetHashCode();
-                hash = hash * 16777619 ^ FieldIndex_NonMeta.GetHashCode();
-                hash = hash * 16777619 ^ ElementIndex.GetHashCode();
-                hash = hash * 16777619 ^ SubFieldIndex.GetHashCode();
-                hash = hash * 16777619 ^ SubFieldIndex_NonMeta.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ FieldIndex.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldIndex_NonMeta.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ElementIndex.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SubFieldIndex.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SubFieldIndex_NonMeta.GetHashCode();
                 return hash;
             }
         }
@@ -402,14 +402,14 @@ namespace FrostySdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ NodeName.GetHashCode();
-                hash = hash * 16777619 ^ NodeGuid.GetHashCode();
-                hash = hash * 16777619 ^ EventPorts.GetHashCode();
-                hash = hash * 16777619 ^ ParamPorts.GetHashCode();
-                hash = hash * 16777619 ^ AssetPorts.GetHashCode();
-                hash = hash * 16777619 ^ EnumPorts.GetHashCode();
-                hash = hash * 16777619 ^ SelectionPorts.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ NodeName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NodeGuid.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EventPorts.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ParamPorts.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AssetPorts.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EnumPorts.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SelectionPorts.GetHashCode();
                 return hash;
             }
         }

@@ -158,12 +158,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash uses the FNV-1 offset basis (2166136261 as a signed int) and prime. Each
 			// step multiplies, then XORs in the next field's hash. Arithmetic runs unchecked, so
 			// overflow wraps instead of throwing.
-			hash = (hash * 16777619 ^ this.OutputId.GetHashCode());
-			return hash * 16777619 ^ this.Group.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.OutputId.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Group.GetHashCode();
 		}
 
 		protected uint _OutputId;
@@ -219,11 +219,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other hashes: start from the offset basis, then multiply
 			// and XOR once per field.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This dereferences Unlocks, so hashing throws if the setter has been given null. The
 			// field initializer only guarantees a non-null list until then.
-			hash = (hash * 16777619 ^ this.Unlocks.GetHashCode());
-			return hash * 16777619 ^ this.Unlock.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Unlocks.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Unlock.GetHashCode();
 		}
 
 		protected List<Guid> _Unlocks = new List<Guid>();
@@ -564,9 +564,9 @@ namespace FrostySdk.Ebx
 		{
 			// Transform and HalfExtents are both initialised to new instances. Hashing throws only
 			// if a setter has replaced one with null.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Transform.GetHashCode());
-			return hash * 16777619 ^ this.HalfExtents.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Transform.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.HalfExtents.GetHashCode();
 		}
 
 		protected LinearTransform _Transform = new LinearTransform();

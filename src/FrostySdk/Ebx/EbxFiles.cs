@@ -237,9 +237,9 @@ namespace FrostySdk.Ebx
             // 16777619 and then XORs in the next member's hash.
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Value must not be null here. If it is, GetHashCode throws.
-                hash = (hash * 16777619) ^ Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
                 return hash;
             }
         }
@@ -384,13 +384,13 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ SubLevelPresetRefs.GetHashCode();
-                hash = (hash * 16777619) ^ SubLevelPresets.GetHashCode();
-                hash = (hash * 16777619) ^ DSubLevelMaps.GetHashCode();
-                hash = (hash * 16777619) ^ DSubLevels.GetHashCode();
-                hash = (hash * 16777619) ^ DSubLevelRefs.GetHashCode();
-                hash = (hash * 16777619) ^ DSubLevelMapRefs.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SubLevelPresetRefs.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SubLevelPresets.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DSubLevelMaps.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DSubLevels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DSubLevelRefs.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DSubLevelMapRefs.GetHashCode();
                 return hash;
             }
         }
@@ -505,14 +505,14 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Content.GetHashCode();
-                hash = (hash * 16777619) ^ ContentLayer.GetHashCode();
-                hash = (hash * 16777619) ^ GameViewIndex.GetHashCode();
-                hash = (hash * 16777619) ^ StreamRealm.GetHashCode();
-                hash = (hash * 16777619) ^ TrackingEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ IsNetworkedResource.GetHashCode();
-                hash = (hash * 16777619) ^ SecondaryLane.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Content.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ContentLayer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GameViewIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StreamRealm.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TrackingEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsNetworkedResource.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SecondaryLane.GetHashCode();
                 return hash;
             }
         }

@@ -83,12 +83,12 @@ namespace FrostySdk.Ebx {
 		public override int GetHashCode() {
 			// 2166136261 is above int.MaxValue, so it needs the unchecked cast. It becomes
 			// -2128831035 as an int.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			// Multiplication binds tighter than ^, so this is (result * 16777619) ^ hash. The
 			// multiply overflows and wraps silently because the default context is unchecked.
-			result = result * 16777619 ^ Transform.GetHashCode();
-			result = result * 16777619 ^ CustomizationItemGuid.GetHashCode();
-			result = result * 16777619 ^ MeshIndex.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Transform.GetHashCode();
+			result = result * FNV1Hash.Prime ^ CustomizationItemGuid.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MeshIndex.GetHashCode();
 			return result;
 		}
 	}
@@ -136,9 +136,9 @@ namespace FrostySdk.Ebx {
 		/// because the first value is multiplied once more than the second.
 		/// </summary>
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ CustomizationItemDataId.GetHashCode();
-			result = result * 16777619 ^ MeshIndex.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ CustomizationItemDataId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MeshIndex.GetHashCode();
 			return result;
 		}
 	}
@@ -278,9 +278,9 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ ShaderTextureParameterOverrides.GetHashCode();
-			result = result * 16777619 ^ MeshGuid.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ ShaderTextureParameterOverrides.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MeshGuid.GetHashCode();
 			return result;
 		}
 	}
@@ -326,9 +326,9 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ Texture.GetHashCode();
-			result = result * 16777619 ^ ShaderParameter.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ Texture.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ShaderParameter.GetHashCode();
 			return result;
 		}
 	}
@@ -376,9 +376,9 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ DependencyItems.GetHashCode();
-			result = result * 16777619 ^ GroupItems.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ DependencyItems.GetHashCode();
+			result = result * FNV1Hash.Prime ^ GroupItems.GetHashCode();
 			return result;
 		}
 	}
@@ -432,8 +432,8 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ MeshVariationResolveGroups.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ MeshVariationResolveGroups.GetHashCode();
 			return result;
 		}
 	}
@@ -510,8 +510,8 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ Vehicles.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ Vehicles.GetHashCode();
 			return result;
 		}
 	}
@@ -693,9 +693,9 @@ namespace FrostySdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ Movie.GetHashCode();
-			result = result * 16777619 ^ StartTime.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ Movie.GetHashCode();
+			result = result * FNV1Hash.Prime ^ StartTime.GetHashCode();
 			return result;
 		}
 	}

@@ -381,14 +381,14 @@ namespace FrostySdk.Ebx
             // Without unchecked, overflow in a checked build would throw instead of wrapping.
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 				// The hash follows the FNV-1 pattern: start from the 32-bit offset basis
 				// 2166136261, then for each field multiply by the prime 16777619 and XOR in that
 				// field's hash. The order of the fields matters, so swapping two values gives a
 				// different hash. The basis is larger than int.MaxValue, so the cast and the
 				// multiplications rely on the enclosing unchecked block and wrap silently. For
 				// example, (int)2166136261 is -2128831035.
-				hash = (hash * 16777619) ^ LevelName.GetHashCode();				hash = (hash * 16777619) ^ GameMode.GetHashCode();				hash = (hash * 16777619) ^ BattleTitleSid.GetHashCode();				hash = (hash * 16777619) ^ CarryOverType.GetHashCode();				hash = (hash * 16777619) ^ BehemothType.GetHashCode();				hash = (hash * 16777619) ^ SectorCount.GetHashCode();				hash = (hash * 16777619) ^ LoadSavegame.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LevelName.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ BattleTitleSid.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ CarryOverType.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ BehemothType.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ SectorCount.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ LoadSavegame.GetHashCode();
                 return hash;
             }
         }

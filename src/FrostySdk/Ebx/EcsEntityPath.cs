@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, then multiply by the FNV prime and
             // xor in each field, in this fixed order.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.PathToPrefab.GetHashCode();
-            hash = (hash * 16777619) ^ EntityId.GetHashCode();
-            return (hash * 16777619) ^ RootPrefab.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.PathToPrefab.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EntityId.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ RootPrefab.GetHashCode();
         }
     }
 }

@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.Values.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Values.GetHashCode();
             // Boxed before hashing, so the hash comes from the enum's underlying value.
-            return (hash * 16777619) ^ EditType.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ EditType.GetHashCode();
         }
     }
 }

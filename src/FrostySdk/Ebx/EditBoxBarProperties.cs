@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ BarColor.GetHashCode();
-hash = (hash * 16777619) ^ BarXOffset.GetHashCode();
-hash = (hash * 16777619) ^ BarThickness.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ BarColor.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ BarXOffset.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ BarThickness.GetHashCode();
                 return hash;
             }
         }

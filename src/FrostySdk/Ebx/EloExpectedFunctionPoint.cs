@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ XValue.GetHashCode();
-hash = (hash * 16777619) ^ YValue.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ XValue.GetHashCode();
+hash = (hash * FNV1Hash.Prime) ^ YValue.GetHashCode();
                 return hash;
             }
         }

@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: seed, then multiply by the prime and XOR in each field's hash, in
 			// field order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ XValue.GetHashCode();
-			hash = (hash * 16777619) ^ YValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ XValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YValue.GetHashCode();
 			return hash;
 		}
 	}

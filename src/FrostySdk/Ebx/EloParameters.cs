@@ -108,13 +108,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null list, which is possible through the setters, throws here.
-			hash = (hash * 16777619) ^ KWinner.GetHashCode();
-			hash = (hash * 16777619) ^ KLoser.GetHashCode();
-			hash = (hash * 16777619) ^ KNewbie.GetHashCode();
-			hash = (hash * 16777619) ^ KCompetitor.GetHashCode();
-			return (hash * 16777619) ^ Expected.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KWinner.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KLoser.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KNewbie.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KCompetitor.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Expected.GetHashCode();
 		}
 	}
 }

@@ -95,26 +95,26 @@ namespace FrostySdk.Ebx
 			{
 				// The fold starts from the FNV 32-bit offset basis, and each step multiplies by
 				// the FNV prime, then XORs in the next property's hash.
-				int result = (int)0x811C9DC5;
-				result = (result * 0x01000193) ^ EmitterGraphOverrides.GetHashCode();
-				result = (result * 0x01000193) ^ OtherPt.GetHashCode();
-				result = (result * 0x01000193) ^ SourcePt.GetHashCode();
-				result = (result * 0x01000193) ^ EffectPosition.GetHashCode();
-				result = (result * 0x01000193) ^ TargetPt.GetHashCode();
-				result = (result * 0x01000193) ^ LightProbeSampleOffset.GetHashCode();
-				result = (result * 0x01000193) ^ EmitterExposedSurfaceShader.GetHashCode();
-				result = (result * 0x01000193) ^ EmitterExposedMeshInput.GetHashCode();
-				result = (result * 0x01000193) ^ EmitterExposedComputeTextureInputs.GetHashCode();
-				result = (result * 0x01000193) ^ EffectTransformSpaceParams.GetHashCode();
-				result = (result * 0x01000193) ^ CtrlPoints.GetHashCode();
-				result = (result * 0x01000193) ^ EmitterExposedVertexTextureInputs.GetHashCode();
-				result = (result * 0x01000193) ^ EmitterExposedParameterInputs.GetHashCode();
-				result = (result * 0x01000193) ^ State.GetHashCode();
-				result = (result * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 0x01000193) ^ ActiveCtrlPointCount.GetHashCode();
-				result = (result * 0x01000193) ^ Params.GetHashCode();
-				result = (result * 0x01000193) ^ IncludedCullId.GetHashCode();
-				result = (result * 0x01000193) ^ ExcludedCullId.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ EmitterGraphOverrides.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ OtherPt.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SourcePt.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EffectPosition.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TargetPt.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ LightProbeSampleOffset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EmitterExposedSurfaceShader.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EmitterExposedMeshInput.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EmitterExposedComputeTextureInputs.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EffectTransformSpaceParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CtrlPoints.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EmitterExposedVertexTextureInputs.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EmitterExposedParameterInputs.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ State.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ActiveCtrlPointCount.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Params.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
 				return result;
 			}
 		}

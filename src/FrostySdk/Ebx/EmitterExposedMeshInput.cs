@@ -141,13 +141,13 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The cast needs unchecked because 0x811c9dc5 is larger than int.MaxValue.
-				int RetValue = (int)0x811c9dc5;
-				RetValue = (RetValue * 0x1000193) ^ this.Mesh.GetHashCode();
-				RetValue = (RetValue * 0x1000193) ^ this.ObjectVariationNameHash.GetHashCode();
-				RetValue = (RetValue * 0x1000193) ^ this.IsUsingOpaqueParticleLitRootNode.GetHashCode();
-				RetValue = (RetValue * 0x1000193) ^ this.IsUsingParticleLitRootNode.GetHashCode();
-				RetValue = (RetValue * 0x1000193) ^ this.IsUsingLitRootNode.GetHashCode();
-				RetValue = (RetValue * 0x1000193) ^ this.IsUsingOpaqueLitRootNode.GetHashCode();
+				int RetValue = FNV1Hash.Init;
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.Mesh.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.ObjectVariationNameHash.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingOpaqueParticleLitRootNode.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingParticleLitRootNode.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingLitRootNode.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingOpaqueLitRootNode.GetHashCode();
 				return RetValue;
 			}
 		}

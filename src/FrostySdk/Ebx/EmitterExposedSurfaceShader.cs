@@ -49,10 +49,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int RetValue = (int)0x811c9dc5;
+				int RetValue = FNV1Hash.Init;
 				// Seeded with the same FNV-1a constants as the other structs; there is just one
 				// field to mix in.
-				RetValue = (RetValue * 0x1000193) ^ this.SurfaceShaderData.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.SurfaceShaderData.GetHashCode();
 				return RetValue;
 			}
 		}

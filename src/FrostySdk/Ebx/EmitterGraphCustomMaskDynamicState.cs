@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)0x811C9DC5;
-				result = (result * 0x01000193) ^ Enable.GetHashCode();
-				result = (result * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Enable.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}

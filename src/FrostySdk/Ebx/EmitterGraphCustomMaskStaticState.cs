@@ -60,15 +60,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)0x811C9DC5;
-				result = (result * 0x01000193) ^ ParameterName.GetHashCode();
-				result = (result * 0x01000193) ^ Depth.GetHashCode();
-				result = (result * 0x01000193) ^ Height.GetHashCode();
-				result = (result * 0x01000193) ^ TextureType.GetHashCode();
-				result = (result * 0x01000193) ^ RenderFormat.GetHashCode();
-				result = (result * 0x01000193) ^ Width.GetHashCode();
-				result = (result * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 0x01000193) ^ TransformSpace.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Depth.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Height.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TextureType.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RenderFormat.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Width.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 				return result;
 			}
 		}

@@ -43,10 +43,10 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// FNV-style fold in the same order as Equals. unchecked lets the multiply wrap.
-				int result = (int)0x811C9DC5;
-				result = (result * 0x01000193) ^ Value.GetHashCode();
-				result = (result * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 0x01000193) ^ FieldFlagOverride0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 				return result;
 			}
 		}

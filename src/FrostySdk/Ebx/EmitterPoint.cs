@@ -71,10 +71,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ X.GetHashCode();
-			hash = (hash * 16777619) ^ Y.GetHashCode();
-			return (hash * 16777619) ^ Z.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Z.GetHashCode();
 		}
 	}
 }

@@ -77,9 +77,9 @@ namespace FrostySdk.Ebx
 			// by the FNV prime and XOR in that field's hash; the multiply wraps silently in
 			// unchecked int arithmetic. Equal objects must keep hashing equal, so the fields mixed
 			// here must match those compared in Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Transform.GetHashCode();
-			return hash * 16777619 ^ HalfExtents.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Transform.GetHashCode();
+			return hash * FNV1Hash.Prime ^ HalfExtents.GetHashCode();
 		}
 	}
 	[Guid("3b24419f-9ccf-2023-b8d9-3888a7dca403")]
@@ -332,8 +332,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mixing as the other value types, over the single Node field.
-			int hash = -2128831035;
-			return hash * 16777619 ^ Node.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ Node.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -483,13 +483,13 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are mixed in the same order Equals compares them; adding a field to one of
 			// the two methods without the other breaks hash-based lookups.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Node.GetHashCode();
-			hash = hash * 16777619 ^ Count.GetHashCode();
-			hash = hash * 16777619 ^ Percentage.GetHashCode();
-			hash = hash * 16777619 ^ DiscountPoints.GetHashCode();
-			hash = hash * 16777619 ^ RemoveFromSelection.GetHashCode();
-			return hash * 16777619 ^ UseCount.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Node.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Count.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Percentage.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DiscountPoints.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RemoveFromSelection.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UseCount.GetHashCode();
 		}
 	}
 	[Guid("943c5c21-f33c-c27e-6170-dd0da18e70d1")]
@@ -764,9 +764,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ MinReinforcementDistance.GetHashCode();
-			return hash * 16777619 ^ MaxReinforcementDistance.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ MinReinforcementDistance.GetHashCode();
+			return hash * FNV1Hash.Prime ^ MaxReinforcementDistance.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -850,10 +850,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ GuardEnabled.GetHashCode();
-			hash = hash * 16777619 ^ LocatorEnabled.GetHashCode();
-			return hash * 16777619 ^ ReinforcementEnabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ GuardEnabled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LocatorEnabled.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ReinforcementEnabled.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 40, "CasablancaShared")]

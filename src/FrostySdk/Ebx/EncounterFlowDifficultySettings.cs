@@ -69,11 +69,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The FNV steps for Difficulty and PrimaryEncounters are folded into one expression.
 			// The order must still match Equals field by field.
-			hash = (((hash * 16777619) ^ Difficulty.GetHashCode()) * 16777619) ^ PrimaryEncounters.GetHashCode();
-			return (hash * 16777619) ^ PlayerSpawn.GetHashCode();
+			hash = (((hash * FNV1Hash.Prime) ^ Difficulty.GetHashCode()) * FNV1Hash.Prime) ^ PrimaryEncounters.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PlayerSpawn.GetHashCode();
 		}
 
 		protected Difficulty _Difficulty;

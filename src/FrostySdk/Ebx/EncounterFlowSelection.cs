@@ -102,12 +102,12 @@ namespace FrostySdk.Ebx
 			// This is an FNV-style hash, seeded with the offset basis and multiplied by the FNV
 			// prime for each field. The list hashes are identity hashes, which keeps it consistent
 			// with the reference comparison in Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Min.GetHashCode();
-			hash = (hash * 16777619) ^ Max.GetHashCode();
-			hash = (hash * 16777619) ^ IncludedTypes.GetHashCode();
-			hash = (hash * 16777619) ^ ExcludedTypes.GetHashCode();
-			return (hash * 16777619) ^ Simultaneous.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Min.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Max.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IncludedTypes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExcludedTypes.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Simultaneous.GetHashCode();
 		}
 
 		protected int _Min;

@@ -130,13 +130,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ EnemyTypeID.GetHashCode();
-			hash = (hash * 16777619) ^ EnemyTypeHash.GetHashCode();
-			hash = (hash * 16777619) ^ DifficultyScore.GetHashCode();
-			hash = (hash * 16777619) ^ DifficultyScorePerUnit.GetHashCode();
-			hash = (hash * 16777619) ^ PerformanceCost.GetHashCode();
-			return (hash * 16777619) ^ PerformanceCostPerUnit.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ EnemyTypeID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnemyTypeHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DifficultyScore.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DifficultyScorePerUnit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PerformanceCost.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PerformanceCostPerUnit.GetHashCode();
 		}
 	}
 }

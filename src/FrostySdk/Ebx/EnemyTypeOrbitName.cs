@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ EnemyTypeID.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ EnemyTypeID.GetHashCode();
 			// A null OrbitName, which the setter allows, throws here.
-			return (hash * 16777619) ^ OrbitName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ OrbitName.GetHashCode();
 		}
 	}
 }

@@ -80,9 +80,9 @@ namespace FrostySdk.Ebx
 			// Uses the same FNV-style fold as the gear config. The order is Frequency, then
 			// Amplitude, then DecayTime, matching the order in Equals.
 			uint hash = 2166136261u;
-			hash = (uint)(((int)hash * 16777619) ^ Frequency.GetHashCode());
-			hash = (uint)(((int)hash * 16777619) ^ Amplitude.GetHashCode());
-			return (int)((uint)((int)hash * 16777619) ^ DecayTime.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ Frequency.GetHashCode());
+			hash = (uint)(((int)hash * FNV1Hash.Prime) ^ Amplitude.GetHashCode());
+			return (int)((uint)((int)hash * FNV1Hash.Prime) ^ DecayTime.GetHashCode());
 		}
 	}
 }

@@ -55,14 +55,14 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style hash: start from the offset basis 2166136261, then for each field
 				// multiply by 16777619 and XOR in its hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Field order matters: swapping two lines changes every resulting hash.
-				hash = (hash * 16777619) ^ Platform.GetHashCode();
-				hash = (hash * 16777619) ^ EntitlementTag.GetHashCode();
-				hash = (hash * 16777619) ^ GroupName.GetHashCode();
-				hash = (hash * 16777619) ^ ProductId.GetHashCode();
-				hash = (hash * 16777619) ^ ProjectId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Platform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EntitlementTag.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GroupName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProductId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProjectId.GetHashCode();
 
 				return hash;
 			}

@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 			{
 				// Same multiply-then-XOR scheme as the other value types; unchecked lets the
 				// multiply wrap.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Groups.GetHashCode();
-				hash = (hash * 16777619) ^ TagName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Groups.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TagName.GetHashCode();
 
 				return hash;
 			}

@@ -35,10 +35,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Platform.GetHashCode();
-				hash = (hash * 16777619) ^ ProjectId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Platform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProjectId.GetHashCode();
 
 				return hash;
 			}

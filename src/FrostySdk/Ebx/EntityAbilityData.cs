@@ -146,15 +146,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ActivateLogic.GetHashCode();
-			hash = (hash * 16777619) ^ PassiveAbilities.GetHashCode();
-			hash = (hash * 16777619) ^ DeactivateLogic.GetHashCode();
-			hash = (hash * 16777619) ^ ActiveAbilities.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerDescription.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerImageIndex.GetHashCode();
-			hash = (hash * 16777619) ^ EnabledInProbowl.GetHashCode();
-			return (hash * 16777619) ^ EnabledInBeta.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ActivateLogic.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PassiveAbilities.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DeactivateLogic.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ActiveAbilities.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerImageIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnabledInProbowl.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ EnabledInBeta.GetHashCode();
 		}
 
 		protected PointerRef _ActivateLogic;

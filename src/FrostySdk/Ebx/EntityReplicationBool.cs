@@ -31,9 +31,9 @@ namespace FrostySdk.Ebx
 			{
 				// One field, so the hash is the offset basis times the prime, XORed with Value's
 				// hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 
 				return hash;
 			}

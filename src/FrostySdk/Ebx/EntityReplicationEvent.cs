@@ -30,9 +30,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The multiply overflows int, which unchecked allows without throwing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 
 				return hash;
 			}

@@ -30,9 +30,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Hash starts from the FNV offset basis and mixes in Value once.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 
 				return hash;
 			}

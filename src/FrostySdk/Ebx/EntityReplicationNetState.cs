@@ -30,9 +30,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Single-field FNV-style mix of the Guid's hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Identifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Identifier.GetHashCode();
 
 				return hash;
 			}

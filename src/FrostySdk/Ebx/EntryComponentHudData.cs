@@ -61,14 +61,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The enum is boxed before GetHashCode; the result equals the hash of the unboxed enum
 			// value.
-			hash = hash * 16777619 ^ this.SeatType.GetHashCode();
-			hash = hash * 16777619 ^ this.Index.GetHashCode();
-			hash = hash * 16777619 ^ this.MaximizeMiniMapOnEntry.GetHashCode();
-			hash = hash * 16777619 ^ this.Frustum.GetHashCode();
-			hash = hash * 16777619 ^ this.Visible.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.SeatType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Index.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MaximizeMiniMapOnEntry.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Frustum.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Visible.GetHashCode();
 			return hash;
 		}
 

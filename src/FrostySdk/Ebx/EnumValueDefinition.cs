@@ -81,9 +81,9 @@ public class EnumValueDefinition
 	{
 		// FNV-style mixing: start from the offset basis, multiply by the prime and XOR in each
 		// field; overflow wraps silently since the code is unchecked by default.
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ Name.GetHashCode();
-		hash = (hash * 16777619) ^ Value.GetHashCode();
-		return (hash * 16777619) ^ PropertyHash.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ PropertyHash.GetHashCode();
 	}
 }

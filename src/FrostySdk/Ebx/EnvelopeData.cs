@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Curve.GetHashCode();
-			return (hash * 16777619) ^ Multiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Curve.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Multiplier.GetHashCode();
 		}
 	}
 }

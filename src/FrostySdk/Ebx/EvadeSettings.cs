@@ -150,13 +150,13 @@ public class EvadeSettings
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ HoldEvadeTime.GetHashCode();
-		hash = (hash * 16777619) ^ MaxEvadeSearchTime.GetHashCode();
-		hash = (hash * 16777619) ^ IterationCount.GetHashCode();
-		hash = (hash * 16777619) ^ AngleStep.GetHashCode();
-		hash = (hash * 16777619) ^ TestLength.GetHashCode();
-		hash = (hash * 16777619) ^ EvadeSpeed.GetHashCode();
-		return (hash * 16777619) ^ StraightOnly.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ HoldEvadeTime.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ MaxEvadeSearchTime.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ IterationCount.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ AngleStep.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ TestLength.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ EvadeSpeed.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ StraightOnly.GetHashCode();
 	}
 }

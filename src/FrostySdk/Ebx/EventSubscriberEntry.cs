@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: 2166136261 (as a signed int) times prime 16777619, XORed with
 			// each field's hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Function.GetHashCode();
-			return (hash * 16777619) ^ UpdatePass.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Function.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ UpdatePass.GetHashCode();
 		}
 	}
 }

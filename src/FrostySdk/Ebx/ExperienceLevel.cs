@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix: a starting basis is multiplied by a prime and then XORed
 			// with each field's hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Experience.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Experience.GetHashCode();
 			return hash;
 		}
 

@@ -71,15 +71,15 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Fields are mixed in declaration order; reordering them changes every hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Direction.GetHashCode();
-				hash = (hash * 16777619) ^ SpawnPosition.GetHashCode();
-				hash = (hash * 16777619) ^ HitPosition.GetHashCode();
-				hash = (hash * 16777619) ^ WeaponUnlockAsset.GetHashCode();
-				hash = (hash * 16777619) ^ ShooterPlayerId.GetHashCode();
-				hash = (hash * 16777619) ^ ShooterIsAIPlayer.GetHashCode();
-				hash = (hash * 16777619) ^ WithinBlastRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpawnPosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HitPosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WeaponUnlockAsset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ShooterPlayerId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ShooterIsAIPlayer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WithinBlastRadius.GetHashCode();
 
 				return hash;
 			}

@@ -56,12 +56,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ BoolArgs.GetHashCode();
-            hash = (hash * 16777619) ^ IntArgs.GetHashCode();
-            hash = (hash * 16777619) ^ FloatArgs.GetHashCode();
-            hash = (hash * 16777619) ^ Vec3Args.GetHashCode();
-            hash = (hash * 16777619) ^ TransformArgs.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ BoolArgs.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntArgs.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FloatArgs.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Vec3Args.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TransformArgs.GetHashCode();
             return hash;
         }
     }

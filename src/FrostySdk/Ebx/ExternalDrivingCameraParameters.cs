@@ -34,34 +34,34 @@ namespace FrostySdk.Ebx
 			// This is the FNV offset basis 2166136261 held as a signed int. Each step multiplies
 			// by the FNV prime 16777619 and then XORs, and the multiply wraps silently in the
 			// default unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Every member's GetHashCode is called with no null check. The fields start non-null,
 			// but each setter accepts null, and a null member makes this throw.
-			hash = (hash * 16777619) ^ ImpactShakeParams.GetHashCode();
-			hash = (hash * 16777619) ^ CenteringSprings.GetHashCode();
-			hash = (hash * 16777619) ^ LocalLookAtPosition.GetHashCode();
-			hash = (hash * 16777619) ^ LocalPivotPosition.GetHashCode();
-			hash = (hash * 16777619) ^ LocalRestPosition.GetHashCode();
-			hash = (hash * 16777619) ^ AccelerationMovement.GetHashCode();
-			hash = (hash * 16777619) ^ SpeedBasedMovement.GetHashCode();
-			hash = (hash * 16777619) ^ CameraRoll.GetHashCode();
-			hash = (hash * 16777619) ^ YawSpringModification.GetHashCode();
-			hash = (hash * 16777619) ^ DecelerationPitchChange.GetHashCode();
-			hash = (hash * 16777619) ^ GradientAdjustments.GetHashCode();
-			hash = (hash * 16777619) ^ SpeedBasedHeightChange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ImpactShakeParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CenteringSprings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalLookAtPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalPivotPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalRestPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AccelerationMovement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpeedBasedMovement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CameraRoll.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YawSpringModification.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DecelerationPitchChange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GradientAdjustments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpeedBasedHeightChange.GetHashCode();
 			// The mixing order matters. Swapping two lines changes every hash, so keep this order
 			// in step with the member list compared in Equals.
-			hash = (hash * 16777619) ^ MaxFieldOfView.GetHashCode();
-			hash = (hash * 16777619) ^ MinFieldOfView.GetHashCode();
-			hash = (hash * 16777619) ^ NitrousAdditionalFOV.GetHashCode();
-			hash = (hash * 16777619) ^ SurfaceNoiseMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ YawDriftSpring.GetHashCode();
-			hash = (hash * 16777619) ^ CenteringSpringsCount.GetHashCode();
-			hash = (hash * 16777619) ^ LocalLookAtPositionCount.GetHashCode();
-			hash = (hash * 16777619) ^ LocalPivotPositionCount.GetHashCode();
-			hash = (hash * 16777619) ^ LocalRestPositionCount.GetHashCode();
-			hash = (hash * 16777619) ^ FOV_Increase_End_Speed_MPH.GetHashCode();
-			hash = (hash * 16777619) ^ FOV_Increase_Start_Speed_MPH.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxFieldOfView.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinFieldOfView.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NitrousAdditionalFOV.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SurfaceNoiseMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YawDriftSpring.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CenteringSpringsCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalLookAtPositionCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalPivotPositionCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalRestPositionCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FOV_Increase_End_Speed_MPH.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FOV_Increase_Start_Speed_MPH.GetHashCode();
 
 			return hash;
 		}

@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ AreaName.GetHashCode();
-			hash = hash * 16777619 ^ AreaThumbnailTextureId.GetHashCode();
-			return hash * 16777619 ^ ShouldUse.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ AreaName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AreaThumbnailTextureId.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ShouldUse.GetHashCode();
 		}
 
 		/// <summary>

@@ -35,10 +35,10 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Yaw is mixed before Pitch, so swapping the values yields a different hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Yaw.GetHashCode();
-				hash = (hash * 16777619) ^ Pitch.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Yaw.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Pitch.GetHashCode();
 
 				return hash;
 			}

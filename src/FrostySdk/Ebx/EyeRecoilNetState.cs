@@ -38,10 +38,10 @@ namespace FrostySdk.Ebx
 			{
 				// X is mixed before Y; the order is part of the hash, so swapped values give a
 				// different result.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ RecoilCompensationX.GetHashCode();
-				hash = (hash * 16777619) ^ RecoilCompensationY.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RecoilCompensationX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RecoilCompensationY.GetHashCode();
 
 				return hash;
 			}

@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing of the two list hashes, which are reference-based as well, so this
 			// agrees with Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Indices.GetHashCode();
-			hash = (hash * 16777619) ^ EdgeCosines.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Indices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EdgeCosines.GetHashCode();
 			return hash;
 		}
 	}

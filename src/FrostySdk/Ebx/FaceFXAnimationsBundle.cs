@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Language.GetHashCode();
-			return hash * 16777619 ^ Bundle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Language.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Bundle.GetHashCode();
 		}
 
 		protected LanguageFormat _Language;

@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ RawData.GetHashCode();
-			return hash * 16777619 ^ AnimId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ RawData.GetHashCode();
+			return hash * FNV1Hash.Prime ^ AnimId.GetHashCode();
 		}
 
 		protected ResourceRef _RawData = default(ResourceRef);

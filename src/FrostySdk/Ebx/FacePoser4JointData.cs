@@ -71,11 +71,11 @@ namespace FrostySdk.Ebx
         {
 			// The unchecked cast keeps the basis, which exceeds int.MaxValue, as a negative int
 			// bit pattern.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			hash = hash * 16777619 ^ FacePoser4VertData.GetHashCode();
-			hash = hash * 16777619 ^ JointName.GetHashCode();
-			hash = hash * 16777619 ^ MeshName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FacePoser4VertData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JointName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MeshName.GetHashCode();
 			return hash;
         }
 

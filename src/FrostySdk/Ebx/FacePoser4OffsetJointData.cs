@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
         {
 			// Same FNV-style mix as the other poser records; the multiply wraps silently because
 			// overflow checking is off by default.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ InverseBindPose.GetHashCode();
-			hash = hash * 16777619 ^ Local.GetHashCode();
-			hash = hash * 16777619 ^ Index.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ InverseBindPose.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Local.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Index.GetHashCode();
 			return hash;
         }
 

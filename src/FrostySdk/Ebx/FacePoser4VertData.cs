@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
 			// Order matters; swapping the two mix steps changes every hash value.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Weight.GetHashCode();
-			hash = hash * 16777619 ^ VertId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Weight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VertId.GetHashCode();
 			return hash;
         }
 

@@ -36,9 +36,9 @@ namespace FrostySdk.Ebx {
         /// which is the default in an unchecked context.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * 0x1000193) ^ FallingDistanceToGround.GetHashCode();
-            hash = (hash * 0x1000193) ^ FallHigh.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FallingDistanceToGround.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FallHigh.GetHashCode();
             return hash;
         }
 

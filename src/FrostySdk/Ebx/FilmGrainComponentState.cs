@@ -114,15 +114,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ ColorScale.GetHashCode();
-			hash = hash * 16777619 ^ Texture.GetHashCode();
-			hash = hash * 16777619 ^ TextureScale.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
-			hash = hash * 16777619 ^ Enable.GetHashCode();
-			hash = hash * 16777619 ^ LinearFilteringEnable.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ RandomEnable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ ColorScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TextureScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LinearFilteringEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RandomEnable.GetHashCode();
 			return hash;
 		}
 	}

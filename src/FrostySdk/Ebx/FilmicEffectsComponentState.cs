@@ -753,49 +753,49 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style mix: start from the offset basis, multiply by the prime 16777619, then
 			// XOR in each field's hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply is done in long and truncated back to int; e.g. -2128831035 * 16777619
 			// overflows int, and the cast keeps only the low 32 bits.
-			hash = (int)(((long)hash * 16777619) ^ DepthFlashAtmosColor.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleTexture.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EdgeBlurDepthTargetScale.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleNearGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EdgeBlurGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ VignettingLuminancePercent.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ VignettingFalloff.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EdgeBlurMatteBlurKernelSize.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleNearDistance.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ LensDistortionCubicGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ ChromaticAbberationAspectRatio.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleHorizontalSpeed.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EdgeBlurFadeFarDepth.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleVerticalSpeed.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ ChromaticAbberationScale.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleNoiseScale.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ DistanceBlurGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ FrameFlashGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ DistanceBlurHalfDistance.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleFarGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EdgeBlurFadeNearDepth.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatRippleFarDistance.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ LensDistortionGain.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ DepthFlashHalfDistance.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EdgeBlurMatteDilateSize.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ Enable.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableDepthFlash.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableEdgeBlur.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableFrameFlash.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableVignetting.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableLensDistortion.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableDistanceBlur.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ FieldFlagChanged1.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableChromaticAbberation.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ EnableHeatRipple.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ DepthFlashAtmosColor.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleTexture.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EdgeBlurDepthTargetScale.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleNearGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EdgeBlurGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ VignettingLuminancePercent.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ VignettingFalloff.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EdgeBlurMatteBlurKernelSize.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleNearDistance.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ LensDistortionCubicGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ ChromaticAbberationAspectRatio.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleHorizontalSpeed.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EdgeBlurFadeFarDepth.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleVerticalSpeed.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ ChromaticAbberationScale.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleNoiseScale.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ DistanceBlurGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ FrameFlashGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ DistanceBlurHalfDistance.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleFarGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EdgeBlurFadeNearDepth.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatRippleFarDistance.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ LensDistortionGain.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ DepthFlashHalfDistance.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EdgeBlurMatteDilateSize.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Enable.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableDepthFlash.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableEdgeBlur.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableFrameFlash.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableVignetting.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableLensDistortion.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableDistanceBlur.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableChromaticAbberation.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EnableHeatRipple.GetHashCode());
 			// The order of the steps matters; swapping two lines changes every resulting hash.
-			return (int)(((long)hash * 16777619) ^ FieldFlagOverride1.GetHashCode());
+			return (int)(((long)hash * FNV1Hash.Prime) ^ FieldFlagOverride1.GetHashCode());
 		}
 	}
 }

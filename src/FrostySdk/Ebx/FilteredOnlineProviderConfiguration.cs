@@ -55,11 +55,11 @@ namespace FrostySdk.Ebx {
         }
 
         public override int GetHashCode() {
-            int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * 0x1000193) ^ ServiceName.GetHashCode();
-            hash = (hash * 0x1000193) ^ Client.GetHashCode();
-            hash = (hash * 0x1000193) ^ SKU.GetHashCode();
-            hash = (hash * 0x1000193) ^ ServerSocketPacketSize.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ServiceName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Client.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SKU.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ServerSocketPacketSize.GetHashCode();
             return hash;
         }
 
@@ -130,12 +130,12 @@ namespace FrostySdk.Ebx {
         /// Equals.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * 0x1000193) ^ ConfigType.GetHashCode();
-            hash = (hash * 0x1000193) ^ BuildType.GetHashCode();
-            hash = (hash * 0x1000193) ^ Environments.GetHashCode();
-            hash = (hash * 0x1000193) ^ BranchNames.GetHashCode();
-            hash = (hash * 0x1000193) ^ Config.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ConfigType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BuildType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Environments.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BranchNames.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Config.GetHashCode();
             return hash;
         }
     }

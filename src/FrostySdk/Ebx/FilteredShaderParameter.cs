@@ -157,19 +157,19 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the offset basis and, for each field, multiply by
 			// the prime 16777619 then XOR its hash. The multiply wraps on overflow in the default
 			// unchecked context.
-			int fNV_hashInit = -2128831035;
-			fNV_hashInit = fNV_hashInit * 16777619 ^ VecParam.GetHashCode();
-			fNV_hashInit = fNV_hashInit * 16777619 ^ TextureParam.GetHashCode();
-			fNV_hashInit = fNV_hashInit * 16777619 ^ ParameterName.GetHashCode();
+			int fNV_hashInit = FNV1Hash.Init;
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ VecParam.GetHashCode();
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ TextureParam.GetHashCode();
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ ParameterName.GetHashCode();
 			// The enum is boxed to object before hashing, which gives the same value as calling
 			// GetHashCode on the enum directly.
-			fNV_hashInit = fNV_hashInit * 16777619 ^ ParameterType.GetHashCode();
-			fNV_hashInit = fNV_hashInit * 16777619 ^ TextureHandle.GetHashCode();
-			fNV_hashInit = fNV_hashInit * 16777619 ^ ParameterHandle.GetHashCode();
-			fNV_hashInit = fNV_hashInit * 16777619 ^ InputHash.GetHashCode();
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ ParameterType.GetHashCode();
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ ParameterHandle.GetHashCode();
+			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ InputHash.GetHashCode();
 			// Fields are mixed in the same order Equals compares them, so a change of order alters
 			// every stored hash.
-			return fNV_hashInit * 16777619 ^ BoolParam.GetHashCode();
+			return fNV_hashInit * FNV1Hash.Prime ^ BoolParam.GetHashCode();
 		}
 
 		protected CString _ParameterName = default(CString);

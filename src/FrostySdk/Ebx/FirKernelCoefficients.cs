@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (int)(((long)hash * 16777619) ^ ReverseValues.GetHashCode());
+			int hash = FNV1Hash.Init;
+			return (int)(((long)hash * FNV1Hash.Prime) ^ ReverseValues.GetHashCode());
 		}
 	}
 }

@@ -46,8 +46,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (int)(((long)hash * 16777619) ^ Values.GetHashCode());
+			int hash = FNV1Hash.Init;
+			return (int)(((long)hash * FNV1Hash.Prime) ^ Values.GetHashCode());
 		}
 	}
 }

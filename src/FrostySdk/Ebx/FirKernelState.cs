@@ -117,14 +117,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV offset basis and prime; the multiplications wrap on overflow in the default
 			// unchecked context.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _ChannelHistory.GetHashCode();
-			hash = (hash * 16777619) ^ _Coefficients.GetHashCode();
-			hash = (hash * 16777619) ^ Order.GetHashCode();
-			hash = (hash * 16777619) ^ IsProcessing.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _ChannelHistory.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _Coefficients.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Order.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsProcessing.GetHashCode();
 			// Fields feed the hash in declaration order, so reordering these lines changes every
 			// hash.
-			return (hash * 16777619) ^ IsOn.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsOn.GetHashCode();
 		}
 	}
 }

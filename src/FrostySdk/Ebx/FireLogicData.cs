@@ -308,35 +308,35 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV fold as RecoilData. The field order here must match Equals for the hash and
 			// equality to stay consistent.
-			var hash = -2128831035;
-			hash = hash * 16777619 ^ HoldAndRelease.GetHashCode();
-			hash = hash * 16777619 ^ BoltAction.GetHashCode();
-			hash = hash * 16777619 ^ Recoil.GetHashCode();
-			hash = hash * 16777619 ^ FireInputAction.GetHashCode();
-			hash = hash * 16777619 ^ ReloadInputAction.GetHashCode();
-			hash = hash * 16777619 ^ CycleFireModeInputAction.GetHashCode();
-			hash = hash * 16777619 ^ TriggerPullWeight.GetHashCode();
-			hash = hash * 16777619 ^ RateOfFire.GetHashCode();
-			hash = hash * 16777619 ^ RateOfFireForBurst.GetHashCode();
-			hash = hash * 16777619 ^ RateOfFireForSingleFire.GetHashCode();
-			hash = hash * 16777619 ^ BurstsPerMinute.GetHashCode();
-			hash = hash * 16777619 ^ ClientFireRateMultiplier.GetHashCode();
-			hash = hash * 16777619 ^ PreFireDelay.GetHashCode();
-			hash = hash * 16777619 ^ PendingFireWindow.GetHashCode();
-			hash = hash * 16777619 ^ AutomaticDelay.GetHashCode();
-			hash = hash * 16777619 ^ FireLogicType.GetHashCode();
-			hash = hash * 16777619 ^ FireLogicTypeArray.GetHashCode();
-			hash = hash * 16777619 ^ ReloadInfoArray.GetHashCode();
-			hash = hash * 16777619 ^ ReloadLogic.GetHashCode();
-			hash = hash * 16777619 ^ FireLogicSwitchOnZoom.GetHashCode();
-			hash = hash * 16777619 ^ ReloadInfoIgnoreAmmoToFillMagCheck.GetHashCode();
-			hash = hash * 16777619 ^ OnlyReloadStripperClipSize.GetHashCode();
-			hash = hash * 16777619 ^ HoldOffReloadUntilFireRelease.GetHashCode();
-			hash = hash * 16777619 ^ HoldOffReloadUntilZoomRelease.GetHashCode();
-			hash = hash * 16777619 ^ ForceReloadActionOnFireTrigger.GetHashCode();
-			hash = hash * 16777619 ^ AlwaysAutoReload.GetHashCode();
-			hash = hash * 16777619 ^ AutoReloadIgnoreFireTriggerPressed.GetHashCode();
-			return hash * 16777619 ^ ClosedBolt.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ HoldAndRelease.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BoltAction.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Recoil.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FireInputAction.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadInputAction.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CycleFireModeInputAction.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TriggerPullWeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RateOfFire.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RateOfFireForBurst.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RateOfFireForSingleFire.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BurstsPerMinute.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ClientFireRateMultiplier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PreFireDelay.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PendingFireWindow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AutomaticDelay.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FireLogicType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FireLogicTypeArray.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadInfoArray.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadLogic.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FireLogicSwitchOnZoom.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadInfoIgnoreAmmoToFillMagCheck.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OnlyReloadStripperClipSize.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HoldOffReloadUntilFireRelease.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HoldOffReloadUntilZoomRelease.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ForceReloadActionOnFireTrigger.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AlwaysAutoReload.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AutoReloadIgnoreFireTriggerPressed.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ClosedBolt.GetHashCode();
 		}
 	}
 }

@@ -91,13 +91,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV basis and prime as the other records. The field order matches Equals.
-			var hash = -2128831035;
-			hash = hash * 16777619 ^ Speed.GetHashCode();
-			hash = hash * 16777619 ^ ProjectileBlueprint.GetHashCode();
-			hash = hash * 16777619 ^ ProjectileData.GetHashCode();
-			hash = hash * 16777619 ^ UnlockAssetGuid.GetHashCode();
-			hash = hash * 16777619 ^ HasUnlockAssetGuid.GetHashCode();
-			return hash * 16777619 ^ SpawnVisualAtWeaponBone.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Speed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ProjectileBlueprint.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ProjectileData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UnlockAssetGuid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HasUnlockAssetGuid.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SpawnVisualAtWeaponBone.GetHashCode();
 		}
 	}
 }

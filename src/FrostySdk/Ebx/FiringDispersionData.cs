@@ -150,14 +150,14 @@ namespace FrostySdk.Ebx
             // 16777619, with wrap-around, before each member's hash is XORed in. The members go in
             // the same order as in Equals, so equal instances get the same hash. The project must
             // not enable overflow checking, because the multiplications are meant to wrap.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ MinAngle.GetHashCode();
-            hash = (hash * 16777619) ^ MaxAngle.GetHashCode();
-            hash = (hash * 16777619) ^ IncreasePerShot.GetHashCode();
-            hash = (hash * 16777619) ^ DecreasePerSecond.GetHashCode();
-            hash = (hash * 16777619) ^ NumSubdividesForUniformDispersion.GetHashCode();
-            hash = (hash * 16777619) ^ NumInnerCirclesForUniformDispersion.GetHashCode();
-            hash = (hash * 16777619) ^ EnableUniformDispersion.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MinAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncreasePerShot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DecreasePerSecond.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NumSubdividesForUniformDispersion.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NumInnerCirclesForUniformDispersion.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnableUniformDispersion.GetHashCode();
             return hash;
         }
     }

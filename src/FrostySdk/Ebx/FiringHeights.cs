@@ -129,13 +129,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.AssaultRifle.GetHashCode());
-			hash = (hash * 16777619 ^ this.MachineGun.GetHashCode());
-			hash = (hash * 16777619 ^ this.Pistol.GetHashCode());
-			hash = (hash * 16777619 ^ this.SniperRifle.GetHashCode());
-			hash = (hash * 16777619 ^ this.SMG.GetHashCode());
-			hash = (hash * 16777619 ^ this.Flamethrower.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.AssaultRifle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MachineGun.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Pistol.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SniperRifle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SMG.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Flamethrower.GetHashCode());
 			return hash;
 		}
 	}

@@ -161,15 +161,15 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Uses the same field order as Equals, so equal values hash equally.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SingleShot.GetHashCode();
-			hash = (hash * 16777619) ^ SingleShotHistorySize.GetHashCode();
-			hash = (hash * 16777619) ^ Burst.GetHashCode();
-			hash = (hash * 16777619) ^ BurstHistorySize.GetHashCode();
-			hash = (hash * 16777619) ^ Automatic.GetHashCode();
-			hash = (hash * 16777619) ^ AutomaticHistorySize.GetHashCode();
-			hash = (hash * 16777619) ^ Beam.GetHashCode();
-			return (hash * 16777619) ^ BeamHistorySize.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SingleShot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SingleShotHistorySize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Burst.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BurstHistorySize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Automatic.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AutomaticHistorySize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Beam.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ BeamHistorySize.GetHashCode();
 		}
 	}
 }

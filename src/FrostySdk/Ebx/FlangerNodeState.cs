@@ -201,19 +201,19 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other value types: multiply by the prime, then XOR in
 			// each field.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _KernelState.GetHashCode();
-			hash = (hash * 16777619) ^ _PreviousDelay.GetHashCode();
-			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-			hash = (hash * 16777619) ^ _LargestDelayCurrentFeedback.GetHashCode();
-			hash = (hash * 16777619) ^ _LargestDelayCurrent.GetHashCode();
-			hash = (hash * 16777619) ^ _PreviousFeedback.GetHashCode();
-			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ _DelayMax.GetHashCode();
-			hash = (hash * 16777619) ^ _PreviousModulationFrequency.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _KernelState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _PreviousDelay.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _LargestDelayCurrentFeedback.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _LargestDelayCurrent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _PreviousFeedback.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _DelayMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _PreviousModulationFrequency.GetHashCode();
 			// The fields feed the hash in declaration order, not FieldIndex order, and a reorder
 			// changes the result.
-			return (hash * 16777619) ^ FeedbackMode.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FeedbackMode.GetHashCode();
 		}
 	}
 }

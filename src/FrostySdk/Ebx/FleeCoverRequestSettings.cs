@@ -40,8 +40,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime; unchecked int multiplication wraps on overflow instead of
 			// throwing.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ AllowExposedCovers.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ AllowExposedCovers.GetHashCode();
 		}
 	}
 }

@@ -74,11 +74,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _x.GetHashCode();
-			hash = (hash * 16777619) ^ _y.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _x.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _y.GetHashCode();
 			// Example fold: ((basis*p ^ hx)*p ^ hy)*p ^ hz, with p = 16777619.
-			return (hash * 16777619) ^ _z.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _z.GetHashCode();
 		}
 	}
 }

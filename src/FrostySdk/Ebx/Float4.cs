@@ -92,13 +92,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _x.GetHashCode();
-			hash = (hash * 16777619) ^ _y.GetHashCode();
-			hash = (hash * 16777619) ^ _z.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _x.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _y.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _z.GetHashCode();
 			// W is folded in last, so a Float4 with w = 0 does not hash like the Float3 with the
 			// same x, y and z.
-			return (hash * 16777619) ^ _w.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _w.GetHashCode();
 		}
 	}
 }

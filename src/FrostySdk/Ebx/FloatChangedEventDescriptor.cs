@@ -48,11 +48,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a-style seed and prime; the multiply wraps in unchecked int arithmetic, so
 			// overflow is expected. A null EventName would throw here.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ EventName.GetHashCode();
-			hash = (hash * 16777619) ^ EventHash.GetHashCode();
-			hash = (hash * 16777619) ^ Criteria.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EventName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EventHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Criteria.GetHashCode();
 
 			return hash;
 		}

@@ -56,11 +56,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ Time.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ On.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ On.GetHashCode();
 
 			return hash;
 		}
@@ -158,13 +158,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ QuantizationScale.GetHashCode();
-			hash = (hash * 16777619) ^ MaxValue.GetHashCode();
-			hash = (hash * 16777619) ^ MinValue.GetHashCode();
-			hash = (hash * 16777619) ^ BitsNeededForTypicalChange.GetHashCode();
-			hash = (hash * 16777619) ^ BitsNeededForFullChange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ QuantizationScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BitsNeededForTypicalChange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BitsNeededForFullChange.GetHashCode();
 
 			return hash;
 		}
@@ -280,12 +280,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// FloatChannel is a field that may not be set; if PointerRef is a class, a default
 			// instance throws here.
-			hash = (hash * 16777619) ^ FloatChannel.GetHashCode();
-			hash = (hash * 16777619) ^ Thresholds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FloatChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Thresholds.GetHashCode();
 
 			return hash;
 		}

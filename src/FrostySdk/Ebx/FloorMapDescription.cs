@@ -42,14 +42,14 @@ namespace FrostySdk.Ebx
             // prime. The multiply wraps on overflow in the default unchecked context. Each field
             // is folded in one at a time, so the same field values in a different order give a
             // different hash.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Id.GetHashCode();
-            hash = hash * 16777619 ^ FloorMapMesh.GetHashCode();
-            hash = hash * 16777619 ^ Title.GetHashCode();
-            hash = hash * 16777619 ^ DefaultBorderProportion.GetHashCode();
-            hash = hash * 16777619 ^ FogOfWarResolution.GetHashCode();
-            hash = hash * 16777619 ^ AdjustMaxZoom.GetHashCode();
-            hash = hash * 16777619 ^ ShowInFloorStack.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Id.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FloorMapMesh.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Title.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DefaultBorderProportion.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FogOfWarResolution.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AdjustMaxZoom.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShowInFloorStack.GetHashCode();
             return hash;
         }
 
@@ -382,9 +382,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Time.GetHashCode();
-            hash = hash * 16777619 ^ FramesToFreeze.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Time.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FramesToFreeze.GetHashCode();
             return hash;
         }
 
@@ -471,11 +471,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ LowBoundDistance.GetHashCode();
-            hash = hash * 16777619 ^ LowBoundFOV.GetHashCode();
-            hash = hash * 16777619 ^ HighBoundDistance.GetHashCode();
-            hash = hash * 16777619 ^ HighBoundFOV.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ LowBoundDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LowBoundFOV.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HighBoundDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HighBoundFOV.GetHashCode();
             return hash;
         }
 

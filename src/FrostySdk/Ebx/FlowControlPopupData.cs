@@ -75,11 +75,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix that starts from the 32-bit offset basis and uses prime 16777619;
 			// overflow wraps because arithmetic is unchecked by default.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The field order here affects the result, so keep it fixed to keep hashes stable.
-			hash = hash * 16777619 ^ this.TextToDisplay.GetHashCode();
-			hash = hash * 16777619 ^ this.LatencyIconState.GetHashCode();
-			return hash * 16777619 ^ this.ShowFlowControlPopup.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TextToDisplay.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.LatencyIconState.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.ShowFlowControlPopup.GetHashCode();
 		}
 
 		protected CString _TextToDisplay = default(CString);

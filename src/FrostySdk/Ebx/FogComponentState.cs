@@ -1113,106 +1113,106 @@ namespace FrostySdk.Ebx
         {
             // -2128831035 is the FNV 32-bit offset basis, 2166136261, stored as a signed int. The
             // int bit pattern is 0x811C9DC5.
-            int result = -2128831035;
+            int result = FNV1Hash.Init;
             // Multiplication binds tighter than ^, so each step computes (result * 16777619) ^
             // hash. That is FNV-1 ordering, with the multiply before the XOR. The multiply
             // overflows int on almost every step and wraps silently, because the project does not
             // compile these lines in a checked context. Wrapping is part of the scheme, not an
             // error.
-            result = result * 16777619 ^ HeightFogParticipatingMedia.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogParticipatingMedia.GetHashCode();
             // The same null rule applies to the second media object.
-            result = result * 16777619 ^ DepthFogParticipatingMedia.GetHashCode();
-            result = result * 16777619 ^ TransparencyFadeCurve.GetHashCode();
-            result = result * 16777619 ^ HeightFogCurve.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringColor.GetHashCode();
-            result = result * 16777619 ^ FogColor.GetHashCode();
-            result = result * 16777619 ^ Curve.GetHashCode();
-            result = result * 16777619 ^ FogColorCurve.GetHashCode();
-            result = result * 16777619 ^ LocalVolumeMediaFarFadeCurve.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaFadeCurve.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthFogParticipatingMedia.GetHashCode();
+            result = result * FNV1Hash.Prime ^ TransparencyFadeCurve.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogCurve.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringColor.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogColor.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Curve.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogColorCurve.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalVolumeMediaFarFadeCurve.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaFadeCurve.GetHashCode();
             // A float's hash comes from its bit pattern, so values that differ in any bit
             // generally produce different hashes.
-            result = result * 16777619 ^ HeightFogVisibilityRange.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaFadeEnd.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogVisibilityRange.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaFadeEnd.GetHashCode();
             // An enum field contributes the hash of its underlying value.
-            result = result * 16777619 ^ ForwardLightScatteringAttenuationType.GetHashCode();
-            result = result * 16777619 ^ FogDistanceMultiplier.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaFadeStart.GetHashCode();
-            result = result * 16777619 ^ HeightFogAltitude.GetHashCode();
-            result = result * 16777619 ^ FadeStart.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringSmoothness.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringExtinction.GetHashCode();
-            result = result * 16777619 ^ Start.GetHashCode();
-            result = result * 16777619 ^ GlobalVolumeReflectionViewDistance.GetHashCode();
-            result = result * 16777619 ^ FogColorEnd.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringStrength.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaTemporalFilterStrength.GetHashCode();
-            result = result * 16777619 ^ GlobalVolumeViewDistance.GetHashCode();
-            result = result * 16777619 ^ SunLightScatteringIntensity.GetHashCode();
-            result = result * 16777619 ^ LocalVolumeViewDistance.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringPresence.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringAttenuationType.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogDistanceMultiplier.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaFadeStart.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogAltitude.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FadeStart.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringSmoothness.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringExtinction.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Start.GetHashCode();
+            result = result * FNV1Hash.Prime ^ GlobalVolumeReflectionViewDistance.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogColorEnd.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringStrength.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaTemporalFilterStrength.GetHashCode();
+            result = result * FNV1Hash.Prime ^ GlobalVolumeViewDistance.GetHashCode();
+            result = result * FNV1Hash.Prime ^ SunLightScatteringIntensity.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalVolumeViewDistance.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringPresence.GetHashCode();
             // The uint flag words feed into the hash just as the data fields do, so changing any
             // flag bit changes the hash.
-            result = result * 16777619 ^ FieldFlagOverride0.GetHashCode();
-            result = result * 16777619 ^ DepthSliceDensityRatioLocalGlobal.GetHashCode();
-            result = result * 16777619 ^ SunVolumetricShadowSampleStrech.GetHashCode();
-            result = result * 16777619 ^ FieldFlagChanged1.GetHashCode();
-            result = result * 16777619 ^ VolumetricShadowmapMaxCount.GetHashCode();
-            result = result * 16777619 ^ HeightFogEnd.GetHashCode();
-            result = result * 16777619 ^ FogColorStart.GetHashCode();
-            result = result * 16777619 ^ DepthSliceDistributionExponent.GetHashCode();
-            result = result * 16777619 ^ VolumetricShadowmapResolution.GetHashCode();
-            result = result * 16777619 ^ TransparencyFadeClamp.GetHashCode();
-            result = result * 16777619 ^ LocalVolumeFarFadeLength.GetHashCode();
-            result = result * 16777619 ^ DepthSliceLogGradient.GetHashCode();
-            result = result * 16777619 ^ FadeEnd.GetHashCode();
-            result = result * 16777619 ^ DepthSlices.GetHashCode();
-            result = result * 16777619 ^ ExtinctionCascadeResolution.GetHashCode();
-            result = result * 16777619 ^ ExtinctionCascadeBaseVoxelSize.GetHashCode();
-            result = result * 16777619 ^ ResolutionScale.GetHashCode();
-            result = result * 16777619 ^ DepthSliceDistributionExponentGlobal.GetHashCode();
-            result = result * 16777619 ^ TransparencyFadeStart.GetHashCode();
-            result = result * 16777619 ^ ReflectionDepthSlices.GetHashCode();
-            result = result * 16777619 ^ TransparencyFadeEnd.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaTemporalMethod.GetHashCode();
-            result = result * 16777619 ^ ExtinctionCascadeVoxelSizeCascadeFactor.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringMaxBlurLength.GetHashCode();
-            result = result * 16777619 ^ ReflectionResolutionScale.GetHashCode();
-            result = result * 16777619 ^ LocalLightScatteringIntensity.GetHashCode();
-            result = result * 16777619 ^ End.GetHashCode();
-            result = result * 16777619 ^ HeightFogFollowCamera.GetHashCode();
-            result = result * 16777619 ^ SunVolumetricShadowSampleCount.GetHashCode();
-            result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-            result = result * 16777619 ^ HeightFogStart.GetHashCode();
-            result = result * 16777619 ^ FieldFlagOverride1.GetHashCode();
-            result = result * 16777619 ^ LocalVolumeReflectionViewDistance.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringPhaseG.GetHashCode();
-            result = result * 16777619 ^ HeightFogDepth.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthSliceDensityRatioLocalGlobal.GetHashCode();
+            result = result * FNV1Hash.Prime ^ SunVolumetricShadowSampleStrech.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FieldFlagChanged1.GetHashCode();
+            result = result * FNV1Hash.Prime ^ VolumetricShadowmapMaxCount.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogEnd.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogColorStart.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthSliceDistributionExponent.GetHashCode();
+            result = result * FNV1Hash.Prime ^ VolumetricShadowmapResolution.GetHashCode();
+            result = result * FNV1Hash.Prime ^ TransparencyFadeClamp.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalVolumeFarFadeLength.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthSliceLogGradient.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FadeEnd.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthSlices.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ExtinctionCascadeResolution.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ExtinctionCascadeBaseVoxelSize.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ResolutionScale.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthSliceDistributionExponentGlobal.GetHashCode();
+            result = result * FNV1Hash.Prime ^ TransparencyFadeStart.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ReflectionDepthSlices.GetHashCode();
+            result = result * FNV1Hash.Prime ^ TransparencyFadeEnd.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaTemporalMethod.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ExtinctionCascadeVoxelSizeCascadeFactor.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringMaxBlurLength.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ReflectionResolutionScale.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalLightScatteringIntensity.GetHashCode();
+            result = result * FNV1Hash.Prime ^ End.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogFollowCamera.GetHashCode();
+            result = result * FNV1Hash.Prime ^ SunVolumetricShadowSampleCount.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogStart.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FieldFlagOverride1.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalVolumeReflectionViewDistance.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringPhaseG.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogDepth.GetHashCode();
             // A ushort's hash is its value widened to int. For example, 5 contributes 5 before the
             // next multiply.
-            result = result * 16777619 ^ FieldFlagOverride2.GetHashCode();
-            result = result * 16777619 ^ FieldFlagChanged2.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FieldFlagOverride2.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FieldFlagChanged2.GetHashCode();
             // A bool's hash is 1 for true and 0 for false. Because XOR with 0 leaves result
             // unchanged, a false field still changes the outcome only through the multiply on the
             // following step.
-            result = result * 16777619 ^ SunExponentialShadowMapEnable.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaExtinctionEnable.GetHashCode();
-            result = result * 16777619 ^ LocalLightVolumetricShadowEnable.GetHashCode();
-            result = result * 16777619 ^ ForwardLightScatteringEnabled.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaEmissiveAndAmbientEnable.GetHashCode();
-            result = result * 16777619 ^ FogGradientHeightFadeEnable.GetHashCode();
-            result = result * 16777619 ^ Enable.GetHashCode();
-            result = result * 16777619 ^ GlobalVolumeEnable.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaSun.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaFromGlobalFog.GetHashCode();
-            result = result * 16777619 ^ HeightFogEnable.GetHashCode();
-            result = result * 16777619 ^ FogGradientEnable.GetHashCode();
-            result = result * 16777619 ^ DepthSliceUseLogDistribution.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaLocalLights.GetHashCode();
-            result = result * 16777619 ^ FogColorEnable.GetHashCode();
-            result = result * 16777619 ^ LocalParticipatingMediaVolumesEnable.GetHashCode();
-            result = result * 16777619 ^ SunVolumetricShadowEnable.GetHashCode();
-            result = result * 16777619 ^ ParticipatingMediaEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ SunExponentialShadowMapEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaExtinctionEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalLightVolumetricShadowEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ForwardLightScatteringEnabled.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaEmissiveAndAmbientEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogGradientHeightFadeEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Enable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ GlobalVolumeEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaSun.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaFromGlobalFog.GetHashCode();
+            result = result * FNV1Hash.Prime ^ HeightFogEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogGradientEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ DepthSliceUseLogDistribution.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaLocalLights.GetHashCode();
+            result = result * FNV1Hash.Prime ^ FogColorEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ LocalParticipatingMediaVolumesEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ SunVolumetricShadowEnable.GetHashCode();
+            result = result * FNV1Hash.Prime ^ ParticipatingMediaEnable.GetHashCode();
             // All the fields are mutable, so the hash changes whenever any setter changes a value.
             // An instance used as a dictionary key or stored in a hash set must not be edited
             // while it is there, or it can no longer be found.

@@ -105,12 +105,12 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are mixed in declaration order; changing that order changes stored or cached
 			// hash values.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinTimeInOpenCover.GetHashCode();
-			hash = (hash * 16777619) ^ MinTimeInProtectedCover.GetHashCode();
-			hash = (hash * 16777619) ^ MaxDistanceToEnemyToEnableCover.GetHashCode();
-			hash = (hash * 16777619) ^ MaxDistanceToVisibleEnemyToEnableCover.GetHashCode();
-			return (hash * 16777619) ^ MaxTimeSinceVisibleEnemySeen.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinTimeInOpenCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinTimeInProtectedCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxDistanceToEnemyToEnableCover.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxDistanceToVisibleEnemyToEnableCover.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MaxTimeSinceVisibleEnemySeen.GetHashCode();
 		}
 	}
 }

@@ -76,11 +76,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null nested record assigned through a setter makes this throw.
-			hash = (hash * 16777619) ^ SpeedControlParams.GetHashCode();
-			hash = (hash * 16777619) ^ RepathParams.GetHashCode();
-			return (hash * 16777619) ^ PoseParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpeedControlParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RepathParams.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PoseParams.GetHashCode();
 		}
 	}
 }

@@ -88,11 +88,11 @@ namespace FrostySdk.Ebx
 		{
 			// Each field folds in as hash = hash * 16777619 XOR field hash, in declaration order;
 			// reordering the steps changes every hash value.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AlwaysSprintDistance.GetHashCode();
-			hash = (hash * 16777619) ^ AlwaysRunOrSprintDistance.GetHashCode();
-			hash = (hash * 16777619) ^ WalkRunTransitionSpeed.GetHashCode();
-			return (hash * 16777619) ^ MinTargetSustainedRunBeforeRunEnabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AlwaysSprintDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AlwaysRunOrSprintDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WalkRunTransitionSpeed.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MinTargetSustainedRunBeforeRunEnabled.GetHashCode();
 		}
 	}
 }

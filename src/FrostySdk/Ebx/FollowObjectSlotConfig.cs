@@ -163,30 +163,30 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var result = -2128831035;
-			result = result * 16777619 ^ SlotCount.GetHashCode();
-			result = result * 16777619 ^ NormalSlotDistance.GetHashCode();
-			result = result * 16777619 ^ ClosestSlotDistance.GetHashCode();
-			result = result * 16777619 ^ MaxSlotAssignmentDistanceIn.GetHashCode();
-			result = result * 16777619 ^ MaxSlotAssignmentDistanceOut.GetHashCode();
-			result = result * 16777619 ^ MaxSlotAssignmentVerticalDistance.GetHashCode();
+			var result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ SlotCount.GetHashCode();
+			result = result * FNV1Hash.Prime ^ NormalSlotDistance.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ClosestSlotDistance.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MaxSlotAssignmentDistanceIn.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MaxSlotAssignmentDistanceOut.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MaxSlotAssignmentVerticalDistance.GetHashCode();
 			// The list and embedded objects contribute their own GetHashCode. This agrees with
 			// Equals only while those types hash by reference or by the same rule they compare
 			// with.
-			result = result * 16777619 ^ PreferredSlotArcs.GetHashCode();
-			result = result * 16777619 ^ ForwardDirectionSmoothing.GetHashCode();
-			result = result * 16777619 ^ SlotScoringData.GetHashCode();
-			result = result * 16777619 ^ ForbiddenPathRadiusAroundTarget.GetHashCode();
-			result = result * 16777619 ^ ForbiddenPathRearWedgeAngle.GetHashCode();
-			result = result * 16777619 ^ ForbiddenPathRearWedgeRadius.GetHashCode();
-			result = result * 16777619 ^ NoCrossingPenaltyMaxAngle.GetHashCode();
-			result = result * 16777619 ^ SlotSwitchingDelayNormal.GetHashCode();
-			result = result * 16777619 ^ SlotSwitchingDelayCritical.GetHashCode();
-			result = result * 16777619 ^ SlotExtrapolateTargetSpeedFactor.GetHashCode();
-			result = result * 16777619 ^ SlotExtrapolateMinDist.GetHashCode();
-			result = result * 16777619 ^ SlotExtrapolateMaxDist.GetHashCode();
-			result = result * 16777619 ^ UseVelocityForForwardDirection.GetHashCode();
-			result = result * 16777619 ^ AlignSlotsWithForwardDirection.GetHashCode();
+			result = result * FNV1Hash.Prime ^ PreferredSlotArcs.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForwardDirectionSmoothing.GetHashCode();
+			result = result * FNV1Hash.Prime ^ SlotScoringData.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForbiddenPathRadiusAroundTarget.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForbiddenPathRearWedgeAngle.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForbiddenPathRearWedgeRadius.GetHashCode();
+			result = result * FNV1Hash.Prime ^ NoCrossingPenaltyMaxAngle.GetHashCode();
+			result = result * FNV1Hash.Prime ^ SlotSwitchingDelayNormal.GetHashCode();
+			result = result * FNV1Hash.Prime ^ SlotSwitchingDelayCritical.GetHashCode();
+			result = result * FNV1Hash.Prime ^ SlotExtrapolateTargetSpeedFactor.GetHashCode();
+			result = result * FNV1Hash.Prime ^ SlotExtrapolateMinDist.GetHashCode();
+			result = result * FNV1Hash.Prime ^ SlotExtrapolateMaxDist.GetHashCode();
+			result = result * FNV1Hash.Prime ^ UseVelocityForForwardDirection.GetHashCode();
+			result = result * FNV1Hash.Prime ^ AlignSlotsWithForwardDirection.GetHashCode();
 			return result;
 		}
 	}
@@ -291,21 +291,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var result = -2128831035;
-			result = result * 16777619 ^ StartMovingMaxDistOutsideFollowRange.GetHashCode();
-			result = result * 16777619 ^ StartMovingMaxDistFromSlot.GetHashCode();
-			result = result * 16777619 ^ StartMovingMinDelay.GetHashCode();
-			result = result * 16777619 ^ StartMovingMaxDelay.GetHashCode();
-			result = result * 16777619 ^ MinTimeFollowObjectNotMovingForIdle.GetHashCode();
-			result = result * 16777619 ^ ReachedSlotDistance.GetHashCode();
-			result = result * 16777619 ^ UnassignedMaxDistance.GetHashCode();
-			result = result * 16777619 ^ UnassignedClosestDistanceIdle.GetHashCode();
-			result = result * 16777619 ^ UnassignedClosestDistanceMoving.GetHashCode();
-			result = result * 16777619 ^ ForceCrouchMaxFollowObjectSpeed.GetHashCode();
-			result = result * 16777619 ^ ForceCrouchMaxFollowObjectDistance.GetHashCode();
-			result = result * 16777619 ^ ForceCrouchMaxTargetDist.GetHashCode();
-			result = result * 16777619 ^ ForceCrouchMaxTimeSinceTargetSeen.GetHashCode();
-			result = result * 16777619 ^ TargetMinSpeedForRun.GetHashCode();
+			var result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ StartMovingMaxDistOutsideFollowRange.GetHashCode();
+			result = result * FNV1Hash.Prime ^ StartMovingMaxDistFromSlot.GetHashCode();
+			result = result * FNV1Hash.Prime ^ StartMovingMinDelay.GetHashCode();
+			result = result * FNV1Hash.Prime ^ StartMovingMaxDelay.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MinTimeFollowObjectNotMovingForIdle.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ReachedSlotDistance.GetHashCode();
+			result = result * FNV1Hash.Prime ^ UnassignedMaxDistance.GetHashCode();
+			result = result * FNV1Hash.Prime ^ UnassignedClosestDistanceIdle.GetHashCode();
+			result = result * FNV1Hash.Prime ^ UnassignedClosestDistanceMoving.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForceCrouchMaxFollowObjectSpeed.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForceCrouchMaxFollowObjectDistance.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForceCrouchMaxTargetDist.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ForceCrouchMaxTimeSinceTargetSeen.GetHashCode();
+			result = result * FNV1Hash.Prime ^ TargetMinSpeedForRun.GetHashCode();
 			return result;
 		}
 	}
@@ -355,11 +355,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var result = -2128831035;
-			result = result * 16777619 ^ MinMoveSpeedSustain.GetHashCode();
-			result = result * 16777619 ^ MaxMoveSpeedRelease.GetHashCode();
-			result = result * 16777619 ^ MinSustainTime.GetHashCode();
-			result = result * 16777619 ^ MinReleaseTime.GetHashCode();
+			var result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ MinMoveSpeedSustain.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MaxMoveSpeedRelease.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MinSustainTime.GetHashCode();
+			result = result * FNV1Hash.Prime ^ MinReleaseTime.GetHashCode();
 			return result;
 		}
 	}
@@ -472,10 +472,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var result = -2128831035;
-			result = result * 16777619 ^ Center.GetHashCode();
-			result = result * 16777619 ^ Extent.GetHashCode();
-			result = result * 16777619 ^ Cost.GetHashCode();
+			var result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ Center.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Extent.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Cost.GetHashCode();
 			return result;
 		}
 	}

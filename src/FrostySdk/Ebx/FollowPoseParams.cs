@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Each field is folded in order, so swapping two field values gives a different hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PoseMatchingMaxDistance.GetHashCode();
-			hash = (hash * 16777619) ^ PoseMatchMinDelay.GetHashCode();
-			return (hash * 16777619) ^ PoseMatchMaxDelay.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PoseMatchingMaxDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PoseMatchMinDelay.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PoseMatchMaxDelay.GetHashCode();
 		}
 	}
 }

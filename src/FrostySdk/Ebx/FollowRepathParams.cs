@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other records; multiplication wraps silently because
 			// the project does not use checked arithmetic.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ RepathMinTargetMoveDist.GetHashCode();
-			hash = (hash * 16777619) ^ RepathMaxTargetMoveDist.GetHashCode();
-			hash = (hash * 16777619) ^ TargetProximityForMaxRepathRate.GetHashCode();
-			return (hash * 16777619) ^ TargetProximityForMinRepathRate.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RepathMinTargetMoveDist.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RepathMaxTargetMoveDist.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetProximityForMaxRepathRate.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TargetProximityForMinRepathRate.GetHashCode();
 		}
 	}
 }

@@ -150,14 +150,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis, then multiply by the prime and XOR each
 			// field, in field order. Reordering the lines changes every hash value.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DefaultSpeedSelectionParams.GetHashCode();
-			hash = (hash * 16777619) ^ CautiousSpeedSelectionParams.GetHashCode();
-			hash = (hash * 16777619) ^ CatchupSpeedScalingCurve.GetHashCode();
-			hash = (hash * 16777619) ^ SpeedMatchingSpeedScalingCurve.GetHashCode();
-			hash = (hash * 16777619) ^ RubberbandPID.GetHashCode();
-			hash = (hash * 16777619) ^ MinRubberbandSpeedMultiplier.GetHashCode();
-			return (hash * 16777619) ^ MaxRubberbandSpeedMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DefaultSpeedSelectionParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CautiousSpeedSelectionParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CatchupSpeedScalingCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpeedMatchingSpeedScalingCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RubberbandPID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinRubberbandSpeedMultiplier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MaxRubberbandSpeedMultiplier.GetHashCode();
 		}
 	}
 }

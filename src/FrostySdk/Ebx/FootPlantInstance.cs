@@ -68,8 +68,8 @@ public class FootPlantInstance
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ FootTransform.GetHashCode();
-		return (hash * 16777619) ^ FootVelocity.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ FootTransform.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ FootVelocity.GetHashCode();
 	}
 }

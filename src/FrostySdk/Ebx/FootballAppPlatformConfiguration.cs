@@ -69,12 +69,12 @@ namespace FrostySdk.Ebx
         {
             // FNV-1 style mix: start from the FNV offset basis, then for each field multiply by
             // the FNV prime and XOR in that field's hash.
-            int hash = unchecked((int) 2166136261);
+            int hash = FNV1Hash.Init;
             // Field order matters here: swapping the two path values gives a different hash, even
             // though each value on its own is unchanged.
-            hash = hash * 16777619 ^ JuiceVisionNetworkDirectory.GetHashCode();
-            hash = hash * 16777619 ^ BotfileNetworkPath.GetHashCode();
-            hash = hash * 16777619 ^ Platform.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ JuiceVisionNetworkDirectory.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BotfileNetworkPath.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Platform.GetHashCode();
             return hash;
         }
     }

@@ -131,12 +131,12 @@ namespace FrostySdk.Ebx
         {
             // The constants are the FNV-1 32-bit offset basis and prime. 2166136261 does not fit
             // in an int, so unchecked reinterprets it as -2128831035.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // The multiplication wraps on overflow in the default unchecked context, so large
             // hashes never throw.
-            hash = (hash * 16777619) ^ CommonState.GetHashCode();
-            hash = (hash * 16777619) ^ BannerState.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CommonState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BannerState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
 		/// <summary>
@@ -261,14 +261,14 @@ namespace FrostySdk.Ebx
         {
             // This is the same FNV-style fold as the dynamic state. The fold order must stay fixed
             // for hashes to be reproducible.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ BoundingBoxMax.GetHashCode();
-            hash = (hash * 16777619) ^ BoundingBoxMin.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ ModelHandle.GetHashCode();
-            hash = (hash * 16777619) ^ ArrowMeshDeformerHandle.GetHashCode();
-            hash = (hash * 16777619) ^ ModelShaderParamHandle.GetHashCode();
-            hash = (hash * 16777619) ^ ArrowModelHandle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ BoundingBoxMax.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoundingBoxMin.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ModelHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ArrowMeshDeformerHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ModelShaderParamHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ArrowModelHandle.GetHashCode();
             return hash;
         }
 		protected Vec3 _BoundingBoxMax = new Vec3();
@@ -368,15 +368,15 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // List.GetHashCode is identity-based, so the hash tracks the list instances, not their
             // contents.
-            hash = (hash * 16777619) ^ QuadModelMeshDeformerHandles.GetHashCode();
-            hash = (hash * 16777619) ^ QuadModelHandles.GetHashCode();
-            hash = (hash * 16777619) ^ QuadModelShaderParamHandles.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ ArrowMeshDeformerHandle.GetHashCode();
-            hash = (hash * 16777619) ^ ArrowModelHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ QuadModelMeshDeformerHandles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ QuadModelHandles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ QuadModelShaderParamHandles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ArrowMeshDeformerHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ArrowModelHandle.GetHashCode();
             return hash;
         }
 		/// <summary>

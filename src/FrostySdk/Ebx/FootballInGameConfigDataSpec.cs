@@ -66,8 +66,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = -2128831035;
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 
 			hash = (hash * p) ^ TableType.GetHashCode();
 			hash = (hash * p) ^ ColumnType.GetHashCode();

@@ -146,15 +146,15 @@ namespace FrostySdk.Ebx
 			// FNV-1a style hash. -2128831035 is the 32-bit offset basis 2166136261 read as a
 			// signed int, and 16777619 is the FNV prime. Multiplication overflow wraps in the
 			// default unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Mixes the same six fields that Equals compares, in the same order. Changing either
 			// method without the other breaks hashed collections.
-			hash = (hash * 16777619) ^ GraphFieldName.GetHashCode();
-			hash = (hash * 16777619) ^ DataFieldName.GetHashCode();
-			hash = (hash * 16777619) ^ GraphNodeName.GetHashCode();
-			hash = (hash * 16777619) ^ MaxValue.GetHashCode();
-			hash = (hash * 16777619) ^ MinValue.GetHashCode();
-			return (hash * 16777619) ^ Multiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GraphFieldName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DataFieldName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GraphNodeName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Multiplier.GetHashCode();
 		}
 	}
 }

@@ -40,10 +40,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then multiply by the prime and xor each
 			// field, in field order.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ BarycentricBlend.GetHashCode();
-			hash = (hash * 16777619) ^ BaseBlend.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BarycentricBlend.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseBlend.GetHashCode();
 
 			return hash;
 		}

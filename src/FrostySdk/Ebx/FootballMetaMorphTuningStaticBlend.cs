@@ -29,9 +29,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mix as the blend region, folding in one field.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ Weight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
 
 			return hash;
 		}

@@ -257,29 +257,29 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Lists hash by reference, which is consistent with how Equals compares them.
-				result = result * 16777619 ^ OfficialTypeIndex.GetHashCode();
-				result = result * 16777619 ^ HelmetCenterOffsetList.GetHashCode();
-				result = result * 16777619 ^ PlayerNumberAdjList.GetHashCode();
-				result = result * 16777619 ^ PartAssetVersionName.GetHashCode();
-				result = result * 16777619 ^ FontColorTexName.GetHashCode();
-				result = result * 16777619 ^ PartAssetName.GetHashCode();
-				result = result * 16777619 ^ NumberColorTexName.GetHashCode();
-				result = result * 16777619 ^ ItemIndexInPartType.GetHashCode();
-				result = result * 16777619 ^ PlayerNameMaxWidth.GetHashCode();
-				result = result * 16777619 ^ NumberJustSet.GetHashCode();
-				result = result * 16777619 ^ PartTypeIndex.GetHashCode();
-				result = result * 16777619 ^ PlayerNameScaleAtMin.GetHashCode();
-				result = result * 16777619 ^ DefaultNumberSpacing.GetHashCode();
-				result = result * 16777619 ^ ShadeType.GetHashCode();
-				result = result * 16777619 ^ CaptainPatch.GetHashCode();
-				result = result * 16777619 ^ CustomPalette.GetHashCode();
-				result = result * 16777619 ^ RestrictedType.GetHashCode();
-				result = result * 16777619 ^ UVSet.GetHashCode();
-				result = result * 16777619 ^ PlayerNameMinWidth.GetHashCode();
-				result = result * 16777619 ^ OuterSock.GetHashCode();
-				result = result * 16777619 ^ AdjStripeSock.GetHashCode();
+				result = result * FNV1Hash.Prime ^ OfficialTypeIndex.GetHashCode();
+				result = result * FNV1Hash.Prime ^ HelmetCenterOffsetList.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PlayerNumberAdjList.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PartAssetVersionName.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FontColorTexName.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PartAssetName.GetHashCode();
+				result = result * FNV1Hash.Prime ^ NumberColorTexName.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ItemIndexInPartType.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PlayerNameMaxWidth.GetHashCode();
+				result = result * FNV1Hash.Prime ^ NumberJustSet.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PartTypeIndex.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PlayerNameScaleAtMin.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DefaultNumberSpacing.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ShadeType.GetHashCode();
+				result = result * FNV1Hash.Prime ^ CaptainPatch.GetHashCode();
+				result = result * FNV1Hash.Prime ^ CustomPalette.GetHashCode();
+				result = result * FNV1Hash.Prime ^ RestrictedType.GetHashCode();
+				result = result * FNV1Hash.Prime ^ UVSet.GetHashCode();
+				result = result * FNV1Hash.Prime ^ PlayerNameMinWidth.GetHashCode();
+				result = result * FNV1Hash.Prime ^ OuterSock.GetHashCode();
+				result = result * FNV1Hash.Prime ^ AdjStripeSock.GetHashCode();
 				return result;
 			}
 		}

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing with offset basis 2166136261 and prime 16777619; it must hash
 			// the same fields that Equals compares.
-			int hash = unchecked((int)2166136261U);
-			hash = (hash * 16777619 ^ this.Text.GetHashCode());
-			hash = (hash * 16777619 ^ this.BoxIdentifier.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Text.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.BoxIdentifier.GetHashCode());
 			return hash;
 		}
 

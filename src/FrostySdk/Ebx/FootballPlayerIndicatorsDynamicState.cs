@@ -192,17 +192,17 @@ namespace FrostySdk.Ebx
         {
             // Folds nine members in the order they appear in Equals; reordering these lines
             // changes every hash value.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Each nested block must be non-null, otherwise hashing throws.
-            hash = (hash * 16777619) ^ this.CommonRing.GetHashCode();
-            hash = (hash * 16777619) ^ this.CommonData.GetHashCode();
-            hash = (hash * 16777619) ^ this.Coverage.GetHashCode();
-            hash = (hash * 16777619) ^ this.Replay.GetHashCode();
-            hash = (hash * 16777619) ^ this.PredictedPath.GetHashCode();
-            hash = (hash * 16777619) ^ this.SolidRing.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsIndicatorEnabled.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsAccessibilityEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CommonRing.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CommonData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Coverage.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Replay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PredictedPath.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SolidRing.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsIndicatorEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsAccessibilityEnabled.GetHashCode();
             return hash;
         }
 

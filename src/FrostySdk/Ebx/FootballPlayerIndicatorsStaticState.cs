@@ -188,18 +188,18 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The list hash depends on the list instance, not its elements, so replacing the list
             // changes the hash even when the contents are the same.
-            hash = (hash * 16777619) ^ this.ModelHandlePredictedPath.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShaderParmHandleTackleWedge.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShaderParmInteractionIndicatorText.GetHashCode();
-            hash = (hash * 16777619) ^ this.ModelHandleReplay.GetHashCode();
-            hash = (hash * 16777619) ^ this.ModelHandleCoverageDisc.GetHashCode();
-            hash = (hash * 16777619) ^ this.ModelHandleRingFill.GetHashCode();
-            hash = (hash * 16777619) ^ this.ModelHandleSolidRing.GetHashCode();
-            hash = (hash * 16777619) ^ this.ModelHandleCoverageLine.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModelHandlePredictedPath.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShaderParmHandleTackleWedge.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShaderParmInteractionIndicatorText.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModelHandleReplay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModelHandleCoverageDisc.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModelHandleRingFill.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModelHandleSolidRing.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModelHandleCoverageLine.GetHashCode();
             return hash;
         }
 

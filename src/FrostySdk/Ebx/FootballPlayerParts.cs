@@ -656,10 +656,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// 16777619 is the 32-bit FNV prime, paired with the FNV offset basis below.
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// 2166136261 does not fit in a signed int. The unchecked cast keeps its bit pattern
 			// and yields a negative value rather than a compile error.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Multiplication binds tighter than XOR, so each step is (hash * p) ^ value. Overflow
 			// wraps silently because this code is not in a checked context. For example, starting
 			// from the basis with LeftShoe = 0, the first step is just the basis times the prime,

@@ -190,10 +190,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// The basis exceeds int.MaxValue, so it is cast in unchecked context; later
 			// multiplications wrap silently since the project is not shown to enable checking.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// Calculate hashcode from all struct fields
 			hash = (hash * p) ^ Models.GetHashCode();

@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx
 		{
 			// Arithmetic wraps silently in the default unchecked context, so overflow in the
 			// multiply is expected and harmless here.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ Token.GetHashCode();
-			hash = hash * 16777619 ^ VarType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Token.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VarType.GetHashCode();
 
 			return hash;
 		}

@@ -81,13 +81,13 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
 				// List<T> does not override GetHashCode, so this hash follows the list instance
 				// rather than its contents, consistent with Equals.
-				hash = (hash * 16777619) ^ Paragraphs.GetHashCode();
-				hash = (hash * 16777619) ^ ScrollDelta.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Paragraphs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScrollDelta.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ScrollBarStart.GetHashCode();
-				hash = (hash * 16777619) ^ ScrollBarEnd.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ScrollBarStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScrollBarEnd.GetHashCode();
 				return hash;
 			}
 		}

@@ -80,11 +80,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ParagraphSpacing.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ LayoutFromBottom.GetHashCode();
-				hash = (hash * 16777619) ^ ReverseHandle.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ParagraphSpacing.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LayoutFromBottom.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReverseHandle.GetHashCode();
 				return hash;
 			}
 		}

@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 				return hash;
 			}
 		}

@@ -95,11 +95,11 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis and, for each field, multiply by the
 			// prime and XOR. Equal fields give equal hashes, which keeps it consistent with
 			// Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Buffer.GetHashCode();
-			hash = hash * 16777619 ^ BufferSpring.GetHashCode();
-			hash = hash * 16777619 ^ BufferDamper.GetHashCode();
-			return hash * 16777619 ^ Enabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Buffer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BufferSpring.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BufferDamper.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Enabled.GetHashCode();
 		}
 	}
 }

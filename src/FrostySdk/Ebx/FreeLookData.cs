@@ -115,14 +115,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ FreeLookResetTime.GetHashCode();
-			hash = hash * 16777619 ^ RecenterTime.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ FreeLookResetTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RecenterTime.GetHashCode();
 			// These hashes do use the nested values' contents, matching the
 			// value-based test in Equals.
-			hash = hash * 16777619 ^ Heading.GetHashCode();
-			hash = hash * 16777619 ^ Lerp.GetHashCode();
-			hash = hash * 16777619 ^ EnableFreeLookControls.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Heading.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Lerp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EnableFreeLookControls.GetHashCode();
 			return hash;
 		}
 	}

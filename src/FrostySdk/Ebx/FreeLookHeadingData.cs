@@ -248,20 +248,20 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as FreeLookCollisionData, covering fields in declaration order;
 			// reordering changes the hashes but not equality.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ HeadingControl.GetHashCode();
-			hash = hash * 16777619 ^ HeadingControlRaw.GetHashCode();
-			hash = hash * 16777619 ^ HeadingDeadZone.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingAcceleration.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingDeceleration.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingMaxSpeed.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerFadeIn.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerMinSpeed.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerMaxSpeed.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingAutoSteerFactor.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingDeltaSlop.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookHeadingDeltaSlopTime.GetHashCode();
-			return hash * 16777619 ^ FreeLookHeadingAnchorRelative.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ HeadingControl.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HeadingControlRaw.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HeadingDeadZone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingAcceleration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingDeceleration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingMaxSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingAutoSteerFadeIn.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingAutoSteerMinSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingAutoSteerMaxSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingAutoSteerFactor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingDeltaSlop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookHeadingDeltaSlopTime.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FreeLookHeadingAnchorRelative.GetHashCode();
 		}
 	}
 }

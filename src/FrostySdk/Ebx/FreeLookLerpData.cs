@@ -233,20 +233,20 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing, seeded with -2128831035 and multiplied by 16777619 for each field.
 			// The int arithmetic wraps on overflow without throwing.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ LerpControl.GetHashCode();
-			hash = hash * 16777619 ^ LerpControlRaw.GetHashCode();
-			hash = hash * 16777619 ^ LerpDeadZone.GetHashCode();
-			hash = hash * 16777619 ^ LerpFallOff.GetHashCode();
-			hash = hash * 16777619 ^ LerpRecenterFallOff.GetHashCode();
-			hash = hash * 16777619 ^ LerpCenterPosition.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookLerpAcceleration.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookLerpDeceleration.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookLerpMaxSpeed.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookLerpResetAcceleration.GetHashCode();
-			hash = hash * 16777619 ^ FreeLookLerpResetMaxSpeed.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ LerpControl.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LerpControlRaw.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LerpDeadZone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LerpFallOff.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LerpRecenterFallOff.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LerpCenterPosition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookLerpAcceleration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookLerpDeceleration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookLerpMaxSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookLerpResetAcceleration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FreeLookLerpResetMaxSpeed.GetHashCode();
 			// Every field used in Equals is hashed here too, so equal values give equal hashes.
-			hash = hash * 16777619 ^ OverrideCenterPosition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OverrideCenterPosition.GetHashCode();
 			return hash;
 		}
 	}

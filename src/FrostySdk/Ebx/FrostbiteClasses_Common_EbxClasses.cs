@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The cast to int reinterprets the unsigned constant's bits, giving a negative start
             // value.
-            int res = unchecked(((int)(2166136261)));
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).FieldFlagChanged0.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).ContainsPointHandle.GetHashCode());
+            int res = unchecked((FNV1Hash.Init));
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).FieldFlagChanged0.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).ContainsPointHandle.GetHashCode());
             return res;
         }
     }
@@ -111,12 +111,12 @@ namespace FrostySdk.Ebx {
         /// matching the reference comparison above.
         /// </summary>
         public override int GetHashCode() {
-            int res = unchecked(((int)(2166136261)));
+            int res = unchecked((FNV1Hash.Init));
             // Throws if Children has been set to null, because GetHashCode is called on it
             // directly.
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Children.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).FieldFlagChanged0.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Visible.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Children.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).FieldFlagChanged0.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Visible.GetHashCode());
             return res;
         }
     }
@@ -269,18 +269,18 @@ namespace FrostySdk.Ebx {
         /// both places to keep equal objects hashing equally.
         /// </summary>
         public override int GetHashCode() {
-            int res = unchecked(((int)(2166136261)));
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).BaseLayoutData.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).Points.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).EndProgress.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).GlowSize.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).LineWidth.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).StartProgress.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CapType.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).FieldFlagChanged0.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CloseLineShape.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).IsSinglePixel.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).RelativeCoordinates.GetHashCode());
+            int res = unchecked((FNV1Hash.Init));
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).BaseLayoutData.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).Points.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).EndProgress.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).GlowSize.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).LineWidth.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).StartProgress.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CapType.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).FieldFlagChanged0.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CloseLineShape.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).IsSinglePixel.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).RelativeCoordinates.GetHashCode());
             return res;
         }
     }
@@ -334,10 +334,10 @@ namespace FrostySdk.Ebx {
         /// Offset 2166136261 and prime 16777619, mixed in the order Color, Point, CornerType.
         /// </summary>
         public override int GetHashCode() {
-            int res = unchecked(((int)(2166136261)));
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).Color.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).Point.GetHashCode());
-            res = unchecked((res * 16777619) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).CornerType.GetHashCode());
+            int res = unchecked((FNV1Hash.Init));
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).Color.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).Point.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).CornerType.GetHashCode());
             return res;
         }
     }

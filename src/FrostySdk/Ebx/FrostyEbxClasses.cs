@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
 				// XORed with each field hash in turn. The unchecked block lets the multiply wrap
 				// around instead of throwing on overflow. Keep the field order in step with
 				// Equals.
-				var hash = (int)2166136261;
-				hash = hash * 16777619 ^ Condition.GetHashCode();
-				hash = hash * 16777619 ^ Value.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Condition.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
 				return hash;
 			}
 		}
@@ -145,10 +145,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = hash * 16777619 ^ CurrentTime.GetHashCode();
-				hash = hash * 16777619 ^ IntraSkipTime.GetHashCode();
-				hash = hash * 16777619 ^ IsReady.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ CurrentTime.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IntraSkipTime.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IsReady.GetHashCode();
 				return hash;
 			}
 		}
@@ -773,14 +773,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// Hashing runs in the same order as the fields are compared in Equals. The hash
 				// calls GetHashCode on each member, so targetType, activity and filter must not be
 				// null here. The constructor defaults are what keep them set unless a caller
 				// replaces them.
-				hash = hash * 16777619 ^ targetType.GetHashCode();
-				hash = hash * 16777619 ^ activity.GetHashCode();
-				hash = hash * 16777619 ^ filter.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ targetType.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ activity.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ filter.GetHashCode();
 				return hash;
 			}
 		}

@@ -58,11 +58,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the CString values, which must agree with their string content to stay
 			// consistent with Equals.
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ Value.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
 			return hash;
 		}
 	}

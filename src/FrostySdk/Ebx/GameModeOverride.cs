@@ -83,11 +83,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ GameMode.GetHashCode();
-            hash = (hash * 16777619) ^ RichPresenceString.GetHashCode();
-            hash = (hash * 16777619) ^ EnableSquadStringIfMembercountIsAbove.GetHashCode();
-            hash = (hash * 16777619) ^ RichPresenceStringInSquad.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RichPresenceString.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnableSquadStringIfMembercountIsAbove.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RichPresenceStringInSquad.GetHashCode();
             return hash;
         }
     }

@@ -276,23 +276,23 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            hash = (hash * 16777619) ^ NameSID.GetHashCode();
-            hash = (hash * 16777619) ^ ShortName.GetHashCode();
-            hash = (hash * 16777619) ^ ShortNameSID.GetHashCode();
-            hash = (hash * 16777619) ^ Description.GetHashCode();
-            hash = (hash * 16777619) ^ HeaderDescription.GetHashCode();
-            hash = (hash * 16777619) ^ BodyDescription.GetHashCode();
-            hash = (hash * 16777619) ^ Hints.GetHashCode();
-            hash = (hash * 16777619) ^ MetaIdentifier.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerCount.GetHashCode();
-            hash = (hash * 16777619) ^ CommanderCount.GetHashCode();
-            hash = (hash * 16777619) ^ Teams.GetHashCode();
-            hash = (hash * 16777619) ^ RoundsPerMap.GetHashCode();
-            hash = (hash * 16777619) ^ TickRate.GetHashCode();
-            hash = (hash * 16777619) ^ ForceSquad.GetHashCode();
-            hash = (hash * 16777619) ^ SquadBased.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NameSID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShortName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShortNameSID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeaderDescription.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BodyDescription.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Hints.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MetaIdentifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CommanderCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Teams.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RoundsPerMap.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TickRate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ForceSquad.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SquadBased.GetHashCode();
             return hash;
         }
     }

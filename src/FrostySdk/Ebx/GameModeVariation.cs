@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Identifier.GetHashCode();
-            hash = (hash * 16777619) ^ NameSid.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Identifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NameSid.GetHashCode();
             return hash;
         }
     }

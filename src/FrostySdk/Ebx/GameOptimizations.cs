@@ -35,8 +35,8 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ WeaponOptimizationsEnabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ WeaponOptimizationsEnabled.GetHashCode();
             return hash;
         }
     }

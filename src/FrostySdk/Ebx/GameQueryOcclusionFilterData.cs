@@ -241,20 +241,20 @@ namespace FrostySdk.Ebx
 		{
 			// The unchecked cast reinterprets the unsigned basis as a negative int instead of
 			// failing as a constant overflow.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// The multiplications wrap silently because integer arithmetic is unchecked by
 			// default. Field order changes the result.
-			hash = (hash * 16777619 ^ this.OccludeBySeeThrough.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByPenetrable.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByTerrain.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByWater.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByCharacters.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByVehicles.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByRagdolls.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByFixed.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByKeyframed.GetHashCode());
-			hash = (hash * 16777619 ^ this.OccludeByDynamic.GetHashCode());
-			return hash * 16777619 ^ this.DetailedQueryMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeBySeeThrough.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByPenetrable.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByTerrain.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByWater.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByCharacters.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByVehicles.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByRagdolls.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByFixed.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByKeyframed.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OccludeByDynamic.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.DetailedQueryMode.GetHashCode();
 		}
 	}
 }

@@ -74,9 +74,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619 ^ this.EntityCount.GetHashCode());
-			return hash * 16777619 ^ this.CurrentFilterType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.EntityCount.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.CurrentFilterType.GetHashCode();
 		}
 	}
 }

@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The list contributes its reference hash, not its contents, which keeps GetHashCode
 			// consistent with the reference comparison in Equals.
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ GameSettings.GetHashCode());

@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashed through CString's own GetHashCode, while Equals compares the string form.
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ Text.GetHashCode());
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ ModeFilter.GetHashCode());

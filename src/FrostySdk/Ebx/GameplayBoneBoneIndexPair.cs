@@ -57,8 +57,8 @@ namespace FrostySdk.Ebx
         {
             // The unchecked cast lets the unsigned basis 2166136261 fit an int; it becomes
             // -2128831035.
-            const int offset_basis = unchecked((int)2166136261);
-            const int prime = 16777619;
+            const int offset_basis = FNV1Hash.Init;
+            const int prime = FNV1Hash.Prime;
 
             int hash = offset_basis;
             hash = (hash * prime) ^ this.GameplayBone.GetHashCode();

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style combine as the other indicator types.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FrameData.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FrameData.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

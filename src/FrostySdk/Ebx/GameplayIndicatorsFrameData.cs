@@ -249,20 +249,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This throws if a list property was set to null.
-			hash = (hash * 16777619) ^ Wedges.GetHashCode();
-			hash = (hash * 16777619) ^ Lines.GetHashCode();
-			hash = (hash * 16777619) ^ PadArrows.GetHashCode();
-			hash = (hash * 16777619) ^ Zones.GetHashCode();
-			hash = (hash * 16777619) ^ ConePropBboxes.GetHashCode();
-			hash = (hash * 16777619) ^ Arrows.GetHashCode();
-			hash = (hash * 16777619) ^ NumWedges.GetHashCode();
-			hash = (hash * 16777619) ^ NumTrafficCones.GetHashCode();
-			hash = (hash * 16777619) ^ NumPadArrows.GetHashCode();
-			hash = (hash * 16777619) ^ NumArrows.GetHashCode();
-			hash = (hash * 16777619) ^ NumZones.GetHashCode();
-			return (hash * 16777619) ^ NumLines.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Wedges.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Lines.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PadArrows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Zones.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConePropBboxes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Arrows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NumWedges.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NumTrafficCones.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NumPadArrows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NumArrows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NumZones.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NumLines.GetHashCode();
 		}
 	}
 }

@@ -162,14 +162,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash in the same field order as Equals. It throws if any list was set to
 			// null.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ StraightArrowTextures.GetHashCode();
-			hash = (hash * 16777619) ^ TailForPadArrowTexture.GetHashCode();
-			hash = (hash * 16777619) ^ SolidLineTextures.GetHashCode();
-			hash = (hash * 16777619) ^ CurveArrowTextures.GetHashCode();
-			hash = (hash * 16777619) ^ DashedLineTextures.GetHashCode();
-			hash = (hash * 16777619) ^ HeadForPadArrowTexture.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StraightArrowTextures.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TailForPadArrowTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SolidLineTextures.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurveArrowTextures.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DashedLineTextures.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeadForPadArrowTexture.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -63,8 +63,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int offset_basis = unchecked((int)2166136261);
-            const int prime = 16777619;
+            const int offset_basis = FNV1Hash.Init;
+            const int prime = FNV1Hash.Prime;
             int hash = offset_basis;
             hash = (hash * prime) ^ VariableData.GetHashCode();
             hash = (hash * prime) ^ MessageType.GetHashCode();

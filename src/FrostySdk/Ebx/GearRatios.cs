@@ -74,9 +74,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619 ^ this.Forward.GetHashCode());
-			return hash * 16777619 ^ this.Reverse.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Forward.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Reverse.GetHashCode();
 		}
 	}
 }

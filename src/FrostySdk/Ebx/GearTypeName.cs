@@ -83,11 +83,11 @@ namespace FrostySdk.Ebx
 		{
 			// Hash starts from the FNV-1a offset basis and mixes each field with the FNV prime, in
 			// field order; overflow wraps, since the project does not enable checked arithmetic.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ GearType.GetHashCode();
-			hash = (hash * 16777619) ^ TypeName.GetHashCode();
-			hash = (hash * 16777619) ^ NotificationTypeName.GetHashCode();
-			return (hash * 16777619) ^ ShelfDataID.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ GearType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TypeName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NotificationTypeName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ShelfDataID.GetHashCode();
 		}
 	}
 }

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other value types; changing field order changes every
 			// hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Head.GetHashCode();
-			hash = (hash * 16777619) ^ Chest.GetHashCode();
-			hash = (hash * 16777619) ^ Shoulders.GetHashCode();
-			return (hash * 16777619) ^ Legs.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Head.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Chest.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Shoulders.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Legs.GetHashCode();
 		}
 	}
 }

@@ -224,17 +224,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619 ^ this.ForwardGearCount.GetHashCode());
-			hash = (hash * 16777619 ^ this.ReverseGearCount.GetHashCode());
-			hash = (hash * 16777619 ^ this.ForwardGearSpeeds.GetHashCode());
-			hash = (hash * 16777619 ^ this.ReverseGearSpeeds.GetHashCode());
-			hash = (hash * 16777619 ^ this.GearChangeTime.GetHashCode());
-			hash = (hash * 16777619 ^ this.GearDownSpeedFactor.GetHashCode());
-			hash = (hash * 16777619 ^ this.OppositeDirGearChangeMaxSpeed.GetHashCode());
-			hash = (hash * 16777619 ^ this.OppositeDirGearChangeTime.GetHashCode());
-			hash = (hash * 16777619 ^ this.UseAutoClutch.GetHashCode());
-			return hash * 16777619 ^ this.UseNeutralGear.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.ForwardGearCount.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ReverseGearCount.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ForwardGearSpeeds.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ReverseGearSpeeds.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.GearChangeTime.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.GearDownSpeedFactor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OppositeDirGearChangeMaxSpeed.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OppositeDirGearChangeTime.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UseAutoClutch.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.UseNeutralGear.GetHashCode();
 		}
 	}
 }

@@ -108,13 +108,13 @@ namespace FrostySdk.Ebx
 				// becomes negative), then for each field multiply by the prime 16777619 and XOR in
 				// that field's hash. Inside unchecked the multiply wraps instead of throwing, and
 				// the field order changes the result.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ RpmMin.GetHashCode();
-				hash = (hash * 16777619) ^ RpmMax.GetHashCode();
-				hash = (hash * 16777619) ^ InternalAccelerationFactor.GetHashCode();
-				hash = (hash * 16777619) ^ InternalDeaccelerationFactor.GetHashCode();
-				hash = (hash * 16777619) ^ TargetRpmWhenDrivingScale.GetHashCode();
-				hash = (hash * 16777619) ^ MaxVehicleHeightOffset.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ RpmMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RpmMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InternalAccelerationFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InternalDeaccelerationFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetRpmWhenDrivingScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxVehicleHeightOffset.GetHashCode();
 				return hash;
 			}
 		}
@@ -597,10 +597,10 @@ namespace FrostySdk.Ebx
 			{
 				// Same FNV-style combine as in CombustionEngineConfig, over the three fields that
 				// Equals compares.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ IconType.GetHashCode();
-				hash = (hash * 16777619) ^ InCompassFov.GetHashCode();
-				hash = (hash * 16777619) ^ InInfoZoneFov.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ IconType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InCompassFov.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InInfoZoneFov.GetHashCode();
 				return hash;
 			}
 		}

@@ -261,13 +261,13 @@ namespace FrostySdk.Ebx
             // builds with overflow checking.
             unchecked
             {
-                result = result * 16777619 ^ (uint)(Time.GetHashCode());
-                result = result * 16777619 ^ (uint)(SubtitleDisplayLength.GetHashCode());
-                result = result * 16777619 ^ (uint)(Order.GetHashCode());
-                result = result * 16777619 ^ (uint)(SpeechStringId.GetHashCode());
-                result = result * 16777619 ^ (uint)(ManagedByConversationEditor.GetHashCode());
-                result = result * 16777619 ^ (uint)(SuppressVO.GetHashCode());
-                result = result * 16777619 ^ (uint)(SuppressFacefx.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(Time.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(SubtitleDisplayLength.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(Order.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(SpeechStringId.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(ManagedByConversationEditor.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(SuppressVO.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(SuppressFacefx.GetHashCode());
             }
             // The uint is reinterpreted as int, so results above int.MaxValue come back negative.
             // That is fine for a hash.
@@ -588,11 +588,11 @@ namespace FrostySdk.Ebx
             uint result = 2166136261;
             unchecked
             {
-                result = result * 16777619 ^ (uint)(TrackableMovementNegativeRatio.GetHashCode());
-                result = result * 16777619 ^ (uint)(TrackableMovementPositiveRatio.GetHashCode());
-                result = result * 16777619 ^ (uint)(MaximumMovementSize.GetHashCode());
-                result = result * 16777619 ^ (uint)(Enabled.GetHashCode());
-                result = result * 16777619 ^ (uint)(ClampMovementSize.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(TrackableMovementNegativeRatio.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(TrackableMovementPositiveRatio.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(MaximumMovementSize.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(Enabled.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(ClampMovementSize.GetHashCode());
             }
             return (int)result;
         }
@@ -658,8 +658,8 @@ namespace FrostySdk.Ebx
             uint result = 2166136261;
             unchecked
             {
-                result = result * 16777619 ^ (uint)(MinimumAngleThreshold.GetHashCode());
-                result = result * 16777619 ^ (uint)(Enabled.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(MinimumAngleThreshold.GetHashCode());
+                result = result * FNV1Hash.Prime ^ (uint)(Enabled.GetHashCode());
             }
             return (int)result;
         }

@@ -103,9 +103,9 @@ namespace FrostySdk.Ebx
 			// The hash starts at 2166136261, and fields are folded in declaration order.
 			// Reordering the lines changes every hash value.
 			uint hash = 2166136261;
-			hash = hash * 16777619 ^ (uint)EventIndex.GetHashCode();
-			hash = hash * 16777619 ^ (uint)Filters.GetHashCode();
-			hash = hash * 16777619 ^ (uint)OutputValues.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)EventIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)Filters.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)OutputValues.GetHashCode();
 			return (int)hash;
 		}
 	}
@@ -149,10 +149,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint hash = 2166136261;
-			hash = hash * 16777619 ^ (uint)ParameterType.GetHashCode();
-			hash = hash * 16777619 ^ (uint)ParameterIndex.GetHashCode();
-			hash = hash * 16777619 ^ (uint)KeyIndex.GetHashCode();
-			hash = hash * 16777619 ^ (uint)ImmediateValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)ParameterType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)ParameterIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)KeyIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)ImmediateValue.GetHashCode();
 			return (int)hash;
 		}
 	}
@@ -192,9 +192,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint hash = 2166136261;
-			hash = hash * 16777619 ^ (uint)LeftParameter.GetHashCode();
-			hash = hash * 16777619 ^ (uint)Operation.GetHashCode();
-			hash = hash * 16777619 ^ (uint)RightParameter.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)LeftParameter.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)Operation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)RightParameter.GetHashCode();
 			return (int)hash;
 		}
 	}
@@ -387,11 +387,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint hash = 2166136261;
-			hash = hash * 16777619 ^ (uint)ValueType.GetHashCode();
-			hash = hash * 16777619 ^ (uint)IntegerValue.GetHashCode();
-			hash = hash * 16777619 ^ (uint)FloatValue.GetHashCode();
-			hash = hash * 16777619 ^ (uint)CategoryValue.GetHashCode();
-			hash = hash * 16777619 ^ (uint)BoolValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)ValueType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)IntegerValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)FloatValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)CategoryValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ (uint)BoolValue.GetHashCode();
 			return (int)hash;
 		}
 	}

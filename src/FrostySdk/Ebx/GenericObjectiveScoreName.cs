@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hash mixes type first, then name; keep it consistent with Equals fields.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ GenericObjectiveType.GetHashCode();
-			return (hash * 16777619) ^ ScoreName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ GenericObjectiveType.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ScoreName.GetHashCode();
 		}
 	}
 }

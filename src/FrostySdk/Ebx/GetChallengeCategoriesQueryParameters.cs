@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style seed and multiplier as the other classes, so the order of
 			// the fields changes the result.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ offset.GetHashCode();
-			hash = hash * 16777619 ^ count.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ count.GetHashCode();
 			return hash;
 		}
 	}

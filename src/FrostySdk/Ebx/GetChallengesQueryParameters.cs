@@ -32,12 +32,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             
             // Fields are folded in declaration order, so swapping offset and count values gives a
             // different hash.
-            hash = hash * 16777619 ^ offset.GetHashCode();
-            hash = hash * 16777619 ^ count.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ offset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ count.GetHashCode();
             return hash;
         }
 

@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // FNV offset basis and prime, with offset mixed in before count.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             
-            hash = hash * 16777619 ^ offset.GetHashCode();
-            hash = hash * 16777619 ^ count.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ offset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ count.GetHashCode();
             return hash;
         }
 

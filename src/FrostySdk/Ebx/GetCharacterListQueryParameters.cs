@@ -34,10 +34,10 @@ namespace FrostySdk.Ebx
         {
             // Mixes offset first and then count, each step being a multiply by the FNV prime
             // followed by an XOR.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             
-            hash = hash * 16777619 ^ offset.GetHashCode();
-            hash = hash * 16777619 ^ count.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ offset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ count.GetHashCode();
             return hash;
         }
 

@@ -28,9 +28,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             
-            hash = hash * 16777619 ^ parameters.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ parameters.GetHashCode();
             return hash;
         }
 

@@ -26,9 +26,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             
-            hash = hash * 16777619 ^ characterId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ characterId.GetHashCode();
             return hash;
         }
 

@@ -53,13 +53,13 @@ namespace FrostySdk.Ebx
         {
             // Folds the five fields in declaration order with the FNV prime. Reordering these
             // steps changes every stored hash.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             
-            hash = hash * 16777619 ^ offset.GetHashCode();
-            hash = hash * 16777619 ^ count.GetHashCode();
-            hash = hash * 16777619 ^ categories.GetHashCode();
-            hash = hash * 16777619 ^ Namespace.GetHashCode();
-            hash = hash * 16777619 ^ includeDefinitions.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ offset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ count.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ categories.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Namespace.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ includeDefinitions.GetHashCode();
             return hash;
         }
 

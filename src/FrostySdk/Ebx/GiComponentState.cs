@@ -229,31 +229,31 @@ namespace FrostySdk.Ebx
 		{
 			// 2166136261 is above int.MaxValue, so the unchecked cast wraps it to the negative int
 			// with the same bits.
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			// The multiplications overflow on nearly every step. Unchecked lets them wrap instead
 			// of throwing in a checked build.
 			unchecked
 			{
-				offset = offset * 16777619 ^ OpaqueAlphaTestSimpleScale.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxBackLightColor.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxGroundColor.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxSkyColor.GetHashCode();
-				offset = offset * 16777619 ^ TerrainColor.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxSunLightColor.GetHashCode();
-				offset = offset * 16777619 ^ FieldFlagOverride0.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxBackLightRotationY.GetHashCode();
-				offset = offset * 16777619 ^ SunScale.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxSunLightColorSize.GetHashCode();
-				offset = offset * 16777619 ^ BounceScale.GetHashCode();
-				offset = offset * 16777619 ^ FieldFlagChanged0.GetHashCode();
-				offset = offset * 16777619 ^ CullRadius.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxBlend.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxBackLightRotationX.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxBackLightColorSize.GetHashCode();
-				offset = offset * 16777619 ^ CullDistance.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxBlendMode.GetHashCode();
-				offset = offset * 16777619 ^ SunDirectLightmapEnable.GetHashCode();
-				offset = offset * 16777619 ^ SkyBoxEnable.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ OpaqueAlphaTestSimpleScale.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightColor.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxGroundColor.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxSkyColor.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ TerrainColor.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxSunLightColor.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightRotationY.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SunScale.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxSunLightColorSize.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ BounceScale.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ CullRadius.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxBlend.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightRotationX.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightColorSize.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxBlendMode.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SunDirectLightmapEnable.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ SkyBoxEnable.GetHashCode();
 			}
 			return offset;
 		}

@@ -88,12 +88,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * 16777619 ^ DefaultProbe.GetHashCode();
-				offset = offset * 16777619 ^ GiGridDefaultProbeMode.GetHashCode();
-				offset = offset * 16777619 ^ EnableDynamicUpdates.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ DefaultProbe.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ GiGridDefaultProbeMode.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ EnableDynamicUpdates.GetHashCode();
 			}
 			return offset;
 		}
@@ -152,12 +152,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * 16777619 ^ EventName.GetHashCode();
-				offset = offset * 16777619 ^ AssetGuid.GetHashCode();
-				offset = offset * 16777619 ^ EventHash.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ EventName.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ AssetGuid.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ EventHash.GetHashCode();
 			}
 			return offset;
 		}
@@ -306,11 +306,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * 16777619 ^ ChunkGuids.GetHashCode();
-				offset = offset * 16777619 ^ ChunkSizes.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ ChunkGuids.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ ChunkSizes.GetHashCode();
 			}
 			return offset;
 		}
@@ -365,12 +365,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * 16777619 ^ Z.GetHashCode();
-				offset = offset * 16777619 ^ X.GetHashCode();
-				offset = offset * 16777619 ^ Y.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ Z.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ X.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ Y.GetHashCode();
 			}
 			return offset;
 		}
@@ -432,12 +432,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * 16777619 ^ Data.GetHashCode();
-				offset = offset * 16777619 ^ Coord.GetHashCode();
-				offset = offset * 16777619 ^ StreamingFlags.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ Data.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ Coord.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ StreamingFlags.GetHashCode();
 			}
 			return offset;
 		}
@@ -484,11 +484,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int offset = unchecked((int)2166136261);
+			int offset = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * 16777619 ^ CellIndex.GetHashCode();
-				offset = offset * 16777619 ^ CellCoverage.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ CellIndex.GetHashCode();
+				offset = offset * FNV1Hash.Prime ^ CellCoverage.GetHashCode();
 			}
 			return offset;
 		}

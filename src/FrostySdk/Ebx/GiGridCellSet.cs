@@ -49,12 +49,12 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mix: start from the offset basis, multiply by the prime, XOR each field
             // hash; the multiply wraps silently in an unchecked context.
-            int res = unchecked((int)2166136261);
+            int res = FNV1Hash.Init;
             // Uses the list's reference hash, matching the reference comparison in Equals; this
             // throws if Cells was set to null.
-            res = (res * 16777619) ^ Cells.GetHashCode();
-            res = (res * 16777619) ^ Id.GetHashCode();
-            res = (res * 16777619) ^ Priority.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ Cells.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ Id.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ Priority.GetHashCode();
             return res;
         }
     }

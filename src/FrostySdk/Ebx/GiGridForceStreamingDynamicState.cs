@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style mix as the other state records; field order changes the result.
-            int res = unchecked((int)2166136261);
-            res = (res * 16777619) ^ ForceStreamingOp.GetHashCode();
-            res = (res * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int res = FNV1Hash.Init;
+            res = (res * FNV1Hash.Prime) ^ ForceStreamingOp.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return res;
         }
     }

@@ -50,10 +50,10 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Reordering these lines changes the hash, though equal objects still hash alike.
-            int res = unchecked((int)2166136261);
-            res = (res * 16777619) ^ Position.GetHashCode();
-            res = (res * 16777619) ^ HalfExtents.GetHashCode();
-            res = (res * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int res = FNV1Hash.Init;
+            res = (res * FNV1Hash.Prime) ^ Position.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ HalfExtents.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return res;
         }
     }

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
         {
             // Mixes the index first, then the flag; a zero index still changes the seed through
             // the multiply.
-            int res = unchecked((int)2166136261);
-            res = (res * 16777619) ^ ActiveGridIndex.GetHashCode();
-            res = (res * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int res = FNV1Hash.Init;
+            res = (res * FNV1Hash.Prime) ^ ActiveGridIndex.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return res;
         }
     }

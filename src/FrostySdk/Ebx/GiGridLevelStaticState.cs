@@ -75,15 +75,15 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int res = unchecked((int)2166136261);
+            int res = FNV1Hash.Init;
             // Throws if Grids was set to null; the hash matches the reference equality used for
             // Grids in Equals.
-            res = (res * 16777619) ^ Grids.GetHashCode();
-            res = (res * 16777619) ^ CustomData.GetHashCode();
-            res = (res * 16777619) ^ DefaultGridIndex.GetHashCode();
-            res = (res * 16777619) ^ GiGridAssetTypeNameHash.GetHashCode();
-            res = (res * 16777619) ^ ObjectLayers.GetHashCode();
-            res = (res * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ Grids.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ CustomData.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ DefaultGridIndex.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ GiGridAssetTypeNameHash.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return res;
         }
     }

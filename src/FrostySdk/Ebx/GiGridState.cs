@@ -103,12 +103,12 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 
-				hash = hash * 16777619 ^ WorldOffsetCellSize.GetHashCode();
-				hash = hash * 16777619 ^ CellSets.GetHashCode();
-				hash = hash * 16777619 ^ GridGuid.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ WorldOffsetCellSize.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CellSets.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GridGuid.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 
 				return (int)hash;
 			}

@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 
-				hash = hash * 16777619 ^ StreamingGroupAsset.GetHashCode();
-				hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StreamingGroupAsset.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 
 				return (int)hash;
 			}

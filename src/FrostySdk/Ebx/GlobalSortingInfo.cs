@@ -63,11 +63,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int RetValue = (int)0x811c9dc5;
+				int RetValue = FNV1Hash.Init;
 				// This is the list's default reference-based hash, so it stays consistent with the
 				// reference equality used in Equals.
-				RetValue = (RetValue * 0x1000193) ^ this.AtlasTextureParametersRuntime.GetHashCode();
-				RetValue = (RetValue * 0x1000193) ^ this.Enabled.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.AtlasTextureParametersRuntime.GetHashCode();
+				RetValue = (RetValue * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
 				return RetValue;
 			}
 		}

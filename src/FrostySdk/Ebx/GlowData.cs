@@ -62,10 +62,10 @@ namespace FrostySdk.Ebx
 		{
 			// The hash combines the same three fields Equals checks, in a fixed order. Reordering
 			// them changes hash values but keeps the rule that equal objects hash equal.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ HeightOffset.GetHashCode();
-			hash = (hash * 16777619) ^ IsVisible.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeightOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsVisible.GetHashCode();
 
 			return hash;
 		}

@@ -88,12 +88,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from 2166136261 and, for each field, multiply by 16777619
 			// and XOR its hash; the arithmetic wraps rather than throwing on overflow.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			// Uses Value's own hash, matching how Equals compares Value by its contents.
-			result = (result * 16777619) ^ Value.GetHashCode();
-			result = (result * 16777619) ^ ExposableType.GetHashCode();
-			result = (result * 16777619) ^ PropertyId.GetHashCode();
-			result = (result * 16777619) ^ IntValue.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ExposableType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PropertyId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ IntValue.GetHashCode();
 			return result;
 		}
 

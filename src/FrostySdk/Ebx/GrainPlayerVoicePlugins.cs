@@ -93,11 +93,11 @@ namespace FrostySdk.Ebx
 			// Unchecked lets the multiply wrap on overflow instead of throwing.
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ SndPlayer.GetHashCode();
-				hash = hash * 16777619 ^ Rechannel.GetHashCode();
-				hash = hash * 16777619 ^ Resample.GetHashCode();
-				hash = hash * 16777619 ^ Gain.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ SndPlayer.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Rechannel.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Resample.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Gain.GetHashCode();
 				return hash;
 			}
 		}

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ PhraseTemplate.GetHashCode();
-				hash = hash * 16777619 ^ PhraseElement.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ PhraseTemplate.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ PhraseElement.GetHashCode();
 				return hash;
 			}
 		}

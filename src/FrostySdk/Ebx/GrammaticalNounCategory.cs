@@ -80,10 +80,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ NounGender.GetHashCode();
-				hash = hash * 16777619 ^ NounNumber.GetHashCode();
-				hash = hash * 16777619 ^ NounBeginsWithVowelSound.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ NounGender.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ NounNumber.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ NounBeginsWithVowelSound.GetHashCode();
 				return hash;
 			}
 		}

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ teamName.GetHashCode();
-				hash = hash * 16777619 ^ playthroughId.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ teamName.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ playthroughId.GetHashCode();
 				return hash;
 			}
 		}

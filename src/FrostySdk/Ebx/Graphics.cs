@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ShaderInterface.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ShaderInterface.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 	}
 
@@ -152,10 +152,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ ParameterId.GetHashCode();
-			return (hash * 16777619) ^ ShaderInterface.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParameterId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ShaderInterface.GetHashCode();
 		}
 	}
 }

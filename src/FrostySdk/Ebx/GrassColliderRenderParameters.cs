@@ -73,13 +73,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ EllipsoidRadius.GetHashCode();
-            hash = (hash * 16777619) ^ MaxMotionContribution.GetHashCode();
-            hash = (hash * 16777619) ^ Strength.GetHashCode();
-            hash = (hash * 16777619) ^ Shape.GetHashCode();
-            hash = (hash * 16777619) ^ DistanceAttenuation.GetHashCode();
-            hash = (hash * 16777619) ^ RootRelStrength.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ EllipsoidRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxMotionContribution.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Strength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Shape.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DistanceAttenuation.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RootRelStrength.GetHashCode();
             return hash;
         }
     }

@@ -170,17 +170,17 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis, then for each field multiply by
 			// 16777619 and XOR in the field's hash. Overflow wraps silently, because the project
 			// does not build in checked mode for this arithmetic.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are mixed in the same order that Equals compares them. Changing the order
 			// changes the hash values but not the equality results.
-			hash = hash * 16777619 ^ SlicesXZTextureHeight.GetHashCode();
-			hash = hash * 16777619 ^ MaxSquareIndex.GetHashCode();
-			hash = hash * 16777619 ^ SlicesXZTextureWidth.GetHashCode();
-			hash = hash * 16777619 ^ SlicesYTextureWidthHeight.GetHashCode();
-			hash = hash * 16777619 ^ SlicesXZTextureMipmapCount.GetHashCode();
-			hash = hash * 16777619 ^ SliceCountY.GetHashCode();
-			hash = hash * 16777619 ^ SliceCountXZ.GetHashCode();
-			hash = hash * 16777619 ^ SlicesYTextureMipmapCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SlicesXZTextureHeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxSquareIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SlicesXZTextureWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SlicesYTextureWidthHeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SlicesXZTextureMipmapCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SliceCountY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SliceCountXZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SlicesYTextureMipmapCount.GetHashCode();
 			return hash;
 		}
 	}

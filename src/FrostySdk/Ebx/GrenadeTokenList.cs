@@ -116,12 +116,12 @@ namespace FrostySdk.Ebx
                 // Starts from the FNV offset basis 2166136261, cast to int, which gives
                 // -2128831035. Each step multiplies by the FNV prime 16777619, then XORs in one
                 // field's hash.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
 
-                result = (result * 16777619) ^ TokenType.GetHashCode();
-                result = (result * 16777619) ^ GrenadeMinimumTime.GetHashCode();
-                result = (result * 16777619) ^ GrenadeMaximumTime.GetHashCode();
-                result = (result * 16777619) ^ MaxSimultaneousGrenades.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TokenType.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ GrenadeMinimumTime.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ GrenadeMaximumTime.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MaxSimultaneousGrenades.GetHashCode();
 
                 return result;
             }

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = hash * 16777619 ^ RowCount.GetHashCode();
-				hash = hash * 16777619 ^ ColumnChildItemBlueprint.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ RowCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ColumnChildItemBlueprint.GetHashCode();
 				return hash;
 			}
 		}

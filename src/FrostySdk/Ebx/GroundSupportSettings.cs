@@ -104,14 +104,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start at 2166136261 as a signed int, then per field multiply by
 			// 16777619 and XOR the field hash; overflow wraps unchecked.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if RayOffsets was set to null, since GetHashCode is called on it directly.
-			hash = (hash * 16777619 ^ this.RayOffsets.GetHashCode());
-			hash = (hash * 16777619 ^ this.RayLength.GetHashCode());
-			hash = (hash * 16777619 ^ this.DistanceToForceCurve.GetHashCode());
-			hash = (hash * 16777619 ^ this.ForceMultiplier.GetHashCode());
-			hash = (hash * 16777619 ^ this.GroundFollowType.GetHashCode());
-			return hash * 16777619 ^ this.MaxSlopeAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.RayOffsets.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.RayLength.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DistanceToForceCurve.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ForceMultiplier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.GroundFollowType.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.MaxSlopeAngle.GetHashCode();
 		}
 		
 		/// <summary>

@@ -132,15 +132,15 @@ namespace FrostySdk.Ebx
 		{
 			// Multiply-XOR over all eight fields in FieldIndex order; changing the order changes
 			// every hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.MinAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.MaxAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.IncreasePerShot.GetHashCode());
-			hash = (hash * 16777619 ^ this.AddDispersionAsRecoilOnly.GetHashCode());
-			hash = (hash * 16777619 ^ this.DecreaseCoefficient.GetHashCode());
-			hash = (hash * 16777619 ^ this.DecreaseExponent.GetHashCode());
-			hash = (hash * 16777619 ^ this.DecreaseOffset.GetHashCode());
-			return hash * 16777619 ^ this.DistributionExponent.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.MinAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MaxAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IncreasePerShot.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AddDispersionAsRecoilOnly.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DecreaseCoefficient.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DecreaseExponent.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DecreaseOffset.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.DistributionExponent.GetHashCode();
 		}
 		
 		protected float _MinAngle;

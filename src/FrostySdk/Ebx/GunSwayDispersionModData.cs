@@ -127,13 +127,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix over the six modifiers in field-index order. Changing the order of
 			// these lines changes the hash, but it must still agree with Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinAngleModifier.GetHashCode();
-			hash = (hash * 16777619) ^ MaxAngleModifier.GetHashCode();
-			hash = (hash * 16777619) ^ IncreasePerShotModifier.GetHashCode();
-			hash = (hash * 16777619) ^ FirstShotDispersionModifier.GetHashCode();
-			hash = (hash * 16777619) ^ DispersionDecreaseModifier.GetHashCode();
-			return (hash * 16777619) ^ DispersionDecreaseIdleModifier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinAngleModifier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxAngleModifier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IncreasePerShotModifier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstShotDispersionModifier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DispersionDecreaseModifier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ DispersionDecreaseIdleModifier.GetHashCode();
 		}
 	}
 }

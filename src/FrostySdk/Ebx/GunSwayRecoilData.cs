@@ -136,28 +136,28 @@ namespace FrostySdk.Ebx
 			// This is the FNV-1a offset basis (2166136261) written as a signed int, and 16777619
 			// is the FNV prime. The multiplication wraps on overflow in the default unchecked
 			// context instead of throwing.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ InitialVerticalRecoil.GetHashCode();
-			hash = (hash * 16777619) ^ VerticalRecoilIncrease.GetHashCode();
-			hash = (hash * 16777619) ^ VerticalRecoilMin.GetHashCode();
-			hash = (hash * 16777619) ^ VerticalRecoilMax.GetHashCode();
-			hash = (hash * 16777619) ^ FirstShotMultiplierVerticalRecoil.GetHashCode();
-			hash = (hash * 16777619) ^ MaxVerticalRecoil.GetHashCode();
-			hash = (hash * 16777619) ^ HorizontalRecoilRight.GetHashCode();
-			hash = (hash * 16777619) ^ HorizontalRecoilLeft.GetHashCode();
-			hash = (hash * 16777619) ^ MaxHorizontalRecoil.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDecreaseFactor.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDecreaseExponent.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDecreaseNorm.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDecreaseOffset.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDecreaseTimeExponent.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDuration.GetHashCode();
-			hash = (hash * 16777619) ^ ShootingRecoilDecreaseScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InitialVerticalRecoil.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VerticalRecoilIncrease.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VerticalRecoilMin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VerticalRecoilMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstShotMultiplierVerticalRecoil.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxVerticalRecoil.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HorizontalRecoilRight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HorizontalRecoilLeft.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxHorizontalRecoil.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDecreaseFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDecreaseExponent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDecreaseNorm.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDecreaseOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDecreaseTimeExponent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShootingRecoilDecreaseScale.GetHashCode();
 			// The hash folds in fields in the same order as Equals compares them. A new field
 			// should go into both so that equal objects keep equal hashes.
-			hash = (hash * 16777619) ^ RecoilPatternSeed.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilPatternMultiplierYaw.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilPatternMultiplierPitch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilPatternSeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilPatternMultiplierYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilPatternMultiplierPitch.GetHashCode();
 			return hash;
 		}
 	}

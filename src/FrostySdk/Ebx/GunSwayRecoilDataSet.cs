@@ -38,9 +38,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Unzoomed.GetHashCode();
-			hash = (hash * 16777619) ^ Zoomed.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Unzoomed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Zoomed.GetHashCode();
 			return hash;
 		}
 	}

@@ -136,14 +136,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ RecoilMagnitudeMod.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilAngleMod.GetHashCode();
-			hash = (hash * 16777619) ^ FirstShotRecoilMod.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilDecreaseFactorMod.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilAngleOffset.GetHashCode();
-			hash = (hash * 16777619) ^ RecoilPatternMultiplierYawMod.GetHashCode();
-			return (hash * 16777619) ^ RecoilPatternMultiplierPitchMod.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RecoilMagnitudeMod.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilAngleMod.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstShotRecoilMod.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilDecreaseFactorMod.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilAngleOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoilPatternMultiplierYawMod.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ RecoilPatternMultiplierPitchMod.GetHashCode();
 		}
 	}
 }

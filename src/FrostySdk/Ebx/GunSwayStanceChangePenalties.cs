@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mix, with Unzoomed folded in before Zoomed.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Unzoomed.GetHashCode();
-			return (hash * 16777619) ^ Zoomed.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Unzoomed.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Zoomed.GetHashCode();
 		}
 	}
 }

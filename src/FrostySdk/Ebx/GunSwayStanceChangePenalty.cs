@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style scheme as the other sway types, mixing MinAngleOffset first and
 			// Duration second.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinAngleOffset.GetHashCode();
-			return (hash * 16777619) ^ Duration.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinAngleOffset.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
 		}
 	}
 }

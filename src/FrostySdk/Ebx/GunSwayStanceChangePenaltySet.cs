@@ -135,13 +135,13 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes the six transitions in field-index order. Reordering the lines changes every
 			// stored hash value.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ StandToCrouch.GetHashCode();
-			hash = (hash * 16777619) ^ StandToProne.GetHashCode();
-			hash = (hash * 16777619) ^ CrouchToStand.GetHashCode();
-			hash = (hash * 16777619) ^ CrouchToProne.GetHashCode();
-			hash = (hash * 16777619) ^ ProneToStand.GetHashCode();
-			return (hash * 16777619) ^ ProneToCrouch.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StandToCrouch.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StandToProne.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CrouchToStand.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CrouchToProne.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProneToStand.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ProneToCrouch.GetHashCode();
 		}
 	}
 }

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AbsolutePenalties.GetHashCode();
-			hash = (hash * 16777619) ^ RelativePenalties.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AbsolutePenalties.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RelativePenalties.GetHashCode();
 			return hash;
 		}
 	}

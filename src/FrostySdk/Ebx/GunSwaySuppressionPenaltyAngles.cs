@@ -38,9 +38,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinAnglePenalty.GetHashCode();
-			hash = (hash * 16777619) ^ MaxAnglePenalty.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinAnglePenalty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxAnglePenalty.GetHashCode();
 			return hash;
 		}
 	}

@@ -50,13 +50,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Only the leading float is hashed by value; the other three contribute their own
 			// GetHashCode results in declaration order.
-			hash = (hash * 16777619) ^ DistributionExponentOffset.GetHashCode();
-			hash = (hash * 16777619) ^ Standing.GetHashCode();
-			hash = (hash * 16777619) ^ Crouching.GetHashCode();
-			hash = (hash * 16777619) ^ Prone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistributionExponentOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Standing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Crouching.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Prone.GetHashCode();
 			return hash;
 		}
 	}

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Stationary.GetHashCode();
-			hash = (hash * 16777619) ^ Moving.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Stationary.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Moving.GetHashCode();
 			return hash;
 		}
 	}

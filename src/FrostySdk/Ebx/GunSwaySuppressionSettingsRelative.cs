@@ -51,11 +51,11 @@ namespace FrostySdk.Ebx
 		{
 			// The FNV-style combine takes fields in declaration order. A field added here must go
 			// into both Equals and the hash so that equal objects keep equal hashes.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ IncreasePerShotPenalty.GetHashCode();
-			hash = (hash * 16777619) ^ VerticalRecoilPenalty.GetHashCode();
-			hash = (hash * 16777619) ^ FirstShotMultiplierVerticalRecoilPenalty.GetHashCode();
-			hash = (hash * 16777619) ^ HorizontalRecoilMultiplierPenalty.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ IncreasePerShotPenalty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VerticalRecoilPenalty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FirstShotMultiplierVerticalRecoilPenalty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HorizontalRecoilMultiplierPenalty.GetHashCode();
 			return hash;
 		}
 	}

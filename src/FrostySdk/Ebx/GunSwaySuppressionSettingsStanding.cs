@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 		{
 			// The hash combines the child hashes in the fixed order Stationary, Moving,
 			// JumpingSprinting.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Stationary.GetHashCode();
-			hash = (hash * 16777619) ^ Moving.GetHashCode();
-			hash = (hash * 16777619) ^ JumpingSprinting.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Stationary.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Moving.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ JumpingSprinting.GetHashCode();
 			return hash;
 		}
 	}

@@ -116,12 +116,12 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: the seed is the 32-bit offset basis written as a signed int, and
 			// 16777619 is the FNV prime. The multiply wraps silently in an unchecked context.
 			// Member order changes the result, so keep it in step with Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Unzoomed.GetHashCode();
-			hash = (hash * 16777619) ^ Zoomed.GetHashCode();
-			hash = (hash * 16777619) ^ UnzoomedWithThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ ZoomedWithThreshold.GetHashCode();
-			return (hash * 16777619) ^ SuppressionThresholdLevel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Unzoomed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Zoomed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UnzoomedWithThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ZoomedWithThreshold.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SuppressionThresholdLevel.GetHashCode();
 		}
 	}
 }

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Hash.GetHashCode();
-			return (hash * 16777619) ^ SoundAsset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Hash.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SoundAsset.GetHashCode();
 		}
 	}
 }

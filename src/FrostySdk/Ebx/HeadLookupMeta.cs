@@ -102,11 +102,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Key.GetHashCode();
-            hash = hash * 16777619 ^ Position.GetHashCode();
-            hash = hash * 16777619 ^ HairstyleLookup.GetHashCode();
-            return hash * 16777619 ^ TattooLookup.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Key.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Position.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HairstyleLookup.GetHashCode();
+            return hash * FNV1Hash.Prime ^ TattooLookup.GetHashCode();
         }
     }
 

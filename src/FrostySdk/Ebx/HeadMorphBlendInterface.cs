@@ -166,15 +166,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ NameHash.GetHashCode();
-            hash = hash * 16777619 ^ Id.GetHashCode();
-            hash = hash * 16777619 ^ DefaultWeightNameHash.GetHashCode();
-            hash = hash * 16777619 ^ MinWeightNameHash.GetHashCode();
-            hash = hash * 16777619 ^ MaxWeightNameHash.GetHashCode();
-            hash = hash * 16777619 ^ DefaultWeight.GetHashCode();
-            hash = hash * 16777619 ^ MinWeight.GetHashCode();
-            return hash * 16777619 ^ MaxWeight.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ NameHash.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Id.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DefaultWeightNameHash.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MinWeightNameHash.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MaxWeightNameHash.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DefaultWeight.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MinWeight.GetHashCode();
+            return hash * FNV1Hash.Prime ^ MaxWeight.GetHashCode();
         }
     }
 

@@ -98,11 +98,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ InitialHeal.GetHashCode();
-			hash = (hash * 16777619) ^ HealthToRestorePerSecond.GetHashCode();
-			hash = (hash * 16777619) ^ Unlock.GetHashCode();
-			return (hash * 16777619) ^ RemoveOnDamage.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InitialHeal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HealthToRestorePerSecond.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Unlock.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ RemoveOnDamage.GetHashCode();
 		}
 	}
 }

@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime, then XOR each
 			// field hash in declaration order.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked {
-				result = (result * 16777619)^ HealingUlockAsset.GetHashCode();
-				result = (result * 16777619)^ HealAmount.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ HealingUlockAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ HealAmount.GetHashCode();
 				return result;
 			}
 

@@ -34,10 +34,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is the 32-bit FNV offset basis and prime. Each step multiplies before the XOR,
 			// and overflow wraps in the default unchecked context.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.ViewVector.GetHashCode());
-			hash = (hash * 16777619 ^ this.TimeStamp.GetHashCode());
-			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.ViewVector.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.TimeStamp.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		[Hash(688174141)]

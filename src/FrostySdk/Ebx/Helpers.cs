@@ -40,13 +40,13 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int hash = -2128831035;
+   int hash = FNV1Hash.Init;
    int hashCode1 = Language.GetHashCode();
    // Multiplies, then XORs in the field hash. Overflow wraps in the default unchecked context.
-   int num1 = hash * 16777619 ^ hashCode1;
+   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
    // List<T>.GetHashCode is the reference hash, so lists with equal contents hash differently.
    int hashCode2 = BundlePaths.GetHashCode();
-   int num2 = num1 * 16777619 ^ hashCode2;
+   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
    return num2;
   }
  }
@@ -102,15 +102,15 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int hash = -2128831035;
+   int hash = FNV1Hash.Init;
    int hashCode1 = NounGenders.GetHashCode();
-   int num1 = hash * 16777619 ^ hashCode1;
+   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
    int hashCode2 = NounNumbers.GetHashCode();
-   int num2 = num1 * 16777619 ^ hashCode2;
+   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
    int hashCode3 = Capitalization.GetHashCode();
-   int num3 = num2 * 16777619 ^ hashCode3;
+   int num3 = num2 * FNV1Hash.Prime ^ hashCode3;
    int hashCode4 = InitialVowelDeclinesPreviousModifier.GetHashCode();
-   int num4 = num3 * 16777619 ^ hashCode4;
+   int num4 = num3 * FNV1Hash.Prime ^ hashCode4;
    return num4;
   }
  }
@@ -145,11 +145,11 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int hash = -2128831035;
+   int hash = FNV1Hash.Init;
    int hashCode1 = NounGender.GetHashCode();
-   int num1 = hash * 16777619 ^ hashCode1;
+   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
    int hashCode2 = Possible.GetHashCode();
-   int num2 = num1 * 16777619 ^ hashCode2;
+   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
    return num2;
   }
  }
@@ -196,11 +196,11 @@ using FrostySdk.Ebx;
   /// </summary>
   public override int GetHashCode()
   {
-   int hash = -2128831035;
+   int hash = FNV1Hash.Init;
    int hashCode1 = NounNumber.GetHashCode();
-   int num1 = hash * 16777619 ^ hashCode1;
+   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
    int hashCode2 = Possible.GetHashCode();
-   int num2 = num1 * 16777619 ^ hashCode2;
+   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
    return num2;
   }
  }

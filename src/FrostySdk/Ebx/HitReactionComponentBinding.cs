@@ -284,23 +284,23 @@ namespace FrostySdk.Ebx
 		{
 			// A new field must also be added to Equals and to this chain. If it is left out, equal
 			// objects can still hash alike, but lookups lose its distinguishing power.
-			int result = -2128831035;
-			result = result*16777619 ^ Hit.GetHashCode() ;
-			result = result*16777619 ^ Damage.GetHashCode() ;
-			result = result*16777619 ^ HitByAIPlayer.GetHashCode() ;
-			result = result*16777619 ^ AllowKillFromAnimation.GetHashCode() ;
-			result = result*16777619 ^ Direction.GetHashCode() ;
-			result = result*16777619 ^ FiringDistance.GetHashCode() ;
-			result = result*16777619 ^ BoneType.GetHashCode() ;
-			result = result*16777619 ^ ImpactType.GetHashCode() ;
-			result = result*16777619 ^ Immortal.GetHashCode() ;
-			result = result*16777619 ^ RandomAnimationIndex.GetHashCode() ;
-			result = result*16777619 ^ HitPosition.GetHashCode() ;
-			result = result*16777619 ^ HitDirection.GetHashCode() ;
-			result = result*16777619 ^ HitExplosion.GetHashCode() ;
-			result = result*16777619 ^ HitExplosionDirection.GetHashCode() ;
-			result = result*16777619 ^ HitExplosionBlastImpulse.GetHashCode() ;
-			result = result*16777619 ^ HitExplosionShockwaveImpulse.GetHashCode() ;
+			int result = FNV1Hash.Init;
+			result = result*FNV1Hash.Prime ^ Hit.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ Damage.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitByAIPlayer.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ AllowKillFromAnimation.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ Direction.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ FiringDistance.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ BoneType.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ ImpactType.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ Immortal.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ RandomAnimationIndex.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitPosition.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitDirection.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitExplosion.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitExplosionDirection.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitExplosionBlastImpulse.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ HitExplosionShockwaveImpulse.GetHashCode() ;
 			return result;
 		}
 	}

@@ -99,19 +99,19 @@ namespace FrostySdk.Ebx {
         /// this chain and Equals to keep them consistent.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int) 0x811c9dc5);
-            hash = (hash * 0x1000193) ^ MaxHoldTime.GetHashCode();
-            hash = (hash * 0x1000193) ^ MinPowerModifier.GetHashCode();
-            hash = (hash * 0x1000193) ^ MaxPowerModifier.GetHashCode();
-            hash = (hash * 0x1000193) ^ PowerIncreasePerSecond.GetHashCode();
-            hash = (hash * 0x1000193) ^ Delay.GetHashCode();
-            hash = (hash * 0x1000193) ^ KilledHoldingPowerModifier.GetHashCode();
-            hash = (hash * 0x1000193) ^ ForceFireWhenKilledHolding.GetHashCode();
-            hash = (hash * 0x1000193) ^ PreciseReplicatedPowerModifier.GetHashCode();
-            hash = (hash * 0x1000193) ^ SecondaryActionCancelHoldAndRelease.GetHashCode();
-            hash = (hash * 0x1000193) ^ OnlyTriggerPrimaryFireIfReleasedBeforeDelay.GetHashCode();
-            hash = (hash * 0x1000193) ^ OnlyTriggerPrimaryFireIfHeldUntilEnd.GetHashCode();
-            hash = (hash * 0x1000193) ^ TriggerSecondaryFireWhenMaxHoldTimePass.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MaxHoldTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinPowerModifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxPowerModifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PowerIncreasePerSecond.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Delay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ KilledHoldingPowerModifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ForceFireWhenKilledHolding.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PreciseReplicatedPowerModifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SecondaryActionCancelHoldAndRelease.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OnlyTriggerPrimaryFireIfReleasedBeforeDelay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OnlyTriggerPrimaryFireIfHeldUntilEnd.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TriggerSecondaryFireWhenMaxHoldTimePass.GetHashCode();
             return hash;
         }
     }

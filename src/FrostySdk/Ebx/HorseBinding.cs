@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same hash scheme as the other records; changing the field order changes the hash.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked {
-				result = (result * 16777619)^ Position.GetHashCode();
-				result = (result * 16777619)^ Rotation.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ Position.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ Rotation.GetHashCode();
 				return result;
 			}
 

@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
-			result = result*16777619 ^ IdleTimeForBonus.GetHashCode() ;
-			result = result*16777619 ^ ForwardBackwardAccelerationGain.GetHashCode() ;
-			result = result*16777619 ^ LeftRightAccelerationGain.GetHashCode() ;
+			int result = FNV1Hash.Init;
+			result = result*FNV1Hash.Prime ^ IdleTimeForBonus.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ ForwardBackwardAccelerationGain.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ LeftRightAccelerationGain.GetHashCode() ;
 			return result;
 		}
 	}

@@ -175,16 +175,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.B3.GetHashCode());
-			hash = (hash * 16777619 ^ this.A4.GetHashCode());
-			hash = (hash * 16777619 ^ this.A1.GetHashCode());
-			hash = (hash * 16777619 ^ this.B2.GetHashCode());
-			hash = (hash * 16777619 ^ this.B0.GetHashCode());
-			hash = (hash * 16777619 ^ this.B4.GetHashCode());
-			hash = (hash * 16777619 ^ this.A2.GetHashCode());
-			hash = (hash * 16777619 ^ this.A3.GetHashCode());
-			return hash * 16777619 ^ this.B1.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.B3.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.A4.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.A1.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.B2.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.B0.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.B4.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.A2.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.A3.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.B1.GetHashCode();
 		}
 
 		protected float _B3;

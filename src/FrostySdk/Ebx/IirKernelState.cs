@@ -97,11 +97,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.ChannelHistory.GetHashCode());
-			hash = (hash * 16777619 ^ this.Coefficients.GetHashCode());
-			hash = (hash * 16777619 ^ this.IsProcessing.GetHashCode());
-			return hash * 16777619 ^ this.IsOn.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.ChannelHistory.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Coefficients.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IsProcessing.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.IsOn.GetHashCode();
 		}
 
 		protected List<IirKernelHistory> _ChannelHistory = new List<IirKernelHistory>();

@@ -121,13 +121,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
-			result = result*16777619 ^ ImpactRay.GetHashCode() ;
-			result = result*16777619 ^ Material.GetHashCode() ;
-			result = result*16777619 ^ ImpactBoneId.GetHashCode() ;
-			result = result*16777619 ^ ImpactRayOffset.GetHashCode() ;
-			result = result*16777619 ^ ImpactId.GetHashCode() ;
-			result = result*16777619 ^ MoveWithBoneDuration.GetHashCode() ;
+			int result = FNV1Hash.Init;
+			result = result*FNV1Hash.Prime ^ ImpactRay.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ Material.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ ImpactBoneId.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ ImpactRayOffset.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ ImpactId.GetHashCode() ;
+			result = result*FNV1Hash.Prime ^ MoveWithBoneDuration.GetHashCode() ;
 			return result;
 		}
 	}

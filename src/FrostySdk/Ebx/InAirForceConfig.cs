@@ -112,21 +112,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int FNV_hash = -2128831035;
-			FNV_hash = FNV_hash * 16777619 ^ InAirAlignment.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirAngularDamping.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirYawAngularControl.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirYawLinearControl.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirAscendingGravityModifier.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirDescendingGravityModifier.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ FadeInAirForcesThreshold.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirMaximumPitchLimit.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirScaleToMaxSpeed.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirUpwardLinearDamping.GetHashCode();
-			FNV_hash = FNV_hash * 16777619 ^ InAirDownwardLinearDamping.GetHashCode();
+			int FNV_hash = FNV1Hash.Init;
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirAlignment.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirAngularDamping.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirYawAngularControl.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirYawLinearControl.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirAscendingGravityModifier.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirDescendingGravityModifier.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ FadeInAirForcesThreshold.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirMaximumPitchLimit.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirScaleToMaxSpeed.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirUpwardLinearDamping.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirDownwardLinearDamping.GetHashCode();
 			// Fields must be mixed in the same set as Equals compares, so objects that are equal
 			// also hash equally.
-			FNV_hash = FNV_hash * 16777619 ^ UseInAirControl.GetHashCode();
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ UseInAirControl.GetHashCode();
 			return FNV_hash;
 		}
 

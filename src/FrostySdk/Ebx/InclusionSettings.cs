@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
 			unchecked {
 				// FNV-style mixing, unchecked so the multiply may wrap instead of throwing on
 				// overflow.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ IsGen4aIncluded.GetHashCode();
-				hash = (hash * 16777619) ^ IsGen4bIncluded.GetHashCode();
-				hash = (hash * 16777619) ^ IsWin32Included.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ IsGen4aIncluded.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsGen4bIncluded.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsWin32Included.GetHashCode();
 				return hash;
 			}
 		}

@@ -32,8 +32,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int FNV_hash = -2128831035;
-			FNV_hash = FNV_hash * 16777619 ^ DimensionSize.GetHashCode();
+			int FNV_hash = FNV1Hash.Init;
+			FNV_hash = FNV_hash * FNV1Hash.Prime ^ DimensionSize.GetHashCode();
 			return FNV_hash;
 		}
 

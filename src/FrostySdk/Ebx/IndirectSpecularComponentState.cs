@@ -155,16 +155,16 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis, then for each field multiply by the
 			// prime and XOR in that field's hash. Unchecked lets the multiply wrap around instead
 			// of throwing on overflow.
-			int hash = unchecked((int)0x811C9DC5);
+			int hash = FNV1Hash.Init;
 			// Fields are hashed in the same order Equals compares them; any field added to Equals
 			// must also be added here.
-			hash = unchecked((hash * 0x01000193) ^ Intensity.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ ReflectanceScale.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ ProbesIntensity.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ ProbesReflectanceScale.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ Enabled.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ FieldFlagOverride0.GetHashCode());
-			hash = unchecked((hash * 0x01000193) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Intensity.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ReflectanceScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ProbesIntensity.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ProbesReflectanceScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Enabled.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 			return hash;
 		}
 	}

@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The seed and the prime 16777619 follow the FNV-1a constants, and unchecked lets
 				// the multiply wrap instead of throwing on overflow.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 		
 				// Fields are mixed in a fixed order, so reordering these lines changes every hash
 				// without changing equality.

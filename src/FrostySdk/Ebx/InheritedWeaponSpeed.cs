@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 		{
 			// Mixes the hashes of Forward, Left and Up in that order using the same FNV-style
 			// multiply and XOR as FiringDispersionData, which keeps it in line with Equals.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Forward.GetHashCode();
-			hash = (hash * 16777619) ^ Left.GetHashCode();
-			hash = (hash * 16777619) ^ Up.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Forward.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Up.GetHashCode();
 			return hash;
 		}
 	}

@@ -503,11 +503,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The FNV-1a 32-bit offset basis and prime are reused here, but each step
 				// multiplies before XOR, so the mix order is FNV-1 style; unchecked lets the
 				// product wrap instead of throwing on overflow.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				hash = (hash * p) ^ ChargePrepared.GetHashCode();
 				hash = (hash * p) ^ ChargeActivated.GetHashCode();
 				hash = (hash * p) ^ ChargeImpact.GetHashCode();
@@ -595,8 +595,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				hash = (hash * p) ^ Vec3Tags.GetHashCode();
 				return hash;
 			}
@@ -747,8 +747,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				hash = (hash * p) ^ Keyframes.GetHashCode();
 				return hash;
 			}
@@ -862,8 +862,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				// Order of the XOR steps changes the result, so reordering these lines changes
 				// hashes of existing objects even though equality is unaffected.
 				hash = (hash * p) ^ ResetValue.GetHashCode();

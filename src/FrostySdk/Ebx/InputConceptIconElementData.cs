@@ -167,10 +167,10 @@ namespace FrostySdk.Ebx
             // FNV-1a 32-bit offset basis, folded with the FNV prime 16777619. Multiplication
             // overflows and wraps silently, since the project does not compile as checked. The
             // order of the three fields changes the hash, so keep it the same as in Equals.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ _ChannelData.GetHashCode();
-            hash = (hash * 16777619) ^ Action.GetHashCode();
-            hash = (hash * 16777619) ^ Value.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ _ChannelData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Action.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
             return hash;
         }
 

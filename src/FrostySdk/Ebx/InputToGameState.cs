@@ -132,17 +132,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-1a style mixing: start from the offset basis, then multiply by the prime and xor
 			// in each field. Integer overflow wraps, since the code is unchecked by default.
-			hash = hash * 16777619 ^ Action.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Action.GetHashCode();
 			// This hashes the list reference, not its contents, which matches the reference
 			// comparison in Equals.
-			hash = hash * 16777619 ^ Actions.GetHashCode();
-			hash = hash * 16777619 ^ ChannelData.GetHashCode();
-			hash = hash * 16777619 ^ CutoffTime.GetHashCode();
-			hash = hash * 16777619 ^ CutoffTimeMode.GetHashCode();
-			return hash * 16777619 ^ EdgeDetect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Actions.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ChannelData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CutoffTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CutoffTimeMode.GetHashCode();
+			return hash * FNV1Hash.Prime ^ EdgeDetect.GetHashCode();
 		}
 	}
 }

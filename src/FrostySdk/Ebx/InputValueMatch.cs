@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other records. It must use the same fields as Equals so
 			// that equal records get equal hashes.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ InputValuesNamesIndex.GetHashCode();
-			return hash * 16777619 ^ ValueToMatch.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ InputValuesNamesIndex.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ValueToMatch.GetHashCode();
 		}
 	}
 }

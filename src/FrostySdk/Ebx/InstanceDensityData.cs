@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ InstancesForMinDensity.GetHashCode();
-			hash = (hash * 16777619) ^ InstancesForMaxDensity.GetHashCode();
-			hash = (hash * 16777619) ^ DensityAreaMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ OutsideMainAreaInfluence.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InstancesForMinDensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InstancesForMaxDensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DensityAreaMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutsideMainAreaInfluence.GetHashCode();
 			return hash;
 		}
 	}

@@ -42,10 +42,10 @@ namespace FrostySdk.Ebx
          
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Hash mixes both fields in order; swapping the two lines changes every hash.
-				hash = (hash * 16777619) ^ Value.GetHashCode();
-				hash = (hash * 16777619) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 				return hash;
 			}
 		}

@@ -130,13 +130,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The FNV basis and prime used across these records. Overflow wraps silently.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ FromComparison.GetHashCode();
-			hash = hash * 16777619 ^ ToComparison.GetHashCode();
-			hash = hash * 16777619 ^ FromValue.GetHashCode();
-			hash = hash * 16777619 ^ ToValue.GetHashCode();
-			hash = hash * 16777619 ^ FromComparisonWithCurrentValue.GetHashCode();
-			return hash * 16777619 ^ ToComparisonWithPreviousValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ FromComparison.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ToComparison.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FromValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ToValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FromComparisonWithCurrentValue.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ToComparisonWithPreviousValue.GetHashCode();
 		}
 	}
 }

@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ EventName.GetHashCode();
-			hash = hash * 16777619 ^ EventHash.GetHashCode();
-			return hash * 16777619 ^ Criteria.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ EventName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EventHash.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Criteria.GetHashCode();
 		}
 	}
 }

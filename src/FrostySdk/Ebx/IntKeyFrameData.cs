@@ -116,13 +116,13 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: start from the 32-bit offset basis, then for each field multiply by
 			// the prime 16777619 and XOR in that field's hash, letting int overflow wrap. Field
 			// order changes the result.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ResetMode.GetHashCode();
-			hash = (hash * 16777619) ^ Time.GetHashCode();
-			hash = (hash * 16777619) ^ Length.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ ResetValue.GetHashCode();
-			return (hash * 16777619) ^ CopyFrom.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ResetMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ResetValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CopyFrom.GetHashCode();
 		}
 
 		protected TagResetMode _ResetMode;

@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ IntMaskChannel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ IntMaskChannel.GetHashCode();
 			// Hashes the list reference, which agrees with the reference comparison in Equals.
-			return (hash * 16777619) ^ Mappings.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Mappings.GetHashCode();
 		}
 
 		protected PointerRef _IntMaskChannel;

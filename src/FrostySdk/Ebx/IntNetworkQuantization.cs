@@ -81,10 +81,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style fold over the same fields Equals uses, so equal settings hash alike.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ LowerLimit.GetHashCode();
-			hash = hash * 16777619 ^ UpperLimit.GetHashCode();
-			return hash * 16777619 ^ BitsNeededForFullChange.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ LowerLimit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UpperLimit.GetHashCode();
+			return hash * FNV1Hash.Prime ^ BitsNeededForFullChange.GetHashCode();
 		}
 	}
 }

@@ -49,8 +49,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis and, for each field, multiply by the
 			// prime 16777619 and XOR in its hash, letting int overflow wrap.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PositionAngleTime.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PositionAngleTime.GetHashCode();
 			return hash;
 		}
 	}

@@ -399,33 +399,33 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style constants: offset basis 2166136261 and prime 16777619; the cast
 				// keeps the bit pattern, so the seed is negative as an int.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Every field that Equals compares is folded in here too, so equal objects get
 				// equal hashes; a field added to one method must be added to the other.
-				hash = (hash * 16777619) ^ LatencyMin.GetHashCode();
-				hash = (hash * 16777619) ^ LatencyVariance.GetHashCode();
-				hash = (hash * 16777619) ^ ReorderRatioMax.GetHashCode();
-				hash = (hash * 16777619) ^ DropRatioMin.GetHashCode();
-				hash = (hash * 16777619) ^ ReorderRatioMin.GetHashCode();
-				hash = (hash * 16777619) ^ BandwidthDelayMax.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeDurationMin.GetHashCode();
-				hash = (hash * 16777619) ^ CorruptRatioMin.GetHashCode();
-				hash = (hash * 16777619) ^ SizeRatioMin.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeDurationMax.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeCooldownMax.GetHashCode();
-				hash = (hash * 16777619) ^ DuplicateRatioMin.GetHashCode();
-				hash = (hash * 16777619) ^ CorruptRatioMax.GetHashCode();
-				hash = (hash * 16777619) ^ DropRatioMax.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeCooldownVariance.GetHashCode();
-				hash = (hash * 16777619) ^ BandwidthMax.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeCooldownMin.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeDurationVariance.GetHashCode();
-				hash = (hash * 16777619) ^ LatencyMax.GetHashCode();
-				hash = (hash * 16777619) ^ DuplicateRatioMax.GetHashCode();
-				hash = (hash * 16777619) ^ SizeRatioMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LatencyMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LatencyVariance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReorderRatioMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DropRatioMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReorderRatioMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BandwidthDelayMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeDurationMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CorruptRatioMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SizeRatioMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeDurationMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DuplicateRatioMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CorruptRatioMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DropRatioMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownVariance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BandwidthMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeDurationVariance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LatencyMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DuplicateRatioMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SizeRatioMax.GetHashCode();
 				// Enable is folded last; moving any line changes every resulting hash, though
 				// equality is unaffected.
-				hash = (hash * 16777619) ^ Enable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
 				return hash;
 			}
 		}

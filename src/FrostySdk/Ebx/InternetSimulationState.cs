@@ -332,21 +332,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ BandwidthDelayMax.GetHashCode();
-			hash = (hash * 16777619) ^ ReorderRatio.GetHashCode();
-			hash = (hash * 16777619) ^ DropRatio.GetHashCode();
-			hash = (hash * 16777619) ^ SizeRatio.GetHashCode();
-			hash = (hash * 16777619) ^ CorruptRatio.GetHashCode();
-			hash = (hash * 16777619) ^ BandwidthMax.GetHashCode();
-			hash = (hash * 16777619) ^ SpikeCooldownMax.GetHashCode();
-			hash = (hash * 16777619) ^ LatencyMax.GetHashCode();
-			hash = (hash * 16777619) ^ SpikeCooldownMin.GetHashCode();
-			hash = (hash * 16777619) ^ SpikeDurationMax.GetHashCode();
-			hash = (hash * 16777619) ^ LatencyMin.GetHashCode();
-			hash = (hash * 16777619) ^ DuplicateRatio.GetHashCode();
-			hash = (hash * 16777619) ^ SpikeDurationMin.GetHashCode();
-			return (hash * 16777619) ^ Enabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BandwidthDelayMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReorderRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DropRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SizeRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CorruptRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BandwidthMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LatencyMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownMin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpikeDurationMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LatencyMin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DuplicateRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpikeDurationMin.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 		}
 	}
 }

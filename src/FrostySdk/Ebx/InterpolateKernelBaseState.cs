@@ -94,10 +94,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TimeIncrement.GetHashCode();
-			hash = (hash * 16777619) ^ SourceIndex.GetHashCode();
-			return (hash * 16777619) ^ Time.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TimeIncrement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SourceIndex.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
 		}
 	}
 }

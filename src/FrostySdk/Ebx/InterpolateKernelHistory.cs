@@ -50,8 +50,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (hash * 16777619) ^ Samples.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ Samples.GetHashCode();
 		}
 	}
 }

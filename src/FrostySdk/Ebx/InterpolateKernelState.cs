@@ -96,10 +96,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ChannelHistory.GetHashCode();
-			hash = (hash * 16777619) ^ BaseState.GetHashCode();
-			return (hash * 16777619) ^ IsEndOfAsset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ChannelHistory.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseState.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsEndOfAsset.GetHashCode();
 		}
 	}
 }

@@ -39,16 +39,16 @@ namespace FrostySdk.Ebx
             // prime 0x1000193, with unchecked int overflow wrapping. Each field is folded in the
             // same order as in Equals, so reordering the steps changes the hash but keeps it
             // consistent.
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ this.AIncrement.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.ModulationFrequency.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.K.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.ModulationPhase.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.ModulationDepth.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.BIncrement.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.A.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.B.GetHashCode();
-            return ((hash * 0x1000193) ^ this.FeedBackModulatedDelay.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.AIncrement.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModulationFrequency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.K.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModulationPhase.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModulationDepth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.BIncrement.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.A.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.B.GetHashCode();
+            return ((hash * FNV1Hash.Prime) ^ this.FeedBackModulatedDelay.GetHashCode());
         }
 
         /// <summary>

@@ -35,13 +35,13 @@ namespace FrostySdk.Ebx
         {
             // This uses the same FNV-style fold as the other records. KernelState.GetHashCode
             // throws if the kernel was set to null.
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ this.KernelState.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.RemainingDecaySampleCount.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.LargestDelayCurrentFeedback.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.DelayMax.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.SignalFormat.GetHashCode();
-            return ((hash * 0x1000193) ^ this.LargestDelayCurrent.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.KernelState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RemainingDecaySampleCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.LargestDelayCurrentFeedback.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DelayMax.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SignalFormat.GetHashCode();
+            return ((hash * FNV1Hash.Prime) ^ this.LargestDelayCurrent.GetHashCode());
         }
 
         [FieldIndexAttribute(2), HashAttribute(84415930), EbxFieldMetaAttribute(0x6133, 0x28, null, false, 0)]

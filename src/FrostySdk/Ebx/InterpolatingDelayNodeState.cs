@@ -36,17 +36,17 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ this.KernelState.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.KernelState.GetHashCode();
             // List.GetHashCode is the reference hash, so this value follows list identity, not tap
             // contents.
-            hash = (hash * 0x1000193) ^ this.NodeTapInfo.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.LargestDelayCurrentFeedback.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.LargestDelayCurrent.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.RemainingDecaySampleCount.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.SignalFormat.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.DelayMax.GetHashCode();
-            return ((hash * 0x1000193) ^ this.Enable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ this.NodeTapInfo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.LargestDelayCurrentFeedback.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.LargestDelayCurrent.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RemainingDecaySampleCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SignalFormat.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DelayMax.GetHashCode();
+            return ((hash * FNV1Hash.Prime) ^ this.Enable.GetHashCode());
         }
 
         [FieldIndexAttribute(4), HashAttribute(84415930), EbxFieldMetaAttribute(0x6133, 0x38, null, false, 0)]

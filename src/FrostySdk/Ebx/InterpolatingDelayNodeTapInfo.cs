@@ -42,19 +42,19 @@ namespace FrostySdk.Ebx
         {
             // The fields are folded in the same order as in Equals. Multiplication wraps on
             // overflow in the default unchecked context.
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ this.Delay.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.ModulationFrequency.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PreviousFeedforward.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.FeedbackMode_.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PreviousFeedback.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PreviousDelay.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PreviousModulationDepth.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.ModulationDepth.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.FeedbackMode.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.Feedback.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.Feedforward.GetHashCode();
-            return ((hash * 0x1000193) ^ this.PreviousModulationFrequency.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Delay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModulationFrequency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PreviousFeedforward.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FeedbackMode_.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PreviousFeedback.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PreviousDelay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PreviousModulationDepth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ModulationDepth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FeedbackMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Feedback.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Feedforward.GetHashCode();
+            return ((hash * FNV1Hash.Prime) ^ this.PreviousModulationFrequency.GetHashCode());
         }
 
         /// <summary>

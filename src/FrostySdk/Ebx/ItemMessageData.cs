@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style combine: the 32-bit offset basis, then multiply by the FNV prime and
 			// XOR in each field. Overflow wraps silently in the default unchecked context.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.ItemUID.GetHashCode());
-			return hash * 16777619 ^ this.ItemAsset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.ItemUID.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.ItemAsset.GetHashCode();
 		}
 
 		protected uint _ItemUID;

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Item.GetHashCode();
-			return (hash * 16777619) ^ Count.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Item.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Count.GetHashCode();
 		}
 	}
 }

@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ItemType.GetHashCode();
-			hash = (hash * 16777619) ^ TypeName.GetHashCode();
-			hash = (hash * 16777619) ^ NotificationTypeName.GetHashCode();
-			return (hash * 16777619) ^ ShelfDataID.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ItemType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TypeName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NotificationTypeName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ShelfDataID.GetHashCode();
 		}
 	}
 }

@@ -121,12 +121,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TextureID.GetHashCode();
-			hash = (hash * 16777619) ^ Title.GetHashCode();
-			hash = (hash * 16777619) ^ ShortDescription.GetHashCode();
-			hash = (hash * 16777619) ^ LongDescription.GetHashCode();
-			return (hash * 16777619) ^ Active.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TextureID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Title.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShortDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LongDescription.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Active.GetHashCode();
 		}
 	}
 
@@ -863,9 +863,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ start.GetHashCode();
-			return (hash * 16777619) ^ end.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ start.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ end.GetHashCode();
 		}
 	}
 }

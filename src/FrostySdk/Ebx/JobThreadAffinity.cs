@@ -113,13 +113,13 @@ namespace FrostySdk.Ebx
 		{
 			// Each flag is folded in with the FNV multiply-then-XOR step. Swapping two lines
 			// changes the hash but not Equals, so objects that are equal still hash the same.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Client.GetHashCode();
-			hash = (hash * 16777619) ^ Web.GetHashCode();
-			hash = (hash * 16777619) ^ Medium.GetHashCode();
-			hash = (hash * 16777619) ^ Long.GetHashCode();
-			hash = (hash * 16777619) ^ Draw.GetHashCode();
-			return (hash * 16777619) ^ Audio.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Client.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Web.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Medium.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Long.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Draw.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Audio.GetHashCode();
 		}
 
 		protected bool _Client;

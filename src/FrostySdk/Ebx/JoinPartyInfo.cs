@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 		{
 			// Mixes the fields with the FNV constants 2166136261 and 16777619; unchecked lets the
 			// multiplication wrap instead of throwing on overflow.
-			int result = unchecked((int)(2166136261) * 16777619 ^ PartyId.GetHashCode());
+			int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime ^ PartyId.GetHashCode());
 			// Each later field is mixed in the same way, so the result depends on field order.
-			result = result * 16777619 ^ Members.GetHashCode();
-			result = result * 16777619 ^ isPrivate.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Members.GetHashCode();
+			result = result * FNV1Hash.Prime ^ isPrivate.GetHashCode();
 			return result;
 		}
 	}

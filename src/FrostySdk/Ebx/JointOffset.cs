@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx
 		{
 			// The unchecked cast keeps the 32-bit bit pattern of the offset basis, which is
 			// negative as an int.
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ InverseBindPose.GetHashCode();
-			hash = (hash * 16777619) ^ Local.GetHashCode();
-			return (hash * 16777619) ^ Index.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InverseBindPose.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Local.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
 		}
 	}
 }

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ EntryHash.GetHashCode();
-			hash = (hash * 16777619) ^ TextHash.GetHashCode();
-			return (hash * 16777619) ^ TaskHash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ EntryHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextHash.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TaskHash.GetHashCode();
 		}
 	}
 }

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ State.GetHashCode();
-			return (hash * 16777619) ^ StringFormat.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ StringFormat.GetHashCode();
 		}
 	}
 }

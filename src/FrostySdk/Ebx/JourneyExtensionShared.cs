@@ -106,13 +106,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing with offset basis 2166136261 written as a signed int, and prime
 			// 16777619. Multiplication wraps on overflow in the default unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The order of mixing matters. Reordering these lines changes every hash value, while
 			// Equals keeps giving the same results.
-			hash = (hash * 16777619) ^ this.GroupColour.GetHashCode();
-			hash = (hash * 16777619) ^ this.TrackType.GetHashCode();
-			hash = (hash * 16777619) ^ this.GroupName.GetHashCode();
-			hash = (hash * 16777619) ^ this.InUse.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.GroupColour.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TrackType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.GroupName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.InUse.GetHashCode();
 			return hash;
 		}
 	}

@@ -573,11 +573,11 @@ namespace FrostySdk.Ebx
 
             // The seed and multiplier are the 32-bit FNV offset basis and prime (2166136261 and
             // 16777619), with the seed written as a signed int.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Order matters: swapping two entries in the array changes the result even when the
             // values are the same.
             foreach (object value in values)
-                hash = hash * 16777619 ^ value.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ value.GetHashCode();
             return hash;
         }
     }

@@ -56,11 +56,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ HashedId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ HashedId.GetHashCode();
 			// Uses the list's reference hash, which stays consistent with the reference comparison
 			// in Equals.
-			return (hash * 16777619) ^ Translations.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Translations.GetHashCode();
 		}
 
 		protected uint _HashedId;

@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Language.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
 			// Hashes the CString directly rather than its string form.
-			return (hash * 16777619) ^ Text.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
 		}
 
 		protected LanguageFormat _Language;

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ color.GetHashCode();
-			return (hash * 16777619) ^ index.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ color.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ index.GetHashCode();
 		}
 
 		protected Vec3 _color = new Vec3();

@@ -70,10 +70,10 @@ namespace FrostySdk.Ebx
         {
             // The unchecked cast turns the 32-bit offset basis into a signed int, and the multiply
             // below wraps around instead of throwing.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 0x1000193) ^ KickerType.GetHashCode();
-            hash = (hash * 0x1000193) ^ KickerDbId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ KickerType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ KickerDbId.GetHashCode();
 
             return hash;
         }

@@ -79,14 +79,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ KitId.GetHashCode();
-			hash = (hash * 16777619) ^ MaxCountProperty.GetHashCode();
-			hash = (hash * 16777619) ^ PriceProperty.GetHashCode();
-			hash = (hash * 16777619) ^ EnabledAtStageProperty.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ KitId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxCountProperty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PriceProperty.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnabledAtStageProperty.GetHashCode();
 			// Hashes the same five fields that Equals compares, so equal instances always give
 			// equal hash codes.
-			return (hash * 16777619) ^ ClearOnExitControllable.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ClearOnExitControllable.GetHashCode();
 		}
 	}
 }

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 	    /// </summary>
 	    public override int GetHashCode()
 	    {
-	        int hash = -2128831035;
-	        hash = (hash * 16777619) ^ Limitations.GetHashCode();
-	        hash = (hash * 16777619) ^ MaxCountProperty.GetHashCode();
+	        int hash = FNV1Hash.Init;
+	        hash = (hash * FNV1Hash.Prime) ^ Limitations.GetHashCode();
+	        hash = (hash * FNV1Hash.Prime) ^ MaxCountProperty.GetHashCode();
 	        return hash;
 	    }
 

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: the offset basis 2166136261 as a signed int, then multiply by
 			// 16777619 and XOR each field. Overflow wraps silently, since the default context is
 			// unchecked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Weight.GetHashCode();
-			return (hash * 16777619) ^ ElementBlendMode.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ElementBlendMode.GetHashCode();
 		}
 	}
 	#endregion

@@ -99,12 +99,12 @@ namespace FrostySdk.Ebx
 			// This is an FNV-style combine: the offset basis 2166136261 seen as an int is
 			// -2128831035. Each field multiplies by 16777619 and then XORs in that field's hash.
 			// Field order matters, so swapping two lines changes every hash.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Each step reads the field's hash directly. Equals compares the same fields, so any
 			// field added to one method must be added to the other, keeping equal objects at equal
 			// hashes.
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ propertyValueMap.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ propertyValueMap.GetHashCode();
 			return hash;
 		}
 	}
@@ -229,10 +229,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// With a single field the result is just that one combine step applied to ownerId's
 			// hash.
-			hash = (hash * 16777619) ^ ownerId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ownerId.GetHashCode();
 			return hash;
 		}
 	}
@@ -276,12 +276,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ rank.GetHashCode();
-			hash = (hash * 16777619) ^ ownerId.GetHashCode();
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ statValue.GetHashCode();
-			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ rank.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ownerId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ statValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
 			return hash;
 		}
 	}
@@ -339,11 +339,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ level.GetHashCode();
-			hash = (hash * 16777619) ^ xp.GetHashCode();
-			hash = (hash * 16777619) ^ rewards.GetHashCode();
-			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ level.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ xp.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ rewards.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
 			return hash;
 		}
 	}
@@ -504,13 +504,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ i18nName.GetHashCode();
-			hash = (hash * 16777619) ^ locName.GetHashCode();
-			hash = (hash * 16777619) ^ i18nDesc.GetHashCode();
-			hash = (hash * 16777619) ^ locDesc.GetHashCode();
-			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ i18nDesc.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locDesc.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
 			return hash;
 		}
 	}
@@ -544,9 +544,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ descriptor.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ descriptor.GetHashCode();
 			return hash;
 		}
 	}

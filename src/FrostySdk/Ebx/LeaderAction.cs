@@ -89,11 +89,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ AntGameState.GetHashCode();
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            hash = (hash * 16777619) ^ Index.GetHashCode();
-            hash = (hash * 16777619) ^ Cooldown.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AntGameState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Cooldown.GetHashCode();
             return hash;
         }
 

@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ LeaderToMemberAngle.GetHashCode();
-            hash = (hash * 16777619) ^ SendOrderAck.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ LeaderToMemberAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SendOrderAck.GetHashCode();
             return hash;
         }
     }

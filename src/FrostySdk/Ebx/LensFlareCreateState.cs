@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 			// Uses a 32-bit FNV-style mix, starting from the offset basis and multiplying by the
 			// prime before each XOR. Overflow wraps, because unchecked int arithmetic is the
 			// default.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Transform.GetHashCode());
-			hash = ((hash * 16777619) ^ IsWorldSpace.GetHashCode());
-			return (hash * 16777619) ^ ParentTransformSpace.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Transform.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ IsWorldSpace.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ ParentTransformSpace.GetHashCode();
 		}
 	}
 }

@@ -93,11 +93,11 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style mix over all four fields in declaration order. Reordering
 			// the lines changes every hash value.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Dimmer.GetHashCode());
-			hash = ((hash * 16777619) ^ FlareDirectionMode.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			return (hash * 16777619) ^ Visible.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Dimmer.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FlareDirectionMode.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
 		}
 	}
 }

@@ -175,16 +175,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Elements.GetHashCode());
-			hash = ((hash * 16777619) ^ DepthBias.GetHashCode());
-			hash = ((hash * 16777619) ^ OccluderSize.GetHashCode());
-			hash = ((hash * 16777619) ^ OccluderDirectionalOffset.GetHashCode());
-			hash = ((hash * 16777619) ^ HalfRes.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = ((hash * 16777619) ^ DebugDrawOccluder.GetHashCode());
-			hash = ((hash * 16777619) ^ RenderViewHandle.GetHashCode());
-			return (hash * 16777619) ^ TransformSpace.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Elements.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ DepthBias.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ OccluderSize.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ OccluderDirectionalOffset.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ HalfRes.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ DebugDrawOccluder.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ RenderViewHandle.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 		}
 	}
 }

@@ -230,20 +230,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ ChromaticAberrationColor1.GetHashCode());
-			hash = ((hash * 16777619) ^ ChromaticAberrationColor2.GetHashCode());
-			hash = ((hash * 16777619) ^ EffectLocation.GetHashCode());
-			hash = ((hash * 16777619) ^ RadialBlendDistanceCoefficients.GetHashCode());
-			hash = ((hash * 16777619) ^ ChromaticAberrationDisplacement2.GetHashCode());
-			hash = ((hash * 16777619) ^ ChromaticAberrationDisplacement1.GetHashCode());
-			hash = ((hash * 16777619) ^ BlurCenter.GetHashCode());
-			hash = ((hash * 16777619) ^ ChromaticAberrationStrengths.GetHashCode());
-			hash = ((hash * 16777619) ^ BlurScale.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = ((hash * 16777619) ^ Enable.GetHashCode());
-			return (hash * 16777619) ^ ProjectedLocation.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ ChromaticAberrationColor1.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ChromaticAberrationColor2.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ EffectLocation.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ RadialBlendDistanceCoefficients.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ChromaticAberrationDisplacement2.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ChromaticAberrationDisplacement1.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ BlurCenter.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ChromaticAberrationStrengths.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ BlurScale.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Enable.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ ProjectedLocation.GetHashCode();
 		}
 	}
 }

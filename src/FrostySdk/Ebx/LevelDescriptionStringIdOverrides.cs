@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ LevelDescription.GetHashCode();
-            hash = (hash * 16777619) ^ GameModeId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ LevelDescription.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GameModeId.GetHashCode();
             return hash;
         }
 

@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 	    /// </summary>
 	    public override int GetHashCode()
 	    {
-	        int hash = -2128831035;
-	        hash = (hash * 16777619) ^ PlanetIdData.GetHashCode();
-	        hash = (hash * 16777619) ^ FactionIdCollection.GetHashCode();
-            hash = (hash * 16777619) ^ LevelKey.GetHashCode();
+	        int hash = FNV1Hash.Init;
+	        hash = (hash * FNV1Hash.Prime) ^ PlanetIdData.GetHashCode();
+	        hash = (hash * FNV1Hash.Prime) ^ FactionIdCollection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LevelKey.GetHashCode();
 	        return hash;
 	    }
 

@@ -164,9 +164,9 @@ namespace FrostySdk.Ebx
 			// The hash starts from the 32-bit FNV offset basis and multiplies by the FNV prime for
 			// each field. It relies on the default unchecked context, where the multiply wraps
 			// instead of throwing.
-			var hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ Acceleration.GetHashCode();
-			hashCode = hashCode * 16777619 ^ MaximumSpeed.GetHashCode();
+			var hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ Acceleration.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ MaximumSpeed.GetHashCode();
 			return hashCode;
 		}
 		#endregion
@@ -651,16 +651,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ BackgroundTexture.GetHashCode();
-			hashCode = hashCode * 16777619 ^ Tips.GetHashCode();
-			hashCode = hashCode * 16777619 ^ Movie.GetHashCode();
-			hashCode = hashCode * 16777619 ^ MaxLoadTime.GetHashCode();
-			hashCode = hashCode * 16777619 ^ UseMovie.GetHashCode();
-			hashCode = hashCode * 16777619 ^ LoopMovie.GetHashCode();
-			hashCode = hashCode * 16777619 ^ CloseWhenFinishedLoading.GetHashCode();
-			hashCode = hashCode * 16777619 ^ CloseWhenMovieFinishes.GetHashCode();
-			hashCode = hashCode * 16777619 ^ NeedsLoadingBar.GetHashCode();
+			var hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ BackgroundTexture.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ Tips.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ Movie.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ MaxLoadTime.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ UseMovie.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ LoopMovie.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ CloseWhenFinishedLoading.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ CloseWhenMovieFinishes.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ NeedsLoadingBar.GetHashCode();
 			return hashCode;
 		}
 		#endregion

@@ -106,14 +106,14 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Each list adds its own GetHashCode, which for List is per instance, in step with the
 			// reference comparison in Equals.
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Platform.GetHashCode();
-			hash = (hash * 16777619) ^ Licenses.GetHashCode();
-			hash = (hash * 16777619) ^ NucleusEntitlements.GetHashCode();
-			return (hash * 16777619) ^ FirstPartyEntitlements.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Platform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Licenses.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NucleusEntitlements.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FirstPartyEntitlements.GetHashCode();
 		}
 	}
 	#endregion

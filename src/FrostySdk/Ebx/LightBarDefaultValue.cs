@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 	    /// </summary>
 	    public override int GetHashCode()
 	    {
-	        int hash = -2128831035;
-	        hash = (hash * 16777619) ^ Color.GetHashCode();
-	        hash = (hash * 16777619) ^ Priority.GetHashCode();
-            hash = (hash * 16777619) ^ LocalPlayerId.GetHashCode();
+	        int hash = FNV1Hash.Init;
+	        hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+	        hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
 	        return hash;
 	    }
 

@@ -108,15 +108,15 @@ namespace FrostySdk.Ebx
 		{
 			// This is FNV-style mixing, starting from basis 2166136261 and using prime 16777619.
 			// Integer overflow wraps, because the project does not check arithmetic.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Transform.GetHashCode();
-			hash = (hash * 16777619) ^ BlendDistance.GetHashCode();
-			hash = (hash * 16777619) ^ Zres.GetHashCode();
-			hash = (hash * 16777619) ^ Xres.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ Yres.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Enable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Zres.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Xres.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Yres.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
 
 			return hash;
 		}

@@ -53,12 +53,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// This hashes the CString object itself, unlike Equals, which compares its string
 			// form.
-			hash = (hash * 16777619) ^ DebugName.GetHashCode();
-			hash = (hash * 16777619) ^ Guid.GetHashCode();
-			hash = (hash * 16777619) ^ TransformSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DebugName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Guid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 
 			return hash;
 		}

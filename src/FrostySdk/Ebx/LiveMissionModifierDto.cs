@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint offsetBasis = 2166136261u;
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)name.GetHashCode();
-			return (int)((offsetBasis * 16777619) ^ (uint)value.GetHashCode());
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
+			return (int)((offsetBasis * FNV1Hash.Prime) ^ (uint)value.GetHashCode());
 		}
 		
 		protected CString _name;

@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: starts from the offset basis and, per field, multiplies by the prime
 			// then xors its hash, so field order changes the result.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Url.GetHashCode();
-			hash = (hash * 16777619) ^ SnapshotRefreshFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ RolloutModulo.GetHashCode();
-			hash = (hash * 16777619) ^ Enabled.GetHashCode();
-			hash = (hash * 16777619) ^ SSL.GetHashCode();
-			return (hash * 16777619) ^ GzipCompression.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Url.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SnapshotRefreshFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RolloutModulo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SSL.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ GzipCompression.GetHashCode();
 		}
 	}
 }

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			uint offsetBasis = 2166136261u;
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)slot.GetHashCode();
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)name.GetHashCode();
-			return (int)((offsetBasis * 16777619) ^ (uint)attachments.GetHashCode());
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)slot.GetHashCode();
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
+			return (int)((offsetBasis * FNV1Hash.Prime) ^ (uint)attachments.GetHashCode());
 		}
 		
 		protected CString _slot;

@@ -171,15 +171,15 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are mixed in the same order Equals checks them, with the same
 			// multiply-then-xor step. Unchecked int overflow wraps silently, which this relies on.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.Guid.GetHashCode();
-			hash = hash * 16777619 ^ this.NormalFalloff.GetHashCode();
-			hash = hash * 16777619 ^ this.NormalTolerance.GetHashCode();
-			hash = hash * 16777619 ^ this.DistanceTolerance.GetHashCode();
-			hash = hash * 16777619 ^ this.FarPlane.GetHashCode();
-			hash = hash * 16777619 ^ this.DistanceFalloff.GetHashCode();
-			hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ this.TransformSpace.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Guid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.NormalFalloff.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.NormalTolerance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.DistanceTolerance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FarPlane.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.DistanceFalloff.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TransformSpace.GetHashCode();
 			return hash;
 		}
 

@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ HighFrequencyFactor.GetHashCode());
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ MediumFrequencyFactor.GetHashCode());
 			return (int)(((long)((ulong)hash * 16777619L)) ^ PredictionDistanceServer.GetHashCode());

@@ -152,14 +152,14 @@ namespace FrostySdk.Ebx
 			// Each field is folded in Equals order with multiply-xor, and overflow wraps
 			// unchecked. Two instances equal by Equals always give the same hash, except where one
 			// has 0.0 and the other -0.0.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.Hardness.GetHashCode();
-			hash = hash * 16777619 ^ this.Id.GetHashCode();
-			hash = hash * 16777619 ^ this.MicroVariation.GetHashCode();
-			hash = hash * 16777619 ^ this.Variation.GetHashCode();
-			hash = hash * 16777619 ^ this.Groups.GetHashCode();
-			hash = hash * 16777619 ^ this.Strength.GetHashCode();
-			hash = hash * 16777619 ^ this.VariationRate.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Hardness.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Id.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MicroVariation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Variation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Groups.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Strength.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.VariationRate.GetHashCode();
 			return hash;
 		}
 

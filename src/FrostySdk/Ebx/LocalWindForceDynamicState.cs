@@ -108,12 +108,12 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing. Each field is folded in as hash * 0x1000193 XOR the field hash,
 			// and int overflow wraps silently. Field order changes the result, so keep it
 			// consistent with Equals.
-			int hash = -2128831035;
-			hash = (hash * 0x1000193) ^ Hardness.GetHashCode();
-			hash = (hash * 0x1000193) ^ MicroVariation.GetHashCode();
-			hash = (hash * 0x1000193) ^ Strength.GetHashCode();
-			hash = (hash * 0x1000193) ^ Variation.GetHashCode();
-			hash = (hash * 0x1000193) ^ VariationRate.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Hardness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MicroVariation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Strength.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Variation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VariationRate.GetHashCode();
 			return hash;
 		}
 	}

@@ -43,8 +43,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 0x1000193) ^ ForceGroup.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ForceGroup.GetHashCode();
 			return hash;
 		}
 	}

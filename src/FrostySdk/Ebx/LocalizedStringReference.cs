@@ -41,8 +41,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// One FNV-style mixing step over StringId, which keeps equal ids at equal hashes.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ StringId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ StringId.GetHashCode();
 		}
 	}
 }

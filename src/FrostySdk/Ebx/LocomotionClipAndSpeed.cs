@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 0x1000193) ^ AnimPool.GetHashCode();
-			hash = (hash * 0x1000193) ^ AnimPoolStartIndex.GetHashCode();
-			hash = (hash * 0x1000193) ^ MovementSpeed.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AnimPool.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AnimPoolStartIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MovementSpeed.GetHashCode();
 			return hash;
 		}
 	}

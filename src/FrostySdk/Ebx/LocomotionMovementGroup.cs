@@ -79,12 +79,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Uses the list's reference hash, which stays consistent with the reference comparison
 			// in Equals.
-			hash = (hash * 0x1000193) ^ MovementAnimations.GetHashCode();
-			hash = (hash * 0x1000193) ^ MovementGroupName.GetHashCode();
-			hash = (hash * 0x1000193) ^ SlopeRangeInDegrees.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MovementAnimations.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MovementGroupName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SlopeRangeInDegrees.GetHashCode();
 			return hash;
 		}
 	}

@@ -51,16 +51,16 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mix: start from the offset basis, then multiply by the prime and XOR in
             // each field; unchecked int arithmetic lets the multiply wrap around without throwing.
-            int hash = unchecked((int)2166136261u);
+            int hash = FNV1Hash.Init;
             // Every field that Equals compares is hashed here in the same order; a field added to
             // one method must be added to the other.
-            hash = hash * 16777619 ^ LootItemProbability_None.GetHashCode();
-            hash = hash * 16777619 ^ LootItemProbability_VeryLow.GetHashCode();
-            hash = hash * 16777619 ^ LootItemProbability_Low.GetHashCode();
-            hash = hash * 16777619 ^ LootItemProbability_Default.GetHashCode();
-            hash = hash * 16777619 ^ LootItemProbability_High.GetHashCode();
-            hash = hash * 16777619 ^ LootItemProbability_VeryHigh.GetHashCode();
-            hash = hash * 16777619 ^ LootItemProbability_Always.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_None.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_VeryLow.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_Low.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_Default.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_High.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_VeryHigh.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootItemProbability_Always.GetHashCode();
             return hash;
         }
     }
@@ -108,14 +108,14 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Uses the same FNV-style mixing, covering all seven fields that Equals compares.
-            int hash = unchecked((int)2166136261u);
-            hash = hash * 16777619 ^ LootCurrencyQuantity_None.GetHashCode();
-            hash = hash * 16777619 ^ LootCurrencyQuantity_VeryLow.GetHashCode();
-            hash = hash * 16777619 ^ LootCurrencyQuantity_Low.GetHashCode();
-            hash = hash * 16777619 ^ LootCurrencyQuantity_Medium.GetHashCode();
-            hash = hash * 16777619 ^ LootCurrencyQuantity_High.GetHashCode();
-            hash = hash * 16777619 ^ LootCurrencyQuantity_VeryHigh.GetHashCode();
-            hash = hash * 16777619 ^ LootCurrencyQuantity_Always.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_None.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_VeryLow.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_Low.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_Medium.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_High.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_VeryHigh.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LootCurrencyQuantity_Always.GetHashCode();
             return hash;
         }
     }

@@ -26,8 +26,8 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = hash * 16777619 ^ Tag.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Tag.GetHashCode();
             return hash;
         }
     }

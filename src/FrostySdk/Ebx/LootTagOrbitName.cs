@@ -28,11 +28,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = hash * 16777619 ^ Tag.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Tag.GetHashCode();
             // This hashes the CString itself while Equals compares the string forms; the hash must
             // agree with that comparison for equal names to land together.
-            hash = hash * 16777619 ^ OrbitName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ OrbitName.GetHashCode();
             return hash;
         }
     }

@@ -55,12 +55,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// Hashing uses exactly the two members compared in Equals, keeping equal values at
 			// equal hashes.
-			hash = (hash * 16777619) ^ Offset.GetHashCode();
-			hash = (hash * 16777619) ^ Pose.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Pose.GetHashCode();
 
 			return hash;
 		}

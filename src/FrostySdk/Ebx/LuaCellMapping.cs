@@ -33,11 +33,11 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Uses the list's reference hash, which matches the reference equality in Equals
                 // but changes whenever the list is replaced.
-                hash = (hash * 16777619) ^ _FieldMappings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _FieldMappings.GetHashCode();
                 return hash;
             }
         }

@@ -33,9 +33,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ _FieldMappings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _FieldMappings.GetHashCode();
                 return hash;
             }
         }

@@ -36,11 +36,11 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // A null _Key would throw here, even though Equals accepts a null key.
-                hash = (hash * 16777619) ^ _Key.GetHashCode();
-                hash = (hash * 16777619) ^ _Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Value.GetHashCode();
                 return hash;
             }
         }

@@ -36,12 +36,12 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Throws if either string reference is null, so both must be set before the pair
                 // is hashed or used as a dictionary key.
-                hash = (hash * 16777619) ^ _Key.GetHashCode();
-                hash = (hash * 16777619) ^ _Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Value.GetHashCode();
                 return hash;
             }
         }

@@ -45,14 +45,14 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // The hash mixes the list references with the name, in the order Equals checks
                 // them, and it throws if _Name is null.
-                hash = (hash * 16777619) ^ _IntMappings.GetHashCode();
-                hash = (hash * 16777619) ^ _StringMappings.GetHashCode();
-                hash = (hash * 16777619) ^ _EORDataFieldMappings.GetHashCode();
-                hash = (hash * 16777619) ^ _Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _IntMappings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _StringMappings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _EORDataFieldMappings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Name.GetHashCode();
                 return hash;
             }
         }

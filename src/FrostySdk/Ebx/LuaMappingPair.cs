@@ -35,11 +35,11 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ _Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Key.GetHashCode();
                 // Throws if _Value is null, even though Equals allows it.
-                hash = (hash * 16777619) ^ _Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Value.GetHashCode();
                 return hash;
             }
         }

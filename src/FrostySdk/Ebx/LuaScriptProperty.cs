@@ -45,15 +45,15 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ _Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _Name.GetHashCode();
                 // float.GetHashCode gives 0.0 and -0.0 different hashes, even though == treats
                 // them as equal.
-                hash = (hash * 16777619) ^ _FloatVal.GetHashCode();
-                hash = (hash * 16777619) ^ _IntVal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _FloatVal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _IntVal.GetHashCode();
                 // Both CString fields must be non-null here, or hashing throws.
-                hash = (hash * 16777619) ^ _StringVal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ _StringVal.GetHashCode();
                 return hash;
             }
         }

@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style mix in field order; reordering changes the hash values.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ PrimaryId.GetHashCode();
-			hash = (hash * 16777619) ^ SecondaryId.GetHashCode();
-			hash = (hash * 16777619) ^ ChoiceId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PrimaryId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SecondaryId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChoiceId.GetHashCode();
 			return hash;
 		}
 

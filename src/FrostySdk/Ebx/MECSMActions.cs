@@ -368,16 +368,16 @@ namespace FrostySdk.Ebx
 			// Seeds an FNV-1 style hash with the 32-bit offset basis; each field multiplies by the
 			// FNV prime and then XORs its own hash. Arithmetic runs unchecked, so wrapping on
 			// overflow is expected and keeps the result in int range.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Field order matters to the hash value: swapping any two lines changes every hash,
 			// though equality stays the same. Keep the order and field set matching Equals so
 			// equal reactions always hash alike.
-			hash = (hash * 16777619) ^ ReactionType.GetHashCode();
-			hash = (hash * 16777619) ^ Condition.GetHashCode();
-			hash = (hash * 16777619) ^ ReactionAmplitude.GetHashCode();
-			hash = (hash * 16777619) ^ StateRef.GetHashCode();
-			hash = (hash * 16777619) ^ TimelineRef.GetHashCode();
-			return (hash * 16777619) ^ AlternativeReaction.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReactionType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReactionAmplitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StateRef.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimelineRef.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AlternativeReaction.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -474,10 +474,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the reaction hash; the three fields must stay the ones
 			// compared in Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Condition.GetHashCode();
-			hash = (hash * 16777619) ^ AuthoritativeReactionSet.GetHashCode();
-			return (hash * 16777619) ^ NonAuthoritativeReactionSet.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AuthoritativeReactionSet.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NonAuthoritativeReactionSet.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 12, "Contact")]
@@ -812,8 +812,8 @@ namespace FrostySdk.Ebx
 		{
 			// With a single field the hash is just the offset basis times the prime, XORed with
 			// that field's hash.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ MEDamageModifierType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ MEDamageModifierType.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 12, "Contact")]

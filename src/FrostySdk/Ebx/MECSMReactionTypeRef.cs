@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-xor scheme as the other records, so equal records give equal
 			// hashes.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ GuidHash.GetHashCode();
-			return hash * 16777619 ^ ReactionChance.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ GuidHash.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ReactionChance.GetHashCode();
 		}
 	}
 }

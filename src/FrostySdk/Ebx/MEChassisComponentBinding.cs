@@ -47,11 +47,11 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ XZGForceMag.GetHashCode();
-				hash = (hash * 16777619) ^ XZGForceAngle.GetHashCode();
-				hash = (hash * 16777619) ^ YGForceMag.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ XZGForceMag.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ XZGForceAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ YGForceMag.GetHashCode();
 
 				return hash;
 			}

@@ -31,9 +31,9 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ ComboPrimer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ComboPrimer.GetHashCode();
 
 				return hash;
 			}

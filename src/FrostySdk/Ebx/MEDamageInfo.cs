@@ -268,23 +268,23 @@ namespace FrostySdk.Ebx
 		{
 			// Each field is folded in the same order as Equals lists them; reordering either
 			// changes hashes but not correctness.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ DamageProvider.GetHashCode();
-			hash = hash * 16777619 ^ ShouldForceDamage.GetHashCode();
-			hash = hash * 16777619 ^ IsTrueDamage.GetHashCode();
-			hash = hash * 16777619 ^ IgnoreShieldGate.GetHashCode();
-			hash = hash * 16777619 ^ IgnoreHealthGate.GetHashCode();
-			hash = hash * 16777619 ^ ImpulseProvider.GetHashCode();
-			hash = hash * 16777619 ^ DamageVsShieldScalar.GetHashCode();
-			hash = hash * 16777619 ^ DamageVsArmorScalar.GetHashCode();
-			hash = hash * 16777619 ^ DamageVsWeakPointsScalar.GetHashCode();
-			hash = hash * 16777619 ^ CanTargetWeakpoints.GetHashCode();
-			hash = hash * 16777619 ^ IsAffectedByCoverDamageMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ DamageProvider.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShouldForceDamage.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsTrueDamage.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IgnoreShieldGate.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IgnoreHealthGate.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ImpulseProvider.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageVsShieldScalar.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageVsArmorScalar.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageVsWeakPointsScalar.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CanTargetWeakpoints.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsAffectedByCoverDamageMultiplier.GetHashCode();
 			// The list's own GetHashCode is per instance, which agrees with the reference
 			// comparison in Equals.
-			hash = hash * 16777619 ^ ExtraModifiers.GetHashCode();
-			hash = hash * 16777619 ^ MEDamageType.GetHashCode();
-			return hash * 16777619 ^ Reaction.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ExtraModifiers.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MEDamageType.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Reaction.GetHashCode();
 		}
 	}
 }

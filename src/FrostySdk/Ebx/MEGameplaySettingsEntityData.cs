@@ -756,8 +756,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * p) ^ DoDetailedAreaCollisionForTarget.GetHashCode();
 				hash = (hash * p) ^ ContributesToMaxTargetLimit.GetHashCode();
@@ -854,8 +854,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * p) ^ ComboSourceTag.GetHashCode();
 				hash = (hash * p) ^ ComboDetonationDamageModifier.GetHashCode();

@@ -114,18 +114,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashValue = unchecked((int)0x811C9DC5);
+			int hashValue = FNV1Hash.Init;
 			// Multiplication overflow wraps when the build is unchecked; the order of these lines
 			// changes the result, so keep it fixed.
-			hashValue = (hashValue * 0x1000193) ^ JumpButtonDown.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ StartJumping.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ IsJumping.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ LandingPredictedTime.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ IsLanding.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ ForwardSpeed.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ LateralSpeed.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ JumpMeleePitch.GetHashCode();
-			hashValue = (hashValue * 0x1000193) ^ JumpStateEnum.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ JumpButtonDown.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ StartJumping.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ IsJumping.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ LandingPredictedTime.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ IsLanding.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ ForwardSpeed.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ LateralSpeed.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ JumpMeleePitch.GetHashCode();
+			hashValue = (hashValue * FNV1Hash.Prime) ^ JumpStateEnum.GetHashCode();
 			return hashValue;
 		}
 	}

@@ -69,10 +69,10 @@ namespace FrostySdk.Ebx
             {
                 // FNV-style mixing: start from 2166136261, then for each field multiply by
                 // 16777619 and XOR in that field's hash. Overflow wraps inside unchecked.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ Category.GetHashCode();
-                hash = (hash * 16777619) ^ ChildCategories.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Category.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChildCategories.GetHashCode();
 
                 return hash;
             }

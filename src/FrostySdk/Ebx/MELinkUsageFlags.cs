@@ -105,19 +105,19 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // unchecked lets the basis, above int.MaxValue, wrap to a negative int instead of
             // failing to compile.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Multiplication overflow wraps silently in the default unchecked context, which the
             // mixing relies on.
-            hash = (hash * 16777619) ^ Vault.GetHashCode();
-            hash = (hash * 16777619) ^ MantleUpLow.GetHashCode();
-            hash = (hash * 16777619) ^ MantleUpHigh.GetHashCode();
-            hash = (hash * 16777619) ^ DropDown.GetHashCode();
-            hash = (hash * 16777619) ^ BoostUpDown.GetHashCode();
-            hash = (hash * 16777619) ^ BoostUp.GetHashCode();
-            hash = (hash * 16777619) ^ BoostDown.GetHashCode();
-            hash = (hash * 16777619) ^ RailingDrop.GetHashCode();
-            hash = (hash * 16777619) ^ Gap.GetHashCode();
-            hash = (hash * 16777619) ^ RailingClimb.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Vault.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MantleUpLow.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MantleUpHigh.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DropDown.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoostUpDown.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoostUp.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoostDown.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RailingDrop.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Gap.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RailingClimb.GetHashCode();
             return hash;
         }
 

@@ -62,11 +62,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// A null member throws here, because the setters accept null.
-			hash = (hash * 16777619) ^ PlayerDistance.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerRelativeAngle.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerRelativeSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerRelativeAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerRelativeSpeed.GetHashCode();
 			return hash;
 		}
 	}

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: each field's hash is folded into the running value by multiplying by
 			// 16777619 and then XOR-ing.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ NormalizedAmount.GetHashCode();
-			return (hash * 16777619) ^ Cost.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ NormalizedAmount.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Cost.GetHashCode();
 		}
 	}
 }

@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-xor mixing as the other value structs, applied in field order A
 			// then B.
-			int hashCode = unchecked((int)2166136261);
-			hashCode = unchecked(hashCode * 16777619) ^ UpgradeA.GetHashCode();
-			hashCode = unchecked(hashCode * 16777619) ^ UpgradeB.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = unchecked(hashCode * FNV1Hash.Prime) ^ UpgradeA.GetHashCode();
+			hashCode = unchecked(hashCode * FNV1Hash.Prime) ^ UpgradeB.GetHashCode();
 			return hashCode;
 		}
 	}

@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then multiply by the prime and xor in
 			// each field's hash, so equal bindings hash alike.
-			int hashCode = unchecked((int)2166136261);
-			hashCode = unchecked(hashCode * 16777619) ^ IsPowerActive.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = unchecked(hashCode * FNV1Hash.Prime) ^ IsPowerActive.GetHashCode();
 			return hashCode;
 		}
 	}

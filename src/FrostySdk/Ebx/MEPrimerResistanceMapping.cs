@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = unchecked((int)2166136261);
-			hashCode = unchecked(hashCode * 16777619) ^ PrimerRef.GetHashCode();
-			hashCode = unchecked(hashCode * 16777619) ^ PrimerScale.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = unchecked(hashCode * FNV1Hash.Prime) ^ PrimerRef.GetHashCode();
+			hashCode = unchecked(hashCode * FNV1Hash.Prime) ^ PrimerScale.GetHashCode();
 			return hashCode;
 		}
 	}

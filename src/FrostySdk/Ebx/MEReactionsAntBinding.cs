@@ -88,11 +88,11 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from the 32-bit FNV offset basis and folds in each field with the FNV prime,
 			// in declaration order; reordering the fields changes every hash value.
-			int hashCode = -2128831035;
-			hashCode = (hashCode * 16777619) ^ _FlinchAmplitudeBinding.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ _AngleFromFrontBinding.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ _BodyPartHitBinding.GetHashCode();
-			return (hashCode * 16777619) ^ _ReactionAmplitudeBinding.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = (hashCode * FNV1Hash.Prime) ^ _FlinchAmplitudeBinding.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ _AngleFromFrontBinding.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ _BodyPartHitBinding.GetHashCode();
+			return (hashCode * FNV1Hash.Prime) ^ _ReactionAmplitudeBinding.GetHashCode();
 		}
 
 		/// <summary>

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = (hashCode * 16777619) ^ _Socket.GetHashCode();
-			return (hashCode * 16777619) ^ _PartId.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = (hashCode * FNV1Hash.Prime) ^ _Socket.GetHashCode();
+			return (hashCode * FNV1Hash.Prime) ^ _PartId.GetHashCode();
 		}
 
 		protected SocketId _Socket = new SocketId();

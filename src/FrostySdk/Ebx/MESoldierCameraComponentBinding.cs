@@ -80,13 +80,13 @@ namespace FrostySdk.Ebx
 		{
 			// Seeded with the 32-bit FNV offset basis; the int cast wraps it to a negative value
 			// on purpose.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime then XORs in one field, so field order changes
 			// the result.
-			hash = hash * 16777619 ^ DisableCombatCamera.GetHashCode();
-			hash = hash * 16777619 ^ CinebotCameraAimingYaw.GetHashCode();
-			hash = hash * 16777619 ^ CinebotCameraAimingPitch.GetHashCode();
-			hash = hash * 16777619 ^ CinebotCameraAimingRoll.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DisableCombatCamera.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CinebotCameraAimingYaw.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CinebotCameraAimingPitch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CinebotCameraAimingRoll.GetHashCode();
 			return hash;
 		}
 	}

@@ -95,13 +95,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ Combat.GetHashCode();
-			hash = hash * 16777619 ^ Predicted.GetHashCode();
-			hash = hash * 16777619 ^ IsAI.GetHashCode();
-			hash = hash * 16777619 ^ EnemyType.GetHashCode();
-			hash = hash * 16777619 ^ IsInitialized.GetHashCode();
-			hash = hash * 16777619 ^ CharacterScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Combat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Predicted.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsAI.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EnemyType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsInitialized.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CharacterScale.GetHashCode();
 			return hash;
 		}
 	}

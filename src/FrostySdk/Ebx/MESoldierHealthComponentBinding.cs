@@ -50,11 +50,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: the offset basis written as a signed int, then multiply by the
 			// FNV prime and XOR for each field. Overflow wraps, since unchecked is the default.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TookDamage.GetHashCode();
-			hash = hash * 16777619 ^ DamageYaw.GetHashCode();
-			hash = hash * 16777619 ^ DamageRelativeYaw.GetHashCode();
-			hash = hash * 16777619 ^ DamageForce.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TookDamage.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageYaw.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageRelativeYaw.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageForce.GetHashCode();
 			return hash;
 		}
 		/// <summary>

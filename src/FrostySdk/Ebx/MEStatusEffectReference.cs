@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
 
             hash = (hash * p) ^ StatusEffect.GetHashCode();
 

@@ -119,13 +119,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hashcode = -2128831035;
+            int hashcode = FNV1Hash.Init;
             // Multiplication overflow wraps silently, since C# arithmetic is unchecked by default.
-            hashcode = hashcode * 16777619 ^ Default.GetHashCode();
-            hashcode = hashcode * 16777619 ^ Minimum.GetHashCode();
-            hashcode = hashcode * 16777619 ^ Maximum.GetHashCode();
-            hashcode = hashcode * 16777619 ^ TrackableRelative.GetHashCode();
-            hashcode = hashcode * 16777619 ^ Interpolator.GetHashCode();
+            hashcode = hashcode * FNV1Hash.Prime ^ Default.GetHashCode();
+            hashcode = hashcode * FNV1Hash.Prime ^ Minimum.GetHashCode();
+            hashcode = hashcode * FNV1Hash.Prime ^ Maximum.GetHashCode();
+            hashcode = hashcode * FNV1Hash.Prime ^ TrackableRelative.GetHashCode();
+            hashcode = hashcode * FNV1Hash.Prime ^ Interpolator.GetHashCode();
             return hashcode;
         }
     }

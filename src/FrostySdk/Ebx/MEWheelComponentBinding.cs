@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ LocalHeightToRoot.GetHashCode();
-			hash = hash * 16777619 ^ RotationSpeed.GetHashCode();
-			return hash * 16777619 ^ SteeringAngle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ LocalHeightToRoot.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RotationSpeed.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SteeringAngle.GetHashCode();
 		}
 
 		[EbxFieldMeta(32809, 0, null, false, 0)]

@@ -78,12 +78,12 @@ namespace FrostySdk.Ebx
 			// This is FNV-style mixing: start from the 32-bit offset basis, then multiply by the
 			// prime and XOR in each field. The unchecked cast lets 2166136261, which is above
 			// int.MaxValue, fit into an int as a negative number.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Level.GetHashCode();
-			hash = (hash * 16777619) ^ CurrentXP.GetHashCode();
-			hash = (hash * 16777619) ^ Trees.GetHashCode();
-			hash = (hash * 16777619) ^ SkillPoints.GetHashCode();
-			hash = (hash * 16777619) ^ KitID.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Level.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrentXP.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Trees.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillPoints.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KitID.GetHashCode();
 			return hash;
 		}
 	}

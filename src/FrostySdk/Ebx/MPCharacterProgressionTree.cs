@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode() {
 			// Uses the same FNV-style mixing as MPCharacterProgression. With two fields, their
 			// order changes the result.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ HighestUnlockedTier.GetHashCode();
-			hash = (hash * 16777619) ^ EvolutionPath.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ HighestUnlockedTier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EvolutionPath.GetHashCode();
 			return hash;
 		}
 	}

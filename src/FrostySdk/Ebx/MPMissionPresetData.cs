@@ -76,12 +76,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode() {
 			// Uses the same FNV-style mixing as the other value records. The hash calls each
 			// field's GetHashCode, so a field set to null would throw here.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ MissionDisplayName.GetHashCode();
-			hash = (hash * 16777619) ^ LevelData.GetHashCode();
-			hash = (hash * 16777619) ^ DifficultyData.GetHashCode();
-			hash = (hash * 16777619) ^ EnemyTypeData.GetHashCode();
-			hash = (hash * 16777619) ^ ModiferDataList.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MissionDisplayName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LevelData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DifficultyData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnemyTypeData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ModiferDataList.GetHashCode();
 			return hash;
 		}
 	}

@@ -41,14 +41,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The constants are the 32-bit FNV offset basis and prime. Multiplication wraps
 			// silently because C# arithmetic is unchecked unless a checked context is enabled.
 			// Example: the first step computes -2128831035 * 16777619 mod 2^32, then XORs in
 			// Translation's hash.
-			hash = ((hash * 16777619) ^ Translation.GetHashCode());
-			hash = ((hash * 16777619) ^ Rotation.GetHashCode());
-			hash = ((hash * 16777619) ^ Scale.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Translation.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Rotation.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Scale.GetHashCode());
 			return hash;
 		}
 

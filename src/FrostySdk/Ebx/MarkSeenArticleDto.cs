@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style seed and prime applied once to the list's own hash code.
-			int hash = -2128831035;
-			return hash * 16777619 ^ articleNames.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ articleNames.GetHashCode();
 		}
 	}
 }

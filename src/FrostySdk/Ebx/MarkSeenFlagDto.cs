@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Throws if list has been set to null.
-			int hash = -2128831035;
-			return hash * 16777619 ^ list.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ list.GetHashCode();
 		}
 	}
 }

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hashes the list reference; this throws if missionNames has been set to null.
-			int hash = -2128831035;
-			return hash * 16777619 ^ missionNames.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ missionNames.GetHashCode();
 		}
 	}
 }

@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
 			// Hash starts from a fixed seed and folds each field in by multiply then XOR, wrapping
 			// silently on overflow; fields must be folded in the same order as Equals compares
 			// them.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.flatAmount.GetHashCode();
-			hash = (hash * 16777619) ^ this.additiveMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.flatAmount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.additiveMultiplier.GetHashCode();
 			return hash;
 		}
 	}

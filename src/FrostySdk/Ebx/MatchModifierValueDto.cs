@@ -63,12 +63,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if name, xpData or currencyData is null, since each is hashed through a call
 			// on the value.
-			hash = (hash * 16777619) ^ this.name.GetHashCode();
-			hash = (hash * 16777619) ^ this.xpData.GetHashCode();
-			hash = (hash * 16777619) ^ this.currencyData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.xpData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.currencyData.GetHashCode();
 			return hash;
 		}
 	}

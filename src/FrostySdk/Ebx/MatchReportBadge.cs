@@ -46,10 +46,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if either string is null, since each is hashed through a call on the value.
-			hash = (hash * 16777619) ^ this.Name.GetHashCode();
-			hash = (hash * 16777619) ^ this.LevelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.LevelName.GetHashCode();
 			return hash;
 		}
 	}

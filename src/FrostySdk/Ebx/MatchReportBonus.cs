@@ -56,12 +56,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if BonusType or Currency is null, since each is hashed through a call on the
 			// value.
-			hash = (hash * 16777619) ^ this.Additive.GetHashCode();
-			hash = (hash * 16777619) ^ this.BonusType.GetHashCode();
-			hash = (hash * 16777619) ^ this.Currency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Additive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BonusType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Currency.GetHashCode();
 			return hash;
 		}
 	}

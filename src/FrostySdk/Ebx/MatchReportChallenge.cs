@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.TitleI18n.GetHashCode();
-			hash = (hash * 16777619) ^ this.SubTitleI18n.GetHashCode();
-			hash = (hash * 16777619) ^ this.IsRewardAvailable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.TitleI18n.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SubTitleI18n.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsRewardAvailable.GetHashCode();
 			return hash;
 		}
 	}

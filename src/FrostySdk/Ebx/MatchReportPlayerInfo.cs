@@ -243,31 +243,31 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.PlayerOnlineId.GetHashCode();
-			hash = (hash * 16777619) ^ this.Name.GetHashCode();
-			hash = (hash * 16777619) ^ this.KitId.GetHashCode();
-			hash = (hash * 16777619) ^ this.LevelTableName.GetHashCode();
-			hash = (hash * 16777619) ^ this.PreviousLevel.GetHashCode();
-			hash = (hash * 16777619) ^ this.CurrentLevel.GetHashCode();
-			hash = (hash * 16777619) ^ this.CurrentXP.GetHashCode();
-			hash = (hash * 16777619) ^ this.PreviousXP.GetHashCode();
-			hash = (hash * 16777619) ^ this.BonusXP.GetHashCode();
-			hash = (hash * 16777619) ^ this.RewardXP.GetHashCode();
-			hash = (hash * 16777619) ^ this.XPGained.GetHashCode();
-			hash = (hash * 16777619) ^ this.CreditsGained.GetHashCode();
-			hash = (hash * 16777619) ^ this.MissionFundsGained.GetHashCode();
-			hash = (hash * 16777619) ^ this.ScoreGained.GetHashCode();
-			hash = (hash * 16777619) ^ this.ObjectivesComplete.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.PlayerOnlineId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.KitId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.LevelTableName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PreviousLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CurrentLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CurrentXP.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PreviousXP.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BonusXP.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RewardXP.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.XPGained.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CreditsGained.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.MissionFundsGained.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ScoreGained.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ObjectivesComplete.GetHashCode();
 			// The list hashes are reference-based too, which agrees with Equals comparing the
 			// lists by reference.
-			hash = (hash * 16777619) ^ this.PrestigeList.GetHashCode();
-			hash = (hash * 16777619) ^ this.BadgesEarned.GetHashCode();
-			hash = (hash * 16777619) ^ this.ChallengesCompleted.GetHashCode();
-			hash = (hash * 16777619) ^ this.Bonuses.GetHashCode();
-			hash = (hash * 16777619) ^ this.RewardSources.GetHashCode();
-			hash = (hash * 16777619) ^ this.MissionComplete.GetHashCode();
-			hash = (hash * 16777619) ^ this.IsLocalPlayer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PrestigeList.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BadgesEarned.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ChallengesCompleted.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Bonuses.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RewardSources.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.MissionComplete.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsLocalPlayer.GetHashCode();
 			return hash;
 		}
 	}

@@ -99,12 +99,12 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: seed -2128831035, multiplied by 16777619 and XORed per field in
 			// declaration order. Int overflow wraps silently because the code is unchecked by
 			// default.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ PrestigeName.GetHashCode();
-			hash = hash * 16777619 ^ PreviousXP.GetHashCode();
-			hash = hash * 16777619 ^ CurrentXP.GetHashCode();
-			hash = hash * 16777619 ^ CurrentLevel.GetHashCode();
-			return hash * 16777619 ^ PreviousLevel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PrestigeName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PreviousXP.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CurrentXP.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CurrentLevel.GetHashCode();
+			return hash * FNV1Hash.Prime ^ PreviousLevel.GetHashCode();
 		}
 
 		protected CString _PrestigeName = default(CString);

@@ -147,17 +147,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Map.GetHashCode();
-			hash = hash * 16777619 ^ EnemyType.GetHashCode();
-			hash = hash * 16777619 ^ Difficulty.GetHashCode();
-			hash = hash * 16777619 ^ WavesCompleted.GetHashCode();
-			hash = hash * 16777619 ^ Duration.GetHashCode();
-			hash = hash * 16777619 ^ MissionId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Map.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EnemyType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Difficulty.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WavesCompleted.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Duration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MissionId.GetHashCode();
 			// List.GetHashCode is the reference-based default, so the hash agrees with the
 			// reference comparison in Equals.
-			hash = hash * 16777619 ^ MatchModifiers.GetHashCode();
-			return hash * 16777619 ^ PlayerInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MatchModifiers.GetHashCode();
+			return hash * FNV1Hash.Prime ^ PlayerInfo.GetHashCode();
 		}
 
 		protected int _Map;

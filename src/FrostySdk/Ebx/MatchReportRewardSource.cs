@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			hash = hash * 16777619 ^ Xp.GetHashCode();
-			return hash * 16777619 ^ Currencies.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Xp.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Currencies.GetHashCode();
 		}
 
 		/// <summary>

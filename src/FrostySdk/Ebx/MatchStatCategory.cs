@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The same FNV-style seed and prime as the other records, mixed over two fields.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ CategoryName.GetHashCode();
-			return hash * 16777619 ^ MatchStatItems.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CategoryName.GetHashCode();
+			return hash * FNV1Hash.Prime ^ MatchStatItems.GetHashCode();
 		}
 
 		protected CString _CategoryName = default(CString);

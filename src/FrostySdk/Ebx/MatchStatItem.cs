@@ -43,8 +43,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime; hash must stay consistent with Equals, so hash only
 			// ItemName.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ItemName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ItemName.GetHashCode();
 			return hash;
 		}
 

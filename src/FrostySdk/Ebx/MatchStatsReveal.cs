@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix with unchecked int wraparound; field order matters, so swapping the
 			// two lines changes every hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ UniqueId.GetHashCode();
-			hash = (hash * 16777619) ^ Quantity.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ UniqueId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Quantity.GetHashCode();
 			return hash;
 		}
 

@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style mix over both fields; keep in step with Equals.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ BlazeId.GetHashCode();
-			hash = (hash * 16777619) ^ WavesCompleted.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BlazeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WavesCompleted.GetHashCode();
 			return hash;
 		}
 

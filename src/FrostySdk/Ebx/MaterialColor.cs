@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: start at 2166136261 (as signed int) and multiply by 16777619 per
 			// field; overflow wraps silently in unchecked code.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ Alpha.GetHashCode();
-			return (hash * 16777619) ^ Wireframe.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Alpha.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Wireframe.GetHashCode();
 		}
 	}
 }

@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PrimitiveColor.GetHashCode();
-			hash = (hash * 16777619) ^ TriangleColor.GetHashCode();
-			hash = (hash * 16777619) ^ Material.GetHashCode();
-			hash = (hash * 16777619) ^ FilterAlpha.GetHashCode();
-			return (hash * 16777619) ^ Render.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PrimitiveColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TriangleColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Material.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterAlpha.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Render.GetHashCode();
 		}
 	}
 }

@@ -104,12 +104,12 @@ namespace FrostySdk.Ebx
             {
                 // FNV-style mixing over the four fields in declaration order. Reordering these
                 // lines changes every hash value.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ PitchAngle.GetHashCode();
-                hash = (hash * 16777619) ^ MeleeAntGSActive.GetHashCode();
-                hash = (hash * 16777619) ^ MeleeAntGSFinish.GetHashCode();
-                hash = (hash * 16777619) ^ MeleeAntGSDirection.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PitchAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MeleeAntGSActive.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MeleeAntGSFinish.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MeleeAntGSDirection.GetHashCode();
 
                 return hash;
             }

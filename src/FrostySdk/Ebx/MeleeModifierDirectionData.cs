@@ -89,11 +89,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Front.GetHashCode();
-			hash = (hash * 16777619) ^ Right.GetHashCode();
-			hash = (hash * 16777619) ^ Left.GetHashCode();
-			hash = (hash * 16777619) ^ Back.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Front.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Right.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Back.GetHashCode();
 			return hash;
 		}
     }

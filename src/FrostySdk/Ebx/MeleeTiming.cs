@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ KillDeadline.GetHashCode();
-			hash = (hash * 16777619) ^ MeleeEndDelay.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ KillDeadline.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MeleeEndDelay.GetHashCode();
 			return hash;
 		}
     }

@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start at the offset basis 2166136261 (as a signed int),
 			// multiply by the prime 16777619, then xor each field; the int math wraps in an
 			// unchecked context.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ Mesh.GetHashCode();
-			hash = hash * 16777619 ^ MeshDeformer.GetHashCode();
-			hash = hash * 16777619 ^ TransformSpace.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Mesh.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MeshDeformer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TransformSpace.GetHashCode();
 			return hash;
 		}
 	}
@@ -144,9 +144,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ CullingRule.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CullingRule.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -232,27 +232,27 @@ namespace FrostySdk.Ebx
         {
             // Multiplication wraps silently because the project compiles unchecked by default; an
             // overflow check would make this throw.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // A null reference in a field such as AttachOffset or one of the lists makes this
             // throw NullReferenceException.
-            hash = (hash * 16777619) ^ AttachOffset.GetHashCode();
-            hash = (hash * 16777619) ^ ObjectVariationNameHash.GetHashCode();
-            hash = (hash * 16777619) ^ MeshAsset.GetHashCode();
-            hash = (hash * 16777619) ^ ClothAsset.GetHashCode();
-            hash = (hash * 16777619) ^ MorphDofSet.GetHashCode();
-            hash = (hash * 16777619) ^ AttachJointIndex.GetHashCode();
-            hash = (hash * 16777619) ^ LoosePartPhysics.GetHashCode();
-            hash = (hash * 16777619) ^ BoneFakePhysics.GetHashCode();
-            hash = (hash * 16777619) ^ ShaderParameterOverrides.GetHashCode();
-            hash = (hash * 16777619) ^ TriggeredTagNameHashes.GetHashCode();
-            hash = (hash * 16777619) ^ RequiredTagNameHashes.GetHashCode();
-            hash = (hash * 16777619) ^ RequiredFalseTagNameHashes.GetHashCode();
-            hash = (hash * 16777619) ^ DebugPrefabGuid.GetHashCode();
-            hash = (hash * 16777619) ^ DebugReferenceObjectGuid.GetHashCode();
-            hash = (hash * 16777619) ^ Skeleton.GetHashCode();
-            hash = (hash * 16777619) ^ RenderIn1P.GetHashCode();
-            hash = (hash * 16777619) ^ RenderIn1PForeground.GetHashCode();
-            hash = (hash * 16777619) ^ RenderIn3P.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AttachOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ObjectVariationNameHash.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MeshAsset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClothAsset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MorphDofSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AttachJointIndex.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LoosePartPhysics.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoneFakePhysics.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShaderParameterOverrides.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TriggeredTagNameHashes.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RequiredTagNameHashes.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RequiredFalseTagNameHashes.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DebugPrefabGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DebugReferenceObjectGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Skeleton.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RenderIn1P.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RenderIn1PForeground.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RenderIn3P.GetHashCode();
             return hash;
         }
     }

@@ -134,16 +134,16 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style offset basis with prime 16777619; each step multiplies first and then
 			// XORs the next field's hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication wraps silently because the default context is unchecked, so no
 			// overflow exception is thrown.
-			hash = hash * 16777619 ^ ShadowDistanceScale.GetHashCode();
-			hash = hash * 16777619 ^ ForceValrono.GetHashCode();
-			hash = hash * 16777619 ^ CullScreenAreaScale.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowDistanceScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ForceValrono.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CullScreenAreaScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
 			// Uses the same six fields as Equals, which keeps equal states hashing the same.
-			return hash * 16777619 ^ EnableExtraBoundingBoxCullingCheck.GetHashCode();
+			return hash * FNV1Hash.Prime ^ EnableExtraBoundingBoxCullingCheck.GetHashCode();
 		}
 	}
 

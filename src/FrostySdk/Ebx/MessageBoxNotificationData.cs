@@ -333,25 +333,25 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DataID.GetHashCode();
-			hash = (hash * 16777619) ^ RequesterID.GetHashCode();
-			hash = (hash * 16777619) ^ TitleTextStringId.GetHashCode();
-			hash = (hash * 16777619) ^ SubTextStringId.GetHashCode();
-			hash = (hash * 16777619) ^ TitleArguments.GetHashCode();
-			hash = (hash * 16777619) ^ SubtitleArguments.GetHashCode();
-			hash = (hash * 16777619) ^ Style.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ OverrideInput1StringId.GetHashCode();
-			hash = (hash * 16777619) ^ OverrideInput2StringId.GetHashCode();
-			hash = (hash * 16777619) ^ OverrideInput3StringId.GetHashCode();
-			hash = (hash * 16777619) ^ OverrideInput4StringId.GetHashCode();
-			hash = (hash * 16777619) ^ UserData1.GetHashCode();
-			hash = (hash * 16777619) ^ UserData2.GetHashCode();
-			hash = (hash * 16777619) ^ Modal.GetHashCode();
-			hash = (hash * 16777619) ^ PauseGameOnShow.GetHashCode();
-			hash = (hash * 16777619) ^ UnpauseGameOnHide.GetHashCode();
-			return (hash * 16777619) ^ SpecializeAudio.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DataID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequesterID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TitleTextStringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubTextStringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TitleArguments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubtitleArguments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Style.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideInput1StringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideInput2StringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideInput3StringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideInput4StringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UserData1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UserData2.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Modal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PauseGameOnShow.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UnpauseGameOnHide.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SpecializeAudio.GetHashCode();
 		}
 	}
 }

@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ type.GetHashCode();
-			return (hash * 16777619) ^ Data.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ type.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
 		}
 	}
 }

@@ -109,12 +109,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ asset.GetHashCode();
-			hash = (hash * 16777619) ^ contentId.GetHashCode();
-			hash = (hash * 16777619) ^ text.GetHashCode();
-			hash = (hash * 16777619) ^ adUnitId.GetHashCode();
-			return (hash * 16777619) ^ Data.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ asset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ contentId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ text.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ adUnitId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
 		}
 	}
 }

@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ experimentGrp.GetHashCode();
-			hash = (hash * 16777619) ^ trackingTag.GetHashCode();
-			hash = (hash * 16777619) ^ view.GetHashCode();
-			hash = (hash * 16777619) ^ action.GetHashCode();
-			hash = (hash * 16777619) ^ conv.GetHashCode();
-			hash = (hash * 16777619) ^ error.GetHashCode();
-			return (hash * 16777619) ^ Data.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ experimentGrp.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ trackingTag.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ view.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ action.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ conv.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ error.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
 		}
 	}
 }

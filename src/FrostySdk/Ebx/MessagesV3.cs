@@ -107,12 +107,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ messageId.GetHashCode();
-			hash = (hash * 16777619) ^ type.GetHashCode();
-			hash = (hash * 16777619) ^ render.GetHashCode();
-			hash = (hash * 16777619) ^ action.GetHashCode();
-			return (hash * 16777619) ^ track.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ messageId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ type.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ render.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ action.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ track.GetHashCode();
 		}
 	}
 }

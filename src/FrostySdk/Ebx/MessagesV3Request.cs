@@ -212,18 +212,18 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes the fields in the same order they are compared, using the same
 			// multiply-then-XOR step.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ govId.GetHashCode();
-			hash = hash * 16777619 ^ clientId.GetHashCode();
-			hash = hash * 16777619 ^ yob.GetHashCode();
-			hash = hash * 16777619 ^ age.GetHashCode();
-			hash = hash * 16777619 ^ geo.GetHashCode();
-			hash = hash * 16777619 ^ debugIp.GetHashCode();
-			hash = hash * 16777619 ^ rand.GetHashCode();
-			hash = hash * 16777619 ^ pidMap.GetHashCode();
-			hash = hash * 16777619 ^ didMap.GetHashCode();
-			hash = hash * 16777619 ^ State.GetHashCode();
-			return hash * 16777619 ^ isDebug.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ govId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ clientId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ yob.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ age.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ geo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ debugIp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ rand.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ pidMap.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ didMap.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ State.GetHashCode();
+			return hash * FNV1Hash.Prime ^ isDebug.GetHashCode();
 		}
 	}
 }

@@ -105,8 +105,8 @@ namespace FrostySdk.Ebx
             {
                 // FNV-style seed and prime applied to the list's own hash code. The result follows
                 // list identity, which matches Equals.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ AdjacentFaceIndices.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ AdjacentFaceIndices.GetHashCode();
                 return hash;
             }
         }

@@ -40,10 +40,10 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style mixing: start from the offset basis and multiply by the prime before
 				// each XOR; unchecked lets the products wrap.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Icon.GetHashCode();
-				hash = (hash * 16777619) ^ MetalName.GetHashCode();
-				hash = (hash * 16777619) ^ MetalType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Icon.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MetalName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MetalType.GetHashCode();
 				return hash;
 			}
 		}

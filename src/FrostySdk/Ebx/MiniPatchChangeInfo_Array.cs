@@ -32,11 +32,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ this.Name.GetHashCode();
-			hash = hash * 16777619 ^ this.Idx.GetHashCode();
-			hash = hash * 16777619 ^ this.FieldChanges.GetHashCode();
-			hash = hash * 16777619 ^ this.ArrayChanges.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Idx.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FieldChanges.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.ArrayChanges.GetHashCode();
 
 			return hash;
 		}

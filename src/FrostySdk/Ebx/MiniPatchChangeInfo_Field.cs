@@ -27,9 +27,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ this.Name.GetHashCode();
-			hash = hash * 16777619 ^ this.Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Value.GetHashCode();
 
 			return hash;
 		}

@@ -29,10 +29,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ this.Guid.GetHashCode();
-			hash = hash * 16777619 ^ this.FieldChanges.GetHashCode();
-			hash = hash * 16777619 ^ this.ArrayChanges.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Guid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FieldChanges.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.ArrayChanges.GetHashCode();
 
 			return hash;
 		}

@@ -29,9 +29,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ this.Guid.GetHashCode();
-			hash = hash * 16777619 ^ this.InstanceChangeInfos.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Guid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.InstanceChangeInfos.GetHashCode();
 
 			return hash;
 		}

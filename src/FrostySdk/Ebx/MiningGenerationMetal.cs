@@ -34,10 +34,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ MetalType.GetHashCode();
-			hash = hash * 16777619 ^ Weight.GetHashCode();
-			return hash * 16777619 ^ Nodes.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ MetalType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Weight.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Nodes.GetHashCode();
 		}
 
 		[EbxFieldMeta(49405, 0, null, false, 0)]

@@ -32,9 +32,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ NodeSize.GetHashCode();
-			return hash * 16777619 ^ Weight.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ NodeSize.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Weight.GetHashCode();
 		}
 
 		[EbxFieldMeta(49405, 0, null, false, 0)]

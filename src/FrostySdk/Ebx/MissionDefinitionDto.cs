@@ -98,19 +98,19 @@ namespace FrostySdk.Ebx
             // FNV-style mixing: start from the 32-bit offset basis and, for each field in order,
             // multiply by 16777619 and XOR in that field's hash. The int cast wraps, so reordering
             // fields changes the result.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ difficulty.GetHashCode();
-            hash = (hash * 16777619) ^ name.GetHashCode();
-            hash = (hash * 16777619) ^ typeName.GetHashCode();
-            hash = (hash * 16777619) ^ access.GetHashCode();
-            hash = (hash * 16777619) ^ descriptor.GetHashCode();
-            hash = (hash * 16777619) ^ wavesNames.GetHashCode();
-            hash = (hash * 16777619) ^ modifiers.GetHashCode();
-            hash = (hash * 16777619) ^ rewardsName.GetHashCode();
-            hash = (hash * 16777619) ^ definitionId.GetHashCode();
-            hash = (hash * 16777619) ^ startDate.GetHashCode();
-            hash = (hash * 16777619) ^ endDate.GetHashCode();
-            hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ difficulty.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ typeName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ access.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ descriptor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ wavesNames.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ modifiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ rewardsName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ definitionId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ startDate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ endDate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
             return hash;
         }
     }

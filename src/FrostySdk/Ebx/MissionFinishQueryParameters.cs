@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ MissionReport.GetHashCode();
-            hash = (hash * 16777619) ^ GameId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MissionReport.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GameId.GetHashCode();
             return hash;
         }
     }

@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Parameters.GetHashCode();
-            hash = (hash * 16777619) ^ LiveMissionName.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Parameters.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LiveMissionName.GetHashCode();
             return hash;
         }
     }

@@ -40,10 +40,10 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            hash = (hash * 16777619) ^ Activities.GetHashCode();
-            hash = (hash * 16777619) ^ Options.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Activities.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Options.GetHashCode();
             return hash;
         }
     }

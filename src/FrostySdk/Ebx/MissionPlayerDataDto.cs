@@ -75,16 +75,16 @@ namespace FrostySdk.Ebx
         {
             // Nine fields are mixed in offset order; adding or reordering a field changes every
             // stored hash.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ PersonaId.GetHashCode();
-            hash = (hash * 16777619) ^ NucleusId.GetHashCode();
-            hash = (hash * 16777619) ^ Score.GetHashCode();
-            hash = (hash * 16777619) ^ Modifiers.GetHashCode();
-            hash = (hash * 16777619) ^ ActivityReport.GetHashCode();
-            hash = (hash * 16777619) ^ Stats.GetHashCode();
-            hash = (hash * 16777619) ^ WavesCompleted.GetHashCode();
-            hash = (hash * 16777619) ^ WavesInMatch.GetHashCode();
-            hash = (hash * 16777619) ^ PresentAtEnd.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ PersonaId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NucleusId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Score.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActivityReport.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Stats.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WavesCompleted.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WavesInMatch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PresentAtEnd.GetHashCode();
             return hash;
         }
     }

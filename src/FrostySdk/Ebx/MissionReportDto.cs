@@ -63,14 +63,14 @@ namespace FrostySdk.Ebx
         {
             // Each step multiplies the running hash by the FNV prime before XOR, so field order
             // matters.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ DurationSec.GetHashCode();
-            hash = (hash * 16777619) ^ PercentComplete.GetHashCode();
-            hash = (hash * 16777619) ^ ExtractionState.GetHashCode();
-            hash = (hash * 16777619) ^ Modifiers.GetHashCode();
-            hash = (hash * 16777619) ^ MatchId.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerData.GetHashCode();
-            hash = (hash * 16777619) ^ Version.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ DurationSec.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PercentComplete.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExtractionState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MatchId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Version.GetHashCode();
             return hash;
         }
     }

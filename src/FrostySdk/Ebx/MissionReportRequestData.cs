@@ -32,9 +32,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// This throws if parameters has been set to null.
-				hash = (hash * 16777619) ^ parameters.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ parameters.GetHashCode();
 				return hash;
 			}
 		}

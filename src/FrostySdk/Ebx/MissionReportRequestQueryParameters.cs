@@ -36,8 +36,8 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style mixing: start from the FNV offset basis, then multiply by the FNV
 				// prime and XOR each field's hash in turn.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ gameId.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ gameId.GetHashCode();
 				return hash;
 			}
 		}

@@ -51,12 +51,12 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Same multiply-then-XOR chain as the other types; field order decides the value.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ name.GetHashCode();
-            hash = (hash * 16777619) ^ successTeamExp.GetHashCode();
-            hash = (hash * 16777619) ^ failureTeamExp.GetHashCode();
-            hash = (hash * 16777619) ^ successPlayerItems.GetHashCode();
-            hash = (hash * 16777619) ^ failurePlayerItems.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ successTeamExp.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ failureTeamExp.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ successPlayerItems.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ failurePlayerItems.GetHashCode();
             return hash;
         }
     }

@@ -130,16 +130,16 @@ namespace FrostySdk.Ebx
 			{
 				// Hashes the fields in declaration order. Reordering these lines changes every
 				// hash value.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ definitionId.GetHashCode();
-				hash = (hash * 16777619) ^ mission.GetHashCode();
-				hash = (hash * 16777619) ^ missionDefinition.GetHashCode();
-				hash = (hash * 16777619) ^ teamName.GetHashCode();
-				hash = (hash * 16777619) ^ deltaExp.GetHashCode();
-				hash = (hash * 16777619) ^ finalExp.GetHashCode();
-				hash = (hash * 16777619) ^ deltaLevel.GetHashCode();
-				hash = (hash * 16777619) ^ finalLevel.GetHashCode();
-				hash = (hash * 16777619) ^ playerItems.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ definitionId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ mission.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ missionDefinition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ teamName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ deltaExp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ finalExp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ deltaLevel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ finalLevel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ playerItems.GetHashCode();
 				return hash;
 			}
 		}

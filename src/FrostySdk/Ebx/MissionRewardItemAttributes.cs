@@ -34,8 +34,8 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The same FNV-style mix as the other records, over a single field.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ itemHash.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ itemHash.GetHashCode();
 				return hash;
 			}
 		}

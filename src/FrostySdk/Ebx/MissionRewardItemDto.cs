@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Field order feeds the hash, so keep it matching the declaration order.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ definitionName.GetHashCode();
-				hash = (hash * 16777619) ^ stackSize.GetHashCode();
-				hash = (hash * 16777619) ^ instanceAttributes.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ definitionName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ stackSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ instanceAttributes.GetHashCode();
 				return hash;
 			}
 		}

@@ -93,11 +93,11 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mix: start from the offset basis, then per field multiply by the prime
 			// and XOR the field hash. Field order matters; reordering changes every hash.
 			uint offsetBasis = 2166136261u;
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)name.GetHashCode();
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)descriptor.GetHashCode();
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)currencyReward.GetHashCode();
-			offsetBasis = (offsetBasis * 16777619) ^ (uint)spItemRewards.GetHashCode();
-			return (int)((offsetBasis * 16777619) ^ (uint)itemDefinitions.GetHashCode());
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)descriptor.GetHashCode();
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)currencyReward.GetHashCode();
+			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)spItemRewards.GetHashCode();
+			return (int)((offsetBasis * FNV1Hash.Prime) ^ (uint)itemDefinitions.GetHashCode());
 		}
 		
 		protected CString _name;

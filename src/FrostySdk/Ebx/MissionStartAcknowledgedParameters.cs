@@ -34,8 +34,8 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The same FNV-style mix as the other records, over a single field.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ MatchId.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ MatchId.GetHashCode();
 				return hash;
 			}
 		}

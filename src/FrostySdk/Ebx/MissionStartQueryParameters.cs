@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx
 			{
 				// Hashes MatchId, then the name, then the modifiers. Changing this order changes
 				// every hash.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ MatchId.GetHashCode();
-				hash = (hash * 16777619) ^ LiveMissionName.GetHashCode();
-				hash = (hash * 16777619) ^ StartMissionModifiers.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ MatchId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LiveMissionName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartMissionModifiers.GetHashCode();
 				return hash;
 			}
 		}

@@ -31,9 +31,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// This throws if Parameters has been set to null.
-				hash = (hash * 16777619) ^ Parameters.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Parameters.GetHashCode();
 				return hash;
 			}
 		}

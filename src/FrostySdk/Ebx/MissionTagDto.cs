@@ -88,13 +88,13 @@ namespace FrostySdk.Ebx
 			{
 				// Hashes the six fields in declaration order. Reordering these lines changes every
 				// hash value.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ name.GetHashCode();
-				hash = (hash * 16777619) ^ i18nName.GetHashCode();
-				hash = (hash * 16777619) ^ locName.GetHashCode();
-				hash = (hash * 16777619) ^ i18nDesc.GetHashCode();
-				hash = (hash * 16777619) ^ locDesc.GetHashCode();
-				hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ i18nName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ locName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ i18nDesc.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ locDesc.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
 				return hash;
 			}
 		}

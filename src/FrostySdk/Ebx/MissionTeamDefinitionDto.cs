@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 			{
 				// The same FNV-style mix as the other records. The hash order follows the
 				// declaration order.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ name.GetHashCode();
-				hash = (hash * 16777619) ^ i18nName.GetHashCode();
-				hash = (hash * 16777619) ^ i18nDescription.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ i18nName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ i18nDescription.GetHashCode();
 				return hash;
 			}
 		}

@@ -88,12 +88,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by the prime and xor
 			// each field in turn.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// A field whose GetHashCode throws on a default value would make this throw too.
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			hash = (hash * 16777619) ^ descriptor.GetHashCode();
-			hash = (hash * 16777619) ^ objectiveName.GetHashCode();
-			hash = (hash * 16777619) ^ customAttributes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ descriptor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ objectiveName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ customAttributes.GetHashCode();
 			return hash;
 		}
 	}

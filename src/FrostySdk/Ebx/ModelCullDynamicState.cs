@@ -69,9 +69,9 @@ namespace FrostySdk.Ebx
 			// FNV-style hash combining: start from the FNV offset basis, then multiply by the FNV
 			// prime and XOR in each field. Overflow wraps because arithmetic is unchecked by
 			// default.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (hash * 16777619) ^ CullId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CullId.GetHashCode();
 		}
 	}
 }

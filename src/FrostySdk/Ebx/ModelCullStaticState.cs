@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		{
 			// This is the same FNV-style combine as the other records. Models contributes its list
 			// hash, so the hash agrees with Equals' treatment of the list.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Models.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Models.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

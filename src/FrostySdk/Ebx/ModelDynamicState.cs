@@ -408,32 +408,32 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ObjectVariation.GetHashCode();
-			hash = (hash * 16777619) ^ ValronoGroupOverride.GetHashCode();
-			hash = (hash * 16777619) ^ Meshes.GetHashCode();
-			hash = (hash * 16777619) ^ Children.GetHashCode();
-			hash = (hash * 16777619) ^ ShaderParameterBlocks.GetHashCode();
-			hash = (hash * 16777619) ^ BoneOrPartVisibleFlags.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ObjectVariation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ValronoGroupOverride.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Meshes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Children.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShaderParameterBlocks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BoneOrPartVisibleFlags.GetHashCode();
 			// float.GetHashCode yields the same value for any two floats that == considers equal
 			// except 0.0 and -0.0, which compare equal but may hash differently.
-			hash = (hash * 16777619) ^ RenderFovDeg.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ ParentRenderFlagsMask.GetHashCode();
-			hash = (hash * 16777619) ^ RenderFlags.GetHashCode();
-			hash = (hash * 16777619) ^ StreamingPriority.GetHashCode();
-			hash = (hash * 16777619) ^ ObjectSubVariationNameHash.GetHashCode();
-			hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
-			hash = (hash * 16777619) ^ IsOcclusionTestEnable.GetHashCode();
-			hash = (hash * 16777619) ^ AlwaysUpdateTransforms.GetHashCode();
-			hash = (hash * 16777619) ^ RenderObjectStencilMask.GetHashCode();
-			hash = (hash * 16777619) ^ IsICEGreenScreenRenderable.GetHashCode();
-			hash = (hash * 16777619) ^ GlobalSubVariationOverrideTrigger.GetHashCode();
-			hash = (hash * 16777619) ^ StencilBits.GetHashCode();
-			hash = (hash * 16777619) ^ IsMeshesVisible.GetHashCode();
-			hash = (hash * 16777619) ^ WasVisibleCallback.GetHashCode();
-			hash = (hash * 16777619) ^ IncludedCullId.GetHashCode();
-			hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RenderFovDeg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParentRenderFlagsMask.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RenderFlags.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StreamingPriority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ObjectSubVariationNameHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsFirstPerson.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsOcclusionTestEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AlwaysUpdateTransforms.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RenderObjectStencilMask.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsICEGreenScreenRenderable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GlobalSubVariationOverrideTrigger.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StencilBits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsMeshesVisible.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WasVisibleCallback.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
 			return hash;
 		}
 	}

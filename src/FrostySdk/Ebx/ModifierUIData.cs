@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.FlatAmount.GetHashCode();
-			hash = (hash * 16777619) ^ this.AdditiveMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.FlatAmount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AdditiveMultiplier.GetHashCode();
 			return hash;
 		}
 	}

@@ -33,9 +33,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mixing as the other value structs, over MinMorale then MaxMorale.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ MinMorale.GetHashCode();
-			hash = (hash * 16777619) ^ MaxMorale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ MinMorale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxMorale.GetHashCode();
 			return hash;
 		}
 	}

@@ -38,12 +38,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// RefillCurve, DelayAfterDecrease and RefillMultipliers are hashed in that order.
 			// Changing the order changes the hash.
-			hash = (hash * 16777619) ^ RefillCurve.GetHashCode();
-			hash = (hash * 16777619) ^ DelayAfterDecrease.GetHashCode();
-			hash = (hash * 16777619) ^ RefillMultipliers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RefillCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DelayAfterDecrease.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RefillMultipliers.GetHashCode();
 			return hash;
 		}
 	}

@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 		{
 			// -2128831035 is the 32-bit FNV offset basis and 16777619 the FNV prime, mixed over
 			// fields in FieldIndex order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SquadLeaderAlive.GetHashCode();
-			hash = (hash * 16777619) ^ FriendliesNearby.GetHashCode();
-			hash = (hash * 16777619) ^ FriendlyNearbyRadius.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SquadLeaderAlive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FriendliesNearby.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FriendlyNearbyRadius.GetHashCode();
 			return hash;
 		}
 	}

@@ -82,8 +82,8 @@ namespace FrostySdk.Ebx
 			// FNV-1 style mix: start at the offset basis (2166136261 read as int), then multiply
 			// by 16777619 and xor in each field. Overflow wraps because the code is unchecked by
 			// default.
-			int hash = -2128831035;
-			hash = ((((hash * 16777619) ^ Id.GetHashCode()) * 16777619) ^ Name.GetHashCode()) * 16777619 ^ NameHash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((((hash * FNV1Hash.Prime) ^ Id.GetHashCode()) * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ NameHash.GetHashCode();
 			return hash;
 		}
 	}

@@ -99,8 +99,8 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1 style mix as MorphRegionPresetInfo. The lists add their reference-based
 			// hash codes.
-			int hash = -2128831035;
-			hash = (((((hash * 16777619) ^ Tweaks.GetHashCode()) * 16777619) ^ Presets.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ NameHash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (((((hash * FNV1Hash.Prime) ^ Tweaks.GetHashCode()) * FNV1Hash.Prime) ^ Presets.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ NameHash.GetHashCode();
 			return hash;
 		}
 	}

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: the offset basis -2128831035 is 2166136261 as a signed int, and
 			// 16777619 is the prime. Overflow wraps, since the project default is unchecked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Sliders.GetHashCode();
-			return (hash * 16777619) ^ CategoryId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Sliders.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CategoryId.GetHashCode();
 		}
 	}
 }

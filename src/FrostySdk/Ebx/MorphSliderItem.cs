@@ -128,15 +128,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if SliderLocalizedName or RangeData has been set to null, since their
 			// GetHashCode is called directly.
-			hash = (hash * 16777619) ^ SliderLocalizedName.GetHashCode();
-			hash = (hash * 16777619) ^ NumSliderPositions.GetHashCode();
-			hash = (hash * 16777619) ^ RangeData.GetHashCode();
-			hash = (hash * 16777619) ^ UISliderId.GetHashCode();
-			hash = (hash * 16777619) ^ OutputValueId.GetHashCode();
-			return (hash * 16777619) ^ SliderGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SliderLocalizedName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NumSliderPositions.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RangeData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UISliderId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutputValueId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SliderGuid.GetHashCode();
 		}
 	}
 }

@@ -109,12 +109,12 @@ namespace FrostySdk.Ebx
 		{
 			// The same FNV-style fold as the other value types: each field's hash XORed in after
 			// multiplying by 16777619, in FieldIndex order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ZeroIndex.GetHashCode();
-			hash = (hash * 16777619) ^ MinWeight.GetHashCode();
-			hash = (hash * 16777619) ^ MaxWeight.GetHashCode();
-			hash = (hash * 16777619) ^ NegativeInterval.GetHashCode();
-			return (hash * 16777619) ^ PositiveInterval.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ZeroIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinWeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxWeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NegativeInterval.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PositiveInterval.GetHashCode();
 		}
 	}
 }

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Blends.GetHashCode();
-			return (hash * 16777619) ^ TargetsId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Blends.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TargetsId.GetHashCode();
 		}
 	}
 }

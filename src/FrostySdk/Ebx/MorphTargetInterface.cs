@@ -86,12 +86,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// List.GetHashCode is reference-based, so this hash matches the reference comparison
 			// in Equals.
-			hash = (hash * 16777619) ^ Regions.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ NameHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Regions.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NameHash.GetHashCode();
 		}
 	}
 }

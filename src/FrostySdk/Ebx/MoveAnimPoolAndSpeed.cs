@@ -61,8 +61,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 style mix over the two fields, wrapping on overflow.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ MovementPoolType.GetHashCode()) * 16777619 ^ maxSpeed.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ MovementPoolType.GetHashCode()) * FNV1Hash.Prime ^ maxSpeed.GetHashCode();
 			return hash;
 		}
 	}

@@ -160,16 +160,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Pos is hashed by value, as Equals compares it by value.
-			hash = (hash * 16777619 ^ this.Pos.GetHashCode());
-			hash = (hash * 16777619 ^ this.Id.GetHashCode());
-			hash = (hash * 16777619 ^ this.FaceAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.IsBall.GetHashCode());
-			hash = (hash * 16777619 ^ this.IsAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.IsActor.GetHashCode());
-			hash = (hash * 16777619 ^ this.IsProp.GetHashCode());
-			return hash * 16777619 ^ this.IsMove.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Pos.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Id.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FaceAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IsBall.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IsAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IsActor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IsProp.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.IsMove.GetHashCode();
 		}
 
 		protected Vec2 _Pos = new Vec2();

@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
             // unchecked lets the multiply wrap around instead of throwing on overflow.
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ SamplesPerSecond.GetHashCode();
-                hash = (hash * 16777619) ^ BitsPerSample.GetHashCode();
-                hash = (hash * 16777619) ^ NumChannels.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SamplesPerSecond.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BitsPerSample.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumChannels.GetHashCode();
                 return hash;
             }
         }

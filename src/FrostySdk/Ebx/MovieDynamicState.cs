@@ -149,24 +149,24 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ShaderBlockHandles.GetHashCode();
-                hash = (hash * 16777619) ^ MovieLength.GetHashCode();
-                hash = (hash * 16777619) ^ Streams.GetHashCode();
-                hash = (hash * 16777619) ^ PbrMovieTexture.GetHashCode();
-                hash = (hash * 16777619) ^ PbrId.GetHashCode();
-                hash = (hash * 16777619) ^ Volume.GetHashCode();
-                hash = (hash * 16777619) ^ PbrElapsedTimeInSeconds.GetHashCode();
-                hash = (hash * 16777619) ^ CurrentlySelectedPbrId.GetHashCode();
-                hash = (hash * 16777619) ^ PbrLanguage.GetHashCode();
-                hash = (hash * 16777619) ^ PbrPlaybackSpeed.GetHashCode();
-                hash = (hash * 16777619) ^ RenderSideTimingMode.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ UseRenderTiming.GetHashCode();
-                hash = (hash * 16777619) ^ PlayFullScreen.GetHashCode();
-                hash = (hash * 16777619) ^ Paused.GetHashCode();
-                hash = (hash * 16777619) ^ PreBuffering.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ShaderBlockHandles.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MovieLength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Streams.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PbrMovieTexture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PbrId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Volume.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PbrElapsedTimeInSeconds.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CurrentlySelectedPbrId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PbrLanguage.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PbrPlaybackSpeed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RenderSideTimingMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseRenderTiming.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayFullScreen.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Paused.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreBuffering.GetHashCode();
                 return hash;
             }
         }

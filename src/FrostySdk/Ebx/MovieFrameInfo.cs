@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis and multiply by the prime before
 			// XORing in each field. It uses the same three fields as Equals, so equal frames hash
 			// equally.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TimeStamp.GetHashCode();
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			return hash * 16777619 ^ Size.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TimeStamp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Size.GetHashCode();
 		}
 	}
 }

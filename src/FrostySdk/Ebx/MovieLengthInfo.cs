@@ -67,7 +67,7 @@ public class MovieLengthInfo
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
+		int hash = FNV1Hash.Init;
 		hash = (int)((long)((long)hash * 16777619L) ^ (long)PbrId.GetHashCode());
 		return (int)((long)((long)hash * 16777619L) ^ (long)MovieLength.GetHashCode());
 	}

@@ -328,7 +328,7 @@ public class MovieSeekMetaData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
+		int hash = FNV1Hash.Init;
 		hash = (int)((long)((long)hash * 16777619L) ^ (long)SegmentSize.GetHashCode());
 		// Hashes the list object itself, which matches the reference comparison in Equals.
 		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioPrivateData.GetHashCode());

@@ -274,33 +274,33 @@ namespace FrostySdk.Ebx
 			{
 				// 2166136261 is above int.MaxValue, so the cast reinterprets its bits as a
 				// negative int.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Every object field must be non-null here or GetHashCode throws; the initializers
 				// give non-null starting values.
-				result = result * 16777619 ^ IfIDeleteThisOtherStuffBreaks.GetHashCode();
-				result = result * 16777619 ^ FullScreenDefaultColor.GetHashCode();
-				result = result * 16777619 ^ ShaderBlockTextures.GetHashCode();
-				result = result * 16777619 ^ SubtitleName.GetHashCode();
-				result = result * 16777619 ^ AudioTrackId.GetHashCode();
-				result = result * 16777619 ^ MovieName.GetHashCode();
-				result = result * 16777619 ^ BufferSize.GetHashCode();
-				result = result * 16777619 ^ LanguageOverride.GetHashCode();
-				result = result * 16777619 ^ AspectRatio.GetHashCode();
-				result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-				result = result * 16777619 ^ DebugIndex.GetHashCode();
-				result = result * 16777619 ^ SyncAudioEndThreshold.GetHashCode();
-				result = result * 16777619 ^ TextureCount.GetHashCode();
-				result = result * 16777619 ^ SyncAudioStartThreshold.GetHashCode();
-				result = result * 16777619 ^ SyncAudioPitch.GetHashCode();
-				result = result * 16777619 ^ DecoderThreads.GetHashCode();
-				result = result * 16777619 ^ StopFrame.GetHashCode();
-				result = result * 16777619 ^ Loop.GetHashCode();
-				result = result * 16777619 ^ SyncAudioToSim.GetHashCode();
-				result = result * 16777619 ^ StreamInNextMovie.GetHashCode();
-				result = result * 16777619 ^ DisableWorldRendering.GetHashCode();
-				result = result * 16777619 ^ Preload.GetHashCode();
-				result = result * 16777619 ^ UseSimTime.GetHashCode();
-				result = result * 16777619 ^ DebugHandle.GetHashCode();
+				result = result * FNV1Hash.Prime ^ IfIDeleteThisOtherStuffBreaks.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FullScreenDefaultColor.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ShaderBlockTextures.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SubtitleName.GetHashCode();
+				result = result * FNV1Hash.Prime ^ AudioTrackId.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MovieName.GetHashCode();
+				result = result * FNV1Hash.Prime ^ BufferSize.GetHashCode();
+				result = result * FNV1Hash.Prime ^ LanguageOverride.GetHashCode();
+				result = result * FNV1Hash.Prime ^ AspectRatio.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DebugIndex.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SyncAudioEndThreshold.GetHashCode();
+				result = result * FNV1Hash.Prime ^ TextureCount.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SyncAudioStartThreshold.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SyncAudioPitch.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DecoderThreads.GetHashCode();
+				result = result * FNV1Hash.Prime ^ StopFrame.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Loop.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SyncAudioToSim.GetHashCode();
+				result = result * FNV1Hash.Prime ^ StreamInNextMovie.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DisableWorldRendering.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Preload.GetHashCode();
+				result = result * FNV1Hash.Prime ^ UseSimTime.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DebugHandle.GetHashCode();
 				return result;
 			}
 		}

@@ -121,16 +121,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = result * 16777619 ^ ChunkReqId.GetHashCode();
-				result = result * 16777619 ^ ChunkPresentationTime.GetHashCode();
-				result = result * 16777619 ^ ChunkDataSize.GetHashCode();
-				result = result * 16777619 ^ ChunkNum.GetHashCode();
-				result = result * 16777619 ^ ChunkDataOffset.GetHashCode();
-				result = result * 16777619 ^ LastChunkNum.GetHashCode();
-				result = result * 16777619 ^ NextChunkNum.GetHashCode();
-				result = result * 16777619 ^ FieldFlagOverride0.GetHashCode();
-				result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ ChunkReqId.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ChunkPresentationTime.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ChunkDataSize.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ChunkNum.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ChunkDataOffset.GetHashCode();
+				result = result * FNV1Hash.Prime ^ LastChunkNum.GetHashCode();
+				result = result * FNV1Hash.Prime ^ NextChunkNum.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}

@@ -160,20 +160,20 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = result * 16777619 ^ PrivateData.GetHashCode();
-				result = result * 16777619 ^ ResourceGuid.GetHashCode();
-				result = result * 16777619 ^ SamplesPerSecond.GetHashCode();
-				result = result * 16777619 ^ VideoWidth.GetHashCode();
-				result = result * 16777619 ^ VideoHeight.GetHashCode();
-				result = result * 16777619 ^ unused.GetHashCode();
-				result = result * 16777619 ^ FormatGuid.GetHashCode();
-				result = result * 16777619 ^ ReqId.GetHashCode();
-				result = result * 16777619 ^ NumChannels.GetHashCode();
-				result = result * 16777619 ^ BitsPerSample.GetHashCode();
-				result = result * 16777619 ^ StreamKind.GetHashCode();
-				result = result * 16777619 ^ VideoFps.GetHashCode();
-				result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ PrivateData.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ResourceGuid.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SamplesPerSecond.GetHashCode();
+				result = result * FNV1Hash.Prime ^ VideoWidth.GetHashCode();
+				result = result * FNV1Hash.Prime ^ VideoHeight.GetHashCode();
+				result = result * FNV1Hash.Prime ^ unused.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FormatGuid.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ReqId.GetHashCode();
+				result = result * FNV1Hash.Prime ^ NumChannels.GetHashCode();
+				result = result * FNV1Hash.Prime ^ BitsPerSample.GetHashCode();
+				result = result * FNV1Hash.Prime ^ StreamKind.GetHashCode();
+				result = result * FNV1Hash.Prime ^ VideoFps.GetHashCode();
+				result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return result;
 			}
 		}

@@ -36,8 +36,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = result * 16777619 ^ unused.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ unused.GetHashCode();
 				return result;
 			}
 		}

@@ -46,9 +46,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AwardStat.GetHashCode();
-			return (hash * 16777619) ^ PlotFlags.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AwardStat.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PlotFlags.GetHashCode();
 		}
 
 		protected PointerRef _AwardStat;

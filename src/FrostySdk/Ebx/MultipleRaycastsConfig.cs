@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ StartOffset.GetHashCode());
-			hash = ((hash * 16777619) ^ Offset.GetHashCode());
-			return (hash * 16777619) ^ Count.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ StartOffset.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Offset.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ Count.GetHashCode();
 		}
 	}
 }

@@ -82,8 +82,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 style mix over the three fields, wrapping on overflow.
-			int hash = -2128831035;
-			hash = (((hash * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ IsLimitedModePlayable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (((hash * FNV1Hash.Prime) ^ this.Asset.GetHashCode()) * FNV1Hash.Prime ^ Id.GetHashCode()) * FNV1Hash.Prime ^ IsLimitedModePlayable.GetHashCode();
 			return hash;
 		}
 	}

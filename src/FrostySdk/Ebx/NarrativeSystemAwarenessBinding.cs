@@ -144,15 +144,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing. The seed is the 32-bit offset basis as a signed int, and 16777619
 			// is the FNV prime. Multiplication wraps silently when the build is unchecked.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PA2Enable.GetHashCode();
-			hash = (hash * 16777619) ^ PA2PrimaryTargetEnable.GetHashCode();
-			hash = (hash * 16777619) ^ PA2PrimaryTargetPosition.GetHashCode();
-			hash = (hash * 16777619) ^ PA2GlanceTargetEnable.GetHashCode();
-			hash = (hash * 16777619) ^ PA2GlanceTargetPosition.GetHashCode();
-			hash = (hash * 16777619) ^ FacingEnable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PA2Enable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PA2PrimaryTargetEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PA2PrimaryTargetPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PA2GlanceTargetEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PA2GlanceTargetPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FacingEnable.GetHashCode();
 			// A null AntRef, stored through a setter, throws here.
-			return (hash * 16777619) ^ FacingAngle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FacingAngle.GetHashCode();
 		}
 	}
 }

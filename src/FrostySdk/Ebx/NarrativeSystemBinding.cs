@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the awareness binding. The fields are hashed in declaration
 			// order, so reordering them changes every hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CharacterNarrativeState.GetHashCode();
-			hash = (hash * 16777619) ^ CharacterNarrativePrevState.GetHashCode();
-			hash = (hash * 16777619) ^ CharacterInNonCombatMode.GetHashCode();
-			return (hash * 16777619) ^ CharacterInTransition.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CharacterNarrativeState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterNarrativePrevState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterInNonCombatMode.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CharacterInTransition.GetHashCode();
 		}
 	}
 }

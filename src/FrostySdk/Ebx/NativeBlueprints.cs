@@ -49,12 +49,12 @@ namespace FrostySdk.Ebx
 				// The FNV-1a offset basis 2166136261 does not fit in an int, so the cast wraps it
 				// to -2128831035. Inside unchecked, the multiply by the FNV prime 16777619 may
 				// overflow and wrap instead of throwing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each field is folded in with a multiply and then an xor, so the result depends
 				// on field order. Equal InEventHash/OutEventHash pairs always give equal hashes,
 				// which keeps this consistent with Equals.
-				hash = (hash * 16777619) ^ InEventHash.GetHashCode();
-				hash = (hash * 16777619) ^ OutEventHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InEventHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OutEventHash.GetHashCode();
 				return hash;
 			}
 		}
@@ -415,15 +415,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// The hash uses the same FNV-style fold as Equals, in the same field order, so
 				// fields that compare equal also hash equal.
-				hash = (hash * 16777619) ^ HeaderFontColor.GetHashCode();
-				hash = (hash * 16777619) ^ ColumnName.GetHashCode();
-				hash = (hash * 16777619) ^ HeaderTextAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ ElementTextAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ ColumnType.GetHashCode();
-				hash = (hash * 16777619) ^ MaxWidth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeaderFontColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColumnName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeaderTextAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ElementTextAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColumnType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxWidth.GetHashCode();
 				return hash;
 			}
 		}
@@ -520,16 +520,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ HeaderBackgroundFillColor.GetHashCode();
-				hash = (hash * 16777619) ^ FontColor.GetHashCode();
-				hash = (hash * 16777619) ^ DamageLogColumnData.GetHashCode();
-				hash = (hash * 16777619) ^ HeaderHeight.GetHashCode();
-				hash = (hash * 16777619) ^ HeaderFontStyle.GetHashCode();
-				hash = (hash * 16777619) ^ ExtraPadding.GetHashCode();
-				hash = (hash * 16777619) ^ LineHeight.GetHashCode();
-				hash = (hash * 16777619) ^ FontStyle.GetHashCode();
-				hash = (hash * 16777619) ^ Margin.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ HeaderBackgroundFillColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FontColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DamageLogColumnData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeaderHeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeaderFontStyle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExtraPadding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LineHeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FontStyle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Margin.GetHashCode();
 				return hash;
 			}
 		}

@@ -101,13 +101,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PredictedCoverStateEnum.GetHashCode();
-			hash = (hash * 16777619) ^ LowEdgeBlocked.GetHashCode();
-			hash = (hash * 16777619) ^ CoverRelativeSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ CoverPrevented.GetHashCode();
-			hash = (hash * 16777619) ^ EnteringCover.GetHashCode();
-			return (hash * 16777619) ^ ExitingCover.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PredictedCoverStateEnum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LowEdgeBlocked.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoverRelativeSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoverPrevented.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnteringCover.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ExitingCover.GetHashCode();
 		}
 
 		protected AntRef _PredictedCoverStateEnum = new AntRef();

@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 			{
 				// The same FNV-style mixing as in the other value types, applied over the three
 				// floats in declaration order.
-				int n = (int)2166136261;
-				n = (n * 16777619) ^ DropOffRadius.GetHashCode();
-				n = (n * 16777619) ^ VerticalOffsetDistance.GetHashCode();
-				n = (n * 16777619) ^ DynamicEdgeLengthOffset.GetHashCode();
+				int n = FNV1Hash.Init;
+				n = (n * FNV1Hash.Prime) ^ DropOffRadius.GetHashCode();
+				n = (n * FNV1Hash.Prime) ^ VerticalOffsetDistance.GetHashCode();
+				n = (n * FNV1Hash.Prime) ^ DynamicEdgeLengthOffset.GetHashCode();
 				return n;
 			}
 		}

@@ -155,16 +155,16 @@ namespace FrostySdk.Ebx
             // FNV-1a offset basis and prime. The unchecked block lets the multiply wrap instead of
             // throwing on overflow. A field added to Equals should also be mixed in here, so that
             // equal objects keep equal hashes.
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Color.GetHashCode();
-            hash = (hash * 16777619) ^ Title.GetHashCode();
-            hash = (hash * 16777619) ^ Unit.GetHashCode();
-            hash = (hash * 16777619) ^ MaxValue.GetHashCode();
-            hash = (hash * 16777619) ^ ClampMax.GetHashCode();
-            hash = (hash * 16777619) ^ ClampMin.GetHashCode();
-            hash = (hash * 16777619) ^ DrawInGraph.GetHashCode();
-            hash = (hash * 16777619) ^ DrawInStats.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Title.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Unit.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClampMax.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClampMin.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DrawInGraph.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DrawInStats.GetHashCode();
             return hash;
             }
         }

@@ -63,10 +63,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ InfoTypeData.GetHashCode();
-            hash = (hash * 16777619) ^ InfoType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InfoTypeData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InfoType.GetHashCode();
             return hash;
             }
         }

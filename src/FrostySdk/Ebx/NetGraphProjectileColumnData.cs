@@ -93,12 +93,12 @@ namespace FrostySdk.Ebx
             {
             // FNV-1a style hash over the same four fields that Equals compares. Keep the two lists
             // in step.
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ FontColor.GetHashCode();
-            hash = (hash * 16777619) ^ TextAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ ColumnType.GetHashCode();
-            hash = (hash * 16777619) ^ MaxWidth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FontColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ColumnType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxWidth.GetHashCode();
             return hash;
             }
         }

@@ -143,17 +143,17 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ ClientFiredString.GetHashCode();
-            hash = (hash * 16777619) ^ ClientHitString.GetHashCode();
-            hash = (hash * 16777619) ^ ServerHitString.GetHashCode();
-            hash = (hash * 16777619) ^ FontStyle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClientFiredString.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClientHitString.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ServerHitString.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FontStyle.GetHashCode();
             // Hashes the list object itself, so the hash changes when the list is replaced but not
             // when its contents change.
-            hash = (hash * 16777619) ^ ColumnData.GetHashCode();
-            hash = (hash * 16777619) ^ LineHeight.GetHashCode();
-            hash = (hash * 16777619) ^ Margin.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ColumnData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LineHeight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Margin.GetHashCode();
             return hash;
             }
         }

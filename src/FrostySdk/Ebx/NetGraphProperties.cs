@@ -94,12 +94,12 @@ namespace FrostySdk.Ebx
             {
             // Mixes the four fields in declaration order. Reordering these lines changes every
             // hash value, though equality is unaffected.
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ GraphGridColor.GetHashCode();
-            hash = (hash * 16777619) ^ GraphBorderColor.GetHashCode();
-            hash = (hash * 16777619) ^ GraphNumHeightDividers.GetHashCode();
-            hash = (hash * 16777619) ^ GraphVertLineIntervals.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GraphGridColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GraphBorderColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GraphNumHeightDividers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GraphVertLineIntervals.GetHashCode();
             return hash;
             }
         }

@@ -145,13 +145,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ NetworkedBools.GetHashCode();
-            hash = (hash * 16777619) ^ BoolsMemoryOffset.GetHashCode();
-            hash = (hash * 16777619) ^ BoolCount.GetHashCode();
-            hash = (hash * 16777619) ^ IntDescriptors.GetHashCode();
-            hash = (hash * 16777619) ^ FloatDescriptors.GetHashCode();
-            hash = (hash * 16777619) ^ QuatDescriptors.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ NetworkedBools.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoolsMemoryOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoolCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntDescriptors.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FloatDescriptors.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ QuatDescriptors.GetHashCode();
             return hash;
         }
     }

@@ -134,14 +134,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// This calls GetHashCode on each CString, so a field that is null throws here
 				// while Equals would still work through the string casts.
-				hash = (hash * 16777619) ^ NameSid.GetHashCode();
-				hash = (hash * 16777619) ^ DescriptionSid.GetHashCode();
-				hash = (hash * 16777619) ^ ImageName.GetHashCode();
-				hash = (hash * 16777619) ^ Code.GetHashCode();
-				return (hash * 16777619) ^ Group.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NameSid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DescriptionSid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ImageName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Code.GetHashCode();
+				return (hash * FNV1Hash.Prime) ^ Group.GetHashCode();
 			}
 		}
 	}

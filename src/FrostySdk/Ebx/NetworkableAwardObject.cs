@@ -202,16 +202,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ NameSid.GetHashCode();
-				hash = (hash * 16777619) ^ DescriptionSid.GetHashCode();
-				hash = (hash * 16777619) ^ Code.GetHashCode();
-				hash = (hash * 16777619) ^ Group.GetHashCode();
-				hash = (hash * 16777619) ^ Gained.GetHashCode();
-				hash = (hash * 16777619) ^ MinimumRequiredCriteria.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ NameSid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DescriptionSid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Code.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Group.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Gained.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinimumRequiredCriteria.GetHashCode();
 				// Hashes the list reference, which agrees with the reference comparison in Equals.
-				hash = (hash * 16777619) ^ Criteria.GetHashCode();
-				return (hash * 16777619) ^ Completed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Criteria.GetHashCode();
+				return (hash * FNV1Hash.Prime) ^ Completed.GetHashCode();
 			}
 		}
 	}

@@ -115,11 +115,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ ActiveBoostsBoostDataName.GetHashCode();
-				hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-				hash = (hash * 16777619) ^ BoostAmountPercentage.GetHashCode();
-				return (hash * 16777619) ^ FlaggedForRemoval.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ActiveBoostsBoostDataName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BoostAmountPercentage.GetHashCode();
+				return (hash * FNV1Hash.Prime) ^ FlaggedForRemoval.GetHashCode();
 			}
 		}
 	}

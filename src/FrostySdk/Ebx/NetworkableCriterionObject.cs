@@ -74,9 +74,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ AimValue.GetHashCode();
-                return (hash * 16777619) ^ Value.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ AimValue.GetHashCode();
+                return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
             }
         }
     }

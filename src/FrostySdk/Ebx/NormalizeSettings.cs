@@ -64,13 +64,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = -2128831035;
-            result = result * 16777619 ^ Velocity.GetHashCode();
-            result = result * 16777619 ^ Upper.GetHashCode();
-            result = result * 16777619 ^ Maximum.GetHashCode();
-            result = result * 16777619 ^ Minimum.GetHashCode();
-            result = result * 16777619 ^ Lower.GetHashCode();
-            result = result * 16777619 ^ Normalize.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = result * FNV1Hash.Prime ^ Velocity.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Upper.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Maximum.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Minimum.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Lower.GetHashCode();
+            result = result * FNV1Hash.Prime ^ Normalize.GetHashCode();
             return result;
         }
     }

@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ ArgumentType.GetHashCode();
-			hash = hash * 16777619 ^ ArgumentString.GetHashCode();
-			hash = hash * 16777619 ^ Argument.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ ArgumentType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ArgumentString.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Argument.GetHashCode();
 			return hash;
 		}
 	}

@@ -88,13 +88,13 @@ namespace FrostySdk.Ebx
             // FNV-style mixing: start from the offset basis, then multiply by the prime and XOR in
             // each field's hash. The int multiplication wraps on overflow without error in the
             // default unchecked context.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Env.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Env.GetHashCode();
             // This hashes the CString itself while Equals compares its string form, so equal
             // records get equal hashes only if CString hashes by its text.
-            hash = (hash * 16777619) ^ BaseUrl.GetHashCode();
-            hash = (hash * 16777619) ^ NucleusClientId.GetHashCode();
-            return (hash * 16777619) ^ NucleusS2SClientId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BaseUrl.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NucleusClientId.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ NucleusS2SClientId.GetHashCode();
         }
     }
 }

@@ -79,11 +79,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashCode = unchecked((int)2166136261);
-			hashCode = (hashCode * 16777619) ^ Category.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ DispatchId.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ CullIdHandle.GetHashCode();
+			var hashCode = FNV1Hash.Init;
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Category.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ DispatchId.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ CullIdHandle.GetHashCode();
 			return hashCode;
 		}
 

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashCode = unchecked((int)2166136261);
-			hashCode = (hashCode * 16777619) ^ Visible.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			var hashCode = FNV1Hash.Init;
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Visible.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hashCode;
 		}
 

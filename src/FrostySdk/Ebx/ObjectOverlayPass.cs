@@ -44,8 +44,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashCode = unchecked((int)2166136261);
-			hashCode = (hashCode * 16777619) ^ DepthState.GetHashCode();
+			var hashCode = FNV1Hash.Init;
+			hashCode = (hashCode * FNV1Hash.Prime) ^ DepthState.GetHashCode();
 			return hashCode;
 		}
 

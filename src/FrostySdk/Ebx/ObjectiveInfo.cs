@@ -27,8 +27,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ WaveObjectiveType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ WaveObjectiveType.GetHashCode();
 			return hash;
 		}
 	}

@@ -88,10 +88,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.Blueprint.GetHashCode();
-			hash = hash * 16777619 ^ this.MenuBlueprint.GetHashCode();
-			return hash * 16777619 ^ this.ObjectiveLevel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Blueprint.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.MenuBlueprint.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.ObjectiveLevel.GetHashCode();
 		}
     }
 }

@@ -125,13 +125,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 
-			result = result * 16777619 ^ CoverageValue.GetHashCode();
-			result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			result = result * 16777619 ^ OccluderHighPriority.GetHashCode();
-			result = result * 16777619 ^ OccluderIsConservative.GetHashCode();
-			result = result * 16777619 ^ DoubledSided.GetHashCode();
+			result = result * FNV1Hash.Prime ^ CoverageValue.GetHashCode();
+			result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			result = result * FNV1Hash.Prime ^ OccluderHighPriority.GetHashCode();
+			result = result * FNV1Hash.Prime ^ OccluderIsConservative.GetHashCode();
+			result = result * FNV1Hash.Prime ^ DoubledSided.GetHashCode();
 
 			return result;
 		}

@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 
-			result = result * 16777619 ^ Transform.GetHashCode();
-			result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			result = result * 16777619 ^ Visible.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Transform.GetHashCode();
+			result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Visible.GetHashCode();
 
 			return result;
 		}

@@ -40,10 +40,10 @@ namespace FrostySdk.Ebx
 			{
 				// Same FNV-style mixing as MetalData; a change to field order changes the hash but
 				// not equality.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ OcclusionTestLayers.GetHashCode();
-				hash = (hash * 16777619) ^ OcclusionTestQuadrants.GetHashCode();
-				hash = (hash * 16777619) ^ OnlyTestTopHalfOfTarget.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ OcclusionTestLayers.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OcclusionTestQuadrants.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OnlyTestTopHalfOfTarget.GetHashCode();
 				return hash;
 			}
 		}

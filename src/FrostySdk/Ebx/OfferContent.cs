@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 
-			result = result * 16777619 ^ CurrencyItem.GetHashCode();
-			result = result * 16777619 ^ Item.GetHashCode();
-			result = result * 16777619 ^ Count.GetHashCode();
+			result = result * FNV1Hash.Prime ^ CurrencyItem.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Item.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Count.GetHashCode();
 
 			return result;
 		}

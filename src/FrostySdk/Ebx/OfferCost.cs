@@ -178,16 +178,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 
-			result = result * 16777619 ^ ps4EntitlementId.GetHashCode();
-			result = result * 16777619 ^ pcEntitlementId.GetHashCode();
-			result = result * 16777619 ^ xoneEntitlementId.GetHashCode();
-			result = result * 16777619 ^ CurrencyItem.GetHashCode();
-			result = result * 16777619 ^ Item.GetHashCode();
-			result = result * 16777619 ^ StoreItemId.GetHashCode();
-			result = result * 16777619 ^ CostType.GetHashCode();
-			result = result * 16777619 ^ Cost.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ps4EntitlementId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ pcEntitlementId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ xoneEntitlementId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ CurrencyItem.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Item.GetHashCode();
+			result = result * FNV1Hash.Prime ^ StoreItemId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ CostType.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Cost.GetHashCode();
 
 			return result;
 		}

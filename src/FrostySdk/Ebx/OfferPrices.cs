@@ -69,10 +69,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 
-			result = result * 16777619 ^ Alias.GetHashCode();
-			result = result * 16777619 ^ Costs.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Alias.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Costs.GetHashCode();
 
 			return result;
 		}

@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 
-			result = result * 16777619 ^ Id.GetHashCode();
-			result = result * 16777619 ^ Enabled.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Id.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Enabled.GetHashCode();
 
 			return result;
 		}

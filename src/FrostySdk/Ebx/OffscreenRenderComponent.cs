@@ -146,13 +146,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style seeding: start at the offset basis, then multiply by the prime and xor
 			// in each field; int overflow wraps because the project compiles unchecked.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ SceneExposureMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ HdrExposureMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			hash = (hash * 16777619) ^ CustomOffscreenView.GetHashCode();
-			hash = (hash * 16777619) ^ EnableFxaa.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SceneExposureMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HdrExposureMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CustomOffscreenView.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnableFxaa.GetHashCode();
 			return hash;
 		}
 	}

@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ CurrentOffsetScalar.GetHashCode());
-			hash = ((hash * 16777619) ^ TargetOffset.GetHashCode());
-			return (hash * 16777619) ^ OffsetCorrection.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ CurrentOffsetScalar.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TargetOffset.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ OffsetCorrection.GetHashCode();
 		}
 	}
 }

@@ -319,26 +319,26 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ParticleColorScale.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ EnlightenColorScale.GetHashCode();
-			hash = (hash * 16777619) ^ Radius.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
-			hash = (hash * 16777619) ^ EnlightenColorMode.GetHashCode();
-			hash = (hash * 16777619) ^ Intensity.GetHashCode();
-			hash = (hash * 16777619) ^ IntensityMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ AttenuationOffset.GetHashCode();
-			hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-			hash = (hash * 16777619) ^ DirectLightEnable.GetHashCode();
-			hash = (hash * 16777619) ^ EnlightenEnable.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCacheEnable.GetHashCode();
-			hash = (hash * 16777619) ^ SpecularEnable.GetHashCode();
-			hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
-			hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ParticleColorScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnlightenColorScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCacheUpdateCounter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnlightenColorMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Intensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IntensityMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttenuationOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectLightEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnlightenEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCacheEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpecularEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsFirstPerson.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
 			// The last step is returned directly instead of assigned, which gives the same result
 			// as the pattern above.
-			return (hash * 16777619) ^ IncludedCullId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
 		}
 	}
 }

@@ -147,19 +147,19 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a offset basis; 2166136261 exceeds int.MaxValue, so the cast stores it as
 				// -2128831035.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// FNV prime 16777619 multiplies before each XOR, so the result depends on field
 				// order; swapping two lines changes every hash.
-				result = result * 16777619 ^ ActionStateChannel.GetHashCode();
-				result = result * 16777619 ^ SupportedChannel.GetHashCode();
-				result = result * 16777619 ^ DistanceToGroundChannel.GetHashCode();
-				result = result * 16777619 ^ MaxSpeedChannel.GetHashCode();
-				result = result * 16777619 ^ IsSprintingChannel.GetHashCode();
-				result = result * 16777619 ^ CurrentPoseChannel.GetHashCode();
-				result = result * 16777619 ^ ChangingToPoseChannel.GetHashCode();
-				result = result * 16777619 ^ GroundNormalChannel.GetHashCode();
-				result = result * 16777619 ^ GroundMaterialChannel.GetHashCode();
-				result = result * 16777619 ^ EyePositionChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ActionStateChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SupportedChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DistanceToGroundChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MaxSpeedChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ IsSprintingChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ CurrentPoseChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ChangingToPoseChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ GroundNormalChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ GroundMaterialChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ EyePositionChannel.GetHashCode();
 				return result;
 			}
 		}

@@ -68,12 +68,12 @@ namespace FrostySdk.Ebx
 		{
 			// This is FNV-style mixing: an offset basis of 2166136261 and a prime of 16777619. The
 			// int multiply wraps silently in the default unchecked context.
-			var hash = unchecked((int)2166136261);
+			var hash = FNV1Hash.Init;
 
 			// The order of the mixing steps matters. Swapping two lines changes every hash value,
 			// though equality is unaffected.
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ TransformSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 
 			return hash;
 		}

@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed. Multiplying by 16777619 overflows and wraps, which is intended for
 			// hashing under default unchecked arithmetic.
-			var hash = unchecked((int)2166136261);
+			var hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ TransformSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 
 			return hash;
 		}

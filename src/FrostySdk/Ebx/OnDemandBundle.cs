@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style offset basis; unchecked lets the multiply wrap instead of throwing
 				// on overflow.
-				int hashcode = (int)2166136261;
+				int hashcode = FNV1Hash.Init;
 
-				hashcode = (hashcode * 16777619) ^ SuperBundle.GetHashCode();
-				hashcode = (hashcode * 16777619) ^ BundleHash.GetHashCode();
+				hashcode = (hashcode * FNV1Hash.Prime) ^ SuperBundle.GetHashCode();
+				hashcode = (hashcode * FNV1Hash.Prime) ^ BundleHash.GetHashCode();
 
 				return hashcode;
 			}

@@ -92,20 +92,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Normal.GetHashCode();
-			hash = hash * 16777619 ^ ImpactTransform.GetHashCode();
-			hash = hash * 16777619 ^ HitMaterial.GetHashCode();
-			hash = hash * 16777619 ^ Velocity.GetHashCode();
-			hash = hash * 16777619 ^ PartId.GetHashCode();
-			hash = hash * 16777619 ^ AttackerPartId.GetHashCode();
-			hash = hash * 16777619 ^ DamageModifier.GetHashCode();
-			hash = hash * 16777619 ^ ForceModifier.GetHashCode();
-			hash = hash * 16777619 ^ SourceItemHash.GetHashCode();
-			hash = hash * 16777619 ^ Damage.GetHashCode();
-			hash = hash * 16777619 ^ IsFromAoE.GetHashCode();
-			hash = hash * 16777619 ^ IsWeakPointBonusAllowed.GetHashCode();
-			hash = hash * 16777619 ^ InvertChracterTargetMask.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Normal.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ImpactTransform.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HitMaterial.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Velocity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PartId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AttackerPartId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DamageModifier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ForceModifier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SourceItemHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Damage.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsFromAoE.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsWeakPointBonusAllowed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InvertChracterTargetMask.GetHashCode();
 			return hash;
 		}
 	}

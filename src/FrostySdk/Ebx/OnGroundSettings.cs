@@ -65,12 +65,12 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Same 16777619 multiply-XOR chain as the other settings structs; a null curve throws
 			// here.
-			hash = (hash * 16777619 ^ this.Inertia.GetHashCode());
-			hash = (hash * 16777619 ^ this.InertiaOverDistanceCurve.GetHashCode());
-			return hash * 16777619 ^ this.UseInertiaOverDistanceCurve.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Inertia.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.InertiaOverDistanceCurve.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.UseInertiaOverDistanceCurve.GetHashCode();
 		}
 		
 		protected float _Inertia;

@@ -644,52 +644,52 @@ namespace FrostySdk.Ebx
 		{
 			// 2166136261 does not fit in int, so it is reinterpreted as a negative int bit
 			// pattern. The unchecked keyword is what allows that cast from a constant.
-			var hash = unchecked((int)2166136261);
+			var hash = FNV1Hash.Init;
 			// Products overflow int on almost every step and rely on wrapping, which is the
 			// default when overflow checking is off for the project. For example, starting value ×
 			// 16777619 keeps only the low 32 bits before the xor.
-			hash = (hash * 16777619) ^ _DefensePlay.GetHashCode();
-			hash = ((hash * 16777619) ^ _OffensePlay.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ _DefensePlay.GetHashCode();
+			hash = ((hash * FNV1Hash.Prime) ^ _OffensePlay.GetHashCode());
 			// Enums hash as their underlying integer value, so two different enum types holding
 			// the same number contribute alike.
-			hash = ((hash * 16777619) ^ _TimeoutTeam.GetHashCode());
-			hash = ((hash * 16777619) ^ _HomeTimeouts.GetHashCode());
-			hash = ((hash * 16777619) ^ _Quarter.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _TimeoutTeam.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _HomeTimeouts.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _Quarter.GetHashCode());
 			// Float hashes come from the bit pattern, so 0.0 and -0.0 can hash differently even
 			// though == treats them as equal.
-			hash = ((hash * 16777619) ^ _MaxPlayArtDelay.GetHashCode());
-			hash = ((hash * 16777619) ^ _LineOfScrimmage.GetHashCode());
-			hash = ((hash * 16777619) ^ _SlowDown.GetHashCode());
-			hash = ((hash * 16777619) ^ _AwayTimeouts.GetHashCode());
-			hash = ((hash * 16777619) ^ _StoryDrive.GetHashCode());
-			hash = ((hash * 16777619) ^ _AwayScore.GetHashCode());
-			hash = ((hash * 16777619) ^ _QuarterTimeAdjustment.GetHashCode());
-			hash = ((hash * 16777619) ^ _OffTeam.GetHashCode());
-			hash = ((hash * 16777619) ^ _SoloEligibleReceiverId.GetHashCode());
-			hash = ((hash * 16777619) ^ _MinPlayArtDelay.GetHashCode());
-			hash = ((hash * 16777619) ^ _TimeOnClock.GetHashCode());
-			hash = ((hash * 16777619) ^ _YardsToGo.GetHashCode());
-			hash = ((hash * 16777619) ^ _AwayScoreAdjustment.GetHashCode());
-			hash = ((hash * 16777619) ^ _Down.GetHashCode());
-			hash = ((hash * 16777619) ^ _HomeScore.GetHashCode());
-			hash = ((hash * 16777619) ^ _FieldOrientation.GetHashCode());
-			hash = ((hash * 16777619) ^ _HomeScoreAdjustment.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _MaxPlayArtDelay.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _LineOfScrimmage.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _SlowDown.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _AwayTimeouts.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _StoryDrive.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _AwayScore.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _QuarterTimeAdjustment.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _OffTeam.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _SoloEligibleReceiverId.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _MinPlayArtDelay.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _TimeOnClock.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _YardsToGo.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _AwayScoreAdjustment.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _Down.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _HomeScore.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _FieldOrientation.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _HomeScoreAdjustment.GetHashCode());
 			// Bool hashes are 1 for true and 0 for false. A false flag changes the hash only
 			// through the multiply that comes before the xor.
-			hash = ((hash * 16777619) ^ _SkipTwoMinuteWarning.GetHashCode());
-			hash = ((hash * 16777619) ^ _ForcePostGame.GetHashCode());
-			hash = ((hash * 16777619) ^ _OffsetLineOfScrimmage.GetHashCode());
-			hash = ((hash * 16777619) ^ _GoToPause.GetHashCode());
-			hash = ((hash * 16777619) ^ _SkipHuddle.GetHashCode());
-			hash = ((hash * 16777619) ^ _ForceOffPlayArt.GetHashCode());
-			hash = ((hash * 16777619) ^ _ForceStopClock.GetHashCode());
-			hash = ((hash * 16777619) ^ _DisableAllPassingIcons.GetHashCode());
-			hash = ((hash * 16777619) ^ _ForceDefPlayArt.GetHashCode());
-			hash = ((hash * 16777619) ^ _IncrementalStats.GetHashCode());
-			hash = ((hash * 16777619) ^ _ForceQuickSnap.GetHashCode());
-			hash = ((hash * 16777619) ^ _GenerateStats.GetHashCode());
-			hash = ((hash * 16777619) ^ _IncrementDown.GetHashCode());
-			hash = ((hash * 16777619) ^ _HidePlayCall.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _SkipTwoMinuteWarning.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _ForcePostGame.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _OffsetLineOfScrimmage.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _GoToPause.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _SkipHuddle.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _ForceOffPlayArt.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _ForceStopClock.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _DisableAllPassingIcons.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _ForceDefPlayArt.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _IncrementalStats.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _ForceQuickSnap.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _GenerateStats.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _IncrementDown.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ _HidePlayCall.GetHashCode());
 			// The result depends on field order. Reordering these lines changes every stored or
 			// cached hash, though equal objects still hash equally.
 			return hash;

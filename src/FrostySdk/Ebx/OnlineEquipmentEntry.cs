@@ -62,11 +62,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply overflows and wraps under default unchecked arithmetic, and the result
 			// is still a valid mix.
-			hash = (hash * 16777619 ^ this.Slot.GetHashCode());
-			return hash * 16777619 ^ this.SlotName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Slot.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.SlotName.GetHashCode();
 		}
 	}
 }

@@ -86,18 +86,18 @@ namespace FrostySdk.Ebx
         {
             // FNV-1a style mixing. It starts from the offset basis written as a signed int and
             // multiplies by the FNV prime for each field.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The multiplication is meant to wrap around, so overflow must not throw.
             unchecked
             {
 				// The fields are mixed in the same order Equals compares them. Any field added to
 				// Equals must be added here too.
-				hash = (hash * 16777619) ^ MajorWin.GetHashCode();
-				hash = (hash * 16777619) ^ Win.GetHashCode();
-				hash = (hash * 16777619) ^ MinorWin.GetHashCode();
-				hash = (hash * 16777619) ^ MajorLoss.GetHashCode();
-				hash = (hash * 16777619) ^ Loss.GetHashCode();
-				hash = (hash * 16777619) ^ MinorLoss.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MajorWin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Win.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinorWin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MajorLoss.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Loss.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinorLoss.GetHashCode();
 			}
 			return hash;
         }

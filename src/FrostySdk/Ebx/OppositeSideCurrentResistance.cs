@@ -38,11 +38,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hashcode = (int)2166136261;
+				int hashcode = FNV1Hash.Init;
 
 				// Uses the list's reference hash, matching Equals; would throw if the list were
 				// set to null.
-				hashcode = (hashcode * 16777619) ^ OppositeCurrentResistance.GetHashCode();
+				hashcode = (hashcode * FNV1Hash.Prime) ^ OppositeCurrentResistance.GetHashCode();
 
 				return hashcode;
 			}

@@ -52,10 +52,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is the FNV-1a offset basis and prime. The fields are mixed in the same order
 			// that Equals compares them, so equal items hash alike.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ DisplayName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ DisplayName.GetHashCode();
 			// The multiplication can overflow. It wraps, because the default context is unchecked.
-			return hash * 16777619 ^ Default.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Default.GetHashCode();
 		}
 
 		protected LocalizedStringReference _DisplayName = new LocalizedStringReference();

@@ -81,10 +81,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BundleRef.GetHashCode();
-			hash = hash * 16777619 ^ InstallGroupName.GetHashCode();
-			return hash * 16777619 ^ DLCInstallPackageName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BundleRef.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InstallGroupName.GetHashCode();
+			return hash * FNV1Hash.Prime ^ DLCInstallPackageName.GetHashCode();
 		}
 	}
 }

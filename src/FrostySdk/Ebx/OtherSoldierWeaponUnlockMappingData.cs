@@ -63,12 +63,12 @@ namespace FrostySdk.Ebx
         {
             // Uses the same FNV-style seed and prime as the other hashed structs. The mixing is
             // unchecked so the multiplication can wrap.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-				hash = (hash * 16777619) ^ Unlock.GetHashCode();
-				hash = (hash * 16777619) ^ OtherWeapons.GetHashCode();
-				hash = (hash * 16777619) ^ AdditionalUnlocks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Unlock.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OtherWeapons.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AdditionalUnlocks.GetHashCode();
 			}
 			return hash;
         }

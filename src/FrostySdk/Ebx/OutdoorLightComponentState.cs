@@ -559,62 +559,62 @@ namespace FrostySdk.Ebx
                 // 2166136261 is the 32-bit FNV offset basis. It exceeds int.MaxValue, so the cast
                 // gives its two's-complement int value, -2128831035. The cast compiles only
                 // because it sits inside unchecked.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Multiply first, then XOR, as in FNV-1. For example, on the first step the hash
                 // is (-2128831035 * 16777619) wrapped to 32 bits, and then XORed with this
                 // vector's hash.
-                hash = hash * 16777619 ^ OuterSpaceSunIlluminance1.GetHashCode();
-                hash = hash * 16777619 ^ FinalSunLuminance.GetHashCode();
-                hash = hash * 16777619 ^ OuterSpaceSunIlluminance2.GetHashCode();
-                hash = hash * 16777619 ^ SunColor.GetHashCode();
-                hash = hash * 16777619 ^ FinalSunIlluminance.GetHashCode();
-                hash = hash * 16777619 ^ OuterSpaceSunLuminance.GetHashCode();
-                hash = hash * 16777619 ^ GroundColor.GetHashCode();
-                hash = hash * 16777619 ^ SkyColor.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowTexture.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowSpeed.GetHashCode();
-                hash = hash * 16777619 ^ CloudXZTranslation.GetHashCode();
-                hash = hash * 16777619 ^ ParticleSunShadowFactor.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowStartFade.GetHashCode();
-                hash = hash * 16777619 ^ SunShadowHeightScale.GetHashCode();
-                hash = hash * 16777619 ^ SunRotationX.GetHashCode();
-                hash = hash * 16777619 ^ SunAngularRadius.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged1.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowAddressingMode.GetHashCode();
-                hash = hash * 16777619 ^ SkyLightAngleFactor.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowExponent.GetHashCode();
-                hash = hash * 16777619 ^ SunShadowFilterType.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowsFadeDistance.GetHashCode();
-                hash = hash * 16777619 ^ TranslucencyScale.GetHashCode();
-                hash = hash * 16777619 ^ SunSpecularScale.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowSize.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowsHeightFadeDistance.GetHashCode();
-                hash = hash * 16777619 ^ SunPenumbraSize.GetHashCode();
-                hash = hash * 16777619 ^ SunPcssMaximumSampleCount.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ TranslucencyDistortion.GetHashCode();
-                hash = hash * 16777619 ^ SunIntensity.GetHashCode();
-                hash = hash * 16777619 ^ SunPcssShadowFilterScale.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
-                hash = hash * 16777619 ^ SunPcssFilterErrorThresholdPct.GetHashCode();
-                hash = hash * 16777619 ^ SunRotationY.GetHashCode();
-                hash = hash * 16777619 ^ TranslucencyAmbient.GetHashCode();
-                hash = hash * 16777619 ^ SkyEnvmapShadowScale.GetHashCode();
-                hash = hash * 16777619 ^ ParticleSunShadowSmoothing.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowStartHeightFade.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowCoverage.GetHashCode();
-                hash = hash * 16777619 ^ SunPcssInitialSampleCount.GetHashCode();
-                hash = hash * 16777619 ^ EmitterSunTransmittanceMapResolution.GetHashCode();
-                hash = hash * 16777619 ^ TranslucencyPower.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagOverride1.GetHashCode();
-                hash = hash * 16777619 ^ CastTerrainShadowsEnable.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowHeightFadeEnable.GetHashCode();
-                hash = hash * 16777619 ^ Enable.GetHashCode();
-                hash = hash * 16777619 ^ CloudRadiosityEnable.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowEnable.GetHashCode();
-                hash = hash * 16777619 ^ SunPcssFilterAdaptive.GetHashCode();
-                hash = hash * 16777619 ^ CloudShadowIsTopDown.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OuterSpaceSunIlluminance1.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FinalSunLuminance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OuterSpaceSunIlluminance2.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunColor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FinalSunIlluminance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OuterSpaceSunLuminance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ GroundColor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkyColor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowTexture.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowSpeed.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudXZTranslation.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ParticleSunShadowFactor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowStartFade.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunShadowHeightScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunRotationX.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunAngularRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged1.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowAddressingMode.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkyLightAngleFactor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowExponent.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunShadowFilterType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowsFadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TranslucencyScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunSpecularScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowsHeightFadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunPenumbraSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunPcssMaximumSampleCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TranslucencyDistortion.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunIntensity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunPcssShadowFilterScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunPcssFilterErrorThresholdPct.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunRotationY.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TranslucencyAmbient.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkyEnvmapShadowScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ParticleSunShadowSmoothing.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowStartHeightFade.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowCoverage.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunPcssInitialSampleCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EmitterSunTransmittanceMapResolution.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TranslucencyPower.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagOverride1.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastTerrainShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowHeightFadeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudRadiosityEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunPcssFilterAdaptive.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CloudShadowIsTopDown.GetHashCode();
 
                 // Any property added to the class must also get a line here and a clause in
                 // Equals. Otherwise equal states could hash differently, or differing states would

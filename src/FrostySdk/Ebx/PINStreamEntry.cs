@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// This uses the same FNV-style mix as the other records, over both fields.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PinStreamName.GetHashCode();
-			return (hash * 16777619) ^ FixedEventStream.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PinStreamName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FixedEventStream.GetHashCode();
 		}
 	}
 }

@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (int)((long)((long)hash * 16777619) ^ (long)CountryCode.GetHashCode());
-			hash = (int)((long)((long)hash * 16777619) ^ (long)SKU.GetHashCode());
-			return (int)((long)((long)hash * 16777619) ^ (long)StoreCodeKey.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)CountryCode.GetHashCode());
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)SKU.GetHashCode());
+			return (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)StoreCodeKey.GetHashCode());
 		}
 
 		protected BuildSKU _SKU;

@@ -129,15 +129,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			
-			hash = (hash * 16777619) ^ PSDAssets.GetHashCode();
-			hash = (hash * 16777619) ^ WrapAssets.GetHashCode();
-			hash = (hash * 16777619) ^ MeshComputePSDAssets.GetHashCode();
-			hash = (hash * 16777619) ^ PSDMaskAssets.GetHashCode();
-			hash = (hash * 16777619) ^ WrapToPSDIndex.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ ChannelsHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PSDAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WrapAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MeshComputePSDAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PSDMaskAssets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WrapToPSDIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChannelsHandle.GetHashCode();
 		
 			return hash;
 		}

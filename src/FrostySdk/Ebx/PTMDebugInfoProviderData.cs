@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a offset basis and prime; unchecked keeps multiplication overflow from throwing
 			// in checked builds.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ PTMDebugInfoName.GetHashCode();
-			hash = (hash * 16777619) ^ ProviderName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PTMDebugInfoName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProviderName.GetHashCode();
 			return hash;
 		}
 		#region -- Internal Fields --

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 		{
 			// The multiplications run unchecked by default in C#, so overflow wraps around instead
 			// of throwing.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Pos.GetHashCode();
-			return (hash * 16777619) ^ Angle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Pos.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Angle.GetHashCode();
 		}
 	}
 }

@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style combine starting from the offset basis; wraps silently on overflow, and
 			// the field order matters, so reordering changes every hash.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ SurfaceShaderNameHash.GetHashCode());
-			hash = ((hash * 16777619) ^ ArraySize.GetHashCode());
-			hash = ((hash * 16777619) ^ ParameterName.GetHashCode());
-			return (hash * 16777619) ^ ValueType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ SurfaceShaderNameHash.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ArraySize.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ParameterName.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ ValueType.GetHashCode();
 		}
 	}
 }

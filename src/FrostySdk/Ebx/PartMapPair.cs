@@ -49,9 +49,9 @@ namespace FrostySdk.Ebx
         {
             // These are the 32-bit FNV offset basis and prime. The multiplication wraps in the
             // default unchecked context instead of throwing.
-            int hash = -2128831035;
-            hash = hash*16777619 ^ CollisionSoundMap.GetHashCode();
-            hash = hash*16777619 ^ PartIndex.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash*FNV1Hash.Prime ^ CollisionSoundMap.GetHashCode();
+            hash = hash*FNV1Hash.Prime ^ PartIndex.GetHashCode();
             return hash;
         }
     }

@@ -36,8 +36,8 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing over a single field. Equal hashes always produce equal results,
             // which keeps this in step with Equals.
-            int hash = -2128831035;
-            hash = hash*16777619 ^ ItemTypeHash.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash*FNV1Hash.Prime ^ ItemTypeHash.GetHashCode();
             return hash;
         }
     }

@@ -216,20 +216,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ ParticipatingMedia.GetHashCode());
-			hash = (hash * 16777619 ^ Transform.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ ParticipatingMedia.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ Transform.GetHashCode());
 			// PointerRef is hashed directly, which assumes a default PointerRef can still produce
 			// a hash.
-			hash = (hash * 16777619 ^ DensityTexture.GetHashCode());
-			hash = (hash * 16777619 ^ PmGraphExposedTextures.GetHashCode());
-			hash = (hash * 16777619 ^ PmGraphExposedParameterInputs.GetHashCode());
-			hash = (hash * 16777619 ^ ParticipatingMediaGraph.GetHashCode());
-			hash = (hash * 16777619 ^ RefreshCounter.GetHashCode());
-			hash = (hash * 16777619 ^ AmbientLightingScale.GetHashCode());
-			hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
-			hash = (hash * 16777619 ^ Enabled.GetHashCode());
-			return hash * 16777619 ^ UseAsGlobalVolume.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ DensityTexture.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ PmGraphExposedTextures.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ PmGraphExposedParameterInputs.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ ParticipatingMediaGraph.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ RefreshCounter.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ AmbientLightingScale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ Enabled.GetHashCode());
+			return hash * FNV1Hash.Prime ^ UseAsGlobalVolume.GetHashCode();
 		}
 	}
 }

@@ -84,10 +84,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ Guid.GetHashCode());
-			hash = (hash * 16777619 ^ ObjectLayers.GetHashCode());
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ Guid.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ ObjectLayers.GetHashCode());
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

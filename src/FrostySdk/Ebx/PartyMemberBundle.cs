@@ -54,25 +54,25 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis and multiply by the FNV prime before
 			// XORing each field hash; arithmetic wraps without overflow checks.
-			int result = unchecked((int)0x811C9DC5);
-			result = (result * 0x1000193) ^ CharacterId.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ CharacterId.GetHashCode();
 			// Throws if a reference field was set to null, since GetHashCode is called on it
 			// directly.
-			result = (result * 0x1000193) ^ CharacterName.GetHashCode();
-			result = (result * 0x1000193) ^ LongCharacterName.GetHashCode();
-			result = (result * 0x1000193) ^ Biography.GetHashCode();
-			result = (result * 0x1000193) ^ Race.GetHashCode();
-			result = (result * 0x1000193) ^ RecruitedTexture.GetHashCode();
-			result = (result * 0x1000193) ^ NonRecruitedTexture.GetHashCode();
-			result = (result * 0x1000193) ^ DisabledTexture.GetHashCode();
-			result = (result * 0x1000193) ^ Icon.GetHashCode();
-			result = (result * 0x1000193) ^ ProgressionUIDataCollection.GetHashCode();
-			result = (result * 0x1000193) ^ TrustLevel.GetHashCode();
-			result = (result * 0x1000193) ^ LoyaltyMission.GetHashCode();
-			result = (result * 0x1000193) ^ Bundle.GetHashCode();
-			result = (result * 0x1000193) ^ UnlockedFlag.GetHashCode();
-			result = (result * 0x1000193) ^ InPartyFlag.GetHashCode();
-			result = (result * 0x1000193) ^ CanLevelUpFlag.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ CharacterName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ LongCharacterName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Biography.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Race.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ RecruitedTexture.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ NonRecruitedTexture.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ DisabledTexture.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Icon.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ProgressionUIDataCollection.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ TrustLevel.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ LoyaltyMission.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Bundle.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ UnlockedFlag.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ InPartyFlag.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ CanLevelUpFlag.GetHashCode();
 			return result;
 		}
 		[EbxFieldMeta(49405, 0, null, false, 0)]

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start at the offset basis, then multiply by 16777619 and XOR each
 			// field in turn; the order matters and overflow wraps without throwing.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.LineRotationAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.MetersToSideline.GetHashCode());
-			hash = (hash * 16777619 ^ this.MetersToLos.GetHashCode());
-			return hash * 16777619 ^ this.MetersToTimerPos.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.LineRotationAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MetersToSideline.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MetersToLos.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.MetersToTimerPos.GetHashCode();
 		}
 
 		protected float _LineRotationAngle;

@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // The offset basis exceeds int range, so the cast is unchecked.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Key.GetHashCode();
-            hash = (hash * 16777619) ^ Index.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
             return hash;
         }
         #endregion

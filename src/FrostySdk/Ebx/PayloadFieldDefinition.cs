@@ -90,11 +90,11 @@ namespace FrostySdk.Ebx
 		{
 			// Same multiply-then-xor combine as other value records; the field order defines the
 			// result, and overflow wraps silently.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Name.GetHashCode());
-			hash = ((hash * 16777619) ^ TypeNameHash.GetHashCode());
-			hash = ((hash * 16777619) ^ PayloadFieldType.GetHashCode());
-			return (hash * 16777619) ^ JsMessageType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Name.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TypeNameHash.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ PayloadFieldType.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ JsMessageType.GetHashCode();
 		}
 	}
 }

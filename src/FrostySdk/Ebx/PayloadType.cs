@@ -44,8 +44,8 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from the usual FNV offset basis and mixes in one field, so equal class names
 			// give equal hashes.
-			int hash = -2128831035;
-			return hash * 16777619 ^ ClassName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ ClassName.GetHashCode();
 		}
 	}
 }

@@ -783,51 +783,51 @@ namespace FrostySdk.Ebx
 			// multiply by the prime 16777619 and then XOR in that field's hash. The arithmetic
 			// wraps silently on overflow, as the project does not use checked arithmetic. Field
 			// order matters, so swapping two lines gives different hashes for the same data.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ RadiosityColorScale.GetHashCode();
-			hash = hash * 16777619 ^ Color.GetHashCode();
-			hash = hash * 16777619 ^ ParticleColorScale.GetHashCode();
-			hash = hash * 16777619 ^ VolumetricScatteringIntensity.GetHashCode();
-			hash = hash * 16777619 ^ CastContactShadows.GetHashCode();
-			hash = hash * 16777619 ^ CastVolumetric.GetHashCode();
-			hash = hash * 16777619 ^ CullDistance.GetHashCode();
-			hash = hash * 16777619 ^ AttenuationRadius.GetHashCode();
-			hash = hash * 16777619 ^ ShadowFadeDistance.GetHashCode();
-			hash = hash * 16777619 ^ ShadowCullDistance.GetHashCode();
-			hash = hash * 16777619 ^ AttenuationOffset.GetHashCode();
-			hash = hash * 16777619 ^ ContactShadowLength.GetHashCode();
-			hash = hash * 16777619 ^ ShadowCullScreenArea.GetHashCode();
-			hash = hash * 16777619 ^ LightUnit.GetHashCode();
-			hash = hash * 16777619 ^ FadeDistance.GetHashCode();
-			hash = hash * 16777619 ^ ShadowFarRadius.GetHashCode();
-			hash = hash * 16777619 ^ CullScreenArea.GetHashCode();
-			hash = hash * 16777619 ^ ShadowNearRadius.GetHashCode();
-			hash = hash * 16777619 ^ Intensity.GetHashCode();
-			hash = hash * 16777619 ^ ShadowFadeScreenArea.GetHashCode();
-			hash = hash * 16777619 ^ CastVolumetricShadows.GetHashCode();
-			hash = hash * 16777619 ^ ShadowDimmer.GetHashCode();
-			hash = hash * 16777619 ^ FadeScreenArea.GetHashCode();
-			hash = hash * 16777619 ^ ShadowCacheUpdateCounter.GetHashCode();
-			hash = hash * 16777619 ^ IntensityMultiplier.GetHashCode();
-			hash = hash * 16777619 ^ CastShadows.GetHashCode();
-			hash = hash * 16777619 ^ ShadowResolution.GetHashCode();
-			hash = hash * 16777619 ^ Dimmer.GetHashCode();
-			hash = hash * 16777619 ^ AffectDiffuse.GetHashCode();
-			hash = hash * 16777619 ^ ShadowCacheEnable.GetHashCode();
-			hash = hash * 16777619 ^ IsFirstPerson.GetHashCode();
-			hash = hash * 16777619 ^ AffectSpecular.GetHashCode();
-			hash = hash * 16777619 ^ AffectRadiosity.GetHashCode();
-			hash = hash * 16777619 ^ CastShadowsEnable.GetHashCode();
-			hash = hash * 16777619 ^ CastContactShadowsEnable.GetHashCode();
-			hash = hash * 16777619 ^ CastVolumetricShadowsEnable.GetHashCode();
-			hash = hash * 16777619 ^ EmissiveShapeEnable.GetHashCode();
-			hash = hash * 16777619 ^ IsEnabled.GetHashCode();
-			hash = hash * 16777619 ^ AffectDynamicEnlighten.GetHashCode();
-			hash = hash * 16777619 ^ DirectLightmapEnable.GetHashCode();
-			hash = hash * 16777619 ^ ExcludedCullId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ RadiosityColorScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParticleColorScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VolumetricScatteringIntensity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastContactShadows.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastVolumetric.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AttenuationRadius.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowFadeDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowCullDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AttenuationOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ContactShadowLength.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowCullScreenArea.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LightUnit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FadeDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowFarRadius.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CullScreenArea.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowNearRadius.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Intensity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowFadeScreenArea.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastVolumetricShadows.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowDimmer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FadeScreenArea.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowCacheUpdateCounter.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IntensityMultiplier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastShadows.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowResolution.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Dimmer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AffectDiffuse.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowCacheEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsFirstPerson.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AffectSpecular.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AffectRadiosity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastShadowsEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastContactShadowsEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CastVolumetricShadowsEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EmissiveShapeEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsEnabled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AffectDynamicEnlighten.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DirectLightmapEnable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ExcludedCullId.GetHashCode();
 			// The last field is folded in directly in the return expression instead of through
 			// hash.
-			return hash * 16777619 ^ IncludedCullId.GetHashCode();
+			return hash * FNV1Hash.Prime ^ IncludedCullId.GetHashCode();
 		}
 	}
 }

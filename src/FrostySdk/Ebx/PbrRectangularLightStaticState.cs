@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// 2166136261 is above int.MaxValue, so it needs an unchecked cast to become a negative
 			// int.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ _FieldFlagChanged0.GetHashCode();
 			hash = (hash * p) ^ _TransformSpace.GetHashCode();
 			return hash;

@@ -310,8 +310,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			// Vec3 and the handle types are hashed through their own GetHashCode, so this hash is
 			// consistent only if those types hash by value.
 			hash = (hash * p) ^ _Color.GetHashCode();

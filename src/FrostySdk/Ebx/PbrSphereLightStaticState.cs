@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mix starting from basis 2166136261. Each step multiplies by 16777619,
             // wrapping on overflow, then XORs in one field's hash.
-            int result = unchecked((int)2166136261);
-            result = unchecked(result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            result = unchecked(result * 16777619) ^ TransformSpace.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = unchecked(result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            result = unchecked(result * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
             return result;
         }
     }

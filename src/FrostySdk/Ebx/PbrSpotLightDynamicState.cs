@@ -833,65 +833,65 @@ namespace FrostySdk.Ebx
         {
             // 0x811C9DC5 is the 32-bit FNV offset basis. It does not fit in a positive int, hence
             // the unchecked cast, which gives -2128831035.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 // Each step multiplies by the 32-bit FNV prime 0x1000193 (16777619) and then XORs
                 // in the member's hash. Overflow wraps silently inside unchecked. For example,
                 // starting from the basis, the low byte after the multiply is 0xC5 * 0x93 =
                 // 0x711F, keeping 0x1F, before the XOR.
-                hash = hash * 0x1000193 ^ Color.GetHashCode();
-                hash = hash * 0x1000193 ^ RadiosityColorScale.GetHashCode();
-                hash = hash * 0x1000193 ^ ParticleColorScale.GetHashCode();
-                hash = hash * 0x1000193 ^ IESProfile.GetHashCode();
-                hash = hash * 0x1000193 ^ InnerAngle.GetHashCode();
-                hash = hash * 0x1000193 ^ CullScreenArea.GetHashCode();
-                hash = hash * 0x1000193 ^ Dimmer.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowCullScreenArea.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowCullDistance.GetHashCode();
-                hash = hash * 0x1000193 ^ IntensityMultiplier.GetHashCode();
-                hash = hash * 0x1000193 ^ CastShadows.GetHashCode();
-                hash = hash * 0x1000193 ^ AttenuationRadius.GetHashCode();
-                hash = hash * 0x1000193 ^ LightUnit.GetHashCode();
-                hash = hash * 0x1000193 ^ FieldFlagChanged1.GetHashCode();
-                hash = hash * 0x1000193 ^ DiscRadius.GetHashCode();
-                hash = hash * 0x1000193 ^ IESMultiplier.GetHashCode();
-                hash = hash * 0x1000193 ^ ContactShadowLength.GetHashCode();
-                hash = hash * 0x1000193 ^ Intensity.GetHashCode();
-                hash = hash * 0x1000193 ^ CullDistance.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowFadeScreenArea.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowResolution.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowMaxAngle.GetHashCode();
-                hash = hash * 0x1000193 ^ FadeDistance.GetHashCode();
-                hash = hash * 0x1000193 ^ CastVolumetric.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowFadeOutRange.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowDimmer.GetHashCode();
-                hash = hash * 0x1000193 ^ AttenuationOffset.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowFadeDistance.GetHashCode();
-                hash = hash * 0x1000193 ^ CastContactShadows.GetHashCode();
-                hash = hash * 0x1000193 ^ OuterAngle.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowFarRadius.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowNearRadius.GetHashCode();
-                hash = hash * 0x1000193 ^ CastVolumetricShadows.GetHashCode();
-                hash = hash * 0x1000193 ^ FadeScreenArea.GetHashCode();
-                hash = hash * 0x1000193 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowCacheUpdateCounter.GetHashCode();
-                hash = hash * 0x1000193 ^ VolumetricScatteringIntensity.GetHashCode();
-                hash = hash * 0x1000193 ^ ShadowCacheEnable.GetHashCode();
-                hash = hash * 0x1000193 ^ AffectRadiosity.GetHashCode();
-                hash = hash * 0x1000193 ^ AffectDiffuse.GetHashCode();
-                hash = hash * 0x1000193 ^ IsEnabled.GetHashCode();
-                hash = hash * 0x1000193 ^ CastShadowsEnable.GetHashCode();
-                hash = hash * 0x1000193 ^ DirectLightmapEnable.GetHashCode();
-                hash = hash * 0x1000193 ^ AffectSpecular.GetHashCode();
-                hash = hash * 0x1000193 ^ CastVolumetricShadowsEnable.GetHashCode();
-                hash = hash * 0x1000193 ^ UseIESProfileAsMask.GetHashCode();
-                hash = hash * 0x1000193 ^ CastContactShadowsEnable.GetHashCode();
-                hash = hash * 0x1000193 ^ IsFirstPerson.GetHashCode();
-                hash = hash * 0x1000193 ^ EmissiveShapeEnable.GetHashCode();
-                hash = hash * 0x1000193 ^ AffectDynamicEnlighten.GetHashCode();
-                hash = hash * 0x1000193 ^ IncludedCullId.GetHashCode();
-                hash = hash * 0x1000193 ^ ExcludedCullId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RadiosityColorScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ParticleColorScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IESProfile.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InnerAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CullScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Dimmer.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCullScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCullDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IntensityMultiplier.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AttenuationRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LightUnit.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged1.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DiscRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IESMultiplier.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ContactShadowLength.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Intensity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFadeScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowResolution.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowMaxAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastVolumetric.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFadeOutRange.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowDimmer.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AttenuationOffset.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastContactShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OuterAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFarRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowNearRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastVolumetricShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCacheUpdateCounter.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ VolumetricScatteringIntensity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCacheEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectRadiosity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectDiffuse.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsEnabled.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DirectLightmapEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectSpecular.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastVolumetricShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseIESProfileAsMask.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastContactShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsFirstPerson.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EmissiveShapeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectDynamicEnlighten.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IncludedCullId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ExcludedCullId.GetHashCode();
             }
             // Equal instances yield equal values only while each member's own GetHashCode agrees
             // with how Equals compares it.

@@ -30,11 +30,11 @@ namespace FrostySdk.Ebx
 		{
 			// Hash is the 32-bit FNV-style combine: start from the offset basis, then for each
 			// field multiply by the prime and xor in the field hash, letting overflow wrap.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// Field order matters to the result because each step multiplies the running value, so
 			// reordering these lines changes every stored hash.
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (hash * 16777619) ^ TransformSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 		}
 
 		[EbxFieldMeta(24771, 0u, null, false, 0)]

@@ -32,58 +32,58 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combine as the other records: offset basis, then multiply by 16777619
 			// and xor each field hash, wrapping on overflow.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// Order of these lines fixes the hash value; it follows the Equals order, not the
 			// FieldIndex order.
-			hash = (hash * 16777619) ^ ParticleColorScale.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ RadiosityColorScale.GetHashCode();
-			hash = (hash * 16777619) ^ CullScreenArea.GetHashCode();
-			hash = (hash * 16777619) ^ AttenuationOffset.GetHashCode();
-			hash = (hash * 16777619) ^ VolumetricScatteringIntensity.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowFadeScreenArea.GetHashCode();
-			hash = (hash * 16777619) ^ LightUnit.GetHashCode();
-			hash = (hash * 16777619) ^ TubeWidth.GetHashCode();
-			hash = (hash * 16777619) ^ IntensityMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCullDistance.GetHashCode();
-			hash = (hash * 16777619) ^ TubeRadius.GetHashCode();
-			hash = (hash * 16777619) ^ CastShadows.GetHashCode();
-			hash = (hash * 16777619) ^ Dimmer.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCullScreenArea.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowNearRadius.GetHashCode();
-			hash = (hash * 16777619) ^ FadeDistance.GetHashCode();
-			hash = (hash * 16777619) ^ Intensity.GetHashCode();
-			hash = (hash * 16777619) ^ CastVolumetricShadows.GetHashCode();
-			hash = (hash * 16777619) ^ AttenuationRadius.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowFarRadius.GetHashCode();
-			hash = (hash * 16777619) ^ FadeScreenArea.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowResolution.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowFadeDistance.GetHashCode();
-			hash = (hash * 16777619) ^ CastVolumetric.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowDimmer.GetHashCode();
-			hash = (hash * 16777619) ^ ContactShadowLength.GetHashCode();
-			hash = (hash * 16777619) ^ CullDistance.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
-			hash = (hash * 16777619) ^ CastContactShadows.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
-			hash = (hash * 16777619) ^ ShadowCacheEnable.GetHashCode();
-			hash = (hash * 16777619) ^ AffectDynamicEnlighten.GetHashCode();
-			hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-			hash = (hash * 16777619) ^ EmissiveShapeEnable.GetHashCode();
-			hash = (hash * 16777619) ^ IsCapsule.GetHashCode();
-			hash = (hash * 16777619) ^ CastVolumetricShadowsEnable.GetHashCode();
-			hash = (hash * 16777619) ^ DirectLightmapEnable.GetHashCode();
-			hash = (hash * 16777619) ^ CastShadowsEnable.GetHashCode();
-			hash = (hash * 16777619) ^ CastContactShadowsEnable.GetHashCode();
-			hash = (hash * 16777619) ^ AffectSpecular.GetHashCode();
-			hash = (hash * 16777619) ^ OnlyHempishere.GetHashCode();
-			hash = (hash * 16777619) ^ AffectRadiosity.GetHashCode();
-			hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
-			hash = (hash * 16777619) ^ AffectDiffuse.GetHashCode();
-			hash = (hash * 16777619) ^ IncludedCullId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParticleColorScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RadiosityColorScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CullScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttenuationOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VolumetricScatteringIntensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowFadeScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LightUnit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TubeWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IntensityMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCullDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TubeRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastShadows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Dimmer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCullScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowNearRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FadeDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Intensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastVolumetricShadows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttenuationRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowFarRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FadeScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowResolution.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowFadeDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastVolumetric.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowDimmer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ContactShadowLength.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCacheUpdateCounter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastContactShadows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShadowCacheEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AffectDynamicEnlighten.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EmissiveShapeEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsCapsule.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastVolumetricShadowsEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DirectLightmapEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastShadowsEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CastContactShadowsEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AffectSpecular.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OnlyHempishere.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AffectRadiosity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsFirstPerson.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AffectDiffuse.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
 			// Last field folds into the return instead of the running variable.
-			return (hash * 16777619) ^ ExcludedCullId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
 		}
 
 		/// <summary>

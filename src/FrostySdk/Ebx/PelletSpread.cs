@@ -35,9 +35,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)0x811C9DC5);
-			result = (result * 0x1000193) ^ PelletSpreadX.GetHashCode();
-			result = (result * 0x1000193) ^ PelletSpreadY.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ PelletSpreadX.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PelletSpreadY.GetHashCode();
 			return result;
 		}
 		[FieldIndex(0)]

@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing over all three fields. The list's hash is its reference hash, which
             // is consistent with the reference comparison in Equals.
-            int hash = -2128831035;
-            hash = hash*16777619 ^ Orb.GetHashCode();
-            hash = hash*16777619 ^ Weight.GetHashCode();
-            hash = hash*16777619 ^ UpgradePercent.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash*FNV1Hash.Prime ^ Orb.GetHashCode();
+            hash = hash*FNV1Hash.Prime ^ Weight.GetHashCode();
+            hash = hash*FNV1Hash.Prime ^ UpgradePercent.GetHashCode();
             return hash;
         }
     }

@@ -82,11 +82,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This calls GetHashCode on the reference value itself.
-			hash = (hash * 16777619) ^ PerformanceTuningData.GetHashCode();
-			hash = (hash * 16777619) ^ SliderRangeMax.GetHashCode();
-			return (hash * 16777619) ^ SliderRangeMin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PerformanceTuningData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SliderRangeMax.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SliderRangeMin.GetHashCode();
 		}
 	}
 }

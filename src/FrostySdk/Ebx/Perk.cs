@@ -287,26 +287,26 @@ namespace FrostySdk.Ebx
 			// This is an FNV-1a style mix: start at the 32-bit offset basis, then multiply by
 			// 16777619 and XOR each field hash in turn. Unchecked int arithmetic lets the product
 			// wrap on overflow.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PerkName.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Description.GetHashCode();
-			hash = (hash * 16777619) ^ Requirements.GetHashCode();
-			hash = (hash * 16777619) ^ Rewards.GetHashCode();
-			hash = (hash * 16777619) ^ ShortRewardString.GetHashCode();
-			hash = (hash * 16777619) ^ PlotFlagAcquired.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PerkName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Requirements.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rewards.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShortRewardString.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlotFlagAcquired.GetHashCode();
 			// The list's hash is the reference hash, so two lists with equal contents still hash
 			// apart.
-			hash = (hash * 16777619) ^ PlotFlagRequirement.GetHashCode();
-			hash = (hash * 16777619) ^ PerkImage.GetHashCode();
-			hash = (hash * 16777619) ^ LevelNameHash.GetHashCode();
-			hash = (hash * 16777619) ^ ViablityLevelName.GetHashCode();
-			hash = (hash * 16777619) ^ ViabilityRequirementThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ VisibilityFlag.GetHashCode();
-			hash = (hash * 16777619) ^ HasTimedReward.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlotFlagRequirement.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PerkImage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LevelNameHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ViablityLevelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ViabilityRequirementThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VisibilityFlag.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasTimedReward.GetHashCode();
 			// The hash covers the same fields in the same order as Equals, so equal records give
 			// equal hashes.
-			return (hash * 16777619) ^ HasViablityRequirement.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ HasViablityRequirement.GetHashCode();
 		}
 	}
 }

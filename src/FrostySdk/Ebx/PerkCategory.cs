@@ -100,11 +100,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Description.GetHashCode();
-			hash = (hash * 16777619) ^ PerkImage.GetHashCode();
-			return (hash * 16777619) ^ Perks.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PerkImage.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Perks.GetHashCode();
 		}
 	}
 }

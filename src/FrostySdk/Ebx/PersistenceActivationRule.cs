@@ -47,13 +47,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis and fold in each field with
 			// multiply-then-xor, unchecked so overflow wraps instead of throwing.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
 				// Uses the list's reference hash, which matches Equals comparing Condition by
 				// reference.
-				hash = (hash * 16777619) ^ this.Condition.GetHashCode();
-				hash = (hash * 16777619) ^ this.GameType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Condition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.GameType.GetHashCode();
 			}
 			return hash;
 		}

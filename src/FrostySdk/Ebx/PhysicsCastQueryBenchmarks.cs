@@ -156,10 +156,10 @@ namespace FrostySdk.Ebx
 			// throw OverflowException on the first step.
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The cast to int reinterprets the unsigned constant as a negative int, which is
 				// only allowed here because of unchecked.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Field order matters. Swapping two lines changes the result for records whose
 				// values differ, so keep this order matching Equals.

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// fnv hash
-			int hash = unchecked((int)2166136261);
-			hash = unchecked((hash * 16777619) ^ Name.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Description.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Name.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Description.GetHashCode());
 			return hash;
 		}
 

@@ -537,41 +537,41 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// fnv hash
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The first step mixes User3 into the seed. The mix is (2166136261 as int) * 16777619,
 			// wrapped to 32 bits, then XOR User3's hash.
-			hash = unchecked((hash * 16777619) ^ User3.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved15.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved3.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved4.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User12.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved14.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User11.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User9.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User4.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved2.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved9.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User6.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User14.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved5.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User15.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User8.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User10.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved1.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved12.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved8.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved13.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved10.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User1.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User16.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved6.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User2.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User5.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User7.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved7.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Reserved11.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ User13.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User3.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved15.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved3.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved4.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User12.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved14.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User11.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User9.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User4.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved2.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved9.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User6.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User14.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved5.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User15.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User8.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User10.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved1.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved12.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved8.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved13.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved10.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User1.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User16.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved6.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User2.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User5.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User7.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved7.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Reserved11.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ User13.GetHashCode());
 			// After 32 rounds the value has wrapped many times. Any int, negative ones included,
 			// is a valid result.
 			return hash;

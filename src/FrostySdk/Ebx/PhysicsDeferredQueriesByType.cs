@@ -75,8 +75,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// A uint's hash is its bit pattern as an int, so large counts simply wrap into
 				// negative contributions.

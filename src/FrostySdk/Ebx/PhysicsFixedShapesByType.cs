@@ -81,8 +81,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// The order of these steps is part of the result. Reordering them gives different
 				// hashes for most inputs.

@@ -61,8 +61,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				hash = hash * p ^ ImmediateHullQueryCount.GetHashCode();
 				hash = hash * p ^ ImmediateRayQueryCount.GetHashCode();

@@ -88,9 +88,9 @@ public class PhysicsMetrics
     /// </summary>
     public override int GetHashCode()
     {
-        int hash = -2128831035;
-        hash = (hash * 16777619) ^ Breakdown.GetHashCode();
-        hash = (hash * 16777619) ^ Capacity.GetHashCode();
-        return (hash * 16777619) ^ Usage.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ Breakdown.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Capacity.GetHashCode();
+        return (hash * FNV1Hash.Prime) ^ Usage.GetHashCode();
     }
 }

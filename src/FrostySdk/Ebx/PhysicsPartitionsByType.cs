@@ -83,9 +83,9 @@ public class PhysicsPartitionsByType
     /// </summary>
     public override int GetHashCode()
     {
-        int hash = -2128831035;
-        hash = (hash * 16777619) ^ CompressedFixedPartitionCount.GetHashCode();
-        hash = (hash * 16777619) ^ DynamicPartitionCount.GetHashCode();
-        return (hash * 16777619) ^ RawFixedPartitionCount.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ CompressedFixedPartitionCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ DynamicPartitionCount.GetHashCode();
+        return (hash * FNV1Hash.Prime) ^ RawFixedPartitionCount.GetHashCode();
     }
 }

@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ CollidesWith.GetHashCode();
-				hash = hash * 16777619 ^ IsIn.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ CollidesWith.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IsIn.GetHashCode();
 				return hash;
 			}
 		}

@@ -158,15 +158,15 @@ public class PhysicsShapesByType
     /// </summary>
     public override int GetHashCode()
     {
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         // A uint's hash is its own bits, so a count of 0 only multiplies the running value. For
         // example, after the first step hash is -2128831035 * 16777619 (wrapped) ^ 0.
-        hash = (hash * 16777619) ^ CorrectableDynamicShapeCount.GetHashCode();
-        hash = (hash * 16777619) ^ StaticShapeCount.GetHashCode();
-        hash = (hash * 16777619) ^ CorrectableKeyframedShapeCount.GetHashCode();
-        hash = (hash * 16777619) ^ SleepingShapeCount.GetHashCode();
-        hash = (hash * 16777619) ^ KeyframedShapeCount.GetHashCode();
-        hash = (hash * 16777619) ^ DynamicShapeCount.GetHashCode();
-        return (hash * 16777619) ^ CorrectableStaticShapeCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ CorrectableDynamicShapeCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ StaticShapeCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ CorrectableKeyframedShapeCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SleepingShapeCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ KeyframedShapeCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ DynamicShapeCount.GetHashCode();
+        return (hash * FNV1Hash.Prime) ^ CorrectableStaticShapeCount.GetHashCode();
     }
 }

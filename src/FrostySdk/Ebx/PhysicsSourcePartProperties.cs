@@ -36,8 +36,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ AdditionalCategories.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ AdditionalCategories.GetHashCode();
 				return hash;
 			}
 		}

@@ -207,15 +207,15 @@ public class PhysicsWorldBreakdown
     /// </summary>
     public override int GetHashCode()
     {
-        int hash = -2128831035;
-        hash = (hash * 16777619) ^ CastQueryBenchmarks.GetHashCode();
-        hash = (hash * 16777619) ^ CollisionBenchmarks.GetHashCode();
-        hash = (hash * 16777619) ^ Bodies.GetHashCode();
-        hash = (hash * 16777619) ^ Shapes.GetHashCode();
-        hash = (hash * 16777619) ^ FixedShapes.GetHashCode();
-        hash = (hash * 16777619) ^ DeferredQueries.GetHashCode();
-        hash = (hash * 16777619) ^ ImmediateQueries.GetHashCode();
-        hash = (hash * 16777619) ^ Partitions.GetHashCode();
-        return (hash * 16777619) ^ PopulatedCollisionReportCount.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ CastQueryBenchmarks.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ CollisionBenchmarks.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Bodies.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Shapes.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ FixedShapes.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ DeferredQueries.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ImmediateQueries.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Partitions.GetHashCode();
+        return (hash * FNV1Hash.Prime) ^ PopulatedCollisionReportCount.GetHashCode();
     }
 }

@@ -101,11 +101,11 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the offset basis (2166136261 read as an int) and
 			// multiply by the FNV prime for each field. Overflow wraps silently in the default
 			// unchecked context.
-			int result = -2128831035;
-			result = result * 16777619 ^ BranchName.GetHashCode();
-			result = result * 16777619 ^ ConditionName.GetHashCode();
-			result = result * 16777619 ^ Index.GetHashCode();
-			return result * 16777619 ^ IsGlobal.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ BranchName.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ConditionName.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Index.GetHashCode();
+			return result * FNV1Hash.Prime ^ IsGlobal.GetHashCode();
 		}
 	}
 }

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash taken in declaration order. Changing the order changes the hash
 			// values but not equality.
-			int result = -2128831035;
-			result = result * 16777619 ^ AttendancePct.GetHashCode();
-			result = result * 16777619 ^ StartRegionId.GetHashCode();
-			return result * 16777619 ^ EndRegionId.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ AttendancePct.GetHashCode();
+			result = result * FNV1Hash.Prime ^ StartRegionId.GetHashCode();
+			return result * FNV1Hash.Prime ^ EndRegionId.GetHashCode();
 		}
 	}
 }

@@ -81,10 +81,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash over the same three fields Equals checks, so equal entries hash
 			// alike.
-			int result = -2128831035;
-			result = result * 16777619 ^ StartRegionId.GetHashCode();
-			result = result * 16777619 ^ EndRegionId.GetHashCode();
-			return result * 16777619 ^ Visible.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ StartRegionId.GetHashCode();
+			result = result * FNV1Hash.Prime ^ EndRegionId.GetHashCode();
+			return result * FNV1Hash.Prime ^ Visible.GetHashCode();
 		}
 	}
 }

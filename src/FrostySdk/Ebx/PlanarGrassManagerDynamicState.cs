@@ -244,19 +244,19 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash over the same twelve fields Equals checks, taken in declaration
 			// order.
-			int result = -2128831035;
-			result = result * 16777619 ^ TranslucencyColorModulator.GetHashCode();
-			result = result * 16777619 ^ PlanarShadowParallaxScale.GetHashCode();
-			result = result * 16777619 ^ FieldColorRuntimeTextureHandle.GetHashCode();
-			result = result * 16777619 ^ FieldInteractionInstanceID.GetHashCode();
-			result = result * 16777619 ^ TranslucencyIndirectInfluence.GetHashCode();
-			result = result * 16777619 ^ TranslucencyStrength.GetHashCode();
-			result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			result = result * 16777619 ^ DrawEnable.GetHashCode();
-			result = result * 16777619 ^ GridColorMapOverlayEnable.GetHashCode();
-			result = result * 16777619 ^ DrawInfiniteGrassEnable.GetHashCode();
-			result = result * 16777619 ^ UseVisualEnvironmentShaderParams.GetHashCode();
-			return result * 16777619 ^ DecalTextureHandle.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ TranslucencyColorModulator.GetHashCode();
+			result = result * FNV1Hash.Prime ^ PlanarShadowParallaxScale.GetHashCode();
+			result = result * FNV1Hash.Prime ^ FieldColorRuntimeTextureHandle.GetHashCode();
+			result = result * FNV1Hash.Prime ^ FieldInteractionInstanceID.GetHashCode();
+			result = result * FNV1Hash.Prime ^ TranslucencyIndirectInfluence.GetHashCode();
+			result = result * FNV1Hash.Prime ^ TranslucencyStrength.GetHashCode();
+			result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			result = result * FNV1Hash.Prime ^ DrawEnable.GetHashCode();
+			result = result * FNV1Hash.Prime ^ GridColorMapOverlayEnable.GetHashCode();
+			result = result * FNV1Hash.Prime ^ DrawInfiniteGrassEnable.GetHashCode();
+			result = result * FNV1Hash.Prime ^ UseVisualEnvironmentShaderParams.GetHashCode();
+			return result * FNV1Hash.Prime ^ DecalTextureHandle.GetHashCode();
 		}
 	}
 }

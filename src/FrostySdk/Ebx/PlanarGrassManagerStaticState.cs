@@ -159,16 +159,16 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			// The list hashes come from List<T>.GetHashCode, which depends on the list instance
 			// and not on its contents.
-			result = result * 16777619 ^ this.FieldBakedLightMapsPassState.GetHashCode();
-			result = result * 16777619 ^ this.InfiniteGrassPassState.GetHashCode();
-			result = result * 16777619 ^ Pitches.GetHashCode();
-			result = result * 16777619 ^ ProcessingPasses.GetHashCode();
-			result = result * 16777619 ^ this.EnlightenType.GetHashCode();
-			result = result * 16777619 ^ ObjectLayers.GetHashCode();
-			return result * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			result = result * FNV1Hash.Prime ^ this.FieldBakedLightMapsPassState.GetHashCode();
+			result = result * FNV1Hash.Prime ^ this.InfiniteGrassPassState.GetHashCode();
+			result = result * FNV1Hash.Prime ^ Pitches.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ProcessingPasses.GetHashCode();
+			result = result * FNV1Hash.Prime ^ this.EnlightenType.GetHashCode();
+			result = result * FNV1Hash.Prime ^ ObjectLayers.GetHashCode();
+			return result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

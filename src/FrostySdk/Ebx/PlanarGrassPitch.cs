@@ -67,9 +67,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style hash over both fields, asset first.
-			int result = -2128831035;
-			result = result * 16777619 ^ PitchMeshAsset.GetHashCode();
-			return result * 16777619 ^ PitchMeshHandle.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ PitchMeshAsset.GetHashCode();
+			return result * FNV1Hash.Prime ^ PitchMeshHandle.GetHashCode();
 		}
 	}
 }

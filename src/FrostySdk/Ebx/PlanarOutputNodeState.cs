@@ -99,11 +99,11 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The FNV-1a constants are used as in the other state types. Each member's GetHashCode
             // throws if that member is null.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ DeclickValues.GetHashCode();
-            hash = hash * 16777619 ^ UpdateCount.GetHashCode();
-            hash = hash * 16777619 ^ Endpoint.GetHashCode();
-            return hash * 16777619 ^ OutputFormat.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ DeclickValues.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ UpdateCount.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Endpoint.GetHashCode();
+            return hash * FNV1Hash.Prime ^ OutputFormat.GetHashCode();
         }
     }
 }

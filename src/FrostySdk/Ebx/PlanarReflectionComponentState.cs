@@ -152,17 +152,17 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // This is the FNV-1a offset basis, and 16777619 is the FNV prime. Unchecked int
             // overflow wraps, which is expected here.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Calling GetHashCode on a Vec3 member throws if that member was set to null, even
             // though Equals accepts null.
-            hash = hash * 16777619 ^ GroundColorReflection.GetHashCode();
-            hash = hash * 16777619 ^ KeyColorReflection.GetHashCode();
-            hash = hash * 16777619 ^ SkyColorReflection.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
-            hash = hash * 16777619 ^ TerrainReflectionsEnable.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-            hash = hash * 16777619 ^ SkyRenderEnable.GetHashCode();
-            return hash * 16777619 ^ OverideOutdoorLightColors.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ GroundColorReflection.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ KeyColorReflection.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SkyColorReflection.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TerrainReflectionsEnable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SkyRenderEnable.GetHashCode();
+            return hash * FNV1Hash.Prime ^ OverideOutdoorLightColors.GetHashCode();
         }
 
         protected Vec3 _GroundColorReflection = new Vec3();

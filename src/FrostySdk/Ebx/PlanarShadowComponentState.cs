@@ -736,7 +736,7 @@ namespace FrostySdk.Ebx
 		{
 			// -2128831035 is 2166136261 stored as a signed int. Each step multiplies in long, then
 			// truncates to the low 32 bits.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)hash * 16777619L) ^ lightPos2.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ lightPos3.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ lightPos4.GetHashCode());

@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// -2128831035 is the unsigned seed 2166136261 reinterpreted as a signed int.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply is done in long and then cast to int, so the product wraps to its low
 			// 32 bits instead of overflowing. For example, a seed of -2128831035 times 16777619
 			// keeps only its low 32 bits.

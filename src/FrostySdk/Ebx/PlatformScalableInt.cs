@@ -149,21 +149,21 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Starts from the FNV offset basis, then multiplies by the FNV prime before each XOR.
-            int hash = unchecked((int) 2166136261);
+            int hash = FNV1Hash.Init;
             // The mix is order-sensitive. For example, Ios=1 with Default=0 hashes differently
             // from Ios=0 with Default=1.
-            hash = hash * 16777619 ^ Ios.GetHashCode();
-            hash = hash * 16777619 ^ Default.GetHashCode();
-            hash = hash * 16777619 ^ Stadia.GetHashCode();
-            hash = hash * 16777619 ^ Osx.GetHashCode();
-            hash = hash * 16777619 ^ Xb1.GetHashCode();
-            hash = hash * 16777619 ^ Ps5.GetHashCode();
-            hash = hash * 16777619 ^ Xbsx.GetHashCode();
-            hash = hash * 16777619 ^ Nx.GetHashCode();
-            hash = hash * 16777619 ^ Ps4.GetHashCode();
-            hash = hash * 16777619 ^ Android.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Ios.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Default.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Stadia.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Osx.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Xb1.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Ps5.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Xbsx.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Nx.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Ps4.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Android.GetHashCode();
             // An int's hash is its own value, so each step mixes in the raw platform number.
-            hash = hash * 16777619 ^ Linux.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Linux.GetHashCode();
             return hash;
         }
     }

@@ -85,14 +85,14 @@ namespace FrostySdk.Ebx {
         /// 16777619 and then XOR.
         /// </summary>
         public override int GetHashCode() {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Hashes the list reference, which matches the reference comparison in Equals.
-            hash = hash * 16777619 ^ this.Options.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Options.GetHashCode();
             // Assumes Display is not null; a null CString here would throw.
-            hash = hash * 16777619 ^ this.Display.GetHashCode();
-            hash = hash * 16777619 ^ this.Key.GetHashCode();
-            hash = hash * 16777619 ^ this.Backend.GetHashCode();
-            return hash * 16777619 ^ this.DisplayType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Display.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Key.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Backend.GetHashCode();
+            return hash * FNV1Hash.Prime ^ this.DisplayType.GetHashCode();
         }
 
         /// <summary>

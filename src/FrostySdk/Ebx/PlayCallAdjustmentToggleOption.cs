@@ -88,14 +88,14 @@ namespace FrostySdk.Ebx {
         /// -2128831035.
         /// </summary>
         public override int GetHashCode() {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Each string field must be non-null, which holds here because the backing fields are
             // initialized.
-            hash = hash * 16777619 ^ this.Con.GetHashCode();
-            hash = hash * 16777619 ^ this.Display.GetHashCode();
-            hash = hash * 16777619 ^ this.Description.GetHashCode();
-            hash = hash * 16777619 ^ this.Pro.GetHashCode();
-            return hash * 16777619 ^ this.Value.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Con.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Display.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Description.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Pro.GetHashCode();
+            return hash * FNV1Hash.Prime ^ this.Value.GetHashCode();
         }
 
         protected CString _Con = new CString();

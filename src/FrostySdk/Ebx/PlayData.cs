@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.MetersToSideline.GetHashCode());
-			return hash * 16777619 ^ this.MetersToFirstDownLine.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.MetersToSideline.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.MetersToFirstDownLine.GetHashCode();
 		}
 
 		protected float _MetersToSideline;

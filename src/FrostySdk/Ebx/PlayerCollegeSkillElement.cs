@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx {
         /// Same FNV-style mix as the other element types, over three fields in declaration order.
         /// </summary>
         public override int GetHashCode() {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ this.PlayerCollegeSkill.GetHashCode();
-            hash = hash * 16777619 ^ this.ActorName.GetHashCode();
-            return hash * 16777619 ^ this.PlayerCollegeSkillType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.PlayerCollegeSkill.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ActorName.GetHashCode();
+            return hash * FNV1Hash.Prime ^ this.PlayerCollegeSkillType.GetHashCode();
         }
 
         /// <summary>

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style mix: start from the offset basis, multiply by the prime with
 				// wraparound, then XOR each field's hash in declaration order.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerDevTraitType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerDevTraitType.GetHashCode();
 			}
 		}
 	}

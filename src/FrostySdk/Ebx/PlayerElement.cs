@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
 			{
 				// Same multiply-then-XOR mix as the other elements; changing the field order
 				// changes every hash value.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerType.GetHashCode();
 			}
 		}
 	}

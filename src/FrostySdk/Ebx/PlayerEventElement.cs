@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 			{
 				// Each field folds in through multiply-then-XOR, and the overflow is deliberately
 				// unchecked, so large products wrap around instead of throwing.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				hash = unchecked(hash * 16777619) ^ PlayerEventType.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerEventValue.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				hash = unchecked(hash * FNV1Hash.Prime) ^ PlayerEventType.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerEventValue.GetHashCode();
 			}
 		}
 	}

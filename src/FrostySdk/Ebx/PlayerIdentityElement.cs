@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 			checked
 			{
 				// The unchecked multiply wraps on overflow even though the block is checked.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerIdentityType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerIdentityType.GetHashCode();
 			}
 		}
 	}

@@ -307,24 +307,24 @@ namespace FrostySdk.Ebx
 		{
 			// The seed -2128831035 is 2166136261 read as a signed int, and 16777619 is the FNV
 			// prime.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply wraps silently, because C# arithmetic is unchecked by default. For
 			// example, (-2128831035 * 16777619) keeps only the low 32 bits.
-			hash = (hash * 16777619) ^ HighSchoolType.GetHashCode();
-			hash = (hash * 16777619) ^ OriginalUnsanitizedFirstName.GetHashCode();
-			hash = (hash * 16777619) ^ OriginalUnsanitizedLastName.GetHashCode();
-			hash = (hash * 16777619) ^ HighSchoolName.GetHashCode();
-			hash = (hash * 16777619) ^ SanitizedFirstName.GetHashCode();
-			hash = (hash * 16777619) ^ DisplayFirstName.GetHashCode();
-			hash = (hash * 16777619) ^ CityName.GetHashCode();
-			hash = (hash * 16777619) ^ SanitizedLastName.GetHashCode();
-			hash = (hash * 16777619) ^ DisplayLastName.GetHashCode();
-			hash = (hash * 16777619) ^ StateId.GetHashCode();
-			hash = (hash * 16777619) ^ HighSchoolTeamId.GetHashCode();
-			hash = (hash * 16777619) ^ JerseyNum.GetHashCode();
-			hash = (hash * 16777619) ^ HighSchoolTypeCharacterCount.GetHashCode();
-			hash = (hash * 16777619) ^ HighSchoolNameCharacterCount.GetHashCode();
-			return (hash * 16777619) ^ IsNameSanitized.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HighSchoolType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OriginalUnsanitizedFirstName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OriginalUnsanitizedLastName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HighSchoolName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SanitizedFirstName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DisplayFirstName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CityName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SanitizedLastName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DisplayLastName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StateId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HighSchoolTeamId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ JerseyNum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HighSchoolTypeCharacterCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HighSchoolNameCharacterCount.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsNameSanitized.GetHashCode();
 		}
 	}
 }

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 			{
 				// Hash order here is name, data, type, which is the declaration order, not the
 				// field index order.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				hash = unchecked(hash * 16777619) ^ PlayerInjuryData.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerInjuryDataType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				hash = unchecked(hash * FNV1Hash.Prime) ^ PlayerInjuryData.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerInjuryDataType.GetHashCode();
 			}
 		}
 	}

@@ -58,11 +58,11 @@ namespace FrostySdk.Ebx
 		{
 			checked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// The unchecked multiply wraps on overflow; the fields are hashed in the same
 				// order Equals compares them.
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerInjuryStatus.GetHashCode();
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerInjuryStatus.GetHashCode();
 			}
 		}
 	}

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 			{
 				// Multiply-then-XOR mix with wraparound; the boolean hash contributes the last
 				// step.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerIsSchemeFitValue.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerIsSchemeFitValue.GetHashCode();
 			}
 		}
 	}

@@ -31,10 +31,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             // FNV-style mix: start from the offset basis, multiply by the prime, then xor in the
             // field hash; arithmetic wraps silently on overflow.
-            hash = hash * 16777619 ^ Player.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Player.GetHashCode();
             return hash;
         }
     }

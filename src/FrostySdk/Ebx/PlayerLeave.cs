@@ -31,10 +31,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             // Same wrapping FNV-style mix as PlayerJoin, so a join and a leave for one player hash
             // alike.
-            hash = hash * 16777619 ^ Player.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Player.GetHashCode();
             return hash;
         }
     }

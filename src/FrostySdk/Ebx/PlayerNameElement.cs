@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 			{
 				// The hash folds fields in declaration order (value, actor, type), matching the
 				// comparison order in Equals.
-				int hash = -2128831035;
-				hash = unchecked(hash * 16777619) ^ PlayerNameValue.GetHashCode();
-				hash = unchecked(hash * 16777619) ^ ActorName.GetHashCode();
-				return unchecked(hash * 16777619) ^ PlayerNameType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = unchecked(hash * FNV1Hash.Prime) ^ PlayerNameValue.GetHashCode();
+				hash = unchecked(hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+				return unchecked(hash * FNV1Hash.Prime) ^ PlayerNameType.GetHashCode();
 			}
 		}
 	}

@@ -44,9 +44,9 @@ namespace FrostySdk.Ebx
         {
             // Both fields go into the same wrapping FNV-style mix, id first, then scale; changing
             // the order changes every hash.
-            var hash = -2128831035;
-            hash = hash * 16777619 ^ playerId.GetHashCode();
-            hash = hash * 16777619 ^ scale.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ playerId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ scale.GetHashCode();
             return hash;
         }
     }

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash seeded with the offset basis and multiplied by the FNV prime;
 			// overflow wraps silently, as the code is unchecked by default.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ OnlineId.GetHashCode();
-			hash = hash * 16777619 ^ TotalScore.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ OnlineId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TotalScore.GetHashCode();
 			return hash;
 		}
 	}

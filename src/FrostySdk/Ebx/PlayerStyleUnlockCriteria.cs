@@ -67,12 +67,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
 			// List hashes are reference-based, matching the reference comparison in Equals.
-			hash = (hash * 16777619) ^ Ratings.GetHashCode();
-			hash = (hash * 16777619) ^ EquippedAbilities.GetHashCode();
-			hash = (hash * 16777619) ^ BodyType.GetHashCode();
-			hash = (hash * 16777619) ^ UseBodyType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Ratings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EquippedAbilities.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BodyType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseBodyType.GetHashCode();
             return hash;
         }
     }

@@ -28,33 +28,33 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the FNV offset basis as a signed int, then for each
 			// field multiply by the FNV prime and XOR in its hash. Unchecked int overflow wraps,
 			// which is intended.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are folded in the same order as the comparison in Equals; reordering them
 			// changes every hash value produced.
-			hash = hash * 16777619 ^ OnOrbit.GetHashCode();
-			hash = hash * 16777619 ^ OrbitLateralRotationSpeedRatio.GetHashCode();
-			hash = hash * 16777619 ^ OrbitLateralInput.GetHashCode();
-			hash = hash * 16777619 ^ OrbitVerticalRotationSpeedRatio.GetHashCode();
-			hash = hash * 16777619 ^ OrbitVerticalInput.GetHashCode();
-			hash = hash * 16777619 ^ MaxForwardSpeedRatio.GetHashCode();
-			hash = hash * 16777619 ^ ForwardInput.GetHashCode();
-			hash = hash * 16777619 ^ MaxLateralSpeedRatio.GetHashCode();
-			hash = hash * 16777619 ^ LateralInput.GetHashCode();
-			hash = hash * 16777619 ^ MaxVerticalSpeedRatio.GetHashCode();
-			hash = hash * 16777619 ^ VerticalInput.GetHashCode();
-			hash = hash * 16777619 ^ LateralAimingInput.GetHashCode();
-			hash = hash * 16777619 ^ VerticalAimingInput.GetHashCode();
-			hash = hash * 16777619 ^ ClusterLateralInput.GetHashCode();
-			hash = hash * 16777619 ^ ClusterVerticalInput.GetHashCode();
-			hash = hash * 16777619 ^ HasTarget.GetHashCode();
-			hash = hash * 16777619 ^ TabTargetting.GetHashCode();
-			hash = hash * 16777619 ^ Enabled.GetHashCode();
-			hash = hash * 16777619 ^ SelectInCluster.GetHashCode();
-			hash = hash * 16777619 ^ SelectInSystem.GetHashCode();
-			hash = hash * 16777619 ^ BackToCluster.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OnOrbit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OrbitLateralRotationSpeedRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OrbitLateralInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OrbitVerticalRotationSpeedRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OrbitVerticalInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxForwardSpeedRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ForwardInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxLateralSpeedRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LateralInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxVerticalSpeedRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VerticalInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LateralAimingInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VerticalAimingInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ClusterLateralInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ClusterVerticalInput.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HasTarget.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TabTargetting.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Enabled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SelectInCluster.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SelectInSystem.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BackToCluster.GetHashCode();
 			// The last field is folded into the returned expression rather than assigned, giving
 			// 22 mixing steps in all.
-			return hash * 16777619 ^ ToAerialViewpoint.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ToAerialViewpoint.GetHashCode();
 		}
 
 		/// <summary>

@@ -80,14 +80,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Map.GetHashCode must agree with the string comparison in Equals, or equal playlists
 			// could hash differently.
-			hash = hash * 16777619 ^ Map.GetHashCode();
-			hash = hash * 16777619 ^ Difficulty.GetHashCode();
-			hash = hash * 16777619 ^ NumWaves.GetHashCode();
-			hash = hash * 16777619 ^ OnSuccessPlaylistIndex.GetHashCode();
-			hash = hash * 16777619 ^ OnFailPlaylistIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Map.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Difficulty.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NumWaves.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OnSuccessPlaylistIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OnFailPlaylistIndex.GetHashCode();
 			return hash;
 		}
 	}

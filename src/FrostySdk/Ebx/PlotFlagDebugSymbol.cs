@@ -120,14 +120,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style mixing: start from the offset basis, then for each field multiply by the
 			// FNV prime and XOR in its hash. Unchecked int wraparound on overflow is expected.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Field order here changes the result, so keep it matching the order in Equals.
-			hash = (hash * 16777619) ^ flagName.GetHashCode();
-			hash = (hash * 16777619) ^ flagId.GetHashCode();
-			hash = (hash * 16777619) ^ flagType.GetHashCode();
-			hash = (hash * 16777619) ^ flagValue.GetHashCode();
-			hash = (hash * 16777619) ^ defaultValue.GetHashCode();
-			hash = (hash * 16777619) ^ comments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ flagName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ flagId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ flagType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ flagValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ defaultValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ comments.GetHashCode();
 			return hash;
 		}
 	}

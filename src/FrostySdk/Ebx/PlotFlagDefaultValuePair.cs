@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-1 mixing as the other records; reordering the steps changes every hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ FlagId.GetHashCode();
-			hash = (hash * 16777619) ^ Index.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FlagId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
 			return hash;
 		}
 	}

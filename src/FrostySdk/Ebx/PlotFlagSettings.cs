@@ -69,10 +69,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ _PlotFlag.GetHashCode();
-			hash = hash * 16777619 ^ _TelemetrySettings.GetHashCode();
-			return hash * 16777619 ^ LogTelemetry.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ _PlotFlag.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _TelemetrySettings.GetHashCode();
+			return hash * FNV1Hash.Prime ^ LogTelemetry.GetHashCode();
 		}
 
 		protected PlotFlagReference _PlotFlag = new PlotFlagReference();

@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 			// FNV-style hash mixing: start from the offset basis and, for each field, multiply by
 			// the prime and xor in that field's hash. Equal objects hash alike because the same
 			// two fields are used.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TelemetryPINEvent.GetHashCode();
-			return hash * 16777619 ^ TelemetryEventName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TelemetryPINEvent.GetHashCode();
+			return hash * FNV1Hash.Prime ^ TelemetryEventName.GetHashCode();
 		}
 
 		protected PFLTelemetryPINEventNames _TelemetryPINEvent;

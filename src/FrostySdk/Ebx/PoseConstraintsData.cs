@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ this.PronePose.GetHashCode();
-			hash = hash * 16777619 ^ this.StandPose.GetHashCode();
-			hash = hash * 16777619 ^ this.CrouchPose.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.PronePose.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.StandPose.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.CrouchPose.GetHashCode();
 			return hash;
 		}
 

@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 mixing over both fields in the same order as Equals.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Objective.GetHashCode();
-			hash = (hash * 16777619) ^ WaveEndOnObjectiveComplete.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Objective.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WaveEndOnObjectiveComplete.GetHashCode();
 			return hash;
 		}
 	}

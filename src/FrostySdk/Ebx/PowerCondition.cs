@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Condition.GetHashCode();
-			return hash * 16777619 ^ FailString.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Condition.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FailString.GetHashCode();
 		}
 
 		protected PointerRef _Condition;

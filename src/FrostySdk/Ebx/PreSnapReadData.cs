@@ -144,24 +144,24 @@ namespace FrostySdk.Ebx
             {
                 // Start with the FNV offset basis cast to int; every step multiplies by the FNV
                 // prime, then XORs in one field hash.
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ HeaderText3.GetHashCode();
-                result = (result * 16777619) ^ ChoiceName4.GetHashCode();
-                result = (result * 16777619) ^ HeaderTextDefault.GetHashCode();
-                result = (result * 16777619) ^ ChoiceName3.GetHashCode();
-                result = (result * 16777619) ^ HintText1.GetHashCode();
-                result = (result * 16777619) ^ HintText2.GetHashCode();
-                result = (result * 16777619) ^ HeaderText2.GetHashCode();
-                result = (result * 16777619) ^ ChoiceName1.GetHashCode();
-                result = (result * 16777619) ^ HintText4.GetHashCode();
-                result = (result * 16777619) ^ HeaderText4.GetHashCode();
-                result = (result * 16777619) ^ HeaderText1.GetHashCode();
-                result = (result * 16777619) ^ ChoiceName2.GetHashCode();
-                result = (result * 16777619) ^ HintText3.GetHashCode();
-                result = (result * 16777619) ^ NumberOfChoices.GetHashCode();
-                result = (result * 16777619) ^ IsTablet.GetHashCode();
-                result = (result * 16777619) ^ AllowSilentOption.GetHashCode();
-                result = (result * 16777619) ^ WaitForever.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ HeaderText3.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ChoiceName4.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeaderTextDefault.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ChoiceName3.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HintText1.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HintText2.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeaderText2.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ChoiceName1.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HintText4.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeaderText4.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeaderText1.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ChoiceName2.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HintText3.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumberOfChoices.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ IsTablet.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AllowSilentOption.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ WaitForever.GetHashCode();
                 return result;
             }
         }

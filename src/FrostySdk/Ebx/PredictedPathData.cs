@@ -87,11 +87,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// List<T>.GetHashCode is the reference hash, so it ignores the list contents.
-			hash = hash * 16777619 ^ Points.GetHashCode();
-			hash = hash * 16777619 ^ Count.GetHashCode();
-			return hash * 16777619 ^ PathWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Points.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Count.GetHashCode();
+			return hash * FNV1Hash.Prime ^ PathWidth.GetHashCode();
 		}
 	}
 }

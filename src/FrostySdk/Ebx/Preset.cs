@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style multiply-then-XOR combine as the other embedded records.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			return hash * 16777619 ^ PowerCount.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			return hash * FNV1Hash.Prime ^ PowerCount.GetHashCode();
 		}
 
 		protected LocalizedStringReference _Name = new LocalizedStringReference();

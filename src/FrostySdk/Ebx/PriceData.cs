@@ -93,12 +93,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: each step multiplies by 16777619 and xors in the next field; overflow
 			// wraps.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ PurchasePrice.GetHashCode();
-			hash = (hash * 16777619) ^ PurchasePremiumPrice.GetHashCode();
-			hash = (hash * 16777619) ^ Rarity.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PurchasePrice.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PurchasePremiumPrice.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rarity.GetHashCode();
 			// Field order matters; swapping two fields changes the hash even with the same values.
-			return (hash * 16777619) ^ SellValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SellValue.GetHashCode();
 		}
 	}
 }

@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Distance.GetHashCode();
-			hash = (hash * 16777619) ^ DofParameters.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Distance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DofParameters.GetHashCode();
 
 			return hash;
 		}

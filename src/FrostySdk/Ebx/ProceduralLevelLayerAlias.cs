@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SourceNameHash.GetHashCode();
-			return hash * 16777619 ^ ProceduralName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SourceNameHash.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ProceduralName.GetHashCode();
 		}
 
 		protected int _SourceNameHash;

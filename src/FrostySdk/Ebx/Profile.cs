@@ -71,18 +71,18 @@ public class ProfileLine
 		{
 			// FNV-1a style mixing: start from the offset basis and, for each field, multiply by
 			// the prime and XOR in that field's hash, with overflow wrapping inside unchecked.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if Name has been set to null, because the hash is not null-guarded; the same
 			// applies to the other reference-typed fields below.
-			hash = (int)((uint)(hash * 16777619) ^ (uint)Name.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)Description.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)LineIconStr.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)MoodImage.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)MoodImageFemale.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)ProfileRankList.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)UIIconMeshLoadout.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)TimelinesApplied.GetHashCode());
-			return (int)((uint)(hash * 16777619) ^ (uint)TypeId.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)Name.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)Description.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)LineIconStr.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)MoodImage.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)MoodImageFemale.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)ProfileRankList.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)UIIconMeshLoadout.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)TimelinesApplied.GetHashCode());
+			return (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)TypeId.GetHashCode());
 		}
 	}
 }
@@ -120,10 +120,10 @@ public class ProfileRequirement
 	{
 		unchecked
 		{
-			int hash = -2128831035;
-			hash = (int)((uint)(hash * 16777619) ^ (uint)SkillGroupIds.GetHashCode());
-			hash = (int)((uint)(hash * 16777619) ^ (uint)UnlockCondition.GetHashCode());
-			return (int)((uint)(hash * 16777619) ^ (uint)RequirementText.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)SkillGroupIds.GetHashCode());
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)UnlockCondition.GetHashCode());
+			return (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)RequirementText.GetHashCode());
 		}
 	}
 }
@@ -156,9 +156,9 @@ public class ProfileRank
 	{
 		unchecked
 		{
-			int hash = -2128831035;
-			hash = (int)((uint)(hash * 16777619) ^ (uint)Skill.GetHashCode());
-			return (int)((uint)(hash * 16777619) ^ (uint)Requirement.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)Skill.GetHashCode());
+			return (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)Requirement.GetHashCode());
 		}
 	}
 }

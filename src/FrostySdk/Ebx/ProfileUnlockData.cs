@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ ProfileTypeId.GetHashCode();
-            hash = (hash * 16777619) ^ ProfileLineIndex.GetHashCode();
-            hash = (hash * 16777619) ^ Rank.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ProfileTypeId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ProfileLineIndex.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Rank.GetHashCode();
 
             return hash;
         }

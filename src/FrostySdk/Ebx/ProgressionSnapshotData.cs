@@ -123,17 +123,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The list contributes its reference hash, matching the reference comparison in
 			// Equals.
-			hash = (hash * 16777619) ^ ActiveSkillInfo.GetHashCode();
-			hash = (hash * 16777619) ^ CharacterId.GetHashCode();
-			hash = (hash * 16777619) ^ Level.GetHashCode();
-			hash = (hash * 16777619) ^ SkillPointCount.GetHashCode();
-			hash = (hash * 16777619) ^ LowestPuchasableSkillCost.GetHashCode();
-			hash = (hash * 16777619) ^ SkillPointPerLevel.GetHashCode();
-			hash = (hash * 16777619) ^ MaxShields.GetHashCode();
-			hash = (hash * 16777619) ^ MaxHealth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ActiveSkillInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Level.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillPointCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LowestPuchasableSkillCost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillPointPerLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxShields.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxHealth.GetHashCode();
 			return hash;
 		}
 

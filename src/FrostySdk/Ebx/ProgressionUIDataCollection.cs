@@ -39,10 +39,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-style mixing of the list's own reference hash; throws if SkillGroupData is set
 			// to null.
-			return hash * 16777619 ^ SkillGroupData.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SkillGroupData.GetHashCode();
 		}
 	}
 }

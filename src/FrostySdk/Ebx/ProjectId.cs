@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style hash. It starts from the offset basis, then multiplies by
 			// 16777619 and XORs in each field in turn.
-			int hash = -2128831035;
-			hash = (int)((long)((long)hash * 16777619) ^ (long)Platform.GetHashCode());
-			return (int)((long)((long)hash * 16777619) ^ (long)Id.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Platform.GetHashCode());
+			return (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Id.GetHashCode());
 		}
 
 		protected GamePlatform _Platform;

@@ -99,12 +99,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (int)((long)((long)hash * 16777619) ^ (long)Vec3.GetHashCode());
-			hash = (int)((long)((long)hash * 16777619) ^ (long)EffectParameter.GetHashCode());
-			hash = (int)((long)((long)hash * 16777619) ^ (long)Int.GetHashCode());
-			hash = (int)((long)((long)hash * 16777619) ^ (long)Float.GetHashCode());
-			return (int)((long)((long)hash * 16777619) ^ (long)Bool.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Vec3.GetHashCode());
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)EffectParameter.GetHashCode());
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Int.GetHashCode());
+			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Float.GetHashCode());
+			return (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Bool.GetHashCode());
 		}
 
 		protected PointerRef _EffectParameter;

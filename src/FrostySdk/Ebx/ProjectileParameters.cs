@@ -97,13 +97,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the list's identity, in line with Equals. Float fields follow, so NaN values
 			// hash consistently even though Equals rejects them.
-			hash = (hash * 16777619) ^ EffectParameters.GetHashCode();
-			hash = (hash * 16777619) ^ MinDamageMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ MaxDamageMultiplier.GetHashCode();
-			return (hash * 16777619) ^ ApplyDamageMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EffectParameters.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinDamageMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxDamageMultiplier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ApplyDamageMultiplier.GetHashCode();
 		}
 	}
 }

@@ -36,10 +36,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a offset basis 2166136261 and prime 16777619. unchecked lets the basis wrap to
 			// a negative int instead of failing to compile.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Filename.GetHashCode() throws if Filename is null. Equals tolerates a null that
 			// casts cleanly, so a default-constructed element can compare but not hash.
-			hash = (hash * 16777619) ^ Filename.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Filename.GetHashCode();
 
 			return hash;
 		}

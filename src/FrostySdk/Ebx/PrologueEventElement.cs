@@ -42,11 +42,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by the prime before xor. The order of fields therefore affects
 			// the hash, and this order must match any other code that recomputes it.
-			hash = (hash * 16777619) ^ PrologueEventType.GetHashCode();
-			hash = (hash * 16777619) ^ PrologueEventValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PrologueEventType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PrologueEventValue.GetHashCode();
 
 			return hash;
 		}

@@ -97,13 +97,13 @@ namespace FrostySdk.Ebx
             {
                 // Same FNV basis and prime as GrenadeTokenList, applied to five fields in
                 // declaration order.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
 
-                result = (result * 16777619) ^ RaycastUpdated.GetHashCode();
-                result = (result * 16777619) ^ ProneLegDistanceFromGround.GetHashCode();
-                result = (result * 16777619) ^ ProneLegRaycastDirection.GetHashCode();
-                result = (result * 16777619) ^ ProneLegAngle.GetHashCode();
-                result = (result * 16777619) ^ ProneOnBack.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RaycastUpdated.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ProneLegDistanceFromGround.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ProneLegRaycastDirection.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ProneLegAngle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ProneOnBack.GetHashCode();
 
                 return result;
             }

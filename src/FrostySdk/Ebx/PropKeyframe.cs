@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Time.GetHashCode();
-			return hash * 16777619 ^ ActionId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Time.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ActionId.GetHashCode();
 		}
 
 		protected float _Time;

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ PolynomalMax.GetHashCode();
-            hash = (hash * 16777619) ^ QuadraticCoefficient.GetHashCode();
-            return (hash * 16777619) ^ PolynomalDegree.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ PolynomalMax.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ QuadraticCoefficient.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ PolynomalDegree.GetHashCode();
         }
     }
 }

@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mixing as Equals uses, so equal instances hash alike.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ConstraintType.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ Overrideable.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ConstraintType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Overrideable.GetHashCode();
 			return hash;
 		}
 		#region -- Internal Fields --

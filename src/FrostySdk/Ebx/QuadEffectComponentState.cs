@@ -81,17 +81,17 @@ namespace FrostySdk.Ebx
 				// This is the FNV offset basis; cast to int it is -2128831035. Each step
 				// multiplies by the FNV prime 16777619 and then XORs in the next field, so field
 				// order changes the result.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Viewport.GetHashCode();
-				hash = (hash * 16777619) ^ ScreenEffectParams.GetHashCode();
-				hash = (hash * 16777619) ^ Shader.GetHashCode();
-				hash = (hash * 16777619) ^ ScreenLayoutSize.GetHashCode();
-				hash = (hash * 16777619) ^ AnchorPoint.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ PreExpose.GetHashCode();
-				hash = (hash * 16777619) ^ KeepAspectRatio.GetHashCode();
-				hash = (hash * 16777619) ^ BoundToMainScreen.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Viewport.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenEffectParams.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Shader.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenLayoutSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AnchorPoint.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreExpose.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ KeepAspectRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BoundToMainScreen.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 				return hash;
 			}
 		}

@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Same FNV scheme as the other types, over the two fields in declaration order.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ TransAndScale.GetHashCode();
-				hash = (hash * 16777619) ^ Rotation.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ TransAndScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
 				return hash;
 			}
 		}

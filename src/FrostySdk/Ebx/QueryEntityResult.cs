@@ -39,13 +39,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
 				// FNV-style mixing: multiply by 16777619 then XOR each field hash, starting from
 				// 2166136261; field order changes the result.
-				result = (result * 16777619) ^ this.QueryEntityResultUniquID.GetHashCode();
-				result = (result * 16777619) ^ this.Unused.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.QueryEntityResultUniquID.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.Unused.GetHashCode();
 			}
 
 			return result;

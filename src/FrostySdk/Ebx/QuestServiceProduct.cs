@@ -36,9 +36,9 @@ namespace FrostySdk.Ebx
 			{
 				// Same FNV scheme as the other types: ProductName is mixed in first, then
 				// ProductNameSid.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ProductName.GetHashCode();
-				hash = (hash * 16777619) ^ ProductNameSid.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ProductName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProductNameSid.GetHashCode();
 				return hash;
 			}
 		}

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Same FNV scheme as the other types: the name is mixed in first, then the list.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ CategoryName.GetHashCode();
-				hash = (hash * 16777619) ^ Budgets.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CategoryName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Budgets.GetHashCode();
 				return hash;
 			}
 		}

@@ -107,12 +107,12 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: the start value is the 32-bit offset basis 2166136261 read as a
 			// signed int. Each field multiplies by 16777619 and then XORs, and unchecked lets the
 			// product wrap.
-			int hashCode = -2128831035;
-            hashCode = unchecked(hashCode * 16777619 ^ Name.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ Frame.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ Processor.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ IncludeScope.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ ExcludeScope.GetHashCode());
+			int hashCode = FNV1Hash.Init;
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ Name.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ Frame.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ Processor.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ IncludeScope.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ ExcludeScope.GetHashCode());
 			return hashCode;
 		}
 		

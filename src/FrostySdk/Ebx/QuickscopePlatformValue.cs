@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style hash as the other value records, seeded with the signed offset basis.
-			int hashCode = -2128831035;
-            hashCode = unchecked(hashCode * 16777619 ^ Platform.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ Value.GetHashCode());
+			int hashCode = FNV1Hash.Init;
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ Platform.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ Value.GetHashCode());
 			return hashCode;
 		}
 		

@@ -83,15 +83,15 @@ namespace FrostySdk.Ebx
  			// This is an FNV-style combination: it starts from the offset basis 2166136261 and
  			// multiplies by the prime 16777619 before each XOR. The unchecked block lets the
  			// multiplication wrap instead of throwing on overflow.
- 			int hash = unchecked ((int)2166136261);
+ 			int hash = FNV1Hash.Init;
 
 			unchecked 
 			{
 				// The fields are mixed in the same set and order that Equals compares, so equal
 				// objects give equal hashes. Any field added to Equals must also be added here.
-				hash = hash * 16777619 ^ (Language).GetHashCode();
-				hash = hash * 16777619 ^ (IndexInLanguageCollection).GetHashCode();
-				hash = hash * 16777619 ^ (IsFallback).GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ (Language).GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ (IndexInLanguageCollection).GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ (IsFallback).GetHashCode();
 			}
 
 			return hash;

@@ -74,10 +74,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: start from the offset basis, multiply by the prime and XOR each
 			// field hash in turn; unchecked int overflow wraps, which is intended for hashing.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Color.GetHashCode());
-			hash = ((hash * 16777619) ^ Opacity.GetHashCode());
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Color.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Opacity.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		protected Vec3 _Color = new Vec3();

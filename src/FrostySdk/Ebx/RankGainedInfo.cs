@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash over the same four fields that Equals checks, so equal records hash
 			// alike.
-			int hashCode = -2128831035;
-            hashCode = unchecked(hashCode * 16777619 ^ DataContainerIdentifierGuid.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ RankData.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ Rank.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ SourceStatValue.GetHashCode());
+			int hashCode = FNV1Hash.Init;
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ DataContainerIdentifierGuid.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ RankData.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ Rank.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ SourceStatValue.GetHashCode());
 			return hashCode;
 		}
 		

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		{
 			// Hashes the list objects themselves, which is consistent with the reference
 			// comparison in Equals.
-			int hashCode = -2128831035;
-            hashCode = unchecked(hashCode * 16777619 ^ RankGateAsset.GetHashCode());
-            hashCode = unchecked(hashCode * 16777619 ^ GameModeRankGating.GetHashCode());
+			int hashCode = FNV1Hash.Init;
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ RankGateAsset.GetHashCode());
+            hashCode = unchecked(hashCode * FNV1Hash.Prime ^ GameModeRankGating.GetHashCode());
 			return hashCode;
 		}
 		

@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by 16777619 and xor in
 			// each field's hash, letting the arithmetic wrap.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.CatalogItemGuid.GetHashCode());
-			hash = (hash * 16777619 ^ this.TargetStat.GetHashCode());
-			return hash * 16777619 ^ this.GateValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.CatalogItemGuid.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.TargetStat.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.GateValue.GetHashCode();
 		}
 
 		public RankRewardResult()

@@ -44,14 +44,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
 				// Uses the list objects' own hash codes, which follow the same reference-based
 				// rule as Equals.
-				result = (result * 16777619) ^ this.Precisions.GetHashCode();
-				result = (result * 16777619) ^ this.Caps.GetHashCode();
-				result = (result * 16777619) ^ this.RankCount.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.Precisions.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.Caps.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ this.RankCount.GetHashCode();
 			}
 
 			return result;

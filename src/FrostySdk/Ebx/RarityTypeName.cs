@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ RarityValue.GetHashCode();
-			hash = hash * 16777619 ^ RarityName.GetHashCode();
-			return hash * 16777619 ^ RarityColorWrapperString.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ RarityValue.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RarityName.GetHashCode();
+			return hash * FNV1Hash.Prime ^ RarityColorWrapperString.GetHashCode();
 		}
 
 		protected int _RarityValue;

@@ -99,11 +99,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.MinSmoothness.GetHashCode());
-			hash = (hash * 16777619 ^ this.Enable.GetHashCode());
-			hash = (hash * 16777619 ^ this.FieldFlagOverride0.GetHashCode());
-			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.MinSmoothness.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Enable.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int offsetBasis = (int)2166136261;
-                offsetBasis = offsetBasis * 16777619 ^ StrikeTeamId.GetHashCode();
+                int offsetBasis = FNV1Hash.Init;
+                offsetBasis = offsetBasis * FNV1Hash.Prime ^ StrikeTeamId.GetHashCode();
 
                 return offsetBasis;
             }

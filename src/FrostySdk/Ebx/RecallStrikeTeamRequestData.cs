@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int offsetBasis = (int)2166136261;
+                int offsetBasis = FNV1Hash.Init;
                 // Calls GetHashCode on parameters, so parameters must not be null; the field
                 // starts out as a new instance.
-                offsetBasis = offsetBasis * 16777619 ^ parameters.GetHashCode();
+                offsetBasis = offsetBasis * FNV1Hash.Prime ^ parameters.GetHashCode();
 
                 return offsetBasis;
             }

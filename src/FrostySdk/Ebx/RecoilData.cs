@@ -181,24 +181,24 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Each step folds in one field in declaration order. Reordering these lines changes
 			// every hash value, so it must stay in step with the order in Equals.
-			hash = ((hash * 16777619) ^ MaxRecoilAngleX.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilAngleX.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxRecoilAngleY.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilAngleY.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxRecoilAngleZ.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilAngleZ.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxRecoilFov.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilFov.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxRecoilPositionOffsetX.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilPositionOffsetX.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxRecoilPositionOffsetY.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilPositionOffsetY.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxRecoilPositionOffsetZ.GetHashCode());
-			hash = ((hash * 16777619) ^ MinRecoilPositionOffsetZ.GetHashCode());
-			return ((hash * 16777619) ^ RecoilFollowsDispersion.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilAngleX.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilAngleX.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilAngleY.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilAngleY.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilAngleZ.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilAngleZ.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilFov.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilFov.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilPositionOffsetX.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilPositionOffsetX.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilPositionOffsetY.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilPositionOffsetY.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxRecoilPositionOffsetZ.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MinRecoilPositionOffsetZ.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ RecoilFollowsDispersion.GetHashCode());
 		}
 	}
 }

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: start from the offset basis and, for each field, multiply by the
 			// prime 16777619 and then xor in that field's hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ IdHierarchy.GetHashCode();
-			return hash * 16777619 ^ MeshAssetIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ IdHierarchy.GetHashCode();
+			return hash * FNV1Hash.Prime ^ MeshAssetIndex.GetHashCode();
 		}
 
 		[FieldIndex(0)]

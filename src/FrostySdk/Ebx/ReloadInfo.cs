@@ -50,20 +50,20 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other structs: each field's hash is mixed in order, so
 			// reordering these lines changes every hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ MaxAmmoCountInWeapon.GetHashCode();
-			hash = hash * 16777619 ^ MinAmmoCountInWeapon.GetHashCode();
-			hash = hash * 16777619 ^ ReloadType.GetHashCode();
-			hash = hash * 16777619 ^ ReloadThreshold.GetHashCode();
-			hash = hash * 16777619 ^ ReloadSpeed.GetHashCode();
-			hash = hash * 16777619 ^ ReloadDelay.GetHashCode();
-			hash = hash * 16777619 ^ BridgeDelay.GetHashCode();
-			hash = hash * 16777619 ^ ReloadTime.GetHashCode();
-			hash = hash * 16777619 ^ ReloadTimeBulletsLeft.GetHashCode();
-			hash = hash * 16777619 ^ PostReloadDelay.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ MaxAmmoCountInWeapon.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinAmmoCountInWeapon.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadThreshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadDelay.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BridgeDelay.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReloadTimeBulletsLeft.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PostReloadDelay.GetHashCode();
 			// The list contributes its reference hash, which agrees with the reference check in
 			// Equals.
-			return hash * 16777619 ^ ReloadTimerArray.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ReloadTimerArray.GetHashCode();
 		}
 
 		[FieldIndex(0)]

@@ -55,11 +55,11 @@ namespace FrostySdk.Ebx
 		{ 
 			// FNV-style mixing: start from 2166136261 and, for each field, multiply by 16777619
 			// and xor in its hash. Field order changes the result.
-			int hash = unchecked((int)2166136261); 
+			int hash = FNV1Hash.Init; 
 		    // Text is created non-null, but assigning null through the setter makes this line
 		    // throw.
-		    hash = (hash * 16777619) ^ this.Text.GetHashCode(); 
-			hash = (hash * 16777619) ^ HackState.GetHashCode(); 
+		    hash = (hash * FNV1Hash.Prime) ^ this.Text.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ HackState.GetHashCode(); 
 			return hash; 
 		}
     }

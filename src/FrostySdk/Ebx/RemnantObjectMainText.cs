@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 		{ 
 			// The same FNV-style mix as the other text structs. Overflow wraps silently because
 			// the project does not enable checked arithmetic.
-			int hash = unchecked((int)2166136261); 
+			int hash = FNV1Hash.Init; 
 		    // This throws if Text has been set to null through the setter.
-		    hash = (hash * 16777619) ^ this.Text.GetHashCode(); 
-			hash = (hash * 16777619) ^ State.GetHashCode(); 
+		    hash = (hash * FNV1Hash.Prime) ^ this.Text.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode(); 
 			return hash; 
 		}
     }

@@ -75,12 +75,12 @@ namespace FrostySdk.Ebx
 		}
         public override int GetHashCode() 
 		{ 
-			int hash = unchecked((int)2166136261); 
+			int hash = FNV1Hash.Init; 
 		    // List GetHashCode is the reference hash, so the hash keeps to the same
 		    // reference-based equality as Equals.
-		    hash = (hash * 16777619) ^ this.MainText.GetHashCode(); 
-			hash = (hash * 16777619) ^ this.StatusText.GetHashCode(); 
-			hash = (hash * 16777619) ^ this.InteractionText.GetHashCode(); 
+		    hash = (hash * FNV1Hash.Prime) ^ this.MainText.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.StatusText.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.InteractionText.GetHashCode(); 
 			return hash; 
 		}
     }

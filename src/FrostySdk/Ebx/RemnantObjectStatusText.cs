@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 		{ 
 			// Same FNV-style mix as the other text structs: multiply by 16777619, then xor in each
 			// field's hash, in field order.
-			int hash = unchecked((int)2166136261); 
+			int hash = FNV1Hash.Init; 
 		    // This throws if Text has been set to null.
-		    hash = (hash * 16777619) ^ this.Text.GetHashCode(); 
-			hash = (hash * 16777619) ^ HackState.GetHashCode(); 
+		    hash = (hash * FNV1Hash.Prime) ^ this.Text.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ HackState.GetHashCode(); 
 			return hash; 
 		}
     }

@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         {
             // FNV-style combine: the 32-bit offset basis and prime. It relies on default unchecked
             // arithmetic to wrap, so a checked context would throw on overflow.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ PointerCastToInt.GetHashCode();
-            return (hash * 16777619) ^ PropertyId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ PointerCastToInt.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ PropertyId.GetHashCode();
         }
 
         protected long _PointerCastToInt;

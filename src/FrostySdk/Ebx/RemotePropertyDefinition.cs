@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style combine as RemoteEventProperty. Keep it consistent with Equals so
             // equal definitions always hash alike.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ PropertyId.GetHashCode();
-            return (hash * 16777619) ^PropertyType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ PropertyId.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^PropertyType.GetHashCode();
         }
 
         protected int _PropertyId;

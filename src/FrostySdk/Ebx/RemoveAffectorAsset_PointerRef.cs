@@ -45,8 +45,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime; with one field the hash is seed * 16777619 ^ the id's
 			// hash, wrapping silently on overflow.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ DescriptorToRemoveId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ DescriptorToRemoveId.GetHashCode();
 			return hash;
 		}
 	}

@@ -93,13 +93,13 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Transform.GetHashCode();
-                hash = (hash * 16777619) ^ ParticipatingMedia.GetHashCode();
-                hash = (hash * 16777619) ^ DensityTexture.GetHashCode();
-                hash = (hash * 16777619) ^ RefreshCounter.GetHashCode();
-                hash = (hash * 16777619) ^ AmbientLightingScale.GetHashCode();
-                hash = (hash * 16777619) ^ Enabled.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParticipatingMedia.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DensityTexture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RefreshCounter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AmbientLightingScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
                 return hash;
             }
         }
@@ -151,11 +151,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ Guid.GetHashCode();
-                hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Guid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
             }
 
             return (int)hash;

@@ -66,14 +66,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from 2166136261, multiply by 16777619, xor each field hash; int
 			// arithmetic wraps on overflow here.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Keep this field set and order matched with Equals, so equal records give equal
 			// hashes.
-			hash = (hash * 16777619) ^ DebugName.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ IgnoreResolutionScale.GetHashCode();
-			hash = (hash * 16777619) ^ TargetTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DebugName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IgnoreResolutionScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetTexture.GetHashCode();
 			return hash;
 		}
 	}

@@ -55,12 +55,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ UserMasks.GetHashCode();
-			hash = (hash * 16777619) ^ Shader.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ UserMasks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Shader.GetHashCode();
 			// Field order matches Equals, so records that compare equal hash equal.
-			hash = (hash * 16777619) ^ TransformType.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TransformType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

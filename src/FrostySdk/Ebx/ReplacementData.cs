@@ -54,11 +54,11 @@ namespace FrostySdk.Ebx
 		}
         public override int GetHashCode() 
 		{ 
-			int hash = unchecked((int)2166136261); 
+			int hash = FNV1Hash.Init; 
 		    // This uses CString's own GetHashCode, so it matches Equals only if that hash follows
 		    // the string text.
-		    hash = (hash * 16777619) ^ this.LowerCaseCode.GetHashCode(); 
-			hash = (hash * 16777619) ^ this.UpperCaseCode.GetHashCode(); 
+		    hash = (hash * FNV1Hash.Prime) ^ this.LowerCaseCode.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.UpperCaseCode.GetHashCode(); 
 			return hash; 
 		}
     }

@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV mixing as the other indicator types; field order changes the result.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Color.GetHashCode();
-			hash = hash * 16777619 ^ HeightOffset.GetHashCode();
-			hash = hash * 16777619 ^ Scale.GetHashCode();
-			return hash * 16777619 ^ IsVisible.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HeightOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Scale.GetHashCode();
+			return hash * FNV1Hash.Prime ^ IsVisible.GetHashCode();
 		}
 	}
 }

@@ -142,17 +142,17 @@ namespace FrostySdk.Ebx
             // The offset basis 0x811c9dc5 and prime 0x1000193 mix in each field in turn, so
             // reordering these lines changes the result. Multiplication wraps on overflow. Both
             // nested states must be non-null here, because GetHashCode is called on each of them.
-            int hash = unchecked((int)0x811c9dc5);
-            hash = (hash * 0x1000193) ^ BiquadLowPassState.GetHashCode();
-            hash = (hash * 0x1000193) ^ InterpState.GetHashCode();
-            hash = (hash * 0x1000193) ^ Mode.GetHashCode();
-            hash = (hash * 0x1000193) ^ InterpHistoryCount.GetHashCode();
-            hash = (hash * 0x1000193) ^ NormalizedCutoffFrequency.GetHashCode();
-            hash = (hash * 0x1000193) ^ PassCoeffsToFilter.GetHashCode();
-            hash = (hash * 0x1000193) ^ IsEnabled.GetHashCode();
-            hash = (hash * 0x1000193) ^ IsDone.GetHashCode();
-            hash = (hash * 0x1000193) ^ DoStop.GetHashCode();
-            hash = (hash * 0x1000193) ^ UpSample.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ BiquadLowPassState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InterpState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Mode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InterpHistoryCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NormalizedCutoffFrequency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PassCoeffsToFilter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsDone.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DoStop.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UpSample.GetHashCode();
             return hash;
         }
     }

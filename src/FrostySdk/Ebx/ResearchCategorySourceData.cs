@@ -109,16 +109,16 @@ namespace FrostySdk.Ebx
 		}
         public override int GetHashCode() 
 		{ 
-			int hash = unchecked((int)2166136261); 
+			int hash = FNV1Hash.Init; 
 		    // This uses the list's reference hash, which agrees with the reference comparison in
 		    // Equals.
-		    hash = (hash * 16777619) ^ this.ItemTypes.GetHashCode(); 
-			hash = (hash * 16777619) ^ this.DisplayName.GetHashCode(); 
-			hash = (hash * 16777619) ^ this.Description.GetHashCode(); 
+		    hash = (hash * FNV1Hash.Prime) ^ this.ItemTypes.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.DisplayName.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.Description.GetHashCode(); 
 			// MoodImage is a PointerRef value, so its hash comes from that type's own
 			// implementation.
-			hash = (hash * 16777619) ^ this.MoodImage.GetHashCode(); 
-			hash = (hash * 16777619) ^ this.SubItemsArePurchasable.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.MoodImage.GetHashCode(); 
+			hash = (hash * FNV1Hash.Prime) ^ this.SubItemsArePurchasable.GetHashCode(); 
 			return hash; 
 		}
     }

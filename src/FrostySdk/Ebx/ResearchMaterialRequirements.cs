@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 		{
 			// Starts from the same FNV offset basis as the other records, so two fields give
 			// exactly two multiply-and-XOR steps.
-			int hash = -2128831035;
-			hash = (int)((long)hash * 16777619) ^ PositiveRequirementsWrapper.GetHashCode();
-			return (int)((long)hash * 16777619) ^ NegativeRequirementsWrapper.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ PositiveRequirementsWrapper.GetHashCode();
+			return (int)((long)hash * FNV1Hash.Prime) ^ NegativeRequirementsWrapper.GetHashCode();
 		}
 	}
 }

@@ -75,8 +75,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 FNV32Init = unchecked((Int32)0x811c9dc5);
-			Int32 FNV32Prime = 0x01000193;
+			Int32 FNV32Init = FNV1Hash.Init;
+			Int32 FNV32Prime = FNV1Hash.Prime;
 
 			// unchecked lets the multiplication wrap around on overflow instead of throwing.
 			unchecked

@@ -45,8 +45,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ StrikeTeamId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ StrikeTeamId.GetHashCode();
 		}
 
 		protected CString _StrikeTeamId;

@@ -109,11 +109,11 @@ public class RetriggerablePlayerAbilityNetState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = hash * 16777619 ^ _RetriggerableCount.GetHashCode();
-		hash = hash * 16777619 ^ _TriggerEvent.GetHashCode();
-		hash = hash * 16777619 ^ _RetriggerCooldown.GetHashCode();
-		hash = hash * 16777619 ^ _RetriggerHoldTime.GetHashCode();
-		return hash * 16777619 ^ _Retriggerable.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ _RetriggerableCount.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ _TriggerEvent.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ _RetriggerCooldown.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ _RetriggerHoldTime.GetHashCode();
+		return hash * FNV1Hash.Prime ^ _Retriggerable.GetHashCode();
 	}
 }

@@ -94,11 +94,11 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style seed and prime, with multiply-then-xor ordering; unchecked lets the
 				// multiply wrap instead of throwing.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ UserMaskRight.GetHashCode();
-				hash = (hash * 16777619) ^ UserMaskLeft.GetHashCode();
-				hash = (hash * 16777619) ^ Left.GetHashCode();
-				hash = (hash * 16777619) ^ Right.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ UserMaskRight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UserMaskLeft.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Right.GetHashCode();
 				return hash;
 			}
 		}

@@ -113,13 +113,13 @@ namespace FrostySdk.Ebx
 		{
 			// Mixes the five field hashes in declaration order; reordering the lines changes every
 			// stored hash value.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked {
-				result = (result * 16777619)^ Position.GetHashCode();
-				result = (result * 16777619)^ Rotation.GetHashCode();
-				result = (result * 16777619)^ RiderActive.GetHashCode();
-				result = (result * 16777619)^ SoldierActive.GetHashCode();
-				result = (result * 16777619)^ InVehicleNode.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ Position.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ Rotation.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ RiderActive.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ SoldierActive.GetHashCode();
+				result = (result * FNV1Hash.Prime)^ InVehicleNode.GetHashCode();
 				return result;
 			}
 

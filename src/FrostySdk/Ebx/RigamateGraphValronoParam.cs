@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing. Each field multiplies the running value by 16777619 and XORs in
 			// the field's hash, so swapping two threshold values changes the result. Overflow
 			// wraps, because the project compiles unchecked by default.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BodyGraph3Threshold.GetHashCode();
-			hash = hash * 16777619 ^ FaceGraphThreshold.GetHashCode();
-			hash = hash * 16777619 ^ BodyGraph1Threshold.GetHashCode();
-			return hash * 16777619 ^ BodyGraph2Threshold.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BodyGraph3Threshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FaceGraphThreshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BodyGraph1Threshold.GetHashCode();
+			return hash * FNV1Hash.Prime ^ BodyGraph2Threshold.GetHashCode();
 		}
 
 		protected float _BodyGraph3Threshold;

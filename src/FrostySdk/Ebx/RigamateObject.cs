@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
         {
             // FNV-1 style combine using the 32-bit offset basis and prime; multiplication wraps in
             // the default unchecked context. Covers the same fields as Equals.
-            int _result_ = -2128831035;
-            _result_ = (_result_ * 16777619) ^ Asset.GetHashCode();
-            _result_ = (_result_ * 16777619) ^ Slot.GetHashCode();
+            int _result_ = FNV1Hash.Init;
+            _result_ = (_result_ * FNV1Hash.Prime) ^ Asset.GetHashCode();
+            _result_ = (_result_ * FNV1Hash.Prime) ^ Slot.GetHashCode();
             return _result_;
         }
     }

@@ -157,14 +157,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ EyesRbo.GetHashCode();
-            hash = (hash * 16777619) ^ BodyValrono0Rbo.GetHashCode();
-            hash = (hash * 16777619) ^ JerseyWrinkleRbo.GetHashCode();
-            hash = (hash * 16777619) ^ FaceRbo.GetHashCode();
-            hash = (hash * 16777619) ^ BodyValrono1Rbo.GetHashCode();
-            hash = (hash * 16777619) ^ BodyValrono2Rbo.GetHashCode();
-            hash = (hash * 16777619) ^ FaceWrinkleRbo.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ EyesRbo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BodyValrono0Rbo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ JerseyWrinkleRbo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FaceRbo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BodyValrono1Rbo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BodyValrono2Rbo.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FaceWrinkleRbo.GetHashCode();
             return hash;
         }
     }

@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int _result_ = -2128831035;
-            _result_ = (_result_ * 16777619) ^ Objects.GetHashCode();
-            _result_ = (_result_ * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int _result_ = FNV1Hash.Init;
+            _result_ = (_result_ * FNV1Hash.Prime) ^ Objects.GetHashCode();
+            _result_ = (_result_ * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return _result_;
         }
     }

@@ -383,29 +383,29 @@ namespace FrostySdk.Ebx
             // This is an FNV-1 style combine: start from the offset basis 2166136261, which as an
             // unchecked int is -2128831035, then for each field multiply by 16777619 and XOR in
             // the field hash. Because of the multiply, reordering the lines changes every result.
-            int h = unchecked((int)2166136261);
+            int h = FNV1Hash.Init;
             // unchecked keeps the multiply wrapping modulo 2^32, so overflow does not throw even
             // in a checked build.
-            h = unchecked(h * 16777619) ^ BaseLayoutData.GetHashCode();
-            h = unchecked(h * 16777619) ^ GlowSize.GetHashCode();
-            h = unchecked(h * 16777619) ^ AngleStart.GetHashCode();
-            h = unchecked(h * 16777619) ^ AngleDist.GetHashCode();
-            h = unchecked(h * 16777619) ^ SegmentGap.GetHashCode();
-            h = unchecked(h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            h = unchecked(h * 16777619) ^ SegmentMinSize.GetHashCode();
-            h = unchecked(h * 16777619) ^ Progress.GetHashCode();
-            h = unchecked(h * 16777619) ^ HorizontalAlignment.GetHashCode();
-            h = unchecked(h * 16777619) ^ ResizeBehavior.GetHashCode();
-            h = unchecked(h * 16777619) ^ FillBehavior.GetHashCode();
-            h = unchecked(h * 16777619) ^ ArcLineData.GetHashCode();
-            h = unchecked(h * 16777619) ^ VerticalAlignment.GetHashCode();
-            h = unchecked(h * 16777619) ^ MinimumFillSize.GetHashCode();
-            h = unchecked(h * 16777619) ^ EndCaps.GetHashCode();
-            h = unchecked(h * 16777619) ^ FillDirection.GetHashCode();
-            h = unchecked(h * 16777619) ^ SegmentCount.GetHashCode();
-            h = unchecked(h * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-            h = unchecked(h * 16777619) ^ WholeSegmentsOnly.GetHashCode();
-            h = unchecked(h * 16777619) ^ DisplayStateHandle.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ GlowSize.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ AngleStart.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ AngleDist.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ SegmentGap.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ SegmentMinSize.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ Progress.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ ResizeBehavior.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ FillBehavior.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ ArcLineData.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ MinimumFillSize.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ EndCaps.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ FillDirection.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ SegmentCount.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ WholeSegmentsOnly.GetHashCode();
+            h = unchecked(h * FNV1Hash.Prime) ^ DisplayStateHandle.GetHashCode();
             return h;
         }
     } 

@@ -299,29 +299,29 @@ namespace FrostySdk.Ebx
 			{
 				// The constant is larger than int.MaxValue, so the cast reinterprets its bits as a
 				// negative int. This is allowed only inside unchecked.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ ColorLinear.GetHashCode();
-				hash = (hash * 16777619) ^ TransformPivot.GetHashCode();
-				hash = (hash * 16777619) ^ Padding.GetHashCode();
-				hash = (hash * 16777619) ^ SizingWeight.GetHashCode();
-				hash = (hash * 16777619) ^ SizingPivot.GetHashCode();
-				hash = (hash * 16777619) ^ AuthoredHeight.GetHashCode();
-				hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-				hash = (hash * 16777619) ^ AnchorTop.GetHashCode();
-				hash = (hash * 16777619) ^ OffsetLeft.GetHashCode();
-				hash = (hash * 16777619) ^ OffsetTop.GetHashCode();
-				hash = (hash * 16777619) ^ AnchorLeft.GetHashCode();
-				hash = (hash * 16777619) ^ OffsetRight.GetHashCode();
-				hash = (hash * 16777619) ^ AnchorBottom.GetHashCode();
-				hash = (hash * 16777619) ^ AuthoredWidth.GetHashCode();
-				hash = (hash * 16777619) ^ AnchorRight.GetHashCode();
-				hash = (hash * 16777619) ^ OffsetBottom.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * 16777619) ^ LayoutInfoHandleId.GetHashCode();
-				hash = (hash * 16777619) ^ Visible.GetHashCode();
-				hash = (hash * 16777619) ^ FitWidthToContent.GetHashCode();
-				hash = (hash * 16777619) ^ FitHeightToContent.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColorLinear.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TransformPivot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Padding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SizingWeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SizingPivot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AuthoredHeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AnchorTop.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OffsetLeft.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OffsetTop.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AnchorLeft.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OffsetRight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AnchorBottom.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AuthoredWidth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AnchorRight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OffsetBottom.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LayoutInfoHandleId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FitWidthToContent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FitHeightToContent.GetHashCode();
 				return hash;
 			}
 		}

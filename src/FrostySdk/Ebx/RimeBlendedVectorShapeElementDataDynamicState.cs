@@ -157,17 +157,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = (Int32)(-2128831035);
+			Int32 hash = (Int32)FNV1Hash.Init;
 			// This throws if BaseLayoutData or Frames was set to null, since GetHashCode is called
 			// on each field directly.
-			hash = unchecked((hash * 16777619) ^ BaseLayoutData.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Frames.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ BlendValue.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ResizeMode.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ExtraGeometry.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ GlowSize.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ScaleLineWidths.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Frames.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ BlendValue.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ExtraGeometry.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ GlowSize.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScaleLineWidths.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 			return hash;
 		}
 

@@ -198,18 +198,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = (Int32)(-2128831035);
-			hash = unchecked((hash * 16777619) ^ BaseLayoutData.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ StartColor.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ EndColor.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Offset.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Thickness.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Alignment.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Direction.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Expand.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagTeleported0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Smooth.GetHashCode());
+			Int32 hash = (Int32)FNV1Hash.Init;
+			hash = unchecked((hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ StartColor.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ EndColor.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Offset.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Thickness.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Alignment.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Direction.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Expand.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Smooth.GetHashCode());
 			return hash;
 		}
 

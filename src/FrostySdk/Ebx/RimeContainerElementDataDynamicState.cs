@@ -90,11 +90,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = (Int32)(-2128831035);
-			hash = unchecked((hash * 16777619) ^ BaseLayoutData.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Children.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FlowDirection.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			Int32 hash = (Int32)FNV1Hash.Init;
+			hash = unchecked((hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Children.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FlowDirection.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 			return hash;
 		}
 

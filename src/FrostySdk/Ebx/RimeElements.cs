@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CustomInclusionCritera.GetHashCode();
-			hash = (hash * 16777619) ^ IsNotCoopLayer.GetHashCode();
-			hash = (hash * 16777619) ^ IsSingleplayerLayer.GetHashCode();
-			hash = (hash * 16777619) ^ IsMultiplayerLayer.GetHashCode();
-			return (hash * 16777619) ^ IsCoopLayer.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CustomInclusionCritera.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsNotCoopLayer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsSingleplayerLayer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsMultiplayerLayer.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsCoopLayer.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -277,11 +277,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Layout.GetHashCode();
-			hash = (hash * 16777619) ^ InterpolationMode.GetHashCode();
-			hash = (hash * 16777619) ^ Time.GetHashCode();
-			return (hash * 16777619) ^ InterpolationType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Layout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InterpolationMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InterpolationType.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -498,11 +498,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ AnisotropyQuality.GetHashCode();
-			hash = (hash * 16777619) ^ MinFilter.GetHashCode();
-			hash = (hash * 16777619) ^ MagFilter.GetHashCode();
-			return (hash * 16777619) ^ MipFilter.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AnisotropyQuality.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinFilter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MagFilter.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MipFilter.GetHashCode();
 		}
 	}
 }

@@ -92,10 +92,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: the 32-bit offset basis as a signed int, then multiply by the
 			// FNV prime and XOR each field. Overflow wraps, since C# is unchecked by default.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
-			hash = hash * 16777619 ^ Layers.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BaseLayoutData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Layers.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -231,18 +231,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ StartColor.GetHashCode();
-			hash = hash * 16777619 ^ EndColor.GetHashCode();
-			hash = hash * 16777619 ^ Texture.GetHashCode();
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			hash = hash * 16777619 ^ Direction.GetHashCode();
-			hash = hash * 16777619 ^ LayerType.GetHashCode();
-			hash = hash * 16777619 ^ Alignment.GetHashCode();
-			hash = hash * 16777619 ^ Thickness.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ Expand.GetHashCode();
-			return hash * 16777619 ^ Smooth.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StartColor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EndColor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Direction.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LayerType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Alignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Thickness.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Expand.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Smooth.GetHashCode();
 		}
 	}
 }

@@ -323,23 +323,23 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are hashed in declaration order. Each one is mixed with the FNV prime,
 			// and overflow wraps.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
-			hash = hash * 16777619 ^ Texture.GetHashCode();
-			hash = hash * 16777619 ^ SimEventQueueItem.GetHashCode();
-			hash = hash * 16777619 ^ ResizeMode.GetHashCode();
-			hash = hash * 16777619 ^ VerticalAlignment.GetHashCode();
-			hash = hash * 16777619 ^ Progress.GetHashCode();
-			hash = hash * 16777619 ^ State.GetHashCode();
-			hash = hash * 16777619 ^ PlaybackRate.GetHashCode();
-			hash = hash * 16777619 ^ HorizontalAlignment.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ SmoothEdges.GetHashCode();
-			hash = hash * 16777619 ^ FlipHorizontal.GetHashCode();
-			hash = hash * 16777619 ^ Loop.GetHashCode();
-			hash = hash * 16777619 ^ RandomFrames.GetHashCode();
-			hash = hash * 16777619 ^ FlipVertical.GetHashCode();
-			return hash * 16777619 ^ ClipToBounds.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BaseLayoutData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SimEventQueueItem.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ResizeMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Progress.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ State.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlaybackRate.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SmoothEdges.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FlipHorizontal.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Loop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RandomFrames.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FlipVertical.GetHashCode();
+			return hash * FNV1Hash.Prime ^ ClipToBounds.GetHashCode();
 		}
 	}
 }

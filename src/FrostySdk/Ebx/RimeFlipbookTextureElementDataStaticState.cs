@@ -69,9 +69,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Two-field FNV-style mix, starting from the 32-bit offset basis.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return hash * 16777619 ^ DisplayStateHandle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ DisplayStateHandle.GetHashCode();
 		}
 	}
 }

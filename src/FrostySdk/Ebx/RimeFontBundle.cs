@@ -72,11 +72,11 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the 32-bit offset basis, then multiply by the prime and
             // XOR each field's hash in declaration order. Reordering the lines changes every hash.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Unchecked int arithmetic wraps on overflow. A null Fonts list throws here.
-            hash = hash * 16777619 ^ this.Fonts.GetHashCode();
-            hash = hash * 16777619 ^ this.BundlePath.GetHashCode();
-            hash = hash * 16777619 ^ this.Language.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Fonts.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.BundlePath.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Language.GetHashCode();
 
             return hash;
         }

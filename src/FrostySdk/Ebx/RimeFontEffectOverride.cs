@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style scheme as the other value entries: the field order here fixes the
             // result.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.EffectScript.GetHashCode();
-            hash = hash * 16777619 ^ this.Language.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.EffectScript.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Language.GetHashCode();
 
             return hash;
         }

@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Wraps silently; the unchecked cast turns the 32-bit basis into a negative int.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.FontAssetPath.GetHashCode();
-            hash = hash * 16777619 ^ this.Language.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.FontAssetPath.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Language.GetHashCode();
 
             return hash;
         }

@@ -95,12 +95,12 @@ namespace FrostySdk.Ebx
         {
             // Float hashes come from float.GetHashCode, so 0.0 and -0.0 compare equal above and
             // still hash consistently. The five fields are mixed in declaration order.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.LineHeight.GetHashCode();
-            hash = hash * 16777619 ^ this.LineHeightMode.GetHashCode();
-            hash = hash * 16777619 ^ this.Language.GetHashCode();
-            hash = hash * 16777619 ^ this.PointSize.GetHashCode();
-            hash = hash * 16777619 ^ this.LetterSpacing.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.LineHeight.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.LineHeightMode.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Language.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.PointSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.LetterSpacing.GetHashCode();
 
             return hash;
         }

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash over both fields. Equals compares BaseLayoutData by value through its
 			// own Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BaseLayoutData.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

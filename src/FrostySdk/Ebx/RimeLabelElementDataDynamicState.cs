@@ -239,23 +239,23 @@ namespace FrostySdk.Ebx
 			// -2128831035 is 2166136261 read as a signed 32-bit int. Each step multiplies by
 			// 16777619 and XORs in one property's hash, wrapping silently on overflow in C#'s
 			// default unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Reordering these lines changes every hash value. Every property hashed here must
 			// also be compared in Equals, or two equal instances could get different hashes.
-			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-			hash = (hash * 16777619) ^ TextColor.GetHashCode();
-			hash = (hash * 16777619) ^ FontStyle.GetHashCode();
-			hash = (hash * 16777619) ^ Text.GetHashCode();
-			hash = (hash * 16777619) ^ FontEffect.GetHashCode();
-			hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-			hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-			hash = (hash * 16777619) ^ PointSize.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ ParseMarkup.GetHashCode();
-			hash = (hash * 16777619) ^ UseLocaleDirection.GetHashCode();
-			hash = (hash * 16777619) ^ ClipToRect.GetHashCode();
-			hash = (hash * 16777619) ^ WordWrap.GetHashCode();
-			return (hash * 16777619) ^ TextSizeHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FontStyle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FontEffect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PointSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParseMarkup.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseLocaleDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClipToRect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WordWrap.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TextSizeHandle.GetHashCode();
 		}
 
 		/// <summary>

@@ -203,20 +203,20 @@ namespace FrostySdk.Ebx
 			// FNV-style mix: start from the offset basis, then for each field multiply by the
 			// prime and XOR its hash. Wrapping on overflow is expected under default unchecked
 			// arithmetic.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if BaseLayoutData or Children was set to null, because the hash reads them
 			// without a null check.
-			hash = hash * 16777619 ^ BaseLayoutData.GetHashCode();
-			hash = hash * 16777619 ^ Children.GetHashCode();
-			hash = hash * 16777619 ^ ItemSpacing.GetHashCode();
-			hash = hash * 16777619 ^ ItemRenderOrder.GetHashCode();
-			hash = hash * 16777619 ^ FocusedIndex.GetHashCode();
-			hash = hash * 16777619 ^ ItemSize.GetHashCode();
-			hash = hash * 16777619 ^ Orientation.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			hash = hash * 16777619 ^ ItemFitContent.GetHashCode();
-			return hash * 16777619 ^ RenderFocusedOnTop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BaseLayoutData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Children.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ItemSpacing.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ItemRenderOrder.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FocusedIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ItemSize.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Orientation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ItemFitContent.GetHashCode();
+			return hash * FNV1Hash.Prime ^ RenderFocusedOnTop.GetHashCode();
 		}
 
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();

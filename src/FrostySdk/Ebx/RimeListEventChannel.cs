@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// With a single field this comes to (basis * prime) ^ Id.GetHashCode().
-			return hash * 16777619 ^ Id.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Id.GetHashCode();
 		}
 
 		protected int _Id;

@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Id.GetHashCode();
-			return hash * 16777619 ^ FieldTypeHash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Id.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldTypeHash.GetHashCode();
 		}
 
 		protected int _Id;

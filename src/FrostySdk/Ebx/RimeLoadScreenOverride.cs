@@ -72,11 +72,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if Conditions was set to null. LevelName hashes through CString.
-			hash = hash * 16777619 ^ Conditions.GetHashCode();
-			hash = hash * 16777619 ^ LevelName.GetHashCode();
-			return hash * 16777619 ^ LoadScreen.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Conditions.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LevelName.GetHashCode();
+			return hash * FNV1Hash.Prime ^ LoadScreen.GetHashCode();
 		}
 
 		/// <summary>

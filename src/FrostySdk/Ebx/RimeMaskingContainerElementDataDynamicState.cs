@@ -156,20 +156,20 @@ namespace FrostySdk.Ebx
 			{
 				// The cast reinterprets the unsigned offset basis as a negative int, so it stays
 				// inside unchecked.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Throws if BaseLayoutData has been set to null. The same holds for the other
 				// reference-typed fields.
-				hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-				hash = (hash * 16777619) ^ Children.GetHashCode();
-				hash = (hash * 16777619) ^ Masks.GetHashCode();
-				hash = (hash * 16777619) ^ MaskThreshold.GetHashCode();
-				hash = (hash * 16777619) ^ FlowDirection.GetHashCode();
-				hash = (hash * 16777619) ^ GradientEnd.GetHashCode();
-				hash = (hash * 16777619) ^ MaskingMode.GetHashCode();
-				hash = (hash * 16777619) ^ GradientStart.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ InvertMask.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Children.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Masks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaskThreshold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FlowDirection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GradientEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaskingMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GradientStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InvertMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
 				return hash;
 			}
 		}

@@ -196,23 +196,23 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-				hash = (hash * 16777619) ^ UvRect.GetHashCode();
-				hash = (hash * 16777619) ^ BorderColor.GetHashCode();
-				hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
-				hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ AddressV.GetHashCode();
-				hash = (hash * 16777619) ^ AddressU.GetHashCode();
-				hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FlipVertical.GetHashCode();
-				hash = (hash * 16777619) ^ FlipHorizontal.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * 16777619) ^ FullScreen.GetHashCode();
-				hash = (hash * 16777619) ^ CanRender.GetHashCode();
-				hash = (hash * 16777619) ^ ClipToBounds.GetHashCode();
-				hash = (hash * 16777619) ^ Movie.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UvRect.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BorderColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AddressV.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AddressU.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FlipVertical.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FlipHorizontal.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FullScreen.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CanRender.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ClipToBounds.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Movie.GetHashCode();
 				return hash;
 			}
 		}

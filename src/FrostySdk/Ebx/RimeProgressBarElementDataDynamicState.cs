@@ -222,25 +222,25 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if BaseLayoutData or FillStyleLayers was set to null.
-			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-			hash = (hash * 16777619) ^ FillStyleLayers.GetHashCode();
-			hash = (hash * 16777619) ^ SegmentGap.GetHashCode();
-			hash = (hash * 16777619) ^ Orientation.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumFillSize.GetHashCode();
-			hash = (hash * 16777619) ^ SegmentBehavior.GetHashCode();
-			hash = (hash * 16777619) ^ Progress.GetHashCode();
-			hash = (hash * 16777619) ^ FillDirection.GetHashCode();
-			hash = (hash * 16777619) ^ MinimumSegmentSize.GetHashCode();
-			hash = (hash * 16777619) ^ FillBehavior.GetHashCode();
-			hash = (hash * 16777619) ^ SegmentCount.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ SmoothEdges.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ WholeSegmentsOnly.GetHashCode();
-			hash = (hash * 16777619) ^ HasFillFillStyle.GetHashCode();
-			return (hash * 16777619) ^ DisplayStateHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillStyleLayers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SegmentGap.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Orientation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumFillSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SegmentBehavior.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Progress.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinimumSegmentSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillBehavior.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SegmentCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SmoothEdges.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WholeSegmentsOnly.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasFillFillStyle.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ DisplayStateHandle.GetHashCode();
 		}
 	}
 }

@@ -148,19 +148,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws when any reference-typed member has been set to null.
-			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-			hash = (hash * 16777619) ^ StartColor.GetHashCode();
-			hash = (hash * 16777619) ^ EndColor.GetHashCode();
-			hash = (hash * 16777619) ^ Offset.GetHashCode();
-			hash = (hash * 16777619) ^ EndAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ GradientDirection.GetHashCode();
-			hash = (hash * 16777619) ^ StartAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ Expand.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			return (hash * 16777619) ^ SmoothEdges.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GradientDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Expand.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SmoothEdges.GetHashCode();
 		}
 	}
 }

@@ -238,8 +238,8 @@ namespace FrostySdk.Ebx
 			// not fit in int and becomes its wrapped negative value.
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// Each step multiplies then XORs, so swapping two lines changes every resulting
 				// hash even though the field values are the same.

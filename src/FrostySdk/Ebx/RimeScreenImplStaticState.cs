@@ -293,8 +293,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// Hashing dereferences each member, so a property set to null throws here instead
 				// of yielding a hash.

@@ -83,8 +83,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// Hashing the default CString relies on its own GetHashCode; the order name, flag,
 				// handle must stay as written to keep hashes stable.

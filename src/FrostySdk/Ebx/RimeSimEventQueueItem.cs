@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Each uint's hash is its own value, mixed in with the FNV constants.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SimEventId.GetHashCode();
-			return hash * 16777619 ^ SimEventActions.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SimEventId.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SimEventActions.GetHashCode();
 		}
 	}
 }

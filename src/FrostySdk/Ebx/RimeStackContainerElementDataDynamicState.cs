@@ -175,17 +175,17 @@ namespace FrostySdk.Ebx {
 			{
 				// Fields are mixed in the same order Equals compares them. Reordering these lines
 				// changes every hash value but not equality.
-				result = (result * 16777619) ^ BaseLayoutData.GetHashCode();
-				result = (result * 16777619) ^ Children.GetHashCode();
-				result = (result * 16777619) ^ SizeDistribution.GetHashCode();
-				result = (result * 16777619) ^ SpaceDistribution.GetHashCode();
-				result = (result * 16777619) ^ WrapSpacing.GetHashCode();
-				result = (result * 16777619) ^ ItemSpacing.GetHashCode();
-				result = (result * 16777619) ^ Orientation.GetHashCode();
-				result = (result * 16777619) ^ FlowDirection.GetHashCode();
-				result = (result * 16777619) ^ OverflowMode.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ PreserveFitContent.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Children.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SizeDistribution.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SpaceDistribution.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ WrapSpacing.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ItemSpacing.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Orientation.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FlowDirection.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ OverflowMode.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ PreserveFitContent.GetHashCode();
 			}
 			return result;
 		}

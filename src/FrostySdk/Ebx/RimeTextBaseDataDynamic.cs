@@ -148,18 +148,18 @@ namespace FrostySdk.Ebx
         {
             // These are the 32-bit FNV offset basis and prime, held as int. The multiplications
             // overflow and must wrap; in a checked context they would throw OverflowException.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-            hash = (hash * 16777619) ^ Text.GetHashCode();
-            hash = (hash * 16777619) ^ FontEffect.GetHashCode();
-            hash = (hash * 16777619) ^ FontStyle.GetHashCode();
-            hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ PointSize.GetHashCode();
-            hash = (hash * 16777619) ^ ParseMarkup.GetHashCode();
-            hash = (hash * 16777619) ^ UseLocaleDirection.GetHashCode();
-            hash = (hash * 16777619) ^ ClipToRect.GetHashCode();
-            return (hash * 16777619) ^ WordWrap.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FontEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FontStyle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PointSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParseMarkup.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseLocaleDirection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClipToRect.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ WordWrap.GetHashCode();
         }
     }
 }

@@ -204,34 +204,34 @@ namespace FrostySdk.Ebx
 				// FNV-1a style constants: 2166136261 is the 32-bit FNV offset basis and 16777619
 				// the FNV prime. The cast to int wraps the offset basis to a negative value, and
 				// unchecked lets each multiply overflow silently instead of throwing.
-				var hashCode = (int)2166136261;
+				var hashCode = FNV1Hash.Init;
 
 				// Each step multiplies then XORs, so the result depends on field order. Keep this
 				// sequence in step with the fields compared in Equals, so that equal objects
 				// always hash alike.
-				hashCode = (hashCode * 16777619) ^ BaseLayoutData.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ConsoleKeyboard.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FontEffect.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ PlaceholderText.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Text.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FontStyle.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SimEventQueueItem.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ConsoleKeyboard.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FontEffect.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ PlaceholderText.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Text.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FontStyle.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SimEventQueueItem.GetHashCode();
 				// float hashing treats 0.0 and -0.0 alike only if float.GetHashCode does. NaN
 				// never equals itself under == in Equals, so a NaN PointSize makes an object
 				// unequal to itself.
-				hashCode = (hashCode * 16777619) ^ PointSize.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ MaxLength.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ElementState.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ HorizontalAlignment.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SecurityMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ VerticalAlignment.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LastRenderEventIdProcessed.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ScrollPercent.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ UseLocaleDirection.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ParseMarkup.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ClipToRect.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ WordWrap.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ PointSize.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ MaxLength.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ElementState.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SecurityMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LastRenderEventIdProcessed.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ScrollPercent.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ UseLocaleDirection.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ParseMarkup.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ClipToRect.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ WordWrap.GetHashCode();
 				return hashCode;
 			}
 		}
@@ -302,14 +302,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hashCode = (int)2166136261;
+				var hashCode = FNV1Hash.Init;
 
-				hashCode = (hashCode * 16777619) ^ ViewId.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LocalPlayerId.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SyncInfoHandle.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ContainsPointHandle.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ TextSelectionInfoHandle.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ViewId.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SyncInfoHandle.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ContainsPointHandle.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TextSelectionInfoHandle.GetHashCode();
 				return hashCode;
 			}
 		}
@@ -525,26 +525,26 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hashCode = (int)2166136261;
+				var hashCode = FNV1Hash.Init;
 
 				// Keep this order matched to Equals; reordering changes every hash value but not
 				// equality.
-				hashCode = (hashCode * 16777619) ^ BaseLayoutData.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ UvRect.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Texture.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ResizeMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ VerticalAlignment.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ HorizontalAlignment.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ AddressV.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ AddressU.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ BorderColor.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ClipToBounds.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FlipVertical.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FlipHorizontal.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SmoothEdges.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ TextureSizeHandle.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ UvRect.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Texture.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ AddressV.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ AddressU.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BorderColor.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ClipToBounds.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FlipVertical.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FlipHorizontal.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SmoothEdges.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TextureSizeHandle.GetHashCode();
 				return hashCode;
 			}
 		}

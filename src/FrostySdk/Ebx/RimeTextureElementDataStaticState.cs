@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = hash * p ^ _FieldFlagChanged0.GetHashCode();
 			hash = hash * p ^ _TextureSizeHandle.GetHashCode();
 			return hash;

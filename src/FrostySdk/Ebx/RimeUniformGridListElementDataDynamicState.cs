@@ -342,30 +342,30 @@ namespace FrostySdk.Ebx
 		{
 			// Example of the first step: the start value multiplied by 16777619 wraps in 32 bits.
 			// It is then XORed with BaseLayoutData's hash, and the rest follow the same pattern.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws NullReferenceException if BaseLayoutData, Children or
 			// MaxSegmentItemCountHandle has been set to null. Equals would not throw in that case.
-			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
 			// List<T> does not override GetHashCode, so this hashes the list reference. That
 			// matches the reference test in Equals.
-			hash = (hash * 16777619) ^ Children.GetHashCode();
-			hash = (hash * 16777619) ^ ColumnFlowDirection.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FocusedIndex.GetHashCode();
-			hash = (hash * 16777619) ^ ColumnSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ StaticSegmentItemCount.GetHashCode();
-			hash = (hash * 16777619) ^ SegmentDistribution.GetHashCode();
-			hash = (hash * 16777619) ^ ColumnSize.GetHashCode();
-			hash = (hash * 16777619) ^ RowFlowDirection.GetHashCode();
-			hash = (hash * 16777619) ^ Orientation.GetHashCode();
-			hash = (hash * 16777619) ^ RowSize.GetHashCode();
-			hash = (hash * 16777619) ^ ItemRenderOrder.GetHashCode();
-			hash = (hash * 16777619) ^ RowSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ SegmentCountMode.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ RenderFocusedOnTop.GetHashCode();
-			hash = (hash * 16777619) ^ ItemFitContent.GetHashCode();
-			return (hash * 16777619) ^ MaxSegmentItemCountHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Children.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColumnFlowDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FocusedIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColumnSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaticSegmentItemCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SegmentDistribution.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColumnSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RowFlowDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Orientation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RowSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ItemRenderOrder.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RowSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SegmentCountMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RenderFocusedOnTop.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ItemFitContent.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ MaxSegmentItemCountHandle.GetHashCode();
 		}
 
 		protected RimeFlowDirection _ColumnFlowDirection;

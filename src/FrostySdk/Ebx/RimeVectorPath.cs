@@ -48,10 +48,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // The hash follows the list instance, in line with Equals. Replacing Corners
                 // changes the hash.
-                hash = (hash * 16777619) ^ Corners.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Corners.GetHashCode();
                 return hash;
 			}
 		}

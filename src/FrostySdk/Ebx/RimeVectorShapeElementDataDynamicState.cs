@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-			hash = (hash * 16777619) ^ Shape.GetHashCode();
-			hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
-			hash = (hash * 16777619) ^ ExtraGeometry.GetHashCode();
-			hash = (hash * 16777619) ^ GlowSize.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (hash * 16777619) ^ ScaleLineWidths.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Shape.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ExtraGeometry.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GlowSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ScaleLineWidths.GetHashCode();
 		}
 
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();

@@ -101,11 +101,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing over all four fields in declaration order; reordering the lines
 			// changes every hash.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ BankA.GetHashCode();
-			hash = hash * 16777619 ^ BankB.GetHashCode();
-			hash = hash * 16777619 ^ Width.GetHashCode();
-			hash = hash * 16777619 ^ Incline.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BankA.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BankB.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Incline.GetHashCode();
 			return hash;
 		}
 	}

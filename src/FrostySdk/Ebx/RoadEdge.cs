@@ -154,15 +154,15 @@ namespace FrostySdk.Ebx
         {
             // This uses the 32-bit FNV offset basis and prime, multiplying before the xor for each
             // field. The unchecked block lets the multiply wrap instead of throwing on overflow.
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
 
             unchecked
             {
                 // List<T>.GetHashCode is identity based, which keeps the hash consistent with the
                 // reference comparison in Equals. A null list throws here, even though Equals with
                 // a null list would not.
-                hash = (hash * 0x01000193) ^ RoadGameplayTags.GetHashCode();
-                hash = (hash * 0x01000193) ^ EdgeID.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RoadGameplayTags.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EdgeID.GetHashCode();
                 return hash;
             }
         }
@@ -427,12 +427,12 @@ namespace FrostySdk.Ebx
         
         public override int GetHashCode()
         {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
 
             unchecked
             {
-                hash = (hash * 0x01000193) ^ Direction.GetHashCode();
-                hash = (hash * 0x01000193) ^ LaneType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LaneType.GetHashCode();
                 return hash;
             }
         }
@@ -485,12 +485,12 @@ namespace FrostySdk.Ebx
         
         public override int GetHashCode()
         {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
 
             unchecked
             {
-                hash = (hash * 0x01000193) ^ In.GetHashCode();
-                hash = (hash * 0x01000193) ^ Out.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ In.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Out.GetHashCode();
                 return hash;
             }
         }

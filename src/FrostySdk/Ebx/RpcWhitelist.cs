@@ -65,8 +65,8 @@ public class RpcWhitelist
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = hash * 16777619 ^ _RpcAdress.GetHashCode();
-		return hash * 16777619 ^ _DynamicAttributes.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ _RpcAdress.GetHashCode();
+		return hash * FNV1Hash.Prime ^ _DynamicAttributes.GetHashCode();
 	}
 }

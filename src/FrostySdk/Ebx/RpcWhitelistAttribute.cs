@@ -76,9 +76,9 @@ public class RpcWhitelistAttribute
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = hash * 16777619 ^ _AttributeName.GetHashCode();
-		hash = hash * 16777619 ^ _IsCustomizable.GetHashCode();
-		return hash * 16777619 ^ _IsVisualCustomizable.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ _AttributeName.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ _IsCustomizable.GetHashCode();
+		return hash * FNV1Hash.Prime ^ _IsVisualCustomizable.GetHashCode();
 	}
 }

@@ -64,12 +64,12 @@ namespace FrostySdk.Ebx
         {
             // FNV-1a style mixing: start from offset basis 2166136261 as a signed int, then
             // multiply by 16777619 and xor per field, with overflow wrapping in unchecked context.
-            int hash = -2128831035;
-            hash = (hash * 16777619 ^ this.Criterion.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime ^ this.Criterion.GetHashCode());
             // Uses the list reference's hash, matching the reference comparison in Equals; a null
             // Offsets throws here.
-            hash = (hash * 16777619 ^ this.Offsets.GetHashCode());
-            return hash * 16777619 ^ this.DebugName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime ^ this.Offsets.GetHashCode());
+            return hash * FNV1Hash.Prime ^ this.DebugName.GetHashCode();
         }
     }
 }

@@ -62,12 +62,12 @@ namespace FrostySdk.Ebx
         {
             // Same FNV mixing as the sibling record; equal values always give equal hashes, as
             // Equals requires.
-            int hash = -2128831035;
-            hash = (hash * 16777619 ^ this.CategoryOffset.GetHashCode());
-            hash = (hash * 16777619 ^ this.CategorySize.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime ^ this.CategoryOffset.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ this.CategorySize.GetHashCode());
             // For example, all three fields zero still gives a fixed nonzero hash from the mixing
             // constants alone.
-            return hash * 16777619 ^ this.StatOffset.GetHashCode();
+            return hash * FNV1Hash.Prime ^ this.StatOffset.GetHashCode();
         }
     }
 }

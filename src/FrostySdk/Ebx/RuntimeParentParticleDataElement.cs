@@ -53,8 +53,8 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and XOR each
 			// field's hash. With a single field the result depends only on NameHash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ NameHash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ NameHash.GetHashCode();
 			return hash;
 		}
 	}

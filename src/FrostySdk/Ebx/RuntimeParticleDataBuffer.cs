@@ -73,9 +73,9 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are folded in the same order as Equals compares them; both methods must
 			// cover the same fields, or equal buffers could hash differently.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ VariableName.GetHashCode();
-			hash = (hash * 16777619) ^ BufferType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ VariableName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BufferType.GetHashCode();
 			return hash;
 		}
 	}

@@ -104,12 +104,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Context is hashed first and the two settings after it in field order; a null setting
 			// assigned through a property would throw here.
-			hash = (hash * 16777619) ^ Context.GetHashCode();
-			hash = (hash * 16777619) ^ SkipMipBeforeForceLoading.GetHashCode();
-			hash = (hash * 16777619) ^ SkipMipBeforeStreaming.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Context.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkipMipBeforeForceLoading.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkipMipBeforeStreaming.GetHashCode();
 			return hash;
 		}
 	}

@@ -51,10 +51,10 @@ namespace FrostySdk.Ebx
 			// xor; unchecked lets the multiply wrap instead of throwing.
 			unchecked
 			{
-				int code = (int)2166136261;
-				code = code * 16777619 ^ TextureNameHash.GetHashCode();
-				code = code * 16777619 ^ TextureHandle.GetHashCode();
-				code = code * 16777619 ^ FieldFlagChanged0.GetHashCode();
+				int code = FNV1Hash.Init;
+				code = code * FNV1Hash.Prime ^ TextureNameHash.GetHashCode();
+				code = code * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
+				code = code * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 				return code;
 			}
 		}

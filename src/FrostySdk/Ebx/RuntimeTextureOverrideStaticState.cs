@@ -69,11 +69,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int code = (int)2166136261;
-				code = code * 16777619 ^ ParamKey.GetHashCode();
-				code = code * 16777619 ^ TextureNameHash.GetHashCode();
-				code = code * 16777619 ^ FieldFlagChanged0.GetHashCode();
-				code = code * 16777619 ^ ParamBlockHandle.GetHashCode();
+				int code = FNV1Hash.Init;
+				code = code * FNV1Hash.Prime ^ ParamKey.GetHashCode();
+				code = code * FNV1Hash.Prime ^ TextureNameHash.GetHashCode();
+				code = code * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				code = code * FNV1Hash.Prime ^ ParamBlockHandle.GetHashCode();
 				return code;
 			}
 		}

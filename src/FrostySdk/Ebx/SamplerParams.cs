@@ -123,18 +123,18 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int code = (int)2166136261;
-				code = code * 16777619 ^ MagFilterMode.GetHashCode();
-				code = code * 16777619 ^ AddressModeU.GetHashCode();
-				code = code * 16777619 ^ MipFilterMode.GetHashCode();
-				code = code * 16777619 ^ AddressModeV.GetHashCode();
-				code = code * 16777619 ^ BorderColor.GetHashCode();
-				code = code * 16777619 ^ AddressModeW.GetHashCode();
-				code = code * 16777619 ^ MinFilterMode.GetHashCode();
-				code = code * 16777619 ^ ComparisonFunc.GetHashCode();
-				code = code * 16777619 ^ MinValrono.GetHashCode();
-				code = code * 16777619 ^ MaxAnisotropy.GetHashCode();
-				code = code * 16777619 ^ MaxValrono.GetHashCode();
+				int code = FNV1Hash.Init;
+				code = code * FNV1Hash.Prime ^ MagFilterMode.GetHashCode();
+				code = code * FNV1Hash.Prime ^ AddressModeU.GetHashCode();
+				code = code * FNV1Hash.Prime ^ MipFilterMode.GetHashCode();
+				code = code * FNV1Hash.Prime ^ AddressModeV.GetHashCode();
+				code = code * FNV1Hash.Prime ^ BorderColor.GetHashCode();
+				code = code * FNV1Hash.Prime ^ AddressModeW.GetHashCode();
+				code = code * FNV1Hash.Prime ^ MinFilterMode.GetHashCode();
+				code = code * FNV1Hash.Prime ^ ComparisonFunc.GetHashCode();
+				code = code * FNV1Hash.Prime ^ MinValrono.GetHashCode();
+				code = code * FNV1Hash.Prime ^ MaxAnisotropy.GetHashCode();
+				code = code * FNV1Hash.Prime ^ MaxValrono.GetHashCode();
 				return code;
 			}
 		}

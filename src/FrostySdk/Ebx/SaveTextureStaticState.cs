@@ -88,12 +88,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiplications wrap around in unchecked int arithmetic, which the hash relies
 			// on.
-			hash = (((((((hash * 16777619) ^ Texture.GetHashCode()) * 16777619) ^ UserData.GetHashCode()) * 16777619) ^ SaveTextureDoneCallback.GetHashCode()) * 16777619) ^ FrameDelay.GetHashCode();
-			hash = (((hash * 16777619) ^ SaveWidth.GetHashCode()) * 16777619) ^ SaveHeight.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (((((((hash * FNV1Hash.Prime) ^ Texture.GetHashCode()) * FNV1Hash.Prime) ^ UserData.GetHashCode()) * FNV1Hash.Prime) ^ SaveTextureDoneCallback.GetHashCode()) * FNV1Hash.Prime) ^ FrameDelay.GetHashCode();
+			hash = (((hash * FNV1Hash.Prime) ^ SaveWidth.GetHashCode()) * FNV1Hash.Prime) ^ SaveHeight.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

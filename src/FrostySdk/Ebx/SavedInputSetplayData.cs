@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ SetplayIndex.GetHashCode();
-            hash = (hash * 16777619) ^ SetplayType.GetHashCode();
-            hash = (hash * 16777619) ^ SetplayTime.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ SetplayIndex.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SetplayType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SetplayTime.GetHashCode();
             return hash;
         }
     }

@@ -206,20 +206,20 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The list's hash is its reference identity, consistent with the ReferenceEquals
             // comparison in Equals.
-            hash = (hash * 16777619) ^ ScatterProjectiles.GetHashCode();
-            hash = (hash * 16777619) ^ ZoomedScatterProjectiles.GetHashCode();
-            hash = (hash * 16777619) ^ FireEffects1p.GetHashCode();
-            hash = (hash * 16777619) ^ FireEffects3p.GetHashCode();
-            hash = (hash * 16777619) ^ Rumble.GetHashCode();
-            hash = (hash * 16777619) ^ MinimumPowerToFire.GetHashCode();
-            hash = (hash * 16777619) ^ MinimumSpeedMultiplier.GetHashCode();
-            hash = (hash * 16777619) ^ MaximumSpeedMultiplier.GetHashCode();
-            hash = (hash * 16777619) ^ OverrideRumble.GetHashCode();
-            hash = (hash * 16777619) ^ OverrideFireEffects1P.GetHashCode();
-            hash = (hash * 16777619) ^ OverrideFireEffects3P.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ScatterProjectiles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ZoomedScatterProjectiles.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FireEffects1p.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FireEffects3p.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Rumble.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinimumPowerToFire.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinimumSpeedMultiplier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaximumSpeedMultiplier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverrideRumble.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverrideFireEffects1P.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverrideFireEffects3P.GetHashCode();
             return hash;
         }
         #endregion

@@ -94,14 +94,14 @@ namespace FrostySdk.Ebx
         {
             // FNV style mixing over five fields in the same order as Equals; each multiply wraps
             // on overflow.
-            int hash = -2128831035;
-            hash = (hash * 16777619 ^ this.Offset.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime ^ this.Offset.GetHashCode());
             // Positive and negative zero compare equal in Equals and also hash alike for float
             // values.
-            hash = (hash * 16777619 ^ this.Pitch.GetHashCode());
-            hash = (hash * 16777619 ^ this.Yaw.GetHashCode());
-            hash = (hash * 16777619 ^ this.ProjectileData.GetHashCode());
-            return hash * 16777619 ^ this.Projectile.GetHashCode();
+            hash = (hash * FNV1Hash.Prime ^ this.Pitch.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ this.Yaw.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ this.ProjectileData.GetHashCode());
+            return hash * FNV1Hash.Prime ^ this.Projectile.GetHashCode();
         }
     }
 }

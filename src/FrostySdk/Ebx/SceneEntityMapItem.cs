@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ GameModeSceneEntityId.GetHashCode();
-			hash = (hash * 16777619) ^ SceneEntitySportsPlayerIndex.GetHashCode();
-			return (hash * 16777619) ^ SceneEntity.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ GameModeSceneEntityId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SceneEntitySportsPlayerIndex.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SceneEntity.GetHashCode();
 		}
 	}
 }

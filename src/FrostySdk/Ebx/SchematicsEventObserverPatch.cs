@@ -49,11 +49,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Function.GetHashCode();
-			hash = (hash * 16777619) ^ UpdatePass.GetHashCode();
-			hash = (hash * 16777619) ^ Realm.GetHashCode();
-			return (hash * 16777619) ^ FieldOffset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Function.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UpdatePass.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Realm.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldOffset.GetHashCode();
 		}
 
 		/// <summary>

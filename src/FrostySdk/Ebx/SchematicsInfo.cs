@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
         {
             // FNV-1a style mixing: start from the 32-bit offset basis, then multiply by the prime
             // 16777619 and xor in each field's hash.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Throws if Events has been set to null, since GetHashCode is called on it directly.
-            hash = (int)((uint)(hash * 16777619) ^ (uint)Events.GetHashCode());
+            hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)Events.GetHashCode());
             return hash;
         }
     }
@@ -87,9 +87,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (int)((uint)(hash * 16777619) ^ (uint)Slot.GetHashCode());
-            hash = (int)((uint)(hash * 16777619) ^ (uint)ExpectedPartData.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)Slot.GetHashCode());
+            hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)ExpectedPartData.GetHashCode());
             return hash;
         }
     }
@@ -123,11 +123,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (int)((uint)(hash * 16777619) ^ (uint)ExpectedType.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)ExpectedType.GetHashCode());
             // Throws if ExpectedName was never assigned and its GetHashCode cannot run on the
             // default value.
-            hash = (int)((uint)(hash * 16777619) ^ (uint)ExpectedName.GetHashCode());
+            hash = (int)((uint)(hash * FNV1Hash.Prime) ^ (uint)ExpectedName.GetHashCode());
             return hash;
         }
     }

@@ -41,9 +41,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Data.GetHashCode();
-			return (hash * 16777619) ^ TargetOffset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TargetOffset.GetHashCode();
 		}
 	}
 }

@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ TargetOffset.GetHashCode();
-			return (hash * 16777619) ^ ParameterIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetOffset.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ParameterIndex.GetHashCode();
 		}
 
 		/// <summary>

@@ -59,10 +59,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The FNV offset basis overflows int, hence the unchecked cast.
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ OnlineId.GetHashCode();
-			result = (result * 16777619) ^ ScoreType.GetHashCode();
-			result = (result * 16777619) ^ Value.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ OnlineId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ScoreType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
 			return result;
 		}
 	}

@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx
 			// int), then for each field multiply by the FNV prime and XOR in the field's hash. The
 			// casts to uint let the multiply wrap silently instead of depending on checked
 			// arithmetic.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Field order matters: hashing FiringDelay first would give a different result for the
 			// same values, so keep this order matched to Equals.
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)PendingFireWindow.GetHashCode());
@@ -592,7 +592,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)MappedIndex.GetHashCode());
 			// MappedIndex is mixed in before ItemId; the two fields are combined in the same order
 			// Equals checks them.
@@ -662,7 +662,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)GroupName.GetHashCode());
 			// Hashes the list reference, matching the reference comparison in Equals; changing the
 			// list's contents does not change this hash, but replacing the list does.

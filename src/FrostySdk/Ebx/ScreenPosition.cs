@@ -47,11 +47,11 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             //FNV hash
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Multiply by the FNV prime before the XOR, one field after another, so swapping X and
             // Y normally changes the result.
-            hash = hash * 16777619 ^ X.GetHashCode();
-            hash = hash * 16777619 ^ Y.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ X.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Y.GetHashCode();
             return hash;
         }
     }

@@ -454,12 +454,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int prime = 16777619;
+			const int prime = FNV1Hash.Prime;
 			// Unchecked lets the multiply wrap around instead of throwing when the project builds
 			// with overflow checking on.
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// The fields are combined in the same order that Equals compares them. The order
 				// changes the result, so keep it stable.
 				hash = hash * prime ^ this.NormalFadeTexture.GetHashCode();

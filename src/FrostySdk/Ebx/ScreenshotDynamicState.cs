@@ -122,14 +122,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Field order matters. Swapping two lines gives different hash values for the same
             // data, though Equals stays the same.
-            hash = (hash * 16777619 ^ TriggerAutoRenderDelay.GetHashCode());
-            hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
-            hash = (hash * 16777619 ^ IsFrozen.GetHashCode());
-            hash = (hash * 16777619 ^ ForceAutoRender.GetHashCode());
-            return hash * 16777619 ^ IsAutoRenderPaused.GetHashCode();
+            hash = (hash * FNV1Hash.Prime ^ TriggerAutoRenderDelay.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ IsFrozen.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ForceAutoRender.GetHashCode());
+            return hash * FNV1Hash.Prime ^ IsAutoRenderPaused.GetHashCode();
         }
     }
 }

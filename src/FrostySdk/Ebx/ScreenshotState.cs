@@ -583,44 +583,44 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The CString values are hashed directly, while Equals compares their string casts.
-            hash = (hash * 16777619 ^ ExplicitFileName.GetHashCode());
-            hash = (hash * 16777619 ^ RenderLayers.GetHashCode());
-            hash = (hash * 16777619 ^ GpuCaptureName.GetHashCode());
-            hash = (hash * 16777619 ^ Width.GetHashCode());
-            hash = (hash * 16777619 ^ FieldFlagChanged0.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ExplicitFileName.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ RenderLayers.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ GpuCaptureName.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ Width.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
             // Enum values are boxed before hashing, so the hash follows the underlying enum value.
-            hash = (hash * 16777619 ^ FrameNamingMode.GetHashCode());
-            hash = (hash * 16777619 ^ StartingYPos.GetHashCode());
-            hash = (hash * 16777619 ^ ScaleHeight.GetHashCode());
-            hash = (hash * 16777619 ^ StartingXPos.GetHashCode());
-            hash = (hash * 16777619 ^ SequenceLength.GetHashCode());
-            hash = (hash * 16777619 ^ SequenceIndex.GetHashCode());
-            hash = (hash * 16777619 ^ RepeatFrames.GetHashCode());
-            hash = (hash * 16777619 ^ LayerMode.GetHashCode());
-            hash = (hash * 16777619 ^ AntiAliasMultiplier.GetHashCode());
-            hash = (hash * 16777619 ^ ScaleWidth.GetHashCode());
-            hash = (hash * 16777619 ^ Quality.GetHashCode());
-            hash = (hash * 16777619 ^ Format.GetHashCode());
-            hash = (hash * 16777619 ^ ByFrame.GetHashCode());
-            hash = (hash * 16777619 ^ Height.GetHashCode());
-            hash = (hash * 16777619 ^ ResolutionMultiplier.GetHashCode());
-            hash = (hash * 16777619 ^ CaptureEveryNFrames.GetHashCode());
-            hash = (hash * 16777619 ^ FramePadding.GetHashCode());
-            hash = (hash * 16777619 ^ PngCompressionLevel.GetHashCode());
-            hash = (hash * 16777619 ^ DelayFrames.GetHashCode());
-            hash = (hash * 16777619 ^ Overwrite.GetHashCode());
-            hash = (hash * 16777619 ^ SurroundCapture.GetHashCode());
-            hash = (hash * 16777619 ^ DebugRenderingTextQueueEnable.GetHashCode());
-            hash = (hash * 16777619 ^ UseNativeFileSystem.GetHashCode());
-            hash = (hash * 16777619 ^ UniqueSessionNames.GetHashCode());
-            hash = (hash * 16777619 ^ AlphaEnable.GetHashCode());
-            hash = (hash * 16777619 ^ UploadToJuice.GetHashCode());
-            hash = (hash * 16777619 ^ ResetCounter.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ FrameNamingMode.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ StartingYPos.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ScaleHeight.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ StartingXPos.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ SequenceLength.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ SequenceIndex.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ RepeatFrames.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ LayerMode.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ AntiAliasMultiplier.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ScaleWidth.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ Quality.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ Format.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ByFrame.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ Height.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ResolutionMultiplier.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ CaptureEveryNFrames.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ FramePadding.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ PngCompressionLevel.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ DelayFrames.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ Overwrite.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ SurroundCapture.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ DebugRenderingTextQueueEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ UseNativeFileSystem.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ UniqueSessionNames.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ AlphaEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ UploadToJuice.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ ResetCounter.GetHashCode());
             // Field order here sets the resulting value. Reordering changes the hashes but not
             // equality.
-            return hash * 16777619 ^ DebugRenderingEnable.GetHashCode();
+            return hash * FNV1Hash.Prime ^ DebugRenderingEnable.GetHashCode();
         }
     }
 }

@@ -330,9 +330,9 @@ namespace FrostySdk.Ebx
             // Each step multiplies by 16777619 and then XORs in the next field, starting from
             // 2166136261. The multiply overflows Int32, and unchecked lets it wrap instead of
             // throwing in a checked build.
-            int hash = unchecked((int)2166136261);
-            hash = unchecked((hash * 16777619) ^ SelectorType.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ RelativePosition.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = unchecked((hash * FNV1Hash.Prime) ^ SelectorType.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ RelativePosition.GetHashCode());
             return hash;
         }
     }
@@ -490,17 +490,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = unchecked((hash * 16777619) ^ Text.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ UserDataString.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ UserDataInt.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Image.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ StateIconTextureID.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Description.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Visible.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Selectable.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ IsNew.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ IsChecked.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Text.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ UserDataString.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ UserDataInt.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Image.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ StateIconTextureID.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Description.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Visible.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Selectable.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ IsNew.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ IsChecked.GetHashCode());
             return hash;
         }
     }
@@ -568,11 +568,11 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = unchecked((hash * 16777619) ^ CategoryReferenceName.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ CategoryName.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ CategoryImage.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Stats.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = unchecked((hash * FNV1Hash.Prime) ^ CategoryReferenceName.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ CategoryName.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ CategoryImage.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Stats.GetHashCode());
             return hash;
         }
     }

@@ -49,9 +49,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ StrikeTeamId.GetHashCode();
-			result = (result * 16777619) ^ SpecializationName.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ StrikeTeamId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ SpecializationName.GetHashCode();
 			return result;
 		}
 	}

@@ -93,11 +93,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.MarketplaceOfferId.GetHashCode();
-			hash = hash * 16777619 ^ this.GainedCurrency.GetHashCode();
-			hash = hash * 16777619 ^ this.Skillpoint.GetHashCode();
-			return hash * 16777619 ^ this.GainedAmount.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.MarketplaceOfferId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.GainedCurrency.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Skillpoint.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.GainedAmount.GetHashCode();
 		}
     }
 }

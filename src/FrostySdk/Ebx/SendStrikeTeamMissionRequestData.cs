@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ parameters.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ parameters.GetHashCode();
 			return result;
 		}
 	}

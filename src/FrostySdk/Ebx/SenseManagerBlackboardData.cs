@@ -70,10 +70,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing. Start from the offset basis, then for each field multiply by the
 			// prime and XOR in the field's hash. Unchecked overflow wraps, which is intended.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SenseBlackboardKey.GetHashCode();
-			hash = hash * 16777619 ^ TeamDirectiveBlackboardKey.GetHashCode();
-			return hash * 16777619 ^ TeamDirectiveBlackboardElement.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SenseBlackboardKey.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TeamDirectiveBlackboardKey.GetHashCode();
+			return hash * FNV1Hash.Prime ^ TeamDirectiveBlackboardElement.GetHashCode();
 		}
 
 		protected uint _SenseBlackboardKey;

@@ -187,17 +187,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ AwareTimeDistanceCurve.GetHashCode();
-            hash = (hash * 16777619) ^ AwareTimeAngleCurve.GetHashCode();
-            hash = (hash * 16777619) ^ AreaId.GetHashCode();
-            hash = (hash * 16777619) ^ Range.GetHashCode();
-            hash = (hash * 16777619) ^ Angle.GetHashCode();
-            hash = (hash * 16777619) ^ AngleAbove.GetHashCode();
-            hash = (hash * 16777619) ^ AngleBelow.GetHashCode();
-            hash = (hash * 16777619) ^ TimeScale.GetHashCode();
-            hash = (hash * 16777619) ^ EnabledRefCount.GetHashCode();
-            hash = (hash * 16777619) ^ Enabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AwareTimeDistanceCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AwareTimeAngleCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AreaId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Range.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Angle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AngleAbove.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AngleBelow.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TimeScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnabledRefCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
             return hash;
         }
         #endregion

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ AreaCategory.GetHashCode();
-            hash = (hash * 16777619) ^ AreaType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AreaCategory.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AreaType.GetHashCode();
             return hash;
         }
         #endregion

@@ -171,16 +171,16 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ AffectedAreas.GetHashCode();
-            hash = (hash * 16777619) ^ RequiredTactics.GetHashCode();
-            hash = (hash * 16777619) ^ RangeScale.GetHashCode();
-            hash = (hash * 16777619) ^ AngleScale.GetHashCode();
-            hash = (hash * 16777619) ^ AngleAboveScale.GetHashCode();
-            hash = (hash * 16777619) ^ AngleBelowScale.GetHashCode();
-            hash = (hash * 16777619) ^ TimeScale.GetHashCode();
-            hash = (hash * 16777619) ^ SetEnabled.GetHashCode();
-            hash = (hash * 16777619) ^ SetDisabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AffectedAreas.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RequiredTactics.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RangeScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AngleScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AngleAboveScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AngleBelowScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TimeScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SetEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SetDisabled.GetHashCode();
             return hash;
         }
         #endregion

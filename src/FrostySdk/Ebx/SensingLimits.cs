@@ -155,8 +155,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ HearingDistance.GetHashCode();
 			hash = (hash * p) ^ HearingCutoff.GetHashCode();
 			hash = (hash * p) ^ ViewAngle.GetHashCode();

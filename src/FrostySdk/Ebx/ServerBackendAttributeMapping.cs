@@ -50,10 +50,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Attribute.GetHashCode();
-            hash = hash * 16777619 ^ Setting.GetHashCode();
-            return hash = hash * 16777619 ^ DefaultValue.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Attribute.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Setting.GetHashCode();
+            return hash = hash * FNV1Hash.Prime ^ DefaultValue.GetHashCode();
         }
         
         protected  ServerBackendAttribute _Attribute;

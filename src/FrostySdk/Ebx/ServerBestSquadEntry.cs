@@ -89,10 +89,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Score.GetHashCode();
-			hash = (hash * 16777619) ^ BestSquadId.GetHashCode();
-			return (hash * 16777619) ^ BestSquadTeamId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Score.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BestSquadId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ BestSquadTeamId.GetHashCode();
 		}
 
 		public ServerBestSquadEntry()

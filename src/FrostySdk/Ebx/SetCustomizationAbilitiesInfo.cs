@@ -86,12 +86,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start at the offset basis, then multiply by 16777619 and XOR in
 			// each field's hash. Overflow wraps, because arithmetic is unchecked by default.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// List hashes are reference-based, which matches the reference equality in Equals. A
 			// null list throws here.
-			hash = ((hash * 16777619) ^ Abilities.GetHashCode());
-			hash = ((hash * 16777619) ^ AbilitySubcategories.GetHashCode());
-			return (hash * 16777619) ^ KitId.GetHashCode();
+			hash = ((hash * FNV1Hash.Prime) ^ Abilities.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ AbilitySubcategories.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ KitId.GetHashCode();
 		}
 	}
 

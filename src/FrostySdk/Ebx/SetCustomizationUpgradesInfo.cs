@@ -70,9 +70,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other value types. Field order matters: swapping the
 			// two lines changes every hash.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Ability.GetHashCode());
-			return (hash * 16777619) ^ AbilityUpgrades.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Ability.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ AbilityUpgrades.GetHashCode();
 		}
 	}
 

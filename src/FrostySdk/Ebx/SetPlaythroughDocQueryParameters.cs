@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing with the 32-bit offset basis and prime. Overflow wraps under the
 			// default unchecked arithmetic.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ playthroughId.GetHashCode());
-			return ((hash * 16777619) ^ name.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ playthroughId.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ name.GetHashCode());
 		}
 	}
 }

@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same hash mixing as the parameters struct, so equal field hashes give equal results.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ parameters.GetHashCode());
-			return ((hash * 16777619) ^ payload.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ parameters.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ payload.GetHashCode());
 		}
 	}
 }

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ playthroughId.GetHashCode());
-			return ((hash * 16777619) ^ image.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ playthroughId.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ image.GetHashCode());
 		}
 	}
 }

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ parameters.GetHashCode());
-			return ((hash * 16777619) ^ payload.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ parameters.GetHashCode());
+			return ((hash * FNV1Hash.Prime) ^ payload.GetHashCode());
 		}
 	}
 }

@@ -35,8 +35,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return ((hash * 16777619) ^ payload.GetHashCode());
+			int hash = FNV1Hash.Init;
+			return ((hash * FNV1Hash.Prime) ^ payload.GetHashCode());
 		}
 	}
 }

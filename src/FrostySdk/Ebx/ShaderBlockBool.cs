@@ -68,7 +68,7 @@ public class ShaderBlockBool
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
+		int hash = FNV1Hash.Init;
 		hash = (int)((long)((long)hash * 16777619L) ^ (long)Name.GetHashCode());
 		return (int)((long)((long)hash * 16777619L) ^ (long)Value.GetHashCode());
 	}

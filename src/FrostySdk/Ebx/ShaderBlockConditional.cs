@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: -2128831035 is the FNV offset basis 2166136261 read as a signed
 			// int, and 16777619 is the FNV prime. Overflow wraps because the code runs unchecked.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if Name has been set to null, because GetHashCode is called on it directly.
-			hash = (hash * 16777619 ^ this.Name.GetHashCode());
-			return hash * 16777619 ^ this.Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Name.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Value.GetHashCode();
 		}
 	}
 }

@@ -66,12 +66,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and XOR each
 			// field, with unchecked int overflow wrapping.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Vec4Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Vec4Value.GetHashCode();
 			// Throws if ParameterName is null; the initializer only gives the default CString.
-			hash = (hash * 16777619) ^ ParameterName.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -92,11 +92,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ X.GetHashCode();
-			hash = (hash * 16777619) ^ Y.GetHashCode();
-			hash = (hash * 16777619) ^ Z.GetHashCode();
-			return (hash * 16777619) ^ W.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Z.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ W.GetHashCode();
 		}
 	}
 }

@@ -42,11 +42,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Order matters: Part0 is mixed before Part1, so swapping the two yields a different
 			// hash.
-			hash = (hash * 16777619) ^ Part0.GetHashCode();
-			hash = (hash * 16777619) ^ Part1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Part0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Part1.GetHashCode();
 			return hash;
 		}
 	}

@@ -189,8 +189,8 @@ namespace FrostySdk.Ebx
 	    {
 		    // Any field added to Equals must be hashed here too, or equal objects could hash
 		    // differently.
-		    int prime = 16777619;
-		    int hash = -2128831035;
+		    int prime = FNV1Hash.Prime;
+		    int hash = FNV1Hash.Init;
 		    // Multiplication wraps silently, since projects compile unchecked by default.
 		    hash = prime * hash ^ ColorValue.GetHashCode();
 		    hash = prime * hash ^ Vec4Value.GetHashCode();

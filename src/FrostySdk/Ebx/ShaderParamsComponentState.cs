@@ -112,19 +112,19 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Order matters: swapping two lines changes the result, while Equals would still
             // agree, which keeps the two consistent.
-            hash = hash * 16777619 ^ ParameterKey.GetHashCode();
-            hash = hash * 16777619 ^ Vec4Value.GetHashCode();
-            hash = hash * 16777619 ^ ParameterName.GetHashCode();
-            hash = hash * 16777619 ^ ConditionalName.GetHashCode();
-            hash = hash * 16777619 ^ TextureValue.GetHashCode();
-            hash = hash * 16777619 ^ ValueType.GetHashCode();
-            hash = hash * 16777619 ^ ConditionalValue.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
-            hash = hash * 16777619 ^ BoolValue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ParameterKey.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Vec4Value.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ParameterName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ConditionalName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TextureValue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ValueType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ConditionalValue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BoolValue.GetHashCode();
         
             return hash;
         }

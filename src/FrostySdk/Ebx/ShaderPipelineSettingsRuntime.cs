@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style mix as the other records; bool hashes are 1 or 0, so the four
             // combinations give four distinct results.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Win32Dx12PathEnable.GetHashCode();
-            hash = hash * 16777619 ^ Win32Dx11RtEnable.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Win32Dx12PathEnable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Win32Dx11RtEnable.GetHashCode();
         
             return hash;
         }

@@ -135,22 +135,22 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Name first; reordering these lines changes every stored hash value but not equality.
-            hash = hash * 16777619 ^ Name.GetHashCode();
-            hash = hash * 16777619 ^ TextureType.GetHashCode();
-            hash = hash * 16777619 ^ SampleCount.GetHashCode();
-            hash = hash * 16777619 ^ AddressU.GetHashCode();
-            hash = hash * 16777619 ^ AddressW.GetHashCode();
-            hash = hash * 16777619 ^ AddressV.GetHashCode();
-            hash = hash * 16777619 ^ ValueType.GetHashCode();
-            hash = hash * 16777619 ^ MagFilter.GetHashCode();
-            hash = hash * 16777619 ^ TextureFormat.GetHashCode();
-            hash = hash * 16777619 ^ BorderColor.GetHashCode();
-            hash = hash * 16777619 ^ MinFilter.GetHashCode();
-            hash = hash * 16777619 ^ MipFilter.GetHashCode();
-            hash = hash * 16777619 ^ AnisotropicQuality.GetHashCode();
-            hash = hash * 16777619 ^ HwPcfFilterEnable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TextureType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SampleCount.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AddressU.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AddressW.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AddressV.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ValueType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MagFilter.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TextureFormat.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BorderColor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MinFilter.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MipFilter.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AnisotropicQuality.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HwPcfFilterEnable.GetHashCode();
         
             return hash;
         }

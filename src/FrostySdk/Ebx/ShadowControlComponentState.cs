@@ -71,12 +71,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other state types, one step per field in declaration
 			// order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SpotLightShadowMaxAngle.GetHashCode();
-			hash = (hash * 16777619) ^ SpotLightShadowFadeOutRange.GetHashCode();
-			hash = (hash * 16777619) ^ Enable.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SpotLightShadowMaxAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpotLightShadowFadeOutRange.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ EaseType.GetHashCode();
-            return hash = hash * 16777619 ^ Value.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ EaseType.GetHashCode();
+            return hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
         }
         
         protected  ShakeEaseType _EaseType;

@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ Name.GetHashCode();
-            return hash = hash * 16777619 ^ Enabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+            return hash = hash * FNV1Hash.Prime ^ Enabled.GetHashCode();
         }
         
         protected  CString _Name = default(CString);

@@ -45,12 +45,12 @@ namespace FrostySdk.Ebx
             // field. Wrapping on overflow is intended.
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ NotificationTextStringId.GetHashCode();
-                hash = (hash * 16777619) ^ NotificationTextString.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ NotificationTextStringId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NotificationTextString.GetHashCode();
                 // Hashes the list reference, matching the reference comparison in Equals.
-                hash = (hash * 16777619) ^ TitleArguments.GetHashCode();
-                hash = (hash * 16777619) ^ DataID.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TitleArguments.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DataID.GetHashCode();
                 return hash;
             }
         }

@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ MaleId.GetHashCode();
-            return hash = hash * 16777619 ^ FemaleId.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ MaleId.GetHashCode();
+            return hash = hash * FNV1Hash.Prime ^ FemaleId.GetHashCode();
         }
         
         protected  uint _MaleId = 0u;

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
-            result = (result * 16777619) ^ Gain.GetHashCode();
-            result = (result * 16777619) ^ TargetIndex.GetHashCode();
-            result = (result * 16777619) ^ SourceIndex.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = (result * FNV1Hash.Prime) ^ Gain.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ TargetIndex.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ SourceIndex.GetHashCode();
             return result;
         }
     }

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ CustomChannelInfos.GetHashCode();
-            hash = (hash * 16777619) ^ Mode.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ CustomChannelInfos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Mode.GetHashCode();
             return hash;
         }
     }

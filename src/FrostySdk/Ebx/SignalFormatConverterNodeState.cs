@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ State.GetHashCode();
-            hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
             return hash;
         }
     }

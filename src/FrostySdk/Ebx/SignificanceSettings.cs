@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			// FNV-style hash: start at the 32-bit offset basis, then for each field multiply by
 			// 16777619 and XOR its hash, truncating back to int each step; field order changes the
 			// result.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ High.GetHashCode());
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ Medium.GetHashCode());
 			hash = (int)(((long)((ulong)hash * 16777619L)) ^ PrimaryRadius.GetHashCode());

@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis, then multiply by the prime and XOR in
 			// each corner's hash, Min before Max, so swapping corners changes the result.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = unchecked((int)(((long)hash * 16777619L) ^ Min.GetHashCode()));
 			return (int)(((long)hash * 16777619L) ^ Max.GetHashCode());
 		}

@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
 			// This is an FNV-1a style hash: offset basis 2166136261 as an int, prime 16777619. The
 			// uint arithmetic wraps instead of overflowing. Keep the fields in the same set as
 			// Equals.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)BlurVisibility.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)FadeInTime.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)MaxBlur.GetHashCode());

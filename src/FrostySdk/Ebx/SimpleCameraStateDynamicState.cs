@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash reads the backing fields directly, while Equals goes through the
 			// properties. Both must cover the same six members.
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)_CameraTransform.GetHashCode());

@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 		{
 			// The fields are hashed in the same order as they are compared in Equals. Using the
 			// same FNV constants as the other types keeps the approach consistent.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)ButtonText.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)PreLabelText.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)ScreenPosition.GetHashCode());

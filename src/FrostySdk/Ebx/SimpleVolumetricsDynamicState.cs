@@ -111,12 +111,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style fold in declaration order. Reordering these lines changes the hashes but
 			// not equality.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ Transform.GetHashCode());
-			hash = ((hash * 16777619) ^ Emission.GetHashCode());
-			hash = ((hash * 16777619) ^ Exponent.GetHashCode());
-			hash = ((hash * 16777619) ^ EmissionScale.GetHashCode());
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ Transform.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Emission.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Exponent.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ EmissionScale.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -165,16 +165,16 @@ namespace FrostySdk.Ebx
 			// FNV-style multiply-and-XOR over all nine fields with wrapping overflow. Because
 			// float hashing differs for 0.0 and -0.0, values that Equals treats as equal can hash
 			// differently.
-			int hash = -2128831035;
-			hash = ((hash * 16777619) ^ FadeOutEndRadius.GetHashCode());
-			hash = ((hash * 16777619) ^ FadeOutStartRadius.GetHashCode());
-			hash = ((hash * 16777619) ^ FarFadeStartDistance.GetHashCode());
-			hash = ((hash * 16777619) ^ FarFadeEndDistance.GetHashCode());
-			hash = ((hash * 16777619) ^ ClippingPlaneOffset.GetHashCode());
-			hash = ((hash * 16777619) ^ DrawPass.GetHashCode());
-			hash = ((hash * 16777619) ^ UseClippingPlane.GetHashCode());
-			hash = ((hash * 16777619) ^ ScaleToExposure.GetHashCode());
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ FadeOutEndRadius.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FadeOutStartRadius.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FarFadeStartDistance.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ FarFadeEndDistance.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ClippingPlaneOffset.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ DrawPass.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ UseClippingPlane.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ScaleToExposure.GetHashCode());
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -54,8 +54,8 @@ namespace FrostySdk.Ebx
 		{
             // These are the FNV-1a 32-bit prime and offset basis, used here in a multiply-then-xor
             // order that wraps on overflow.
-            const int p = 16777619;
-            int hash = -2128831035;
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
 
             // Multiplication binds tighter than xor, so each step is (hash * p) ^ field, and field
             // order changes the result.

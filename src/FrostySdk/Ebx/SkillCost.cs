@@ -38,10 +38,10 @@ namespace FrostySdk.Ebx
 		{
 			// This is the FNV-1 offset basis. The unchecked cast wraps it to -2128831035, because
 			// 2166136261 exceeds int.MaxValue.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Multiplying by the FNV prime is allowed to overflow and wrap. Instances with equal
 			// Cost always get the same hash.
-			hash = (hash * 16777619) ^ Cost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Cost.GetHashCode();
 			return hash;
 		}
 	}

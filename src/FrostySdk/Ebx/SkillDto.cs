@@ -132,16 +132,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.i18nName.GetHashCode());
-			hash = (hash * 16777619 ^ this.i18nDescription.GetHashCode());
-			hash = (hash * 16777619 ^ this.locName.GetHashCode());
-			hash = (hash * 16777619 ^ this.locDescription.GetHashCode());
-			hash = (hash * 16777619 ^ this.name.GetHashCode());
-			hash = (hash * 16777619 ^ this.customAttributes.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.i18nName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.i18nDescription.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.locName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.locDescription.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.name.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.customAttributes.GetHashCode());
 			// levels must not be null here, or GetHashCode throws. The list hash is its reference
 			// hash, which matches the reference equality in Equals.
-			return hash * 16777619 ^ this.levels.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.levels.GetHashCode();
 		}
 		protected CString _i18nName = default(CString);
 		protected CString _i18nDescription = default(CString);

@@ -89,15 +89,15 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 offset basis, wrapped to a negative int by the unchecked cast.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime and XORs in the next field's hash, so the
 			// field order changes the result. Keep it matching the order used in Equals.
-			hash = (hash * 16777619) ^ GroupName.GetHashCode();
-			hash = (hash * 16777619) ^ TypeId.GetHashCode();
-			hash = (hash * 16777619) ^ SkillLinesList.GetHashCode();
-			hash = (hash * 16777619) ^ GroupIconStr.GetHashCode();
-			hash = (hash * 16777619) ^ DisplayDescription.GetHashCode();
-			hash = (hash * 16777619) ^ UniqueIdHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GroupName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TypeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillLinesList.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GroupIconStr.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DisplayDescription.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UniqueIdHash.GetHashCode();
 			return hash;
 		}
 	}

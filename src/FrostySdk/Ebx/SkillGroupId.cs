@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		{
 			// The FNV-1 basis and prime wrap on overflow. This mixes in one field, so the hash
 			// depends only on TypeId.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ TypeId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TypeId.GetHashCode();
 			return hash;
 		}
 	}

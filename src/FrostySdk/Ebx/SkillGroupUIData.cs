@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style mixing, with wrapping arithmetic. The fields are hashed in the same
 			// order that Equals checks them.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ SkillLineData.GetHashCode();
-			hash = (hash * 16777619) ^ IconTexture.GetHashCode();
-			hash = (hash * 16777619) ^ UniqueIdHash.GetHashCode();
-			hash = (hash * 16777619) ^ TypeId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SkillLineData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UniqueIdHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TypeId.GetHashCode();
 			return hash;
 		}
 	}

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return hash * 16777619 ^ this.cost.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return hash * FNV1Hash.Prime ^ this.cost.GetHashCode();
 		}
 		protected PointerRef _cost;
 	}

@@ -133,17 +133,17 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 basis and prime, with each multiply allowed to wrap. Reordering the lines
 			// below changes every stored hash value.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Description.GetHashCode();
-			hash = (hash * 16777619) ^ SkillRankList.GetHashCode();
-			hash = (hash * 16777619) ^ LineIconStr.GetHashCode();
-			hash = (hash * 16777619) ^ PreviewMovie.GetHashCode();
-			hash = (hash * 16777619) ^ PreviewTexture.GetHashCode();
-			hash = (hash * 16777619) ^ UIIconMeshLoadout.GetHashCode();
-			hash = (hash * 16777619) ^ FinalStatFormulaInfo.GetHashCode();
-			hash = (hash * 16777619) ^ TypeId.GetHashCode();
-			hash = (hash * 16777619) ^ UniqueIdHash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SkillRankList.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineIconStr.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviewMovie.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PreviewTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UIIconMeshLoadout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FinalStatFormulaInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TypeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UniqueIdHash.GetHashCode();
 			return hash;
 		}
 	}

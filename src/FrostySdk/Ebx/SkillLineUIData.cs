@@ -57,10 +57,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 style hash over the same three fields that Equals checks, in the same order,
 			// so equal values hash alike.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ UniqueIdHash.GetHashCode();
-			hash = (hash * 16777619) ^ LineIconStr.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ UniqueIdHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineIconStr.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 			return hash;
 		}
 	}

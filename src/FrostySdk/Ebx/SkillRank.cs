@@ -87,12 +87,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1 basis and prime, with wrapping arithmetic. The fields are mixed in the same
 			// order Equals compares them.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ EvolutionList.GetHashCode();
-			hash = (hash * 16777619) ^ UnlockedItemList.GetHashCode();
-			hash = (hash * 16777619) ^ AcquireConditions.GetHashCode();
-			hash = (hash * 16777619) ^ AcquireConditionText.GetHashCode();
-			hash = (hash * 16777619) ^ ShowInformationWhenLocked.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ EvolutionList.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UnlockedItemList.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AcquireConditions.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AcquireConditionText.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShowInformationWhenLocked.GetHashCode();
 			return hash;
 		}
 	}

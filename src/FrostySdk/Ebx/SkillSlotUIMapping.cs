@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx {
         {
             // FNV-style mix seeded with the 32-bit offset basis; multiplication wraps silently
             // because the project does not check arithmetic overflow.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ EquipmentSlot.GetHashCode();
-            hash = (hash * 16777619) ^ UISlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EquipmentSlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UISlot.GetHashCode();
 
             return hash;
         }

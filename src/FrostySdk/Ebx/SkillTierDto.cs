@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.tier.GetHashCode());
-			return hash * 16777619 ^ this.skills.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.tier.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.skills.GetHashCode();
 		}
 		protected int _tier;
 		protected List<SkillDto> _skills = new List<SkillDto>();

@@ -123,14 +123,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.i18nName.GetHashCode());
-			hash = (hash * 16777619 ^ this.i18nDescription.GetHashCode());
-			hash = (hash * 16777619 ^ this.locName.GetHashCode());
-			hash = (hash * 16777619 ^ this.locDescription.GetHashCode());
-			hash = (hash * 16777619 ^ this.customAttributes.GetHashCode());
-			hash = (hash * 16777619 ^ this.tiers.GetHashCode());
-			return hash * 16777619 ^ this.name.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.i18nName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.i18nDescription.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.locName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.locDescription.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.customAttributes.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.tiers.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.name.GetHashCode();
 		}
 		protected CString _i18nName = default(CString);
 		protected CString _i18nDescription = default(CString);

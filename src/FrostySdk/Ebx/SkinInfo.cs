@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ _ThirdPersonBundle.GetHashCode();
-			hash = hash * 16777619 ^ _FirstPersonBundle.GetHashCode();
-			hash = hash * 16777619 ^ _SkinGuid.GetHashCode();
-			hash = hash * 16777619 ^ _Identifier.GetHashCode();
-			return hash * 16777619 ^ _VisibleInUI.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ _ThirdPersonBundle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FirstPersonBundle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _SkinGuid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _Identifier.GetHashCode();
+			return hash * FNV1Hash.Prime ^ _VisibleInUI.GetHashCode();
 		}
 	}
 }

@@ -1640,11 +1640,11 @@ namespace FrostySdk.Ebx
 			{
 				// The FNV offset basis 2166136261 does not fit in an int. The unchecked cast keeps
 				// its 32 bits, giving -2128831035 (2166136261 - 4294967296).
-				const int HashingBase = (int)2166136261;
+				const int HashingBase = FNV1Hash.Init;
 				// 16777619 is the 32-bit FNV prime. Each step multiplies the running value and
 				// then xors in the next member's hash, so the result depends on member order.
 				// Swapping two lines changes every hash, though equality is unaffected.
-				const int HashingMultiplier = 16777619;
+				const int HashingMultiplier = FNV1Hash.Prime;
 
 				// The running value starts from the offset basis, not zero. A zero seed would let
 				// a leading run of zero member hashes leave it unchanged.

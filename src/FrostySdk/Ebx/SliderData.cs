@@ -55,15 +55,15 @@ namespace FrostySdk.Ebx {
         {
             // Each field is folded in with multiply-then-xor; changing the field order changes
             // every hash, but Equals stays unaffected.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ SliderName.GetHashCode();
-            hash = (hash * 16777619) ^ SliderLocalizedName.GetHashCode();
-            hash = (hash * 16777619) ^ Maximum.GetHashCode();
-            hash = (hash * 16777619) ^ Minimum.GetHashCode();
-            hash = (hash * 16777619) ^ Default.GetHashCode();
-            hash = (hash * 16777619) ^ Interval.GetHashCode();
-            hash = (hash * 16777619) ^ DisplayValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SliderName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SliderLocalizedName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Maximum.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Minimum.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Default.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Interval.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DisplayValue.GetHashCode();
 
             return hash;
         }

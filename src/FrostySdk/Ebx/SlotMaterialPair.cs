@@ -32,10 +32,10 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode()
         {
             // Same FNV-style multiply-xor hash as the other value structs, wrapping on overflow.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Slot.GetHashCode();
-            hash = (hash * 16777619) ^ MaterialName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Slot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaterialName.GetHashCode();
 
             return hash;
         }

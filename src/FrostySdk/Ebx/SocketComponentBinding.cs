@@ -28,9 +28,9 @@ namespace FrostySdk.Ebx {
         {
             // With one field the hash is the offset basis times the prime, xored with that field's
             // hash.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ MirrorGameState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MirrorGameState.GetHashCode();
 
             return hash;
         }

@@ -50,13 +50,13 @@ namespace FrostySdk.Ebx {
         {
             // Adding a field means adding it both to Equals and to this hash chain to keep them
             // consistent.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Offset.GetHashCode();
-            hash = (hash * 16777619) ^ Socket.GetHashCode();
-            hash = (hash * 16777619) ^ StayAttached.GetHashCode();
-            hash = (hash * 16777619) ^ PreserveOrientation.GetHashCode();
-            hash = (hash * 16777619) ^ OffsetFromCharacterForward.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Socket.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StayAttached.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PreserveOrientation.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OffsetFromCharacterForward.GetHashCode();
 
             return hash;
         }

@@ -66,12 +66,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offsetBasis = -2128831035;
+			int offsetBasis = FNV1Hash.Init;
 			int hash = offsetBasis;
 			PointerRef pointerRef = Character;
-			int combined = hash * 16777619 ^ pointerRef.GetHashCode();
+			int combined = hash * FNV1Hash.Prime ^ pointerRef.GetHashCode();
 			// Uses the list's own hash, which matches the reference comparison in Equals.
-			return combined * 16777619 ^ Slots.GetHashCode();
+			return combined * FNV1Hash.Prime ^ Slots.GetHashCode();
 		}
 	}
 }

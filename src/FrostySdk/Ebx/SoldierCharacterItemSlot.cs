@@ -64,12 +64,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offsetBasis = -2128831035;
+			int offsetBasis = FNV1Hash.Init;
 			CString cString = Name;
-			int hash = offsetBasis * 16777619 ^ cString.GetHashCode();
+			int hash = offsetBasis * FNV1Hash.Prime ^ cString.GetHashCode();
 			// Equal slots must hash the same; this relies on the CString hash agreeing with its
 			// string comparison.
-			return hash * 16777619 ^ DefaultMeshIndex.GetHashCode();
+			return hash * FNV1Hash.Prime ^ DefaultMeshIndex.GetHashCode();
 		}
 	}
 }

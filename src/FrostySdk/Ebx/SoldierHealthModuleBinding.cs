@@ -446,40 +446,40 @@ namespace FrostySdk.Ebx
 		{
 			// unchecked is needed because the constant exceeds int.MaxValue; the cast reinterprets
 			// its bits as a negative int.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The multiply overflows freely; this relies on the project not compiling with checked
 			// arithmetic, otherwise it would throw OverflowException.
-			hash = (hash * 16777619) ^ HeadShot.GetHashCode();
-			hash = (hash * 16777619) ^ LeftArmHit.GetHashCode();
-			hash = (hash * 16777619) ^ RightArmHit.GetHashCode();
-			hash = (hash * 16777619) ^ LeftLegHit.GetHashCode();
-			hash = (hash * 16777619) ^ RightLegHit.GetHashCode();
-			hash = (hash * 16777619) ^ OnGround.GetHashCode();
-			hash = (hash * 16777619) ^ DeathAnimationTriggered.GetHashCode();
-			hash = (hash * 16777619) ^ RandomAnimationIndex.GetHashCode();
-			hash = (hash * 16777619) ^ Sprinting.GetHashCode();
-			hash = (hash * 16777619) ^ HitLeft.GetHashCode();
-			hash = (hash * 16777619) ^ HitRight.GetHashCode();
-			hash = (hash * 16777619) ^ HitFront.GetHashCode();
-			hash = (hash * 16777619) ^ HitBack.GetHashCode();
-			hash = (hash * 16777619) ^ DeathHitDirection.GetHashCode();
-			hash = (hash * 16777619) ^ HitReactionWeaponType.GetHashCode();
-			hash = (hash * 16777619) ^ Explosion.GetHashCode();
-			hash = (hash * 16777619) ^ Dead.GetHashCode();
-			hash = (hash * 16777619) ^ DeathType.GetHashCode();
-			hash = (hash * 16777619) ^ DeathDamageType.GetHashCode();
-			hash = (hash * 16777619) ^ Revived.GetHashCode();
-			hash = (hash * 16777619) ^ RandomValue.GetHashCode();
-			hash = (hash * 16777619) ^ Pose.GetHashCode();
-			hash = (hash * 16777619) ^ RightSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ ForwardSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ CriticallyHit.GetHashCode();
-			hash = (hash * 16777619) ^ Health.GetHashCode();
-			hash = (hash * 16777619) ^ ForceDeathAnimationFromCulledState.GetHashCode();
-			hash = (hash * 16777619) ^ DamageDealt.GetHashCode();
-			hash = (hash * 16777619) ^ ManDownTimer.GetHashCode();
-			hash = (hash * 16777619) ^ TimeAsDead.GetHashCode();
-			hash = (hash * 16777619) ^ HasBledOut.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeadShot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftArmHit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RightArmHit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftLegHit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RightLegHit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OnGround.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DeathAnimationTriggered.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RandomAnimationIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Sprinting.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitLeft.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitRight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitFront.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitBack.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DeathHitDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitReactionWeaponType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Explosion.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Dead.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DeathType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DeathDamageType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Revived.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RandomValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Pose.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RightSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForwardSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CriticallyHit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Health.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceDeathAnimationFromCulledState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DamageDealt.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ManDownTimer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeAsDead.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasBledOut.GetHashCode();
 			return hash;
 		}
 		

@@ -375,25 +375,25 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are folded in the same order as Equals compares them; the order changes the
 			// result but not whether equal objects match.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ KickbackFactor.GetHashCode();
-			hash = hash * 16777619 ^ PushbackFactor.GetHashCode();
-			hash = hash * 16777619 ^ WeaponOffsetX.GetHashCode();
-			hash = hash * 16777619 ^ WeaponOffsetY.GetHashCode();
-			hash = hash * 16777619 ^ WeaponOffsetZ.GetHashCode();
-			hash = hash * 16777619 ^ WeaponLagPivotOffsetX.GetHashCode();
-			hash = hash * 16777619 ^ WeaponLagPivotOffsetY.GetHashCode();
-			hash = hash * 16777619 ^ WeaponLagPivotOffsetZ.GetHashCode();
-			hash = hash * 16777619 ^ WeaponYaw.GetHashCode();
-			hash = hash * 16777619 ^ WeaponPitch.GetHashCode();
-			hash = hash * 16777619 ^ ZoomOutSpeed.GetHashCode();
-			hash = hash * 16777619 ^ ZoomInSpeed.GetHashCode();
-			hash = hash * 16777619 ^ ShakeAmount.GetHashCode();
-			hash = hash * 16777619 ^ CenterofShaking.GetHashCode();
-			hash = hash * 16777619 ^ ZoomGunswayPositionX.GetHashCode();
-			hash = hash * 16777619 ^ ZoomGunswayPositionY.GetHashCode();
-			hash = hash * 16777619 ^ SupportedHipPosition.GetHashCode();
-			return hash * 16777619 ^ SupportedZoomPosition.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ KickbackFactor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PushbackFactor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponOffsetX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponOffsetY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponOffsetZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponLagPivotOffsetX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponLagPivotOffsetY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponLagPivotOffsetZ.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponYaw.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeaponPitch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ZoomOutSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ZoomInSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShakeAmount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CenterofShaking.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ZoomGunswayPositionX.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ZoomGunswayPositionY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SupportedHipPosition.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SupportedZoomPosition.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ YawSpeed.GetHashCode();
-            hash = (hash * 16777619) ^ PitchSpeed.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ YawSpeed.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PitchSpeed.GetHashCode();
             return hash;
         }
     }

@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Activated.GetHashCode();
-			hash = (hash * 16777619) ^ IsSkiing.GetHashCode();
-			hash = (hash * 16777619) ^ Turn.GetHashCode();
-			hash = (hash * 16777619) ^ PushOffTurn.GetHashCode();
-			hash = (hash * 16777619) ^ PushOffStart.GetHashCode();
-			return (hash * 16777619) ^ PushOff.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Activated.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsSkiing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Turn.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PushOffTurn.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PushOffStart.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PushOff.GetHashCode();
 		}
 	}
 }

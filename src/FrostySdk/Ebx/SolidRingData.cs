@@ -61,11 +61,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Float.GetHashCode is computed from the bits, so 0.0f and -0.0f can hash differently
 			// even though Equals treats them as equal.
-			hash = hash * 16777619 ^ RingSolidHeightOffset.GetHashCode();
-			return hash * 16777619 ^ IsVisible.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RingSolidHeightOffset.GetHashCode();
+			return hash * FNV1Hash.Prime ^ IsVisible.GetHashCode();
 		}
 	}
 }

@@ -53,8 +53,8 @@ public class SoundAssetMappingEntry
 	{
 		// FNV-style hash mixing Sound then Name, matching the two members Equals compares, so
 		// equal entries hash alike.
-		int hash = -2128831035;
-		hash = hash * 16777619 ^ Sound.GetHashCode();
-		return hash * 16777619 ^ Name.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ Sound.GetHashCode();
+		return hash * FNV1Hash.Prime ^ Name.GetHashCode();
 	}
 }

@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
             // FNV-style hash: start from the 32-bit offset basis and for each field multiply by
             // the FNV prime, then XOR the field hash; unchecked lets the multiply wrap instead of
             // throwing.
-            int hash = -2128831035;
-            hash = unchecked(hash * 16777619 ^ Priority.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ Duration.GetHashCode());
-            return unchecked(hash * 16777619 ^ IgnoreFriendlySoundSources.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = unchecked(hash * FNV1Hash.Prime ^ Priority.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ Duration.GetHashCode());
+            return unchecked(hash * FNV1Hash.Prime ^ IgnoreFriendlySoundSources.GetHashCode());
         }
     }
 }

@@ -153,15 +153,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = -2128831035;
-			hash = hash * 16777619 ^ StartRpm.GetHashCode();
-			hash = hash * 16777619 ^ EndRpm.GetHashCode();
-			hash = hash * 16777619 ^ StartSoundRpm.GetHashCode();
-			hash = hash * 16777619 ^ EndSoundRpm.GetHashCode();
-			hash = hash * 16777619 ^ IncreaseInterpolatorSpeed.GetHashCode();
-			hash = hash * 16777619 ^ DecreaseInterpolatorSpeed.GetHashCode();
-			hash = hash * 16777619 ^ AirborneMultiplicator.GetHashCode();
-			return hash * 16777619 ^ SlipMultiplicator.GetHashCode();
+			Int32 hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StartRpm.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EndRpm.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StartSoundRpm.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ EndSoundRpm.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IncreaseInterpolatorSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DecreaseInterpolatorSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AirborneMultiplicator.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SlipMultiplicator.GetHashCode();
 		}
 	}
 }

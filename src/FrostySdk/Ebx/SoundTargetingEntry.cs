@@ -50,11 +50,11 @@ namespace FrostySdk.Ebx
         {
             // Same FNV-style fold as SoundRelevanceEntry, with the enum's hash mixed in first;
             // changing field order in this chain changes every hash value.
-            int hash = -2128831035;
-            hash = unchecked(hash * 16777619 ^ SoundType.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ Relevance.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ DurationOverride.GetHashCode());
-            return unchecked(hash * 16777619 ^ IgnoreFriendlySoundSources.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = unchecked(hash * FNV1Hash.Prime ^ SoundType.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ Relevance.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ DurationOverride.GetHashCode());
+            return unchecked(hash * FNV1Hash.Prime ^ IgnoreFriendlySoundSources.GetHashCode());
         }
     }
 }

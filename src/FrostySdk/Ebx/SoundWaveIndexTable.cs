@@ -52,10 +52,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the FNV offset basis, multiply by the FNV prime, then
 			// xor each field's hash, wrapping on overflow.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = hash * 16777619 ^ Language.GetHashCode();
-			hash = hash * 16777619 ^ IndexTable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Language.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IndexTable.GetHashCode();
 
 			return hash;
 		}

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = -2128831035;
-			hash = hash * 16777619 ^ Time.GetHashCode();
-			return hash * 16777619 ^ Name.GetHashCode();
+			Int32 hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Time.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Name.GetHashCode();
 		}
 	}
 }

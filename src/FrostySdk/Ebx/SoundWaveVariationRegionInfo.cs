@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = -2128831035;
-			hash = hash * 16777619 ^ StartTime.GetHashCode();
-			hash = hash * 16777619 ^ Duration.GetHashCode();
-			return hash * 16777619 ^ Name.GetHashCode();
+			Int32 hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ StartTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Duration.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Name.GetHashCode();
 		}
 	}
 }

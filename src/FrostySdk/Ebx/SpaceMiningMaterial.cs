@@ -79,12 +79,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other value records; changing the field order changes
 			// the hash.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = hash * 16777619 ^ Item.GetHashCode();
-			hash = hash * 16777619 ^ ReserveSize.GetHashCode();
-			hash = hash * 16777619 ^ MaterialsPerSecond.GetHashCode();
-			hash = hash * 16777619 ^ OverlapPreviousMaterialBy.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Item.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ReserveSize.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaterialsPerSecond.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OverlapPreviousMaterialBy.GetHashCode();
 
 			return hash;
 		}

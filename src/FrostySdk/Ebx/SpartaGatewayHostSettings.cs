@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// 2166136261 exceeds int.MaxValue, so unchecked reinterprets its bits as a negative
 			// int.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// Multiplication wraps silently since the project's default is unchecked arithmetic.
 			hash = (hash * p) ^ ManifestProtocol.GetHashCode();

@@ -976,19 +976,19 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-1a style seed (offset basis) and multiplier 16777619 folded over every field;
 			// the products overflow and wrap silently because the project is not built checked.
 			// Keep the field order and set matching Equals, or equal scores could hash
 			// differently.
-			hash = (hash * 16777619) ^ Rank.GetHashCode();
-			hash = (hash * 16777619) ^ Kills.GetHashCode();
-			hash = (hash * 16777619) ^ Deaths.GetHashCode();
-			hash = (hash * 16777619) ^ Assists.GetHashCode();
-			hash = (hash * 16777619) ^ ScoreMultiplier.GetHashCode();
-			hash = (hash * 16777619) ^ Score.GetHashCode();
-			hash = (hash * 16777619) ^ GlobalScoreOriginal.GetHashCode();
-			return (hash * 16777619) ^ GlobalScoreUpdated.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rank.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Kills.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Deaths.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Assists.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScoreMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Score.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GlobalScoreOriginal.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ GlobalScoreUpdated.GetHashCode();
 		}
 	}
 }

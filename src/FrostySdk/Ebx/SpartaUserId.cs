@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-1a style mixing as Equals' field order; keep both in sync when adding or
 			// reordering fields.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)_SceNpId.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)_XUid.GetHashCode());
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)_NucleusId.GetHashCode());

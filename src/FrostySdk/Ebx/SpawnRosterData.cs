@@ -67,10 +67,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = unchecked(hash * 16777619) ^ SoldierInstance.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ VehicleInstance.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ SoldierInstance.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ VehicleInstance.GetHashCode();
 
             return hash;
         }

@@ -115,13 +115,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = unchecked(hash * 16777619) ^ SpeakerId.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ OnlineId.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ Name.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ Tag.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ Status.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ SpeakerId.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ OnlineId.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ Tag.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ Status.GetHashCode();
 
             return hash;
         }

@@ -232,29 +232,29 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // Vec3 is a reference field with a public setter. If it is set to null, this line
             // throws NullReferenceException.
-            hash = (hash * 16777619) ^ LocalOffset.GetHashCode();
-            hash = (hash * 16777619) ^ WorldOffset.GetHashCode();
-            hash = (hash * 16777619) ^ MinArmLength.GetHashCode();
-            hash = (hash * 16777619) ^ MaxArmLength.GetHashCode();
-            hash = (hash * 16777619) ^ MinCameraArmPitchDegrees.GetHashCode();
-            hash = (hash * 16777619) ^ MaxCameraArmPitchDegrees.GetHashCode();
-            hash = (hash * 16777619) ^ MaxPitchDegrees.GetHashCode();
-            hash = (hash * 16777619) ^ PitchOverrideAngleDegrees.GetHashCode();
-            hash = (hash * 16777619) ^ LookAtBehavior.GetHashCode();
-            hash = (hash * 16777619) ^ LookAtDistance.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierLocalOffsetTransitionTime.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierWorldOffsetTransitionTime.GetHashCode();
-            hash = (hash * 16777619) ^ SoldierMaxArmLengthTransitionTime.GetHashCode();
-            hash = (hash * 16777619) ^ WorldRotationSmoothing.GetHashCode();
-            hash = (hash * 16777619) ^ UseRoll.GetHashCode();
-            hash = (hash * 16777619) ^ UseYaw.GetHashCode();
-            hash = (hash * 16777619) ^ UsePitch.GetHashCode();
-            hash = (hash * 16777619) ^ ClampPitchToGround.GetHashCode();
-            hash = (hash * 16777619) ^ UsePitchOverride.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LocalOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WorldOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinArmLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxArmLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinCameraArmPitchDegrees.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxCameraArmPitchDegrees.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxPitchDegrees.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PitchOverrideAngleDegrees.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LookAtBehavior.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LookAtDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierLocalOffsetTransitionTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierWorldOffsetTransitionTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SoldierMaxArmLengthTransitionTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WorldRotationSmoothing.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseRoll.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseYaw.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UsePitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClampPitchToGround.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UsePitchOverride.GetHashCode();
 
             return hash;
         }

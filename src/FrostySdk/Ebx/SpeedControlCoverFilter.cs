@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-style combine: start from the offset basis, then multiply by the prime and XOR
             // each field in turn. Field order changes the result.
-            int hashCode = unchecked((int)0x811C9DC5);
-            hashCode = (hashCode * 0x1000193) ^ Enabled.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ OpenCovers.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ ProtectiveCovers.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = (hashCode * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ OpenCovers.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ ProtectiveCovers.GetHashCode();
             return hashCode;
         }
     }

@@ -112,14 +112,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = unchecked((int)0x811C9DC5);
-            hashCode = (hashCode * 0x1000193) ^ EvaluationMode.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ DistanceToDestinationBegin.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ DistanceToDestinationStop.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ Enabled.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ RequireActivePath.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ RequireLineOfSightToTarget.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ RequireNoLineOfSightToTarget.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = (hashCode * FNV1Hash.Prime) ^ EvaluationMode.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ DistanceToDestinationBegin.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ DistanceToDestinationStop.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ RequireActivePath.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ RequireLineOfSightToTarget.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ RequireNoLineOfSightToTarget.GetHashCode();
             return hashCode;
         }
     }

@@ -124,15 +124,15 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = unchecked((int)0x811C9DC5);
-            hashCode = (hashCode * 0x1000193) ^ DistanceToTargetBegin.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ DistanceToTargetStopLower.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ DistanceToTargetStopUpper.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ PathAngleToTargetMin.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ PathAngleToTargetMax.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ Enabled.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ RequireLineOfSightToTarget.GetHashCode();
-            hashCode = (hashCode * 0x1000193) ^ RequireNoLineOfSightToTarget.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = (hashCode * FNV1Hash.Prime) ^ DistanceToTargetBegin.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ DistanceToTargetStopLower.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ DistanceToTargetStopUpper.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ PathAngleToTargetMin.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ PathAngleToTargetMax.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ RequireLineOfSightToTarget.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ RequireNoLineOfSightToTarget.GetHashCode();
             return hashCode;
         }
     }

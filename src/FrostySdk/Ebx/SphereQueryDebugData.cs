@@ -35,10 +35,10 @@ namespace FrostySdk.Ebx
         {
             // The basis is larger than int.MaxValue, so the cast has to be unchecked to keep the
             // bit pattern as a negative int.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619 ^ DebugDrawColor.GetHashCode());
-            hash = (hash * 16777619 ^ DebugLifeTime.GetHashCode());
-            hash = (hash * 16777619 ^ DebugQuery.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime ^ DebugDrawColor.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ DebugLifeTime.GetHashCode());
+            hash = (hash * FNV1Hash.Prime ^ DebugQuery.GetHashCode());
             // Fields equal under Equals hash alike, which keeps instances usable as dictionary
             // keys. Changing a field after insertion breaks that lookup.
             return hash;

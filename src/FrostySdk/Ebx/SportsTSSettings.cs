@@ -75,12 +75,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ ValronoGroupOverride.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ ValronoGroupOverride.GetHashCode();
 			// This throws if RigamateValronoGroup has been set to null. The field initialiser avoids
 			// that only for new instances.
-			hash = hash * 16777619 ^ RigamateValronoGroup.GetHashCode();
-			return hash * 16777619 ^ UseCustomValronoDetermination.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RigamateValronoGroup.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UseCustomValronoDetermination.GetHashCode();
 		}
 
 		protected PointerRef _ValronoGroupOverride;

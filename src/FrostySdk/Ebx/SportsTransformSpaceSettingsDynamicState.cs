@@ -52,9 +52,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: the running value starts at the offset basis 2166136261, is
 			// multiplied by 16777619, then XORed with each member's hash in turn.
-			int result = unchecked((int)2166136261);
-			result = result * 16777619 ^ CurrentSettings.GetHashCode();
-			result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = result * FNV1Hash.Prime ^ CurrentSettings.GetHashCode();
+			result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 			return result;
 		}
 	}

@@ -67,9 +67,9 @@ namespace FrostySdk.Ebx
 		{
 			// If you add a field to Equals, add it here in the same order, or equal records could
 			// hash differently.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ AdditionalSpotTime.GetHashCode();
-			hash = hash * 16777619 ^ SpotTimeMultiplier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ AdditionalSpotTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpotTimeMultiplier.GetHashCode();
 			return hash;
 		}
 	}

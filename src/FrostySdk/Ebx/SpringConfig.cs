@@ -232,20 +232,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SpringK.GetHashCode();
-			hash = hash * 16777619 ^ SpringD.GetHashCode();
-			hash = hash * 16777619 ^ Length.GetHashCode();
-			hash = hash * 16777619 ^ Stiffness.GetHashCode();
-			hash = hash * 16777619 ^ Damping.GetHashCode();
-			hash = hash * 16777619 ^ AttachOffsetY.GetHashCode();
-			hash = hash * 16777619 ^ VisualClipOffset.GetHashCode();
-			hash = hash * 16777619 ^ ProgressiveStartRatio.GetHashCode();
-			hash = hash * 16777619 ^ ProgressiveExponent.GetHashCode();
-			hash = hash * 16777619 ^ SpringForceModifier.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SpringK.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpringD.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Length.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Stiffness.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Damping.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AttachOffsetY.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VisualClipOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ProgressiveStartRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ProgressiveExponent.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpringForceModifier.GetHashCode();
 			// The last field is folded straight into the return value rather than stored in hash
 			// first.
-			return hash * 16777619 ^ UseContactNormal.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UseContactNormal.GetHashCode();
 		}
 	}
 }

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style seed and prime folded per field; reordering fields changes the hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ FlyToPos.GetHashCode();
-			hash = (hash * 16777619) ^ SourcePos.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FlyToPos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SourcePos.GetHashCode();
 			return hash;
 		}
 	}

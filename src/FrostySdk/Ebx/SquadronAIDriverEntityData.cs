@@ -89,11 +89,11 @@ namespace FrostySdk.Ebx
             // The hash seeds with -2128831035 and multiplies by 16777619 for each field, in the
             // same order Equals compares them. Unchecked int arithmetic lets the products wrap
             // silently, so the hash never throws on overflow.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ PitchAction.GetHashCode();
-            hash = (hash * 16777619) ^ YawAction.GetHashCode();
-            hash = (hash * 16777619) ^ RollAction.GetHashCode();
-            return (hash * 16777619) ^ ThrottleAction.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ PitchAction.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ YawAction.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RollAction.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ ThrottleAction.GetHashCode();
         }
     }
 

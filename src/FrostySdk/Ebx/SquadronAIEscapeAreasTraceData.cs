@@ -59,10 +59,10 @@ namespace FrostySdk.Ebx
 		{
 			// Fields are mixed in declaration order with the same multiply-then-xor step, so the
 			// order of these lines fixes the hash value.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Position.GetHashCode();
-			hash = (hash * 16777619) ^ TargetPosition.GetHashCode();
-			hash = (hash * 16777619) ^ TargetPlaneNormal.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetPlaneNormal.GetHashCode();
 			return hash;
 		}
 	}

@@ -59,10 +59,10 @@ namespace FrostySdk.Ebx
 		{
 			// Unchecked seed lets the FNV offset basis fit an int; later multiplies wrap silently,
 			// and field order changes the result.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ActorPosition.GetHashCode();
-			hash = (hash * 16777619) ^ TargetPosition.GetHashCode();
-			hash = (hash * 16777619) ^ TargetHeading.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ActorPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetHeading.GetHashCode();
 			return hash;
 		}
 	}

@@ -65,11 +65,11 @@ namespace FrostySdk.Ebx
 		{
 			// Per-field multiply-then-xor over four vectors; reordering these lines changes every
 			// stored hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ActorPos.GetHashCode();
-			hash = (hash * 16777619) ^ TargetPos.GetHashCode();
-			hash = (hash * 16777619) ^ FlyToPos.GetHashCode();
-			hash = (hash * 16777619) ^ TargetHeading.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ActorPos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetPos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FlyToPos.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetHeading.GetHashCode();
 			return hash;
 		}
 	}

@@ -89,16 +89,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ActorPosition.GetHashCode();
-			hash = (hash * 16777619) ^ PathPosition.GetHashCode();
-			hash = (hash * 16777619) ^ PathTangent.GetHashCode();
-			hash = (hash * 16777619) ^ AheadPosition.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ActorPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PathPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PathTangent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AheadPosition.GetHashCode();
 			// List hash follows the same reference identity, which keeps it consistent with
 			// Equals.
-			hash = (hash * 16777619) ^ Waypoints.GetHashCode();
-			hash = (hash * 16777619) ^ Tension.GetHashCode();
-			hash = (hash * 16777619) ^ Loop.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Waypoints.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Tension.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Loop.GetHashCode();
 			return hash;
 		}
 	}

@@ -87,14 +87,14 @@ namespace FrostySdk.Ebx
 		{
 			// Hash mixes all seven fields in declaration order with the same multiply-then-xor
 			// step.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ VehiclePosition.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleForward.GetHashCode();
-			hash = (hash * 16777619) ^ AimPosition.GetHashCode();
-			hash = (hash * 16777619) ^ ConeAngle.GetHashCode();
-			hash = (hash * 16777619) ^ RangeMin.GetHashCode();
-			hash = (hash * 16777619) ^ RangeMax.GetHashCode();
-			hash = (hash * 16777619) ^ HasLocalTarget.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ VehiclePosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleForward.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AimPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConeAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RangeMin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RangeMax.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasLocalTarget.GetHashCode();
 			return hash;
 		}
 	}

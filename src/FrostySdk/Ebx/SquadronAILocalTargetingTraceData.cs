@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Hashes the list reference only, in line with Equals.
-			hash = (hash * 16777619) ^ LocalTargetingInstances.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalTargetingInstances.GetHashCode();
 			return hash;
 		}
 	}

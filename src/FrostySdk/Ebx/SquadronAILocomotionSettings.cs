@@ -50,10 +50,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix of both references, consistent with Equals because it uses exactly the
 			// same two fields.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ DrivenLocomotionSettings.GetHashCode();
-			hash = (hash * 16777619) ^ KeyframedLocomotionSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DrivenLocomotionSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KeyframedLocomotionSettings.GetHashCode();
 
 			return hash;
 		}

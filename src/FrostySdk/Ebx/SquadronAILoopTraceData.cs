@@ -52,9 +52,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Forward is mixed before position; swapping these lines changes the hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ CurrentForward.GetHashCode();
-			hash = (hash * 16777619) ^ CurrentWorldPos.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CurrentForward.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CurrentWorldPos.GetHashCode();
 			return hash;
 		}
 	}

@@ -113,18 +113,18 @@ namespace FrostySdk.Ebx
 		{
 			// Eleven fields are mixed in declaration order; any reordering or added field changes
 			// the hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ActorPosition.GetHashCode();
-			hash = (hash * 16777619) ^ TargetPosition.GetHashCode();
-			hash = (hash * 16777619) ^ TargetHeading.GetHashCode();
-			hash = (hash * 16777619) ^ TargetSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ RecoveryTime.GetHashCode();
-			hash = (hash * 16777619) ^ ActorId.GetHashCode();
-			hash = (hash * 16777619) ^ BehaviourString.GetHashCode();
-			hash = (hash * 16777619) ^ BehaviourRunning.GetHashCode();
-			hash = (hash * 16777619) ^ TargetPositionValid.GetHashCode();
-			hash = (hash * 16777619) ^ CollisionAvoidanceRunning.GetHashCode();
-			hash = (hash * 16777619) ^ RecoveryEnabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ActorPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetHeading.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoveryTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ActorId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BehaviourString.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BehaviourRunning.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetPositionValid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CollisionAvoidanceRunning.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RecoveryEnabled.GetHashCode();
 			return hash;
 		}
 	}

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style mixing: the offset basis is folded with each field's hash, multiplying
 				// by 16777619 before each XOR, so field order changes the result.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ ActorIds.GetHashCode());
-				return hash * 16777619 ^ BehaviourStrings.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ ActorIds.GetHashCode());
+				return hash * FNV1Hash.Prime ^ BehaviourStrings.GetHashCode();
 			}
 		}
 	}

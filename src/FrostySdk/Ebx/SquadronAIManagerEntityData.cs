@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ MaxHeight.GetHashCode();
-            hash = (hash * 16777619) ^ MinHeight.GetHashCode();
-            return (hash * 16777619) ^ UseHeightLimits.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MaxHeight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinHeight.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ UseHeightLimits.GetHashCode();
         }
     }
 

@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 			{
 				// Fields are hashed in declaration order; reordering them changes every hash
 				// value.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ Position.GetHashCode());
-				hash = (hash * 16777619 ^ TargetPosition.GetHashCode());
-				return hash * 16777619 ^ TargetPlaneNormal.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ Position.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ TargetPosition.GetHashCode());
+				return hash * FNV1Hash.Prime ^ TargetPlaneNormal.GetHashCode();
 			}
 		}
 	}

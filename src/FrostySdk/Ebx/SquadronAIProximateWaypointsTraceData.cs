@@ -59,9 +59,9 @@ namespace FrostySdk.Ebx
 			{
 				// Multiply-then-XOR per field; unchecked lets the multiplication wrap instead of
 				// throwing.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ Position.GetHashCode());
-				return hash * 16777619 ^ TargetPosition.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ Position.GetHashCode());
+				return hash * FNV1Hash.Prime ^ TargetPosition.GetHashCode();
 			}
 		}
 	}

@@ -47,8 +47,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				return hash * 16777619 ^ Squadrons.GetHashCode();
+				int hash = FNV1Hash.Init;
+				return hash * FNV1Hash.Prime ^ Squadrons.GetHashCode();
 			}
 		}
 	}

@@ -79,10 +79,10 @@ namespace FrostySdk.Ebx
 			{
 				// Hashes the list references, so the same contents in new lists give a different
 				// hash.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ WingmenPositions.GetHashCode());
-				hash = (hash * 16777619 ^ ActorIds.GetHashCode());
-				return hash * 16777619 ^ HasLeader.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ WingmenPositions.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ ActorIds.GetHashCode());
+				return hash * FNV1Hash.Prime ^ HasLeader.GetHashCode();
 			}
 		}
 	}

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Field order in the hash is source then target.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ SrcPos.GetHashCode());
-				return hash * 16777619 ^ TargetPos.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ SrcPos.GetHashCode());
+				return hash * FNV1Hash.Prime ^ TargetPos.GetHashCode();
 			}
 		}
 	}

@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
 			{
 				// Potential targets are hashed before active targets, so swapping the lists
 				// changes the hash.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ PotentialTargets.GetHashCode());
-				return hash * 16777619 ^ ActiveTargets.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ PotentialTargets.GetHashCode());
+				return hash * FNV1Hash.Prime ^ ActiveTargets.GetHashCode();
 			}
 		}
 	}

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Forward is folded in first, then position.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ CurrentForward.GetHashCode());
-				return hash * 16777619 ^ CurrentWorldPos.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ CurrentForward.GetHashCode());
+				return hash * FNV1Hash.Prime ^ CurrentWorldPos.GetHashCode();
 			}
 		}
 	}

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Hash mixes transform then velocity.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ WorldTransform.GetHashCode());
-				return hash * 16777619 ^ Velocity.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ WorldTransform.GetHashCode());
+				return hash * FNV1Hash.Prime ^ Velocity.GetHashCode();
 			}
 		}
 	}

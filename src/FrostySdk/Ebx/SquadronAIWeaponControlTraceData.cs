@@ -165,15 +165,15 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Hash follows declaration order, not FieldIndex order.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ Position.GetHashCode());
-				hash = (hash * 16777619 ^ Forward.GetHashCode());
-				hash = (hash * 16777619 ^ TargetPositionIn.GetHashCode());
-				hash = (hash * 16777619 ^ TargetPositionOut.GetHashCode());
-				hash = (hash * 16777619 ^ WeaponType.GetHashCode());
-				hash = (hash * 16777619 ^ AccuracyRadius.GetHashCode());
-				hash = (hash * 16777619 ^ FireIn.GetHashCode());
-				return hash * 16777619 ^ FireOut.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ Position.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ Forward.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ TargetPositionIn.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ TargetPositionOut.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ WeaponType.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ AccuracyRadius.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ FireIn.GetHashCode());
+				return hash * FNV1Hash.Prime ^ FireOut.GetHashCode();
 			}
 		}
 	}

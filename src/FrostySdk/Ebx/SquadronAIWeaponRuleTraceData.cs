@@ -126,13 +126,13 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The mixing order follows declaration order; FieldIndex does not affect it.
-				int hash = -2128831035;
-				hash = (hash * 16777619 ^ Position.GetHashCode());
-				hash = (hash * 16777619 ^ TargetPosition.GetHashCode());
-				hash = (hash * 16777619 ^ WeaponType.GetHashCode());
-				hash = (hash * 16777619 ^ HaveTarget.GetHashCode());
-				hash = (hash * 16777619 ^ AllowFire.GetHashCode());
-				return hash * 16777619 ^ ShouldFire.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime ^ Position.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ TargetPosition.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ WeaponType.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ HaveTarget.GetHashCode());
+				hash = (hash * FNV1Hash.Prime ^ AllowFire.GetHashCode());
+				return hash * FNV1Hash.Prime ^ ShouldFire.GetHashCode();
 			}
 		}
 	}

@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
 			// multiply wrap instead of throwing on overflow.
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ GameStateRef.GetHashCode();
-				hash = (hash * 16777619) ^ Value.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ GameStateRef.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 				return hash;
 			}
 		}

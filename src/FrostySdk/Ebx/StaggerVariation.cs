@@ -72,11 +72,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis and, for each field, multiply by the
 			// prime and xor in its hash, letting int arithmetic wrap.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.StaggerType.GetHashCode());
-			hash = (hash * 16777619 ^ this.Displacement.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.StaggerType.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Displacement.GetHashCode());
 			// Uses the same three fields as Equals, so equal objects give equal hashes.
-			return hash * 16777619 ^ this.Duration.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.Duration.GetHashCode();
 		}
 
 		protected StaggerState _StaggerType;

@@ -54,11 +54,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashes the list reference, matching the reference comparison in Equals; a null
 			// Inputs throws here.
-			hash = (hash * 16777619 ^ this.Inputs.GetHashCode());
-			return hash * 16777619 ^ this.Stance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Inputs.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Stance.GetHashCode();
 		}
 
 		protected List<int> _Inputs = new List<int>();

@@ -38,11 +38,11 @@ namespace FrostySdk.Ebx
         {
             // Starts from the FNV offset basis and mixes each field with the FNV prime; the
             // products overflow and wrap in unchecked arithmetic.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Action.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Action.GetHashCode();
             // Stances.GetHashCode is the list's reference hash, which matches the reference
             // comparison in Equals; it throws if Stances is null.
-            hash = (hash * 16777619) ^ Stances.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Stances.GetHashCode();
             return hash;
         }
     }

@@ -136,14 +136,14 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mixing as the other data types, over the same fields in the same
 			// order as Equals.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.LinearDamping.GetHashCode());
-			hash = (hash * 16777619 ^ this.LinearCutOff.GetHashCode());
-			hash = (hash * 16777619 ^ this.AngularDamping.GetHashCode());
-			hash = (hash * 16777619 ^ this.AngularCutOff.GetHashCode());
-			hash = (hash * 16777619 ^ this.LinearLimit.GetHashCode());
-			hash = (hash * 16777619 ^ this.AngularLimit.GetHashCode());
-			return hash * 16777619 ^ this.UseDamping.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.LinearDamping.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.LinearCutOff.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AngularDamping.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AngularCutOff.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.LinearLimit.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AngularLimit.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.UseDamping.GetHashCode();
 		}
 
 		protected float _LinearLimit;

@@ -36,9 +36,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// This throws if modifiers has been set to null.
-				hash = (hash * 16777619) ^ modifiers.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ modifiers.GetHashCode();
 				return hash;
 			}
 		}

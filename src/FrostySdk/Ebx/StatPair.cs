@@ -55,10 +55,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hash mixes the key then the value; keep it in step with Equals.
-			hash = hash * 16777619 ^ Key.GetHashCode();
-			return hash * 16777619 ^ Value.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Key.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Value.GetHashCode();
 		}
 	}
 }

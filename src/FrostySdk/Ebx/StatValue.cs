@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ CurrentValue.GetHashCode();
-			hash = (hash * 16777619) ^ ReferenceValue.GetHashCode();
-			return (hash * 16777619) ^ OriginalValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CurrentValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ReferenceValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ OriginalValue.GetHashCode();
 		}
 	}
 }

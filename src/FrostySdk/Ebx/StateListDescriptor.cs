@@ -145,13 +145,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ StateDescriptors.GetHashCode();
-            hash = (hash * 16777619) ^ StateListSize.GetHashCode();
-            hash = (hash * 16777619) ^ DefaultBools.GetHashCode();
-            hash = (hash * 16777619) ^ BoolCount.GetHashCode();
-            hash = (hash * 16777619) ^ Replication.GetHashCode();
-            hash = (hash * 16777619) ^ Correction.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ StateDescriptors.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StateListSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DefaultBools.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoolCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Replication.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Correction.GetHashCode();
             return hash;
         }
     }

@@ -40,14 +40,14 @@ namespace FrostySdk.Ebx {
 				// FNV-1a offset basis and prime (16777619) combine the fields in the same set
 				// Equals compares. Any field added to Equals must be added here too, or equal
 				// entries could hash apart.
-				var hashCode = -2128831035;
+				var hashCode = FNV1Hash.Init;
 
-				hashCode = (hashCode * 16777619) ^ KeyIndex.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ KeyType.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ IntegerResetValue.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FloatResetValue.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ CategorizationResetIndex.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ BoolResetValue.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ KeyIndex.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ KeyType.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ IntegerResetValue.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FloatResetValue.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ CategorizationResetIndex.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BoolResetValue.GetHashCode();
 
 				return hashCode;
 			}
@@ -129,11 +129,11 @@ namespace FrostySdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = -2128831035;
+				var hashCode = FNV1Hash.Init;
 
-				hashCode = (hashCode * 16777619) ^ Event.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Max.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Period.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Event.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Max.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Period.GetHashCode();
 
 				return hashCode;
 			}

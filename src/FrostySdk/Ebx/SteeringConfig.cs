@@ -60,11 +60,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hash uses the list's own reference hash, matching the reference comparison in
 			// Equals.
-			hash = hash * 16777619 ^ SteeringSensitivity.GetHashCode();
-			return hash * 16777619 ^ HasSteeringInverted.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SteeringSensitivity.GetHashCode();
+			return hash * FNV1Hash.Prime ^ HasSteeringInverted.GetHashCode();
 		}
 	}
 }

@@ -87,12 +87,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)0x811c9dc5);
-            result = (result * 16777619) ^ _SndPlayer.GetHashCode();
-            result = (result * 16777619) ^ _Resample.GetHashCode();
-            result = (result * 16777619) ^ _Pause.GetHashCode();
-            result = (result * 16777619) ^ _Gain.GetHashCode();
-            result = (result * 16777619) ^ _GainFader.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = (result * FNV1Hash.Prime) ^ _SndPlayer.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _Resample.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _Pause.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _Gain.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _GainFader.GetHashCode();
             return result;
         }
 

@@ -71,16 +71,16 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mix with offset basis 2166136261 and prime 16777619. Multiplication wraps
             // silently because overflow checking is off by default.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Field order matters to the result: swapping two lines gives a different hash for the
             // same values.
-            hash = (hash * 16777619) ^ storeTransactionId.GetHashCode();
-            hash = (hash * 16777619) ^ articleId.GetHashCode();
-            hash = (hash * 16777619) ^ storeTransactionState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ storeTransactionId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ articleId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ storeTransactionState.GetHashCode();
             // useCount and timestamp are ints whose hash is their own value, so a timestamp of 5
             // contributes 5 after the XOR.
-            hash = (hash * 16777619) ^ useCount.GetHashCode();
-            hash = (hash * 16777619) ^ timestamp.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ useCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ timestamp.GetHashCode();
             return hash;
         }
 

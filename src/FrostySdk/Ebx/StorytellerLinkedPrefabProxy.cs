@@ -104,14 +104,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.MinDistanceFromParentPrefab.GetHashCode());
-			hash = (hash * 16777619 ^ this.MaxDistanceFromParentPrefab.GetHashCode());
-			hash = (hash * 16777619 ^ this.MinDistanceFromPlayer.GetHashCode());
-			hash = (hash * 16777619 ^ this.MaxDistanceFromPlayer.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.MinDistanceFromParentPrefab.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MaxDistanceFromParentPrefab.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MinDistanceFromPlayer.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.MaxDistanceFromPlayer.GetHashCode());
 			// Packs hashes by list identity, which keeps this in step with Equals; a null Packs
 			// throws here.
-			return hash * 16777619 ^ this.Packs.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.Packs.GetHashCode();
 		}
 
 		protected float _MinDistanceFromParentPrefab;

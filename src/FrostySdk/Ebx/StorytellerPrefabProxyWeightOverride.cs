@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Same FNV-style mix as the linked proxy, using three fields in declaration order.
-			hash = (hash * 16777619 ^ this.Condition.GetHashCode());
-			hash = (hash * 16777619 ^ this.OverrideValue.GetHashCode());
-			return hash * 16777619 ^ this.OverrideValueProvider.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Condition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OverrideValue.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.OverrideValueProvider.GetHashCode();
 		}
 
 		protected PointerRef _Condition;

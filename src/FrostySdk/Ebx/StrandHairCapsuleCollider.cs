@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style constants: start from the offset basis, then multiply and xor in each
 			// field in the same order as Equals.
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// The basis exceeds int.MaxValue, so the cast needs unchecked to compile.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ Transform.GetHashCode();
 			hash = (hash * p) ^ ParentJointIndex.GetHashCode();
 			hash = (hash * p) ^ Radius.GetHashCode();

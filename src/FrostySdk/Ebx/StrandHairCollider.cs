@@ -26,8 +26,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mixing as the capsule collider, applied to a single field.
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ ParentJointIndex.GetHashCode();
 			return hash;
 		}

@@ -105,11 +105,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ StrandParameterEnd.GetHashCode();
-			hash = (hash * 16777619) ^ BeginConstraintFactor.GetHashCode();
-			hash = (hash * 16777619) ^ EndConstraintFactor.GetHashCode();
-			return (hash * 16777619) ^ StrandParameter.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StrandParameterEnd.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BeginConstraintFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndConstraintFactor.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ StrandParameter.GetHashCode();
 		}
 	}
 }

@@ -292,23 +292,23 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws if Gravity or LocalShapeFactor has been set to null, since both are
 			// dereferenced without a check.
-			hash = (hash * 16777619) ^ Gravity.GetHashCode();
-			hash = (hash * 16777619) ^ LocalShapeFactor.GetHashCode();
-			hash = (hash * 16777619) ^ IterationCount.GetHashCode();
-			hash = (hash * 16777619) ^ InternalFrictionFactor.GetHashCode();
-			hash = (hash * 16777619) ^ WindFactor.GetHashCode();
-			hash = (hash * 16777619) ^ VolumePreservationFactor.GetHashCode();
-			hash = (hash * 16777619) ^ TessellationPointCount.GetHashCode();
-			hash = (hash * 16777619) ^ Damping.GetHashCode();
-			hash = (hash * 16777619) ^ LiftForceCoefficient.GetHashCode();
-			hash = (hash * 16777619) ^ ShapeDragForceCoefficient.GetHashCode();
-			hash = (hash * 16777619) ^ LongRangeStrandLengthConstraintFactor.GetHashCode();
-			hash = (hash * 16777619) ^ ColliderFrictionFactor.GetHashCode();
-			hash = (hash * 16777619) ^ HairMassMultiplier.GetHashCode();
-			return (hash * 16777619) ^ SpecifyIterationCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Gravity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalShapeFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IterationCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InternalFrictionFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VolumePreservationFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TessellationPointCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Damping.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LiftForceCoefficient.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShapeDragForceCoefficient.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LongRangeStrandLengthConstraintFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColliderFrictionFactor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HairMassMultiplier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SpecifyIterationCount.GetHashCode();
 		}
 	}
 }

@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Each byte hashes to its own value, so KitID 1 and StreamLevel 2 mix in 1 and then 2.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ KitID.GetHashCode();
-            hash = (hash * 16777619) ^ StreamLevel.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ KitID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StreamLevel.GetHashCode();
             return hash;
         }
 

@@ -49,10 +49,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Url.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ Texture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Url.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
 			return hash;
 		}
 	}

@@ -50,10 +50,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mix in field order Quantity, ItemHash, ItemDisplayName; changing the order
             // changes every hash.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Quantity.GetHashCode();
-            hash = (hash * 16777619) ^ ItemHash.GetHashCode();
-            hash = (hash * 16777619) ^ ItemDisplayName.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Quantity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ItemHash.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ItemDisplayName.GetHashCode();
             return hash;
         }
 

@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ItemDefinitionId.GetHashCode();
-			return (hash * 16777619) ^ Count.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ItemDefinitionId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Count.GetHashCode();
 		}
 
 	}

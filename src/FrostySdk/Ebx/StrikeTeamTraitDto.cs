@@ -151,12 +151,12 @@ namespace FrostySdk.Ebx
                 int retVal = (int)2166136261L;                
                 // Each step multiplies by the FNV prime and then XORs in the next field, so field
                 // order changes the result.
-                retVal = (retVal * 16777619) ^ this.name.GetHashCode();                
-                retVal = (retVal * 16777619) ^ this.i18nName.GetHashCode();                
-                retVal = (retVal * 16777619) ^ this.locName.GetHashCode();                
-                retVal = (retVal * 16777619) ^ this.locDescription.GetHashCode();                
-                retVal = (retVal * 16777619) ^ this.tag.GetHashCode();                
-                retVal = (retVal * 16777619) ^ this.effectiveness.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.name.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.i18nName.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.locName.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.locDescription.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.tag.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.effectiveness.GetHashCode();                
                 return retVal;
             }
         }

@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int result = unchecked((int)0x811c9dc5);
-            result = (result * 16777619) ^ _InputType.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = (result * FNV1Hash.Prime) ^ _InputType.GetHashCode();
             return result;
         }
 

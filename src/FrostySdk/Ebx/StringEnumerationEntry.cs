@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 			{
                 // FNV offset basis, cast via long because it exceeds int's positive range.
                 int retVal = (int)2166136261L;                
-                retVal = (retVal * 16777619) ^ this.Value.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.Value.GetHashCode();                
                 return retVal;
             }
         }

@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
             unchecked
 			{
                 int retVal = (int)2166136261L;                
-                retVal = (retVal * 16777619) ^ this.banana.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.banana.GetHashCode();                
                 return retVal;
             }
         }

@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
             unchecked
 			{
                 int retVal = (int)2166136261L;                
-                retVal = (retVal * 16777619) ^ this.StructWithClass.GetHashCode();                
+                retVal = (retVal * FNV1Hash.Prime) ^ this.StructWithClass.GetHashCode();                
                 return retVal;
             }
         }

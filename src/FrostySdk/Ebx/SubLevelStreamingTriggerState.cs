@@ -154,14 +154,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SubLevelLinkPinHash.GetHashCode();
-			hash = hash * 16777619 ^ ActivatingEventPinHash.GetHashCode();
-			hash = hash * 16777619 ^ DeactivatingEventPinHash.GetHashCode();
-			hash = hash * 16777619 ^ ActivePropertyPinHash.GetHashCode();
-			hash = hash * 16777619 ^ PlotActivePropertyPinHash.GetHashCode();
-			hash = hash * 16777619 ^ NonSpatialRequestType.GetHashCode();
-			return hash * 16777619 ^ Conditions.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SubLevelLinkPinHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ActivatingEventPinHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DeactivatingEventPinHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ActivePropertyPinHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlotActivePropertyPinHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NonSpatialRequestType.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Conditions.GetHashCode();
 		}
 	}
 }

@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SubLevelHash.GetHashCode();
-			return hash * 16777619 ^ Positions.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SubLevelHash.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Positions.GetHashCode();
 		}
 	}
 }

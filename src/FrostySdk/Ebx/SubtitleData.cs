@@ -61,10 +61,10 @@ namespace FrostySdk.Ebx
 			{
 				// This hash starts from 2166136261 and multiplies by 16777619, the FNV-1 offset
 				// basis and prime. The unchecked block lets the multiply wrap instead of throwing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ Subtitle.GetHashCode();
-				hash = (hash * 16777619) ^ CharacterName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Subtitle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CharacterName.GetHashCode();
 
 				return hash;
 			}

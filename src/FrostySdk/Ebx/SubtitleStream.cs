@@ -69,13 +69,13 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// This uses the List's own hash code, which is consistent with the reference
 				// comparison in Equals.
-				hash = (hash * 16777619) ^ FrameInfos.GetHashCode();
-				hash = (hash * 16777619) ^ Language.GetHashCode();
-				hash = (hash * 16777619) ^ Codec.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FrameInfos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Codec.GetHashCode();
 
 				return hash;
 			}

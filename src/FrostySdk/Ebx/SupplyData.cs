@@ -221,23 +221,23 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)0x811c9dc5);
-            result = (result * 16777619) ^ _Healing.GetHashCode();
-            result = (result * 16777619) ^ _Ammo.GetHashCode();
-            result = (result * 16777619) ^ _ExclusionTimeout.GetHashCode();
-            result = (result * 16777619) ^ _ExcludeDamagedSoldierTime.GetHashCode();
-            result = (result * 16777619) ^ _ExcludeSuppressedSoldierTime.GetHashCode();
-            result = (result * 16777619) ^ _DelayBetweenSupplies.GetHashCode();
-            result = (result * 16777619) ^ _SupplySoldiers.GetHashCode();
-            result = (result * 16777619) ^ _SupplyVehicles.GetHashCode();
-            result = (result * 16777619) ^ _SupplyOnEventOnly.GetHashCode();
-            result = (result * 16777619) ^ _TeamSpecific.GetHashCode();
-            result = (result * 16777619) ^ _EnemyTeamSpecific.GetHashCode();
-            result = (result * 16777619) ^ _ExcludeSelf.GetHashCode();
-            result = (result * 16777619) ^ _ExcludeSoldiersUnderwater.GetHashCode();
-            result = (result * 16777619) ^ _ExcludeSoldierIfInMelee.GetHashCode();
-            result = (result * 16777619) ^ _TriggerEventOnSoldier.GetHashCode();
-            result = (result * 16777619) ^ _SupplyOnSphereQuery.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = (result * FNV1Hash.Prime) ^ _Healing.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _Ammo.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _ExclusionTimeout.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _ExcludeDamagedSoldierTime.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _ExcludeSuppressedSoldierTime.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _DelayBetweenSupplies.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _SupplySoldiers.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _SupplyVehicles.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _SupplyOnEventOnly.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _TeamSpecific.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _EnemyTeamSpecific.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _ExcludeSelf.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _ExcludeSoldiersUnderwater.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _ExcludeSoldierIfInMelee.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _TriggerEventOnSoldier.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ _SupplyOnSphereQuery.GetHashCode();
             return result;
         }
 

@@ -85,11 +85,11 @@ namespace FrostySdk.Ebx
 			{
 				// The cast turns the 32-bit FNV offset basis, which exceeds int.MaxValue, into its
 				// negative int equivalent.
-				int result = (int)2166136261;
-				result = result * 16777619 ^ SupportedChannel.GetHashCode();
-				result = result * 16777619 ^ DistanceToGroundChannel.GetHashCode();
-				result = result * 16777619 ^ GroundNormalChannel.GetHashCode();
-				result = result * 16777619 ^ GroundVelocityChannel.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ SupportedChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DistanceToGroundChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ GroundNormalChannel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ GroundVelocityChannel.GetHashCode();
 				return result;
 			}
 		}

@@ -60,10 +60,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This throws if ShaderInstanceData has been set to null.
-			hash = unchecked(hash * 16777619) ^ ShaderInstanceData.GetHashCode();
-			return unchecked(hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ShaderInstanceData.GetHashCode();
+			return unchecked(hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -175,17 +175,17 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start at the offset basis, multiply by the prime with wraparound,
 			// then XOR each field's hash. The order of the fields changes the result.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The list hash is the reference hash, which agrees with the reference equality above.
 			// A null list here throws.
-			hash = unchecked(hash * 16777619) ^ TextureHandleParameters.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ SurfaceShaderName.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ TextureParameters.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ VectorParameters.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ ConditionalParameters.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ BoolParameters.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ VectorArrayParameters.GetHashCode();
-			return unchecked(hash * 16777619) ^ Hash.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ TextureHandleParameters.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ SurfaceShaderName.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ TextureParameters.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ VectorParameters.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ConditionalParameters.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ BoolParameters.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ VectorArrayParameters.GetHashCode();
+			return unchecked(hash * FNV1Hash.Prime) ^ Hash.GetHashCode();
 		}
 	}
 }

@@ -260,23 +260,23 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash follows the same field order as Equals; the list and handle terms use
 			// reference hashes.
-			hash = unchecked(hash * 16777619) ^ TextureSliceIndexShaderParameterName.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ ChildTextureHandles.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ MipmapSharpenAmounts.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ SurfaceShaderName.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ Height.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ Depth.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ this.TextureType.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ MaxSlicesPerDrawCall.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ ChildCount.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ Width.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ CompressionQuality.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ TextureSliceIndexShaderParameterName.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ChildTextureHandles.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ MipmapSharpenAmounts.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ SurfaceShaderName.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Depth.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ this.TextureType.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ MaxSlicesPerDrawCall.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ChildCount.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ CompressionQuality.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			// This throws if ParentTextureHandle has been set to null.
-			return unchecked(hash * 16777619) ^ ParentTextureHandle.GetHashCode();
+			return unchecked(hash * FNV1Hash.Prime) ^ ParentTextureHandle.GetHashCode();
 		}
 	}
 }

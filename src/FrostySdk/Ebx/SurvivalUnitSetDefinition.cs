@@ -53,13 +53,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Set.GetHashCode();
-			hash = hash * 16777619 ^ MinimumAppearance.GetHashCode();
-			hash = hash * 16777619 ^ MaximumAppearance.GetHashCode();
-			hash = hash * 16777619 ^ WeightToBeChosen.GetHashCode();
-			hash = hash * 16777619 ^ WeightToBeChosenInitial.GetHashCode();
-			hash = hash * 16777619 ^ SetsSpawnedCount.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Set.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinimumAppearance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaximumAppearance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeightToBeChosen.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WeightToBeChosenInitial.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SetsSpawnedCount.GetHashCode();
 			return hash;
 		}
 	}

@@ -55,13 +55,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Sets.GetHashCode();
-			hash = hash * 16777619 ^ InitialSetCount.GetHashCode();
-			hash = hash * 16777619 ^ MaximumWaveCost.GetHashCode();
-			hash = hash * 16777619 ^ NextSetThreshold.GetHashCode();
-			hash = hash * 16777619 ^ TimeBetweenSets.GetHashCode();
-			hash = hash * 16777619 ^ UseNextSetThreshold.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Sets.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InitialSetCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaximumWaveCost.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NextSetThreshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TimeBetweenSets.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseNextSetThreshold.GetHashCode();
 			return hash;
 		}
 	}

@@ -42,11 +42,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ Wave.GetHashCode();
-			hash = hash * 16777619 ^ NextWaveThreshold.GetHashCode();
-			hash = hash * 16777619 ^ TimeBetweenWaves.GetHashCode();
-			hash = hash * 16777619 ^ UseNextWaveThreshold.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Wave.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NextWaveThreshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TimeBetweenWaves.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseNextWaveThreshold.GetHashCode();
 			return hash;
 		}
 	}

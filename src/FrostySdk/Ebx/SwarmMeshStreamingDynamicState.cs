@@ -60,10 +60,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The Vec4 value hash agrees with the value comparison in Equals.
-			hash = unchecked(hash * 16777619) ^ SphereBounds.GetHashCode();
-			return unchecked(hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ SphereBounds.GetHashCode();
+			return unchecked(hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

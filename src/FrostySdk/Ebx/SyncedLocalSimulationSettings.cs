@@ -86,10 +86,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// The cast reinterprets the unsigned basis as a negative int, which unchecked
 				// allows.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Each flag is folded in, in declaration order, so swapping two different flags
 				// gives a different hash. Keep this list in step with Equals.

@@ -56,10 +56,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Tag is mixed before the hash, so swapping the order changes every result.
-			hash = (hash * 16777619) ^ Tag.GetHashCode();
-			hash = (hash * 16777619) ^ PropertyNameHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Tag.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PropertyNameHash.GetHashCode();
 			return hash;
 		}
 	}

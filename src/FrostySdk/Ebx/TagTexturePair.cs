@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Tag.GetHashCode();
-			hash = (hash * 16777619) ^ Texture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Tag.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
 			return hash;
 		}
 	}

@@ -38,12 +38,12 @@ namespace FrostySdk.Ebx
 			   {
 			      // These are the FNV offset basis and prime. Each field is mixed in as multiply,
 			      // then XOR; unchecked lets the product wrap.
-			      int result = (int)2166136261;
-			      result = result * 16777619 ^ MinTrackedPos.GetHashCode();
-			      result = result * 16777619 ^ MaxTrackedPos.GetHashCode();
-			      result = result * 16777619 ^ SlcType.GetHashCode();
-			      result = result * 16777619 ^ DeadZone.GetHashCode();
-			      result = result * 16777619 ^ MaxAngularVelocity.GetHashCode();
+			      int result = FNV1Hash.Init;
+			      result = result * FNV1Hash.Prime ^ MinTrackedPos.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ MaxTrackedPos.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ SlcType.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ DeadZone.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ MaxAngularVelocity.GetHashCode();
 			      return result;
 			   }
 		}

@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
         {
             // The basis does not fit in an int, so unchecked reinterprets it as a negative value;
             // the multiplications wrap around silently.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Pos.GetHashCode();
-            hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Pos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
             return hash;
         }
 

@@ -44,11 +44,11 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // List.GetHashCode is the reference hash, which fits with the reference comparison in
             // Equals. It throws if ColorList has been set to null.
-            hash = (hash * 16777619) ^ ColorList.GetHashCode();
-            hash = (hash * 16777619) ^ InvertForCrowd.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ColorList.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InvertForCrowd.GetHashCode();
             return hash;
         }
 

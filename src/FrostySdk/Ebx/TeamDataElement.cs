@@ -55,12 +55,12 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Setting ActorName to null makes this throw. Hashing the fields in a different order
             // from Equals is harmless, because both use the same set of fields.
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamDataValue.GetHashCode();
-            hash = (hash * 16777619) ^ TeamDataType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamDataValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamDataType.GetHashCode();
             return hash;
         }
 

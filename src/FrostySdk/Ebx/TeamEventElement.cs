@@ -54,10 +54,10 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamEventType.GetHashCode();
-            hash = (hash * 16777619) ^ TeamEventValue.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamEventType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamEventValue.GetHashCode();
             return hash;
         }
 

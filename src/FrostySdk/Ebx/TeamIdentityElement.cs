@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Throws if ActorName is null; every CString field starts out non-null.
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamIdentityType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamIdentityType.GetHashCode();
             return hash;
         }
 

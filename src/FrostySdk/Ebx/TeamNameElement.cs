@@ -49,12 +49,12 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // The hash starts with TeamNameValue, following the field declaration order, not the
             // FieldIndex order; the hash only needs to use the same fields as Equals.
-            hash = (hash * 16777619) ^ TeamNameValue.GetHashCode();
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamNameType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamNameValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamNameType.GetHashCode();
             return hash;
         }
 

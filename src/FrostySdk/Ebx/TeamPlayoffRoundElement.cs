@@ -42,9 +42,9 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamPlayoffRound.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamPlayoffRound.GetHashCode();
             return hash;
         }
 

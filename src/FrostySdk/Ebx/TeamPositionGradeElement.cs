@@ -53,12 +53,12 @@ namespace FrostySdk.Ebx
 
         public unsafe override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // The hash mixes in the grade before the position, unlike the order used in Equals;
             // the same field set keeps Equals and the hash consistent.
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamPositionGrade.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerPositionType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamPositionGrade.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerPositionType.GetHashCode();
             return hash;
         }
 

@@ -68,11 +68,11 @@ namespace FrostySdk.Ebx
         {
             // The four fields are hashed in a different order from Equals; this is valid as long
             // as the field set matches. A null ActorName makes it throw.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ ActorName.GetHashCode();
-            hash = (hash * 16777619) ^ TeamStatValue.GetHashCode();
-            hash = (hash * 16777619) ^ TeamStatType.GetHashCode();
-            hash = (hash * 16777619) ^ TeamStatPeriod.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamStatValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamStatType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TeamStatPeriod.GetHashCode();
             return hash;
         }
 

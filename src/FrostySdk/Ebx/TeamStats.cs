@@ -44,17 +44,17 @@ namespace FrostySdk.Ebx
 			   {
 			      // FNV-style combination in offset order. If you add, remove or reorder a field,
 			      // keep this list the same as the Equals list so equal records still hash alike.
-			      int result = (int)2166136261;
-			      result = result * 16777619 ^ Position.GetHashCode();
-			      result = result * 16777619 ^ Draws.GetHashCode();
-			      result = result * 16777619 ^ GoalsFor.GetHashCode();
-			      result = result * 16777619 ^ Points.GetHashCode();
-			      result = result * 16777619 ^ GamesPlayed.GetHashCode();
-			      result = result * 16777619 ^ GoalsAgainst.GetHashCode();
-			      result = result * 16777619 ^ GoalDiff.GetHashCode();
-			      result = result * 16777619 ^ TeamId.GetHashCode();
-			      result = result * 16777619 ^ Wins.GetHashCode();
-			      result = result * 16777619 ^ Losses.GetHashCode();
+			      int result = FNV1Hash.Init;
+			      result = result * FNV1Hash.Prime ^ Position.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ Draws.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ GoalsFor.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ Points.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ GamesPlayed.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ GoalsAgainst.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ GoalDiff.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ TeamId.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ Wins.GetHashCode();
+			      result = result * FNV1Hash.Prime ^ Losses.GetHashCode();
 			      return result;
 			   }
 		}

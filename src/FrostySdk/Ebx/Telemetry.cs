@@ -216,14 +216,14 @@ namespace FrostySdk.Ebx {
             // CString's hash has to follow its string content. Any change to one method must be
             // mirrored in the other.
             unchecked {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies by the 32-bit FNV prime 16777619 and XORs in one field's
                 // hash. The seed -2128831035 is the FNV offset basis 2166136261 read as a signed
                 // int. unchecked lets the multiply wrap silently instead of throwing when the
                 // build checks overflow.
-                hash = (hash * 16777619) ^ this.Environment.GetHashCode();
-                hash = (hash * 16777619) ^ this.ServerAddress.GetHashCode();
-				hash = (hash * 16777619) ^ this.ServerPort.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Environment.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ServerAddress.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ServerPort.GetHashCode();
                 return hash;
             }
         }
@@ -374,34 +374,34 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // The fields are folded in the same order as the Equals chain. Because each step
                 // multiplies before it XORs, swapping two lines changes every hash produced, but
                 // equal objects still hash alike.
-                hash = (hash * 16777619) ^ this.TitleId.GetHashCode();
-                hash = (hash * 16777619) ^ this.DateOfBirth.GetHashCode();
-                hash = (hash * 16777619) ^ this.ExpInfo.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerIdType.GetHashCode();
-				hash = (hash * 16777619) ^ this.Level.GetHashCode();
-				hash = (hash * 16777619) ^ this.ClientIp.GetHashCode();
-				hash = (hash * 16777619) ^ this.ExperimentId.GetHashCode();
-				hash = (hash * 16777619) ^ this.MacAddress.GetHashCode();
-				hash = (hash * 16777619) ^ this.Map.GetHashCode();
-				hash = (hash * 16777619) ^ this.GameMode.GetHashCode();
-				hash = (hash * 16777619) ^ this.OtherPlayerIds.GetHashCode();
-				hash = (hash * 16777619) ^ this.CustomEventHeaders.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsMlu.GetHashCode();
-				hash = (hash * 16777619) ^ this.Subs.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsPlayer.GetHashCode();
-				hash = (hash * 16777619) ^ this.GameType.GetHashCode();
-				hash = (hash * 16777619) ^ this.DeviceIdMap.GetHashCode();
-				hash = (hash * 16777619) ^ this.PlayerId.GetHashCode();
-				hash = (hash * 16777619) ^ this.ReleaseType.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsSess.GetHashCode();
-				hash = (hash * 16777619) ^ this.LevelName.GetHashCode();
-				hash = (hash * 16777619) ^ this.TitleIdType.GetHashCode();
-				hash = (hash * 16777619) ^ this.Platform.GetHashCode();
-				hash = (hash * 16777619) ^ this.ModeType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TitleId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.DateOfBirth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ExpInfo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerIdType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Level.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ClientIp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ExperimentId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MacAddress.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Map.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.GameMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.OtherPlayerIds.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CustomEventHeaders.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsMlu.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Subs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsPlayer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.GameType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DeviceIdMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ReleaseType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsSess.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.LevelName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TitleIdType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Platform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ModeType.GetHashCode();
                 return hash;
 			}
 		}

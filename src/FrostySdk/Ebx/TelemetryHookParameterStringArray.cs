@@ -77,10 +77,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.ParameterType.GetHashCode());
-			hash = (hash * 16777619 ^ this.ParameterName.GetHashCode());
-			return hash * 16777619 ^ this.Data.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.ParameterType.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ParameterName.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Data.GetHashCode();
 		}
 
 		protected TelemetryParameterType _ParameterType;

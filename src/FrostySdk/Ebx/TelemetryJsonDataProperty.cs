@@ -44,10 +44,10 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style constants mix both members. The hash uses the same two members as
 				// Equals, which keeps equal values hashing alike.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ FieldName.GetHashCode();
-				hash = (hash * 16777619) ^ DataType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DataType.GetHashCode();
 
 				return hash;
 			}

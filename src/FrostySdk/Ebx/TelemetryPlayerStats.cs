@@ -43,9 +43,9 @@ namespace FrostySdk.Ebx
 			// This is an FNV-style mix. The first constant is the FNV offset basis written as a
 			// signed int, and 16777619 is the FNV prime. Overflow wraps in the default unchecked
 			// context.
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ this.Id.GetHashCode();
-			hashCode = hashCode * 16777619 ^ this.Json.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ this.Id.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ this.Json.GetHashCode();
 			return hashCode;
 		}
 	}

@@ -32,8 +32,8 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis and fold each field in with the prime
             // 16777619.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ players.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ players.GetHashCode();
             return hash;
         }
     }

@@ -44,12 +44,12 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ persona_id.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ persona_id.GetHashCode();
             // The hash relies on CString's own hash, so a CString field must hash consistently
             // with the string comparison used in Equals.
-            hash = hash * 16777619 ^ muted.GetHashCode();
-            hash = hash * 16777619 ^ microphone.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ muted.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ microphone.GetHashCode();
             return hash;
         }
     }

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
         {
             // The hash folds in fields in declaration order; changing that order changes every
             // hash value.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ talent.GetHashCode();
-            hash = hash * 16777619 ^ newlevel.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ talent.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ newlevel.GetHashCode();
             return hash;
         }
     }

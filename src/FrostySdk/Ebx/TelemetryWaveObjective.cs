@@ -36,9 +36,9 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ type.GetHashCode();
-            hash = hash * 16777619 ^ dur.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ type.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ dur.GetHashCode();
             return hash;
         }
     }

@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combining: start from the offset basis, then for each field multiply by
 			// the prime and XOR the field's hash. Field order changes the result.
-			int hash = unchecked((int)0x811c9dc5);
-			hash = (hash * 0x1000193) ^ Position.GetHashCode();
-			hash = (hash * 0x1000193) ^ IsActive.GetHashCode();
-			hash = (hash * 0x1000193) ^ Normal.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsActive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Normal.GetHashCode();
 			return hash;
 		}
 

@@ -103,11 +103,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.DestructsRemaining.GetHashCode();
-			hash = hash * 16777619 ^ this.DeactivateCount.GetHashCode();
-			hash = hash * 16777619 ^ this.DestructCount.GetHashCode();
-			hash = hash * 16777619 ^ this.DeactivatesRemaining.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.DestructsRemaining.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.DeactivateCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.DestructCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.DeactivatesRemaining.GetHashCode();
 			return hash;
 		}
 	}

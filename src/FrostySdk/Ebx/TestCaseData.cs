@@ -208,17 +208,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.TestGroup.GetHashCode();
-			hash = hash * 16777619 ^ this.EnabledPlatforms.GetHashCode();
-			hash = hash * 16777619 ^ this.TestAuthorName.GetHashCode();
-			hash = hash * 16777619 ^ this.FailureMessage.GetHashCode();
-			hash = hash * 16777619 ^ this.TestCaseName.GetHashCode();
-			hash = hash * 16777619 ^ this.Description.GetHashCode();
-			hash = hash * 16777619 ^ this.TimeOut.GetHashCode();
-			hash = hash * 16777619 ^ this.CleanupTimeout.GetHashCode();
-			hash = hash * 16777619 ^ this.Stable.GetHashCode();
-			hash = hash * 16777619 ^ this.Enabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.TestGroup.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.EnabledPlatforms.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TestAuthorName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.FailureMessage.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TestCaseName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Description.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TimeOut.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.CleanupTimeout.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Stable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Enabled.GetHashCode();
 			return hash;
 		}
 	}

@@ -80,14 +80,14 @@ namespace FrostySdk.Ebx
         {
             // Seven fields are folded in the same order as in Equals. The lists add their
             // reference-based hash, which matches their reference-based equality.
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ TitleTextStringId.GetHashCode();
-            hash = hash * 16777619 ^ SubTextStringId.GetHashCode();
-            hash = hash * 16777619 ^ TitleTextString.GetHashCode();
-            hash = hash * 16777619 ^ SubTextString.GetHashCode();
-            hash = hash * 16777619 ^ TitleArguments.GetHashCode();
-            hash = hash * 16777619 ^ SubtitleArguments.GetHashCode();
-            hash = hash * 16777619 ^ DataID.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ TitleTextStringId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SubTextStringId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TitleTextString.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SubTextString.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TitleArguments.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SubtitleArguments.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DataID.GetHashCode();
             return hash;
         }
     }

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = hash * 16777619 ^ ChoiceId.GetHashCode();
-            hash = hash * 16777619 ^ Value.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ ChoiceId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
             return hash;
         }
     }

@@ -37,9 +37,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = -2128831035;
-            result = result * 16777619 ^ TierGroupName.GetHashCode();
-            result = result * 16777619 ^ TierGroupIndex.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = result * FNV1Hash.Prime ^ TierGroupName.GetHashCode();
+            result = result * FNV1Hash.Prime ^ TierGroupIndex.GetHashCode();
             return result;
         }
     }

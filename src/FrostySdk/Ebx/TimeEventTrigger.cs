@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 			// Same FNV-style combining as the other value types. Equal values give equal hashes,
 			// except that float hashing treats 0.0 and -0.0 differently even though they compare
 			// equal.
-			int hash = unchecked((int)0x811c9dc5);
-			hash = (hash * 0x1000193) ^ OutputEventHash.GetHashCode();
-			hash = (hash * 0x1000193) ^ TimeToTriggerEvent.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OutputEventHash.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TimeToTriggerEvent.GetHashCode();
 			return hash;
 		}
 

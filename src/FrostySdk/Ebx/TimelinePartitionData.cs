@@ -76,13 +76,13 @@ namespace FrostySdk.Ebx {
                 // FNV-1a offset basis and prime, with multiply before XOR as in FNV-1. Fields are
                 // folded in the same order Equals compares them, so equal objects give equal
                 // hashes; unchecked lets the multiply wrap instead of throwing.
-                int result = (int)2166136261;
-                result = result * 16777619 ^ TrackColour.GetHashCode();
-                result = result * 16777619 ^ TrackType.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = result * FNV1Hash.Prime ^ TrackColour.GetHashCode();
+                result = result * FNV1Hash.Prime ^ TrackType.GetHashCode();
                 // TrackName is a default CString when never set, so this relies on CString hashing
                 // its default value without throwing.
-                result = result * 16777619 ^ TrackName.GetHashCode();
-                result = result * 16777619 ^ InUse.GetHashCode();
+                result = result * FNV1Hash.Prime ^ TrackName.GetHashCode();
+                result = result * FNV1Hash.Prime ^ InUse.GetHashCode();
                 return result;
             }
         }

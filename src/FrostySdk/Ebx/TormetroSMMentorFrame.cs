@@ -116,17 +116,17 @@ namespace FrostySdk.Ebx
 		{
 			// Uses FNV-1a constants: offset basis 2166136261 and prime 16777619. Overflow wraps
 			// silently, since the project is not compiled as checked.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Field order matters. Swapping two lines changes the hash, though equality stays the
 			// same.
-			hash = (hash * 16777619) ^ WorldPosition.GetHashCode();
-			hash = (hash * 16777619) ^ TextureId.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-			hash = (hash * 16777619) ^ IndicatorScaleSetting.GetHashCode();
-			hash = (hash * 16777619) ^ IsControllable.GetHashCode();
-			hash = (hash * 16777619) ^ EnableAll.GetHashCode();
-			hash = (hash * 16777619) ^ IsPrimaryPartner.GetHashCode();
-			hash = (hash * 16777619) ^ IsPowerBarEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldPosition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextureId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IndicatorScaleSetting.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsControllable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnableAll.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsPrimaryPartner.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsPowerBarEnabled.GetHashCode();
 			return hash;
 		}
 

@@ -90,11 +90,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TeamId.GetHashCode();
-			hash = (hash * 16777619) ^ TeamWins.GetHashCode();
-			hash = (hash * 16777619) ^ TeamLosses.GetHashCode();
-			return (hash * 16777619) ^ Draws.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TeamId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamWins.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamLosses.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Draws.GetHashCode();
 		}
 	}
 }

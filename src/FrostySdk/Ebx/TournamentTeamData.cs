@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TeamId.GetHashCode();
-			hash = (hash * 16777619) ^ TeamName.GetHashCode();
-			return (hash * 16777619) ^ TeamIcon.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TeamId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamName.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TeamIcon.GetHashCode();
 		}
 	}
 }

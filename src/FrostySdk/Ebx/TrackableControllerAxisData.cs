@@ -67,9 +67,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and xor in each
 			// field hash in field order.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Default.GetHashCode();
-			return (hash * 16777619) ^ TrackableRelative.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Default.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TrackableRelative.GetHashCode();
 		}
 	}
 }

@@ -98,12 +98,12 @@ namespace FrostySdk.Ebx
         {
             // Fields are mixed in declaration order; changing that order changes every hash but
             // not equality.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ AddedThrottleCurve.GetHashCode();
-            hash = (hash * 16777619) ^ BrakingCurve.GetHashCode();
-            hash = (hash * 16777619) ^ ScaleBrakeByThrottleCurve.GetHashCode();
-            hash = (hash * 16777619) ^ BrakingAtFullThrottleCurve.GetHashCode();
-            return (hash * 16777619) ^ BrakingAtNoThrottleCurve.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ AddedThrottleCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BrakingCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ScaleBrakeByThrottleCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BrakingAtFullThrottleCurve.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ BrakingAtNoThrottleCurve.GetHashCode();
         }
     }
 }

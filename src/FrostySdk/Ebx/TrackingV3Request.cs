@@ -129,13 +129,13 @@ namespace FrostySdk.Ebx
 		{
 			// Mixes the fields in declaration order with the usual multiply-then-XOR step;
 			// reordering these lines changes every hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ govId.GetHashCode();
-			hash = hash * 16777619 ^ clientId.GetHashCode();
-			hash = hash * 16777619 ^ tId.GetHashCode();
-			hash = hash * 16777619 ^ tIdT.GetHashCode();
-			hash = hash * 16777619 ^ pidMap.GetHashCode();
-			return hash * 16777619 ^ trackingTagList.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ govId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ clientId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ tId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ tIdT.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ pidMap.GetHashCode();
+			return hash * FNV1Hash.Prime ^ trackingTagList.GetHashCode();
 		}
 	}
 }

@@ -63,8 +63,8 @@ public class TrailDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ _Points.GetHashCode();
-		return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ _Points.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 	}
 }

@@ -113,11 +113,11 @@ public class TrailStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ RgbaBegin.GetHashCode();
-		hash = (hash * 16777619) ^ RgbaEnd.GetHashCode();
-		hash = (hash * 16777619) ^ LineWidth.GetHashCode();
-		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		return (hash * 16777619) ^ DrawArrow.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ RgbaBegin.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ RgbaEnd.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ LineWidth.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ DrawArrow.GetHashCode();
 	}
 }

@@ -234,18 +234,18 @@ public class TrainerPadIndicatorDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ LeftStickMagnitude1.GetHashCode();
-		hash = (hash * 16777619) ^ LeftStickMagnitude0.GetHashCode();
-		hash = (hash * 16777619) ^ RightStickMagnitude1.GetHashCode();
-		hash = (hash * 16777619) ^ LeftStickRawAngle0.GetHashCode();
-		hash = (hash * 16777619) ^ ButtonStates0.GetHashCode();
-		hash = (hash * 16777619) ^ RightStickMagnitude0.GetHashCode();
-		hash = (hash * 16777619) ^ RightStickRawAngle1.GetHashCode();
-		hash = (hash * 16777619) ^ ButtonStates1.GetHashCode();
-		hash = (hash * 16777619) ^ LeftStickRawAngle1.GetHashCode();
-		hash = (hash * 16777619) ^ RightStickRawAngle0.GetHashCode();
-		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		return (hash * 16777619) ^ IsValid.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ LeftStickMagnitude1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ LeftStickMagnitude0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ RightStickMagnitude1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ LeftStickRawAngle0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ ButtonStates0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ RightStickMagnitude0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ RightStickRawAngle1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ ButtonStates1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ LeftStickRawAngle1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ RightStickRawAngle0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ IsValid.GetHashCode();
 	}
 }

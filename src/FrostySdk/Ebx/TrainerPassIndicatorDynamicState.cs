@@ -251,19 +251,19 @@ public class TrainerPassIndicatorDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ PassReceiverPlayerPosition1.GetHashCode();
-		hash = (hash * 16777619) ^ PassingAimPosition.GetHashCode();
-		hash = (hash * 16777619) ^ PassingPlayerPosition.GetHashCode();
-		hash = (hash * 16777619) ^ PassReceiverPlayerPosition0.GetHashCode();
-		hash = (hash * 16777619) ^ AimAlpha.GetHashCode();
-		hash = (hash * 16777619) ^ PassReceiverAlpha1.GetHashCode();
-		hash = (hash * 16777619) ^ PassReceiverAlpha0.GetHashCode();
-		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		hash = (hash * 16777619) ^ IsValid.GetHashCode();
-		hash = (hash * 16777619) ^ Teleport.GetHashCode();
-		hash = (hash * 16777619) ^ TeleportReceiver0.GetHashCode();
-		hash = (hash * 16777619) ^ IsThroughPass.GetHashCode();
-		return (hash * 16777619) ^ TeleportReceiver1.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ PassReceiverPlayerPosition1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ PassingAimPosition.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ PassingPlayerPosition.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ PassReceiverPlayerPosition0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ AimAlpha.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ PassReceiverAlpha1.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ PassReceiverAlpha0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ IsValid.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ Teleport.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ TeleportReceiver0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ IsThroughPass.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ TeleportReceiver1.GetHashCode();
 	}
 }

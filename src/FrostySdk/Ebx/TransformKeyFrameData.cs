@@ -39,10 +39,10 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             uint hash = 2166136261;
-            hash = hash * 16777619 ^ (uint)TransAndScale.GetHashCode();
-            hash = hash * 16777619 ^ (uint)Rotation.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)TransAndScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)Rotation.GetHashCode();
             // Time is already a uint, so its hash is XORed in without a cast.
-            return (int)(hash * 16777619 ^ Time.GetHashCode());
+            return (int)(hash * FNV1Hash.Prime ^ Time.GetHashCode());
         }
     }
 }

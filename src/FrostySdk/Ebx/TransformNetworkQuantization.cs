@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
             // Same multiply-then-XOR mix as Vec3NetworkQuantization. Field order matters to the
             // result.
             uint hash = 2166136261;
-            hash = hash * 16777619 ^ (uint)QuatScale.GetHashCode();
-            return (int)(hash * 16777619 ^ (uint)TranslationQuantization.GetHashCode());
+            hash = hash * FNV1Hash.Prime ^ (uint)QuatScale.GetHashCode();
+            return (int)(hash * FNV1Hash.Prime ^ (uint)TranslationQuantization.GetHashCode());
         }
     }
 }

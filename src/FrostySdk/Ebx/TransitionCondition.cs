@@ -125,22 +125,22 @@ namespace FrostySdk.Ebx
             uint hash = 2166136261;
             // Uses the list's own hash, which is tied to the list instance rather than its
             // contents.
-            hash = hash * 16777619 ^ (uint)ChildConditions.GetHashCode();
-            hash = hash * 16777619 ^ (uint)Target.GetHashCode();
-            hash = hash * 16777619 ^ (uint)Blend.GetHashCode();
-            hash = hash * 16777619 ^ (uint)StartTick.GetHashCode();
-            hash = hash * 16777619 ^ (uint)Length.GetHashCode();
-            hash = hash * 16777619 ^ (uint)ConditionType.GetHashCode();
-            hash = hash * 16777619 ^ (uint)BoolChannel1.GetHashCode();
-            hash = hash * 16777619 ^ (uint)BoolChannel2.GetHashCode();
-            hash = hash * 16777619 ^ (uint)BoolCompareMode.GetHashCode();
-            hash = hash * 16777619 ^ (uint)IntChannel.GetHashCode();
-            hash = hash * 16777619 ^ (uint)IntValue.GetHashCode();
-            hash = hash * 16777619 ^ (uint)FloatChannel.GetHashCode();
-            hash = hash * 16777619 ^ (uint)FloatValue.GetHashCode();
-            hash = hash * 16777619 ^ (uint)NumericCompareMode.GetHashCode();
-            hash = hash * 16777619 ^ (uint)AlwaysActive.GetHashCode();
-            return (int)(hash * 16777619 ^ (uint)Invert.GetHashCode());
+            hash = hash * FNV1Hash.Prime ^ (uint)ChildConditions.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)Target.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)Blend.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)StartTick.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)Length.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)ConditionType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)BoolChannel1.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)BoolChannel2.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)BoolCompareMode.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)IntChannel.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)IntValue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)FloatChannel.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)FloatValue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)NumericCompareMode.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)AlwaysActive.GetHashCode();
+            return (int)(hash * FNV1Hash.Prime ^ (uint)Invert.GetHashCode());
         }
     }
 }

@@ -64,11 +64,11 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style combine: multiply by the prime, then XOR each field hash in declaration
 			// order; reordering changes every hash.
-			int hashCode = unchecked((int)0x811c9dc5);
-			hashCode = (hashCode * 16777619) ^ MinNumShots.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ MaxNumShots.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ MinDelayBetweenShots.GetHashCode();
-			hashCode = (hashCode * 16777619) ^ MaxDelayBetweenShots.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = (hashCode * FNV1Hash.Prime) ^ MinNumShots.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ MaxNumShots.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ MinDelayBetweenShots.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ MaxDelayBetweenShots.GetHashCode();
 			return hashCode;
 		}
 	}

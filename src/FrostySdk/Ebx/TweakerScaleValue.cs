@@ -70,9 +70,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ maxScale.GetHashCode());
-			hash = (hash * 16777619 ^ minScale.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ maxScale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ minScale.GetHashCode());
 			return hash;
 		}
 

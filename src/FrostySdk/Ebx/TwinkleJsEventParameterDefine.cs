@@ -67,8 +67,8 @@ public class TwinkleJsEventParameterDefine
 		// FNV-style mixing with offset basis and prime; overflow wraps silently since the code is
 		// unchecked by default. Equal objects give equal hashes as long as the name hash follows
 		// the string text.
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ Name.GetHashCode();
-		return (hash * 16777619) ^ DataType.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ DataType.GetHashCode();
 	}
 }

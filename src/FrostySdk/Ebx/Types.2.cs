@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		/// prime 16777619 then XORs the next field's hash; unchecked lets the products wrap instead
 		/// of throwing on overflow.
 		/// </summary>
-		public override int GetHashCode() => unchecked((((((((((((-2128831035 * 16777619) ^ LeftFontStyle.GetHashCode()) * 16777619) ^ LeftFontEffect.GetHashCode()) * 16777619) ^ RightFontStyle.GetHashCode()) * 16777619) ^ RightFontEffect.GetHashCode()) * 16777619) ^ ExtraSpaceBetweenRows.GetHashCode()) * 16777619) ^ RowHeight.GetHashCode());
+		public override int GetHashCode() => unchecked((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ LeftFontStyle.GetHashCode()) * FNV1Hash.Prime) ^ LeftFontEffect.GetHashCode()) * FNV1Hash.Prime) ^ RightFontStyle.GetHashCode()) * FNV1Hash.Prime) ^ RightFontEffect.GetHashCode()) * FNV1Hash.Prime) ^ ExtraSpaceBetweenRows.GetHashCode()) * FNV1Hash.Prime) ^ RowHeight.GetHashCode());
 	}
 }
 
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 		/// Same fold as the double format, over four fields: FontStyle, FontEffect,
 		/// ExtraSpaceBetweenRows, RowHeight.
 		/// </summary>
-		public override int GetHashCode() => unchecked((((((((-2128831035 * 16777619) ^ FontStyle.GetHashCode()) * 16777619) ^ FontEffect.GetHashCode()) * 16777619) ^ ExtraSpaceBetweenRows.GetHashCode()) * 16777619) ^ RowHeight.GetHashCode());
+		public override int GetHashCode() => unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ FontStyle.GetHashCode()) * FNV1Hash.Prime) ^ FontEffect.GetHashCode()) * FNV1Hash.Prime) ^ ExtraSpaceBetweenRows.GetHashCode()) * FNV1Hash.Prime) ^ RowHeight.GetHashCode());
 	}
 }
 
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Two-field version of the same multiply-and-XOR fold; wraps on overflow by design.
 		/// </summary>
-		public override int GetHashCode() => unchecked((((-2128831035 * 16777619) ^ CylinderRadius.GetHashCode()) * 16777619) ^ CylinderHeight.GetHashCode());
+		public override int GetHashCode() => unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ CylinderRadius.GetHashCode()) * FNV1Hash.Prime) ^ CylinderHeight.GetHashCode());
 	}
 }
 

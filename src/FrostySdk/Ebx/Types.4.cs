@@ -366,10 +366,10 @@ namespace FrostySdk.Ebx
             // Starts from 2166136261 and multiplies by 16777619 per field, folding in each field
             // hash with XOR; the product wraps silently on overflow in the default unchecked
             // context.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ NameHash.GetHashCode();
-            hash = (hash * 16777619) ^ Id.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NameHash.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
 
             return hash;
         }
@@ -453,10 +453,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ HeadTextureID.GetHashCode();
-            hash = (hash * 16777619) ^ HeadData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeadTextureID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeadData.GetHashCode();
 
             return hash;
         }
@@ -595,12 +595,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ HeapMaxSize.GetHashCode();
-            hash = (hash * 16777619) ^ HeapName.GetHashCode();
-            hash = (hash * 16777619) ^ SizeType.GetHashCode();
-            hash = (hash * 16777619) ^ AssertType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeapMaxSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HeapName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SizeType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AssertType.GetHashCode();
 
             return hash;
         }
@@ -918,9 +918,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ BoneIdList.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoneIdList.GetHashCode();
 
             return hash;
         }
@@ -971,12 +971,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ SocketNameHash.GetHashCode();
-            hash = (hash * 16777619) ^ AntHolsterSlot.GetHashCode();
-            hash = (hash * 16777619) ^ AntHolsterType.GetHashCode();
-            hash = (hash * 16777619) ^ GameHolsterSlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SocketNameHash.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AntHolsterSlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AntHolsterType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GameHolsterSlot.GetHashCode();
 
             return hash;
         }

@@ -53,13 +53,13 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a offset basis and prime. Multiplication wraps on overflow, because the project
 			// compiles unchecked by default.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ BaseStat.GetHashCode();
-			hash = (hash * 16777619) ^ ModifierStat.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BaseStat.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ModifierStat.GetHashCode();
 			// This uses the reference hash of the list, which matches the reference comparison in
 			// Equals.
-			hash = (hash * 16777619) ^ AdditionalModifiers.GetHashCode();
-			hash = (hash * 16777619) ^ Operation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AdditionalModifiers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Operation.GetHashCode();
 			return hash;
 		}
 

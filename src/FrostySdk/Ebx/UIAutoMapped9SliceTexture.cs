@@ -67,11 +67,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ TextureRef.GetHashCode();
-			hash = hash * 16777619 ^ Id.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ TextureRef.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Id.GetHashCode();
 			// SliceData is read without a null check, so a null SliceData throws here.
-			return hash * 16777619 ^ SliceData.GetHashCode();
+			return hash * FNV1Hash.Prime ^ SliceData.GetHashCode();
 		}
 	}
 }

@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The same FNV-style combine is applied to both references in field order.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Condition.GetHashCode();
-			return hash * 16777619 ^ Blueprint.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Condition.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Blueprint.GetHashCode();
 		}
 	}
 }

@@ -118,15 +118,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This hashes the list reference, not its contents. Identifier and the other CStrings
 			// use their own GetHashCode.
-			hash = hash * 16777619 ^ InputConcepts.GetHashCode();
-			hash = hash * 16777619 ^ Identifier.GetHashCode();
-			hash = hash * 16777619 ^ MarkupString.GetHashCode();
-			hash = hash * 16777619 ^ TextureId.GetHashCode();
-			hash = hash * 16777619 ^ ControlVisibility.GetHashCode();
-			return hash * 16777619 ^ UseDoubleWidthIcon.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InputConcepts.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Identifier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MarkupString.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TextureId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ControlVisibility.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UseDoubleWidthIcon.GetHashCode();
 		}
 	}
 }

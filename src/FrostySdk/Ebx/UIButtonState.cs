@@ -74,11 +74,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.Color.GetHashCode();
-            hash = hash * 16777619 ^ this.MatchTrue.GetHashCode();
-            hash = hash * 16777619 ^ this.MatchFalse.GetHashCode();
-            hash = hash * 16777619 ^ this.Opacity.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Color.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.MatchTrue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.MatchFalse.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Opacity.GetHashCode();
             return hash;
         }
     }
@@ -123,9 +123,9 @@ namespace FrostySdk.Ebx
         {
             // Same mixing as UIButtonState. The result depends on member order, so Prefix stays
             // first.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.Prefix.GetHashCode();
-            hash = hash * 16777619 ^ this.States.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Prefix.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.States.GetHashCode();
             return hash;
         }
     }
@@ -172,9 +172,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.AxesTextures.GetHashCode();
-            hash = hash * 16777619 ^ this.PadTextures.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.AxesTextures.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.PadTextures.GetHashCode();
             return hash;
         }
     }
@@ -520,10 +520,10 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // Same order-dependent mixing. The nested colors must be non-null, or hashing throws.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.ActiveBackgroundColor.GetHashCode();
-            hash = hash * 16777619 ^ this.PassiveBackgroundColor.GetHashCode();
-            hash = hash * 16777619 ^ this.UseBlurredBackground.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.ActiveBackgroundColor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.PassiveBackgroundColor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.UseBlurredBackground.GetHashCode();
             return hash;
         }
     }
@@ -568,9 +568,9 @@ namespace FrostySdk.Ebx
         {
             // Settings is hashed first regardless of its FieldIndex. Reordering these lines
             // changes the result.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.Settings.GetHashCode();
-            hash = hash * 16777619 ^ this.Mode.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Settings.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Mode.GetHashCode();
             return hash;
         }
     }

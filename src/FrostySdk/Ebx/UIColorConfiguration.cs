@@ -330,37 +330,37 @@ namespace FrostySdk.Ebx
 		{
 			// The hash depends on field order: swapping two colours gives a different hash. Keep
 			// this list in step with Equals so that equal objects always hash the same.
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ _Neutral.GetHashCode());
-			hash = (hash * 16777619 ^ _Team.GetHashCode());
-			hash = (hash * 16777619 ^ _Squad.GetHashCode());
-			hash = (hash * 16777619 ^ _Enemy.GetHashCode());
-			hash = (hash * 16777619 ^ _Self.GetHashCode());
-			hash = (hash * 16777619 ^ _Team1.GetHashCode());
-			hash = (hash * 16777619 ^ _Team2.GetHashCode());
-			hash = (hash * 16777619 ^ _Team3.GetHashCode());
-			hash = (hash * 16777619 ^ _Team4.GetHashCode());
-			hash = (hash * 16777619 ^ _Commander.GetHashCode());
-			hash = (hash * 16777619 ^ _Spectator.GetHashCode());
-			hash = (hash * 16777619 ^ _Accent.GetHashCode());
-			hash = (hash * 16777619 ^ _SquadMemberName.GetHashCode());
-			hash = (hash * 16777619 ^ _TeamMemberName.GetHashCode());
-			hash = (hash * 16777619 ^ _EnemyPlayerName.GetHashCode());
-			hash = (hash * 16777619 ^ _Commorose.GetHashCode());
-			hash = (hash * 16777619 ^ _Admin.GetHashCode());
-			hash = (hash * 16777619 ^ _Rarity1.GetHashCode());
-			hash = (hash * 16777619 ^ _Rarity2.GetHashCode());
-			hash = (hash * 16777619 ^ _Rarity3.GetHashCode());
-			hash = (hash * 16777619 ^ _Rarity4.GetHashCode());
-			hash = (hash * 16777619 ^ _Rarity5.GetHashCode());
-			hash = (hash * 16777619 ^ _Foreground.GetHashCode());
-			hash = (hash * 16777619 ^ _Caution.GetHashCode());
-			hash = (hash * 16777619 ^ _DebugColor.GetHashCode());
-			hash = (hash * 16777619 ^ _SquadMember1.GetHashCode());
-			hash = (hash * 16777619 ^ _SquadMember2.GetHashCode());
-			hash = (hash * 16777619 ^ _SquadMember3.GetHashCode());
-			hash = (hash * 16777619 ^ _SquadMember4.GetHashCode());
-			return hash * 16777619 ^ _SquadMember5.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ _Neutral.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Team.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Squad.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Enemy.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Self.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Team1.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Team2.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Team3.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Team4.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Commander.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Spectator.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Accent.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _SquadMemberName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _TeamMemberName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _EnemyPlayerName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Commorose.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Admin.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Rarity1.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Rarity2.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Rarity3.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Rarity4.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Rarity5.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Foreground.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Caution.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _DebugColor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _SquadMember1.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _SquadMember2.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _SquadMember3.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _SquadMember4.GetHashCode());
+			return hash * FNV1Hash.Prime ^ _SquadMember5.GetHashCode();
 		}
 	}
 }

@@ -43,8 +43,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style seed and prime as the other EBX types, applied to the one field.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ NonimportanceAlpha.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ NonimportanceAlpha.GetHashCode();
 		}
 	}
 }

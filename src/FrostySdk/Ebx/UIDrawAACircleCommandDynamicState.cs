@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)Center.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)ShaderProgram.GetHashCode());

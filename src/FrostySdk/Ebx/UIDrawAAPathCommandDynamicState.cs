@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)hash * 16777619L) ^ (long)Vertices.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)Indices.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)Uvs.GetHashCode());

@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)hash * 16777619L) ^ (long)GradientParams.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)UvRect2.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)Rect.GetHashCode());

@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)hash * 16777619L) ^ (long)AddressU.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)ShaderProgram.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)AddressV.GetHashCode());

@@ -123,8 +123,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int prime = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = unchecked(hash * prime) ^ Rect.GetHashCode();
 			hash = unchecked(hash * prime) ^ Color.GetHashCode();
 			hash = unchecked(hash * prime) ^ RepeatParams.GetHashCode();

@@ -104,8 +104,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int prime = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = unchecked(hash * prime) ^ StaticVectorShapeParams.GetHashCode();
 			// List.GetHashCode is reference-based, so the hash is different for each list
 			// instance.

@@ -121,17 +121,17 @@ namespace FrostySdk.Ebx
         {
             // unchecked is needed because 2166136261 exceeds int.MaxValue; the cast wraps it to a
             // negative int.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ BlurLightnessSettings.GetHashCode();
-                hash = (hash * 16777619) ^ FillMode.GetHashCode();
-                hash = (hash * 16777619) ^ LineWidthBehavior.GetHashCode();
-                hash = (hash * 16777619) ^ ExtraGeometry.GetHashCode();
-                hash = (hash * 16777619) ^ LocalPlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ Dummy.GetHashCode();
-                hash = (hash * 16777619) ^ Fill.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlurLightnessSettings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FillMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LineWidthBehavior.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExtraGeometry.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Fill.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
             return hash;
         }

@@ -115,17 +115,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ Rect.GetHashCode();
-                hash = (hash * 16777619) ^ Color.GetHashCode();
-                hash = (hash * 16777619) ^ Radius.GetHashCode();
-                hash = (hash * 16777619) ^ LineWidth.GetHashCode();
-                hash = (hash * 16777619) ^ StartAngle.GetHashCode();
-                hash = (hash * 16777619) ^ AngleSweep.GetHashCode();
-                hash = (hash * 16777619) ^ OutlineWidth.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LineWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AngleSweep.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OutlineWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
             return hash;
         }

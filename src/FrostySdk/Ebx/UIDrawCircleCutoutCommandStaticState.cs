@@ -83,14 +83,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ AntialiasingFactor.GetHashCode();
-                hash = (hash * 16777619) ^ StartGapFiller.GetHashCode();
-                hash = (hash * 16777619) ^ Dummy.GetHashCode();
-                hash = (hash * 16777619) ^ RoundedEdges.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AntialiasingFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartGapFiller.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RoundedEdges.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
             return hash;
         }

@@ -245,30 +245,30 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ TrailColor.GetHashCode();
-                hash = (hash * 16777619) ^ AlphaBlendColor.GetHashCode();
-                hash = (hash * 16777619) ^ KeyColorTrailColor.GetHashCode();
-                hash = (hash * 16777619) ^ KeyColor.GetHashCode();
-                hash = (hash * 16777619) ^ Rect.GetHashCode();
-                hash = (hash * 16777619) ^ Color.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousFrameWeight.GetHashCode();
-                hash = (hash * 16777619) ^ CurrentFrameWeight.GetHashCode();
-                hash = (hash * 16777619) ^ TrailAlpha.GetHashCode();
-                hash = (hash * 16777619) ^ OriginalAlpha.GetHashCode();
-                hash = (hash * 16777619) ^ ScanlinesWidth.GetHashCode();
-                hash = (hash * 16777619) ^ ScanlinesSpacing.GetHashCode();
-                hash = (hash * 16777619) ^ ScanlinesOffAlpha.GetHashCode();
-                hash = (hash * 16777619) ^ ScanlinesOriginalFactor.GetHashCode();
-                hash = (hash * 16777619) ^ DistortionSpeed.GetHashCode();
-                hash = (hash * 16777619) ^ DistortionMagnitude.GetHashCode();
-                hash = (hash * 16777619) ^ DistortionFrequency.GetHashCode();
-                hash = (hash * 16777619) ^ DistortionDirectionDegrees.GetHashCode();
-                hash = (hash * 16777619) ^ AlphaBlendTrailAlpha.GetHashCode();
-                hash = (hash * 16777619) ^ KeyColorHueIntensityChoice.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TrailColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AlphaBlendColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyColorTrailColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousFrameWeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CurrentFrameWeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TrailAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OriginalAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScanlinesWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScanlinesSpacing.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScanlinesOffAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScanlinesOriginalFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DistortionSpeed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DistortionMagnitude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DistortionFrequency.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DistortionDirectionDegrees.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AlphaBlendTrailAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyColorHueIntensityChoice.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
             return hash;
         }

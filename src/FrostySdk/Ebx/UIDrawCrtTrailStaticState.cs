@@ -162,22 +162,22 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ HalfKernel.GetHashCode();
-                hash = (hash * 16777619) ^ ScanlinesDirection.GetHashCode();
-                hash = (hash * 16777619) ^ OriginalRenderTargetId.GetHashCode();
-                hash = (hash * 16777619) ^ BlurAndCombineRenderTargetId.GetHashCode();
-                hash = (hash * 16777619) ^ KernelSize.GetHashCode();
-                hash = (hash * 16777619) ^ KeyColorHueTolerance.GetHashCode();
-                hash = (hash * 16777619) ^ KeyColorIntensityTolerance.GetHashCode();
-                hash = (hash * 16777619) ^ Dummy.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ BlurAndCombine.GetHashCode();
-                hash = (hash * 16777619) ^ UseScanlines.GetHashCode();
-                hash = (hash * 16777619) ^ UseAlphaBlend.GetHashCode();
-                hash = (hash * 16777619) ^ UseKeyColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HalfKernel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScanlinesDirection.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OriginalRenderTargetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlurAndCombineRenderTargetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KernelSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyColorHueTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyColorIntensityTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlurAndCombine.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseScanlines.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseAlphaBlend.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseKeyColor.GetHashCode();
             }
             return hash;
         }

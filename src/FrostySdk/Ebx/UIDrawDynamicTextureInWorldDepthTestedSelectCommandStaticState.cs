@@ -47,13 +47,13 @@ namespace FrostySdk.Ebx
             // FNV-style hash: start from the 32-bit offset basis, then for each field multiply by
             // the FNV prime and xor in that field's hash, so the order of these lines changes the
             // result.
-            int hash = unchecked((int)2166136261u);
+            int hash = FNV1Hash.Init;
             // Multiplication wraps silently because the project compiles unchecked by default;
             // turning on overflow checking would make these lines throw.
-            hash = (hash * 16777619) ^ this.FirstRenderTargetId.GetHashCode();
-            hash = (hash * 16777619) ^ this.SecondRenderTargetId.GetHashCode();
-            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FirstRenderTargetId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SecondRenderTargetId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Dummy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

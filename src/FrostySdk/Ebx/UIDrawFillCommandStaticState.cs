@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other command states. Arithmetic is unchecked by default,
 			// so the multiplications wrap instead of throwing.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -39,11 +39,11 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
+            int hash = FNV1Hash.Init;
             // Field order here must stay in step with Equals so equal objects keep equal hashes.
-            hash = (hash * 16777619) ^ this.Rect.GetHashCode();
-            hash = (hash * 16777619) ^ this.Color.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Rect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Color.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

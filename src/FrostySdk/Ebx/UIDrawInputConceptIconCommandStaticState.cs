@@ -67,18 +67,18 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = (hash * 16777619) ^ this.KeyboardFontColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.KeyboardRectangleColor.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.KeyboardFontColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.KeyboardRectangleColor.GetHashCode();
             // List hashing is by reference too, so this stays consistent with the reference
             // comparison in Equals.
-            hash = (hash * 16777619) ^ this.Icons.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Icons.GetHashCode();
             // Boxing the enum before GetHashCode goes through object's virtual call; the hash is
             // the same as for the unboxed value.
-            hash = (hash * 16777619) ^ this.VerticalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ this.HorizontalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.VerticalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HorizontalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Dummy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

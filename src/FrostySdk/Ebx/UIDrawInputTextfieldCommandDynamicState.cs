@@ -243,21 +243,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ BackgroundColor.GetHashCode();
-			hash = (hash * 16777619) ^ SelectionColor.GetHashCode();
-			hash = (hash * 16777619) ^ TextColor.GetHashCode();
-			hash = (hash * 16777619) ^ CursorColor.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BackgroundColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectionColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CursorColor.GetHashCode();
 			// Text is hashed as a CString object, not through its string cast, while Equals
 			// compares the string form.
-			hash = (hash * 16777619) ^ Text.GetHashCode();
-			hash = (hash * 16777619) ^ SelectionStart.GetHashCode();
-			hash = (hash * 16777619) ^ SelectionEnd.GetHashCode();
-			hash = (hash * 16777619) ^ CursorThickness.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ CursorVisible.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectionStart.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SelectionEnd.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CursorThickness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CursorVisible.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
 		}
 	}
 }

@@ -53,12 +53,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = (hash * 16777619) ^ this.Color.GetHashCode();
-            hash = (hash * 16777619) ^ this.From.GetHashCode();
-            hash = (hash * 16777619) ^ this.To.GetHashCode();
-            hash = (hash * 16777619) ^ this.Thickness.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Color.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.From.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.To.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Thickness.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

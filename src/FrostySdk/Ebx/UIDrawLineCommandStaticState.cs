@@ -58,15 +58,15 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
+            int hash = FNV1Hash.Init;
             // float.GetHashCode gives 0.0 and -0.0 different hashes even though == treats them as
             // equal.
-            hash = (hash * 16777619) ^ this.Falloff.GetHashCode();
-            hash = (hash * 16777619) ^ this.AntialiasingFactor.GetHashCode();
-            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
-            hash = (hash * 16777619) ^ this.StartRounded.GetHashCode();
-            hash = (hash * 16777619) ^ this.EndRounded.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Falloff.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.AntialiasingFactor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Dummy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.StartRounded.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.EndRounded.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

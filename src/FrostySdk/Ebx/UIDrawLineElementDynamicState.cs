@@ -81,17 +81,17 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = (hash * 16777619) ^ this.Rect.GetHashCode();
-            hash = (hash * 16777619) ^ this.Color.GetHashCode();
-            hash = (hash * 16777619) ^ this.Points.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Rect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Color.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Points.GetHashCode();
             // Hashes the params by value through their own GetHashCode, matching Equals.
-            hash = (hash * 16777619) ^ this.VectorPolygonDynamicParams.GetHashCode();
-            hash = (hash * 16777619) ^ this.CapType.GetHashCode();
-            hash = (hash * 16777619) ^ this.CornerType.GetHashCode();
-            hash = (hash * 16777619) ^ this.NrOfPoints.GetHashCode();
-            hash = (hash * 16777619) ^ this.Progress.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.VectorPolygonDynamicParams.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CapType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CornerType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.NrOfPoints.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Progress.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

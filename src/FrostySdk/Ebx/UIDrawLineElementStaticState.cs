@@ -65,15 +65,15 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = (hash * 16777619) ^ this.BlurLightnessSettings.GetHashCode();
-            hash = (hash * 16777619) ^ this.VectorPolygonStaticParams.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.BlurLightnessSettings.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.VectorPolygonStaticParams.GetHashCode();
             // Boxed enum hash; it equals the hash of the underlying integer value.
-            hash = (hash * 16777619) ^ this.LocalPlayerId.GetHashCode();
-            hash = (hash * 16777619) ^ this.Dummy.GetHashCode();
-            hash = (hash * 16777619) ^ this.RelativeCoordinates.GetHashCode();
-            hash = (hash * 16777619) ^ this.BlurredBackground.GetHashCode();
-            hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.LocalPlayerId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Dummy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RelativeCoordinates.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.BlurredBackground.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

@@ -99,13 +99,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null MapDrawInfo or MapUpdateInfo makes this hash step throw
 			// NullReferenceException.
-			hash = (hash * 16777619) ^ MapDrawInfo.GetHashCode();
-			hash = (hash * 16777619) ^ ShaderParameters.GetHashCode();
-			hash = (hash * 16777619) ^ MapUpdateInfo.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MapDrawInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShaderParameters.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MapUpdateInfo.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

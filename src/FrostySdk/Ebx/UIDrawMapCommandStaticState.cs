@@ -191,21 +191,21 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from the offset basis, then multiply by 16777619 and XOR
 			// each field in turn. Arithmetic wraps on overflow, and the order of the lines changes
 			// the result.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This throws if MapInfo has been set to null, even though Equals tolerates a null
 			// reference there.
-			hash = hash * 16777619 ^ MapInfo.GetHashCode();
-			hash = hash * 16777619 ^ TiledTextureAsset.GetHashCode();
-			hash = hash * 16777619 ^ MapLineTexture.GetHashCode();
-			hash = hash * 16777619 ^ ZoomStreamSettings.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MapInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TiledTextureAsset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MapLineTexture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ZoomStreamSettings.GetHashCode();
 			// Float hashing sees 0.0 and -0.0 as distinct, while == treats them as equal. Equal
 			// records can therefore hash differently on these floats.
-			hash = hash * 16777619 ^ MipBias.GetHashCode();
-			hash = hash * 16777619 ^ ForcedMipLevel.GetHashCode();
-			hash = hash * 16777619 ^ CornerTooSharpAngle.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ Shader.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MipBias.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ForcedMipLevel.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CornerTooSharpAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Shader.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -263,23 +263,23 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash calls GetHashCode on every sub-object, so a null assigned to any of them
 			// makes this throw.
-			hash = hash * 16777619 ^ BackgroundInfo.GetHashCode();
-			hash = hash * 16777619 ^ ShadowInfo.GetHashCode();
-			hash = hash * 16777619 ^ IconInfo.GetHashCode();
-			hash = hash * 16777619 ^ TickBackgroundInfo.GetHashCode();
-			hash = hash * 16777619 ^ TickInfo.GetHashCode();
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ ShowTick.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			hash = hash * 16777619 ^ BackgroundTexture.GetHashCode();
-			hash = hash * 16777619 ^ ShadowTexture.GetHashCode();
-			hash = hash * 16777619 ^ IconTexture.GetHashCode();
-			hash = hash * 16777619 ^ TickBackgroundTexture.GetHashCode();
-			return hash * 16777619 ^ TickTexture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BackgroundInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TickBackgroundInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TickInfo.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShowTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BackgroundTexture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowTexture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconTexture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TickBackgroundTexture.GetHashCode();
+			return hash * FNV1Hash.Prime ^ TickTexture.GetHashCode();
 		}
 	}
 }

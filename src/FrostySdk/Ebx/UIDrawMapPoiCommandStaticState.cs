@@ -194,21 +194,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// A null assigned to any vector member makes this throw, because each one is
 			// dereferenced for its hash.
-			hash = hash * 16777619 ^ BackgroundOffset.GetHashCode();
-			hash = hash * 16777619 ^ ShadowOffset.GetHashCode();
-			hash = hash * 16777619 ^ IconOffset.GetHashCode();
-			hash = hash * 16777619 ^ TickBackgroundOffset.GetHashCode();
-			hash = hash * 16777619 ^ TickOffset.GetHashCode();
-			hash = hash * 16777619 ^ ShadowRotationPivot.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BackgroundOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TickBackgroundOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TickOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowRotationPivot.GetHashCode();
 			// A NaN in ShadowZRotation makes Equals false even against the same instance, because
 			// NaN == NaN is false, while its hash stays stable.
-			hash = hash * 16777619 ^ ShadowZRotation.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return hash * 16777619 ^ UseShadowTexture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShadowZRotation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UseShadowTexture.GetHashCode();
 		}
 	}
 }

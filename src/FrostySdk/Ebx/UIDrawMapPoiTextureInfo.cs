@@ -57,10 +57,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// If Color or UvRect is set to null, this throws.
-			hash = hash * 16777619 ^ Color.GetHashCode();
-			return hash * 16777619 ^ UvRect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UvRect.GetHashCode();
 		}
 	}
 }

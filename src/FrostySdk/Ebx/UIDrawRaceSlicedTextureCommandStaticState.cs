@@ -214,18 +214,18 @@ namespace FrostySdk.Ebx
 			// Same FNV-style mixing as the other records. Reordering these lines changes every
 			// stored hash, and a float of 0.0 versus -0.0 yields different hashes for records that
 			// Equals treats as equal.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ SliceLeft.GetHashCode();
-			hash = hash * 16777619 ^ SliceTop.GetHashCode();
-			hash = hash * 16777619 ^ SliceRight.GetHashCode();
-			hash = hash * 16777619 ^ SliceBottom.GetHashCode();
-			hash = hash * 16777619 ^ PaddingLeft.GetHashCode();
-			hash = hash * 16777619 ^ PaddingTop.GetHashCode();
-			hash = hash * 16777619 ^ PaddingRight.GetHashCode();
-			hash = hash * 16777619 ^ PaddingBottom.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return hash * 16777619 ^ FillCenter.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SliceLeft.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SliceTop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SliceRight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SliceBottom.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PaddingLeft.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PaddingTop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PaddingRight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PaddingBottom.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FillCenter.GetHashCode();
 		}
 	}
 }

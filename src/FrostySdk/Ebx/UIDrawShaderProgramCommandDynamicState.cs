@@ -178,15 +178,15 @@ namespace FrostySdk.Ebx
 			// as a signed int, and 16777619 is the FNV prime. The multiply binds tighter than the
 			// XOR, and int overflow wraps in the default unchecked context. Properties are folded
 			// in the same order Equals compares them.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Rect.GetHashCode();
-			hash = hash * 16777619 ^ ShaderParameters.GetHashCode();
-			hash = hash * 16777619 ^ ShaderProgram.GetHashCode();
-			hash = hash * 16777619 ^ UseTwoTextures.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ Texture1.GetHashCode();
-			return hash * 16777619 ^ Texture2.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShaderParameters.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShaderProgram.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseTwoTextures.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Texture1.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Texture2.GetHashCode();
 		}
 	}
 }

@@ -170,15 +170,15 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other draw-state types. Keep the property order in line
 			// with Equals when fields are added.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ UvRect1.GetHashCode();
-			hash = hash * 16777619 ^ UvRect2.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ AddressU1.GetHashCode();
-			hash = hash * 16777619 ^ AddressV1.GetHashCode();
-			hash = hash * 16777619 ^ AddressU2.GetHashCode();
-			hash = hash * 16777619 ^ AddressV2.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ UvRect1.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UvRect2.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AddressU1.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AddressV1.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AddressU2.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AddressV2.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -99,13 +99,13 @@ namespace FrostySdk.Ebx
 				// FNV-style mixing: start from 2166136261 and, for each field in turn, multiply by
 				// 16777619 and then XOR in the field's hash. Reordering these lines changes every
 				// hash value.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ UvRect.GetHashCode();
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ Desaturation.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ TextureHandle.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ UvRect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Desaturation.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TextureHandle.GetHashCode();
 
 				return result;
 			}

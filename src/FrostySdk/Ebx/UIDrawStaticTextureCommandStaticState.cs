@@ -87,12 +87,12 @@ namespace FrostySdk.Ebx
 			{
 				// Same seed and multiplier as the other state classes; fields are mixed in
 				// declaration order.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ ShaderProgram.GetHashCode();
-				result = (result * 16777619) ^ TextureAlignment.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ UsesDesaturation.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ ShaderProgram.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TextureAlignment.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UsesDesaturation.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 				return result;
 			}

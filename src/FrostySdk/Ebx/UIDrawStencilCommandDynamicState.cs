@@ -195,16 +195,16 @@ namespace FrostySdk.Ebx
 		{
 			// This is FNV-style mixing. The multiply runs in unchecked int arithmetic by default,
 			// so it wraps on overflow and never throws.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ PassOp.GetHashCode();
-			hash = hash * 16777619 ^ DepthFailOp.GetHashCode();
-			hash = hash * 16777619 ^ Func.GetHashCode();
-			hash = hash * 16777619 ^ FailOp.GetHashCode();
-			hash = hash * 16777619 ^ StencilMask.GetHashCode();
-			hash = hash * 16777619 ^ Enabled.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ WriteColor.GetHashCode();
-			hash = hash * 16777619 ^ Ref.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PassOp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DepthFailOp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Func.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FailOp.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StencilMask.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Enabled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WriteColor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Ref.GetHashCode();
 			return hash;
 		}
 	}

@@ -136,15 +136,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This throws NullReferenceException if Rect, UvRect or Texture has been set to null
 			// through its setter.
-			hash = hash * 16777619 ^ Rect.GetHashCode();
-			hash = hash * 16777619 ^ UvRect.GetHashCode();
-			hash = hash * 16777619 ^ AlphaThreshold.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ InvertTest.GetHashCode();
-			hash = hash * 16777619 ^ Texture.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UvRect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AlphaThreshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InvertTest.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
 			return hash;
 		}
 	}

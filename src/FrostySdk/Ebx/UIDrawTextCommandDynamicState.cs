@@ -157,15 +157,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ NonPremultipliedColor.GetHashCode();
-			hash = hash * 16777619 ^ Rect.GetHashCode();
-			hash = hash * 16777619 ^ Config.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ NonPremultipliedColor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Config.GetHashCode();
 			// This throws NullReferenceException if no value has been given to Text.
-			hash = hash * 16777619 ^ Text.GetHashCode();
-			hash = hash * 16777619 ^ CustomTextLayoutCallback.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CustomTextLayoutCallback.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
 			return hash;
 		}
 	}

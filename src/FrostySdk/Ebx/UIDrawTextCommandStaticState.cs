@@ -104,13 +104,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash comes from UIImReverseHandle's default GetHashCode, which is based on the
 			// object's identity. This is consistent with the reference comparison in Equals.
-			hash = hash * 16777619 ^ ShaderProgram.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ MeasureOnlyVisibleGlyphs.GetHashCode();
-			hash = hash * 16777619 ^ MeasureHandle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShaderProgram.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MeasureOnlyVisibleGlyphs.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MeasureHandle.GetHashCode();
 			return hash;
 		}
 	}

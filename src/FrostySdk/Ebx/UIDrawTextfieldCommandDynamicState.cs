@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the FNV offset basis and prime as in the sibling classes. Field order matches
 			// Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Rect.GetHashCode();
-			hash = hash * 16777619 ^ ActualSize.GetHashCode();
-			hash = hash * 16777619 ^ Text.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ActualSize.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

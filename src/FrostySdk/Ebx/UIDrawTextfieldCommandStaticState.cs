@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style hashing as the sibling state types.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Config.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Config.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

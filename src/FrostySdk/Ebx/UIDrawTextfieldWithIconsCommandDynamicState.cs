@@ -195,16 +195,16 @@ namespace FrostySdk.Ebx
 		{
 			// Hash folds nine properties in Equals order with the FNV basis and prime. Each list
 			// contributes its own GetHashCode.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Rect.GetHashCode();
-			hash = hash * 16777619 ^ DefaultColor.GetHashCode();
-			hash = hash * 16777619 ^ IconTextureNames.GetHashCode();
-			hash = hash * 16777619 ^ IconTextureUVRects.GetHashCode();
-			hash = hash * 16777619 ^ IconTextures.GetHashCode();
-			hash = hash * 16777619 ^ ActualSize.GetHashCode();
-			hash = hash * 16777619 ^ Text.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DefaultColor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconTextureNames.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconTextureUVRects.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconTextures.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ActualSize.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

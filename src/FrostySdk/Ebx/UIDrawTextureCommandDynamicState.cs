@@ -118,12 +118,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style fold as in the other draw states. The order must stay in step with Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Rect.GetHashCode();
-			hash = hash * 16777619 ^ UvRect.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagTeleported0.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-			return hash * 16777619 ^ Texture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UvRect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Texture.GetHashCode();
 		}
 	}
 }

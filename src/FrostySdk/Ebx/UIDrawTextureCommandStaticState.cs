@@ -120,12 +120,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV offset basis and prime. Overflow wraps silently, which the hash depends on.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ ShaderProgram.GetHashCode();
-			hash = hash * 16777619 ^ AddressU.GetHashCode();
-			hash = hash * 16777619 ^ AddressV.GetHashCode();
-			return hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShaderProgram.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AddressU.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AddressV.GetHashCode();
+			return hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

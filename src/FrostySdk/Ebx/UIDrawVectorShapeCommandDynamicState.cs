@@ -139,17 +139,17 @@ namespace FrostySdk.Ebx
 			{
 				// Ten fields are mixed; adding a field means adding both an Equals term and a hash
 				// line so equal records still hash alike.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ TextureRect.GetHashCode();
-				result = (result * 16777619) ^ TexturePadding.GetHashCode();
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ RepeatParams.GetHashCode();
-				result = (result * 16777619) ^ DynamicProgressParams.GetHashCode();
-				result = (result * 16777619) ^ RenderTargetId.GetHashCode();
-				result = (result * 16777619) ^ DynamicVectorShapeParams.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ TextureHandle.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ TextureRect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TexturePadding.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RepeatParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DynamicProgressParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RenderTargetId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DynamicVectorShapeParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TextureHandle.GetHashCode();
 
 				return result;
 			}

@@ -125,17 +125,17 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ StaticVectorShapeParams.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ StaticVectorShapeParams.GetHashCode();
 				// ShapeAsset is hashed even when left at its default value.
-				result = (result * 16777619) ^ ShapeAsset.GetHashCode();
-				result = (result * 16777619) ^ StaticProgressParams.GetHashCode();
-				result = (result * 16777619) ^ TextureAlignment.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ IsRepeating.GetHashCode();
-				result = (result * 16777619) ^ UseFillTexture.GetHashCode();
-				result = (result * 16777619) ^ TextureIsPremultiplied.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ShapeAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StaticProgressParams.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TextureAlignment.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ IsRepeating.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseFillTexture.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TextureIsPremultiplied.GetHashCode();
 
 				return result;
 			}

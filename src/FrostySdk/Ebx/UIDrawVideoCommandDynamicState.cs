@@ -62,10 +62,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 				return result;
 			}

@@ -103,16 +103,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// List<T>.GetHashCode is based on the list's identity, not its contents, matching
 				// the reference check in Equals.
-				result = (result * 16777619) ^ ShaderTextures.GetHashCode();
-				result = (result * 16777619) ^ Shader.GetHashCode();
-				result = (result * 16777619) ^ HDRBlackTreshold.GetHashCode();
-				result = (result * 16777619) ^ Dummy.GetHashCode();
-				result = (result * 16777619) ^ KeepAspectRatio.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result * 16777619) ^ Movie.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ShaderTextures.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Shader.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ HDRBlackTreshold.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ KeepAspectRatio.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Movie.GetHashCode();
 
 				return result;
 			}

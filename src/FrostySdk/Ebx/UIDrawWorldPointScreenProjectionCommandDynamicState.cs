@@ -195,17 +195,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ CameraTransform.GetHashCode();
-			hash = (hash * 16777619) ^ IconColor.GetHashCode();
-			hash = (hash * 16777619) ^ ArrowColor.GetHashCode();
-			hash = (hash * 16777619) ^ WorldPoint.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ HasIcon.GetHashCode();
-			hash = (hash * 16777619) ^ HasArrow.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ IconTexture.GetHashCode();
-			hash = (hash * 16777619) ^ ArrowTexture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ CameraTransform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ArrowColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldPoint.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasIcon.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HasArrow.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ArrowTexture.GetHashCode();
 			return hash;
 		}
 	}

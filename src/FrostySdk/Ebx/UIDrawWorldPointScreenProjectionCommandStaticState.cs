@@ -236,20 +236,20 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ArrowUvRect.GetHashCode();
-			hash = (hash * 16777619) ^ ArrowSize.GetHashCode();
-			hash = (hash * 16777619) ^ ArrowTransformPivot.GetHashCode();
-			hash = (hash * 16777619) ^ IconSize.GetHashCode();
-			hash = (hash * 16777619) ^ IconTransformPivot.GetHashCode();
-			hash = (hash * 16777619) ^ ArrowDistanceFromAnchor.GetHashCode();
-			hash = (hash * 16777619) ^ ClampRadiusX.GetHashCode();
-			hash = (hash * 16777619) ^ ClampRadiusY.GetHashCode();
-			hash = (hash * 16777619) ^ ClampIndentBottom.GetHashCode();
-			hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ UseEllipse.GetHashCode();
-			hash = (hash * 16777619) ^ OnlyShowWhenOffScreen.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ArrowUvRect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ArrowSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ArrowTransformPivot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconTransformPivot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ArrowDistanceFromAnchor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClampRadiusX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClampRadiusY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClampIndentBottom.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseEllipse.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OnlyShowWhenOffScreen.GetHashCode();
 			return hash;
 		}
 	}

@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 			{
 				// Two-field version of the shared hash pattern; swapping these lines changes the
 				// result.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
 
 				return result;
 			}

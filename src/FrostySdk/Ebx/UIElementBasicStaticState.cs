@@ -44,8 +44,8 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// With one field the result is just the seed times 16777619, XOR Dummy's hash.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Dummy.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Dummy.GetHashCode();
 
 				return result;
 			}

@@ -63,10 +63,10 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// Same mixing order as Equals; keep the two in step when fields change.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Rect.GetHashCode();
-				result = (result * 16777619) ^ Color.GetHashCode();
-				result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Rect.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Color.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 				return result;
 			}

@@ -78,14 +78,14 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, then multiply by 16777619 and XOR
             // each member's hash in turn; int overflow wraps unchecked by default.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // FormulaDescription and AltFormulaInfo are initialised non-null, but assigning null
             // through the setter would make these calls throw.
-            hash = ((hash * 16777619) ^ FormulaDescription.GetHashCode());
-            hash = ((hash * 16777619) ^ FormulaInfo.GetHashCode());
-            hash = ((hash * 16777619) ^ AltFormulaInfo.GetHashCode());
-            hash = ((hash * 16777619) ^ ShowCondition.GetHashCode());
-            hash = ((hash * 16777619) ^ Truncate.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ FormulaDescription.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ FormulaInfo.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ AltFormulaInfo.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ ShowCondition.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ Truncate.GetHashCode());
             return hash;
         }
     }

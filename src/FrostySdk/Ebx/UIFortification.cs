@@ -90,18 +90,18 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                Int32 hash = (Int32)2166136261;
+                Int32 hash = FNV1Hash.Init;
                 // Hashing calls GetHashCode on the CString directly, while Equals compares the
                 // string casts; equal text must give equal hashes for dictionary lookups to work.
-                hash = hash * 16777619 ^ IconName.GetHashCode();
-                hash = hash * 16777619 ^ BuiltIconName.GetHashCode();
-                hash = hash * 16777619 ^ IconBehavior.GetHashCode();
-                hash = hash * 16777619 ^ BuiltIconBehavior.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IconName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BuiltIconName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IconBehavior.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BuiltIconBehavior.GetHashCode();
                 // Float hashes treat 0.0 and -0.0 differently even though Equals treats them as
                 // equal.
-                hash = hash * 16777619 ^ SphereQueryRadius.GetHashCode();
-                hash = hash * 16777619 ^ BackgroundOpacity.GetHashCode();
-                hash = hash * 16777619 ^ BackgroundScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SphereQueryRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BackgroundOpacity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BackgroundScale.GetHashCode();
                 return hash;
             }
         }

@@ -97,14 +97,14 @@ namespace FrostySdk.Ebx
             {
                 // Same mixing as the other records: multiply by 16777619, then xor each field's
                 // hash in declaration order, with wraparound allowed by unchecked.
-                Int32 hash = (Int32)2166136261;
-                hash = hash * 16777619 ^ LowIconName.GetHashCode();
-                hash = hash * 16777619 ^ MediumIconName.GetHashCode();
-                hash = hash * 16777619 ^ HighIconName.GetHashCode();
-                hash = hash * 16777619 ^ LowThreshold.GetHashCode();
-                hash = hash * 16777619 ^ HighThreshold.GetHashCode();
-                hash = hash * 16777619 ^ IconBehavior.GetHashCode();
-                hash = hash * 16777619 ^ SphereQueryRadius.GetHashCode();
+                Int32 hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ LowIconName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MediumIconName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HighIconName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LowThreshold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HighThreshold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IconBehavior.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SphereQueryRadius.GetHashCode();
                 return hash;
             }
         }

@@ -130,15 +130,15 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other stat records, one step per format field in
 			// declaration order.
-			int hash = -2128831035;
-			hash = (int)((long)hash * 16777619) ^ StatFormat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ PositiveSignFormat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ NegativeSignFormat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ PercentageFormat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ PositiveWrapperFormat.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ StatFormat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ PositiveSignFormat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ NegativeSignFormat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ PercentageFormat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ PositiveWrapperFormat.GetHashCode();
 			// The last step returns directly instead of storing, so the final XOR is with
 			// NegativeWrapperFormat.
-			return (int)((long)hash * 16777619) ^ NegativeWrapperFormat.GetHashCode();
+			return (int)((long)hash * FNV1Hash.Prime) ^ NegativeWrapperFormat.GetHashCode();
 		}
 	}
 }

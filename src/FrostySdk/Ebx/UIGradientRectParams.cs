@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)(((long)hash * 16777619L) ^ (long)BottomRightColor.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)TopLeftColor.GetHashCode());
 			hash = (int)(((long)hash * 16777619L) ^ (long)TopRightColor.GetHashCode());

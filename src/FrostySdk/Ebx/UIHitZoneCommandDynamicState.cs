@@ -71,11 +71,11 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, multiply by the prime, XOR each field
             // in turn.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Transform.GetHashCode();
-            hash = (hash * 16777619) ^ ViewProjection.GetHashCode();
-            hash = (hash * 16777619) ^ Rect.GetHashCode();
-            return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ViewProjection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

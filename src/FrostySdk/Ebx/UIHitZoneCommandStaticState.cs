@@ -44,9 +44,9 @@ namespace FrostySdk.Ebx
         {
             // Changing the field order in this hash changes the value produced, even for equal
             // records.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            return (hash * 16777619) ^ MeasureHandle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ MeasureHandle.GetHashCode();
         }
     }
 }

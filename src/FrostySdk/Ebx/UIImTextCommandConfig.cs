@@ -229,20 +229,20 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// PointerRef is a value field, so no null check is needed here. Only the referenced
 			// asset may be absent.
-			hash = hash * 16777619 ^ Effect.GetHashCode();
-			hash = hash * 16777619 ^ Style.GetHashCode();
-			hash = hash * 16777619 ^ Scale.GetHashCode();
-			hash = hash * 16777619 ^ Offset.GetHashCode();
-			hash = hash * 16777619 ^ HorizontalAlignment.GetHashCode();
-			hash = hash * 16777619 ^ VerticalAlignment.GetHashCode();
-			hash = hash * 16777619 ^ Scrollable.GetHashCode();
-			hash = hash * 16777619 ^ ClipToRect.GetHashCode();
-			hash = hash * 16777619 ^ PasswordMode.GetHashCode();
-			hash = hash * 16777619 ^ UseLocaleDirection.GetHashCode();
-			hash = hash * 16777619 ^ Wordwrap.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Effect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Style.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Scale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Scrollable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ClipToRect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PasswordMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseLocaleDirection.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Wordwrap.GetHashCode();
 			return hash;
 		}
 	}

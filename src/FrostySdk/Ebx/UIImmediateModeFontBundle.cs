@@ -53,12 +53,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Uses the list's own hash, so it changes with the list instance, not with its
             // contents.
-            hash = (hash * 16777619) ^ TtfAssets.GetHashCode();
-            hash = (hash * 16777619) ^ BundlePath.GetHashCode();
-            return (hash * 16777619) ^ Language.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TtfAssets.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BundlePath.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
         }
     }
 }

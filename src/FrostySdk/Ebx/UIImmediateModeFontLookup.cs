@@ -45,9 +45,9 @@ namespace FrostySdk.Ebx
         {
             // Uses the same offset basis and prime as the other records, mixing the path before
             // the language.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ FontAssetPath.GetHashCode();
-            return (hash * 16777619) ^ Language.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FontAssetPath.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
         }
     }
 }

@@ -107,15 +107,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis and for each field multiply by the
 			// FNV prime, then XOR in the field hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply is done in long and truncated to int, so the wraparound is explicit
 			// rather than relying on an unchecked context.
-			hash = (int)((long)hash * 16777619) ^ StatName.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ StatIcon.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ MaxValue.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ MultiplicationFactor.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ StatName.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ StatIcon.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ MaxValue.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ MultiplicationFactor.GetHashCode();
 			// Keeps the same field order as Equals so equal values hash the same.
-			return (int)((long)hash * 16777619) ^ InvertPositive.GetHashCode();
+			return (int)((long)hash * FNV1Hash.Prime) ^ InvertPositive.GetHashCode();
 		}
 	}
 }

@@ -70,11 +70,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ _InteractionIconOffset.GetHashCode());
-			hash = (hash * 16777619 ^ _IconBehavior.GetHashCode());
-			hash = (hash * 16777619 ^ _ProgressbarScale.GetHashCode());
-			return hash * 16777619 ^ _ProgressbarWidth.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ _InteractionIconOffset.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _IconBehavior.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _ProgressbarScale.GetHashCode());
+			return hash * FNV1Hash.Prime ^ _ProgressbarWidth.GetHashCode();
 		}
 	}
 }

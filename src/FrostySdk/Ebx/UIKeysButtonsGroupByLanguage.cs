@@ -46,9 +46,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hashing: start from the offset basis, then multiply by the prime and xor
 			// in each field's hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Boxing Language calls its own GetHashCode, so equal languages give equal hashes.
-			hash = (hash * 16777619) ^ Language.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
 			return hash;
 		}
 	}

@@ -52,9 +52,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
-            result = (result * 16777619) ^ this.Level.GetHashCode();
-            result = (result * 16777619) ^ this.InstallGroupName.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = (result * FNV1Hash.Prime) ^ this.Level.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.InstallGroupName.GetHashCode();
 
             return result;
         }

@@ -82,12 +82,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
-            result = (result * 16777619) ^ this.SID.GetHashCode();
-            result = (result * 16777619) ^ this.Pos.GetHashCode();
-            result = (result * 16777619) ^ this.TextField.GetHashCode();
-            result = (result * 16777619) ^ this.StartTime.GetHashCode();
-            result = (result * 16777619) ^ this.StopTime.GetHashCode();
+            int result = FNV1Hash.Init;
+            result = (result * FNV1Hash.Prime) ^ this.SID.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.Pos.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.TextField.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.StartTime.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.StopTime.GetHashCode();
 
             return result;
         }

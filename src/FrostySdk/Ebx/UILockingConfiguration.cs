@@ -214,29 +214,29 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ TextColor.GetHashCode();
-			hash = (hash * 16777619) ^ Font.GetHashCode();
-			hash = (hash * 16777619) ^ Effect.GetHashCode();
-			hash = (hash * 16777619) ^ TextScale.GetHashCode();
-			hash = (hash * 16777619) ^ TextOffset.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceScale.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceMaxScaleMod.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TextColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Font.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Effect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceMaxScaleMod.GetHashCode();
 			// CString is hashed directly, while Equals compares it as a string, so two names that
 			// are equal as strings must also hash equally for dictionary lookups to work.
-			hash = (hash * 16777619) ^ DefaultTargetIcon.GetHashCode();
-			hash = (hash * 16777619) ^ DefaultChevronIcon.GetHashCode();
-			hash = (hash * 16777619) ^ LockingQuadSpacingStart.GetHashCode();
-			hash = (hash * 16777619) ^ LockedQuadSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ LockTextOffset.GetHashCode();
-			hash = (hash * 16777619) ^ LockedText.GetHashCode();
-			hash = (hash * 16777619) ^ LockedGuidingText.GetHashCode();
-			hash = (hash * 16777619) ^ NotLockedGuidingText.GetHashCode();
-			hash = (hash * 16777619) ^ DistanceTextOffset.GetHashCode();
-			hash = (hash * 16777619) ^ LockingBlinkRate.GetHashCode();
-			hash = (hash * 16777619) ^ PulseTargetChevronSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ PulseDuration.GetHashCode();
-			hash = (hash * 16777619) ^ UnavalibleAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DefaultTargetIcon.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DefaultChevronIcon.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockingQuadSpacingStart.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockedQuadSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockTextOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockedText.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockedGuidingText.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NotLockedGuidingText.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistanceTextOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockingBlinkRate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PulseTargetChevronSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PulseDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UnavalibleAlpha.GetHashCode();
 			return hash;
 		}
 

@@ -173,26 +173,26 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             // Each step computes result = result * 16777619 XOR the field's hash. The
             // multiplication wraps silently, since overflow is unchecked by default.
-            result = (result * 16777619) ^ this.BlinkRate.GetHashCode();
-            result = (result * 16777619) ^ this.PulseRate.GetHashCode();
-            result = (result * 16777619) ^ this.PulseAmplitude.GetHashCode();
-            result = (result * 16777619) ^ this.ActivePulseRate.GetHashCode();
-            result = (result * 16777619) ^ this.ActivePulseAmplitude.GetHashCode();
-            result = (result * 16777619) ^ this.ActiveKitIconScaleModifier.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.BlinkRate.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.PulseRate.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.PulseAmplitude.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.ActivePulseRate.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.ActivePulseAmplitude.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.ActiveKitIconScaleModifier.GetHashCode();
 
-            result = (result * 16777619) ^ this.SkippingRevivePulseRate.GetHashCode();
-            result = (result * 16777619) ^ this.SkippingRevivePulseAmplitude.GetHashCode();
-            result = (result * 16777619) ^ this.SkippingReviveKitIconScaleModifier.GetHashCode();
-            result = (result * 16777619) ^ this.SkippingReviveAlpha.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.SkippingRevivePulseRate.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.SkippingRevivePulseAmplitude.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.SkippingReviveKitIconScaleModifier.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.SkippingReviveAlpha.GetHashCode();
 
             // A bool hashes to 1 or 0, so the three flags add only a little spread at the end of
             // the hash.
-            result = (result * 16777619) ^ this.DrawOnMap.GetHashCode();
-            result = (result * 16777619) ^ this.DrawOnMapForAllFriendly.GetHashCode();
-            result = (result * 16777619) ^ this.UseManDownIconInMap.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.DrawOnMap.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.DrawOnMapForAllFriendly.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ this.UseManDownIconInMap.GetHashCode();
 
             return result;
         }

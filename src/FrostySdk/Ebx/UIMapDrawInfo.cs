@@ -135,13 +135,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ Rotation.GetHashCode();
-			hash = (hash * 16777619) ^ RotationPivot.GetHashCode();
-			hash = (hash * 16777619) ^ PixelsPerMeter.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RotationPivot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PixelsPerMeter.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
 		}
 	}
 }

@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other types. The field order here has to stay fixed for
 			// hashes to stay stable.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ClampIndentations.GetHashCode();
-			hash = (hash * 16777619) ^ WorldCenter.GetHashCode();
-			hash = (hash * 16777619) ^ WorldHalfExtents.GetHashCode();
-			hash = (hash * 16777619) ^ UseRadius.GetHashCode();
-			return (hash * 16777619) ^ UseCameraTransform.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ClampIndentations.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldCenter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WorldHalfExtents.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseRadius.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ UseCameraTransform.GetHashCode();
 		}
 	}
 }

@@ -100,13 +100,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hashing the list uses the list object's own hash, so it does not change when routes
 			// are added or removed.
-			hash = (hash * 16777619) ^ Routes.GetHashCode();
-			hash = (hash * 16777619) ^ CenterWorldSpace.GetHashCode();
-			hash = (hash * 16777619) ^ Size.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Routes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CenterWorldSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Size.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
 		}
 	}
 }

@@ -79,11 +79,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Uses the list's reference hash, which matches the reference comparison in Equals.
-			hash = hash * 16777619 ^ Icons.GetHashCode();
-			hash = hash * 16777619 ^ TextStyle.GetHashCode();
-			return hash * 16777619 ^ Text.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Icons.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TextStyle.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Text.GetHashCode();
 		}
 	}
 }

@@ -711,41 +711,41 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ CriticalDistance.GetHashCode();
-			hashCode = hashCode * 16777619 ^ CloseDistance.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconFadeStartDistance.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconFadeStopDistance.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconMinAlpha.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconManDownAlpha.GetHashCode();
-			hashCode = hashCode * 16777619 ^ LookAtObjectRadiusMultiplier.GetHashCode();
-			hashCode = hashCode * 16777619 ^ MinObjectLookAtRadius.GetHashCode();
-			hashCode = hashCode * 16777619 ^ HudElementLookAtRadius.GetHashCode();
-			hashCode = hashCode * 16777619 ^ AnchorVerticalOffset.GetHashCode();
-			hashCode = hashCode * 16777619 ^ KitIconScale.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconScalingStartDistance.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconScalingStopDistance.GetHashCode();
-			hashCode = hashCode * 16777619 ^ IconMinScale.GetHashCode();
-			hashCode = hashCode * 16777619 ^ TextMinScale.GetHashCode();
-			hashCode = hashCode * 16777619 ^ CurveScaleValues.GetHashCode();
-			hashCode = hashCode * 16777619 ^ MagneticToScreen.GetHashCode();
-			hashCode = hashCode * 16777619 ^ Occlude.GetHashCode();
-			hashCode = hashCode * 16777619 ^ OccludeHealth.GetHashCode();
-			hashCode = hashCode * 16777619 ^ OccludeName.GetHashCode();
-			hashCode = hashCode * 16777619 ^ EnableLookAtRadius.GetHashCode();
-			hashCode = hashCode * 16777619 ^ EnableSpottingLookAtTarget.GetHashCode();
-			hashCode = hashCode * 16777619 ^ DrawDirectionMarker.GetHashCode();
-			hashCode = hashCode * 16777619 ^ ScaleClippedIcon.GetHashCode();
-			hashCode = hashCode * 16777619 ^ OverrideDistanceScaling.GetHashCode();
-			hashCode = hashCode * 16777619 ^ Rotate.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ CriticalDistance.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ CloseDistance.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconFadeStartDistance.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconFadeStopDistance.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconMinAlpha.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconManDownAlpha.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ LookAtObjectRadiusMultiplier.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ MinObjectLookAtRadius.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ HudElementLookAtRadius.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ AnchorVerticalOffset.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ KitIconScale.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconScalingStartDistance.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconScalingStopDistance.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconMinScale.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ TextMinScale.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ CurveScaleValues.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ MagneticToScreen.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ Occlude.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ OccludeHealth.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ OccludeName.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ EnableLookAtRadius.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ EnableSpottingLookAtTarget.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ DrawDirectionMarker.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ ScaleClippedIcon.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ OverrideDistanceScaling.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ Rotate.GetHashCode();
 			// The configuration members' hashes in turn read their UIVisibilityValues. A null
 			// anywhere along that chain throws here.
-			hashCode = hashCode * 16777619 ^ IconVisibility.GetHashCode();
-			hashCode = hashCode * 16777619 ^ ForegroundIconVisibility.GetHashCode();
-			hashCode = hashCode * 16777619 ^ AnimationVisibility.GetHashCode();
-			hashCode = hashCode * 16777619 ^ NameVisibility.GetHashCode();
-			hashCode = hashCode * 16777619 ^ HealthVisibility.GetHashCode();
-			return hashCode * 16777619 ^ DistanceVisibility.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ IconVisibility.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ ForegroundIconVisibility.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ AnimationVisibility.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ NameVisibility.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ HealthVisibility.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ DistanceVisibility.GetHashCode();
 		}
 	}
 }

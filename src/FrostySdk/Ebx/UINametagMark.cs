@@ -83,10 +83,10 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the FNV-1 offset basis and prime. Each field is folded in by multiplying and
 			// then XORing, and overflow simply wraps in the default unchecked context.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ IconName.GetHashCode();
-			hash = hash * 16777619 ^ IconPadding.GetHashCode();
-			return hash * 16777619 ^ Condition.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ IconName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconPadding.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Condition.GetHashCode();
 		}
 	}
 }

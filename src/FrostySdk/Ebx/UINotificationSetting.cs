@@ -126,21 +126,21 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing. Start from the 32-bit offset basis, then multiply by the prime and
 			// XOR in each field in the order Equals checks them.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 
 			// Multiplication wraps silently in the default unchecked context. Reordering these
 			// lines changes the hash but not equality.
-			hash = (hash * 16777619) ^ NotificationType.GetHashCode();
-			hash = (hash * 16777619) ^ Interaction.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NotificationType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Interaction.GetHashCode();
 			// Header, Description and ImageRef hash through CString's own GetHashCode, which has
 			// to agree with the string comparison in Equals.
-			hash = (hash * 16777619) ^ Header.GetHashCode();
-			hash = (hash * 16777619) ^ Description.GetHashCode();
-			hash = (hash * 16777619) ^ Duration.GetHashCode();
-			hash = (hash * 16777619) ^ ImageRef.GetHashCode();
-			hash = (hash * 16777619) ^ CanJoin.GetHashCode();
-			hash = (hash * 16777619) ^ CanRead.GetHashCode();
-			hash = (hash * 16777619) ^ AutoAccept.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Header.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ImageRef.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CanJoin.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CanRead.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AutoAccept.GetHashCode();
 
 			return hash;
 		}

@@ -164,32 +164,32 @@ namespace FrostySdk.Ebx
             {
                 // 2166136261 is above int.MaxValue, so the cast wraps it to a negative int with
                 // the same bits. The cast needs unchecked as well.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Fields are mixed in a fixed order, so reordering these lines changes every hash.
                 // Any field compared in Equals must also be hashed here, or equal objects could
                 // produce different hashes.
-                hash = (hash * 16777619) ^ TextAlpha.GetHashCode();
-                hash = (hash * 16777619) ^ DistanceOffsetY.GetHashCode();
-                hash = (hash * 16777619) ^ LabelOffsetY.GetHashCode();
-                hash = (hash * 16777619) ^ HealthOffsetY.GetHashCode();
-                hash = (hash * 16777619) ^ HealthIconOffsetY.GetHashCode();
-                hash = (hash * 16777619) ^ HealthTextPadding.GetHashCode();
-                hash = (hash * 16777619) ^ StageIconOffsetY.GetHashCode();
-                hash = (hash * 16777619) ^ LookAtFadeInStep.GetHashCode();
-                hash = (hash * 16777619) ^ LookAtFadeOutStep.GetHashCode();
-                hash = (hash * 16777619) ^ LookAtGradientFadeInStep.GetHashCode();
-                hash = (hash * 16777619) ^ LookAtGradientFadeOutStep.GetHashCode();
-                hash = (hash * 16777619) ^ LabelAndDistanceGradientOpacity.GetHashCode();
-                hash = (hash * 16777619) ^ LabelAndDistanceGradientOffset.GetHashCode();
-                hash = (hash * 16777619) ^ LabelAndDistanceGradientSize.GetHashCode();
-                hash = (hash * 16777619) ^ CapturePulseRate.GetHashCode();
-                hash = (hash * 16777619) ^ CapturePulseStrength.GetHashCode();
-                hash = (hash * 16777619) ^ CapturePulseAlphaModifier.GetHashCode();
-                hash = (hash * 16777619) ^ NoSquadOrderAlpha.GetHashCode();
-                hash = (hash * 16777619) ^ IconGradientOpacity.GetHashCode();
-                hash = (hash * 16777619) ^ IconGradientScale.GetHashCode();
-                hash = (hash * 16777619) ^ HealthNeutralTextColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DistanceOffsetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LabelOffsetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HealthOffsetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HealthIconOffsetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HealthTextPadding.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StageIconOffsetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAtFadeInStep.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAtFadeOutStep.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAtGradientFadeInStep.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAtGradientFadeOutStep.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LabelAndDistanceGradientOpacity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LabelAndDistanceGradientOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LabelAndDistanceGradientSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapturePulseRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapturePulseStrength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapturePulseAlphaModifier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NoSquadOrderAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IconGradientOpacity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IconGradientScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HealthNeutralTextColor.GetHashCode();
                 return hash;
             }
         }

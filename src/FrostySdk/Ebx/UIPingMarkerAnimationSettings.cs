@@ -139,16 +139,16 @@ namespace FrostySdk.Ebx {
             // signed int, with prime 0x1000193. Each step multiplies and then XORs in a field
             // hash, and overflow wraps without error because the project does not use checked
             // arithmetic.
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ this.IconOpacityCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.IconVerticalOffsetCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PlacementDotOpacityCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PlacementAnimOpacityCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.PlacementAnimScaleCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.TextOpacityCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.TextLocalVerticalOffsetCurve.GetHashCode();
-            hash = (hash * 0x1000193) ^ this.Duration.GetHashCode();
-            return ((hash * 0x1000193) ^ this.PlacementAnimDuration.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.IconOpacityCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IconVerticalOffsetCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlacementDotOpacityCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlacementAnimOpacityCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlacementAnimScaleCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.TextOpacityCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.TextLocalVerticalOffsetCurve.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Duration.GetHashCode();
+            return ((hash * FNV1Hash.Prime) ^ this.PlacementAnimDuration.GetHashCode());
         }
     }
 }

@@ -355,26 +355,26 @@ namespace FrostySdk.Ebx
 		{
 			// Unchecked int arithmetic lets the multiply wrap, which the mixing relies on; a
 			// checked context would throw.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ CloseDistance.GetHashCode();
-			hash = hash * 16777619 ^ IconScalingStartDistance.GetHashCode();
-			hash = hash * 16777619 ^ IconScalingStopDistance.GetHashCode();
-			hash = hash * 16777619 ^ IconMinScale.GetHashCode();
-			hash = hash * 16777619 ^ LookAtHalfAngle.GetHashCode();
-			hash = hash * 16777619 ^ MinLookAtOpacityScale.GetHashCode();
-			hash = hash * 16777619 ^ MaxLookAtOpacityScale.GetHashCode();
-			hash = hash * 16777619 ^ MinLookAtOpacityScaleADS.GetHashCode();
-			hash = hash * 16777619 ^ MaxLookAtOpacityScaleADS.GetHashCode();
-			hash = hash * 16777619 ^ IconFadeAwayBeginOpacity.GetHashCode();
-			hash = hash * 16777619 ^ IconFadeAwayEndOpacity.GetHashCode();
-			hash = hash * 16777619 ^ MagneticToScreen.GetHashCode();
-			hash = hash * 16777619 ^ ContextIconVisibility.GetHashCode();
-			hash = hash * 16777619 ^ MarkerIconVisibility.GetHashCode();
-			hash = hash * 16777619 ^ PlacementDotVisibility.GetHashCode();
-			hash = hash * 16777619 ^ PlacementAnimVisibility.GetHashCode();
-			hash = hash * 16777619 ^ LocationNameVisibility.GetHashCode();
-			hash = hash * 16777619 ^ PickupNameVisibility.GetHashCode();
-			return hash * 16777619 ^ DistanceVisibility.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CloseDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconScalingStartDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconScalingStopDistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconMinScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LookAtHalfAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinLookAtOpacityScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxLookAtOpacityScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinLookAtOpacityScaleADS.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxLookAtOpacityScaleADS.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconFadeAwayBeginOpacity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IconFadeAwayEndOpacity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MagneticToScreen.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ContextIconVisibility.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MarkerIconVisibility.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlacementDotVisibility.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlacementAnimVisibility.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LocationNameVisibility.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PickupNameVisibility.GetHashCode();
+			return hash * FNV1Hash.Prime ^ DistanceVisibility.GetHashCode();
 		}
 	}
 }

@@ -52,13 +52,13 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 // Fields are mixed in the same order Equals compares them, so equal entries hash
                 // equally as long as both member hashes agree with their equality.
-                hash = (hash * 16777619) ^ ManifestEntry.GetHashCode();
-                hash = (hash * 16777619) ^ UIPreloadFile.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ManifestEntry.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UIPreloadFile.GetHashCode();
             }
 
             return hash;

@@ -104,21 +104,21 @@ namespace FrostySdk.Ebx
             {
                 // Start value and multiplier are the 32-bit FNV-1 offset basis and prime;
                 // unchecked lets the multiply wrap instead of throwing.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ WorldPosition.GetHashCode();
-                hash = hash * 16777619 ^ OverridePosition.GetHashCode();
-                hash = hash * 16777619 ^ LayoutedRect.GetHashCode();
-                hash = hash * 16777619 ^ IconSize.GetHashCode();
-                hash = hash * 16777619 ^ Distance.GetHashCode();
-                hash = hash * 16777619 ^ StickingRadius.GetHashCode();
-                hash = hash * 16777619 ^ OverrideValue.GetHashCode();
-                hash = hash * 16777619 ^ OverrideRadius.GetHashCode();
-                hash = hash * 16777619 ^ OverrideScale.GetHashCode();
-                hash = hash * 16777619 ^ WorldProjectionFactor.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ SticksToBorder.GetHashCode();
-                hash = hash * 16777619 ^ SticksToRadius.GetHashCode();
-                hash = hash * 16777619 ^ UseOverrideScale.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ WorldPosition.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverridePosition.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LayoutedRect.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IconSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Distance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ StickingRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverrideValue.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverrideRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverrideScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WorldProjectionFactor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SticksToBorder.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SticksToRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseOverrideScale.GetHashCode();
                 return hash;
             }
         }

@@ -95,20 +95,20 @@ namespace FrostySdk.Ebx
             {
                 // Same FNV-1 style mixing as the other classes; keep the field list in step with
                 // Equals.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ StickingIconsOffset.GetHashCode();
-                hash = hash * 16777619 ^ ScalingStyle.GetHashCode();
-                hash = hash * 16777619 ^ LayoutSize.GetHashCode();
-                hash = hash * 16777619 ^ StickingCornerSize.GetHashCode();
-                hash = hash * 16777619 ^ LocalPlayerId.GetHashCode();
-                hash = hash * 16777619 ^ OverrideType.GetHashCode();
-                hash = hash * 16777619 ^ Dummy.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ RotateTowardsTarget.GetHashCode();
-                hash = hash * 16777619 ^ ScreenPositionHandle.GetHashCode();
-                hash = hash * 16777619 ^ LayoutCenterHandle.GetHashCode();
-                hash = hash * 16777619 ^ ProjectionResultOutsideHandle.GetHashCode();
-                hash = hash * 16777619 ^ ProjectionResultOnEdgeHandle.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ StickingIconsOffset.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ScalingStyle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LayoutSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ StickingCornerSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LocalPlayerId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverrideType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Dummy.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RotateTowardsTarget.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ScreenPositionHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LayoutCenterHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ProjectionResultOutsideHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ProjectionResultOnEdgeHandle.GetHashCode();
                 return hash;
             }
         }

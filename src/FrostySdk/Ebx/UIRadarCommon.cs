@@ -52,12 +52,12 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 // Field order here must match Equals so equal objects share a hash.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Rect.GetHashCode();
-                hash = hash * 16777619 ^ WorldCenter.GetHashCode();
-                hash = hash * 16777619 ^ CameraForward.GetHashCode();
-                hash = hash * 16777619 ^ CameraLeft.GetHashCode();
-                hash = hash * 16777619 ^ WorldRadius.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WorldCenter.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CameraForward.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CameraLeft.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WorldRadius.GetHashCode();
                 return hash;
             }
         }

@@ -77,17 +77,17 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 // Hash covers all ten compared fields in declaration order.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Transform.GetHashCode();
-                hash = hash * 16777619 ^ Color.GetHashCode();
-                hash = hash * 16777619 ^ UvRect.GetHashCode();
-                hash = hash * 16777619 ^ RadarShape.GetHashCode();
-                hash = hash * 16777619 ^ Size.GetHashCode();
-                hash = hash * 16777619 ^ DirectionMarkerOffset.GetHashCode();
-                hash = hash * 16777619 ^ MaxDistanceSqr.GetHashCode();
-                hash = hash * 16777619 ^ SizeHandling.GetHashCode();
-                hash = hash * 16777619 ^ Rotate.GetHashCode();
-                hash = hash * 16777619 ^ ScaleLineWidths.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Transform.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UvRect.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RadarShape.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Size.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DirectionMarkerOffset.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxDistanceSqr.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SizeHandling.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Rotate.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ScaleLineWidths.GetHashCode();
                 return hash;
             }
         }

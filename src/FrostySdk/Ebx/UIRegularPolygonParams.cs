@@ -76,16 +76,16 @@ namespace FrostySdk.Ebx
             {
                 // Mixing order follows the declaration order; keep it matching the fields in
                 // Equals.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Sides.GetHashCode();
-                hash = hash * 16777619 ^ CornerType.GetHashCode();
-                hash = hash * 16777619 ^ Radius.GetHashCode();
-                hash = hash * 16777619 ^ LineWidthBehavior.GetHashCode();
-                hash = hash * 16777619 ^ RoundedCornerType.GetHashCode();
-                hash = hash * 16777619 ^ CornerRoundness.GetHashCode();
-                hash = hash * 16777619 ^ Fill.GetHashCode();
-                hash = hash * 16777619 ^ Rotate.GetHashCode();
-                hash = hash * 16777619 ^ FitToSize.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Sides.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CornerType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LineWidthBehavior.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RoundedCornerType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CornerRoundness.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Fill.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Rotate.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FitToSize.GetHashCode();
                 return hash;
             }
         }

@@ -170,10 +170,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = 16777619;
+			const int prime = FNV1Hash.Prime;
 			// FNV-style mix: start from offset basis 2166136261, multiply by 16777619 and xor each
 			// field. Field order changes the result.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			hash = unchecked(hash * prime) ^ RotationPivot.GetHashCode();
 			hash = unchecked(hash * prime) ^ Spacing.GetHashCode();
 			hash = unchecked(hash * prime) ^ DistributionType.GetHashCode();

@@ -83,12 +83,12 @@ namespace FrostySdk.Ebx
 		{
 			// Seeds with the FNV offset basis and multiplies by the FNV prime each step; overflow
 			// wraps in unchecked arithmetic.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Slot.GetHashCode();
-			hash = (hash * 16777619) ^ SoldierWeaponUnlockAsset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Slot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SoldierWeaponUnlockAsset.GetHashCode();
 			// Uses the list's own hash, which stays consistent with the reference comparison in
 			// Equals.
-			return (hash * 16777619) ^ UnlockAssets.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ UnlockAssets.GetHashCode();
 		}
 	}
 }

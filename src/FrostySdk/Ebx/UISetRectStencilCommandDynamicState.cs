@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Rect.GetHashCode());
-			hash = (hash * 16777619 ^ this.Inverted.GetHashCode());
-			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Rect.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Inverted.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		protected bool _Inverted;

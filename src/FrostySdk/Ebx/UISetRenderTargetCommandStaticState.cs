@@ -228,22 +228,22 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.RenderTexture.GetHashCode());
-			hash = (hash * 16777619 ^ this.Size.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.RenderTexture.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Size.GetHashCode());
 			// Name starts as default(CString). Calling GetHashCode on it relies on the CString
 			// struct handling its default state.
-			hash = (hash * 16777619 ^ this.Name.GetHashCode());
-			hash = (hash * 16777619 ^ this.ResolutionScale.GetHashCode());
-			hash = (hash * 16777619 ^ this.RenderTargetId.GetHashCode());
-			hash = (hash * 16777619 ^ this.NestingDepth.GetHashCode());
-			hash = (hash * 16777619 ^ this.Dummy.GetHashCode());
-			hash = (hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
-			hash = (hash * 16777619 ^ this.StencilSupported.GetHashCode());
-			hash = (hash * 16777619 ^ this.BatchedClearSupported.GetHashCode());
-			hash = (hash * 16777619 ^ this.ClearOnPush.GetHashCode());
-			hash = (hash * 16777619 ^ this.FeedbackSupported.GetHashCode());
-			return hash * 16777619 ^ this.AlwaysFlush.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ this.Name.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ResolutionScale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.RenderTargetId.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.NestingDepth.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Dummy.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.StencilSupported.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.BatchedClearSupported.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ClearOnPush.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FeedbackSupported.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.AlwaysFlush.GetHashCode();
 		}
 
 		protected PointerRef _RenderTexture;

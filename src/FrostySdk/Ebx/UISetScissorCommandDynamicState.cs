@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Rect.GetHashCode());
-			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Rect.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		protected byte _FieldFlagChanged0;

@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.Dummy.GetHashCode());
-			hash = (hash * 16777619 ^ this.Set.GetHashCode());
-			return hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.Dummy.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Set.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		protected uint _Dummy;

@@ -94,16 +94,16 @@ namespace FrostySdk.Ebx
                 // FNV-style mixing: start from the 32-bit offset basis, then for each field
                 // multiply by the prime and xor in its hash. Field order matters, so swapping two
                 // values changes the result. Overflow wraps because of unchecked.
-                Int32 hash = (Int32)2166136261;
-                hash = hash * 16777619 ^ MaxNumIcons.GetHashCode();
-                hash = hash * 16777619 ^ MaxNumAmmoIcons.GetHashCode();
-                hash = hash * 16777619 ^ MaxNumHealthIcons.GetHashCode();
+                Int32 hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ MaxNumIcons.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxNumAmmoIcons.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxNumHealthIcons.GetHashCode();
                 // Single.GetHashCode gives 0.0 and -0.0 different hashes although Equals treats
                 // them as equal.
-                hash = hash * 16777619 ^ LowOnAmmoThreshold.GetHashCode();
-                hash = hash * 16777619 ^ LowOnHealthThreshold.GetHashCode();
-                hash = hash * 16777619 ^ LowOnHealthVehicleThreshold.GetHashCode();
-                hash = hash * 16777619 ^ CooldownIconAlpha.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LowOnAmmoThreshold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LowOnHealthThreshold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LowOnHealthVehicleThreshold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CooldownIconAlpha.GetHashCode();
                 return hash;
             }
         }

@@ -72,10 +72,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.UvRect.GetHashCode());
-			hash = (hash * 16777619 ^ this.Size.GetHashCode());
-			return hash * 16777619 ^ this.Texture.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.UvRect.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Size.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.Texture.GetHashCode();
 		}
 
 		protected Vec4 _UvRect = new Vec4();

@@ -41,8 +41,8 @@ namespace FrostySdk.Ebx
 		{
 			// Hashing follows the FNV pattern. Multiplication wraps silently in the default
 			// unchecked context, and equal entries always hash the same.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ UseLocalization.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ UseLocalization.GetHashCode();
 			return hash;
 		}
 	}

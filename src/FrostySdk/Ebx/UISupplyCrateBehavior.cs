@@ -46,8 +46,8 @@ namespace FrostySdk.Ebx
 		{
 			// This is the same FNV-style start value and multiplier as the other records, applied
 			// once for the single field.
-			int hashCode = -2128831035;
-			return hashCode * 16777619 ^ CloseDistance.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			return hashCode * FNV1Hash.Prime ^ CloseDistance.GetHashCode();
 		}
 	}
 }

@@ -136,13 +136,13 @@ namespace FrostySdk.Ebx
 		{
 			// Folds each setting with the FNV prime 16777619, starting from the signed offset
 			// basis. New settings belong both here and in Equals.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Effect.GetHashCode();
-			hash = hash * 16777619 ^ Style.GetHashCode();
-			hash = hash * 16777619 ^ HorizontalAlignment.GetHashCode();
-			hash = hash * 16777619 ^ VerticalAlignment.GetHashCode();
-			hash = hash * 16777619 ^ Fit.GetHashCode();
-			return hash * 16777619 ^ StoreContent.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Effect.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Style.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Fit.GetHashCode();
+			return hash * FNV1Hash.Prime ^ StoreContent.GetHashCode();
 		}
 	}
 }

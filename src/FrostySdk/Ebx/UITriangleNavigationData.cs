@@ -71,9 +71,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ InitialPosition.GetHashCode();
-			return (hash * 16777619) ^ Destinations.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InitialPosition.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Destinations.GetHashCode();
 		}
 	}
 }

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FinalPosition.GetHashCode();
-			return (hash * 16777619) ^ InputActionToMove.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FinalPosition.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ InputActionToMove.GetHashCode();
 		}
 	}
 }

@@ -56,12 +56,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = (hash * 16777619) ^ this.LineWidth.GetHashCode();
-            hash = (hash * 16777619) ^ this.DashWidth.GetHashCode();
-            hash = (hash * 16777619) ^ this.DashGap.GetHashCode();
-            hash = (hash * 16777619) ^ this.DashOffset.GetHashCode();
-            hash = (hash * 16777619) ^ this.DashType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.LineWidth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DashWidth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DashGap.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DashOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DashType.GetHashCode();
             return hash;
         }
     }

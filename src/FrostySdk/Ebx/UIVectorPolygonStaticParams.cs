@@ -28,8 +28,8 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u);
-            hash = (hash * 16777619) ^ this.ExtraGeometry.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.ExtraGeometry.GetHashCode();
             return hash;
         }
     }

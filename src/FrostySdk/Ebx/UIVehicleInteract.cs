@@ -77,12 +77,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ _InteractAsset.GetHashCode());
-			hash = (hash * 16777619 ^ _IconName.GetHashCode());
-			hash = (hash * 16777619 ^ _IconBehavior.GetHashCode());
-			hash = (hash * 16777619 ^ _MaxNumIcons.GetHashCode());
-			return hash * 16777619 ^ _LowOnAmmoThreshold.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ _InteractAsset.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _IconName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _IconBehavior.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _MaxNumIcons.GetHashCode());
+			return hash * FNV1Hash.Prime ^ _LowOnAmmoThreshold.GetHashCode();
 		}
 	}
 }

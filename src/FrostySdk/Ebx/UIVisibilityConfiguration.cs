@@ -92,10 +92,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ LookAtVisibility.GetHashCode();
-			hashCode = hashCode * 16777619 ^ Visibility.GetHashCode();
-			return hashCode * 16777619 ^ ClippedVisibility.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ LookAtVisibility.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ Visibility.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ ClippedVisibility.GetHashCode();
 		}
 	}
 }

@@ -93,10 +93,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ VisibleCritical.GetHashCode();
-			hashCode = hashCode * 16777619 ^ VisibleClose.GetHashCode();
-			return hashCode * 16777619 ^ VisibleFar.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ VisibleCritical.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ VisibleClose.GetHashCode();
+			return hashCode * FNV1Hash.Prime ^ VisibleFar.GetHashCode();
 		}
 	}
 }

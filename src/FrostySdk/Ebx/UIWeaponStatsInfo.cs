@@ -144,16 +144,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Nested hashes come from each stat's overridden GetHashCode, so two records built
 			// from the same stat values hash alike, matching Equals.
-			hash = (int)((long)hash * 16777619) ^ DamageStat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ RateOfFireStat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ ClipSizeStat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ MaxAmmoStat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ AccuracyStat.GetHashCode();
-			hash = (int)((long)hash * 16777619) ^ WeightStat.GetHashCode();
-			return (int)((long)hash * 16777619) ^ ForceStat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ DamageStat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ RateOfFireStat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ ClipSizeStat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ MaxAmmoStat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ AccuracyStat.GetHashCode();
+			hash = (int)((long)hash * FNV1Hash.Prime) ^ WeightStat.GetHashCode();
+			return (int)((long)hash * FNV1Hash.Prime) ^ ForceStat.GetHashCode();
 		}
 	}
 }

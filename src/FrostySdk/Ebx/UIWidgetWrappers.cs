@@ -50,12 +50,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Name is dereferenced without a null check, so hashing throws if Name was set to
             // null.
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            hash = (hash * 16777619) ^ TypeNameHash.GetHashCode();
-            return (hash * 16777619) ^ IsSource.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TypeNameHash.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ IsSource.GetHashCode();
         }
     }
 
@@ -111,11 +111,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Background.GetHashCode();
-            hash = (hash * 16777619) ^ Outline.GetHashCode();
-            hash = (hash * 16777619) ^ DrawBackground.GetHashCode();
-            return (hash * 16777619) ^ DrawOutline.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Background.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Outline.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DrawBackground.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ DrawOutline.GetHashCode();
         }
     }
 
@@ -159,10 +159,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            hash = (hash * 16777619) ^ TypeNameHash.GetHashCode();
-            return (hash * 16777619) ^ IsInput.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TypeNameHash.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ IsInput.GetHashCode();
         }
     }
 
@@ -201,9 +201,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Name.GetHashCode();
-            return (hash * 16777619) ^ IsInput.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ IsInput.GetHashCode();
         }
     }
 }

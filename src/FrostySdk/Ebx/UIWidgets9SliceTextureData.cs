@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Left.GetHashCode();
-			hash = hash * 16777619 ^ Right.GetHashCode();
-			hash = hash * 16777619 ^ Top.GetHashCode();
-			hash = hash * 16777619 ^ Bottom.GetHashCode();
-			hash = hash * 16777619 ^ UseSizeAsCenterSlice.GetHashCode();
-			return hash * 16777619 ^ UsedSlices.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Left.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Right.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Top.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Bottom.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseSizeAsCenterSlice.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UsedSlices.GetHashCode();
 		}
 	}
 }

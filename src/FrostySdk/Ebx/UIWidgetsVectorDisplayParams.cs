@@ -118,15 +118,15 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: offset basis 2166136261 written as a signed int, with prime
 			// 16777619. Overflow wraps in the default unchecked context.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Color and Gradient are always non-null here because the field initialisers create
 			// them.
-			hash = hash * 16777619 ^ Color.GetHashCode();
-			hash = hash * 16777619 ^ Gradient.GetHashCode();
-			hash = hash * 16777619 ^ AntiAliasingWidth.GetHashCode();
-			hash = hash * 16777619 ^ BlendMode.GetHashCode();
-			hash = hash * 16777619 ^ UseGradient.GetHashCode();
-			return hash * 16777619 ^ UseAntiAliasing.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Gradient.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AntiAliasingWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ UseGradient.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UseAntiAliasing.GetHashCode();
 		}
 
 		protected UIElementColor _Color = new UIElementColor();

@@ -66,11 +66,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ _Left.GetHashCode());
-			hash = (hash * 16777619 ^ _Top.GetHashCode());
-			hash = (hash * 16777619 ^ _Right.GetHashCode());
-			return hash * 16777619 ^ _Bottom.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ _Left.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Top.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ _Right.GetHashCode());
+			return hash * FNV1Hash.Prime ^ _Bottom.GetHashCode();
 		}
 	}
 }

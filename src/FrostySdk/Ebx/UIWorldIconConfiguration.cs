@@ -761,55 +761,55 @@ namespace FrostySdk.Ebx
 		{
 			// Example: with one member hash h, the result is (-2128831035 * 16777619) ^ h,
 			// truncated to 32 bits.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Throws NullReferenceException if any nested config or the list has been set to null
 			// through its property.
-			hash = (hash * 16777619) ^ LockingCfg.GetHashCode();
-			hash = (hash * 16777619) ^ StdColors.GetHashCode();
-			hash = (hash * 16777619) ^ InteractionDistanceIcon.GetHashCode();
-			hash = (hash * 16777619) ^ DakarInteractionDistanceIcon.GetHashCode();
-			hash = (hash * 16777619) ^ ClipCornerRadius.GetHashCode();
-			hash = (hash * 16777619) ^ ClipMarginsCfg.GetHashCode();
-			hash = (hash * 16777619) ^ Deploy3DClipMarginsCfg.GetHashCode();
-			hash = (hash * 16777619) ^ SpectatorOverviewClipMarginsCfg.GetHashCode();
-			hash = (hash * 16777619) ^ SpectatorOverviewNoBordersClipMarginsCfg.GetHashCode();
-			hash = (hash * 16777619) ^ DefaultNametagCfg.GetHashCode();
-			hash = (hash * 16777619) ^ HardcoreNametagCfg.GetHashCode();
-			hash = (hash * 16777619) ^ CoopNametagCfg.GetHashCode();
-			hash = (hash * 16777619) ^ DakarNametagCfg.GetHashCode();
-			hash = (hash * 16777619) ^ ShieldIconCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LockingCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StdColors.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractionDistanceIcon.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DakarInteractionDistanceIcon.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClipCornerRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClipMarginsCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Deploy3DClipMarginsCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpectatorOverviewClipMarginsCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SpectatorOverviewNoBordersClipMarginsCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DefaultNametagCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HardcoreNametagCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoopNametagCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DakarNametagCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShieldIconCfg.GetHashCode();
 			// List hashing uses the list's own reference hash, matching the reference comparison
 			// in Equals; changing list contents does not change this hash.
-			hash = (hash * 16777619) ^ ColorBlindModes.GetHashCode();
-			hash = (hash * 16777619) ^ ZoneDistanceCfg.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleRepairDamage.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleResupplyAmmo.GetHashCode();
-			hash = (hash * 16777619) ^ SoldierResupply.GetHashCode();
-			hash = (hash * 16777619) ^ Fortification.GetHashCode();
-			hash = (hash * 16777619) ^ FortificationDensity.GetHashCode();
-			hash = (hash * 16777619) ^ RequestIconBlinkRate.GetHashCode();
-			hash = (hash * 16777619) ^ KitIconVisibilityTime.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionNametagAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionResupplyAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionVehicleAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionCapturePointAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionFortificationAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionHQAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionProjectileAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionBombAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionAlphaFadeSpeeed.GetHashCode();
-			hash = (hash * 16777619) ^ GrenadeCfg.GetHashCode();
-			hash = (hash * 16777619) ^ ObjectiveIconCfg.GetHashCode();
-			hash = (hash * 16777619) ^ DefaultPingMarkerCfg.GetHashCode();
-			hash = (hash * 16777619) ^ DakarPingMarkerCfg.GetHashCode();
-			hash = (hash * 16777619) ^ MapFont.GetHashCode();
-			hash = (hash * 16777619) ^ MapEffect.GetHashCode();
-			hash = (hash * 16777619) ^ HudFont.GetHashCode();
-			hash = (hash * 16777619) ^ HudEffect.GetHashCode();
-			hash = (hash * 16777619) ^ OcclusionFadeEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColorBlindModes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ZoneDistanceCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleRepairDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleResupplyAmmo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SoldierResupply.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Fortification.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FortificationDensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequestIconBlinkRate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KitIconVisibilityTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionNametagAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionResupplyAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionVehicleAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionCapturePointAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionFortificationAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionHQAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionProjectileAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionBombAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionAlphaFadeSpeeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GrenadeCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ObjectiveIconCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DefaultPingMarkerCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DakarPingMarkerCfg.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MapFont.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MapEffect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HudFont.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HudEffect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OcclusionFadeEnabled.GetHashCode();
 			// Member order matters: swapping two lines gives a different hash for the same data,
 			// so Equals and this method must keep covering the same members.
-			return (hash * 16777619) ^ AllowAIWorldPlayerIcons.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ AllowAIWorldPlayerIcons.GetHashCode();
 		}
 	}
 }

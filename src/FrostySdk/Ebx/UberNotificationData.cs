@@ -166,18 +166,18 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mixing: starts from the 32-bit offset basis and multiplies by the FNV
 			// prime before each XOR, in field order; unchecked overflow wraps.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ TitleTextStringId.GetHashCode();
-			hash = (hash * 16777619) ^ SubTextStringId.GetHashCode();
-			hash = (hash * 16777619) ^ TitleTextString.GetHashCode();
-			hash = (hash * 16777619) ^ SubTextString.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ TitleTextStringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubTextStringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TitleTextString.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubTextString.GetHashCode();
 			// Hashes list identity, not contents, which keeps it consistent with the reference
 			// comparison in Equals.
-			hash = (hash * 16777619) ^ TitleArguments.GetHashCode();
-			hash = (hash * 16777619) ^ SubtitleArguments.GetHashCode();
-			hash = (hash * 16777619) ^ DataID.GetHashCode();
-			hash = (hash * 16777619) ^ ProgressValue.GetHashCode();
-			return (hash * 16777619) ^ ProgressTotal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TitleArguments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubtitleArguments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DataID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProgressValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ProgressTotal.GetHashCode();
 		}
 	}
 }

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.x.GetHashCode());
-			return hash * 16777619 ^ this.y.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.x.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.y.GetHashCode();
 		}
 
 		protected uint _x;
@@ -144,10 +144,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.x.GetHashCode());
-			hash = (hash * 16777619 ^ this.y.GetHashCode());
-			return hash * 16777619 ^ this.z.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.x.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.y.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.z.GetHashCode();
 		}
 
 		protected uint _x;
@@ -340,11 +340,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.x.GetHashCode());
-			hash = (hash * 16777619 ^ this.y.GetHashCode());
-			hash = (hash * 16777619 ^ this.z.GetHashCode());
-			return hash * 16777619 ^ this.w.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.x.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.y.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.z.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.w.GetHashCode();
 		}
 
 		protected uint _x;

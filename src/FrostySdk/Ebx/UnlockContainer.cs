@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			return (int)((long)hash * 16777619L) ^ UnlockIdentifiers.GetHashCode();
 		}
 	}

@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other value types. Changing the field order changes the
 			// hash.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Environment.GetHashCode();
-			return hash * 16777619 ^ Url.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Environment.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Url.GetHashCode();
 		}
 
 		protected CString _Environment = default(CString);

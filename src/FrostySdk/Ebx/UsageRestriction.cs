@@ -130,8 +130,8 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style constants: 16777619 is the 32-bit prime and -2128831035 is the
 				// offset basis 2166136261 as a signed int.
-				const int p = 16777619;
-				int hash = -2128831035;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// Each step multiplies then XORs, so field order changes the result; keep it
 				// matching the Equals field list.

@@ -39,9 +39,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ name.GetHashCode();
-			return (hash * 16777619) ^ balance.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ balance.GetHashCode();
 		}
 
 	}

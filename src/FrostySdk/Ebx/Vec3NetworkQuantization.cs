@@ -44,9 +44,9 @@ namespace FrostySdk.Ebx
             // FNV-style mix with the 32-bit offset basis and prime. Each step multiplies, then
             // XORs in the next axis hash, so swapping X and Y changes the result.
             uint hash = 2166136261;
-            hash = hash * 16777619 ^ (uint)XQuant.GetHashCode();
-            hash = hash * 16777619 ^ (uint)YQuant.GetHashCode();
-            return (int)(hash * 16777619 ^ (uint)ZQuant.GetHashCode());
+            hash = hash * FNV1Hash.Prime ^ (uint)XQuant.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ (uint)YQuant.GetHashCode();
+            return (int)(hash * FNV1Hash.Prime ^ (uint)ZQuant.GetHashCode());
         }
     }
 }

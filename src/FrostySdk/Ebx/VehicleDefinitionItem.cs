@@ -36,9 +36,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime; with one field the hash is (seed * 16777619) XOR the
 			// reference's hash, wrapping on overflow under unchecked.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 
-			result = unchecked((result * 16777619) ^ VehicleDefinition.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ VehicleDefinition.GetHashCode());
 			return result;
 		}
 	}

@@ -71,12 +71,12 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style wrapping mix as the other structs, so equal bindings give
 			// equal hashes whenever AntRef hashing matches its Equals.
-			var hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ InVehicleNode.GetHashCode();
-			hash = (hash * 16777619) ^ InVehicleTransitionNode.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleAlignIndex.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleEntryIndexUpdated.GetHashCode();
-			hash = (hash * 16777619) ^ VehicleAllowedToSwitchSeat.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InVehicleNode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InVehicleTransitionNode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleAlignIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleEntryIndexUpdated.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VehicleAllowedToSwitchSeat.GetHashCode();
 			return hash;
 		}
 

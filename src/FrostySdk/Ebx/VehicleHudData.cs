@@ -178,17 +178,17 @@ namespace FrostySdk.Ebx
 			// Hash starts from the 32-bit FNV offset basis, read as a signed int, and multiplies
 			// by the FNV prime. The multiply runs in long so it cannot overflow. The cast back to
 			// int keeps only the low 32 bits.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Fields are folded in declaration order, the same order Equals compares them.
 			// Reordering lines changes every hash value, but not equality.
-			hash = (int)(((long)hash * 16777619) ^ CustomizationOffset.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ Texture.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ Customization.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ IconName.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ VehicleItemHash.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ MinimapIcon.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ ShowHealth.GetHashCode());
-			return (int)(((long)hash * 16777619) ^ RotateInMap.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ CustomizationOffset.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Texture.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Customization.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ IconName.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ VehicleItemHash.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ MinimapIcon.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ ShowHealth.GetHashCode());
+			return (int)(((long)hash * FNV1Hash.Prime) ^ RotateInMap.GetHashCode());
 		}
 	}
 }

@@ -468,31 +468,31 @@ namespace FrostySdk.Ebx
 			// throwing. Because each step multiplies before it XORs, the result depends on field
 			// order. Reordering these lines changes every stored hash, though equality is
 			// unaffected.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Every field compared in Equals is folded in here, so equal records hash alike. A
 			// field added to one method must be added to the other.
-			hash = (hash * 16777619) ^ RollInertiaInDuration.GetHashCode();
-			hash = (hash * 16777619) ^ PitchInertiaMinRatio.GetHashCode();
-			hash = (hash * 16777619) ^ BrakeDeadzone.GetHashCode();
-			hash = (hash * 16777619) ^ YawDeadzone.GetHashCode();
-			hash = (hash * 16777619) ^ RollInertiaOutDuration.GetHashCode();
-			hash = (hash * 16777619) ^ YawInertiaInDuration.GetHashCode();
-			hash = (hash * 16777619) ^ ThrottleDeadzone.GetHashCode();
-			hash = (hash * 16777619) ^ RollInertiaMinRatio.GetHashCode();
-			hash = (hash * 16777619) ^ YawInertiaMinRatio.GetHashCode();
-			hash = (hash * 16777619) ^ BrakeInertiaMinRatio.GetHashCode();
-			hash = (hash * 16777619) ^ ThrottleInertiaOutDuration.GetHashCode();
-			hash = (hash * 16777619) ^ BrakeInertiaInDuration.GetHashCode();
-			hash = (hash * 16777619) ^ BrakeInertiaOutDuration.GetHashCode();
-			hash = (hash * 16777619) ^ PitchDeadzone.GetHashCode();
-			hash = (hash * 16777619) ^ ThrottleInertiaInDuration.GetHashCode();
-			hash = (hash * 16777619) ^ PitchInertiaInDuration.GetHashCode();
-			hash = (hash * 16777619) ^ PitchInertiaOutDuration.GetHashCode();
-			hash = (hash * 16777619) ^ RollDeadzone.GetHashCode();
-			hash = (hash * 16777619) ^ ThrottleInertiaMinRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RollInertiaInDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PitchInertiaMinRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BrakeDeadzone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YawDeadzone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RollInertiaOutDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YawInertiaInDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ThrottleDeadzone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RollInertiaMinRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YawInertiaMinRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BrakeInertiaMinRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ThrottleInertiaOutDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BrakeInertiaInDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BrakeInertiaOutDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PitchDeadzone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ThrottleInertiaInDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PitchInertiaInDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PitchInertiaOutDuration.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RollDeadzone.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ThrottleInertiaMinRatio.GetHashCode();
 			// The last field is folded in the return itself rather than through a final
 			// assignment, so it still counts toward the hash.
-			return (hash * 16777619) ^ YawInertiaOutDuration.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ YawInertiaOutDuration.GetHashCode();
 		}
 	}
 }

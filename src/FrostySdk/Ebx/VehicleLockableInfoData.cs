@@ -101,13 +101,13 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other records: basis, then multiply by the prime and XOR
 			// each field. The long product is truncated to 32 bits.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Hash order matches the comparison order in Equals. Keep both lists in step when
 			// adding a field.
-			hash = (int)(((long)hash * 16777619) ^ LowAltitudeHeatSignature.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ HeatSignature.GetHashCode());
-			hash = (int)(((long)hash * 16777619) ^ RadarSignature.GetHashCode());
-			return (int)(((long)hash * 16777619) ^ LowAltitudeHeight.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ LowAltitudeHeatSignature.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ HeatSignature.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ RadarSignature.GetHashCode());
+			return (int)(((long)hash * FNV1Hash.Prime) ^ LowAltitudeHeight.GetHashCode());
 		}
 	}
 }

@@ -71,9 +71,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ WeaponUnlock.GetHashCode();
-			hash = hash * 16777619 ^ HighestAllowableState.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ WeaponUnlock.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HighestAllowableState.GetHashCode();
 			return hash;
 		}
 	}

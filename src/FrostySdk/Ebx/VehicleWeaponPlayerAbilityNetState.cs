@@ -121,12 +121,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ DumbFireCooldown.GetHashCode();
-			hash = hash * 16777619 ^ NextShotCooldown.GetHashCode();
-			hash = hash * 16777619 ^ NumShotsFired.GetHashCode();
-			hash = hash * 16777619 ^ NumTargets.GetHashCode();
-			hash = hash * 16777619 ^ IsFiring.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ DumbFireCooldown.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NextShotCooldown.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NumShotsFired.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NumTargets.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsFiring.GetHashCode();
 			return hash;
 		}
 	}

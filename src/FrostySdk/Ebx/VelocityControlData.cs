@@ -128,13 +128,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ VerticalVelocityCurve.GetHashCode();
-			hash = hash * 16777619 ^ MomentumCurve.GetHashCode();
-			hash = hash * 16777619 ^ LateralAirControlCurve.GetHashCode();
-			hash = hash * 16777619 ^ FrontAirControlCurve.GetHashCode();
-			hash = hash * 16777619 ^ BackAirControlCurve.GetHashCode();
-			hash = hash * 16777619 ^ Duration.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ VerticalVelocityCurve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MomentumCurve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LateralAirControlCurve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FrontAirControlCurve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BackAirControlCurve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Duration.GetHashCode();
 			return hash;
 		}
 

@@ -138,14 +138,14 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mix: the offset basis is multiplied by the FNV prime and the result XORed
 			// with each field hash in turn; the arithmetic wraps on overflow.
-			int _hash = -2128831035;
-			_hash = _hash * 16777619 ^ CurrentVelocityPosition.GetHashCode();
-			_hash = _hash * 16777619 ^ Velocity.GetHashCode();
-			_hash = _hash * 16777619 ^ NewVelocityPosition.GetHashCode();
+			int _hash = FNV1Hash.Init;
+			_hash = _hash * FNV1Hash.Prime ^ CurrentVelocityPosition.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ Velocity.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ NewVelocityPosition.GetHashCode();
 			// The list hash is per instance, consistent with the reference check in Equals.
-			_hash = _hash * 16777619 ^ VelocityHistory.GetHashCode();
-			_hash = _hash * 16777619 ^ StationaryDuration.GetHashCode();
-			_hash = _hash * 16777619 ^ ShouldCalculateVelocity.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ VelocityHistory.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ StationaryDuration.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ ShouldCalculateVelocity.GetHashCode();
 			return _hash;
 		}
 	}

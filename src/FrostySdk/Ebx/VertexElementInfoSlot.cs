@@ -95,13 +95,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int _hash = -2128831035;
+			int _hash = FNV1Hash.Init;
 			// This calls PinName.GetHashCode directly, so a null CString here would throw even
 			// though Equals accepts it.
-			_hash = _hash * 16777619 ^ PinName.GetHashCode();
-			_hash = _hash * 16777619 ^ Stride.GetHashCode();
-			_hash = _hash * 16777619 ^ Format.GetHashCode();
-			_hash = _hash * 16777619 ^ Usage.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ PinName.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ Stride.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ Format.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ Usage.GetHashCode();
 			return _hash;
 		}
 	}

@@ -62,9 +62,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int _hash = -2128831035;
-			_hash = _hash * 16777619 ^ FragmentPath.GetHashCode();
-			_hash = _hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int _hash = FNV1Hash.Init;
+			_hash = _hash * FNV1Hash.Prime ^ FragmentPath.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 			return _hash;
 		}
 	}

@@ -208,19 +208,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Multiplication wraps silently in the default unchecked context; overflow here is
 			// expected and harmless.
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ ParamName.GetHashCode();
-			hash = (hash * 16777619) ^ DocumentationUrl.GetHashCode();
-			hash = (hash * 16777619) ^ Description.GetHashCode();
-			hash = (hash * 16777619) ^ TypeEditor.GetHashCode();
-			hash = (hash * 16777619) ^ Category.GetHashCode();
-			hash = (hash * 16777619) ^ ParamType.GetHashCode();
-			hash = (hash * 16777619) ^ IntValue.GetHashCode();
-			hash = (hash * 16777619) ^ ValueType.GetHashCode();
-			return (hash * 16777619) ^ BoolValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParamName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DocumentationUrl.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TypeEditor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Category.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParamType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IntValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ValueType.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ BoolValue.GetHashCode();
 		}
 	}
 }

@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Texture.GetHashCode();
-			return (hash * 16777619) ^ ShaderParameterHandle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ShaderParameterHandle.GetHashCode();
 		}
 	}
 }

@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-            hash = (hash * 16777619) ^ LevelNameHash.GetHashCode();
-            return (hash * 16777619) ^ PlotFlag.GetHashCode();
+			int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ LevelNameHash.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ PlotFlag.GetHashCode();
         }
 	}
 }

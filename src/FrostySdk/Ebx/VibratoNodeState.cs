@@ -169,15 +169,15 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style mix as the other state types; the field order here must match for
 			// hashes to stay stable.
-			int _hash = -2128831035;
-			_hash = _hash * 16777619 ^ KernelState.GetHashCode();
-			_hash = _hash * 16777619 ^ LargestDelayCurrentFeedback.GetHashCode();
-			_hash = _hash * 16777619 ^ PreviousDelay.GetHashCode();
-			_hash = _hash * 16777619 ^ LargestDelayCurrent.GetHashCode();
-			_hash = _hash * 16777619 ^ RemainingDecaySampleCount.GetHashCode();
-			_hash = _hash * 16777619 ^ PreviousModulationFrequency.GetHashCode();
-			_hash = _hash * 16777619 ^ SignalFormat.GetHashCode();
-			_hash = _hash * 16777619 ^ DelayMax.GetHashCode();
+			int _hash = FNV1Hash.Init;
+			_hash = _hash * FNV1Hash.Prime ^ KernelState.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ LargestDelayCurrentFeedback.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ PreviousDelay.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ LargestDelayCurrent.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ PreviousModulationFrequency.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
+			_hash = _hash * FNV1Hash.Prime ^ DelayMax.GetHashCode();
 			return _hash;
 		}
 	}

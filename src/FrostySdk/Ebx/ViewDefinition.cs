@@ -232,18 +232,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ OffsetX.GetHashCode();
-			hash = (hash * 16777619) ^ ViewId.GetHashCode();
-			hash = (hash * 16777619) ^ OffsetY.GetHashCode();
-			hash = (hash * 16777619) ^ ViewType.GetHashCode();
-			hash = (hash * 16777619) ^ FovScale.GetHashCode();
-			hash = (hash * 16777619) ^ DesiredAspectRatio.GetHashCode();
-			hash = (hash * 16777619) ^ Height.GetHashCode();
-			hash = (hash * 16777619) ^ ScreenIndex.GetHashCode();
-			hash = (hash * 16777619) ^ Width.GetHashCode();
-			hash = (hash * 16777619) ^ EnableFixedAspectRatio.GetHashCode();
-			return (hash * 16777619) ^ NormalizedSize.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ OffsetX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ViewId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OffsetY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ViewType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FovScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DesiredAspectRatio.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScreenIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnableFixedAspectRatio.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NormalizedSize.GetHashCode();
 		}
 	}
 }

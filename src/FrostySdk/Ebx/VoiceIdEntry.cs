@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// One FNV-style round: the basis times 16777619, XORed with VoiceId's hash.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ VoiceId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ VoiceId.GetHashCode();
 		}
 	}
 }

@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Value.GetHashCode();
-            return (hash * 16777619) ^ NameHash.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ NameHash.GetHashCode();
         }
 	}
 }

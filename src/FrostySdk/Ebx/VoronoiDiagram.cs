@@ -217,18 +217,18 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ PosMin.GetHashCode();
-			hash = hash * 16777619 ^ PosMax.GetHashCode();
-			hash = hash * 16777619 ^ PosCentroid.GetHashCode();
-			hash = hash * 16777619 ^ Items.GetHashCode();
-			hash = hash * 16777619 ^ Triangles.GetHashCode();
-			hash = hash * 16777619 ^ Edges.GetHashCode();
-			hash = hash * 16777619 ^ GridItems.GetHashCode();
-			hash = hash * 16777619 ^ XGridStep.GetHashCode();
-			hash = hash * 16777619 ^ YGridStep.GetHashCode();
-			hash = hash * 16777619 ^ Rows.GetHashCode();
-			return hash * 16777619 ^ Columns.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ PosMin.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PosMax.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PosCentroid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Items.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Triangles.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Edges.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GridItems.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ XGridStep.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ YGridStep.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Rows.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Columns.GetHashCode();
 		}
 	}
 }

@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		{
 			// This is FNV-1a style mixing. Each field is folded in after a multiply by the 32-bit
 			// prime, and unchecked lets the product wrap instead of throwing on overflow.
-			int hash = -2128831035;
-			hash = unchecked(hash * 16777619) ^ ClassInstanceGuid.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ this.WSClass.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ClassInstanceGuid.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ this.WSClass.GetHashCode();
 			return hash;
 		}
 	}

@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 		{
 			// This uses the same FNV-style hash as Equals, over the same three fields. The two
 			// must stay in step so that equal pairs hash alike.
-			int hash = -2128831035;
-			hash = unchecked(hash * 16777619) ^ CharacterGuid.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ CharacterInstanceGuid.GetHashCode();
-			hash = unchecked(hash * 16777619) ^ this.WSClass.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime) ^ CharacterGuid.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ CharacterInstanceGuid.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ this.WSClass.GetHashCode();
 			return hash;
 		}
 	}

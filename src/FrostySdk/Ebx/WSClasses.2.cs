@@ -216,21 +216,21 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ BlurLightnessSettings.GetHashCode();
-			hash = (hash * 16777619) ^ VectorPolygonStaticParams.GetHashCode();
-			hash = (hash * 16777619) ^ FillMode.GetHashCode();
-			hash = (hash * 16777619) ^ LineWidthBehavior.GetHashCode();
-			hash = (hash * 16777619) ^ CornerType.GetHashCode();
-			hash = (hash * 16777619) ^ RoundedCornerType.GetHashCode();
-			hash = (hash * 16777619) ^ TopLeftRoundedCornerType.GetHashCode();
-			hash = (hash * 16777619) ^ TopRightRoundedCornerType.GetHashCode();
-			hash = (hash * 16777619) ^ BottomLeftRoundedCornerType.GetHashCode();
-			hash = (hash * 16777619) ^ BottomRightRoundedCornerType.GetHashCode();
-			hash = (hash * 16777619) ^ LocalPlayerId.GetHashCode();
-			hash = (hash * 16777619) ^ Dummy.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ UseSeparateCornerRoundness.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BlurLightnessSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VectorPolygonStaticParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineWidthBehavior.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RoundedCornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TopLeftRoundedCornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TopRightRoundedCornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BottomLeftRoundedCornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BottomRightRoundedCornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UseSeparateCornerRoundness.GetHashCode();
 
 			return hash;
 		}
@@ -300,10 +300,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ ProgressStartAngle.GetHashCode();
-			hash = (hash * 16777619) ^ Progress.GetHashCode();
-			hash = (hash * 16777619) ^ ProgressReverseDirection.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ProgressStartAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Progress.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProgressReverseDirection.GetHashCode();
 
 			return hash;
 		}
@@ -434,15 +434,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ VectorPolygonDynamicParams.GetHashCode();
-			hash = (hash * 16777619) ^ DynamicProgressParams.GetHashCode();
-			hash = (hash * 16777619) ^ Radius.GetHashCode();
-			hash = (hash * 16777619) ^ CornerRoundness.GetHashCode();
-			hash = (hash * 16777619) ^ GlowWidth.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VectorPolygonDynamicParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DynamicProgressParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CornerRoundness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GlowWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 			return hash;
 		}
@@ -491,9 +491,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ ProgressType.GetHashCode();
-			hash = (hash * 16777619) ^ ProgressInvertColors.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ProgressType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProgressInvertColors.GetHashCode();
 
 			return hash;
 		}
@@ -688,21 +688,21 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ BlurLightnessSettings.GetHashCode();
-			hash = (hash * 16777619) ^ StaticProgressParams.GetHashCode();
-			hash = (hash * 16777619) ^ VectorPolygonStaticParams.GetHashCode();
-			hash = (hash * 16777619) ^ Sides.GetHashCode();
-			hash = (hash * 16777619) ^ FillMode.GetHashCode();
-			hash = (hash * 16777619) ^ LineWidthBehavior.GetHashCode();
-			hash = (hash * 16777619) ^ CornerType.GetHashCode();
-			hash = (hash * 16777619) ^ RoundedCornerType.GetHashCode();
-			hash = (hash * 16777619) ^ LocalPlayerId.GetHashCode();
-			hash = (hash * 16777619) ^ Dummy.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ Fill.GetHashCode();
-			hash = (hash * 16777619) ^ Rotate.GetHashCode();
-			hash = (hash * 16777619) ^ FitToSize.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BlurLightnessSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaticProgressParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VectorPolygonStaticParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Sides.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineWidthBehavior.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RoundedCornerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Fill.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rotate.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FitToSize.GetHashCode();
 
 			return hash;
 		}
@@ -759,10 +759,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ Color.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 			return hash;
 		}
@@ -843,11 +843,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hash = -2128831035;
-			hash = (hash * 16777619) ^ ScanlinesWidth.GetHashCode();
-			hash = (hash * 16777619) ^ ScanlinesSpacing.GetHashCode();
-			hash = (hash * 16777619) ^ ScanlinesOffAlpha.GetHashCode();
-			hash = (hash * 16777619) ^ ScanlinesDirectionDegrees.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ScanlinesWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlinesSpacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlinesOffAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlinesDirectionDegrees.GetHashCode();
 
 			return hash;
 		}

@@ -234,19 +234,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ DamageAmount.GetHashCode();
-			hash = (hash * 16777619) ^ HitAngle.GetHashCode();
-			hash = (hash * 16777619) ^ Effectiveness.GetHashCode();
-			hash = (hash * 16777619) ^ DamageUnlockId.GetHashCode();
-			hash = (hash * 16777619) ^ IsCriticalHit.GetHashCode();
-			hash = (hash * 16777619) ^ IsBulletDamage.GetHashCode();
-			hash = (hash * 16777619) ^ IsExplosionDamage.GetHashCode();
-			hash = (hash * 16777619) ^ IsHeadShot.GetHashCode();
-			hash = (hash * 16777619) ^ IsHeal.GetHashCode();
-			hash = (hash * 16777619) ^ IsSuicide.GetHashCode();
-			hash = (hash * 16777619) ^ IsVehicleDamage.GetHashCode();
-			return (hash * 16777619) ^ WasKill.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ DamageAmount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HitAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Effectiveness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DamageUnlockId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsCriticalHit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsBulletDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsExplosionDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsHeadShot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsHeal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsSuicide.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsVehicleDamage.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ WasKill.GetHashCode();
 		}
 	}
 }

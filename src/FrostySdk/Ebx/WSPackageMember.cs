@@ -115,13 +115,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Unchecked int multiplication wraps on overflow, which is expected here.
-			hash = (hash * 16777619) ^ WeatherState.GetHashCode();
-			hash = (hash * 16777619) ^ WeatherStateIndex.GetHashCode();
-			hash = (hash * 16777619) ^ AutomaticallySwitchAfterMinTimeOverride.GetHashCode();
-			hash = (hash * 16777619) ^ AutomaticallySwitchAfterMaxTimeOverride.GetHashCode();
-			return (hash * 16777619) ^ OverrideAutomaticallySwitchAfterTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeatherState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeatherStateIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AutomaticallySwitchAfterMinTimeOverride.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AutomaticallySwitchAfterMaxTimeOverride.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ OverrideAutomaticallySwitchAfterTime.GetHashCode();
 		}
 
 		protected PointerRef _WeatherState;

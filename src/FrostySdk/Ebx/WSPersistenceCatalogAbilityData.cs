@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Ability.GetHashCode();
-			hash = (hash * 16777619) ^ CraftingInfo.GetHashCode();
-			hash = (hash * 16777619) ^ Gates.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			return (hash * 16777619) ^ CharacterClass.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Ability.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CraftingInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Gates.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ CharacterClass.GetHashCode();
 		}
 	}
 }

@@ -270,7 +270,7 @@ public class WSPersistenceCatalogBundleData
         // FNV-1a style mixing: start at the 32-bit offset basis 2166136261, then for each field
         // multiply by the prime 16777619 and XOR in that field's hash. The uint casts make the
         // multiply wrap instead of overflow.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         // List hashes are reference-based, matching the reference comparison in Equals. A list
         // swapped for an equal copy changes the hash.
         hash = (int)(((uint)hash * 16777619u) ^ (uint)MaterialsToBuy.GetHashCode());

@@ -58,7 +58,7 @@ public class WSPersistenceCatalogBundleEmoteItem
     {
         // Uses the same FNV-style fold as the bundle, over Item and then ScrapValue. Swapping the
         // order gives different hashes.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
         return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }

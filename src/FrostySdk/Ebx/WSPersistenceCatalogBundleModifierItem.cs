@@ -58,7 +58,7 @@ public class WSPersistenceCatalogBundleModifierItem
     {
         // Fold order is Item, then ScrapValue. Reordering the fields changes every stored hash
         // value.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
         return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }

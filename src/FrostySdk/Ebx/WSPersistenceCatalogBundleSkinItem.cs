@@ -58,7 +58,7 @@ public class WSPersistenceCatalogBundleSkinItem
     {
         // The FNV-style hash folds Item and then ScrapValue. It stays consistent with Equals
         // because it uses the same two fields.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
         return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }

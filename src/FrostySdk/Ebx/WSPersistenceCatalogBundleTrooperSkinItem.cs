@@ -58,7 +58,7 @@ public class WSPersistenceCatalogBundleTrooperSkinItem
     {
         // Hashes Item first, then ScrapValue. This must use the same fields as Equals for hashed
         // collections to work correctly.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
         return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }

@@ -58,7 +58,7 @@ public class WSPersistenceCatalogBundleVoiceLineItem
     {
         // FNV-style fold of Item, then ScrapValue. The field order is part of the resulting hash
         // value.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Item.GetHashCode());
         return (int)(((uint)hash * 16777619u) ^ (uint)ScrapValue.GetHashCode());
     }

@@ -77,7 +77,7 @@ public class WSPersistenceCatalogCraftingInfo
 
     public override int GetHashCode()
     {
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         // Hashes the list references, which keeps it consistent with the reference comparison in
         // Equals.
         hash = (int)(((uint)hash * 16777619u) ^ (uint)MaterialsToCraft.GetHashCode());

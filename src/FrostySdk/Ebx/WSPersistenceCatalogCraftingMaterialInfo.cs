@@ -59,7 +59,7 @@ public class WSPersistenceCatalogCraftingMaterialInfo
 
     public override int GetHashCode()
     {
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         // FNV-style fold of Amount, then MaterialType.
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Amount.GetHashCode());
         return (int)(((uint)hash * 16777619u) ^ (uint)MaterialType.GetHashCode());

@@ -151,15 +151,15 @@ namespace FrostySdk.Ebx
             // unchecked lets the multiply wrap instead of throwing in a checked build.
             unchecked
             {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // Each field is boxed and its own GetHashCode is used. Keep the fields here in
                 // step with Equals, or equal records may hash differently.
-                hash = hash * 16777619 ^ Balance.GetHashCode();
-                hash = hash * 16777619 ^ Support.GetHashCode();
-                hash = hash * 16777619 ^ Currency.GetHashCode();
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ Description.GetHashCode();
-                hash = hash * 16777619 ^ Premium.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Balance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Support.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Currency.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Description.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Premium.GetHashCode();
                 return hash;
             }
         }

@@ -72,7 +72,7 @@ public class WSPersistenceCatalogCurrencyBalance
 
     public override int GetHashCode()
     {
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         // FNV-style fold in field order: Initial, Minimum, Maximum.
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Initial.GetHashCode());
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Minimum.GetHashCode());

@@ -97,7 +97,7 @@ public class WSPersistenceCatalogCurrencySupport
     {
         // Hashes in declaration order (limits, then flags), which differs from the FieldIndex
         // order. Either order works as long as Equals uses the same fields.
-        int hash = -2128831035;
+        int hash = FNV1Hash.Init;
         hash = (int)(((uint)hash * 16777619u) ^ (uint)MaximumCreditable.GetHashCode());
         hash = (int)(((uint)hash * 16777619u) ^ (uint)MaximumDebitable.GetHashCode());
         hash = (int)(((uint)hash * 16777619u) ^ (uint)Creditable.GetHashCode());

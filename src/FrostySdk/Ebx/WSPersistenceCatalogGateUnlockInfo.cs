@@ -81,9 +81,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ GateInfo.GetHashCode();
-                hash = hash * 16777619 ^ Unlocks.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ GateInfo.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Unlocks.GetHashCode();
                 return hash;
             }
         }

@@ -117,12 +117,12 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Emote.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Emote.GetHashCode();
                 // Hashes the list reference, which agrees with the reference comparison in Equals.
-                hash = hash * 16777619 ^ CraftingInfo.GetHashCode();
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ CharacterClass.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CraftingInfo.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CharacterClass.GetHashCode();
                 return hash;
             }
         }

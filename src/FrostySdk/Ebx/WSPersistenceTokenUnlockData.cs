@@ -98,11 +98,11 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Unlock.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Unlock.GetHashCode();
                 // Uses the list's reference hash, matching the reference comparison in Equals.
-                hash = hash * 16777619 ^ CraftingInfo.GetHashCode();
-                hash = hash * 16777619 ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CraftingInfo.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
                 return hash;
             }
         }

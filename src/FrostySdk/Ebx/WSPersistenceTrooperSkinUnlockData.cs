@@ -136,13 +136,13 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ TrooperSkin.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ TrooperSkin.GetHashCode();
                 // Hashes the list reference, not its contents, in line with Equals.
-                hash = hash * 16777619 ^ CraftingInfo.GetHashCode();
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ CharacterClass.GetHashCode();
-                hash = hash * 16777619 ^ CatalogTags.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CraftingInfo.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CharacterClass.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CatalogTags.GetHashCode();
                 return hash;
             }
         }

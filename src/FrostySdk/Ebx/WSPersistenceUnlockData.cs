@@ -91,13 +91,13 @@ namespace FrostySdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, then multiply by the prime and XOR in
             // each field, letting signed overflow wrap.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.Unlock.GetHashCode();
-            hash = hash * 16777619 ^ this.CraftingInfo.GetHashCode();
-            hash = hash * 16777619 ^ this.Name.GetHashCode();
-            hash = hash * 16777619 ^ this.CharacterClass.GetHashCode();
-            hash = hash * 16777619 ^ this.CatalogTags.GetHashCode();
-            hash = hash * 16777619 ^ this.quantityLimit.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Unlock.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.CraftingInfo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Name.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.CharacterClass.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.CatalogTags.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.quantityLimit.GetHashCode();
             return hash;
         }
     }

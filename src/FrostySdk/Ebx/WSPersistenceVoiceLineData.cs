@@ -69,11 +69,11 @@ namespace FrostySdk.Ebx
         {
             // Same wrapping multiply-then-XOR hash as the unlock entry, taken over the four
             // compared fields.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.VoiceLine.GetHashCode();
-            hash = hash * 16777619 ^ this.CraftingInfo.GetHashCode();
-            hash = hash * 16777619 ^ this.Name.GetHashCode();
-            hash = hash * 16777619 ^ this.CharacterClass.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.VoiceLine.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.CraftingInfo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Name.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.CharacterClass.GetHashCode();
             return hash;
         }
     }

@@ -164,17 +164,17 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash order follows Equals and declaration order. Reordering it changes stored
 			// hash values.
-			hash = (hash * 16777619) ^ RifleTroopers.GetHashCode();
-			hash = (hash * 16777619) ^ OfficerTroopers.GetHashCode();
-			hash = (hash * 16777619) ^ ScoutTroopers.GetHashCode();
-			hash = (hash * 16777619) ^ HeavyTroopers.GetHashCode();
-			hash = (hash * 16777619) ^ RocketTroopers.GetHashCode();
-			hash = (hash * 16777619) ^ FlameTroopers.GetHashCode();
-			hash = (hash * 16777619) ^ SquadSizeOverride.GetHashCode();
-			return (hash * 16777619) ^ TimeOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RifleTroopers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OfficerTroopers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScoutTroopers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HeavyTroopers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RocketTroopers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FlameTroopers.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SquadSizeOverride.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TimeOffset.GetHashCode();
 		}
 	}
 

@@ -58,9 +58,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style hash: the offset basis is multiplied by the prime and XORed with each
 			// index in turn, so swapping start and end usually changes the hash.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ StartVertexIndex.GetHashCode();
-			return (hash * 16777619) ^ EndVertexIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ StartVertexIndex.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ EndVertexIndex.GetHashCode();
 		}
 
 		public WSTIndexPair()

@@ -129,16 +129,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811C9DC5);
+			int hash = FNV1Hash.Init;
 			// Fields are hashed in declaration order; reordering these lines changes the hash but
 			// not equality.
-			hash = (hash * 16777619) ^ ThrottleChannel.GetHashCode();
-			hash = (hash * 16777619) ^ StrafeChannel.GetHashCode();
-			hash = (hash * 16777619) ^ Offset.GetHashCode();
-			hash = (hash * 16777619) ^ MovementYawChannel.GetHashCode();
-			hash = (hash * 16777619) ^ ThrottleConstantAddition.GetHashCode();
-			hash = (hash * 16777619) ^ StrafeConstantAddition.GetHashCode();
-			hash = (hash * 16777619) ^ RequireInputForUsingMovementYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ThrottleChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StrafeChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MovementYawChannel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ThrottleConstantAddition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StrafeConstantAddition.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RequireInputForUsingMovementYaw.GetHashCode();
 			return hash;
 		}
 

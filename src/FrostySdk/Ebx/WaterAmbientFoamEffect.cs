@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811C9DC5); const int prime = 0x1000193;
+			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
 			// Hashes the list reference rather than its items, which matches how Equals compares
 			// Emitters.
 			hash = unchecked((hash * prime) ^ Emitters.GetHashCode());

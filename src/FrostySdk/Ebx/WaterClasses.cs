@@ -364,30 +364,30 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The member order here must stay fixed. Swapping two lines changes every hash value
 			// already computed.
-			hash = (hash * 16777619) ^ Shader.GetHashCode();
-			hash = (hash * 16777619) ^ ShaderLowDetail.GetHashCode();
-			hash = (hash * 16777619) ^ Effects.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveFoamSplatTexture.GetHashCode();
-			hash = (hash * 16777619) ^ CullingAabbs.GetHashCode();
-			hash = (hash * 16777619) ^ LowDetailDistance.GetHashCode();
-			hash = (hash * 16777619) ^ ProjectorElevation.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveFoamHalfLife.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveFoamTargetScale.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveFoamSplatInterval.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveWaveDisturbanceScale.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ ClipInfo.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveFoamEnable.GetHashCode();
-			hash = (hash * 16777619) ^ InteractiveWavesEnable.GetHashCode();
-			hash = (hash * 16777619) ^ TerrainVirtualTextureAccessEnable.GetHashCode();
-			hash = (hash * 16777619) ^ CoarseSimulation.GetHashCode();
-			hash = (hash * 16777619) ^ DetailSimulation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Shader.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShaderLowDetail.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Effects.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveFoamSplatTexture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CullingAabbs.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LowDetailDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProjectorElevation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveFoamHalfLife.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveFoamTargetScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveFoamSplatInterval.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveWaveDisturbanceScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClipInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveFoamEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InteractiveWavesEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TerrainVirtualTextureAccessEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CoarseSimulation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DetailSimulation.GetHashCode();
 			// The final step is folded into the return rather than assigned to hash, so
 			// TransformSpace is mixed in exactly once.
-			return (hash * 16777619) ^ TransformSpace.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 		}
 	}
 
@@ -426,10 +426,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// With one member the hash is (-2128831035 * 16777619) ^ Transform hash, wrapped to 32
 			// bits.
-			return (hash * 16777619) ^ Transform.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
 		}
 	}
 
@@ -506,11 +506,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Radius.GetHashCode();
-			hash = (hash * 16777619) ^ Amplitude.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Amplitude.GetHashCode();
 			// FieldFlagChanged0 is mixed in last, matching its place at the end of Equals.
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -581,9 +581,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			return (hash * 16777619) ^ TransformSpace.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 		}
 	}
 }

@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)0x811C9DC5); const int prime = 0x1000193;
+			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
 			hash = unchecked((hash * prime) ^ MaxSimulationCount.GetHashCode());
 			hash = unchecked((hash * prime) ^ MaxVisibleWaterSurfaceCount.GetHashCode());
 			hash = unchecked((hash * prime) ^ RenderGridWidth.GetHashCode());

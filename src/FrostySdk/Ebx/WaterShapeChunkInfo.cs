@@ -61,15 +61,15 @@ namespace FrostySdk.Ebx
         {
             // These are the FNV offset basis and prime. Multiplication wraps in the unchecked
             // default context, so overflow is expected and is never an error.
-            int hash = unchecked((int)(2166136261));
+            int hash = FNV1Hash.Init;
             // The fields are folded in declaration order, so reordering these lines changes every
             // stored hash value.
-            hash = ((hash * 16777619) ^ (WaterShapeDataGuid.GetHashCode()));
-            hash = ((hash * 16777619) ^ (Area.GetHashCode()));
-            hash = ((hash * 16777619) ^ (Width.GetHashCode()));
-            hash = ((hash * 16777619) ^ (Height.GetHashCode()));
-            hash = ((hash * 16777619) ^ (ChunkId.GetHashCode()));
-            hash = ((hash * 16777619) ^ (ChunkSize.GetHashCode()));
+            hash = ((hash * FNV1Hash.Prime) ^ (WaterShapeDataGuid.GetHashCode()));
+            hash = ((hash * FNV1Hash.Prime) ^ (Area.GetHashCode()));
+            hash = ((hash * FNV1Hash.Prime) ^ (Width.GetHashCode()));
+            hash = ((hash * FNV1Hash.Prime) ^ (Height.GetHashCode()));
+            hash = ((hash * FNV1Hash.Prime) ^ (ChunkId.GetHashCode()));
+            hash = ((hash * FNV1Hash.Prime) ^ (ChunkSize.GetHashCode()));
             return hash;
         }
         protected System.Guid _WaterShapeDataGuid;

@@ -54,10 +54,10 @@ public class WaterSimulationDynamicState
 	{
 		// FNV-style mixing: start from the offset basis, multiply by the prime and XOR each field
 		// hash; unchecked int arithmetic wraps on overflow.
-		int hash = unchecked((int)2166136261u);
-		hash = (hash * 16777619) ^ Choppiness.GetHashCode();
-		hash = (hash * 16777619) ^ Enable.GetHashCode();
-		return (hash * 16777619) ^ EnableFoam.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ Choppiness.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ EnableFoam.GetHashCode();
 	}
 }
 }

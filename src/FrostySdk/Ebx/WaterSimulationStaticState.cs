@@ -138,19 +138,19 @@ public class WaterSimulationStaticState
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
-			hash = (hash * 16777619) ^ WindDistribution.GetHashCode();
-			hash = (hash * 16777619) ^ Resolution.GetHashCode();
-			hash = (hash * 16777619) ^ TileDimension.GetHashCode();
-			hash = (hash * 16777619) ^ WaveAmplitude.GetHashCode();
-			hash = (hash * 16777619) ^ WindSpeed.GetHashCode();
-			hash = (hash * 16777619) ^ WindAngle.GetHashCode();
-			hash = (hash * 16777619) ^ LowPassFilter.GetHashCode();
-			hash = (hash * 16777619) ^ HighPassFilter.GetHashCode();
-			hash = (hash * 16777619) ^ FoamHalfLife.GetHashCode();
-			hash = (hash * 16777619) ^ FoamThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ FoamMaxValue.GetHashCode();
-			return (hash * 16777619) ^ PhysicsSimulationEnabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ WindDistribution.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Resolution.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TileDimension.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WaveAmplitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LowPassFilter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HighPassFilter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FoamHalfLife.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FoamThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FoamMaxValue.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ PhysicsSimulationEnabled.GetHashCode();
 		}
 }
 }

@@ -37,9 +37,9 @@ public class WayPointList
 
 	public override int GetHashCode()
 	{
-		int hash = unchecked((int)2166136261u);
+		int hash = FNV1Hash.Init;
 		// Uses the list's own hash, which follows the same reference identity as Equals.
-		return (hash * 16777619) ^ WayPoints.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ WayPoints.GetHashCode();
 	}
 }
 }

@@ -97,11 +97,11 @@ namespace FrostySdk.Ebx
 			// The constants are the 32-bit FNV offset basis (2166136261 read as a signed int) and
 			// the FNV prime. The four list hashes are folded in field order, and multiplication
 			// wraps on overflow in the default unchecked context.
-			var hash = -2128831035;
+			var hash = FNV1Hash.Init;
 			// If any list has been set to null through its setter, this line throws a
 			// NullReferenceException. Equals does not throw in that case.
-			hash = (hash * 16777619 ^ _BlockingZoomChannels.GetHashCode()) * 16777619 ^ _BlockingFiringChannels.GetHashCode();
-			hash = (hash * 16777619 ^ _BlockingReloadChannels.GetHashCode()) * 16777619 ^ _StayInDeployChannels.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ _BlockingZoomChannels.GetHashCode()) * FNV1Hash.Prime ^ _BlockingFiringChannels.GetHashCode();
+			hash = (hash * FNV1Hash.Prime ^ _BlockingReloadChannels.GetHashCode()) * FNV1Hash.Prime ^ _StayInDeployChannels.GetHashCode();
 			return hash;
 		}
 

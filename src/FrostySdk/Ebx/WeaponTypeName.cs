@@ -47,12 +47,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, then multiply by 16777619 and xor
 			// each field hash in declaration order; int overflow wraps silently.
-			int result = -2128831035;
-			result = (result * 16777619) ^ RangedWeaponType.GetHashCode();
-			result = (result * 16777619) ^ TypeName.GetHashCode();
-			result = (result * 16777619) ^ NotificationTypeName.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ RangedWeaponType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ TypeName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ NotificationTypeName.GetHashCode();
 			// ShelfDataID is never assigned a default, so this call needs it set before hashing.
-			result = (result * 16777619) ^ ShelfDataID.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ShelfDataID.GetHashCode();
 			return result;
 		}
 		

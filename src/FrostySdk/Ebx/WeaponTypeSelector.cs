@@ -31,12 +31,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ Pistols.GetHashCode();
-			hash = hash * 16777619 ^ AssaultRifles.GetHashCode();
-			hash = hash * 16777619 ^ Shotguns.GetHashCode();
-			hash = hash * 16777619 ^ SniperRifles.GetHashCode();
-			return hash * 16777619 ^ MeleeWeapons.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Pistols.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AssaultRifles.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Shotguns.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SniperRifles.GetHashCode();
+			return hash * FNV1Hash.Prime ^ MeleeWeapons.GetHashCode();
 		}
 
 		/// <summary>

@@ -412,8 +412,8 @@ namespace FrostySdk.Ebx
         {
             // These are the 32-bit FNV offset basis and prime; each field is folded in by
             // multiplying and then XOR-ing, so the order of the three steps changes the result.
-            const int offset = unchecked((int)2166136261);
-            const int prime = 16777619;
+            const int offset = FNV1Hash.Init;
+            const int prime = FNV1Hash.Prime;
 
             // The multiplications are meant to wrap on overflow, so this depends on the default
             // unchecked integer context; a checked build would throw here.

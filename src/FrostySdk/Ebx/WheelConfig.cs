@@ -65,13 +65,13 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ (InitialPosition.GetHashCode());
-			hash = (hash * 16777619) ^ (FrictionConfig.GetHashCode());
-			hash = (hash * 16777619) ^ (CollisionMaterialPair.GetHashCode());
-			hash = (hash * 16777619) ^ (Radius.GetHashCode());
-			hash = (hash * 16777619) ^ (Inertia.GetHashCode());
-			hash = (hash * 16777619) ^ (Resistance.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ (InitialPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (FrictionConfig.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (CollisionMaterialPair.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Radius.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Inertia.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Resistance.GetHashCode());
 			return hash;
 		}
 	}

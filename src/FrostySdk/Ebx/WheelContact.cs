@@ -56,12 +56,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ (Normal.GetHashCode());
-			hash = (hash * 16777619) ^ (Position.GetHashCode());
-			hash = (hash * 16777619) ^ (Material.GetHashCode());
-			hash = (hash * 16777619) ^ (HasContact.GetHashCode());
-			hash = (hash * 16777619) ^ (HasVehicleContact.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ (Normal.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Position.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Material.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (HasContact.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (HasVehicleContact.GetHashCode());
 			return hash;
 		}
 	}

@@ -113,27 +113,27 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The field order here must match Equals so that equal objects produce the same hash.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// float.GetHashCode hashes the bit pattern, so 0.0 and -0.0 can hash differently even
 			// though Equals treats them as equal.
-			hash = (hash * 16777619) ^ (TotalLongitudinalFrictionScale.GetHashCode());
-			hash = (hash * 16777619) ^ (TotalLateralFrictionScale.GetHashCode());
-			hash = (hash * 16777619) ^ (LongitudinalSlipFactor.GetHashCode());
-			hash = (hash * 16777619) ^ (LateralSlipFactor.GetHashCode());
-			hash = (hash * 16777619) ^ (SideSlipAngleMaxSlipCondition.GetHashCode());
-			hash = (hash * 16777619) ^ (AngularVelocityMinSlipCondition.GetHashCode());
-			hash = (hash * 16777619) ^ (WheelVelocityXMinSlipCondition.GetHashCode());
-			hash = (hash * 16777619) ^ (WheelSlipRatioMaxSlipCondition.GetHashCode());
-			hash = (hash * 16777619) ^ (LongitudinalFrictionForceMaxFactor.GetHashCode());
-			hash = (hash * 16777619) ^ (LateralFrictionForceMaxFactor.GetHashCode());
-			hash = (hash * 16777619) ^ (WheelFrictionLattitudeBrakeScale.GetHashCode());
-			hash = (hash * 16777619) ^ (LateralPosK.GetHashCode());
-			hash = (hash * 16777619) ^ (LateralNegK.GetHashCode());
-			hash = (hash * 16777619) ^ (LongitudinalPosK.GetHashCode());
-			hash = (hash * 16777619) ^ (LongitudinalNegK.GetHashCode());
-			hash = (hash * 16777619) ^ (BrakingLongitudinalMultiplier.GetHashCode());
-			hash = (hash * 16777619) ^ (BrakingLateralMultiplier.GetHashCode());
-			hash = (hash * 16777619) ^ (FrictionTorqueMultiplier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (TotalLongitudinalFrictionScale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (TotalLateralFrictionScale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LongitudinalSlipFactor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LateralSlipFactor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (SideSlipAngleMaxSlipCondition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (AngularVelocityMinSlipCondition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (WheelVelocityXMinSlipCondition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (WheelSlipRatioMaxSlipCondition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LongitudinalFrictionForceMaxFactor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LateralFrictionForceMaxFactor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (WheelFrictionLattitudeBrakeScale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LateralPosK.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LateralNegK.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LongitudinalPosK.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LongitudinalNegK.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (BrakingLongitudinalMultiplier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (BrakingLateralMultiplier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (FrictionTorqueMultiplier.GetHashCode());
 			return hash;
 		}
 	}

@@ -95,17 +95,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
 
             // Multiplication is meant to wrap on overflow, so unchecked keeps it from throwing in
             // checked builds.
             unchecked
             {
-                hash = (hash * 16777619) ^ Temperature.GetHashCode();
-                hash = (hash * 16777619) ^ Tint.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ Enable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Temperature.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Tint.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
             }
 
             return hash;

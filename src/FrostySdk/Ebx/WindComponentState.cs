@@ -166,23 +166,23 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
 
             // Lets the 32-bit multiply wrap instead of throwing when overflow checking is on.
             unchecked
             {
-                hash = (hash * 16777619) ^ WindDirection.GetHashCode();
-                hash = (hash * 16777619) ^ WindOscillationAmplitude.GetHashCode();
-                hash = (hash * 16777619) ^ WindMicroVariationMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ WindVariationMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ WindDirectionVariationMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ TurbulenceScale.GetHashCode();
-                hash = (hash * 16777619) ^ TurbulenceMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ WindStrength.GetHashCode();
-                hash = (hash * 16777619) ^ WindVariationRateMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ WindOscillationFrequency.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindDirection.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindOscillationAmplitude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindMicroVariationMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindVariationMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindDirectionVariationMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TurbulenceScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TurbulenceMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindStrength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindVariationRateMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindOscillationFrequency.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
 
             return hash;

@@ -110,17 +110,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
 
             unchecked
             {
-                hash = (hash * 16777619) ^ FilterState.GetHashCode();
-                hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-                hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousWindowType.GetHashCode();
-                hash = (hash * 16777619) ^ NormalizedBandwidth.GetHashCode();
-                hash = (hash * 16777619) ^ NormalizedCenterFrequency.GetHashCode();
-                hash = (hash * 16777619) ^ WindowType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FilterState.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousWindowType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NormalizedBandwidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NormalizedCenterFrequency.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WindowType.GetHashCode();
             }
 
             return hash;

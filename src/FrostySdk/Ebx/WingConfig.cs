@@ -87,19 +87,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ (LocalTransform.GetHashCode());
-			hash = (hash * 16777619) ^ (Lift.GetHashCode());
-			hash = (hash * 16777619) ^ (LiftCoefficient.GetHashCode());
-			hash = (hash * 16777619) ^ (BaseAngleOfAttack.GetHashCode());
-			hash = (hash * 16777619) ^ (AngularVelocityLiftModifier.GetHashCode());
-			hash = (hash * 16777619) ^ (Drag.GetHashCode());
-			hash = (hash * 16777619) ^ (DragCoefficient.GetHashCode());
-			hash = (hash * 16777619) ^ (FlapLift.GetHashCode());
-			hash = (hash * 16777619) ^ (FlapDrag.GetHashCode());
-			hash = (hash * 16777619) ^ (FlapTurnSpeed.GetHashCode());
-			hash = (hash * 16777619) ^ (MaxFlapAngleScaleFactor.GetHashCode());
-			hash = (hash * 16777619) ^ (RotationModifier.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ (LocalTransform.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Lift.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (LiftCoefficient.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (BaseAngleOfAttack.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (AngularVelocityLiftModifier.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (Drag.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (DragCoefficient.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (FlapLift.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (FlapDrag.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (FlapTurnSpeed.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (MaxFlapAngleScaleFactor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime) ^ (RotationModifier.GetHashCode());
 			return hash;
 		}
 	}

@@ -112,12 +112,12 @@ namespace FrostySdk.Ebx
 		{
 			// This is an FNV-style mix: start at the offset basis and, for each field, multiply by
 			// the prime and XOR in the field's hash. Field order changes the result.
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ this.ArcOffset.GetHashCode();
-			hash = hash * 16777619 ^ this.ArcAngle.GetHashCode();
-			hash = hash * 16777619 ^ this.AngleInputChannel.GetHashCode();
-			hash = hash * 16777619 ^ this.WithinAngleArcChannel.GetHashCode();
-			return hash * 16777619 ^ this.InvertTest.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.ArcOffset.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.ArcAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.AngleInputChannel.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.WithinAngleArcChannel.GetHashCode();
+			return hash * FNV1Hash.Prime ^ this.InvertTest.GetHashCode();
 		}
 	}
 }

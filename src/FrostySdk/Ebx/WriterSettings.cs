@@ -84,8 +84,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = ((((hash * 16777619) ^ Params.GetHashCode()) * 16777619) ^ Id.GetHashCode()) * 16777619 ^ Class.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = ((((hash * FNV1Hash.Prime) ^ Params.GetHashCode()) * FNV1Hash.Prime) ^ Id.GetHashCode()) * FNV1Hash.Prime ^ Class.GetHashCode();
 			return hash;
 		}
 	}

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// The hash is one FNV step over CompletionValue.
-			int hash = -2128831035;
-			return (hash * 16777619) ^ CompletionValue.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ CompletionValue.GetHashCode();
 		}
 	}
 }

@@ -78,10 +78,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ current.GetHashCode();
-			hash = hash * 16777619 ^ last.GetHashCode();
-			return hash * 16777619 ^ next.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ current.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ last.GetHashCode();
+			return hash * FNV1Hash.Prime ^ next.GetHashCode();
 		}
 	}
 }

@@ -119,11 +119,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ PartialZPassEnabled.GetHashCode();
-				hash = (hash * 16777619) ^ CacheDepthForZBufferNodeEnabled.GetHashCode();
-				return (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PartialZPassEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CacheDepthForZBufferNodeEnabled.GetHashCode();
+				return (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 			}
 		}
 	}

@@ -332,32 +332,32 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Each step mixes in one property's hash. For example, hash = (-2128831035 * 16777619)
 			// ^ h, with the product wrapping to 32 bits.
-			hash = (hash * 16777619 ^ this.WantedPos.GetHashCode());
-			hash = (hash * 16777619 ^ this.ThreatPosition.GetHashCode());
-			hash = (hash * 16777619 ^ this.SideStepDesiredPosition.GetHashCode());
-			hash = (hash * 16777619 ^ this.CoverType.GetHashCode());
-			hash = (hash * 16777619 ^ this.CoverPose.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.WantedPos.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ThreatPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SideStepDesiredPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.CoverType.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.CoverPose.GetHashCode());
 			// float.GetHashCode gives 0.0 and -0.0 different hashes even though == treats them as
 			// equal, so two records that are Equal here can still hash differently.
-			hash = (hash * 16777619 ^ this.WaitTime.GetHashCode());
-			hash = (hash * 16777619 ^ this.WorldAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.PeekOut.GetHashCode());
-			hash = (hash * 16777619 ^ this.IdleBehavior.GetHashCode());
-			hash = (hash * 16777619 ^ this.ExitPose.GetHashCode());
-			hash = (hash * 16777619 ^ this.OffsetLength.GetHashCode());
-			hash = (hash * 16777619 ^ this.EnterStrategy.GetHashCode());
-			hash = (hash * 16777619 ^ this.ExitAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.DistanceToNextWaypoint.GetHashCode());
-			hash = (hash * 16777619 ^ this.AlignOffsetAlong.GetHashCode());
-			hash = (hash * 16777619 ^ this.AlignOffsetPerpendicular.GetHashCode());
-			hash = (hash * 16777619 ^ this.PrepareFireType.GetHashCode());
-			hash = (hash * 16777619 ^ this.SideStepDirection.GetHashCode());
-			hash = (hash * 16777619 ^ this.SideStepDesiredAngle.GetHashCode());
-			hash = (hash * 16777619 ^ this.ForceExitCover.GetHashCode());
-			hash = (hash * 16777619 ^ this.UseClientPosition.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.WaitTime.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.WorldAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.PeekOut.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IdleBehavior.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ExitPose.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OffsetLength.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.EnterStrategy.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ExitAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DistanceToNextWaypoint.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AlignOffsetAlong.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AlignOffsetPerpendicular.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.PrepareFireType.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SideStepDirection.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SideStepDesiredAngle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ForceExitCover.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UseClientPosition.GetHashCode());
 			return hash;
 		}
 

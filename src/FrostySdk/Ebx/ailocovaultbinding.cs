@@ -146,15 +146,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.TriggerVault.GetHashCode());
-			hash = (hash * 16777619 ^ this.EnterHeight.GetHashCode());
-			hash = (hash * 16777619 ^ this.ExitHeight.GetHashCode());
-			hash = (hash * 16777619 ^ this.IsVaulting.GetHashCode());
-			hash = (hash * 16777619 ^ this.DistanceBeforeVault.GetHashCode());
-			hash = (hash * 16777619 ^ this.LengthOfVaultableObject.GetHashCode());
-			hash = (hash * 16777619 ^ this.DistanceAfterVault.GetHashCode());
-			hash = (hash * 16777619 ^ this.VaultType.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.TriggerVault.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.EnterHeight.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ExitHeight.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.IsVaulting.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DistanceBeforeVault.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.LengthOfVaultableObject.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.DistanceAfterVault.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.VaultType.GetHashCode());
 			return hash;
 		}
 

@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 			// Starts from a fixed seed. Each field multiplies the running value by the prime, then
 			// XORs in the field hash.
 			uint hash = 2166136261u;
-			hash = (hash * 16777619) ^ (uint)Channel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ (uint)Channel.GetHashCode();
 			return (int)hash;
 		}
 	}

@@ -365,35 +365,35 @@ namespace FrostySdk.Ebx
 			{
 				// This is the 32-bit FNV offset basis. Cast to int it reads as -2128831035,
 				// because the value is above int.MaxValue.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Example step: (-2128831035 * 16777619) wraps modulo 2^32, and the result is then
 				// XORed with this field's hash.
-				hash = (hash * 16777619) ^ NetworkInfo.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceObjectSubVariation.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceTerrainShaderNodesEnable.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceRadiosityTypeOverride.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceObjectVariation.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceRenderingOverrides.GetHashCode();
-				hash = (hash * 16777619) ^ MeshAsset.GetHashCode();
-				hash = (hash * 16777619) ^ InstancePhysicsDisabled.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceTransforms.GetHashCode();
-				hash = (hash * 16777619) ^ PartMaterials.GetHashCode();
-				hash = (hash * 16777619) ^ Visible.GetHashCode();
-				hash = (hash * 16777619) ^ PhysicsPartInfos.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceEnabled.GetHashCode();
-				hash = (hash * 16777619) ^ MemberType.GetHashCode();
-				hash = (hash * 16777619) ^ NetworkIdRange.GetHashCode();
-				hash = (hash * 16777619) ^ PhysicsPartRange.GetHashCode();
-				hash = (hash * 16777619) ^ NetworkIdCountPerInstance.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceCount.GetHashCode();
-				hash = (hash * 16777619) ^ PartComponentCount.GetHashCode();
-				hash = (hash * 16777619) ^ MeshId.GetHashCode();
-				hash = (hash * 16777619) ^ HealthStateEntityManagerId.GetHashCode();
-				hash = (hash * 16777619) ^ PhysicsPartCountPerInstance.GetHashCode();
-				hash = (hash * 16777619) ^ LightmapUseThinEdgeBiasing.GetHashCode();
-				hash = (hash * 16777619) ^ LightmapReceiveShadow.GetHashCode();
-				hash = (hash * 16777619) ^ LightmapCastShadow.GetHashCode();
-				hash = (hash * 16777619) ^ HasPartLinks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NetworkInfo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceObjectSubVariation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceTerrainShaderNodesEnable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceRadiosityTypeOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceObjectVariation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceRenderingOverrides.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MeshAsset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstancePhysicsDisabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceTransforms.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PartMaterials.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PhysicsPartInfos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MemberType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NetworkIdRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PhysicsPartRange.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NetworkIdCountPerInstance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PartComponentCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MeshId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HealthStateEntityManagerId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PhysicsPartCountPerInstance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LightmapUseThinEdgeBiasing.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LightmapReceiveShadow.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LightmapCastShadow.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HasPartLinks.GetHashCode();
 				return hash;
 			}
 		}

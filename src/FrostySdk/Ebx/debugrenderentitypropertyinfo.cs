@@ -44,9 +44,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style seed and prime. Each field multiplies the running value and then XORs it
 			// in. The arithmetic wraps on overflow rather than throwing.
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ PropertyName.GetHashCode();
-			hashCode = hashCode * 16777619 ^ PropertyType.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ PropertyName.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ PropertyType.GetHashCode();
 			return hashCode;
 		}
 	}

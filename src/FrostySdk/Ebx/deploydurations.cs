@@ -48,10 +48,10 @@ namespace FrostySdk.Ebx
 		{
 			// The same FNV-style mixing as the other value structs. The arithmetic wraps on
 			// overflow.
-			int hashCode = -2128831035;
-			hashCode = hashCode * 16777619 ^ BigMap.GetHashCode();
-			hashCode = hashCode * 16777619 ^ Parrot.GetHashCode();
-			hashCode = hashCode * 16777619 ^ PreRound.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			hashCode = hashCode * FNV1Hash.Prime ^ BigMap.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ Parrot.GetHashCode();
+			hashCode = hashCode * FNV1Hash.Prime ^ PreRound.GetHashCode();
 			return hashCode;
 		}
 	}

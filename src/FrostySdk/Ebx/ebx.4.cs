@@ -593,12 +593,12 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The seed and multiplier are the 32-bit FNV-1a offset basis and prime. The multiply
             // runs unchecked by default in C#, so it wraps on overflow instead of throwing.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // The hash comes from the list object's own hash, so it matches the reference equality
             // above. Adding or removing points leaves the hash unchanged, but replacing the Points
             // list with a new one changes it, which matters if an envelope sits in a hash set or
             // dictionary key.
-            hash = hash * 16777619 ^ Points.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Points.GetHashCode();
             return hash;
         }
         protected System.Collections.Generic.List<BWAudioEnvelopePoint> _Points = new System.Collections.Generic.List<BWAudioEnvelopePoint>();
@@ -767,14 +767,14 @@ namespace FrostySdk.Ebx {
         }
 
         public override int GetHashCode() {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Point is hashed by value, as Equals compares it by value.
-            hash = hash * 16777619 ^ Point.GetHashCode();
-            hash = hash * 16777619 ^ LineType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Point.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LineType.GetHashCode();
             // Equality uses float ==, so NaN curve scales never match, while 0.0 and -0.0 compare
             // equal even though their hashes may differ.
-            hash = hash * 16777619 ^ CurveScale.GetHashCode();
-            hash = hash * 16777619 ^ IsRegionBoundary.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CurveScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ IsRegionBoundary.GetHashCode();
             return hash;
         }
     }

@@ -122,12 +122,12 @@ namespace FrostySdk.Ebx
 			// Hash uses the 32-bit FNV constants (offset basis as a signed int, prime 16777619)
 			// and folds fields in Equals order; the multiply wraps on overflow in the default
 			// unchecked context rather than throwing.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// IconPath is a CString field initialised with default(CString), so this call works on
 			// the default value as well as on a set path.
-			hash = (hash * 16777619) ^ IconPath.GetHashCode();
-			hash = (hash * 16777619) ^ Position.GetHashCode();
-			return (hash * 16777619) ^ ScreenOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IconPath.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ScreenOffset.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -678,9 +678,9 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style fold as the other value records: start at the offset basis, then for
 			// each field multiply by 16777619 and XOR its hash, Input first and SpeedRatio second.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Input.GetHashCode();
-			return (hash * 16777619) ^ SpeedRatio.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Input.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ SpeedRatio.GetHashCode();
 		}
 	}
 	[EbxClassMeta(53, 4, 8, "ContactCamera")]

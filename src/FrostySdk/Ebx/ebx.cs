@@ -470,13 +470,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// FNV-1a style seeding: the offset basis is multiplied by the prime and then XORed
 			// with each field's hash, in the order Name then UiSfxId. Equal objects under Equals
 			// compare exactly these two fields, so both must feed the hash; the arithmetic wraps
 			// silently on overflow in the default unchecked context.
-			hash = hash * 16777619 ^ Name.GetHashCode();
-			return hash * 16777619 ^ UiSfxId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			return hash * FNV1Hash.Prime ^ UiSfxId.GetHashCode();
 		}
 	}
 

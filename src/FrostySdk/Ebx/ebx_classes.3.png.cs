@@ -59,11 +59,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ shaderParms.GetHashCode();
-			hash = (hash * 16777619) ^ Mesh.GetHashCode();
-			hash = (hash * 16777619) ^ Behavior.GetHashCode();
-			return (hash * 16777619) ^ NumMeshes.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ shaderParms.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Behavior.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ NumMeshes.GetHashCode();
 		}
 	}
 }

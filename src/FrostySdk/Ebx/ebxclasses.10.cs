@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L ^ (long)this.Translation.GetHashCode());
 			hash = (int)((long)hash * 16777619L ^ (long)this.Scale.GetHashCode());
 			return (int)((long)hash * 16777619L ^ (long)this.QuatValue.GetHashCode());
@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
 			return (int)((long)hash * 16777619L ^ (long)this.StadiumCanRainValue.GetHashCode());
 		}
@@ -462,7 +462,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
 			return (int)((long)hash * 16777619L ^ (long)this.StadiumCanSnowValue.GetHashCode());
 		}
@@ -720,7 +720,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
 			return (int)((long)hash * 16777619L ^ (long)this.StadiumFieldType.GetHashCode());
 		}

@@ -664,15 +664,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			// The multiplications are expected to wrap past int range. Unchecked keeps that wrap
 			// from throwing even in a checked build.
 			unchecked
 			{
 				// Calls GetHashCode on Item directly, so it relies on Item being a value that can
 				// always be asked for a hash.
-				result = result * 16777619 ^ Item.GetHashCode();
-				result = result * 16777619 ^ ItemCountFlag.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Item.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ItemCountFlag.GetHashCode();
 
 			}
 			return result;
@@ -750,11 +750,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = result * 16777619 ^ MainItemHash.GetHashCode();
-				result = result * 16777619 ^ ExtraItemHash.GetHashCode();
+				result = result * FNV1Hash.Prime ^ MainItemHash.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ExtraItemHash.GetHashCode();
 
 			}
 			return result;
@@ -819,10 +819,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = result * 16777619 ^ TierNames.GetHashCode();
+				result = result * FNV1Hash.Prime ^ TierNames.GetHashCode();
 
 			}
 			return result;

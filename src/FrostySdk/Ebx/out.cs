@@ -363,13 +363,13 @@ namespace FrostySdk.Ebx {
             unchecked {
                 // Seed and multiplier are the 32-bit FNV offset basis and prime; each flag is
                 // folded in with multiply-then-xor, so equal masks give equal hashes.
-                int hashCode = -2128831035;
+                int hashCode = FNV1Hash.Init;
                 // Order matters: swapping two of these lines changes the hash of every mask with
                 // those two flags different, though Equals is unaffected.
-                hashCode = hashCode * 16777619 ^ this.StaticGeometry.GetHashCode();
-                hashCode = hashCode * 16777619 ^ this.EnemySoldiers.GetHashCode();
-                hashCode = hashCode * 16777619 ^ this.FriendlySoldiers.GetHashCode();
-                hashCode = hashCode * 16777619 ^ this.Bangers.GetHashCode();
+                hashCode = hashCode * FNV1Hash.Prime ^ this.StaticGeometry.GetHashCode();
+                hashCode = hashCode * FNV1Hash.Prime ^ this.EnemySoldiers.GetHashCode();
+                hashCode = hashCode * FNV1Hash.Prime ^ this.FriendlySoldiers.GetHashCode();
+                hashCode = hashCode * FNV1Hash.Prime ^ this.Bangers.GetHashCode();
                 return hashCode;
             }
         }

@@ -169,9 +169,9 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-style mixing: start from the 32-bit offset basis and multiply by the FNV prime
 			// before each xor. Overflow wraps silently in the default unchecked context.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _Position.GetHashCode();
-			return (hash * 16777619) ^ _Normal.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _Position.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _Normal.GetHashCode();
 		}
 	}
 
@@ -714,10 +714,10 @@ namespace FrostySdk.Ebx
 		{
 			// Same FNV-style combination as PhysicsQueryData, applied in field order; swapping
 			// Default and InOneLife changes the result.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ _Default.GetHashCode();
-			hash = (hash * 16777619) ^ _InOneLife.GetHashCode();
-			return (hash * 16777619) ^ _InOneRound.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ _Default.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _InOneLife.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ _InOneRound.GetHashCode();
 		}
 	}
 }

@@ -58,13 +58,13 @@ namespace FrostySdk.Ebx
 			// The starting value is the 32-bit FNV offset basis written as a signed int. Each step
 			// multiplies by the FNV prime 16777619 and then XORs in the next field. In the default
 			// unchecked context the multiply wraps on overflow and does not throw.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The mixing order follows the order of the Equals checks. Reordering these lines
 			// changes every stored hash value, even though Equals is unaffected.
-			hash = (hash * 16777619) ^ Vertices.GetHashCode();
-			hash = (hash * 16777619) ^ NonPremultipliedColors.GetHashCode();
-			hash = (hash * 16777619) ^ Indices.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Vertices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColors.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Indices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 
@@ -98,9 +98,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.ShaderProgram.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.ShaderProgram.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 
@@ -173,16 +173,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Texture is hashed last even though its FieldIndex is 0. Only the order of these
 			// lines decides the result.
-			hash = (hash * 16777619) ^ NonPremultipliedColor.GetHashCode();
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ UvRect.GetHashCode();
-			hash = (hash * 16777619) ^ this.ShaderProgram.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-			hash = (hash * 16777619) ^ Texture.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UvRect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ShaderProgram.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
 			return hash;
 		}
 
@@ -215,10 +215,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// This hashes the CString itself, not the converted string that Equals compares.
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 
@@ -253,9 +253,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Rect.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 
@@ -362,20 +362,20 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The hash order follows the declaration order, not the FieldIndex order.
-			hash = (hash * 16777619) ^ UvRect.GetHashCode();
-			hash = (hash * 16777619) ^ SliceLeft.GetHashCode();
-			hash = (hash * 16777619) ^ PaddingRight.GetHashCode();
-			hash = (hash * 16777619) ^ PaddingTop.GetHashCode();
-			hash = (hash * 16777619) ^ SliceBottom.GetHashCode();
-			hash = (hash * 16777619) ^ SliceTop.GetHashCode();
-			hash = (hash * 16777619) ^ SliceRight.GetHashCode();
-			hash = (hash * 16777619) ^ PaddingLeft.GetHashCode();
-			hash = (hash * 16777619) ^ PaddingBottom.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FillCenter.GetHashCode();
-			hash = (hash * 16777619) ^ TextureHandle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UvRect.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SliceLeft.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PaddingRight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PaddingTop.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SliceBottom.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SliceTop.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SliceRight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PaddingLeft.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PaddingBottom.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillCenter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TextureHandle.GetHashCode();
 			return hash;
 		}
 
@@ -422,14 +422,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// Together with the constants above, the sequence reproduces the line-list hash. Two
 			// instances of different classes can therefore hash alike; Equals still tells them
 			// apart through its type check.
-			hash = (hash * 16777619) ^ Vertices.GetHashCode();
-			hash = (hash * 16777619) ^ NonPremultipliedColors.GetHashCode();
-			hash = (hash * 16777619) ^ Indices.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Vertices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColors.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Indices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 
@@ -464,9 +464,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.ShaderProgram.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.ShaderProgram.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 

@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		/// Value is initialized below, but if it is assigned null, GetHashCode throws.
 		/// </summary>
 		public override int GetHashCode()
-		{ int h = unchecked((int)2166136261u); h = unchecked((h * 16777619) ^ Variable.GetHashCode()); h = unchecked((h * 16777619) ^ Value.GetHashCode()); return h; }
+		{ int h = FNV1Hash.Init; h = unchecked((h * FNV1Hash.Prime) ^ Variable.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ Value.GetHashCode()); return h; }
 		protected PointerRef _Variable;
 		protected Vec2 _Value = new Vec2();
 		/// <summary>

@@ -135,7 +135,7 @@ namespace Sdk.Ebx
             // Hash starts from the FNV offset basis 2166136261 and multiplies by the FNV prime
             // 16777619 before each XOR, folding fields in the same order Equals compares them. It
             // runs unchecked, so overflow wraps instead of throwing.
-            return ((((unchecked((Int32)2166136261 * 16777619) ^ MotionAndStrength.GetHashCode()) * 16777619 ^ ColliderId.GetHashCode()) * 16777619 ^ RootRelStrength.GetHashCode()) * 16777619 ^ Strength.GetHashCode()) * 16777619 ^ DistanceAttenuation.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MotionAndStrength.GetHashCode()) * FNV1Hash.Prime ^ ColliderId.GetHashCode()) * FNV1Hash.Prime ^ RootRelStrength.GetHashCode()) * FNV1Hash.Prime ^ Strength.GetHashCode()) * FNV1Hash.Prime ^ DistanceAttenuation.GetHashCode();
         }
     }
 

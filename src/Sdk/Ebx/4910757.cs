@@ -127,14 +127,14 @@ namespace Sdk.Ebx {
 		/// it.
 		/// </summary>
 		public override Int32 GetHashCode() {
-			Int32 val = unchecked((Int32)0x811C9DC5);
-			val = unchecked(val * (Int32)0x1000193) ^ _StaticAnimsIndices.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _StaticAnimationsData.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _StaticMorphWeightData.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _StaticAnimDataVersion.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _StaticAnimDataUploadVersion.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _FieldFlagChanged0.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _StaticAnimsCopyCallback.GetHashCode();
+			Int32 val = FNV1Hash.Init;
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimsIndices.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimationsData.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticMorphWeightData.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimDataVersion.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimDataUploadVersion.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimsCopyCallback.GetHashCode();
 			return val;
 		}
 	}
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
 		/// Uses the same FNV-1 mix as CrowdStaticAnimsDynamicState. A null CrowdHandle throws here.
 		/// </summary>
 		public override Int32 GetHashCode() {
-			Int32 val = unchecked((Int32)0x811C9DC5);
-			val = unchecked(val * (Int32)0x1000193) ^ _FieldFlagChanged0.GetHashCode();
-			val = unchecked(val * (Int32)0x1000193) ^ _CrowdHandle.GetHashCode();
+			Int32 val = FNV1Hash.Init;
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _CrowdHandle.GetHashCode();
 			return val;
 		}
 	}

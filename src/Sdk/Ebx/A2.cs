@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
             // one field after another. The order matters for the result, so a newly added field
             // should be folded in at the end. Every field compared in Equals also takes part here,
             // which keeps equal objects hashing alike.
-            return (((((unchecked(-2128831035 * 16777619) ^ AccelerationScale.GetHashCode()) * 16777619 ^ CrawlStrength.GetHashCode()) * 16777619 ^ DissipationTime.GetHashCode()) * 16777619 ^ ForwardStrength.GetHashCode()) * 16777619 ^ ReverseStrength.GetHashCode()) * 16777619 ^ RecoveryTime.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AccelerationScale.GetHashCode()) * FNV1Hash.Prime ^ CrawlStrength.GetHashCode()) * FNV1Hash.Prime ^ DissipationTime.GetHashCode()) * FNV1Hash.Prime ^ ForwardStrength.GetHashCode()) * FNV1Hash.Prime ^ ReverseStrength.GetHashCode()) * FNV1Hash.Prime ^ RecoveryTime.GetHashCode();
         }
     }
 }
@@ -725,7 +725,7 @@ namespace Sdk.Ebx {
             // Lists and the transform are hashed by their own GetHashCode. Two instances whose
             // lists hold the same elements can therefore hash differently, unless those types
             // override hashing by content.
-            return (((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointWeights.GetHashCode()) * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIds.GetHashCode()) * 16777619 ^ HalfLengthZ.GetHashCode()) * 16777619 ^ HalfLengthX.GetHashCode()) * 16777619 ^ HalfLengthY.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthZ.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthX.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthY.GetHashCode();
         }
     }
 }
@@ -943,7 +943,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Folds all thirteen fields in the order Equals lists them. The handles contribute
             // object hashes, so two copies built separately will usually differ.
-            return ((((((((((((unchecked(-2128831035 * 16777619) ^ InfluenceMax.GetHashCode()) * 16777619 ^ FadeDistance.GetHashCode()) * 16777619 ^ RefreshCounter.GetHashCode()) * 16777619 ^ CullDistance.GetHashCode()) * 16777619 ^ FadeScreenArea.GetHashCode()) * 16777619 ^ CullScreenArea.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ IsVisible.GetHashCode()) * 16777619 ^ AllowGlobalCullFadeScale.GetHashCode()) * 16777619 ^ ForceRefresh.GetHashCode()) * 16777619 ^ RenderVisibleStartHandle.GetHashCode()) * 16777619 ^ RenderVisibleEndHandle.GetHashCode();
+            return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InfluenceMax.GetHashCode()) * FNV1Hash.Prime ^ FadeDistance.GetHashCode()) * FNV1Hash.Prime ^ RefreshCounter.GetHashCode()) * FNV1Hash.Prime ^ CullDistance.GetHashCode()) * FNV1Hash.Prime ^ FadeScreenArea.GetHashCode()) * FNV1Hash.Prime ^ CullScreenArea.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ IsVisible.GetHashCode()) * FNV1Hash.Prime ^ AllowGlobalCullFadeScale.GetHashCode()) * FNV1Hash.Prime ^ ForceRefresh.GetHashCode()) * FNV1Hash.Prime ^ RenderVisibleStartHandle.GetHashCode()) * FNV1Hash.Prime ^ RenderVisibleEndHandle.GetHashCode();
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
             // 16777619, then XORs in each field's hash. If GameplayCameras is null this throws,
             // whereas Equals would accept it. Hashing the list uses its reference identity, which
             // keeps it consistent with Equals.
-            return (unchecked((int)2166136261 * 16777619) ^ (GameplayCameras).GetHashCode())*16777619 ^ IsValid.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (GameplayCameras).GetHashCode())*FNV1Hash.Prime ^ IsValid.GetHashCode();
         }
         protected bool _IsValid;
         protected List<PointerRef> _GameplayCameras = new List<PointerRef>();

@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // The hash comes from the list object, not its contents; a null list throws here.
                 hash = (hash * p) ^ this.ValronoDistances.GetHashCode();
                 return hash;

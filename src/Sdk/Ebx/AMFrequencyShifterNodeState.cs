@@ -116,7 +116,7 @@ namespace Sdk.Ebx
                 // Each of the eight fields is folded in order as hash = (hash * 16777619) ^ field;
                 // reordering the fields changes the result, so any stored hashes would no longer
                 // match.
-                return ((((((((unchecked((int)2166136261) * 16777619) ^ ModulateKernel.GetHashCode()) * 16777619 ^ ModulationMode.GetHashCode()) * 16777619 ^ ChannelCountMax.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ ActiveSignalFormat.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ UseAntialiasingFilter.GetHashCode()) * 16777619 ^ WasProcessing.GetHashCode();
+                return ((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ ModulateKernel.GetHashCode()) * FNV1Hash.Prime ^ ModulationMode.GetHashCode()) * FNV1Hash.Prime ^ ChannelCountMax.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ ActiveSignalFormat.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ UseAntialiasingFilter.GetHashCode()) * FNV1Hash.Prime ^ WasProcessing.GetHashCode();
             }
         }
     }

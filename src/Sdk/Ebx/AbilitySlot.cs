@@ -69,8 +69,8 @@
 					// FNV-style mix: the seed times the prime, xor the ability hash, times the
 					// prime again, xor the flag hash; unchecked lets the multiplications wrap
 					// instead of throwing.
-					return ((-2128831035 * 16777619)
-						 ^ Ability.GetHashCode()) * 16777619
+					return ((FNV1Hash.Init * FNV1Hash.Prime)
+						 ^ Ability.GetHashCode()) * FNV1Hash.Prime
 						 ^ AbilitySwappable.GetHashCode();
 				}
 			}

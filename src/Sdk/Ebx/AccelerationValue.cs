@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((unchecked((int)2166136261 * 16777619)) ^ Current.GetHashCode()) * 16777619 ^ Previous.GetHashCode()) * 16777619 ^ DeltaTicks.GetHashCode());
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Current.GetHashCode()) * FNV1Hash.Prime ^ Previous.GetHashCode()) * FNV1Hash.Prime ^ DeltaTicks.GetHashCode());
 		}
 
 		/// <summary>

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Calls GetHashCode on ColorId and Name directly, so a null string there would fail.
-			return ((((((((unchecked((int)2166136261 * 16777619)) ^ CustomColorValue.GetHashCode()) * 16777619 ^ TritanopiaColorValue.GetHashCode()) * 16777619 ^ DefaultColorValue.GetHashCode()) * 16777619 ^ DeuteranopiaColorValue.GetHashCode()) * 16777619 ^ ProtanopiaColorValue.GetHashCode()) * 16777619 ^ ColorId.GetHashCode()) * 16777619 ^ Name.GetHashCode());
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ CustomColorValue.GetHashCode()) * FNV1Hash.Prime ^ TritanopiaColorValue.GetHashCode()) * FNV1Hash.Prime ^ DefaultColorValue.GetHashCode()) * FNV1Hash.Prime ^ DeuteranopiaColorValue.GetHashCode()) * FNV1Hash.Prime ^ ProtanopiaColorValue.GetHashCode()) * FNV1Hash.Prime ^ ColorId.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode());
 		}
 
 		/// <summary>

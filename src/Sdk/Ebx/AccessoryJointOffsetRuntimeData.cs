@@ -90,10 +90,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ InverseBindPose.GetHashCode();
-				hash = (hash * 16777619) ^ Offset.GetHashCode();
-				hash = (hash * 16777619) ^ Index.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ InverseBindPose.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
 				return hash;
 			}
 		}

@@ -100,11 +100,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ActionPtr.GetHashCode();
-				hash = (hash * 16777619) ^ ElapsedTime.GetHashCode();
-				hash = (hash * 16777619) ^ DeltaTime.GetHashCode();
-				hash = (hash * 16777619) ^ UpdatePass.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ActionPtr.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ElapsedTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DeltaTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UpdatePass.GetHashCode();
 				return hash;
 			}
 		}

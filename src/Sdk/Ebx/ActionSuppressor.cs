@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ActionToSuppress.GetHashCode();
-				hash = (hash * 16777619) ^ SuppressingValue.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ActionToSuppress.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SuppressingValue.GetHashCode();
 				return hash;
 			}
 		}

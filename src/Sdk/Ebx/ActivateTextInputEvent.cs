@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-				hash = (hash * 16777619) ^ UseVirtualKeyboard.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseVirtualKeyboard.GetHashCode();
 				return hash;
 			}
 		}

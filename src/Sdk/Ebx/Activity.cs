@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Throws NullReferenceException if Animations has been set to null.
-			return ((((((unchecked((int)2166136261 * 16777619)) ^ Animations.GetHashCode()) * 16777619 ^ Weight.GetHashCode()) * 16777619 ^ MaxLoop.GetHashCode()) * 16777619 ^ MaxAnimationTick.GetHashCode()) * 16777619 ^ MinAnimationTick.GetHashCode()) * 16777619 ^ MinLoop.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Animations.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode()) * FNV1Hash.Prime ^ MaxLoop.GetHashCode()) * FNV1Hash.Prime ^ MaxAnimationTick.GetHashCode()) * FNV1Hash.Prime ^ MinAnimationTick.GetHashCode()) * FNV1Hash.Prime ^ MinLoop.GetHashCode();
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((unchecked((int)2166136261 * 16777619)) ^ Activities.GetHashCode()) * 16777619 ^ ActivitiesTransforms.GetHashCode()) * 16777619 ^ IsEnabledByCondition.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Activities.GetHashCode()) * FNV1Hash.Prime ^ ActivitiesTransforms.GetHashCode()) * FNV1Hash.Prime ^ IsEnabledByCondition.GetHashCode();
 		}
 	}
 }

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ ActorName.GetHashCode()) * 16777619 ^ ActorType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ ActorType.GetHashCode();
 		}
 	}
 }

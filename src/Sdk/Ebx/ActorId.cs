@@ -31,10 +31,10 @@ namespace Sdk.Ebx
 			// This is an FNV-style mix: start from 2166136261, and for each field multiply by
 			// 16777619, then XOR in that field's hash. The multiplication wraps in the default
 			// unchecked context.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.Index.GetHashCode();
-			hash = (hash * 16777619) ^ this.Team.GetHashCode();
-			hash = (hash * 16777619) ^ this.IsStaff.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.Index.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Team.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsStaff.GetHashCode();
 			return hash;
 		}
 

@@ -33,18 +33,18 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The same FNV-style mixing is used here. The hash order follows the Equals order, not
 			// FieldIndex.
-			hash = (hash * 16777619) ^ this.Name.GetHashCode();
-			hash = (hash * 16777619) ^ ((object)(this.ActorId)).GetHashCode();
-			hash = (hash * 16777619) ^ this.Nationality.GetHashCode();
-			hash = (hash * 16777619) ^ this.Age.GetHashCode();
-			hash = (hash * 16777619) ^ this.BodyTypeCode.GetHashCode();
-			hash = (hash * 16777619) ^ this.Weight.GetHashCode();
-			hash = (hash * 16777619) ^ this.Gender.GetHashCode();
-			hash = (hash * 16777619) ^ ((object)(this.DbId)).GetHashCode();
-			hash = (hash * 16777619) ^ this.Height.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.ActorId)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Nationality.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Age.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BodyTypeCode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Gender.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.DbId)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Height.GetHashCode();
 			return hash;
 		}
 

@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.DofName.GetHashCode();
-			hash = (hash * 16777619) ^ this.ScaleFactor.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.DofName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ScaleFactor.GetHashCode();
 			return hash;
 		}
 

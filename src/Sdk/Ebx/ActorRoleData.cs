@@ -27,10 +27,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.Team.GetHashCode();
-			hash = (hash * 16777619) ^ this.RoleFlags.GetHashCode();
-			hash = (hash * 16777619) ^ this.PlayerOfMatchRanking.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.Team.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RoleFlags.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PlayerOfMatchRanking.GetHashCode();
 			return hash;
 		}
 

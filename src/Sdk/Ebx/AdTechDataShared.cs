@@ -117,10 +117,10 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-1 constants. Multiplying before each XOR makes the result depend on field
 				// order.
-				var hash = (Int32)2166136261;
-				hash = (hash * 16777619) ^ ModelTransform.GetHashCode();   
-				hash = (hash * 16777619) ^ AdTechId.GetHashCode();   
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();   
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ModelTransform.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ AdTechId.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();   
 				return hash;
 			}
 		}

@@ -196,10 +196,10 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-1 offset basis, wrapped to -2128831035 as Int32. Each step multiplies by the
 				// FNV prime 16777619, then XORs in one field.
-				var hash = (Int32)2166136261;
-				hash = (hash * 16777619) ^ ModelMeshAsset.GetHashCode();   
-				hash = (hash * 16777619) ^ CriticalRenderDataHandle.GetHashCode();   
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();   
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ModelMeshAsset.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ CriticalRenderDataHandle.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();   
 				return hash;
 			}
 		}

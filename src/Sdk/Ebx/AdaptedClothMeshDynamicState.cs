@@ -26,12 +26,12 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// The list hashes are object hashes, consistent with the reference comparison in
 			// Equals.
-			hash = (hash * 16777619) ^ ((object)(this.AddInstances)).GetHashCode();
-			hash = (hash * 16777619) ^ ((object)(this.RemoveInstances)).GetHashCode();
-			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.AddInstances)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.RemoveInstances)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 

@@ -26,10 +26,10 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.ClothAsset.GetHashCode();
-			hash = (hash * 16777619) ^ this.BlendInternalId.GetHashCode();
-			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.ClothAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BlendInternalId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 

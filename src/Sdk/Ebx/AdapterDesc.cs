@@ -25,10 +25,10 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.Name.GetHashCode();
-			hash = (hash * 16777619) ^ this.AdapterIndex.GetHashCode();
-			hash = (hash * 16777619) ^ this.SupportsRaytracing.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AdapterIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SupportsRaytracing.GetHashCode();
 			return hash;
 		}
 

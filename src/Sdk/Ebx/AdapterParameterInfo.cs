@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ ParameterName.GetHashCode()) * 16777619 ^ ParameterType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ ParameterType.GetHashCode();
 		}
 	}
 }

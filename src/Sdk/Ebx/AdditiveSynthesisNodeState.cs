@@ -104,18 +104,18 @@ namespace Sdk.Ebx {
 			unchecked {
 				// These are the 32-bit FNV-1 starting value and multiplier. 2166136261 wraps to
 				// -2128831035 as Int32, and unchecked lets the products overflow without throwing.
-				var hash = (Int32)2166136261;
-				hash = (hash * 16777619) ^ OscillatorKernels.GetHashCode();   
-				hash = (hash * 16777619) ^ StartDelay.GetHashCode();   
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ OscillatorKernels.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ StartDelay.GetHashCode();   
 				// The field starts as an empty list, but a list set to null through its property
 				// makes this line throw.
-				hash = (hash * 16777619) ^ Oscillators.GetHashCode();   
-				hash = (hash * 16777619) ^ OscillatorsPrevious.GetHashCode();   
-				hash = (hash * 16777619) ^ OscillatorCount.GetHashCode();   
-				hash = (hash * 16777619) ^ OutputFormat.GetHashCode();   
-				hash = (hash * 16777619) ^ PreviousMasterVolume.GetHashCode();   
-				hash = (hash * 16777619) ^ IsStarted.GetHashCode();   
-				hash = (hash * 16777619) ^ WasStarted.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ Oscillators.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ OscillatorsPrevious.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ OscillatorCount.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ OutputFormat.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ PreviousMasterVolume.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ IsStarted.GetHashCode();   
+				hash = (hash * FNV1Hash.Prime) ^ WasStarted.GetHashCode();   
 				return hash;
 			}
 		}

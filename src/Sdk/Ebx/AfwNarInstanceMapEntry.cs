@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 			{
 				// FNV-1a style seed 2166136261 and prime 16777619; unchecked lets the multiply
 				// wrap instead of throwing on overflow.
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ Sound.GetHashCode();
-				hash = hash * 16777619 ^ MaxInstances.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Sound.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MaxInstances.GetHashCode();
 				return hash;
 			}
 		}

@@ -51,8 +51,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ this.BodyType.GetHashCode();
                 hash = (hash * p) ^ this.IsFemale.GetHashCode();
                 return hash;

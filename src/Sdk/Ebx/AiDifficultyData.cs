@@ -41,8 +41,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // Uses the settings' field-based hash, matching Equals; a null
                 // Offense or Defense throws here.
                 hash = (hash * p) ^ this.Offense.GetHashCode();

@@ -59,8 +59,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime and then XORs in the field hash;
                 // wraparound is intended under unchecked.
                 hash = (hash * p) ^ this.Difficulty.GetHashCode();

@@ -30,8 +30,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ this.Feet.GetHashCode();
                 return hash;
             }

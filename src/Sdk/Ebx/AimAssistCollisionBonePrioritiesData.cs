@@ -56,8 +56,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // Hash order follows declaration (End, Start, Mid), not field index; changing it
                 // changes every stored hash value.
                 hash = (hash * p) ^ this.EndPriority.GetHashCode();

@@ -82,8 +82,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // The nested records hash by their field values, matching Equals; a null nested
                 // record throws.
                 hash = (hash * p) ^ this.Point_Priorities_BoneUnderReticle.GetHashCode();

@@ -90,11 +90,11 @@ namespace Sdk.Ebx {
                 // This is an FNV-1 style mix. The offset basis 2166136261 wraps to -2128831035 as
                 // an int, and unchecked lets each multiply by 16777619 overflow silently instead
                 // of throwing.
-                int hashCode = (int)2166136261;
-                hashCode = (hashCode * 16777619) ^ this.Id.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.UserName.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.ReferenceArena.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.UserFlags.GetHashCode();
+                int hashCode = FNV1Hash.Init;
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.Id.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.UserName.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.ReferenceArena.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.UserFlags.GetHashCode();
                 return hashCode;
             }
         }

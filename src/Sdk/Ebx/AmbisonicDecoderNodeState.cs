@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             {
                 // FNV-style mix: start from 2166136261, multiply by 16777619 and xor in each field
                 // in turn; unchecked lets the products wrap instead of throwing.
-                return (((unchecked((int)2166136261) * 16777619) ^ AmbisonicDecoderKernel.GetHashCode()) * 16777619 ^ OutputSignalFormat.GetHashCode()) * 16777619 ^ InputSignalFormat.GetHashCode();
+                return (((FNV1Hash.Init * FNV1Hash.Prime) ^ AmbisonicDecoderKernel.GetHashCode()) * FNV1Hash.Prime ^ OutputSignalFormat.GetHashCode()) * FNV1Hash.Prime ^ InputSignalFormat.GetHashCode();
             }
         }
     }

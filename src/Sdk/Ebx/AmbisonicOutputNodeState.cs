@@ -71,7 +71,7 @@ namespace Sdk.Ebx
             {
                 // Same multiply-and-xor mix over four fields; the list contributes its reference
                 // hash, not its contents.
-                return ((((unchecked((int)2166136261) * 16777619) ^ DeclickValues.GetHashCode()) * 16777619 ^ UpdateCount.GetHashCode()) * 16777619 ^ Endpoint.GetHashCode()) * 16777619 ^ OutputFormat.GetHashCode();
+                return ((((FNV1Hash.Init * FNV1Hash.Prime) ^ DeclickValues.GetHashCode()) * FNV1Hash.Prime ^ UpdateCount.GetHashCode()) * FNV1Hash.Prime ^ Endpoint.GetHashCode()) * FNV1Hash.Prime ^ OutputFormat.GetHashCode();
             }
         }
     }

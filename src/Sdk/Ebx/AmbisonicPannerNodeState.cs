@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             {
                 // Two-field version of the mix: seed times prime, xor kernel, times prime, xor
                 // format.
-                return (unchecked((int)2166136261) * 16777619 ^ AmbisonicKernel.GetHashCode()) * 16777619 ^ OutputSignalFormat.GetHashCode();
+                return (FNV1Hash.Init * FNV1Hash.Prime ^ AmbisonicKernel.GetHashCode()) * FNV1Hash.Prime ^ OutputSignalFormat.GetHashCode();
             }
         }
     }

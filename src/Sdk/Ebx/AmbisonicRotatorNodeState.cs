@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             {
                 // Mix seed 2166136261 with prime 16777619, folding in the kernel then the format;
                 // overflow wraps under unchecked.
-                return (unchecked((int)2166136261) * 16777619 ^ AmbisonicRotatorKernel.GetHashCode()) * 16777619 ^ OutputSignalFormat.GetHashCode();
+                return (FNV1Hash.Init * FNV1Hash.Prime ^ AmbisonicRotatorKernel.GetHashCode()) * FNV1Hash.Prime ^ OutputSignalFormat.GetHashCode();
             }
         }
     }

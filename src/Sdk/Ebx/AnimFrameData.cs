@@ -107,14 +107,14 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ currentFrameIndex.GetHashCode();
-                hash = (hash * 16777619) ^ targetFrameIndex.GetHashCode();
-                hash = (hash * 16777619) ^ currentDataOffset.GetHashCode();
-                hash = (hash * 16777619) ^ targetDataOffset.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ currentFrameIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ targetFrameIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ currentDataOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ targetDataOffset.GetHashCode();
                 // The pairing with Equals breaks only at 0.0 and -0.0: == calls them equal, yet
                 // float.GetHashCode may give them different values.
-                hash = (hash * 16777619) ^ blendFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ blendFactor.GetHashCode();
                 return hash;
             }
         }

@@ -30,10 +30,10 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int h = (int)0x811C9DC5;
-				h = (h * 0x1000193) ^ TemplateIndex.GetHashCode();
-				h = (h * 0x1000193) ^ TemplateJointIndex.GetHashCode();
-				h = (h * 0x1000193) ^ JointName.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = (h * FNV1Hash.Prime) ^ TemplateIndex.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ TemplateJointIndex.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ JointName.GetHashCode();
 				return h;
 			}
 		}

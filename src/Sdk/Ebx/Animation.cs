@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
             // Uses FNV-style mixing: it starts from the 32-bit FNV offset basis times the prime
             // 16777619, then XORs in and multiplies by the prime for each field, with overflow
             // wrapping. A null UnlockMethodDescription throws here.
-            return (((unchecked(-2128831035 * 16777619) ^ UnlockMethodDescription.GetHashCode()) * 16777619 ^ Ratings.GetHashCode()) * 16777619 ^ EquippedAbilities.GetHashCode()) * 16777619 ^ Level.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ UnlockMethodDescription.GetHashCode()) * FNV1Hash.Prime ^ Ratings.GetHashCode()) * FNV1Hash.Prime ^ EquippedAbilities.GetHashCode()) * FNV1Hash.Prime ^ Level.GetHashCode();
         }
         /// <summary>
         /// These initializers run before the constructor body, so a new instance always starts with
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Uses the same FNV-style mixing as the other structs; the name's hash is taken
             // directly, so a null name throws.
-            return (unchecked(-2128831035 * 16777619) ^ TierGroupName.GetHashCode()) * 16777619 ^ TierGroupIndex.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TierGroupName.GetHashCode()) * FNV1Hash.Prime ^ TierGroupIndex.GetHashCode();
         }
     }
 
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
             return PassingStyle == a.PassingStyle;
         }
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ PassingStyle.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PassingStyle.GetHashCode();
         }
     }
 

@@ -89,23 +89,23 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				hash = (hash * 16777619) ^ EventSequence.GetHashCode();
-				hash = (hash * 16777619) ^ CompletionEvent.GetHashCode();
-				hash = (hash * 16777619) ^ TriggerEvent.GetHashCode();
-				hash = (hash * 16777619) ^ Animation.GetHashCode();
-				hash = (hash * 16777619) ^ AnimationType.GetHashCode();
-				hash = (hash * 16777619) ^ LoopDelay.GetHashCode();
-				hash = (hash * 16777619) ^ TimeScale.GetHashCode();
-				hash = (hash * 16777619) ^ LoopCount.GetHashCode();
-				hash = (hash * 16777619) ^ StartDelay.GetHashCode();
-				hash = (hash * 16777619) ^ ConsumeTrigger.GetHashCode();
-				hash = (hash * 16777619) ^ LoopInfinite.GetHashCode();
-				hash = (hash * 16777619) ^ AutoStart.GetHashCode();
-				hash = (hash * 16777619) ^ Looping.GetHashCode();
-				hash = (hash * 16777619) ^ Reverse.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EventSequence.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CompletionEvent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TriggerEvent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Animation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AnimationType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopDelay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TimeScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartDelay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ConsumeTrigger.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopInfinite.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AutoStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Looping.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Reverse.GetHashCode();
 			}
 			return hash;
 		}

@@ -287,7 +287,7 @@ public class PreviewPlannedPathPlayerAttributeGroup
     {
         // The properties are settable and feed the hash, so an instance must not be changed while
         // it sits in a hash set or is used as a dictionary key. Its bucket would no longer match.
-        return ((((((((((((unchecked(-2128831035 * 16777619) ^ mAgilityScore_X000.GetHashCode()) * 16777619 ^ mAgilityScore_X001.GetHashCode()) * 16777619 ^ mFancyScore_X000.GetHashCode()) * 16777619 ^ mFancyScore_X001.GetHashCode()) * 16777619 ^ mJumpingScore_X000.GetHashCode()) * 16777619 ^ mJumpingScore_X001.GetHashCode()) * 16777619 ^ mBalanceScore_X000.GetHashCode()) * 16777619 ^ mBalanceScore_X001.GetHashCode()) * 16777619 ^ mStarSpecific.GetHashCode()) * 16777619 ^ mStarSpecificForScoring.GetHashCode()) * 16777619 ^ mBallControlScore_X000.GetHashCode()) * 16777619 ^ mBallControlScore_X001.GetHashCode()) * 16777619 ^ mGender.GetHashCode();
+        return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ mAgilityScore_X000.GetHashCode()) * FNV1Hash.Prime ^ mAgilityScore_X001.GetHashCode()) * FNV1Hash.Prime ^ mFancyScore_X000.GetHashCode()) * FNV1Hash.Prime ^ mFancyScore_X001.GetHashCode()) * FNV1Hash.Prime ^ mJumpingScore_X000.GetHashCode()) * FNV1Hash.Prime ^ mJumpingScore_X001.GetHashCode()) * FNV1Hash.Prime ^ mBalanceScore_X000.GetHashCode()) * FNV1Hash.Prime ^ mBalanceScore_X001.GetHashCode()) * FNV1Hash.Prime ^ mStarSpecific.GetHashCode()) * FNV1Hash.Prime ^ mStarSpecificForScoring.GetHashCode()) * FNV1Hash.Prime ^ mBallControlScore_X000.GetHashCode()) * FNV1Hash.Prime ^ mBallControlScore_X001.GetHashCode()) * FNV1Hash.Prime ^ mGender.GetHashCode();
     }
 
 }
@@ -381,7 +381,7 @@ public class PreviewPlannedPathOpponentGroup
     {
         // The three fields fold in the same order as Equals, so equal records give equal hashes,
         // except where NaN makes Equals false.
-        return (((unchecked(-2128831035 * 16777619) ^ mOpponentAngle_X000.GetHashCode()) * 16777619 ^ mOpponentAngle_X001.GetHashCode()) * 16777619 ^ mOpponentInteraction.GetHashCode());
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ mOpponentAngle_X000.GetHashCode()) * FNV1Hash.Prime ^ mOpponentAngle_X001.GetHashCode()) * FNV1Hash.Prime ^ mOpponentInteraction.GetHashCode());
     }
 
 }
@@ -586,7 +586,7 @@ public class PreviewPlannedPathMoveOutGroup
 
     public override int GetHashCode()
     {
-        return ((((((((unchecked(-2128831035 * 16777619) ^ mMoveAngle_X000.GetHashCode()) * 16777619 ^ mMoveAngle_X001.GetHashCode()) * 16777619 ^ mMoveSpeed_X000.GetHashCode()) * 16777619 ^ mMoveSpeed_X001.GetHashCode()) * 16777619 ^ mFaceAngle_X000.GetHashCode()) * 16777619 ^ mFaceAngle_X001.GetHashCode()) * 16777619 ^ mInterestAngle_X000.GetHashCode()) * 16777619 ^ mInterestAngle_X001.GetHashCode()) * 16777619 ^ mRequestedSpeed.GetHashCode();
+        return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ mMoveAngle_X000.GetHashCode()) * FNV1Hash.Prime ^ mMoveAngle_X001.GetHashCode()) * FNV1Hash.Prime ^ mMoveSpeed_X000.GetHashCode()) * FNV1Hash.Prime ^ mMoveSpeed_X001.GetHashCode()) * FNV1Hash.Prime ^ mFaceAngle_X000.GetHashCode()) * FNV1Hash.Prime ^ mFaceAngle_X001.GetHashCode()) * FNV1Hash.Prime ^ mInterestAngle_X000.GetHashCode()) * FNV1Hash.Prime ^ mInterestAngle_X001.GetHashCode()) * FNV1Hash.Prime ^ mRequestedSpeed.GetHashCode();
     }
 
 }
@@ -693,7 +693,7 @@ public class PreviewPlannedPathMoveGroup
 
     public override int GetHashCode()
     {
-        return (((unchecked(-2128831035 * 16777619) ^ mMoveSpeed_X000.GetHashCode()) * 16777619 ^ mMoveSpeed_X001.GetHashCode()) * 16777619 ^ mFaceAngle_X000.GetHashCode()) * 16777619 ^ mFaceAngle_X001.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ mMoveSpeed_X000.GetHashCode()) * FNV1Hash.Prime ^ mMoveSpeed_X001.GetHashCode()) * FNV1Hash.Prime ^ mFaceAngle_X000.GetHashCode()) * FNV1Hash.Prime ^ mFaceAngle_X001.GetHashCode();
     }
 
 }
@@ -943,7 +943,7 @@ public class PreviewPlannedPathOtherGroup
     {
         // bool.GetHashCode gives a small fixed value for each state, so the two mirror and shade
         // flags change the fold only slightly. Distribution relies mainly on the float fields.
-        return ((((((((((unchecked(-2128831035 * 16777619) ^ TouchDistanceX_X000.GetHashCode()) * 16777619 ^ TouchDistanceX_X001.GetHashCode()) * 16777619 ^ TouchDistanceZ_X000.GetHashCode()) * 16777619 ^ TouchDistanceZ_X001.GetHashCode()) * 16777619 ^ TouchDistanceY_X000.GetHashCode()) * 16777619 ^ TouchDistanceY_X001.GetHashCode()) * 16777619 ^ HideMirrored.GetHashCode()) * 16777619 ^ ShouldShade.GetHashCode()) * 16777619 ^ MaxNumberOfSamples.GetHashCode()) * 16777619 ^ UseMBWarpDefaultControlParameters.GetHashCode()) * 16777619 ^ ContactMBIdealRangeScale.GetHashCode();
+        return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TouchDistanceX_X000.GetHashCode()) * FNV1Hash.Prime ^ TouchDistanceX_X001.GetHashCode()) * FNV1Hash.Prime ^ TouchDistanceZ_X000.GetHashCode()) * FNV1Hash.Prime ^ TouchDistanceZ_X001.GetHashCode()) * FNV1Hash.Prime ^ TouchDistanceY_X000.GetHashCode()) * FNV1Hash.Prime ^ TouchDistanceY_X001.GetHashCode()) * FNV1Hash.Prime ^ HideMirrored.GetHashCode()) * FNV1Hash.Prime ^ ShouldShade.GetHashCode()) * FNV1Hash.Prime ^ MaxNumberOfSamples.GetHashCode()) * FNV1Hash.Prime ^ UseMBWarpDefaultControlParameters.GetHashCode()) * FNV1Hash.Prime ^ ContactMBIdealRangeScale.GetHashCode();
     }
 
 }
@@ -1070,7 +1070,7 @@ public class PreviewPlannedPathInteractionGroup
     {
         // The same FNV-style fold over the five ints. Each int's GetHashCode is the value itself,
         // so the result is fully determined by the five numbers and their order.
-        return ((((unchecked(-2128831035 * 16777619) ^ mTouchTypes.GetHashCode()) * 16777619 ^ mPhysicsTypes.GetHashCode()) * 16777619 ^ mContactPositions.GetHashCode()) * 16777619 ^ mUrgencies.GetHashCode()) * 16777619 ^ mEffortTypes.GetHashCode();
+        return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ mTouchTypes.GetHashCode()) * FNV1Hash.Prime ^ mPhysicsTypes.GetHashCode()) * FNV1Hash.Prime ^ mContactPositions.GetHashCode()) * FNV1Hash.Prime ^ mUrgencies.GetHashCode()) * FNV1Hash.Prime ^ mEffortTypes.GetHashCode();
     }
 
 }

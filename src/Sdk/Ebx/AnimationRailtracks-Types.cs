@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return ((int)2166136261 * 16777619) ^
+                return (FNV1Hash.Init * FNV1Hash.Prime) ^
                     (BaseTable.GetHashCode());
             }
         }
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return ((int)2166136261 * 16777619) ^
+                return (FNV1Hash.Init * FNV1Hash.Prime) ^
                     (BaseTable.GetHashCode());
             }
         }
@@ -118,8 +118,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return ((((int)2166136261 * 16777619) ^
-                    (BaseTable.GetHashCode())) * 16777619) ^
+                return (((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    (BaseTable.GetHashCode())) * FNV1Hash.Prime) ^
                     (TimeFloors.GetHashCode());
             }
         }
@@ -196,11 +196,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return ((((((((((int)2166136261 * 16777619) ^
-                    (TableDef.GetHashCode())) * 16777619) ^
-                    (EnableAccelRangeExtrapolation.GetHashCode())) * 16777619) ^
-                    (IsPrecalculating.GetHashCode())) * 16777619) ^
-                    (SizeOfReachCircleArray.GetHashCode())) * 16777619) ^
+                return (((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    (TableDef.GetHashCode())) * FNV1Hash.Prime) ^
+                    (EnableAccelRangeExtrapolation.GetHashCode())) * FNV1Hash.Prime) ^
+                    (IsPrecalculating.GetHashCode())) * FNV1Hash.Prime) ^
+                    (SizeOfReachCircleArray.GetHashCode())) * FNV1Hash.Prime) ^
                     (ReachCircles.GetHashCode());
             }
         }
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return ((int)2166136261 * 16777619) ^
+                return (FNV1Hash.Init * FNV1Hash.Prime) ^
                     (BaseTable.GetHashCode());
             }
         }
@@ -360,17 +360,17 @@ namespace Sdk.Ebx
                 // before each XOR. The unchecked block is required: the (int)2166136261 constant
                 // cast would not compile outside it, and the products must wrap instead of
                 // throwing. For example, the seed becomes -2128831035.
-                return ((((((((((((((((((((((int)2166136261 * 16777619) ^
-                    (TableDef.GetHashCode())) * 16777619) ^
-                    (TurnSpeedDef.GetHashCode())) * 16777619) ^
-                    (DrasticTurnDef.GetHashCode())) * 16777619) ^
-                    (EnableAccelRangeExtrapolation.GetHashCode())) * 16777619) ^
-                    (IsPrecalculating.GetHashCode())) * 16777619) ^
-                    (SizeOfMaxTurnSpeed.GetHashCode())) * 16777619) ^
-                    (SizeOfDrasticTurn.GetHashCode())) * 16777619) ^
-                    (DrasticTurnInitiated.GetHashCode())) * 16777619) ^
-                    (MinTurnDist.GetHashCode())) * 16777619) ^
-                    (MaxTurnSpeed.GetHashCode())) * 16777619) ^
+                return (((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    (TableDef.GetHashCode())) * FNV1Hash.Prime) ^
+                    (TurnSpeedDef.GetHashCode())) * FNV1Hash.Prime) ^
+                    (DrasticTurnDef.GetHashCode())) * FNV1Hash.Prime) ^
+                    (EnableAccelRangeExtrapolation.GetHashCode())) * FNV1Hash.Prime) ^
+                    (IsPrecalculating.GetHashCode())) * FNV1Hash.Prime) ^
+                    (SizeOfMaxTurnSpeed.GetHashCode())) * FNV1Hash.Prime) ^
+                    (SizeOfDrasticTurn.GetHashCode())) * FNV1Hash.Prime) ^
+                    (DrasticTurnInitiated.GetHashCode())) * FNV1Hash.Prime) ^
+                    (MinTurnDist.GetHashCode())) * FNV1Hash.Prime) ^
+                    (MaxTurnSpeed.GetHashCode())) * FNV1Hash.Prime) ^
                     (DrasticAngle.GetHashCode());
             }
         }
@@ -436,11 +436,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return ((((((((((int)2166136261 * 16777619) ^
-                    (TableDef.GetHashCode())) * 16777619) ^
-                    (EnableAccelRangeExtrapolation.GetHashCode())) * 16777619) ^
-                    (IsPrecalculating.GetHashCode())) * 16777619) ^
-                    (SizeOfEndStateArray.GetHashCode())) * 16777619) ^
+                return (((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    (TableDef.GetHashCode())) * FNV1Hash.Prime) ^
+                    (EnableAccelRangeExtrapolation.GetHashCode())) * FNV1Hash.Prime) ^
+                    (IsPrecalculating.GetHashCode())) * FNV1Hash.Prime) ^
+                    (SizeOfEndStateArray.GetHashCode())) * FNV1Hash.Prime) ^
                     (EndStates.GetHashCode());
             }
         }

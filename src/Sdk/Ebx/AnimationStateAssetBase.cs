@@ -97,13 +97,13 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ControllerIndex.GetHashCode();
-                hash = (hash * 16777619) ^ Frame.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ControllerIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Frame.GetHashCode();
                 // List.GetHashCode is reference-based, matching the reference comparison Equals
                 // uses for Transitions.
-                hash = (hash * 16777619) ^ Transitions.GetHashCode();
-                hash = (hash * 16777619) ^ UtilityIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Transitions.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UtilityIndex.GetHashCode();
                 return hash;
             }
         }

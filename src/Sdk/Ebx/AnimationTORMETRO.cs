@@ -301,21 +301,21 @@ namespace Sdk.Ebx
 		{
 			// 2166136261 exceeds int.MaxValue, so the unchecked cast reinterprets its bits as a
 			// negative int.
-			int hash = unchecked((int)(2166136261));
-			hash = ((hash * 16777619) ^ ContactPositionOffset.GetHashCode());
-			hash = ((hash * 16777619) ^ SecondaryContactPositionOffset.GetHashCode());
-			hash = ((hash * 16777619) ^ TouchTimeStart.GetHashCode());
-			hash = ((hash * 16777619) ^ TouchTimeWindow.GetHashCode());
-			hash = ((hash * 16777619) ^ ContactJoint.GetHashCode());
-			hash = ((hash * 16777619) ^ ContactTimeGroundSupportType.GetHashCode());
-			hash = ((hash * 16777619) ^ SecondaryContactJoint.GetHashCode());
-			hash = ((hash * 16777619) ^ TakeOffCOMHeight.GetHashCode());
-			hash = ((hash * 16777619) ^ PeakCOMHeight.GetHashCode());
-			hash = ((hash * 16777619) ^ LandingCOMHeight.GetHashCode());
-			hash = ((hash * 16777619) ^ TakeOffTime.GetHashCode());
-			hash = ((hash * 16777619) ^ PeakTime.GetHashCode());
-			hash = ((hash * 16777619) ^ LandingTime.GetHashCode());
-			hash = ((hash * 16777619) ^ LandingWithBody.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ ContactPositionOffset.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ SecondaryContactPositionOffset.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TouchTimeStart.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TouchTimeWindow.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ContactJoint.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ ContactTimeGroundSupportType.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ SecondaryContactJoint.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TakeOffCOMHeight.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ PeakCOMHeight.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ LandingCOMHeight.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ TakeOffTime.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ PeakTime.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ LandingTime.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ LandingWithBody.GetHashCode());
 			return hash;
 		}
 	}
@@ -362,8 +362,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)(2166136261));
-			hash = ((hash * 16777619) ^ NumPlantedRanges.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ NumPlantedRanges.GetHashCode());
 			return hash;
 		}
 	}

@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)(2166136261));
-			hash = ((hash * 16777619) ^ X.GetHashCode());
-			hash = ((hash * 16777619) ^ Z.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ X.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ Z.GetHashCode());
 			return hash;
 		}
 	}
@@ -164,11 +164,11 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)(2166136261));
-			hash = ((hash * 16777619) ^ StartTicks.GetHashCode());
-			hash = ((hash * 16777619) ^ EndTicks.GetHashCode());
-			hash = ((hash * 16777619) ^ StepPos.GetHashCode());
-			hash = ((hash * 16777619) ^ AverageCOMPos.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ StartTicks.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ EndTicks.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ StepPos.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ AverageCOMPos.GetHashCode());
 			return hash;
 		}
 	}
@@ -232,9 +232,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)(2166136261));
-			hash = ((hash * 16777619) ^ MinDist.GetHashCode());
-			hash = ((hash * 16777619) ^ MaxDist.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = ((hash * FNV1Hash.Prime) ^ MinDist.GetHashCode());
+			hash = ((hash * FNV1Hash.Prime) ^ MaxDist.GetHashCode());
 			return hash;
 		}
 	}

@@ -103,11 +103,11 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = ((int)(2166136261));
-                hash = ((hash * 16777619) ^ Speed.GetHashCode());
-                hash = ((hash * 16777619) ^ TimeUntilCollision.GetHashCode());
-                hash = ((hash * 16777619) ^ DistanceUntilCollision.GetHashCode());
-                hash = ((hash * 16777619) ^ NormalizedVelocity.GetHashCode());
+                int hash = (FNV1Hash.Init);
+                hash = ((hash * FNV1Hash.Prime) ^ Speed.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ TimeUntilCollision.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ DistanceUntilCollision.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ NormalizedVelocity.GetHashCode());
                 return hash;
             }
         }

@@ -178,15 +178,15 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = ((int)(2166136261));
-                hash = ((hash * 16777619) ^ AntiFlickerSensitivity.GetHashCode());
-                hash = ((hash * 16777619) ^ DisocclusionRejectionFactor.GetHashCode());
-                hash = ((hash * 16777619) ^ AntiFlickerStrength.GetHashCode());
-                hash = ((hash * 16777619) ^ PostSharpeningAmount.GetHashCode());
-                hash = ((hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
-                hash = ((hash * 16777619) ^ Enable.GetHashCode());
-                hash = ((hash * 16777619) ^ IsFrameGenerationAllowed.GetHashCode());
-                hash = ((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+                int hash = (FNV1Hash.Init);
+                hash = ((hash * FNV1Hash.Prime) ^ AntiFlickerSensitivity.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ DisocclusionRejectionFactor.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ AntiFlickerStrength.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ PostSharpeningAmount.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ Enable.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ IsFrameGenerationAllowed.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
                 return hash;
             }
         }

@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The hash uses the list's identity, which keeps it consistent with the reference
             // equality in Equals.
-            return unchecked(-2128831035 * 16777619) ^ Events.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Events.GetHashCode();
         }
     }
 
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             return Slot == a.Slot && (object)ExpectedPartData == a.ExpectedPartData;
         }
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ Slot.GetHashCode()) * 16777619 ^ ExpectedPartData.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Slot.GetHashCode()) * FNV1Hash.Prime ^ ExpectedPartData.GetHashCode();
         }
     }
 
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // A null ExpectedName throws during hashing.
-            return (unchecked(-2128831035 * 16777619) ^ ExpectedType.GetHashCode()) * 16777619 ^ ExpectedName.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ExpectedType.GetHashCode()) * FNV1Hash.Prime ^ ExpectedName.GetHashCode();
         }
     }
 }

@@ -87,9 +87,9 @@ namespace Sdk.Ebx
 			// cast to the int -2128831035.
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ DynamicMaterials.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ DynamicMaterials.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}
@@ -301,16 +301,16 @@ namespace Sdk.Ebx
 			{
 				// The seed is the FNV offset basis as a signed int, -2128831035. Each of the nine
 				// members below mixes in with one multiply and one XOR.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ EsGeneratedTextures.GetHashCode();
-				hash = (hash * 16777619) ^ Conditionals.GetHashCode();
-				hash = (hash * 16777619) ^ Textures.GetHashCode();
-				hash = (hash * 16777619) ^ ExternalVecs.GetHashCode();
-				hash = (hash * 16777619) ^ Vecs.GetHashCode();
-				hash = (hash * 16777619) ^ Bools.GetHashCode();
-				hash = (hash * 16777619) ^ GeneratedTextures.GetHashCode();
-				hash = (hash * 16777619) ^ MaterialHashName.GetHashCode();
-				hash = (hash * 16777619) ^ EsBlock.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ EsGeneratedTextures.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Conditionals.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Textures.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExternalVecs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Vecs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Bools.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GeneratedTextures.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaterialHashName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EsBlock.GetHashCode();
 				return hash;
 			}
 		}
@@ -483,14 +483,14 @@ namespace Sdk.Ebx
 			{
 				// The seed and prime are the same FNV-1 constants as in the other types. The seven
 				// members are folded in the same order Equals checks them.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ StaticMaterials.GetHashCode();
-				hash = (hash * 16777619) ^ Mesh.GetHashCode();
-				hash = (hash * 16777619) ^ RigamateChannelData.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ this.MeshHandle.GetHashCode();
-				hash = (hash * 16777619) ^ this.TransformSpaceHandle.GetHashCode();
-				hash = (hash * 16777619) ^ this.RigamateHandle.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ StaticMaterials.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RigamateChannelData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MeshHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TransformSpaceHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RigamateHandle.GetHashCode();
 				return hash;
 			}
 		}

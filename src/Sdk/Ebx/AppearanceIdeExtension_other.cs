@@ -465,17 +465,17 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ WindInfluenceExponent.GetHashCode();
-				hash = (hash * 16777619) ^ Mass.GetHashCode();
-				hash = (hash * 16777619) ^ SecondaryMass.GetHashCode();
-				hash = (hash * 16777619) ^ SecondaryArea.GetHashCode();
-				hash = (hash * 16777619) ^ Damping.GetHashCode();
-				hash = (hash * 16777619) ^ SecondaryDamping.GetHashCode();
-				hash = (hash * 16777619) ^ Stiffness.GetHashCode();
-				hash = (hash * 16777619) ^ Area.GetHashCode();
-				hash = (hash * 16777619) ^ SecondaryStiffness.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ WindInfluenceExponent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Mass.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SecondaryMass.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SecondaryArea.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Damping.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SecondaryDamping.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Stiffness.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Area.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SecondaryStiffness.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}
@@ -674,14 +674,14 @@ namespace Sdk.Ebx
 			{
 				// The FNV-1 seed and prime are the same as in the other types. The seven members
 				// are folded in the order Equals compares them.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ LocalSamplePosition.GetHashCode();
-				hash = (hash * 16777619) ^ this.ObjectData.GetHashCode();
-				hash = (hash * 16777619) ^ VectorFieldMask.GetHashCode();
-				hash = (hash * 16777619) ^ Index.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ Buffer.GetHashCode();
-				hash = (hash * 16777619) ^ Model.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ LocalSamplePosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ObjectData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ VectorFieldMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Buffer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Model.GetHashCode();
 				return hash;
 			}
 		}
@@ -791,10 +791,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ EditorPropertyType.GetHashCode();
-				hash = (hash * 16777619) ^ Name.GetHashCode();
-				hash = (hash * 16777619) ^ IsArray.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ EditorPropertyType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsArray.GetHashCode();
 				return hash;
 			}
 		}

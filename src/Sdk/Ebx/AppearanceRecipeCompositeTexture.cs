@@ -261,7 +261,7 @@ namespace Sdk.Ebx
             // unchecked is required because the multiply overflows int. The list's hash is
             // identity-based, which matches the reference comparison in Equals. This throws if any
             // reference field has been set to null.
-            return (((((((((((unchecked((int)2166136261 * 16777619) ^ CryoLayers.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ MipMapCount.GetHashCode()) * 16777619 ^ ShaderParameterKey.GetHashCode()) * 16777619 ^ CompressionQuality.GetHashCode()) * 16777619 ^ CryoResourceMapIndex.GetHashCode()) * 16777619 ^ CompositorType.GetHashCode()) * 16777619 ^ CompressedFormat.GetHashCode()) * 16777619 ^ UncompressedFormat.GetHashCode()) * 16777619 ^ TextureId.GetHashCode()) * 16777619 ^ Compress.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CryoLayers.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode()) * FNV1Hash.Prime ^ MipMapCount.GetHashCode()) * FNV1Hash.Prime ^ ShaderParameterKey.GetHashCode()) * FNV1Hash.Prime ^ CompressionQuality.GetHashCode()) * FNV1Hash.Prime ^ CryoResourceMapIndex.GetHashCode()) * FNV1Hash.Prime ^ CompositorType.GetHashCode()) * FNV1Hash.Prime ^ CompressedFormat.GetHashCode()) * FNV1Hash.Prime ^ UncompressedFormat.GetHashCode()) * FNV1Hash.Prime ^ TextureId.GetHashCode()) * FNV1Hash.Prime ^ Compress.GetHashCode();
         }
     }
 }

@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ CompositeTextures.GetHashCode()) * 16777619 ^ Vec4Params.GetHashCode()) * 16777619 ^ TextureParams.GetHashCode()) * 16777619 ^ MaterialName.GetHashCode()) * 16777619 ^ TextureResourceIndices.GetHashCode()) * 16777619 ^ BoolParams.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CompositeTextures.GetHashCode()) * FNV1Hash.Prime ^ Vec4Params.GetHashCode()) * FNV1Hash.Prime ^ TextureParams.GetHashCode()) * FNV1Hash.Prime ^ MaterialName.GetHashCode()) * FNV1Hash.Prime ^ TextureResourceIndices.GetHashCode()) * FNV1Hash.Prime ^ BoolParams.GetHashCode();
         }
     }
 }

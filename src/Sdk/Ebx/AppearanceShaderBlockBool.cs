@@ -62,9 +62,9 @@ namespace Sdk.Ebx
 			{
 				// FNV-style mixing with the 32-bit offset basis and prime. unchecked lets the
 				// multiply wrap instead of throwing.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Value.GetHashCode();
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
 				return hash;
 			}
 		}

@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// Field order in the mix matters. Swapping Value and Name would change every hash.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Value.GetHashCode();
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
 				return hash;
 			}
 		}

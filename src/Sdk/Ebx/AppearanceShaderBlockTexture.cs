@@ -58,11 +58,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Name is mixed before Value to match this type's own field order. The order
 				// differs from the sibling blocks.
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
 				return hash;
 			}
 		}

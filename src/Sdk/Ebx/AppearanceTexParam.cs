@@ -79,11 +79,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Asset is hashed first, matching the order of the Equals comparison.
-				hash = (hash * 16777619) ^ this.Asset.GetHashCode();
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.Key.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Asset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
 				return hash;
 			}
 		}

@@ -78,11 +78,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Mixing follows Name, Key, Handle, the same order as Equals.
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.Key.GetHashCode();
-				hash = (hash * 16777619) ^ this.Handle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Handle.GetHashCode();
 				return hash;
 			}
 		}

@@ -78,10 +78,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Value.GetHashCode();
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.Key.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
 				return hash;
 			}
 		}

@@ -78,11 +78,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// The mixing order is Value, Name, Key, the same as the Equals comparison.
-				hash = (hash * 16777619) ^ this.Value.GetHashCode();
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.Key.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
 				return hash;
 			}
 		}

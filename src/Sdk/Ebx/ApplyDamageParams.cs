@@ -36,7 +36,7 @@ namespace Sdk.Ebx
             // FNV-style mix: start from 2166136261, and for each property multiply by 16777619
             // then XOR its hash. The order of terms changes the result, and unchecked arithmetic
             // lets the products wrap instead of throwing.
-            return ((((((((unchecked((int)2166136261 * 16777619) ^ CastStart.GetHashCode()) * 16777619 ^ CastEnd.GetHashCode()) * 16777619 ^ QueryPreset.GetHashCode()) * 16777619 ^ ImpulseMagnitude.GetHashCode()) * 16777619 ^ Damage.GetHashCode()) * 16777619 ^ CastRadius.GetHashCode()) * 16777619 ^ MaxQueryResults.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ IgnoreMaterialDamageRelations.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CastStart.GetHashCode()) * FNV1Hash.Prime ^ CastEnd.GetHashCode()) * FNV1Hash.Prime ^ QueryPreset.GetHashCode()) * FNV1Hash.Prime ^ ImpulseMagnitude.GetHashCode()) * FNV1Hash.Prime ^ Damage.GetHashCode()) * FNV1Hash.Prime ^ CastRadius.GetHashCode()) * FNV1Hash.Prime ^ MaxQueryResults.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode()) * FNV1Hash.Prime ^ IgnoreMaterialDamageRelations.GetHashCode();
         }
         protected bool _IgnoreMaterialDamageRelations;
         protected Vec3 _CastStart = new Vec3();

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         {
             // Same multiply-then-XOR mix as the other value types. The terms run Texture,
             // TextureId, flag, and reordering them changes every stored hash.
-            return ((unchecked((int)2166136261 * 16777619) ^ Texture.GetHashCode()) * 16777619 ^ TextureId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Texture.GetHashCode()) * FNV1Hash.Prime ^ TextureId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
         [FieldIndex(0)]
         [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]

@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         {
             // Eight terms mixed in declaration order; adding a field means extending both this and
             // Equals in the same position.
-            return (((((((unchecked((int)2166136261 * 16777619) ^ TargetTexture.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ AptLevelMask.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ MaxMips.GetHashCode()) * 16777619 ^ EnableDepthBuffer.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TargetTexture.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode()) * FNV1Hash.Prime ^ AptLevelMask.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ MaxMips.GetHashCode()) * FNV1Hash.Prime ^ EnableDepthBuffer.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
         [FieldIndex(6)]
         [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]

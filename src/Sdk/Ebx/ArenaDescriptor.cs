@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Two-term mix: Settings first, then Id.
-            return (unchecked((int)2166136261 * 16777619) ^ Settings.GetHashCode()) * 16777619 ^ Id.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Settings.GetHashCode()) * FNV1Hash.Prime ^ Id.GetHashCode();
         }
         [FieldIndex(1)]
         [EbxFieldMeta(0x1A3, 0, null, false, 0)]

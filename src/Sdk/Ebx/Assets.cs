@@ -137,7 +137,7 @@ public class BundleSettingsInfo
 		// The seed is the 32-bit FNV offset basis multiplied once by the FNV prime, computed
 		// unchecked so it wraps instead of throwing. Each field is then XORed in and multiplied by
 		// the prime again, so the same values in a different order give a different hash.
-		int result = (unchecked((int)2166136261 * 16777619) ^ GroupName.GetHashCode()) * 16777619;
+		int result = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GroupName.GetHashCode()) * FNV1Hash.Prime;
 		return result ^ GroupIdentifier.GetHashCode();
 	}
 }
@@ -174,7 +174,7 @@ public class BlueprintBundleSettings
 	}
 	public override int GetHashCode()
 	{
-		int result = (unchecked((int)2166136261 * 16777619) ^ BundleSettingsInfo.GetHashCode()) * 16777619;
+		int result = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BundleSettingsInfo.GetHashCode()) * FNV1Hash.Prime;
 		return result ^ Heap.GetHashCode();
 	}
 }
@@ -238,14 +238,14 @@ public class BlueprintBundleReference
 	}
 	public override int GetHashCode()
 	{
-		int result = (unchecked((int)2166136261 * 16777619) ^ Settings.GetHashCode()) * 16777619;
-		result = (result ^ Name.GetHashCode()) * 16777619;
+		int result = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Settings.GetHashCode()) * FNV1Hash.Prime;
+		result = (result ^ Name.GetHashCode()) * FNV1Hash.Prime;
 		// List<T> does not override GetHashCode, so this hash follows the list instance, not its
 		// elements. That keeps it consistent with the reference comparison in Equals.
-		result = (result ^ ParentBlueprintBundleReference.GetHashCode()) * 16777619;
-		result = (result ^ Parents.GetHashCode()) * 16777619;
-		result = (result ^ AutoLoadBundles.GetHashCode()) * 16777619;
-		result = (result ^ Instanced.GetHashCode()) * 16777619;
+		result = (result ^ ParentBlueprintBundleReference.GetHashCode()) * FNV1Hash.Prime;
+		result = (result ^ Parents.GetHashCode()) * FNV1Hash.Prime;
+		result = (result ^ AutoLoadBundles.GetHashCode()) * FNV1Hash.Prime;
+		result = (result ^ Instanced.GetHashCode()) * FNV1Hash.Prime;
 		return result ^ ContainsControllable.GetHashCode();
 	}
 }
@@ -277,7 +277,7 @@ public class BlueprintInfo
 	}
 	public override int GetHashCode()
 	{
-		int result = (unchecked((int)2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619;
+		int result = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime;
 		return result ^ Blueprint.GetHashCode();
 	}
 }
@@ -481,7 +481,7 @@ public class BluTriangleData
 	}
 	public override int GetHashCode()
 	{
-		return unchecked((int)2166136261 * 16777619) ^ VertIndexes.GetHashCode();
+		return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VertIndexes.GetHashCode();
 	}
 }
 

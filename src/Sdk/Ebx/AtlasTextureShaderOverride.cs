@@ -85,8 +85,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash=unchecked((int)2166136261);
-            unchecked { hash=hash*16777619^(this.Value==null?0:this.Value.GetHashCode());hash=hash*16777619^(this.ParameterName==(string)null?0:this.ParameterName.GetHashCode());hash=hash*16777619^(this.ParameterNameHash==null?0:this.ParameterNameHash.GetHashCode()); }
+            int hash=FNV1Hash.Init;
+            unchecked { hash=hash*FNV1Hash.Prime^(this.Value==null?0:this.Value.GetHashCode());hash=hash*FNV1Hash.Prime^(this.ParameterName==(string)null?0:this.ParameterName.GetHashCode());hash=hash*FNV1Hash.Prime^(this.ParameterNameHash==null?0:this.ParameterNameHash.GetHashCode()); }
             return hash;
         }
 

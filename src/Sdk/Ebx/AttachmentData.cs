@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ this.JointPositionOffset.GetHashCode();
-				hash = (hash * 16777619) ^ this.JointName.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.JointPositionOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.JointName.GetHashCode();
 				return hash;
 			}
 		}

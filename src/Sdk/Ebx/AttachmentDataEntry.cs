@@ -105,13 +105,13 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ this.Valrono5.GetHashCode();
-				hash = (hash * 16777619) ^ this.Valrono4.GetHashCode();
-				hash = (hash * 16777619) ^ this.Valrono2.GetHashCode();
-				hash = (hash * 16777619) ^ this.Valrono0.GetHashCode();
-				hash = (hash * 16777619) ^ this.Valrono1.GetHashCode();
-				hash = (hash * 16777619) ^ this.Valrono3.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Valrono5.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Valrono4.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Valrono2.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Valrono0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Valrono1.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Valrono3.GetHashCode();
 				return hash;
 			}
 		}

@@ -533,7 +533,7 @@ namespace Sdk.Ebx
             // FNV-1a style mixing with offset basis -2128831035 and prime 16777619, in unchecked
             // arithmetic, so overflow wraps instead of throwing. The order of members changes the
             // result. It throws if either member is null, although Equals tolerates nulls.
-            return ((unchecked(-2128831035 * 16777619) ^ BaseMappingData.GetHashCode()) * 16777619) ^ Modifiers.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseMappingData.GetHashCode()) * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
         }
         #endregion
     }
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
             // This hash uses the same FNV mixing over six members, in the same order as Equals. It
             // throws if FieldName or NodeNameModifier is null. Any member added to Equals must be
             // added here as well, or equal objects could hash differently.
-            return (((((unchecked(-2128831035 * 16777619) ^ FieldName.GetHashCode()) * 16777619 ^ NodeNameModifier.GetHashCode()) * 16777619 ^ MaximumValue.GetHashCode()) * 16777619 ^ MinimumValue.GetHashCode()) * 16777619 ^ PropertyType.GetHashCode()) * 16777619 ^ OverrideNodeName.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldName.GetHashCode()) * FNV1Hash.Prime ^ NodeNameModifier.GetHashCode()) * FNV1Hash.Prime ^ MaximumValue.GetHashCode()) * FNV1Hash.Prime ^ MinimumValue.GetHashCode()) * FNV1Hash.Prime ^ PropertyType.GetHashCode()) * FNV1Hash.Prime ^ OverrideNodeName.GetHashCode();
         }
         #endregion
     }

@@ -560,12 +560,12 @@ namespace Sdk.Ebx
 		{
 			// FNV-style combine: start from the 32-bit offset basis, then for each field multiply
 			// by the prime and XOR in the field hash, with wrap-around allowed by unchecked.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			// ReactionName is dereferenced here, so a null name throws, while Equals only casts it
 			// to string and would compare it.
-			result = (result * 16777619) ^ ReactionName.GetHashCode();
-			result = (result * 16777619) ^ Duration.GetHashCode();
-			result = (result * 16777619) ^ ReactionAnimationType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ReactionName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Duration.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ReactionAnimationType.GetHashCode();
 			return (result);
 		}
 

@@ -61,7 +61,7 @@ public class AudioActivityTesterMarkerVariationData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (unchecked(-2128831035 * 16777619) ^ VariationIds.GetHashCode()) * 16777619 ^ OriginalVariationId.GetHashCode();
+		return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VariationIds.GetHashCode()) * FNV1Hash.Prime ^ OriginalVariationId.GetHashCode();
 	}
 
 	protected List<uint> _VariationIds = new List<uint>();

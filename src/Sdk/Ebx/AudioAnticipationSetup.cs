@@ -122,7 +122,7 @@ public class AudioAnticipationSetup
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (((((unchecked(-2128831035 * 16777619) ^ AnticipationType.GetHashCode()) * 16777619 ^ PressureOnPlayer.GetHashCode()) * 16777619 ^ Score.GetHashCode()) * 16777619 ^ ShootingScore.GetHashCode()) * 16777619 ^ Team.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+		return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnticipationType.GetHashCode()) * FNV1Hash.Prime ^ PressureOnPlayer.GetHashCode()) * FNV1Hash.Prime ^ Score.GetHashCode()) * FNV1Hash.Prime ^ ShootingScore.GetHashCode()) * FNV1Hash.Prime ^ Team.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 	}
 
 	protected AnticipationType _AnticipationType;

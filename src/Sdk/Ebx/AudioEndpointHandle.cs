@@ -36,7 +36,7 @@ namespace Sdk.Ebx
             {
                 // One-field form of the mix: the seed times the prime, xored with the handle's
                 // hash.
-                return (unchecked((int)2166136261) * 16777619) ^ __InternalHandle.GetHashCode();
+                return (FNV1Hash.Init * FNV1Hash.Prime) ^ __InternalHandle.GetHashCode();
             }
         }
     }

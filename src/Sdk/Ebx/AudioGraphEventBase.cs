@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		/// field's hash.
 		/// </summary>
 		public override int GetHashCode() {
-			return unchecked((int)0x811c9dc5 * 0x1000193) ^ __LastTriggered.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ __LastTriggered.GetHashCode();
 		}
 
 		[HashAttribute(-1933522456)]

@@ -41,7 +41,7 @@ public class AudioGraphSignalRef
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return unchecked(-2128831035 * 16777619) ^ __InternalHandle.GetHashCode();
+		return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ __InternalHandle.GetHashCode();
 	}
 
 	protected ulong ___InternalHandle;

@@ -73,7 +73,7 @@ public class AudioGraphVariadicPortChoice
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ PortType.GetHashCode()) * 16777619 ^ SortKey.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ PortType.GetHashCode()) * FNV1Hash.Prime ^ SortKey.GetHashCode();
 	}
 
 	protected CString _Name;

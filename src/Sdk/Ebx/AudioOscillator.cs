@@ -102,12 +102,12 @@ namespace Sdk.Ebx {
         /// while it is a key in a hashed collection.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Phase.GetHashCode();
-            hash = (hash * 16777619) ^ Width.GetHashCode();
-            hash = (hash * 16777619) ^ OscillatorWaveform.GetHashCode();
-            hash = (hash * 16777619) ^ Frequency.GetHashCode();
-            hash = (hash * 16777619) ^ Amplitude.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Phase.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OscillatorWaveform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Frequency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Amplitude.GetHashCode();
 
             return hash;
         }

@@ -107,12 +107,12 @@ namespace Sdk.Ebx {
         /// covers, or equal objects could hash differently.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ VectorValue.GetHashCode();
-            hash = (hash * 16777619) ^ DoubleValue.GetHashCode();
-            hash = (hash * 16777619) ^ IntValue.GetHashCode();
-            hash = (hash * 16777619) ^ UintValue.GetHashCode();
-            hash = (hash * 16777619) ^ FloatValue.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ VectorValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DoubleValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UintValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FloatValue.GetHashCode();
 
             return hash;
         }

@@ -94,11 +94,11 @@ namespace Sdk.Ebx {
         /// are held, not their contents. Adding items does not change it.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ InputInterfacesEventObservers.GetHashCode();
-            hash = (hash * 16777619) ^ ConstructInterfaces.GetHashCode();
-            hash = (hash * 16777619) ^ InputInterfaces.GetHashCode();
-            hash = (hash * 16777619) ^ OutputInterfaces.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ InputInterfacesEventObservers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ConstructInterfaces.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InputInterfaces.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OutputInterfaces.GetHashCode();
 
             return hash;
         }

@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
         /// because each step multiplies before the xor.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Sentinel.GetHashCode();
-            hash = (hash * 16777619) ^ OffsetToNodeInterfaceData.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Sentinel.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OffsetToNodeInterfaceData.GetHashCode();
 
             return hash;
         }

@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		/// generally changes the result.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((unchecked((int)0x811c9dc5 * 0x1000193) ^ Update.GetHashCode()) * 0x1000193 ^ Deactivate.GetHashCode()) * 0x1000193 ^ Destruct.GetHashCode()) * 0x1000193 ^ EntryPointRegister.GetHashCode()) * 0x1000193 ^ Construct.GetHashCode()) * 0x1000193 ^ Activate.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Update.GetHashCode()) * FNV1Hash.Prime ^ Deactivate.GetHashCode()) * FNV1Hash.Prime ^ Destruct.GetHashCode()) * FNV1Hash.Prime ^ EntryPointRegister.GetHashCode()) * FNV1Hash.Prime ^ Construct.GetHashCode()) * FNV1Hash.Prime ^ Activate.GetHashCode();
 		}
 
 		/// <summary>

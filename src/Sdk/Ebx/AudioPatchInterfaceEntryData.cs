@@ -70,10 +70,10 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ Interface.GetHashCode();
-				hash = (hash * 16777619) ^ ValuesOffset.GetHashCode();
-				hash = (hash * 16777619) ^ ExternalKey.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Interface.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ValuesOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExternalKey.GetHashCode();
 				return hash;
 			}
 		}

@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ Interface.GetHashCode();
-				hash = (hash * 16777619) ^ SignalParameter.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Interface.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SignalParameter.GetHashCode();
 				return hash;
 			}
 		}

@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ Value.GetHashCode();
-				hash = (hash * 16777619) ^ Offset.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
 				return hash;
 			}
 		}

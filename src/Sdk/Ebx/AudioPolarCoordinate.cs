@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
         /// stay consistent with Equals.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Radius.GetHashCode();
-            hash = (hash * 16777619) ^ Azimuth.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Azimuth.GetHashCode();
 
             return hash;
         }

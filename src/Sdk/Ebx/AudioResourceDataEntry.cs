@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// different hash.
 		/// </summary>
 		public override int GetHashCode() {
-			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ Offset.GetHashCode()) * 0x1000193 ^ Size.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ Size.GetHashCode();
 		}
 
 		[HashAttribute(-1081845765)]

@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 		/// but ignores list contents.
 		/// </summary>
 		public override int GetHashCode() {
-			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ ReferenceFixupInfos.GetHashCode()) * 0x1000193 ^ ReferenceOffsets.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ReferenceFixupInfos.GetHashCode()) * FNV1Hash.Prime ^ ReferenceOffsets.GetHashCode();
 		}
 	}
 }

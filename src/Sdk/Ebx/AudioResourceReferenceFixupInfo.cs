@@ -65,11 +65,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Object must hash consistently with the value comparison in Equals, or equal
                 // instances could land in different buckets.
-                hash = (hash * 16777619) ^ Object.GetHashCode();
-                hash = (hash * 16777619) ^ Offset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Object.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
                 return hash;
             }
         }

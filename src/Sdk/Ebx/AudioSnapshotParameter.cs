@@ -66,17 +66,17 @@ public class AudioSnapshotParameter
     {
         // 2166136261 exceeds int.MaxValue, so unchecked reinterprets it as -2128831035. With
         // 16777619 these are the 32-bit FNV offset basis and prime.
-        int hash = unchecked((int)2166136261);
+        int hash = FNV1Hash.Init;
         // Multiplying by 16777619 overflows int on nearly every step. Unchecked makes it wrap
         // instead of throwing in a checked build.
         unchecked
         {
             // Members are folded in sequence, so reordering these lines changes every hash. Every
             // member compared in Equals is mixed in here, keeping equal objects on equal hashes.
-            hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
-            hash = (hash * 16777619) ^ ParameterTypeRef.GetHashCode();
-            hash = (hash * 16777619) ^ SlewFunction.GetHashCode();
-            hash = (hash * 16777619) ^ Unit.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParameterTypeRef.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SlewFunction.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Unit.GetHashCode();
             return hash;
         }
     }

@@ -71,9 +71,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ BoxedValue.GetHashCode();
-                hash = (hash * 16777619) ^ ParameterIndex.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ BoxedValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParameterIndex.GetHashCode();
                 return hash;
             }
         }

@@ -51,8 +51,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ MethodType.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ MethodType.GetHashCode();
                 return hash;
             }
         }

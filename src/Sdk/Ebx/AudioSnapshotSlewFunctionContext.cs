@@ -75,10 +75,10 @@ namespace Sdk.Ebx {
         /// Values differing only in their high bits can still collide.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ EndValue.GetHashCode();
-            hash = (hash * 16777619) ^ StartValue.GetHashCode();
-            hash = (hash * 16777619) ^ T.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ EndValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StartValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ T.GetHashCode();
 
             return hash;
         }

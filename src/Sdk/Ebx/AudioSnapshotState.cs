@@ -68,15 +68,15 @@ public class AudioSnapshotState
     {
         // 2166136261 wraps to -2128831035 as an int. It is the FNV offset basis, and 16777619 is
         // the FNV prime.
-        int hash = unchecked((int)2166136261);
+        int hash = FNV1Hash.Init;
         unchecked
         {
             // List<T>.GetHashCode is reference-based, matching the reference comparison in Equals.
             // If a setter stored a null list, this line throws NullReferenceException.
-            hash = (hash * 16777619) ^ CustomSlewFunctions.GetHashCode();
-            hash = (hash * 16777619) ^ ParameterValues.GetHashCode();
-            hash = (hash * 16777619) ^ EnumValue.GetHashCode();
-            hash = (hash * 16777619) ^ TransitionTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CustomSlewFunctions.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParameterValues.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnumValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TransitionTime.GetHashCode();
             return hash;
         }
     }

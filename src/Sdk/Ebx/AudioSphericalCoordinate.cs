@@ -74,10 +74,10 @@ namespace Sdk.Ebx {
         /// so equal instances get equal hashes.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Elevation.GetHashCode();
-            hash = (hash * 16777619) ^ Radius.GetHashCode();
-            hash = (hash * 16777619) ^ Azimuth.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Elevation.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Azimuth.GetHashCode();
 
             return hash;
         }

@@ -231,18 +231,18 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ FrameInfos.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ FrameInfos.GetHashCode();
                 // Language must be non-null here, unlike the string comparison in Equals.
-                hash = (hash * 16777619) ^ Language.GetHashCode();
-                hash = (hash * 16777619) ^ Codec.GetHashCode();
-                hash = (hash * 16777619) ^ BitRate.GetHashCode();
-                hash = (hash * 16777619) ^ PrivateDataOffset.GetHashCode();
-                hash = (hash * 16777619) ^ PrivateDataSize.GetHashCode();
-                hash = (hash * 16777619) ^ Length.GetHashCode();
-                hash = (hash * 16777619) ^ Channels.GetHashCode();
-                hash = (hash * 16777619) ^ SampleRate.GetHashCode();
-                hash = (hash * 16777619) ^ BitsPerSample.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Codec.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BitRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PrivateDataOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PrivateDataSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Channels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SampleRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BitsPerSample.GetHashCode();
                 return hash;
             }
         }

@@ -45,8 +45,8 @@ namespace Sdk.Ebx {
         /// poorly as dictionary keys.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
 
             return hash;
         }

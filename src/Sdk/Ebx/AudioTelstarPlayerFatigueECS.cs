@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
         /// float.GetHashCode gives both zeros the same hash, which keeps it consistent with Equals.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ FatigueLevel.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FatigueLevel.GetHashCode();
 
             return hash;
         }

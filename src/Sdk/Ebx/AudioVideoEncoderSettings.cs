@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style combine: start from the offset basis times the prime, then XOR in each
 			// field hash and multiply again. It runs in unchecked context, so overflow wraps.
-			return ((((unchecked(-2128831035 * 16777619) ^ FramesPerSecond.GetHashCode()) * 16777619 ^ AudioChannelCount.GetHashCode()) * 16777619 ^ VideoCodec.GetHashCode()) * 16777619 ^ AudioSampleFormat.GetHashCode()) * 16777619 ^ AudioSampleRate.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FramesPerSecond.GetHashCode()) * FNV1Hash.Prime ^ AudioChannelCount.GetHashCode()) * FNV1Hash.Prime ^ VideoCodec.GetHashCode()) * FNV1Hash.Prime ^ AudioSampleFormat.GetHashCode()) * FNV1Hash.Prime ^ AudioSampleRate.GetHashCode();
 		}
 	}
 }

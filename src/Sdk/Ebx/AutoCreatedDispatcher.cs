@@ -57,7 +57,7 @@ namespace Sdk.Ebx
                 // FNV-style mix seeded with 2166136261 and prime 16777619. unchecked lets the
                 // multiplications wrap instead of throwing. This requires _ParameterType to be
                 // non-null, as the field initializer ensures.
-                return ((((int)2166136261 * 16777619) ^ _ParameterType.GetHashCode()) * 16777619) ^ FieldOffset.GetHashCode();
+                return (((FNV1Hash.Init * FNV1Hash.Prime) ^ _ParameterType.GetHashCode()) * FNV1Hash.Prime) ^ FieldOffset.GetHashCode();
             }
 
         }

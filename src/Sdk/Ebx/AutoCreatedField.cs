@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             {
                 // Hashes PatchData, then Asset, then FieldOffset with the same FNV-style steps.
                 // Changing the order changes every hash value.
-                return ((((((int)2166136261 * 16777619) ^ PatchData.GetHashCode()) * 16777619) ^ Asset.GetHashCode()) * 16777619) ^ FieldOffset.GetHashCode();
+                return (((((FNV1Hash.Init * FNV1Hash.Prime) ^ PatchData.GetHashCode()) * FNV1Hash.Prime) ^ Asset.GetHashCode()) * FNV1Hash.Prime) ^ FieldOffset.GetHashCode();
             }
 
         }

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style seed as the other records, folded over one field.
-			return unchecked(-2128831035 * 16777619) ^ KeyHash.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ KeyHash.GetHashCode();
 		}
 	}
 }

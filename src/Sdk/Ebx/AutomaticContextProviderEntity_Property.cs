@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		{
 			// Combines in declaration order, KeyHash then PropertyType. Swapping the order changes
 			// the hash but not equality.
-			return (unchecked(-2128831035 * 16777619) ^ KeyHash.GetHashCode()) * 16777619 ^ PropertyType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ KeyHash.GetHashCode()) * FNV1Hash.Prime ^ PropertyType.GetHashCode();
 		}
 	}
 }

@@ -39,8 +39,8 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ValueData.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ValueData.GetHashCode();
                 return hash;
             }
         }    

@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ VariableBindingData.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ VariableBindingData.GetHashCode();
                 return hash;
             }
         }    

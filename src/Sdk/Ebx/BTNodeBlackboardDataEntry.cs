@@ -54,10 +54,10 @@ namespace Sdk.Ebx
 		{
 			// FNV-1a style mix using the offset basis and prime; overflow wraps because arithmetic
 			// is unchecked by default.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Combines the same fields Equals compares, so equal entries produce equal hashes.
-			hash = (hash * 16777619) ^ Blackboard.GetHashCode();
-			hash = (hash * 16777619) ^ BlackboardId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Blackboard.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlackboardId.GetHashCode();
 
 			return hash;
 		}

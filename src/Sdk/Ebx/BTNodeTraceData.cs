@@ -92,19 +92,19 @@ namespace Sdk.Ebx
 		{
 			// FNV-1a style mixing: start from the 32-bit offset basis, then for each field
 			// multiply by the FNV prime and XOR in that field's hash.
-			int result = unchecked((int)2166136261u);
+			int result = FNV1Hash.Init;
 			// unchecked lets the multiply wrap past int range instead of throwing when the project
 			// checks overflow.
-			result = unchecked(result * 16777619) ^ NodeText.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ NodeText.GetHashCode();
 			// Field order matters: swapping two lines changes every hash, though Equals stays the
 			// same, so keep it fixed once hashes are stored.
-			result = unchecked(result * 16777619) ^ TreeDepth.GetHashCode();
-			result = unchecked(result * 16777619) ^ NodeType.GetHashCode();
-			result = unchecked(result * 16777619) ^ TreeHeight.GetHashCode();
-			result = unchecked(result * 16777619) ^ ParentIndex.GetHashCode();
-			result = unchecked(result * 16777619) ^ ReturnValue.GetHashCode();
-			result = unchecked(result * 16777619) ^ DidEvaluate.GetHashCode();
-			result = unchecked(result * 16777619) ^ IsEnabled.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ TreeDepth.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ NodeType.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ TreeHeight.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ ParentIndex.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ ReturnValue.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ DidEvaluate.GetHashCode();
+			result = unchecked(result * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
 			return result;
 		}
 	}

@@ -141,10 +141,10 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			const int p = 16777619;
+			const int p = FNV1Hash.Prime;
 			// unchecked turns the offset basis 2166136261 into -2128831035, because it exceeds
 			// int.MaxValue.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ NodeTitle.GetHashCode();
 			hash = (hash * p) ^ ChildrenNodesIds.GetHashCode();
 			hash = (hash * p) ^ NodeId.GetHashCode();

@@ -59,8 +59,8 @@ namespace Sdk.Ebx
 		{
 			// With NodeId 1, the basis times 16777619 wraps to 84696351. XOR with 1 gives
 			// 84696350, and then Result is mixed in the same way.
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ NodeId.GetHashCode();
 			hash = (hash * p) ^ Result.GetHashCode();
 			return hash;

@@ -83,8 +83,8 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ Nodes.GetHashCode();
 			hash = (hash * p) ^ TreeEntryId.GetHashCode();
 			hash = (hash * p) ^ TreeId.GetHashCode();

@@ -36,11 +36,11 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style fold as RimeBaseLayoutData, over five members in declaration order.
 			// BaseLayoutData contributes through its own hash.
-			return ((((unchecked((int)2166136261u * 16777619)
-  ^ BaseLayoutData.GetHashCode()) * 16777619
-  ^ resolution.GetHashCode()) * 16777619
-  ^ textureId.GetHashCode()) * 16777619
-  ^ stretchColor.GetHashCode()) * 16777619
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+  ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime
+  ^ resolution.GetHashCode()) * FNV1Hash.Prime
+  ^ textureId.GetHashCode()) * FNV1Hash.Prime
+  ^ stretchColor.GetHashCode()) * FNV1Hash.Prime
   ^ FieldFlagChanged0.GetHashCode();
 		}
 		

@@ -53,26 +53,26 @@ namespace Sdk.Ebx
 		{
 			// FNV-style fold over the nineteen theme references, then the flag. The term order
 			// must follow the member list used by Equals.
-			return (((((((((((((((((((unchecked((int)2166136261u * 16777619)
-  ^ Theme_NWSL.GetHashCode()) * 16777619
-  ^ Theme_LigaFeminina.GetHashCode()) * 16777619
-  ^ Theme_EuroLeague.GetHashCode()) * 16777619
-  ^ Theme_EPL.GetHashCode()) * 16777619
-  ^ Theme_FrauenBundesliga.GetHashCode()) * 16777619
-  ^ Theme_Stretch.GetHashCode()) * 16777619
-  ^ Theme_Default.GetHashCode()) * 16777619
-  ^ Theme_WSL.GetHashCode()) * 16777619
-  ^ Theme_UECL.GetHashCode()) * 16777619
-  ^ Theme_LeagueOne.GetHashCode()) * 16777619
-  ^ Theme_Libertadores.GetHashCode()) * 16777619
-  ^ Theme_Sudamericana.GetHashCode()) * 16777619
-  ^ Theme_UCL.GetHashCode()) * 16777619
-  ^ Theme_Bundesliga.GetHashCode()) * 16777619
-  ^ Theme_UWCL.GetHashCode()) * 16777619
-  ^ Theme_D1Feminine.GetHashCode()) * 16777619
-  ^ Theme_LaLiga.GetHashCode()) * 16777619
-  ^ Theme_MLS.GetHashCode()) * 16777619
-  ^ Theme_WorldCup.GetHashCode()) * 16777619
+			return (((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+  ^ Theme_NWSL.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_LigaFeminina.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_EuroLeague.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_EPL.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_FrauenBundesliga.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_Stretch.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_Default.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_WSL.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_UECL.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_LeagueOne.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_Libertadores.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_Sudamericana.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_UCL.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_Bundesliga.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_UWCL.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_D1Feminine.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_LaLiga.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_MLS.GetHashCode()) * FNV1Hash.Prime
+  ^ Theme_WorldCup.GetHashCode()) * FNV1Hash.Prime
   ^ FieldFlagChanged0.GetHashCode();
 		}
 		

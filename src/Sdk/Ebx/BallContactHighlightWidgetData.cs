@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
     /// unchecked wraps on overflow.
     /// </summary>
     public override int GetHashCode() {
-      return ((unchecked((int)2166136261 * 16777619)) ^ this.BallPosition.GetHashCode()) * 16777619 ^ this.CommonWidgetData.GetHashCode();
+      return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.BallPosition.GetHashCode()) * FNV1Hash.Prime ^ this.CommonWidgetData.GetHashCode();
     }
 
     public BallContactHighlightWidgetData() {

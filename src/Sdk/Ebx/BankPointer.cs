@@ -18,7 +18,7 @@ return ProxyBank == d.ProxyBank;
 public override int GetHashCode() {
 // The hash mixes the FNV offset basis and prime with ProxyBank's hash, so equal pointers always
 // give equal hashes.
-return unchecked((int)2166136261 * 16777619) ^ ProxyBank.GetHashCode();
+return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ProxyBank.GetHashCode();
 }
 
 protected PointerRef _ProxyBank;

@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         /// hashing.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((unchecked(-2128831035 * 16777619) ^ this.OriginPoint.GetHashCode()) * 16777619 ^ this.DestinationPoint.GetHashCode()) * 16777619 ^ this.TiltTimeCurve.GetHashCode()) * 16777619 ^ this.PositionTimeCurve.GetHashCode()) * 16777619 ^ this.TiltDuration.GetHashCode()) * 16777619 ^ this.ScaleTimeCurve.GetHashCode()) * 16777619 ^ this.PositionDuration.GetHashCode()) * 16777619 ^ this.ScaleDuration.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.OriginPoint.GetHashCode()) * FNV1Hash.Prime ^ this.DestinationPoint.GetHashCode()) * FNV1Hash.Prime ^ this.TiltTimeCurve.GetHashCode()) * FNV1Hash.Prime ^ this.PositionTimeCurve.GetHashCode()) * FNV1Hash.Prime ^ this.TiltDuration.GetHashCode()) * FNV1Hash.Prime ^ this.ScaleTimeCurve.GetHashCode()) * FNV1Hash.Prime ^ this.PositionDuration.GetHashCode()) * FNV1Hash.Prime ^ this.ScaleDuration.GetHashCode();
         }
     }
 

@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         /// 16777619 and xor its hash; field order changes the result.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked(-2128831035 * 16777619) ^ this.Position.GetHashCode()) * 16777619 ^ this.Rotation.GetHashCode()) * 16777619 ^ this.Scale.GetHashCode()) * 16777619 ^ this.PointType.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Position.GetHashCode()) * FNV1Hash.Prime ^ this.Rotation.GetHashCode()) * FNV1Hash.Prime ^ this.Scale.GetHashCode()) * FNV1Hash.Prime ^ this.PointType.GetHashCode();
         }
     }
 

@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return (((((((unchecked(-2128831035 * 16777619) ^ this.TexCoord.GetHashCode()) * 16777619 ^ this.TiltAngle.GetHashCode()) * 16777619 ^ this.MutAdditiveColor.GetHashCode()) * 16777619 ^ this.MutSubtractiveColor.GetHashCode()) * 16777619 ^ this.MutProgramColor.GetHashCode()) * 16777619 ^ this.Scale.GetHashCode()) * 16777619 ^ this.MeshGroupID.GetHashCode()) * 16777619 ^ this.MutBorderIntensity.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.TexCoord.GetHashCode()) * FNV1Hash.Prime ^ this.TiltAngle.GetHashCode()) * FNV1Hash.Prime ^ this.MutAdditiveColor.GetHashCode()) * FNV1Hash.Prime ^ this.MutSubtractiveColor.GetHashCode()) * FNV1Hash.Prime ^ this.MutProgramColor.GetHashCode()) * FNV1Hash.Prime ^ this.Scale.GetHashCode()) * FNV1Hash.Prime ^ this.MeshGroupID.GetHashCode()) * FNV1Hash.Prime ^ this.MutBorderIntensity.GetHashCode();
         }
     }
 

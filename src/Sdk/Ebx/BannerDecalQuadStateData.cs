@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         /// Six fold steps in declaration order; the Vec2 Scale contributes one combined hash.
         /// </summary>
         public override int GetHashCode() {
-            return (((((unchecked(-2128831035 * 16777619) ^ this.ArtCoord.GetHashCode()) * 16777619 ^ this.Offset.GetHashCode()) * 16777619 ^ this.TexCoord.GetHashCode()) * 16777619 ^ this.TiltAngle.GetHashCode()) * 16777619 ^ this.Scale.GetHashCode()) * 16777619 ^ this.SkewScale.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ArtCoord.GetHashCode()) * FNV1Hash.Prime ^ this.Offset.GetHashCode()) * FNV1Hash.Prime ^ this.TexCoord.GetHashCode()) * FNV1Hash.Prime ^ this.TiltAngle.GetHashCode()) * FNV1Hash.Prime ^ this.Scale.GetHashCode()) * FNV1Hash.Prime ^ this.SkewScale.GetHashCode();
         }
     }
 

@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         /// Each quad must be non-null here, since its GetHashCode is called directly.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked(-2128831035 * 16777619) ^ this.Quad3.GetHashCode()) * 16777619 ^ this.Quad0.GetHashCode()) * 16777619 ^ this.Quad1.GetHashCode()) * 16777619 ^ this.Quad2.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Quad3.GetHashCode()) * FNV1Hash.Prime ^ this.Quad0.GetHashCode()) * FNV1Hash.Prime ^ this.Quad1.GetHashCode()) * FNV1Hash.Prime ^ this.Quad2.GetHashCode();
         }
     }
 

@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
             // Lists hash by reference, so the result changes when any list property is replaced;
             // don't swap a list while the object is a key in a hashed collection. A null list
             // makes this throw, so every property must stay non-null.
-            return ((((((unchecked((-2128831035 * 16777619)) ^ LevelIndex.GetHashCode()) * 16777619 ^ ValueInc.GetHashCode()) * 16777619 ^ ValueIncInv.GetHashCode()) * 16777619 ^ MinValue.GetHashCode()) * 16777619 ^ MaxValue.GetHashCode()) * 16777619 ^ MaxIndices.GetHashCode()) * 16777619 ^ NumSamples.GetHashCode();
+            return ((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ LevelIndex.GetHashCode()) * FNV1Hash.Prime ^ ValueInc.GetHashCode()) * FNV1Hash.Prime ^ ValueIncInv.GetHashCode()) * FNV1Hash.Prime ^ MinValue.GetHashCode()) * FNV1Hash.Prime ^ MaxValue.GetHashCode()) * FNV1Hash.Prime ^ MaxIndices.GetHashCode()) * FNV1Hash.Prime ^ NumSamples.GetHashCode();
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
             // FNV style combine: the offset basis times the prime is mixed with each field hash in
             // order, so swapping the two references changes the result. Equal objects give equal
             // hashes because both fields feed Equals too.
-            return (unchecked((int)2166136261 * 16777619) ^ this.AgentClass.GetHashCode()) * 16777619 ^ this.AnimationPool.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.AgentClass.GetHashCode()) * FNV1Hash.Prime ^ this.AnimationPool.GetHashCode();
         }
         protected PointerRef _AgentClass;
         protected PointerRef _AnimationPool;

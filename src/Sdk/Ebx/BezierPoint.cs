@@ -97,6 +97,6 @@ public class BezierPoint
     /// </summary>
     public override int GetHashCode()
     {
-        return (((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ InTangent.GetHashCode()) * 16777619 ^ OutTangent.GetHashCode()) * 16777619 ^ Flags.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ InTangent.GetHashCode()) * FNV1Hash.Prime ^ OutTangent.GetHashCode()) * FNV1Hash.Prime ^ Flags.GetHashCode();
     }
 }

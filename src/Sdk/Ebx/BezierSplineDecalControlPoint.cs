@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((unchecked((int)2166136261 * 16777619) ^ UpVector.GetHashCode()) * 16777619 ^ Position.GetHashCode()) * 16777619 ^ InTangent.GetHashCode()) * 16777619 ^ OutTangent.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ UpVector.GetHashCode()) * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ InTangent.GetHashCode()) * FNV1Hash.Prime ^ OutTangent.GetHashCode();
 		}
 
 	}

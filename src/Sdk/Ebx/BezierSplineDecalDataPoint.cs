@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked((int)2166136261 * 16777619) ^ UserMaskRight.GetHashCode()) * 16777619 ^ UserMaskLeft.GetHashCode()) * 16777619 ^ Lambda.GetHashCode()) * 16777619 ^ Right.GetHashCode()) * 16777619 ^ WidthCombine.GetHashCode()) * 16777619 ^ Left.GetHashCode()) * 16777619 ^ UserMaskCombine.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ UserMaskRight.GetHashCode()) * FNV1Hash.Prime ^ UserMaskLeft.GetHashCode()) * FNV1Hash.Prime ^ Lambda.GetHashCode()) * FNV1Hash.Prime ^ Right.GetHashCode()) * FNV1Hash.Prime ^ WidthCombine.GetHashCode()) * FNV1Hash.Prime ^ Left.GetHashCode()) * FNV1Hash.Prime ^ UserMaskCombine.GetHashCode();
 		}
 
 	}

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked((int)2166136261 * 16777619) ^ Lambda.GetHashCode()) * 16777619 ^ AngleOffset.GetHashCode());
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Lambda.GetHashCode()) * FNV1Hash.Prime ^ AngleOffset.GetHashCode());
 		}
 
 	}

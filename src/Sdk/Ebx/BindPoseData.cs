@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 			// Fields are folded in declaration order with the same FNV prime as the other types.
 			// Reordering terms changes every hash value, and the outer multiplications rely on
 			// unchecked arithmetic in the build.
-			return (((((((unchecked(-2128831035 * 16777619) ^ NumPoseScales.GetHashCode()) * 16777619 ^ NumPoseQuaternions.GetHashCode()) * 16777619 ^ NumPoseTranslations.GetHashCode()) * 16777619 ^ NumUniquePoseScales.GetHashCode()) * 16777619 ^ NumUniquePoseQuaternions.GetHashCode()) * 16777619 ^ NumUniquePoseTranslations.GetHashCode()) * 16777619 ^ PoseData.GetHashCode()) * 16777619 ^ Indices.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NumPoseScales.GetHashCode()) * FNV1Hash.Prime ^ NumPoseQuaternions.GetHashCode()) * FNV1Hash.Prime ^ NumPoseTranslations.GetHashCode()) * FNV1Hash.Prime ^ NumUniquePoseScales.GetHashCode()) * FNV1Hash.Prime ^ NumUniquePoseQuaternions.GetHashCode()) * FNV1Hash.Prime ^ NumUniquePoseTranslations.GetHashCode()) * FNV1Hash.Prime ^ PoseData.GetHashCode()) * FNV1Hash.Prime ^ Indices.GetHashCode();
 		}
 	}
 }

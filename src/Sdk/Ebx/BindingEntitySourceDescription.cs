@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			// FNV-1a style mixing starts from the offset basis -2128831035 (2166136261 as
 			// unsigned) with prime 16777619. unchecked covers only the first product, so the outer
 			// multiplications wrap only while the project compiles unchecked.
-			return (unchecked(-2128831035 * 16777619) ^ Expression.GetHashCode()) * 16777619 ^ ObjectType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Expression.GetHashCode()) * FNV1Hash.Prime ^ ObjectType.GetHashCode();
 		}
 	}
 }

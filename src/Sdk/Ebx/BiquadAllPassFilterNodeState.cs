@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		{
 			// The hash uses the same FNV-style fold as the other state types. The terms follow the
 			// same field order as Equals, so equal states give equal hashes.
-			return ((((unchecked(-2128831035 * 16777619) ^ BiquadKernel.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ Q.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ NormalizedCenterFrequency.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BiquadKernel.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ Q.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ NormalizedCenterFrequency.GetHashCode();
 		}
 	}
 }

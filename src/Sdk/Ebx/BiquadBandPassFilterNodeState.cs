@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		{
 			// Hash terms follow the Equals order. Adding a field means updating both methods
 			// together and keeping the unchecked arithmetic.
-			return ((((unchecked(-2128831035 * 16777619) ^ BiquadKernel.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ NormalizedBandwidth.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ NormalizedCenterFrequency.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BiquadKernel.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ NormalizedBandwidth.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ NormalizedCenterFrequency.GetHashCode();
 		}
 	}
 }

@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		{
 			// The hash mixes the same five fields in the same order as Equals, using FNV basis
 			// -2128831035 and prime 16777619.
-			return ((((unchecked(-2128831035 * 16777619) ^ BiquadKernel.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ NormalizedBandwidth.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ NormalizedCenterFrequency.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BiquadKernel.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ NormalizedBandwidth.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ NormalizedCenterFrequency.GetHashCode();
 		}
 	}
 }

@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 		{
 			// The fold order matches the Equals order, and changing either method alone breaks the
 			// equal-objects-equal-hashes rule.
-			return ((((unchecked(-2128831035 * 16777619) ^ BiquadKernel.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ Q.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ NormalizedCutoffFrequency.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BiquadKernel.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ Q.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ NormalizedCutoffFrequency.GetHashCode();
 		}
 	}
 }

@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		{
 			// The six terms are folded in the Equals order with the FNV basis and prime. The size
 			// is declared as 0x20 rather than 0x18 to hold the gain.
-			return (((((unchecked(-2128831035 * 16777619) ^ BiquadKernel.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ Q.GetHashCode()) * 16777619 ^ NormalizedCutoffFrequency.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ LinearGain.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BiquadKernel.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ Q.GetHashCode()) * FNV1Hash.Prime ^ NormalizedCutoffFrequency.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ LinearGain.GetHashCode();
 		}
 	}
 }

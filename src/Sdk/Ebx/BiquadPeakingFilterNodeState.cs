@@ -72,14 +72,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ BiquadKernel.GetHashCode();
-                hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-                hash = (hash * 16777619) ^ LinearGain.GetHashCode();
-                hash = (hash * 16777619) ^ NormalizedCenterFrequency.GetHashCode();
-                hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-                hash = (hash * 16777619) ^ Q.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BiquadKernel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LinearGain.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NormalizedCenterFrequency.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Q.GetHashCode();
 
                 return hash;
             }

@@ -50,13 +50,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
                 // The list's hash follows its reference, which matches the reference comparison in
                 // Equals.
-                hash = (hash * 16777619) ^ Values.GetHashCode();
-                hash = (hash * 16777619) ^ TreeAssetHash.GetHashCode();
-                hash = (hash * 16777619) ^ blackboardIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Values.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TreeAssetHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ blackboardIndex.GetHashCode();
 
                 return hash;
             }

@@ -75,14 +75,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ VariableTypeInfo.GetHashCode();
-                hash = (hash * 16777619) ^ BlackboardInstanceGuid.GetHashCode();
-                hash = (hash * 16777619) ^ VariableType.GetHashCode();
-                hash = (hash * 16777619) ^ VariableIndex.GetHashCode();
-                hash = (hash * 16777619) ^ VariableNameHash.GetHashCode();
-                hash = (hash * 16777619) ^ BlackboardIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableTypeInfo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlackboardInstanceGuid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableNameHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlackboardIndex.GetHashCode();
 
                 return hash;
             }

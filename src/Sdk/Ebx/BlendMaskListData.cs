@@ -64,7 +64,7 @@ public class BlendMaskListData
     {
         // FNV-style mixing: start from the offset basis times the prime, then xor each field hash
         // and multiply again. Equal values give equal hashes because both fields feed Equals too.
-        return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ HasOwnValue.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ HasOwnValue.GetHashCode();
     }
 
     protected float _Value;

@@ -121,14 +121,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // This calls GetHashCode on NodeName and FieldName directly, whereas Equals casts
                 // them to string before comparing.
-                hash = (hash * 16777619) ^ NodeName.GetHashCode();
-                hash = (hash * 16777619) ^ FieldName.GetHashCode();
-                hash = (hash * 16777619) ^ MaximumValue.GetHashCode();
-                hash = (hash * 16777619) ^ MinimumValue.GetHashCode();
-                hash = (hash * 16777619) ^ Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NodeName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaximumValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MinimumValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
                 return hash;
             }
         }

@@ -101,7 +101,7 @@ public class BlendPoseState
     {
         // Hashing the lists uses their reference hash, matching the reference comparison in
         // Equals; a null list assigned through the setter makes this throw.
-        return (((unchecked(-2128831035 * 16777619) ^ Transforms.GetHashCode()) * 16777619 ^ JointIndices.GetHashCode()) * 16777619 ^ ScaleAccumulationMode.GetHashCode()) * 16777619 ^ RotationalAccumulationMode.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transforms.GetHashCode()) * FNV1Hash.Prime ^ JointIndices.GetHashCode()) * FNV1Hash.Prime ^ ScaleAccumulationMode.GetHashCode()) * FNV1Hash.Prime ^ RotationalAccumulationMode.GetHashCode();
     }
 
     protected System.Collections.Generic.List<Sqt> _Transforms = new System.Collections.Generic.List<Sqt>();

@@ -82,7 +82,7 @@ public class BlockoutMaterial
     public override int GetHashCode()
     {
         // Name is hashed directly, so a null Name makes this throw while Equals would still work.
-        return ((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ IsLocked.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ IsLocked.GetHashCode();
     }
 
     protected Vec4 _Color = new Vec4();

@@ -80,7 +80,7 @@ public class BlueLockTaskScoringData
     /// </summary>
     public override int GetHashCode()
     {
-        return ((unchecked(-2128831035 * 16777619) ^ ScoreAdjustment.GetHashCode()) * 16777619 ^ Task.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ScoreAdjustment.GetHashCode()) * FNV1Hash.Prime ^ Task.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode();
     }
 
     protected float _ScoreAdjustment;

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mix as the other value types: PlayerShapeShift is folded in first,
             // then BallPosition.
-            return ((unchecked((int)2166136261 * 16777619) ^ PlayerShapeShift.GetHashCode()) * 16777619 ^ BallPosition.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerShapeShift.GetHashCode()) * FNV1Hash.Prime ^ BallPosition.GetHashCode());
         }
     }
 }

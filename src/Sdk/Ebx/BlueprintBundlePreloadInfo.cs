@@ -67,7 +67,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: the offset basis times the prime, then each field is XORed in and
             // multiplied again, in declaration order. The unchecked cast lets 2166136261 wrap to a
             // negative int instead of failing to compile.
-            return (((unchecked((int)2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ ParentCompartment.GetHashCode()) * 16777619 ^ Compartment.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ ParentCompartment.GetHashCode()) * FNV1Hash.Prime ^ Compartment.GetHashCode());
         }
     }
 }

@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked((int)2166136261 * 16777619) ^ BulletFalloffSpeed.GetHashCode()) * 16777619 ^ ExplosionFalloffSpeed.GetHashCode()) * 16777619 ^ ExplosionStrength.GetHashCode()) * 16777619 ^ DispersionStrength.GetHashCode()) * 16777619 ^ DispersionThreshhold.GetHashCode()) * 16777619 ^ BulletStrength.GetHashCode());
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BulletFalloffSpeed.GetHashCode()) * FNV1Hash.Prime ^ ExplosionFalloffSpeed.GetHashCode()) * FNV1Hash.Prime ^ ExplosionStrength.GetHashCode()) * FNV1Hash.Prime ^ DispersionStrength.GetHashCode()) * FNV1Hash.Prime ^ DispersionThreshhold.GetHashCode()) * FNV1Hash.Prime ^ BulletStrength.GetHashCode());
         }
     }
 }

@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             return ((((
-                unchecked((int)0x811C9DC5 * 0x01000193) ^ _RenderScales.GetHashCode()) * 16777619 ^ _AiScales.GetHashCode()) * 16777619 ^ _Height.GetHashCode()) * 16777619 ^ _Reach.GetHashCode()) * 16777619 ^ _HeadStall.GetHashCode();
+                unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _RenderScales.GetHashCode()) * FNV1Hash.Prime ^ _AiScales.GetHashCode()) * FNV1Hash.Prime ^ _Height.GetHashCode()) * FNV1Hash.Prime ^ _Reach.GetHashCode()) * FNV1Hash.Prime ^ _HeadStall.GetHashCode();
         }
     }
 }

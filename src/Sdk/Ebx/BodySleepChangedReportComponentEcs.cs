@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // A single-field hash still starts from the FNV basis, to match the other value types.
-            return (unchecked((int)2166136261 * 16777619) ^ Woken.GetHashCode());
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Woken.GetHashCode());
         }
     }
 }

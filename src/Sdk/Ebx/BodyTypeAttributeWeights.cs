@@ -65,11 +65,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // Replacing the list through the setter changes this hash, so an instance stored
                 // in a hashed collection should not have its list swapped.
-                hash = (hash * 16777619) ^ AttributeWeights.GetHashCode();
-                hash = (hash * 16777619) ^ BodyType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AttributeWeights.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BodyType.GetHashCode();
                 return hash;
             }
         }

@@ -64,9 +64,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Ratings.GetHashCode();
-                hash = (hash * 16777619) ^ BodyType.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Ratings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BodyType.GetHashCode();
                 return hash;
             }
         }

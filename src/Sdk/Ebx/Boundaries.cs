@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return (-2128831035 * 16777619) ^ Values.GetHashCode();
+                return (FNV1Hash.Init * FNV1Hash.Prime) ^ Values.GetHashCode();
             }
         }
 

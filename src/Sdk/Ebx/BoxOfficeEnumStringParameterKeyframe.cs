@@ -35,8 +35,8 @@ namespace Sdk.Ebx
 		{
 			// The string is hashed first and the time second, so swapping the two would change
 			// every stored hash. Value must not be null here.
-			return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()
-				) * 16777619 ^ Time.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()
+				) * FNV1Hash.Prime ^ Time.GetHashCode();
 		}
 	}
 }

@@ -38,8 +38,8 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// The string is hashed before the time. Value must not be null when this is called.
-			return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()
-				) * 16777619 ^ Time.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()
+				) * FNV1Hash.Prime ^ Time.GetHashCode();
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		{
 			// The fold runs over a single field, so the hash is the seed step XORed with the
 			// pointer's hash.
-			return unchecked(-2128831035 * 16777619) ^ ResolvedReference.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ResolvedReference.GetHashCode();
 		}
 	}
 }

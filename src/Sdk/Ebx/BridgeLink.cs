@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Name.GetHashCode();
-                hash = (hash * 16777619) ^ LinkType.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LinkType.GetHashCode();
                 return hash;
             }
         }    

@@ -70,10 +70,10 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
-                hash = (hash * 16777619) ^ Name.GetHashCode();
-                hash = (hash * 16777619) ^ PropertyType.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PropertyType.GetHashCode();
                 return hash;
             }
         }    

@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
             // hash folds the fields in declaration order. It stays consistent with Equals because
             // both use the same four fields. The unchecked context lets the multiply wrap instead
             // of throwing.
-            return ((((unchecked((int)2166136261 * 16777619) ^ DepthThreshold.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DepthThreshold.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode());
         }
     }
 }

@@ -110,15 +110,15 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Hashes the list instance itself, matching the reference comparison in Equals; a
                 // null list here would throw.
-                hash = (hash * 16777619) ^ this._Indices.GetHashCode();
-                hash = (hash * 16777619) ^ this._Y.GetHashCode();
-                hash = (hash * 16777619) ^ this._Id.GetHashCode();
-                hash = (hash * 16777619) ^ this._X.GetHashCode();
-                hash = (hash * 16777619) ^ this._TextWidth.GetHashCode();
-                hash = (hash * 16777619) ^ this._FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Indices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Y.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Id.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._X.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._TextWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._FieldFlagChanged0.GetHashCode();
 
                 return hash;
             }

@@ -137,17 +137,17 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Field order in the hash need not match Equals, but every field compared there
                 // must be hashed here for equal objects to hash alike.
-                hash = (hash * 16777619) ^ this._ArrayFont.GetHashCode();
-                hash = (hash * 16777619) ^ this._TextArray.GetHashCode();
-                hash = (hash * 16777619) ^ this._KerningGap.GetHashCode();
-                hash = (hash * 16777619) ^ this._PixelRatio.GetHashCode();
-                hash = (hash * 16777619) ^ this._FontWidth.GetHashCode();
-                hash = (hash * 16777619) ^ this._FieldWidth.GetHashCode();
-                hash = (hash * 16777619) ^ this._FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ this._GeneratedTexture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._ArrayFont.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._TextArray.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._KerningGap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._PixelRatio.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._FontWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._FieldWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._GeneratedTexture.GetHashCode();
 
                 return hash;
             }

@@ -91,12 +91,12 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this._DataVersion.GetHashCode();
-                hash = (hash * 16777619) ^ this._Platform.GetHashCode();
-                hash = (hash * 16777619) ^ this._Changelist.GetHashCode();
-                hash = (hash * 16777619) ^ this._CompilerVersion.GetHashCode();
-                hash = (hash * 16777619) ^ this._CompilerType.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this._DataVersion.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Platform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Changelist.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._CompilerVersion.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._CompilerType.GetHashCode();
 
                 return hash;
             }

@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this._IsLoaded.GetHashCode();
-                hash = (hash * 16777619) ^ this._FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this._IsLoaded.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._FieldFlagChanged0.GetHashCode();
 
                 return hash;
             }

@@ -47,11 +47,11 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Value starts non-null, but Key has no initializer, so hashing a fresh instance
                 // depends on what GetHashCode does on a default CString.
-                hash = (hash * 16777619) ^ this._Value.GetHashCode();
-                hash = (hash * 16777619) ^ this._Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Key.GetHashCode();
 
                 return hash;
             }

@@ -72,13 +72,13 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Only Value has an initializer; the three CString fields are hashed without a
                 // null check.
-                hash = (hash * 16777619) ^ this._Value.GetHashCode();
-                hash = (hash * 16777619) ^ this._InstallChunkName.GetHashCode();
-                hash = (hash * 16777619) ^ this._SuperBundleName.GetHashCode();
-                hash = (hash * 16777619) ^ this._BundleName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._InstallChunkName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._SuperBundleName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this._BundleName.GetHashCode();
 
                 return hash;
             }

@@ -105,6 +105,6 @@ public class BundleStaticState
     {
         // Name.GetHashCode must agree with the string comparison in Equals for equal states to
         // hash alike.
-        return (((((((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ DeserializedParentUid.GetHashCode()) * 16777619 ^ BundleId.GetHashCode()) * 16777619 ^ InitialHeapSize.GetHashCode()) * 16777619 ^ CompartmentHash.GetHashCode()) * 16777619 ^ HeapType.GetHashCode()) * 16777619 ^ Compartment.GetHashCode()) * 16777619 ^ ParentCompartment.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ AllowHeapGrowth.GetHashCode();
+        return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ DeserializedParentUid.GetHashCode()) * FNV1Hash.Prime ^ BundleId.GetHashCode()) * FNV1Hash.Prime ^ InitialHeapSize.GetHashCode()) * FNV1Hash.Prime ^ CompartmentHash.GetHashCode()) * FNV1Hash.Prime ^ HeapType.GetHashCode()) * FNV1Hash.Prime ^ Compartment.GetHashCode()) * FNV1Hash.Prime ^ ParentCompartment.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ AllowHeapGrowth.GetHashCode();
     }
 }

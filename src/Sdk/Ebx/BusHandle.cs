@@ -38,8 +38,8 @@ namespace Sdk.Ebx
 			// negative int.
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ BusIndex.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ BusIndex.GetHashCode();
 				return hash;
 			}
 		}

@@ -49,6 +49,6 @@ public class ButterworthLowPassFilterNodeState
     public override int GetHashCode()
     {
         // Field order in the chain matters; reordering changes every hash value.
-        return ((((unchecked(-2128831035 * 16777619) ^ ButterworthKernel.GetHashCode()) * 16777619 ^ Order.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ NormalizedCutoffFrequency.GetHashCode();
+        return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ButterworthKernel.GetHashCode()) * FNV1Hash.Prime ^ Order.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ NormalizedCutoffFrequency.GetHashCode();
     }
 }

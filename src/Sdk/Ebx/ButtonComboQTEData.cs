@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // An FNV-style fold over the four fields, taken in declaration order. The unchecked
             // context lets the multiply wrap.
-            return ((((unchecked((int)2166136261 * 16777619) ^ this.ButtonPosition2.GetHashCode()) * 16777619 ^ this.ButtonPosition1.GetHashCode()) * 16777619 ^ this.Button1.GetHashCode()) * 16777619 ^ this.Button2.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ButtonPosition2.GetHashCode()) * FNV1Hash.Prime ^ this.ButtonPosition1.GetHashCode()) * FNV1Hash.Prime ^ this.Button1.GetHashCode()) * FNV1Hash.Prime ^ this.Button2.GetHashCode());
         }
     }
 }

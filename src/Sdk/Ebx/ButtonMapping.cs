@@ -64,7 +64,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: start from the offset basis, then for each field multiply by the
             // prime and XOR its hash. Adding a field to Equals means adding one more multiply-XOR
             // step here, or equal records could hash apart.
-            return (((unchecked(-2128831035 * 16777619) ^ this.ButtonMapConcept.GetHashCode()) * 16777619) ^ this.KeyId.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ButtonMapConcept.GetHashCode()) * FNV1Hash.Prime) ^ this.KeyId.GetHashCode());
         }
         
         protected ButtonMapConcept _ButtonMapConcept;

@@ -74,11 +74,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ InputAction.GetHashCode();
-				hash = hash * 16777619 ^ HelpText.GetHashCode();
-				hash = hash * 16777619 ^ isVisible.GetHashCode();
-				hash = hash * 16777619 ^ CanExecute.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ InputAction.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ HelpText.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ isVisible.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CanExecute.GetHashCode();
 				return hash;
 			}
 		}

@@ -125,16 +125,16 @@ namespace Sdk.Ebx
             // builds.
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // Reordering these lines changes every hash value, though equality is unaffected.
-                hash = (hash * 16777619) ^ PositionOffset.GetHashCode();
-                hash = (hash * 16777619) ^ FocusOffset.GetHashCode();
-                hash = (hash * 16777619) ^ FarClipOffset.GetHashCode();
-                hash = (hash * 16777619) ^ LensAngleOffset.GetHashCode();
-                hash = (hash * 16777619) ^ TiltOffset.GetHashCode();
-                hash = (hash * 16777619) ^ NearClipOffset.GetHashCode();
-                hash = (hash * 16777619) ^ MirrorL.GetHashCode();
-                hash = (hash * 16777619) ^ MirrorW.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PositionOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocusOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FarClipOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LensAngleOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TiltOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NearClipOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MirrorL.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MirrorW.GetHashCode();
                 return hash;
             }
         }

@@ -101,13 +101,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ OutY.GetHashCode();
-                hash = (hash * 16777619) ^ OutX.GetHashCode();
-                hash = (hash * 16777619) ^ InX.GetHashCode();
-                hash = (hash * 16777619) ^ InTangentType.GetHashCode();
-                hash = (hash * 16777619) ^ OutTangentType.GetHashCode();
-                hash = (hash * 16777619) ^ InY.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ OutY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OutX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InTangentType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OutTangentType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InY.GetHashCode();
                 return hash;
             }
         }

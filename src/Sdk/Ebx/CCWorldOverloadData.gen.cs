@@ -49,10 +49,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // A null OffsetData makes this throw, since GetHashCode is called on it directly.
-                hash = (hash * 16777619) ^ OffsetData.GetHashCode();
-                hash = (hash * 16777619) ^ WorldId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WorldId.GetHashCode();
                 return hash;
             }
         }

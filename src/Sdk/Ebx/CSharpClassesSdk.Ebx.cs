@@ -137,12 +137,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// FNV-style fold: seed -2128831035, then for each field multiply by 16777619 and
 				// XOR its hash; unchecked lets the products wrap. Field order matters, so
 				// reordering the chain changes every stored hash, and it must stay in step with
 				// Equals.
-				return ((((((hash *= 16777619) ^ this.ItemSpacing.GetHashCode()) * 16777619 ^ this.FirstRenderedItemIndex.GetHashCode()) * 16777619 ^ this.OverflowItemCount.GetHashCode()) * 16777619 ^ this.VisibleItemCount.GetHashCode()) * 16777619 ^ this.TotalItemCount.GetHashCode()) * 16777619 ^ this.EnableListItemVirtualization.GetHashCode();
+				return ((((((hash *= FNV1Hash.Prime) ^ this.ItemSpacing.GetHashCode()) * FNV1Hash.Prime ^ this.FirstRenderedItemIndex.GetHashCode()) * FNV1Hash.Prime ^ this.OverflowItemCount.GetHashCode()) * FNV1Hash.Prime ^ this.VisibleItemCount.GetHashCode()) * FNV1Hash.Prime ^ this.TotalItemCount.GetHashCode()) * FNV1Hash.Prime ^ this.EnableListItemVirtualization.GetHashCode();
 			}
 		}
 	}
@@ -441,11 +441,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Hash chain mirrors Equals field by field; class-typed members hash through their
 				// own GetHashCode, so Children contributes the list instance hash, not its
 				// contents, and a null member throws here.
-				return (((((((((((((((hash *= 16777619) ^ this.BaseLayoutData.GetHashCode()) * 16777619 ^ this.Children.GetHashCode()) * 16777619 ^ this.ScrollAnimationStyle.GetHashCode()) * 16777619 ^ this.VirtualizationData.GetHashCode()) * 16777619 ^ this.InputPadding.GetHashCode()) * 16777619 ^ this.MaxOverscroll.GetHashCode()) * 16777619 ^ this.DesiredScrollPosition.GetHashCode()) * 16777619 ^ this.FocusLockBehavior.GetHashCode()) * 16777619 ^ this.ScrollGotoAction.GetHashCode()) * 16777619 ^ this.Flags.GetHashCode()) * 16777619 ^ this.ItemRenderOrder.GetHashCode()) * 16777619 ^ this.OldFocusedIndex.GetHashCode()) * 16777619 ^ this.FocusedIndex.GetHashCode()) * 16777619 ^ this.HoveredIndex.GetHashCode()) * 16777619 ^ this.ShouldDesiredScrollPositionLerp.GetHashCode();
+				return (((((((((((((((hash *= FNV1Hash.Prime) ^ this.BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ this.Children.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollAnimationStyle.GetHashCode()) * FNV1Hash.Prime ^ this.VirtualizationData.GetHashCode()) * FNV1Hash.Prime ^ this.InputPadding.GetHashCode()) * FNV1Hash.Prime ^ this.MaxOverscroll.GetHashCode()) * FNV1Hash.Prime ^ this.DesiredScrollPosition.GetHashCode()) * FNV1Hash.Prime ^ this.FocusLockBehavior.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollGotoAction.GetHashCode()) * FNV1Hash.Prime ^ this.Flags.GetHashCode()) * FNV1Hash.Prime ^ this.ItemRenderOrder.GetHashCode()) * FNV1Hash.Prime ^ this.OldFocusedIndex.GetHashCode()) * FNV1Hash.Prime ^ this.FocusedIndex.GetHashCode()) * FNV1Hash.Prime ^ this.HoveredIndex.GetHashCode()) * FNV1Hash.Prime ^ this.ShouldDesiredScrollPositionLerp.GetHashCode();
 			}
 		}
 	}
@@ -582,10 +582,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Same seed-and-multiply fold as the other value types, over the six handles in
 				// declaration order; changing that order changes the result.
-				return ((((((hash *= 16777619) ^ this.ScrollTransformReverseHandle.GetHashCode()) * 16777619 ^ this.ScrollPositionReverseHandle.GetHashCode()) * 16777619 ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * 16777619 ^ this.FocusedBoundsReverseHandle.GetHashCode()) * 16777619 ^ this.HoveredBoundsReverseHandle.GetHashCode()) * 16777619 ^ this.ScrollableElementReverseHandle.GetHashCode();
+				return ((((((hash *= FNV1Hash.Prime) ^ this.ScrollTransformReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollPositionReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.FocusedBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.HoveredBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollableElementReverseHandle.GetHashCode();
 			}
 		}
 	}

@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             // Each field is hashed by its own GetHashCode, matching Equals.
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ ResultTransform.GetHashCode()) * 16777619 ^ Transform3.GetHashCode()) * 16777619 ^ Transform2.GetHashCode()) * 16777619 ^ Transform1.GetHashCode()) * 16777619 ^ SimStatesBufferPtr.GetHashCode()) * 16777619 ^ BehaviourData.GetHashCode()) * 16777619 ^ SimpleBlendFactor.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsFrozen.GetHashCode()) * 16777619 ^ IsBlendFull.GetHashCode()) * 16777619 ^ IsReady.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ResultTransform.GetHashCode()) * FNV1Hash.Prime ^ Transform3.GetHashCode()) * FNV1Hash.Prime ^ Transform2.GetHashCode()) * FNV1Hash.Prime ^ Transform1.GetHashCode()) * FNV1Hash.Prime ^ SimStatesBufferPtr.GetHashCode()) * FNV1Hash.Prime ^ BehaviourData.GetHashCode()) * FNV1Hash.Prime ^ SimpleBlendFactor.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsFrozen.GetHashCode()) * FNV1Hash.Prime ^ IsBlendFull.GetHashCode()) * FNV1Hash.Prime ^ IsReady.GetHashCode();
         }
         public CameraBehaviourDynamicState() {
         }

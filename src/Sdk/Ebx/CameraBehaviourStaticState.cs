@@ -115,14 +115,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return (((((((((((((((int)2166136261
-                    ) * 16777619) ^ UserDataBackdoorPtr.GetHashCode()
-                    ) * 16777619) ^ LocalPlayerId.GetHashCode()
-                    ) * 16777619) ^ SimStatesBufferSize.GetHashCode()
-                    ) * 16777619) ^ RigType.GetHashCode()
-                    ) * 16777619) ^ RenderStatesBufferSize.GetHashCode()
-                    ) * 16777619) ^ FieldFlagChanged0.GetHashCode()
-                    ) * 16777619) ^ HasSimpleBlendFactor.GetHashCode();
+                return ((((((((((((((FNV1Hash.Init
+                    ) * FNV1Hash.Prime) ^ UserDataBackdoorPtr.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ SimStatesBufferSize.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ RigType.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ RenderStatesBufferSize.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ HasSimpleBlendFactor.GetHashCode();
             }
         }
     }

@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 			// it wrap instead of throwing.
 			unchecked	// Overflow is fine, just wrap
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ CommunicationMode.GetHashCode();
-				hash = (hash * 16777619) ^ CommunicationKeyHash.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CommunicationMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CommunicationKeyHash.GetHashCode();
 				return hash;
 			}
 		}

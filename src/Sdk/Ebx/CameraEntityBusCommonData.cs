@@ -104,14 +104,14 @@ public class CameraEntityBusCommonData
         {
             // FNV-style mixing: start at 2166136261 and for each field multiply by 16777619, then
             // XOR. The multiply wraps without error inside unchecked.
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
             // Field order matters: swapping two of these lines changes every hash, though equality
             // stays the same.
-            hash = (hash * 16777619) ^ Camera.GetHashCode();
-            hash = (hash * 16777619) ^ ActivationPolicy.GetHashCode();
-            hash = (hash * 16777619) ^ DeactivationPolicy.GetHashCode();
-            hash = (hash * 16777619) ^ ForceDisablePolicy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Camera.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActivationPolicy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DeactivationPolicy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ForceDisablePolicy.GetHashCode();
 
             return hash;
         }

@@ -117,13 +117,13 @@ public class CameraEvaluatorDynamicState
         {
             // The same FNV-style fold over the same four fields that Equals checks, kept in
             // matching order.
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
             // A null ResultTransform, set through the setter, would throw here.
-            hash = (hash * 16777619) ^ ResultTransform.GetHashCode();
-            hash = (hash * 16777619) ^ PostBlendModifierTransform.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ HasControl.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ResultTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PostBlendModifierTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HasControl.GetHashCode();
 
             return hash;
         }

@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style multiply-then-XOR mix as CameraParamsComponentState, over three
             // fields in declaration order.
-            return ((((unchecked(((int)(2166136261) * 16777619) ^ this.Frequency.GetHashCode()) * 16777619) ^ this.Magnitude.GetHashCode()) * 16777619) ^ this.Enabled.GetHashCode());
+            return ((((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Frequency.GetHashCode()) * FNV1Hash.Prime) ^ this.Magnitude.GetHashCode()) * FNV1Hash.Prime) ^ this.Enabled.GetHashCode());
         }
     }
 }

@@ -237,8 +237,8 @@ namespace Sdk.Ebx
 			// at equal hashes; a field added to one method must go into the other.
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// float.GetHashCode gives 0.0 and -0.0 the same hash, matching the != comparison
 				// above, which treats them as equal.
@@ -319,8 +319,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * p) ^ PositionDelta.GetHashCode();
 				hash = (hash * p) ^ AngularDelta.GetHashCode();

@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mix of the three fields in the same order that Equals compares them.
             // Changing the order changes every stored hash but not equality.
-            return ((unchecked(-2128831035 * 16777619) ^ PhaseShift.GetHashCode()) * 16777619 ^ Frequency.GetHashCode()) * 16777619 ^ Amplitude.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PhaseShift.GetHashCode()) * FNV1Hash.Prime ^ Frequency.GetHashCode()) * FNV1Hash.Prime ^ Amplitude.GetHashCode();
         }
     }
 }

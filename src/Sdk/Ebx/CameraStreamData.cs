@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // The hash folds in Transform's own hash, matching its value comparison in Equals.
-            return ((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ Aperture.GetHashCode()) * 16777619 ^ FocusDistance.GetHashCode()) * 16777619 ^ FieldOfView.GetHashCode()) * 16777619 ^ FocalLength.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ Aperture.GetHashCode()) * FNV1Hash.Prime ^ FocusDistance.GetHashCode()) * FNV1Hash.Prime ^ FieldOfView.GetHashCode()) * FNV1Hash.Prime ^ FocalLength.GetHashCode();
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             return (object)VariableIds == (object)d.VariableIds;
         }
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ VariableIds.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VariableIds.GetHashCode();
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start from the offset basis times the prime, then xor each field hash
             // and multiply again; field order changes the result.
-            return ((unchecked((int)2166136261 * 16777619) ^ ViewProjMatrix.GetHashCode()) * 16777619 ^ Transform.GetHashCode()) * 16777619 ^ Screen.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ViewProjMatrix.GetHashCode()) * FNV1Hash.Prime ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ Screen.GetHashCode();
         }
     }
 

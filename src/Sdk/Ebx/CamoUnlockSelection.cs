@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same multiply-xor scheme as the other types, mixing Asset before Category.
-            return (unchecked((int)2166136261 * 16777619) ^ Asset.GetHashCode()) * 16777619 ^ Category.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Asset.GetHashCode()) * FNV1Hash.Prime ^ Category.GetHashCode();
         }
     }
 

@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         {
             // Lists are cast to object so their reference hash is used, matching the reference
             // equality above; floats use their own hash.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIds.GetHashCode()) * 16777619 ^ SkinningJointWeights.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ HalfLength.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ HalfLength.GetHashCode();
         }
     }
 

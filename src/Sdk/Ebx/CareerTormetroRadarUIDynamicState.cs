@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         {
             // Mixes fields in declaration order; reordering the terms changes every stored hash
             // value.
-            return (((((((((((unchecked((int)2166136261 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ CareerRadarFrameData.GetHashCode()) * 16777619 ^ PenaltyBallColorSuccess.GetHashCode()) * 16777619 ^ PenaltyViewColor.GetHashCode()) * 16777619 ^ FrameDataCounter.GetHashCode()) * 16777619 ^ PitchColor.GetHashCode()) * 16777619 ^ PrimaryUserSide.GetHashCode()) * 16777619 ^ ThemeId.GetHashCode()) * 16777619 ^ BackingColor.GetHashCode()) * 16777619 ^ GoalColor.GetHashCode()) * 16777619 ^ PenaltyBallColorFail.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ CareerRadarFrameData.GetHashCode()) * FNV1Hash.Prime ^ PenaltyBallColorSuccess.GetHashCode()) * FNV1Hash.Prime ^ PenaltyViewColor.GetHashCode()) * FNV1Hash.Prime ^ FrameDataCounter.GetHashCode()) * FNV1Hash.Prime ^ PitchColor.GetHashCode()) * FNV1Hash.Prime ^ PrimaryUserSide.GetHashCode()) * FNV1Hash.Prime ^ ThemeId.GetHashCode()) * FNV1Hash.Prime ^ BackingColor.GetHashCode()) * FNV1Hash.Prime ^ GoalColor.GetHashCode()) * FNV1Hash.Prime ^ PenaltyBallColorFail.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 

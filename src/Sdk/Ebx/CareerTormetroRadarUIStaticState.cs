@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same multiply-xor chain over the sixteen fields in declaration order.
-            return (((((((((((((((unchecked((int)2166136261 * 16777619) ^ Opponent.GetHashCode()) * 16777619 ^ PitchBacking.GetHashCode()) * 16777619 ^ Pitch_2DLandscape.GetHashCode()) * 16777619 ^ PitchGoal.GetHashCode()) * 16777619 ^ PrimaryOutline.GetHashCode()) * 16777619 ^ SquareIconShadow.GetHashCode()) * 16777619 ^ Primary.GetHashCode()) * 16777619 ^ SquareIconGlare.GetHashCode()) * 16777619 ^ PenaltyViewBg.GetHashCode()) * 16777619 ^ Ball.GetHashCode()) * 16777619 ^ SquareIcon.GetHashCode()) * 16777619 ^ KitNumbers.GetHashCode()) * 16777619 ^ PenaltyViewGoal.GetHashCode()) * 16777619 ^ BallOutline.GetHashCode()) * 16777619 ^ OpponentOutline.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Opponent.GetHashCode()) * FNV1Hash.Prime ^ PitchBacking.GetHashCode()) * FNV1Hash.Prime ^ Pitch_2DLandscape.GetHashCode()) * FNV1Hash.Prime ^ PitchGoal.GetHashCode()) * FNV1Hash.Prime ^ PrimaryOutline.GetHashCode()) * FNV1Hash.Prime ^ SquareIconShadow.GetHashCode()) * FNV1Hash.Prime ^ Primary.GetHashCode()) * FNV1Hash.Prime ^ SquareIconGlare.GetHashCode()) * FNV1Hash.Prime ^ PenaltyViewBg.GetHashCode()) * FNV1Hash.Prime ^ Ball.GetHashCode()) * FNV1Hash.Prime ^ SquareIcon.GetHashCode()) * FNV1Hash.Prime ^ KitNumbers.GetHashCode()) * FNV1Hash.Prime ^ PenaltyViewGoal.GetHashCode()) * FNV1Hash.Prime ^ BallOutline.GetHashCode()) * FNV1Hash.Prime ^ OpponentOutline.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 

@@ -38,10 +38,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // Hashes the list reference, not its contents, consistent with the reference
                 // comparison in Equals.
-                hash = (hash * 16777619) ^ Centroids.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Centroids.GetHashCode();
                 return hash;
             }
         }

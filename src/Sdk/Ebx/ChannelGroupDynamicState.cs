@@ -65,9 +65,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             uint hash = 2166136261;
-            hash = (hash * 16777619) ^ (uint)(_FloatChannelValues.GetHashCode());
-            hash = (hash * 16777619) ^ (uint)(_QuatChannelValues.GetHashCode());
-            hash = (hash * 16777619) ^ (uint)(_FieldFlagChanged0.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (uint)(_FloatChannelValues.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (uint)(_QuatChannelValues.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (uint)(_FieldFlagChanged0.GetHashCode());
             return (int)hash;
         }
 

@@ -161,18 +161,18 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261u);
+            int result = FNV1Hash.Init;
 			// This throws NullReferenceException if the property has been set to null.
-			result = (result * 16777619) ^ QuatChannelNameHashes.GetHashCode();
-			result = (result * 16777619) ^ QuatChannelNames.GetHashCode();
-			result = (result * 16777619) ^ QuatToEulerItems.GetHashCode();
-			result = (result * 16777619) ^ FloatChannelNames.GetHashCode();
-			result = (result * 16777619) ^ FloatChannelNameHashes.GetHashCode();
-			result = (result * 16777619) ^ TransformSpaceBasedChannelNameHashes.GetHashCode();
-			result = (result * 16777619) ^ AnimatableID.GetHashCode();
-			result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			result = (result * 16777619) ^ TSHandle.GetHashCode();
-			result = (result * 16777619) ^ this.RigamateHandle.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ QuatChannelNameHashes.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ QuatChannelNames.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ QuatToEulerItems.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FloatChannelNames.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FloatChannelNameHashes.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ TransformSpaceBasedChannelNameHashes.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ AnimatableID.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ TSHandle.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ this.RigamateHandle.GetHashCode();
             return result;
         }
 

@@ -83,14 +83,14 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261u);
+            int result = FNV1Hash.Init;
 			// This throws if textColor has been set to null, because the field starts as a new
 			// Vec3.
-			result = (result * 16777619) ^ textColor.GetHashCode();
-			result = (result * 16777619) ^ yPos.GetHashCode();
-			result = (result * 16777619) ^ xPos.GetHashCode();
-			result = (result * 16777619) ^ scale.GetHashCode();
-			result = (result * 16777619) ^ visible.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ textColor.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ yPos.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ xPos.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ scale.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ visible.GetHashCode();
             return result;
         }
 

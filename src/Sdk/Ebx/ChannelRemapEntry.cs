@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: the offset basis times the prime, XOR InputName's hash, times the
             // prime again, XOR the list's hash.
-            return ((unchecked((int)2166136261 * 16777619) ^ this.InputName.GetHashCode()) * 16777619) ^ this.OutputNames.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.InputName.GetHashCode()) * FNV1Hash.Prime) ^ this.OutputNames.GetHashCode();
         }
     }
 }

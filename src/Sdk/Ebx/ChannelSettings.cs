@@ -97,15 +97,15 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261u);
-			result = (result * 16777619) ^ Writers.GetHashCode();
+            int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ Writers.GetHashCode();
 			// Id reads as "" when it was never set, because a default CString holds no text, so
 			// this works on a fresh object too.
-			result = (result * 16777619) ^ Id.GetHashCode();
-			result = (result * 16777619) ^ Level.GetHashCode();
-			result = (result * 16777619) ^ InheritsWriters.GetHashCode();
-			result = (result * 16777619) ^ InheritsLevel.GetHashCode();
-			result = (result * 16777619) ^ Enabled.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Id.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Level.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ InheritsWriters.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ InheritsLevel.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Enabled.GetHashCode();
             return result;
         }
 

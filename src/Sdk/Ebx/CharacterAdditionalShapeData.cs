@@ -115,16 +115,16 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261u);
+            int result = FNV1Hash.Init;
 			// Translation and MaterialPair throw if they have been set to null.
-			result = (result * 16777619) ^ Translation.GetHashCode();
-			result = (result * 16777619) ^ ShapePreset.GetHashCode();
-			result = (result * 16777619) ^ PoseType.GetHashCode();
-			result = (result * 16777619) ^ MaterialPair.GetHashCode();
-			result = (result * 16777619) ^ CapsuleOrientation.GetHashCode();
-			result = (result * 16777619) ^ CapsuleHeight.GetHashCode();
-			result = (result * 16777619) ^ CharacterKeepDistance.GetHashCode();
-			result = (result * 16777619) ^ ColliderRadius.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Translation.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ShapePreset.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PoseType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ MaterialPair.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ CapsuleOrientation.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ CapsuleHeight.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ CharacterKeepDistance.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ColliderRadius.GetHashCode();
             return result;
         }
 

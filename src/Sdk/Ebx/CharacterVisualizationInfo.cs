@@ -79,11 +79,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261 * 16777619) ^ this.Transform.GetHashCode();
-            hash = (hash * 16777619) ^ this.PlayerInitData.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsEnabled.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsVisible.GetHashCode();
-            return (hash * 16777619) ^ this.EnableVfx.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Transform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlayerInitData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsVisible.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ this.EnableVfx.GetHashCode();
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
             // An FNV-style combine. Start from the offset basis times the prime, then XOR in each
             // field hash and multiply by 16777619 again. Unchecked wraparound is expected, and the
             // field order changes the result.
-            return ((((unchecked(-2128831035 * 16777619) ^ this.Spine2RotationWeight.GetHashCode()) * 16777619 ^ this.Spine1RotationWeight.GetHashCode()) * 16777619 ^ this.WaistRotationWeight.GetHashCode()));
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Spine2RotationWeight.GetHashCode()) * FNV1Hash.Prime ^ this.Spine1RotationWeight.GetHashCode()) * FNV1Hash.Prime ^ this.WaistRotationWeight.GetHashCode()));
         }
     }
 

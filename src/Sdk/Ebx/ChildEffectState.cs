@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same field list and order as Equals, so equal states give equal hashes.
-            return unchecked((((((((int)2166136261 * 16777619 ^ SpawnProbability.GetHashCode()) * 16777619 ^ SpawnProbabilityRangeMin.GetHashCode()) * 16777619 ^ DrawCameraOffset.GetHashCode()) * 16777619 ^ _SpawnProbabilityRandomType.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ KeepAlive.GetHashCode()) * 16777619 ^ OverrideDrawOrder.GetHashCode());
+            return unchecked(((((((FNV1Hash.Init * FNV1Hash.Prime ^ SpawnProbability.GetHashCode()) * FNV1Hash.Prime ^ SpawnProbabilityRangeMin.GetHashCode()) * FNV1Hash.Prime ^ DrawCameraOffset.GetHashCode()) * FNV1Hash.Prime ^ _SpawnProbabilityRandomType.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ KeepAlive.GetHashCode()) * FNV1Hash.Prime ^ OverrideDrawOrder.GetHashCode());
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The same FNV-style combine as the other records, over two fields; keep it matched
             // with Equals.
-            return ((unchecked(-2128831035 * 16777619) ^ this.EmitterGraphAsset.GetHashCode()) * 16777619 ^ this.MaxChildren.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.EmitterGraphAsset.GetHashCode()) * FNV1Hash.Prime ^ this.MaxChildren.GetHashCode());
         }
     }
 

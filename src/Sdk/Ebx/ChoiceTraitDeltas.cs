@@ -31,8 +31,8 @@ namespace Sdk.Ebx {
         /// null list throws here.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
-            pseudo_random_weyl_code *= 0x1000193;
+            int pseudo_random_weyl_code = FNV1Hash.Init;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.TraitDeltas.GetHashCode();
             return pseudo_random_weyl_code;
         }

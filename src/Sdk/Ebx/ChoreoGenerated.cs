@@ -125,7 +125,7 @@ namespace Sdk.Ebx
             // FNV-style fold: start at 0x811C9DC5, then for each field multiply by 16777619 and
             // XOR in its hash. unchecked lets the products wrap instead of throwing on overflow.
             // List hashes are per instance, which keeps this consistent with Equals.
-            return unchecked(((((((int)0x811C9DC5 * 16777619) ^ SetupFlags.GetHashCode()) * 16777619 ^ Controllers.GetHashCode()) * 16777619 ^ Positions.GetHashCode()) * 16777619 ^ Rotations.GetHashCode()) * 16777619 ^ ChoreoRoles.GetHashCode());
+            return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ SetupFlags.GetHashCode()) * FNV1Hash.Prime ^ Controllers.GetHashCode()) * FNV1Hash.Prime ^ Positions.GetHashCode()) * FNV1Hash.Prime ^ Rotations.GetHashCode()) * FNV1Hash.Prime ^ ChoreoRoles.GetHashCode());
         }
 	}
 
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
         {
 			// Same fold as the other locators, over seven fields in Equals order. A null list
 			// makes this throw.
-			return unchecked(((((((((int)0x811C9DC5 * 16777619) ^ GoToSeatWithShuffles.GetHashCode()) * 16777619 ^ Positions.GetHashCode()) * 16777619 ^ ReachRadii.GetHashCode()) * 16777619 ^ SeatIds.GetHashCode()) * 16777619 ^ Rotations.GetHashCode()) * 16777619 ^ TeamIds.GetHashCode()) * 16777619 ^ SeatRowIds.GetHashCode());
+			return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ GoToSeatWithShuffles.GetHashCode()) * FNV1Hash.Prime ^ Positions.GetHashCode()) * FNV1Hash.Prime ^ ReachRadii.GetHashCode()) * FNV1Hash.Prime ^ SeatIds.GetHashCode()) * FNV1Hash.Prime ^ Rotations.GetHashCode()) * FNV1Hash.Prime ^ TeamIds.GetHashCode()) * FNV1Hash.Prime ^ SeatRowIds.GetHashCode());
         }
 	}
 
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
         {
 			// bool.GetHashCode yields 1 for true and 0 for false, so only the flag pattern affects
 			// the result. Equal setups always hash alike.
-			return unchecked(((((((int)0x811C9DC5 * 16777619) ^ UseTunnelScene.GetHashCode()) * 16777619 ^ UseTeamPhoto.GetHashCode()) * 16777619 ^ UseAnthemIdle.GetHashCode()) * 16777619 ^ UseBallPlinth.GetHashCode()) * 16777619 ^ UseKidsInIntro.GetHashCode());
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ UseTunnelScene.GetHashCode()) * FNV1Hash.Prime ^ UseTeamPhoto.GetHashCode()) * FNV1Hash.Prime ^ UseAnthemIdle.GetHashCode()) * FNV1Hash.Prime ^ UseBallPlinth.GetHashCode()) * FNV1Hash.Prime ^ UseKidsInIntro.GetHashCode());
         }
 	}
 
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
         {
 			// Same wrapping FNV-style fold over the six lists in Equals order. Throws if any list
 			// was set to null.
-			return unchecked((((((((int)0x811C9DC5 * 16777619) ^ Controllers.GetHashCode()) * 16777619 ^ SlcIdleTypes.GetHashCode()) * 16777619 ^ ChoreoRoles.GetHashCode()) * 16777619 ^ Positions.GetHashCode()) * 16777619 ^ Rotations.GetHashCode()) * 16777619 ^ SlcTypes.GetHashCode());
+			return unchecked(((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Controllers.GetHashCode()) * FNV1Hash.Prime ^ SlcIdleTypes.GetHashCode()) * FNV1Hash.Prime ^ ChoreoRoles.GetHashCode()) * FNV1Hash.Prime ^ Positions.GetHashCode()) * FNV1Hash.Prime ^ Rotations.GetHashCode()) * FNV1Hash.Prime ^ SlcTypes.GetHashCode());
         }
 	}
 

@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
 		/// the default unchecked context.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)0x811C9DC5);
-			hash = (hash * 16777619) ^ ChunkId.GetHashCode();
-			hash = (hash * 16777619) ^ FixupSize.GetHashCode();
-			hash = (hash * 16777619) ^ DataSize.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ChunkId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FixupSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DataSize.GetHashCode();
 			return hash;
 		}
 	}

@@ -65,10 +65,10 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // unchecked is needed because 2166136261 is larger than int.MaxValue and wraps to a
             // negative int.
-            int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) 
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.CinematicInstanceEntry.GetHashCode());
-            hash = ((hash * 16777619) 
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.CinematicTeamSelectEntry.GetHashCode());
             return hash;
         }

@@ -71,12 +71,12 @@ namespace Sdk.Ebx {
         /// equally. The mixing matches the FNV pattern used on the cinematic entry.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) 
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.SequenceType.GetHashCode());
-            hash = ((hash * 16777619) 
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.TeamA.GetHashCode());
-            hash = ((hash * 16777619) 
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.IsWomensMatch.GetHashCode());
             return hash;
         }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 			// FNV-style mix of the list's reference hash and the intro type, consistent with
 			// Equals comparing the list by reference.
-			return (unchecked((int)2166136261 * 16777619) ^ SetsToLoad.GetHashCode()) * 16777619 ^ IntroType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SetsToLoad.GetHashCode()) * FNV1Hash.Prime ^ IntroType.GetHashCode();
 		}
 		/// <summary>
 		/// Starts as an empty list rather than null, so SetsToLoad can be enumerated before

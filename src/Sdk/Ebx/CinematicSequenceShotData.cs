@@ -137,15 +137,15 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ ShotName.GetHashCode();
-            hash = hash * 16777619 ^ ShotTimelines.GetHashCode();
-            hash = hash * 16777619 ^ ShotLogicPin.GetHashCode();
-            hash = hash * 16777619 ^ SetRequestBlockingSetting.GetHashCode();
-            hash = hash * 16777619 ^ LoopLogicCount.GetHashCode();
-            hash = hash * 16777619 ^ SetRequest.GetHashCode();
-            hash = hash * 16777619 ^ ShotAction.GetHashCode();
-            hash = hash * 16777619 ^ LoopCondition.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ ShotName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShotTimelines.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShotLogicPin.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SetRequestBlockingSetting.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LoopLogicCount.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SetRequest.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShotAction.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LoopCondition.GetHashCode();
         
             return hash;
         }

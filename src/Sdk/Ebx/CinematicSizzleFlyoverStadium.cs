@@ -119,14 +119,14 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ StadiumId.GetHashCode();
-            hash = hash * 16777619 ^ HasIntroSnowNightVideo.GetHashCode();
-            hash = hash * 16777619 ^ HasIntroSnowDayVideo.GetHashCode();
-            hash = hash * 16777619 ^ HasIntroRainingDayVideo.GetHashCode();
-            hash = hash * 16777619 ^ HasIntroDryDayVideo.GetHashCode();
-            hash = hash * 16777619 ^ HasIntroDryNightVideo.GetHashCode();
-            hash = hash * 16777619 ^ HasIntroRainingNightVideo.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ StadiumId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HasIntroSnowNightVideo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HasIntroSnowDayVideo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HasIntroRainingDayVideo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HasIntroDryDayVideo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HasIntroDryNightVideo.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ HasIntroRainingNightVideo.GetHashCode();
         
             return hash;
         }

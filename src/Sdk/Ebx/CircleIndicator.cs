@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// multiplied by 16777619 in unchecked arithmetic so overflow wraps instead of throwing.
 		/// </summary>
 		public override int GetHashCode()
-		{ int h = unchecked((int)2166136261u); h = unchecked((h * 16777619) ^ CenterPos.GetHashCode()); h = unchecked((h * 16777619) ^ OutlineColor2.GetHashCode()); h = unchecked((h * 16777619) ^ Radius.GetHashCode()); h = unchecked((h * 16777619) ^ Style.GetHashCode()); h = unchecked((h * 16777619) ^ PulseColor.GetHashCode()); h = unchecked((h * 16777619) ^ FillColor2.GetHashCode()); h = unchecked((h * 16777619) ^ OutlineColor.GetHashCode()); h = unchecked((h * 16777619) ^ FillColor.GetHashCode()); h = unchecked((h * 16777619) ^ CircleFillAngle.GetHashCode()); h = unchecked((h * 16777619) ^ UseRime.GetHashCode()); h = unchecked((h * 16777619) ^ Pulse.GetHashCode()); return h; }
+		{ int h = FNV1Hash.Init; h = unchecked((h * FNV1Hash.Prime) ^ CenterPos.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ OutlineColor2.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ Radius.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ Style.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ PulseColor.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ FillColor2.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ OutlineColor.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ FillColor.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ CircleFillAngle.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ UseRime.GetHashCode()); h = unchecked((h * FNV1Hash.Prime) ^ Pulse.GetHashCode()); return h; }
 		/// <summary>
 		/// Fields are declared in a different order from their layout offsets; the EbxFieldMeta
 		/// offset on each property, not declaration order, places the value.

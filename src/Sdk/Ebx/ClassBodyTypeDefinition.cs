@@ -57,14 +57,14 @@ namespace Sdk.Ebx {
         /// List hashes are reference-based, matching Equals; a null list throws here.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
-            pseudo_random_weyl_code *= 0x1000193;
+            int pseudo_random_weyl_code = FNV1Hash.Init;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.KeyRatings.GetHashCode();
-            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.Ratings.GetHashCode();
-            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.UniqueAnimations.GetHashCode();
-            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.BodyType.GetHashCode();
             return pseudo_random_weyl_code;
         }

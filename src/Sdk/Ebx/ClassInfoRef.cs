@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         {
             // Same FNV style mixing as Equals uses: Asset first, then TypeInfo, keeping hashes
             // consistent with equality.
-            return (unchecked((int)2166136261 * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ this.TypeInfo.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Asset.GetHashCode()) * FNV1Hash.Prime ^ this.TypeInfo.GetHashCode();
         }
         protected PointerRef _Asset;
         /// <summary>

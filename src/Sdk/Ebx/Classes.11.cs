@@ -530,9 +530,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ Identifier.GetHashCode();
-			return (hash * 16777619) ^ Value.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Identifier.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 		}
 	}
 	[Guid("b34fe71c-dd36-1dd5-d091-5db89e3c5ca0")]
@@ -634,10 +634,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ShotAssistantType.GetHashCode();
-			hash = (hash * 16777619) ^ KickPower.GetHashCode();
-			return (hash * 16777619) ^ KickAngle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ShotAssistantType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ KickPower.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ KickAngle.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -924,13 +924,13 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ RightTriggerMagnitude.GetHashCode();
-			hash = (hash * 16777619) ^ LeftTriggerMagnitude.GetHashCode();
-			hash = (hash * 16777619) ^ RightStickAngle.GetHashCode();
-			hash = (hash * 16777619) ^ LeftStickAngle.GetHashCode();
-			hash = (hash * 16777619) ^ LeftStickMagnitude.GetHashCode();
-			return (hash * 16777619) ^ RightStickMagnitude.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RightTriggerMagnitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftTriggerMagnitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RightStickAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftStickAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftStickMagnitude.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ RightStickMagnitude.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -1098,10 +1098,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ ActorId.GetHashCode();
-			hash = (hash * 16777619) ^ DbId.GetHashCode();
-			return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ActorId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DbId.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -1164,11 +1164,11 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The list's hash is its reference hash, consistent with the reference comparison in
 			// Equals.
-			hash = (hash * 16777619) ^ Attributes.GetHashCode();
-			return (hash * 16777619) ^ ActorId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Attributes.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ActorId.GetHashCode();
 		}
 	}
 	/// <summary>
@@ -1213,8 +1213,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			return (hash * 16777619) ^ Props.GetHashCode();
+			int hash = FNV1Hash.Init;
+			return (hash * FNV1Hash.Prime) ^ Props.GetHashCode();
 		}
 	}
 	/// <summary>

@@ -425,7 +425,7 @@ namespace Sdk.Ebx
 			// Hash follows the FNV-1 pattern: seed -2128831035 is multiplied by the prime
 			// 16777619, then each field is XORed in and the result is multiplied by the prime
 			// again. unchecked lets the constant product wrap instead of failing to compile.
-			return (unchecked(-2128831035 * 16777619) ^ PartType.GetHashCode()) * 16777619 ^ Index.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PartType.GetHashCode()) * FNV1Hash.Prime ^ Index.GetHashCode();
 		}
 	}
 
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 			// Fields are mixed in the same order Equals compares them, each step as (h * 16777619)
 			// ^ field. Reordering the terms changes every hash value but keeps hashing consistent
 			// with Equals.
-			return ((((unchecked(-2128831035 * 16777619) ^ BackRight.GetHashCode()) * 16777619 ^ BackLeft.GetHashCode()) * 16777619 ^ Shift.GetHashCode()) * 16777619 ^ FrontLeft.GetHashCode()) * 16777619 ^ FrontRight.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BackRight.GetHashCode()) * FNV1Hash.Prime ^ BackLeft.GetHashCode()) * FNV1Hash.Prime ^ Shift.GetHashCode()) * FNV1Hash.Prime ^ FrontLeft.GetHashCode()) * FNV1Hash.Prime ^ FrontRight.GetHashCode();
 		}
 	}
 
@@ -560,7 +560,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ Number.GetHashCode()) * 16777619 ^ Width.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Number.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode();
 		}
 	}
 
@@ -614,7 +614,7 @@ namespace Sdk.Ebx
 		{
 			// InputName.GetHashCode is called directly, so a null InputName throws here even
 			// though Equals accepts two null names through the string cast.
-			return ((unchecked(-2128831035 * 16777619) ^ InputName.GetHashCode()) * 16777619 ^ TextureInput.GetHashCode()) * 16777619 ^ TextureHandleInput.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InputName.GetHashCode()) * FNV1Hash.Prime ^ TextureInput.GetHashCode()) * FNV1Hash.Prime ^ TextureHandleInput.GetHashCode();
 		}
 	}
 
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		{
 			// A null ActorName or Filename throws here, although Equals tolerates nulls after the
 			// string casts.
-			return (unchecked(-2128831035 * 16777619) ^ ActorName.GetHashCode()) * 16777619 ^ Filename.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ Filename.GetHashCode();
 		}
 	}
 }

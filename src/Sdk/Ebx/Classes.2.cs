@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 			// prime ^ CrowdPart.GetHashCode(). Only the first product sits in an explicit
 			// unchecked block, so the later multiplications wrap only while the project keeps its
 			// default unchecked arithmetic.
-			return (unchecked(-2128831035 * 16777619) ^ this.Radius.GetHashCode()) * 16777619 ^ this.CrowdPart.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Radius.GetHashCode()) * FNV1Hash.Prime ^ this.CrowdPart.GetHashCode();
 		}
 
 
@@ -796,7 +796,7 @@ namespace Sdk.Ebx {
 			// Same FNV-style chain as CrowdPartTypeAndRadius, over six fields in declaration
 			// order. PositionName and PropTargetBoneName are hashed directly, so both must be set
 			// before this is called.
-			return (((((unchecked(-2128831035 * 16777619) ^ this.PropOffsetRotation.GetHashCode()) * 16777619 ^ this.PropOffsetTranslation.GetHashCode()) * 16777619 ^ this.PositionName.GetHashCode()) * 16777619 ^ this.PropTargetBoneName.GetHashCode()) * 16777619 ^ this.PropOffsetScale.GetHashCode()) * 16777619 ^ this.PropTargetBoneIndex.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PropOffsetRotation.GetHashCode()) * FNV1Hash.Prime ^ this.PropOffsetTranslation.GetHashCode()) * FNV1Hash.Prime ^ this.PositionName.GetHashCode()) * FNV1Hash.Prime ^ this.PropTargetBoneName.GetHashCode()) * FNV1Hash.Prime ^ this.PropOffsetScale.GetHashCode()) * FNV1Hash.Prime ^ this.PropTargetBoneIndex.GetHashCode();
 		}
 
 

@@ -328,13 +328,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ X_X000.GetHashCode();
-                hash = (hash * 16777619) ^ X_X001.GetHashCode();
-                hash = (hash * 16777619) ^ Y_X000.GetHashCode();
-                hash = (hash * 16777619) ^ Y_X001.GetHashCode();
-                hash = (hash * 16777619) ^ NumPoints.GetHashCode();
-                hash = (hash * 16777619) ^ Enabled.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ X_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ X_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Y_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Y_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumPoints.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
                 return hash;
             }
         }
@@ -530,21 +530,21 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ YUp_X000.GetHashCode();
-                hash = (hash * 16777619) ^ YUp_X001.GetHashCode();
-                hash = (hash * 16777619) ^ XUp_X000.GetHashCode();
-                hash = (hash * 16777619) ^ XUp_X001.GetHashCode();
-                hash = (hash * 16777619) ^ XDownMirrored_X000.GetHashCode();
-                hash = (hash * 16777619) ^ XDownMirrored_X001.GetHashCode();
-                hash = (hash * 16777619) ^ YDown_X000.GetHashCode();
-                hash = (hash * 16777619) ^ YDown_X001.GetHashCode();
-                hash = (hash * 16777619) ^ XDown_X000.GetHashCode();
-                hash = (hash * 16777619) ^ XDown_X001.GetHashCode();
-                hash = (hash * 16777619) ^ MinYCruise.GetHashCode();
-                hash = (hash * 16777619) ^ MaxYCruise.GetHashCode();
-                hash = (hash * 16777619) ^ Len.GetHashCode();
-                hash = (hash * 16777619) ^ DownLen.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ YUp_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ YUp_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XUp_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XUp_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XDownMirrored_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XDownMirrored_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ YDown_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ YDown_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XDown_X000.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XDown_X001.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MinYCruise.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxYCruise.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Len.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DownLen.GetHashCode();
                 return hash;
             }
         }
@@ -596,9 +596,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Value.GetHashCode();
-                hash = (hash * 16777619) ^ PropertyId.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PropertyId.GetHashCode();
                 return hash;
             }
         }
@@ -662,10 +662,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ LinkTypeHash.GetHashCode();
-                hash = (hash * 16777619) ^ Realm.GetHashCode();
-                hash = (hash * 16777619) ^ Id.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ LinkTypeHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Realm.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
                 return hash;
             }
         }

@@ -582,7 +582,7 @@ namespace Sdk.Ebx
             // FNV-style combine: start from the offset basis times the prime, then for each member
             // XOR its hash and multiply by 16777619, in the same member order that Equals checks;
             // unchecked lets the multiplications wrap instead of throwing.
-            return ((((((((unchecked(-2128831035 * 16777619) ^ OutlineColor.GetHashCode()) * 16777619 ^ WorldPos.GetHashCode()) * 16777619 ^ Color.GetHashCode()) * 16777619 ^ PlayerScale.GetHashCode()) * 16777619 ^ iconShape.GetHashCode()) * 16777619 ^ RadarAnimScale.GetHashCode()) * 16777619 ^ TeamSide.GetHashCode()) * 16777619 ^ KitNumber.GetHashCode()) * 16777619 ^ IsOn.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OutlineColor.GetHashCode()) * FNV1Hash.Prime ^ WorldPos.GetHashCode()) * FNV1Hash.Prime ^ Color.GetHashCode()) * FNV1Hash.Prime ^ PlayerScale.GetHashCode()) * FNV1Hash.Prime ^ iconShape.GetHashCode()) * FNV1Hash.Prime ^ RadarAnimScale.GetHashCode()) * FNV1Hash.Prime ^ TeamSide.GetHashCode()) * FNV1Hash.Prime ^ KitNumber.GetHashCode()) * FNV1Hash.Prime ^ IsOn.GetHashCode();
         }
 
         #endregion
@@ -676,7 +676,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style combine as the other value classes, over the three members in the
             // order Equals compares them; keep both lists in step when a field is added.
-            return ((unchecked(-2128831035 * 16777619) ^ VoxelWorldSize.GetHashCode()) * 16777619 ^ VolumeResolution.GetHashCode()) * 16777619 ^ GiGridLevelTarget.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VoxelWorldSize.GetHashCode()) * FNV1Hash.Prime ^ VolumeResolution.GetHashCode()) * FNV1Hash.Prime ^ GiGridLevelTarget.GetHashCode();
         }
 
         #endregion

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
             // multiply by the prime 16777619 and XOR in its hash. The unchecked cast lets the
             // multiply wrap instead of raising an overflow exception. Reordering the fields
             // changes the result.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ PositionX.GetHashCode()) * 16777619 ^ PositionY.GetHashCode()) * 16777619 ^ PositionZ.GetHashCode()) * 16777619 ^ Pad.GetHashCode()) * 16777619 ^ IsAwayHardcoreUltra.GetHashCode()) * 16777619 ^ IsSeatEmpty.GetHashCode()) * 16777619 ^ IsHomeHardcoreUltra.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PositionX.GetHashCode()) * FNV1Hash.Prime ^ PositionY.GetHashCode()) * FNV1Hash.Prime ^ PositionZ.GetHashCode()) * FNV1Hash.Prime ^ Pad.GetHashCode()) * FNV1Hash.Prime ^ IsAwayHardcoreUltra.GetHashCode()) * FNV1Hash.Prime ^ IsSeatEmpty.GetHashCode()) * FNV1Hash.Prime ^ IsHomeHardcoreUltra.GetHashCode();
         }
     }
     
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261 * 16777619) ^ PropOffsetMatrix.GetHashCode()) * 16777619 ^ PropTargetBoneIndex.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PropOffsetMatrix.GetHashCode()) * FNV1Hash.Prime ^ PropTargetBoneIndex.GetHashCode();
         }
     }
     
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^ QuatRotationUint.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ QuatRotationUint.GetHashCode();
         }
     }
 
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^ AnimIndex.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnimIndex.GetHashCode();
         }
     }
 
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ ArrayDef.GetHashCode()) * 16777619 ^ PoolSizeKB.GetHashCode()) * 16777619 ^ UndefinedInitialSliceCount.GetHashCode()) * 16777619 ^ UndefinedAdditionalSliceCount.GetHashCode()) * 16777619 ^ AllowUndefinedArrays.GetHashCode()) * 16777619 ^ UndefinedAllowGrowOnDemand.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ArrayDef.GetHashCode()) * FNV1Hash.Prime ^ PoolSizeKB.GetHashCode()) * FNV1Hash.Prime ^ UndefinedInitialSliceCount.GetHashCode()) * FNV1Hash.Prime ^ UndefinedAdditionalSliceCount.GetHashCode()) * FNV1Hash.Prime ^ AllowUndefinedArrays.GetHashCode()) * FNV1Hash.Prime ^ UndefinedAllowGrowOnDemand.GetHashCode();
         }
     }
 
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261 * 16777619) ^ PlayerId.GetHashCode()) * 16777619 ^ OutfitId.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ OutfitId.GetHashCode();
         }
     }
     

@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked((Int32)2166136261 * 16777619) ^ this.Player.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Player.GetHashCode();
 		}
 	}
 }

@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         {
             // The unchecked cast lets the seed and products wrap rather than overflow; field order
             // changes the result.
-            return ((((unchecked((int)0x811C9DC5 * 16777619) ^ IsActive.GetHashCode()) * 16777619 ^ CameraPos.GetHashCode()) * 16777619 ^ CameraForward.GetHashCode()) * 16777619 ^ CameraFov.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IsActive.GetHashCode()) * FNV1Hash.Prime ^ CameraPos.GetHashCode()) * FNV1Hash.Prime ^ CameraForward.GetHashCode()) * FNV1Hash.Prime ^ CameraFov.GetHashCode());
         }
     }
 }

@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis times the prime, then for each field
 			// multiply by 16777619 and xor its hash, in this fixed field order.
-			return (((((unchecked(-2128831035 * 16777619) ^this.LocatorOverrideTransform.GetHashCode()) * 16777619 ^this.StadiumBallId.GetHashCode()) * 16777619 ^this.StadiumIdKey.GetHashCode()) * 16777619 ^this.UseClipsVEDay.GetHashCode()) * 16777619 ^this.IsDeferredRenderModeOverride.GetHashCode()) * 16777619 ^this.UseClipsVENight.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^this.LocatorOverrideTransform.GetHashCode()) * FNV1Hash.Prime ^this.StadiumBallId.GetHashCode()) * FNV1Hash.Prime ^this.StadiumIdKey.GetHashCode()) * FNV1Hash.Prime ^this.UseClipsVEDay.GetHashCode()) * FNV1Hash.Prime ^this.IsDeferredRenderModeOverride.GetHashCode()) * FNV1Hash.Prime ^this.UseClipsVENight.GetHashCode();
 		}
 
 

@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style mix over the list and the flag byte; the list contributes its
 			// reference hash, matching Equals.
-			return ((unchecked(-2128831035 * 16777619)^CharacterInteractionCurrentTransforms.GetHashCode())*16777619^FieldFlagChanged0.GetHashCode());
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)^CharacterInteractionCurrentTransforms.GetHashCode())*FNV1Hash.Prime^FieldFlagChanged0.GetHashCode());
 		}
 
 

@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hash order is list, flag, handle; Equals does not depend on this order.
-			return (((unchecked(-2128831035 * 16777619)^Colliders.GetHashCode())*16777619^FieldFlagChanged0.GetHashCode())*16777619^ClothControlHandle.GetHashCode());
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)^Colliders.GetHashCode())*FNV1Hash.Prime^FieldFlagChanged0.GetHashCode())*FNV1Hash.Prime^ClothControlHandle.GetHashCode());
 		}
 
 

@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) ^ Colliders.GetHashCode()) * 16777619 ^ ColliderRequiredTransformIds.GetHashCode()) * 16777619 ^ CollisionLayerHash.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Colliders.GetHashCode()) * FNV1Hash.Prime ^ ColliderRequiredTransformIds.GetHashCode()) * FNV1Hash.Prime ^ CollisionLayerHash.GetHashCode();
         }
         
         /// <summary>

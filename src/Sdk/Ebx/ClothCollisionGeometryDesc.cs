@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ JointWeightsSecondEnd.GetHashCode()) * 16777619 ^ JointIds.GetHashCode()) * 16777619 ^ JointWeights.GetHashCode()) * 16777619 ^ JointIdsSecondEnd.GetHashCode()) * 16777619 ^ ColliderType.GetHashCode()) * 16777619 ^ HalfLengthB.GetHashCode()) * 16777619 ^ HalfLengthA.GetHashCode()) * 16777619 ^ HalfLengthC.GetHashCode()) * 16777619 ^ RadiusB.GetHashCode()) * 16777619 ^ RadiusA.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ JointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ JointIds.GetHashCode()) * FNV1Hash.Prime ^ JointWeights.GetHashCode()) * FNV1Hash.Prime ^ JointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ ColliderType.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthB.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthA.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthC.GetHashCode()) * FNV1Hash.Prime ^ RadiusB.GetHashCode()) * FNV1Hash.Prime ^ RadiusA.GetHashCode();
         }
         
         /// <summary>

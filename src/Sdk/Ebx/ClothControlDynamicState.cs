@@ -973,80 +973,80 @@ namespace Sdk.Ebx {
             // The unchecked cast is needed because 2166136261 is larger than int.MaxValue. The
             // multiplications after it wrap modulo 2^32 in the default unchecked context rather
             // than throwing.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // GetHashCode is called directly on the six reference-typed properties. If a setter
             // has stored null in one of them, this method throws NullReferenceException, while
             // Equals still works.
-            hash = (hash * 16777619) ^ GroundPlaneTransform.GetHashCode();
-            hash = (hash * 16777619) ^ Gravity.GetHashCode();
-            hash = (hash * 16777619) ^ AnchorPointsOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundPlaneTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Gravity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AnchorPointsOffset.GetHashCode();
             // A List<T> does not override GetHashCode, so the lists contribute identity hashes.
             // This matches the reference comparison in Equals, but it means changing list contents
             // does not change the hash.
-            hash = (hash * 16777619) ^ AuthoredColliderEnabled.GetHashCode();
-            hash = (hash * 16777619) ^ AnchorPoints.GetHashCode();
-            hash = (hash * 16777619) ^ ExternalColliders.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AuthoredColliderEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AnchorPoints.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExternalColliders.GetHashCode();
             // EqualityComparer<float>.Default treats NaN as equal to NaN when hashing. So a NaN
             // field still produces a stable hash even though Equals returns false for it.
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(SpeedDampingAttenuation);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ActivationRadius);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorSpringAttenuation);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorScale);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(PoseTeleportTickCount);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumColliderPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(FieldFlagChanged0);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AerodynamicEffectScale);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(BodyFriction);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(DistanceDampingAttenuation);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(ImmediateSettledTeleportTickCount);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ExternalWindScale);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StructuralFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumPenetrationPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(VerticalDamping);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PoseTeleportTimeStep);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumLRAPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumShearPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StaticCollisionRadius);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::FrostySdk.Ebx.ClothProcessingMode>.Default.GetHashCode(NextProcessingMode);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MaximumCollisionRadius);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(TargetTimeStep);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ForceFinalPassType>.Default.GetHashCode(ForceFinalPassConfig);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumStretchPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(MaximumAutomaticSubsteps);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationScale);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ShearFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(CPCSpringFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(HorizontalDamping);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumAnchorPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(SmoothBlendOutDistance);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(LRAFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(FoldFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ClothArealDensity);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumFoldPasses);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(FieldFlagChanged1);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.TimeDeltaType>.Default.GetHashCode(TimeDeltaType);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MediumDensity);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ContactCapacityMultiplier);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(LiftToDragRatio);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorSpringFactor);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPoseInitialization);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerTeleport);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPoseTeleport);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ForceFinalPass);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(UseAuthoredGroundPlane);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPosePrepare);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableGroundPlane);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ForceSkipInterpolation);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerReInitialize);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableAutomaticSubstepping);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerRetarget);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ProcessingModeOverridden);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerClearExternalColliderTransforms);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(UseTemporalFactors);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableRootMotionContribution);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerImmediateSettledTeleport);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(SpeedDampingAttenuation);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ActivationRadius);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorSpringAttenuation);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorScale);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(PoseTeleportTickCount);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumColliderPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(FieldFlagChanged0);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AerodynamicEffectScale);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(BodyFriction);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(DistanceDampingAttenuation);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(ImmediateSettledTeleportTickCount);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ExternalWindScale);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StructuralFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumPenetrationPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(VerticalDamping);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PoseTeleportTimeStep);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumLRAPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumShearPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StaticCollisionRadius);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<global::FrostySdk.Ebx.ClothProcessingMode>.Default.GetHashCode(NextProcessingMode);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MaximumCollisionRadius);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(TargetTimeStep);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ForceFinalPassType>.Default.GetHashCode(ForceFinalPassConfig);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumStretchPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(MaximumAutomaticSubsteps);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationScale);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ShearFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(CPCSpringFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(HorizontalDamping);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumAnchorPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(SmoothBlendOutDistance);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(LRAFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(FoldFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ClothArealDensity);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumFoldPasses);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(FieldFlagChanged1);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.TimeDeltaType>.Default.GetHashCode(TimeDeltaType);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MediumDensity);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ContactCapacityMultiplier);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(LiftToDragRatio);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorSpringFactor);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPoseInitialization);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerTeleport);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPoseTeleport);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ForceFinalPass);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(UseAuthoredGroundPlane);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPosePrepare);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableGroundPlane);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ForceSkipInterpolation);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerReInitialize);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableAutomaticSubstepping);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerRetarget);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ProcessingModeOverridden);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerClearExternalColliderTransforms);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(UseTemporalFactors);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableRootMotionContribution);
+            hash = (hash * FNV1Hash.Prime) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerImmediateSettledTeleport);
             return hash;
         }
         /// <summary>

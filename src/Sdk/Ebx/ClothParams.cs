@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start from the offset basis times the prime, then xor each field's
             // hash and multiply again; unchecked overflow wraps rather than throws.
-            return ((((((unchecked(-2128831035 * 16777619) ^ ActivationRadius.GetHashCode()) * 16777619 ^ SmoothBlendOutDistance.GetHashCode()) * 16777619 ^ AerodynamicEffectScale.GetHashCode()) * 16777619 ^ ExternalWindScale.GetHashCode()) * 16777619 ^ UseForBoundingBoxCalculations.GetHashCode()) * 16777619 ^ SupportsPenetrationResolution.GetHashCode()) * 16777619 ^ SolveOnRenderSide.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActivationRadius.GetHashCode()) * FNV1Hash.Prime ^ SmoothBlendOutDistance.GetHashCode()) * FNV1Hash.Prime ^ AerodynamicEffectScale.GetHashCode()) * FNV1Hash.Prime ^ ExternalWindScale.GetHashCode()) * FNV1Hash.Prime ^ UseForBoundingBoxCalculations.GetHashCode()) * FNV1Hash.Prime ^ SupportsPenetrationResolution.GetHashCode()) * FNV1Hash.Prime ^ SolveOnRenderSide.GetHashCode();
         }
 
         /// <summary>

@@ -174,57 +174,57 @@ namespace Sdk.Ebx
         {
             // 2166136261 does not fit in an int, so the unchecked cast wraps it to -2128831035.
             // The bit pattern is unchanged and is the usual FNV offset basis.
-            var hash = unchecked((int)2166136261);
+            var hash = FNV1Hash.Init;
             // "*" binds tighter than "^", so this is (hash * 16777619) ^ x. The multiply overflows
             // on almost every step and relies on the default unchecked arithmetic; a checked build
             // context would throw here. Because each step multiplies first, reordering these lines
             // changes every resulting hash value.
-            hash = hash * 16777619 ^ Scattering.GetHashCode();
-            hash = hash * 16777619 ^ Absorption.GetHashCode();
-            hash = hash * 16777619 ^ SunOverrideColor.GetHashCode();
-            hash = hash * 16777619 ^ ShapeTexture.GetHashCode();
-            hash = hash * 16777619 ^ CloudTypeDensityGradientTexture.GetHashCode();
-            hash = hash * 16777619 ^ DetailTexture.GetHashCode();
-            hash = hash * 16777619 ^ WeatherTexture.GetHashCode();
-            hash = hash * 16777619 ^ Offset.GetHashCode();
-            hash = hash * 16777619 ^ ScatteringFactor.GetHashCode();
-            hash = hash * 16777619 ^ WeatherCoverageOffset.GetHashCode();
-            hash = hash * 16777619 ^ ErosionWindScale.GetHashCode();
-            hash = hash * 16777619 ^ AerialPerspectiveScale.GetHashCode();
-            hash = hash * 16777619 ^ BaseToTopMultiplier.GetHashCode();
-            hash = hash * 16777619 ^ CutOffDistance.GetHashCode();
-            hash = hash * 16777619 ^ LightSource.GetHashCode();
-            hash = hash * 16777619 ^ SunMultiplier.GetHashCode();
-            hash = hash * 16777619 ^ WeatherTextureScale.GetHashCode();
-            hash = hash * 16777619 ^ ShadowMapScale.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-            hash = hash * 16777619 ^ ShadowMapBias.GetHashCode();
-            hash = hash * 16777619 ^ PhaseG0.GetHashCode();
-            hash = hash * 16777619 ^ AmbientMultiplicator.GetHashCode();
-            hash = hash * 16777619 ^ DetailTextureScale.GetHashCode();
-            hash = hash * 16777619 ^ PhaseFactor.GetHashCode();
-            hash = hash * 16777619 ^ CloudDensityMultiplier.GetHashCode();
-            hash = hash * 16777619 ^ ScatteringOrder.GetHashCode();
-            hash = hash * 16777619 ^ AmbientDesaturate.GetHashCode();
-            hash = hash * 16777619 ^ ShapeTextureContrast.GetHashCode();
-            hash = hash * 16777619 ^ CloudLayerStartHeight.GetHashCode();
-            hash = hash * 16777619 ^ PhaseG1.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagOverride0.GetHashCode();
-            hash = hash * 16777619 ^ ShapeTextureScale.GetHashCode();
-            hash = hash * 16777619 ^ ExtinctionFactor.GetHashCode();
-            hash = hash * 16777619 ^ EdgeDetailMultiplier.GetHashCode();
-            hash = hash * 16777619 ^ PhaseBlend.GetHashCode();
-            hash = hash * 16777619 ^ CloudLayerThickness.GetHashCode();
-            hash = hash * 16777619 ^ WindScale.GetHashCode();
-            hash = hash * 16777619 ^ PlanetRadius.GetHashCode();
-            hash = hash * 16777619 ^ WeatherCloudTypeOffset.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagChanged1.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagOverride1.GetHashCode();
-            hash = hash * 16777619 ^ Enable.GetHashCode();
-            hash = hash * 16777619 ^ EnableShadow.GetHashCode();
-            hash = hash * 16777619 ^ EnableShadowContinuousUpdate.GetHashCode();
-            hash = hash * 16777619 ^ SunOverrideEnable.GetHashCode();
-            hash = hash * 16777619 ^ UseColoredAbsorptionAndScattering.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Scattering.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Absorption.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SunOverrideColor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShapeTexture.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CloudTypeDensityGradientTexture.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DetailTexture.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WeatherTexture.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ScatteringFactor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WeatherCoverageOffset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ErosionWindScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AerialPerspectiveScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BaseToTopMultiplier.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CutOffDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LightSource.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SunMultiplier.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WeatherTextureScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShadowMapScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShadowMapBias.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PhaseG0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AmbientMultiplicator.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DetailTextureScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PhaseFactor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CloudDensityMultiplier.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ScatteringOrder.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AmbientDesaturate.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShapeTextureContrast.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CloudLayerStartHeight.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PhaseG1.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ShapeTextureScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ExtinctionFactor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ EdgeDetailMultiplier.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PhaseBlend.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CloudLayerThickness.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WindScale.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PlanetRadius.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WeatherCloudTypeOffset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagChanged1.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagOverride1.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ EnableShadow.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ EnableShadowContinuousUpdate.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SunOverrideEnable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ UseColoredAbsorptionAndScattering.GetHashCode();
             return hash;
         }
     }

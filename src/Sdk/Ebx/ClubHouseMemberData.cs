@@ -60,15 +60,15 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            var hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ CustomKitTertiaryColor.GetHashCode();
-            hash = hash * 16777619 ^ CustomKitSecondaryColor.GetHashCode();
-            hash = hash * 16777619 ^ CustomKitPrimaryColor.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ CustomKitTertiaryColor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CustomKitSecondaryColor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CustomKitPrimaryColor.GetHashCode();
             // The int fields hash to themselves, so KitId 5 contributes exactly 5 at this step.
-            hash = hash * 16777619 ^ KitId.GetHashCode();
-            hash = hash * 16777619 ^ KitType.GetHashCode();
-            hash = hash * 16777619 ^ KitYear.GetHashCode();
-            hash = hash * 16777619 ^ IsCustomKit.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ KitId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ KitType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ KitYear.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ IsCustomKit.GetHashCode();
             return hash;
         }
     }

@@ -73,10 +73,10 @@ namespace Sdk.Ebx {
 			// FNV-style mixing: start from a fixed seed times the prime 16777619, then XOR and
 			// multiply per field. It stays consistent with Equals because it uses the same three
 			// fields.
-			int hash = unchecked(-2128831035 * 16777619);
+			int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
 			// unchecked lets the multiplication wrap on overflow instead of throwing.
-			hash = unchecked((hash ^ this.ActorName.GetHashCode()) * 16777619);
-			hash = unchecked((hash ^ this.CoachRenderData.GetHashCode()) * 16777619);
+			hash = unchecked((hash ^ this.ActorName.GetHashCode()) * FNV1Hash.Prime);
+			hash = unchecked((hash ^ this.CoachRenderData.GetHashCode()) * FNV1Hash.Prime);
 			return hash ^ this.CoachRenderDataType.GetHashCode();
 		}
 	}

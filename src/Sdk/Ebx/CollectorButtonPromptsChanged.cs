@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // The list hash is cast to object so its reference hash is used, matching the reference
       // comparison in Equals.
-      return (((unchecked((int)2166136261 * 16777619) ^ PromptData.GetHashCode()) * 16777619 ^ Entity.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode());
+      return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PromptData.GetHashCode()) * FNV1Hash.Prime ^ Entity.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode());
     }
   }
 }

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
     /// Hashes list references, not contents, to stay consistent with Equals.
     /// </summary>
     public override int GetHashCode() {
-      return (((((unchecked((int)2166136261 * 16777619) ^ SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIds.GetHashCode()) * 16777619 ^ SkinningJointWeights.GetHashCode()) * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode()));
+      return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()));
     }
   }
 }

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
     }
     public override int GetHashCode() {
       // JointName.GetHashCode is called directly, so a null name here would throw.
-      return ((unchecked((int)2166136261 * 16777619) ^ JointName.GetHashCode()) * 16777619 ^ JointWeight.GetHashCode());
+      return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ JointName.GetHashCode()) * FNV1Hash.Prime ^ JointWeight.GetHashCode());
     }
   }
 }

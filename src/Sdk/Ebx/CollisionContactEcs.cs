@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
     /// Mixes all eight members in declaration order with the same FNV-style prime steps.
     /// </summary>
     public override int GetHashCode() {
-      return (((((((((unchecked((int)2166136261 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ Impulse.GetHashCode()) * 16777619 ^ Normal.GetHashCode()) * 16777619 ^ HitEntity.GetHashCode()) * 16777619 ^ HitEcsEntityHandle.GetHashCode()) * 16777619 ^ RelativeSpeed.GetHashCode()) * 16777619 ^ HitEntityMaterial.GetHashCode()) * 16777619 ^ Material.GetHashCode()));
+      return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Impulse.GetHashCode()) * FNV1Hash.Prime ^ Normal.GetHashCode()) * FNV1Hash.Prime ^ HitEntity.GetHashCode()) * FNV1Hash.Prime ^ HitEcsEntityHandle.GetHashCode()) * FNV1Hash.Prime ^ RelativeSpeed.GetHashCode()) * FNV1Hash.Prime ^ HitEntityMaterial.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode()));
     }
   }
 }

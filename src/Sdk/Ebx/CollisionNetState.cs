@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
     /// Same member order as Equals, each folded in with the 16777619 multiply.
     /// </summary>
     public override int GetHashCode() {
-      return (((((((unchecked((int)2166136261 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ Normal.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ OwnMaterial.GetHashCode()) * 16777619 ^ Speed.GetHashCode()) * 16777619 ^ Time.GetHashCode()));
+      return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Normal.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode()) * FNV1Hash.Prime ^ OwnMaterial.GetHashCode()) * FNV1Hash.Prime ^ Speed.GetHashCode()) * FNV1Hash.Prime ^ Time.GetHashCode()));
     }
   }
 }

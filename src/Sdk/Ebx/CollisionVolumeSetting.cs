@@ -107,17 +107,17 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ NodeId.GetHashCode();
-				hash = (hash * 16777619) ^ NumVolumes.GetHashCode();
-				hash = (hash * 16777619) ^ Radius.GetHashCode();
-				hash = (hash * 16777619) ^ Width.GetHashCode();
-				hash = (hash * 16777619) ^ Depth.GetHashCode();
-				hash = (hash * 16777619) ^ Scale.GetHashCode();
-				hash = (hash * 16777619) ^ TypeId.GetHashCode();
-				hash = (hash * 16777619) ^ Display.GetHashCode();
-				hash = (hash * 16777619) ^ WidthNext.GetHashCode();
-				hash = (hash * 16777619) ^ DepthNext.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NumVolumes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Depth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TypeId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Display.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WidthNext.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DepthNext.GetHashCode();
 				return hash;
 			}
 		}

@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
     /// Folds the four floats in offset order with the FNV-style prime.
     /// </summary>
     public override int GetHashCode() {
-      return (((((unchecked((int)2166136261 * 16777619) ^ SideDegree.GetHashCode()) * 16777619 ^ StartingSpeed.GetHashCode()) * 16777619 ^ DodgingReactTime.GetHashCode()) * 16777619 ^ DispersionReactTime.GetHashCode()));
+      return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SideDegree.GetHashCode()) * FNV1Hash.Prime ^ StartingSpeed.GetHashCode()) * FNV1Hash.Prime ^ DodgingReactTime.GetHashCode()) * FNV1Hash.Prime ^ DispersionReactTime.GetHashCode()));
     }
   }
 }

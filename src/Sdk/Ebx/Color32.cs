@@ -78,11 +78,11 @@ namespace Sdk.Ebx {
         {
             // FNV-style mixing: start from the offset basis, then multiply by the prime and xor
             // each channel in field order; unchecked wraps on overflow instead of throwing.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ red.GetHashCode();
-            hash = hash * 16777619 ^ green.GetHashCode();
-            hash = hash * 16777619 ^ blue.GetHashCode();
-            hash = hash * 16777619 ^ alpha.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ red.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ green.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ blue.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ alpha.GetHashCode();
         
             return hash;
         }

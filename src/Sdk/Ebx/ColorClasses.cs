@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 			// "unchecked" lets the multiplication wrap on overflow instead of throwing in a
 			// checked build. The field order here decides the result, so reordering the fields
 			// changes every hash.
-			return (((((((((unchecked((-2128831035 * 16777619) ^ Contrast.GetHashCode()) * 16777619 ^ Brightness.GetHashCode()) * 16777619 ^ Saturation.GetHashCode()) * 16777619 ^ ColorGradingStack.GetHashCode()) * 16777619 ^ HdrColorGradingLut.GetHashCode()) * 16777619 ^ Hue.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ ColorGradingEnable.GetHashCode());
+			return (((((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Contrast.GetHashCode()) * FNV1Hash.Prime ^ Brightness.GetHashCode()) * FNV1Hash.Prime ^ Saturation.GetHashCode()) * FNV1Hash.Prime ^ ColorGradingStack.GetHashCode()) * FNV1Hash.Prime ^ HdrColorGradingLut.GetHashCode()) * FNV1Hash.Prime ^ Hue.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ ColorGradingEnable.GetHashCode());
 		}
 	}
 
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 		{
 			// Uses the same seed and prime as the other hashes, folded over Texture, Visibility
 			// and LegacyGradingLut in that order.
-			return ((unchecked((-2128831035 * 16777619) ^ Texture.GetHashCode()) * 16777619 ^ Visibility.GetHashCode()) * 16777619 ^ LegacyGradingLut.GetHashCode());
+			return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Texture.GetHashCode()) * FNV1Hash.Prime ^ Visibility.GetHashCode()) * FNV1Hash.Prime ^ LegacyGradingLut.GetHashCode());
 		}
 	}
 
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Uses the same FNV-style fold as the other classes: HEX, then R, G and B.
-			return (((unchecked((-2128831035 * 16777619) ^ HEX.GetHashCode()) * 16777619 ^ R.GetHashCode()) * 16777619 ^ G.GetHashCode()) * 16777619 ^ B.GetHashCode());
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ HEX.GetHashCode()) * FNV1Hash.Prime ^ R.GetHashCode()) * FNV1Hash.Prime ^ G.GetHashCode()) * FNV1Hash.Prime ^ B.GetHashCode());
 		}
 	}
 }

@@ -134,11 +134,11 @@ namespace Sdk.Ebx
             unchecked
             {
                 // 2166136261 does not fit in int; the cast reinterprets it as -2128831035.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ RawColor.GetHashCode();
-                hash = (hash * 16777619) ^ Asset.GetHashCode();
-                hash = (hash * 16777619) ^ AccessibleAsset.GetHashCode();
-                hash = (hash * 16777619) ^ SelectedColorId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ RawColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AccessibleAsset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SelectedColorId.GetHashCode();
                 return hash;
             }
         }

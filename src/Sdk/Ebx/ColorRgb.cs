@@ -97,10 +97,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 16777619) 
-                        ^ this.R.GetHashCode()) * 16777619) 
-                        ^ this.G.GetHashCode()) * 16777619) 
-                        ^ this.B.GetHashCode()) * 16777619) 
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.R.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.G.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.B.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.MetaData.GetHashCode();
         }
     }

@@ -95,10 +95,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 16777619) 
-                        ^ this.Command.GetHashCode()) * 16777619) 
-                        ^ this.TriggerEvent.GetHashCode()) * 16777619) 
-                        ^ this.Parameters.GetHashCode()) * 16777619) 
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.Command.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.TriggerEvent.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.Parameters.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.Logging.GetHashCode();
         }
     }

@@ -59,8 +59,8 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) 
-                        ^ this.Command.GetHashCode()) * 16777619) 
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.Command.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.Parameters.GetHashCode();
         }
     }

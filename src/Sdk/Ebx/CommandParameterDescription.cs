@@ -79,9 +79,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked(-2128831035 * 16777619) 
-                        ^ this.ValueConverter.GetHashCode()) * 16777619) 
-                        ^ this.Name.GetHashCode()) * 16777619) 
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.ValueConverter.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.Name.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.Sources.GetHashCode();
         }
     }

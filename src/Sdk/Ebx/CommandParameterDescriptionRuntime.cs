@@ -63,8 +63,8 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) 
-                        ^ this.Sources.GetHashCode()) * 16777619) 
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.Sources.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.NameFbHash.GetHashCode();
         }
     }

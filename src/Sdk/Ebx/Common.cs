@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             // inside unchecked, so the later multiplications rely on the build's default unchecked
             // context to wrap instead of throwing. This throws if either object property has been
             // set to null.
-            return ((((((((((unchecked((int)2166136261 * 16777619) ^ SpotLightDynamicState.GetHashCode()) * 16777619 ^ CameraTransform.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ FadeOutAngleEnd.GetHashCode()) * 16777619 ^ TargetHeight.GetHashCode()) * 16777619 ^ FadeOutAngleStart.GetHashCode()) * 16777619 ^ DistanceToCharacter.GetHashCode()) * 16777619 ^ LeftRightAngleBias.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ FadeOutEnabled.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SpotLightDynamicState.GetHashCode()) * FNV1Hash.Prime ^ CameraTransform.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ FadeOutAngleEnd.GetHashCode()) * FNV1Hash.Prime ^ TargetHeight.GetHashCode()) * FNV1Hash.Prime ^ FadeOutAngleStart.GetHashCode()) * FNV1Hash.Prime ^ DistanceToCharacter.GetHashCode()) * FNV1Hash.Prime ^ LeftRightAngleBias.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ FadeOutEnabled.GetHashCode();
         }
     }
 
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hash order matches Equals order. The handle is hashed by value even though Equals
             // compares it by reference.
-            return ((((unchecked((int)2166136261 * 16777619) ^ CharacterHeight.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DisableInReplay.GetHashCode()) * 16777619 ^ CharacterTransformSpaceHandle.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CharacterHeight.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DisableInReplay.GetHashCode()) * FNV1Hash.Prime ^ CharacterTransformSpaceHandle.GetHashCode();
         }
     }
 
@@ -259,7 +259,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Fields are mixed in the same order as Equals compares them. Reordering one without
             // the other changes results for stored hashes but not correctness.
-            return (((((((((((unchecked((int)2166136261 * 16777619) ^ Light.GetHashCode()) * 16777619 ^ LeftRightAngleBias.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ FadeOutAngleEnd.GetHashCode()) * 16777619 ^ DistanceToCharacter.GetHashCode()) * 16777619 ^ TargetHeight.GetHashCode()) * 16777619 ^ FadeOutAngleStart.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ FadeOutEnabled.GetHashCode()) * 16777619 ^ EnableForBenchedPlayers.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Light.GetHashCode()) * FNV1Hash.Prime ^ LeftRightAngleBias.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ FadeOutAngleEnd.GetHashCode()) * FNV1Hash.Prime ^ DistanceToCharacter.GetHashCode()) * FNV1Hash.Prime ^ TargetHeight.GetHashCode()) * FNV1Hash.Prime ^ FadeOutAngleStart.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ FadeOutEnabled.GetHashCode()) * FNV1Hash.Prime ^ EnableForBenchedPlayers.GetHashCode();
         }
     }
 

@@ -61,8 +61,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) 
-                        ^ this.First.GetHashCode()) * 16777619) 
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.First.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.Second.GetHashCode();
         }
     }

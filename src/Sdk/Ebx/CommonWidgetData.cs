@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
             // FNV-style combine: start from the offset basis, then multiply by the prime and xor
             // in each field hash in the same order as Equals; unchecked lets the int products wrap
             // instead of throwing.
-            return ((((((unchecked((((((-2128831035 * 16777619) ^ PlayerId.GetHashCode()) * 16777619 ^ ShotFromFoot.GetHashCode()) * 16777619 ^ ShotPosX.GetHashCode()) * 16777619 ^ ReplayType.GetHashCode()) * 16777619 ^ ShotPosZ.GetHashCode()) * 16777619) ^ IsEnabled.GetHashCode())))));
+            return ((((((unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ ShotFromFoot.GetHashCode()) * FNV1Hash.Prime ^ ShotPosX.GetHashCode()) * FNV1Hash.Prime ^ ReplayType.GetHashCode()) * FNV1Hash.Prime ^ ShotPosZ.GetHashCode()) * FNV1Hash.Prime) ^ IsEnabled.GetHashCode())))));
         }
     }
 }

@@ -203,20 +203,20 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = -2128831035;
+            int result = FNV1Hash.Init;
             // Unlike Equals, this calls GetHashCode on the CString directly. A null Title
             // therefore throws here while Equals still works.
-            result = result * 16777619 ^ this.Title.GetHashCode();
-            result = result * 16777619 ^ this.HomeRating.GetHashCode();
-            result = result * 16777619 ^ this.AwayRating.GetHashCode();
-            result = result * 16777619 ^ this.AwayIconImageId.GetHashCode();
-            result = result * 16777619 ^ this.HomeIconImageId.GetHashCode();
-            result = result * 16777619 ^ this.HomeIconLibraryId.GetHashCode();
-            result = result * 16777619 ^ this.AwayIconLibraryId.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.Title.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.HomeRating.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.AwayRating.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.AwayIconImageId.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.HomeIconImageId.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.HomeIconLibraryId.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.AwayIconLibraryId.GetHashCode();
             // bool.GetHashCode gives 1 or 0, so each flag changes only the lowest bit before the
             // next multiply.
-            result = result * 16777619 ^ this.HasAwayIcon.GetHashCode();
-            result = result * 16777619 ^ this.HasHomeIcon.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.HasAwayIcon.GetHashCode();
+            result = result * FNV1Hash.Prime ^ this.HasHomeIcon.GetHashCode();
             return result;
         }
     }

@@ -115,7 +115,7 @@ public class CompetitionHotspots
     {
         // Every field added to Equals must also be added here, or equal objects could hash
         // differently.
-        return ((((((((((unchecked((int)2166136261u * 16777619) ^ this.Center.GetHashCode()) * 16777619 ^ this.LeftSleeveShort.GetHashCode()) * 16777619 ^ this.RightSleeveShort.GetHashCode()) * 16777619 ^ this.LeftSleeveLong.GetHashCode()) * 16777619 ^ this.RightSleeveLong.GetHashCode()) * 16777619 ^ this.RightSleeveLongRotation.GetHashCode()) * 16777619 ^ this.CompetitionID.GetHashCode()) * 16777619 ^ this.LeftSleeveLongRotation.GetHashCode()) * 16777619 ^ this.CenterRotation.GetHashCode()) * 16777619 ^ this.RightSleeveShortRotation.GetHashCode()) * 16777619 ^ this.LeftSleeveShortRotation.GetHashCode();
+        return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Center.GetHashCode()) * FNV1Hash.Prime ^ this.LeftSleeveShort.GetHashCode()) * FNV1Hash.Prime ^ this.RightSleeveShort.GetHashCode()) * FNV1Hash.Prime ^ this.LeftSleeveLong.GetHashCode()) * FNV1Hash.Prime ^ this.RightSleeveLong.GetHashCode()) * FNV1Hash.Prime ^ this.RightSleeveLongRotation.GetHashCode()) * FNV1Hash.Prime ^ this.CompetitionID.GetHashCode()) * FNV1Hash.Prime ^ this.LeftSleeveLongRotation.GetHashCode()) * FNV1Hash.Prime ^ this.CenterRotation.GetHashCode()) * FNV1Hash.Prime ^ this.RightSleeveShortRotation.GetHashCode()) * FNV1Hash.Prime ^ this.LeftSleeveShortRotation.GetHashCode();
     }
 }
 }

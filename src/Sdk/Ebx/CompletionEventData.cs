@@ -42,12 +42,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
 				// Throws if EventToSend has been set to null.
-				hash = (hash * 16777619) ^ EventToSend.GetHashCode();
-				hash = (hash * 16777619) ^ StartDelay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EventToSend.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartDelay.GetHashCode();
 			}
 			return hash;
 		}

@@ -56,10 +56,10 @@ namespace Sdk.Ebx
             unchecked {
                 // FNV-style combine in declaration order; unchecked lets the multiplications wrap
                 // instead of throwing.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.ComponentType.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChildPath.GetHashCode();
-                hash = (hash * 16777619) ^ this.FieldHash.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.ComponentType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChildPath.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.FieldHash.GetHashCode();
                 return hash;
             }
         }

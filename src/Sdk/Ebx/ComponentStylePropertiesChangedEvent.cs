@@ -33,10 +33,10 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // A single-field FNV-style mix; unchecked keeps the multiply from throwing on
                 // overflow.
-                hash = (hash * 16777619) ^ this.ComponentStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ComponentStyle.GetHashCode();
                 return hash;
             }
         }

@@ -45,9 +45,9 @@ namespace Sdk.Ebx
             unchecked {
                 // Mixes the style pointer and then the identifier, so swapping the order changes
                 // the hash.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.ComponentStyle.GetHashCode();
-                hash = (hash * 16777619) ^ this.PropertyIdentifier.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.ComponentStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PropertyIdentifier.GetHashCode();
                 return hash;
             }
         }

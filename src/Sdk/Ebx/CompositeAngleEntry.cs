@@ -89,13 +89,13 @@ namespace Sdk.Ebx
             unchecked {
                 // FNV-style combine following the offset order; int GetHashCode returns the value
                 // itself, so equal entries always hash equal.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.toTargetComponent.GetHashCode();
-                hash = (hash * 16777619) ^ this.toTargetType.GetHashCode();
-                hash = (hash * 16777619) ^ this.fromTargetComponent.GetHashCode();
-                hash = (hash * 16777619) ^ this.fromTargetId.GetHashCode();
-                hash = (hash * 16777619) ^ this.fromTargetType.GetHashCode();
-                hash = (hash * 16777619) ^ this.toTargetId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.toTargetComponent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.toTargetType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.fromTargetComponent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.fromTargetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.fromTargetType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.toTargetId.GetHashCode();
                 return hash;
             }
         }

@@ -49,11 +49,11 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Uses the list's reference hash; Id is a CString that may be null, and calling
                 // GetHashCode on null would throw.
-                hash = (hash * 16777619) ^ this.SubArenas.GetHashCode();
-                hash = (hash * 16777619) ^ this.Id.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SubArenas.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Id.GetHashCode();
                 return hash;
             }
         }

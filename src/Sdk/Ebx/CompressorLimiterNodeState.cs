@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
             // and XOR in its hash. Unchecked lets the multiplies wrap on overflow, so no exception
             // is thrown. Each field used in Equals is mixed in here, so equal objects hash alike;
             // keep the two lists in step.
-            return ((((((((((((((((unchecked((int)2166136261 * 16777619) ^ DrcKernel.GetHashCode()) 
+            return ((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DrcKernel.GetHashCode()) 
                     * 16777619 ^ ReleaseTime.GetHashCode()) 
                     * 16777619 ^ AttackTimeMaximum.GetHashCode()) 
                     * 16777619 ^ Ratio.GetHashCode()) 

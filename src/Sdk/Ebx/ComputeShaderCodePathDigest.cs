@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Same FNV-style combine as the other value types; the order of fields changes the
             // result, so keep it matched to Equals.
-            return (((unchecked((int)2166136261 * 16777619)) ^ ShaderCodeDigest.GetHashCode()) 
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ ShaderCodeDigest.GetHashCode()) 
                     * 16777619) ^ Path.GetHashCode();
         }
 

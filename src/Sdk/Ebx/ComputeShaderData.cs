@@ -45,7 +45,7 @@ namespace Sdk.Ebx
     {
       // FNV-style mix: start from the offset basis, then multiply by the prime and XOR each
       // field's hash in turn; unchecked lets the multiply wrap.
-      return unchecked((((((int)2166136261 * 16777619) ^ ShaderResources.GetHashCode()) * 16777619) ^ ShaderCodeDigests.GetHashCode()));
+      return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ ShaderResources.GetHashCode()) * FNV1Hash.Prime) ^ ShaderCodeDigests.GetHashCode()));
     }
   }
 }

@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hashes each list by its reference, in step with the reference comparison in Equals,
             // so the pair stays consistent.
-            return (((((unchecked((int)2166136261 * 16777619) ^ RwResourceMap.GetHashCode()) 
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RwResourceMap.GetHashCode()) 
                     * 16777619 ^ BufferMap.GetHashCode()) 
                     * 16777619 ^ ConstantMap.GetHashCode()) 
                     * 16777619 ^ TextureMap.GetHashCode()) 

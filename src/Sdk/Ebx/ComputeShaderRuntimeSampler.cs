@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			// FNV-1a style combining: offset basis -2128831035 and prime 16777619, applied per
 			// field as hash = (hash * prime) ^ field. Arithmetic wraps on overflow. It uses
 			// exactly the fields compared in Equals, so equal samplers hash alike.
-			return ((unchecked(-2128831035 * 16777619) ^ this.Filter.GetHashCode()) * 16777619 ^ this.Address.GetHashCode()) * 16777619 ^ this.BindPoint.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Filter.GetHashCode()) * FNV1Hash.Prime ^ this.Address.GetHashCode()) * FNV1Hash.Prime ^ this.BindPoint.GetHashCode();
 		}
 
 		[Hash(-1956402868), EbxFieldMeta(16517, 0, null, false, 0), FieldIndex(0)]

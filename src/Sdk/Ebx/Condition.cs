@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style combine as the other records; RefValue's hash goes in first.
-            return ((((unchecked((int)2166136261 * 16777619)) ^ RefValue.GetHashCode()) * 16777619 ^ Op.GetHashCode()) * 16777619 ^ Target.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ RefValue.GetHashCode()) * FNV1Hash.Prime ^ Op.GetHashCode()) * FNV1Hash.Prime ^ Target.GetHashCode());
         }
 
     }

@@ -63,7 +63,7 @@ namespace Sdk.Ebx
     public override int GetHashCode()
     {
       // Same FNV-style mix as elsewhere, folding the four fields in declaration order.
-      return unchecked(((((((((int)2166136261 * 16777619) ^ Condition.GetHashCode()) * 16777619) ^ X.GetHashCode()) * 16777619) ^ Y.GetHashCode()) * 16777619) ^ AutoEvaluate.GetHashCode());
+      return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Condition.GetHashCode()) * FNV1Hash.Prime) ^ X.GetHashCode()) * FNV1Hash.Prime) ^ Y.GetHashCode()) * FNV1Hash.Prime) ^ AutoEvaluate.GetHashCode());
     }
   }
 }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         {
             // Value.GetHashCode must agree with the string comparison in Equals for hashed lookups
             // to behave.
-            return ((unchecked((int)2166136261 * 16777619)) ^ Value.GetHashCode()) * 16777619 ^ ConditionalAsset.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ ConditionalAsset.GetHashCode();
         }
 
     }

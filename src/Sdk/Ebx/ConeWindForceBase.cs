@@ -278,22 +278,22 @@ namespace Sdk.Ebx
             // Unchecked so the multiply wraps around instead of throwing in a checked build.
             unchecked
             {
-                int hash__ = (int)2166136261;
+                int hash__ = FNV1Hash.Init;
                 // Throws if Position was set to null.
-                hash__ = (hash__ * 16777619) ^ this.Position.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Direction.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.CosOuterAngle.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Groups.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Id.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Hardness.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.MicroVariation.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.OuterRadius.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.VariationRate.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Variation.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.InnerRadius.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.CosInnerAngle.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Strength.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Direction.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.CosOuterAngle.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Groups.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Id.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Hardness.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.MicroVariation.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.OuterRadius.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.VariationRate.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Variation.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.InnerRadius.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.CosInnerAngle.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Strength.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
                 return (int)hash__;
             }
         }

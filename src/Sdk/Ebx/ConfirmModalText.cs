@@ -41,9 +41,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash__ = (int)2166136261;
+                int hash__ = FNV1Hash.Init;
                 // Throws when LocStringId is null, although Equals accepts null.
-                hash__ = (hash__ * 16777619) ^ this.LocStringId.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.LocStringId.GetHashCode();
                 return (int)hash__;
             }
         }

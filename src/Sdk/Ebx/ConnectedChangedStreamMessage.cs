@@ -42,8 +42,8 @@ namespace Sdk.Ebx
             unchecked
             {
                 // The starting value wraps to a negative int under the unchecked cast.
-                int hash__ = (int)2166136261;
-                hash__ = (hash__ * 16777619) ^ this.IsConnected.GetHashCode();
+                int hash__ = FNV1Hash.Init;
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
                 return (int)hash__;
             }
         }

@@ -80,10 +80,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash__ = (int)2166136261;
-                hash__ = (hash__ * 16777619) ^ this.KeyboardTitle.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.KeyboardDescription.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.KeyboardType.GetHashCode();
+                int hash__ = FNV1Hash.Init;
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardTitle.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardDescription.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardType.GetHashCode();
                 return (int)hash__;
             }
         }

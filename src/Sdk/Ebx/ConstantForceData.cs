@@ -82,11 +82,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)(2166136261);
-				hash = (hash * 16777619) ^ Value.GetHashCode();
-				hash = (hash * 16777619) ^ Space.GetHashCode();
-				hash = (hash * 16777619) ^ Condition.GetHashCode();
-				hash = (hash * 16777619) ^ TypeOfForce.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Space.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TypeOfForce.GetHashCode();
 				return hash;
 			}
 		}

@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             return
-                (((((((unchecked((int)2166136261 * 16777619) ^ Asset.GetHashCode()) * 16777619 ^ VecOffsetToBranchFromStart.GetHashCode()) * 16777619 ^ InitialRelativeMoveAngle.GetHashCode()) * 16777619 ^ InitialSpeed.GetHashCode()) * 16777619 ^ LaunchAngle.GetHashCode()) * 16777619 ^ BranchSpeed.GetHashCode()) * 16777619 ^ BranchMoveAngle.GetHashCode()) * 16777619 ^ BranchBodyAngle.GetHashCode();
+                (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Asset.GetHashCode()) * FNV1Hash.Prime ^ VecOffsetToBranchFromStart.GetHashCode()) * FNV1Hash.Prime ^ InitialRelativeMoveAngle.GetHashCode()) * FNV1Hash.Prime ^ InitialSpeed.GetHashCode()) * FNV1Hash.Prime ^ LaunchAngle.GetHashCode()) * FNV1Hash.Prime ^ BranchSpeed.GetHashCode()) * FNV1Hash.Prime ^ BranchMoveAngle.GetHashCode()) * FNV1Hash.Prime ^ BranchBodyAngle.GetHashCode();
         }
 
         protected PointerRef _Asset;

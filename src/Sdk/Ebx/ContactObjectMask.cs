@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261 * 16777619) ^ Pitch.GetHashCode()) * 16777619 ^ Player.GetHashCode()) * 16777619 ^ Ball.GetHashCode()) * 16777619 ^ GoalPost.GetHashCode()) * 16777619 ^ GoalNet.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Pitch.GetHashCode()) * FNV1Hash.Prime ^ Player.GetHashCode()) * FNV1Hash.Prime ^ Ball.GetHashCode()) * FNV1Hash.Prime ^ GoalPost.GetHashCode()) * FNV1Hash.Prime ^ GoalNet.GetHashCode();
         }
 
         protected bool _Pitch;

@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261 * 16777619) ^ Content.GetHashCode()) * 16777619 ^ ContentLayer.GetHashCode()) * 16777619 ^ GameViewIndex.GetHashCode()) * 16777619 ^ StreamRealm.GetHashCode()) * 16777619 ^ TrackingEnabled.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Content.GetHashCode()) * FNV1Hash.Prime ^ ContentLayer.GetHashCode()) * FNV1Hash.Prime ^ GameViewIndex.GetHashCode()) * FNV1Hash.Prime ^ StreamRealm.GetHashCode()) * FNV1Hash.Prime ^ TrackingEnabled.GetHashCode();
         }
 
         /// <summary>

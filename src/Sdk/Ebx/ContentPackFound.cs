@@ -42,8 +42,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)(2166136261);
-				hash = (hash * 16777619) ^ ContentPack.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ContentPack.GetHashCode();
 				return hash;
 			}
 		}

@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ SubLevelPresetRefs.GetHashCode()) * 16777619 ^ SubLevelPresets.GetHashCode()) * 16777619 ^ DSubLevelMaps.GetHashCode()) * 16777619 ^ DSubLevels.GetHashCode()) * 16777619 ^ DSubLevelRefs.GetHashCode()) * 16777619 ^ DSubLevelMapRefs.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SubLevelPresetRefs.GetHashCode()) * FNV1Hash.Prime ^ SubLevelPresets.GetHashCode()) * FNV1Hash.Prime ^ DSubLevelMaps.GetHashCode()) * FNV1Hash.Prime ^ DSubLevels.GetHashCode()) * FNV1Hash.Prime ^ DSubLevelRefs.GetHashCode()) * FNV1Hash.Prime ^ DSubLevelMapRefs.GetHashCode();
         }
 
         /// <summary>

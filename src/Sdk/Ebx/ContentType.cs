@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)(2166136261);
-				hash = (hash * 16777619) ^ Inputs.GetHashCode();
-				hash = (hash * 16777619) ^ SetplayData.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Inputs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SetplayData.GetHashCode();
 				return hash;
 			}
 		}

@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619) ^ ClassGuid.GetHashCode()) * 16777619 ^ FieldMapIndices.GetHashCode()) * 16777619 ^ MetadataStartIdx.GetHashCode()) * 16777619 ^ MetadataEndIdx.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ClassGuid.GetHashCode()) * FNV1Hash.Prime ^ FieldMapIndices.GetHashCode()) * FNV1Hash.Prime ^ MetadataStartIdx.GetHashCode()) * FNV1Hash.Prime ^ MetadataEndIdx.GetHashCode();
         }
 
         protected uint _ClassGuid;

@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             // prime 16777619 around each XOR. Like Equals, it uses the lists' reference hashes, so
             // the two stay consistent with each other. unchecked lets the cast and the
             // multiplications wrap around instead of throwing.
-            return (((((unchecked((int)2166136261 * 16777619) ^ IsValid.GetHashCode()) * 16777619) ^ Penalties.GetHashCode()) * 16777619) ^ PackedPenalties.GetHashCode()) * 16777619 ^ WeightedInputSourcesFlags.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IsValid.GetHashCode()) * FNV1Hash.Prime) ^ Penalties.GetHashCode()) * FNV1Hash.Prime) ^ PackedPenalties.GetHashCode()) * FNV1Hash.Prime ^ WeightedInputSourcesFlags.GetHashCode();
         }
 
         protected bool _IsValid;

@@ -52,12 +52,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hashcode = (int)2166136261;
+                int hashcode = FNV1Hash.Init;
                 // Each step depends on the one before, so reordering the fields changes every
                 // hash.
-                hashcode = (hashcode * 16777619) ^ JointDofId.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ TranslationReachDofId.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ RotationReachDofId.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ JointDofId.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ TranslationReachDofId.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ RotationReachDofId.GetHashCode();
                 return hashcode;
             }
         }

@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 			{
 				// FNV-1a style constants; unchecked allows the multiplications to wrap around
 				// instead of throwing.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ EntityHandle.GetHashCode();
-				hash = (hash * 16777619) ^ Result.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Result.GetHashCode();
 				return hash;
 			}
 		}

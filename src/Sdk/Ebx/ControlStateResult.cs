@@ -56,12 +56,12 @@ namespace Sdk.Ebx
 			{
 				// Starts from the FNV offset basis and mixes each flag in with the FNV prime. The
 				// cast reinterprets the uint's bits as a negative int.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Pressed.GetHashCode();
-				hash = (hash * 16777619) ^ Hovered.GetHashCode();
-				hash = (hash * 16777619) ^ InputEnabled.GetHashCode();
-				hash = (hash * 16777619) ^ Focusable.GetHashCode();
-				hash = (hash * 16777619) ^ Focused.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Pressed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Hovered.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InputEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Focusable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Focused.GetHashCode();
 				return hash;
 			}
 		}

@@ -85,16 +85,16 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hashcode = (int)2166136261;
+                int hashcode = FNV1Hash.Init;
                 // Uses the list's own hash, so a different list instance with the same floats
                 // usually hashes differently.
-                hashcode = (hashcode * 16777619) ^ DeclickValues.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ RuntimeState.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ UpdateCount.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ EndpointType.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ Endpoint.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ OutputFormat.GetHashCode();
-                hashcode = (hashcode * 16777619) ^ UseVibrationLowPassFilter.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ DeclickValues.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ RuntimeState.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ UpdateCount.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ EndpointType.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ Endpoint.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ OutputFormat.GetHashCode();
+                hashcode = (hashcode * FNV1Hash.Prime) ^ UseVibrationLowPassFilter.GetHashCode();
                 return hashcode;
             }
         }

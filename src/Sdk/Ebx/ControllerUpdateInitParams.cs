@@ -50,16 +50,16 @@ namespace Sdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                Int32 hash = (Int32) 2166136261;
+                Int32 hash = FNV1Hash.Init;
 
                 {
                     // Fields must be mixed in the same set Equals compares, or equal objects could
                     // hash differently.
-                    hash = (hash * 16777619) ^ ControllerAsset.GetHashCode();
+                    hash = (hash * FNV1Hash.Prime) ^ ControllerAsset.GetHashCode();
                 }
 
                 {
-                    hash = (hash * 16777619) ^ InitParams.GetHashCode();
+                    hash = (hash * FNV1Hash.Prime) ^ InitParams.GetHashCode();
                 }
 
                 return hash;

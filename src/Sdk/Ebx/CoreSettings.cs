@@ -1023,126 +1023,126 @@ namespace Sdk.Ebx
 			// The seed and multiplier are the 32-bit FNV offset basis (2166136261, written here as
 			// a signed int) and the FNV prime. The combine step multiplies and then XORs, which is
 			// the FNV-1 order.
-			var hashCode = -2128831035;
+			var hashCode = FNV1Hash.Init;
 			// The multiplications overflow Int32 on almost every step. `unchecked` makes them wrap
 			// instead of throwing when the project compiles with overflow checking on.
 			unchecked
 			{
 				// Each step is h = (h * 16777619) ^ fieldHash. For example, starting from the seed
 				// with a field hash of 0, h becomes -2128831035 * 16777619 wrapped to 32 bits.
-				hashCode = (hashCode * 16777619) ^ this.AssertDialogAssertColor.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertDialogValidateColor.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertDialogFatalAssertColor.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDialogAssertColor.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDialogValidateColor.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDialogFatalAssertColor.GetHashCode();
 				// LogSettings and the Vec3 fields are dereferenced here. They are non-null by
 				// default through their initializers below, but a setter can replace them.
-				hashCode = (hashCode * 16777619) ^ this.LogSettings.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LogSettings.GetHashCode();
 
 				// The string fields are hashed through their own GetHashCode, so a null string
 				// field fails here unless that type handles it.
-				hashCode = (hashCode * 16777619) ^ this.ForwardTraceHost.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ForwardTraceHost.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.BreakpadSymbolStore.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.BreakpadSymbolStore.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.ProfileDirectoryName.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ProfileDirectoryName.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.Host.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.Host.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.InitSeed.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.InitSeed.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.SymbolStore.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.SymbolStore.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.AvailableLanguages.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AvailableLanguages.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.HostUserDomain.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.HostUserDomain.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.B4BugServerIP.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.B4BugServerIP.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.HostUser.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.HostUser.GetHashCode();
 
-				hashCode = (hashCode * 16777619) ^ this.SpreadHost.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.RandomSessionId.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.StreamInstallAllowPlayFromBluray.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ExecutionMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.RandomTickSeed.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.SpreadHost.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.RandomSessionId.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.StreamInstallAllowPlayFromBluray.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ExecutionMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.RandomTickSeed.GetHashCode();
 				// Float hashes follow Single.GetHashCode, where 0.0 and -0.0 are equal under == in
 				// Equals.
-				hashCode = (hashCode * 16777619) ^ this.WorldSize.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ResolveCallstackForLogLevel.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.HardwareGpuBias.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertLimit.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.DialogLevel.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.HardwareProfile.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ResourceAutoJobThreadAffinityMask.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertPhase.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LimitedAssertRate.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LogLevel.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ScatterJobYieldGranularity.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertDailogButtonType.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.BugSubmitTool.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.RandomTimeSeed.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ForwardTracePort.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.BreakpadMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.DebugOutputMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertLineDelta.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.HardwareCpuBias.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.JuiceUserType.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LocalPlayerIdToCommand.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.BreakDebuggerOnAssert.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.DisplayAsserts.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableTrophies.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableMessageBus.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.SynchronousLogging.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AllowSettingsParseErrors.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableDbErrorPolicy.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.SkipLoadingTocFromAvalanche.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableBitstreamExtendedVerification.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.CrashOnFatalErrors.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LiveEditEntityBusEnable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.StreamInstallEnableDelayedSuperbundleMount.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.IgnoreAlways.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableCompressedCallstacks.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableDrone.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.NetworkEcsEnabled.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.UseGameStaticArena.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ForceDataContainerRegistration.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertDialogDetailedValidations.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LiveEditingEnable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableResolveErrorTracking.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.WaitForDebuggerOnAssert.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LiveEditRuntimeValidationEnable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableSpikePacketBuffering.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ResourceAutoJobThread.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.FileLogUseAbsoluteTime.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.UserLogEnabled.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EditorIsDocked.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.UnwindAssertCallStacks.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ForwardTrace.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LiveEditRealtimeAddDeleteEntity.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableDebugMemoryAllocation.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.StreamInstallAllLanguages.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.LiveEditRuntimeValidationMarksIgnore.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.FatalAssertOnAssignVarsFromLua.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableBitstreamTypeVerification.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ProfileDirectoryInAppData.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableDebugRendererLog.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.TestingEnable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ValidateAsWarning.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.UseStorageServer.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ForceLiveEditEntityBusEnable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.ResolveCallstackForCrash.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.TexturePaintingEnable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertDialogAllowColors.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AssertDialogHideDebugButton.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.UseLocalBundleCache.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableLocalization.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableBitstreamTypeDumping.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableMemorySnapshots.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.SynchronousLoggingWhenDebugging.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AlwaysThrowOnValidate.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AllowCaseSensitiveLuaSettings.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.EnableHack4kTv.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.UseVerboseInternetSimulationOutput.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ this.AllowAssignVarsFromLua.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.WorldSize.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ResolveCallstackForLogLevel.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.HardwareGpuBias.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertLimit.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.DialogLevel.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.HardwareProfile.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ResourceAutoJobThreadAffinityMask.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertPhase.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LimitedAssertRate.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LogLevel.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ScatterJobYieldGranularity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDailogButtonType.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.BugSubmitTool.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.RandomTimeSeed.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ForwardTracePort.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.BreakpadMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.DebugOutputMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertLineDelta.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.HardwareCpuBias.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.JuiceUserType.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LocalPlayerIdToCommand.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.BreakDebuggerOnAssert.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.DisplayAsserts.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableTrophies.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableMessageBus.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.SynchronousLogging.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AllowSettingsParseErrors.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableDbErrorPolicy.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.SkipLoadingTocFromAvalanche.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableBitstreamExtendedVerification.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.CrashOnFatalErrors.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LiveEditEntityBusEnable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.StreamInstallEnableDelayedSuperbundleMount.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.IgnoreAlways.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableCompressedCallstacks.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableDrone.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.NetworkEcsEnabled.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.UseGameStaticArena.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ForceDataContainerRegistration.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDialogDetailedValidations.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LiveEditingEnable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableResolveErrorTracking.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.WaitForDebuggerOnAssert.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LiveEditRuntimeValidationEnable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableSpikePacketBuffering.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ResourceAutoJobThread.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.FileLogUseAbsoluteTime.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.UserLogEnabled.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EditorIsDocked.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.UnwindAssertCallStacks.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ForwardTrace.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LiveEditRealtimeAddDeleteEntity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableDebugMemoryAllocation.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.StreamInstallAllLanguages.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.LiveEditRuntimeValidationMarksIgnore.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.FatalAssertOnAssignVarsFromLua.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableBitstreamTypeVerification.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ProfileDirectoryInAppData.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableDebugRendererLog.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.TestingEnable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ValidateAsWarning.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.UseStorageServer.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ForceLiveEditEntityBusEnable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.ResolveCallstackForCrash.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.TexturePaintingEnable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDialogAllowColors.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AssertDialogHideDebugButton.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.UseLocalBundleCache.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableLocalization.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableBitstreamTypeDumping.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableMemorySnapshots.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.SynchronousLoggingWhenDebugging.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AlwaysThrowOnValidate.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AllowCaseSensitiveLuaSettings.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.EnableHack4kTv.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.UseVerboseInternetSimulationOutput.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ this.AllowAssignVarsFromLua.GetHashCode();
 			}
 			return hashCode;
 		}

@@ -60,8 +60,8 @@ namespace Sdk.Ebx
             // unchecked lets the multiply wrap around on overflow instead of throwing.
             unchecked
             {
-                const int p = 16777619;
-                int h = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int h = FNV1Hash.Init;
 
                 h = ((h * p) ^ Param.GetHashCode());
                 h = ((h * p) ^ Action.GetHashCode());

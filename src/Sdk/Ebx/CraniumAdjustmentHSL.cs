@@ -75,12 +75,12 @@ public class CraniumAdjustmentHSL
         {
             // 2166136261 and 16777619 are the FNV offset basis and prime. 2166136261 does not fit
             // in an int, so the cast relies on unchecked wrapping.
-            int hashCode = (int)2166136261;
+            int hashCode = FNV1Hash.Init;
             // Each step multiplies and then XORs, in the FNV-1 order, so the order Lightness, Hue,
             // Saturation changes the result.
-            hashCode = (hashCode * 16777619) ^ Lightness.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ Hue.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ Saturation.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ Lightness.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ Hue.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ Saturation.GetHashCode();
             return hashCode;
         }
     }

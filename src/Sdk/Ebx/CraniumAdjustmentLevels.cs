@@ -81,12 +81,12 @@ namespace Sdk.Ebx
 			{
 				// Hash mix: start from 2166136261, then for each field multiply by 16777619 and
 				// XOR in the field's hash, wrapping on overflow inside unchecked.
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ OutWhitePoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ OutBlackPoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InBlackPoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InWhitePoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InMidTone.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutWhitePoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutBlackPoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InBlackPoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InWhitePoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InMidTone.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -77,13 +77,13 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Hashes the sub-ranges by value, matching Equals.
-				hashCode = (hashCode * 16777619) ^ OutWhitePoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ OutBlackPoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InBlackPoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InWhitePoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InMidTone.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutWhitePoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutBlackPoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InBlackPoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InWhitePoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InMidTone.GetHashCode();
 				return hashCode;
 			}
 		}

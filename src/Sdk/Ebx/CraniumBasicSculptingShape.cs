@@ -63,12 +63,12 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Calls GetHashCode on each name directly, so a null name here throws.
-				hashCode = (hashCode * 16777619) ^ ControllerName.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ DisplayName.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ UniqueId.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ PresetSlotTag.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ControllerName.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ UniqueId.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ PresetSlotTag.GetHashCode();
 				return hashCode;
 			}
 		}

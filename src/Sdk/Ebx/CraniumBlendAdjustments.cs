@@ -156,21 +156,21 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// The blend desc is hashed by value, matching its Equals.
-				hashCode = (hashCode * 16777619) ^ ColorMapCustomBlendDesc.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ColorMapRecolorMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ColorMapBlendMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ColorOpacity.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ NormalOpacity.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ HeightUvOffset.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ HeightExtrusion.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ NormalMapBlendMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Opacity.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ CoeffOpacity.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ CoeffMapBlendMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ HeightMapBlendMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ HeightOpacity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ColorMapCustomBlendDesc.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ColorMapRecolorMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ColorMapBlendMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ColorOpacity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ NormalOpacity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ HeightUvOffset.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ HeightExtrusion.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ NormalMapBlendMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Opacity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ CoeffOpacity.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ CoeffMapBlendMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ HeightMapBlendMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ HeightOpacity.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -58,8 +58,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int h = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int h = FNV1Hash.Init;
 
                 h = ((h * p) ^ Offset.GetHashCode());
                 h = ((h * p) ^ Name.GetHashCode());

@@ -79,8 +79,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int h = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int h = FNV1Hash.Init;
 
                 h = ((h * p) ^ Position.GetHashCode());
                 h = ((h * p) ^ InnerOffset.GetHashCode());

@@ -50,8 +50,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-1a style constants; the seed is cast unchecked because it exceeds int.MaxValue.
-            const int prime = 0x01000193;
-            const int seed = unchecked((int)0x811C9DC5);
+            const int prime = FNV1Hash.Prime;
+            const int seed = FNV1Hash.Init;
 
             int hash = seed;
             // Multiplication wraps silently unless the project enables checked arithmetic, which

@@ -236,9 +236,9 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // unchecked lets hash * p wrap around instead of throwing on overflow.
       unchecked {
-        const int p = 16777619;
+        const int p = FNV1Hash.Prime;
         // The cast keeps the bit pattern of 2166136261, which is above int.MaxValue.
-        int hash = (int)2166136261;
+        int hash = FNV1Hash.Init;
 
         hash = (hash * p) ^ this.FSlider.GetHashCode();
         hash = (hash * p) ^ this.NSlider.GetHashCode();

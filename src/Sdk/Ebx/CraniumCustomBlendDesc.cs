@@ -83,14 +83,14 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Hashes the fields in the same order that Equals compares them.
-				hashCode = (hashCode * 16777619) ^ BlendOpAlpha.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ DestBlendAlpha.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ BlendOp.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SrcBlend.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ DestBlend.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SrcBlendAlpha.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BlendOpAlpha.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ DestBlendAlpha.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BlendOp.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SrcBlend.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ DestBlend.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SrcBlendAlpha.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -105,8 +105,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int prime = 0x01000193;
-            const int seed = unchecked((int)0x811C9DC5);
+            const int prime = FNV1Hash.Prime;
+            const int seed = FNV1Hash.Init;
 
             int hash = seed;
             // Throws if a setter stored null in any of these fields.

@@ -51,10 +51,10 @@ namespace Sdk.Ebx
             {
                 // 2166136261 exceeds int.MaxValue, so the cast wraps to a negative value inside
                 // unchecked; the multiplications below also wrap rather than throw.
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ DefaultFacialHairColors.GetHashCode();
-                h = (h * 16777619) ^ DefaultHeadHairColors.GetHashCode();
-                h = (h * 16777619) ^ DefaultBrowHairColors.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ DefaultFacialHairColors.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ DefaultHeadHairColors.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ DefaultBrowHairColors.GetHashCode();
                 return h;
             }
         }

@@ -84,16 +84,16 @@ namespace Sdk.Ebx
             {
                 // Same wrapped FNV offset basis as the other types; the order of the nine lines
                 // below fixes the result.
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ DefaultIconTexture.GetHashCode();
-                h = (h * 16777619) ^ PresetStringId.GetHashCode();
-                h = (h * 16777619) ^ SlotName.GetHashCode();
-                h = (h * 16777619) ^ LineupPresetStringId.GetHashCode();
-                h = (h * 16777619) ^ CustomPresetStringId.GetHashCode();
-                h = (h * 16777619) ^ NonePreset.GetHashCode();
-                h = (h * 16777619) ^ CustomIconTexture.GetHashCode();
-                h = (h * 16777619) ^ CategoryStringId.GetHashCode();
-                h = (h * 16777619) ^ RandomPresetStringId.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ DefaultIconTexture.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ PresetStringId.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ SlotName.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ LineupPresetStringId.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ CustomPresetStringId.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ NonePreset.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ CustomIconTexture.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ CategoryStringId.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ RandomPresetStringId.GetHashCode();
                 return h;
             }
         }

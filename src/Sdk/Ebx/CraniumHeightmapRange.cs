@@ -53,10 +53,10 @@ namespace Sdk.Ebx {
         }
     
         public override int GetHashCode() {
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ Extrusion.GetHashCode();
-                    hash = (16777619 * hash) ^ TexelOffset.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ Extrusion.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ TexelOffset.GetHashCode();
             }
 
             return hash;

@@ -43,10 +43,10 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Hashes the same fields that Equals compares.
-				hashCode = (hashCode * 16777619) ^ InBlackPointMin.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ InBlackPointMax.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InBlackPointMin.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ InBlackPointMax.GetHashCode();
 				return hashCode;
 			}
 		}

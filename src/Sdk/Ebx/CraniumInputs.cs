@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 		{
 			// unchecked covers only the constant seed product. The later multiplications wrap only
 			// because the project compiles unchecked by default.
-			return (((((((unchecked(-2128831035 * 16777619) ^ this.BlinkAnimationHotKey.GetHashCode()) * 16777619 ^ this.PadCursorSensitivity.GetHashCode()) * 16777619 ^ this.BodyPrefixHotKey.GetHashCode()) * 16777619 ^ this.ControllersEnableHotKey.GetHashCode()) * 16777619 ^ this.NextAnimationHotKey.GetHashCode()) * 16777619 ^ this.RoundAngularHotKey.GetHashCode()) * 16777619 ^ this.LeftRightToggleHotKey.GetHashCode()) * 16777619 ^ this.ControllerSymmetryHotKey.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.BlinkAnimationHotKey.GetHashCode()) * FNV1Hash.Prime ^ this.PadCursorSensitivity.GetHashCode()) * FNV1Hash.Prime ^ this.BodyPrefixHotKey.GetHashCode()) * FNV1Hash.Prime ^ this.ControllersEnableHotKey.GetHashCode()) * FNV1Hash.Prime ^ this.NextAnimationHotKey.GetHashCode()) * FNV1Hash.Prime ^ this.RoundAngularHotKey.GetHashCode()) * FNV1Hash.Prime ^ this.LeftRightToggleHotKey.GetHashCode()) * FNV1Hash.Prime ^ this.ControllerSymmetryHotKey.GetHashCode();
 		}
 
 		protected InputDeviceKeys _BlinkAnimationHotKey;

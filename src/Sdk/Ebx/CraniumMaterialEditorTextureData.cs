@@ -64,18 +64,18 @@ namespace Sdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // FNV-1a style mixing with the offset basis 2166136261 and the prime 16777619.
                 // This calls TextureName.GetHashCode directly, whereas Equals compares the strings
                 // through a cast.
-                hash = hash * 16777619 ^ TextureName.GetHashCode();
-                hash = hash * 16777619 ^ MipMapCount.GetHashCode();
-                hash = hash * 16777619 ^ Width.GetHashCode();
-                hash = hash * 16777619 ^ Height.GetHashCode();
-                hash = hash * 16777619 ^ ColorEncoding.GetHashCode();
-                hash = hash * 16777619 ^ CompressedFormat.GetHashCode();
-                hash = hash * 16777619 ^ UncompressedFormat.GetHashCode();
-                hash = hash * 16777619 ^ Compress.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TextureName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MipMapCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Height.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ColorEncoding.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CompressedFormat.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UncompressedFormat.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Compress.GetHashCode();
                 return hash;
             }
         }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style seed as the other value types, with a single field folded in.
-			return unchecked(-2128831035 * 16777619) ^ this.Nav.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Nav.GetHashCode();
 		}
 
 		protected CraniumNavEnum _Nav;

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		{
 			// Hash is the fixed seed XORed with the bool's hash, so only two distinct hashes
 			// exist.
-			return unchecked(-2128831035 * 16777619) ^ this.Locked.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Locked.GetHashCode();
 		}
 
 		protected bool _Locked;

@@ -65,11 +65,11 @@ namespace Sdk.Ebx {
     
         public override int GetHashCode() {
             // Same FNV-style mix as the other range types, over Default, Min, Max in that order.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ OpacityDefault.GetHashCode();
-                    hash = (16777619 * hash) ^ OpacityMin.GetHashCode();
-                    hash = (16777619 * hash) ^ OpacityMax.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ OpacityDefault.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ OpacityMin.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ OpacityMax.GetHashCode();
             }
 
             return hash;

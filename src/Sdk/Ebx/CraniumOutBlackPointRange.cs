@@ -43,10 +43,10 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Hashes the same fields that Equals compares.
-				hashCode = (hashCode * 16777619) ^ OutBlackPointMin.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ OutBlackPointMax.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutBlackPointMin.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutBlackPointMax.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -43,11 +43,11 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// The hash takes the fields in the same order as Equals, so equal instances get
 				// equal hashes.
-				hashCode = (hashCode * 16777619) ^ OutWhitePointMin.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ OutWhitePointMax.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutWhitePointMin.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ OutWhitePointMax.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return unchecked(-2128831035 * 16777619) ^ this.PopupData.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PopupData.GetHashCode();
 		}
 
 		/// <summary>

@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		{
 			// Calls GetHashCode on StringData directly, so a null StringData throws here while
 			// Equals can still work. Field order must match Equals.
-			return (((unchecked(-2128831035 * 16777619) ^ this.StringData.GetHashCode()) * 16777619 ^ this.ButtonActionType.GetHashCode()) * 16777619 ^ this.PopupId.GetHashCode()) * 16777619 ^ this.IntData.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.StringData.GetHashCode()) * FNV1Hash.Prime ^ this.ButtonActionType.GetHashCode()) * FNV1Hash.Prime ^ this.PopupId.GetHashCode()) * FNV1Hash.Prime ^ this.IntData.GetHashCode();
 		}
 
 		protected CString _StringData;

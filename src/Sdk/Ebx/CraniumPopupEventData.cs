@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		{
 			// Hash order follows Equals: string, then PopupId, then IntData. A null StringData
 			// throws here.
-			return ((unchecked(-2128831035 * 16777619) ^ this.StringData.GetHashCode()) * 16777619 ^ this.PopupId.GetHashCode()) * 16777619 ^ this.IntData.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.StringData.GetHashCode()) * FNV1Hash.Prime ^ this.PopupId.GetHashCode()) * FNV1Hash.Prime ^ this.IntData.GetHashCode();
 		}
 
 		protected CString _StringData;

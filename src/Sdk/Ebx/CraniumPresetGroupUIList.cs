@@ -42,12 +42,12 @@ namespace Sdk.Ebx {
 			// wraps the basis to a negative value inside unchecked, and each step multiplies then
 			// XORs one field hash. For example, with a first field hash of 0 the result is just
 			// the wrapped basis times 16777619, truncated to 32 bits.
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// The hash uses the list's reference hash, not its elements, which keeps it consistent
 			// with Equals. Replacing the list through the setter changes the hash, so an instance
 			// stored in a hashed collection must not have PresetGroups reassigned while it is
 			// there. A null list throws here.
-			hash = (hash * 16777619) ^ PresetGroups.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PresetGroups.GetHashCode();
 		return hash;
 		}
 	  }
@@ -173,12 +173,12 @@ namespace Sdk.Ebx {
 	  }
 	  public override int GetHashCode() {
 		unchecked {
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// Field order matters. The multiply-then-XOR chain gives a different hash if these
 			// three lines are reordered, although Equals does not depend on order.
-			hash = (hash * 16777619) ^ SculptCallout.GetHashCode();
-			hash = (hash * 16777619) ^ BlendCallout.GetHashCode();
-			hash = (hash * 16777619) ^ RandCallout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SculptCallout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendCallout.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RandCallout.GetHashCode();
 		return hash;
 		}
 	  }
@@ -844,32 +844,32 @@ namespace Sdk.Ebx {
 	  }
 	  public override int GetHashCode() {
 		unchecked {
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// Each line must stay paired with a field in Equals. Adding a field to one method and
 			// not the other breaks the rule that equal objects give equal hashes. The Vec4 fields
 			// are initialised to new instances, but assigning null through a setter makes this
 			// line throw.
-			hash = (hash * 16777619) ^ LeftDamage.GetHashCode();
-			hash = (hash * 16777619) ^ RightDamage.GetHashCode();
-			hash = (hash * 16777619) ^ BottomDamage.GetHashCode();
-			hash = (hash * 16777619) ^ TopDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LeftDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RightDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BottomDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TopDamage.GetHashCode();
 			// Shader has no initialiser. If PointerRef is a reference type and unset, this call
 			// throws.
-			hash = (hash * 16777619) ^ Shader.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Shader.GetHashCode();
 			// Float hashing follows float equality only for ordinary values. NaN is not == to
 			// itself, so a state containing NaN is never equal even to itself.
-			hash = (hash * 16777619) ^ FrameWidth.GetHashCode();
-			hash = (hash * 16777619) ^ EndCriticalEffectHealthThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ FallofTime.GetHashCode();
-			hash = (hash * 16777619) ^ StartCriticalEffectHealthThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ MaxOpacityDamagePercentage.GetHashCode();
-			hash = (hash * 16777619) ^ OuterFrameOpacity.GetHashCode();
-			hash = (hash * 16777619) ^ InnerFrameOpacity.GetHashCode();
-			hash = (hash * 16777619) ^ MinDamagePercentageThreshold.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			hash = (hash * 16777619) ^ DebugDamage.GetHashCode();
-			hash = (hash * 16777619) ^ CriticalHealthActive.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FrameWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndCriticalEffectHealthThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FallofTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartCriticalEffectHealthThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxOpacityDamagePercentage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OuterFrameOpacity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InnerFrameOpacity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MinDamagePercentageThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DebugDamage.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CriticalHealthActive.GetHashCode();
 		return hash;
 		}
 	  }
@@ -1060,17 +1060,17 @@ namespace Sdk.Ebx {
 	  }
 	  public override int GetHashCode() {
 		unchecked {
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// If Name is unset and CString is a reference type, this throws before any float is
 			// hashed.
-			hash = (hash * 16777619) ^ Name.GetHashCode();
-			hash = (hash * 16777619) ^ Stiffness.GetHashCode();
-			hash = (hash * 16777619) ^ Density.GetHashCode();
-			hash = (hash * 16777619) ^ ShearLimit.GetHashCode();
-			hash = (hash * 16777619) ^ Priority.GetHashCode();
-			hash = (hash * 16777619) ^ CompressionLimit.GetHashCode();
-			hash = (hash * 16777619) ^ TensionLimit.GetHashCode();
-			hash = (hash * 16777619) ^ BendingLimit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Stiffness.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Density.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ShearLimit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CompressionLimit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TensionLimit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BendingLimit.GetHashCode();
 		return hash;
 		}
 	  }

@@ -61,11 +61,11 @@ namespace Sdk.Ebx
             {
                 // Hashes each list by reference in declaration order, consistent with the
                 // reference-based Equals.
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ _SecondaryFormsNames.GetHashCode();
-                h = (h * 16777619) ^ _PresetSlotNames.GetHashCode();
-                h = (h * 16777619) ^ _DecalPresetSlotNames.GetHashCode();
-                h = (h * 16777619) ^ _ColorPresetSlotNames.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ _SecondaryFormsNames.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ _PresetSlotNames.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ _DecalPresetSlotNames.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ _ColorPresetSlotNames.GetHashCode();
                 return h;
             }
         }

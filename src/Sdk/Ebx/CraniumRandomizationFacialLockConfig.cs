@@ -36,10 +36,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
+                int h = FNV1Hash.Init;
                 // Hashes the list object itself, so the hash matches the reference-based Equals
                 // and not the list contents.
-                h = (h * 16777619) ^ _FacialLocks.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ _FacialLocks.GetHashCode();
                 return h;
             }
         }

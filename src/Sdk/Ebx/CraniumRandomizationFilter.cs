@@ -51,9 +51,9 @@ public class CraniumRandomizationFilter
         {
             // Uses the same FNV-style mixing as the other value types; the name is mixed first,
             // then the flag.
-            int hash = (int)2166136261;
-            hash = (hash * 16777619) ^ FilterName.GetHashCode();
-            hash = (hash * 16777619) ^ IsActive.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FilterName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsActive.GetHashCode();
             return hash;
         }
     }

@@ -55,10 +55,10 @@ public class CraniumRandomizationFilterConfig
         {
             // FNV-1 style mix: start from the 32-bit offset basis, multiply by the FNV prime, then
             // XOR each field's hash; unchecked lets the product wrap.
-            int hash = (int)2166136261;
-            hash = (hash * 16777619) ^ Filters.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Filters.GetHashCode();
             // The order of mixing matters; swapping these lines changes every hash value.
-            hash = (hash * 16777619) ^ RandomizationType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RandomizationType.GetHashCode();
             return hash;
         }
     }

@@ -66,11 +66,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mix over the three fields. Keep in step with Equals so equal objects hash
             // equally.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ ReflectanceDefault.GetHashCode();
-                    hash = (16777619 * hash) ^ ReflectanceMin.GetHashCode();
-                    hash = (16777619 * hash) ^ ReflectanceMax.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ ReflectanceDefault.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ ReflectanceMin.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ ReflectanceMax.GetHashCode();
             }
 
             return hash;

@@ -51,10 +51,10 @@ namespace Sdk.Ebx {
     
         public override int GetHashCode() {
             // FNV-style mix of Min then Max. Swapping the two values gives a different hash.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ RotationMin.GetHashCode();
-                    hash = (16777619 * hash) ^ RotationMax.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ RotationMin.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ RotationMax.GetHashCode();
             }
 
             return hash;

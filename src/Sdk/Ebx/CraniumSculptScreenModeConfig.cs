@@ -45,11 +45,11 @@ namespace Sdk.Ebx {
             unchecked {
                 // These are the FNV-1a offset basis and prime. unchecked lets the multiply wrap
                 // without an overflow exception.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Hashing the list uses its reference hash, which agrees with the reference
                 // comparison in Equals.
-                result = (result * 16777619) ^ Controllers.GetHashCode();
-                result = (result * 16777619) ^ Mode.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Controllers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Mode.GetHashCode();
                 return result;
             }
         }

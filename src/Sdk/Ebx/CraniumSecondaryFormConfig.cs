@@ -36,11 +36,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // This throws if DisplayName is null, though Equals tolerates a null name through
                 // the string cast.
-                result = (result * 16777619) ^ DisplayName.GetHashCode();
-                result = (result * 16777619) ^ Region.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Region.GetHashCode();
                 return result;
             }
         }

@@ -37,11 +37,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // The hash is the FNV-style combination of both fields, in declaration order.
                 // Reordering the lines changes the hash values.
-                result = (result * 16777619) ^ SecondaryFormID.GetHashCode();
-                result = (result * 16777619) ^ Intensity.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SecondaryFormID.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Intensity.GetHashCode();
                 return result;
             }
         }

@@ -38,11 +38,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // The shape is identified only by its name hash. Two names that collide hash
                 // identically.
-                result = (result * 16777619) ^ ShapeNameHash.GetHashCode();
-                result = (result * 16777619) ^ WeightValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ShapeNameHash.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ WeightValue.GetHashCode();
                 return result;
             }
         }

@@ -65,11 +65,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hash mixes Default, Min, Max in declaration order. Reordering these lines changes
             // every hash value.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ SmoothnessDefault.GetHashCode();
-                    hash = (16777619 * hash) ^ SmoothnessMin.GetHashCode();
-                    hash = (16777619 * hash) ^ SmoothnessMax.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ SmoothnessDefault.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ SmoothnessMin.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ SmoothnessMax.GetHashCode();
             }
 
             return hash;

@@ -41,9 +41,9 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Wrapped FNV offset basis, then each list's reference hash in declaration order.
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ _SurfacePackNames.GetHashCode();
-                h = (h * 16777619) ^ _DisplacementShapes.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ _SurfacePackNames.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ _DisplacementShapes.GetHashCode();
                 return h;
             }
         }

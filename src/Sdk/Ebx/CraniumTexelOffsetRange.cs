@@ -55,10 +55,10 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mixing: start from the offset basis, then for each field multiply by the
             // prime and XOR the field hash. Field order changes the result.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ TexelOffsetMin.GetHashCode();
-                    hash = (16777619 * hash) ^ TexelOffsetMax.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ TexelOffsetMin.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ TexelOffsetMax.GetHashCode();
             }
 
             return hash;

@@ -105,8 +105,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash=unchecked((int)2166136261);
-            unchecked { hash=hash*16777619^(this.SwizzleA==null?0:this.SwizzleA.GetHashCode());hash=hash*16777619^(this.SwizzleR==null?0:this.SwizzleR.GetHashCode());hash=hash*16777619^(this.SwizzleG==null?0:this.SwizzleG.GetHashCode());hash=hash*16777619^(this.SwizzleB==null?0:this.SwizzleB.GetHashCode()); }
+            int hash=FNV1Hash.Init;
+            unchecked { hash=hash*FNV1Hash.Prime^(this.SwizzleA==null?0:this.SwizzleA.GetHashCode());hash=hash*FNV1Hash.Prime^(this.SwizzleR==null?0:this.SwizzleR.GetHashCode());hash=hash*FNV1Hash.Prime^(this.SwizzleG==null?0:this.SwizzleG.GetHashCode());hash=hash*FNV1Hash.Prime^(this.SwizzleB==null?0:this.SwizzleB.GetHashCode()); }
             return hash;
         }
 

@@ -38,11 +38,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
+                int h = FNV1Hash.Init;
                 // RootPath.GetHashCode is called directly, so the path must not be null when
                 // hashing.
-                h = (h * 16777619) ^ RootPath.GetHashCode();
-                h = (h * 16777619) ^ Format.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ RootPath.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ Format.GetHashCode();
                 return h;
             }
         }

@@ -88,16 +88,16 @@ namespace Sdk.Ebx
             {
                 // Field order in the FNV-style hash below matches declaration order, not
                 // FieldIndex order.
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ InputGestureCompleteSound.GetHashCode();
-                h = (h * 16777619) ^ ItemFocusSound.GetHashCode();
-                h = (h * 16777619) ^ ConfirmSound.GetHashCode();
-                h = (h * 16777619) ^ GridCellFocusSound.GetHashCode();
-                h = (h * 16777619) ^ IndexUpdatedSound.GetHashCode();
-                h = (h * 16777619) ^ SoundAsset.GetHashCode();
-                h = (h * 16777619) ^ TransitionInSound.GetHashCode();
-                h = (h * 16777619) ^ TransitionOutSound.GetHashCode();
-                h = (h * 16777619) ^ SwitchTabsSound.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ InputGestureCompleteSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ ItemFocusSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ ConfirmSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ GridCellFocusSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ IndexUpdatedSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ SoundAsset.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ TransitionInSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ TransitionOutSound.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ SwitchTabsSound.GetHashCode();
                 return h;
             }
         }

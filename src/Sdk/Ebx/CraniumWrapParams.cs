@@ -79,12 +79,12 @@ namespace Sdk.Ebx {
     
         public override int GetHashCode() {
             // Mixes bool hashes, which are 1 or 0, in byte order rather than FieldIndex order.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             unchecked {  // Overflow is fine, just wrap
-                    hash = (16777619 * hash) ^ WrapPositiveYCoords.GetHashCode();
-                    hash = (16777619 * hash) ^ WrapNegativeXCoords.GetHashCode();
-                    hash = (16777619 * hash) ^ WrapPositiveXCoords.GetHashCode();
-                    hash = (16777619 * hash) ^ WrapNegativeYCoords.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ WrapPositiveYCoords.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ WrapNegativeXCoords.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ WrapPositiveXCoords.GetHashCode();
+                    hash = (FNV1Hash.Prime * hash) ^ WrapNegativeYCoords.GetHashCode();
             }
 
             return hash;

@@ -39,8 +39,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var result = (int)2166136261;
-				result = (result * 16777619) ^ EventName.GetHashCode();
+				var result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ EventName.GetHashCode();
 				return result;
 			}
 		}

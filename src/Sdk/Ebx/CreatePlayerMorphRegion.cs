@@ -145,16 +145,16 @@ public class CreatePlayerMorphRegion
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ this.TweakE.GetHashCode();
-			hash = hash * 16777619 ^ this.TweakA.GetHashCode();
-			hash = hash * 16777619 ^ this.RegionType.GetHashCode();
-			hash = hash * 16777619 ^ this.TweakD.GetHashCode();
-			hash = hash * 16777619 ^ this.TweakB.GetHashCode();
-			hash = hash * 16777619 ^ this.PresetId.GetHashCode();
-			hash = hash * 16777619 ^ this.PresetWeight.GetHashCode();
-			hash = hash * 16777619 ^ this.TweakC.GetHashCode();
-			hash = hash * 16777619 ^ this.UseTweaks.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.TweakE.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TweakA.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.RegionType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TweakD.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TweakB.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.PresetId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.PresetWeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.TweakC.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.UseTweaks.GetHashCode();
 			return hash;
 		}
 	}

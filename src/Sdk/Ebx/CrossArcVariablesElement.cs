@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var result = (int)2166136261;
-				result = (result * 16777619) ^ VariableName.GetHashCode();
-				result = (result * 16777619) ^ Value.GetHashCode();
+				var result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ VariableName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
 				return result;
 			}
 		}

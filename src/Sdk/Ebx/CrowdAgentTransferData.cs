@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                return ((-2128831035 * 16777619) ^ _AditionalAgentTransferBufferCount.GetHashCode()) * 16777619 ^ _CrowdAgentTransferEnabled.GetHashCode();
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^ _AditionalAgentTransferBufferCount.GetHashCode()) * FNV1Hash.Prime ^ _CrowdAgentTransferEnabled.GetHashCode();
             }
         }
 

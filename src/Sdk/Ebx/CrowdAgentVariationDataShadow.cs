@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^ Value.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode();
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^ VisMaskIndex.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VisMaskIndex.GetHashCode();
         }
     }
 }

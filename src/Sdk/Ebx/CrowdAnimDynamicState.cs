@@ -141,23 +141,23 @@ namespace Sdk.Ebx
                 // FNV-1 pattern: start from the offset basis 2166136261, then for each field
                 // multiply by the prime 16777619 and XOR in that field's hash. Field order changes
                 // the result.
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // Throws if a list property has been set to null. List hashes are per instance,
                 // which matches the reference comparison in Equals.
-                hash = hash * 16777619 ^ this.AnimationOffsetData.GetHashCode();
-                hash = hash * 16777619 ^ this.TargetTrackingFocalPoint.GetHashCode();
-                hash = hash * 16777619 ^ this.MorphWeightStreams.GetHashCode();
-                hash = hash * 16777619 ^ this.AnimationStreams.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.AnimationOffsetData.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TargetTrackingFocalPoint.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.MorphWeightStreams.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.AnimationStreams.GetHashCode();
                 // OffsetManagement must also be non-null here.
-                hash = hash * 16777619 ^ this.OffsetManagement.GetHashCode();
-                hash = hash * 16777619 ^ this.GlobalAnimationTime.GetHashCode();
-                hash = hash * 16777619 ^ this.TickUpdateScale.GetHashCode();
-                hash = hash * 16777619 ^ this.ResetAnimationOffsetTimeCount.GetHashCode();
-                hash = hash * 16777619 ^ this.InterpolationFactor.GetHashCode();
-                hash = hash * 16777619 ^ this.DebugSimCounter.GetHashCode();
-                hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ this.TransitionAnimationStreamCount.GetHashCode();
-                hash = hash * 16777619 ^ this.PooledAnimationStreamCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.OffsetManagement.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.GlobalAnimationTime.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TickUpdateScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.ResetAnimationOffsetTimeCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.InterpolationFactor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.DebugSimCounter.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TransitionAnimationStreamCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.PooledAnimationStreamCount.GetHashCode();
 
                 return hash;
             }

@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ TransAndScale.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Quat.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TransAndScale.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Quat.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((unchecked((int)2166136261 * 16777619) ^ AgentId.GetHashCode()) * 16777619 ^ SourceAnimIndexAndBlendingFlags.GetHashCode()) * 16777619 ^ TargetAnimIndex.GetHashCode()) * 16777619 ^ TargetAnimOffset.GetHashCode()) * 16777619 ^ SourceAnimOffset.GetHashCode()) * 16777619 ^ AnimTime.GetHashCode()) * 16777619 ^ SpeedBlendFactor.GetHashCode()) * 16777619 ^ SourceAnimNextOffset.GetHashCode()) * 16777619 ^ TargetAnimNextOffset.GetHashCode()) * 16777619 ^ Pad1.GetHashCode();
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AgentId.GetHashCode()) * FNV1Hash.Prime ^ SourceAnimIndexAndBlendingFlags.GetHashCode()) * FNV1Hash.Prime ^ TargetAnimIndex.GetHashCode()) * FNV1Hash.Prime ^ TargetAnimOffset.GetHashCode()) * FNV1Hash.Prime ^ SourceAnimOffset.GetHashCode()) * FNV1Hash.Prime ^ AnimTime.GetHashCode()) * FNV1Hash.Prime ^ SpeedBlendFactor.GetHashCode()) * FNV1Hash.Prime ^ SourceAnimNextOffset.GetHashCode()) * FNV1Hash.Prime ^ TargetAnimNextOffset.GetHashCode()) * FNV1Hash.Prime ^ Pad1.GetHashCode();
         }
     }
 }

@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked((int)2166136261 * 16777619) ^ AnimOffset.GetHashCode()) * 16777619 ^ AnimIndex.GetHashCode()) * 16777619 ^ SkeletonIdxAndTargetTrackingIdxAndUnused.GetHashCode()) * 16777619 ^ StaticAnimStartTime.GetHashCode()) * 16777619 ^ TargetStaticAnimStartTime.GetHashCode()) * 16777619 ^ MiscData.GetHashCode()) * 16777619 ^ Pad1.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnimOffset.GetHashCode()) * FNV1Hash.Prime ^ AnimIndex.GetHashCode()) * FNV1Hash.Prime ^ SkeletonIdxAndTargetTrackingIdxAndUnused.GetHashCode()) * FNV1Hash.Prime ^ StaticAnimStartTime.GetHashCode()) * FNV1Hash.Prime ^ TargetStaticAnimStartTime.GetHashCode()) * FNV1Hash.Prime ^ MiscData.GetHashCode()) * FNV1Hash.Prime ^ Pad1.GetHashCode();
         }
     }
 }

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
             // prime. Each step multiplies by the prime, then XORs the next field's hash. unchecked
             // lets the multiplications wrap instead of throwing, for example when -2128831035 *
             // 16777619 overflows int.
-            return unchecked(((-2128831035 * 16777619 ^ Temperature.GetHashCode()) * 16777619 ^ Side.GetHashCode()) * 16777619 ^ AnimType.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ Temperature.GetHashCode()) * FNV1Hash.Prime ^ Side.GetHashCode()) * FNV1Hash.Prime ^ AnimType.GetHashCode());
         }
     }
 }

@@ -104,11 +104,11 @@ namespace Sdk.Ebx {
         /// unchecked context. Field order changes the result.
         /// </summary>
         public override int GetHashCode() {
-            int result = -2128831035;
-            result = ((int)(((result * 16777619) ^ this.AgentUserData.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.AgentVisibilityData.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.AgentCount.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.FieldFlagChanged0.GetHashCode())));
+            int result = FNV1Hash.Init;
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentUserData.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentVisibilityData.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentCount.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
             return result;
         }
     }

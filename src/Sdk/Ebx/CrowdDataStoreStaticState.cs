@@ -98,11 +98,11 @@ namespace Sdk.Ebx {
         /// Same FNV-style combine as the dynamic state. The four fields are hashed in Equals order.
         /// </summary>
         public override int GetHashCode() {
-            int result = -2128831035;
-            result = ((int)(((result * 16777619) ^ this.AgentUserData.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.AgentVisibilityData.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.FieldFlagChanged0.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.CrowdHandle.GetHashCode())));
+            int result = FNV1Hash.Init;
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentUserData.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentVisibilityData.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.CrowdHandle.GetHashCode())));
             return result;
         }
     }

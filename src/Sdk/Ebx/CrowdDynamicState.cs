@@ -245,19 +245,19 @@ namespace Sdk.Ebx {
         /// method must be added to the other to keep equal objects hashing equally.
         /// </summary>
         public override int GetHashCode() {
-            int result = -2128831035;
-            result = ((int)(((result * 16777619) ^ this.KitConfig.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.SubregionBounds.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.VisibilityMasks.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.Subregions.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.UpdateLightingCount.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.KitConfigVersionID.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.SpawnCount.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.FieldFlagChanged0.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.DrawThisFrame.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.VisibilityMask.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.IsPaused.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.DynamicTexturesReleasedCallback.GetHashCode())));
+            int result = FNV1Hash.Init;
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.KitConfig.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.SubregionBounds.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.VisibilityMasks.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.Subregions.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.UpdateLightingCount.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.KitConfigVersionID.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.SpawnCount.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.DrawThisFrame.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.VisibilityMask.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.IsPaused.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.DynamicTexturesReleasedCallback.GetHashCode())));
             return result;
         }
     }

@@ -78,10 +78,10 @@ namespace Sdk.Ebx {
         /// FNV-style combine in the same order as Equals.
         /// </summary>
         public override int GetHashCode() {
-            int result = -2128831035;
-            result = ((int)(((result * 16777619) ^ this.ParamValue.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.ParamName.GetHashCode())));
-            result = ((int)(((result * 16777619) ^ this.EsParamKey.GetHashCode())));
+            int result = FNV1Hash.Init;
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.ParamValue.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.ParamName.GetHashCode())));
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.EsParamKey.GetHashCode())));
             return result;
         }
     }

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 16777619) ^ Global.GetHashCode()) * 16777619 ^ UltraHome.GetHashCode()) * 16777619 ^ NeutralAway.GetHashCode()) * 16777619 ^ RegularAway.GetHashCode()) * 16777619 ^ UltraAway.GetHashCode()) * 16777619 ^ RegularHome.GetHashCode()) * 16777619 ^ NeutralHome.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Global.GetHashCode()) * FNV1Hash.Prime ^ UltraHome.GetHashCode()) * FNV1Hash.Prime ^ NeutralAway.GetHashCode()) * FNV1Hash.Prime ^ RegularAway.GetHashCode()) * FNV1Hash.Prime ^ UltraAway.GetHashCode()) * FNV1Hash.Prime ^ RegularHome.GetHashCode()) * FNV1Hash.Prime ^ NeutralHome.GetHashCode();
         }
 
         /// <summary>

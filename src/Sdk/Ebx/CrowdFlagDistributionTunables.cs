@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked(-2128831035 * 16777619) ^ DoubleFlag.GetHashCode()) * 16777619 ^ OversizeFlag.GetHashCode()) * 16777619 ^ LargeFlag.GetHashCode()) * 16777619 ^ StandardFlag.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DoubleFlag.GetHashCode()) * FNV1Hash.Prime ^ OversizeFlag.GetHashCode()) * FNV1Hash.Prime ^ LargeFlag.GetHashCode()) * FNV1Hash.Prime ^ StandardFlag.GetHashCode());
         }
 
         /// <summary>

@@ -45,8 +45,8 @@ namespace Sdk.Ebx {
         /// Single-field FNV-style hash. It throws if PartsInGroup has been set to null.
         /// </summary>
         public override int GetHashCode() {
-            int result = -2128831035;
-            result = ((int)(((result * 16777619) ^ this.PartsInGroup.GetHashCode())));
+            int result = FNV1Hash.Init;
+            result = ((int)(((result * FNV1Hash.Prime) ^ this.PartsInGroup.GetHashCode())));
             return result;
         }
     }

@@ -53,8 +53,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The same FNV-style mix as the other settings types, over two fields. Swapping the
             // order of the two terms changes the hash.
-            return ((((unchecked(((int)(2166136261))*16777619)) 
-                        ^ this.ValronoGroup.GetHashCode())*16777619) 
+            return ((((unchecked((FNV1Hash.Init)*FNV1Hash.Prime)) 
+                        ^ this.ValronoGroup.GetHashCode())*FNV1Hash.Prime) 
                         ^ this.CrowdMeshValronoType.GetHashCode());
         }
     }

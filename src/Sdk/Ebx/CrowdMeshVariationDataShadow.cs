@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         {
             // With one field, the hash is just the seed constant xored with the byte's hash, so
             // equal indices always give equal hashes.
-            return unchecked((int)2166136261u * (int)16777619u) ^  this.SwapPartIndex.GetHashCode();
+            return unchecked(FNV1Hash.Init * (int)16777619u) ^  this.SwapPartIndex.GetHashCode();
         }
    
         public CrowdMeshVariationDataShadow()

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         {
             // The order is MeshType then HideFlags. Swapping them changes the result, because each
             // step multiplies by the prime before the next xor.
-            return ((unchecked((int)2166136261u * (int)16777619u) ^  this.MeshType.GetHashCode()) * 16777619 ^  this.HideFlags.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * (int)16777619u) ^  this.MeshType.GetHashCode()) * FNV1Hash.Prime ^  this.HideFlags.GetHashCode());
         }
    
         public CrowdMeshVariationTypeDataShadow()

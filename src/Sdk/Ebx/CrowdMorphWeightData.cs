@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // If Weights has been set to null, this throws a NullReferenceException.
-            return unchecked((int)2166136261u * (int)16777619u) ^  this.Weights.GetHashCode();
+            return unchecked(FNV1Hash.Init * (int)16777619u) ^  this.Weights.GetHashCode();
         }
    
         public CrowdMorphWeightData()

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         {
             // The hash is Transform then Radius. A NaN radius makes Equals false even against the
             // same instance.
-            return ((unchecked((int)2166136261u * (int)16777619u) ^  this.Transform.GetHashCode()) * 16777619 ^  this.Radius.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * (int)16777619u) ^  this.Transform.GetHashCode()) * FNV1Hash.Prime ^  this.Radius.GetHashCode());
         }
    
         public CrowdObstacle()

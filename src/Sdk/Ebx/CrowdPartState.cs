@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// XOR with each field.
         /// </summary>
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ CrowdPart.GetHashCode()) * 16777619 ^ Show.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CrowdPart.GetHashCode()) * FNV1Hash.Prime ^ Show.GetHashCode();
         }
     }
 }

@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         /// list hashes are identity-based.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((unchecked(-2128831035 * 16777619) ^ PlacementFlagsData.GetHashCode()) * 16777619 ^ PlacementData.GetHashCode()) * 16777619 ^ QuatData.GetHashCode()) * 16777619 ^ PlacementDataDirtyFromDynamicCount.GetHashCode()) * 16777619 ^ AgentCount.GetHashCode()) * 16777619 ^ PlacementDataDirtyFromStaticCount.GetHashCode()) * 16777619 ^ BuildSqpCount.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlacementFlagsData.GetHashCode()) * FNV1Hash.Prime ^ PlacementData.GetHashCode()) * FNV1Hash.Prime ^ QuatData.GetHashCode()) * FNV1Hash.Prime ^ PlacementDataDirtyFromDynamicCount.GetHashCode()) * FNV1Hash.Prime ^ AgentCount.GetHashCode()) * FNV1Hash.Prime ^ PlacementDataDirtyFromStaticCount.GetHashCode()) * FNV1Hash.Prime ^ BuildSqpCount.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// This is the FNV-style combine over the single Vec4 field.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ PosRotationHalfScaleHalf.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PosRotationHalfScaleHalf.GetHashCode();
         }
     }
 }

@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         /// The combine order matches Equals. A null list or handle would throw here.
         /// </summary>
         public override int GetHashCode() {
-            return ((((unchecked(-2128831035 * 16777619) ^ PlacementFlagsData.GetHashCode()) * 16777619 ^ PlacementData.GetHashCode()) * 16777619 ^ QuatData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CrowdHandle.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlacementFlagsData.GetHashCode()) * FNV1Hash.Prime ^ PlacementData.GetHashCode()) * FNV1Hash.Prime ^ QuatData.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CrowdHandle.GetHashCode();
         }
     }
 }

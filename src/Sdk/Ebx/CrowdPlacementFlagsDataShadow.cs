@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ PlacementFlags.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlacementFlags.GetHashCode();
         }
     }
 }

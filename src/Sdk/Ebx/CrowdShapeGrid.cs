@@ -57,8 +57,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				hash = (hash * p) ^ GridData.GetHashCode();
 				hash = (hash * p) ^ GridShape.GetHashCode();
 				hash = (hash * p) ^ firstValidCellTopLeftPos.GetHashCode();

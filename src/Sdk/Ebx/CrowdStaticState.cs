@@ -884,60 +884,60 @@ namespace Sdk.Ebx
         {
             // The seed 2166136261 does not fit in Int32, so the unchecked cast reinterprets the
             // bits as -2128831035.
-            Int32 hash = unchecked((Int32)2166136261);
+            Int32 hash = FNV1Hash.Init;
             unchecked
             {
                 // Each step is hash = hash*16777619 XOR fieldHash. The field order therefore
                 // changes the result, and any new field must be added here as well as to Equals.
                 // This line calls PoolName.GetHashCode directly, but Equals compares PoolName
                 // through its String conversion.
-                hash = (hash * 16777619) ^ PoolName.GetHashCode();
-                hash = (hash * 16777619) ^ PositionJitter.GetHashCode();
-                hash = (hash * 16777619) ^ MinCascadeForSharedShadows.GetHashCode();
-                hash = (hash * 16777619) ^ MinCascadeForBlobShadows.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PoolName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PositionJitter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MinCascadeForSharedShadows.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MinCascadeForBlobShadows.GetHashCode();
                 // For Single fields, 0.0f and -0.0f hash differently but compare equal in Equals,
                 // so equal objects can hash differently.
-                hash = (hash * 16777619) ^ ValronoTransitionLineStaggerAmount.GetHashCode();
-                hash = (hash * 16777619) ^ MaxValronoLevelForOcclusionCulling.GetHashCode();
-                hash = (hash * 16777619) ^ DrawOrder.GetHashCode();
-                hash = (hash * 16777619) ^ CullingMode.GetHashCode();
-                hash = (hash * 16777619) ^ MaxVariationPartSlots.GetHashCode();
-                hash = (hash * 16777619) ^ AgentVolumeExtendFactor.GetHashCode();
-                hash = (hash * 16777619) ^ GlobalIlluminationProbeEncoding.GetHashCode();
-                hash = (hash * 16777619) ^ OwnerHash.GetHashCode();
-                hash = (hash * 16777619) ^ PlanarShadowsCullingVolumeSizeMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ MorphTargetsLodsCount.GetHashCode();
-                hash = (hash * 16777619) ^ SortMode.GetHashCode();
-                hash = (hash * 16777619) ^ MaxAgents.GetHashCode();
-                hash = (hash * 16777619) ^ VisibilityHeightOffset.GetHashCode();
-                hash = (hash * 16777619) ^ GibsModeOverride.GetHashCode();
-                hash = (hash * 16777619) ^ BlobShadowWidth.GetHashCode();
-                hash = (hash * 16777619) ^ PlanarShadowsValrono.GetHashCode();
-                hash = (hash * 16777619) ^ GlobalIlluminationMode.GetHashCode();
-                hash = (hash * 16777619) ^ MaxAgentScale.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ MaxValronoLevelForMotionVectors.GetHashCode();
-                hash = (hash * 16777619) ^ BlobShadowHeight.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
-                hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-                hash = (hash * 16777619) ^ UseDynamicLoading.GetHashCode();
-                hash = (hash * 16777619) ^ CastSunShadowEnable.GetHashCode();
-                hash = (hash * 16777619) ^ InstanceId.GetHashCode();
-                hash = (hash * 16777619) ^ UseVisibilityBuffer.GetHashCode();
-                hash = (hash * 16777619) ^ AgentUserDataAllocateEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ CastSpotLightShadowEnable.GetHashCode();
-                hash = (hash * 16777619) ^ UseCrowdBufferVisibility.GetHashCode();
-                hash = (hash * 16777619) ^ CastEnvMapEnable.GetHashCode();
-                hash = (hash * 16777619) ^ UsePerAgentBoundingVolume.GetHashCode();
-                hash = (hash * 16777619) ^ UseGpuOffsetManager.GetHashCode();
-                hash = (hash * 16777619) ^ MotionVectorsEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ CastReflectionsEnable.GetHashCode();
-                hash = (hash * 16777619) ^ BakeBlobShadowsEnable.GetHashCode();
-                hash = (hash * 16777619) ^ PlanarShadowsUseBlobShadows.GetHashCode();
-                hash = (hash * 16777619) ^ UseOcclusionCulling.GetHashCode();
-                hash = (hash * 16777619) ^ ApplyPositionJitter.GetHashCode();
-                hash = (hash * 16777619) ^ StencilBits.GetHashCode();
-                hash = (hash * 16777619) ^ CastPlanarShadowEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ValronoTransitionLineStaggerAmount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxValronoLevelForOcclusionCulling.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DrawOrder.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CullingMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxVariationPartSlots.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AgentVolumeExtendFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GlobalIlluminationProbeEncoding.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OwnerHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlanarShadowsCullingVolumeSizeMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MorphTargetsLodsCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SortMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxAgents.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VisibilityHeightOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GibsModeOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlobShadowWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlanarShadowsValrono.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GlobalIlluminationMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxAgentScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxValronoLevelForMotionVectors.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlobShadowHeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseDynamicLoading.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastSunShadowEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InstanceId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseVisibilityBuffer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AgentUserDataAllocateEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastSpotLightShadowEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseCrowdBufferVisibility.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastEnvMapEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UsePerAgentBoundingVolume.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseGpuOffsetManager.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MotionVectorsEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastReflectionsEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BakeBlobShadowsEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlanarShadowsUseBlobShadows.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseOcclusionCulling.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ApplyPositionJitter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StencilBits.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastPlanarShadowEnable.GetHashCode();
             }
             return hash;
         }

@@ -133,14 +133,14 @@ namespace Sdk.Ebx
         /// </summary>
         public override Int32 GetHashCode()
         {
-            Int32 hash = unchecked((Int32)2166136261);
+            Int32 hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ BindPose.GetHashCode();
-                hash = (hash * 16777619) ^ InvBindPose.GetHashCode();
-                hash = (hash * 16777619) ^ Weight.GetHashCode();
-                hash = (hash * 16777619) ^ EndIndex.GetHashCode();
-                hash = (hash * 16777619) ^ StartIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BindPose.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InvBindPose.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartIndex.GetHashCode();
             }
             return hash;
         }

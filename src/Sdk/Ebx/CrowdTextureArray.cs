@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         {
             // The fold covers seven fields in declaration order. Any field set to null throws
             // here.
-            return (((((((unchecked((int)2166136261u * (int)16777619u) ^  this.SliceIndices.GetHashCode()) * 16777619 ^  this.ParamName.GetHashCode()) * 16777619 ^  this.Textures.GetHashCode()) * 16777619 ^  this.MaxWidth.GetHashCode()) * 16777619 ^  this.ArrayIndex.GetHashCode()) * 16777619 ^  this.MaxHeight.GetHashCode()) * 16777619 ^  this.EsParamKey.GetHashCode());
+            return (((((((unchecked(FNV1Hash.Init * (int)16777619u) ^  this.SliceIndices.GetHashCode()) * FNV1Hash.Prime ^  this.ParamName.GetHashCode()) * FNV1Hash.Prime ^  this.Textures.GetHashCode()) * FNV1Hash.Prime ^  this.MaxWidth.GetHashCode()) * FNV1Hash.Prime ^  this.ArrayIndex.GetHashCode()) * FNV1Hash.Prime ^  this.MaxHeight.GetHashCode()) * FNV1Hash.Prime ^  this.EsParamKey.GetHashCode());
         }
    
         public CrowdTextureArray()

@@ -93,12 +93,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override Int32 GetHashCode()
         {
-            Int32 hash = unchecked((Int32)2166136261);
+            Int32 hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ GeneratedTextureHandle.GetHashCode();
-                hash = (hash * 16777619) ^ IsGenerated.GetHashCode();
-                hash = (hash * 16777619) ^ TextureResourceHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GeneratedTextureHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsGenerated.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureResourceHandle.GetHashCode();
             }
             return hash;
         }

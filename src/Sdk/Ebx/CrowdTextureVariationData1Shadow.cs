@@ -51,10 +51,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override Int32 GetHashCode()
         {
-            Int32 hash = unchecked((Int32)2166136261);
+            Int32 hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ TintColor1AndDiffuseSliceIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TintColor1AndDiffuseSliceIndex.GetHashCode();
             }
             return hash;
         }

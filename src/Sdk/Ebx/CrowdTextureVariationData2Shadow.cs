@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked(-2128831035 * 16777619) ^ TintColor2.GetHashCode()) * 16777619 ^ TintColor3.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TintColor2.GetHashCode()) * FNV1Hash.Prime ^ TintColor3.GetHashCode();
         }
         protected uint _TintColor2;
         protected uint _TintColor3;

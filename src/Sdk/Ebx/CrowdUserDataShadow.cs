@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked(-2128831035 * 16777619) ^ value32.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ value32.GetHashCode();
         }
         protected uint _value32;
     }

@@ -100,7 +100,7 @@ namespace Sdk.Ebx
             // The hash uses the FNV-1a constants: it starts from the offset basis times the prime,
             // then xors each field in and multiplies. The order matters, so reordering fields
             // changes every stored hash.
-            return ((((unchecked((int)2166136261u * (int)16777619u) ^  this.ValronoGroup.GetHashCode()) * 16777619 ^  this.PlanarShadowValronoGroup.GetHashCode()) * 16777619 ^  this.ValronoScale.GetHashCode()) * 16777619 ^  this.FieldFlagChanged0.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * (int)16777619u) ^  this.ValronoGroup.GetHashCode()) * FNV1Hash.Prime ^  this.PlanarShadowValronoGroup.GetHashCode()) * FNV1Hash.Prime ^  this.ValronoScale.GetHashCode()) * FNV1Hash.Prime ^  this.FieldFlagChanged0.GetHashCode());
         }
    
         public CrowdValronoDynamicState()

@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         {
             // This is the same FNV-style fold as the other crowd types, applied over five fields
             // in declaration order, not FieldIndex order.
-            return (((((unchecked((int)2166136261u * (int)16777619u) ^  this.MinimumValrono.GetHashCode()) * 16777619 ^  this.GlobalValronoScale.GetHashCode()) * 16777619 ^  this.FieldFlagChanged0.GetHashCode()) * 16777619 ^  this.ClampMaxValrono.GetHashCode()) * 16777619 ^  this.CrowdHandle.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * (int)16777619u) ^  this.MinimumValrono.GetHashCode()) * FNV1Hash.Prime ^  this.GlobalValronoScale.GetHashCode()) * FNV1Hash.Prime ^  this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^  this.ClampMaxValrono.GetHashCode()) * FNV1Hash.Prime ^  this.CrowdHandle.GetHashCode());
         }
    
         public CrowdValronoStaticState()

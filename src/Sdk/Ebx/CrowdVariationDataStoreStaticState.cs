@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 16777619) ^ TexVariationData2.GetHashCode()) * 16777619 ^ MeshVariationTypeData.GetHashCode()) * 16777619 ^ AgentVariationData.GetHashCode()) * 16777619 ^ MeshVariationData.GetHashCode()) * 16777619 ^ TexVariationData1.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CrowdHandle.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TexVariationData2.GetHashCode()) * FNV1Hash.Prime ^ MeshVariationTypeData.GetHashCode()) * FNV1Hash.Prime ^ AgentVariationData.GetHashCode()) * FNV1Hash.Prime ^ MeshVariationData.GetHashCode()) * FNV1Hash.Prime ^ TexVariationData1.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CrowdHandle.GetHashCode();
         }
     }
 }

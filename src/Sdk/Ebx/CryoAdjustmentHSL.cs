@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) ^ Lightness.GetHashCode()) * 16777619 ^ Hue.GetHashCode()) * 16777619 ^ Saturation.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Lightness.GetHashCode()) * FNV1Hash.Prime ^ Hue.GetHashCode()) * FNV1Hash.Prime ^ Saturation.GetHashCode();
         }
         protected float _Lightness;
         protected float _Hue;

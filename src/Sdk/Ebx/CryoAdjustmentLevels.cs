@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		/// multiplication wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode() {
-			return unchecked((((((-2128831035 * 16777619) ^ OutWhitePoint.GetHashCode()) * 16777619 ^ OutBlackPoint.GetHashCode()) * 16777619 ^ InBlackPoint.GetHashCode()) * 16777619 ^ InWhitePoint.GetHashCode()) * 16777619 ^ InMidTone.GetHashCode());
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ OutWhitePoint.GetHashCode()) * FNV1Hash.Prime ^ OutBlackPoint.GetHashCode()) * FNV1Hash.Prime ^ InBlackPoint.GetHashCode()) * FNV1Hash.Prime ^ InWhitePoint.GetHashCode()) * FNV1Hash.Prime ^ InMidTone.GetHashCode());
 		}
 	}
 

@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((((unchecked(-2128831035 * 16777619) ^ BackbufferSwizzleMask.GetHashCode()) * 16777619 ^ TextureSwizzleMask.GetHashCode()) * 16777619 ^ BlendMode.GetHashCode()) * 16777619 ^ DestBlendAlpha.GetHashCode()) * 16777619 ^ BlendOpAlpha.GetHashCode()) * 16777619 ^ SrcBlend.GetHashCode()) * 16777619 ^ BlendOp.GetHashCode()) * 16777619 ^ DestBlend.GetHashCode()) * 16777619 ^ SrcBlendAlpha.GetHashCode()) * 16777619 ^ ColorWriteGreenEnable.GetHashCode()) * 16777619 ^ ColorWriteBlueEnable.GetHashCode()) * 16777619 ^ ColorWriteAlphaEnable.GetHashCode()) * 16777619 ^ ColorWriteRedEnable.GetHashCode();
+            return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BackbufferSwizzleMask.GetHashCode()) * FNV1Hash.Prime ^ TextureSwizzleMask.GetHashCode()) * FNV1Hash.Prime ^ BlendMode.GetHashCode()) * FNV1Hash.Prime ^ DestBlendAlpha.GetHashCode()) * FNV1Hash.Prime ^ BlendOpAlpha.GetHashCode()) * FNV1Hash.Prime ^ SrcBlend.GetHashCode()) * FNV1Hash.Prime ^ BlendOp.GetHashCode()) * FNV1Hash.Prime ^ DestBlend.GetHashCode()) * FNV1Hash.Prime ^ SrcBlendAlpha.GetHashCode()) * FNV1Hash.Prime ^ ColorWriteGreenEnable.GetHashCode()) * FNV1Hash.Prime ^ ColorWriteBlueEnable.GetHashCode()) * FNV1Hash.Prime ^ ColorWriteAlphaEnable.GetHashCode()) * FNV1Hash.Prime ^ ColorWriteRedEnable.GetHashCode();
         }
         /// <summary>
         /// All write enables default to false, so a fresh instance writes no channels until they

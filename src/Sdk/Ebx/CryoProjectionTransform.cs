@@ -75,13 +75,13 @@ namespace Sdk.Ebx
 			// unchecked to wrap instead of throwing.
 			unchecked
 			{
-				int h = (int)2166136261;
-				h = h * 16777619 ^ this.Upward.GetHashCode();
-				h = h * 16777619 ^ this.Translation.GetHashCode();
-				h = h * 16777619 ^ this.Forward.GetHashCode();
-				h = h * 16777619 ^ this.Scale.GetHashCode();
-				h = h * 16777619 ^ this.Rotation.GetHashCode();
-				h = h * 16777619 ^ this.DistanceScale.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ this.Upward.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Translation.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Forward.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Scale.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Rotation.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.DistanceScale.GetHashCode();
 				return h;
 			}
 		}

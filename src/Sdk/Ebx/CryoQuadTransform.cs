@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
 		/// Reordering the terms changes every hash value.
 		/// </summary>
 		public override int GetHashCode() {
-			return unchecked((((((((((-2128831035 * 16777619) ^ Scale.GetHashCode()) * 16777619 ^ AspectRatio.GetHashCode()) * 16777619 ^ Translation.GetHashCode()) * 16777619 ^ Rotation.GetHashCode()) * 16777619 ^ WrapNegativeYCoords.GetHashCode()) * 16777619 ^ LegacyTranslatorMode.GetHashCode()) * 16777619 ^ WrapPositiveXCoords.GetHashCode()) * 16777619 ^ WrapPositiveYCoords.GetHashCode()) * 16777619 ^ WrapNegativeXCoords.GetHashCode());
+			return unchecked((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Scale.GetHashCode()) * FNV1Hash.Prime ^ AspectRatio.GetHashCode()) * FNV1Hash.Prime ^ Translation.GetHashCode()) * FNV1Hash.Prime ^ Rotation.GetHashCode()) * FNV1Hash.Prime ^ WrapNegativeYCoords.GetHashCode()) * FNV1Hash.Prime ^ LegacyTranslatorMode.GetHashCode()) * FNV1Hash.Prime ^ WrapPositiveXCoords.GetHashCode()) * FNV1Hash.Prime ^ WrapPositiveYCoords.GetHashCode()) * FNV1Hash.Prime ^ WrapNegativeXCoords.GetHashCode());
 		}
 	}
 

@@ -80,13 +80,13 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// Constant wraps to a negative int. This is valid only inside unchecked.
-				int h = (int)2166136261;
-				h = h * 16777619 ^ this.TextureResourceMap.GetHashCode();
-				h = h * 16777619 ^ this.RecipeData.GetHashCode();
-				h = h * 16777619 ^ this.Hash.GetHashCode();
-				h = h * 16777619 ^ this.UncompressedFormat.GetHashCode();
-				h = h * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-				h = h * 16777619 ^ this.ProjectionMeshHandle.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ this.TextureResourceMap.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.RecipeData.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Hash.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.UncompressedFormat.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.ProjectionMeshHandle.GetHashCode();
 				return h;
 			}
 		}

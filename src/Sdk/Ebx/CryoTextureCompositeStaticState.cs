@@ -81,13 +81,13 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int h = (int)2166136261;
-				h = h * 16777619 ^ this.MipMapCount.GetHashCode();
-				h = h * 16777619 ^ this.Width.GetHashCode();
-				h = h * 16777619 ^ this.Height.GetHashCode();
-				h = h * 16777619 ^ this.ColorEncoding.GetHashCode();
-				h = h * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-				h = h * 16777619 ^ this.GeneratedTexture.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ this.MipMapCount.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Width.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Height.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.ColorEncoding.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.GeneratedTexture.GetHashCode();
 				return h;
 			}
 		}

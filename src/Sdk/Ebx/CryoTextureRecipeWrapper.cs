@@ -60,10 +60,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int h = (int)2166136261;
-				h = h * 16777619 ^ this.Tags.GetHashCode();
-				h = h * 16777619 ^ this.TextureRecipe.GetHashCode();
-				h = h * 16777619 ^ this.TextureHandle.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ this.Tags.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.TextureRecipe.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.TextureHandle.GetHashCode();
 				return h;
 			}
 		}

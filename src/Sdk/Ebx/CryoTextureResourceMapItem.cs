@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int h = (int)2166136261;
-				h = h * 16777619 ^ this.Key.GetHashCode();
-				h = h * 16777619 ^ this.Texture.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ this.Key.GetHashCode();
+				h = h * FNV1Hash.Prime ^ this.Texture.GetHashCode();
 				return h;
 			}
 		}

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked(-2128831035 * 16777619) ^ SwizzleA.GetHashCode()) * 16777619 ^ SwizzleR.GetHashCode()) * 16777619 ^ SwizzleG.GetHashCode()) * 16777619 ^ SwizzleB.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SwizzleA.GetHashCode()) * FNV1Hash.Prime ^ SwizzleR.GetHashCode()) * FNV1Hash.Prime ^ SwizzleG.GetHashCode()) * FNV1Hash.Prime ^ SwizzleB.GetHashCode();
         }
         /// <summary>
         /// All four default to the enum's zero value, so a new mask maps every channel to the same

@@ -39,8 +39,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int h = (int)2166136261;
-				h = h * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 				return h;
 			}
 		}

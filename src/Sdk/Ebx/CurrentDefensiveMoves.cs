@@ -35,10 +35,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var result = (int)2166136261;
+				var result = FNV1Hash.Init;
 				// Hashes the list reference, which stays consistent with the reference equality
 				// above.
-				result = (result * 16777619) ^ RemainingMoves.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RemainingMoves.GetHashCode();
 				return result;
 			}
 		}

@@ -35,8 +35,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var result = (int)2166136261;
-				result = (result * 16777619) ^ CurrentResistances.GetHashCode();
+				var result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ CurrentResistances.GetHashCode();
 				return result;
 			}
 		}

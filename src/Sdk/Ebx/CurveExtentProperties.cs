@@ -104,10 +104,10 @@ namespace Sdk.Ebx
         {
             // Only the first product is in an unchecked context; a checked build could overflow on
             // the later multiplications.
-            return (((unchecked(-2128831035 * 16777619)
-                ^ this.ParameterName.GetHashCode()) * 16777619
-                ^ this.CurveDefault.GetHashCode()) * 16777619
-                ^ this.CurveMin.GetHashCode()) * 16777619
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+                ^ this.ParameterName.GetHashCode()) * FNV1Hash.Prime
+                ^ this.CurveDefault.GetHashCode()) * FNV1Hash.Prime
+                ^ this.CurveMin.GetHashCode()) * FNV1Hash.Prime
                 ^ this.CurveMax.GetHashCode();
         }
     }

@@ -96,10 +96,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked(-2128831035 * 16777619)
-                ^ this.Position.GetHashCode()) * 16777619
-                ^ this.InTangent.GetHashCode()) * 16777619
-                ^ this.OutTangent.GetHashCode()) * 16777619
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+                ^ this.Position.GetHashCode()) * FNV1Hash.Prime
+                ^ this.InTangent.GetHashCode()) * FNV1Hash.Prime
+                ^ this.OutTangent.GetHashCode()) * FNV1Hash.Prime
                 ^ this.InterpolationType.GetHashCode();
         }
     }

@@ -306,21 +306,21 @@ namespace Sdk.Ebx
         {
             // The hash calls Description.GetHashCode and Name.GetHashCode directly, so a null
             // CString throws here although Equals only compares through casts.
-            return ((((((((((((((unchecked(-2128831035 * 16777619)
-                ^ this.Description.GetHashCode()) * 16777619
-                ^ this.Name.GetHashCode()) * 16777619
-                ^ this.AnisotropicQuality.GetHashCode()) * 16777619
-                ^ this.TextureType.GetHashCode()) * 16777619
-                ^ this.AddressU.GetHashCode()) * 16777619
-                ^ this.SampleCount.GetHashCode()) * 16777619
-                ^ this.AddressV.GetHashCode()) * 16777619
-                ^ this.ValueType.GetHashCode()) * 16777619
-                ^ this.MagFilter.GetHashCode()) * 16777619
-                ^ this.TextureFormat.GetHashCode()) * 16777619
-                ^ this.BorderColor.GetHashCode()) * 16777619
-                ^ this.MinFilter.GetHashCode()) * 16777619
-                ^ this.MipFilter.GetHashCode()) * 16777619
-                ^ this.AddressW.GetHashCode()) * 16777619
+            return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+                ^ this.Description.GetHashCode()) * FNV1Hash.Prime
+                ^ this.Name.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AnisotropicQuality.GetHashCode()) * FNV1Hash.Prime
+                ^ this.TextureType.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AddressU.GetHashCode()) * FNV1Hash.Prime
+                ^ this.SampleCount.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AddressV.GetHashCode()) * FNV1Hash.Prime
+                ^ this.ValueType.GetHashCode()) * FNV1Hash.Prime
+                ^ this.MagFilter.GetHashCode()) * FNV1Hash.Prime
+                ^ this.TextureFormat.GetHashCode()) * FNV1Hash.Prime
+                ^ this.BorderColor.GetHashCode()) * FNV1Hash.Prime
+                ^ this.MinFilter.GetHashCode()) * FNV1Hash.Prime
+                ^ this.MipFilter.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AddressW.GetHashCode()) * FNV1Hash.Prime
                 ^ this.HwPcfFilterEnable.GetHashCode();
         }
     }

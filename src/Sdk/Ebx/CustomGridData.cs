@@ -86,9 +86,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619)
-                ^ this.VectorShapeData.GetHashCode()) * 16777619
-                ^ this.RowsCount.GetHashCode()) * 16777619
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+                ^ this.VectorShapeData.GetHashCode()) * FNV1Hash.Prime
+                ^ this.RowsCount.GetHashCode()) * FNV1Hash.Prime
                 ^ this.ColumnsCount.GetHashCode();
         }
     }

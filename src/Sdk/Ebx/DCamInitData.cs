@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             return
-                (unchecked((int) 2166136261 * 16777619) ^ DCamId.GetHashCode()) * 16777619 ^ ActorIndex.GetHashCode();
+                (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DCamId.GetHashCode()) * FNV1Hash.Prime ^ ActorIndex.GetHashCode();
         }
     }
 

@@ -111,14 +111,14 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Transform.GetHashCode();
-				result = (result * 16777619) ^ Target.GetHashCode();
-				result = (result * 16777619) ^ Id.GetHashCode();
-				result = (result * 16777619) ^ FocalLength.GetHashCode();
-				result = (result * 16777619) ^ Elapsed.GetHashCode();
-				result = (result * 16777619) ^ LensSetting.GetHashCode();
-				result = (result * 16777619) ^ Length.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Target.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Id.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FocalLength.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Elapsed.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ LensSetting.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Length.GetHashCode();
 				return result;
 			}
 		}

@@ -48,10 +48,10 @@ namespace Sdk.Ebx
             // Multiplication wraps in unchecked, so large hashes overflow instead of throwing.
             unchecked
             {
-                const int p = 16777619;
+                const int p = FNV1Hash.Prime;
                 // FNV-style seed and prime: each field is folded in as hash times p, then XOR with
                 // the field's hash.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ X.GetHashCode();
                 hash = (hash * p) ^ Y.GetHashCode();
                 hash = (hash * p) ^ Z.GetHashCode();

@@ -51,8 +51,8 @@ namespace Sdk.Ebx
             // Overflow wraps in unchecked; the order of the steps below changes the result.
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ Min.GetHashCode();
                 hash = (hash * p) ^ Max.GetHashCode();
                 hash = (hash * p) ^ NumX.GetHashCode();

@@ -31,20 +31,20 @@ namespace Sdk.Ebx
 		    // lines changes every stored hash value.
 		    unchecked { // Overflow is fine, just wrap
 		        // 2166136261 does not fit in an int, so the unchecked cast makes it -2128831035.
-		        int hash = (int)2166136261;
+		        int hash = FNV1Hash.Init;
 		
 		        // Each of the ten steps folds in one float's hash. Two fields swapping values
 		        // usually yields a different hash.
-		        hash = (hash * 16777619) ^ DNNHeadVelocity.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadWeight.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadYawMax.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadPitchForwardMax.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadPitchSideMax.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadPitchForwardMin.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadPitchSideMin.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadDirectBehindYawZone.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadDirectBehindPitchZone.GetHashCode();
-		        hash = (hash * 16777619) ^ DNNHeadDirectAbovePitchZone.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadVelocity.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadWeight.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadYawMax.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadPitchForwardMax.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadPitchSideMax.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadPitchForwardMin.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadPitchSideMin.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadDirectBehindYawZone.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadDirectBehindPitchZone.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ DNNHeadDirectAbovePitchZone.GetHashCode();
 		
 		        return hash;
 		    }

@@ -25,10 +25,10 @@ namespace Sdk.Ebx
 		    // Same FNV-1 fold as the other structs: multiply by the prime, then XOR in each field
 		    // hash in order.
 		    unchecked { // Overflow is fine, just wrap
-		        int hash = (int)2166136261;
+		        int hash = FNV1Hash.Init;
 		
-		        hash = (hash * 16777619) ^ VariationIds.GetHashCode();
-		        hash = (hash * 16777619) ^ AssetGuid.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ VariationIds.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ AssetGuid.GetHashCode();
 		
 		        return hash;
 		    }

@@ -59,11 +59,11 @@ namespace Sdk.Ebx
 			{
 				// FNV-style combine: start from the offset basis, then multiply by the prime and
 				// xor each field hash, in declaration order.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Unchecked so the multiply wraps instead of throwing; reordering these two lines
 				// changes every hash.
-				result = (result * 16777619) ^ Transform.GetHashCode();
-				result = (result * 16777619) ^ HalfExtent.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ HalfExtent.GetHashCode();
 				return result;
 			}
 		}

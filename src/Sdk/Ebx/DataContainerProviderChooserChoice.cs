@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ Condition.GetHashCode();
-                result = (result * 16777619) ^ Value.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ Condition.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
                 return result;
             }
         }

@@ -44,11 +44,11 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ TypeRef.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ TypeRef.GetHashCode();
                 // List.GetHashCode is reference-based, so this hash follows the list instance and
                 // not its contents.
-                result = (result * 16777619) ^ FieldValues.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldValues.GetHashCode();
                 return result;
             }
         }

@@ -210,21 +210,21 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ AccelResolution.GetHashCode();
-                result = (result * 16777619) ^ MoveAngleResolution.GetHashCode();
-                result = (result * 16777619) ^ SpeedResolution.GetHashCode();
-                result = (result * 16777619) ^ SmoothnessResolution.GetHashCode();
-                result = (result * 16777619) ^ TargetSpeedResolution.GetHashCode();
-                result = (result * 16777619) ^ TimeResolution.GetHashCode();
-                result = (result * 16777619) ^ TargetDistResolution.GetHashCode();
-                result = (result * 16777619) ^ NumAccelFiles.GetHashCode();
-                result = (result * 16777619) ^ NumMoveAngleFiles.GetHashCode();
-                result = (result * 16777619) ^ NumSpeedFiles.GetHashCode();
-                result = (result * 16777619) ^ NumSmoothnessFiles.GetHashCode();
-                result = (result * 16777619) ^ NumTargetSpeedFiles.GetHashCode();
-                result = (result * 16777619) ^ NumTimeFiles.GetHashCode();
-                result = (result * 16777619) ^ NumTargetDistFiles.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ AccelResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MoveAngleResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SpeedResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SmoothnessResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TargetSpeedResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TimeResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TargetDistResolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumAccelFiles.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumMoveAngleFiles.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumSpeedFiles.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumSmoothnessFiles.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumTargetSpeedFiles.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumTimeFiles.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ NumTargetDistFiles.GetHashCode();
                 return result;
             }
         }

@@ -66,10 +66,10 @@ namespace Sdk.Ebx {
 			unchecked {
 				// The cast reinterprets the 32-bit offset basis as a negative int, which the
 				// unchecked context permits.
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ DebugProviderName.GetHashCode();
-				result = (result * 16777619) ^ DebugText.GetHashCode();
-				result = (result * 16777619) ^ TracedFromRealm.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ DebugProviderName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DebugText.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TracedFromRealm.GetHashCode();
 				return result;
 			}
 		}

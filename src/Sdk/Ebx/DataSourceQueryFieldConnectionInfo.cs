@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             return
-                ((unchecked((int) 2166136261 * 16777619) ^ ArraySizeNameHash.GetHashCode()) * 16777619 ^ ConnectionHash.GetHashCode()) * 16777619 ^ FieldNameHash.GetHashCode();
+                ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ArraySizeNameHash.GetHashCode()) * FNV1Hash.Prime ^ ConnectionHash.GetHashCode()) * FNV1Hash.Prime ^ FieldNameHash.GetHashCode();
         }
     }
 

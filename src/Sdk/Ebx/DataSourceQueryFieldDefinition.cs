@@ -80,11 +80,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ FieldType.GetHashCode();
-				result = (result * 16777619) ^ EditorPropertyType.GetHashCode();
-				result = (result * 16777619) ^ Name.GetHashCode();
-				result = (result * 16777619) ^ IsArray.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ FieldType.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EditorPropertyType.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Name.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ IsArray.GetHashCode();
 				return result;
 			}
 		}

@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ Name.GetHashCode();
-				result = (result * 16777619) ^ ItemId.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ Name.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ItemId.GetHashCode();
 				return result;
 			}
 		}

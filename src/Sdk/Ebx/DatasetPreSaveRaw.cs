@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
 			// FieldIndex order is XORed in and multiplied again. The unchecked context lets each
 			// step wrap instead of throwing. Keep this in step with Equals when adding or removing
 			// fields.
-			return ((((((((((unchecked(((int)2166136261) * 16777619) ^ this.IX.GetHashCode()) * 16777619 ^ this.IY.GetHashCode()) * 16777619 ^ this.BlendTime.GetHashCode()) * 16777619 ^ this.JumpX.GetHashCode()) * 16777619 ^ this.HipsY.GetHashCode()) * 16777619 ^ this.JumpZ.GetHashCode()) * 16777619 ^ this.JumpFaceAngle.GetHashCode()) * 16777619 ^ this.SpeedX.GetHashCode()) * 16777619 ^ this.SpeedZ.GetHashCode()) * 16777619 ^ this.BlendX.GetHashCode()) * 16777619 ^ this.BlendY.GetHashCode();
+			return ((((((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.IX.GetHashCode()) * FNV1Hash.Prime ^ this.IY.GetHashCode()) * FNV1Hash.Prime ^ this.BlendTime.GetHashCode()) * FNV1Hash.Prime ^ this.JumpX.GetHashCode()) * FNV1Hash.Prime ^ this.HipsY.GetHashCode()) * FNV1Hash.Prime ^ this.JumpZ.GetHashCode()) * FNV1Hash.Prime ^ this.JumpFaceAngle.GetHashCode()) * FNV1Hash.Prime ^ this.SpeedX.GetHashCode()) * FNV1Hash.Prime ^ this.SpeedZ.GetHashCode()) * FNV1Hash.Prime ^ this.BlendX.GetHashCode()) * FNV1Hash.Prime ^ this.BlendY.GetHashCode();
 		}
 
 		protected int _IX;

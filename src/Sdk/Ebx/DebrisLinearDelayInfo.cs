@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             {
                 // Three-step FNV-style fold in Equals order; reordering the terms changes the
                 // hash.
-                return (((int)(-2128831035 * 16777619) ^ LinearDelayMax.GetHashCode()) * 16777619 ^ LinearDelayDistanceFactor.GetHashCode()) * 16777619 ^ LinearDelayMin.GetHashCode();
+                return (((int)(FNV1Hash.Init * FNV1Hash.Prime) ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode();
             }
 		}
 

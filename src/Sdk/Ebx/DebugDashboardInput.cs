@@ -55,7 +55,7 @@ public override bool Equals(object obj) {
 public override int GetHashCode() {
 	// FNV-style mixing: start from 2166136261, then for each field multiply by 16777619 and XOR in
 	// that field's hash. Any null CString throws here, unlike Equals.
-	return (((((unchecked((int)2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ NameInternal.GetHashCode()) * 16777619 ^ TypeName.GetHashCode()) * 16777619 ^ Index.GetHashCode()) * 16777619 ^ TypeClass.GetHashCode()) * 16777619 ^ NameHash.GetHashCode();
+	return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ NameInternal.GetHashCode()) * FNV1Hash.Prime ^ TypeName.GetHashCode()) * FNV1Hash.Prime ^ Index.GetHashCode()) * FNV1Hash.Prime ^ TypeClass.GetHashCode()) * FNV1Hash.Prime ^ NameHash.GetHashCode();
 }
 
 }

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Overflow is expected here; the multiply and xor wrap around and never throw.
-			return ((unchecked((int)2166136261 * 16777619) ^ BlockId.GetHashCode()) * 16777619 ^ FrameId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BlockId.GetHashCode()) * FNV1Hash.Prime ^ FrameId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mixing: start from 2166136261, then per field multiply by 16777619 and xor
             // the field hash; unchecked wrap-around on overflow is expected, not an error.
-            return (((((((unchecked((int)2166136261 * 16777619) ^ this.DxMaxVertexCount.GetHashCode()) * 16777619 ^ this.ProcessJobCount.GetHashCode()) * 16777619 ^ this.TextViewDistance.GetHashCode()) * 16777619 ^ this.GpuDebugBufferSize.GetHashCode()) * 16777619 ^ this.DxLine2dAntialiasingEnable.GetHashCode()) * 16777619 ^ this.Enable.GetHashCode()) * 16777619 ^ this.DxLine3dAntialiasingEnable.GetHashCode()) * 16777619 ^ this.DrawStatsEnable.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.DxMaxVertexCount.GetHashCode()) * FNV1Hash.Prime ^ this.ProcessJobCount.GetHashCode()) * FNV1Hash.Prime ^ this.TextViewDistance.GetHashCode()) * FNV1Hash.Prime ^ this.GpuDebugBufferSize.GetHashCode()) * FNV1Hash.Prime ^ this.DxLine2dAntialiasingEnable.GetHashCode()) * FNV1Hash.Prime ^ this.Enable.GetHashCode()) * FNV1Hash.Prime ^ this.DxLine3dAntialiasingEnable.GetHashCode()) * FNV1Hash.Prime ^ this.DrawStatsEnable.GetHashCode();
         }
     }
 }

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style fold as the other value types: seed, multiply by 16777619, xor each
             // field hash, wrapping on overflow.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ this.Magic.GetHashCode()) * 16777619 ^ this.Uid.GetHashCode()) * 16777619 ^ this.SimTime.GetHashCode()) * 16777619 ^ this.ReplayTime.GetHashCode()) * 16777619 ^ this.UpdateCountAndFlags.GetHashCode()) * 16777619 ^ this.SeqId.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Magic.GetHashCode()) * FNV1Hash.Prime ^ this.Uid.GetHashCode()) * FNV1Hash.Prime ^ this.SimTime.GetHashCode()) * FNV1Hash.Prime ^ this.ReplayTime.GetHashCode()) * FNV1Hash.Prime ^ this.UpdateCountAndFlags.GetHashCode()) * FNV1Hash.Prime ^ this.SeqId.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -55,9 +55,9 @@ public class DecalCategoryConstructionInfo
         unchecked
         {
             // FNV-style hash over the name, then the list object's own hash.
-            int hash = (int)2166136261;
-            hash = (hash * 16777619) ^ CategoryName.GetHashCode();
-            hash = (hash * 16777619) ^ DecalConstructionInfo.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ CategoryName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DecalConstructionInfo.GetHashCode();
             return hash;
         }
     }

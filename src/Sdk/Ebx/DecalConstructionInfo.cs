@@ -54,9 +54,9 @@ public class DecalConstructionInfo
         {
             // FNV-style mixing, DecalPreset first; the result follows each preset's own
             // GetHashCode.
-            int hash = (int)2166136261;
-            hash = (hash * 16777619) ^ DecalPreset.GetHashCode();
-            hash = (hash * 16777619) ^ ColorPreset.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ DecalPreset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ColorPreset.GetHashCode();
             return hash;
         }
     }

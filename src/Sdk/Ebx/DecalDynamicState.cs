@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ IsDetached.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ IsDetached.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

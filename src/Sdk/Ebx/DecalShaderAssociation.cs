@@ -51,10 +51,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var result = (int)2166136261;
-				result = (result * 16777619) ^ ShaderParameterName.GetHashCode();
-				result = (result * 16777619) ^ PropName.GetHashCode();
-				result = (result * 16777619) ^ DecalName.GetHashCode();
+				var result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ ShaderParameterName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ PropName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DecalName.GetHashCode();
 				return result;
 			}
 		}

@@ -139,15 +139,15 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ IgnoredModels.GetHashCode();
-				hash = (hash * 16777619) ^ Asset.GetHashCode();
-				hash = (hash * 16777619) ^ LifeTime.GetHashCode();
-				hash = (hash * 16777619) ^ ExclusiveModelPart.GetHashCode();
-				hash = (hash * 16777619) ^ ApplyOnTerrain.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ ExclusiveModel.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IgnoredModels.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LifeTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExclusiveModelPart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ApplyOnTerrain.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExclusiveModel.GetHashCode();
 				return hash;
 			}
 		}

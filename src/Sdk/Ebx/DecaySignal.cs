@@ -152,12 +152,12 @@ namespace Sdk.Ebx
         {
             // unchecked lets the multiplications wrap instead of overflowing; the fields hashed
             // must stay the same set compared in Equals.
-            return (((((((unchecked((int)0x811C9DC5 * 0x01000193)) ^ Value.GetHashCode()) * 0x01000193
-                      ^ Ticks.GetHashCode()) * 0x01000193
-                      ^ GoalValue.GetHashCode()) * 0x01000193
-                      ^ PrevValue.GetHashCode()) * 0x01000193
-                      ^ CurGrowthTime.GetHashCode()) * 0x01000193
-                      ^ UpdateTick.GetHashCode()) * 0x01000193
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Value.GetHashCode()) * FNV1Hash.Prime
+                      ^ Ticks.GetHashCode()) * FNV1Hash.Prime
+                      ^ GoalValue.GetHashCode()) * FNV1Hash.Prime
+                      ^ PrevValue.GetHashCode()) * FNV1Hash.Prime
+                      ^ CurGrowthTime.GetHashCode()) * FNV1Hash.Prime
+                      ^ UpdateTick.GetHashCode()) * FNV1Hash.Prime
                       ^ Enabled.GetHashCode();
         }
 

@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked(-2128831035 * 16777619) ^ DefendingTrainerPos.GetHashCode()) * 16777619 ^ DefendingTrainerArcLength_Degree.GetHashCode()) * 16777619 ^ DefendingTrainerAngle_Degree.GetHashCode()) * 16777619 ^ DrawDefendingTrainer.GetHashCode()) * 16777619 ^ DefendingTrainerInGoodPosition.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DefendingTrainerPos.GetHashCode()) * FNV1Hash.Prime ^ DefendingTrainerArcLength_Degree.GetHashCode()) * FNV1Hash.Prime ^ DefendingTrainerAngle_Degree.GetHashCode()) * FNV1Hash.Prime ^ DrawDefendingTrainer.GetHashCode()) * FNV1Hash.Prime ^ DefendingTrainerInGoodPosition.GetHashCode();
         }
 
         /// <summary>

@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
             unchecked {
                 // Inside unchecked, the cast turns 2166136261 into a negative int instead of
                 // failing at compile time; multiplication overflow then wraps silently.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ this.Platform.GetHashCode();
-                hash = (hash * 16777619) ^ this.DeferredRenderMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Platform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.DeferredRenderMode.GetHashCode();
                 
                 return hash;
             }

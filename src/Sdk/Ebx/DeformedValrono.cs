@@ -81,14 +81,14 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Hashing calls GetHashCode on BaseMesh and WrapResource, so the hash follows
                 // whatever those types define.
-                hash = (hash * 16777619) ^ this.BaseMesh.GetHashCode();
-                hash = (hash * 16777619) ^ this.WrapResource.GetHashCode();
-                hash = (hash * 16777619) ^ this.SubsetId.GetHashCode();
-                hash = (hash * 16777619) ^ this.BaseSubsetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.BaseMesh.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.WrapResource.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SubsetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.BaseSubsetId.GetHashCode();
                 
                 return hash;
             }

@@ -23,8 +23,8 @@ namespace Sdk.Ebx
             // This is an FNV-style mix: seed 2166136261, then multiply by 16777619 and XOR. The
             // unchecked block lets the multiply wrap instead of throwing.
             unchecked {
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ CallbackValue.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ CallbackValue.GetHashCode();
                 return h;
             }
         }

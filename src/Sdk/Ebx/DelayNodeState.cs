@@ -42,13 +42,13 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ DelayLineKernel.GetHashCode();
-                h = (h * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-                h = (h * 16777619) ^ DelayMax.GetHashCode();
-                h = (h * 16777619) ^ Delay.GetHashCode();
-                h = (h * 16777619) ^ SignalFormat.GetHashCode();
-                h = (h * 16777619) ^ Feedback.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ DelayLineKernel.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ DelayMax.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ Delay.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ Feedback.GetHashCode();
                 return h;
             }
         }

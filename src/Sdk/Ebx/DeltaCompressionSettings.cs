@@ -42,11 +42,11 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int h = (int)2166136261;
-                h = (h * 16777619) ^ BaselineReuseCount.GetHashCode();
-                h = (h * 16777619) ^ IsEnabled.GetHashCode();
-                h = (h * 16777619) ^ ShareBaselinesAcrossConnections.GetHashCode();
-                h = (h * 16777619) ^ AllowParallelStateSerialization.GetHashCode();
+                int h = FNV1Hash.Init;
+                h = (h * FNV1Hash.Prime) ^ BaselineReuseCount.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ ShareBaselinesAcrossConnections.GetHashCode();
+                h = (h * FNV1Hash.Prime) ^ AllowParallelStateSerialization.GetHashCode();
                 return h;
             }
         }

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
             // multiply by the prime 16777619 and xor in the field's hash, all unchecked. Field
             // order changes the result. It throws if any QualityScalableInt member was set to
             // null.
-            return ((((((((unchecked(-2128831035 * 16777619) ^ MaxProbeVolumePromotionsPerFrame.GetHashCode()) * 16777619 ^ ProbeResolutionY.GetHashCode()) * 16777619 ^ MaxProbeVolumeCount.GetHashCode()) * 16777619 ^ ProbeResolutionZ.GetHashCode()) * 16777619 ^ ProbeResolutionX.GetHashCode()) * 16777619 ^ MaxProbeUploadCount.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DistanceOffsetAlongNormalEnabled.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaxProbeVolumePromotionsPerFrame.GetHashCode()) * FNV1Hash.Prime ^ ProbeResolutionY.GetHashCode()) * FNV1Hash.Prime ^ MaxProbeVolumeCount.GetHashCode()) * FNV1Hash.Prime ^ ProbeResolutionZ.GetHashCode()) * FNV1Hash.Prime ^ ProbeResolutionX.GetHashCode()) * FNV1Hash.Prime ^ MaxProbeUploadCount.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DistanceOffsetAlongNormalEnabled.GetHashCode();
         }
     }
 }

@@ -142,12 +142,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked((int)(2166136261) * 16777619) ^
-             Transform.GetHashCode()) * 16777619 ^
-             GridResolutionY.GetHashCode()) * 16777619 ^
-             GridResolutionX.GetHashCode()) * 16777619 ^
-             GridResolutionZ.GetHashCode()) * 16777619 ^
-             FieldFlagChanged0.GetHashCode()) * 16777619 ^
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+             Transform.GetHashCode()) * FNV1Hash.Prime ^
+             GridResolutionY.GetHashCode()) * FNV1Hash.Prime ^
+             GridResolutionX.GetHashCode()) * FNV1Hash.Prime ^
+             GridResolutionZ.GetHashCode()) * FNV1Hash.Prime ^
+             FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^
              GridAutoBounds.GetHashCode());
         }
     }

@@ -61,8 +61,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked((int)(2166136261) * 16777619) ^
-             Guid.GetHashCode()) * 16777619 ^
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+             Guid.GetHashCode()) * FNV1Hash.Prime ^
              FieldFlagChanged0.GetHashCode());
         }
     }

@@ -77,10 +77,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash__ = (int)2166136261;
-                hash__ = (hash__ * 16777619) ^ this.Position.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Normal.GetHashCode();
-                hash__ = (hash__ * 16777619) ^ this.Area.GetHashCode();
+                int hash__ = FNV1Hash.Init;
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Normal.GetHashCode();
+                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Area.GetHashCode();
                 return (int)hash__;
             }
         }

@@ -39,6 +39,6 @@ public class DestructionFromCollisionJointConfig
     /// <summary>
     /// Two-step FNV-style mix that follows the field order used in Equals.
     /// </summary>
-    public override int GetHashCode() => (unchecked((int)0x811C9DC5 * 16777619) ^ MaxLinearImpulse.GetHashCode()) * 16777619 ^ MaxAngularImpulse.GetHashCode();
+    public override int GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaxLinearImpulse.GetHashCode()) * FNV1Hash.Prime ^ MaxAngularImpulse.GetHashCode();
 
 }

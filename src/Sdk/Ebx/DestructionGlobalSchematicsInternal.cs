@@ -32,6 +32,6 @@ public class DestructionGlobalSchematicsInternal
     /// <summary>
     /// Hash of the single field, mixed the same way as the other value types.
     /// </summary>
-    public override int GetHashCode() => unchecked((int)0x811C9DC5 * 16777619) ^ SpawnedEntityExpressionFunction.GetHashCode();
+    public override int GetHashCode() => unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SpawnedEntityExpressionFunction.GetHashCode();
 
 }

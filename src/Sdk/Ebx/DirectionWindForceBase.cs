@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
             // The field order here must stay the same as in Equals. Fields that compare equal must
             // also hash equally; for float that holds for 0.0 and -0.0, which share a hash code in
             // .NET.
-            return (((((((((((unchecked(-2128831035*16777619)^this.Direction.GetHashCode())*16777619^this.TurbulenceMultiplier.GetHashCode())*16777619^this.MicroVariation.GetHashCode())*16777619^this.Id.GetHashCode())*16777619^this.Variation.GetHashCode())*16777619^this.DirectionVariationMultiplier.GetHashCode())*16777619^this.OscillationFrequency.GetHashCode())*16777619^this.OscillationAmplitude.GetHashCode())*16777619^this.Strength.GetHashCode())*16777619^this.VariationRate.GetHashCode())*16777619^this.TurbulenceScale.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^this.Direction.GetHashCode())*FNV1Hash.Prime^this.TurbulenceMultiplier.GetHashCode())*FNV1Hash.Prime^this.MicroVariation.GetHashCode())*FNV1Hash.Prime^this.Id.GetHashCode())*FNV1Hash.Prime^this.Variation.GetHashCode())*FNV1Hash.Prime^this.DirectionVariationMultiplier.GetHashCode())*FNV1Hash.Prime^this.OscillationFrequency.GetHashCode())*FNV1Hash.Prime^this.OscillationAmplitude.GetHashCode())*FNV1Hash.Prime^this.Strength.GetHashCode())*FNV1Hash.Prime^this.VariationRate.GetHashCode())*FNV1Hash.Prime^this.TurbulenceScale.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode();
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // The same FNV-style seed, folded with a single field.
-            return unchecked(-2128831035*16777619)^this.Enable.GetHashCode();
+            return unchecked(FNV1Hash.Init*FNV1Hash.Prime)^this.Enable.GetHashCode();
         }
 
         public DisableCraniumInput() {
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
             return (object.Equals(this.CommonWidgetData, d.CommonWidgetData))&&(this.DistanceToGoal==d.DistanceToGoal);
         }
         public override int GetHashCode() {
-            return ((unchecked(-2128831035*16777619)^this.CommonWidgetData.GetHashCode())*16777619^this.DistanceToGoal.GetHashCode());
+            return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^this.CommonWidgetData.GetHashCode())*FNV1Hash.Prime^this.DistanceToGoal.GetHashCode());
         }
 
         public DistanceToGoalWidgetData() {

@@ -578,44 +578,44 @@ namespace Sdk.Ebx
             {
                 // 2166136261 is the 32-bit FNV offset basis. It exceeds int.MaxValue, so the cast
                 // reinterprets its bits as a negative int.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // List hashes here are taken from the list objects, not their contents, matching
                 // the reference comparison in Equals. Any track set to null makes this call throw
                 // NullReferenceException.
-                hash = (hash * 16777619) ^ Exposure.GetHashCode();
-                hash = (hash * 16777619) ^ CamPosX.GetHashCode();
-                hash = (hash * 16777619) ^ FocusPosZ.GetHashCode();
-                hash = (hash * 16777619) ^ FOV.GetHashCode();
-                hash = (hash * 16777619) ^ Pan.GetHashCode();
-                hash = (hash * 16777619) ^ FStop.GetHashCode();
-                hash = (hash * 16777619) ^ AutoFrameVert.GetHashCode();
-                hash = (hash * 16777619) ^ FocusPosX.GetHashCode();
-                hash = (hash * 16777619) ^ CamPosZ.GetHashCode();
-                hash = (hash * 16777619) ^ Dutch.GetHashCode();
-                hash = (hash * 16777619) ^ Tilt.GetHashCode();
-                hash = (hash * 16777619) ^ Metadata.GetHashCode();
-                hash = (hash * 16777619) ^ CamPosY.GetHashCode();
-                hash = (hash * 16777619) ^ ExposureBias.GetHashCode();
-                hash = (hash * 16777619) ^ FocalDistance.GetHashCode();
-                hash = (hash * 16777619) ^ AutoFrameHoriz.GetHashCode();
-                hash = (hash * 16777619) ^ FocusPosY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Exposure.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CamPosX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocusPosZ.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FOV.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Pan.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FStop.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AutoFrameVert.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocusPosX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CamPosZ.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dutch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Tilt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Metadata.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CamPosY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExposureBias.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocalDistance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AutoFrameHoriz.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocusPosY.GetHashCode();
                 // Length contributes float.GetHashCode, so 0.0f and -0.0f hash alike, and Equals
                 // also treats them as equal.
-                hash = (hash * 16777619) ^ Length.GetHashCode();
-                hash = (hash * 16777619) ^ FocalDistType.GetHashCode();
-                hash = (hash * 16777619) ^ AnimType.GetHashCode();
-                hash = (hash * 16777619) ^ NumLoops.GetHashCode();
-                hash = (hash * 16777619) ^ UseFollowOrient.GetHashCode();
-                hash = (hash * 16777619) ^ FocusHeading.GetHashCode();
-                hash = (hash * 16777619) ^ AllowFlipTargetX.GetHashCode();
-                hash = (hash * 16777619) ^ UseFocusOrient.GetHashCode();
-                hash = (hash * 16777619) ^ Loop.GetHashCode();
-                hash = (hash * 16777619) ^ AllowFlipZ.GetHashCode();
-                hash = (hash * 16777619) ^ FollowHeading.GetHashCode();
-                hash = (hash * 16777619) ^ AllowFlipTargetY.GetHashCode();
-                hash = (hash * 16777619) ^ AllowFlipX.GetHashCode();
-                hash = (hash * 16777619) ^ AllowFlipY.GetHashCode();
-                hash = (hash * 16777619) ^ AllowFlipTargetZ.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocalDistType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnimType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumLoops.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseFollowOrient.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FocusHeading.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowFlipTargetX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseFocusOrient.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Loop.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowFlipZ.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FollowHeading.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowFlipTargetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowFlipX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowFlipY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowFlipTargetZ.GetHashCode();
                 return hash;
             }
         }

@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		/// Same FNV-style combine as the other records, in the same field order as Equals;
 		/// reordering changes every stored hash.
 		/// </summary>
-		public override Int32 GetHashCode() => ((((((((((unchecked(-2128831035 * 16777619) ^ Horizontal.GetHashCode()) * 16777619 ^ EaseIn.GetHashCode()) * 16777619 ^ Vertical.GetHashCode()) * 16777619 ^ MaxVelocity.GetHashCode()) * 16777619 ^ EaseOut.GetHashCode()) * 16777619 ^ UsePrev.GetHashCode()) * 16777619 ^ OffsetMotion.GetHashCode()) * 16777619 ^ AllowFlipVertical.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ Lock.GetHashCode()) * 16777619 ^ AllowFlipHorizontal.GetHashCode();
+		public override Int32 GetHashCode() => ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Horizontal.GetHashCode()) * FNV1Hash.Prime ^ EaseIn.GetHashCode()) * FNV1Hash.Prime ^ Vertical.GetHashCode()) * FNV1Hash.Prime ^ MaxVelocity.GetHashCode()) * FNV1Hash.Prime ^ EaseOut.GetHashCode()) * FNV1Hash.Prime ^ UsePrev.GetHashCode()) * FNV1Hash.Prime ^ OffsetMotion.GetHashCode()) * FNV1Hash.Prime ^ AllowFlipVertical.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ Lock.GetHashCode()) * FNV1Hash.Prime ^ AllowFlipHorizontal.GetHashCode();
 
 		// Fields
 		protected Single _Horizontal;

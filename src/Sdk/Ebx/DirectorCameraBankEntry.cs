@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		/// Hashes BankID and CameraName directly, so a null CString here throws, even though Equals
 		/// copes with it.
 		/// </summary>
-		public override Int32 GetHashCode() => (((unchecked(-2128831035 * 16777619) ^ BankID.GetHashCode()) * 16777619 ^ CameraName.GetHashCode()) * 16777619 ^ CameraAsset.GetHashCode()) * 16777619 ^ DeferLoading.GetHashCode();
+		public override Int32 GetHashCode() => (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BankID.GetHashCode()) * FNV1Hash.Prime ^ CameraName.GetHashCode()) * FNV1Hash.Prime ^ CameraAsset.GetHashCode()) * FNV1Hash.Prime ^ DeferLoading.GetHashCode();
 
 		// Fields
 		protected CString _BankID;

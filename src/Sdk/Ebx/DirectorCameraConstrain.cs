@@ -88,11 +88,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ Min.GetHashCode();
-				hash = hash * 16777619 ^ Max.GetHashCode();
-				hash = hash * 16777619 ^ UseMax.GetHashCode();
-				hash = hash * 16777619 ^ UseMin.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ Min.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Max.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UseMax.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UseMin.GetHashCode();
 				return hash;
 			}
 		}

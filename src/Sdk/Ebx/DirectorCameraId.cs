@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Calls GetHashCode on CameraName, which throws when the name is null.
 		/// </summary>
-		public override Int32 GetHashCode() => (unchecked(-2128831035 * 16777619) ^ CameraName.GetHashCode()) * 16777619 ^ CameraId.GetHashCode();
+		public override Int32 GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CameraName.GetHashCode()) * FNV1Hash.Prime ^ CameraId.GetHashCode();
 
 		// Fields
 		protected CString _CameraName;

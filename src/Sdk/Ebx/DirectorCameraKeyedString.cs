@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The hash dereferences Value, so a null string throws here.
 		/// </summary>
-		public override Int32 GetHashCode() => (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Time.GetHashCode();
+		public override Int32 GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Time.GetHashCode();
 
 		// Fields
 		protected CString _Value;

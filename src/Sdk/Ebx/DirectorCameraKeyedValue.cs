@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Same FNV-style combine as the other records, in the same field order as Equals.
 		/// </summary>
-		public override Int32 GetHashCode() => (((((((unchecked(-2128831035 * 16777619) ^ OutTangentX.GetHashCode()) * 16777619 ^ Time.GetHashCode()) * 16777619 ^ OutTangentType.GetHashCode()) * 16777619 ^ InTangentX.GetHashCode()) * 16777619 ^ OutTangentY.GetHashCode()) * 16777619 ^ Value.GetHashCode()) * 16777619 ^ InTangentType.GetHashCode()) * 16777619 ^ InTangentY.GetHashCode();
+		public override Int32 GetHashCode() => (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OutTangentX.GetHashCode()) * FNV1Hash.Prime ^ Time.GetHashCode()) * FNV1Hash.Prime ^ OutTangentType.GetHashCode()) * FNV1Hash.Prime ^ InTangentX.GetHashCode()) * FNV1Hash.Prime ^ OutTangentY.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime ^ InTangentType.GetHashCode()) * FNV1Hash.Prime ^ InTangentY.GetHashCode();
 
 		// Fields
 		protected Single _OutTangentX;

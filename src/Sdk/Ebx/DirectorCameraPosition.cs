@@ -220,24 +220,24 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Constrain starts non-null, but a null assigned through the setter would make
 				// this line throw.
-				hash = hash * 16777619 ^ Constrain.GetHashCode();
-				hash = hash * 16777619 ^ Position.GetHashCode();
-				hash = hash * 16777619 ^ MaxVelocity.GetHashCode();
-				hash = hash * 16777619 ^ ConstrainEaseIn.GetHashCode();
-				hash = hash * 16777619 ^ ConstrainEaseOut.GetHashCode();
-				hash = hash * 16777619 ^ EaseOut.GetHashCode();
-				hash = hash * 16777619 ^ EaseIn.GetHashCode();
-				hash = hash * 16777619 ^ ConstrainMaxVelocity.GetHashCode();
-				hash = hash * 16777619 ^ ProportionalGain.GetHashCode();
-				hash = hash * 16777619 ^ UseTarget.GetHashCode();
-				hash = hash * 16777619 ^ UseCameraTargetGain.GetHashCode();
-				hash = hash * 16777619 ^ UsePrevPosition.GetHashCode();
-				hash = hash * 16777619 ^ LockPosition.GetHashCode();
-				hash = hash * 16777619 ^ UsePrevVelocity.GetHashCode();
-				hash = hash * 16777619 ^ OffsetMotion.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Constrain.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Position.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MaxVelocity.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ConstrainEaseIn.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ConstrainEaseOut.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EaseOut.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EaseIn.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ConstrainMaxVelocity.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ProportionalGain.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UseTarget.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UseCameraTargetGain.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UsePrevPosition.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ LockPosition.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ UsePrevVelocity.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ OffsetMotion.GetHashCode();
 				return hash;
 			}
 		}

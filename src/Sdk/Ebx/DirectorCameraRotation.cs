@@ -209,18 +209,18 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Throws NullReferenceException if an axis property has been set to null.
-                hash = (hash * 16777619) ^ Tilt.GetHashCode();
-                hash = (hash * 16777619) ^ Dutch.GetHashCode();
-                hash = (hash * 16777619) ^ Pan.GetHashCode();
-                hash = (hash * 16777619) ^ EaseIn.GetHashCode();
-                hash = (hash * 16777619) ^ EaseOut.GetHashCode();
-                hash = (hash * 16777619) ^ UsePrev.GetHashCode();
-                hash = (hash * 16777619) ^ OffsetMotion.GetHashCode();
-                hash = (hash * 16777619) ^ Constrain.GetHashCode();
-                hash = (hash * 16777619) ^ Lock.GetHashCode();
-                hash = (hash * 16777619) ^ UsePrevVelocity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Tilt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dutch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Pan.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EaseIn.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EaseOut.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UsePrev.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetMotion.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Constrain.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Lock.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UsePrevVelocity.GetHashCode();
                 return hash;
             }
         }

@@ -100,11 +100,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ MaxVelocity.GetHashCode();
-                hash = (hash * 16777619) ^ Value.GetHashCode();
-                hash = (hash * 16777619) ^ Min.GetHashCode();
-                hash = (hash * 16777619) ^ Max.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ MaxVelocity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Min.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Max.GetHashCode();
                 return hash;
             }
         }

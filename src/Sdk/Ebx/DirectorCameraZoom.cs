@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 		/// its hash and multiply by 16777619, wrapping on overflow. Field order matters, so keep it
 		/// in step with Equals.
 		/// </summary>
-		public override Int32 GetHashCode() => ((((((((((((unchecked(-2128831035 * 16777619) ^ EaseOut.GetHashCode()) * 16777619 ^ FOV.GetHashCode()) * 16777619 ^ Min.GetHashCode()) * 16777619 ^ Max.GetHashCode()) * 16777619 ^ FrameHeight.GetHashCode()) * 16777619 ^ EaseIn.GetHashCode()) * 16777619 ^ MaxVelocity.GetHashCode()) * 16777619 ^ UsePrevVelocity.GetHashCode()) * 16777619 ^ Constrain.GetHashCode()) * 16777619 ^ Lock.GetHashCode()) * 16777619 ^ UseFrameHeight.GetHashCode()) * 16777619 ^ UsePrev.GetHashCode()) * 16777619 ^ OffsetMotion.GetHashCode();
+		public override Int32 GetHashCode() => ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ EaseOut.GetHashCode()) * FNV1Hash.Prime ^ FOV.GetHashCode()) * FNV1Hash.Prime ^ Min.GetHashCode()) * FNV1Hash.Prime ^ Max.GetHashCode()) * FNV1Hash.Prime ^ FrameHeight.GetHashCode()) * FNV1Hash.Prime ^ EaseIn.GetHashCode()) * FNV1Hash.Prime ^ MaxVelocity.GetHashCode()) * FNV1Hash.Prime ^ UsePrevVelocity.GetHashCode()) * FNV1Hash.Prime ^ Constrain.GetHashCode()) * FNV1Hash.Prime ^ Lock.GetHashCode()) * FNV1Hash.Prime ^ UseFrameHeight.GetHashCode()) * FNV1Hash.Prime ^ UsePrev.GetHashCode()) * FNV1Hash.Prime ^ OffsetMotion.GetHashCode();
 
 		// Fields
 		protected Single _EaseOut;

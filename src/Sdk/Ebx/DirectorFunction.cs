@@ -76,7 +76,7 @@ namespace Sdk.Ebx
             // This folds the fields into the hash with FNV-style multiplication by 16777619 and
             // XOR. The list's hash is its reference hash, which matches the reference comparison
             // in Equals.
-            return ((unchecked((int)2166136261u * 16777619) ^ FunctionName.GetHashCode()) * 16777619 ^ Operations.GetHashCode()) * 16777619 ^ ID.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FunctionName.GetHashCode()) * FNV1Hash.Prime ^ Operations.GetHashCode()) * FNV1Hash.Prime ^ ID.GetHashCode();
         }
     }
 }

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         {
             // FNV-style combination of the text hash and the id, which stays consistent with
             // Equals.
-            return (unchecked((int)2166136261u * 16777619) ^ Metadata.GetHashCode()) * 16777619 ^ MetadataId.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Metadata.GetHashCode()) * FNV1Hash.Prime ^ MetadataId.GetHashCode();
         }
     }
 }

@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         {
             // Five-step FNV-style fold in field declaration order. Every field that Equals
             // compares is also hashed.
-            return ((((unchecked((int)2166136261u * 16777619) ^ Binding.GetHashCode()) * 16777619 ^ Next.GetHashCode()) * 16777619 ^ Branch.GetHashCode()) * 16777619 ^ Opcode.GetHashCode()) * 16777619 ^ Argument.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Binding.GetHashCode()) * FNV1Hash.Prime ^ Next.GetHashCode()) * FNV1Hash.Prime ^ Branch.GetHashCode()) * FNV1Hash.Prime ^ Opcode.GetHashCode()) * FNV1Hash.Prime ^ Argument.GetHashCode();
         }
     }
 }

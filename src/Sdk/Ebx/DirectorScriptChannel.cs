@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         {
             // The list's hash is reference-based, consistent with the reference comparison in
             // Equals.
-            return (((unchecked((int)2166136261u * 16777619) ^ ChannelName.GetHashCode()) * 16777619 ^ Signals.GetHashCode()) * 16777619 ^ ActiveSignal.GetHashCode()) * 16777619 ^ ChannelId.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChannelName.GetHashCode()) * FNV1Hash.Prime ^ Signals.GetHashCode()) * FNV1Hash.Prime ^ ActiveSignal.GetHashCode()) * FNV1Hash.Prime ^ ChannelId.GetHashCode();
         }
     }
 }

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-style fold over the four fields in the same order as Equals.
-            return (((unchecked((int)2166136261u * 16777619) ^ SignalName.GetHashCode()) * 16777619 ^ ChannelId.GetHashCode()) * 16777619 ^ SignalId.GetHashCode()) * 16777619 ^ IsActive.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SignalName.GetHashCode()) * FNV1Hash.Prime ^ ChannelId.GetHashCode()) * FNV1Hash.Prime ^ SignalId.GetHashCode()) * FNV1Hash.Prime ^ IsActive.GetHashCode();
         }
     }
 }

@@ -131,22 +131,22 @@ namespace Sdk.Ebx
             unchecked {
                 // This is FNV-style mixing with the 32-bit offset basis and prime. The unchecked
                 // block lets the multiply wrap around instead of throwing.
-                int result = (int)0x811C9DC5;
-                result = (result * 16777619) ^ InfluenceMax.GetHashCode();
-                result = (result * 16777619) ^ FadeDistance.GetHashCode();
-                result = (result * 16777619) ^ RefreshCounter.GetHashCode();
-                result = (result * 16777619) ^ CullDistance.GetHashCode();
-                result = (result * 16777619) ^ FadeScreenArea.GetHashCode();
-                result = (result * 16777619) ^ CullScreenArea.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ Enabled.GetHashCode();
-                result = (result * 16777619) ^ IsVisible.GetHashCode();
-                result = (result * 16777619) ^ AllowGlobalCullFadeScale.GetHashCode();
-                result = (result * 16777619) ^ ForceRefresh.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ InfluenceMax.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FadeDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RefreshCounter.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FadeScreenArea.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CullScreenArea.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ IsVisible.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AllowGlobalCullFadeScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ForceRefresh.GetHashCode();
                 // The handles are hashed by their own GetHashCode, yet Equals compares them by
                 // reference. Keep the two consistent if either one changes.
-                result = (result * 16777619) ^ RenderVisibleStartHandle.GetHashCode();
-                result = (result * 16777619) ^ RenderVisibleEndHandle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RenderVisibleStartHandle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RenderVisibleEndHandle.GetHashCode();
                 return result;
             }
         }

@@ -219,33 +219,33 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int result = (int)0x811C9DC5;
+                int result = FNV1Hash.Init;
                 // The hash order follows the declaration order. Reordering these lines changes
                 // every hash value without changing equality.
-                result = (result * 16777619) ^ LocalOffset.GetHashCode();
-                result = (result * 16777619) ^ BakedTexture.GetHashCode();
-                result = (result * 16777619) ^ StaticIblGroup.GetHashCode();
-                result = (result * 16777619) ^ Guid.GetHashCode();
-                result = (result * 16777619) ^ InfluenceExpandDistance.GetHashCode();
-                result = (result * 16777619) ^ Mode.GetHashCode();
-                result = (result * 16777619) ^ RenderPriority.GetHashCode();
-                result = (result * 16777619) ^ UpdatePriorityBias.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ CaptureDistance.GetHashCode();
-                result = (result * 16777619) ^ InfluenceFadeDistance.GetHashCode();
-                result = (result * 16777619) ^ CaptureFadeDistance.GetHashCode();
-                result = (result * 16777619) ^ ObjectLayers.GetHashCode();
-                result = (result * 16777619) ^ StaticIblGroupPriority.GetHashCode();
-                result = (result * 16777619) ^ CaptureGBuffer.GetHashCode();
-                result = (result * 16777619) ^ CaptureIndirectLighting.GetHashCode();
-                result = (result * 16777619) ^ CaptureFog.GetHashCode();
-                result = (result * 16777619) ^ CaptureSkyMask.GetHashCode();
-                result = (result * 16777619) ^ DoNotUpdateBakedTexture.GetHashCode();
-                result = (result * 16777619) ^ UseProxyReprojection.GetHashCode();
-                result = (result * 16777619) ^ CaptureSky.GetHashCode();
-                result = (result * 16777619) ^ UpdateWhenMoving.GetHashCode();
-                result = (result * 16777619) ^ AllowEnergyIncreaseInNormalization.GetHashCode();
-                result = (result * 16777619) ^ TransformSpace.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LocalOffset.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ BakedTexture.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ StaticIblGroup.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Guid.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ InfluenceExpandDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Mode.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RenderPriority.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UpdatePriorityBias.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ InfluenceFadeDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureFadeDistance.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ StaticIblGroupPriority.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureGBuffer.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureIndirectLighting.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureFog.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureSkyMask.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ DoNotUpdateBakedTexture.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UseProxyReprojection.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CaptureSky.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UpdateWhenMoving.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AllowEnergyIncreaseInNormalization.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
                 return result;
             }
         }

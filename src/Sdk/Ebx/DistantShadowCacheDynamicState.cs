@@ -63,14 +63,14 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int result = (int)0x811C9DC5;
+                int result = FNV1Hash.Init;
                 // The transform is hashed by value through its own GetHashCode, as Equals
                 // compares it.
-                result = (result * 16777619) ^ Transform.GetHashCode();
-                result = (result * 16777619) ^ RefreshCounter.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ Enabled.GetHashCode();
-                result = (result * 16777619) ^ RenderVisibleReadyHandle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Transform.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RefreshCounter.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RenderVisibleReadyHandle.GetHashCode();
                 return result;
             }
         }

@@ -117,18 +117,18 @@ namespace Sdk.Ebx
             unchecked {
                 // FNV-style mixing over the fields in declaration order. The multiply wraps inside
                 // unchecked.
-                int result = (int)0x811C9DC5;
-                result = (result * 16777619) ^ BakedTexture.GetHashCode();
-                result = (result * 16777619) ^ Guid.GetHashCode();
-                result = (result * 16777619) ^ Mode.GetHashCode();
-                result = (result * 16777619) ^ TilesPerSide.GetHashCode();
-                result = (result * 16777619) ^ Resolution.GetHashCode();
-                result = (result * 16777619) ^ DepthBias.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ Doublebuffer.GetHashCode();
-                result = (result * 16777619) ^ TransparentShadowEnabled.GetHashCode();
-                result = (result * 16777619) ^ DoNotUpdateBakedTexture.GetHashCode();
-                result = (result * 16777619) ^ IsRightHanded.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ BakedTexture.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Guid.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Mode.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TilesPerSide.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Resolution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ DepthBias.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Doublebuffer.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TransparentShadowEnabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ DoNotUpdateBakedTexture.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ IsRightHanded.GetHashCode();
                 return result;
             }
         }

@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 		{
 			// FNV-style mixing: start from the offset basis times the prime, then XOR each field
 			// hash and multiply again; field order changes the result.
-			return (((unchecked(-2128831035 * 16777619) ^ DistortionKernel.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode());
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DistortionKernel.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode());
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		{
 			// Same FNV-style fold as elsewhere: each field is XORed in, then multiplied by
 			// 16777619, in declaration order.
-			return ((((unchecked(-2128831035 * 16777619) ^ GainFader.GetHashCode()) * 16777619 ^ SndPlayer.GetHashCode()) * 16777619 ^ Pause.GetHashCode()) * 16777619 ^ Gain.GetHashCode());
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GainFader.GetHashCode()) * FNV1Hash.Prime ^ SndPlayer.GetHashCode()) * FNV1Hash.Prime ^ Pause.GetHashCode()) * FNV1Hash.Prime ^ Gain.GetHashCode());
 		}
 	}
 }

@@ -58,8 +58,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (-2128831035 * 16777619);
-                hash = ((hash ^ this.LayoutArrayIndex.GetHashCode()) * 16777619);
+                int hash = (FNV1Hash.Init * FNV1Hash.Prime);
+                hash = ((hash ^ this.LayoutArrayIndex.GetHashCode()) * FNV1Hash.Prime);
                 return (hash ^ this.SlotIndex.GetHashCode());
             }
         }

@@ -67,8 +67,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (-2128831035 * 16777619);
-                hash = ((hash ^ this.DofListTemplate.GetHashCode()) * 16777619);
+                int hash = (FNV1Hash.Init * FNV1Hash.Prime);
+                hash = ((hash ^ this.DofListTemplate.GetHashCode()) * FNV1Hash.Prime);
                 return (hash ^ this.DofLists.GetHashCode());
             }
         }

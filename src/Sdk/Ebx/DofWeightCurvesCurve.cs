@@ -52,12 +52,12 @@ namespace Sdk.Ebx
 			{
 				// FNV-style seed 2166136261 and prime 16777619. The seed exceeds int.MaxValue, so
 				// the cast relies on the unchecked block and wraps to a negative int.
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// Multiply before xor; unchecked lets the multiplication wrap instead of throwing.
-				hash = (hash * 16777619) ^ Start.GetHashCode();
-				hash = (hash * 16777619) ^ Duration.GetHashCode();
-				hash = (hash * 16777619) ^ Control1.GetHashCode();
-				hash = (hash * 16777619) ^ Control2.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Start.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Control1.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Control2.GetHashCode();
 				return hash;
 			}
 		}

@@ -964,73 +964,73 @@ namespace Sdk.Ebx {
 			unchecked {
 				// 2166136261 does not fit in int. The cast reinterprets its bits, giving
 				// -2128831035 as the starting value.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// This calls the nested object's own GetHashCode, matching its Equals. If this slot
 				// holds null, this line throws.
-				hash = (hash * 16777619) ^ OverrideAoMethods.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OverrideAoMethods.GetHashCode();
 				// Float hashes follow float.Equals, which treats 0.0f and -0.0f as different. Two
 				// states equal under == can therefore still hash differently when one holds
 				// negative zero.
-				hash = (hash * 16777619) ^ HbaoRadius.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoBiasClipFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ GtaoSteps.GetHashCode();
-				hash = (hash * 16777619) ^ DynamicAOFactor.GetHashCode();
-				hash = (hash * 16777619) ^ AaoBlurDepthThreshold.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ AaoClipFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoBiasClipDistance.GetHashCode();
-				hash = (hash * 16777619) ^ AaoBias.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
-				hash = (hash * 16777619) ^ GtaoSlices.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoMaxDistanceOuter.GetHashCode();
-				hash = (hash * 16777619) ^ GtaoRadius.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoMaxDistance.GetHashCode();
-				hash = (hash * 16777619) ^ GtaoThinOccluderCompensation.GetHashCode();
-				hash = (hash * 16777619) ^ AaoBlurConstFalloff.GetHashCode();
-				hash = (hash * 16777619) ^ AaoScreenRadius.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoClipFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ IblLightDynamicAOFactor.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoFade.GetHashCode();
-				hash = (hash * 16777619) ^ AaoContrast.GetHashCode();
-				hash = (hash * 16777619) ^ HbaoAttenuation.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoBlendContrast.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoClipDistance.GetHashCode();
-				hash = (hash * 16777619) ^ OutdoorLightDynamicAOFactor.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoImportanceBalance.GetHashCode();
-				hash = (hash * 16777619) ^ AaoIntensity.GetHashCode();
-				hash = (hash * 16777619) ^ AaoClipDistance.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoRadius.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoRayBias.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HbaoRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoBiasClipFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoSteps.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DynamicAOFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoBlurDepthThreshold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoClipFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoBiasClipDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoBias.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoSlices.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoMaxDistanceOuter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoMaxDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoThinOccluderCompensation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoBlurConstFalloff.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoScreenRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoClipFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IblLightDynamicAOFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoFade.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoContrast.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HbaoAttenuation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoBlendContrast.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoClipDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OutdoorLightDynamicAOFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoImportanceBalance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoIntensity.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoClipDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoRayBias.GetHashCode();
 				// The enum fields hash through their underlying integer value, so renaming a
 				// member leaves hashes unchanged but renumbering one changes them.
-				hash = (hash * 16777619) ^ GtaoDenoisePasses.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoMaxDistanceInner.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoResampleCount.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoBlendLighten.GetHashCode();
-				hash = (hash * 16777619) ^ LocalLightDynamicAOFactor.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoAngleBias.GetHashCode();
-				hash = (hash * 16777619) ^ GtaoPower.GetHashCode();
-				hash = (hash * 16777619) ^ AaoNearFalloffThreshold.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoRayLength.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoSamplingMethod.GetHashCode();
-				hash = (hash * 16777619) ^ HbaoAngleBias.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoObscuranceMethod.GetHashCode();
-				hash = (hash * 16777619) ^ HbaoPowerExponent.GetHashCode();
-				hash = (hash * 16777619) ^ AaoNearOcclusionMax.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoBlendMultiply.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagOverride1.GetHashCode();
-				hash = (hash * 16777619) ^ HbaoMaxFootprintRadius.GetHashCode();
-				hash = (hash * 16777619) ^ DisocclusionRejectionFactor.GetHashCode();
-				hash = (hash * 16777619) ^ SsaoDistanceBias.GetHashCode();
-				hash = (hash * 16777619) ^ HbaoContrast.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoDenoisePasses.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoMaxDistanceInner.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoResampleCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoBlendLighten.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LocalLightDynamicAOFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoAngleBias.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoPower.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoNearFalloffThreshold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoRayLength.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoSamplingMethod.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HbaoAngleBias.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoObscuranceMethod.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HbaoPowerExponent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoNearOcclusionMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoBlendMultiply.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride1.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HbaoMaxFootprintRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisocclusionRejectionFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SsaoDistanceBias.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HbaoContrast.GetHashCode();
 				// Same rule as line 932: this dereferences the nested object, so setting it to
 				// null makes hashing throw.
-				hash = (hash * 16777619) ^ OverrideAoMethodEnable.GetHashCode();
-				hash = (hash * 16777619) ^ Enable.GetHashCode();
-				hash = (hash * 16777619) ^ RtaoScreenSpaceCombine.GetHashCode();
-				hash = (hash * 16777619) ^ GtaoQualityOverride.GetHashCode();
-				hash = (hash * 16777619) ^ AaoDynamicWeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OverrideAoMethodEnable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RtaoScreenSpaceCombine.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GtaoQualityOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AaoDynamicWeight.GetHashCode();
 				// The result is only stable within one process, because the nested objects and the
 				// runtime's primitive hashes are not guaranteed across runs. Do not persist it or
 				// compare it between sessions.

@@ -263,6 +263,6 @@ public class DynamicAO_CTAOComponentState
     {
         // Any new field must be added both here and in Equals, or equal instances could hash
         // differently.
-        return ((((((((((((unchecked(-2128831035 * 16777619) ^ Brightness.GetHashCode()) * 16777619 ^ StepCount.GetHashCode()) * 16777619 ^ WorldRadius.GetHashCode()) * 16777619 ^ MinScreenRadius.GetHashCode()) * 16777619 ^ SampleCount.GetHashCode()) * 16777619 ^ BlockerFade.GetHashCode()) * 16777619 ^ Contrast.GetHashCode()) * 16777619 ^ AttenuationCurve.GetHashCode()) * 16777619 ^ BlockerDepth.GetHashCode()) * 16777619 ^ AngleBias.GetHashCode()) * 16777619 ^ MaxScreenRadius.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Brightness.GetHashCode()) * FNV1Hash.Prime ^ StepCount.GetHashCode()) * FNV1Hash.Prime ^ WorldRadius.GetHashCode()) * FNV1Hash.Prime ^ MinScreenRadius.GetHashCode()) * FNV1Hash.Prime ^ SampleCount.GetHashCode()) * FNV1Hash.Prime ^ BlockerFade.GetHashCode()) * FNV1Hash.Prime ^ Contrast.GetHashCode()) * FNV1Hash.Prime ^ AttenuationCurve.GetHashCode()) * FNV1Hash.Prime ^ BlockerDepth.GetHashCode()) * FNV1Hash.Prime ^ AngleBias.GetHashCode()) * FNV1Hash.Prime ^ MaxScreenRadius.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 }

@@ -211,6 +211,6 @@ public class DynamicAoBlurSettings
     /// </summary>
     public override int GetHashCode()
     {
-        return (((((((((unchecked(-2128831035 * 16777619) ^ NormalInfluence.GetHashCode()) * 16777619 ^ EdgeBlurType.GetHashCode()) * 16777619 ^ BilateralBlurSharpness.GetHashCode()) * 16777619 ^ EdgeBlurGroups.GetHashCode()) * 16777619 ^ BilateralBlurRadius.GetHashCode()) * 16777619 ^ BilateralBlurEnable.GetHashCode()) * 16777619 ^ EdgeBlurEnable.GetHashCode()) * 16777619 ^ UpscaleEnable.GetHashCode()) * 16777619 ^ NormalEnable.GetHashCode()) * 16777619 ^ HalfResEnable.GetHashCode();
+        return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NormalInfluence.GetHashCode()) * FNV1Hash.Prime ^ EdgeBlurType.GetHashCode()) * FNV1Hash.Prime ^ BilateralBlurSharpness.GetHashCode()) * FNV1Hash.Prime ^ EdgeBlurGroups.GetHashCode()) * FNV1Hash.Prime ^ BilateralBlurRadius.GetHashCode()) * FNV1Hash.Prime ^ BilateralBlurEnable.GetHashCode()) * FNV1Hash.Prime ^ EdgeBlurEnable.GetHashCode()) * FNV1Hash.Prime ^ UpscaleEnable.GetHashCode()) * FNV1Hash.Prime ^ NormalEnable.GetHashCode()) * FNV1Hash.Prime ^ HalfResEnable.GetHashCode();
     }
 }

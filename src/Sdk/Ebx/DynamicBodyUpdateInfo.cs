@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
             return PartStateMoments == d.PartStateMoments && BodyIndex == d.BodyIndex;
         }
         public override int GetHashCode() {
-            return (unchecked((int)2166136261u * 16777619) ^ PartStateMoments.GetHashCode()) * 16777619 ^ BodyIndex.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PartStateMoments.GetHashCode()) * FNV1Hash.Prime ^ BodyIndex.GetHashCode();
         }
     }
 }

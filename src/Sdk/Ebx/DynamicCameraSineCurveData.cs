@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hash order (PhaseShift, Frequency, Amplitude) matches Equals and the declaration
             // order, not the field indices 2, 0 and 1.
-            return ((unchecked((int)2166136261u * 16777619) ^ PhaseShift.GetHashCode()) * 16777619 ^ Frequency.GetHashCode()) * 16777619 ^ Amplitude.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PhaseShift.GetHashCode()) * FNV1Hash.Prime ^ Frequency.GetHashCode()) * FNV1Hash.Prime ^ Amplitude.GetHashCode();
         }
     }
 }

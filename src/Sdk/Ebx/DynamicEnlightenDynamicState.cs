@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         /// to the other in the same place so that equal objects keep equal hashes.
         /// </summary>
         public override int GetHashCode() {
-            return ((((unchecked((int)2166136261u * 16777619) ^ DatabaseVersion.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ RenderSyncCountdownVisibleEnd.GetHashCode()) * 16777619 ^ RenderVisibleBegin.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DatabaseVersion.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ RenderSyncCountdownVisibleEnd.GetHashCode()) * FNV1Hash.Prime ^ RenderVisibleBegin.GetHashCode();
         }
     }
 }

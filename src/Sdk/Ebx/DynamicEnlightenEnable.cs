@@ -34,8 +34,8 @@ namespace Sdk.Ebx
             {
                 // Standard FNV-1a offset basis and prime, applied per field; unchecked lets the
                 // multiply wrap instead of throwing on overflow.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Enable.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
                 return hash;
             }
         }

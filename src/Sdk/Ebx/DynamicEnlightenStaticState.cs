@@ -72,13 +72,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Mixes fields in the same order as Equals; reordering changes hash values but not
                 // correctness.
-                hash = (hash * 16777619) ^ EnlightenData.GetHashCode();
-                hash = (hash * 16777619) ^ Priority.GetHashCode();
-                hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnlightenData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

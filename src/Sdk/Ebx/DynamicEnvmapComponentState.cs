@@ -108,14 +108,14 @@ namespace Sdk.Ebx
             {
                 // FNV-style fold over all seven fields in the same order as Equals, keeping equal
                 // objects on equal hashes.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ SkyColorEnvmap.GetHashCode();
-                hash = (hash * 16777619) ^ KeyColorEnvmap.GetHashCode();
-                hash = (hash * 16777619) ^ GroundColorEnvmap.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ Enable.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ TerrainReflectionsEnable.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SkyColorEnvmap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyColorEnvmap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GroundColorEnvmap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TerrainReflectionsEnable.GetHashCode();
                 return hash;
             }
         }

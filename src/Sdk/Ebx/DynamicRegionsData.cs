@@ -64,9 +64,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ StartRegionId.GetHashCode();
-                hash = (hash * 16777619) ^ EndRegionId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ StartRegionId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndRegionId.GetHashCode();
 
                 return hash;
             }

@@ -115,12 +115,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ResolutionScaleMin.GetHashCode();
-                hash = (hash * 16777619) ^ DynamicResolutionScaleTargetTime.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ Enable.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ResolutionScaleMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DynamicResolutionScaleTargetTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
                 return hash;
             }
         }

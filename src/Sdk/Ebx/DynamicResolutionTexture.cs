@@ -47,8 +47,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ TextureQuality.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ TextureQuality.GetHashCode();
                 return hash;
             }
         }

@@ -80,10 +80,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ SpawnCallback.GetHashCode();
-                hash = (hash * 16777619) ^ CallbackDatabaseTag.GetHashCode();
-                hash = (hash * 16777619) ^ DatabaseMode.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SpawnCallback.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CallbackDatabaseTag.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DatabaseMode.GetHashCode();
                 return hash;
             }
         }

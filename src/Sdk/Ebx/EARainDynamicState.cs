@@ -92,16 +92,16 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Params1.GetHashCode();
-                hash = (hash * 16777619) ^ Params0.GetHashCode();
-                hash = (hash * 16777619) ^ HeightMapHandle.GetHashCode();
-                hash = (hash * 16777619) ^ CurrentTime.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Params1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Params0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeightMapHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CurrentTime.GetHashCode();
                 // FieldFlagChanged0 is hashed and compared like any other field, so a change to it
                 // alone makes two states unequal.
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ Enabled.GetHashCode();
-                hash = (hash * 16777619) ^ HeightMapUsage.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeightMapUsage.GetHashCode();
                 return hash;
             }
         }

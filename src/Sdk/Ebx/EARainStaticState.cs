@@ -166,22 +166,22 @@ namespace Sdk.Ebx
             // Intentional int overflow in the multiply; unchecked prevents OverflowException.
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Texture.GetHashCode();
-                hash = (hash * 16777619) ^ TexTilesY.GetHashCode();
-                hash = (hash * 16777619) ^ MaxDrawInstances.GetHashCode();
-                hash = (hash * 16777619) ^ MaxParticles.GetHashCode();
-                hash = (hash * 16777619) ^ AnimFramerate.GetHashCode();
-                hash = (hash * 16777619) ^ GridSize.GetHashCode();
-                hash = (hash * 16777619) ^ TexTilesX.GetHashCode();
-                hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ LightType.GetHashCode();
-                hash = (hash * 16777619) ^ UseWeatherSystem.GetHashCode();
-                hash = (hash * 16777619) ^ Animated.GetHashCode();
-                hash = (hash * 16777619) ^ UseSunColor.GetHashCode();
-                hash = (hash * 16777619) ^ AlignType.GetHashCode();
-                hash = (hash * 16777619) ^ UseInstanceIdAsBlend.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TexTilesY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxDrawInstances.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxParticles.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnimFramerate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GridSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TexTilesX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LightType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseWeatherSystem.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Animated.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseSunColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AlignType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseInstanceIdAsBlend.GetHashCode();
                 return hash;
             }
         }

@@ -68,6 +68,6 @@ namespace Sdk.Ebx
         /// field's hash and multiply by 16777619 again. Overflow wraps silently in unchecked
         /// context. List hashes here are per instance, not per content.
         /// </summary>
-        public override int GetHashCode() { return ((((((unchecked(-2128831035 * 16777619) ^ OutputSignalFormats.GetHashCode()) * 16777619 ^ InputSignalFormats.GetHashCode()) * 16777619 ^ InputAttributes.GetHashCode()) * 16777619 ^ RuntimeState.GetHashCode()) * 16777619 ^ ConstructParams.GetHashCode()) * 16777619 ^ OutputAttributes.GetHashCode()) * 16777619 ^ PluginGuid.GetHashCode(); }
+        public override int GetHashCode() { return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OutputSignalFormats.GetHashCode()) * FNV1Hash.Prime ^ InputSignalFormats.GetHashCode()) * FNV1Hash.Prime ^ InputAttributes.GetHashCode()) * FNV1Hash.Prime ^ RuntimeState.GetHashCode()) * FNV1Hash.Prime ^ ConstructParams.GetHashCode()) * FNV1Hash.Prime ^ OutputAttributes.GetHashCode()) * FNV1Hash.Prime ^ PluginGuid.GetHashCode(); }
     }
 }

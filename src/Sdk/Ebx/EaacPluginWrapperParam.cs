@@ -32,6 +32,6 @@ namespace Sdk.Ebx
         /// This is the same FNV-style fold over two ints. Equal Index and ParamType always give
         /// equal hashes, which is consistent with Equals.
         /// </summary>
-        public override int GetHashCode() { return (unchecked(-2128831035 * 16777619) ^ Index.GetHashCode()) * 16777619 ^ ParamType.GetHashCode(); }
+        public override int GetHashCode() { return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Index.GetHashCode()) * FNV1Hash.Prime ^ ParamType.GetHashCode(); }
     }
 }

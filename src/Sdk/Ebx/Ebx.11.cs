@@ -69,11 +69,11 @@ namespace Sdk.Ebx
             // XORed in and the product multiplied again, wrapping silently under unchecked. Name
             // and ColliderName are dereferenced here, so a null CString throws, although Equals
             // compares them through string casts.
-            return (((((((((unchecked(-2128831035 * 16777619) 
-                    ^ this.Name.GetHashCode()) * 16777619) 
-                    ^ this.ColliderName.GetHashCode()) * 16777619) 
-                    ^ this.FastMovingThreshold.GetHashCode()) * 16777619) 
-                    ^ this.Friction.GetHashCode()) * 16777619) 
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                    ^ this.Name.GetHashCode()) * FNV1Hash.Prime) 
+                    ^ this.ColliderName.GetHashCode()) * FNV1Hash.Prime) 
+                    ^ this.FastMovingThreshold.GetHashCode()) * FNV1Hash.Prime) 
+                    ^ this.Friction.GetHashCode()) * FNV1Hash.Prime) 
                     ^ this.OverrideFriction.GetHashCode());
         }
     }
@@ -194,9 +194,9 @@ namespace Sdk.Ebx
         {
             // Same FNV-style fold as the collider hash; Interface is dereferenced, so assigning
             // null to it makes this throw even though Equals tolerates it.
-            return (((((unchecked(-2128831035 * 16777619) 
-                    ^ this.Interface.GetHashCode()) * 16777619) 
-                    ^ this.Guid0.GetHashCode()) * 16777619) 
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                    ^ this.Interface.GetHashCode()) * FNV1Hash.Prime) 
+                    ^ this.Guid0.GetHashCode()) * FNV1Hash.Prime) 
                     ^ this.Guid1.GetHashCode());
         }
     }

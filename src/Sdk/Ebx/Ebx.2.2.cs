@@ -579,7 +579,7 @@ namespace Sdk.Ebx {
             // binds tighter than ^. The members are mixed in the same order that Equals compares
             // them. Only the first product is inside unchecked, so the later multiplications wrap
             // only while the build's default overflow checking is off.
-            return ((((((((unchecked((int)0x811C9DC5 * 0x01000193) ^ WorldPositionOffset.GetHashCode()) * 0x01000193 ^ IndicatorWidget.GetHashCode()) * 0x01000193 ^ AnchorPosition.GetHashCode()) * 0x01000193 ^ IndicatorType.GetHashCode()) * 0x01000193 ^ ProjectionMode.GetHashCode()) * 0x01000193 ^ UpdateOrder.GetHashCode()) * 0x01000193 ^ IsOffscreenIndicator.GetHashCode()) * 0x01000193 ^ IsGroundIndicator.GetHashCode()) * 0x01000193 ^ ForceDepthCulling.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ WorldPositionOffset.GetHashCode()) * FNV1Hash.Prime ^ IndicatorWidget.GetHashCode()) * FNV1Hash.Prime ^ AnchorPosition.GetHashCode()) * FNV1Hash.Prime ^ IndicatorType.GetHashCode()) * FNV1Hash.Prime ^ ProjectionMode.GetHashCode()) * FNV1Hash.Prime ^ UpdateOrder.GetHashCode()) * FNV1Hash.Prime ^ IsOffscreenIndicator.GetHashCode()) * FNV1Hash.Prime ^ IsGroundIndicator.GetHashCode()) * FNV1Hash.Prime ^ ForceDepthCulling.GetHashCode();
         }
         protected PointerRef _IndicatorWidget;
         protected CalririoIndicatorAnchorEnum _AnchorPosition;

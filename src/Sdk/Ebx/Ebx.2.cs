@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked(((((((((((-2128831035 * 16777619) ^ GKAttrNames.GetHashCode()) * 16777619 ^ SkillMovesAbbrAttrName.GetHashCode()) * 16777619 ^ ContractsAttrName.GetHashCode()) * 16777619 ^ NoTraitsTxt.GetHashCode()) * 16777619 ^ PlayerAttrNames.GetHashCode()) * 16777619 ^ SkillMovesAttrName.GetHashCode()) * 16777619 ^ AvgPriceAttrName.GetHashCode()) * 16777619 ^ LegendsClubId.GetHashCode()) * 16777619 ^ LegendsLeagueId.GetHashCode()) * 16777619 ^ HeroClubId.GetHashCode());
+            return unchecked(((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ GKAttrNames.GetHashCode()) * FNV1Hash.Prime ^ SkillMovesAbbrAttrName.GetHashCode()) * FNV1Hash.Prime ^ ContractsAttrName.GetHashCode()) * FNV1Hash.Prime ^ NoTraitsTxt.GetHashCode()) * FNV1Hash.Prime ^ PlayerAttrNames.GetHashCode()) * FNV1Hash.Prime ^ SkillMovesAttrName.GetHashCode()) * FNV1Hash.Prime ^ AvgPriceAttrName.GetHashCode()) * FNV1Hash.Prime ^ LegendsClubId.GetHashCode()) * FNV1Hash.Prime ^ LegendsLeagueId.GetHashCode()) * FNV1Hash.Prime ^ HeroClubId.GetHashCode());
         }
     }
 
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style combine as the other types, over Values and then EditType. Values
             // must be non-null.
-            return unchecked(((-2128831035 * 16777619) ^ Values.GetHashCode()) * 16777619 ^ EditType.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ Values.GetHashCode()) * FNV1Hash.Prime ^ EditType.GetHashCode());
         }
     }
 
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         {
             // With three fields the combine runs three rounds. Swapping the order of terms changes
             // the resulting hash.
-            return unchecked((((-2128831035 * 16777619) ^ Minimum.GetHashCode()) * 16777619 ^ Mode.GetHashCode()) * 16777619 ^ Count.GetHashCode());
+            return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ Minimum.GetHashCode()) * FNV1Hash.Prime ^ Mode.GetHashCode()) * FNV1Hash.Prime ^ Count.GetHashCode());
         }
     }
 
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // With one field this reduces to (basis * prime) ^ Mode.GetHashCode().
-            return unchecked((-2128831035 * 16777619) ^ Mode.GetHashCode());
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Mode.GetHashCode());
         }
     }
 
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked((((((((-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ Anchor.GetHashCode()) * 16777619 ^ Offset.GetHashCode()) * 16777619 ^ Alpha.GetHashCode()) * 16777619 ^ CornerType.GetHashCode()) * 16777619 ^ SubdivideSegments.GetHashCode()) * 16777619 ^ Curvature.GetHashCode());
+            return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ Anchor.GetHashCode()) * FNV1Hash.Prime ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ Alpha.GetHashCode()) * FNV1Hash.Prime ^ CornerType.GetHashCode()) * FNV1Hash.Prime ^ SubdivideSegments.GetHashCode()) * FNV1Hash.Prime ^ Curvature.GetHashCode());
         }
     }
 
@@ -485,7 +485,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked(((((((((-2128831035 * 16777619) ^ ComponentType.GetHashCode()) * 16777619 ^ ReadonlyEdits.GetHashCode()) * 16777619 ^ DynamicEdits.GetHashCode()) * 16777619 ^ TargetEntity.GetHashCode()) * 16777619 ^ ComponentTypeGuid.GetHashCode()) * 16777619 ^ EditType.GetHashCode()) * 16777619 ^ IsImplicit.GetHashCode()) * 16777619 ^ IsNetworked.GetHashCode());
+            return unchecked(((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ ComponentType.GetHashCode()) * FNV1Hash.Prime ^ ReadonlyEdits.GetHashCode()) * FNV1Hash.Prime ^ DynamicEdits.GetHashCode()) * FNV1Hash.Prime ^ TargetEntity.GetHashCode()) * FNV1Hash.Prime ^ ComponentTypeGuid.GetHashCode()) * FNV1Hash.Prime ^ EditType.GetHashCode()) * FNV1Hash.Prime ^ IsImplicit.GetHashCode()) * FNV1Hash.Prime ^ IsNetworked.GetHashCode());
         }
     }
 
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked((-2128831035 * 16777619) ^ Path.GetHashCode());
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Path.GetHashCode());
         }
     }
 
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked(((-2128831035 * 16777619) ^ Partition.GetHashCode()) * 16777619 ^ Instance.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ Partition.GetHashCode()) * FNV1Hash.Prime ^ Instance.GetHashCode());
         }
     }
 

@@ -95,13 +95,13 @@ namespace Sdk.Ebx
 			// FNV-1a 32-bit offset basis written as a signed int; 16777619 is the FNV prime. Each
 			// field is folded in as multiply-then-xor, so swapping the order of these lines
 			// changes every hash value, though equality stays the same.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// unchecked keeps the multiply from throwing OverflowException in a checked build.
 			// Wrap-around is expected here, since the first multiply already exceeds the int
 			// range.
 			unchecked {
-			hash = (hash * 16777619) ^ AttributeId.GetHashCode();
-			hash = (hash * 16777619) ^ Weight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttributeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
 			}
 			return hash;
 		}
@@ -265,13 +265,13 @@ namespace Sdk.Ebx
 			// Same FNV-style mix as AttributeWeights. The fields are folded in declaration order
 			// (Weight, Height, XOffset, YOffset, Width), not FieldIndex order, so reordering the
 			// lines changes the result.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			unchecked {
-			hash = (hash * 16777619) ^ Weight.GetHashCode();
-			hash = (hash * 16777619) ^ Height.GetHashCode();
-			hash = (hash * 16777619) ^ XOffset.GetHashCode();
-			hash = (hash * 16777619) ^ YOffset.GetHashCode();
-			hash = (hash * 16777619) ^ Width.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ XOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ YOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
 			}
 			return hash;
 		}
@@ -315,10 +315,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			unchecked {
-			hash = (hash * 16777619) ^ OutValue.GetHashCode();
-			hash = (hash * 16777619) ^ InValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InValue.GetHashCode();
 			}
 			return hash;
 		}
@@ -425,12 +425,12 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			unchecked {
 			// The mix order is Barycentric then Base. A BodyBlend of (1,2) and one of (2,1) hash
 			// differently because the multiply comes before each xor.
-			hash = (hash * 16777619) ^ Barycentric.GetHashCode();
-			hash = (hash * 16777619) ^ Base.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Barycentric.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Base.GetHashCode();
 			}
 			return hash;
 		}

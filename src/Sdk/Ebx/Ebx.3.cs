@@ -622,7 +622,7 @@ namespace Sdk.Ebx
             // Seeds with the 32-bit FNV offset basis times the FNV prime, then folds each field in
             // by xor and multiply. The unchecked keyword covers only the seed product, and the
             // later multiplies rely on the default unchecked context to wrap instead of throwing.
-            return ((((unchecked(-2128831035 * 16777619) ^ Source.GetHashCode()) * 16777619 ^ Target.GetHashCode()) * 16777619 ^ TargetType.GetHashCode()) * 16777619 ^ TargetEvent.GetHashCode()) * 16777619 ^ SourceEvent.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Source.GetHashCode()) * FNV1Hash.Prime ^ Target.GetHashCode()) * FNV1Hash.Prime ^ TargetType.GetHashCode()) * FNV1Hash.Prime ^ TargetEvent.GetHashCode()) * FNV1Hash.Prime ^ SourceEvent.GetHashCode();
         }
 
         protected PointerRef _Source;
@@ -742,7 +742,7 @@ namespace Sdk.Ebx
         {
             // Uses the same FNV-style fold as the other records, applied in declaration order.
             // Reordering the terms changes hash values but not correctness.
-            return ((((unchecked(-2128831035 * 16777619) ^ FutureEventType.GetHashCode()) * 16777619 ^ FutureEventTypeSecondary.GetHashCode()) * 16777619 ^ PastEventType.GetHashCode()) * 16777619 ^ TicksToEvent.GetHashCode()) * 16777619 ^ TicksSinceEvent.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FutureEventType.GetHashCode()) * FNV1Hash.Prime ^ FutureEventTypeSecondary.GetHashCode()) * FNV1Hash.Prime ^ PastEventType.GetHashCode()) * FNV1Hash.Prime ^ TicksToEvent.GetHashCode()) * FNV1Hash.Prime ^ TicksSinceEvent.GetHashCode();
         }
 
         protected uint _FutureEventType;
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
         {
             // Two ushorts are folded in, so equal ClipIndex and ClipFrame pairs always hash alike,
             // matching Equals.
-            return (unchecked(-2128831035 * 16777619) ^ ClipIndex.GetHashCode()) * 16777619 ^ ClipFrame.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ClipIndex.GetHashCode()) * FNV1Hash.Prime ^ ClipFrame.GetHashCode();
         }
 
         protected ushort _ClipIndex;
@@ -871,7 +871,7 @@ namespace Sdk.Ebx
         {
             // This hashes the list reference, not its contents, which matches the reference
             // comparison in Equals. A null list assigned through the setter makes this throw.
-            return (unchecked(-2128831035 * 16777619) ^ FutureEventType.GetHashCode()) * 16777619 ^ EventIndexList.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FutureEventType.GetHashCode()) * FNV1Hash.Prime ^ EventIndexList.GetHashCode();
         }
 
         protected uint _FutureEventType;
@@ -916,7 +916,7 @@ namespace Sdk.Ebx
         {
             // A null Offsets list set through the property makes this throw, since the field
             // initializer is the only guard against null.
-            return unchecked(-2128831035 * 16777619) ^ Offsets.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Offsets.GetHashCode();
         }
 
         protected List<SchematicsFieldOffset> _Offsets = new List<SchematicsFieldOffset>();

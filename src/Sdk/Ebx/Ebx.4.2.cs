@@ -553,7 +553,7 @@ namespace Sdk.Ebx {
 			// 16777619, then XOR each field's hash in FieldIndex order. Equals compares the same
 			// two fields, so equal instances always hash alike; a field added to one method must
 			// be added to the other.
-			return (unchecked((int)2166136261 * 16777619) ^ Context.GetHashCode()) * 16777619 ^ CreationData.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Context.GetHashCode()) * FNV1Hash.Prime ^ CreationData.GetHashCode();
 		}
 	}
 	[EbxClassMeta(ushort.MaxValue - 65486, 4, 0, "FootballCharacterExtension")]
@@ -663,7 +663,7 @@ namespace Sdk.Ebx {
 		{
 			// Same fold with one field: the basis times the prime, XOR the flag's hash. A bool
 			// hashes to 0 or 1, so only two hash values are possible.
-			return unchecked((int)2166136261 * 16777619) ^ AnimationIsUnique.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnimationIsUnique.GetHashCode();
 		}
 	}
 	[EbxClassMeta(ushort.MaxValue - 65486, 4, 0, "FootballAudioExtension")]

@@ -316,11 +316,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.ProcessingInstanceKey.GetHashCode();
-                hash = (hash * 16777619) ^ this.PitchMaterialName.GetHashCode();
-                hash = (hash * 16777619) ^ this.ProcessingShaderName.GetHashCode();
-                return (hash * 16777619) ^ this.Valid.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.ProcessingInstanceKey.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PitchMaterialName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ProcessingShaderName.GetHashCode();
+                return (hash * FNV1Hash.Prime) ^ this.Valid.GetHashCode();
             }
         }
     }
@@ -408,9 +408,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.SettlingIterationCount.GetHashCode();
-                return (hash * 16777619) ^ this.CoolDownFrameCount.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.SettlingIterationCount.GetHashCode();
+                return (hash * FNV1Hash.Prime) ^ this.CoolDownFrameCount.GetHashCode();
             }
         }
     }
@@ -567,17 +567,17 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.PlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionReds.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionGoalsConceded.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionSaves.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionGoals.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionCleanSheets.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionAssists.GetHashCode();
-                hash = (hash * 16777619) ^ this.Appearances.GetHashCode();
-                hash = (hash * 16777619) ^ this.CompetitionYellows.GetHashCode();
-                return (hash * 16777619) ^ this.CompetitionShots.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionReds.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionGoalsConceded.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionSaves.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionGoals.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionCleanSheets.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionAssists.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Appearances.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitionYellows.GetHashCode();
+                return (hash * FNV1Hash.Prime) ^ this.CompetitionShots.GetHashCode();
             }
         }
     }

@@ -283,7 +283,7 @@ namespace Sdk.Ebx {
             // becomes negative, and the first product is computed inside unchecked so that it may
             // wrap around. Event and Key are mixed in that order, so two pairs with the fields
             // swapped in value still hash differently.
-            return ((unchecked(((int)2166136261 * 16777619) ^ Event.GetHashCode()) * 16777619) ^ Key.GetHashCode());
+            return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Event.GetHashCode()) * FNV1Hash.Prime) ^ Key.GetHashCode());
         }
     }
 

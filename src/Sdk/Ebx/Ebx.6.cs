@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 			// basis 2166136261 cast to int, multiply by the prime 16777619 and XOR the next
 			// field's hash. The unchecked cast lets the basis wrap into a negative int instead of
 			// failing to compile as a constant overflow.
-			return (unchecked((int)2166136261 * 16777619) ^ PlayerIndex.GetHashCode()) * 16777619 ^ PlayerID.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerIndex.GetHashCode()) * FNV1Hash.Prime ^ PlayerID.GetHashCode();
 		}
 	}
 
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 			// Fields are folded in the same order Equals compares them, so two records that
 			// compare equal always produce the same hash. A field added to Equals has to be folded
 			// in here too, or equal records could hash differently.
-			return ((((unchecked((int)2166136261 * 16777619) ^ AbsAnimationPos.GetHashCode()) * 16777619 ^ Color.GetHashCode()) * 16777619 ^ OutlineColor.GetHashCode()) * 16777619 ^ TacticsFamiliarity.GetHashCode()) * 16777619 ^ IsHighlight.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AbsAnimationPos.GetHashCode()) * FNV1Hash.Prime ^ Color.GetHashCode()) * FNV1Hash.Prime ^ OutlineColor.GetHashCode()) * FNV1Hash.Prime ^ TacticsFamiliarity.GetHashCode()) * FNV1Hash.Prime ^ IsHighlight.GetHashCode();
 		}
 	}
 
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
 		{
 			// ChannelName.GetHashCode is called on the field directly, so a record whose name was
 			// never assigned can fail here even though Equals compares through a string cast.
-			return (unchecked((int)2166136261 * 16777619) ^ ChannelName.GetHashCode()) * 16777619 ^ Weight.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChannelName.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode();
 		}
 	}
 
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			return (unchecked((int)2166136261 * 16777619) ^ NumKeys.GetHashCode()) * 16777619 ^ NumChannels.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NumKeys.GetHashCode()) * FNV1Hash.Prime ^ NumChannels.GetHashCode();
 		}
 	}
 
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
 		{
 			// ChannelGroupId is a ulong, so its hash condenses 64 bits to 32; different ids can
 			// share a hash, but Equals still tells them apart.
-			return ((unchecked((int)2166136261 * 16777619) ^ ChannelGroupId.GetHashCode()) * 16777619 ^ ChannelCount.GetHashCode()) * 16777619 ^ ChannelStartIndex.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChannelGroupId.GetHashCode()) * FNV1Hash.Prime ^ ChannelCount.GetHashCode()) * FNV1Hash.Prime ^ ChannelStartIndex.GetHashCode();
 		}
 	}
 

@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
 			// signed int (2166136261 - 4294967296), and 16777619 is the FNV prime. Their product
 			// overflows int, and as a constant expression it would not compile without unchecked.
 			// The list is hashed by its reference to agree with Equals.
-			return (unchecked(-2128831035*16777619)^AnimIndexList.GetHashCode())*16777619^this.NumAnimIndices.GetHashCode();
+			return (unchecked(FNV1Hash.Init*FNV1Hash.Prime)^AnimIndexList.GetHashCode())*FNV1Hash.Prime^this.NumAnimIndices.GetHashCode();
 		}
 	}
 
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 			return (object)Code == (object)d.Code && FieldFlagChanged0 == d.FieldFlagChanged0;
 		}
 		public override int GetHashCode() {
-			return (unchecked(-2128831035*16777619)^Code.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init*FNV1Hash.Prime)^Code.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Fields are folded in the same order Equals lists them. Reordering keeps Equals and
 			// GetHashCode consistent but changes every hash value.
-			return (((unchecked(-2128831035*16777619)^this.Rig.GetHashCode())*16777619^this.MorphWeightDataOffset.GetHashCode())*16777619^this.MorphWeightCount.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode();
+			return (((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^this.Rig.GetHashCode())*FNV1Hash.Prime^this.MorphWeightDataOffset.GetHashCode())*FNV1Hash.Prime^this.MorphWeightCount.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
 			return (object)DiffsData == (object)d.DiffsData && AgentCount == d.AgentCount && FieldFlagChanged0 == d.FieldFlagChanged0;
 		}
 		public override int GetHashCode() {
-			return ((unchecked(-2128831035*16777619)^DiffsData.GetHashCode())*16777619^this.AgentCount.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^DiffsData.GetHashCode())*FNV1Hash.Prime^this.AgentCount.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -267,7 +267,7 @@ namespace Sdk.Ebx {
 			return (object)DiffsData == (object)d.DiffsData && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)this.CrowdHandle == (object)d.CrowdHandle;
 		}
 		public override int GetHashCode() {
-			return ((unchecked(-2128831035*16777619)^DiffsData.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode())*16777619^this.CrowdHandle.GetHashCode();
+			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^DiffsData.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode())*FNV1Hash.Prime^this.CrowdHandle.GetHashCode();
 		}
 	}
 
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
 			return (object)AnimationData == (object)d.AnimationData && AgentCount == d.AgentCount && FieldFlagChanged0 == d.FieldFlagChanged0;
 		}
 		public override int GetHashCode() {
-			return ((unchecked(-2128831035*16777619)^AnimationData.GetHashCode())*16777619^this.AgentCount.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^AnimationData.GetHashCode())*FNV1Hash.Prime^this.AgentCount.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -373,7 +373,7 @@ namespace Sdk.Ebx {
 			return (object)AnimationData == (object)d.AnimationData && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)this.CrowdHandle == (object)d.CrowdHandle;
 		}
 		public override int GetHashCode() {
-			return ((unchecked(-2128831035*16777619)^AnimationData.GetHashCode())*16777619^this.FieldFlagChanged0.GetHashCode())*16777619^this.CrowdHandle.GetHashCode();
+			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^AnimationData.GetHashCode())*FNV1Hash.Prime^this.FieldFlagChanged0.GetHashCode())*FNV1Hash.Prime^this.CrowdHandle.GetHashCode();
 		}
 	}
 
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
 			return CurrentOffsetScalar==d.CurrentOffsetScalar && TargetOffset==d.TargetOffset && OffsetCorrection==d.OffsetCorrection;
 		}
 		public override int GetHashCode() {
-			return ((unchecked(-2128831035*16777619)^this.CurrentOffsetScalar.GetHashCode())*16777619^this.TargetOffset.GetHashCode())*16777619^this.OffsetCorrection.GetHashCode();
+			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^this.CurrentOffsetScalar.GetHashCode())*FNV1Hash.Prime^this.TargetOffset.GetHashCode())*FNV1Hash.Prime^this.OffsetCorrection.GetHashCode();
 		}
 	}
 

@@ -125,8 +125,8 @@ namespace Sdk.Ebx
             // on unchecked arithmetic rather than throwing OverflowException.
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ Transform.GetHashCode();
                 hash = (hash * p) ^ ReferenceTranslation.GetHashCode();
                 // List's own hash is reference-based, which stays consistent with the reference
@@ -184,8 +184,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
                 hash = (hash * p) ^ CullId.GetHashCode();
                 return hash;
@@ -246,8 +246,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // Hashing the list by reference matches how Equals compares Models, so equal
                 // instances still hash alike.
                 hash = (hash * p) ^ Models.GetHashCode();

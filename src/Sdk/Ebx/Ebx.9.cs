@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// If BaseLayoutData has been set to null, calling GetHashCode on it throws
 			// NullReferenceException.
-			return unchecked(((((((((((((((-2128831035 * 16777619) ^ (BaseLayoutData).GetHashCode()) * 16777619 ^ (Image).GetHashCode()) * 16777619 ^ (CustomRasterSize).GetHashCode()) * 16777619 ^ (HorizontalAlignment).GetHashCode()) * 16777619 ^ (RasterizeEventCounter).GetHashCode()) * 16777619 ^ (RasterSizeMode).GetHashCode()) * 16777619 ^ (ResizeMode).GetHashCode()) * 16777619 ^ (VerticalAlignment).GetHashCode()) * 16777619 ^ (FieldFlagChanged0).GetHashCode()) * 16777619 ^ (RasterizeOnSizeChanged).GetHashCode()) * 16777619 ^ (ClipToBounds).GetHashCode()) * 16777619 ^ (FlipVertical).GetHashCode()) * 16777619 ^ (FlipHorizontal).GetHashCode()));
+			return unchecked(((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ (BaseLayoutData).GetHashCode()) * FNV1Hash.Prime ^ (Image).GetHashCode()) * FNV1Hash.Prime ^ (CustomRasterSize).GetHashCode()) * FNV1Hash.Prime ^ (HorizontalAlignment).GetHashCode()) * FNV1Hash.Prime ^ (RasterizeEventCounter).GetHashCode()) * FNV1Hash.Prime ^ (RasterSizeMode).GetHashCode()) * FNV1Hash.Prime ^ (ResizeMode).GetHashCode()) * FNV1Hash.Prime ^ (VerticalAlignment).GetHashCode()) * FNV1Hash.Prime ^ (FieldFlagChanged0).GetHashCode()) * FNV1Hash.Prime ^ (RasterizeOnSizeChanged).GetHashCode()) * FNV1Hash.Prime ^ (ClipToBounds).GetHashCode()) * FNV1Hash.Prime ^ (FlipVertical).GetHashCode()) * FNV1Hash.Prime ^ (FlipHorizontal).GetHashCode()));
 		}
 
 		/// <summary>
@@ -430,7 +430,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// This uses the same FNV-style fold as the SVG state, applied to seventeen fields in
 			// declaration order. It wraps on overflow and throws if BaseLayoutData is null.
-			return unchecked(((((((((((((((((((-2128831035 * 16777619) ^ (BaseLayoutData).GetHashCode()) * 16777619 ^ (Text).GetHashCode()) * 16777619 ^ (FontEffect).GetHashCode()) * 16777619 ^ (FontStyle).GetHashCode()) * 16777619 ^ (TextOverflowSettingsAsset).GetHashCode()) * 16777619 ^ (TextOverflowFallbackMode).GetHashCode()) * 16777619 ^ (TextOverflowMode).GetHashCode()) * 16777619 ^ (ForceRefreshTextCounter).GetHashCode()) * 16777619 ^ (HorizontalAlignment).GetHashCode()) * 16777619 ^ (PointSize).GetHashCode()) * 16777619 ^ (VerticalTrim).GetHashCode()) * 16777619 ^ (LetterSpacing).GetHashCode()) * 16777619 ^ (VerticalAlignment).GetHashCode()) * 16777619 ^ (UseLocaleDirection).GetHashCode()) * 16777619 ^ (WordWrap).GetHashCode()) * 16777619 ^ (SnapToPixel).GetHashCode()) * 16777619 ^ (ParseMarkup).GetHashCode()));
+			return unchecked(((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ (BaseLayoutData).GetHashCode()) * FNV1Hash.Prime ^ (Text).GetHashCode()) * FNV1Hash.Prime ^ (FontEffect).GetHashCode()) * FNV1Hash.Prime ^ (FontStyle).GetHashCode()) * FNV1Hash.Prime ^ (TextOverflowSettingsAsset).GetHashCode()) * FNV1Hash.Prime ^ (TextOverflowFallbackMode).GetHashCode()) * FNV1Hash.Prime ^ (TextOverflowMode).GetHashCode()) * FNV1Hash.Prime ^ (ForceRefreshTextCounter).GetHashCode()) * FNV1Hash.Prime ^ (HorizontalAlignment).GetHashCode()) * FNV1Hash.Prime ^ (PointSize).GetHashCode()) * FNV1Hash.Prime ^ (VerticalTrim).GetHashCode()) * FNV1Hash.Prime ^ (LetterSpacing).GetHashCode()) * FNV1Hash.Prime ^ (VerticalAlignment).GetHashCode()) * FNV1Hash.Prime ^ (UseLocaleDirection).GetHashCode()) * FNV1Hash.Prime ^ (WordWrap).GetHashCode()) * FNV1Hash.Prime ^ (SnapToPixel).GetHashCode()) * FNV1Hash.Prime ^ (ParseMarkup).GetHashCode()));
 		}
 
 		/// <summary>
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// The seven fields fold in declaration order, starting from the same basis and prime
 			// as the other records.
-			return unchecked(((((((((-2128831035 * 16777619) ^ (FontStyle).GetHashCode()) * 16777619 ^ (FontEffect).GetHashCode()) * 16777619 ^ (LetterSpacing).GetHashCode()) * 16777619 ^ (PointSize).GetHashCode()) * 16777619 ^ (VerticalAlignment).GetHashCode()) * 16777619 ^ (HorizontalAlignment).GetHashCode()) * 16777619 ^ (SnapToPixel).GetHashCode()));
+			return unchecked(((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ (FontStyle).GetHashCode()) * FNV1Hash.Prime ^ (FontEffect).GetHashCode()) * FNV1Hash.Prime ^ (LetterSpacing).GetHashCode()) * FNV1Hash.Prime ^ (PointSize).GetHashCode()) * FNV1Hash.Prime ^ (VerticalAlignment).GetHashCode()) * FNV1Hash.Prime ^ (HorizontalAlignment).GetHashCode()) * FNV1Hash.Prime ^ (SnapToPixel).GetHashCode()));
 		}
 
 		public RimeTextDetailsDataDynamic() {

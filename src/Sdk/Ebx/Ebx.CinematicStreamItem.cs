@@ -99,10 +99,10 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: it starts from the 32-bit offset basis and multiplies by 16777619
 			// before each XOR. The int arithmetic wraps silently on overflow.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ SubWorldReference.GetHashCode();
-			hash = (hash * 16777619) ^ DSub.GetHashCode();
-			return (hash * 16777619) ^ StreamGroupIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ SubWorldReference.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DSub.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ StreamGroupIndex.GetHashCode();
 		}
 	}
 }

@@ -133,10 +133,10 @@ namespace Sdk.Ebx
 			{
 				// FNV-1a offset basis; the unchecked block lets the 2166136261 literal wrap to a
 				// negative int instead of failing the cast.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// One FNV-style mix step over the single field, so two refs that compare equal in
 				// Equals also hash equal; add any new compared field here too.
-				hash = (hash * 16777619) ^ Collection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Collection.GetHashCode();
 				return hash;
 			}
 		}

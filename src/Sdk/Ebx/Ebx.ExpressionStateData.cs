@@ -40,6 +40,6 @@ public class ExpressionStateData
     {
       // FNV-style mixing of both fields. The result depends on the fields' own GetHashCode,
       // matching Equals.
-      return (unchecked((int)2166136261u * 16777619) ^ PortType.GetHashCode()) * 16777619 ^ GraphPortRegister.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PortType.GetHashCode()) * FNV1Hash.Prime ^ GraphPortRegister.GetHashCode();
     }
   }

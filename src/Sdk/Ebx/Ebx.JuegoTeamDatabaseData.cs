@@ -106,12 +106,12 @@ namespace Sdk.Ebx {
             unchecked {
                 // The seed is multiplied once before any field is mixed in, and unchecked lets
                 // every multiply wrap instead of throwing on overflow.
-                int hash = -2128831035 * 16777619;
-                hash = (hash ^ PlayerDatabaseData.GetHashCode()) * 16777619;
-                hash = (hash ^ TacticsData.GetHashCode()) * 16777619;
-                hash = (hash ^ TeamSide.GetHashCode()) * 16777619;
-                hash = (hash ^ OverallSkill.GetHashCode()) * 16777619;
-                hash = (hash ^ OffensiveRate.GetHashCode()) * 16777619;
+                int hash = FNV1Hash.Init * FNV1Hash.Prime;
+                hash = (hash ^ PlayerDatabaseData.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ TacticsData.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ TeamSide.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ OverallSkill.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ OffensiveRate.GetHashCode()) * FNV1Hash.Prime;
                 // The last field is XORed without a final multiply.
                 return hash ^ FieldFlagChanged0.GetHashCode();
             }

@@ -151,15 +151,15 @@ namespace Sdk.Ebx {
             unchecked {
                 // Changing the order of the steps below changes the hash value, though equal
                 // objects still hash alike as long as every field from Equals is included.
-                int hash = -2128831035 * 16777619;
-                hash = (hash ^ SwitchingSidePreferenceType.GetHashCode()) * 16777619;
-                hash = (hash ^ RightStickSwitchingType.GetHashCode()) * 16777619;
-                hash = (hash ^ ShotAssistantType.GetHashCode()) * 16777619;
-                hash = (hash ^ PlayerSwitchType.GetHashCode()) * 16777619;
-                hash = (hash ^ JuegoPadConfigType.GetHashCode()) * 16777619;
-                hash = (hash ^ PlayerSwitchAssistantType.GetHashCode()) * 16777619;
-                hash = (hash ^ DefendingSwitchingType.GetHashCode()) * 16777619;
-                hash = (hash ^ JuegoSwitchType.GetHashCode()) * 16777619;
+                int hash = FNV1Hash.Init * FNV1Hash.Prime;
+                hash = (hash ^ SwitchingSidePreferenceType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ RightStickSwitchingType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ ShotAssistantType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ PlayerSwitchType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ JuegoPadConfigType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ PlayerSwitchAssistantType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ DefendingSwitchingType.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ JuegoSwitchType.GetHashCode()) * FNV1Hash.Prime;
                 // The bool is mixed in last and not multiplied; if a field is added to Equals, it
                 // must be added here too so equal objects keep equal hashes.
                 return hash ^ ShowIndicator.GetHashCode();

@@ -71,12 +71,12 @@ namespace Sdk.Ebx
 			// wraps rather than throwing, as long as the project leaves overflow checking off.
 			// Fields are mixed in declaration order, so reordering these lines changes every
 			// stored hash.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Context.GetHashCode();
-			hash = (hash * 16777619) ^ ConnectionParamBaseIndex.GetHashCode();
-			hash = (hash * 16777619) ^ SignalIndexAndConnectionInfo.GetHashCode();
-			hash = (hash * 16777619) ^ VoiceIndex.GetHashCode();
-			hash = (hash * 16777619) ^ PluginIndex.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Context.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConnectionParamBaseIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalIndexAndConnectionInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VoiceIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PluginIndex.GetHashCode();
 			return hash;
 		}
 	}
@@ -149,13 +149,13 @@ namespace Sdk.Ebx
 		{
 			// Same mixing as the connection hash; a change to any of the six fields alters the
 			// result.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Id.GetHashCode();
-			hash = (hash * 16777619) ^ EnableAttributeReadMask.GetHashCode();
-			hash = (hash * 16777619) ^ ConstructParamCount.GetHashCode();
-			hash = (hash * 16777619) ^ ConstructParamsIndex.GetHashCode();
-			hash = (hash * 16777619) ^ ConnectionIndex.GetHashCode();
-			hash = (hash * 16777619) ^ OutputChannelCount.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EnableAttributeReadMask.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConstructParamCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConstructParamsIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ConnectionIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutputChannelCount.GetHashCode();
 			return hash;
 		}
 	}

@@ -392,7 +392,7 @@ namespace Sdk.Ebx
             // signed int, and mixes each field by multiplying by the FNV prime 16777619 and
             // XOR-ing. The unchecked context lets the product wrap instead of throwing, and a
             // checked build would otherwise overflow on the first multiply.
-            return ((unchecked(-2128831035 * 16777619) ^ this.Transforms.GetHashCode()) * 16777619 ^ this.BoneIndex.GetHashCode()) * 16777619 ^ this.BoneNameHash.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Transforms.GetHashCode()) * FNV1Hash.Prime ^ this.BoneIndex.GetHashCode()) * FNV1Hash.Prime ^ this.BoneNameHash.GetHashCode();
         }
     }
 
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
         {
             // The order of the fields in the mix follows the order used in Equals. Records that
             // are equal must keep hashing the same, so change both methods together.
-            return (unchecked(-2128831035 * 16777619) ^ this.OverrideBoneName.GetHashCode()) * 16777619 ^ this.BoneIndex.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.OverrideBoneName.GetHashCode()) * FNV1Hash.Prime ^ this.BoneIndex.GetHashCode();
         }
     }
 
@@ -726,7 +726,7 @@ namespace Sdk.Ebx
             // The FNV-style chain mixes all nine fields in the same order that Equals compares
             // them. A field added to one method needs adding to the other, or equal keyframes
             // could hash differently.
-            return ((((((((unchecked(-2128831035 * 16777619) ^ this.Name.GetHashCode()) * 16777619 ^ this.OutputTimePinID.GetHashCode()) * 16777619 ^ this.PlayBehaviour.GetHashCode()) * 16777619 ^ this.Time.GetHashCode()) * 16777619 ^ this.OutputEventPinID.GetHashCode()) * 16777619 ^ this.PlayBehaviourBookmarkJumpNameID.GetHashCode()) * 16777619 ^ this.PlaybackRateUponJump.GetHashCode()) * 16777619 ^ this.JumpBehaviour.GetHashCode()) * 16777619 ^ this.NameID.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Name.GetHashCode()) * FNV1Hash.Prime ^ this.OutputTimePinID.GetHashCode()) * FNV1Hash.Prime ^ this.PlayBehaviour.GetHashCode()) * FNV1Hash.Prime ^ this.Time.GetHashCode()) * FNV1Hash.Prime ^ this.OutputEventPinID.GetHashCode()) * FNV1Hash.Prime ^ this.PlayBehaviourBookmarkJumpNameID.GetHashCode()) * FNV1Hash.Prime ^ this.PlaybackRateUponJump.GetHashCode()) * FNV1Hash.Prime ^ this.JumpBehaviour.GetHashCode()) * FNV1Hash.Prime ^ this.NameID.GetHashCode();
         }
     }
 
@@ -1072,7 +1072,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (unchecked(-2128831035 * 16777619) ^ this.Variable.GetHashCode()) * 16777619 ^ this.Value.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Variable.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode();
         }
     }
 
@@ -1146,7 +1146,7 @@ namespace Sdk.Ebx
         {
             // The nested Value's GetHashCode is its own FNV mix of Variable and the bool, so the
             // result depends on that class's hash too.
-            return (unchecked(-2128831035 * 16777619) ^ this.Value.GetHashCode()) * 16777619 ^ this.PropertyId.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Value.GetHashCode()) * FNV1Hash.Prime ^ this.PropertyId.GetHashCode();
         }
     }
 }

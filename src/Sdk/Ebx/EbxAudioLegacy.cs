@@ -551,7 +551,7 @@ namespace Sdk.Ebx
             // unchecked is required because 2166136261 does not fit in an int and the product
             // overflows. The constant folds to 0x050C5D1F, which is then XORed with the list hash.
             // If Params was set to null, this line throws NullReferenceException.
-            return unchecked((int)2166136261 * 16777619) ^ Params.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Params.GetHashCode();
         }
     }
 }

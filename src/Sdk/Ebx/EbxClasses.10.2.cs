@@ -763,10 +763,10 @@ namespace Sdk.Ebx {
             unchecked {
                 // The FNV-1 offset basis 2166136261 does not fit in int. Inside unchecked it wraps
                 // to -2128831035.
-                int result = ((int)(2166136261));
+                int result = (FNV1Hash.Init);
                 // Each step multiplies by the FNV prime 16777619 and XORs in the next field's
                 // hash. Overflow wraps silently because of the unchecked block.
-                result = ((result * 16777619) 
+                result = ((result * FNV1Hash.Prime) 
                             ^ this.SwapSets.GetHashCode());
                 return result;
             }
@@ -830,10 +830,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = ((int)(2166136261));
-                result = ((result * 16777619) 
+                int result = (FNV1Hash.Init);
+                result = ((result * FNV1Hash.Prime) 
                             ^ this.OriginalJoint.GetHashCode());
-                result = ((result * 16777619) 
+                result = ((result * FNV1Hash.Prime) 
                             ^ this.ReplacementJoint.GetHashCode());
                 return result;
             }

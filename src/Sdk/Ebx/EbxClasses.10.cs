@@ -136,8 +136,8 @@ namespace Sdk.Ebx
 			// These are the 32-bit FNV offset basis and prime. 2166136261 does not fit an int, so
 			// unchecked reinterprets it as -2128831035. Keep the fields in the same order in
 			// Equals and GetHashCode so the two stay consistent.
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			// Each step multiplies by the prime and then XORs in the next field, so reordering the
 			// terms changes every hash value. Overflow wraps silently because checked arithmetic
 			// is not on by default.
@@ -199,8 +199,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			return (unchecked(hashBase * hashMul) ^ Object.GetHashCode()) * hashMul ^ Expression.GetHashCode();
 		}
 	}
@@ -257,8 +257,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			return (unchecked(hashBase * hashMul) ^ Asset.GetHashCode()) * hashMul ^ TypeInfo.GetHashCode();
 		}
 	}
@@ -392,8 +392,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			// Sources contributes List.GetHashCode, which is the reference hash, so equal contents
 			// in different lists give different hashes. This matches Equals.
 			return (((((unchecked(hashBase * hashMul) ^ Target.GetHashCode()) * hashMul ^ ValueConverter.GetHashCode()) * hashMul ^ Sources.GetHashCode()) * hashMul ^ Logging.GetHashCode()) * hashMul ^ RequireManualUpdate.GetHashCode()) * hashMul ^ UpdateImmediately.GetHashCode();
@@ -436,8 +436,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			// With one field, the hash is just the seeded basis XOR the list's reference hash.
 			return unchecked(hashBase * hashMul) ^ ProcessedExpression.GetHashCode();
 		}
@@ -499,8 +499,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			return (unchecked(hashBase * hashMul) ^ Sources.GetHashCode()) * hashMul ^ Target.GetHashCode();
 		}
 	}
@@ -561,8 +561,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			return (unchecked(hashBase * hashMul) ^ Text.GetHashCode()) * hashMul ^ FbHash.GetHashCode();
 		}
 	}
@@ -841,8 +841,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = unchecked((int)2166136261);
-			const int hashMul = 16777619;
+			const int hashBase = FNV1Hash.Init;
+			const int hashMul = FNV1Hash.Prime;
 			// float.GetHashCode hashes the bit pattern, so 0.0 and -0.0 can hash differently even
 			// though Equals treats them as equal.
 			return (((unchecked(hashBase * hashMul) ^ Clip.GetHashCode()) * hashMul ^ InitParams.GetHashCode()) * hashMul ^ X.GetHashCode()) * hashMul ^ EndTime.GetHashCode();

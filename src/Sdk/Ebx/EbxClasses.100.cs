@@ -84,7 +84,7 @@ namespace Sdk.Ebx
             // This is an FNV-style fold. It seeds with 2166136261 (as int, -2128831035),
             // multiplies by 16777619, then XORs each field hash in declaration order. Swapping two
             // fields changes the result, so the order must follow Equals.
-            return (((((unchecked((int)2166136261 * 16777619) ^ AssetStartTime.GetHashCode()) * 16777619 ^ AssetStartCOMXZAngle.GetHashCode()) * 16777619 ^ AssetStartCOMXZSpeed.GetHashCode()) * 16777619 ^ AssetStartCOMXZVel.GetHashCode()) * 16777619 ^ COMOffsetPos.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AssetStartTime.GetHashCode()) * FNV1Hash.Prime ^ AssetStartCOMXZAngle.GetHashCode()) * FNV1Hash.Prime ^ AssetStartCOMXZSpeed.GetHashCode()) * FNV1Hash.Prime ^ AssetStartCOMXZVel.GetHashCode()) * FNV1Hash.Prime ^ COMOffsetPos.GetHashCode());
         }
 
         public MBWarpTORMETROStartOffsetInfo()
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
             // The fields are folded in the same order they are compared in Equals, using the same
             // multiplier as the other types here. Keep the two lists in step when a field is
             // added.
-            return (((((unchecked((int)2166136261 * 16777619) ^ GatherStart.GetHashCode()) * 16777619 ^ TakeOff.GetHashCode()) * 16777619 ^ Peak.GetHashCode()) * 16777619 ^ Landing.GetHashCode()) * 16777619 ^ LandEnd.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GatherStart.GetHashCode()) * FNV1Hash.Prime ^ TakeOff.GetHashCode()) * FNV1Hash.Prime ^ Peak.GetHashCode()) * FNV1Hash.Prime ^ Landing.GetHashCode()) * FNV1Hash.Prime ^ LandEnd.GetHashCode());
         }
 
         public MBWarpJumpTimeLine()
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ MinFwdSpeed.GetHashCode()) * 16777619 ^ MaxFwdSpeed.GetHashCode()) * 16777619 ^ MaxSideSpeed.GetHashCode()) * 16777619 ^ FaceAngleCentre.GetHashCode()) * 16777619 ^ FaceAngleRange.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MinFwdSpeed.GetHashCode()) * FNV1Hash.Prime ^ MaxFwdSpeed.GetHashCode()) * FNV1Hash.Prime ^ MaxSideSpeed.GetHashCode()) * FNV1Hash.Prime ^ FaceAngleCentre.GetHashCode()) * FNV1Hash.Prime ^ FaceAngleRange.GetHashCode());
         }
 
         public MBWarpLaunchRange()
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
         {
             // Four fields give four fold steps here. The list contributes its reference-based
             // hash, matching how Equals treats it.
-            return ((((unchecked((int)2166136261 * 16777619) ^ Samples.GetHashCode()) * 16777619 ^ MagikRadius.GetHashCode()) * 16777619 ^ BackupMultiplier.GetHashCode()) * 16777619 ^ BackupRadiusMax.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Samples.GetHashCode()) * FNV1Hash.Prime ^ MagikRadius.GetHashCode()) * FNV1Hash.Prime ^ BackupMultiplier.GetHashCode()) * FNV1Hash.Prime ^ BackupRadiusMax.GetHashCode());
         }
 
         public MBWarpLaunchRangeCoverage()
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ X.GetHashCode()) * 16777619 ^ Z.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ YMin.GetHashCode()) * 16777619 ^ YMax.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ X.GetHashCode()) * FNV1Hash.Prime ^ Z.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ YMin.GetHashCode()) * FNV1Hash.Prime ^ YMax.GetHashCode());
         }
 
         public MBWarpSimpleCoverage()
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Three fold steps, in the same order as Equals: X, Z, Radius.
-            return (((unchecked((int)2166136261 * 16777619) ^ X.GetHashCode()) * 16777619 ^ Z.GetHashCode()) * 16777619 ^ Radius.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ X.GetHashCode()) * FNV1Hash.Prime ^ Z.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode());
         }
 
         public MBWarpSimpleCoverageXZ()
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619) ^ Ideal.GetHashCode()) * 16777619 ^ Min.GetHashCode()) * 16777619 ^ Max.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Ideal.GetHashCode()) * FNV1Hash.Prime ^ Min.GetHashCode()) * FNV1Hash.Prime ^ Max.GetHashCode());
         }
 
         public MBWarpSimpleCoverageY()
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
         {
             // Seven fold steps, one per field in declaration order. Adding a field means adding a
             // step here and a clause in Equals, or equal objects may hash differently.
-            return (((((((unchecked((int)2166136261 * 16777619) ^ X.GetHashCode()) * 16777619 ^ Z.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ DeltaDownSpeed.GetHashCode()) * 16777619 ^ DeltaUpSpeed.GetHashCode()) * 16777619 ^ DeltaLeftSideSpeed.GetHashCode()) * 16777619 ^ DeltaRightSideSpeed.GetHashCode());
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ X.GetHashCode()) * FNV1Hash.Prime ^ Z.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ DeltaDownSpeed.GetHashCode()) * FNV1Hash.Prime ^ DeltaUpSpeed.GetHashCode()) * FNV1Hash.Prime ^ DeltaLeftSideSpeed.GetHashCode()) * FNV1Hash.Prime ^ DeltaRightSideSpeed.GetHashCode());
         }
 
         public MBWarpSimpleStepCoverageXZ()

@@ -1104,7 +1104,7 @@ namespace Sdk.Ebx {
             // then each field is XORed in and multiplied again. The unchecked context lets the
             // products wrap instead of throwing. The fields and their order match Equals, so equal
             // subsets always hash equally; adding a field to one means adding it to the other.
-            return (((unchecked(-2128831035 * 16777619) ^ this.indexCountPerInstance.GetHashCode()) * 16777619 ^ this.startIndexLocation.GetHashCode()) * 16777619 ^ this.baseVertexLocation.GetHashCode()) * 16777619 ^ this.flags.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.indexCountPerInstance.GetHashCode()) * FNV1Hash.Prime ^ this.startIndexLocation.GetHashCode()) * FNV1Hash.Prime ^ this.baseVertexLocation.GetHashCode()) * FNV1Hash.Prime ^ this.flags.GetHashCode();
         }
     }
     /// <summary>

@@ -370,18 +370,18 @@ namespace Sdk.Ebx {
 			// FNV-1a-style offset basis and prime, folded over every field that Equals compares;
 			// fields must be added here and to Equals together or equal records could hash
 			// differently.
-			int h = unchecked((int)2166136261);
+			int h = FNV1Hash.Init;
 			// Multiplication wraps silently because the project does not enable checked
 			// arithmetic; an overflow here is expected, not an error.
-			h = (h * 16777619) ^ this.Buttons.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaX.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaY.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaWheel.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.Buttons.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaX.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaY.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaWheel.GetHashCode();
 			// float.GetHashCode of 0.0 and -0.0 may differ although == treats them as equal, so
 			// speed fields of equal records can hash apart.
-			h = (h * 16777619) ^ this.DeltaXSpeed.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaYSpeed.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaWheelSpeed.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaXSpeed.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaYSpeed.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaWheelSpeed.GetHashCode();
 			return h;
 		}
 	}
@@ -452,13 +452,13 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			// Hash covers the same six fields as Equals, in the same order as their declaration.
-			int h = unchecked((int)2166136261);
-			h = (h * 16777619) ^ this.DeltaX.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaY.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaWheel.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaXSpeed.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaYSpeed.GetHashCode();
-			h = (h * 16777619) ^ this.DeltaWheelSpeed.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ this.DeltaX.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaY.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaWheel.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaXSpeed.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaYSpeed.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.DeltaWheelSpeed.GetHashCode();
 			return h;
 		}
 	}
@@ -600,9 +600,9 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int h = unchecked((int)2166136261);
-			h = (h * 16777619) ^ this.Direction.GetHashCode();
-			h = (h * 16777619) ^ this.PlayerId.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ this.Direction.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
 			return h;
 		}
 	}
@@ -631,8 +631,8 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int h = unchecked((int)2166136261);
-			h = (h * 16777619) ^ this.PlayerId.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
 			return h;
 		}
 	}
@@ -673,11 +673,11 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int h = unchecked((int)2166136261);
+			int h = FNV1Hash.Init;
 			// Amount's hash comes from BoxedValueRef's own GetHashCode, so it matches Equals only
 			// if that type keeps the two consistent.
-			h = (h * 16777619) ^ this.Amount.GetHashCode();
-			h = (h * 16777619) ^ this.PlayerId.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.Amount.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
 			return h;
 		}
 	}

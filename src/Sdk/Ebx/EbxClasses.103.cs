@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         /// order: swapping Range and NetSize changes the hash. It must stay consistent with Equals,
         /// which compares the same two fields.
         /// </summary>
-        public override int GetHashCode() => (unchecked((int)2166136261 * 16777619) ^ Range.GetHashCode()) * 16777619 ^ NetSize.GetHashCode();
+        public override int GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Range.GetHashCode()) * FNV1Hash.Prime ^ NetSize.GetHashCode();
     }
 
     [EbxClassMetaAttribute(49, 8, 24, "Network")]
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
         /// The offset basis times the prime is folded in unchecked, so the constant wraps instead
         /// of throwing. Equal NativeData values always give equal hashes, matching Equals.
         /// </summary>
-        public override int GetHashCode() => unchecked((int)2166136261 * 16777619) ^ NativeData.GetHashCode();
+        public override int GetHashCode() => unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NativeData.GetHashCode();
     }
 
     /// <summary>
@@ -535,7 +535,7 @@ namespace Sdk.Ebx
         /// Same FNV-style chain as the other value types: the compartment id is folded in before
         /// the unlock id, so (1, 2) and (2, 1) hash differently while Equals also tells them apart.
         /// </summary>
-        public override int GetHashCode() => (unchecked((int)2166136261 * 16777619) ^ NetworkedCompartmentId.GetHashCode()) * 16777619 ^ UnlockId.GetHashCode();
+        public override int GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NetworkedCompartmentId.GetHashCode()) * FNV1Hash.Prime ^ UnlockId.GetHashCode();
     }
 
     [EbxClassMetaAttribute(16418, 8, 0, "GameplaySim")]

@@ -426,10 +426,10 @@ namespace Sdk.Ebx
             // multiply by the FNV prime and XOR in the field's hash. The multiplication is meant
             // to wrap around on overflow. Field order changes the result, so keep it the same as
             // in Equals.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ TimingOffset.GetHashCode();
-            hash = (hash * 16777619) ^ IsPeerToPeer.GetHashCode();
-            hash = (hash * 16777619) ^ IsRebroadcaster.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ TimingOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsPeerToPeer.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsRebroadcaster.GetHashCode();
             return hash;
         }
     }
@@ -562,10 +562,10 @@ namespace Sdk.Ebx
         {
             // Same FNV-1 combine as NetworkUpdate: TimeStamp, then VariationId, then IsValid. The
             // order must match Equals.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ TimeStamp.GetHashCode();
-            hash = (hash * 16777619) ^ VariationId.GetHashCode();
-            hash = (hash * 16777619) ^ IsValid.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ TimeStamp.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VariationId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsValid.GetHashCode();
             return hash;
         }
     }
@@ -624,10 +624,10 @@ namespace Sdk.Ebx
         {
             // The two Guids and Id are mixed in the same order as in Equals. If any one differs,
             // the records are unequal.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ InstanceGuid.GetHashCode();
-            hash = (hash * 16777619) ^ PartitionGuid.GetHashCode();
-            hash = (hash * 16777619) ^ Id.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ InstanceGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PartitionGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
             return hash;
         }
     }

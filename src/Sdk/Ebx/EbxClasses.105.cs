@@ -453,24 +453,24 @@ namespace Sdk.Ebx
 				// FNV-1a style seed (offset basis 2166136261, cast to int as -2128831035) mixed
 				// with the 32-bit FNV prime 16777619 below; unchecked lets each multiply wrap
 				// instead of throwing OverflowException in checked builds.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each step folds in one property in the same order Equals compares them; a
 				// property added to Equals must also be added here, or equal objects could hash
 				// differently.
-				hash = (hash * 16777619) ^ IndexOfRefraction.GetHashCode();
-				hash = (hash * 16777619) ^ ShoreFadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ SunShadowScale.GetHashCode();
-				hash = (hash * 16777619) ^ DiffuseScatteringAsymetry.GetHashCode();
-				hash = (hash * 16777619) ^ WaterAbsorptionScale.GetHashCode();
-				hash = (hash * 16777619) ^ DistortionSupressionScale.GetHashCode();
-				hash = (hash * 16777619) ^ WaterAbsorptionBlue.GetHashCode();
-				hash = (hash * 16777619) ^ WaterAbsorptionGreen.GetHashCode();
-				hash = (hash * 16777619) ^ WaterAbsorptionRed.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-				hash = (hash * 16777619) ^ Enable.GetHashCode();
-				hash = (hash * 16777619) ^ SimplifiedDistortion.GetHashCode();
-				hash = (hash * 16777619) ^ Underwater.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IndexOfRefraction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ShoreFadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SunShadowScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DiffuseScatteringAsymetry.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WaterAbsorptionScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DistortionSupressionScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WaterAbsorptionBlue.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WaterAbsorptionGreen.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WaterAbsorptionRed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimplifiedDistortion.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Underwater.GetHashCode();
 				return hash;
 			}
 		}

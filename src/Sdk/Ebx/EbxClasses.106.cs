@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			{
 				// Hash starts from the 32-bit FNV offset basis cast to int and multiplies by the
 				// FNV prime; unchecked lets the multiply wrap instead of throwing on overflow.
-				return (int)2166136261 * 16777619 ^ this.PlayerId.GetHashCode();
+				return FNV1Hash.Init * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
 		}
 	}
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return (int)2166136261 * 16777619 ^ this.PlayerId.GetHashCode();
+				return FNV1Hash.Init * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
 		}
 	}
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 				// Each field is folded in as (hash * 16777619) ^ fieldHash, in the same order the
 				// fields are declared here; changing that order changes every hash value, though
 				// Equals is unaffected.
-				return ((((int)2166136261 * 16777619 ^ this.SourceEntity.GetHashCode()) * 16777619 ^ this.Action.GetHashCode()) * 16777619 ^ this.Value.GetHashCode()) * 16777619 ^ this.PlayerId.GetHashCode();
+				return (((FNV1Hash.Init * FNV1Hash.Prime ^ this.SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ this.Action.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
 		}
 	}
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
 			{
 				// Fold order follows the declaration order of this class (Value first), not the
 				// field indices, so it differs from OnInputVec2Update even for matching data.
-				return ((((int)2166136261 * 16777619 ^ this.Value.GetHashCode()) * 16777619 ^ this.SourceEntity.GetHashCode()) * 16777619 ^ this.Action.GetHashCode()) * 16777619 ^ this.PlayerId.GetHashCode();
+				return (((FNV1Hash.Init * FNV1Hash.Prime ^ this.Value.GetHashCode()) * FNV1Hash.Prime ^ this.SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ this.Action.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
 		}
 	}
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return (int)2166136261 * 16777619 ^ this.EntityHandle.GetHashCode();
+				return FNV1Hash.Init * FNV1Hash.Prime ^ this.EntityHandle.GetHashCode();
 			}
 		}
 
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return ((int)2166136261 * 16777619 ^ this.SourceEntity.GetHashCode()) * 16777619 ^ this.PlayerId.GetHashCode();
+				return (FNV1Hash.Init * FNV1Hash.Prime ^ this.SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
 		}
 	}
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return ((int)2166136261 * 16777619 ^ this.SourceEntity.GetHashCode()) * 16777619 ^ this.PlayerId.GetHashCode();
+				return (FNV1Hash.Init * FNV1Hash.Prime ^ this.SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
 		}
 	}
@@ -829,7 +829,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return (int)2166136261 * 16777619 ^ this.MousePosition.GetHashCode();
+				return FNV1Hash.Init * FNV1Hash.Prime ^ this.MousePosition.GetHashCode();
 			}
 		}
 	}
@@ -870,7 +870,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return (int)2166136261 * 16777619 ^ this.ComponentType.GetHashCode();
+				return FNV1Hash.Init * FNV1Hash.Prime ^ this.ComponentType.GetHashCode();
 			}
 		}
 	}
@@ -924,7 +924,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return (int)2166136261 * 16777619 ^ this.EntityHandle.GetHashCode();
+				return FNV1Hash.Init * FNV1Hash.Prime ^ this.EntityHandle.GetHashCode();
 			}
 		}
 
@@ -984,7 +984,7 @@ namespace Sdk.Ebx
 			{
 				// The hash uses the CString hash directly while Equals compares string values;
 				// both must agree for equal names to land in the same bucket.
-				return ((int)2166136261 * 16777619 ^ this.EntityHandle.GetHashCode()) * 16777619 ^ this.ScreenshotName.GetHashCode();
+				return (FNV1Hash.Init * FNV1Hash.Prime ^ this.EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScreenshotName.GetHashCode();
 			}
 		}
 	}
@@ -1035,7 +1035,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				return ((int)2166136261 * 16777619 ^ this.EntityHandle.GetHashCode()) * 16777619 ^ this.ScreenshotName.GetHashCode();
+				return (FNV1Hash.Init * FNV1Hash.Prime ^ this.EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScreenshotName.GetHashCode();
 			}
 		}
 	}

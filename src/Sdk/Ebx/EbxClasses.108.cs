@@ -656,7 +656,7 @@ namespace Sdk.Ebx
             // unchecked lets the multiplications wrap around on overflow instead of throwing.
             // List.GetHashCode is identity-based, which keeps it consistent with the reference
             // check in Equals. Instructions must be non-null here, or the call throws.
-            return ((unchecked(-2128831035 * 16777619) ^ Instructions.GetHashCode()) * 16777619 ^ FormNormPos.GetHashCode()) * 16777619 ^ PositionId.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Instructions.GetHashCode()) * FNV1Hash.Prime ^ FormNormPos.GetHashCode()) * FNV1Hash.Prime ^ PositionId.GetHashCode();
         }
 
         /// <summary>

@@ -529,11 +529,11 @@ namespace Sdk.Ebx
 				// The hash starts from 2166136261 and multiplies by 16777619, the 32-bit FNV-1a
 				// offset basis and prime. The cast to int only reinterprets the bits, and
 				// unchecked lets each multiply wrap instead of throwing OverflowException.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// The fields are mixed in the same order Equals compares them, so records that
 				// compare equal always produce the same hash.
-				hash = (hash * 16777619) ^ EntityHandle.GetHashCode();
-				hash = (hash * 16777619) ^ ChangeMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ChangeMode.GetHashCode();
 
 				return hash;
 			}
@@ -668,17 +668,17 @@ namespace Sdk.Ebx
 			{
 				// This uses the same FNV-1a scheme as the message types: start from the offset
 				// basis, multiply by the prime, then XOR in each field, with wrapping arithmetic.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ColourModifier.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ColourModifier.GetHashCode();
 				// If InstanceName is null, this throws NullReferenceException, even though Equals
 				// can compare two null names without error.
-				hash = (hash * 16777619) ^ InstanceName.GetHashCode();
-				hash = (hash * 16777619) ^ Id.GetHashCode();
-				hash = (hash * 16777619) ^ DisabledCollisionsData.GetHashCode();
-				hash = (hash * 16777619) ^ Status.GetHashCode();
-				hash = (hash * 16777619) ^ PropertiesData.GetHashCode();
-				hash = (hash * 16777619) ^ Active.GetHashCode();
-				hash = (hash * 16777619) ^ DisablePhysics.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisabledCollisionsData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Status.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropertiesData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Active.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisablePhysics.GetHashCode();
 
 				return hash;
 			}

@@ -66,12 +66,12 @@ namespace Sdk.Ebx
                 // wrap-around on overflow. It must hash exactly the fields that Equals compares,
                 // so equal elements give equal hashes. If a field is added to Equals, add it here
                 // too.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // This relies on CString hashing by its text so that it agrees with the string
                 // comparison in Equals. If PersonalityTraitName is null this call throws, although
                 // Equals would still work.
-                hash = (hash * 16777619) ^ PersonalityTraitName.GetHashCode();
-                hash = (hash * 16777619) ^ UserPersonalityType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PersonalityTraitName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UserPersonalityType.GetHashCode();
                 return hash;
             }
         }

@@ -1155,7 +1155,7 @@ namespace Sdk.Ebx
 			// "unchecked" to compile. The multiplications that run at runtime wrap silently under
 			// the default unchecked context. The order is hash = ((A ^ C) * p ^ P) * p ^ K, where
 			// C is the folded constant. Reordering the members changes every stored hash value.
-			return ((AssetName.GetHashCode() ^ unchecked(-2128831035 * 16777619)) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ Key.GetHashCode();
+			return ((AssetName.GetHashCode() ^ unchecked(FNV1Hash.Init * FNV1Hash.Prime)) * FNV1Hash.Prime ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ Key.GetHashCode();
 		}
 	}
 }

@@ -233,11 +233,11 @@ namespace Sdk.Ebx
 				// FNV-style mixing: start from the 32-bit offset basis and, for each field,
 				// multiply by the prime and XOR in that field's hash. The order of the steps
 				// matters, so two flags swapped between instances give different hashes.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.IsRebounder.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsBreakable.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsHanging.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsGarbage.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.IsRebounder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsBreakable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsHanging.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsGarbage.GetHashCode();
 				return hash;
 			}
 		}
@@ -336,11 +336,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.LowResBlueprint.GetHashCode();
-				hash = (hash * 16777619) ^ this.HighResBlueprint.GetHashCode();
-				hash = (hash * 16777619) ^ this.PartIndex.GetHashCode();
-				hash = (hash * 16777619) ^ this.PropPartType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.LowResBlueprint.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.HighResBlueprint.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PartIndex.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PropPartType.GetHashCode();
 				return hash;
 			}
 		}
@@ -488,16 +488,16 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Position.GetHashCode();
-				hash = (hash * 16777619) ^ this.Scale.GetHashCode();
-				hash = (hash * 16777619) ^ this.Rotation.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Scale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Rotation.GetHashCode();
 				// Float hashes follow float.GetHashCode, so values that == treats as equal but
 				// that differ in bits, like 0.0 and -0.0, can hash differently.
-				hash = (hash * 16777619) ^ this.Restitution.GetHashCode();
-				hash = (hash * 16777619) ^ this.Friction.GetHashCode();
-				hash = (hash * 16777619) ^ this.Mass.GetHashCode();
-				hash = (hash * 16777619) ^ this.MassVsPlayer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Restitution.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Friction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Mass.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MassVsPlayer.GetHashCode();
 				return hash;
 			}
 		}
@@ -991,11 +991,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Calls GetHashCode on Name directly, so a null Name throws here, while Equals
 				// compares it only after the string cast.
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.Realm.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Realm.GetHashCode();
 				return hash;
 			}
 		}
@@ -1072,10 +1072,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.TypeName.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsArray.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TypeName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsArray.GetHashCode();
 				return hash;
 			}
 		}
@@ -1152,10 +1152,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Name.GetHashCode();
-				hash = (hash * 16777619) ^ this.TypeName.GetHashCode();
-				hash = (hash * 16777619) ^ this.Realm.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TypeName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Realm.GetHashCode();
 				return hash;
 			}
 		}

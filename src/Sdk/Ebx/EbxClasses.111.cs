@@ -563,7 +563,7 @@ namespace Sdk.Ebx
 			// FNV-1a style combine over the same three floats that Equals compares, so equal
 			// entries always hash alike. The multiply is unchecked, so overflow wraps instead of
 			// throwing.
-			return ((unchecked(-2128831035 * 16777619) ^ OutputValue.GetHashCode()) * 16777619 ^ RangeStart.GetHashCode()) * 16777619 ^ RangeEnd.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OutputValue.GetHashCode()) * FNV1Hash.Prime ^ RangeStart.GetHashCode()) * FNV1Hash.Prime ^ RangeEnd.GetHashCode();
 		}
 	}
 

@@ -79,15 +79,15 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int h = (int)2166136261;
-				h = (h * 16777619) ^ Text.GetHashCode();
-				h = (h * 16777619) ^ Font.GetHashCode();
-				h = (h * 16777619) ^ Hash.GetHashCode();
-				h = (h * 16777619) ^ ExternalTargetId.GetHashCode();
-				h = (h * 16777619) ^ ExternalTargetSlice.GetHashCode();
-				h = (h * 16777619) ^ UseExternalTextureArrayTarget.GetHashCode();
-				h = (h * 16777619) ^ ReleaseResourceOnly.GetHashCode();
-				h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = (h * FNV1Hash.Prime) ^ Text.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ Font.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ Hash.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ ExternalTargetId.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ ExternalTargetSlice.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ UseExternalTextureArrayTarget.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ ReleaseResourceOnly.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return h;
 			}
 		}
@@ -173,14 +173,14 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int h = (int)2166136261;
-				h = (h * 16777619) ^ Text.GetHashCode();
-				h = (h * 16777619) ^ TextureFormat.GetHashCode();
-				h = (h * 16777619) ^ FontSize.GetHashCode();
-				h = (h * 16777619) ^ OutlineWidth.GetHashCode();
-				h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				h = (h * 16777619) ^ GeneratedTexture.GetHashCode();
-				h = (h * 16777619) ^ GeneratedTexture1.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = (h * FNV1Hash.Prime) ^ Text.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ TextureFormat.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ FontSize.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ OutlineWidth.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ GeneratedTexture.GetHashCode();
+				h = (h * FNV1Hash.Prime) ^ GeneratedTexture1.GetHashCode();
 				return h;
 			}
 		}
@@ -272,8 +272,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int h = (int)2166136261;
-				h = (h * 16777619) ^ Size.GetHashCode();
+				int h = FNV1Hash.Init;
+				h = (h * FNV1Hash.Prime) ^ Size.GetHashCode();
 				return h;
 			}
 		}

@@ -369,13 +369,13 @@ public class ResourceRefStaticState
 		// Seeds the hash with the 32-bit FNV offset basis; the unchecked cast is needed because
 		// 2166136261 exceeds int.MaxValue and would not compile as a constant conversion
 		// otherwise, giving -2128831035.
-		var hash = unchecked((int)2166136261);
+		var hash = FNV1Hash.Init;
 		// Each step multiplies by the FNV prime 16777619 then XORs one member; overflow wraps
 		// silently, and the order of members changes the result, so keep it matching the field
 		// order.
-		hash = (hash * 16777619) ^ Object.GetHashCode();
-		hash = (hash * 16777619) ^ FieldId.GetHashCode();
-		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ Object.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ FieldId.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		return hash;
 	}
 }

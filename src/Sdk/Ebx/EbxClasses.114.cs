@@ -93,12 +93,12 @@ namespace Sdk.Ebx
 			// FNV-1a style mixing: start from the 32-bit offset basis, then for each field
 			// multiply by 16777619 and XOR in that field's hash. The cast reinterprets 2166136261
 			// as the int -2128831035.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Products wrap modulo 2^32 rather than throw, unless the project enables checked
 			// arithmetic. A field that was set to null through its setter makes this throw
 			// NullReferenceException, so both reference fields must stay non-null. The field order
 			// matters: reordering the terms changes every hash.
-			return (((hash * 16777619 ^ _BaseLayoutData.GetHashCode()) * 16777619 ^ _Layers.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode());
+			return (((hash * FNV1Hash.Prime ^ _BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ _Layers.GetHashCode()) * FNV1Hash.Prime ^ _FieldFlagChanged0.GetHashCode());
 		}
 
 	}
@@ -331,10 +331,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Same mixing as the other types, over all twelve fields in declaration order. It
 			// throws if StartColor, EndColor or Offset has been set to null.
-			return ((((((((((((hash * 16777619 ^ _StartColor.GetHashCode()) * 16777619 ^ _EndColor.GetHashCode()) * 16777619 ^ _Texture.GetHashCode()) * 16777619 ^ _Image.GetHashCode()) * 16777619 ^ _Offset.GetHashCode()) * 16777619 ^ _LayerType.GetHashCode()) * 16777619 ^ _Expand.GetHashCode()) * 16777619 ^ _BlendMode.GetHashCode()) * 16777619 ^ _Alignment.GetHashCode()) * 16777619 ^ _Direction.GetHashCode()) * 16777619 ^ _Thickness.GetHashCode()) * 16777619 ^ _Smooth.GetHashCode());
+			return ((((((((((((hash * FNV1Hash.Prime ^ _StartColor.GetHashCode()) * FNV1Hash.Prime ^ _EndColor.GetHashCode()) * FNV1Hash.Prime ^ _Texture.GetHashCode()) * FNV1Hash.Prime ^ _Image.GetHashCode()) * FNV1Hash.Prime ^ _Offset.GetHashCode()) * FNV1Hash.Prime ^ _LayerType.GetHashCode()) * FNV1Hash.Prime ^ _Expand.GetHashCode()) * FNV1Hash.Prime ^ _BlendMode.GetHashCode()) * FNV1Hash.Prime ^ _Alignment.GetHashCode()) * FNV1Hash.Prime ^ _Direction.GetHashCode()) * FNV1Hash.Prime ^ _Thickness.GetHashCode()) * FNV1Hash.Prime ^ _Smooth.GetHashCode());
 		}
 
 	}
@@ -408,8 +408,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			return (((hash * 16777619 ^ _SimEventId.GetHashCode()) * 16777619 ^ _SimEventActions.GetHashCode()));
+			int hash = FNV1Hash.Init;
+			return (((hash * FNV1Hash.Prime ^ _SimEventId.GetHashCode()) * FNV1Hash.Prime ^ _SimEventActions.GetHashCode()));
 		}
 
 	}
@@ -709,10 +709,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Sixteen fields are mixed in declaration order. BaseLayoutData and SimEventQueueItem
 			// must be non-null.
-			return ((((((((((((((((hash * 16777619 ^ _BaseLayoutData.GetHashCode()) * 16777619 ^ _Texture.GetHashCode()) * 16777619 ^ _SimEventQueueItem.GetHashCode()) * 16777619 ^ _ResizeMode.GetHashCode()) * 16777619 ^ _VerticalAlignment.GetHashCode()) * 16777619 ^ _Progress.GetHashCode()) * 16777619 ^ _State.GetHashCode()) * 16777619 ^ _PlaybackRate.GetHashCode()) * 16777619 ^ _HorizontalAlignment.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode()) * 16777619 ^ _SmoothEdges.GetHashCode()) * 16777619 ^ _FlipHorizontal.GetHashCode()) * 16777619 ^ _Loop.GetHashCode()) * 16777619 ^ _RandomFrames.GetHashCode()) * 16777619 ^ _FlipVertical.GetHashCode()) * 16777619 ^ _ClipToBounds.GetHashCode());
+			return ((((((((((((((((hash * FNV1Hash.Prime ^ _BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ _Texture.GetHashCode()) * FNV1Hash.Prime ^ _SimEventQueueItem.GetHashCode()) * FNV1Hash.Prime ^ _ResizeMode.GetHashCode()) * FNV1Hash.Prime ^ _VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ _Progress.GetHashCode()) * FNV1Hash.Prime ^ _State.GetHashCode()) * FNV1Hash.Prime ^ _PlaybackRate.GetHashCode()) * FNV1Hash.Prime ^ _HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ _FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ _SmoothEdges.GetHashCode()) * FNV1Hash.Prime ^ _FlipHorizontal.GetHashCode()) * FNV1Hash.Prime ^ _Loop.GetHashCode()) * FNV1Hash.Prime ^ _RandomFrames.GetHashCode()) * FNV1Hash.Prime ^ _FlipVertical.GetHashCode()) * FNV1Hash.Prime ^ _ClipToBounds.GetHashCode());
 		}
 
 	}

@@ -433,7 +433,7 @@ namespace Sdk.Ebx
 			// a time, in declaration order. These are the 32-bit FNV offset basis and prime.
 			// Wrapping on overflow is intended, which is why the block is unchecked. Changing the
 			// field order changes every hash value.
-			return ((((((((((((((((((((((((unchecked((-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ TextColor.GetHashCode()) * 16777619 ^ TextOverflowSettingsAsset.GetHashCode()) * 16777619 ^ FontStyle.GetHashCode()) * 16777619 ^ FontEffect.GetHashCode()) * 16777619 ^ Children.GetHashCode()) * 16777619 ^ Text.GetHashCode()) * 16777619 ^ VerticalAlignment.GetHashCode()) * 16777619 ^ TextOverflowMode.GetHashCode()) * 16777619 ^ TextOverflowFallbackMode.GetHashCode()) * 16777619 ^ ProcessingMode.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ LetterSpacing.GetHashCode()) * 16777619 ^ PointSize.GetHashCode()) * 16777619 ^ VerticalTrim.GetHashCode()) * 16777619 ^ HorizontalAlignment.GetHashCode()) * 16777619 ^ MaxCharactersCount.GetHashCode()) * 16777619 ^ ForceRefreshTextCounter.GetHashCode()) * 16777619 ^ HasRawTextConnection.GetHashCode()) * 16777619 ^ UseLocaleDirection.GetHashCode()) * 16777619 ^ SnapToPixel.GetHashCode()) * 16777619 ^ ParseMarkup.GetHashCode()) * 16777619 ^ WordWrap.GetHashCode()) * 16777619 ^ RenderCounterHandle.GetHashCode()) * 16777619 ^ TextSizeHandle.GetHashCode());
+			return ((((((((((((((((((((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ TextColor.GetHashCode()) * FNV1Hash.Prime ^ TextOverflowSettingsAsset.GetHashCode()) * FNV1Hash.Prime ^ FontStyle.GetHashCode()) * FNV1Hash.Prime ^ FontEffect.GetHashCode()) * FNV1Hash.Prime ^ Children.GetHashCode()) * FNV1Hash.Prime ^ Text.GetHashCode()) * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ TextOverflowMode.GetHashCode()) * FNV1Hash.Prime ^ TextOverflowFallbackMode.GetHashCode()) * FNV1Hash.Prime ^ ProcessingMode.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ LetterSpacing.GetHashCode()) * FNV1Hash.Prime ^ PointSize.GetHashCode()) * FNV1Hash.Prime ^ VerticalTrim.GetHashCode()) * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ MaxCharactersCount.GetHashCode()) * FNV1Hash.Prime ^ ForceRefreshTextCounter.GetHashCode()) * FNV1Hash.Prime ^ HasRawTextConnection.GetHashCode()) * FNV1Hash.Prime ^ UseLocaleDirection.GetHashCode()) * FNV1Hash.Prime ^ SnapToPixel.GetHashCode()) * FNV1Hash.Prime ^ ParseMarkup.GetHashCode()) * FNV1Hash.Prime ^ WordWrap.GetHashCode()) * FNV1Hash.Prime ^ RenderCounterHandle.GetHashCode()) * FNV1Hash.Prime ^ TextSizeHandle.GetHashCode());
 		}
 
 		public RimeLabelElementDataDynamicState()
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return ((unchecked((-2128831035 * 16777619) ^ LocalPlayerId.GetHashCode()) * 16777619 ^ CachedRealm.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode());
+			return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode()) * FNV1Hash.Prime ^ CachedRealm.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
 		}
 
 		public RimeLabelElementDataStaticState()
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style fold as the other records, with fields taken in declaration order.
-			return ((unchecked((-2128831035 * 16777619) ^ Children.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Visible.GetHashCode());
+			return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Children.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Visible.GetHashCode());
 		}
 
 		public RimeLayerDataDynamicState()
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked((-2128831035 * 16777619) ^ LocalPosition.GetHashCode()) * 16777619 ^ Size.GetHashCode());
+			return (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ LocalPosition.GetHashCode()) * FNV1Hash.Prime ^ Size.GetHashCode());
 		}
 
 		public RimeLayoutChanged()
@@ -992,7 +992,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Points is dereferenced, so assigning null to it makes hashing throw.
-			return ((((((((((((unchecked((-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ Points.GetHashCode()) * 16777619 ^ CapType.GetHashCode()) * 16777619 ^ GlowSize.GetHashCode()) * 16777619 ^ StartProgress.GetHashCode()) * 16777619 ^ LineWidth.GetHashCode()) * 16777619 ^ EndProgress.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsRightToLeftLanguage.GetHashCode()) * 16777619 ^ CloseLineShape.GetHashCode()) * 16777619 ^ UseDpiScale.GetHashCode()) * 16777619 ^ IsSinglePixel.GetHashCode()) * 16777619 ^ RelativeCoordinates.GetHashCode());
+			return ((((((((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Points.GetHashCode()) * FNV1Hash.Prime ^ CapType.GetHashCode()) * FNV1Hash.Prime ^ GlowSize.GetHashCode()) * FNV1Hash.Prime ^ StartProgress.GetHashCode()) * FNV1Hash.Prime ^ LineWidth.GetHashCode()) * FNV1Hash.Prime ^ EndProgress.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsRightToLeftLanguage.GetHashCode()) * FNV1Hash.Prime ^ CloseLineShape.GetHashCode()) * FNV1Hash.Prime ^ UseDpiScale.GetHashCode()) * FNV1Hash.Prime ^ IsSinglePixel.GetHashCode()) * FNV1Hash.Prime ^ RelativeCoordinates.GetHashCode());
 		}
 
 		public RimeLineElementDataDynamicState()
@@ -1108,7 +1108,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (((unchecked((-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ Point.GetHashCode()) * 16777619 ^ Curvature.GetHashCode()) * 16777619 ^ CornerType.GetHashCode());
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ Point.GetHashCode()) * FNV1Hash.Prime ^ Curvature.GetHashCode()) * FNV1Hash.Prime ^ CornerType.GetHashCode());
 		}
 
 		public RimeLineElementPoint()

@@ -412,34 +412,34 @@ namespace Sdk.Ebx
 			// step gives unchecked((int)2166136261u) = -2128831035, and the multiply wraps
 			// silently. Reordering these lines changes every hash, so keep them in the same order
 			// as the comparisons in Equals.
-			int hash = unchecked((int)2166136261u);
-			hash = unchecked((hash * 16777619) ^ Transform.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ColorFilterLinear.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Transform.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ColorFilterLinear.GetHashCode());
 			// The list is hashed by its reference, not its contents. Two lists holding the same
 			// floats give different hashes. A null list throws here, so the setter must not be
 			// given null if the object will be hashed.
-			hash = unchecked((hash * 16777619) ^ FullScreenSafeArea.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ SplitScreenMargin.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RootWidgetSize.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ViewTypeOffsets.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ GlobalFadeValue.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Scale.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ UpdateOrder.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ScreenIndex.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ViewType.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RenderTargetTriggerCount.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RenderTargetOnTrigger.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ClearRenderTarget.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ EnableDepthCulling.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Enabled.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Visible.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagTeleported0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ProjectionTransformSpace.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ PlayerViewportRect.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FullScreenSafeArea.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ SplitScreenMargin.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RootWidgetSize.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ViewTypeOffsets.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ GlobalFadeValue.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Scale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ UpdateOrder.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScreenIndex.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ViewType.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderTargetTriggerCount.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderTargetOnTrigger.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ClearRenderTarget.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ EnableDepthCulling.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Enabled.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Visible.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ProjectionTransformSpace.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ PlayerViewportRect.GetHashCode());
 			// The last field is folded into the return value rather than into hash, so adding a
 			// field after this means moving the return.
-			return unchecked((hash * 16777619) ^ ViewportRect.GetHashCode());
+			return unchecked((hash * FNV1Hash.Prime) ^ ViewportRect.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(34, 8, 64, "Rime")]
@@ -768,27 +768,27 @@ namespace Sdk.Ebx
 		{
 			// Uses the same hashing scheme as RimeScreenImplDynamicState. The hash starts at
 			// -2128831035, and each field is multiplied in and then XORed.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// DebugName starts with no initializer and is hashed directly here. A state whose name
 			// was never set relies on the default CString value supporting GetHashCode.
-			hash = unchecked((hash * 16777619) ^ ScreenData.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ DebugName.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RenderTarget.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ScreenSamplerSettings.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldOfView.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RenderPass.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ViewId.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ LocalPlayerId.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ZPlane.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ProjectionMode.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Compartment.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ UseGameViewProjection.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ CenterScreen.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ApplyRenderTargetSorting.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ CreateRenderTargetStencil.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RenderViewHandle.GetHashCode());
-			return unchecked((hash * 16777619) ^ RootWidget.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScreenData.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ DebugName.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderTarget.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScreenSamplerSettings.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldOfView.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderPass.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ViewId.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ZPlane.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ProjectionMode.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Compartment.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ UseGameViewProjection.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CenterScreen.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ApplyRenderTargetSorting.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CreateRenderTargetStencil.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderViewHandle.GetHashCode());
+			return unchecked((hash * FNV1Hash.Prime) ^ RootWidget.GetHashCode());
 		}
 	}
 	/// <summary>
@@ -893,12 +893,12 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// ScreenDebugName has no initializer, so hashing a fresh instance relies on the
 			// default CString value supporting GetHashCode.
-			hash = unchecked((hash * 16777619) ^ ScreenDebugName.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			return unchecked((hash * 16777619) ^ ScreenHandle.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScreenDebugName.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			return unchecked((hash * FNV1Hash.Prime) ^ ScreenHandle.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(34, 8, 32, "Rime")]
@@ -1038,15 +1038,15 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// The list reference is hashed, not its contents, and a null list throws here.
-			hash = unchecked((hash * 16777619) ^ FullScreenSafeArea.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ SplitScreenMargin.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ViewTypeOffsets.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ViewType.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ScreenIndex.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ViewportRect.GetHashCode());
-			return unchecked((hash * 16777619) ^ PlayerViewportRect.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FullScreenSafeArea.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ SplitScreenMargin.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ViewTypeOffsets.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ViewType.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScreenIndex.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ViewportRect.GetHashCode());
+			return unchecked((hash * FNV1Hash.Prime) ^ PlayerViewportRect.GetHashCode());
 		}
 	}
 }

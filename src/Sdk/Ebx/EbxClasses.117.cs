@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
             // 16777619) ^ 0. Every field that Equals compares is mixed in here, so two equal
             // objects hash the same. If a field is added to one method, it must be added to the
             // other.
-            return ((((((((unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ScrollTransformReverseHandle.GetHashCode()) * 16777619 ^ HoveredBoundsReverseHandle.GetHashCode()) * 16777619 ^ MaxSegmentItemCountHandle.GetHashCode()) * 16777619 ^ ScrollPositionReverseHandle.GetHashCode()) * 16777619 ^ ClipInputBoundsReverseHandle.GetHashCode()) * 16777619 ^ VisibleSegmentCountReverseHandle.GetHashCode()) * 16777619 ^ FocusedBoundsReverseHandle.GetHashCode()) * 16777619 ^ ScrollableElementReverseHandle.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ScrollTransformReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ HoveredBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ MaxSegmentItemCountHandle.GetHashCode()) * FNV1Hash.Prime ^ ScrollPositionReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ ClipInputBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ VisibleSegmentCountReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ FocusedBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ ScrollableElementReverseHandle.GetHashCode();
         }
     } /// <span class='label label-red2 font-bold'>EBX CLASS HASH: 0x21EC96D7</span>
 
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
             // fields that Equals compares, in the same order. Float fields use float.GetHashCode,
             // which is consistent with the == comparison in Equals except for NaN. NaN never
             // compares equal, so an object holding NaN is not equal to itself.
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ Shape.GetHashCode()) * 16777619 ^ GlowSize.GetHashCode()) * 16777619 ^ HorizontalAlignment.GetHashCode()) * 16777619 ^ ResizeMode.GetHashCode()) * 16777619 ^ ExtraGeometry.GetHashCode()) * 16777619 ^ VerticalAlignment.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ UseLayoutSpaceGlowSize.GetHashCode()) * 16777619 ^ IsRightToLeftLanguage.GetHashCode()) * 16777619 ^ ScaleLineWidths.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Shape.GetHashCode()) * FNV1Hash.Prime ^ GlowSize.GetHashCode()) * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ ResizeMode.GetHashCode()) * FNV1Hash.Prime ^ ExtraGeometry.GetHashCode()) * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ UseLayoutSpaceGlowSize.GetHashCode()) * FNV1Hash.Prime ^ IsRightToLeftLanguage.GetHashCode()) * FNV1Hash.Prime ^ ScaleLineWidths.GetHashCode();
         }
     } /// <span class='label label-red2 font-bold'>EBX CLASS HASH: 0xDFD301C9</span>
 

@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
 			// 16777619, then for each field multiplies by the prime and XORs in that field's hash.
 			// Overflow wraps, so the result can be any int. Fields are mixed in the same order
 			// Equals compares them; reordering the fields changes every hash value.
-			return (((((((unchecked((int) 0x811c9dc5 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ Children.GetHashCode()) * 16777619 ^ FlowDirection.GetHashCode()) * 16777619 ^ ExtendBottomEdge.GetHashCode()) * 16777619 ^ ExtendTopEdge.GetHashCode()) * 16777619 ^ ExtendLeftEdge.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ExtendRightEdge.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Children.GetHashCode()) * FNV1Hash.Prime ^ FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ ExtendBottomEdge.GetHashCode()) * FNV1Hash.Prime ^ ExtendTopEdge.GetHashCode()) * FNV1Hash.Prime ^ ExtendLeftEdge.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ExtendRightEdge.GetHashCode();
 		}
 	}
 }
@@ -487,7 +487,7 @@ namespace Sdk.Ebx {
 		{
 			// Mixes Name then Widget in the same FNV style as the other types. Name is hashed
 			// directly, while Equals compares Name through its string conversion.
-			return (unchecked((int) 0x811c9dc5 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ Widget.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ Widget.GetHashCode();
 		}
 	}
 }
@@ -630,7 +630,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			// Mixes all six fields in declaration order, matching the order Equals compares them.
-			return (((((unchecked((int) 0x811c9dc5 * 16777619) ^ Children.GetHashCode()) * 16777619 ^ Size.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Visible.GetHashCode()) * 16777619 ^ FitWidthToContent.GetHashCode()) * 16777619 ^ FitHeightToContent.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Children.GetHashCode()) * FNV1Hash.Prime ^ Size.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Visible.GetHashCode()) * FNV1Hash.Prime ^ FitWidthToContent.GetHashCode()) * FNV1Hash.Prime ^ FitHeightToContent.GetHashCode();
 		}
 	}
 }
@@ -695,7 +695,7 @@ namespace Sdk.Ebx {
 		{
 			// FieldFlagChanged0 is mixed before ReverseHandle, the reverse of the order Equals
 			// uses. Equal objects still hash alike, because both orders cover the same two fields.
-			return (unchecked((int) 0x811c9dc5 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ReverseHandle.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ReverseHandle.GetHashCode();
 		}
 	}
 }
@@ -912,7 +912,7 @@ namespace Sdk.Ebx {
 		{
 			// Mixes the five fields in the same order Equals compares them, starting from the
 			// shared FNV offset basis.
-			return ((((unchecked((int) 0x811c9dc5 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ WidgetDebugName.GetHashCode()) * 16777619 ^ FlowDirection.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Widget.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ WidgetDebugName.GetHashCode()) * FNV1Hash.Prime ^ FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Widget.GetHashCode();
 		}
 	}
 }

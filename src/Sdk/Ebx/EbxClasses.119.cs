@@ -271,14 +271,14 @@ namespace Sdk.Ebx
     		// FNV-style mixing: the running value is multiplied by this prime and then XORed with
     		// each field's hash, so the order of the six lines changes the result and must stay
     		// fixed.
-    		const int multiplier = 16777619;
+    		const int multiplier = FNV1Hash.Prime;
     		// Multiplying by the prime overflows int almost at once; unchecked lets it wrap
     		// instead of throwing when the project builds with overflow checking.
     		unchecked
     		{
     			// The starting value does not fit in int, so the cast reinterprets its bits as a
     			// negative int; that needs the unchecked context above.
-    			int hash = (int)2166136261;
+    			int hash = FNV1Hash.Init;
     			
     			// The first step mixes into the fixed seed, so an entry with all default fields
     			// still gets a hash that is not zero.

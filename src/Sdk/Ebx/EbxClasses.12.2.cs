@@ -110,7 +110,7 @@ namespace Sdk.Ebx
             // in one field's hash, multiply by 16777619, and repeat. It is unchecked so overflow
             // wraps instead of throwing. Unlike Equals, it calls ActorName.GetHashCode directly,
             // so a null ActorName would throw here.
-            return (((unchecked(-2128831035 * 16777619) ^ this.ActorName.GetHashCode()) * 16777619 ^ this.PlayerStatValue.GetHashCode()) * 16777619 ^ this.PlayerStatType.GetHashCode()) * 16777619 ^ this.PlayerStatPeriod.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ActorName.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerStatValue.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerStatType.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerStatPeriod.GetHashCode();
         }
 
         public PlayerStatElement()

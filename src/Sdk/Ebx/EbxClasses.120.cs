@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		{
 			// unchecked lets the constant seed multiply wrap instead of failing to compile. The
 			// later multiplies wrap as well unless the project enables overflow checking.
-			return (((unchecked((int)2166136261u * 16777619) ^ ScrollPosition.GetHashCode()) * 16777619 ^ ScrollSpeed.GetHashCode()) * 16777619 ^ ClipToBounds.GetHashCode()) * 16777619 ^ AutoScroll.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ScrollPosition.GetHashCode()) * FNV1Hash.Prime ^ ScrollSpeed.GetHashCode()) * FNV1Hash.Prime ^ ClipToBounds.GetHashCode()) * FNV1Hash.Prime ^ AutoScroll.GetHashCode();
 		}
 
 		protected float _ScrollPosition;
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked((int)2166136261u * 16777619) ^ SeekTime.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SeekTime.GetHashCode();
 		}
 
 		protected float _SeekTime;
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked((int)2166136261u * 16777619) ^ Direction.GetHashCode()) * 16777619 ^ OffValue.GetHashCode()) * 16777619 ^ OnValue.GetHashCode()) * 16777619 ^ Threshold.GetHashCode()) * 16777619 ^ CurveTime.GetHashCode()) * 16777619 ^ Value.GetHashCode()) * 16777619 ^ Time.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Direction.GetHashCode()) * FNV1Hash.Prime ^ OffValue.GetHashCode()) * FNV1Hash.Prime ^ OnValue.GetHashCode()) * FNV1Hash.Prime ^ Threshold.GetHashCode()) * FNV1Hash.Prime ^ CurveTime.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Time.GetHashCode();
 		}
 
 		protected PointerRef _Direction;
@@ -947,7 +947,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((unchecked((int)2166136261u * 16777619) ^ InterruptIfTimeUntilNextSilenceGreaterThan.GetHashCode()) * 16777619 ^ CurrentSpeaker.GetHashCode()) * 16777619 ^ NextSpeaker.GetHashCode()) * 16777619 ^ AllowOverlap.GetHashCode()) * 16777619 ^ AllowInterrupt.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InterruptIfTimeUntilNextSilenceGreaterThan.GetHashCode()) * FNV1Hash.Prime ^ CurrentSpeaker.GetHashCode()) * FNV1Hash.Prime ^ NextSpeaker.GetHashCode()) * FNV1Hash.Prime ^ AllowOverlap.GetHashCode()) * FNV1Hash.Prime ^ AllowInterrupt.GetHashCode();
 		}
 
 		protected float _InterruptIfTimeUntilNextSilenceGreaterThan;

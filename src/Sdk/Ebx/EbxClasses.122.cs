@@ -272,7 +272,7 @@ namespace Sdk.Ebx
             // xor in that field's hash. Only the first multiply is marked unchecked, so the result
             // relies on the project compiling without overflow checking; under checked arithmetic
             // the outer multiplies would throw.
-            return 16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (unchecked(16777619 * (int)2166136261) ^ Name.GetHashCode()) ^ TextureType.GetHashCode()) ^ SampleCount.GetHashCode()) ^ AddressU.GetHashCode()) ^ AddressW.GetHashCode()) ^ AddressV.GetHashCode()) ^ ValueType.GetHashCode()) ^ MagFilter.GetHashCode()) ^ TextureFormat.GetHashCode()) ^ BorderColor.GetHashCode()) ^ MinFilter.GetHashCode()) ^ MipFilter.GetHashCode()) ^ AnisotropicQuality.GetHashCode()) ^ HwPcfFilterEnable.GetHashCode();
+            return FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (unchecked(FNV1Hash.Prime * FNV1Hash.Init) ^ Name.GetHashCode()) ^ TextureType.GetHashCode()) ^ SampleCount.GetHashCode()) ^ AddressU.GetHashCode()) ^ AddressW.GetHashCode()) ^ AddressV.GetHashCode()) ^ ValueType.GetHashCode()) ^ MagFilter.GetHashCode()) ^ TextureFormat.GetHashCode()) ^ BorderColor.GetHashCode()) ^ MinFilter.GetHashCode()) ^ MipFilter.GetHashCode()) ^ AnisotropicQuality.GetHashCode()) ^ HwPcfFilterEnable.GetHashCode();
         }
     }
 
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
             // Same FNV-style fold as the sampler class, over the eight counters in declaration
             // order. Reordering the terms changes every stored hash but not equality, so only do
             // it if no hash is persisted.
-            return 16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (16777619 * (unchecked(16777619 * (int)2166136261) ^ ValuInstructionCount.GetHashCode()) ^ BinarySize.GetHashCode()) ^ TotalInstructionCount.GetHashCode()) ^ LdsSize.GetHashCode()) ^ SaluInstructionCount.GetHashCode()) ^ VgprCount.GetHashCode()) ^ SgprCount.GetHashCode()) ^ Occupancy.GetHashCode();
+            return FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (FNV1Hash.Prime * (unchecked(FNV1Hash.Prime * FNV1Hash.Init) ^ ValuInstructionCount.GetHashCode()) ^ BinarySize.GetHashCode()) ^ TotalInstructionCount.GetHashCode()) ^ LdsSize.GetHashCode()) ^ SaluInstructionCount.GetHashCode()) ^ VgprCount.GetHashCode()) ^ SgprCount.GetHashCode()) ^ Occupancy.GetHashCode();
         }
     }
 
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
         {
             // Two-step fold: the asset guid is mixed in before the owner guid, so swapping the two
             // values gives a different hash even though each guid appears once.
-            return 16777619 * (unchecked(16777619 * (int)2166136261) ^ ShaderStateAssetGuid.GetHashCode()) ^ OwnerGuid.GetHashCode();
+            return FNV1Hash.Prime * (unchecked(FNV1Hash.Prime * FNV1Hash.Init) ^ ShaderStateAssetGuid.GetHashCode()) ^ OwnerGuid.GetHashCode();
         }
     }
 

@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Members are mixed in declaration order, and the result depends on that order.
 			// Swapping two lines changes every stored hash even though Equals still agrees.
-			return ((((unchecked(-2128831035 * 16777619) ^ Direction.GetHashCode())
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Direction.GetHashCode())
 					* 16777619 ^ ShadowMask.GetHashCode())
 					* 16777619 ^ Contribution.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsKeyLight.GetHashCode();
 		}
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
 			// Same mixing scheme as in ShadowOnlyLightDynamicState. With two members the result is
 			// ((seed ^ h(ObjectLayers)) * 16777619) ^ h(FieldFlagChanged0), where seed is the
 			// offset basis times the prime.
-			return (unchecked(-2128831035 * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 
@@ -784,44 +784,44 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Mixes the same 37 members in the same order as Equals. Keep the two lists identical
 			// whenever a member is added or removed.
-			return (((((((((((((((((((((((((((((((((((((unchecked(-2128831035 * 16777619)
-				^ SunShadowmapCascadeSplitDistance3.GetHashCode()) * 16777619
-				^ SunShadowmapCascadeSplitDistance1.GetHashCode()) * 16777619
-				^ SunShadowmapViewDistance.GetHashCode()) * 16777619
-				^ SunShadowmapSliceCount.GetHashCode()) * 16777619
-				^ SunShadowmapBackgroundDistance.GetHashCode()) * 16777619
-				^ SunShadowmapCascadeSplitDistance2.GetHashCode()) * 16777619
-				^ FieldFlagOverride0.GetHashCode()) * 16777619
-				^ ProbeShadowsVisibility.GetHashCode()) * 16777619
-				^ SunShadowmapFirstSliceExtrusionLength.GetHashCode()) * 16777619
-				^ ShadowSunRotationY.GetHashCode()) * 16777619
-				^ ProbeIndirectDiffuseScale.GetHashCode()) * 16777619
-				^ ShadowCascadeSplitDistance4.GetHashCode()) * 16777619
-				^ ShadowSunRotationX.GetHashCode()) * 16777619
-				^ SunShadowmapSliceSchemeWeight.GetHashCode()) * 16777619
-				^ ShadowCascadeSplitDistance3.GetHashCode()) * 16777619
-				^ ShadowCascadeSplitDistance1.GetHashCode()) * 16777619
-				^ SunShadowmapFirstSliceScale.GetHashCode()) * 16777619
-				^ ProbeShadowsNdotLWrapValue.GetHashCode()) * 16777619
-				^ SunShadowmapExtrusionLength.GetHashCode()) * 16777619
-				^ ShadowmapAutoExtrusionHeight.GetHashCode()) * 16777619
-				^ CenterCascadesUniformWeightBlendDistance.GetHashCode()) * 16777619
-				^ ShadowCascadeSplitDistance2.GetHashCode()) * 16777619
-				^ ProbeSpecularScale.GetHashCode()) * 16777619
-				^ FieldFlagChanged0.GetHashCode()) * 16777619
-				^ CrowdShadowsEnabledOverride.GetHashCode()) * 16777619
-				^ ProbeDirectDiffuseScale.GetHashCode()) * 16777619
-				^ SunShadowmapCascadeSplitDistanceEnable.GetHashCode()) * 16777619
-				^ ShadowmapAutoExtrusion.GetHashCode()) * 16777619
-				^ Enable.GetHashCode()) * 16777619
-				^ UseShortSlopeBias.GetHashCode()) * 16777619
-				^ AtlasShadowmapsEnable.GetHashCode()) * 16777619
-				^ RectilinearWarpEnable.GetHashCode()) * 16777619
-				^ FieldFlagChanged1.GetHashCode()) * 16777619
-				^ ShadowSunRotationEnable.GetHashCode()) * 16777619
-				^ UseSunForFirstShadowLight.GetHashCode()) * 16777619
-				^ FieldFlagOverride1.GetHashCode()) * 16777619
-				^ CustomShadowSplitDistanceEnable.GetHashCode()) * 16777619
+			return (((((((((((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+				^ SunShadowmapCascadeSplitDistance3.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapCascadeSplitDistance1.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapViewDistance.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapSliceCount.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapBackgroundDistance.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapCascadeSplitDistance2.GetHashCode()) * FNV1Hash.Prime
+				^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime
+				^ ProbeShadowsVisibility.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapFirstSliceExtrusionLength.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowSunRotationY.GetHashCode()) * FNV1Hash.Prime
+				^ ProbeIndirectDiffuseScale.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowCascadeSplitDistance4.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowSunRotationX.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapSliceSchemeWeight.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowCascadeSplitDistance3.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowCascadeSplitDistance1.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapFirstSliceScale.GetHashCode()) * FNV1Hash.Prime
+				^ ProbeShadowsNdotLWrapValue.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapExtrusionLength.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowmapAutoExtrusionHeight.GetHashCode()) * FNV1Hash.Prime
+				^ CenterCascadesUniformWeightBlendDistance.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowCascadeSplitDistance2.GetHashCode()) * FNV1Hash.Prime
+				^ ProbeSpecularScale.GetHashCode()) * FNV1Hash.Prime
+				^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime
+				^ CrowdShadowsEnabledOverride.GetHashCode()) * FNV1Hash.Prime
+				^ ProbeDirectDiffuseScale.GetHashCode()) * FNV1Hash.Prime
+				^ SunShadowmapCascadeSplitDistanceEnable.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowmapAutoExtrusion.GetHashCode()) * FNV1Hash.Prime
+				^ Enable.GetHashCode()) * FNV1Hash.Prime
+				^ UseShortSlopeBias.GetHashCode()) * FNV1Hash.Prime
+				^ AtlasShadowmapsEnable.GetHashCode()) * FNV1Hash.Prime
+				^ RectilinearWarpEnable.GetHashCode()) * FNV1Hash.Prime
+				^ FieldFlagChanged1.GetHashCode()) * FNV1Hash.Prime
+				^ ShadowSunRotationEnable.GetHashCode()) * FNV1Hash.Prime
+				^ UseSunForFirstShadowLight.GetHashCode()) * FNV1Hash.Prime
+				^ FieldFlagOverride1.GetHashCode()) * FNV1Hash.Prime
+				^ CustomShadowSplitDistanceEnable.GetHashCode()) * FNV1Hash.Prime
 				^ CenterCascadesAroundPhysicalCameraTarget.GetHashCode();
 		}
 	}

@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
             // field.GetHashCode(), taken in declaration order. unchecked lets the multiply wrap
             // instead of throwing in a checked build. Reordering the terms changes the result, and
             // each bool adds 1 or 0.
-            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(-2128831035 * 16777619) ^ PitchSizes.GetHashCode()) * 16777619 ^ JuegoName.GetHashCode()) * 16777619 ^ NetSizes.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ GameIndex.GetHashCode()) * 16777619 ^ GameType.GetHashCode()) * 16777619 ^ IsSmallSided.GetHashCode()) * 16777619 ^ AllowWalls.GetHashCode());
+            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PitchSizes.GetHashCode()) * FNV1Hash.Prime ^ JuegoName.GetHashCode()) * FNV1Hash.Prime ^ NetSizes.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ GameIndex.GetHashCode()) * FNV1Hash.Prime ^ GameType.GetHashCode()) * FNV1Hash.Prime ^ IsSmallSided.GetHashCode()) * FNV1Hash.Prime ^ AllowWalls.GetHashCode());
         }
         
         /// <summary>
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
             // Worked example: with p = 16777619, the handle's hash H, Id = 5 and RoundTrips = 2,
             // the result is (((seed * p) ^ H) * p ^ 5) * p ^ 2. All of it is wrapping 32-bit
             // arithmetic, and int.GetHashCode returns the value itself.
-            return unchecked(unchecked(unchecked(unchecked(-2128831035 * 16777619) ^ TargetForCompleteEvent.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ RoundTrips.GetHashCode());
+            return unchecked(unchecked(unchecked(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TargetForCompleteEvent.GetHashCode()) * FNV1Hash.Prime ^ Id.GetHashCode()) * FNV1Hash.Prime ^ RoundTrips.GetHashCode());
         }
         
         public StartRoundTrip() {
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Same FNV-style fold as StartGameProperties, with nine terms in declaration order.
             // Each uint hashes to its own bit pattern read as an int.
-            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(-2128831035 * 16777619) ^ WeightOffsets.GetHashCode()) * 16777619 ^ Verts.GetHashCode()) * 16777619 ^ VertexConstraintIndex.GetHashCode()) * 16777619 ^ PSDScale.GetHashCode()) * 16777619 ^ VertOffsetMask.GetHashCode()) * 16777619 ^ RigamateExpressionId.GetHashCode()) * 16777619 ^ NumWeights.GetHashCode()) * 16777619 ^ PSDAssetIndex.GetHashCode()) * 16777619 ^ PSDHandleIndex.GetHashCode());
+            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ WeightOffsets.GetHashCode()) * FNV1Hash.Prime ^ Verts.GetHashCode()) * FNV1Hash.Prime ^ VertexConstraintIndex.GetHashCode()) * FNV1Hash.Prime ^ PSDScale.GetHashCode()) * FNV1Hash.Prime ^ VertOffsetMask.GetHashCode()) * FNV1Hash.Prime ^ RigamateExpressionId.GetHashCode()) * FNV1Hash.Prime ^ NumWeights.GetHashCode()) * FNV1Hash.Prime ^ PSDAssetIndex.GetHashCode()) * FNV1Hash.Prime ^ PSDHandleIndex.GetHashCode());
         }
         
         public StateStreamPSDVertexConstraintCache() {

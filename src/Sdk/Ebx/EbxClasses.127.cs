@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: the offset basis 2166136261 is multiplied by the prime 16777619
             // first, then each field hash is XORed in and multiplied again, wrapping silently in
             // the unchecked context.
-            return (unchecked((int)2166136261U * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Parameter.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Parameter.GetHashCode();
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         {
             // Asset has no initializer, so this throws when Asset is still null; Asset,
             // TargetTextures and FieldFlagChanged0 are mixed in that order.
-            return (((unchecked((int)2166136261U * 16777619) ^ Asset.GetHashCode()) * 16777619) ^ TargetTextures.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Asset.GetHashCode()) * FNV1Hash.Prime) ^ TargetTextures.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
 
         protected PointerRef _Asset;
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
         {
             // RuntimeFormat is mixed in before NameHash; both are value types, so equal
             // definitions hash alike.
-            return (unchecked((int)2166136261U * 16777619) ^ RuntimeFormat.GetHashCode()) * 16777619 ^ NameHash.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RuntimeFormat.GetHashCode()) * FNV1Hash.Prime ^ NameHash.GetHashCode();
         }
 
         protected RenderFormat _RuntimeFormat;
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
         {
             // Throws when ParameterName is still null, since it has no initializer; the string
             // comparison in Equals accepts two null names.
-            return (unchecked((int)2166136261U * 16777619) ^ ParameterName.GetHashCode()) * 16777619 ^ Value.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode();
         }
 
         protected CString _ParameterName;
@@ -799,7 +799,7 @@ namespace Sdk.Ebx
         {
             // Dds contributes a reference hash of the list, not of its bytes, so equal byte
             // contents from different lists hash differently.
-            return ((unchecked((int)2166136261U * 16777619) ^ Dds.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Texture.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Dds.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Texture.GetHashCode();
         }
 
         /// <summary>

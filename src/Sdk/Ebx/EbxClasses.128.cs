@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// This uses the same FNV-style mix and field order as Equals.
-			return (((unchecked((int)2166136261U * 16777619) ^ this.EntityHandle.GetHashCode()) * 16777619 ^ this.Bookmarklabel.GetHashCode()) * 16777619 ^ this.BookmarkType.GetHashCode()) * 16777619 ^ this.Time.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ this.Bookmarklabel.GetHashCode()) * FNV1Hash.Prime ^ this.BookmarkType.GetHashCode()) * FNV1Hash.Prime ^ this.Time.GetHashCode();
 		}
 
 		protected CString _Bookmarklabel;
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 		{
 			// List.GetHashCode is per instance as well, which keeps the hash consistent with
 			// Equals. It throws if SegmentList has been set to null.
-			return (((((unchecked((int)2166136261U * 16777619) ^ this.SegmentList.GetHashCode()) * 16777619 ^ this.CurrentMode.GetHashCode()) * 16777619 ^ this.CurrentReplayTime.GetHashCode()) * 16777619 ^ this.Duration.GetHashCode()) * 16777619 ^ this.CurrentTime.GetHashCode()) * 16777619 ^ this.CurrentSegmentIndex.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SegmentList.GetHashCode()) * FNV1Hash.Prime ^ this.CurrentMode.GetHashCode()) * FNV1Hash.Prime ^ this.CurrentReplayTime.GetHashCode()) * FNV1Hash.Prime ^ this.Duration.GetHashCode()) * FNV1Hash.Prime ^ this.CurrentTime.GetHashCode()) * FNV1Hash.Prime ^ this.CurrentSegmentIndex.GetHashCode();
 		}
 
 		protected OpticksTimelineMode _CurrentMode;

@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             return
-            (((((((unchecked((int)0x811C9DC5 * 16777619) ^ SecondaryConditions.GetHashCode()) * 16777619 ^ IndicatorPostfix.GetHashCode()) * 16777619 ^ IndicatorTitle.GetHashCode()) * 16777619 ^ SecondaryReplayEventType.GetHashCode()) * 16777619 ^ IndicatorType.GetHashCode()) * 16777619 ^ TriggerMessage.GetHashCode()) * 16777619 ^ IndicatorMaxValue.GetHashCode()) * 16777619 ^ IsBallIndicator.GetHashCode();
+            (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SecondaryConditions.GetHashCode()) * FNV1Hash.Prime ^ IndicatorPostfix.GetHashCode()) * FNV1Hash.Prime ^ IndicatorTitle.GetHashCode()) * FNV1Hash.Prime ^ SecondaryReplayEventType.GetHashCode()) * FNV1Hash.Prime ^ IndicatorType.GetHashCode()) * FNV1Hash.Prime ^ TriggerMessage.GetHashCode()) * FNV1Hash.Prime ^ IndicatorMaxValue.GetHashCode()) * FNV1Hash.Prime ^ IsBallIndicator.GetHashCode();
         }
     }
 

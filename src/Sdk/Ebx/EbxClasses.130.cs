@@ -850,12 +850,12 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The offset basis 2166136261 is above int.MaxValue, so it needs an unchecked cast. It
             // becomes the negative int -2128831035.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // The multiply may overflow and wrap, which the hash relies on. Field order changes
             // the result, so keep it in step with Equals if fields are added.
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ Enabled.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
             return hash;
         }
     }

@@ -240,16 +240,16 @@ namespace Sdk.Ebx {
             // Only the first multiplication is inside unchecked(...). The later ones overflow
             // routinely and wrap only because C# arithmetic is unchecked by default. With overflow
             // checking turned on for the project, this would throw OverflowException.
-            return (((((((((((((((((((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.Variation.GetHashCode()) * 16777619) 
-                        ^ this.YAxisDirection.GetHashCode()) * 16777619) 
-                        ^ this.XAxisDirection.GetHashCode()) * 16777619) 
-                        ^ this.RadialAttenuation.GetHashCode()) * 16777619) 
-                        ^ this.ZAxisDirection.GetHashCode()) * 16777619) 
-                        ^ this.HeightAttenuation.GetHashCode()) * 16777619) 
-                        ^ this.OriginDirection.GetHashCode()) * 16777619) 
-                        ^ this.BottomRadiusPercentage.GetHashCode()) * 16777619) 
-                        ^ this.Tags.GetHashCode()) * 16777619) 
+            return (((((((((((((((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.Variation.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.YAxisDirection.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.XAxisDirection.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.RadialAttenuation.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.ZAxisDirection.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.HeightAttenuation.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.OriginDirection.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.BottomRadiusPercentage.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.Tags.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.Magnitude.GetHashCode());
         }
     }
@@ -448,9 +448,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.Transform.GetHashCode()) * 16777619) 
-                        ^ this.MagnitudeScale.GetHashCode()) * 16777619) 
+            return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.Transform.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.MagnitudeScale.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
@@ -524,8 +524,8 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return (((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.Transform.GetHashCode()) * 16777619) 
+            return (((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.Transform.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
@@ -645,8 +645,8 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return (((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.TagMask.GetHashCode()) * 16777619) 
+            return (((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.TagMask.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
@@ -709,8 +709,8 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return (((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.Time.GetHashCode()) * 16777619) 
+            return (((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.Time.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
@@ -805,9 +805,9 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return (((((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.CellGridSize.GetHashCode()) * 16777619) 
-                        ^ this.CellGridResolution.GetHashCode()) * 16777619) 
+            return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.CellGridSize.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.CellGridResolution.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
@@ -1124,9 +1124,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.Data.GetHashCode()) * 16777619) 
-                        ^ this.Shape.GetHashCode()) * 16777619) 
+            return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.Data.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.Shape.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
@@ -1210,9 +1210,9 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return (((((unchecked(((int)(2166136261)) * 16777619) 
-                        ^ this.Scale.GetHashCode()) * 16777619) 
-                        ^ this.Shape.GetHashCode()) * 16777619) 
+            return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) 
+                        ^ this.Scale.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.Shape.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.Direction.GetHashCode());
         }
     }

@@ -201,9 +201,9 @@ namespace Sdk.Ebx
 			// The seed is the 32-bit FNV offset basis already multiplied once by the FNV prime, so
 			// unchecked wraparound is expected. Keep the seed identical across classes so hashes
 			// are built the same way.
-			int outHash = unchecked(-2128831035 * 16777619);
-			outHash = (outHash ^ DebugName.GetHashCode()) * 16777619;
-			outHash = (outHash ^ FieldFlagChanged0.GetHashCode()) * 16777619;
+			int outHash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+			outHash = (outHash ^ DebugName.GetHashCode()) * FNV1Hash.Prime;
+			outHash = (outHash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
 			// The last field is XORed in without a final multiply. Fields must be mixed in the
 			// same order that Equals compares them, and any field added to Equals must also be
 			// added here.
@@ -337,11 +337,11 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int outHash = unchecked(-2128831035 * 16777619);
-			outHash = (outHash ^ FieldFlagChanged0.GetHashCode()) * 16777619;
-			outHash = (outHash ^ FieldFlagOverride0.GetHashCode()) * 16777619;
-			outHash = (outHash ^ Visible.GetHashCode()) * 16777619;
-			outHash = (outHash ^ DrawEnable.GetHashCode()) * 16777619;
+			int outHash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+			outHash = (outHash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
+			outHash = (outHash ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime;
+			outHash = (outHash ^ Visible.GetHashCode()) * FNV1Hash.Prime;
+			outHash = (outHash ^ DrawEnable.GetHashCode()) * FNV1Hash.Prime;
 			// This is the same FNV-style fold as the static state, with no multiply after the
 			// final field.
 			outHash = outHash ^ OverrideDrawEnable.GetHashCode();

@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 			// FNV-style mixing: start from the offset basis times the prime, then for each field
 			// XOR its hash and multiply by 16777619, in the order Asset, ParameterName, Key.
 			// Reordering the terms changes every hash value.
-			return ((unchecked(-2128831035 * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ Key.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Asset.GetHashCode()) * FNV1Hash.Prime ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ Key.GetHashCode();
 		}
 
 		/// <summary>
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
 			// Mixes Data, CurrentTime, FieldFlagChanged0 and Active in that order with the same
 			// 16777619 multiply-and-XOR step. Data's own GetHashCode decides whether equal Vec
 			// contents hash alike.
-			return (((unchecked(-2128831035 * 16777619) ^ Data.GetHashCode()) * 16777619 ^ CurrentTime.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Active.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ CurrentTime.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Active.GetHashCode();
 		}
 
 		/// <summary>
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
 		{
 			// Two-step fold over Angle then Weight. Equal floats give equal hashes, except that
 			// 0.0 and -0.0 are equal under == but may hash differently.
-			return (unchecked(-2128831035 * 16777619) ^ Angle.GetHashCode()) * 16777619 ^ Weight.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Angle.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode();
 		}
 
 		protected float _Angle;
@@ -663,7 +663,7 @@ namespace Sdk.Ebx
 		{
 			// Five fields are folded in declaration order; each step is (h ^ fieldHash) *
 			// 16777619, wrapping in int.
-			return ((((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ InTangent.GetHashCode()) * 16777619 ^ OutTangent.GetHashCode()) * 16777619 ^ InterpolationType.GetHashCode()) * 16777619 ^ IsAutoWeighted.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ InTangent.GetHashCode()) * FNV1Hash.Prime ^ OutTangent.GetHashCode()) * FNV1Hash.Prime ^ InterpolationType.GetHashCode()) * FNV1Hash.Prime ^ IsAutoWeighted.GetHashCode();
 		}
 
 		/// <summary>

@@ -149,14 +149,14 @@ public class WindowedBandPassFilterNodeState
 			// FNV-1a offset basis, cast unchecked to int so the constant fits; every field folds
 			// in by multiplying with the FNV prime 16777619 then XOR. Keep the field list here the
 			// same as in Equals, or equal objects could hash differently.
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ WindowedKernel.GetHashCode();
-			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOrder.GetHashCode();
-			hash = (hash * 16777619) ^ NormalizedBandwidth.GetHashCode();
-			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-			hash = (hash * 16777619) ^ NormalizedCenterFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ WindowType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ WindowedKernel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOrder.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NormalizedBandwidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NormalizedCenterFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindowType.GetHashCode();
 			return hash;
 		}
 	}
@@ -277,13 +277,13 @@ public class WindowedHighPassFilterNodeState
 		unchecked {
 			// Same FNV-style mixing as the band-pass state; field order matters for the result, so
 			// reordering these lines changes every stored hash.
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ WindowedKernel.GetHashCode();
-			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOrder.GetHashCode();
-			hash = (hash * 16777619) ^ NormalizedCutoffFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-			hash = (hash * 16777619) ^ WindowType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ WindowedKernel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOrder.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NormalizedCutoffFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindowType.GetHashCode();
 			return hash;
 		}
 	}
@@ -399,13 +399,13 @@ public class WindowedLowPassFilterNodeState
 	public override int GetHashCode () {
 		unchecked {
 			// Keep in step with Equals: each field compared there is mixed in here.
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ WindowedKernel.GetHashCode();
-			hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-			hash = (hash * 16777619) ^ FilterOrder.GetHashCode();
-			hash = (hash * 16777619) ^ NormalizedCutoffFrequency.GetHashCode();
-			hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-			hash = (hash * 16777619) ^ WindowType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ WindowedKernel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FilterOrder.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NormalizedCutoffFrequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindowType.GetHashCode();
 			return hash;
 		}
 	}

@@ -689,10 +689,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked(-2128831035 * 16777619) ^
-                SideActivityDataValue.GetHashCode()) * 16777619 ^
-                SideActivityType.GetHashCode()) * 16777619 ^
-                SideActivityOptionId.GetHashCode()) * 16777619 ^
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                SideActivityDataValue.GetHashCode()) * FNV1Hash.Prime ^
+                SideActivityType.GetHashCode()) * FNV1Hash.Prime ^
+                SideActivityOptionId.GetHashCode()) * FNV1Hash.Prime ^
                 SideActivityDataType.GetHashCode();
         }
     }

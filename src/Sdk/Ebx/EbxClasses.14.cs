@@ -372,16 +372,16 @@ namespace Sdk.Ebx {
             unchecked {
                 // Starting value 2166136261 does not fit in int, so it is reinterpreted as
                 // -2128831035.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies by 16777619 and then xors in the next field's hash, so
                 // field order affects the result. If VariableName is null this call throws.
-                hash = (hash * 16777619) ^ VariableName.GetHashCode();
-                hash = (hash * 16777619) ^ BlendThresholdToFalse.GetHashCode();
-                hash = (hash * 16777619) ^ BlendThresholdToTrue.GetHashCode();
-                hash = (hash * 16777619) ^ VariableId.GetHashCode();
-                hash = (hash * 16777619) ^ VariableType.GetHashCode();
-                hash = (hash * 16777619) ^ IsAngular.GetHashCode();
-                hash = (hash * 16777619) ^ IsLocal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlendThresholdToFalse.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlendThresholdToTrue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VariableType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsAngular.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsLocal.GetHashCode();
                 return hash;
         	}
 

@@ -200,7 +200,7 @@ namespace Sdk.Ebx
 			// The FNV-style seed is multiplied once inside unchecked so the overflow wraps instead
 			// of throwing, then XORed with the single field's hash, so two instances that compare
 			// equal in Equals also hash alike.
-			return unchecked((int)2166136261 * 16777619) ^ VisualEnvironment.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VisualEnvironment.GetHashCode();
 		}
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
 		{
 			// Same seed and mixing as Apa, so Apa and Apa2 values holding equal-hashing references
 			// produce equal hash codes; only Equals tells the types apart.
-			return unchecked((int)2166136261 * 16777619) ^ VisualEnvironment.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VisualEnvironment.GetHashCode();
 		}
 
 		protected PointerRef _VisualEnvironment;

@@ -211,23 +211,23 @@ namespace Sdk.Ebx {
       // FNV-style combine: the offset basis -2128831035 is multiplied by the prime 16777619, then
       // each field hash is XORed in and the running value multiplied by the prime again; the field
       // order here must stay fixed or hashes change.
-      int hash = (unchecked(-2128831035 * 16777619) ^ this.InitialTemperatureField.GetHashCode());
+      int hash = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.InitialTemperatureField.GetHashCode());
       // Later multiplications are not wrapped in unchecked, so they rely on the project compiling
       // without overflow checking; under a checked build these lines throw OverflowException.
-      hash = ((hash * 16777619) ^ this.IntialDensityField.GetHashCode());
-      hash = ((hash * 16777619) ^ this.WindVectorFieldMask.GetHashCode());
-      hash = ((hash * 16777619) ^ this.SimulationTextureResolutionY.GetHashCode());
-      hash = ((hash * 16777619) ^ this.SimulationTextureResolutionX.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.IntialDensityField.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.WindVectorFieldMask.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.SimulationTextureResolutionY.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.SimulationTextureResolutionX.GetHashCode());
       // float.GetHashCode hashes the bit pattern, while == treats 0.0 and -0.0 as equal, so those
       // two values compare equal yet may hash differently; NaN never equals itself, so a state
       // holding NaN is never equal to any other.
-      hash = ((hash * 16777619) ^ this.SimulationGridCellSize.GetHashCode());
-      hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-      hash = ((hash * 16777619) ^ this.DensityTextureHandle.GetHashCode());
-      hash = ((hash * 16777619) ^ this.ColorTextureHandle.GetHashCode());
-      hash = ((hash * 16777619) ^ this.TemperatureTextureHandle.GetHashCode());
-      hash = ((hash * 16777619) ^ this.VelocityTextureHandle.GetHashCode());
-      hash = ((hash * 16777619) ^ this.CollisionTextureHandle.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.SimulationGridCellSize.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.DensityTextureHandle.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.ColorTextureHandle.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.TemperatureTextureHandle.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.VelocityTextureHandle.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.CollisionTextureHandle.GetHashCode());
       return hash;
     }
   }
@@ -383,15 +383,15 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      int hash = (unchecked(-2128831035 * 16777619) ^ this.Color.GetHashCode());
-      hash = ((hash * 16777619) ^ this.ScatteringPhase.GetHashCode());
-      hash = ((hash * 16777619) ^ this.RayLength.GetHashCode());
-      hash = ((hash * 16777619) ^ this.AmbientLightScaling.GetHashCode());
-      hash = ((hash * 16777619) ^ this.AbsorptionCoefficient.GetHashCode());
-      hash = ((hash * 16777619) ^ this.NumRaySamples.GetHashCode());
-      hash = ((hash * 16777619) ^ this.NumSunRaySamples.GetHashCode());
-      hash = ((hash * 16777619) ^ this.ScatteringCoefficient.GetHashCode());
-      hash = ((hash * 16777619) ^ this.UseBuiltInRenderer.GetHashCode());
+      int hash = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Color.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.ScatteringPhase.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.RayLength.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.AmbientLightScaling.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.AbsorptionCoefficient.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.NumRaySamples.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.NumSunRaySamples.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.ScatteringCoefficient.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.UseBuiltInRenderer.GetHashCode());
       return hash;
     }
   }
@@ -488,11 +488,11 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      int hash = (unchecked(-2128831035 * 16777619) ^ this.MaxHaloBlendWidth.GetHashCode());
-      hash = ((hash * 16777619) ^ this.RefinementDetailsControl.GetHashCode());
-      hash = ((hash * 16777619) ^ this.TurbulentVelocityAmount.GetHashCode());
-      hash = ((hash * 16777619) ^ this.TurbulentVelocityCutoff.GetHashCode());
-      hash = ((hash * 16777619) ^ this.EnabledDepthBufferCollision.GetHashCode());
+      int hash = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.MaxHaloBlendWidth.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.RefinementDetailsControl.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.TurbulentVelocityAmount.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.TurbulentVelocityCutoff.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.EnabledDepthBufferCollision.GetHashCode());
       return hash;
     }
   }
@@ -692,20 +692,20 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      int hash = (unchecked(-2128831035 * 16777619) ^ this.SolveParams.GetHashCode());
-      hash = ((hash * 16777619) ^ this.Transform.GetHashCode());
-      hash = ((hash * 16777619) ^ this.RenderingParams.GetHashCode());
-      hash = ((hash * 16777619) ^ this.FluidEntityVelocity.GetHashCode());
+      int hash = (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SolveParams.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.Transform.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.RenderingParams.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.FluidEntityVelocity.GetHashCode());
       // List<T>.GetHashCode is the default object hash, so this term depends on which list
       // instance is held, not on its entries; it stays consistent with the reference comparison in
       // Equals.
-      hash = ((hash * 16777619) ^ this.FluidInitializers.GetHashCode());
-      hash = ((hash * 16777619) ^ this.FluidSources.GetHashCode());
-      hash = ((hash * 16777619) ^ this.LocalRefinementParams.GetHashCode());
-      hash = ((hash * 16777619) ^ this.FluidColliders.GetHashCode());
-      hash = ((hash * 16777619) ^ this.SolveParams3D.GetHashCode());
-      hash = ((hash * 16777619) ^ this.ReinitializeEventCounter.GetHashCode());
-      hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.FluidInitializers.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.FluidSources.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.LocalRefinementParams.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.FluidColliders.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.SolveParams3D.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.ReinitializeEventCounter.GetHashCode());
+      hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
       return hash;
     }
   }

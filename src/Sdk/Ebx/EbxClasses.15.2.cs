@@ -163,8 +163,8 @@ namespace Sdk.Ebx
                 // FNV-1a offset basis and prime, applied multiply-then-xor over each field in
                 // turn. The list's hash is its reference hash, so two lists with the same elements
                 // usually hash differently, matching Equals, which also compares references.
-                int result = (int)2166136261;
-                result = result*16777619 ^ this.ballSpotData.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = result*FNV1Hash.Prime ^ this.ballSpotData.GetHashCode();
                 return result;
             }
         }
@@ -364,11 +364,11 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Throws when ActorName is null, because the field has no initializer; Equals
                 // tolerates a null name through the string cast.
-                result = result*16777619 ^ this.ActorName.GetHashCode();
-                result = result*16777619 ^ this.StadiumCanRainValue.GetHashCode();
+                result = result*FNV1Hash.Prime ^ this.ActorName.GetHashCode();
+                result = result*FNV1Hash.Prime ^ this.StadiumCanRainValue.GetHashCode();
                 return result;
             }
         }
@@ -404,11 +404,11 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Throws when ActorName is null, because the field has no initializer; Equals
                 // tolerates a null name through the string cast.
-                result = result*16777619 ^ this.ActorName.GetHashCode();
-                result = result*16777619 ^ this.StadiumCanSnowValue.GetHashCode();
+                result = result*FNV1Hash.Prime ^ this.ActorName.GetHashCode();
+                result = result*FNV1Hash.Prime ^ this.StadiumCanSnowValue.GetHashCode();
                 return result;
             }
         }
@@ -443,11 +443,11 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Throws when ActorName is null, because the field has no initializer; Equals
                 // tolerates a null name through the string cast.
-                result = result*16777619 ^ this.ActorName.GetHashCode();
-                result = result*16777619 ^ this.StadiumFieldType.GetHashCode();
+                result = result*FNV1Hash.Prime ^ this.ActorName.GetHashCode();
+                result = result*FNV1Hash.Prime ^ this.StadiumFieldType.GetHashCode();
                 return result;
             }
         }

@@ -96,7 +96,7 @@ namespace Sdk.Ebx
             // FNV-1a style fold: start from the offset basis, then for each field multiply by the
             // prime and XOR the field's hash; unchecked lets the products wrap instead of throwing
             // on overflow.
-            return unchecked((((((int)2166136261) * 16777619) ^ _Mixer.GetHashCode()) * 16777619) ^ _MixerInstance.GetHashCode());
+            return unchecked(((((FNV1Hash.Init) * FNV1Hash.Prime) ^ _Mixer.GetHashCode()) * FNV1Hash.Prime) ^ _MixerInstance.GetHashCode());
         }
     }
 
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         {
             // With one field the fold is a single step: basis times prime, XORed with the bool's
             // hash.
-            return unchecked(((((int)2166136261) * 16777619) ^ _DestroyRequested.GetHashCode()));
+            return unchecked((((FNV1Hash.Init) * FNV1Hash.Prime) ^ _DestroyRequested.GetHashCode()));
         }
     }
 
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         {
             // Fields are folded in declaration order, not FieldIndex order; reordering the terms
             // changes every hash value, though equality is unaffected.
-            return unchecked((((((((int)2166136261) * 16777619) ^ _ObstructionObject.GetHashCode()) * 16777619) ^ _OcclusionFactor.GetHashCode()) * 16777619) ^ _ObstructionValue.GetHashCode());
+            return unchecked(((((((FNV1Hash.Init) * FNV1Hash.Prime) ^ _ObstructionObject.GetHashCode()) * FNV1Hash.Prime) ^ _OcclusionFactor.GetHashCode()) * FNV1Hash.Prime) ^ _ObstructionValue.GetHashCode());
         }
     }
 

@@ -61,14 +61,14 @@ public partial class IKCageDimensions
     {
         // The unchecked cast turns the unsigned basis 2166136261 into the int -2128831035 without
         // throwing.
-        int c = unchecked((int)2166136261);
+        int c = FNV1Hash.Init;
         // This is FNV-1a style mixing: start from the offset basis 2166136261, then for each field
         // multiply by the prime 16777619 and XOR in its hash. The multiply wraps on overflow
         // because the project does not use checked arithmetic here.
-        c = (c * 16777619) ^ TolPos.GetHashCode();
-        c = (c * 16777619) ^ TolNeg.GetHashCode();
-        c = (c * 16777619) ^ TolPosInv.GetHashCode();
-        c = (c * 16777619) ^ TolNegInv.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ TolPos.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ TolNeg.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ TolPosInv.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ TolNegInv.GetHashCode();
         return c;
     }
 }
@@ -98,10 +98,10 @@ public partial class ScaledPoint
 
     public override int GetHashCode()
     {
-        int c = unchecked((int)2166136261);
+        int c = FNV1Hash.Init;
         // The cast to object means the hash comes from the list reference, not from its elements,
         // which keeps it consistent with the reference-based Equals above.
-        c = (c * 16777619) ^ TransformChain.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ TransformChain.GetHashCode();
         return c;
     }
 }
@@ -136,12 +136,12 @@ public partial class IKCage
 
     public override int GetHashCode()
     {
-        int c = unchecked((int)2166136261);
+        int c = FNV1Hash.Init;
         // This calls IKCageDimensions.GetHashCode, so the hash depends on the four Vec3 hashes. If
         // Dimensions or Point is set to null, the hash throws even though Equals would still
         // return a result.
-        c = (c * 16777619) ^ Dimensions.GetHashCode();
-        c = (c * 16777619) ^ Point.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ Dimensions.GetHashCode();
+        c = (c * FNV1Hash.Prime) ^ Point.GetHashCode();
         return c;
     }
 }

@@ -659,13 +659,13 @@ namespace Sdk.Ebx
 			{
 				// Hashes Name and DataType, the same fields Equals compares, so equal entries get
 				// equal hash codes as dictionary and set keys require.
-				int result = -2128831035;
+				int result = FNV1Hash.Init;
 				// FNV-style mixing: start from the 32-bit offset basis, multiply by the FNV prime
 				// and XOR each field's hash; unchecked lets the multiply wrap instead of throwing
 				// on overflow. Field order matters, so swapping these two lines changes every
 				// hash.
-				result = result * 16777619 ^ Name.GetHashCode();
-				result = result * 16777619 ^ DataType.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Name.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DataType.GetHashCode();
 				return result;
 			}
 		}
@@ -983,11 +983,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int result = -2128831035;
+				int result = FNV1Hash.Init;
 				// Same FNV-style mix as the dictionary entry: manifest reference first, then file
 				// name, with unchecked wrap-around on overflow.
-				result = result * 16777619 ^ ManifestEntry.GetHashCode();
-				result = result * 16777619 ^ UIPreloadFile.GetHashCode();
+				result = result * FNV1Hash.Prime ^ ManifestEntry.GetHashCode();
+				result = result * FNV1Hash.Prime ^ UIPreloadFile.GetHashCode();
 				return result;
 			}
 		}

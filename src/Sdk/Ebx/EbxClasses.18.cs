@@ -953,8 +953,8 @@ namespace Sdk.Ebx
             // FNV-style mix: start from the offset basis, multiply by the FNV prime and xor each
             // field in declaration order, with unchecked so the int wraparound from the
             // multiplications never throws under checked builds.
-            return unchecked((-2128831035 * 16777619 ^
-                this.Platform.GetHashCode()) * 16777619 ^
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^
+                this.Platform.GetHashCode()) * FNV1Hash.Prime ^
                 this.RequestSkipPadButton.GetHashCode());
         }
     }
@@ -1004,7 +1004,7 @@ namespace Sdk.Ebx
             // The constant is folded at compile time, so the hash depends solely on Value's own
             // hash; it follows Value's GetHashCode, which keeps it consistent with the value
             // comparison in Equals.
-            return unchecked(-2128831035 * 16777619) ^
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
                 this.Value.GetHashCode();
         }
     }

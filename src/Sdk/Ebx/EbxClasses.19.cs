@@ -166,15 +166,15 @@ public override int GetHashCode() {
 	// XOR in that field's hash. Fields go in the same order Equals compares them, so two instances
 	// that Equals accepts always hash alike.
 	return unchecked(
-		((((((((((int)2166136261 * 16777619 ^
-		this.FieldType.GetHashCode()) * 16777619 ^
-		this.FieldId.GetHashCode()) * 16777619 ^
-		this.QueryIdx.GetHashCode()) * 16777619 ^
-		this.DatabaseIdx.GetHashCode()) * 16777619 ^
-		this.Int0.GetHashCode()) * 16777619 ^
-		this.Int1.GetHashCode()) * 16777619 ^
-		this.Int2.GetHashCode()) * 16777619 ^
-		this.Float0.GetHashCode()) * 16777619 ^
+		(((((((((FNV1Hash.Init * FNV1Hash.Prime ^
+		this.FieldType.GetHashCode()) * FNV1Hash.Prime ^
+		this.FieldId.GetHashCode()) * FNV1Hash.Prime ^
+		this.QueryIdx.GetHashCode()) * FNV1Hash.Prime ^
+		this.DatabaseIdx.GetHashCode()) * FNV1Hash.Prime ^
+		this.Int0.GetHashCode()) * FNV1Hash.Prime ^
+		this.Int1.GetHashCode()) * FNV1Hash.Prime ^
+		this.Int2.GetHashCode()) * FNV1Hash.Prime ^
+		this.Float0.GetHashCode()) * FNV1Hash.Prime ^
 		this.Float1.GetHashCode()));
 }
 
@@ -447,9 +447,9 @@ public class ContextQueryPassInfo
 /// </summary>
 public override int GetHashCode() {
 	return unchecked(
-		((((int)2166136261 * 16777619 ^
-		this.DbCompareIdxBase.GetHashCode()) * 16777619 ^
-		this.QryCompareIdxBase.GetHashCode()) * 16777619 ^
+		(((FNV1Hash.Init * FNV1Hash.Prime ^
+		this.DbCompareIdxBase.GetHashCode()) * FNV1Hash.Prime ^
+		this.QryCompareIdxBase.GetHashCode()) * FNV1Hash.Prime ^
 		this.QryCompareIdxEnd.GetHashCode()));
 }
 

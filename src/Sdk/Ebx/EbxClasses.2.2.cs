@@ -74,11 +74,11 @@ namespace Sdk.Ebx
             {
                 // 2166136261 does not fit in an int, so the cast keeps its bit pattern and starts
                 // the hash at -2128831035.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Wrap-around from the multiply is expected here; outside the unchecked block it
                 // could throw OverflowException under checked builds.
-                hash = (hash * 16777619) ^ Bounds.GetHashCode();
-                hash = (hash * 16777619) ^ Blob.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Bounds.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Blob.GetHashCode();
                 return hash;
             }
         }

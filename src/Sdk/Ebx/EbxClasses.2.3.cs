@@ -116,9 +116,9 @@ namespace Sdk.Ebx
             {
                 // The seed is kept at 2166136261 so that these hashes match the other trait-state
                 // types, which use the same seed and prime.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Mixer.GetHashCode();
-                hash = (hash * 16777619) ^ MixerInstance.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Mixer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MixerInstance.GetHashCode();
                 return hash;
             }
         }
@@ -338,8 +338,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ DestroyRequested.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ DestroyRequested.GetHashCode();
                 return hash;
             }
         }
@@ -751,8 +751,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ PatchBundleMetaDataHierarchyInfo.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ PatchBundleMetaDataHierarchyInfo.GetHashCode();
                 return hash;
             }
         }
@@ -799,8 +799,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Patch.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Patch.GetHashCode();
                 return hash;
             }
         }

@@ -58,7 +58,7 @@ namespace Sdk.Ebx
             // multiplications wrap instead of throwing. TableName is mixed in before TableAsset,
             // so reordering changes every hash. Keep this in step with Equals so that equal tables
             // always hash alike.
-            return (unchecked(-2128831035 * 16777619) ^ TableName.GetHashCode()) * 16777619 ^ TableAsset.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TableName.GetHashCode()) * FNV1Hash.Prime ^ TableAsset.GetHashCode();
         }
 
         protected CString _TableName;

@@ -246,16 +246,16 @@
 	{
 		// The list contributes its reference hash, not its contents, which agrees with Equals
 		// comparing JointFieldHashes by reference.
-		return (((((((((unchecked(-2128831035 * 16777619)
-		    ^ Animatable.GetHashCode()) * 16777619
-		    ^ ValronoBinding.GetHashCode()) * 16777619
-		    ^ JointFieldHashes.GetHashCode()) * 16777619
-		    ^ RootController.GetHashCode()) * 16777619
-		    ^ AnimationControlBinding.GetHashCode()) * 16777619
-		    ^ ValronoDistanceScale.GetHashCode()) * 16777619
-		    ^ IsProp.GetHashCode()) * 16777619
-		    ^ ForceClientAuthoritative.GetHashCode()) * 16777619
-		    ^ EnableCrossRealmCopy.GetHashCode()) * 16777619
+		return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+		    ^ Animatable.GetHashCode()) * FNV1Hash.Prime
+		    ^ ValronoBinding.GetHashCode()) * FNV1Hash.Prime
+		    ^ JointFieldHashes.GetHashCode()) * FNV1Hash.Prime
+		    ^ RootController.GetHashCode()) * FNV1Hash.Prime
+		    ^ AnimationControlBinding.GetHashCode()) * FNV1Hash.Prime
+		    ^ ValronoDistanceScale.GetHashCode()) * FNV1Hash.Prime
+		    ^ IsProp.GetHashCode()) * FNV1Hash.Prime
+		    ^ ForceClientAuthoritative.GetHashCode()) * FNV1Hash.Prime
+		    ^ EnableCrossRealmCopy.GetHashCode()) * FNV1Hash.Prime
 		    ^ ReportBackFromAnt.GetHashCode()
 		;
 	}
@@ -537,8 +537,8 @@
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (unchecked(-2128831035 * 16777619)
-		    ^ AgentClass.GetHashCode()) * 16777619
+		return (unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+		    ^ AgentClass.GetHashCode()) * FNV1Hash.Prime
 		    ^ WeightAg.GetHashCode()
 		;
 	}
@@ -1015,28 +1015,28 @@
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (((((((((((((((((((((unchecked(-2128831035 * 16777619)
-		    ^ HeightScale.GetHashCode()) * 16777619
-		    ^ HipWidthAdj.GetHashCode()) * 16777619
-		    ^ Spine2LengthAdj.GetHashCode()) * 16777619
-		    ^ Height.GetHashCode()) * 16777619
-		    ^ ToeLengthAdj.GetHashCode()) * 16777619
-		    ^ ForearmLengthAdj.GetHashCode()) * 16777619
-		    ^ Shoulder1WidthAdj.GetHashCode()) * 16777619
-		    ^ BodyType.GetHashCode()) * 16777619
-		    ^ Shoulder2WidthAdj.GetHashCode()) * 16777619
-		    ^ NeckLengthAdj.GetHashCode()) * 16777619
-		    ^ HeadScale.GetHashCode()) * 16777619
-		    ^ SpineLengthAdj.GetHashCode()) * 16777619
-		    ^ Shoulder1HeightAdj.GetHashCode()) * 16777619
-		    ^ Spine3LengthAdj.GetHashCode()) * 16777619
-		    ^ HandScale.GetHashCode()) * 16777619
-		    ^ FootScale.GetHashCode()) * 16777619
-		    ^ HeadLengthAdj.GetHashCode()) * 16777619
-		    ^ Neck1LengthAdj.GetHashCode()) * 16777619
-		    ^ LegLengthAdj.GetHashCode()) * 16777619
-		    ^ Spine1LengthAdj.GetHashCode()) * 16777619
-		    ^ ArmLengthAdj.GetHashCode()) * 16777619
+		return (((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+		    ^ HeightScale.GetHashCode()) * FNV1Hash.Prime
+		    ^ HipWidthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Spine2LengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Height.GetHashCode()) * FNV1Hash.Prime
+		    ^ ToeLengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ ForearmLengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Shoulder1WidthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ BodyType.GetHashCode()) * FNV1Hash.Prime
+		    ^ Shoulder2WidthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ NeckLengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ HeadScale.GetHashCode()) * FNV1Hash.Prime
+		    ^ SpineLengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Shoulder1HeightAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Spine3LengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ HandScale.GetHashCode()) * FNV1Hash.Prime
+		    ^ FootScale.GetHashCode()) * FNV1Hash.Prime
+		    ^ HeadLengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Neck1LengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ LegLengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ Spine1LengthAdj.GetHashCode()) * FNV1Hash.Prime
+		    ^ ArmLengthAdj.GetHashCode()) * FNV1Hash.Prime
 		    ^ IsFemale.GetHashCode()
 		;
 	}

@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		{
 			// This hash seeds with -2128831035 and multiplies by 16777619 for each member, XORing
 			// in each hash. The unchecked product wraps in 32 bits instead of throwing.
-			return (((unchecked(-2128831035 * 16777619) ^ PresetSlotName.GetHashCode()) * 16777619) ^ CategoryFilterMap.GetHashCode());
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PresetSlotName.GetHashCode()) * FNV1Hash.Prime) ^ CategoryFilterMap.GetHashCode());
 		}
 
 		protected CString _PresetSlotName;
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (((unchecked(-2128831035 * 16777619) ^ ID.GetHashCode()) * 16777619) ^ Value.GetHashCode());
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ID.GetHashCode()) * FNV1Hash.Prime) ^ Value.GetHashCode());
 		}
 
 		protected CString _ID;
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ Categories.GetHashCode());
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Categories.GetHashCode());
 		}
 
 		protected List<CraniumCategoryFilterConfig> _Categories = new List<CraniumCategoryFilterConfig>();
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 		{
 			// Members are mixed in offset order (tertiary, primary, secondary), which is the same
 			// order Equals compares them.
-			return ((((unchecked(-2128831035 * 16777619) ^ RecolorTertiary.GetHashCode()) * 16777619) ^ RecolorPrimary.GetHashCode()) * 16777619) ^ RecolorSecondary.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RecolorTertiary.GetHashCode()) * FNV1Hash.Prime) ^ RecolorPrimary.GetHashCode()) * FNV1Hash.Prime) ^ RecolorSecondary.GetHashCode();
 		}
 
 		protected Vec3 _RecolorTertiary = new Vec3();
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ Recolor.GetHashCode()) * 16777619 ^ HSL.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Recolor.GetHashCode()) * FNV1Hash.Prime ^ HSL.GetHashCode();
 		}
 
 		/// <summary>
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ PresetSlotName.GetHashCode()) * 16777619) ^ PresetId.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PresetSlotName.GetHashCode()) * FNV1Hash.Prime) ^ PresetId.GetHashCode();
 		}
 
 		protected CString _PresetSlotName;
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (((unchecked(-2128831035 * 16777619) ^ TypeName.GetHashCode()) * 16777619) ^ DisplayName.GetHashCode());
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TypeName.GetHashCode()) * FNV1Hash.Prime) ^ DisplayName.GetHashCode());
 		}
 
 		protected CString _TypeName;
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
 		{
 			// All five members go into the hash in the same order Equals compares them. The
 			// wrap-around multiply keeps it in 32 bits.
-			return (((((((unchecked(-2128831035 * 16777619) ^ SliderName.GetHashCode()) * 16777619) ^ LeftLabel.GetHashCode()) * 16777619) ^ RightLabel.GetHashCode()) * 16777619) ^ MaxRange.GetHashCode()) * 16777619 ^ MinRange.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SliderName.GetHashCode()) * FNV1Hash.Prime) ^ LeftLabel.GetHashCode()) * FNV1Hash.Prime) ^ RightLabel.GetHashCode()) * FNV1Hash.Prime) ^ MaxRange.GetHashCode()) * FNV1Hash.Prime ^ MinRange.GetHashCode();
 		}
 
 		protected CString _SliderName;

@@ -459,25 +459,25 @@ namespace Sdk.Ebx
                 // int, so the cast needs the unchecked block to compile and run. Each field then
                 // folds in as hash = hash * 16777619 XOR field hash, which is the FNV-1 mixing
                 // order; overflow wraps silently by design.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Calls GetHashCode on each CString directly, so a null text field throws here,
                 // even though Equals compares the same fields through string casts and treats two
                 // nulls as equal.
-                hash = (hash * 16777619) ^ this.ChoiceTextPre4.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceTextPre1.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceText1.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceTextPre3.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceText3.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceText2.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceText4.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceTextPre2.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceScreenPos1.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceScreenPos4.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceScreenPos2.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChoiceScreenPos3.GetHashCode();
-                hash = (hash * 16777619) ^ this.NumberOfChoices.GetHashCode();
-                hash = (hash * 16777619) ^ this.AllowSilentOption.GetHashCode();
-                hash = (hash * 16777619) ^ this.WaitForever.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceTextPre4.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceTextPre1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceText1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceTextPre3.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceText3.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceText2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceText4.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceTextPre2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceScreenPos1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceScreenPos4.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceScreenPos2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChoiceScreenPos3.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.NumberOfChoices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AllowSilentOption.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.WaitForever.GetHashCode();
                 return hash;
             }
         }

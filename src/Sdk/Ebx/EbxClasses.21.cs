@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 			// Only the first product is written inside unchecked. The later multiplications rely
 			// on the project's default overflow setting and would throw OverflowException if the
 			// build enabled checked arithmetic.
-			return ((((unchecked((int)2166136261 * 16777619) ^ Label.GetHashCode()) * 16777619 ^ Actions.GetHashCode()) * 16777619 ^ ButtonActionType.GetHashCode()) * 16777619 ^ Nav.GetHashCode()) * 16777619 ^ ClosePopup.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Label.GetHashCode()) * FNV1Hash.Prime ^ Actions.GetHashCode()) * FNV1Hash.Prime ^ ButtonActionType.GetHashCode()) * FNV1Hash.Prime ^ Nav.GetHashCode()) * FNV1Hash.Prime ^ ClosePopup.GetHashCode();
 		}
 
 		protected CString _Label;
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
 		{
 			// Same two-step FNV-style combine as the other value types here: basis times prime,
 			// XOR StringId, times prime, XOR Params. Swapping the terms changes every stored hash.
-			return (unchecked((int)2166136261 * 16777619) ^ StringId.GetHashCode()) * 16777619 ^ Params.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StringId.GetHashCode()) * FNV1Hash.Prime ^ Params.GetHashCode();
 		}
 
 		protected CString _StringId;
@@ -612,7 +612,7 @@ namespace Sdk.Ebx
 		{
 			// Three fields folded in the order LockName, SlotTypes, IsActive. Keep this order in
 			// step with Equals so equal objects always hash alike.
-			return ((unchecked((int)2166136261 * 16777619) ^ LockName.GetHashCode()) * 16777619 ^ SlotTypes.GetHashCode()) * 16777619 ^ IsActive.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LockName.GetHashCode()) * FNV1Hash.Prime ^ SlotTypes.GetHashCode()) * FNV1Hash.Prime ^ IsActive.GetHashCode();
 		}
 
 		protected CString _LockName;

@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
         /// again. The field order is part of the result.
         /// </summary>
         public override int GetHashCode() {
-            return (((((unchecked((int)(2166136261) * 16777619)) ^ ((object)(SubGroups)).GetHashCode())) * 16777619) ^ Hash.GetHashCode()) * 16777619 ^ GroupId.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ ((object)(SubGroups)).GetHashCode())) * FNV1Hash.Prime) ^ Hash.GetHashCode()) * FNV1Hash.Prime ^ GroupId.GetHashCode();
         }
     }
     
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The same mixing as the other value types, with fields folded in declaration order.
             // Changing that order changes every hash but not equality.
-            return ((((unchecked((int)(2166136261) * 16777619)) ^ ThisParticleIndex.GetHashCode()) * 16777619 ^ ThisVolumeIndex.GetHashCode()) * 16777619 ^ OtherParticleIndex.GetHashCode()) * 16777619 ^ OtherVolumeIndex.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ ThisParticleIndex.GetHashCode()) * FNV1Hash.Prime ^ ThisVolumeIndex.GetHashCode()) * FNV1Hash.Prime ^ OtherParticleIndex.GetHashCode()) * FNV1Hash.Prime ^ OtherVolumeIndex.GetHashCode();
         }
     }
     
@@ -634,7 +634,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Six fields are folded in the same order Equals tests them. Single.GetHashCode
             // returns the same value for 0.0 and -0.0, so it stays consistent with == on those.
-            return ((((((unchecked((int)(2166136261) * 16777619)) ^ TileCountX.GetHashCode()) * 16777619 ^ TileIndexX.GetHashCode()) * 16777619 ^ TileIndexY.GetHashCode()) * 16777619 ^ TileCountY.GetHashCode()) * 16777619 ^ FlipY.GetHashCode()) * 16777619 ^ FlipX.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ TileCountX.GetHashCode()) * FNV1Hash.Prime ^ TileIndexX.GetHashCode()) * FNV1Hash.Prime ^ TileIndexY.GetHashCode()) * FNV1Hash.Prime ^ TileCountY.GetHashCode()) * FNV1Hash.Prime ^ FlipY.GetHashCode()) * FNV1Hash.Prime ^ FlipX.GetHashCode();
         }
     }
     
@@ -932,7 +932,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hashes Name and TypeName directly, in the same order Equals compares them, then
             // Realm.
-            return ((((unchecked((int)(2166136261) * 16777619)) ^ Name.GetHashCode()) * 16777619 ^ TypeName.GetHashCode()) * 16777619 ^ Realm.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ TypeName.GetHashCode()) * FNV1Hash.Prime ^ Realm.GetHashCode());
         }
     }
 }

@@ -324,7 +324,7 @@ namespace Sdk.Ebx
 				// multiplies by the prime and XORs in the next field's hash. The unchecked context
 				// covers only the first product, and the later multiplies wrap under the default
 				// unchecked build setting. Reordering the three fields changes every hash.
-				return ((unchecked(-2128831035 * 16777619) ^ TextToDisplay.GetHashCode()) * 16777619 ^ LatencyIconState.GetHashCode()) * 16777619 ^ ShowFlowControlPopup.GetHashCode();
+				return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TextToDisplay.GetHashCode()) * FNV1Hash.Prime ^ LatencyIconState.GetHashCode()) * FNV1Hash.Prime ^ ShowFlowControlPopup.GetHashCode();
 			}
 		}
 		[EbxClassMeta(49, 4, 0, "Football")]

@@ -400,8 +400,8 @@ namespace Sdk.Ebx
                 // FNV-1a style seed and prime over the one field, folded inside unchecked so the
                 // multiply wraps instead of throwing; with Bits = 0 the hash is the seed times
                 // 16777619, wrapped to 32 bits.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Bits.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Bits.GetHashCode();
                 return hash;
             }
         }

@@ -88,10 +88,10 @@ namespace Sdk.Ebx {
             // 2166136261 does not fit in an int, so the cast reinterprets its bits as a negative
             // int; together with 16777619 these are the FNV-1 offset basis and prime, applied to
             // whole field hashes rather than bytes.
-            int result = (int)2166136261;
+            int result = FNV1Hash.Init;
             // Only ModifierLogic feeds the hash, matching Equals, so two instances that compare
             // equal always hash equal; any field added to Equals must be added here too.
-            result = (result * 16777619) ^ ModifierLogic.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ ModifierLogic.GetHashCode();
              return result;
         }
         }
@@ -399,11 +399,11 @@ namespace Sdk.Ebx {
         // error.
         unchecked
         {
-            int result = (int)2166136261;
+            int result = FNV1Hash.Init;
             // The fields are folded in a fixed order, HValue then AIValue, so swapping two values
             // changes the hash even though each value is still present.
-            result = (result * 16777619) ^ HValue.GetHashCode();
-            result = (result * 16777619) ^ AIValue.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ HValue.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ AIValue.GetHashCode();
              return result;
         }
         }

@@ -207,7 +207,7 @@ namespace Sdk.Ebx
             // FNV-1a style fold: start from 2166136261 times the prime 16777619, then for each
             // field XOR its hash and multiply by 16777619 again; unchecked lets the products wrap
             // silently instead of throwing on overflow.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ _EnlightenAssetData.GetHashCode()) * 16777619 ^ _CellSetData.GetHashCode()) * 16777619 ^ _DefaultProbe.GetHashCode()) * 16777619 ^ _MaxDynamicUploadProbeCount.GetHashCode()) * 16777619 ^ _GiGridProbesDefaultProbeMode.GetHashCode()) * 16777619 ^ _EnableDynamicUpdates.GetHashCode()) * 16777619 ^ _SeamlessCells.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _EnlightenAssetData.GetHashCode()) * FNV1Hash.Prime ^ _CellSetData.GetHashCode()) * FNV1Hash.Prime ^ _DefaultProbe.GetHashCode()) * FNV1Hash.Prime ^ _MaxDynamicUploadProbeCount.GetHashCode()) * FNV1Hash.Prime ^ _GiGridProbesDefaultProbeMode.GetHashCode()) * FNV1Hash.Prime ^ _EnableDynamicUpdates.GetHashCode()) * FNV1Hash.Prime ^ _SeamlessCells.GetHashCode();
         }
 
     }
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
         {
             // Two-field version of the fold: seed times 16777619, XOR the Guid hash, multiply
             // again, XOR the bool hash.
-            return (unchecked((int)2166136261 * 16777619) ^ _Guid.GetHashCode()) * 16777619 ^ _NeedsCpuResources.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _Guid.GetHashCode()) * FNV1Hash.Prime ^ _NeedsCpuResources.GetHashCode();
         }
 
     }
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // WorldOffsetCellSize is hashed and compared through its own GetHashCode and Equals.
-            return (((unchecked((int)2166136261 * 16777619) ^ _WorldOffsetCellSize.GetHashCode()) * 16777619 ^ _CellSets.GetHashCode()) * 16777619 ^ _GridGuid.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _WorldOffsetCellSize.GetHashCode()) * FNV1Hash.Prime ^ _CellSets.GetHashCode()) * FNV1Hash.Prime ^ _GridGuid.GetHashCode()) * FNV1Hash.Prime ^ _FieldFlagChanged0.GetHashCode();
         }
 
     }
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
         {
             // Five-step fold in field order; float.GetHashCode can give different hashes for 0.0
             // and -0.0 even though Equals treats them as equal.
-            return ((((unchecked((int)2166136261 * 16777619) ^ _CenterX.GetHashCode()) * 16777619 ^ _CenterZ.GetHashCode()) * 16777619 ^ _Radius.GetHashCode()) * 16777619 ^ _Angle.GetHashCode()) * 16777619 ^ _AngleWidth.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _CenterX.GetHashCode()) * FNV1Hash.Prime ^ _CenterZ.GetHashCode()) * FNV1Hash.Prime ^ _Radius.GetHashCode()) * FNV1Hash.Prime ^ _Angle.GetHashCode()) * FNV1Hash.Prime ^ _AngleWidth.GetHashCode();
         }
 
     }
@@ -766,7 +766,7 @@ namespace Sdk.Ebx
         {
             // A single-field fold, so the hash is the seeded prime product XORed with the list's
             // reference hash.
-            return unchecked((int)2166136261 * 16777619) ^ _AssetList.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _AssetList.GetHashCode();
         }
 
     }

@@ -380,7 +380,7 @@ namespace Sdk.Ebx
             // Seeds with the FNV-1a 32-bit offset basis 2166136261 times the prime 16777619, then
             // for each field XORs its hash and multiplies by the prime again; unchecked lets the
             // products wrap instead of throwing on overflow.
-            return (((((unchecked((int)2166136261 * 16777619)) ^ AbilityMeterEffect.GetHashCode()) * 16777619 ^ MaxAbilityMeterPips.GetHashCode()) * 16777619 ^ CurAbilityMeterPips.GetHashCode()) * 16777619 ^ ShowAbilityMeter.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ AbilityMeterEffect.GetHashCode()) * FNV1Hash.Prime ^ MaxAbilityMeterPips.GetHashCode()) * FNV1Hash.Prime ^ CurAbilityMeterPips.GetHashCode()) * FNV1Hash.Prime ^ ShowAbilityMeter.GetHashCode());
         }
     }
 
@@ -509,7 +509,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mix as the other value types, over the three fields that Equals
             // checks; the hash relies on RegionDescription giving equal hash codes for equal text.
-            return (((((unchecked((int)2166136261 * 16777619)) ^ RegionDescription.GetHashCode()) * 16777619 ^ BaseBodyBlend.GetHashCode()) * 16777619 ^ BarycentricBlend.GetHashCode()));
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ RegionDescription.GetHashCode()) * FNV1Hash.Prime ^ BaseBodyBlend.GetHashCode()) * FNV1Hash.Prime ^ BarycentricBlend.GetHashCode()));
         }
     }
 
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
         {
             // Mixes Region, then Weight; swapping the order of the two steps changes every hash
             // code, although equality does not depend on order.
-            return (((unchecked((int)2166136261 * 16777619)) ^ Region.GetHashCode()) * 16777619 ^ Weight.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Region.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode());
         }
     }
 

@@ -211,21 +211,21 @@ namespace Sdk.Ebx
 			{
 				// The fields are mixed in the same order Equals compares them. The order does not
 				// change correctness, but reordering changes every hash value.
-				int result = -2128831035;
+				int result = FNV1Hash.Init;
 				// List<T>.GetHashCode is the reference hash, which matches the reference
 				// comparison in Equals. Equal instances therefore share list objects and produce
 				// equal hashes.
-				result = result * 16777619 ^ this.Ios.GetHashCode();
-				result = result * 16777619 ^ this.Default.GetHashCode();
-				result = result * 16777619 ^ this.Xbsx.GetHashCode();
-				result = result * 16777619 ^ this.Osx.GetHashCode();
-				result = result * 16777619 ^ this.Xb1.GetHashCode();
-				result = result * 16777619 ^ this.Ps5.GetHashCode();
-				result = result * 16777619 ^ this.Sprout.GetHashCode();
-				result = result * 16777619 ^ this.Nx.GetHashCode();
-				result = result * 16777619 ^ this.Ps4.GetHashCode();
-				result = result * 16777619 ^ this.Android.GetHashCode();
-				result = result * 16777619 ^ this.Linux.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Ios.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Default.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Xbsx.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Osx.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Xb1.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Ps5.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Sprout.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Nx.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Ps4.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Android.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Linux.GetHashCode();
 				return result; 
 			}
 		}
@@ -762,12 +762,12 @@ namespace Sdk.Ebx
 				// Same FNV-style mix as in the other classes: offset basis −2128831035 and prime
 				// 16777619, mixed in the order Equals compares the fields. All fields here are
 				// values, so GetHashCode cannot throw on null.
-				int result = -2128831035;
-				result = result * 16777619 ^ this.IsValid.GetHashCode();
-				result = result * 16777619 ^ this.XMinTime.GetHashCode();
-				result = result * 16777619 ^ this.XMaxTime.GetHashCode();
-				result = result * 16777619 ^ this.ZMinTime.GetHashCode();
-				result = result * 16777619 ^ this.ZMaxTime.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ this.IsValid.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.XMinTime.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.XMaxTime.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.ZMinTime.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.ZMaxTime.GetHashCode();
 				return result; 
 			}
 		}

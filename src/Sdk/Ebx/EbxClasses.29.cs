@@ -260,8 +260,8 @@ namespace Sdk.Ebx
 			// prime before each XOR. The basis is cast with unchecked because it does not fit in
 			// an int. Equal objects hash equally because only the three fields compared in Equals
 			// are used.
-			return ((unchecked((int)2166136261 * 16777619) ^ CurveIndex.GetHashCode()) * 16777619 ^
-				NumSlots.GetHashCode()) * 16777619 ^
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CurveIndex.GetHashCode()) * FNV1Hash.Prime ^
+				NumSlots.GetHashCode()) * FNV1Hash.Prime ^
 				ForEachSlot.GetHashCode();
 		}
 	}

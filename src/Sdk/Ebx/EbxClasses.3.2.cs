@@ -196,17 +196,17 @@ namespace Sdk.Ebx
 			// multiply wraps silently because C# arithmetic is unchecked by default. Moving a line
 			// changes every hash produced, although Equals gives the same result, so stored or
 			// compared hash values change too.
-			int output = unchecked((int)2166136261);
+			int output = FNV1Hash.Init;
 			// The first step works out as unchecked(-2128831035 * 16777619) ^ hash. Each later
 			// line feeds on the previous result, so every field counts toward the final value.
-			output = (output * 16777619) ^ this.InstanceRotationPivot.GetHashCode();
-			output = (output * 16777619) ^ this.StepRotation.GetHashCode();
-			output = (output * 16777619) ^ this.Instances.GetHashCode();
-			output = (output * 16777619) ^ this.StartRotation.GetHashCode();
-			output = (output * 16777619) ^ this.RadialStartAngle.GetHashCode();
-			output = (output * 16777619) ^ this.DistributionType.GetHashCode();
-			output = (output * 16777619) ^ this.Spacing.GetHashCode();
-			output = (output * 16777619) ^ this.RadialStepAngle.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.InstanceRotationPivot.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.StepRotation.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.Instances.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.StartRotation.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.RadialStartAngle.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.DistributionType.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.Spacing.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.RadialStepAngle.GetHashCode();
 			return output;
 		}
 	}
@@ -256,8 +256,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = unchecked((int)2166136261);
-			output = (output * 16777619) ^ this.VariationId.GetHashCode();
+			int output = FNV1Hash.Init;
+			output = (output * FNV1Hash.Prime) ^ this.VariationId.GetHashCode();
 			return output;
 		}
 	}
@@ -473,15 +473,15 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = unchecked((int)2166136261);
+			int output = FNV1Hash.Init;
 			// Each CString member is hashed directly. The casts in Equals and the hashing here
 			// must agree on content, so that equal text gives the same hash.
-			output = (output * 16777619) ^ this.camera.GetHashCode();
-			output = (output * 16777619) ^ this.startTimeType.GetHashCode();
-			output = (output * 16777619) ^ this.endTimeType.GetHashCode();
-			output = (output * 16777619) ^ this.playbackSpeed.GetHashCode();
-			output = (output * 16777619) ^ this.startOffset.GetHashCode();
-			output = (output * 16777619) ^ this.endOffset.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.camera.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.startTimeType.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.endTimeType.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.playbackSpeed.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.startOffset.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.endOffset.GetHashCode();
 			return output;
 		}
 	}
@@ -619,9 +619,9 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = unchecked((int)2166136261);
-			output = (output * 16777619) ^ this.BoneName.GetHashCode();
-			output = (output * 16777619) ^ this.NodeId.GetHashCode();
+			int output = FNV1Hash.Init;
+			output = (output * FNV1Hash.Prime) ^ this.BoneName.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.NodeId.GetHashCode();
 			return output;
 		}
 	}
@@ -769,13 +769,13 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = unchecked((int)2166136261);
-			output = (output * 16777619) ^ this.StringValue.GetHashCode();
-			output = (output * 16777619) ^ this.NodeId.GetHashCode();
-			output = (output * 16777619) ^ this.IntValue.GetHashCode();
-			output = (output * 16777619) ^ this.ParameterType.GetHashCode();
-			output = (output * 16777619) ^ this.FloatValue.GetHashCode();
-			output = (output * 16777619) ^ this.BoolValue.GetHashCode();
+			int output = FNV1Hash.Init;
+			output = (output * FNV1Hash.Prime) ^ this.StringValue.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.NodeId.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.IntValue.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.ParameterType.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.FloatValue.GetHashCode();
+			output = (output * FNV1Hash.Prime) ^ this.BoolValue.GetHashCode();
 			return output;
 		}
 	}

@@ -936,8 +936,8 @@ namespace Sdk.Ebx
             {
                 // Seed -2128831035 and multiplier 16777619 are the 32-bit FNV-1a offset basis and
                 // prime; unchecked lets the multiply wrap instead of throwing OverflowException.
-                var hash = -2128831035;
-                var num2 = 16777619;
+                var hash = FNV1Hash.Init;
+                var num2 = FNV1Hash.Prime;
                 // ActorName.GetHashCode() is called on the CString directly, so a null ActorName
                 // throws here even though Equals compares it through a string cast.
                 hash = (hash * num2) ^ ActorName.GetHashCode();

@@ -88,9 +88,9 @@ public class EffectCurvePoint
         // The properties are mutable, so changing one changes this hash. An instance must not be
         // modified while it is a key in a hash-based collection, or it can no longer be found.
         return
-        ((unchecked((int)2166136261 * 16777619) ^
-        this.K.GetHashCode()) * 16777619 ^
-        this.X.GetHashCode()) * 16777619 ^
+        ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+        this.K.GetHashCode()) * FNV1Hash.Prime ^
+        this.X.GetHashCode()) * FNV1Hash.Prime ^
         this.Y.GetHashCode();
     }
 }
@@ -238,12 +238,12 @@ public class Effector
     public override int GetHashCode()
     {
         return
-        (((((unchecked((int)2166136261 * 16777619) ^
-        this.Rotation.GetHashCode()) * 16777619 ^
-        this.Translation.GetHashCode()) * 16777619 ^
-        this.ReachT.GetHashCode()) * 16777619 ^
-        this.ReachR.GetHashCode()) * 16777619 ^
-        this.Pull.GetHashCode()) * 16777619 ^
+        (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+        this.Rotation.GetHashCode()) * FNV1Hash.Prime ^
+        this.Translation.GetHashCode()) * FNV1Hash.Prime ^
+        this.ReachT.GetHashCode()) * FNV1Hash.Prime ^
+        this.ReachR.GetHashCode()) * FNV1Hash.Prime ^
+        this.Pull.GetHashCode()) * FNV1Hash.Prime ^
         this.Resist.GetHashCode();
     }
 }
@@ -425,15 +425,15 @@ public class EffectorExt
     public override int GetHashCode()
     {
         return
-        ((((((((unchecked((int)2166136261 * 16777619) ^
-        this.Rotation.GetHashCode()) * 16777619 ^
-        this.Translation.GetHashCode()) * 16777619 ^
-        this.TranslationReached.GetHashCode()) * 16777619 ^
-        this.OrientationReached.GetHashCode()) * 16777619 ^
-        this.ReachT.GetHashCode()) * 16777619 ^
-        this.ReachR.GetHashCode()) * 16777619 ^
-        this.Pull.GetHashCode()) * 16777619 ^
-        this.Resist.GetHashCode()) * 16777619 ^
+        ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+        this.Rotation.GetHashCode()) * FNV1Hash.Prime ^
+        this.Translation.GetHashCode()) * FNV1Hash.Prime ^
+        this.TranslationReached.GetHashCode()) * FNV1Hash.Prime ^
+        this.OrientationReached.GetHashCode()) * FNV1Hash.Prime ^
+        this.ReachT.GetHashCode()) * FNV1Hash.Prime ^
+        this.ReachR.GetHashCode()) * FNV1Hash.Prime ^
+        this.Pull.GetHashCode()) * FNV1Hash.Prime ^
+        this.Resist.GetHashCode()) * FNV1Hash.Prime ^
         this.IKTranslationHasReached.GetHashCode();
     }
 }
@@ -1054,11 +1054,11 @@ public class EffectPointCloudPoint
     public override int GetHashCode()
     {
         return
-        ((((unchecked((int)2166136261 * 16777619) ^
-        this.PointData.GetHashCode()) * 16777619 ^
-        this.Position.GetHashCode()) * 16777619 ^
-        this.Index.GetHashCode()) * 16777619 ^
-        this.PointCloudId.GetHashCode()) * 16777619 ^
+        ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+        this.PointData.GetHashCode()) * FNV1Hash.Prime ^
+        this.Position.GetHashCode()) * FNV1Hash.Prime ^
+        this.Index.GetHashCode()) * FNV1Hash.Prime ^
+        this.PointCloudId.GetHashCode()) * FNV1Hash.Prime ^
         this.Enabled.GetHashCode();
     }
 }

@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// The seed product is a compile-time constant and needs unchecked to compile; the
 			// runtime multiply wraps on overflow in the default unchecked context.
-			return ((int)(((((int)unchecked(-2128831035 * 16777619)) ^ this.Value.GetHashCode()) * 16777619) ^ this.ArgumentType.GetHashCode()));
+			return ((int)(((((int)unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Value.GetHashCode()) * FNV1Hash.Prime) ^ this.ArgumentType.GetHashCode()));
 		}
 	}
 

@@ -180,15 +180,15 @@ namespace Sdk.Ebx
                 // This is the FNV offset basis 2166136261 seen as a signed int, and 16777619 is
                 // the FNV prime. Each step multiplies and then XORs one field, so changing the
                 // field order changes every hash.
-                int result = -2128831035;
+                int result = FNV1Hash.Init;
                 // This must hash the same fields that Equals compares, so two equal instances get
                 // the same hash. Add or remove a field in both places together.
-                result = (result * 16777619) ^ PaddingMap.GetHashCode();
-                result = (result * 16777619) ^ BindName.GetHashCode();
-                result = (result * 16777619) ^ TextureMap.GetHashCode();
-                result = (result * 16777619) ^ OverriddenPadding.GetHashCode();
-                result = (result * 16777619) ^ UseOverriddenPadding.GetHashCode();
-                result = (result * 16777619) ^ FullRangePaddingMap.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ PaddingMap.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ BindName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TextureMap.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ OverriddenPadding.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UseOverriddenPadding.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FullRangePaddingMap.GetHashCode();
                 return result;
             }
         }
@@ -1158,16 +1158,16 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style mix as MeshCollisionRegionsMap. Keep this field order in step
                 // with the Equals checks below.
-                int result = -2128831035;
+                int result = FNV1Hash.Init;
                 // The two descriptors start non-null from their initializers, so hashing a new
                 // pair works. It depends on no setter having assigned null since then.
-                result = (result * 16777619) ^ ObjectVariationAssetDesc.GetHashCode();
-                result = (result * 16777619) ^ MeshAssetDesc.GetHashCode();
-                result = (result * 16777619) ^ ShaderDrawOrderUserSlot.GetHashCode();
-                result = (result * 16777619) ^ ShaderDrawOrder.GetHashCode();
-                result = (result * 16777619) ^ Valrono.GetHashCode();
-                result = (result * 16777619) ^ ShaderDrawOrderSubOrder.GetHashCode();
-                result = (result * 16777619) ^ ContributeToBoundingBox.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ObjectVariationAssetDesc.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MeshAssetDesc.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ShaderDrawOrderUserSlot.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ShaderDrawOrder.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Valrono.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ShaderDrawOrderSubOrder.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ContributeToBoundingBox.GetHashCode();
                 return result;
             }
         }
@@ -1255,9 +1255,9 @@ namespace Sdk.Ebx
             {
                 // The hash comes from the list references, which matches the reference-based
                 // Equals above. Adding items to a list leaves this hash unchanged.
-                int result = -2128831035;
-                result = (result * 16777619) ^ MeshAssetDescHashNames.GetHashCode();
-                result = (result * 16777619) ^ ObjectVariationAssetDescHashNames.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ MeshAssetDescHashNames.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ObjectVariationAssetDescHashNames.GetHashCode();
                 return result;
             }
         }

@@ -803,11 +803,11 @@ namespace Sdk.Ebx
             // The start value is the offset basis times the prime, wrapped to 32 bits by
             // unchecked. Without it the constant product would overflow at compile time and fail
             // to build.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // The members are mixed in the same order Equals compares them, TimeStamp, Offset,
             // Size. Frames that compare equal therefore always hash equal.
-            hash = ((hash ^ TimeStamp.GetHashCode()) * 16777619);
-            hash = ((hash ^ Offset.GetHashCode()) * 16777619);
+            hash = ((hash ^ TimeStamp.GetHashCode()) * FNV1Hash.Prime);
+            hash = ((hash ^ Offset.GetHashCode()) * FNV1Hash.Prime);
             // The last member is XORed in without a final multiply. Since every field is mutable,
             // changing a frame after adding it to a hash-based collection leaves it under a stale
             // hash.

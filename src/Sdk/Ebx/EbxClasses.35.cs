@@ -190,8 +190,8 @@ namespace Sdk.Ebx {
             unchecked {
                 // The seed does not fit in int, so the cast reinterprets its bits as a negative
                 // value. This needs the unchecked context.
-                const int hashBase = (int)2166136261;
-                const int hashMul = 16777619;
+                const int hashBase = FNV1Hash.Init;
+                const int hashMul = FNV1Hash.Prime;
                 int result = hashBase;
                 // Each step multiplies the running value and then XORs in one field hash, so
                 // swapping two fields changes the result.
@@ -275,8 +275,8 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                const int hashBase = (int)2166136261;
-                const int hashMul = 16777619;
+                const int hashBase = FNV1Hash.Init;
+                const int hashMul = FNV1Hash.Prime;
                 int result = hashBase;
                 // The name hash and the categories hash are mixed in the same order that Equals
                 // checks them.
@@ -327,8 +327,8 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                const int hashBase = (int)2166136261;
-                const int hashMul = 16777619;
+                const int hashBase = FNV1Hash.Init;
+                const int hashMul = FNV1Hash.Prime;
                 int result = hashBase;
                 // The mixing order follows the declaration order, not the field index. Keep it in
                 // step with Equals if fields are reordered.
@@ -446,8 +446,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                const int hashBase = (int)2166136261;
-                const int hashMul = 16777619;
+                const int hashBase = FNV1Hash.Init;
+                const int hashMul = FNV1Hash.Prime;
                 int result = hashBase;
                 result = (result * hashMul) ^ RangeMin.GetHashCode();
                 result = (result * hashMul) ^ RangeMax.GetHashCode();

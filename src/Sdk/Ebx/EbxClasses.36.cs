@@ -279,13 +279,13 @@ namespace Sdk.Ebx
             // Start from the 32-bit FNV-1a offset basis (2166136261 as unsigned, which casts to
             // -2128831035) and fold each field with the FNV prime 16777619. Because the order of
             // folding changes the result, reordering these lines changes every hash value.
-            int h = unchecked((int)2166136261);
+            int h = FNV1Hash.Init;
             // Multiply first, then XOR, so each step is h = h * 16777619 ^ field. unchecked keeps
             // the wrap-around from throwing in a checked build, and the wrapped value is the
             // intended result.
-            h = unchecked((h * 16777619) ^ FieldTypeHash.GetHashCode());
-            h = unchecked((h * 16777619) ^ Realm.GetHashCode());
-            h = unchecked((h * 16777619) ^ Id.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ FieldTypeHash.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ Realm.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ Id.GetHashCode());
             return h;
         }
 
@@ -995,12 +995,12 @@ namespace Sdk.Ebx
         {
             // 2166136261 does not fit in int, so the cast needs unchecked and yields the same 32
             // bits as a negative value.
-            int h = unchecked((int)2166136261);
-            h = unchecked((h * 16777619) ^ GpuGraphExposableTextureType.GetHashCode());
-            h = unchecked((h * 16777619) ^ GpuExposableParameterType.GetHashCode());
-            h = unchecked((h * 16777619) ^ FieldPropertyId.GetHashCode());
-            h = unchecked((h * 16777619) ^ FieldPropertyHash.GetHashCode());
-            h = unchecked((h * 16777619) ^ GpuGraphSchematicType.GetHashCode());
+            int h = FNV1Hash.Init;
+            h = unchecked((h * FNV1Hash.Prime) ^ GpuGraphExposableTextureType.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ GpuExposableParameterType.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ FieldPropertyId.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ FieldPropertyHash.GetHashCode());
+            h = unchecked((h * FNV1Hash.Prime) ^ GpuGraphSchematicType.GetHashCode());
             return h;
         }
 

@@ -259,15 +259,15 @@ public class RimeLayerInclusionSettings
         {
             // FNV offset basis and prime, applied multiply-then-xor per member. Unchecked lets the
             // products wrap instead of throwing OverflowException.
-            int h = (int)2166136261;
+            int h = FNV1Hash.Init;
             // The list is hashed with List's own GetHashCode, which is reference-based, so this
             // agrees with the reference comparison in Equals.
-            h = (h * 16777619) ^ CustomInclusionCritera.GetHashCode();
-            h = (h * 16777619) ^ IncludeOnPlatform.GetHashCode();
-            h = (h * 16777619) ^ IsCoopLayer.GetHashCode();
-            h = (h * 16777619) ^ IsSingleplayerLayer.GetHashCode();
-            h = (h * 16777619) ^ IsMultiplayerLayer.GetHashCode();
-            h = (h * 16777619) ^ IsNotCoopLayer.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ CustomInclusionCritera.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ IncludeOnPlatform.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ IsCoopLayer.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ IsSingleplayerLayer.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ IsMultiplayerLayer.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ IsNotCoopLayer.GetHashCode();
             // Members are folded in a fixed order. Reordering these lines changes every hash
             // value, though equality stays the same.
             return h;

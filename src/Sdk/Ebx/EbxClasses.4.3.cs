@@ -459,11 +459,11 @@ namespace Sdk.Ebx
         {
             // unchecked is needed because -2128831035 * 16777619 overflows int, and a constant
             // expression that overflows is a compile error otherwise.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // The field order here differs from the FieldIndex order, so reordering terms changes
             // every hash value. It dereferences every reference field, so a null list or
             // description throws NullReferenceException.
-            return(((((((hash ^ this.ActivateLogic.GetHashCode()) * 16777619 ^ this.PassiveAbilities.GetHashCode()) * 16777619 ^ this.DeactivateLogic.GetHashCode()) * 16777619 ^ this.ActiveAbilities.GetHashCode()) * 16777619 ^ this.PlayerDescription.GetHashCode()) * 16777619 ^ this.PlayerImageIndex.GetHashCode()) * 16777619 ^ this.EnabledInProbowl.GetHashCode()) * 16777619 ^ this.EnabledInBeta.GetHashCode();
+            return(((((((hash ^ this.ActivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.PassiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.DeactivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.ActiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerDescription.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerImageIndex.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInProbowl.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInBeta.GetHashCode();
         }
     }
 
@@ -584,8 +584,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(-2128831035 * 16777619);
-            return(((hash ^ this.BaseMappingData.GetHashCode()) * 16777619 ^ this.EnumItems.GetHashCode()) * 16777619 ^ this.DisabledValue.GetHashCode()) * 16777619 ^ this.EnabledValue.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+            return(((hash ^ this.BaseMappingData.GetHashCode()) * FNV1Hash.Prime ^ this.EnumItems.GetHashCode()) * FNV1Hash.Prime ^ this.DisabledValue.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledValue.GetHashCode();
         }
     }
 
@@ -661,8 +661,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(-2128831035 * 16777619);
-            return(hash ^ this.AntAsset.GetHashCode()) * 16777619 ^ this.Value.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+            return(hash ^ this.AntAsset.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode();
         }
     }
 
@@ -804,8 +804,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(-2128831035 * 16777619);
-            return((((hash ^ this.EPP_TowardRouteAngle.GetHashCode()) * 16777619 ^ this.EPP_DecreaseLeadAmount.GetHashCode()) * 16777619 ^ this.EPP_FrontLeadAmount.GetHashCode()) * 16777619 ^ this.EPP_LeftRightLeadAmount.GetHashCode()) * 16777619 ^ this.EPP_RearLeadAmount.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+            return((((hash ^ this.EPP_TowardRouteAngle.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_DecreaseLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_FrontLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_LeftRightLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_RearLeadAmount.GetHashCode();
         }
     }
 

@@ -350,17 +350,17 @@ namespace Sdk.Ebx
 				// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime. The offset
 				// basis does not fit in an int, so the cast only compiles inside an unchecked
 				// block. Here it wraps to a negative start value.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each step multiplies by the prime and then XORs in the next field (FNV-1 order),
 				// so the result depends on field order. Overflow during the multiply is intended
 				// and wraps silently. Hash the same fields that Equals compares, or equal records
 				// could land in different hash buckets.
-				hash = (hash * 16777619) ^ Upward.GetHashCode();
-				hash = (hash * 16777619) ^ Translation.GetHashCode();
-				hash = (hash * 16777619) ^ Forward.GetHashCode();
-				hash = (hash * 16777619) ^ Scale.GetHashCode();
-				hash = (hash * 16777619) ^ Rotation.GetHashCode();
-				hash = (hash * 16777619) ^ DistanceScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Upward.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Translation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Forward.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DistanceScale.GetHashCode();
 				return hash;
 			}
 		}
@@ -401,9 +401,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ FadingDegrees.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FadingDegrees.GetHashCode();
 				return hash;
 			}
 		}
@@ -447,10 +447,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Translation.GetHashCode();
-				hash = (hash * 16777619) ^ Scale.GetHashCode();
-				hash = (hash * 16777619) ^ Rotation.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Translation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
 				return hash;
 			}
 		}
@@ -500,10 +500,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ UvRegionId.GetHashCode();
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ DefaultScale.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ UvRegionId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DefaultScale.GetHashCode();
 				return hash;
 			}
 		}

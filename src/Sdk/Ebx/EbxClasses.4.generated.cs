@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 		    // (cast to int it is -2128831035), multiply by 16777619 and XOR in each field hash in
 		    // declared order. The unchecked block lets the products wrap around instead of
 		    // throwing on overflow, so reordering the terms changes every hash.
-		    return unchecked(((int) 2166136261 * 16777619 ^ this._MetaData.GetHashCode()) * 16777619 ^ this._FieldFlagChanged0.GetHashCode());
+		    return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ this._MetaData.GetHashCode()) * FNV1Hash.Prime ^ this._FieldFlagChanged0.GetHashCode());
 		}
 
 		public override bool Equals(object obj)
@@ -616,7 +616,7 @@ namespace Sdk.Ebx
 		{
 		    // Same FNV-style fold as the other struct hashes, AssetName first and then MimicData.
 		    // Swapping the order gives a different value for the same data.
-		    return unchecked(((int) 2166136261 * 16777619 ^ this._AssetName.GetHashCode()) * 16777619 ^ this._MimicData.GetHashCode());
+		    return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ this._AssetName.GetHashCode()) * FNV1Hash.Prime ^ this._MimicData.GetHashCode());
 		}
 
 		public override bool Equals(object obj)
@@ -787,7 +787,7 @@ namespace Sdk.Ebx
 		{
 		    // Same FNV-style fold as MetaDataDynamicState: PointData first, then the change-flag
 		    // byte.
-		    return unchecked(((int) 2166136261 * 16777619 ^ this._PointData.GetHashCode()) * 16777619 ^ this._FieldFlagChanged0.GetHashCode());
+		    return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ this._PointData.GetHashCode()) * FNV1Hash.Prime ^ this._FieldFlagChanged0.GetHashCode());
 		}
 
 		public override bool Equals(object obj)

@@ -782,7 +782,7 @@ namespace Sdk.Ebx
             // silently instead of throwing. Multiplication binds tighter than xor, so each step is
             // (h * 16777619) ^ memberHash. A null Transform or list assigned through a setter
             // throws NullReferenceException here.
-            return unchecked((((((((((int)2166136261 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointWeights.GetHashCode()) * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIds.GetHashCode()) * 16777619 ^ HalfLengthZ.GetHashCode()) * 16777619 ^ HalfLengthX.GetHashCode()) * 16777619 ^ HalfLengthY.GetHashCode());
+            return unchecked(((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthZ.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthX.GetHashCode()) * FNV1Hash.Prime ^ HalfLengthY.GetHashCode());
         }
     }
 }

@@ -201,13 +201,13 @@ namespace Sdk.Ebx
                 // Seeded with the 32-bit FNV offset basis; each step multiplies by the FNV prime
                 // and then XORs in the next field's hash. Overflow wraps because of the unchecked
                 // block, so no exception is raised.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // The list's own GetHashCode is used, and for List<uint> it comes from the
                 // reference, not the contents. Two instances that hold the same numbers in
                 // different lists will usually hash differently, which matches how Equals compares
                 // them.
-                hash = (hash * 16777619) ^ (ThreadGroupCount).GetHashCode();
-                hash = (hash * 16777619) ^ (ThreadGroupOffset).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ (ThreadGroupCount).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ (ThreadGroupOffset).GetHashCode();
                 return hash;
             }
         }
@@ -930,12 +930,12 @@ namespace Sdk.Ebx
             {
                 // This is the same FNV-style mixing as above. Objects that compare equal always
                 // produce the same hash, because every input is a bool value.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ (SpotLights).GetHashCode();
-                hash = (hash * 16777619) ^ (SparklersChampion).GetHashCode();
-                hash = (hash * 16777619) ^ (HideIntroCrowd).GetHashCode();
-                hash = (hash * 16777619) ^ (ConfettiHome).GetHashCode();
-                hash = (hash * 16777619) ^ (FlameThrowers).GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ (SpotLights).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ (SparklersChampion).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ (HideIntroCrowd).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ (ConfettiHome).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ (FlameThrowers).GetHashCode();
                 return hash;
             }
         }

@@ -269,7 +269,7 @@ namespace Sdk.Ebx
             // multiplies by 16777619 before each field. The first product already overflows int,
             // and unchecked lets it wrap instead of throwing. Each step is ((h * 16777619) ^
             // field), so swapping two fields' values usually gives a different hash.
-            return unchecked(((((-2128831035 * 16777619) ^ MaxPitch.GetHashCode()) * 16777619 ^ MinYaw.GetHashCode()) * 16777619 ^ MaxYaw.GetHashCode()) * 16777619 ^ MinPitch.GetHashCode());
+            return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ MaxPitch.GetHashCode()) * FNV1Hash.Prime ^ MinYaw.GetHashCode()) * FNV1Hash.Prime ^ MaxYaw.GetHashCode()) * FNV1Hash.Prime ^ MinPitch.GetHashCode());
         }
     }
 

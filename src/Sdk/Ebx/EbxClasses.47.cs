@@ -72,13 +72,13 @@ namespace Sdk.Ebx
                 // int.MaxValue, so the cast reinterprets its bits as -2128831035. Each field is
                 // folded in by multiplying and then XOR-ing, so swapping the order of the lines
                 // changes every hash value.
-                int hash = (int) 2166136261;
+                int hash = FNV1Hash.Init;
                 // Levels is hashed by List identity, matching the ReferenceEquals test in Equals:
                 // two objects holding separate lists with the same floats compare unequal and hash
                 // apart. Setting Levels to null makes this line throw a NullReferenceException,
                 // while Equals still accepts null on both sides.
-                hash = (hash * 16777619) ^ Levels.GetHashCode();
-                hash = (hash * 16777619) ^ Gain.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Levels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Gain.GetHashCode();
 
                 return hash;
             }
@@ -206,13 +206,13 @@ namespace Sdk.Ebx
                 // basis, then for each field multiply by 16777619 and XOR in its hash. The field
                 // order here follows the declaration order, not the FieldIndex order, so
                 // reordering the declarations changes the hash values.
-                int hash = (int) 2166136261;
-                hash = (hash * 16777619) ^ Phi.GetHashCode();
-                hash = (hash * 16777619) ^ Theta.GetHashCode();
-                hash = (hash * 16777619) ^ Z.GetHashCode();
-                hash = (hash * 16777619) ^ X.GetHashCode();
-                hash = (hash * 16777619) ^ Y.GetHashCode();
-                hash = (hash * 16777619) ^ Radius.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Phi.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Theta.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Z.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
 
                 return hash;
             }
@@ -469,27 +469,27 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int) 2166136261;
+                int hash = FNV1Hash.Init;
                 // The nested objects hash through their own GetHashCode, matching the value
                 // comparison in Equals. A null assigned through any of
                 // these setters makes the matching line throw.
-                hash = (hash * 16777619) ^ PreviousPosition.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousEmitterLevels.GetHashCode();
-                hash = (hash * 16777619) ^ EmitterLevels.GetHashCode();
-                hash = (hash * 16777619) ^ Pan3dKernel.GetHashCode();
-                hash = (hash * 16777619) ^ Emitter.GetHashCode();
-                hash = (hash * 16777619) ^ FadeSampleCount.GetHashCode();
-                hash = (hash * 16777619) ^ OutputSignalFormat.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousLfeLevel.GetHashCode();
-                hash = (hash * 16777619) ^ FadeCorrectionParabolaC.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousGain.GetHashCode();
-                hash = (hash * 16777619) ^ FadeCorrectionParabolaA.GetHashCode();
-                hash = (hash * 16777619) ^ SamplesSincePrevious.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousCenterLevel.GetHashCode();
-                hash = (hash * 16777619) ^ FadeCorrectionThreshold.GetHashCode();
-                hash = (hash * 16777619) ^ FadeCorrectionApproximation.GetHashCode();
-                hash = (hash * 16777619) ^ UsePhysicalAzimuths.GetHashCode();
-                hash = (hash * 16777619) ^ DisablePanToCenterIfNoCenterChannel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousEmitterLevels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterLevels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Pan3dKernel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Emitter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FadeSampleCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OutputSignalFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousLfeLevel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FadeCorrectionParabolaC.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousGain.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FadeCorrectionParabolaA.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SamplesSincePrevious.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousCenterLevel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FadeCorrectionThreshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FadeCorrectionApproximation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UsePhysicalAzimuths.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisablePanToCenterIfNoCenterChannel.GetHashCode();
 
                 return hash;
             }
@@ -737,13 +737,13 @@ namespace Sdk.Ebx
                 // equally, because each float and bool hash depends only on its value. The
                 // exception is a value where == and GetHashCode disagree, such as 0.0f against
                 // -0.0f.
-                int hash = (int) 2166136261;
-                hash = (hash * 16777619) ^ Zone3Multiplier.GetHashCode();
-                hash = (hash * 16777619) ^ Zone1Multiplier.GetHashCode();
-                hash = (hash * 16777619) ^ Zone12Delimiter.GetHashCode();
-                hash = (hash * 16777619) ^ Zone23Delimiter.GetHashCode();
-                hash = (hash * 16777619) ^ Zone2Multiplier.GetHashCode();
-                hash = (hash * 16777619) ^ Enabled.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Zone3Multiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Zone1Multiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Zone12Delimiter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Zone23Delimiter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Zone2Multiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 
                 return hash;
             }

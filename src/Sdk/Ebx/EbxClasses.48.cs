@@ -759,9 +759,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ this.Name.GetHashCode();
-                result = (result * 16777619) ^ this.Asset.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Asset.GetHashCode();
                 return result;
             }
         }
@@ -925,9 +925,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ this.FBAntAssetsInterface.GetHashCode();
-                result = (result * 16777619) ^ this.RandomChooserPolicyAssets.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.FBAntAssetsInterface.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.RandomChooserPolicyAssets.GetHashCode();
                 return result;
             }
         }

@@ -333,22 +333,22 @@ namespace Sdk.Ebx {
                 // This is the 32-bit FNV offset basis, and 16777619 below is the FNV prime. Each
                 // step multiplies before it XORs in the next field's hash. The field order here
                 // follows Equals, and reordering the lines changes every hash produced.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Name is dereferenced here, so this line expects Name to hold a value.
-                result = (result * 16777619) ^ this.Name.GetHashCode();
-                result = (result * 16777619) ^ this.StadiumId.GetHashCode();
-                result = (result * 16777619) ^ this.AwayTechZoneMaxZ.GetHashCode();
-                result = (result * 16777619) ^ this.HomeTechZoneMinZ.GetHashCode();
-                result = (result * 16777619) ^ this.HomeTechZoneMinX.GetHashCode();
-                result = (result * 16777619) ^ this.AwayTechZoneMaxX.GetHashCode();
-                result = (result * 16777619) ^ this.AwayTechZoneMinZ.GetHashCode();
-                result = (result * 16777619) ^ this.PitchWidth.GetHashCode();
-                result = (result * 16777619) ^ this.AwayTechZoneMinX.GetHashCode();
-                result = (result * 16777619) ^ this.HomeTechZoneMaxZ.GetHashCode();
-                result = (result * 16777619) ^ this.PitchLength.GetHashCode();
-                result = (result * 16777619) ^ this.HomeTechZoneMaxX.GetHashCode();
-                result = (result * 16777619) ^ this.GoalNetTension.GetHashCode();
-                result = (result * 16777619) ^ this.GoalNetType.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.StadiumId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.AwayTechZoneMaxZ.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HomeTechZoneMinZ.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HomeTechZoneMinX.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.AwayTechZoneMaxX.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.AwayTechZoneMinZ.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.PitchWidth.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.AwayTechZoneMinX.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HomeTechZoneMaxZ.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.PitchLength.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HomeTechZoneMaxX.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.GoalNetTension.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.GoalNetType.GetHashCode();
                 return result;
             }
         }
@@ -968,13 +968,13 @@ namespace Sdk.Ebx {
             unchecked
             {
                 // This uses the same FNV basis and prime, in the same field order as Equals.
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ this.TransformValue.GetHashCode();
-                result = (result * 16777619) ^ this.VectorValue.GetHashCode();
-                result = (result * 16777619) ^ this.DoubleValue.GetHashCode();
-                result = (result * 16777619) ^ this.FloatValue.GetHashCode();
-                result = (result * 16777619) ^ this.IntValue.GetHashCode();
-                result = (result * 16777619) ^ this.UintValue.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.TransformValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.VectorValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.DoubleValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.FloatValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IntValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.UintValue.GetHashCode();
                 return result;
             }
         }

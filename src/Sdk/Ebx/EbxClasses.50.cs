@@ -375,7 +375,7 @@ namespace Sdk.Ebx {
 			// to int, then for each member multiply by 16777619 and XOR in its hash. unchecked
 			// lets the products wrap instead of throwing on overflow.
 			return unchecked(
-				((((((((((((int)2166136261 * 16777619) ^ this.StringId.GetHashCode()) * 16777619) ^ this.AdditionalLicenses.GetHashCode()) * 16777619) ^ this.Licenses.GetHashCode()) * 16777619) ^ this.UnlockGuid.GetHashCode()) * 16777619) ^ this.UnlockScore.GetHashCode()) * 16777619) ^ this.Identifier.GetHashCode()
+				(((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.StringId.GetHashCode()) * FNV1Hash.Prime) ^ this.AdditionalLicenses.GetHashCode()) * FNV1Hash.Prime) ^ this.Licenses.GetHashCode()) * FNV1Hash.Prime) ^ this.UnlockGuid.GetHashCode()) * FNV1Hash.Prime) ^ this.UnlockScore.GetHashCode()) * FNV1Hash.Prime) ^ this.Identifier.GetHashCode()
 			);
 		}
 	}

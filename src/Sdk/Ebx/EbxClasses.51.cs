@@ -195,21 +195,21 @@ namespace Sdk.Ebx
         {
             // This is the FNV-1 offset basis. It is above int.MaxValue, so it needs an unchecked
             // cast to fit in an int.
-            var hash = unchecked((int)2166136261);
+            var hash = FNV1Hash.Init;
             // Each step multiplies by the FNV prime and then XORs in one field. The multiply wraps
             // on overflow, and because the multiply comes before each XOR, reordering these lines
             // changes every hash value.
-            hash = (hash * 16777619) ^ Vec3Value.GetHashCode();
-            hash = (hash * 16777619) ^ Variable.GetHashCode();
-            hash = (hash * 16777619) ^ DataValue.GetHashCode();
-            hash = (hash * 16777619) ^ DataType.GetHashCode();
-            hash = (hash * 16777619) ^ EnumName.GetHashCode();
-            hash = (hash * 16777619) ^ IntValue.GetHashCode();
-            hash = (hash * 16777619) ^ FloatValue.GetHashCode();
-            hash = (hash * 16777619) ^ VariableType.GetHashCode();
-            hash = (hash * 16777619) ^ EnumValue.GetHashCode();
-            hash = (hash * 16777619) ^ isBound.GetHashCode();
-            hash = (hash * 16777619) ^ BoolValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Vec3Value.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Variable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DataValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DataType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnumName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FloatValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VariableType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnumValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ isBound.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoolValue.GetHashCode();
             return hash;
         }
     }
@@ -318,15 +318,15 @@ namespace Sdk.Ebx
         {
             // This uses the same FNV-1 scheme and field order as Equals below. Keep the two lists
             // aligned when adding a field.
-            var hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ DataType.GetHashCode();
-            hash = (hash * 16777619) ^ EnumInfo.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ DataType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnumInfo.GetHashCode();
             // DefaultValue and VariableName are CString fields with no initializer, unlike the
             // TypeInfoRef fields.
-            hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
-            hash = (hash * 16777619) ^ VariableName.GetHashCode();
-            hash = (hash * 16777619) ^ NameHash.GetHashCode();
-            hash = (hash * 16777619) ^ VariableType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VariableName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NameHash.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VariableType.GetHashCode();
             return hash;
         }
     }
@@ -959,9 +959,9 @@ namespace Sdk.Ebx
         {
             // This is the same FNV-1 combination as above, applied to Mask and then Value.
             // Swapping the two lines gives different hashes.
-            var hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ Mask.GetHashCode();
-            hash = (hash * 16777619) ^ Value.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Mask.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
             return hash;
         }
     }

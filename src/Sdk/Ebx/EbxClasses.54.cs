@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 			// in the list's reference hash, multiply by the prime again, then XOR in NodeCount.
 			// Equal objects under Equals share the same list reference and count, so they always
 			// produce equal hashes.
-			return (unchecked(-2128831035 * 16777619) ^ Nodes.GetHashCode()) * 16777619 ^ NodeCount.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Nodes.GetHashCode()) * FNV1Hash.Prime ^ NodeCount.GetHashCode();
 		}
 
 		protected global::System.Collections.Generic.List<BTNodeEvaluationTraceData> _Nodes = new global::System.Collections.Generic.List<BTNodeEvaluationTraceData>();
@@ -1114,7 +1114,7 @@ namespace Sdk.Ebx
 			// Same FNV-style chain as in BTEvaluationTraceData, folding in Name, EvalText and
 			// NodeIndex in the order Equals compares them. Calling GetHashCode on Name or EvalText
 			// throws if either is null, and this class gives them no initial value.
-			return ((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ EvalText.GetHashCode()) * 16777619 ^ NodeIndex.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ EvalText.GetHashCode()) * FNV1Hash.Prime ^ NodeIndex.GetHashCode();
 		}
 	}
 }

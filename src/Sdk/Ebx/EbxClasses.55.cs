@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         {
             // The hash mixes the same six fields that Equals compares, so two records that Equals
             // treats as equal get the same hash. Nodes must not be null here, or this throws.
-            return (((((unchecked(-2128831035 * 16777619) ^ Id.GetHashCode()) * 16777619 ^ Nodes.GetHashCode()) * 16777619 ^ CurrentParentIndex.GetHashCode()) * 16777619 ^ CurrentNodeIndex.GetHashCode()) * 16777619 ^ CurrnetNodeHeight.GetHashCode()) * 16777619 ^ DidEvaluate.GetHashCode(); 
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Id.GetHashCode()) * FNV1Hash.Prime ^ Nodes.GetHashCode()) * FNV1Hash.Prime ^ CurrentParentIndex.GetHashCode()) * FNV1Hash.Prime ^ CurrentNodeIndex.GetHashCode()) * FNV1Hash.Prime ^ CurrnetNodeHeight.GetHashCode()) * FNV1Hash.Prime ^ DidEvaluate.GetHashCode(); 
         }
     }
 }

@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
             // 16777619. The constant seed product needs unchecked, because a compile-time constant
             // that overflows is a compile error. The later multiplications wrap only when the
             // project builds in the default unchecked context.
-            return ((((((unchecked(-2128831035 * 16777619) ^ this.PropEnableMask.GetHashCode()) * 16777619) ^ this.Side.GetHashCode()) * 16777619) ^ this.Anim.GetHashCode()) * 16777619 ^ this.NumCharsPct.GetHashCode()) * 16777619 ^ this.Standing.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PropEnableMask.GetHashCode()) * FNV1Hash.Prime) ^ this.Side.GetHashCode()) * FNV1Hash.Prime) ^ this.Anim.GetHashCode()) * FNV1Hash.Prime ^ this.NumCharsPct.GetHashCode()) * FNV1Hash.Prime ^ this.Standing.GetHashCode();
         }
 	}
 
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
         {
             // With a single field, the seed product is XORed with the float's hash once. Equal
             // scales give equal hashes, matching Equals.
-            return unchecked(-2128831035 * 16777619) ^ this.AnimationOffsetScale.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.AnimationOffsetScale.GetHashCode();
         }
 	}
 
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
             // The hash reads Pose through its GetHashCode, so it agrees with the reference
             // comparison in Equals. If Pose is set to null, this line throws a
             // NullReferenceException.
-            return ((((((unchecked(-2128831035 * 16777619) ^ this.Pose.GetHashCode()) * 16777619) ^ this.Enabled.GetHashCode()) * 16777619) ^ this.IsDrivenBy.GetHashCode()) * 16777619 ^ this.SkeletonIndex.GetHashCode());
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Pose.GetHashCode()) * FNV1Hash.Prime) ^ this.Enabled.GetHashCode()) * FNV1Hash.Prime) ^ this.IsDrivenBy.GetHashCode()) * FNV1Hash.Prime ^ this.SkeletonIndex.GetHashCode());
         }
 	}
 }

@@ -206,7 +206,7 @@ namespace Sdk.Ebx
             // FNV-style combine: start from the offset basis, then for each field multiply by
             // 16777619 and XOR its hash. The field order here must match the order Equals checks
             // only for readability; any order gives a valid hash.
-            return unchecked((((((((((-2128831035 * 16777619) ^ this.reducePeoplePerMeterXZSquared.GetHashCode()) * 16777619) ^ this.reduceFinalPopThres.GetHashCode()) * 16777619) ^ this.distToIncludeIndividual.GetHashCode()) * 16777619) ^ this.reduceDistToCombineClusters.GetHashCode()) * 16777619) ^ this.reduceInitPopThres.GetHashCode());
+            return unchecked((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.reducePeoplePerMeterXZSquared.GetHashCode()) * FNV1Hash.Prime) ^ this.reduceFinalPopThres.GetHashCode()) * FNV1Hash.Prime) ^ this.distToIncludeIndividual.GetHashCode()) * FNV1Hash.Prime) ^ this.reduceDistToCombineClusters.GetHashCode()) * FNV1Hash.Prime) ^ this.reduceInitPopThres.GetHashCode());
         }
     }
     
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style combine over Begin then End; swapping Begin and End generally changes
             // the hash, so ranges (1,2) and (2,1) hash differently.
-            return unchecked((((-2128831035 * 16777619) ^ this.Begin.GetHashCode()) * 16777619) ^ this.End.GetHashCode());
+            return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Begin.GetHashCode()) * FNV1Hash.Prime) ^ this.End.GetHashCode());
         }
     }
     
@@ -799,7 +799,7 @@ namespace Sdk.Ebx
             // Hash uses the FNV-1a offset basis and prime, mixing one field at a time; unchecked
             // lets the multiplications wrap instead of throwing. The list members contribute
             // reference-based hashes, consistent with the reference comparison in Equals.
-            return unchecked((((((((((((((((((((((((((((((-2128831035 * 16777619) ^ this.HideAroundCameraRadii.GetHashCode()) * 16777619) ^ this.AgentRangesToHide.GetHashCode()) * 16777619) ^ this.LrvPartsToHideMask.GetHashCode()) * 16777619) ^ this.PartMaskOverrides.GetHashCode()) * 16777619) ^ this.AgentIdxToHide.GetHashCode()) * 16777619) ^ this.HideAroundCameraPartMask.GetHashCode()) * 16777619) ^ this.PartsToHideMask.GetHashCode()) * 16777619) ^ this.LrvPartMaskOverrides.GetHashCode()) * 16777619) ^ this.CrowdCount.GetHashCode()) * 16777619) ^ this.AttendanceLevel.GetHashCode()) * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619) ^ this.UseCullIdCheck.GetHashCode()) * 16777619) ^ this.UseDifferentLrvPerAgentPartMask.GetHashCode()) * 16777619) ^ this.UseDifferentLrvPartMask.GetHashCode()) * 16777619) ^ this.CullIdHandle.GetHashCode());
+            return unchecked((((((((((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.HideAroundCameraRadii.GetHashCode()) * FNV1Hash.Prime) ^ this.AgentRangesToHide.GetHashCode()) * FNV1Hash.Prime) ^ this.LrvPartsToHideMask.GetHashCode()) * FNV1Hash.Prime) ^ this.PartMaskOverrides.GetHashCode()) * FNV1Hash.Prime) ^ this.AgentIdxToHide.GetHashCode()) * FNV1Hash.Prime) ^ this.HideAroundCameraPartMask.GetHashCode()) * FNV1Hash.Prime) ^ this.PartsToHideMask.GetHashCode()) * FNV1Hash.Prime) ^ this.LrvPartMaskOverrides.GetHashCode()) * FNV1Hash.Prime) ^ this.CrowdCount.GetHashCode()) * FNV1Hash.Prime) ^ this.AttendanceLevel.GetHashCode()) * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ this.UseCullIdCheck.GetHashCode()) * FNV1Hash.Prime) ^ this.UseDifferentLrvPerAgentPartMask.GetHashCode()) * FNV1Hash.Prime) ^ this.UseDifferentLrvPartMask.GetHashCode()) * FNV1Hash.Prime) ^ this.CullIdHandle.GetHashCode());
         }
     }
     
@@ -869,7 +869,7 @@ namespace Sdk.Ebx
         {
             // CrowdHandle is initialised to a new instance, but a setter can assign null, and
             // GetHashCode would then throw a NullReferenceException.
-            return unchecked((((-2128831035 * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619) ^ this.CrowdHandle.GetHashCode());
+            return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ this.CrowdHandle.GetHashCode());
         }
     }
     

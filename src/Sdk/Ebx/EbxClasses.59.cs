@@ -355,11 +355,11 @@ namespace Sdk.Ebx {
                 // multiplies and then XORs in one field's hash. The multiply is meant to wrap, and
                 // unchecked keeps an overflow from throwing when the project builds with overflow
                 // checks on.
-                int result = (int)(2166136261);
+                int result = FNV1Hash.Init;
                 // The fields are mixed in the same order Equals compares them. Any field added to
                 // Equals must also be added here, or equal values could hash differently.
-                result = (result * 16777619) ^ this.Value.GetHashCode();
-                result = (result * 16777619) ^ this.Enabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
                 return result;
             }
         }
@@ -718,12 +718,12 @@ namespace Sdk.Ebx {
                 // This uses the same FNV-1 mixing as DebugCompetitiveOverride, over all five
                 // fields in the order Equals lists them. Keep the field list here identical to the
                 // one in Equals.
-                int result = (int)(2166136261);
-                result = (result * 16777619) ^ this.DebugTexture.GetHashCode();
-                result = (result * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ this.FieldFlagOverride0.GetHashCode();
-                result = (result * 16777619) ^ this.Enable.GetHashCode();
-                result = (result * 16777619) ^ this.Fullscreen.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.DebugTexture.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.FieldFlagOverride0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Enable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Fullscreen.GetHashCode();
                 return result;
             }
         }

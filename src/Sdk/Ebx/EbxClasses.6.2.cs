@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 			// Mixes the hashes of Name and UiSfxId into an FNV-1a style seed and prime, so two
 			// events that are Equal (same Name text and same UiSfxId) get the same hash. Changing
 			// which fields Equals compares means changing this mix too.
-			return (unchecked((int)2166136261u * 16777619) ^ Name.GetHashCode()) * 16777619 ^ UiSfxId.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ UiSfxId.GetHashCode();
 		}
 	}
 }

@@ -291,7 +291,7 @@ public class DestructionSpawnedEntityParams {
   /// Unchecked lets the multiplications wrap instead of throwing on overflow. Adding a field to
   /// Equals means adding it here too.
   /// </summary>
-  public override int GetHashCode() { unchecked { return (((((((-2128831035 * 16777619) ^ WorldDamagePosition.GetHashCode()) * 16777619) ^ DamageImpulse.GetHashCode()) * 16777619) ^ ParentBodyLinearVelocity.GetHashCode()) * 16777619 ^ ParentBodyAngularVelocity.GetHashCode()) * 16777619 ^ SpawnedEntity.GetHashCode(); } }
+  public override int GetHashCode() { unchecked { return (((((((FNV1Hash.Init * FNV1Hash.Prime) ^ WorldDamagePosition.GetHashCode()) * FNV1Hash.Prime) ^ DamageImpulse.GetHashCode()) * FNV1Hash.Prime) ^ ParentBodyLinearVelocity.GetHashCode()) * FNV1Hash.Prime ^ ParentBodyAngularVelocity.GetHashCode()) * FNV1Hash.Prime ^ SpawnedEntity.GetHashCode(); } }
 }
 /// <summary>
 /// The single EntityData reference at offset 32 is typed as EntityData; subclasses append their own
@@ -372,7 +372,7 @@ public class DestructionSpawnParams {
   /// Mixes the same four flags Equals compares, in the same FNV-style chain; keep both methods in
   /// step when fields change.
   /// </summary>
-  public override int GetHashCode() { unchecked { return ((((((-2128831035 * 16777619) ^ OwnedBySubLevel.GetHashCode()) * 16777619) ^ SyncToPartTransform.GetHashCode()) * 16777619) ^ DestroyOnPartDestroyed.GetHashCode()) * 16777619 ^ DestroyOnTransition.GetHashCode(); } }
+  public override int GetHashCode() { unchecked { return ((((((FNV1Hash.Init * FNV1Hash.Prime) ^ OwnedBySubLevel.GetHashCode()) * FNV1Hash.Prime) ^ SyncToPartTransform.GetHashCode()) * FNV1Hash.Prime) ^ DestroyOnPartDestroyed.GetHashCode()) * FNV1Hash.Prime ^ DestroyOnTransition.GetHashCode(); } }
 }
 [Guid("02d7cdff-dc9e-5b0e-7a4d-bfcb7f6c657c")]
 [Hash(-1352116778)]

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             // NullReferenceException when DetachedSubLevelName is null, even though Equals
             // tolerates two null names.
             return unchecked(
-                (((-2128831035 * 16777619) ^ DetachedSubLevelName.GetHashCode()) * 16777619) ^
+                (((FNV1Hash.Init * FNV1Hash.Prime) ^ DetachedSubLevelName.GetHashCode()) * FNV1Hash.Prime) ^
                 StartPoints.GetHashCode()
             );
         }
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
         {
             // Hashes Range by its own GetHashCode, matching the value comparison in Equals.
             return unchecked(
-                (((-2128831035 * 16777619) ^ Range.GetHashCode()) * 16777619) ^
+                (((FNV1Hash.Init * FNV1Hash.Prime) ^ Range.GetHashCode()) * FNV1Hash.Prime) ^
                 RangeBuffer.GetHashCode()
             );
         }

@@ -226,7 +226,7 @@ namespace Sdk.Ebx
       // because the constant product overflows int, and constant overflow is a compile error
       // otherwise. It folds to the fixed seed 84696351. In `x * p ^ h`, `*` binds tighter than
       // `^`, so each step multiplies the running value and then XORs in the next field's hash.
-      return ((((unchecked((int)2166136261 * 16777619)) ^ (this.Message.GetHashCode())) * 16777619 ^ (this.SourceId.GetHashCode())) * 16777619 ^ (this.Context.GetHashCode())) * 16777619 ^ (this.Severity.GetHashCode());
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ (this.Message.GetHashCode())) * FNV1Hash.Prime ^ (this.SourceId.GetHashCode())) * FNV1Hash.Prime ^ (this.Context.GetHashCode())) * FNV1Hash.Prime ^ (this.Severity.GetHashCode());
     }
 
   }
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
       // Same fold as in EcsValidationError, over two fields. Error.GetHashCode throws
       // NullReferenceException if Error has been set to null. The field initializer keeps a
       // freshly constructed record from starting out that way.
-      return ((unchecked((int)2166136261 * 16777619)) ^ (this.Error.GetHashCode())) * 16777619 ^ (this.Key.GetHashCode());
+      return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ (this.Error.GetHashCode())) * FNV1Hash.Prime ^ (this.Key.GetHashCode());
     }
 
   }
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
       // The list contributes its reference hash, matching the reference comparison in Equals.
       // Every field is settable and takes part in the hash, so changing any of them while the
       // record is a dictionary key or set member strands it under its old hash.
-      return ((((unchecked((int)2166136261 * 16777619)) ^ KitCycleItems.GetHashCode()) * 16777619 ^ (SelectedKitCycleItemIndex.GetHashCode())) * 16777619 ^ (IsReady.GetHashCode()));
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ KitCycleItems.GetHashCode()) * FNV1Hash.Prime ^ (SelectedKitCycleItemIndex.GetHashCode())) * FNV1Hash.Prime ^ (IsReady.GetHashCode()));
     }
 
   }

@@ -264,8 +264,8 @@ namespace Sdk.Ebx
             // because uint.GetHashCode returns the value itself.
             unchecked
             {
-                int hashCode = -2128831035;
-                hashCode = (hashCode * 16777619) ^ this.State.GetHashCode();
+                int hashCode = FNV1Hash.Init;
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.State.GetHashCode();
                 return hashCode;
             }
         }
@@ -647,17 +647,17 @@ namespace Sdk.Ebx
             // declaration order. A change in any field changes the result.
             unchecked
             {
-                int hashCode = -2128831035;
+                int hashCode = FNV1Hash.Init;
                 // This calls GetHashCode on the CString values directly.
-                hashCode = (hashCode * 16777619) ^ this.awayTeam.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.matchTimer.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.homeTeam.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.homeScore.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.awayCrest.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.homeCrest.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.awayScore.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.isCustomAwayCrest.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.isCustomHomeCrest.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.awayTeam.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.matchTimer.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.homeTeam.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.homeScore.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.awayCrest.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.homeCrest.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.awayScore.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.isCustomAwayCrest.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.isCustomHomeCrest.GetHashCode();
                 return hashCode;
             }
         }
@@ -751,12 +751,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hashCode = -2128831035;
-                hashCode = (hashCode * 16777619) ^ this.HexGridData.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.MapName.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.ColorArrayUHL.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.PitchRotation.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.PitchVisible.GetHashCode();
+                int hashCode = FNV1Hash.Init;
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.HexGridData.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.MapName.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.ColorArrayUHL.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.PitchRotation.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.PitchVisible.GetHashCode();
                 return hashCode;
             }
         }

@@ -515,12 +515,12 @@ namespace Sdk.Ebx
 				// These are the FNV constants. The 32-bit offset basis 2166136261 is stored as a
 				// signed int, -2128831035, and 16777619 is the FNV prime. Each step multiplies and
 				// then xors in one field.
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// The fields are folded in a fixed order, so the same flag values always give the
 				// same hash within a process.
-				hash = (hash * 16777619) ^ Highlight.GetHashCode();
-				hash = (hash * 16777619) ^ MotionBlur.GetHashCode();
-				hash = (hash * 16777619) ^ MotionBlurMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Highlight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MotionBlur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MotionBlurMask.GetHashCode();
 				return hash;
 			}
 		}
@@ -598,12 +598,12 @@ namespace Sdk.Ebx
 			{
 				// This is the same FNV offset basis and prime as in EcsRenderFlags, applied over
 				// five fields.
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ ShadowFlags.GetHashCode();
-				hash = (hash * 16777619) ^ Highlight.GetHashCode();
-				hash = (hash * 16777619) ^ RenderPass.GetHashCode();
-				hash = (hash * 16777619) ^ MotionBlur.GetHashCode();
-				hash = (hash * 16777619) ^ MotionBlurMask.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ShadowFlags.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Highlight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderPass.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MotionBlur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MotionBlurMask.GetHashCode();
 				return hash;
 			}
 		}

@@ -104,15 +104,15 @@ namespace Sdk.Ebx
 			// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime. Each step
 			// multiplies and then XORs in one field's hash. The unchecked block lets the multiply
 			// wrap instead of throwing when overflow checking is on.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
 				// Hash order follows the Equals order. Any property added to Equals must also be
 				// folded in here, or equal instances could hash differently.
-				hash = (hash * 16777619) ^ Color.GetHashCode();
-				hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
 			}
 			return hash;
 		}
@@ -754,28 +754,28 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ SegmentGap.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ EndCaps.GetHashCode();
-				hash = (hash * 16777619) ^ RadialLineData.GetHashCode();
-				hash = (hash * 16777619) ^ MinimumFillSize.GetHashCode();
-				hash = (hash * 16777619) ^ GlowSize.GetHashCode();
-				hash = (hash * 16777619) ^ SweepAngle.GetHashCode();
-				hash = (hash * 16777619) ^ AngleStart.GetHashCode();
-				hash = (hash * 16777619) ^ FillBehavior.GetHashCode();
-				hash = (hash * 16777619) ^ SegmentAlignment.GetHashCode();
-				hash = (hash * 16777619) ^ ProgressEnd.GetHashCode();
-				hash = (hash * 16777619) ^ ProgressStart.GetHashCode();
-				hash = (hash * 16777619) ^ ResizeBehavior.GetHashCode();
-				hash = (hash * 16777619) ^ SegmentCount.GetHashCode();
-				hash = (hash * 16777619) ^ SegmentMinSize.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * 16777619) ^ WholeSegmentsOnly.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SegmentGap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EndCaps.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RadialLineData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinimumFillSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GlowSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SweepAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AngleStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FillBehavior.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SegmentAlignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProgressEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProgressStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ResizeBehavior.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SegmentCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SegmentMinSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WholeSegmentsOnly.GetHashCode();
 			}
 			return hash;
 		}
@@ -851,10 +851,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				hash = (hash * 16777619) ^ Padding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Padding.GetHashCode();
 			}
 			return hash;
 		}

@@ -149,29 +149,29 @@ namespace Sdk.Ebx
             // fieldHash. The order of the steps matters: swapping two lines changes every hash
             // that is produced. Any field added to Equals must also be added here, or equal
             // objects could still collide too often.
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             // Both the multiply and the cast of 2166136261 exceed int range, so unchecked is
             // required. Without it, a checked build would throw OverflowException on the first
             // multiply.
             unchecked {
-                result = 16777619 * result ^ this.UvRect.GetHashCode();
-                result = 16777619 * result ^ this.FieldFlagChanged0.GetHashCode();
-                result = 16777619 * result ^ this.MoviePlayerState.GetHashCode();
-                result = 16777619 * result ^ this.AddressV.GetHashCode();
-                result = 16777619 * result ^ this.ResizeMode.GetHashCode();
-                result = 16777619 * result ^ this.AddressU.GetHashCode();
-                result = 16777619 * result ^ this.UvBorderColor.GetHashCode();
-                result = 16777619 * result ^ this.HorizontalAlignment.GetHashCode();
-                result = 16777619 * result ^ this.VerticalAlignment.GetHashCode();
-                result = 16777619 * result ^ this.UseLocaleDirection.GetHashCode();
-                result = 16777619 * result ^ this.ShowPlaceholder.GetHashCode();
-                result = 16777619 * result ^ this.FlipVertical.GetHashCode();
-                result = 16777619 * result ^ this.CanRender.GetHashCode();
-                result = 16777619 * result ^ this.FullScreen.GetHashCode();
-                result = 16777619 * result ^ this.ClipToBounds.GetHashCode();
-                result = 16777619 * result ^ this.FlipHorizontal.GetHashCode();
-                result = 16777619 * result ^ this.Movie.GetHashCode();
-                result = 16777619 * result ^ this.MovieReverseHandle.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.UvRect.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FieldFlagChanged0.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.MoviePlayerState.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.AddressV.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.ResizeMode.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.AddressU.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.UvBorderColor.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.HorizontalAlignment.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.VerticalAlignment.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.UseLocaleDirection.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.ShowPlaceholder.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FlipVertical.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.CanRender.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FullScreen.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.ClipToBounds.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FlipHorizontal.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.Movie.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.MovieReverseHandle.GetHashCode();
             }
             return result;
         }
@@ -237,10 +237,10 @@ namespace Sdk.Ebx
         #endregion
 
         public override int GetHashCode() {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked {
-                result = 16777619 * result ^ this.RenderOrderIndex.GetHashCode();
-                result = 16777619 * result ^ this.RenderBranchHandle.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.RenderOrderIndex.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.RenderBranchHandle.GetHashCode();
             }
             return result;
         }
@@ -502,24 +502,24 @@ namespace Sdk.Ebx
             // This uses the same FNV-style fold as the movie state: seed 2166136261, then for each
             // field multiply by 16777619 and XOR in its hash. The statement order sets the result
             // and should follow the field order used in Equals.
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked {
-                result = 16777619 * result ^ this.EndCaps.GetHashCode();
-                result = 16777619 * result ^ this.Orientation.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.EndCaps.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.Orientation.GetHashCode();
                 // float.GetHashCode gives 0.0f and -0.0f the same hash, which matches == treating
                 // them as equal. NaN values hash alike but never compare equal under ==, so a
                 // state holding NaN is never equal to anything, not even to itself.
-                result = 16777619 * result ^ this.ProgressStart.GetHashCode();
-                result = 16777619 * result ^ this.ProgressEnd.GetHashCode();
-                result = 16777619 * result ^ this.FillDirection.GetHashCode();
-                result = 16777619 * result ^ this.SegmentGap.GetHashCode();
-                result = 16777619 * result ^ this.Glow.GetHashCode();
-                result = 16777619 * result ^ this.SegmentCount.GetHashCode();
-                result = 16777619 * result ^ this.MinSegmentSize.GetHashCode();
-                result = 16777619 * result ^ this.MinFillSize.GetHashCode();
-                result = 16777619 * result ^ this.FieldFlagChanged0.GetHashCode();
-                result = 16777619 * result ^ this.FieldFlagTeleported0.GetHashCode();
-                result = 16777619 * result ^ this.WholeSegmentsOnly.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.ProgressStart.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.ProgressEnd.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FillDirection.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.SegmentGap.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.Glow.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.SegmentCount.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.MinSegmentSize.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.MinFillSize.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FieldFlagChanged0.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.FieldFlagTeleported0.GetHashCode();
+                result = FNV1Hash.Prime * result ^ this.WholeSegmentsOnly.GetHashCode();
             }
             return result;
         }

@@ -806,38 +806,38 @@ namespace Sdk.Ebx
              // follow the project's overflow setting, and they are meant to wrap around at 32
              // bits.
              return
-                 (((((((((((((((((((((((((((((((unchecked((int)0x811C9DC5 * 0x01000193) ^
-                 TextColor.GetHashCode()) * 0x01000193 ^
-                 CaretColor.GetHashCode()) * 0x01000193 ^
-                 SelectionBoxColor.GetHashCode()) * 0x01000193 ^
-                 SelectedTextColor.GetHashCode()) * 0x01000193 ^
-                 Text.GetHashCode()) * 0x01000193 ^
-                 TextOverflowSettingsAsset.GetHashCode()) * 0x01000193 ^
-                 FontEffect.GetHashCode()) * 0x01000193 ^
-                 FontPaths.GetHashCode()) * 0x01000193 ^
-                 CaretSize.GetHashCode()) * 0x01000193 ^
-                 ScrollPosition.GetHashCode()) * 0x01000193 ^
-                 CaretPosition.GetHashCode()) * 0x01000193 ^
-                 ScreenPosition.GetHashCode()) * 0x01000193 ^
-                 LetterSpacing.GetHashCode()) * 0x01000193 ^
-                 TextOverflowMode.GetHashCode()) * 0x01000193 ^
-                 PointSize.GetHashCode()) * 0x01000193 ^
-                 TextOverflowFallbackMode.GetHashCode()) * 0x01000193 ^
-                 LineHeightMode.GetHashCode()) * 0x01000193 ^
-                 ProcessingMode.GetHashCode()) * 0x01000193 ^
-                 ForceFontRefreshCounter.GetHashCode()) * 0x01000193 ^
-                 Capitalization.GetHashCode()) * 0x01000193 ^
-                 CaretPos.GetHashCode()) * 0x01000193 ^
-                 Decoration.GetHashCode()) * 0x01000193 ^
-                 VerticalAlignment.GetHashCode()) * 0x01000193 ^
-                 VerticalTrim.GetHashCode()) * 0x01000193 ^
-                 FieldFlagChanged0.GetHashCode()) * 0x01000193 ^
-                 LineHeight.GetHashCode()) * 0x01000193 ^
-                 DragStart.GetHashCode()) * 0x01000193 ^
-                 Flags.GetHashCode()) * 0x01000193 ^
-                 Language.GetHashCode()) * 0x01000193 ^
-                 ForceMarkupDirtyCounter.GetHashCode()) * 0x01000193 ^
-                 HorizontalAlignment.GetHashCode()) * 0x01000193 ^
+                 (((((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                 TextColor.GetHashCode()) * FNV1Hash.Prime ^
+                 CaretColor.GetHashCode()) * FNV1Hash.Prime ^
+                 SelectionBoxColor.GetHashCode()) * FNV1Hash.Prime ^
+                 SelectedTextColor.GetHashCode()) * FNV1Hash.Prime ^
+                 Text.GetHashCode()) * FNV1Hash.Prime ^
+                 TextOverflowSettingsAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 FontEffect.GetHashCode()) * FNV1Hash.Prime ^
+                 FontPaths.GetHashCode()) * FNV1Hash.Prime ^
+                 CaretSize.GetHashCode()) * FNV1Hash.Prime ^
+                 ScrollPosition.GetHashCode()) * FNV1Hash.Prime ^
+                 CaretPosition.GetHashCode()) * FNV1Hash.Prime ^
+                 ScreenPosition.GetHashCode()) * FNV1Hash.Prime ^
+                 LetterSpacing.GetHashCode()) * FNV1Hash.Prime ^
+                 TextOverflowMode.GetHashCode()) * FNV1Hash.Prime ^
+                 PointSize.GetHashCode()) * FNV1Hash.Prime ^
+                 TextOverflowFallbackMode.GetHashCode()) * FNV1Hash.Prime ^
+                 LineHeightMode.GetHashCode()) * FNV1Hash.Prime ^
+                 ProcessingMode.GetHashCode()) * FNV1Hash.Prime ^
+                 ForceFontRefreshCounter.GetHashCode()) * FNV1Hash.Prime ^
+                 Capitalization.GetHashCode()) * FNV1Hash.Prime ^
+                 CaretPos.GetHashCode()) * FNV1Hash.Prime ^
+                 Decoration.GetHashCode()) * FNV1Hash.Prime ^
+                 VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^
+                 VerticalTrim.GetHashCode()) * FNV1Hash.Prime ^
+                 FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^
+                 LineHeight.GetHashCode()) * FNV1Hash.Prime ^
+                 DragStart.GetHashCode()) * FNV1Hash.Prime ^
+                 Flags.GetHashCode()) * FNV1Hash.Prime ^
+                 Language.GetHashCode()) * FNV1Hash.Prime ^
+                 ForceMarkupDirtyCounter.GetHashCode()) * FNV1Hash.Prime ^
+                 HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^
                  RenderCounterHandle.GetHashCode();
          }
     }

@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 		/// The field order matches Equals. Changing it changes every hash but not equality.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((unchecked(-2128831035 * 16777619) ^ this.Color.GetHashCode()) * 16777619 ^ this.Offset.GetHashCode()) * 16777619 ^ this.Anchor.GetHashCode()) * 16777619 ^ this.SubdivideSegments.GetHashCode()) * 16777619 ^ this.Curvature.GetHashCode()) * 16777619 ^ this.CornerType.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Color.GetHashCode()) * FNV1Hash.Prime ^ this.Offset.GetHashCode()) * FNV1Hash.Prime ^ this.Anchor.GetHashCode()) * FNV1Hash.Prime ^ this.SubdivideSegments.GetHashCode()) * FNV1Hash.Prime ^ this.Curvature.GetHashCode()) * FNV1Hash.Prime ^ this.CornerType.GetHashCode();
 		}
 
 		/// <summary>
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
 		/// FieldFlagChanged0 take part, so records that differ only in flag bits hash apart.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((((unchecked(-2128831035 * 16777619) ^ this.Shape.GetHashCode()) * 16777619 ^ this.Flags.GetHashCode()) * 16777619 ^ this.ExtraGeometry.GetHashCode()) * 16777619 ^ this.VerticalAlignment.GetHashCode()) * 16777619 ^ this.ResizeMode.GetHashCode()) * 16777619 ^ this.HorizontalAlignment.GetHashCode()) * 16777619 ^ this.GlowSize.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Shape.GetHashCode()) * FNV1Hash.Prime ^ this.Flags.GetHashCode()) * FNV1Hash.Prime ^ this.ExtraGeometry.GetHashCode()) * FNV1Hash.Prime ^ this.VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ this.ResizeMode.GetHashCode()) * FNV1Hash.Prime ^ this.HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ this.GlowSize.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
 		protected PointerRef _Shape;
@@ -655,7 +655,7 @@ namespace Sdk.Ebx {
 		/// that equal records keep equal hashes.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((((((((((((unchecked(-2128831035 * 16777619) ^ this.DisplayRect.GetHashCode()) * 16777619 ^ this.WidgetScaledRectSize.GetHashCode()) * 16777619 ^ this.PlayerViewportRectSize.GetHashCode()) * 16777619 ^ this.PlayerScaledRectSize.GetHashCode()) * 16777619 ^ this.UpdateOrder.GetHashCode()) * 16777619 ^ this.GlobalFadeValue.GetHashCode()) * 16777619 ^ this.ScreenDisplayScale.GetHashCode()) * 16777619 ^ this.ScreenIndex.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode()) * 16777619 ^ this.SkipRendering.GetHashCode()) * 16777619 ^ this.LayoutDataHandle.GetHashCode()) * 16777619 ^ this.PlayerViewportRect.GetHashCode()) * 16777619 ^ this.RootRenderBranchHandle.GetHashCode()) * 16777619 ^ this.ViewportRect.GetHashCode();
+			return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.DisplayRect.GetHashCode()) * FNV1Hash.Prime ^ this.WidgetScaledRectSize.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerViewportRectSize.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerScaledRectSize.GetHashCode()) * FNV1Hash.Prime ^ this.UpdateOrder.GetHashCode()) * FNV1Hash.Prime ^ this.GlobalFadeValue.GetHashCode()) * FNV1Hash.Prime ^ this.ScreenDisplayScale.GetHashCode()) * FNV1Hash.Prime ^ this.ScreenIndex.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Enabled.GetHashCode()) * FNV1Hash.Prime ^ this.SkipRendering.GetHashCode()) * FNV1Hash.Prime ^ this.LayoutDataHandle.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerViewportRect.GetHashCode()) * FNV1Hash.Prime ^ this.RootRenderBranchHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ViewportRect.GetHashCode();
 		}
 
 		protected Vec4 _DisplayRect = new Vec4();
@@ -707,7 +707,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			return unchecked(-2128831035 * 16777619) ^ this.FieldOfView.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldOfView.GetHashCode();
 		}
 
 		protected float _FieldOfView;
@@ -802,7 +802,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			return ((((unchecked(-2128831035 * 16777619) ^ this.FieldOfView.GetHashCode()) * 16777619 ^ this.RenderPass.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.RenderViewHandle.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldOfView.GetHashCode()) * FNV1Hash.Prime ^ this.RenderPass.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.RenderViewHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ReverseHandle.GetHashCode();
 		}
 
 		/// <summary>

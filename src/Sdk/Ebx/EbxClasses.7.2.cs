@@ -174,11 +174,11 @@ namespace Sdk.Ebx
             {
                 // Starts from the 32-bit FNV offset basis; the cast wraps it to -2128831035, which
                 // compiles only inside unchecked.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // FNV-1 step, multiply by the FNV prime and then XOR. unchecked lets the multiply
                 // wrap instead of throwing, so any Handle value, including 0 or UInt64.MaxValue,
                 // yields a hash.
-                hash = hash * 16777619 ^ Handle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Handle.GetHashCode();
                 return hash;
             }
         }
@@ -645,11 +645,11 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Offset basis 2166136261, held as the int -2128831035 after the unchecked cast.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // The multiply wraps under unchecked. The field's own hash is XORed in after each
                 // multiply.
-                hash = hash * 16777619 ^ DimeConfigurationFile.GetHashCode();
-                hash = hash * 16777619 ^ Platform.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DimeConfigurationFile.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Platform.GetHashCode();
                 return hash;
             }
         }

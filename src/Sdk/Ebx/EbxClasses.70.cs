@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             // unchecked so the uint product wraps into int instead of failing; each field is then
             // XORed in and multiplied by 16777619. Field order matters, so reordering the terms
             // changes every stored hash.
-            return (((unchecked(((int)(2166136261 * 16777619))) ^ this.FieldFlagChanged0.GetHashCode())
+            return (((unchecked(((int)(2166136261 * FNV1Hash.Prime))) ^ this.FieldFlagChanged0.GetHashCode())
                     * 16777619 ^ this.Enable.GetHashCode())
                         * 16777619 ^ this.Mixed.GetHashCode());
         }
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
             // Same FNV fold as the other states, over all five fields in declaration order. Any
             // field added to Equals must also be folded in here, or equal objects could hash
             // differently.
-            return (((((unchecked(((int)(2166136261 * 16777619))) ^ this.StaticEnlightenData.GetHashCode())
+            return (((((unchecked(((int)(2166136261 * FNV1Hash.Prime))) ^ this.StaticEnlightenData.GetHashCode())
                     * 16777619 ^ this.DynamicEnlightenData.GetHashCode())
                         * 16777619 ^ this.Priority.GetHashCode())
                             * 16777619 ^ this.ObjectLayers.GetHashCode())
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // With a single field the fold reduces to one XOR onto the seed; no trailing multiply
             // is applied.
-            return (unchecked(((int)(2166136261 * 16777619))) ^ this.EcsPrefabAsset.GetHashCode());
+            return (unchecked(((int)(2166136261 * FNV1Hash.Prime))) ^ this.EcsPrefabAsset.GetHashCode());
         }
         protected PointerRef _EcsPrefabAsset;
     }

@@ -629,7 +629,7 @@ namespace Sdk.Ebx {
         /// Equals, so equal objects hash alike.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked((((((((-2128831035 * 16777619) ^ this.Slot.GetHashCode()) * 16777619) ^ this.View.GetHashCode()) * 16777619) ^ this.Db.GetHashCode()) * 16777619) ^ this.Direction.GetHashCode()) * 16777619 ^ this.SkipTransition.GetHashCode();
+            return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Slot.GetHashCode()) * FNV1Hash.Prime) ^ this.View.GetHashCode()) * FNV1Hash.Prime) ^ this.Db.GetHashCode()) * FNV1Hash.Prime) ^ this.Direction.GetHashCode()) * FNV1Hash.Prime ^ this.SkipTransition.GetHashCode();
         }
     } // LoadSlotByNameParams
 
@@ -671,7 +671,7 @@ namespace Sdk.Ebx {
         /// unchecked. The Params hash is computed by LoadSlotByNameParams.GetHashCode above.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ this.Params.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Params.GetHashCode();
         }
     } // EcsViewLoadSlotByNameEvent
 
@@ -840,7 +840,7 @@ namespace Sdk.Ebx {
         /// multiply.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked((((((-2128831035 * 16777619) ^ this.ViewHandle.GetHashCode()) * 16777619) ^ this.TransitionDirection.GetHashCode()) * 16777619) ^ this.TransitionType.GetHashCode()) * 16777619 ^ this.TransitionState.GetHashCode();
+            return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.ViewHandle.GetHashCode()) * FNV1Hash.Prime) ^ this.TransitionDirection.GetHashCode()) * FNV1Hash.Prime) ^ this.TransitionType.GetHashCode()) * FNV1Hash.Prime ^ this.TransitionState.GetHashCode();
         }
     } // EcsViewSystemViewData
 
@@ -883,7 +883,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ this.ViewHandle.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ViewHandle.GetHashCode();
         }
     } // EcsViewTransitionInEnd
 
@@ -939,7 +939,7 @@ namespace Sdk.Ebx {
         /// Two-step fold: ((basis * prime) ^ handle) * prime ^ direction, wrapping at 32 bits.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked((-2128831035 * 16777619) ^ this.ViewHandle.GetHashCode()) * 16777619 ^ this.TransitionDirection.GetHashCode();
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.ViewHandle.GetHashCode()) * FNV1Hash.Prime ^ this.TransitionDirection.GetHashCode();
         }
     } // EcsViewTransitionInStart
 
@@ -976,7 +976,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ this.ViewHandle.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ViewHandle.GetHashCode();
         }
     } // EcsViewTransitionOutEnd
 }

@@ -153,11 +153,11 @@ namespace Sdk.Ebx
 			// otherwise throw in a checked build.
 			unchecked
 			{
-				int hash = 0 ^ (int)2166136261;
-				hash = (hash * 16777619) ^ MaxCoincidentVertexTolerance.GetHashCode();
-				hash = (hash * 16777619) ^ MinEdgeLength.GetHashCode();
-				hash = (hash * 16777619) ^ MinFaceArea.GetHashCode();
-				hash = (hash * 16777619) ^ MaxColinearEdgeAngle.GetHashCode();
+				int hash = 0 ^ FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ MaxCoincidentVertexTolerance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinEdgeLength.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinFaceArea.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxColinearEdgeAngle.GetHashCode();
 				return hash;
 			}
 		}
@@ -349,11 +349,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = 0 ^ (int)2166136261;
-				hash = (hash * 16777619) ^ IsEdgeFlat.GetHashCode();
-				hash = (hash * 16777619) ^ Indices.GetHashCode();
-				hash = (hash * 16777619) ^ EdgeCosines.GetHashCode();
-				hash = (hash * 16777619) ^ IsEdgeConcave.GetHashCode();
+				int hash = 0 ^ FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ IsEdgeFlat.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Indices.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EdgeCosines.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsEdgeConcave.GetHashCode();
 				return hash;
 			}
 		}
@@ -399,10 +399,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = 0 ^ (int)2166136261;
-				hash = (hash * 16777619) ^ ExcludeDynamicBodies.GetHashCode();
-				hash = (hash * 16777619) ^ ExcludeFixedBodies.GetHashCode();
-				hash = (hash * 16777619) ^ ExcludeKeyframedBodies.GetHashCode();
+				int hash = 0 ^ FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ExcludeDynamicBodies.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExcludeFixedBodies.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExcludeKeyframedBodies.GetHashCode();
 				return hash;
 			}
 		}

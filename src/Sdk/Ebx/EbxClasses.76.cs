@@ -59,16 +59,16 @@ namespace Sdk.Ebx
                 // multiplied by the prime 16777619. The cast wraps the basis to a negative int,
                 // and the unchecked block lets the multiplications overflow silently instead of
                 // throwing.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // List<T> does not override GetHashCode, so this hashes the list's identity rather
                 // than its contents. That matches the reference comparison in Equals, which keeps
                 // equal objects hashing alike. It throws if either list setter was given null,
                 // because neither property checks its value.
-                hash = (hash * 16777619) ^ InputFramesLoc.GetHashCode();
-                hash = (hash * 16777619) ^ InputFramesOpp.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InputFramesLoc.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InputFramesOpp.GetHashCode();
                 // A byte's hash is its value, so a flag of 3 contributes exactly 3 to the final
                 // XOR.
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

@@ -1181,7 +1181,7 @@ namespace Sdk.Ebx
             // throwing. Reordering the fields changes every hash value, although equality is
             // unaffected.
             return unchecked(
-                   (((((((((int)2166136261 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ Mesh.GetHashCode()) * 16777619) ^ MeshDeformer.GetHashCode()) * 16777619) ^ TransformSpace.GetHashCode())
+                   ((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ Mesh.GetHashCode()) * FNV1Hash.Prime) ^ MeshDeformer.GetHashCode()) * FNV1Hash.Prime) ^ TransformSpace.GetHashCode())
                 );
         }
     }

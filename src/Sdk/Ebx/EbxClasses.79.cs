@@ -125,11 +125,11 @@ namespace Sdk.Ebx
         {
             // This is an FNV-style fold. The start value is cast unchecked because 2166136261 does
             // not fit in an int.
-            int hash = unchecked((int)2166136261);
-            hash = hash * 16777619 ^ this.Transform.GetHashCode();
-            hash = hash * 16777619 ^ this.Extents.GetHashCode();
-            hash = hash * 16777619 ^ this.Mass.GetHashCode();
-            hash = hash * 16777619 ^ this.ShapeType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Transform.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Extents.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Mass.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ShapeType.GetHashCode();
             return hash;
         }
     }

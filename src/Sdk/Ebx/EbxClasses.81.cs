@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 			// each field multiplies by the prime 16777619 and XORs in the field's hash. unchecked
 			// lets the constant product wrap instead of failing to compile. The multiplies outside
 			// it follow the project's default overflow checking.
-			return ((unchecked(-2128831035 * 16777619) ^ Priority.GetHashCode()) * 16777619) ^ Handle.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Priority.GetHashCode()) * FNV1Hash.Prime) ^ Handle.GetHashCode();
 		}
 	}
 
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ Priority.GetHashCode()) * 16777619) ^ Handle.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Priority.GetHashCode()) * FNV1Hash.Prime) ^ Handle.GetHashCode();
 		}
 	}
 
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		{
 			// The list's own hash is taken, not one built from its items, which keeps it in step
 			// with the reference compare of Filter in Equals.
-			return (((unchecked(-2128831035 * 16777619) ^ Filter.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SourceBlock.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Filter.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SourceBlock.GetHashCode();
 		}
 	}
 
@@ -953,7 +953,7 @@ namespace Sdk.Ebx
 		{
 			// The fields are chained in the same order as the Equals compare. Adding a field to
 			// Equals without adding it here still gives correct hashing, but with weaker spread.
-			return (((((((((unchecked(-2128831035 * 16777619) ^ InterpolatingDelayLineKernel.GetHashCode()) * 16777619 ^ PreviousDelay.GetHashCode()) * 16777619 ^ LargestDelayCurrentFeedback.GetHashCode()) * 16777619 ^ LargestDelayCurrent.GetHashCode()) * 16777619 ^ PreviousFeedback.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ DelayMax.GetHashCode()) * 16777619 ^ PreviousModulationFrequency.GetHashCode()) * 16777619 ^ FeedbackMode.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode();
+			return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InterpolatingDelayLineKernel.GetHashCode()) * FNV1Hash.Prime ^ PreviousDelay.GetHashCode()) * FNV1Hash.Prime ^ LargestDelayCurrentFeedback.GetHashCode()) * FNV1Hash.Prime ^ LargestDelayCurrent.GetHashCode()) * FNV1Hash.Prime ^ PreviousFeedback.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ DelayMax.GetHashCode()) * FNV1Hash.Prime ^ PreviousModulationFrequency.GetHashCode()) * FNV1Hash.Prime ^ FeedbackMode.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
 		}
 	}
 

@@ -292,7 +292,7 @@ namespace Sdk.Ebx
             // 32-bit FNV offset basis 2166136261 and multiplying by the FNV prime 16777619 before
             // each xor. Reordering the terms changes every stored hash, and leaving a field out
             // lets records that differ only in that field collide.
-            return (((unchecked((int)2166136261 * 16777619) ^ ControllerId.GetHashCode()) * 16777619 ^ PadTrigger.GetHashCode()) * 16777619 ^ Magnitude.GetHashCode()) * 16777619 ^ StartPosition.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ControllerId.GetHashCode()) * FNV1Hash.Prime ^ PadTrigger.GetHashCode()) * FNV1Hash.Prime ^ Magnitude.GetHashCode()) * FNV1Hash.Prime ^ StartPosition.GetHashCode();
         }
     }
 

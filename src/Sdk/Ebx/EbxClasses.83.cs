@@ -276,12 +276,12 @@ namespace Sdk.Ebx
             {
                 // Starts from the FNV offset basis 2166136261. It is above int.MaxValue, so the
                 // cast only compiles inside unchecked and gives -2128831035.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime 16777619, with wraparound, and then XORs
                 // in one field. Swapping the order of these lines changes every hash value.
-                hash = (hash * 16777619) ^ FreeKicks.GetHashCode();
-                hash = (hash * 16777619) ^ Cross.GetHashCode();
-                hash = (hash * 16777619) ^ Corner.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FreeKicks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Cross.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Corner.GetHashCode();
                 return hash;
             }
         }
@@ -368,17 +368,17 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style scheme as PlayerInBox. For example, DefensiveDepth = 0 leaves
                 // only the multiply for that step.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // PlayerInBox must be non-null here. The field initializer supplies one, but
                 // assigning null through the setter makes this call throw.
-                hash = (hash * 16777619) ^ PlayerInBox.GetHashCode();
-                hash = (hash * 16777619) ^ DefensiveDepth.GetHashCode();
-                hash = (hash * 16777619) ^ OffensiveStyle.GetHashCode();
-                hash = (hash * 16777619) ^ DefensiveWidth.GetHashCode();
-                hash = (hash * 16777619) ^ OffensiveWidth.GetHashCode();
-                hash = (hash * 16777619) ^ OffensiveStyleBuildUpPlay.GetHashCode();
-                hash = (hash * 16777619) ^ OffensiveStyleChanceCreation.GetHashCode();
-                hash = (hash * 16777619) ^ DefensiveStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerInBox.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DefensiveDepth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffensiveStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DefensiveWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffensiveWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffensiveStyleBuildUpPlay.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffensiveStyleChanceCreation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DefensiveStyle.GetHashCode();
                 return hash;
             }
         }
@@ -594,20 +594,20 @@ namespace Sdk.Ebx
             unchecked
             {
                 // FNV-style combine over all eleven fields, in the same order Equals lists them.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each list, and FormationName, must be non-null when this runs. The initializers
                 // supply the lists, but FormationName has no initializer.
-                hash = (hash * 16777619) ^ PlayerInstruction1.GetHashCode();
-                hash = (hash * 16777619) ^ OffsetY.GetHashCode();
-                hash = (hash * 16777619) ^ PlayerInstruction2.GetHashCode();
-                hash = (hash * 16777619) ^ OffsetX.GetHashCode();
-                hash = (hash * 16777619) ^ FormationName.GetHashCode();
-                hash = (hash * 16777619) ^ Position.GetHashCode();
-                hash = (hash * 16777619) ^ TeamId.GetHashCode();
-                hash = (hash * 16777619) ^ FormationId.GetHashCode();
-                hash = (hash * 16777619) ^ RelativeFormationId.GetHashCode();
-                hash = (hash * 16777619) ^ FormationAudioId.GetHashCode();
-                hash = (hash * 16777619) ^ FormationFullNameId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerInstruction1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerInstruction2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FormationName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TeamId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FormationId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RelativeFormationId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FormationAudioId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FormationFullNameId.GetHashCode();
                 return hash;
             }
         }

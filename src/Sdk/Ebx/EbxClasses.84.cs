@@ -111,15 +111,15 @@ namespace Sdk.Ebx {
             // multiplying first and then xoring in the next field's hash. Multiplication wraps
             // silently because the project does not use checked arithmetic, so large values never
             // throw.
-            var hash = unchecked((Int32)(0x811C9DC5));
-            hash = (hash * 0x01000193) ^ StepMatch.GetHashCode();
-            hash = (hash * 0x01000193) ^ StepTimer.GetHashCode();
-            hash = (hash * 0x01000193) ^ MinTime.GetHashCode();
-            hash = (hash * 0x01000193) ^ MaxTime.GetHashCode();
-            hash = (hash * 0x01000193) ^ ResultStep.GetHashCode();
-            hash = (hash * 0x01000193) ^ CachedCharAngle.GetHashCode();
-            hash = (hash * 0x01000193) ^ SweepMatch.GetHashCode();
-            hash = (hash * 0x01000193) ^ PrevFirstStepWasInvalidFromButtonHold.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ StepMatch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StepTimer.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ResultStep.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CachedCharAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SweepMatch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PrevFirstStepWasInvalidFromButtonHold.GetHashCode();
             return hash;
         }
     }
@@ -230,17 +230,17 @@ namespace Sdk.Ebx {
         }
 
         public override Int32 GetHashCode() {
-            var hash = unchecked((Int32)(0x811C9DC5));
+            var hash = FNV1Hash.Init;
             // Hashes the list reference, matching the reference comparison in Equals.
-            hash = (hash * 0x01000193) ^ this.TeamVTeamValues.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.TeamVTeamValues.GetHashCode();
             // Unlike Equals, this calls GetHashCode on the CString itself, so a null name throws
             // here even though Equals handles it through the string cast.
-            hash = (hash * 0x01000193) ^ HomeTeamName.GetHashCode();
-            hash = (hash * 0x01000193) ^ AwayTeamName.GetHashCode();
-            hash = (hash * 0x01000193) ^ this.CommonWidgetData.GetHashCode();
-            hash = (hash * 0x01000193) ^ StatTypeToTrigger.GetHashCode();
-            hash = (hash * 0x01000193) ^ HomeCrestID.GetHashCode();
-            hash = (hash * 0x01000193) ^ AwayCrestID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HomeTeamName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AwayTeamName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatTypeToTrigger.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HomeCrestID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AwayCrestID.GetHashCode();
             return hash;
         }
     }
@@ -289,11 +289,11 @@ namespace Sdk.Ebx {
         }
 
         public override Int32 GetHashCode() {
-            var hash = unchecked((Int32)(0x811C9DC5));
+            var hash = FNV1Hash.Init;
             // Both names feed the hash directly, so a null StatName or Title throws here.
-            hash = (hash * 0x01000193) ^ StatName.GetHashCode();
-            hash = (hash * 0x01000193) ^ Title.GetHashCode();
-            hash = (hash * 0x01000193) ^ CrestID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Title.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CrestID.GetHashCode();
             return hash;
         }
     }
@@ -357,11 +357,11 @@ namespace Sdk.Ebx {
         }
 
         public override Int32 GetHashCode() {
-            var hash = unchecked((Int32)(0x811C9DC5));
-            hash = (hash * 0x01000193) ^ this.PlayerStatInfoPanelData.GetHashCode();
-            hash = (hash * 0x01000193) ^ this.PlayerStatPlayerInfoData.GetHashCode();
-            hash = (hash * 0x01000193) ^ this.CommonWidgetData.GetHashCode();
-            hash = (hash * 0x01000193) ^ StatType.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.PlayerStatInfoPanelData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlayerStatPlayerInfoData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatType.GetHashCode();
             return hash;
         }
     }
@@ -465,15 +465,15 @@ namespace Sdk.Ebx {
         }
 
         public override Int32 GetHashCode() {
-            var hash = unchecked((Int32)(0x811C9DC5));
-            hash = (hash * 0x01000193) ^ this.AwayShots.GetHashCode();
-            hash = (hash * 0x01000193) ^ this.HomeShots.GetHashCode();
-            hash = (hash * 0x01000193) ^ this.CommonWidgetData.GetHashCode();
-            hash = (hash * 0x01000193) ^ Goals.GetHashCode();
-            hash = (hash * 0x01000193) ^ OffTarget.GetHashCode();
-            hash = (hash * 0x01000193) ^ CrestID.GetHashCode();
-            hash = (hash * 0x01000193) ^ ShootingSide.GetHashCode();
-            hash = (hash * 0x01000193) ^ OnTarget.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.AwayShots.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HomeShots.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Goals.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OffTarget.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CrestID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShootingSide.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OnTarget.GetHashCode();
             return hash;
         }
     }
@@ -535,11 +535,11 @@ namespace Sdk.Ebx {
         }
 
         public override Int32 GetHashCode() {
-            var hash = unchecked((Int32)(0x811C9DC5));
-            hash = (hash * 0x01000193) ^ this.CommonWidgetData.GetHashCode();
-            hash = (hash * 0x01000193) ^ BroadcastStoryType.GetHashCode();
-            hash = (hash * 0x01000193) ^ PlayerDBId.GetHashCode();
-            hash = (hash * 0x01000193) ^ Side.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BroadcastStoryType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerDBId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Side.GetHashCode();
             return hash;
         }
     }
@@ -704,11 +704,11 @@ namespace Sdk.Ebx {
         }
 
         public override Int32 GetHashCode() {
-            var hash = unchecked((Int32)(0x811C9DC5));
+            var hash = FNV1Hash.Init;
             // Hashes the backing field directly; it holds the same value the FrameData getter
             // returns.
-            hash = (hash * 0x01000193) ^ this._FrameData.GetHashCode();
-            hash = (hash * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this._FrameData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
     }

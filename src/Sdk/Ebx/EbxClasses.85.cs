@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
 			// Overflow wraps only because of the unchecked cast on the first product; the later
 			// multiplications rely on the project's default unchecked arithmetic and would throw
 			// if the build enables overflow checking.
-			return (((((((((unchecked((Int32)2166136261 * 16777619)) ^ this.GearboxLockMode.GetHashCode()) * 16777619 ^ this.GearboxStatus.GetHashCode()) * 16777619 ^ this.GearStatus.GetHashCode()) * 16777619 ^ this.ClutchStatus.GetHashCode()) * 16777619 ^ this.Gear.GetHashCode()) * 16777619 ^ this.GearTimer.GetHashCode()) * 16777619 ^ this.InvertedTimer.GetHashCode()) * 16777619 ^ this.ClutchToggle.GetHashCode()) * 16777619 ^ this.IsGearboxInverted.GetHashCode();
+			return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.GearboxLockMode.GetHashCode()) * FNV1Hash.Prime ^ this.GearboxStatus.GetHashCode()) * FNV1Hash.Prime ^ this.GearStatus.GetHashCode()) * FNV1Hash.Prime ^ this.ClutchStatus.GetHashCode()) * FNV1Hash.Prime ^ this.Gear.GetHashCode()) * FNV1Hash.Prime ^ this.GearTimer.GetHashCode()) * FNV1Hash.Prime ^ this.InvertedTimer.GetHashCode()) * FNV1Hash.Prime ^ this.ClutchToggle.GetHashCode()) * FNV1Hash.Prime ^ this.IsGearboxInverted.GetHashCode();
 		}
 	}
 
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 			// ParameterName and Key are dereferenced without a null check, so hashing throws if
 			// either is null; Key starts non-null from its initializer but the setter accepts
 			// null.
-			return (((unchecked((Int32)2166136261 * 16777619)) ^ this.ParameterName.GetHashCode()) * 16777619 ^ this.Key.GetHashCode()) * 16777619 ^ this.Handle.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.ParameterName.GetHashCode()) * FNV1Hash.Prime ^ this.Key.GetHashCode()) * FNV1Hash.Prime ^ this.Handle.GetHashCode();
 		}
 	}
 
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
 		{
 			// DebugName and CompleteCallback are dereferenced without null checks, so a state
 			// whose DebugName was never assigned throws here unless CString is a value type.
-			return ((((((((((((unchecked((Int32)2166136261 * 16777619)) ^ this.DebugName.GetHashCode()) * 16777619 ^ this.Id.GetHashCode()) * 16777619 ^ this.CompressionQuality.GetHashCode()) * 16777619 ^ this.CompressedFormat.GetHashCode()) * 16777619 ^ this.Width.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Height.GetHashCode()) * 16777619 ^ this.Depth.GetHashCode()) * 16777619 ^ this.Compress.GetHashCode()) * 16777619 ^ this.MipmapCount.GetHashCode()) * 16777619 ^ this.QueryOnly.GetHashCode()) * 16777619 ^ this.CompleteCallback.GetHashCode();
+			return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.DebugName.GetHashCode()) * FNV1Hash.Prime ^ this.Id.GetHashCode()) * FNV1Hash.Prime ^ this.CompressionQuality.GetHashCode()) * FNV1Hash.Prime ^ this.CompressedFormat.GetHashCode()) * FNV1Hash.Prime ^ this.Width.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Height.GetHashCode()) * FNV1Hash.Prime ^ this.Depth.GetHashCode()) * FNV1Hash.Prime ^ this.Compress.GetHashCode()) * FNV1Hash.Prime ^ this.MipmapCount.GetHashCode()) * FNV1Hash.Prime ^ this.QueryOnly.GetHashCode()) * FNV1Hash.Prime ^ this.CompleteCallback.GetHashCode();
 		}
 	}
 

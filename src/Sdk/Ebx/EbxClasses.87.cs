@@ -558,7 +558,7 @@ public class GForceData
         // int.MaxValue, wrap to a negative int. Later multiplications in this expression also wrap
         // instead of throwing. Reordering the terms changes every resulting hash, though equality
         // is unaffected.
-        return (((((((((((((unchecked((int)2166136261 * 16777619)) ^ Axis.GetHashCode()) * 16777619 ^ Smoothing.GetHashCode()) * 16777619 ^ Threshold.GetHashCode()) * 16777619 ^ MaxG.GetHashCode()) * 16777619 ^ AccelScale.GetHashCode()) * 16777619 ^ AimDirection.GetHashCode()) * 16777619 ^ AddGravity.GetHashCode()) * 16777619 ^ Value.GetHashCode()) * 16777619 ^ LastValue.GetHashCode()) * 16777619 ^ LastAccel.GetHashCode()) * 16777619 ^ Position.GetHashCode()) * 16777619 ^ Velocity.GetHashCode()) * 16777619 ^ ResetCount.GetHashCode();
+        return (((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Axis.GetHashCode()) * FNV1Hash.Prime ^ Smoothing.GetHashCode()) * FNV1Hash.Prime ^ Threshold.GetHashCode()) * FNV1Hash.Prime ^ MaxG.GetHashCode()) * FNV1Hash.Prime ^ AccelScale.GetHashCode()) * FNV1Hash.Prime ^ AimDirection.GetHashCode()) * FNV1Hash.Prime ^ AddGravity.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime ^ LastValue.GetHashCode()) * FNV1Hash.Prime ^ LastAccel.GetHashCode()) * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode()) * FNV1Hash.Prime ^ ResetCount.GetHashCode();
     }
 
     public GForceData()

@@ -310,20 +310,20 @@ namespace Sdk.Ebx {
 			// already been multiplied once. The unchecked block makes the multiplications wrap
 			// instead of throwing, and it also allows the constant cast, because 2166136261 does
 			// not fit in an int. Reordering the fields changes every hash value.
-			return unchecked(((((((((((((((int)2166136261 * 16777619 ^
-				this.CellsRetainCameraRadius.GetHashCode()) * 16777619 ^
-				this.GiGridMemoryPoolSizeMb.GetHashCode()) * 16777619 ^
-				this.Valrono2Distance.GetHashCode()) * 16777619 ^
-				this.Valrono4Distance.GetHashCode()) * 16777619 ^
-				this.Valrono3Distance.GetHashCode()) * 16777619 ^
-				this.Valrono9Distance.GetHashCode()) * 16777619 ^
-				this.Valrono8Distance.GetHashCode()) * 16777619 ^
-				this.Valrono0Distance.GetHashCode()) * 16777619 ^
-				this.Valrono7Distance.GetHashCode()) * 16777619 ^
-				this.Valrono6Distance.GetHashCode()) * 16777619 ^
-				this.LowestValrono.GetHashCode()) * 16777619 ^
-				this.Valrono1Distance.GetHashCode()) * 16777619 ^
-				this.Valrono5Distance.GetHashCode()) * 16777619 ^
+			return unchecked((((((((((((((FNV1Hash.Init * FNV1Hash.Prime ^
+				this.CellsRetainCameraRadius.GetHashCode()) * FNV1Hash.Prime ^
+				this.GiGridMemoryPoolSizeMb.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono2Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono4Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono3Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono9Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono8Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono0Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono7Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono6Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.LowestValrono.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono1Distance.GetHashCode()) * FNV1Hash.Prime ^
+				this.Valrono5Distance.GetHashCode()) * FNV1Hash.Prime ^
 				this.FieldFlagChanged0.GetHashCode());
 		}
 	}
@@ -400,8 +400,8 @@ namespace Sdk.Ebx {
 			// Same FNV-style mix over two fields: ((seed * prime) ^ ForceStreamingOp) * prime ^
 			// FieldFlagChanged0. The products wrap inside unchecked, so large intermediate values
 			// never throw.
-			return unchecked(((int)2166136261 * 16777619 ^
-				this.ForceStreamingOp.GetHashCode()) * 16777619 ^
+			return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^
+				this.ForceStreamingOp.GetHashCode()) * FNV1Hash.Prime ^
 				this.FieldFlagChanged0.GetHashCode());
 		}
 	}
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
 			// Three-field FNV-style mix in the same order as Equals. Position and HalfExtents
 			// contribute through their own GetHashCode, so equal vectors must hash equally for
 			// this to agree with Equals.
-			return unchecked((((int)2166136261 * 16777619 ^
-				this.Position.GetHashCode()) * 16777619 ^
-				this.HalfExtents.GetHashCode()) * 16777619 ^
+			return unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^
+				this.Position.GetHashCode()) * FNV1Hash.Prime ^
+				this.HalfExtents.GetHashCode()) * FNV1Hash.Prime ^
 				this.FieldFlagChanged0.GetHashCode());
 		}
 	}
@@ -579,8 +579,8 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Two-field FNV-style mix. ActiveGridIndex's hash is the int itself, so negative
 			// indices feed in unchanged.
-			return unchecked(((int)2166136261 * 16777619 ^
-				this.ActiveGridIndex.GetHashCode()) * 16777619 ^
+			return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^
+				this.ActiveGridIndex.GetHashCode()) * FNV1Hash.Prime ^
 				this.FieldFlagChanged0.GetHashCode());
 		}
 	}
@@ -707,12 +707,12 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Six-field FNV-style mix in the same order as the Equals comparison. Keep the two
 			// lists in step when adding or removing a field.
-			return unchecked(((((((int)2166136261 * 16777619 ^
-				this.Grids.GetHashCode()) * 16777619 ^
-				this.CustomData.GetHashCode()) * 16777619 ^
-				this.DefaultGridIndex.GetHashCode()) * 16777619 ^
-				this.GiGridAssetTypeNameHash.GetHashCode()) * 16777619 ^
-				this.ObjectLayers.GetHashCode()) * 16777619 ^
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime ^
+				this.Grids.GetHashCode()) * FNV1Hash.Prime ^
+				this.CustomData.GetHashCode()) * FNV1Hash.Prime ^
+				this.DefaultGridIndex.GetHashCode()) * FNV1Hash.Prime ^
+				this.GiGridAssetTypeNameHash.GetHashCode()) * FNV1Hash.Prime ^
+				this.ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^
 				this.FieldFlagChanged0.GetHashCode());
 		}
 	}

@@ -99,14 +99,14 @@ namespace Sdk.Ebx {
         /// code runs unchecked by default.
         /// </summary>
         public override int GetHashCode() {
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             // Fields are folded in the same order Equals checks them. Swapping two steps changes
             // every stored hash value, though equality still holds.
-            hash = (hash * 16777619) ^ this.PatchName.GetHashCode();
-            hash = (hash * 16777619) ^ this.InterfaceName.GetHashCode();
-            hash = (hash * 16777619) ^ this.EventName.GetHashCode();
-            hash = (hash * 16777619) ^ this.HarmonyEventState.GetHashCode();
-            hash = (hash * 16777619) ^ this.HarmonyCacheHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PatchName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InterfaceName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.EventName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HarmonyEventState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HarmonyCacheHandle.GetHashCode();
             return hash;
         }
     }
@@ -203,13 +203,13 @@ namespace Sdk.Ebx {
         }
     
         public override int GetHashCode() {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ this.ParameterName.GetHashCode();
-            hash = (hash * 16777619) ^ this.InterfaceName.GetHashCode();
-            hash = (hash * 16777619) ^ this.PatchName.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InterfaceName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PatchName.GetHashCode();
             // The float contributes through its own GetHashCode, mixed in the fourth position.
-            hash = (hash * 16777619) ^ this.DefaultValue.GetHashCode();
-            hash = (hash * 16777619) ^ this.ParameterCacheHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DefaultValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterCacheHandle.GetHashCode();
             return hash;
         }
     }
@@ -265,9 +265,9 @@ namespace Sdk.Ebx {
         /// The same FNV-style fold as the other value types, over two fields only.
         /// </summary>
         public override int GetHashCode() {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ this.BuildDir.GetHashCode();
-            hash = (hash * 16777619) ^ this.Platform.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.BuildDir.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Platform.GetHashCode();
             return hash;
         }
     }
@@ -358,12 +358,12 @@ namespace Sdk.Ebx {
         }
     
         public override int GetHashCode() {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ this.ParameterName.GetHashCode();
-            hash = (hash * 16777619) ^ this.InterfaceName.GetHashCode();
-            hash = (hash * 16777619) ^ this.PatchName.GetHashCode();
-            hash = (hash * 16777619) ^ this.DefaultValue.GetHashCode();
-            hash = (hash * 16777619) ^ this.ParameterCacheHandle.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InterfaceName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PatchName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DefaultValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterCacheHandle.GetHashCode();
             return hash;
         }
     }
@@ -443,10 +443,10 @@ namespace Sdk.Ebx {
         /// Hashing follows declaration order: ParameterName, PatchName, InterfaceName.
         /// </summary>
         public override int GetHashCode() {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ this.ParameterName.GetHashCode();
-            hash = (hash * 16777619) ^ this.PatchName.GetHashCode();
-            hash = (hash * 16777619) ^ this.InterfaceName.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PatchName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InterfaceName.GetHashCode();
             return hash;
         }
     }
@@ -878,16 +878,16 @@ namespace Sdk.Ebx {
         /// GetHashCode.
         /// </summary>
         public override int GetHashCode() {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ this.VoicePtr.GetHashCode();
-            hash = (hash * 16777619) ^ this.RuntimePatchName.GetHashCode();
-            hash = (hash * 16777619) ^ this.SampleBufferPtr.GetHashCode();
-            hash = (hash * 16777619) ^ this.SendPtr.GetHashCode();
-            hash = (hash * 16777619) ^ this.RuntimeInterfaceName.GetHashCode();
-            hash = (hash * 16777619) ^ this.RuntimeSignalName.GetHashCode();
-            hash = (hash * 16777619) ^ this.PacketPlayerPtr.GetHashCode();
-            hash = (hash * 16777619) ^ this.SignalFormat.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsConnected.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.VoicePtr.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RuntimePatchName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SampleBufferPtr.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SendPtr.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RuntimeInterfaceName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RuntimeSignalName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PacketPlayerPtr.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SignalFormat.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
             return hash;
         }
     }
@@ -977,12 +977,12 @@ namespace Sdk.Ebx {
         }
     
         public override int GetHashCode() {
-            var hash = -2128831035;
-            hash = (hash * 16777619) ^ this.ParameterName.GetHashCode();
-            hash = (hash * 16777619) ^ this.InterfaceName.GetHashCode();
-            hash = (hash * 16777619) ^ this.PatchName.GetHashCode();
-            hash = (hash * 16777619) ^ this.DefaultValue.GetHashCode();
-            hash = (hash * 16777619) ^ this.ParameterCacheHandle.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InterfaceName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PatchName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DefaultValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ParameterCacheHandle.GetHashCode();
             return hash;
         }
     }

@@ -718,7 +718,7 @@ namespace Sdk.Ebx {
             // The seed and multiplier are the 32-bit FNV constants; each component is folded in
             // with multiply then xor, so the result depends on component order (W, X, Y, Z). The
             // whole expression is unchecked, so overflow wraps instead of throwing.
-            return (((unchecked(-2128831035 * 16777619) ^ W.GetHashCode()) * 16777619 ^ X.GetHashCode()) * 16777619 ^ Y.GetHashCode()) * 16777619 ^ Z.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ W.GetHashCode()) * FNV1Hash.Prime ^ X.GetHashCode()) * FNV1Hash.Prime ^ Y.GetHashCode()) * FNV1Hash.Prime ^ Z.GetHashCode();
         }
     }
 

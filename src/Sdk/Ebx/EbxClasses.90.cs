@@ -195,36 +195,36 @@ namespace Sdk.Ebx
 			// The seed and the multiplier below are the 32-bit FNV offset basis and prime, folding
 			// each field's hash in declaration order; reordering the lines changes every resulting
 			// hash without changing equality.
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			// Unchecked lets the multiply wrap around instead of throwing OverflowException when
 			// the project is built with overflow checking on.
 			unchecked
 			{
-				result = (result * 16777619) ^ BakedTexture.GetHashCode();
-				result = (result * 16777619) ^ StaticIblGroup.GetHashCode();
-				result = (result * 16777619) ^ Guid.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ BakedTexture.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StaticIblGroup.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Guid.GetHashCode();
 				// Float hashing follows float.Equals, so 0.0f and -0.0f hash alike while == also
 				// treats them as equal; NaN fields never compare equal with == here, so an
 				// instance holding NaN is not equal even to itself.
-				result = (result * 16777619) ^ CaptureDistance.GetHashCode();
-				result = (result * 16777619) ^ InfluenceExpandDistance.GetHashCode();
-				result = (result * 16777619) ^ Mode.GetHashCode();
-				result = (result * 16777619) ^ UpdatePriorityBias.GetHashCode();
-				result = (result * 16777619) ^ InfluenceFadeDistance.GetHashCode();
-				result = (result * 16777619) ^ RenderPriority.GetHashCode();
-				result = (result * 16777619) ^ CaptureFadeDistance.GetHashCode();
-				result = (result * 16777619) ^ ObjectLayers.GetHashCode();
-				result = (result * 16777619) ^ StaticIblGroupPriority.GetHashCode();
-				result = (result * 16777619) ^ CaptureFog.GetHashCode();
-				result = (result * 16777619) ^ CaptureSky.GetHashCode();
-				result = (result * 16777619) ^ UseProxyReprojection.GetHashCode();
-				result = (result * 16777619) ^ CaptureGBuffer.GetHashCode();
-				result = (result * 16777619) ^ CaptureSkyMask.GetHashCode();
-				result = (result * 16777619) ^ DoNotUpdateBakedTexture.GetHashCode();
-				result = (result * 16777619) ^ CaptureIndirectLighting.GetHashCode();
-				result = (result * 16777619) ^ UpdateWhenMoving.GetHashCode();
-				result = (result * 16777619) ^ AllowEnergyIncreaseInNormalization.GetHashCode();
-				result = (result * 16777619) ^ TransformSpace.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureDistance.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ InfluenceExpandDistance.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Mode.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UpdatePriorityBias.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ InfluenceFadeDistance.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RenderPriority.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureFadeDistance.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StaticIblGroupPriority.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureFog.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureSky.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseProxyReprojection.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureGBuffer.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureSkyMask.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DoNotUpdateBakedTexture.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ CaptureIndirectLighting.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UpdateWhenMoving.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AllowEnergyIncreaseInNormalization.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 			}
 			return result;
 		}
@@ -387,13 +387,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
 				// Name is called directly, so a null Name makes this throw rather than hash.
-				result = (result * 16777619) ^ Name.GetHashCode();
-				result = (result * 16777619) ^ DataType.GetHashCode();
-				result = (result * 16777619) ^ Key.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Name.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DataType.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Key.GetHashCode();
 			}
 			return result;
 		}

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			// times the prime again, then XORed with StateB's hash. Since Equals compares both
 			// states, equal containers yield equal hashes only if GamePad_State hashes match
 			// whenever its Equals holds.
-			return (unchecked((int)0x811C9DC5 * 0x1000193) ^ StateA.GetHashCode()) * 0x1000193 ^ StateB.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StateA.GetHashCode()) * FNV1Hash.Prime ^ StateB.GetHashCode();
 		}
 	}
 }

@@ -139,7 +139,7 @@ public class InstanceFilterFlagsData
     // FNV-1a style mix: start from the offset basis times the prime, then XOR each field's hash
     // and multiply by 16777619. Both flag words feed in, so it agrees with Equals: equal include
     // and exclude flags always give equal hashes.
-    return (((unchecked(-2128831035 * 16777619) ^ includeFlags.GetHashCode()) * 16777619) ^ excludeFlags.GetHashCode());
+    return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ includeFlags.GetHashCode()) * FNV1Hash.Prime) ^ excludeFlags.GetHashCode());
   }
   protected uint _includeFlags;
   protected uint _excludeFlags;
@@ -256,7 +256,7 @@ public class Int2
     // Same mixing as the other value types: x is folded in before y, so (1,2) and (2,1) usually
     // hash differently. Any field added to Equals must be folded in here too, or equal values
     // could hash apart.
-    return (((unchecked(-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619) ^ y.GetHashCode());
+    return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ x.GetHashCode()) * FNV1Hash.Prime) ^ y.GetHashCode());
   }
   protected int _x;
   protected int _y;
@@ -279,7 +279,7 @@ public class Int3
   public override int GetHashCode()
   {
     // Three-step chain in x, y, z order; it must cover exactly the fields Equals compares.
-    return (((((unchecked(-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619) ^ y.GetHashCode()) * 16777619) ^ z.GetHashCode());
+    return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ x.GetHashCode()) * FNV1Hash.Prime) ^ y.GetHashCode()) * FNV1Hash.Prime) ^ z.GetHashCode());
   }
   protected int _x;
   protected int _y;
@@ -325,7 +325,7 @@ public class Int4
   public override int GetHashCode()
   {
     // Four-step chain in x, y, z, w order, matching the four fields Equals compares.
-    return (((((((unchecked(-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619) ^ y.GetHashCode()) * 16777619) ^ z.GetHashCode()) * 16777619) ^ w.GetHashCode());
+    return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ x.GetHashCode()) * FNV1Hash.Prime) ^ y.GetHashCode()) * FNV1Hash.Prime) ^ z.GetHashCode()) * FNV1Hash.Prime) ^ w.GetHashCode());
   }
   protected int _x;
   protected int _y;

@@ -80,22 +80,22 @@ namespace Sdk.Ebx {
 			// multiply first, then XOR in the field's own hash. The order of the steps below fixes
 			// the result, so reordering them changes every stored hash. unchecked lets the
 			// multiply wrap around, for example 2166136261 becomes -2128831035 as an int.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ BandwidthDelayMax.GetHashCode();
-				hash = (hash * 16777619) ^ ReorderRatio.GetHashCode();
-				hash = (hash * 16777619) ^ DropRatio.GetHashCode();
-				hash = (hash * 16777619) ^ SizeRatio.GetHashCode();
-				hash = (hash * 16777619) ^ CorruptRatio.GetHashCode();
-				hash = (hash * 16777619) ^ BandwidthMax.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeCooldownMax.GetHashCode();
-				hash = (hash * 16777619) ^ LatencyMax.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeCooldownMin.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeDurationMax.GetHashCode();
-				hash = (hash * 16777619) ^ LatencyMin.GetHashCode();
-				hash = (hash * 16777619) ^ DuplicateRatio.GetHashCode();
-				hash = (hash * 16777619) ^ SpikeDurationMin.GetHashCode();
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BandwidthDelayMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReorderRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DropRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SizeRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CorruptRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BandwidthMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LatencyMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeCooldownMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeDurationMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LatencyMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DuplicateRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpikeDurationMin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 			}
 			return hash;
 		}
@@ -148,14 +148,14 @@ namespace Sdk.Ebx {
 			return InterpolatingDelayLineKernel == typedObject.InterpolatingDelayLineKernel && RemainingDecaySampleCount == typedObject.RemainingDecaySampleCount && LargestDelayCurrentFeedback == typedObject.LargestDelayCurrentFeedback && DelayMax == typedObject.DelayMax && SignalFormat == typedObject.SignalFormat && LargestDelayCurrent == typedObject.LargestDelayCurrent;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ InterpolatingDelayLineKernel.GetHashCode();
-				hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-				hash = (hash * 16777619) ^ LargestDelayCurrentFeedback.GetHashCode();
-				hash = (hash * 16777619) ^ DelayMax.GetHashCode();
-				hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-				hash = (hash * 16777619) ^ LargestDelayCurrent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InterpolatingDelayLineKernel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LargestDelayCurrentFeedback.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DelayMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LargestDelayCurrent.GetHashCode();
 			}
 			return hash;
 		}
@@ -209,19 +209,19 @@ namespace Sdk.Ebx {
 			return (object)NodeTapInfo == (object)typedObject.NodeTapInfo && InterpolatingDelayLineKernel == typedObject.InterpolatingDelayLineKernel && LargestDelayCurrentFeedback == typedObject.LargestDelayCurrentFeedback && TapCount == typedObject.TapCount && LargestDelayCurrent == typedObject.LargestDelayCurrent && SignalFormat == typedObject.SignalFormat && RemainingDecaySampleCount == typedObject.RemainingDecaySampleCount && DelayMax == typedObject.DelayMax;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
 				// List<T> does not override GetHashCode, so this hashes the list's identity, which
 				// matches the reference comparison in Equals. NodeTapInfo must be non-null here,
 				// because the setter accepts null and this call would then throw.
-				hash = (hash * 16777619) ^ NodeTapInfo.GetHashCode();
-				hash = (hash * 16777619) ^ InterpolatingDelayLineKernel.GetHashCode();
-				hash = (hash * 16777619) ^ LargestDelayCurrentFeedback.GetHashCode();
-				hash = (hash * 16777619) ^ TapCount.GetHashCode();
-				hash = (hash * 16777619) ^ LargestDelayCurrent.GetHashCode();
-				hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-				hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-				hash = (hash * 16777619) ^ DelayMax.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NodeTapInfo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InterpolatingDelayLineKernel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LargestDelayCurrentFeedback.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TapCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LargestDelayCurrent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DelayMax.GetHashCode();
 			}
 			return hash;
 		}
@@ -278,20 +278,20 @@ namespace Sdk.Ebx {
 			return Delay == typedObject.Delay && ModulationFrequency == typedObject.ModulationFrequency && PreviousFeedforward == typedObject.PreviousFeedforward && FeedbackMode_ == typedObject.FeedbackMode_ && PreviousFeedback == typedObject.PreviousFeedback && PreviousDelay == typedObject.PreviousDelay && PreviousModulationDepth == typedObject.PreviousModulationDepth && ModulationDepth == typedObject.ModulationDepth && FeedbackMode == typedObject.FeedbackMode && Feedback == typedObject.Feedback && Feedforward == typedObject.Feedforward && PreviousModulationFrequency == typedObject.PreviousModulationFrequency;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ Delay.GetHashCode();
-				hash = (hash * 16777619) ^ ModulationFrequency.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousFeedforward.GetHashCode();
-				hash = (hash * 16777619) ^ FeedbackMode_.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousFeedback.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousDelay.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousModulationDepth.GetHashCode();
-				hash = (hash * 16777619) ^ ModulationDepth.GetHashCode();
-				hash = (hash * 16777619) ^ FeedbackMode.GetHashCode();
-				hash = (hash * 16777619) ^ Feedback.GetHashCode();
-				hash = (hash * 16777619) ^ Feedforward.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousModulationFrequency.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Delay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ModulationFrequency.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousFeedforward.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FeedbackMode_.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousFeedback.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousDelay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousModulationDepth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ModulationDepth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FeedbackMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Feedback.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Feedforward.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousModulationFrequency.GetHashCode();
 			}
 			return hash;
 		}
@@ -330,11 +330,11 @@ namespace Sdk.Ebx {
 			return TimeNudgeBias == typedObject.TimeNudgeBias && TimeNudge == typedObject.TimeNudge && AutomaticTimeNudge == typedObject.AutomaticTimeNudge;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ TimeNudgeBias.GetHashCode();
-				hash = (hash * 16777619) ^ TimeNudge.GetHashCode();
-				hash = (hash * 16777619) ^ AutomaticTimeNudge.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TimeNudgeBias.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TimeNudge.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AutomaticTimeNudge.GetHashCode();
 			}
 			return hash;
 		}

@@ -695,7 +695,7 @@ namespace Sdk.Ebx
 			// by the prime again at each later step, so swapping two members changes the result.
 			// If Start or End has been set to null, this throws, because GetHashCode is called on
 			// them directly.
-			return ((((unchecked((int)2166136261 * 16777619) ^ Start.GetHashCode()) * 16777619 ^ End.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ Style.GetHashCode()) * 16777619 ^ Colour.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Start.GetHashCode()) * FNV1Hash.Prime ^ End.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode()) * FNV1Hash.Prime ^ Style.GetHashCode()) * FNV1Hash.Prime ^ Colour.GetHashCode();
 		}
 	}
 	[EbxClassMetaAttribute(49, 4, 0, "Entity")]

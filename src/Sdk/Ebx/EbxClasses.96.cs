@@ -883,15 +883,15 @@ namespace Sdk.Ebx
                 // Seeds the hash with the 32-bit FNV-1a offset basis; the cast wraps the uint
                 // constant 2166136261 to the negative int -2128831035 inside unchecked, so the bit
                 // pattern is kept without an overflow error.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime 16777619 and then XORs in one field's
                 // hash; multiplying before mixing means the same five values in a different order
                 // give a different result, so keep the field order stable.
-                result = (result * 16777619) ^ this.Hardness.GetHashCode();
-                result = (result * 16777619) ^ this.MicroVariation.GetHashCode();
-                result = (result * 16777619) ^ this.Strength.GetHashCode();
-                result = (result * 16777619) ^ this.Variation.GetHashCode();
-                result = (result * 16777619) ^ this.VariationRate.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Hardness.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.MicroVariation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Strength.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Variation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.VariationRate.GetHashCode();
 
                 return result;
             }
@@ -1073,8 +1073,8 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style seed and prime as the dynamic state, folding in the single
                 // ForceGroup reference so equal references hash equally.
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ this.ForceGroup.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.ForceGroup.GetHashCode();
 
                 return result;
             }

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             // and XOR in that field's hash. The cast of 2166136261 to int only compiles inside
             // unchecked, and it yields -2128831035. The multiplications are also meant to wrap
             // rather than throw.
-            return unchecked(((int)2166136261 * 16777619 ^ Name.GetHashCode()) * 16777619 ^ Parameter.GetHashCode());
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ Parameter.GetHashCode());
         }
     }
 
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
             // Same FNV-style fold as the shader binding entry, over Y, then X, then Level.
             // Swapping X and Y changes the result, so (X=1, Y=2) and (X=2, Y=1) usually hash
             // differently.
-            return unchecked((((int)2166136261 * 16777619 ^ Y.GetHashCode()) * 16777619 ^ X.GetHashCode()) * 16777619 ^ Level.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ Y.GetHashCode()) * FNV1Hash.Prime ^ X.GetHashCode()) * FNV1Hash.Prime ^ Level.GetHashCode());
         }
     }
 

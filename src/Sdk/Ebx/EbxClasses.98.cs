@@ -273,8 +273,8 @@ namespace Sdk.Ebx
 			// the prime and XORs in each field in turn. Changing the field order changes the hash.
 			// If a field is added to Equals, it must be added here too, so that equal records
 			// still hash alike.
-			return (unchecked((int)0x811C9DC5 * 0x01000193) ^
-				HomeTeam.GetHashCode()) * 0x01000193 ^
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+				HomeTeam.GetHashCode()) * FNV1Hash.Prime ^
 				AwayTeam.GetHashCode();
 		}
 
@@ -329,11 +329,11 @@ namespace Sdk.Ebx
 			// This combines five fields in the same order Equals lists them. Reading PitchSetup
 			// and TeamSetupFlags calls GetHashCode on them, so a null TeamSetupFlags set through
 			// the property would throw here.
-			return ((((unchecked((int)0x811C9DC5 * 0x01000193) ^
-				PitchSetup.GetHashCode()) * 0x01000193 ^
-				TeamSetupFlags.GetHashCode()) * 0x01000193 ^
-				SSFSetupFlags.GetHashCode()) * 0x01000193 ^
-				MatchConfigTypes.GetHashCode()) * 0x01000193 ^
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+				PitchSetup.GetHashCode()) * FNV1Hash.Prime ^
+				TeamSetupFlags.GetHashCode()) * FNV1Hash.Prime ^
+				SSFSetupFlags.GetHashCode()) * FNV1Hash.Prime ^
+				MatchConfigTypes.GetHashCode()) * FNV1Hash.Prime ^
 				MatchSetupFlags.GetHashCode();
 		}
 
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
 		{
 			// This hash follows the same FNV-style chain as TeamSetupFlags, over three fields in
 			// Equals order.
-			return ((unchecked((int)0x811C9DC5 * 0x01000193) ^
-				PunditHeadVariationId.GetHashCode()) * 0x01000193 ^
-				PunditPlayerId.GetHashCode()) * 0x01000193 ^
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+				PunditHeadVariationId.GetHashCode()) * FNV1Hash.Prime ^
+				PunditPlayerId.GetHashCode()) * FNV1Hash.Prime ^
 				PunditOutfitId.GetHashCode();
 		}
 

@@ -89,12 +89,12 @@ namespace Sdk.Ebx
 			    // The seed and the multiplier are the 32-bit FNV offset basis and prime. As an int
 			    // the seed is -2128831035, and unchecked lets every multiply wrap instead of
 			    // throwing.
-			    var hash = (int)2166136261;
+			    var hash = FNV1Hash.Init;
 			    // Each step multiplies first and then XORs in the next field, so the result
 			    // depends on field order. Reordering these lines changes every stored hash value.
-			    hash = (hash * 16777619) ^ this.column0.GetHashCode();
-			    hash = (hash * 16777619) ^ this.column1.GetHashCode();
-			    hash = (hash * 16777619) ^ this.column2.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.column0.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.column1.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.column2.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -186,11 +186,11 @@ namespace Sdk.Ebx
 		    {
 			    // Same seed-and-multiply scheme as Matrix43, folded over four fields in x, y, z, w
 			    // order.
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.x.GetHashCode();
-			    hash = (hash * 16777619) ^ this.y.GetHashCode();
-			    hash = (hash * 16777619) ^ this.z.GetHashCode();
-			    hash = (hash * 16777619) ^ this.w.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.x.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.y.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.z.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.w.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -492,9 +492,9 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 		    unchecked
 		    {
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.ID.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Mass.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.ID.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Mass.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -553,8 +553,8 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 		    unchecked
 		    {
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.EnableBakeJointPath.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.EnableBakeJointPath.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -650,11 +650,11 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 		    unchecked
 		    {
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.FootSteps.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Size.GetHashCode();
-			    hash = (hash * 16777619) ^ this.MirrorF.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Scale.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.FootSteps.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Size.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.MirrorF.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Scale.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -770,13 +770,13 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 		    unchecked
 		    {
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.Angle.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Size.GetHashCode();
-			    hash = (hash * 16777619) ^ this.MirrorF.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Length.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Scale.GetHashCode();
-			    hash = (hash * 16777619) ^ this.MirrorV.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.Angle.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Size.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.MirrorF.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Length.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Scale.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.MirrorV.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -903,14 +903,14 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 		    unchecked
 		    {
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.CompInfo.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Position.GetHashCode();
-			    hash = (hash * 16777619) ^ this.Size.GetHashCode();
-			    hash = (hash * 16777619) ^ this.MirrorF.GetHashCode();
-			    hash = (hash * 16777619) ^ this.ScaleF.GetHashCode();
-			    hash = (hash * 16777619) ^ this.MirrorV.GetHashCode();
-			    hash = (hash * 16777619) ^ this.ScaleV.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.CompInfo.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.Size.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.MirrorF.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.ScaleF.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.MirrorV.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.ScaleV.GetHashCode();
 		        return hash;
 		    }
 		}
@@ -1099,17 +1099,17 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 		    unchecked
 		    {
-			    var hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.ContactInfoIndex.GetHashCode();
-			    hash = (hash * 16777619) ^ this.AssetTouchTimeToUse.GetHashCode();
-			    hash = (hash * 16777619) ^ this.COMRangeMinY.GetHashCode();
-			    hash = (hash * 16777619) ^ this.COMRangeMaxY.GetHashCode();
-			    hash = (hash * 16777619) ^ this.COMMagikCoverageRate.GetHashCode();
-			    hash = (hash * 16777619) ^ this.COMXZSpeed.GetHashCode();
-			    hash = (hash * 16777619) ^ this.COMYSpeed.GetHashCode();
-			    hash = (hash * 16777619) ^ this.ContactCOMPos.GetHashCode();
-			    hash = (hash * 16777619) ^ this.ContactJointCOMRelPos.GetHashCode();
-			    hash = (hash * 16777619) ^ this.MBWarpAssetPtr.GetHashCode();
+			    var hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.ContactInfoIndex.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.AssetTouchTimeToUse.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.COMRangeMinY.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.COMRangeMaxY.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.COMMagikCoverageRate.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.COMXZSpeed.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.COMYSpeed.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.ContactCOMPos.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.ContactJointCOMRelPos.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.MBWarpAssetPtr.GetHashCode();
 		        return hash;
 		    }
 		}

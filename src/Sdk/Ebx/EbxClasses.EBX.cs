@@ -223,21 +223,21 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int h = unchecked((int)2166136261);
-			h = (h * 16777619) ^ _PosMin.GetHashCode();
-			h = (h * 16777619) ^ _PosMax.GetHashCode();
-			h = (h * 16777619) ^ _PosCentroid.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ _PosMin.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _PosMax.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _PosCentroid.GetHashCode();
 			// Throws NullReferenceException if a setter has assigned null to any list; the
 			// initializers below only cover freshly constructed instances.
-			h = (h * 16777619) ^ _Items.GetHashCode();
-			h = (h * 16777619) ^ _Triangles.GetHashCode();
-			h = (h * 16777619) ^ _Edges.GetHashCode();
-			h = (h * 16777619) ^ _GridItems.GetHashCode();
-			h = (h * 16777619) ^ _XGridStep.GetHashCode();
-			h = (h * 16777619) ^ _YGridStep.GetHashCode();
-			h = (h * 16777619) ^ _Rows.GetHashCode();
-			h = (h * 16777619) ^ _Columns.GetHashCode();
-			h = (h * 16777619) ^ _GridMode.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _Items.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _Triangles.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _Edges.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _GridItems.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _XGridStep.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _YGridStep.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _Rows.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _Columns.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _GridMode.GetHashCode();
 			return h;
 		}
 
@@ -434,8 +434,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int h = unchecked((int)2166136261);
-			h = (h * 16777619) ^ _VertIndexes.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ _VertIndexes.GetHashCode();
 			return h;
 		}
 
@@ -516,13 +516,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int h = unchecked((int)2166136261);
-			h = (h * 16777619) ^ _FilledBacklineWidth.GetHashCode();
-			h = (h * 16777619) ^ _MaxVerticalFillAmount.GetHashCode();
-			h = (h * 16777619) ^ _MaxShiftDistance.GetHashCode();
-			h = (h * 16777619) ^ _MinShiftDistance.GetHashCode();
-			h = (h * 16777619) ^ _MaxLatteralFillAmount.GetHashCode();
-			h = (h * 16777619) ^ _EnableBacklineFill.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ _FilledBacklineWidth.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _MaxVerticalFillAmount.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _MaxShiftDistance.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _MinShiftDistance.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _MaxLatteralFillAmount.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ _EnableBacklineFill.GetHashCode();
 			return h;
 		}
 

@@ -905,131 +905,131 @@ namespace Sdk.Ebx {
             // field in turn, multiplying by 16777619 and then XOR-ing in that field's hash. These
             // are the FNV-1a offset basis and prime used on 32-bit ints. The cast is unchecked
             // because 2166136261 is larger than int.MaxValue and wraps to a negative int.
-            int result = unchecked((int)(2166136261));
+            int result = FNV1Hash.Init;
             // Each multiply overflows and wraps silently, because C# integer arithmetic is
             // unchecked by default. This step comes before the XOR, so the result depends on field
             // order: swapping two fields with different hashes usually changes the final value.
             // Any field added to Equals must also be mixed in here, or equal objects could still
             // hash differently.
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (RadiosityColorScale.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (Color.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ParticleColorScale.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (IESProfile.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastVolumetricShadows.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (SphereRadius.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (VolumetricScatteringIntensity.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (FadeDistance.GetHashCode()));
             // FieldFlagChanged0 and FieldFlagChanged1 take part in equality and hashing like any
             // other field. Two states with the same visible values but different change-flag words
             // are therefore not equal.
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (FieldFlagChanged0.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastVolumetric.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowCullDistance.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (FieldFlagChanged1.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (LightUnit.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowNearRadius.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CullScreenArea.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (IntensityMultiplier.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (Intensity.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AttenuationRadius.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastRtVolumetricShadows.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (IESMultiplier.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowFadeDistance.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowDimmer.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (FadeScreenArea.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AttenuationOffset.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowCullScreenArea.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastShadows.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowCacheUpdateCounter.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowMask.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowFarRadius.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastRtVolumetric.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowResolution.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (OverrideExposure.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (Dimmer.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ContactShadowLength.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CullDistance.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowUserSortPriority.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastContactShadows.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowFadeScreenArea.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (UseIESProfileAsMask.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (IsEnabled.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (IsFirstPerson.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ShadowCacheEnable.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (DirectLightmapEnable.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AffectSpecular.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (OnlyHempishere.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AllowGlobalShadowCullFadeScale.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AffectDiffuse.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastShadowsEnable.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AffectRadiosity.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (DoNotBakeShadowMask.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (EmissiveShapeEnable.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AffectDynamicEnlighten.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastContactShadowsEnable.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (CastVolumetricShadowsEnable.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (AllowGlobalCullFadeScale.GetHashCode()));
-            result = ((result * 16777619) 
+            result = ((result * FNV1Hash.Prime) 
                         ^ (ExcludedCullId.GetHashCode()));
             // The last field is mixed in the return expression instead of being assigned to result
             // first. The value is the same as one more step. Two objects that are Equal hash the
             // same only when every field type's GetHashCode agrees with its own == operator.
-            return ((result * 16777619) 
+            return ((result * FNV1Hash.Prime) 
                         ^ (IncludedCullId.GetHashCode()));
         }
     }

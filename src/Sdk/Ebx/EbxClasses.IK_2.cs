@@ -452,7 +452,7 @@ namespace Sdk.Ebx
             // product overflows int, and a constant overflow is a compile-time error otherwise.
             // The later runtime multiply wraps under the default unchecked context. Swapping start
             // and end gives a different hash, so order matters.
-            return (unchecked(-2128831035 * 16777619) ^ this.EntryWindowStart.GetHashCode()) * 16777619 ^ this.EntryWindowEnd.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.EntryWindowStart.GetHashCode()) * FNV1Hash.Prime ^ this.EntryWindowEnd.GetHashCode();
         }
     }
     [EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]

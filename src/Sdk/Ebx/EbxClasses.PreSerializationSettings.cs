@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// equal records could hash differently.
         /// </summary>
         public override int GetHashCode() {
-            return ((((unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ NetStatsMaxCount.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ BufferSize.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ RedundancyCount.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ SupportNetStats.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ Enable.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 0 * FNV1Hash.Prime ^ NetStatsMaxCount.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ BufferSize.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ RedundancyCount.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ SupportNetStats.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ Enable.GetHashCode();
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Two-field FNV-style fold. The "0 * 16777619" terms are 0, so only the field hashes
             // and the prime multiplication affect the result.
-            return (unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ MinimumPriorityToReplicate.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ StaticNetObjectPriority.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 0 * FNV1Hash.Prime ^ MinimumPriorityToReplicate.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ StaticNetObjectPriority.GetHashCode();
         }
     }
 }

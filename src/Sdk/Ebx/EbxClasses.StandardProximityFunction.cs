@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
         /// Each "^ 0 * 16777619" term evaluates to XOR with 0.
         /// </summary>
         public override int GetHashCode() {
-            return ((((((((unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ MaxCameraFovDegrees.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MaxFrequencyFactorRadius.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinFrequencyFactor.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ CameraFovBiasDegrees.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MaxFrequencyFactorConeRadius.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinCameraFovDegrees.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MaxFrequencyFactor.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinFrequencyFactorRadius.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinConeFrequencyFactor.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 0 * FNV1Hash.Prime ^ MaxCameraFovDegrees.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MaxFrequencyFactorRadius.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MinFrequencyFactor.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ CameraFovBiasDegrees.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MaxFrequencyFactorConeRadius.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MinCameraFovDegrees.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MaxFrequencyFactor.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MinFrequencyFactorRadius.GetHashCode()) * FNV1Hash.Prime ^ 0 * FNV1Hash.Prime ^ MinConeFrequencyFactor.GetHashCode();
         }
     }
 }

@@ -789,7 +789,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261u * 16777619) ^ Action.GetHashCode()) * 16777619 ^ Callout.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Action.GetHashCode()) * FNV1Hash.Prime ^ Callout.GetHashCode();
         }
     }
 
@@ -861,7 +861,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261u * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ TypeInfo.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Asset.GetHashCode()) * FNV1Hash.Prime ^ TypeInfo.GetHashCode();
         }
     }
 

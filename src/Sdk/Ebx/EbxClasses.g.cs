@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261 * 16777619) ^ IX.GetHashCode()) * 16777619 ^ IY.GetHashCode()) * 16777619 ^ IZ.GetHashCode()) * 16777619 ^ Position.GetHashCode()) * 16777619 ^ Evaluation.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IX.GetHashCode()) * FNV1Hash.Prime ^ IY.GetHashCode()) * FNV1Hash.Prime ^ IZ.GetHashCode()) * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Evaluation.GetHashCode();
         }
 
         protected Vec3 _Position = new Vec3();
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261 * 16777619) ^ ContactPosition.GetHashCode()) * 16777619 ^ SeqId.GetHashCode()) * 16777619 ^ Mirror.GetHashCode()) * 16777619 ^ RawEval.GetHashCode()) * 16777619 ^ TouchTime.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ContactPosition.GetHashCode()) * FNV1Hash.Prime ^ SeqId.GetHashCode()) * FNV1Hash.Prime ^ Mirror.GetHashCode()) * FNV1Hash.Prime ^ RawEval.GetHashCode()) * FNV1Hash.Prime ^ TouchTime.GetHashCode();
         }
 
         protected Vec3 _ContactPosition = new Vec3();
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261 * 16777619) ^ PromptData.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PromptData.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode();
         }
 
         protected List<ButtonPromptSystemData> _PromptData = new List<ButtonPromptSystemData>();

@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ this.Tint.GetHashCode()) * 16777619 ^ this.Texture.GetHashCode()) * 16777619 ^ this.QuadCount.GetHashCode()) * 16777619 ^ this.UVStart.GetHashCode()) * 16777619 ^ this.UVGrid.GetHashCode()) * 16777619 ^ this.UVEnd.GetHashCode()) * 16777619 ^ this.DrawOrder.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FieldFlagOverride0.GetHashCode()) * 16777619 ^ this.RandomSeed.GetHashCode()) * 16777619 ^ this.NadirStop.GetHashCode()) * 16777619 ^ this.MinScale.GetHashCode()) * 16777619 ^ this.ZenithStop.GetHashCode()) * 16777619 ^ this.ScaleMultiplier.GetHashCode()) * 16777619 ^ this.MaxScale.GetHashCode()) * 16777619 ^ this.SkyEnvmapTintScale.GetHashCode()) * 16777619 ^ this.EnabledOnQualityLevels.GetHashCode()) * 16777619 ^ this.PlanarReflection.GetHashCode()) * 16777619 ^ this.Enable.GetHashCode()) * 16777619 ^ this.WriteAlpha.GetHashCode()) * 16777619 ^ this.RenderInSkyEnvMap.GetHashCode());
+            return (((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Tint.GetHashCode()) * FNV1Hash.Prime ^ this.Texture.GetHashCode()) * FNV1Hash.Prime ^ this.QuadCount.GetHashCode()) * FNV1Hash.Prime ^ this.UVStart.GetHashCode()) * FNV1Hash.Prime ^ this.UVGrid.GetHashCode()) * FNV1Hash.Prime ^ this.UVEnd.GetHashCode()) * FNV1Hash.Prime ^ this.DrawOrder.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ this.RandomSeed.GetHashCode()) * FNV1Hash.Prime ^ this.NadirStop.GetHashCode()) * FNV1Hash.Prime ^ this.MinScale.GetHashCode()) * FNV1Hash.Prime ^ this.ZenithStop.GetHashCode()) * FNV1Hash.Prime ^ this.ScaleMultiplier.GetHashCode()) * FNV1Hash.Prime ^ this.MaxScale.GetHashCode()) * FNV1Hash.Prime ^ this.SkyEnvmapTintScale.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledOnQualityLevels.GetHashCode()) * FNV1Hash.Prime ^ this.PlanarReflection.GetHashCode()) * FNV1Hash.Prime ^ this.Enable.GetHashCode()) * FNV1Hash.Prime ^ this.WriteAlpha.GetHashCode()) * FNV1Hash.Prime ^ this.RenderInSkyEnvMap.GetHashCode());
         }
         /// <summary>
         /// Fields of class type start as new instances and are never null, so GetHashCode can call
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 16777619) ^ this.RotationAxis.GetHashCode()) * 16777619 ^ this.RotationY.GetHashCode()) * 16777619 ^ this.Rotation.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FieldFlagOverride0.GetHashCode()) * 16777619 ^ this.Enable.GetHashCode());
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RotationAxis.GetHashCode()) * FNV1Hash.Prime ^ this.RotationY.GetHashCode()) * FNV1Hash.Prime ^ this.Rotation.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ this.Enable.GetHashCode());
         }
         protected Vec3 _RotationAxis = new Vec3();
         protected float _RotationY;
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((((((((((unchecked(-2128831035 * 16777619) ^ this.Tint.GetHashCode()) * 16777619 ^ this.Texture.GetHashCode()) * 16777619 ^ this.UVEnd.GetHashCode()) * 16777619 ^ this.Scale.GetHashCode()) * 16777619 ^ this.UVStart.GetHashCode()) * 16777619 ^ this.Longitude.GetHashCode()) * 16777619 ^ this.DrawOrder.GetHashCode()) * 16777619 ^ this.Rotation.GetHashCode()) * 16777619 ^ this.Latitude.GetHashCode()) * 16777619 ^ this.SkyEnvmapTintScale.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FieldFlagOverride0.GetHashCode()) * 16777619 ^ this.EnabledOnQualityLevels.GetHashCode()) * 16777619 ^ this.PlanarReflection.GetHashCode()) * 16777619 ^ this.Enable.GetHashCode()) * 16777619 ^ this.RenderInSkyEnvMap.GetHashCode()) * 16777619 ^ this.WriteAlpha.GetHashCode());
+            return (((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Tint.GetHashCode()) * FNV1Hash.Prime ^ this.Texture.GetHashCode()) * FNV1Hash.Prime ^ this.UVEnd.GetHashCode()) * FNV1Hash.Prime ^ this.Scale.GetHashCode()) * FNV1Hash.Prime ^ this.UVStart.GetHashCode()) * FNV1Hash.Prime ^ this.Longitude.GetHashCode()) * FNV1Hash.Prime ^ this.DrawOrder.GetHashCode()) * FNV1Hash.Prime ^ this.Rotation.GetHashCode()) * FNV1Hash.Prime ^ this.Latitude.GetHashCode()) * FNV1Hash.Prime ^ this.SkyEnvmapTintScale.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledOnQualityLevels.GetHashCode()) * FNV1Hash.Prime ^ this.PlanarReflection.GetHashCode()) * FNV1Hash.Prime ^ this.Enable.GetHashCode()) * FNV1Hash.Prime ^ this.RenderInSkyEnvMap.GetHashCode()) * FNV1Hash.Prime ^ this.WriteAlpha.GetHashCode());
         }
         /// <summary>
         /// Vec2, Vec3 and QualityScalableBool fields are created up front, so hashing never meets a

@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 			// FNV-style mixing: start from the 32-bit FNV offset basis cast to int, then for each
 			// field multiply by the FNV prime 16777619 and XOR in that field's hash. The cast and
 			// the first product wrap instead of throwing.
-			return (unchecked(((int)2166136261 * 16777619) ^ Template.GetHashCode())) * 16777619 ^ TargetRef.GetHashCode();
+			return (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Template.GetHashCode())) * FNV1Hash.Prime ^ TargetRef.GetHashCode();
 		}
 		protected PointerRef _Template;
 		protected System.Guid _TargetRef;
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style chain as the other hashes, one multiply and XOR step per field, in
 			// the same order Equals compares them.
-			return (((unchecked(((int)2166136261 * 16777619) ^ Models.GetHashCode())) * 16777619 ^ Meshes.GetHashCode())) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Models.GetHashCode())) * FNV1Hash.Prime ^ Meshes.GetHashCode())) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 		protected byte _FieldFlagChanged0;
 		/// <summary>
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(((int)2166136261 * 16777619) ^ CurrentFrameKey.GetHashCode())) * 16777619 ^ PrevFrameKey.GetHashCode();
+			return (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ CurrentFrameKey.GetHashCode())) * FNV1Hash.Prime ^ PrevFrameKey.GetHashCode();
 		}
 		/// <summary>
 		/// Both keys are created up front, so the hash and comparison never start from an unset
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
 		{
 			// The fields are mixed in the order Equals lists them. Changing that order changes
 			// every hash value but not equality.
-			return (((((((unchecked(((int)2166136261 * 16777619) ^ TemporalKeys.GetHashCode())) * 16777619 ^ MeshPriority.GetHashCode())) * 16777619 ^ ModelPriority.GetHashCode())) * 16777619 ^ FieldFlagChanged0.GetHashCode())) * 16777619 ^ Block.GetHashCode();
+			return (((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ TemporalKeys.GetHashCode())) * FNV1Hash.Prime ^ MeshPriority.GetHashCode())) * FNV1Hash.Prime ^ ModelPriority.GetHashCode())) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode())) * FNV1Hash.Prime ^ Block.GetHashCode();
 		}
 		protected int _MeshPriority;
 		protected int _ModelPriority;
@@ -445,7 +445,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (((unchecked(((int)2166136261 * 16777619) ^ Values.GetHashCode())) * 16777619 ^ Name.GetHashCode())) * 16777619 ^ Dimensions.GetHashCode();
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Values.GetHashCode())) * FNV1Hash.Prime ^ Name.GetHashCode())) * FNV1Hash.Prime ^ Dimensions.GetHashCode();
 		}
 		/// <summary>
 		/// The two lists start empty rather than null, so hashing a new instance does not need a
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(((int)2166136261 * 16777619) ^ Value.GetHashCode())) * 16777619 ^ Key.GetHashCode();
+			return (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode())) * FNV1Hash.Prime ^ Key.GetHashCode();
 		}
 		protected System.Guid _Key;
 		/// <summary>

@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             // then for each field XOR its hash and multiply by the prime again, wrapping on
             // overflow. List hashes are reference-based, so this agrees with Equals, which also
             // compares references. Reordering the terms changes every hash value.
-            return ((((((unchecked(-2128831035 * 16777619) ^ ReachRadii.GetHashCode()) * 16777619 ^ Positions.GetHashCode()) * 16777619 ^ PrevWpIds.GetHashCode()) * 16777619 ^ NavPathIds.GetHashCode()) * 16777619 ^ Rotations.GetHashCode()) * 16777619 ^ WaypointIds.GetHashCode()) * 16777619 ^ NextWpIds.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ReachRadii.GetHashCode()) * FNV1Hash.Prime ^ Positions.GetHashCode()) * FNV1Hash.Prime ^ PrevWpIds.GetHashCode()) * FNV1Hash.Prime ^ NavPathIds.GetHashCode()) * FNV1Hash.Prime ^ Rotations.GetHashCode()) * FNV1Hash.Prime ^ WaypointIds.GetHashCode()) * FNV1Hash.Prime ^ NextWpIds.GetHashCode();
         }
     }
     /// <summary>
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
             // Same FNV-style chain over all thirteen fields, in the same order Equals compares
             // them. Adding or removing a field here must be matched in Equals, or equal objects
             // could hash differently.
-            return ((((((((((((unchecked(-2128831035 * 16777619) ^ InterpolatingDelayLineKernel.GetHashCode()) * 16777619 ^ LargestDelayCurrent.GetHashCode()) * 16777619 ^ TapCount.GetHashCode()) * 16777619 ^ PreviousTapSeparation.GetHashCode()) * 16777619 ^ PreviousFeedback.GetHashCode()) * 16777619 ^ LargestDelayCurrentFeedback.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ PreviousDelay.GetHashCode()) * 16777619 ^ PreviousModulationDepth.GetHashCode()) * 16777619 ^ DelayMax.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ PreviousModulationFrequency.GetHashCode()) * 16777619 ^ FeedbackMode.GetHashCode();
+            return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InterpolatingDelayLineKernel.GetHashCode()) * FNV1Hash.Prime ^ LargestDelayCurrent.GetHashCode()) * FNV1Hash.Prime ^ TapCount.GetHashCode()) * FNV1Hash.Prime ^ PreviousTapSeparation.GetHashCode()) * FNV1Hash.Prime ^ PreviousFeedback.GetHashCode()) * FNV1Hash.Prime ^ LargestDelayCurrentFeedback.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ PreviousDelay.GetHashCode()) * FNV1Hash.Prime ^ PreviousModulationDepth.GetHashCode()) * FNV1Hash.Prime ^ DelayMax.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ PreviousModulationFrequency.GetHashCode()) * FNV1Hash.Prime ^ FeedbackMode.GetHashCode();
         }
     }
     /// <summary>

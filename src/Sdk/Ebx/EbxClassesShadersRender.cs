@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 			// expression is unchecked so that wraparound past Int32 range is expected and never
 			// throws. Equal instances therefore always hash equally, so adding a field to Equals
 			// without adding it here, or the reverse, breaks dictionary and set lookups.
-			return unchecked(((((((int)0x811c9dc5 * 0x01000193 ^ PrimitiveCount.GetHashCode()) * 0x01000193 ^ PermutationCount.GetHashCode()) * 0x01000193 ^ IndirectDrawCallCount.GetHashCode()) * 0x01000193 ^ InstanceCount.GetHashCode()) * 0x01000193 ^ DrawCallCount.GetHashCode()) * 0x01000193 ^ PermutationGroupCount.GetHashCode());
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime ^ PrimitiveCount.GetHashCode()) * FNV1Hash.Prime ^ PermutationCount.GetHashCode()) * FNV1Hash.Prime ^ IndirectDrawCallCount.GetHashCode()) * FNV1Hash.Prime ^ InstanceCount.GetHashCode()) * FNV1Hash.Prime ^ DrawCallCount.GetHashCode()) * FNV1Hash.Prime ^ PermutationGroupCount.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(49U, 8, 16, "Render")]
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
 			return DecalAsset == rhs.DecalAsset;
 		}
 		public override int GetHashCode() {
-			return unchecked((int)0x811c9dc5 * 0x01000193 ^ DecalAsset.GetHashCode());
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime ^ DecalAsset.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(16418U, 1, 0, "TerrainBase")]
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
 			return (BlockHash == rhs.BlockHash) && (CollectionId == rhs.CollectionId) && (FieldFlagChanged0 == rhs.FieldFlagChanged0) && (FieldFlagOverride0 == rhs.FieldFlagOverride0) && (BlockHandle == rhs.BlockHandle);
 		}
 		public override int GetHashCode() {
-			return unchecked((((((int)0x811c9dc5 * 0x01000193 ^ BlockHash.GetHashCode()) * 0x01000193 ^ CollectionId.GetHashCode()) * 0x01000193 ^ FieldFlagChanged0.GetHashCode()) * 0x01000193 ^ FieldFlagOverride0.GetHashCode()) * 0x01000193 ^ BlockHandle.GetHashCode());
+			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime ^ BlockHash.GetHashCode()) * FNV1Hash.Prime ^ CollectionId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ BlockHandle.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
@@ -369,7 +369,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// PassName is hashed first with GetHashCode on the value itself. The name must
 			// therefore be assigned before this object is hashed.
-			return unchecked((((((((int)0x811c9dc5 * 0x01000193 ^ PassName.GetHashCode()) * 0x01000193 ^ PrimitiveCount.GetHashCode()) * 0x01000193 ^ PermutationCount.GetHashCode()) * 0x01000193 ^ IndirectDrawCallCount.GetHashCode()) * 0x01000193 ^ InstanceCount.GetHashCode()) * 0x01000193 ^ DrawCallCount.GetHashCode()) * 0x01000193 ^ PermutationGroupCount.GetHashCode());
+			return unchecked(((((((FNV1Hash.Init * FNV1Hash.Prime ^ PassName.GetHashCode()) * FNV1Hash.Prime ^ PrimitiveCount.GetHashCode()) * FNV1Hash.Prime ^ PermutationCount.GetHashCode()) * FNV1Hash.Prime ^ IndirectDrawCallCount.GetHashCode()) * FNV1Hash.Prime ^ InstanceCount.GetHashCode()) * FNV1Hash.Prime ^ DrawCallCount.GetHashCode()) * FNV1Hash.Prime ^ PermutationGroupCount.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(49U, 8, 48, "Render")]
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 			return (data == rhs.data) && (type == rhs.type) && (extra0 == rhs.extra0) && (extra1 == rhs.extra1) && (extra2 == rhs.extra2);
 		}
 		public override int GetHashCode() {
-			return unchecked((((((int)0x811c9dc5 * 0x01000193 ^ data.GetHashCode()) * 0x01000193 ^ type.GetHashCode()) * 0x01000193 ^ extra0.GetHashCode()) * 0x01000193 ^ extra1.GetHashCode()) * 0x01000193 ^ extra2.GetHashCode());
+			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime ^ data.GetHashCode()) * FNV1Hash.Prime ^ type.GetHashCode()) * FNV1Hash.Prime ^ extra0.GetHashCode()) * FNV1Hash.Prime ^ extra1.GetHashCode()) * FNV1Hash.Prime ^ extra2.GetHashCode());
 		}
 	}
 	[EbxClassMetaAttribute(16418U, 1, 8, "Shaders")]
@@ -518,7 +518,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// The bool hashes are folded in declaration order. Swapping two flags' values usually
 			// changes the hash, although equality is still checked field by field.
-			return unchecked(((((((((int)0x811c9dc5 * 0x01000193 ^ Water.GetHashCode()) * 0x01000193 ^ Mesh.GetHashCode()) * 0x01000193 ^ LensFlare.GetHashCode()) * 0x01000193 ^ Vfx.GetHashCode()) * 0x01000193 ^ Movies.GetHashCode()) * 0x01000193 ^ Terrain.GetHashCode()) * 0x01000193 ^ TerrainTextureGeneration.GetHashCode()) * 0x01000193 ^ Decal.GetHashCode());
+			return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime ^ Water.GetHashCode()) * FNV1Hash.Prime ^ Mesh.GetHashCode()) * FNV1Hash.Prime ^ LensFlare.GetHashCode()) * FNV1Hash.Prime ^ Vfx.GetHashCode()) * FNV1Hash.Prime ^ Movies.GetHashCode()) * FNV1Hash.Prime ^ Terrain.GetHashCode()) * FNV1Hash.Prime ^ TerrainTextureGeneration.GetHashCode()) * FNV1Hash.Prime ^ Decal.GetHashCode());
 		}
 	}
 }

@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 			// FNV-style mix: start from the offset basis times the prime, then XOR in each field
 			// hash and multiply by 16777619 again. unchecked lets the products wrap instead of
 			// throwing.
-			return unchecked((((-2128831035 * 16777619) ^ Properties.GetHashCode()) * 16777619 ^ Material.GetHashCode ()) * 16777619 ^ Shader.GetHashCode ());
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ Properties.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode ()) * FNV1Hash.Prime ^ Shader.GetHashCode ());
 		}
 	}
 
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode ()
 		{
 			// Throws if ExposedName holds no value, because GetHashCode is called on it directly.
-			return unchecked((-2128831035 * 16777619) ^ ExposedName.GetHashCode ());
+			return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ ExposedName.GetHashCode ());
 		}
 	}
 
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode ()
 		{
-			return unchecked((-2128831035 * 16777619) ^ RuntimeVariation.GetHashCode ());
+			return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ RuntimeVariation.GetHashCode ());
 		}
 	}
 
@@ -715,7 +715,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode ()
 		{
-			return unchecked((-2128831035 * 16777619) ^ Exposed.GetHashCode ());
+			return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Exposed.GetHashCode ());
 		}
 	}
 
@@ -794,7 +794,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style chain over all four fields in declaration order; Equals and this hash
 			// must change together when a field is added.
-			return unchecked((((( -2128831035 * 16777619) ^ Key.GetHashCode()) * 16777619 ^ FieldFlag.GetHashCode ()) * 16777619 ^ PropertyHash.GetHashCode ()) * 16777619 ^ Exposed.GetHashCode ());
+			return unchecked((((( FNV1Hash.Init * FNV1Hash.Prime) ^ Key.GetHashCode()) * FNV1Hash.Prime ^ FieldFlag.GetHashCode ()) * FNV1Hash.Prime ^ PropertyHash.GetHashCode ()) * FNV1Hash.Prime ^ Exposed.GetHashCode ());
 		}
 	}
 

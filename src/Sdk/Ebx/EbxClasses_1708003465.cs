@@ -115,12 +115,12 @@ namespace Sdk.Ebx {
 		/// wraps, so order matters: swapping two lines changes every result.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// List<T>.GetHashCode is reference-based, which keeps the hash consistent with the
 			// reference comparison in Equals. A list set to null throws NullReferenceException
 			// here.
-			hash = (hash * 16777619) ^ FloatChannelValues.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FloatChannelValues.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -226,9 +226,9 @@ namespace Sdk.Ebx {
 			return this.RigamateExpression == cast.RigamateExpression && this.ValronoPolicy == cast.ValronoPolicy;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.RigamateExpression.GetHashCode();
-			hash = (hash * 16777619) ^ this.ValronoPolicy.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.RigamateExpression.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ValronoPolicy.GetHashCode();
 			return hash;
 		}
 	}
@@ -354,15 +354,15 @@ namespace Sdk.Ebx {
 			return this.ValronoPolicy == cast.ValronoPolicy && this.Expression == cast.Expression && TensorNames == cast.TensorNames && PoseNames == cast.PoseNames && ChannelGroupNameHashes == cast.ChannelGroupNameHashes && ChannelNameHashes == cast.ChannelNameHashes && PoseSetNames == cast.PoseSetNames && FieldFlagChanged0 == cast.FieldFlagChanged0;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.ValronoPolicy.GetHashCode();
-			hash = (hash * 16777619) ^ this.Expression.GetHashCode();
-			hash = (hash * 16777619) ^ TensorNames.GetHashCode();
-			hash = (hash * 16777619) ^ PoseNames.GetHashCode();
-			hash = (hash * 16777619) ^ ChannelGroupNameHashes.GetHashCode();
-			hash = (hash * 16777619) ^ ChannelNameHashes.GetHashCode();
-			hash = (hash * 16777619) ^ PoseSetNames.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.ValronoPolicy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Expression.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TensorNames.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PoseNames.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChannelGroupNameHashes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChannelNameHashes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PoseSetNames.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}
@@ -424,9 +424,9 @@ namespace Sdk.Ebx {
 		/// hash alike only if CString hashes by its text.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.JointName.GetHashCode();
-			hash = (hash * 16777619) ^ this.Enabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.JointName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
 			return hash;
 		}
 	}
@@ -471,9 +471,9 @@ namespace Sdk.Ebx {
 			return this.Name == cast.Name && JointSettings == cast.JointSettings;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.Name.GetHashCode();
-			hash = (hash * 16777619) ^ JointSettings.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ JointSettings.GetHashCode();
 			return hash;
 		}
 	}
@@ -518,9 +518,9 @@ namespace Sdk.Ebx {
 			return this.PoseSetParamName == cast.PoseSetParamName && this.Asset == cast.Asset;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.PoseSetParamName.GetHashCode();
-			hash = (hash * 16777619) ^ this.Asset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.PoseSetParamName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Asset.GetHashCode();
 			return hash;
 		}
 	}
@@ -749,24 +749,24 @@ namespace Sdk.Ebx {
 			return PoseNames == cast.PoseNames && PoseSetNames == cast.PoseSetNames && ChannelGroups == cast.ChannelGroups && this.ValronoGroup == cast.ValronoGroup && FloatChannelNameHashes == cast.FloatChannelNameHashes && BoundingJointIndices == cast.BoundingJointIndices && Expressions == cast.Expressions && Tensors == cast.Tensors && PoseSets == cast.PoseSets && SimToRenderChannelIndices == cast.SimToRenderChannelIndices && Poses == cast.Poses && this.AnimatableID == cast.AnimatableID && this.SimFloatChannelCount == cast.SimFloatChannelCount && this.RenderFloatChannelCount == cast.RenderFloatChannelCount && this.FieldFlagChanged0 == cast.FieldFlagChanged0 && (object)this.TransformSpace == (object)cast.TransformSpace;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ PoseNames.GetHashCode();
-			hash = (hash * 16777619) ^ PoseSetNames.GetHashCode();
-			hash = (hash * 16777619) ^ ChannelGroups.GetHashCode();
-			hash = (hash * 16777619) ^ this.ValronoGroup.GetHashCode();
-			hash = (hash * 16777619) ^ FloatChannelNameHashes.GetHashCode();
-			hash = (hash * 16777619) ^ BoundingJointIndices.GetHashCode();
-			hash = (hash * 16777619) ^ Expressions.GetHashCode();
-			hash = (hash * 16777619) ^ Tensors.GetHashCode();
-			hash = (hash * 16777619) ^ PoseSets.GetHashCode();
-			hash = (hash * 16777619) ^ SimToRenderChannelIndices.GetHashCode();
-			hash = (hash * 16777619) ^ Poses.GetHashCode();
-			hash = (hash * 16777619) ^ this.AnimatableID.GetHashCode();
-			hash = (hash * 16777619) ^ this.SimFloatChannelCount.GetHashCode();
-			hash = (hash * 16777619) ^ this.RenderFloatChannelCount.GetHashCode();
-			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ PoseNames.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PoseSetNames.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChannelGroups.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ValronoGroup.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FloatChannelNameHashes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BoundingJointIndices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Expressions.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Tensors.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PoseSets.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SimToRenderChannelIndices.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Poses.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AnimatableID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.SimFloatChannelCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RenderFloatChannelCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 			// Every list hashed above throws NullReferenceException if its setter was given null.
-			hash = (hash * 16777619) ^ this.TransformSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TransformSpace.GetHashCode();
 			return hash;
 		}
 	}

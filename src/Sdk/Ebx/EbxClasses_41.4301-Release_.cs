@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 				// instead of throwing. Options contributes its reference hash, which matches the
 				// reference comparison in Equals. If Options has been set to null, this call
 				// throws.
-				return (((((-2128831035 * 16777619) ^ Options.GetHashCode()) * 16777619 ^ Display.GetHashCode()) * 16777619 ^ Key.GetHashCode()) * 16777619 ^ Backend.GetHashCode()) * 16777619 ^ DisplayType.GetHashCode();
+				return (((((FNV1Hash.Init * FNV1Hash.Prime) ^ Options.GetHashCode()) * FNV1Hash.Prime ^ Display.GetHashCode()) * FNV1Hash.Prime ^ Key.GetHashCode()) * FNV1Hash.Prime ^ Backend.GetHashCode()) * FNV1Hash.Prime ^ DisplayType.GetHashCode();
 			}
 		}
 	}
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
 			{
 				// Same FNV-style fold as in PlayCallAdjustmentToggle. The field order here must
 				// stay fixed, because reordering the terms changes every hash produced.
-				return (((((-2128831035 * 16777619) ^ Con.GetHashCode()) * 16777619 ^ Display.GetHashCode()) * 16777619 ^ Description.GetHashCode()) * 16777619 ^ Pro.GetHashCode()) * 16777619 ^ Value.GetHashCode();
+				return (((((FNV1Hash.Init * FNV1Hash.Prime) ^ Con.GetHashCode()) * FNV1Hash.Prime ^ Display.GetHashCode()) * FNV1Hash.Prime ^ Description.GetHashCode()) * FNV1Hash.Prime ^ Pro.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode();
 			}
 		}
 	}
@@ -913,7 +913,7 @@ namespace Sdk.Ebx
 			{
 				// Uses the same FNV-style fold over three fields, with unchecked so overflow
 				// wraps.
-				return (((-2128831035 * 16777619) ^ PlayerCollegeSkill.GetHashCode()) * 16777619 ^ ActorName.GetHashCode()) * 16777619 ^ PlayerCollegeSkillType.GetHashCode();
+				return (((FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerCollegeSkill.GetHashCode()) * FNV1Hash.Prime ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ PlayerCollegeSkillType.GetHashCode();
 			}
 		}
 	}

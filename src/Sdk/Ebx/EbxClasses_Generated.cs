@@ -101,15 +101,15 @@ namespace Sdk.Ebx
                 // FNV-1a offset basis; the cast wraps it to a negative int, which the unchecked
                 // block allows, and the multiplications below rely on the same wrap-around instead
                 // of throwing on overflow.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies the running hash before mixing in the next field, so the
                 // order of these lines is part of the result; reordering them gives different
                 // hashes for the same record.
-                hash = (hash * 16777619) ^ this.ParameterName.GetHashCode();
-                hash = (hash * 16777619) ^ this.TypedFormat.GetHashCode();
-                hash = (hash * 16777619) ^ this.RawComponentCount.GetHashCode();
-                hash = (hash * 16777619) ^ this.BufferType.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsRaw.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ParameterName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TypedFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RawComponentCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.BufferType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsRaw.GetHashCode();
                 return hash;
             }
         }
@@ -571,36 +571,36 @@ namespace Sdk.Ebx
                 // Same FNV-1a style mixing as ShaderBufferDefinition, with one step per field in
                 // the order Equals compares them; the unchecked block lets the multiplications
                 // wrap.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassSurfaceTypes.GetHashCode();
-                hash = (hash * 16777619) ^ this.ForceSampleLevel.GetHashCode();
-                hash = (hash * 16777619) ^ this.Xb1CheckerboardRenderingSwitchingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.RtReflectionsEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.SupersampleMipBiasEnablePs5.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassEnableXb1.GetHashCode();
-                hash = (hash * 16777619) ^ this.Ps4CheckerboardRenderingSwitchingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.RtContactShadowsEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.SupersampleMipBiasEnablePc.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassEnablePs5.GetHashCode();
-                hash = (hash * 16777619) ^ this.SupersampleMipBiasEnableXb1.GetHashCode();
-                hash = (hash * 16777619) ^ this.Ps5CheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassEnablePs4.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassEnableXbsx.GetHashCode();
-                hash = (hash * 16777619) ^ this.SupersampleMipBiasEnableXbsx.GetHashCode();
-                hash = (hash * 16777619) ^ this.NXCheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.Xb1CheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassEnableAllPlatforms.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassUnlitEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.Ps4BaseCheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.XbsxCheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.StencilValronoFadeEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.SproutCheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.AlphaTestPrePassEnablePcDx.GetHashCode();
-                hash = (hash * 16777619) ^ this.RtAoAlphaTestEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.ComputeShaderVertexDeformationEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.SupersampleMipBiasEnableMsl.GetHashCode();
-                hash = (hash * 16777619) ^ this.Ps4CheckerboardRenderingEnable.GetHashCode();
-                hash = (hash * 16777619) ^ this.Ps5CheckerboardRenderingSwitchingEnable.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassSurfaceTypes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ForceSampleLevel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Xb1CheckerboardRenderingSwitchingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RtReflectionsEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SupersampleMipBiasEnablePs5.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassEnableXb1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Ps4CheckerboardRenderingSwitchingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RtContactShadowsEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SupersampleMipBiasEnablePc.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassEnablePs5.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SupersampleMipBiasEnableXb1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Ps5CheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassEnablePs4.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassEnableXbsx.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SupersampleMipBiasEnableXbsx.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.NXCheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Xb1CheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassEnableAllPlatforms.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassUnlitEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Ps4BaseCheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.XbsxCheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.StencilValronoFadeEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SproutCheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AlphaTestPrePassEnablePcDx.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RtAoAlphaTestEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ComputeShaderVertexDeformationEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SupersampleMipBiasEnableMsl.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Ps4CheckerboardRenderingEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Ps5CheckerboardRenderingSwitchingEnable.GetHashCode();
                 return hash;
             }
         }

@@ -202,22 +202,22 @@ namespace Sdk.Ebx
             // The seed and multiplier are the 32-bit FNV offset basis and prime; each step
             // multiplies by the prime, then XORs in the next field's hash. The unchecked cast
             // turns 2166136261 into the int -2128831035.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Multiplying by 16777619 overflows int after the first step or two, so wrapping must
             // stay enabled here or a checked build would throw.
             unchecked {
                 // Fields are mixed in the same order Equals compares them; reordering changes
                 // every hash, but equal objects still hash alike as long as both methods use the
                 // same field set.
-                hash = hash * 16777619 ^ TweakE.GetHashCode();
-                hash = hash * 16777619 ^ TweakA.GetHashCode();
-                hash = hash * 16777619 ^ RegionType.GetHashCode();
-                hash = hash * 16777619 ^ TweakD.GetHashCode();
-                hash = hash * 16777619 ^ TweakB.GetHashCode();
-                hash = hash * 16777619 ^ PresetId.GetHashCode();
-                hash = hash * 16777619 ^ PresetWeight.GetHashCode();
-                hash = hash * 16777619 ^ TweakC.GetHashCode();
-                hash = hash * 16777619 ^ UseTweaks.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TweakE.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TweakA.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RegionType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TweakD.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TweakB.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PresetId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PresetWeight.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TweakC.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseTweaks.GetHashCode();
             }
             return hash;
         }
@@ -376,16 +376,16 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mixing as the other value types: the running hash is multiplied by
             // 16777619 and XORed with each field's hash, wrapping on overflow.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked {
-                hash = hash * 16777619 ^ Time.GetHashCode();
-                hash = hash * 16777619 ^ MoveSpeed.GetHashCode();
-                hash = hash * 16777619 ^ FacingRelMoveAngle.GetHashCode();
-                hash = hash * 16777619 ^ HipsRelMoveAngle.GetHashCode();
-                hash = hash * 16777619 ^ HipHeight.GetHashCode();
-                hash = hash * 16777619 ^ HipRotation.GetHashCode();
-                hash = hash * 16777619 ^ AngularMomentum.GetHashCode();
-                hash = hash * 16777619 ^ AngularMomentumMagnitude.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Time.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MoveSpeed.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FacingRelMoveAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HipsRelMoveAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HipHeight.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HipRotation.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AngularMomentum.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AngularMomentumMagnitude.GetHashCode();
             }
             return hash;
         }
@@ -450,13 +450,13 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked {
                 // Regions and Name are dereferenced unguarded, so hashing throws if either is
                 // null.
-                hash = hash * 16777619 ^ Regions.GetHashCode();
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ NameHash.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Regions.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NameHash.GetHashCode();
             }
             return hash;
         }
@@ -612,11 +612,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked {
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ Id.GetHashCode();
-                hash = hash * 16777619 ^ NameHash.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Id.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NameHash.GetHashCode();
             }
             return hash;
         }
@@ -685,13 +685,13 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked {
                 // Both lists and Name must be non-null here, or GetHashCode throws.
-                hash = hash * 16777619 ^ Tweaks.GetHashCode();
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ Presets.GetHashCode();
-                hash = hash * 16777619 ^ NameHash.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Tweaks.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Presets.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NameHash.GetHashCode();
             }
             return hash;
         }

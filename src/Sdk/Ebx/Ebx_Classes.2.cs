@@ -257,11 +257,11 @@ public class FloatOption
 	{
 		// The unchecked cast reinterprets 2166136261, which is above int.MaxValue, as a negative
 		// int instead of failing at compile time.
-		return (((((unchecked((int)2166136261 * 16777619)) ^ Name.GetHashCode()
-			) * 16777619 ^ Step.GetHashCode()
-			) * 16777619 ^ Max.GetHashCode()
-			) * 16777619 ^ Value.GetHashCode()
-			) * 16777619 ^ Min.GetHashCode();
+		return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Name.GetHashCode()
+			) * FNV1Hash.Prime ^ Step.GetHashCode()
+			) * FNV1Hash.Prime ^ Max.GetHashCode()
+			) * FNV1Hash.Prime ^ Value.GetHashCode()
+			) * FNV1Hash.Prime ^ Min.GetHashCode();
 	}
 }
 

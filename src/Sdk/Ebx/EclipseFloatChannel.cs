@@ -128,14 +128,14 @@ namespace Sdk.Ebx
             {
                 // FNV-1a style fold over all five fields in declaration order; changing the order
                 // changes every hash, so stored hashes would no longer match.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ KeyCount.GetHashCode();
-                hash = (hash * 16777619) ^ KeyTimesOffset.GetHashCode();
-                hash = (hash * 16777619) ^ KeyValuesOffset.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ KeyCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyTimesOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyValuesOffset.GetHashCode();
                 // float.GetHashCode gives 0.0f and -0.0f different hashes although == treats them
                 // as equal, so equal channels can hash apart.
-                hash = (hash * 16777619) ^ Min.GetHashCode();
-                hash = (hash * 16777619) ^ Range.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Min.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Range.GetHashCode();
                 return hash;
             }
         }

@@ -86,10 +86,10 @@ namespace Sdk.Ebx
             {
                 // Same unchecked FNV-1a fold as the float channel; only three fields feed it, so
                 // it never hashes alike with a float channel by design.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ KeyCount.GetHashCode();
-                hash = (hash * 16777619) ^ KeyTimesOffset.GetHashCode();
-                hash = (hash * 16777619) ^ KeyValuesOffset.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ KeyCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyTimesOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyValuesOffset.GetHashCode();
                 return hash;
             }
         }

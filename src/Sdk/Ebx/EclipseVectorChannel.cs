@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 			// This is an FNV-1 style mix. It starts from the 32-bit offset basis 2166136261
 			// (written as int -2128831035), then multiplies by the prime 16777619 and XORs in each
 			// field hash. unchecked lets the multiplications wrap instead of throwing.
-			return unchecked((((((-2128831035 * 16777619) ^ KeyCount.GetHashCode()) * 16777619 ^ KeyTimesOffset.GetHashCode()) * 16777619 ^ KeyValuesOffset.GetHashCode()) * 16777619 ^ Min.GetHashCode()) * 16777619 ^ Range.GetHashCode());
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ KeyCount.GetHashCode()) * FNV1Hash.Prime ^ KeyTimesOffset.GetHashCode()) * FNV1Hash.Prime ^ KeyValuesOffset.GetHashCode()) * FNV1Hash.Prime ^ Min.GetHashCode()) * FNV1Hash.Prime ^ Range.GetHashCode());
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 		public override int GetHashCode() {
 			// Throws NullReferenceException if either list property has been set to null.
-			return unchecked(((-2128831035 * 16777619) ^ RequiredAnchorTags.GetHashCode()) * 16777619 ^ ExcludedAnchorTags.GetHashCode());
+			return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ RequiredAnchorTags.GetHashCode()) * FNV1Hash.Prime ^ ExcludedAnchorTags.GetHashCode());
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 			return Damage == o.Damage && object.Equals(DamagedEntityHandle, o.DamagedEntityHandle);
 		}
 		public override int GetHashCode() {
-			return unchecked(((-2128831035 * 16777619) ^ Damage.GetHashCode()) * 16777619 ^ DamagedEntityHandle.GetHashCode());
+			return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ Damage.GetHashCode()) * FNV1Hash.Prime ^ DamagedEntityHandle.GetHashCode());
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		{
 			// The FNV-style seed product is a constant. Only the list's own hash varies between
 			// entries.
-			return unchecked((int)2166136261 * 16777619) ^ ExplicitComponents.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ExplicitComponents.GetHashCode();
 		}
 	}
 }

@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 		{
 			// The hash combines the seed with Elements, multiplies by the FNV prime 16777619, then
 			// mixes in Append, so swapping the two lists changes the result.
-			return (unchecked((int)2166136261 * 16777619) ^ Elements.GetHashCode()) * 16777619 ^ Append.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Elements.GetHashCode()) * FNV1Hash.Prime ^ Append.GetHashCode();
 		}
 	}
 }

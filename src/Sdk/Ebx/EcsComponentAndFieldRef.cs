@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		{
 			// This hash is combined in the order FieldRef, then ComponentGuid, each step
 			// multiplied by 16777619.
-			return (unchecked((int)2166136261 * 16777619) ^ FieldRef.GetHashCode()) * 16777619 ^ ComponentGuid.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldRef.GetHashCode()) * FNV1Hash.Prime ^ ComponentGuid.GetHashCode();
 		}
 	}
 }

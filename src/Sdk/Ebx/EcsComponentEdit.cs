@@ -125,13 +125,13 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ComponentType.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ComponentType.GetHashCode();
 				// Hashes the list instance, which matches the reference comparison in Equals.
-				hash = (hash * 16777619) ^ Values.GetHashCode();
-				hash = (hash * 16777619) ^ EditType.GetHashCode();
-				hash = (hash * 16777619) ^ IsImplicit.GetHashCode();
-				hash = (hash * 16777619) ^ IsNetworked.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Values.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EditType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsImplicit.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsNetworked.GetHashCode();
 				return hash;
 			}
 		}

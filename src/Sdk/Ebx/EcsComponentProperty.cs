@@ -203,17 +203,17 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Default.GetHashCode();
-				hash = (hash * 16777619) ^ TypeRef.GetHashCode();
-				hash = (hash * 16777619) ^ Attributes.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Default.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TypeRef.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Attributes.GetHashCode();
 				// Key is dereferenced here, so the hash needs a non-null Key.
-				hash = (hash * 16777619) ^ Key.GetHashCode();
-				hash = (hash * 16777619) ^ InspectorPriority.GetHashCode();
-				hash = (hash * 16777619) ^ KeyHash.GetHashCode();
-				hash = (hash * 16777619) ^ AccessType.GetHashCode();
-				hash = (hash * 16777619) ^ IsArray.GetHashCode();
-				hash = (hash * 16777619) ^ IsNativelyDeclared.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InspectorPriority.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ KeyHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AccessType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsArray.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsNativelyDeclared.GetHashCode();
 				return hash;
 			}
 		}

@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ DisplayName.GetHashCode();
-				hash = (hash * 16777619) ^ InspectorPriority.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InspectorPriority.GetHashCode();
 				return hash;
 			}
 		}

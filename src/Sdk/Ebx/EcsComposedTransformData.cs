@@ -87,10 +87,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ComposedTransform.GetHashCode();
-				hash = (hash * 16777619) ^ RootScreenHandle.GetHashCode();
-				hash = (hash * 16777619) ^ PivotPoint.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ComposedTransform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RootScreenHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PivotPoint.GetHashCode();
 				return hash;
 			}
 		}

@@ -50,10 +50,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                Int32 hash = (Int32)2166136261;
+                Int32 hash = FNV1Hash.Init;
                 Int32 temp;
                 temp = this.Values.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 return hash;
             }
         }

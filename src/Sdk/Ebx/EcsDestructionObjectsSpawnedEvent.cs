@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
 				// FNV-1a style mix: start from the offset basis, then for each field multiply by
 				// 16777619 and XOR in the field hash. Unchecked lets the multiply wrap instead of
 				// throwing on overflow. The hash changes if the field order here changes.
-				return ((((((-2128831035 * 16777619) ^ this.OriginalBodyAngularVelocity.GetHashCode()) * 16777619 ^ this.OriginalBodyLinearVelocity.GetHashCode()) * 16777619 ^ this.DamageDone.GetHashCode()) * 16777619 ^ this.SpawnedEntities.GetHashCode()) * 16777619 ^ this.OldPartState.GetHashCode());
+				return ((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.OriginalBodyAngularVelocity.GetHashCode()) * FNV1Hash.Prime ^ this.OriginalBodyLinearVelocity.GetHashCode()) * FNV1Hash.Prime ^ this.DamageDone.GetHashCode()) * FNV1Hash.Prime ^ this.SpawnedEntities.GetHashCode()) * FNV1Hash.Prime ^ this.OldPartState.GetHashCode());
 			}
 		}
 	}

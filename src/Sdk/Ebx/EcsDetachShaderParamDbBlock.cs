@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 			unchecked {
 				// The same FNV-style mix as the other types, reduced to one step for the only
 				// field.
-				return ((-2128831035 * 16777619) ^ this.ParamDbBlock.GetHashCode());
+				return ((FNV1Hash.Init * FNV1Hash.Prime) ^ this.ParamDbBlock.GetHashCode());
 			}
 		}
 	}

@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-style mix in the order DatabaseVersion, FieldFlagChanged0, Enable. Unchecked
 				// allows the wrap-around on overflow.
-				return ((((-2128831035 * 16777619) ^ this.DatabaseVersion.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Enable.GetHashCode());
+				return ((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.DatabaseVersion.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Enable.GetHashCode());
 			}
 		}
 	}

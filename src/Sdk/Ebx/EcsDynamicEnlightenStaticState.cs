@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-style mix over the same four fields that Equals compares, so objects that
 				// compare equal produce the same hash.
-				return ((((((-2128831035 * 16777619) ^ this.EnlightenData.GetHashCode()) * 16777619 ^ this.Priority.GetHashCode()) * 16777619 ^ this.ObjectLayers.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()));
+				return ((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.EnlightenData.GetHashCode()) * FNV1Hash.Prime ^ this.Priority.GetHashCode()) * FNV1Hash.Prime ^ this.ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()));
 			}
 		}
 	}

@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 			unchecked {
 				// Hashes the list instances, not their contents, which matches the reference
 				// comparison in Equals.
-				return ((((-2128831035 * 16777619) ^ this.FieldErrors.GetHashCode()) * 16777619 ^ this.Errors.GetHashCode()) * 16777619 ^ this.ComponentTypeGuid.GetHashCode());
+				return ((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldErrors.GetHashCode()) * FNV1Hash.Prime ^ this.Errors.GetHashCode()) * FNV1Hash.Prime ^ this.ComponentTypeGuid.GetHashCode());
 			}
 		}
 	}

@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-style mix over all five fields in declaration order. Unchecked lets the
 				// multiply wrap on overflow.
-				return ((((((-2128831035 * 16777619) ^ this.PropertyCollections.GetHashCode()) * 16777619 ^ this.ValueInfos.GetHashCode()) * 16777619 ^ this.ComponentTypeGuid.GetHashCode()) * 16777619 ^ this.VariantStatus.GetHashCode()) * 16777619 ^ this.OverridesComponentType.GetHashCode());
+				return ((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.PropertyCollections.GetHashCode()) * FNV1Hash.Prime ^ this.ValueInfos.GetHashCode()) * FNV1Hash.Prime ^ this.ComponentTypeGuid.GetHashCode()) * FNV1Hash.Prime ^ this.VariantStatus.GetHashCode()) * FNV1Hash.Prime ^ this.OverridesComponentType.GetHashCode());
 			}
 		}
 	}

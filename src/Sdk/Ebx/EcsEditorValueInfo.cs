@@ -115,15 +115,15 @@ namespace Sdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ this.Children.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Children.GetHashCode();
                 // Throws when Key or StableId is null, because GetHashCode is called on them
                 // directly.
-                hash = (hash * 16777619) ^ this.Key.GetHashCode();
-                hash = (hash * 16777619) ^ this.StableId.GetHashCode();
-                hash = (hash * 16777619) ^ this.VariantStatus.GetHashCode();
-                hash = (hash * 16777619) ^ this.KeyHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.StableId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.VariantStatus.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.KeyHash.GetHashCode();
 
                 return hash;
             }

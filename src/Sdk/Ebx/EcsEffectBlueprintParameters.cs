@@ -146,17 +146,17 @@ namespace Sdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ this.EmitterParameterVec.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameterVec.GetHashCode();
                 // Float hashes separate 0.0 and -0.0 differently from ==, which treats them as
                 // equal, so equal instances can hash differently.
-                hash = (hash * 16777619) ^ this.EmitterParameterVecDistance.GetHashCode();
-                hash = (hash * 16777619) ^ this.EmitterParameter1.GetHashCode();
-                hash = (hash * 16777619) ^ this.EmitterParameterVecAverage.GetHashCode();
-                hash = (hash * 16777619) ^ this.EmitterParameter4.GetHashCode();
-                hash = (hash * 16777619) ^ this.EmitterParameter2.GetHashCode();
-                hash = (hash * 16777619) ^ this.EmitterParameter3.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameterVecDistance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameter1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameterVecAverage.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameter4.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameter2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterParameter3.GetHashCode();
 
                 return hash;
             }

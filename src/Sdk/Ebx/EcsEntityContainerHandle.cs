@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // This is one FNV round over State. Equal States give equal hashes, which matches
             // Equals.
-            return unchecked(-2128831035 * 16777619) ^ State.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ State.GetHashCode();
         }
     }
 }

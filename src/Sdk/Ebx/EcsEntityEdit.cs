@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The list's hash is taken through object, so it is the reference hash and not one
             // over the contents. This matches the reference equality in Equals.
-            return (unchecked(-2128831035 * 16777619) ^ ChildPath.GetHashCode()) * 16777619 ^ ComponentEdits.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChildPath.GetHashCode()) * FNV1Hash.Prime ^ ComponentEdits.GetHashCode();
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ ChildPath.GetHashCode()) * 16777619 ^ EnabledState.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChildPath.GetHashCode()) * FNV1Hash.Prime ^ EnabledState.GetHashCode();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         {
             // The ulong hash is folded into the seeded basis so handles with equal State always
             // hash alike.
-            return unchecked((int)2166136261 * 16777619) ^ this.State.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.State.GetHashCode();
         }
         protected ulong _State;
     }

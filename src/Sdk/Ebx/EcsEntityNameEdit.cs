@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Name.GetHashCode is called directly. Hashing an edit whose Name was never assigned
             // depends on how CString behaves when unset.
-            return (unchecked(-2128831035 * 16777619) ^ ChildPath.GetHashCode()) * 16777619 ^ Name.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChildPath.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode();
         }
     }
 }

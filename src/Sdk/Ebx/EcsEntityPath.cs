@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 			return PathToPrefab == o.PathToPrefab && EntityId == o.EntityId && RootPrefab == o.RootPrefab;
 		}
 		public override int GetHashCode() {
-			return unchecked((((-2128831035 * 16777619) ^ PathToPrefab.GetHashCode()) * 16777619 ^ EntityId.GetHashCode()) * 16777619 ^ RootPrefab.GetHashCode());
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ PathToPrefab.GetHashCode()) * FNV1Hash.Prime ^ EntityId.GetHashCode()) * FNV1Hash.Prime ^ RootPrefab.GetHashCode());
 		}
 	}
 }

@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // FNV-style mix of the list's reference hash; a null Path would throw here.
-                hash = (hash * 16777619) ^ this.Path.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Path.GetHashCode();
                 return hash;
             }
         }

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start from the offset basis, multiply by 16777619, then XOR in each
             // field's hash in field order.
-            return ((unchecked(-2128831035 * 16777619) ^ Ref.GetHashCode()) * 16777619) ^ Name.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Ref.GetHashCode()) * FNV1Hash.Prime) ^ Name.GetHashCode();
         }
         /// <summary>
         /// Starts with a new reference, so a fresh pair never exposes a null Ref unless null is

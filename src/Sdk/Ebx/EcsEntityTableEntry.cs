@@ -241,30 +241,30 @@ namespace Sdk.Ebx
             {
                 // 2166136261 exceeds Int32.MaxValue and becomes negative here. The unchecked block
                 // keeps this and the multiplications from throwing.
-                Int32 hash = (Int32)2166136261;
+                Int32 hash = FNV1Hash.Init;
                 Int32 temp;
                 temp = this.PathInfo.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.EntityGuid.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.NextSiblingIndex.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.NetworkLifetimeReplication.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.PrevSiblingIndex.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.ArchetypeIndex.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.InstantiationRealm.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.ParentIndex.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.FirstChildIndex.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.IsVariantAdd.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 temp = this.Enabled.GetHashCode();
-                hash = (hash * 16777619) ^ temp;
+                hash = (hash * FNV1Hash.Prime) ^ temp;
                 return hash;
             }
         }

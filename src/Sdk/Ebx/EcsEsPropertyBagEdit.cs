@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 		{
 			// Mixes the two member hashes with FNV constants. It reads Values, so the list must be
 			// non-null here. List<T> hashes by reference, which keeps this consistent with Equals.
-			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ this.Values.GetHashCode()) * 0x1000193 ^ this.EditType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Values.GetHashCode()) * FNV1Hash.Prime ^ this.EditType.GetHashCode();
 		}
 
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEsValuePair> _Values = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEsValuePair>();

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			// Uses the same mixing as EcsEsPropertyBagEdit; both members must be non-null.
-			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ this.Value.GetHashCode()) * 0x1000193 ^ this.Key.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Value.GetHashCode()) * FNV1Hash.Prime ^ this.Key.GetHashCode();
 		}
 
 		protected BoxedValueRef _Value = new BoxedValueRef();

@@ -71,9 +71,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Value.GetHashCode();
-                hash = (hash * 16777619) ^ this.Key.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
 
                 return hash;
             }

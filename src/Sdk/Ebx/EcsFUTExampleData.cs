@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// CString or list throws here.
         /// </summary>
         public override int GetHashCode() => 
-            unchecked((((((((((((((int) 0x811c9dc5 * 0x1000193 ^ this.ExampleString.GetHashCode()) * 0x1000193 ^ this.itemName.GetHashCode()) * 0x1000193 ^ this.itemAttributes.GetHashCode()) * 0x1000193 ^ this.itemPosition.GetHashCode()) * 0x1000193 ^ this.itemTextColor.GetHashCode()) * 0x1000193 ^ this.itemClubID.GetHashCode()) * 0x1000193 ^ this.itemOvr.GetHashCode()) * 0x1000193 ^ this.itemType.GetHashCode()) * 0x1000193 ^ this.itemLevel.GetHashCode()) * 0x1000193 ^ this.itemLeagueID.GetHashCode()) * 0x1000193 ^ this.itemNationID.GetHashCode()) * 0x1000193 ^ this.itemRarity.GetHashCode()) * 0x1000193 ^ this.itemPlayerPhotoID.GetHashCode());
+            unchecked(((((((((((((FNV1Hash.Init * FNV1Hash.Prime ^ this.ExampleString.GetHashCode()) * FNV1Hash.Prime ^ this.itemName.GetHashCode()) * FNV1Hash.Prime ^ this.itemAttributes.GetHashCode()) * FNV1Hash.Prime ^ this.itemPosition.GetHashCode()) * FNV1Hash.Prime ^ this.itemTextColor.GetHashCode()) * FNV1Hash.Prime ^ this.itemClubID.GetHashCode()) * FNV1Hash.Prime ^ this.itemOvr.GetHashCode()) * FNV1Hash.Prime ^ this.itemType.GetHashCode()) * FNV1Hash.Prime ^ this.itemLevel.GetHashCode()) * FNV1Hash.Prime ^ this.itemLeagueID.GetHashCode()) * FNV1Hash.Prime ^ this.itemNationID.GetHashCode()) * FNV1Hash.Prime ^ this.itemRarity.GetHashCode()) * FNV1Hash.Prime ^ this.itemPlayerPhotoID.GetHashCode());
 
         /// <summary>
         /// Field order in files follows FieldIndex, not the order of declaration; offsets run from

@@ -98,21 +98,21 @@ namespace Sdk.Ebx
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                             // FNV-1a-style mixing: the offset basis 2166136261 is cast to int so
                             // it wraps to a negative value, and each step multiplies by the prime
                             // 16777619 before XOR. Field order changes the result, so reordering
                             // these lines changes every hash.
-                            hash = (hash * 16777619) ^ this.HeaderTextColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.PlayStyleIconColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.DividersColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.AttrTextColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShineColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.BackgroundColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.NameTextColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.FooterTextColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.PlayStyleTextColor.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsLightBackground.GetHashCode();
+                            hash = (hash * FNV1Hash.Prime) ^ this.HeaderTextColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlayStyleIconColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DividersColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.AttrTextColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShineColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.BackgroundColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.NameTextColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.FooterTextColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PlayStyleTextColor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsLightBackground.GetHashCode();
                 return hash;
             }
         }

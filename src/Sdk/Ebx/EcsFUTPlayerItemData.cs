@@ -810,71 +810,71 @@ namespace Sdk.Ebx {
             unchecked {
                 // 2166136261 does not fit in an int, so the cast wraps it to -2128831035. The bit
                 // pattern is kept, and only its signed reading changes.
-                int hash = ((int)(2166136261));
+                int hash = (FNV1Hash.Init);
                 // Each step first multiplies by 16777619, keeping the low 32 bits, and then XORs
                 // in the next hash. For example, with the running hash at 1, the step gives
                 // 16777619 XOR h. The steps do not commute, so swapping two lines changes the
                 // resulting hash even though Equals is unaffected.
-                hash = ((hash * 16777619) ^ this.TraitNames.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DynamicPortrait.GetHashCode());
-                hash = ((hash * 16777619) ^ this.BestAttrACDMBonuses.GetHashCode());
-                hash = ((hash * 16777619) ^ this.TraitIsAvailable.GetHashCode());
-                hash = ((hash * 16777619) ^ this.WeakFootAttrAbbrName.GetHashCode());
-                hash = ((hash * 16777619) ^ this.BestAttrValues.GetHashCode());
-                hash = ((hash * 16777619) ^ this.NationalityLongAbbr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemAttributes.GetHashCode());
-                hash = ((hash * 16777619) ^ this.AvgPriceStr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.StyleAttrValues.GetHashCode());
-                hash = ((hash * 16777619) ^ this.BestAttrIsSkillmoveFootnessVec.GetHashCode());
-                hash = ((hash * 16777619) ^ this.TraitIsIconVec.GetHashCode());
-                hash = ((hash * 16777619) ^ this.WeakFootAttrName.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemPosition.GetHashCode());
-                hash = ((hash * 16777619) ^ this.MoreTraitsTxt.GetHashCode());
-                hash = ((hash * 16777619) ^ this.LeagueAbbr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.PlayStyleStr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemName.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ContractsRemainingStr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DynamicBGFrame.GetHashCode());
-                hash = ((hash * 16777619) ^ this.AltPositions.GetHashCode());
-                hash = ((hash * 16777619) ^ this.NationalityAbbr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ClubLongAbbr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.TraitIds.GetHashCode());
-                hash = ((hash * 16777619) ^ this.BestAttrNames.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DynamicItemAnim.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DynamicVFX.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DynamicEmbellishment.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ClubAbbr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.BestAttrIsKeyAttrVec.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TraitNames.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DynamicPortrait.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.BestAttrACDMBonuses.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TraitIsAvailable.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.WeakFootAttrAbbrName.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.BestAttrValues.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.NationalityLongAbbr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemAttributes.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.AvgPriceStr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.StyleAttrValues.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.BestAttrIsSkillmoveFootnessVec.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TraitIsIconVec.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.WeakFootAttrName.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemPosition.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.MoreTraitsTxt.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.LeagueAbbr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.PlayStyleStr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemName.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ContractsRemainingStr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DynamicBGFrame.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.AltPositions.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.NationalityAbbr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ClubLongAbbr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TraitIds.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.BestAttrNames.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DynamicItemAnim.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DynamicVFX.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DynamicEmbellishment.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ClubAbbr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.BestAttrIsKeyAttrVec.GetHashCode());
                 // ItemColors contributes through its own GetHashCode. Hash agreement with Equals
                 // for this property depends on that type's hash matching its == comparison.
-                hash = ((hash * 16777619) ^ this.ItemColors.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemColors.GetHashCode());
                 // The int properties below hash to their own value, since int.GetHashCode returns
                 // the int itself. ItemOvr = 90, for example, XORs in exactly 90 after the
                 // multiply.
-                hash = ((hash * 16777619) ^ this.ItemRarity.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemLeagueID.GetHashCode());
-                hash = ((hash * 16777619) ^ this.CurrentView.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemType.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemOvr.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SkillMoves.GetHashCode());
-                hash = ((hash * 16777619) ^ this.NumAltPositions.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemClubID.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemPlayerPhotoID.GetHashCode());
-                hash = ((hash * 16777619) ^ this.NationChemPoints.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemNationID.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ChemBoost.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ItemLevel.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ClubChemPoints.GetHashCode());
-                hash = ((hash * 16777619) ^ this.LeagueChemPoints.GetHashCode());
-                hash = ((hash * 16777619) ^ this.WeakFoot.GetHashCode());
-                hash = ((hash * 16777619) ^ this.PlayStyle.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemRarity.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemLeagueID.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.CurrentView.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemType.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemOvr.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SkillMoves.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.NumAltPositions.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemClubID.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemPlayerPhotoID.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.NationChemPoints.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemNationID.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ChemBoost.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ItemLevel.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ClubChemPoints.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.LeagueChemPoints.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.WeakFoot.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.PlayStyle.GetHashCode());
                 // bool.GetHashCode yields 1 for true and 0 for false. A false flag therefore
                 // leaves the multiplied hash unchanged at its step, and only the multiply moves
                 // the value on.
-                hash = ((hash * 16777619) ^ this.IsAvgPriceEnabled.GetHashCode());
-                hash = ((hash * 16777619) ^ this.IsFirstOwner.GetHashCode());
-                hash = ((hash * 16777619) ^ this.IsDreamPlayer.GetHashCode());
-                hash = ((hash * 16777619) ^ this.IsGK.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.IsAvgPriceEnabled.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.IsFirstOwner.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.IsDreamPlayer.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.IsGK.GetHashCode());
                 // The result may be any int, negative included. Callers that use it as an index
                 // have to reduce it themselves, for example by taking the absolute value or
                 // masking the sign bit before applying a modulo.

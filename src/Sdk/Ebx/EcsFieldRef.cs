@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode()
 		{
-			return unchecked((int)2166136261 * 16777619) ^ Hashes.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Hashes.GetHashCode();
 		}
 	}
 }

@@ -211,7 +211,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked(-2128831035 * 16777619) ^ this.FocusedEntity.GetHashCode()) * 16777619 ^ this.DefaultFocusIndex.GetHashCode()) * 16777619 ^ this.FocusedIndex.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FocusedEntity.GetHashCode()) * FNV1Hash.Prime ^ this.DefaultFocusIndex.GetHashCode()) * FNV1Hash.Prime ^ this.FocusedIndex.GetHashCode());
         }
     }
 
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((unchecked(-2128831035 * 16777619) ^ this.Group6.GetHashCode()) * 16777619 ^ this.Group0.GetHashCode()) * 16777619 ^ this.Group5.GetHashCode()) * 16777619 ^ this.Group3.GetHashCode()) * 16777619 ^ this.Group7.GetHashCode()) * 16777619 ^ this.Group1.GetHashCode()) * 16777619 ^ this.Group2.GetHashCode()) * 16777619 ^ this.Group4.GetHashCode()));
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Group6.GetHashCode()) * FNV1Hash.Prime ^ this.Group0.GetHashCode()) * FNV1Hash.Prime ^ this.Group5.GetHashCode()) * FNV1Hash.Prime ^ this.Group3.GetHashCode()) * FNV1Hash.Prime ^ this.Group7.GetHashCode()) * FNV1Hash.Prime ^ this.Group1.GetHashCode()) * FNV1Hash.Prime ^ this.Group2.GetHashCode()) * FNV1Hash.Prime ^ this.Group4.GetHashCode()));
         }
     }
 
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((unchecked(-2128831035 * 16777619) ^ this.Player6.GetHashCode()) * 16777619 ^ this.Player0.GetHashCode()) * 16777619 ^ this.Player5.GetHashCode()) * 16777619 ^ this.Player3.GetHashCode()) * 16777619 ^ this.Player7.GetHashCode()) * 16777619 ^ this.Player1.GetHashCode()) * 16777619 ^ this.Player2.GetHashCode()) * 16777619 ^ this.Player4.GetHashCode()));
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Player6.GetHashCode()) * FNV1Hash.Prime ^ this.Player0.GetHashCode()) * FNV1Hash.Prime ^ this.Player5.GetHashCode()) * FNV1Hash.Prime ^ this.Player3.GetHashCode()) * FNV1Hash.Prime ^ this.Player7.GetHashCode()) * FNV1Hash.Prime ^ this.Player1.GetHashCode()) * FNV1Hash.Prime ^ this.Player2.GetHashCode()) * FNV1Hash.Prime ^ this.Player4.GetHashCode()));
         }
     }
 

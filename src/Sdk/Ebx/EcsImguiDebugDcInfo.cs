@@ -74,10 +74,10 @@ namespace Sdk.Ebx
                 // This is FNV-1 style: start from the 32-bit offset basis, then for each field
                 // multiply by the prime and XOR in its hash. The unchecked block lets the product
                 // wrap.
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ Instance.GetHashCode();
-                hash = hash * 16777619 ^ Partition.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Instance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Partition.GetHashCode();
                 return hash;
             }
         }

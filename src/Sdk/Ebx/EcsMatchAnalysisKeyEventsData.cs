@@ -120,19 +120,19 @@ namespace Sdk.Ebx {
             unchecked {
                 // The cast wraps the unsigned basis into a negative int with the same bit pattern.
                 // The unchecked block is what allows this constant to compile.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ HomePlayerName.GetHashCode();
-                hash = (hash * 16777619) ^ AwayPlayerOutName.GetHashCode();
-                hash = (hash * 16777619) ^ AwayPlayerName.GetHashCode();
-                hash = (hash * 16777619) ^ HomePlayerOutName.GetHashCode();
-                hash = (hash * 16777619) ^ EventTime.GetHashCode();
-                hash = (hash * 16777619) ^ AwayEventType.GetHashCode();
-                hash = (hash * 16777619) ^ HomeEventType.GetHashCode();
-                hash = (hash * 16777619) ^ HomePlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ ElementType.GetHashCode();
-                hash = (hash * 16777619) ^ AwayPlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ AwayEventOut.GetHashCode();
-                hash = (hash * 16777619) ^ HomeEventOut.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ HomePlayerName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayPlayerOutName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayPlayerName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomePlayerOutName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EventTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayEventType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeEventType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomePlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ElementType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayPlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayEventOut.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeEventOut.GetHashCode();
                 return hash;
             }
         }

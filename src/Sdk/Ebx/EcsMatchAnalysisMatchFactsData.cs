@@ -89,15 +89,15 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ AwayValue.GetHashCode();
-                hash = (hash * 16777619) ^ Label.GetHashCode();
-                hash = (hash * 16777619) ^ HomeValue.GetHashCode();
-                hash = (hash * 16777619) ^ IsHeader.GetHashCode();
-                hash = (hash * 16777619) ^ AwayGoals.GetHashCode();
-                hash = (hash * 16777619) ^ HomeGoals.GetHashCode();
-                hash = (hash * 16777619) ^ IsHomeHighlighted.GetHashCode();
-                hash = (hash * 16777619) ^ IsAwayHighlighted.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ AwayValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Label.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsHeader.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayGoals.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeGoals.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsHomeHighlighted.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsAwayHighlighted.GetHashCode();
                 return hash;
             }
         }

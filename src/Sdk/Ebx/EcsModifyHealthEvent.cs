@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.Damage.GetHashCode();
-            hash = (hash * 16777619) ^ this.HasModifiedHealth.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Damage.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HasModifiedHealth.GetHashCode();
             return hash;
         }
     }

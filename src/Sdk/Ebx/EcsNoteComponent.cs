@@ -132,13 +132,13 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Seeds an FNV-1a style combine: the offset basis 2166136261 is cast to int, then
             // multiplied by the prime 16777619 inside unchecked so the overflow wraps.
-            int result = unchecked((int)(2166136261) * 16777619);
+            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // Each step XORs one field hash into the running value and multiplies by the FNV
             // prime, so swapping two fields' values usually yields a different hash.
-            result = ((result ^ (this.WorldSpaceParentOrientation.GetHashCode())) * 16777619);
-            result = ((result ^ (this.WorldSpaceParentPosition.GetHashCode())) * 16777619);
-            result = ((result ^ (this.ParentLinearVelocity.GetHashCode())) * 16777619);
-            result = ((result ^ (this.ParentAngularVelocity.GetHashCode())) * 16777619);
+            result = ((result ^ (this.WorldSpaceParentOrientation.GetHashCode())) * FNV1Hash.Prime);
+            result = ((result ^ (this.WorldSpaceParentPosition.GetHashCode())) * FNV1Hash.Prime);
+            result = ((result ^ (this.ParentLinearVelocity.GetHashCode())) * FNV1Hash.Prime);
+            result = ((result ^ (this.ParentAngularVelocity.GetHashCode())) * FNV1Hash.Prime);
             // Hashes the list object itself, not its contents, matching the reference comparison
             // in Equals; replacing the list through the setter changes the hash.
             return (result ^ (this.SpawnedEntities.GetHashCode()));
@@ -196,8 +196,8 @@ namespace Sdk.Ebx {
         
         /// <inheritdoc/>
         public override int GetHashCode() {
-            int result = unchecked((int)(2166136261) * 16777619);
-            result = ((result ^ (this.DamageDone.GetHashCode())) * 16777619);
+            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+            result = ((result ^ (this.DamageDone.GetHashCode())) * FNV1Hash.Prime);
             return (result ^ (this.DamagedEntity.GetHashCode()));
         }
     }
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
         
         /// <inheritdoc/>
         public override int GetHashCode() {
-            int result = unchecked((int)(2166136261) * 16777619);
+            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // Only one field is combined, so the seed is XORed once with no trailing multiply.
             return (result ^ (this.SpawnedPrefabs.GetHashCode()));
         }
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
         
         /// <inheritdoc/>
         public override int GetHashCode() {
-            int result = unchecked((int)(2166136261) * 16777619);
+            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             return (result ^ (this.UnspawnedPrefabs.GetHashCode()));
         }
     }
@@ -340,8 +340,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Enum hashes come from their underlying values, so two settings with the same state
             // and mobility hash the same.
-            int result = unchecked((int)(2166136261) * 16777619);
-            result = ((result ^ (this.MobilityState.GetHashCode())) * 16777619);
+            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+            result = ((result ^ (this.MobilityState.GetHashCode())) * FNV1Hash.Prime);
             return (result ^ (this.Mobility.GetHashCode()));
         }
     }

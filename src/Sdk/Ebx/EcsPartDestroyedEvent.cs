@@ -56,12 +56,12 @@ namespace Sdk.Ebx {
 			{
 				// 2166136261 does not fit in an int, so the cast wraps it to -2128831035 as the
 				// starting value.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each step multiplies by 16777619 and then XORs in a field hash, so changing the
 				// order of fields changes the result. This must stay consistent with Equals.
-				hash = (hash * 16777619) ^ DestroyedState.GetHashCode();
-				hash = (hash * 16777619) ^ DamageDone.GetHashCode();
-				hash = (hash * 16777619) ^ Part.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DestroyedState.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DamageDone.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Part.GetHashCode();
 				return hash;
 			}
 		}

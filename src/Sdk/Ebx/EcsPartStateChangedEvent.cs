@@ -101,8 +101,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 hash = hash * p ^ OldPartState.GetHashCode();
                 hash = hash * p ^ DamageDone.GetHashCode();
                 hash = hash * p ^ Part.GetHashCode();

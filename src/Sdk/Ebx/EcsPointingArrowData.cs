@@ -271,20 +271,20 @@ namespace Sdk.Ebx {
         {
             // Each step multiplies by 16777619 after the XOR. Reordering the terms changes the
             // result.
-            return (((((((((((((((((((((((((((unchecked((int)2166136261 * 16777619)) ^
-                (StartAsset.GetHashCode())) * 16777619) ^
-                (EndLabel.GetHashCode())) * 16777619) ^
-                (EndAsset.GetHashCode())) * 16777619) ^
-                (StartLabel.GetHashCode())) * 16777619) ^
-                (LineColor.GetHashCode())) * 16777619) ^
-                (EndColor.GetHashCode())) * 16777619) ^
-                (StartColor.GetHashCode())) * 16777619) ^
-                (LabelColor.GetHashCode())) * 16777619) ^
-                (EndPoint.GetHashCode())) * 16777619) ^
-                (StartPoint.GetHashCode())) * 16777619) ^
-                (Alpha.GetHashCode())) * 16777619) ^
-                (LineThickness.GetHashCode())) * 16777619) ^
-                (EndScale.GetHashCode())) * 16777619) ^
+            return (((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
+                (StartAsset.GetHashCode())) * FNV1Hash.Prime) ^
+                (EndLabel.GetHashCode())) * FNV1Hash.Prime) ^
+                (EndAsset.GetHashCode())) * FNV1Hash.Prime) ^
+                (StartLabel.GetHashCode())) * FNV1Hash.Prime) ^
+                (LineColor.GetHashCode())) * FNV1Hash.Prime) ^
+                (EndColor.GetHashCode())) * FNV1Hash.Prime) ^
+                (StartColor.GetHashCode())) * FNV1Hash.Prime) ^
+                (LabelColor.GetHashCode())) * FNV1Hash.Prime) ^
+                (EndPoint.GetHashCode())) * FNV1Hash.Prime) ^
+                (StartPoint.GetHashCode())) * FNV1Hash.Prime) ^
+                (Alpha.GetHashCode())) * FNV1Hash.Prime) ^
+                (LineThickness.GetHashCode())) * FNV1Hash.Prime) ^
+                (EndScale.GetHashCode())) * FNV1Hash.Prime) ^
                 (StartScale.GetHashCode());
         }
 

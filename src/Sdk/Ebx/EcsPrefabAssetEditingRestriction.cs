@@ -64,8 +64,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619)) ^
-                (Reason.GetHashCode())) * 16777619) ^
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
+                (Reason.GetHashCode())) * FNV1Hash.Prime) ^
                 (Restricted.GetHashCode());
         }
 

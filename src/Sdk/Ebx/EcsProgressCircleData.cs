@@ -100,10 +100,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((unchecked((int)2166136261 * 16777619)) ^
-                (Name.GetHashCode())) * 16777619) ^
-                (Color.GetHashCode())) * 16777619) ^
-                (ProgressStart.GetHashCode())) * 16777619) ^
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
+                (Name.GetHashCode())) * FNV1Hash.Prime) ^
+                (Color.GetHashCode())) * FNV1Hash.Prime) ^
+                (ProgressStart.GetHashCode())) * FNV1Hash.Prime) ^
                 (ProgressEnd.GetHashCode());
         }
 

@@ -154,15 +154,15 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// Starts from the 32-bit FNV offset basis; as an int this is -2128831035.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each step multiplies by the FNV prime 16777619, then XORs in the next field's
 				// hash, so field order changes the result.
-				hash = (hash * 16777619) ^ BlurSettings.GetHashCode();
-				hash = (hash * 16777619) ^ BlurTexture.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * 16777619) ^ DisplayHandle.GetHashCode();
-				hash = (hash * 16777619) ^ BlurScreenHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlurSettings.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlurTexture.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisplayHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlurScreenHandle.GetHashCode();
 				return hash;
 			}
 		}

@@ -114,11 +114,11 @@ namespace Sdk.Ebx
 			{
 				// FNV offset basis, -2128831035 as an int; each line then multiplies by 16777619
 				// and XORs in one field.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ TextureViewportMapping.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * 16777619) ^ ScreenHandle.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ TextureViewportMapping.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenHandle.GetHashCode();
 				return hash;
 			}
 		}

@@ -259,19 +259,19 @@ namespace Sdk.Ebx
 			{
 				// FNV offset basis (-2128831035 as an int); fields are mixed in the order below,
 				// so reordering them changes every hash.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ EndColor.GetHashCode();
-				hash = (hash * 16777619) ^ StartColor.GetHashCode();
-				hash = (hash * 16777619) ^ Offset.GetHashCode();
-				hash = (hash * 16777619) ^ Thickness.GetHashCode();
-				hash = (hash * 16777619) ^ Direction.GetHashCode();
-				hash = (hash * 16777619) ^ Alignment.GetHashCode();
-				hash = (hash * 16777619) ^ ColorFillMode.GetHashCode();
-				hash = (hash * 16777619) ^ Expand.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * 16777619) ^ UseLocaleDirection.GetHashCode();
-				hash = (hash * 16777619) ^ Smooth.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ EndColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Thickness.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Alignment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColorFillMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Expand.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseLocaleDirection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Smooth.GetHashCode();
 				return hash;
 			}
 		}

@@ -73,9 +73,9 @@ namespace Sdk.Ebx
 			{
 				// FNV offset basis, -2128831035 as an int; Padding is mixed in before
 				// FlowDirection.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Padding.GetHashCode();
-				hash = (hash * 16777619) ^ FlowDirection.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Padding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FlowDirection.GetHashCode();
 				return hash;
 			}
 		}

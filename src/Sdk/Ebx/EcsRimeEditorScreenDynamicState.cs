@@ -154,25 +154,25 @@ namespace Sdk.Ebx
         {
             // The cast is unchecked because 2166136261 exceeds int.MaxValue. The multiplications
             // below wrap silently in the default unchecked context.
-            int hash = unchecked(((int)(2166136261)));
+            int hash = unchecked((FNV1Hash.Init));
             // Reference members hash by their own GetHashCode. A member set to null throws here.
-            hash = ((hash * 16777619) ^ this.PanZoomTransform.GetHashCode());
-            hash = ((hash * 16777619) ^ this.DisplayRect.GetHashCode());
-            hash = ((hash * 16777619) ^ this.PlayerViewportRectSize.GetHashCode());
-            hash = ((hash * 16777619) ^ this.WidgetScaledRectSize.GetHashCode());
-            hash = ((hash * 16777619) ^ this.PlayerScaledRectSize.GetHashCode());
-            hash = ((hash * 16777619) ^ this.GlobalFadeValue.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ScreenDisplayScale.GetHashCode());
-            hash = ((hash * 16777619) ^ this.UpdateOrder.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ScreenIndex.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ProjectionDirty.GetHashCode());
-            hash = ((hash * 16777619) ^ this.SkipRendering.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Enabled.GetHashCode());
-            hash = ((hash * 16777619) ^ this.PlayerViewportRect.GetHashCode());
-            hash = ((hash * 16777619) ^ this.LayoutDataHandle.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ViewportRect.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RootRenderBranchHandle.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.PanZoomTransform.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.DisplayRect.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.PlayerViewportRectSize.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.WidgetScaledRectSize.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.PlayerScaledRectSize.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.GlobalFadeValue.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ScreenDisplayScale.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.UpdateOrder.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ScreenIndex.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ProjectionDirty.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.SkipRendering.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.PlayerViewportRect.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.LayoutDataHandle.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ViewportRect.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RootRenderBranchHandle.GetHashCode());
             return hash;
         }
         public EcsRimeEditorScreenDynamicState()

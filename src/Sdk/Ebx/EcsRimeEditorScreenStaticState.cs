@@ -63,12 +63,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(((int)(2166136261)));
-            hash = ((hash * 16777619) ^ this.FieldOfView.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RenderPass.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RenderViewHandle.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ReverseHandle.GetHashCode());
+            int hash = unchecked((FNV1Hash.Init));
+            hash = ((hash * FNV1Hash.Prime) ^ this.FieldOfView.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RenderPass.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RenderViewHandle.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ReverseHandle.GetHashCode());
             return hash;
         }
         public EcsRimeEditorScreenStaticState()

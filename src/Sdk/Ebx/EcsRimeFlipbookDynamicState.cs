@@ -139,22 +139,22 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(((int)(2166136261)));
-            hash = ((hash * 16777619) ^ this.Texture.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Progress.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ResizeMode.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RestartEventCounter.GetHashCode());
-            hash = ((hash * 16777619) ^ this.PlaybackRate.GetHashCode());
-            hash = ((hash * 16777619) ^ this.HorizontalAlignment.GetHashCode());
-            hash = ((hash * 16777619) ^ this.State.GetHashCode());
-            hash = ((hash * 16777619) ^ this.VerticalAlignment.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FlipHorizontal.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Loop.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RandomFrames.GetHashCode());
-            hash = ((hash * 16777619) ^ this.SmoothEdges.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FlipVertical.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ClipToBounds.GetHashCode());
+            int hash = unchecked((FNV1Hash.Init));
+            hash = ((hash * FNV1Hash.Prime) ^ this.Texture.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Progress.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ResizeMode.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RestartEventCounter.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.PlaybackRate.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.HorizontalAlignment.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.State.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.VerticalAlignment.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FlipHorizontal.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Loop.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RandomFrames.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.SmoothEdges.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FlipVertical.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ClipToBounds.GetHashCode());
             return hash;
         }
         public EcsRimeFlipbookDynamicState()

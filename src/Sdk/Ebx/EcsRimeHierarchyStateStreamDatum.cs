@@ -45,9 +45,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(((int)(2166136261)));
-            hash = ((hash * 16777619) ^ this.ParentOffset.GetHashCode());
-            hash = ((hash * 16777619) ^ this.SubtreeSize.GetHashCode());
+            int hash = unchecked((FNV1Hash.Init));
+            hash = ((hash * FNV1Hash.Prime) ^ this.ParentOffset.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.SubtreeSize.GetHashCode());
             return hash;
         }
         public EcsRimeHierarchyStateStreamDatum()

@@ -62,9 +62,9 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// This uses the same FNV-1 style seed and prime as the other state types.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ CachedRealm.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CachedRealm.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

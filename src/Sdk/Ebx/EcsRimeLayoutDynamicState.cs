@@ -115,12 +115,12 @@ namespace Sdk.Ebx
 			{
 				// This uses the same FNV-1 style hash as the label states, with the fields in
 				// Equals order.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ HierarchyData.GetHashCode();
-				hash = (hash * 16777619) ^ LayoutData.GetHashCode();
-				hash = (hash * 16777619) ^ HierarchyEditCounter.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ HierarchyData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LayoutData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HierarchyEditCounter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
 				return hash;
 			}
 		}

@@ -79,10 +79,10 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// This uses the same FNV-1 style seed and prime as the other state types.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ VerticalSize.GetHashCode();
-				hash = (hash * 16777619) ^ HorizontalSize.GetHashCode();
-				hash = (hash * 16777619) ^ Visible.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ VerticalSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HorizontalSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
 				return hash;
 			}
 		}

@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 		/// wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((unchecked((int)0x811c9dc5 * 16777619) ^ this.Position.GetHashCode()) * 16777619 ^ this.Size.GetHashCode()) * 16777619 ^ this.PreviousIndex.GetHashCode()) * 16777619 ^ this.FieldFlagTeleported0.GetHashCode()) * 16777619 ^ this.Visible.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Position.GetHashCode()) * FNV1Hash.Prime ^ this.Size.GetHashCode()) * FNV1Hash.Prime ^ this.PreviousIndex.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagTeleported0.GetHashCode()) * FNV1Hash.Prime ^ this.Visible.GetHashCode();
 		}
 	}
 }

@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 		/// the hash values produced.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((((((unchecked((int)0x811c9dc5 * 16777619) ^ this.Padding.GetHashCode()) * 16777619 ^ this.FlowDirection.GetHashCode()) * 16777619 ^ this.SpaceDistribution.GetHashCode()) * 16777619 ^ this.Orientation.GetHashCode()) * 16777619 ^ this.WrapSpacing.GetHashCode()) * 16777619 ^ this.OverflowMode.GetHashCode()) * 16777619 ^ this.SizeDistribution.GetHashCode()) * 16777619 ^ this.StaticItemSize.GetHashCode()) * 16777619 ^ this.ItemSpacing.GetHashCode();
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Padding.GetHashCode()) * FNV1Hash.Prime ^ this.FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ this.SpaceDistribution.GetHashCode()) * FNV1Hash.Prime ^ this.Orientation.GetHashCode()) * FNV1Hash.Prime ^ this.WrapSpacing.GetHashCode()) * FNV1Hash.Prime ^ this.OverflowMode.GetHashCode()) * FNV1Hash.Prime ^ this.SizeDistribution.GetHashCode()) * FNV1Hash.Prime ^ this.StaticItemSize.GetHashCode()) * FNV1Hash.Prime ^ this.ItemSpacing.GetHashCode();
 		}
 	}
 }

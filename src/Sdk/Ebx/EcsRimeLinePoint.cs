@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		/// with wrapping arithmetic.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((unchecked((int)0x811c9dc5 * 16777619) ^ this.Color.GetHashCode()) * 16777619 ^ this.Point.GetHashCode()) * 16777619 ^ this.Curvature.GetHashCode()) * 16777619 ^ this.CornerType.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Color.GetHashCode()) * FNV1Hash.Prime ^ this.Point.GetHashCode()) * FNV1Hash.Prime ^ this.Curvature.GetHashCode()) * FNV1Hash.Prime ^ this.CornerType.GetHashCode();
 		}
 	}
 }

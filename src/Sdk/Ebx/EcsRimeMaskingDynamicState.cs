@@ -229,28 +229,28 @@ namespace Sdk.Ebx
         {
             // The offset basis 2166136261 does not fit in an int, so it must be cast unchecked; it
             // wraps to -2128831035.
-            var hash = unchecked((int)2166136261);
+            var hash = FNV1Hash.Init;
             // Each step multiplies by the FNV prime 16777619 and then XORs in a hash. Overflow
             // wraps silently unless the project enables checked arithmetic.
-            hash = (hash * 16777619) ^ TextureTransform.GetHashCode();
-            hash = (hash * 16777619) ^ TextureUvRect.GetHashCode();
-            hash = (hash * 16777619) ^ TextureTransformPivot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextureTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextureUvRect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextureTransformPivot.GetHashCode();
             // Texture is hashed by calling a method on it, so the PointerRef is treated as never
             // null here.
-            hash = (hash * 16777619) ^ Texture.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ AlphaBlendMode.GetHashCode();
-            hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ MaskThreshold.GetHashCode();
-            hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
-            hash = (hash * 16777619) ^ GradientEnd.GetHashCode();
-            hash = (hash * 16777619) ^ GradientStart.GetHashCode();
-            hash = (hash * 16777619) ^ ColorBlendMode.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ FlipHorizontal.GetHashCode();
-            hash = (hash * 16777619) ^ FlipVertical.GetHashCode();
-            hash = (hash * 16777619) ^ InvertMask.GetHashCode();
-            hash = (hash * 16777619) ^ Enabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AlphaBlendMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaskThreshold.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GradientEnd.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GradientStart.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ColorBlendMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FlipHorizontal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FlipVertical.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InvertMask.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
             return hash;
         }
     }

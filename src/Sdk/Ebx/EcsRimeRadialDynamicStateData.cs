@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
             // unchecked is needed because the constant product overflows int and would otherwise
             // fail to compile. The later multiplications wrap at run time in the default unchecked
             // context.
-            return (((((((((((((((((((((((((((((((((unchecked((int)0x811c9dc5 * 0x1000193) ^ this.RadialLineData.GetHashCode()) 
+            return (((((((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RadialLineData.GetHashCode()) 
                         * 0x1000193) 
                         ^ this.SegmentMinSize.GetHashCode()) 
                         * 0x1000193) 

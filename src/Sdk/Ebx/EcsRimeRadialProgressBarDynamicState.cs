@@ -339,7 +339,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // unchecked lets the overflowing constant product compile. The later multiplications
             // wrap silently at run time.
-            return (((((((((((((((((((((((((((((((((((((unchecked((int)0x811c9dc5 * 0x1000193) ^ this.HorizontalAlignment.GetHashCode()) 
+            return (((((((((((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.HorizontalAlignment.GetHashCode()) 
                         * 0x1000193) 
                         ^ this.SegmentGap.GetHashCode()) 
                         * 0x1000193) 

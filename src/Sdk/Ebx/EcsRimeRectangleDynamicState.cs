@@ -137,17 +137,17 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int result = (int)2166136261;
-				result = (result*16777619) ^ StartColor.GetHashCode();
-				result = (result*16777619) ^ EndColor.GetHashCode();
-				result = (result*16777619) ^ Offset.GetHashCode();
-				result = (result*16777619) ^ ColorFillMode.GetHashCode();
-				result = (result*16777619) ^ GradientDirection.GetHashCode();
-				result = (result*16777619) ^ Expand.GetHashCode();
-				result = (result*16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result*16777619) ^ FieldFlagTeleported0.GetHashCode();
-				result = (result*16777619) ^ UseLocaleDirection.GetHashCode();
-				result = (result*16777619) ^ SmoothEdges.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result*FNV1Hash.Prime) ^ StartColor.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ EndColor.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ Offset.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ ColorFillMode.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ GradientDirection.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ Expand.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ UseLocaleDirection.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ SmoothEdges.GetHashCode();
 				return result;
 			}
 		}

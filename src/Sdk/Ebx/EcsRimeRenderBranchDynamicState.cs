@@ -148,18 +148,18 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int result = (int)2166136261;
-				result = (result*16777619) ^ Elements.GetHashCode();
-				result = (result*16777619) ^ RemovedDisplays.GetHashCode();
-				result = (result*16777619) ^ Transforms.GetHashCode();
-				result = (result*16777619) ^ NestedRenderBranchData.GetHashCode();
-				result = (result*16777619) ^ AddedDisplays.GetHashCode();
-				result = (result*16777619) ^ MaskingData.GetHashCode();
-				result = (result*16777619) ^ RenderOrder.GetHashCode();
-				result = (result*16777619) ^ AppearanceData.GetHashCode();
-				result = (result*16777619) ^ HierarchyIndex.GetHashCode();
-				result = (result*16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result*16777619) ^ LayoutDataHandle.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result*FNV1Hash.Prime) ^ Elements.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ RemovedDisplays.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ Transforms.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ NestedRenderBranchData.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ AddedDisplays.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ MaskingData.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ RenderOrder.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ AppearanceData.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ HierarchyIndex.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ LayoutDataHandle.GetHashCode();
 				return result;
 			}
 		}

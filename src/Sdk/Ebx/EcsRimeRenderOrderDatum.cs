@@ -53,10 +53,10 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int result = (int)2166136261;
-				result = (result*16777619) ^ SubTreeSize.GetHashCode();
-				result = (result*16777619) ^ HierarchyIndex.GetHashCode();
-				result = (result*16777619) ^ RenderOrderIndex.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result*FNV1Hash.Prime) ^ SubTreeSize.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ HierarchyIndex.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ RenderOrderIndex.GetHashCode();
 				return result;
 			}
 		}

@@ -208,24 +208,24 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				int result = (int)2166136261;
-				result = (result*16777619) ^ DisplayRect.GetHashCode();
-				result = (result*16777619) ^ RenderTexture.GetHashCode();
-				result = (result*16777619) ^ PlayerViewportRectSize.GetHashCode();
-				result = (result*16777619) ^ WidgetScaledRectSize.GetHashCode();
-				result = (result*16777619) ^ PlayerScaledRectSize.GetHashCode();
-				result = (result*16777619) ^ FieldOfView.GetHashCode();
-				result = (result*16777619) ^ GlobalFadeValue.GetHashCode();
-				result = (result*16777619) ^ ScreenDisplayScale.GetHashCode();
-				result = (result*16777619) ^ UpdateOrder.GetHashCode();
-				result = (result*16777619) ^ ScreenIndex.GetHashCode();
-				result = (result*16777619) ^ FieldFlagChanged0.GetHashCode();
-				result = (result*16777619) ^ SkipRendering.GetHashCode();
-				result = (result*16777619) ^ Enabled.GetHashCode();
-				result = (result*16777619) ^ PlayerViewportRect.GetHashCode();
-				result = (result*16777619) ^ LayoutDataHandle.GetHashCode();
-				result = (result*16777619) ^ ViewportRect.GetHashCode();
-				result = (result*16777619) ^ RootRenderBranchHandle.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result*FNV1Hash.Prime) ^ DisplayRect.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ RenderTexture.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ PlayerViewportRectSize.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ WidgetScaledRectSize.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ PlayerScaledRectSize.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ FieldOfView.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ GlobalFadeValue.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ ScreenDisplayScale.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ UpdateOrder.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ ScreenIndex.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ SkipRendering.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ PlayerViewportRect.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ LayoutDataHandle.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ ViewportRect.GetHashCode();
+				result = (result*FNV1Hash.Prime) ^ RootRenderBranchHandle.GetHashCode();
 				return result;
 			}
 		}

@@ -104,7 +104,7 @@ namespace Sdk.Ebx
             // FNV-style mixing with offset basis 2166136261 and prime 16777619. Multiplication
             // wraps because of unchecked. Fields are folded in a fixed order, so changing that
             // order changes every stored hash.
-            return (((unchecked((Int32)2166136261 * 16777619) ^ this.RenderPass.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.RenderViewHandle.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RenderPass.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.RenderViewHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ReverseHandle.GetHashCode();
         }
     }
 

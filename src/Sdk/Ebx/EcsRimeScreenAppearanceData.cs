@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style fold as the other screen records. The order index is mixed first,
             // then the handle. Swapping them changes the hash.
-            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.AppearanceDataHandle.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RenderOrderIndex.GetHashCode()) * FNV1Hash.Prime ^ this.AppearanceDataHandle.GetHashCode();
         }
     }
 

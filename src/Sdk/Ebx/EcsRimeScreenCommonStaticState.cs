@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         {
             // FNV-style fold of RenderPass, then ReverseHandle, then RenderViewHandle. The order
             // is significant.
-            return ((unchecked((Int32)2166136261 * 16777619) ^ this.RenderPass.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode()) * 16777619 ^ this.RenderViewHandle.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RenderPass.GetHashCode()) * FNV1Hash.Prime ^ this.ReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.RenderViewHandle.GetHashCode();
         }
     }
 

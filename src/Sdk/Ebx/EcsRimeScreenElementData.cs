@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         public override Int32 GetHashCode()
         {
             // FNV-style fold of the order index, then the handle. Keep this order stable.
-            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.ElementDataHandle.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RenderOrderIndex.GetHashCode()) * FNV1Hash.Prime ^ this.ElementDataHandle.GetHashCode();
         }
     }
 

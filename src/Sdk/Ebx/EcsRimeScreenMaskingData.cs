@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         {
             // FNV-style fold of the order index, then the handle. Swapping the order changes every
             // hash.
-            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.MaskingDataHandle.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RenderOrderIndex.GetHashCode()) * FNV1Hash.Prime ^ this.MaskingDataHandle.GetHashCode();
         }
     }
 

@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         public override Int32 GetHashCode()
         {
             // FNV-style fold of the order index, then the handle. The order is significant.
-            return (unchecked((Int32)2166136261 * 16777619) ^ this.RenderOrderIndex.GetHashCode()) * 16777619 ^ this.TransformDataHandle.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RenderOrderIndex.GetHashCode()) * FNV1Hash.Prime ^ this.TransformDataHandle.GetHashCode();
         }
     }
 

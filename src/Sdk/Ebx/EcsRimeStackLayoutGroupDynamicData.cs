@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         public override Int32 GetHashCode()
         {
             // FNV-style fold in declaration order. Reordering the fields changes the hash.
-            return ((((((unchecked((Int32)2166136261 * 16777619) ^ this.Padding.GetHashCode()) * 16777619 ^ this.FlowDirection.GetHashCode()) * 16777619 ^ this.SpaceDistribution.GetHashCode()) * 16777619 ^ this.HorizontalItemAlignment.GetHashCode()) * 16777619 ^ this.Orientation.GetHashCode()) * 16777619 ^ this.ItemSpacing.GetHashCode()) * 16777619 ^ this.VerticalItemAlignment.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Padding.GetHashCode()) * FNV1Hash.Prime ^ this.FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ this.SpaceDistribution.GetHashCode()) * FNV1Hash.Prime ^ this.HorizontalItemAlignment.GetHashCode()) * FNV1Hash.Prime ^ this.Orientation.GetHashCode()) * FNV1Hash.Prime ^ this.ItemSpacing.GetHashCode()) * FNV1Hash.Prime ^ this.VerticalItemAlignment.GetHashCode();
         }
     }
 

@@ -208,24 +208,24 @@ namespace Sdk.Ebx
         {
             // Uses the FNV offset basis and prime. The cast is unchecked because 2166136261 is
             // above int.MaxValue.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Each step multiplies, then XORs in the next field hash. Under the default unchecked
             // context the multiplication wraps instead of throwing.
-            hash = (hash * 16777619) ^ Image.GetHashCode();
-            hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ RasterizeSize.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ RasterMode.GetHashCode();
-            hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
-            hash = (hash * 16777619) ^ RasterScale.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ FlipVertical.GetHashCode();
-            hash = (hash * 16777619) ^ UseCustomRasterSize.GetHashCode();
-            hash = (hash * 16777619) ^ SmoothEdges.GetHashCode();
-            hash = (hash * 16777619) ^ ClipToBounds.GetHashCode();
-            hash = (hash * 16777619) ^ RasterizeOnSizeChanged.GetHashCode();
-            hash = (hash * 16777619) ^ UseLocaleDirection.GetHashCode();
-            hash = (hash * 16777619) ^ FlipHorizontal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Image.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RasterizeSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RasterMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RasterScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FlipVertical.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseCustomRasterSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SmoothEdges.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ClipToBounds.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RasterizeOnSizeChanged.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseLocaleDirection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FlipHorizontal.GetHashCode();
             return hash;
         }
     }

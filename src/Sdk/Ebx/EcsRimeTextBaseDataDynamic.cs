@@ -302,31 +302,31 @@ namespace Sdk.Ebx
         {
             // Uses the FNV offset basis and prime. The multiplications wrap under the default
             // unchecked context.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ FontEffect.GetHashCode();
-            hash = (hash * 16777619) ^ FontPaths.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ FontEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FontPaths.GetHashCode();
             // Text has no initialiser, so on a fresh instance this call depends on how CString
             // behaves in its default state.
-            hash = (hash * 16777619) ^ Text.GetHashCode();
-            hash = (hash * 16777619) ^ TextOverflowSettingsAsset.GetHashCode();
-            hash = (hash * 16777619) ^ ScreenPosition.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ PointSize.GetHashCode();
-            hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ Decoration.GetHashCode();
-            hash = (hash * 16777619) ^ Flags.GetHashCode();
-            hash = (hash * 16777619) ^ LineHeightMode.GetHashCode();
-            hash = (hash * 16777619) ^ TextOverflowFallbackMode.GetHashCode();
-            hash = (hash * 16777619) ^ Language.GetHashCode();
-            hash = (hash * 16777619) ^ LetterSpacing.GetHashCode();
-            hash = (hash * 16777619) ^ TextOverflowMode.GetHashCode();
-            hash = (hash * 16777619) ^ Capitalization.GetHashCode();
-            hash = (hash * 16777619) ^ ProcessingMode.GetHashCode();
-            hash = (hash * 16777619) ^ ForceFontRefreshCounter.GetHashCode();
-            hash = (hash * 16777619) ^ ForceMarkupDirtyCounter.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalTrim.GetHashCode();
-            hash = (hash * 16777619) ^ LineHeight.GetHashCode();
-            hash = (hash * 16777619) ^ RenderCounterHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextOverflowSettingsAsset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ScreenPosition.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PointSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Decoration.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Flags.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LineHeightMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextOverflowFallbackMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LetterSpacing.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextOverflowMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Capitalization.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ProcessingMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ForceFontRefreshCounter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ForceMarkupDirtyCounter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalTrim.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LineHeight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RenderCounterHandle.GetHashCode();
             return hash;
         }
     }

@@ -231,17 +231,17 @@ namespace Sdk.Ebx {
 			// multiplications overflow silently only if the project compiles unchecked, which is
 			// the C# default. The order of the terms changes the result but not correctness.
 			return
-				(((((((((((unchecked(-2128831035 * 16777619) ^ Padding.GetHashCode()) * 16777619 ^
-				ColumnSizing.GetHashCode()) * 16777619 ^
-				RowCount.GetHashCode()) * 16777619 ^
-				ColumnCount.GetHashCode()) * 16777619 ^
-				RowSizing.GetHashCode()) * 16777619 ^
-				FillMode.GetHashCode()) * 16777619 ^
-				ColumnSpacing.GetHashCode()) * 16777619 ^
-				ColumnDistribution.GetHashCode()) * 16777619 ^
-				RowSpacing.GetHashCode()) * 16777619 ^
-				RowDirection.GetHashCode()) * 16777619 ^
-				RowDistribution.GetHashCode()) * 16777619 ^
+				(((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Padding.GetHashCode()) * FNV1Hash.Prime ^
+				ColumnSizing.GetHashCode()) * FNV1Hash.Prime ^
+				RowCount.GetHashCode()) * FNV1Hash.Prime ^
+				ColumnCount.GetHashCode()) * FNV1Hash.Prime ^
+				RowSizing.GetHashCode()) * FNV1Hash.Prime ^
+				FillMode.GetHashCode()) * FNV1Hash.Prime ^
+				ColumnSpacing.GetHashCode()) * FNV1Hash.Prime ^
+				ColumnDistribution.GetHashCode()) * FNV1Hash.Prime ^
+				RowSpacing.GetHashCode()) * FNV1Hash.Prime ^
+				RowDirection.GetHashCode()) * FNV1Hash.Prime ^
+				RowDistribution.GetHashCode()) * FNV1Hash.Prime ^
 				ColumnDirection.GetHashCode();
 		}
 
@@ -653,20 +653,20 @@ namespace Sdk.Ebx {
 			// on every reference property, so a property set to null throws here, where Equals
 			// would not.
 			return
-				((((((((((((((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^
-				Path.GetHashCode()) * 16777619 ^
-				TriangulatedOffsets.GetHashCode()) * 16777619 ^
-				TriangulatedIndices.GetHashCode()) * 16777619 ^
-				TriangulatedColors.GetHashCode()) * 16777619 ^
-				TriangulatedAnchors.GetHashCode()) * 16777619 ^
-				InnerPaths.GetHashCode()) * 16777619 ^
-				Corners.GetHashCode()) * 16777619 ^
-				Alpha.GetHashCode()) * 16777619 ^
-				EndCapType.GetHashCode()) * 16777619 ^
-				DrawStyle.GetHashCode()) * 16777619 ^
-				Thickness.GetHashCode()) * 16777619 ^
-				Expand.GetHashCode()) * 16777619 ^
-				Alignment.GetHashCode()) * 16777619 ^
+				((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^
+				Path.GetHashCode()) * FNV1Hash.Prime ^
+				TriangulatedOffsets.GetHashCode()) * FNV1Hash.Prime ^
+				TriangulatedIndices.GetHashCode()) * FNV1Hash.Prime ^
+				TriangulatedColors.GetHashCode()) * FNV1Hash.Prime ^
+				TriangulatedAnchors.GetHashCode()) * FNV1Hash.Prime ^
+				InnerPaths.GetHashCode()) * FNV1Hash.Prime ^
+				Corners.GetHashCode()) * FNV1Hash.Prime ^
+				Alpha.GetHashCode()) * FNV1Hash.Prime ^
+				EndCapType.GetHashCode()) * FNV1Hash.Prime ^
+				DrawStyle.GetHashCode()) * FNV1Hash.Prime ^
+				Thickness.GetHashCode()) * FNV1Hash.Prime ^
+				Expand.GetHashCode()) * FNV1Hash.Prime ^
+				Alignment.GetHashCode()) * FNV1Hash.Prime ^
 				StartCapType.GetHashCode();
 		}
 
@@ -712,8 +712,8 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			return
-				((unchecked(-2128831035 * 16777619) ^ Flags.GetHashCode()) * 16777619 ^
-				GlowSize.GetHashCode()) * 16777619 ^
+				((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Flags.GetHashCode()) * FNV1Hash.Prime ^
+				GlowSize.GetHashCode()) * FNV1Hash.Prime ^
 				ExtraGeometry.GetHashCode();
 		}
 

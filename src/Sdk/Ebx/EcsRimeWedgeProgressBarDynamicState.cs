@@ -223,26 +223,26 @@ namespace Sdk.Ebx {
       // unchecked lets the multiply wrap, e.g. 2166136261 is cast to the negative int -2128831035
       // instead of throwing.
       unchecked {
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-        hash = (hash * 16777619) ^ SegmentGap.GetHashCode();
-        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-        hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-        hash = (hash * 16777619) ^ EndCaps.GetHashCode();
-        hash = (hash * 16777619) ^ RadialLineData.GetHashCode();
-        hash = (hash * 16777619) ^ MinimumFillSize.GetHashCode();
-        hash = (hash * 16777619) ^ GlowSize.GetHashCode();
-        hash = (hash * 16777619) ^ SweepAngle.GetHashCode();
-        hash = (hash * 16777619) ^ AngleStart.GetHashCode();
-        hash = (hash * 16777619) ^ FillBehavior.GetHashCode();
-        hash = (hash * 16777619) ^ SegmentAlignment.GetHashCode();
-        hash = (hash * 16777619) ^ ProgressEnd.GetHashCode();
-        hash = (hash * 16777619) ^ ProgressStart.GetHashCode();
-        hash = (hash * 16777619) ^ ResizeBehavior.GetHashCode();
-        hash = (hash * 16777619) ^ SegmentCount.GetHashCode();
-        hash = (hash * 16777619) ^ SegmentMinSize.GetHashCode();
-        hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-        hash = (hash * 16777619) ^ WholeSegmentsOnly.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SegmentGap.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ EndCaps.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ RadialLineData.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ MinimumFillSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ GlowSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SweepAngle.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ AngleStart.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ FillBehavior.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SegmentAlignment.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ProgressEnd.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ProgressStart.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ResizeBehavior.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SegmentCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SegmentMinSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ WholeSegmentsOnly.GetHashCode();
         return hash;
       }
     }

@@ -232,23 +232,23 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ DisplayRect.GetHashCode();
-        hash = (hash * 16777619) ^ PlayerViewportRectSize.GetHashCode();
-        hash = (hash * 16777619) ^ WidgetScaledRectSize.GetHashCode();
-        hash = (hash * 16777619) ^ PlayerScaledRectSize.GetHashCode();
-        hash = (hash * 16777619) ^ UpdateOrder.GetHashCode();
-        hash = (hash * 16777619) ^ ScreenIndex.GetHashCode();
-        hash = (hash * 16777619) ^ ScreenDisplayScale.GetHashCode();
-        hash = (hash * 16777619) ^ GlobalFadeValue.GetHashCode();
-        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-        hash = (hash * 16777619) ^ Enabled.GetHashCode();
-        hash = (hash * 16777619) ^ SkipRendering.GetHashCode();
-        hash = (hash * 16777619) ^ TransformSpaceHandle.GetHashCode();
-        hash = (hash * 16777619) ^ PlayerViewportRect.GetHashCode();
-        hash = (hash * 16777619) ^ LayoutDataHandle.GetHashCode();
-        hash = (hash * 16777619) ^ ViewportRect.GetHashCode();
-        hash = (hash * 16777619) ^ RootRenderBranchHandle.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ DisplayRect.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ PlayerViewportRectSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ WidgetScaledRectSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ PlayerScaledRectSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ UpdateOrder.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ScreenIndex.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ScreenDisplayScale.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ GlobalFadeValue.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ SkipRendering.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ TransformSpaceHandle.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ PlayerViewportRect.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ LayoutDataHandle.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ViewportRect.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ RootRenderBranchHandle.GetHashCode();
         return hash;
       }
     }

@@ -126,15 +126,15 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ PixelSize.GetHashCode();
-        hash = (hash * 16777619) ^ AnchorPoint.GetHashCode();
-        hash = (hash * 16777619) ^ ProjectionMode.GetHashCode();
-        hash = (hash * 16777619) ^ RenderPass.GetHashCode();
-        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-        hash = (hash * 16777619) ^ EnableDepthCulling.GetHashCode();
-        hash = (hash * 16777619) ^ ReverseHandle.GetHashCode();
-        hash = (hash * 16777619) ^ RenderViewHandle.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ PixelSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ AnchorPoint.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ProjectionMode.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ RenderPass.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ EnableDepthCulling.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ ReverseHandle.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ RenderViewHandle.GetHashCode();
         return hash;
       }
     }

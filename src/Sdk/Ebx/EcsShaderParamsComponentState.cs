@@ -93,17 +93,17 @@ namespace Sdk.Ebx
 		/// hash alike. Changing the field order changes the result.
 		/// </summary>
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ Vec4Value.GetHashCode();
-			result = (result * 16777619) ^ ParameterName.GetHashCode();
-			result = (result * 16777619) ^ ConditionalName.GetHashCode();
-			result = (result * 16777619) ^ TextureValue.GetHashCode();
-			result = (result * 16777619) ^ ValueType.GetHashCode();
-			result = (result * 16777619) ^ ConditionalValue.GetHashCode();
-			result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			result = (result * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			result = (result * 16777619) ^ BoolValue.GetHashCode();
-			result = (result * 16777619) ^ ParameterKey.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ Vec4Value.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ConditionalName.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ TextureValue.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ValueType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ConditionalValue.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ BoolValue.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ParameterKey.GetHashCode();
 			return result;
 		}
 		public EcsShaderParamsComponentState() { }

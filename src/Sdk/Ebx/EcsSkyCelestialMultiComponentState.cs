@@ -154,28 +154,28 @@ namespace Sdk.Ebx
 		/// 21 fields in the order Equals checks them, so equal instances produce the same value.
 		/// </summary>
 		public override int GetHashCode() {
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ Tint.GetHashCode();
-			result = (result * 16777619) ^ Texture.GetHashCode();
-			result = (result * 16777619) ^ QuadCount.GetHashCode();
-			result = (result * 16777619) ^ UVStart.GetHashCode();
-			result = (result * 16777619) ^ UVGrid.GetHashCode();
-			result = (result * 16777619) ^ UVEnd.GetHashCode();
-			result = (result * 16777619) ^ DrawOrder.GetHashCode();
-			result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			result = (result * 16777619) ^ FieldFlagOverride0.GetHashCode();
-			result = (result * 16777619) ^ RandomSeed.GetHashCode();
-			result = (result * 16777619) ^ NadirStop.GetHashCode();
-			result = (result * 16777619) ^ MinScale.GetHashCode();
-			result = (result * 16777619) ^ ZenithStop.GetHashCode();
-			result = (result * 16777619) ^ ScaleMultiplier.GetHashCode();
-			result = (result * 16777619) ^ MaxScale.GetHashCode();
-			result = (result * 16777619) ^ SkyEnvmapTintScale.GetHashCode();
-			result = (result * 16777619) ^ EnabledOnQualityLevels.GetHashCode();
-			result = (result * 16777619) ^ PlanarReflection.GetHashCode();
-			result = (result * 16777619) ^ Enable.GetHashCode();
-			result = (result * 16777619) ^ WriteAlpha.GetHashCode();
-			result = (result * 16777619) ^ RenderInSkyEnvMap.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ Tint.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Texture.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ QuadCount.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ UVStart.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ UVGrid.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ UVEnd.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ DrawOrder.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ RandomSeed.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ NadirStop.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ MinScale.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ZenithStop.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ScaleMultiplier.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ MaxScale.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ SkyEnvmapTintScale.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ EnabledOnQualityLevels.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PlanarReflection.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Enable.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ WriteAlpha.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ RenderInSkyEnvMap.GetHashCode();
 			return result;
 		}
 		public EcsSkyCelestialMultiComponentState() { }

@@ -239,10 +239,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int prime = 16777619;
+                const int prime = FNV1Hash.Prime;
                 // FNV-1a offset basis and prime are used only as mixing constants; overflow wraps
                 // inside unchecked instead of throwing, so any field combination yields a hash.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies before XOR, so field order matters: reordering these lines
                 // changes every hash even though Equals does not depend on order.
                 hash = (hash * prime) ^ Tint.GetHashCode();

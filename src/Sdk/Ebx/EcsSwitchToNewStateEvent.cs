@@ -56,8 +56,8 @@ namespace Sdk.Ebx
     public override int GetHashCode() {
       unchecked {
         // FNV-1a offset basis, cast in an unchecked block so the overflowing constant fits an int.
-        int hash = (int)2166136261;
-        const int fnvPrime = 16777619;
+        int hash = FNV1Hash.Init;
+        const int fnvPrime = FNV1Hash.Prime;
         // Throws if NewPartState was set to null.
         hash = (hash * fnvPrime) ^ NewPartState.GetHashCode();
         hash = (hash * fnvPrime) ^ DestroyPart.GetHashCode();

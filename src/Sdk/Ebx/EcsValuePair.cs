@@ -102,8 +102,8 @@ namespace Sdk.Ebx
             {
                 // The cast keeps the 32-bit pattern of 2166136261, which exceeds int.MaxValue and
                 // so becomes a negative int.
-                const int HashingBase = (int)2166136261;
-                const int HashingMultiplier = 16777619;
+                const int HashingBase = FNV1Hash.Init;
+                const int HashingMultiplier = FNV1Hash.Prime;
 
                 int hash = HashingBase;
                 hash = (hash * HashingMultiplier) ^ (Value.GetHashCode() );

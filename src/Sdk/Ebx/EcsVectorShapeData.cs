@@ -63,10 +63,10 @@ namespace Sdk.Ebx
             // overflows in a checked build.
             unchecked
             {
-                const int p = 16777619;
+                const int p = FNV1Hash.Prime;
                 // 2166136261 does not fit in int; in the unchecked context the cast keeps its bit
                 // pattern as a negative int seed.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // The seed is multiplied once before any field is mixed in, so the result differs
                 // from a plain xor-then-multiply chain; changing this step changes every hash.

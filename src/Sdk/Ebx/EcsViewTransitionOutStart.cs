@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start from the offset basis times the prime, XOR each field hash,
             // then multiply again before the next field.
-            return (unchecked((int)2166136261u * 16777619) ^ ViewHandle.GetHashCode()) * 16777619 ^ TransitionDirection.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ViewHandle.GetHashCode()) * FNV1Hash.Prime ^ TransitionDirection.GetHashCode();
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Throws if Params has been set to null.
-            return unchecked((int)2166136261u * 16777619) ^ Params.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Params.GetHashCode();
         }
     }
 }

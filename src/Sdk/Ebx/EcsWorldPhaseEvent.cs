@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style seed as the other events, then XOR with the uint hash.
-            return unchecked((int)2166136261u * 16777619) ^ SwapToLayer.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SwapToLayer.GetHashCode();
         }
     }
 }

@@ -61,8 +61,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)(2166136261) * 16777619) ^
-             this.EdgeModelsData.GetHashCode()) * 16777619 ^
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+             this.EdgeModelsData.GetHashCode()) * FNV1Hash.Prime ^
              PhysicsData.GetHashCode();
         }
     }

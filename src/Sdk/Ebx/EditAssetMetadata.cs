@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		/// equal objects could hash differently.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((((((((unchecked(-2128831035 * 16777619) ^ this.UniqueId.GetHashCode()) * 16777619 ^ this.PresetSlotTag.GetHashCode()) * 16777619 ^ this.PresetTitle.GetHashCode()) * 16777619 ^ this.WidgetPrefab.GetHashCode()) * 16777619 ^ this.CameraPreset.GetHashCode()) * 16777619 ^ this.PresetEventIndex.GetHashCode()) * 16777619 ^ this.CraniumUIPreset.GetHashCode()) * 16777619 ^ this.Category.GetHashCode()) * 16777619 ^ this.Event.GetHashCode()) * 16777619 ^ this.ShowColorPreview.GetHashCode()) * 16777619 ^ this.IsVisible.GetHashCode()) * 16777619 ^ this.HasFilters.GetHashCode();
+			return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.UniqueId.GetHashCode()) * FNV1Hash.Prime ^ this.PresetSlotTag.GetHashCode()) * FNV1Hash.Prime ^ this.PresetTitle.GetHashCode()) * FNV1Hash.Prime ^ this.WidgetPrefab.GetHashCode()) * FNV1Hash.Prime ^ this.CameraPreset.GetHashCode()) * FNV1Hash.Prime ^ this.PresetEventIndex.GetHashCode()) * FNV1Hash.Prime ^ this.CraniumUIPreset.GetHashCode()) * FNV1Hash.Prime ^ this.Category.GetHashCode()) * FNV1Hash.Prime ^ this.Event.GetHashCode()) * FNV1Hash.Prime ^ this.ShowColorPreview.GetHashCode()) * FNV1Hash.Prime ^ this.IsVisible.GetHashCode()) * FNV1Hash.Prime ^ this.HasFilters.GetHashCode();
 		}
 	}
 }

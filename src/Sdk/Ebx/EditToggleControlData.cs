@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		
 		public override int GetHashCode() {
 			// Same seed and prime as the other records. It calls UniqueId.GetHashCode directly.
-			return (unchecked(-2128831035 * 16777619) ^ this.UniqueId.GetHashCode());
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.UniqueId.GetHashCode());
 		}
 	}
 }

@@ -76,8 +76,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int HashingBase = (int)2166136261;
-                const int HashingMultiplier = 16777619;
+                const int HashingBase = FNV1Hash.Init;
+                const int HashingMultiplier = FNV1Hash.Prime;
 
                 int hash = HashingBase;
                 hash = (hash * HashingMultiplier) ^ (InputGraph.GetHashCode() );

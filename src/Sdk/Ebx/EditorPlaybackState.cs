@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// float.GetHashCode gives different hashes for 0.0 and -0.0. Two records that are
 			// equal under Equals can therefore hash differently.
-			return ((((((unchecked(-2128831035 * 16777619) ^ this.RegionStart.GetHashCode()) * 16777619 ^ this.RegionEnd.GetHashCode()) * 16777619 ^ this.RegionPlaybackRate.GetHashCode()) * 16777619 ^ this.IsValid.GetHashCode()) * 16777619 ^ this.ShowCameraDebugFocusPlanes.GetHashCode()) * 16777619 ^ this.RegionLooping.GetHashCode()) * 16777619 ^ this.FireEventsWhileScrubbing.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RegionStart.GetHashCode()) * FNV1Hash.Prime ^ this.RegionEnd.GetHashCode()) * FNV1Hash.Prime ^ this.RegionPlaybackRate.GetHashCode()) * FNV1Hash.Prime ^ this.IsValid.GetHashCode()) * FNV1Hash.Prime ^ this.ShowCameraDebugFocusPlanes.GetHashCode()) * FNV1Hash.Prime ^ this.RegionLooping.GetHashCode()) * FNV1Hash.Prime ^ this.FireEventsWhileScrubbing.GetHashCode();
 		}
 	}
 }

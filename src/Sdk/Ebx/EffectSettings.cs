@@ -86,23 +86,23 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035 * 16777619;
-				hash = (hash ^ _VelocityScale.GetHashCode()) * 16777619;
-				hash = (hash ^ _Conditions.GetHashCode()) * 16777619;
-				hash = (hash ^ _Effect.GetHashCode()) * 16777619;
-				hash = (hash ^ _VelocitySetting.GetHashCode()) * 16777619;
-				hash = (hash ^ _TargetType.GetHashCode()) * 16777619;
-				hash = (hash ^ _ContactTracking.GetHashCode()) * 16777619;
-				hash = (hash ^ _TargetBone.GetHashCode()) * 16777619;
-				hash = (hash ^ _MaxVelocity.GetHashCode()) * 16777619;
+				int hash = FNV1Hash.Init * FNV1Hash.Prime;
+				hash = (hash ^ _VelocityScale.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _Conditions.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _Effect.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _VelocitySetting.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _TargetType.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _ContactTracking.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _TargetBone.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _MaxVelocity.GetHashCode()) * FNV1Hash.Prime;
 				// EnableOnPlatform is mixed after MaxVelocity rather than in declaration order;
 				// any change to this order changes every stored hash value.
-				hash = (hash ^ _EnableOnPlatform.GetHashCode()) * 16777619;
-				hash = (hash ^ _WeatherSettings.GetHashCode()) * 16777619;
-				hash = (hash ^ _TouchType.GetHashCode()) * 16777619;
-				hash = (hash ^ _TouchPart.GetHashCode()) * 16777619;
-				hash = (hash ^ _ContactObject.GetHashCode()) * 16777619;
-				hash = (hash ^ _ClimateSettings.GetHashCode()) * 16777619;
+				hash = (hash ^ _EnableOnPlatform.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _WeatherSettings.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _TouchType.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _TouchPart.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _ContactObject.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _ClimateSettings.GetHashCode()) * FNV1Hash.Prime;
 				// The last field is xored without a final multiply, matching the other record
 				// types in this namespace.
 				return hash ^ _EnableDebug.GetHashCode();

@@ -51,11 +51,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-1a offset basis; each step multiplies by the FNV prime 0x01000193 and XORs in
             // the field hash, wrapping on overflow because overflow checking is off by default.
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             // Uses the List reference hash, which matches the reference comparison in Equals;
             // setting either list to null makes this line throw.
-            hash = hash * 0x01000193 ^ EmitterHandles.GetHashCode();
-            hash = hash * 0x01000193 ^ LightHandles.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ EmitterHandles.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LightHandles.GetHashCode();
             return hash;
         }
 

@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-1a style mixing: start from the offset basis, then for each field multiply by
             // the prime and XOR in the field hash, with unchecked wraparound.
-            int hash = unchecked((int)0x811C9DC5);
-            hash = hash * 0x01000193 ^ Index.GetHashCode();
-            hash = hash * 0x01000193 ^ TransformSpace.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Index.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TransformSpace.GetHashCode();
             return hash;
         }
 

@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 			{
 				// Same mixing scheme as EffectSettings: xor each field into the running hash, then
 				// multiply by the FNV prime.
-				int hash = -2128831035 * 16777619;
-				hash = (hash ^ _Effect.GetHashCode()) * 16777619;
-				hash = (hash ^ _MaxSpeed.GetHashCode()) * 16777619;
+				int hash = FNV1Hash.Init * FNV1Hash.Prime;
+				hash = (hash ^ _Effect.GetHashCode()) * FNV1Hash.Prime;
+				hash = (hash ^ _MaxSpeed.GetHashCode()) * FNV1Hash.Prime;
 				return hash ^ _MinSpeed.GetHashCode();
 			}
 		}

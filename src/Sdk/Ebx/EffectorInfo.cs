@@ -87,13 +87,13 @@ namespace Sdk.Ebx
             {
                 // Each step multiplies the running hash by 16777619 and XORs in the next field, in
                 // the same order that Equals checks them.
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ EffectorID.GetHashCode();
-                hash = (hash * 16777619) ^ Asset.GetHashCode();
-                hash = (hash * 16777619) ^ Pull.GetHashCode();
-                hash = (hash * 16777619) ^ ReachR.GetHashCode();
-                hash = (hash * 16777619) ^ ReachT.GetHashCode();
-                hash = (hash * 16777619) ^ Resist.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ EffectorID.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Pull.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReachR.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReachT.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Resist.GetHashCode();
                 return hash;
             }
         }

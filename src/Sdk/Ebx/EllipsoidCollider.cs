@@ -120,14 +120,14 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Mixes in the hash of every compared field in declaration order, so reordering these
             // lines changes the hash values but keeps them consistent with Equals.
-            int hash = unchecked((int)0x811C9DC5);
-            hash = hash * 0x01000193 ^ Position1.GetHashCode();
-            hash = hash * 0x01000193 ^ MotionAndStrength.GetHashCode();
-            hash = hash * 0x01000193 ^ Position2.GetHashCode();
-            hash = hash * 0x01000193 ^ ColliderId.GetHashCode();
-            hash = hash * 0x01000193 ^ RootRelStrength.GetHashCode();
-            hash = hash * 0x01000193 ^ Strength.GetHashCode();
-            hash = hash * 0x01000193 ^ DistanceAttenuation.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Position1.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MotionAndStrength.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Position2.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ColliderId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RootRelStrength.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Strength.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DistanceAttenuation.GetHashCode();
             return hash;
         }
 

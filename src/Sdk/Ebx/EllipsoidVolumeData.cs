@@ -114,14 +114,14 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // FNV-1a style combination over all seven fields, in the same order as Equals.
-            int hash = unchecked((int)0x811C9DC5);
-            hash = hash * 0x01000193 ^ Center.GetHashCode();
-            hash = hash * 0x01000193 ^ Radius.GetHashCode();
-            hash = hash * 0x01000193 ^ Softness.GetHashCode();
-            hash = hash * 0x01000193 ^ Friction.GetHashCode();
-            hash = hash * 0x01000193 ^ Enable.GetHashCode();
-            hash = hash * 0x01000193 ^ Link.GetHashCode();
-            hash = hash * 0x01000193 ^ VolumeType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Center.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Softness.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Friction.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Link.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VolumeType.GetHashCode();
             return hash;
         }
 

@@ -210,20 +210,20 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-1a style mixing over all thirteen fields in the same order as Equals; any field
             // added must go in both places to keep equal objects hashing alike.
-            int hash = unchecked((int)0x811C9DC5);
-            hash = hash * 0x01000193 ^ LightProbeSampleOffset.GetHashCode();
-            hash = hash * 0x01000193 ^ NearbyRadius.GetHashCode();
-            hash = hash * 0x01000193 ^ LightProbeSampleMethod.GetHashCode();
-            hash = hash * 0x01000193 ^ SpawnOutsideViewRadius.GetHashCode();
-            hash = hash * 0x01000193 ^ MaxNearbyInstanceCount.GetHashCode();
-            hash = hash * 0x01000193 ^ LightProbeSampleOffsetMethod.GetHashCode();
-            hash = hash * 0x01000193 ^ RaytraceAlphaTest.GetHashCode();
-            hash = hash * 0x01000193 ^ LocalPlayerOnly.GetHashCode();
-            hash = hash * 0x01000193 ^ RaytraceTransparent.GetHashCode();
-            hash = hash * 0x01000193 ^ AutoStart.GetHashCode();
-            hash = hash * 0x01000193 ^ KillWhenDistanceCulled.GetHashCode();
-            hash = hash * 0x01000193 ^ DrawOrderSlot.GetHashCode();
-            hash = hash * 0x01000193 ^ RaytraceOpaque.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ LightProbeSampleOffset.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ NearbyRadius.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LightProbeSampleMethod.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SpawnOutsideViewRadius.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MaxNearbyInstanceCount.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LightProbeSampleOffsetMethod.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RaytraceAlphaTest.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ LocalPlayerOnly.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RaytraceTransparent.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AutoStart.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ KillWhenDistanceCulled.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DrawOrderSlot.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RaytraceOpaque.GetHashCode();
             return hash;
         }
 

@@ -210,8 +210,8 @@ namespace Sdk.Ebx {
             unchecked {
                 // These are the 32-bit FNV offset basis and prime. Each step multiplies and then
                 // XORs, and unchecked lets the multiply wrap instead of throwing.
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
 
                 // The order of these steps fixes the hash value, so reordering, adding or dropping
                 // a member changes every hash produced. Keep the members here the same as the ones

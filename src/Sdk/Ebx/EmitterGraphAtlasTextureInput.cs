@@ -46,10 +46,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
+            const int p = FNV1Hash.Prime;
             // The 2166136261 literal is larger than int.MaxValue, so it is reinterpreted as a
             // negative int inside unchecked.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // Fields are mixed in the same order Equals compares them. Reordering these lines
             // changes every stored hash value.

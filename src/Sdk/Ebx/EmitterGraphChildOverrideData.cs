@@ -112,8 +112,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
 
             hash = (hash * p) ^ this.ChildOverrides.GetHashCode();
             hash = (hash * p) ^ this.ChildSurfaceShader.GetHashCode();

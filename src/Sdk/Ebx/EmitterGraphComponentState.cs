@@ -122,8 +122,8 @@ namespace Sdk.Ebx {
             unchecked {
                 // These are the 32-bit FNV constants. Unchecked makes the multiply wrap on
                 // overflow rather than throw.
-                const int p = 16777619;
-                int hash = (int)2166136261;
+                const int p = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
 
                 // Each member folds in as hash = hash * p ^ memberHash. Changing the order of
                 // these steps changes the resulting value.

@@ -279,10 +279,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
+            const int p = FNV1Hash.Prime;
             // The unchecked cast keeps the 2166136261 constant as its 32-bit pattern rather than
             // causing a compile-time overflow error.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             hash = (hash * p) ^ this.BoundingBoxMax.GetHashCode();
             hash = (hash * p) ^ this.BoundingBoxMin.GetHashCode();

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis times the prime, XOR a field, multiply
 			// again. Must stay consistent with Equals; a null Value or Parameter here throws.
-			return (unchecked(-2128831035 * 16777619) ^ this.Value.GetHashCode()) * 16777619 ^ this.Parameter.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Value.GetHashCode()) * FNV1Hash.Prime ^ this.Parameter.GetHashCode();
 		}
 
 		protected BoxedValueRef _Value = new BoxedValueRef();

@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style chain as the other value types, folding the four fields in
 			// declaration order; changing the order changes every hash.
-			return (((unchecked(-2128831035 * 16777619) ^ this.DistanceSamplingFrequency.GetHashCode()) * 16777619 ^ this.MaxActivePoints.GetHashCode()) * 16777619 ^ this.CullingDistance.GetHashCode()) * 16777619 ^ this.UseEntirePointCloud.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.DistanceSamplingFrequency.GetHashCode()) * FNV1Hash.Prime ^ this.MaxActivePoints.GetHashCode()) * FNV1Hash.Prime ^ this.CullingDistance.GetHashCode()) * FNV1Hash.Prime ^ this.UseEntirePointCloud.GetHashCode();
 		}
 
 		protected float _DistanceSamplingFrequency;

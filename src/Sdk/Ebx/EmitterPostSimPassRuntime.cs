@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		{
 			// For one field this is just the key's hash XORed with a constant, so hashes differ
 			// only where the key hashes differ.
-			return unchecked(-2128831035 * 16777619) ^ this.ShaderInstanceKey.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ShaderInstanceKey.GetHashCode();
 		}
 
 		protected ulong _ShaderInstanceKey;

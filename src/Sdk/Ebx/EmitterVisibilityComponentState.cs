@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             // xor its hash. Field order matters, and unchecked lets the int product wrap instead
             // of throwing.
             return 
-                (((unchecked((int) 2166136261 * 16777619) ^ VisibilityMask.GetHashCode()) * 16777619 ^ SpawningMask.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode())
+                (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VisibilityMask.GetHashCode()) * FNV1Hash.Prime ^ SpawningMask.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode())
             * ((int) 16777619) ^ FieldFlagOverride0.GetHashCode();
         }
     }

@@ -90,7 +90,7 @@ namespace Sdk.Ebx
             // Same FNV-style mix as the other value types, with fields taken in declaration order.
             // Changing the field order changes the hash.
             return 
-                (((unchecked((int) 2166136261 * 16777619) ^ OffsetX.GetHashCode()) * 16777619 ^ OffsetZ.GetHashCode()) * 16777619 ^ ExitSpeed.GetHashCode())
+                (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OffsetX.GetHashCode()) * FNV1Hash.Prime ^ OffsetZ.GetHashCode()) * FNV1Hash.Prime ^ ExitSpeed.GetHashCode())
             * ((int) 16777619) ^ TurnTime.GetHashCode();
         }
     }

@@ -76,10 +76,10 @@ namespace Sdk.Ebx
 			{
 				// FNV-1a 32-bit offset basis; each field multiplies by the FNV prime 16777619 then
 				// XORs, and unchecked lets the product wrap instead of throwing.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ CheckForIdle.GetHashCode();
-				hash = (hash * 16777619) ^ CompleteCallback.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CheckForIdle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CompleteCallback.GetHashCode();
 				return hash;
 			}
 		}

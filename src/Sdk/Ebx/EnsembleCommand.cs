@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked(-2128831035 * 0x1000193) ^ Data.GetHashCode()) * 0x1000193 ^ Seq.GetHashCode()) * 0x1000193 ^ Id2.GetHashCode()) * 0x1000193 ^ CommandType.GetHashCode()) * 0x1000193 ^ Id1.GetHashCode()) * 0x1000193 ^ Id3.GetHashCode());
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ Seq.GetHashCode()) * FNV1Hash.Prime ^ Id2.GetHashCode()) * FNV1Hash.Prime ^ CommandType.GetHashCode()) * FNV1Hash.Prime ^ Id1.GetHashCode()) * FNV1Hash.Prime ^ Id3.GetHashCode());
         }
     }
 }

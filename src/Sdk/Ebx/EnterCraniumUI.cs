@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked(-2128831035 * 0x1000193) ^ Enable.GetHashCode());
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Enable.GetHashCode());
         }        
     }
 }

@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((unchecked(-2128831035 * 0x1000193) ^ License.GetHashCode()) * 0x1000193 ^ ProductId.GetHashCode()) * 0x1000193 ^ EntitlementTag.GetHashCode()) * 0x1000193 ^ GroupName.GetHashCode()) * 0x1000193 ^ ProjectId.GetHashCode()) * 0x1000193 ^ UsageType.GetHashCode()) * 0x1000193 ^ VerifyOwnership.GetHashCode());
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ License.GetHashCode()) * FNV1Hash.Prime ^ ProductId.GetHashCode()) * FNV1Hash.Prime ^ EntitlementTag.GetHashCode()) * FNV1Hash.Prime ^ GroupName.GetHashCode()) * FNV1Hash.Prime ^ ProjectId.GetHashCode()) * FNV1Hash.Prime ^ UsageType.GetHashCode()) * FNV1Hash.Prime ^ VerifyOwnership.GetHashCode());
         }    
     }
 }

@@ -34,7 +34,7 @@ public class EntityContainerHandle
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return unchecked(-2128831035 * 16777619) ^ State.GetHashCode();
+		return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ State.GetHashCode();
 	}
 
 }

@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619) ^ this.Action.GetHashCode()) * 16777619 ^ this.Alias.GetHashCode()) * 16777619 ^ this.ActionType.GetHashCode()) * 16777619 ^ this.Networked.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Action.GetHashCode()) * FNV1Hash.Prime ^ this.Alias.GetHashCode()) * FNV1Hash.Prime ^ this.ActionType.GetHashCode()) * FNV1Hash.Prime ^ this.Networked.GetHashCode();
         }
 
         

@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 		    // unchecked lets the multiplications wrap around instead of throwing when a project
 		    // enables overflow checking.
 		    unchecked {
-			    int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Key.GetHashCode();
-                hash = (hash * 16777619) ^ this.Value.GetHashCode();
+			    int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
                 return hash;
 		    }
         }

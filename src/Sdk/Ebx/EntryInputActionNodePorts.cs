@@ -62,12 +62,12 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
 		    unchecked {
-			    int hash = (int)2166136261;
+			    int hash = FNV1Hash.Init;
 			    // Hashing calls into ExpressionRegister.GetHashCode, so each port contributes its
 			    // page and offset values rather than its identity.
-			    hash = (hash * 16777619) ^ this.IsDownPort.GetHashCode();
-			    hash = (hash * 16777619) ^ this.LevelPort.GetHashCode();
-                hash = (hash * 16777619) ^ this.Action.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.IsDownPort.GetHashCode();
+			    hash = (hash * FNV1Hash.Prime) ^ this.LevelPort.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Action.GetHashCode();
                 return hash;
 		    }
         }

@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         {
             // One FNV-style step: basis times prime, XOR the field hash.
             int result;
-            result = unchecked((int)2166136261 * 16777619) ^ this.InputGraph.GetHashCode();
+            result = unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.InputGraph.GetHashCode();
             return result;
         }
 

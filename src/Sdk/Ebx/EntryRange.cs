@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
 		    unchecked {
-			    int hash = (int)2166136261;
-			    hash = (hash * 16777619) ^ this.EntryStart.GetHashCode();
-                hash = (hash * 16777619) ^ this.EntryEnd.GetHashCode();
+			    int hash = FNV1Hash.Init;
+			    hash = (hash * FNV1Hash.Prime) ^ this.EntryStart.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EntryEnd.GetHashCode();
                 return hash;
 		    }
         }

@@ -44,8 +44,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ IndexInUpdatePass.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ IndexInUpdatePass.GetHashCode();
                 return hash;
             }
         }

@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
 			// FNV-style mixing: start from the offset basis, then for each member multiply by the
 			// prime and xor in its hash. Unchecked lets the multiply wrap instead of throwing on
 			// overflow. Members must not be null here, or GetHashCode throws.
-			return unchecked(((((((((-2128831035 * 16777619) ^ Function.GetHashCode()) * 16777619 ^ EventType.GetHashCode()) * 16777619 ^ RequiredCapabilities.GetHashCode()) * 16777619 ^ ExecutionDescriptor.GetHashCode()) * 16777619 ^ UpdatePass.GetHashCode()) * 16777619 ^ Realms.GetHashCode()) * 16777619 ^ Guid.GetHashCode()) * 16777619 ^ this.ObserverType.GetHashCode());
+			return unchecked(((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Function.GetHashCode()) * FNV1Hash.Prime ^ EventType.GetHashCode()) * FNV1Hash.Prime ^ RequiredCapabilities.GetHashCode()) * FNV1Hash.Prime ^ ExecutionDescriptor.GetHashCode()) * FNV1Hash.Prime ^ UpdatePass.GetHashCode()) * FNV1Hash.Prime ^ Realms.GetHashCode()) * FNV1Hash.Prime ^ Guid.GetHashCode()) * FNV1Hash.Prime ^ this.ObserverType.GetHashCode());
 		}
 	}
 

@@ -98,23 +98,23 @@ namespace Sdk.Ebx
 		{
 			// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime; each field
 			// multiplies the running hash and then XORs in its own hash.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Overflow during the multiply is intended and wraps instead of throwing, even when
 			// the project enables checked arithmetic.
 			unchecked
 			{
 				// Throws NullReferenceException if EventToSend was set to null, because the
 				// property setter accepts null.
-				hash = (hash * 16777619) ^ EventToSend.GetHashCode();
-				hash = (hash * 16777619) ^ StartDelay.GetHashCode();
-				hash = (hash * 16777619) ^ LoopDelay.GetHashCode();
-				hash = (hash * 16777619) ^ LoopCount.GetHashCode();
-				hash = (hash * 16777619) ^ TargetMethod.GetHashCode();
-				hash = (hash * 16777619) ^ Behavior.GetHashCode();
-				hash = (hash * 16777619) ^ Interval.GetHashCode();
-				hash = (hash * 16777619) ^ LoopYoyo.GetHashCode();
-				hash = (hash * 16777619) ^ LoopInfinite.GetHashCode();
-				hash = (hash * 16777619) ^ Looping.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EventToSend.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartDelay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopDelay.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetMethod.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Behavior.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Interval.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopYoyo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopInfinite.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Looping.GetHashCode();
 			}
 			return hash;
 		}

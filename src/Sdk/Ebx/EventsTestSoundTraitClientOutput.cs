@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Event0Count.GetHashCode();
-                hash = (hash * 16777619) ^ Event1Count.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Event0Count.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Event1Count.GetHashCode();
                 return hash;
             }
         }

@@ -74,11 +74,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ VectorValue.GetHashCode();
-                hash = (hash * 16777619) ^ DoubleValue.GetHashCode();
-                hash = (hash * 16777619) ^ __LastTriggered.GetHashCode();
-                hash = (hash * 16777619) ^ FloatValue.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ VectorValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DoubleValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ __LastTriggered.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatValue.GetHashCode();
                 return hash;
             }
         }

@@ -63,9 +63,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Event1.GetHashCode();
-                hash = (hash * 16777619) ^ Event0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Event1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Event0.GetHashCode();
                 return hash;
             }
         }

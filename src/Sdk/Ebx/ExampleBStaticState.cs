@@ -69,9 +69,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ this.ExampleAHandle.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ExampleAHandle.GetHashCode();
 
                 return hash;
             }

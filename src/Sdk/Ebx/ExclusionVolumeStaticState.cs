@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // (int)2166136261 is -2128831035. The unchecked block lets the constant product wrap
             // instead of failing to compile.
-            return (((((unchecked((int)2166136261 * 16777619)) ^
-                (TagMask.GetHashCode())) * 16777619) ^
-                (FieldFlagChanged0.GetHashCode())) * 16777619) ^
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
+                (TagMask.GetHashCode())) * FNV1Hash.Prime) ^
+                (FieldFlagChanged0.GetHashCode())) * FNV1Hash.Prime) ^
                 (TransformSpace.GetHashCode());
         }
     }

@@ -213,14 +213,14 @@ public class ExecutionSubgraphAsset
         {
             // Initialize to an FNV an offset hash value
             // https://en.wikipedia.org/wiki/Fowler%E2%80%93Noll%E2%80%93Vo_hash_function
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
 
             // Choose large prime number to multiply by, which is also FNV prime
-            hash = (hash * 16777619) ^ this.Nodes.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Nodes.GetHashCode();
             // Hashes the same two members Equals compares, keeping equal objects on equal hashes;
             // since Nodes hashes by reference, mutating the list's contents does not move the
             // object between hash buckets.
-            hash = (hash * 16777619) ^ this.UpdatePassGuid.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.UpdatePassGuid.GetHashCode();
 
             return hash;
         }

@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         {
             // Multiplication binds tighter than xor, so each step is (previous * 16777619) ^
             // nextFieldHash.
-            return (((((unchecked(((int)(2166136261)) * 16777619) ^ PortType.GetHashCode()) * 16777619 ^ GraphPortRegister.GetHashCode()) * 16777619 ^ PropertyNameHash.GetHashCode()) * 16777619 ^ IsReference.GetHashCode()));
+            return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ PortType.GetHashCode()) * FNV1Hash.Prime ^ GraphPortRegister.GetHashCode()) * FNV1Hash.Prime ^ PropertyNameHash.GetHashCode()) * FNV1Hash.Prime ^ IsReference.GetHashCode()));
         }
     }
 
@@ -446,7 +446,7 @@ namespace Sdk.Ebx {
         {
             // The same FNV seed and multiplier as ExpressionPropertyData, applied to a single
             // field.
-            return (((unchecked(((int)(2166136261)) * 16777619) ^ ExpressionAssetOverride.GetHashCode())));
+            return (((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ ExpressionAssetOverride.GetHashCode())));
         }
     }
 }

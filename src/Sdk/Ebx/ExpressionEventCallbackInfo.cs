@@ -152,7 +152,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: start from the offset basis 2166136261, then for each field
             // multiply by the prime 16777619 and xor in its hash, in the same field order as
             // Equals.
-            return (((((((((((((unchecked((int)2166136261 * 16777619) ^ this.PayloadValue.GetHashCode()) 
+            return (((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PayloadValue.GetHashCode()) 
                         * 16777619) ^ this.SchematicsInstance.GetHashCode()) 
                         * 16777619) ^ this.PayloadType.GetHashCode()) 
                         * 16777619) ^ this.Realm.GetHashCode()) 

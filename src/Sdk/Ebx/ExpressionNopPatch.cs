@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			{
 				// This is an FNV-style combine with unchecked wrapping. A null Value would throw
 				// here.
-				return (-2128831035 * 16777619 ^ Value.GetHashCode()) * 16777619 ^ RegisterOffset.GetHashCode();
+				return (FNV1Hash.Init * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime ^ RegisterOffset.GetHashCode();
 			}
 		}
 	}

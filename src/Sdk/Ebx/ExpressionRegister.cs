@@ -57,9 +57,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
 		    unchecked {
-			    int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.page.GetHashCode();
-                hash = (hash * 16777619) ^ this.offset.GetHashCode();
+			    int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.page.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.offset.GetHashCode();
                 return hash;
 		    }
         }

@@ -57,7 +57,7 @@ public class ExpressionShaderInternal_Tuple3u
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((unchecked(-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619 ^ y.GetHashCode()) * 16777619 ^ z.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ x.GetHashCode()) * FNV1Hash.Prime ^ y.GetHashCode()) * FNV1Hash.Prime ^ z.GetHashCode();
 	}
 
 }

@@ -72,11 +72,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int h = unchecked((int)2166136261);
-            h = (h * 16777619) ^ Color.GetHashCode();
-            h = (h * 16777619) ^ InitX.GetHashCode();
-            h = (h * 16777619) ^ InitY.GetHashCode();
-            h = (h * 16777619) ^ Font.GetHashCode();
+            int h = FNV1Hash.Init;
+            h = (h * FNV1Hash.Prime) ^ Color.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ InitX.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ InitY.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Font.GetHashCode();
             return h;
         }
     }

@@ -58,11 +58,11 @@ namespace Sdk.Ebx
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// List hash codes are reference-based, which keeps this consistent with the
 				// reference comparison in Equals.
-				hash = hash * 16777619 ^ HomePlayerSubs.GetHashCode();
-				hash = hash * 16777619 ^ AwayPlayerSubs.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ HomePlayerSubs.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AwayPlayerSubs.GetHashCode();
 				return hash;
 			}
 		}

@@ -59,10 +59,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int h = unchecked((int)2166136261);
-            h = (h * 16777619) ^ ExternalShaderConditional.GetHashCode();
-            h = (h * 16777619) ^ ConditionName.GetHashCode();
-            h = (h * 16777619) ^ BranchName.GetHashCode();
+            int h = FNV1Hash.Init;
+            h = (h * FNV1Hash.Prime) ^ ExternalShaderConditional.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ ConditionName.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ BranchName.GetHashCode();
             return h;
         }
     }

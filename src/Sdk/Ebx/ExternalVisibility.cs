@@ -69,11 +69,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int h = unchecked((int)2166136261);
-            h = (h * 16777619) ^ PropertyName.GetHashCode();
-            h = (h * 16777619) ^ Value.GetHashCode();
-            h = (h * 16777619) ^ VisibilityType.GetHashCode();
-            h = (h * 16777619) ^ Invert.GetHashCode();
+            int h = FNV1Hash.Init;
+            h = (h * FNV1Hash.Prime) ^ PropertyName.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Value.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ VisibilityType.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Invert.GetHashCode();
             return h;
         }
     }

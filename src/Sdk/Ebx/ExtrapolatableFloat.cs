@@ -46,9 +46,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int h = unchecked((int)2166136261);
-            h = (h * 16777619) ^ Value.GetHashCode();
-            h = (h * 16777619) ^ Velocity.GetHashCode();
+            int h = FNV1Hash.Init;
+            h = (h * FNV1Hash.Prime) ^ Value.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Velocity.GetHashCode();
             return h;
         }
     }

@@ -51,9 +51,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int h = unchecked((int)2166136261);
-            h = (h * 16777619) ^ Value.GetHashCode();
-            h = (h * 16777619) ^ AngularVelocity.GetHashCode();
+            int h = FNV1Hash.Init;
+            h = (h * FNV1Hash.Prime) ^ Value.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ AngularVelocity.GetHashCode();
             return h;
         }
     }

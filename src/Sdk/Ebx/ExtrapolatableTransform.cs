@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mixing: start from the offset basis times the prime, then XOR each member
             // hash and multiply again; keep member order matching Equals.
-            return ((unchecked((int)2166136261u * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Velocity.GetHashCode()) * 16777619 ^ AngularVelocity.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode()) * FNV1Hash.Prime ^ AngularVelocity.GetHashCode();
         }
     }
 }

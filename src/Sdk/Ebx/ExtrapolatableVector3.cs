@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mix as Equals' member order; unchecked lets the multiply wrap instead
             // of throwing.
-            return (unchecked((int)2166136261u * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Velocity.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode();
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style mix in Equals' member order; overflow wraps under unchecked.
-            return (unchecked((int)2166136261u * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Velocity.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode();
         }
     }
 }

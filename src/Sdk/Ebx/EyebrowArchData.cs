@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		{
 			// Mixes Data, then ArchType. Changing either while the object sits in a hashed
 			// collection makes it unfindable there.
-			return (unchecked((int)2166136261u * 16777619) ^ Data.GetHashCode()) * 16777619 ^ ArchType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ ArchType.GetHashCode();
 		}
 	}
 }

@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         {
             // Hash mixes ArchName then ArchType, matching Equals; a null ArchName throws here
             // rather than hashing.
-            return (unchecked((int)2166136261u * 16777619) ^ ArchName.GetHashCode()) * 16777619 ^ ArchType.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ArchName.GetHashCode()) * FNV1Hash.Prime ^ ArchType.GetHashCode();
         }
     }
 }

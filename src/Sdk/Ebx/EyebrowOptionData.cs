@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mix whose seed constant folds to 0x050C5D1F. Setting StringId or Tag
 			// changes the hash, so don't change an instance while it is a dictionary key.
-			return (unchecked((int)2166136261u * 16777619) ^ StringId.GetHashCode()) * 16777619 ^ Tag.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StringId.GetHashCode()) * FNV1Hash.Prime ^ Tag.GetHashCode();
 		}
 	}
 }

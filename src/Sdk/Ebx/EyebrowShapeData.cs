@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 		{
 			// Mixes Data, then ShapeType. Changing either while the object is stored in a hashed
 			// collection loses the entry.
-			return (unchecked((int)2166136261u * 16777619) ^ Data.GetHashCode()) * 16777619 ^ ShapeType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ ShapeType.GetHashCode();
 		}
 	}
 }

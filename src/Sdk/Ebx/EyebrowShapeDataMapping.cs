@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         {
             // The list's hash is its reference hash, in keeping with the reference comparison in
             // Equals.
-            return ((unchecked((int)2166136261u * 16777619) ^ ArchesMapping.GetHashCode()) * 16777619 ^ ShapeName.GetHashCode()) * 16777619 ^ ShapeType.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ArchesMapping.GetHashCode()) * FNV1Hash.Prime ^ ShapeName.GetHashCode()) * FNV1Hash.Prime ^ ShapeType.GetHashCode();
         }
     }
 }

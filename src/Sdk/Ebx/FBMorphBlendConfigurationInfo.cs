@@ -40,9 +40,9 @@ public class FBMorphBlendConfigurationInfo
 		{
 			// Same FNV-style combination as the other value types; changing the field order
 			// changes the hash.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ Element.GetHashCode();
-			hash = hash * 16777619 ^ BlendOp.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Element.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BlendOp.GetHashCode();
 			return hash;
 		}
 	}

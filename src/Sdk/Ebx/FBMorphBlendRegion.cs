@@ -39,9 +39,9 @@ public class FBMorphBlendRegion
 		{
 			// FNV-style hash over Index then Size, so swapping their values gives a different
 			// hash.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ Index.GetHashCode();
-			hash = hash * 16777619 ^ Size.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Index.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Size.GetHashCode();
 			return hash;
 		}
 	}

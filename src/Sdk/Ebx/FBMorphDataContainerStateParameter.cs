@@ -58,11 +58,11 @@ public class FBMorphDataContainerStateParameter
 		unchecked
 		{
 			// All four fields feed the hash in declaration order, not in field index order.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ Value.GetHashCode();
-			hash = hash * 16777619 ^ NodeId.GetHashCode();
-			hash = hash * 16777619 ^ NodeIndex.GetHashCode();
-			hash = hash * 16777619 ^ FieldId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NodeId.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NodeIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldId.GetHashCode();
 			return hash;
 		}
 	}

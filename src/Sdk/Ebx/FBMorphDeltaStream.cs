@@ -48,12 +48,12 @@ public class FBMorphDeltaStream
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// Hashes the list references, not their contents, in line with the equality check
 			// above.
-			hash = hash * 16777619 ^ Regions.GetHashCode();
-			hash = hash * 16777619 ^ Deltas.GetHashCode();
-			hash = hash * 16777619 ^ Indices.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Regions.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Deltas.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Indices.GetHashCode();
 			return hash;
 		}
 	}

@@ -40,9 +40,9 @@ public class FBMorphDynamicField
 		{
 			// FNV-style hash: start from the offset basis, then multiply by 16777619 and XOR in
 			// each field; unchecked lets the multiply wrap.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ Data.GetHashCode();
-			hash = hash * 16777619 ^ Hash.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Data.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Hash.GetHashCode();
 			return hash;
 		}
 	}

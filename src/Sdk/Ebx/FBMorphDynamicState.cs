@@ -43,9 +43,9 @@ public class FBMorphDynamicState
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ FloatParams.GetHashCode();
-			hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ FloatParams.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -48,11 +48,11 @@ public class FBMorphFloatStateParameter
 			// FNV-style mix: start from the offset basis, multiply by the prime, then XOR each
 			// field hash. Overflow wraps inside unchecked, so changing field order changes the
 			// hash.
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ NodeId.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
-			hash = (hash * 16777619) ^ NodeIndex.GetHashCode();
-			hash = (hash * 16777619) ^ FieldId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldId.GetHashCode();
 			return hash;
 		}
 	}

@@ -28,9 +28,9 @@ public class FBMorphMultiStreamId
 	public override int GetHashCode()
 	{
 		unchecked {
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// Hash is the basis times the prime, XORed with the id, wrapping on overflow.
-			hash = (hash * 16777619) ^ InternalId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InternalId.GetHashCode();
 			return hash;
 		}
 	}

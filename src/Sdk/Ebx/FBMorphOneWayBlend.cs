@@ -36,9 +36,9 @@ public class FBMorphOneWayBlend
 	public override int GetHashCode()
 	{
 		unchecked {
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ Delta.GetHashCode();
-			hash = (hash * 16777619) ^ Name.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Delta.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 			return hash;
 		}
 	}

@@ -28,8 +28,8 @@ public class FBMorphPresetId
 	public override int GetHashCode()
 	{
 		unchecked {
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ InternalId.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ InternalId.GetHashCode();
 			return hash;
 		}
 	}

@@ -44,13 +44,13 @@ public class FBMorphRecipeBlendInputParameter
 	public override int GetHashCode()
 	{
 		unchecked {
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// This hashes the CString object directly, while Equals compares string casts. The
 			// hash must match for equal names.
-			hash = (hash * 16777619) ^ BlendInputName.GetHashCode();
-			hash = (hash * 16777619) ^ NodeId.GetHashCode();
-			hash = (hash * 16777619) ^ FieldId.GetHashCode();
-			hash = (hash * 16777619) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendInputName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 			return hash;
 		}
 	}

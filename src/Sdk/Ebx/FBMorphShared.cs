@@ -576,7 +576,7 @@ namespace Sdk.Ebx {
     /// dictionary changes its hash, so it will not be found there.
     /// </summary>
     public override int GetHashCode() {
-      return (((unchecked((int)2166136261U * 16777619) ^ DstMemberHash.GetHashCode()) * 16777619 ^ SrcNode.GetHashCode()) * 16777619 ^ DstNode.GetHashCode()) * 16777619 ^ SrcMemberHash.GetHashCode();
+      return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DstMemberHash.GetHashCode()) * FNV1Hash.Prime ^ SrcNode.GetHashCode()) * FNV1Hash.Prime ^ DstNode.GetHashCode()) * FNV1Hash.Prime ^ SrcMemberHash.GetHashCode();
     }
   }
 
@@ -721,7 +721,7 @@ namespace Sdk.Ebx {
     /// setter changes the hash.
     /// </summary>
     public override int GetHashCode() {
-      return (unchecked((int)2166136261U * 16777619) ^ Targets.GetHashCode()) * 16777619 ^ DataFieldNameHash.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Targets.GetHashCode()) * FNV1Hash.Prime ^ DataFieldNameHash.GetHashCode();
     }
     protected System.Collections.Generic.List<FBMorphGraphDataMappingTarget> _Targets = new System.Collections.Generic.List<FBMorphGraphDataMappingTarget>();
     protected uint _DataFieldNameHash;
@@ -850,7 +850,7 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      return ((((unchecked((int)2166136261U * 16777619) ^ MaxValue.GetHashCode()) * 16777619 ^ MinValue.GetHashCode()) * 16777619 ^ GraphFieldHash.GetHashCode()) * 16777619 ^ GraphNodeNameHash.GetHashCode()) * 16777619 ^ Multiplier.GetHashCode();
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaxValue.GetHashCode()) * FNV1Hash.Prime ^ MinValue.GetHashCode()) * FNV1Hash.Prime ^ GraphFieldHash.GetHashCode()) * FNV1Hash.Prime ^ GraphNodeNameHash.GetHashCode()) * FNV1Hash.Prime ^ Multiplier.GetHashCode();
     }
   }
 

@@ -66,15 +66,15 @@ public class FBMorphStaticState
 	public override int GetHashCode()
 	{
 		unchecked {
-			int hash = (int)2166136261;
-			hash = (hash * 16777619) ^ GraphData.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ GraphData.GetHashCode();
 			// The list's reference hash stays consistent with the reference comparison above.
-			hash = (hash * 16777619) ^ DataContainerParams.GetHashCode();
-			hash = (hash * 16777619) ^ InstanceData.GetHashCode();
-			hash = (hash * 16777619) ^ Preset.GetHashCode();
-			hash = (hash * 16777619) ^ BlendId.GetHashCode();
-			hash = (hash * 16777619) ^ MultiStreamId.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DataContainerParams.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ InstanceData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Preset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MultiStreamId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

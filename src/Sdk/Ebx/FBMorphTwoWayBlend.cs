@@ -40,12 +40,12 @@ namespace Sdk.Ebx
         {
             // FNV-style mix with offset basis 2166136261 and prime 0x1000193; overflow wraps
             // because the project does not check arithmetic here.
-            int h = unchecked((int)2166136261);
+            int h = FNV1Hash.Init;
             // Hashing uses each delta's own GetHashCode, so a reference-equal pair always yields
             // the same hash.
-            h = (h * 0x1000193) ^ Right.GetHashCode();
-            h = (h * 0x1000193) ^ Left.GetHashCode();
-            h = (h * 0x1000193) ^ Name.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Right.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Left.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Name.GetHashCode();
             return h;
         }
     }

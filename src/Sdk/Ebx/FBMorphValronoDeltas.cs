@@ -35,9 +35,9 @@ public class FBMorphValronoDeltas
 	public override int GetHashCode()
 	{
 		unchecked {
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// Uses the list's reference hash, which matches the reference equality above.
-			hash = (hash * 16777619) ^ ValronoDeltas.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ValronoDeltas.GetHashCode();
 			return hash;
 		}
 	}

@@ -27,10 +27,10 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            int h = unchecked((int)2166136261);
+            int h = FNV1Hash.Init;
             // Uses the list's reference hash, so it agrees with the reference comparison above.
             // Changing the list contents does not change it, but replacing the list does.
-            h = (h * 0x1000193) ^ Weights.GetHashCode();
+            h = (h * FNV1Hash.Prime) ^ Weights.GetHashCode();
             return h;
         }
     }

@@ -147,14 +147,14 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// Field order here must follow Equals, so that equal values give equal hashes.
-			hash = hash * 0x1000193 ^ BaseLayoutData.GetHashCode();
-			hash = hash * 0x1000193 ^ ChalkboardFrameData.GetHashCode();
-			hash = hash * 0x1000193 ^ FrameDataCounter.GetHashCode();
-			hash = hash * 0x1000193 ^ MentalityActiveAlpha.GetHashCode();
-			hash = hash * 0x1000193 ^ MentalityInactiveAlpha.GetHashCode();
-			hash = hash * 0x1000193 ^ FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BaseLayoutData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ChalkboardFrameData.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FrameDataCounter.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MentalityActiveAlpha.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MentalityInactiveAlpha.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 			}
 		}

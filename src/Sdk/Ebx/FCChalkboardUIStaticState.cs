@@ -253,7 +253,7 @@ namespace Sdk.Ebx
             // FNV-style fold: start from the offset basis times the prime 16777619, then for each
             // field XOR its hash and multiply by the prime again, in the same order as Equals;
             // unchecked lets the product wrap instead of throwing.
-            return ((((((((((((unchecked(-2128831035 * 16777619) ^ Pitch_2DLandscape.GetHashCode()) * 16777619 ^ MentalityAttacking.GetHashCode()) * 16777619 ^ TacticsHighlight.GetHashCode()) * 16777619 ^ Primary.GetHashCode()) * 16777619 ^ MentalityNeutral.GetHashCode()) * 16777619 ^ TacticsFamiliarityPlusPlus.GetHashCode()) * 16777619 ^ PrimaryOutline.GetHashCode()) * 16777619 ^ MentalityDefending.GetHashCode()) * 16777619 ^ TacticsFamiliarityPlus.GetHashCode()) * 16777619 ^ PlayerRegionSizePercentage.GetHashCode()) * 16777619 ^ TacticsFamiliarityPlusSize.GetHashCode()) * 16777619 ^ PlayerDotSize.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Pitch_2DLandscape.GetHashCode()) * FNV1Hash.Prime ^ MentalityAttacking.GetHashCode()) * FNV1Hash.Prime ^ TacticsHighlight.GetHashCode()) * FNV1Hash.Prime ^ Primary.GetHashCode()) * FNV1Hash.Prime ^ MentalityNeutral.GetHashCode()) * FNV1Hash.Prime ^ TacticsFamiliarityPlusPlus.GetHashCode()) * FNV1Hash.Prime ^ PrimaryOutline.GetHashCode()) * FNV1Hash.Prime ^ MentalityDefending.GetHashCode()) * FNV1Hash.Prime ^ TacticsFamiliarityPlus.GetHashCode()) * FNV1Hash.Prime ^ PlayerRegionSizePercentage.GetHashCode()) * FNV1Hash.Prime ^ TacticsFamiliarityPlusSize.GetHashCode()) * FNV1Hash.Prime ^ PlayerDotSize.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked(-2128831035 * 16777619) ^ MorphWeights.GetHashCode()) * 16777619 ^ SculptShapes.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MorphWeights.GetHashCode()) * FNV1Hash.Prime ^ SculptShapes.GetHashCode();
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked(-2128831035 * 16777619) ^ TimelineName.GetHashCode()) * 16777619 ^ IndexType.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TimelineName.GetHashCode()) * FNV1Hash.Prime ^ IndexType.GetHashCode();
         }
     }
 }

@@ -61,16 +61,16 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The basis does not fit in int, so the unchecked cast keeps its bit pattern.
-            int hashCode = unchecked((int)2166136261);
+            int hashCode = FNV1Hash.Init;
             // The multiply may overflow; in the default unchecked context it wraps rather than
             // throwing.
-            hashCode = (hashCode * 16777619) ^ this.mNumScaleDofs.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.mNumQuaternionDofs.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.mNumTranslationDofs.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.mNumFacePoses.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.mNumFacePoseScales.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.mNumFacePoseQuaternions.GetHashCode();
-            return (hashCode * 16777619) ^ this.mNumFacePoseTranslations.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.mNumScaleDofs.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.mNumQuaternionDofs.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.mNumTranslationDofs.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.mNumFacePoses.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.mNumFacePoseScales.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.mNumFacePoseQuaternions.GetHashCode();
+            return (hashCode * FNV1Hash.Prime) ^ this.mNumFacePoseTranslations.GetHashCode();
         }
     }
 }

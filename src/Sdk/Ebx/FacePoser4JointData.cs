@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		{
 			// List<T> does not override GetHashCode, so the vertex list hashes by identity.
 			// Editing its contents keeps the hash, while assigning another list changes it.
-			return (((unchecked((int)2166136261u * 16777619) ^ Offset.GetHashCode()) * 16777619 ^ FacePoser4VertData.GetHashCode()) * 16777619 ^ JointName.GetHashCode()) * 16777619 ^ MeshName.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ FacePoser4VertData.GetHashCode()) * FNV1Hash.Prime ^ JointName.GetHashCode()) * FNV1Hash.Prime ^ MeshName.GetHashCode();
 		}
 	}
 }

@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		{
 			// Mixes InverseBindPose, Local and Index in declaration order. Reordering the terms
 			// changes every hash value.
-			return ((unchecked((int)2166136261u * 16777619) ^ InverseBindPose.GetHashCode()) * 16777619 ^ Local.GetHashCode()) * 16777619 ^ Index.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InverseBindPose.GetHashCode()) * FNV1Hash.Prime ^ Local.GetHashCode()) * FNV1Hash.Prime ^ Index.GetHashCode();
 		}
 	}
 }

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style seed and prime as the other records, mixing Weight and then VertId.
-			return (unchecked((int)2166136261u * 16777619) ^ Weight.GetHashCode()) * 16777619 ^ VertId.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Weight.GetHashCode()) * FNV1Hash.Prime ^ VertId.GetHashCode();
 		}
 	}
 }

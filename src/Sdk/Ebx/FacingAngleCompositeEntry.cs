@@ -69,15 +69,15 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The unchecked cast keeps the bit pattern of the basis, which exceeds int range.
-            int hashCode = unchecked((int)2166136261);
-            hashCode = (hashCode * 16777619) ^ this.facingCompPerfOverride.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.fromTargetId.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.toTargetComponent.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.toTargetId.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.facingCompZeroOverride.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.fromTargetType.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ this.fromTargetComponent.GetHashCode();
-            return (hashCode * 16777619) ^ this.toTargetType.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.facingCompPerfOverride.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.fromTargetId.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.toTargetComponent.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.toTargetId.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.facingCompZeroOverride.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.fromTargetType.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ this.fromTargetComponent.GetHashCode();
+            return (hashCode * FNV1Hash.Prime) ^ this.toTargetType.GetHashCode();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// not depend on argument order elsewhere.
         /// </summary>
         public override int GetHashCode() => 
-            unchecked((((int) 0x811c9dc5 * 0x1000193 ^ this.ShooterId.GetHashCode()) * 0x1000193 ^ this.ClockTime.GetHashCode()) * 0x1000193 ^ this.Flags.GetHashCode());
+            unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ this.ShooterId.GetHashCode()) * FNV1Hash.Prime ^ this.ClockTime.GetHashCode()) * FNV1Hash.Prime ^ this.Flags.GetHashCode());
 
         [EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0), HashAttribute(977915504)]
         public PlayerId ShooterId

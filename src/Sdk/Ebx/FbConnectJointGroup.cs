@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 			// Chains FNV-1a style over every field, in the same order Equals compares them. The
 			// list hashes are reference based, which keeps this consistent with Equals. A null
 			// list would throw here.
-			return ((((((((((unchecked(-2128831035 * 16777619) ^ Points.GetHashCode()) * 16777619 ^ Quats.GetHashCode()) * 16777619 ^ CurrentSequenceIndex.GetHashCode()) * 16777619 ^ NumPoints.GetHashCode()) * 16777619 ^ PreviousAlignValue.GetHashCode()) * 16777619 ^ PreviousTranslationAlignValue.GetHashCode()) * 16777619 ^ PreviousRotationAlignValue.GetHashCode()) * 16777619 ^ NewSequence.GetHashCode()) * 16777619 ^ CurrentlyAligning.GetHashCode()) * 16777619 ^ CurrentlyAligningRotation.GetHashCode()) * 16777619 ^ CurrentlyAligningTranslation.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Points.GetHashCode()) * FNV1Hash.Prime ^ Quats.GetHashCode()) * FNV1Hash.Prime ^ CurrentSequenceIndex.GetHashCode()) * FNV1Hash.Prime ^ NumPoints.GetHashCode()) * FNV1Hash.Prime ^ PreviousAlignValue.GetHashCode()) * FNV1Hash.Prime ^ PreviousTranslationAlignValue.GetHashCode()) * FNV1Hash.Prime ^ PreviousRotationAlignValue.GetHashCode()) * FNV1Hash.Prime ^ NewSequence.GetHashCode()) * FNV1Hash.Prime ^ CurrentlyAligning.GetHashCode()) * FNV1Hash.Prime ^ CurrentlyAligningRotation.GetHashCode()) * FNV1Hash.Prime ^ CurrentlyAligningTranslation.GetHashCode();
 		}
 		
 		/// <summary>

@@ -128,7 +128,7 @@ namespace Sdk.Ebx
             // FNV-style mix. Start from the offset basis 2166136261, which is -2128831035 as an
             // int, then multiply by 16777619 before XOR-ing in each field's hash, in declaration
             // order.
-            return (((((unchecked(((int)(2166136261) * 16777619) ^ this.ViewDistance.GetHashCode()) * 16777619) ^ this.NearPlane.GetHashCode()) * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619) ^ this.FieldFlagOverride0.GetHashCode();
+            return (((((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.ViewDistance.GetHashCode()) * FNV1Hash.Prime) ^ this.NearPlane.GetHashCode()) * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ this.FieldFlagOverride0.GetHashCode();
         }
     }
 }

@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((-2128831035 * 16777619) ^ BlendOutTime.GetHashCode()) * 16777619) ^ Trigger.GetHashCode()) * 16777619 ^ Stop.GetHashCode()) * 16777619 ^ BlendInTime.GetHashCode();
+            return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ BlendOutTime.GetHashCode()) * FNV1Hash.Prime) ^ Trigger.GetHashCode()) * FNV1Hash.Prime ^ Stop.GetHashCode()) * FNV1Hash.Prime ^ BlendInTime.GetHashCode();
         }
     }
 }

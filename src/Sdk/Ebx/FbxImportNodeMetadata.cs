@@ -188,17 +188,17 @@ namespace Sdk.Ebx
 			unchecked
 			{
 			// The cast wraps 2166136261, which is above int.MaxValue, to a negative int.
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 			// The multiply binds tighter than the xor, so each step scales the running hash first
 			// and then mixes in the next field.
-			hash = hash * 0x1000193 ^ Name.GetHashCode();
-			hash = hash * 0x1000193 ^ Children.GetHashCode();
-			hash = hash * 0x1000193 ^ Path.GetHashCode();
-			hash = hash * 0x1000193 ^ ParentName.GetHashCode();
-			hash = hash * 0x1000193 ^ NodeGuid.GetHashCode();
-			hash = hash * 0x1000193 ^ HasError.GetHashCode();
-			hash = hash * 0x1000193 ^ IsMeshNode.GetHashCode();
-			hash = hash * 0x1000193 ^ HasBone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Children.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Path.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParentName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NodeGuid.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HasError.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ IsMeshNode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HasBone.GetHashCode();
 			return hash;
 			}
 		}

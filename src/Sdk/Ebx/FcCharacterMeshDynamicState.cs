@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style fold as the other state types: XOR each field hash, multiply by
             // 16777619, in Equals order.
-            return (unchecked(-2128831035 * 16777619) ^ Meshes.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Meshes.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
 
     }

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style fold as the other state types, in Equals order.
-            return (unchecked(-2128831035 * 16777619) ^ HideMeshes.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ HideMeshes.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
 
     }

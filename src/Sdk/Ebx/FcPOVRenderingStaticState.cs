@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style fold as the other state types, in Equals order; the handles' own
             // GetHashCode is used.
-            return ((unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CharacterTransformSpaceHandle.GetHashCode()) * 16777619 ^ CharacterMeshHandle.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CharacterTransformSpaceHandle.GetHashCode()) * FNV1Hash.Prime ^ CharacterMeshHandle.GetHashCode();
         }
     }
 }

@@ -240,8 +240,8 @@ namespace Sdk.Ebx
         {
             // These are the FNV-1 offset basis and prime. The constant is cast unchecked because
             // it does not fit in a signed int.
-            const int hashInit = unchecked((int)2166136261);
-            const int hashMultiplier = 16777619;
+            const int hashInit = FNV1Hash.Init;
+            const int hashMultiplier = FNV1Hash.Prime;
 
             // Each step multiplies and then XORs in one property's hash. The order of the lines
             // matters: swapping two properties gives a different hash.

@@ -43,8 +43,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int hashInit = unchecked((int)2166136261);
-            const int hashMultiplier = 16777619;
+            const int hashInit = FNV1Hash.Init;
+            const int hashMultiplier = FNV1Hash.Prime;
 
             int hash = hashInit;
             // The list's hash is reference based, so it agrees with the reference comparison in

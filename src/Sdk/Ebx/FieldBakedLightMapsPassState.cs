@@ -58,7 +58,7 @@ unchecked
 // Folds every field into the hash in declaration order with FNV-style constants; unchecked lets
 // the int multiply wrap. Any field added to Equals must be added here too, or equal objects may
 // hash apart.
-return (((((((((((int)2166136261 *16777619) ^EnlightenProcessingShaderInstanceKey.GetHashCode() )*16777619 ^EnlightenProcessingShaderName.GetHashCode() )*16777619 ^BakedVisibilityProcessingShaderName.GetHashCode() )*16777619 ^BakedVisibilityProcessingShaderInstanceKey.GetHashCode() )*16777619 ^BakedVisibilityMapWidth.GetHashCode() )*16777619 ^EnlightenMapHeight.GetHashCode() )*16777619 ^BakedVisibilityMapHeight.GetHashCode() )*16777619 ^EnlightenMapWidth.GetHashCode() )*16777619 ^ProcessingPassIndex.GetHashCode() )*16777619 ^Valid.GetHashCode()
+return ((((((((((FNV1Hash.Init *FNV1Hash.Prime) ^EnlightenProcessingShaderInstanceKey.GetHashCode() )*FNV1Hash.Prime ^EnlightenProcessingShaderName.GetHashCode() )*FNV1Hash.Prime ^BakedVisibilityProcessingShaderName.GetHashCode() )*FNV1Hash.Prime ^BakedVisibilityProcessingShaderInstanceKey.GetHashCode() )*FNV1Hash.Prime ^BakedVisibilityMapWidth.GetHashCode() )*FNV1Hash.Prime ^EnlightenMapHeight.GetHashCode() )*FNV1Hash.Prime ^BakedVisibilityMapHeight.GetHashCode() )*FNV1Hash.Prime ^EnlightenMapWidth.GetHashCode() )*FNV1Hash.Prime ^ProcessingPassIndex.GetHashCode() )*FNV1Hash.Prime ^Valid.GetHashCode()
 ;
 }
 }

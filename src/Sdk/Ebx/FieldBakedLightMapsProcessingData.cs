@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
             // FNV-style combine: start from the offset basis times the prime, then xor each field
             // hash and multiply by 16777619. Wraps on overflow through the unchecked seed. A null
             // CString field throws here, unlike in Equals.
-            return (((((unchecked(-2128831035 * 16777619) ^ BakedVisibilityProcessingInstanceKey.GetHashCode()) * 16777619 ^ EnlightenProcessingInstanceKey.GetHashCode()) * 16777619 ^ EnlightenProcessingShaderName.GetHashCode()) * 16777619 ^ PitchMaterialName.GetHashCode()) * 16777619 ^ BakedVisibilityProcessingShaderName.GetHashCode()) * 16777619 ^ Valid.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BakedVisibilityProcessingInstanceKey.GetHashCode()) * FNV1Hash.Prime ^ EnlightenProcessingInstanceKey.GetHashCode()) * FNV1Hash.Prime ^ EnlightenProcessingShaderName.GetHashCode()) * FNV1Hash.Prime ^ PitchMaterialName.GetHashCode()) * FNV1Hash.Prime ^ BakedVisibilityProcessingShaderName.GetHashCode()) * FNV1Hash.Prime ^ Valid.GetHashCode();
         }
     }
 }

@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 			// DynamicInteractions.GetHashCode() is called on the list itself, so hashing throws
 			// NullReferenceException if the list was set to null. The hash follows the list
 			// reference, matching how Equals compares it.
-			return (((((((((unchecked(-2128831035 * 16777619) ^ this.DynamicInteractions.GetHashCode()) * 16777619) ^ this.CurrentSimTime.GetHashCode()) * 16777619) ^ this.SnapshotTime.GetHashCode()) * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619) ^ this.ResetInstance.GetHashCode());
+			return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.DynamicInteractions.GetHashCode()) * FNV1Hash.Prime) ^ this.CurrentSimTime.GetHashCode()) * FNV1Hash.Prime) ^ this.SnapshotTime.GetHashCode()) * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ this.ResetInstance.GetHashCode());
 		}
 		
 		/// <summary>

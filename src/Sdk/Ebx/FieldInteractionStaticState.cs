@@ -199,7 +199,7 @@ namespace Sdk.Ebx
 			// GetHashCode called on them directly, so a null list or a null name throws
 			// NullReferenceException. Keep the properties in the same order as Equals when adding
 			// one.
-			return (((((((((((((((((unchecked(-2128831035 * 16777619) ^ this.InteractionConfigs.GetHashCode()) * 16777619) ^ this.InteractionTextureName.GetHashCode()) * 16777619) ^ this.InitialInteractionTexture.GetHashCode()) * 16777619) ^ this.InstanceID.GetHashCode()) * 16777619) ^ this.SnapshotTextureHeight.GetHashCode()) * 16777619) ^ this.SnapshotTextureWidth.GetHashCode()) * 16777619) ^ this.InteractionTextureHeight.GetHashCode()) * 16777619) ^ this.InteractionTextureWidth.GetHashCode()) * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
+			return (((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.InteractionConfigs.GetHashCode()) * FNV1Hash.Prime) ^ this.InteractionTextureName.GetHashCode()) * FNV1Hash.Prime) ^ this.InitialInteractionTexture.GetHashCode()) * FNV1Hash.Prime) ^ this.InstanceID.GetHashCode()) * FNV1Hash.Prime) ^ this.SnapshotTextureHeight.GetHashCode()) * FNV1Hash.Prime) ^ this.SnapshotTextureWidth.GetHashCode()) * FNV1Hash.Prime) ^ this.InteractionTextureHeight.GetHashCode()) * FNV1Hash.Prime) ^ this.InteractionTextureWidth.GetHashCode()) * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
 		}
 		
 		/// <summary>

@@ -70,12 +70,12 @@ namespace Sdk.Ebx
             {
                 // FNV-style mix: start from the offset basis, then per field multiply by the prime
                 // and xor in that field's hash, so field order changes the result.
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ RuntimeState.GetHashCode();
-                hash = (hash * 16777619) ^ FileType.GetHashCode();
-                hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-                hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ AppendCurrentTime.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ RuntimeState.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FileType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AppendCurrentTime.GetHashCode();
                 return hash;
             }
         }

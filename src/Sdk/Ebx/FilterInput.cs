@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619)) ^ GroupId.GetHashCode()) * 16777619 ^ ElementKey.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ GroupId.GetHashCode()) * FNV1Hash.Prime ^ ElementKey.GetHashCode());
         }
     }
 }

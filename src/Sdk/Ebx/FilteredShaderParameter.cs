@@ -231,7 +231,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((((unchecked((int)2166136261 * 16777619)) ^ VecParam.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ BindingParameter.GetHashCode()) * 16777619 ^ TextureParam.GetHashCode()) * 16777619 ^ ESKey.GetHashCode()) * 16777619 ^ ParameterHandle.GetHashCode()) * 16777619 ^ TextureHandle.GetHashCode()) * 16777619 ^ InputHash.GetHashCode()) * 16777619 ^ ParameterType.GetHashCode()) * 16777619 ^ BoolParam.GetHashCode()) * 16777619 ^ UsingES.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ VecParam.GetHashCode()) * FNV1Hash.Prime ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ BindingParameter.GetHashCode()) * FNV1Hash.Prime ^ TextureParam.GetHashCode()) * FNV1Hash.Prime ^ ESKey.GetHashCode()) * FNV1Hash.Prime ^ ParameterHandle.GetHashCode()) * FNV1Hash.Prime ^ TextureHandle.GetHashCode()) * FNV1Hash.Prime ^ InputHash.GetHashCode()) * FNV1Hash.Prime ^ ParameterType.GetHashCode()) * FNV1Hash.Prime ^ BoolParam.GetHashCode()) * FNV1Hash.Prime ^ UsingES.GetHashCode();
         }
     }
 }

@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((((((((((((unchecked((int)2166136261) * 16777619) ^ TransitionNode.GetHashCode()) * 16777619 ^ Transition.GetHashCode()) * 16777619 ^ GateNodeParams.GetHashCode()) * 16777619 ^ TrueConditionIndices.GetHashCode()) * 16777619 ^ FalseConditionIndices.GetHashCode()) * 16777619 ^ IsNested.GetHashCode()) * 16777619 ^ GateNodeTypeIdx.GetHashCode()) * 16777619 ^ GateNodePuppetSiblingIdx.GetHashCode()) * 16777619 ^ FirstChildIdx.GetHashCode()) * 16777619 ^ SiblingIdx.GetHashCode()) * 16777619 ^ BranchTypeIdx.GetHashCode());
+            return unchecked((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ TransitionNode.GetHashCode()) * FNV1Hash.Prime ^ Transition.GetHashCode()) * FNV1Hash.Prime ^ GateNodeParams.GetHashCode()) * FNV1Hash.Prime ^ TrueConditionIndices.GetHashCode()) * FNV1Hash.Prime ^ FalseConditionIndices.GetHashCode()) * FNV1Hash.Prime ^ IsNested.GetHashCode()) * FNV1Hash.Prime ^ GateNodeTypeIdx.GetHashCode()) * FNV1Hash.Prime ^ GateNodePuppetSiblingIdx.GetHashCode()) * FNV1Hash.Prime ^ FirstChildIdx.GetHashCode()) * FNV1Hash.Prime ^ SiblingIdx.GetHashCode()) * FNV1Hash.Prime ^ BranchTypeIdx.GetHashCode());
         }
     }
 }

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		{
 			// The unchecked is needed because the constant product overflows at compile time and
 			// wraps to 0x050C5D1F. The later multiply lies outside it.
-			return (unchecked((int)2166136261U * 16777619) ^ this.EntityHandle.GetHashCode()) * 16777619 ^ this.FlipbookState.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ this.FlipbookState.GetHashCode();
 		}
 
 		protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();

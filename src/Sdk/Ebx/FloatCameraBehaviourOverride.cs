@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-1 style fold as the other value types: offset basis, then multiply by
             // 16777619 and XOR per field, wrapping on overflow.
-            return unchecked(((unchecked((int)2166136261) * 16777619) ^ Value.GetHashCode()) * 16777619 ^ PropertyId.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ PropertyId.GetHashCode());
         }
     }
 }

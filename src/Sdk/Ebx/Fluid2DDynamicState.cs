@@ -193,14 +193,14 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked(((((((((int)2166136261 * 16777619
-                ^ this.SolveParams.GetHashCode()) * 16777619
-                ^ this.Transform.GetHashCode()) * 16777619
-                ^ this.FluidColliders.GetHashCode()) * 16777619
-                ^ this.FluidInitializers.GetHashCode()) * 16777619
-                ^ this.FluidSources.GetHashCode()) * 16777619
-                ^ this.ReinitializeEventCounter.GetHashCode()) * 16777619
-                ^ this.SolveParams2D.GetHashCode()) * 16777619
+            return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime
+                ^ this.SolveParams.GetHashCode()) * FNV1Hash.Prime
+                ^ this.Transform.GetHashCode()) * FNV1Hash.Prime
+                ^ this.FluidColliders.GetHashCode()) * FNV1Hash.Prime
+                ^ this.FluidInitializers.GetHashCode()) * FNV1Hash.Prime
+                ^ this.FluidSources.GetHashCode()) * FNV1Hash.Prime
+                ^ this.ReinitializeEventCounter.GetHashCode()) * FNV1Hash.Prime
+                ^ this.SolveParams2D.GetHashCode()) * FNV1Hash.Prime
                 ^ this.FieldFlagChanged0.GetHashCode());
         }
 

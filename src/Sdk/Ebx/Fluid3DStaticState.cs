@@ -259,21 +259,21 @@ public class Fluid3DStaticState {
     /// </summary>
     public override int GetHashCode() {
         // A null LocalRefinementParams throws here, because GetHashCode is called on it directly.
-        return (((((((((((((((((((((((((((((unchecked(-2128831035 * 16777619) 
-                        ^ this.InitialTemperatureField.GetHashCode()) * 16777619) 
-                        ^ this.LocalRefinementParams.GetHashCode()) * 16777619) 
-                        ^ this.IntialDensityField.GetHashCode()) * 16777619) 
-                        ^ this.SimulationTextureResolutionY.GetHashCode()) * 16777619) 
-                        ^ this.WindVectorFieldMask.GetHashCode()) * 16777619) 
-                        ^ this.SimulationGridCellSize.GetHashCode()) * 16777619) 
-                        ^ this.AdvectionTextureSubdivision.GetHashCode()) * 16777619) 
-                        ^ this.SimulationTextureResolutionZ.GetHashCode()) * 16777619) 
-                        ^ this.SimulationTextureResolutionX.GetHashCode()) * 16777619) 
-                        ^ this.FieldFlagChanged0.GetHashCode()) * 16777619) 
-                        ^ this.DensityTextureHandle.GetHashCode()) * 16777619) 
-                        ^ this.TemperatureTextureHandle.GetHashCode()) * 16777619) 
-                        ^ this.VelocityTextureHandle.GetHashCode()) * 16777619) 
-                        ^ this.CollisionTextureHandle.GetHashCode()) * 16777619) 
+        return (((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                        ^ this.InitialTemperatureField.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.LocalRefinementParams.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.IntialDensityField.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.SimulationTextureResolutionY.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.WindVectorFieldMask.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.SimulationGridCellSize.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.AdvectionTextureSubdivision.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.SimulationTextureResolutionZ.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.SimulationTextureResolutionX.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.DensityTextureHandle.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.TemperatureTextureHandle.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.VelocityTextureHandle.GetHashCode()) * FNV1Hash.Prime) 
+                        ^ this.CollisionTextureHandle.GetHashCode()) * FNV1Hash.Prime) 
                         ^ this.ColorTextureHandle.GetHashCode());
     }
 }

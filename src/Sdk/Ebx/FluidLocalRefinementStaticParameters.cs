@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			unchecked {
 				// The int form of the 32-bit FNV offset basis. 16777619 is the FNV prime.
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ Z.GetHashCode();
-				hash = (hash * 16777619) ^ X.GetHashCode();
-				hash = (hash * 16777619) ^ Y.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Z.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
 				return hash;
 			}
 		}
@@ -60,8 +60,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ CornerOnParentGrid.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CornerOnParentGrid.GetHashCode();
 				return hash;
 			}
 		}
@@ -120,14 +120,14 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ SimulationGridResolution.GetHashCode();
-				hash = (hash * 16777619) ^ AdvectionGridSubdivisions.GetHashCode();
-				hash = (hash * 16777619) ^ SimulationGridSubdivisions.GetHashCode();
-				hash = (hash * 16777619) ^ DensityTextureHandle.GetHashCode();
-				hash = (hash * 16777619) ^ CollisionTextureHandle.GetHashCode();
-				hash = (hash * 16777619) ^ TemperatureTextureHandle.GetHashCode();
-				hash = (hash * 16777619) ^ ColorTextureHandle.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ SimulationGridResolution.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AdvectionGridSubdivisions.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SimulationGridSubdivisions.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DensityTextureHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CollisionTextureHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TemperatureTextureHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColorTextureHandle.GetHashCode();
 				return hash;
 			}
 		}

@@ -45,12 +45,12 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ ReinitializeEventCounter.GetHashCode();
-				hash = (hash * 16777619) ^ QueryPreset.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ UseForFluid.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReinitializeEventCounter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ QueryPreset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseForFluid.GetHashCode();
 				return hash;
 			}
 		}

@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 		{
 			// FNV-style mix. The seed is multiplied by the prime once, then each field is XORed in
 			// and multiplied in turn. Reordering the terms changes every hash.
-			return ((((((unchecked(-2128831035 * 16777619) ^ CellSize.GetHashCode()) * 16777619 ^ ResolutionY.GetHashCode()) * 16777619 ^ ResolutionX.GetHashCode()) * 16777619 ^ ResolutionZ.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SDFTextureHandle.GetHashCode());
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CellSize.GetHashCode()) * FNV1Hash.Prime ^ ResolutionY.GetHashCode()) * FNV1Hash.Prime ^ ResolutionX.GetHashCode()) * FNV1Hash.Prime ^ ResolutionZ.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SDFTextureHandle.GetHashCode());
 		}
 	}
 }

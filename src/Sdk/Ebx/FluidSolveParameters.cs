@@ -440,28 +440,28 @@ namespace Sdk.Ebx
             // unchecked lets the multiplications wrap instead of throwing in a checked build; the
             // cast of 2166136261 to int yields a negative value and is also permitted only in an
             // unchecked context.
-            return unchecked(((((((((((((((((((((((int)2166136261 * 16777619
-                ^ this.BulkVelocity.GetHashCode()) * 16777619
-                ^ this.BoundaryMode.GetHashCode()) * 16777619
-                ^ this.WindWeighting.GetHashCode()) * 16777619
-                ^ this.SecondOrderAccuracy.GetHashCode()) * 16777619
-                ^ this.AirDensity.GetHashCode()) * 16777619
-                ^ this.SolveIterationCount.GetHashCode()) * 16777619
-                ^ this.Vorticity.GetHashCode()) * 16777619
-                ^ this.TemperatureDecayRate.GetHashCode()) * 16777619
-                ^ this.AmbientSootDensity.GetHashCode()) * 16777619
-                ^ this.Gravity.GetHashCode()) * 16777619
-                ^ this.DensityBoundaryDecayDistance.GetHashCode()) * 16777619
-                ^ this.CollisionImpulseScale.GetHashCode()) * 16777619
-                ^ this.DeltaTime.GetHashCode()) * 16777619
-                ^ this.AmbientTemperature.GetHashCode()) * 16777619
-                ^ this.SootDensity.GetHashCode()) * 16777619
-                ^ this.PhysicsQueryPreset.GetHashCode()) * 16777619
-                ^ this.DensityBoundaryDecayMax.GetHashCode()) * 16777619
-                ^ this.DensityBoundaryDecayConstant.GetHashCode()) * 16777619
-                ^ this.StepsPerFrame.GetHashCode()) * 16777619
-                ^ this.DensityDecayRate.GetHashCode()) * 16777619
-                ^ this.Enabled.GetHashCode()) * 16777619
+            return unchecked((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime
+                ^ this.BulkVelocity.GetHashCode()) * FNV1Hash.Prime
+                ^ this.BoundaryMode.GetHashCode()) * FNV1Hash.Prime
+                ^ this.WindWeighting.GetHashCode()) * FNV1Hash.Prime
+                ^ this.SecondOrderAccuracy.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AirDensity.GetHashCode()) * FNV1Hash.Prime
+                ^ this.SolveIterationCount.GetHashCode()) * FNV1Hash.Prime
+                ^ this.Vorticity.GetHashCode()) * FNV1Hash.Prime
+                ^ this.TemperatureDecayRate.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AmbientSootDensity.GetHashCode()) * FNV1Hash.Prime
+                ^ this.Gravity.GetHashCode()) * FNV1Hash.Prime
+                ^ this.DensityBoundaryDecayDistance.GetHashCode()) * FNV1Hash.Prime
+                ^ this.CollisionImpulseScale.GetHashCode()) * FNV1Hash.Prime
+                ^ this.DeltaTime.GetHashCode()) * FNV1Hash.Prime
+                ^ this.AmbientTemperature.GetHashCode()) * FNV1Hash.Prime
+                ^ this.SootDensity.GetHashCode()) * FNV1Hash.Prime
+                ^ this.PhysicsQueryPreset.GetHashCode()) * FNV1Hash.Prime
+                ^ this.DensityBoundaryDecayMax.GetHashCode()) * FNV1Hash.Prime
+                ^ this.DensityBoundaryDecayConstant.GetHashCode()) * FNV1Hash.Prime
+                ^ this.StepsPerFrame.GetHashCode()) * FNV1Hash.Prime
+                ^ this.DensityDecayRate.GetHashCode()) * FNV1Hash.Prime
+                ^ this.Enabled.GetHashCode()) * FNV1Hash.Prime
                 ^ this.EnabledDynamicPhysicsCollision.GetHashCode());
         }
 

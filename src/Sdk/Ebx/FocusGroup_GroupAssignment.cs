@@ -30,18 +30,18 @@ namespace Sdk.Ebx
 			{
 				// This is the FNV 32-bit offset basis, and 16777619 is the FNV prime. Inside
 				// unchecked, the multiplications wrap on overflow instead of throwing.
-				var hashCode = (int)2166136261u;
+				var hashCode = FNV1Hash.Init;
 				// Each step folds in one more slot, so swapping two slot values changes the hash.
 				// Hash the same set of slots that Equals compares, so equal objects keep equal
 				// hashes.
-				hashCode = (hashCode * 16777619) ^ Player6.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player5.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player3.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player7.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player1.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player2.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Player4.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player6.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player5.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player3.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player7.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player1.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player2.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Player4.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 			// FNV-style combine: start from offset basis -2128831035, multiply by prime 16777619
 			// and xor each slot hash. Overflow wraps because of unchecked; every slot must be
 			// non-null or this throws.
-			return (((((((unchecked(-2128831035 * 16777619) ^ Player6.GetHashCode()) * 16777619 ^ Player0.GetHashCode()) * 16777619 ^ Player5.GetHashCode()) * 16777619 ^ Player3.GetHashCode()) * 16777619 ^ Player7.GetHashCode()) * 16777619 ^ Player1.GetHashCode()) * 16777619 ^ Player2.GetHashCode()) * 16777619 ^ Player4.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Player6.GetHashCode()) * FNV1Hash.Prime ^ Player0.GetHashCode()) * FNV1Hash.Prime ^ Player5.GetHashCode()) * FNV1Hash.Prime ^ Player3.GetHashCode()) * FNV1Hash.Prime ^ Player7.GetHashCode()) * FNV1Hash.Prime ^ Player1.GetHashCode()) * FNV1Hash.Prime ^ Player2.GetHashCode()) * FNV1Hash.Prime ^ Player4.GetHashCode();
 		}
 
 		/// <summary>

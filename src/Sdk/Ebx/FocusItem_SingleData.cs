@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hashCode = (int)2166136261u;
-				hashCode = (hashCode * 16777619) ^ IsFocusable.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ IsFocused.GetHashCode();
+				var hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ IsFocusable.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ IsFocused.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Unchecked lets the multiplications wrap instead of throwing on overflow.
-                return (((int) 2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ FontEffect.GetHashCode();
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ FontEffect.GetHashCode();
             }
         }
     }

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return (((int) 2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ FontStyle.GetHashCode();
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ FontStyle.GetHashCode();
             }
         }
     }

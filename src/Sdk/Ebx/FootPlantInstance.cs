@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Unchecked lets the multiplications wrap instead of throwing on overflow.
-                return (((int) 2166136261 * 16777619) ^ FootTransform.GetHashCode()) * 16777619 ^ FootVelocity.GetHashCode();
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^ FootTransform.GetHashCode()) * FNV1Hash.Prime ^ FootVelocity.GetHashCode();
             }
         }
     }

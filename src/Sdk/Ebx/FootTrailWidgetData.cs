@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Unchecked lets the multiplications wrap instead of throwing on overflow.
-                return (((int) 2166136261 * 16777619) ^ FootPosition.GetHashCode()) * 16777619 ^ CommonWidgetData.GetHashCode();
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^ FootPosition.GetHashCode()) * FNV1Hash.Prime ^ CommonWidgetData.GetHashCode();
             }
         }
     }

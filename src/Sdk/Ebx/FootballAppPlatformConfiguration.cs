@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
             // times 16777619 again, then ^ c. The seed is multiplied before the first XOR, and the
             // last field is not multiplied afterwards. Unchecked arithmetic lets the products wrap
             // instead of throwing.
-            return (((((((unchecked(((int)(2166136261))*16777619)) 
-                        ^ this.JuiceVisionNetworkDirectory.GetHashCode())*16777619) 
-                        ^ this.BotfileNetworkPath.GetHashCode())*16777619) 
+            return (((((((unchecked((FNV1Hash.Init)*FNV1Hash.Prime)) 
+                        ^ this.JuiceVisionNetworkDirectory.GetHashCode())*FNV1Hash.Prime) 
+                        ^ this.BotfileNetworkPath.GetHashCode())*FNV1Hash.Prime) 
                         ^ this.Platform.GetHashCode()));
         }
     }

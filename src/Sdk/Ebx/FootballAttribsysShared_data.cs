@@ -120,18 +120,18 @@ namespace Sdk.Ebx
         {
             // This is the FNV offset basis 2166136261. Read as int it is -2128831035, and
             // unchecked keeps the cast from failing at compile time.
-            int hash = unchecked((int)(2166136261));
+            int hash = FNV1Hash.Init;
             // Each step multiplies by the FNV prime 16777619 and XORs in the next flag, with
             // overflow wrapping silently. A bool hashes to 1 or 0, so flipping any single flag
             // changes the result. The order Rookie, AllCalririo, AllPro, Pro is part of the value;
             // reordering the steps changes every stored hash.
-            hash = unchecked(((hash * 16777619) 
+            hash = unchecked(((hash * FNV1Hash.Prime) 
                         ^ this.Rookie.GetHashCode()));
-            hash = unchecked(((hash * 16777619) 
+            hash = unchecked(((hash * FNV1Hash.Prime) 
                         ^ this.AllCalririo.GetHashCode()));
-            hash = unchecked(((hash * 16777619) 
+            hash = unchecked(((hash * FNV1Hash.Prime) 
                         ^ this.AllPro.GetHashCode()));
-            hash = unchecked(((hash * 16777619) 
+            hash = unchecked(((hash * FNV1Hash.Prime) 
                         ^ this.Pro.GetHashCode()));
             return hash;
         }

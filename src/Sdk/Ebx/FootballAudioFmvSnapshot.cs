@@ -21,7 +21,7 @@ public class FootballAudioFmvSnapshot
     {
         // FNV-style mix of the same two fields as Equals, so equal values hash alike. Name must be
         // non-null here.
-        return ((unchecked(((int)2166136261 * 16777619) ^ Name.GetHashCode())) * 16777619 ^ SnapshotType.GetHashCode());
+        return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode())) * FNV1Hash.Prime ^ SnapshotType.GetHashCode());
     }
 
     protected CString _Name;

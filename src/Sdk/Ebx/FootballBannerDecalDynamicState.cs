@@ -68,6 +68,6 @@ public class FootballBannerDecalDynamicState
     public override int GetHashCode()
     {
         // Uses the sub-states' own hash codes, matching their Equals. Sub-states must be non-null.
-        return ((unchecked(((int)2166136261 * 16777619) ^ BannerState.GetHashCode())) * 16777619 ^ CommonState.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ BannerState.GetHashCode())) * FNV1Hash.Prime ^ CommonState.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 }

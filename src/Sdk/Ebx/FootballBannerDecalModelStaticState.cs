@@ -91,17 +91,17 @@ namespace Sdk.Ebx
             {
                 // FNV-style mixing: start from the offset basis 2166136261 and, for each field,
                 // multiply by the prime 16777619 and then XOR in that field's hash.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Each field's GetHashCode is called directly, so replacing any of these
                 // properties with null makes GetHashCode throw.
-                hash = (hash * 16777619) ^ BoundingBoxMax.GetHashCode();
-                hash = (hash * 16777619) ^ BoundingBoxMin.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ ModelHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ArrowMeshDeformerHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ModelShaderParamHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ArrowModelHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoundingBoxMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoundingBoxMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ModelHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ArrowMeshDeformerHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ModelShaderParamHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ArrowModelHandle.GetHashCode();
 
                 return hash;
             }

@@ -76,17 +76,17 @@ namespace Sdk.Ebx
         public override int GetHashCode() {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // List<T>.GetHashCode is per instance, not per contents, so this hash changes when
                 // a list is replaced even if the new one holds equal items. A null list throws
                 // here.
-                hash = (hash * 16777619) ^ QuadModelMeshDeformerHandles.GetHashCode();
-                hash = (hash * 16777619) ^ QuadModelHandles.GetHashCode();
-                hash = (hash * 16777619) ^ QuadModelShaderParamHandles.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ ArrowMeshDeformerHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ArrowModelHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ QuadModelMeshDeformerHandles.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ QuadModelHandles.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ QuadModelShaderParamHandles.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ArrowMeshDeformerHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ArrowModelHandle.GetHashCode();
 
                 return hash;
             }

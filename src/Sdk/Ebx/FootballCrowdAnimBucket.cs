@@ -43,13 +43,13 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // FNV-style mix seeded with the 32-bit offset basis; each step multiplies by the prime, then
       // XORs in one field, and unchecked lets the product wrap.
-      int h = unchecked((int)2166136261);
+      int h = FNV1Hash.Init;
       // The cast to object uses the list's reference hash, matching the reference comparison in
       // Equals.
-      h = unchecked(h * 16777619) ^ AnimIndexList.GetHashCode();
-      h = unchecked(h * 16777619) ^ TotalWeights.GetHashCode();
-      h = unchecked(h * 16777619) ^ AnimType.GetHashCode();
-      h = unchecked(h * 16777619) ^ NumAnimIndices.GetHashCode();
+      h = unchecked(h * FNV1Hash.Prime) ^ AnimIndexList.GetHashCode();
+      h = unchecked(h * FNV1Hash.Prime) ^ TotalWeights.GetHashCode();
+      h = unchecked(h * FNV1Hash.Prime) ^ AnimType.GetHashCode();
+      h = unchecked(h * FNV1Hash.Prime) ^ NumAnimIndices.GetHashCode();
       return h;
     }
   }

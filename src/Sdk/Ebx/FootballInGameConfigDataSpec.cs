@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 			// This is FNV-style mixing. It starts from the offset basis times the prime, then xors
 			// in and multiplies per field, and unchecked lets the multiply wrap instead of
 			// throwing.
-			return (((unchecked(-2128831035 * 16777619) ^ TableType.GetHashCode()) * 16777619) ^ ColumnType.GetHashCode());
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TableType.GetHashCode()) * FNV1Hash.Prime) ^ ColumnType.GetHashCode());
 		}
 
 		public FootballInGameConfigDataSpec()

@@ -60,8 +60,8 @@ namespace Sdk.Ebx
             {
                 // FNV-style offset basis and prime. Only the list's own hash code is mixed in, not
                 // its elements.
-                int c_hash = (int)2166136261;
-                c_hash = c_hash * 16777619 ^ AdjacentFaceIndices.GetHashCode();
+                int c_hash = FNV1Hash.Init;
+                c_hash = c_hash * FNV1Hash.Prime ^ AdjacentFaceIndices.GetHashCode();
                 return c_hash;
             }
         }

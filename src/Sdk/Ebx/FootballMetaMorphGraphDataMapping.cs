@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             // FNV-1a style mixing: start from the offset basis 0x811c9dc5, and for each field
             // multiply by the prime 0x01000193 and XOR in its hash. The product wraps in unchecked
             // int arithmetic rather than throwing.
-            return (((((unchecked((int)0x811c9dc5 * 0x01000193) ^ GraphFieldName.GetHashCode())
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GraphFieldName.GetHashCode())
                 * unchecked((int)0x01000193) ^ DataFieldName.GetHashCode())
                 * unchecked((int)0x01000193) ^ GraphNodeName.GetHashCode())
                 * unchecked((int)0x01000193) ^ MaxValue.GetHashCode())

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             // Multiply-then-xor mix over both floats, matching the fields used by Equals. Changing
             // one field changes the hash, so don't mutate an instance while it is a dictionary
             // key.
-            return (unchecked(-2128831035 * 16777619) ^ this.BarycentricBlend.GetHashCode()) * 16777619 ^ this.BaseBlend.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.BarycentricBlend.GetHashCode()) * FNV1Hash.Prime ^ this.BaseBlend.GetHashCode();
         }
 
         [Hash(1903951449)]

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Hash uses only Weight, the same field Equals compares.
-            return unchecked(-2128831035 * 16777619) ^ this.Weight.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
         }
 
         [Hash(-1887255543)]

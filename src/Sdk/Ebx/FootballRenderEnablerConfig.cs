@@ -130,14 +130,14 @@ namespace Sdk.Ebx {
             // unchecked lets the multiply wrap around instead of failing as an overflow in a
             // constant expression. The later multiplies are not constants, so they wrap under the
             // default unchecked context.
-            int hash = unchecked(-2128831035 * 16777619);
-            hash = (hash ^ Models.GetHashCode()) * 16777619;
-            hash = (hash ^ Sublevel.GetHashCode()) * 16777619;
-            hash = (hash ^ VEs.GetHashCode()) * 16777619;
-            hash = (hash ^ Enlighten.GetHashCode()) * 16777619;
-            hash = (hash ^ Appearance.GetHashCode()) * 16777619;
-            hash = (hash ^ Lights.GetHashCode()) * 16777619;
-            hash = (hash ^ Flares.GetHashCode()) * 16777619;
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+            hash = (hash ^ Models.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Sublevel.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ VEs.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Enlighten.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Appearance.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Lights.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Flares.GetHashCode()) * FNV1Hash.Prime;
             // The last flag is XORed in without a final multiply.
             return hash ^ RVs.GetHashCode();
         }

@@ -181,10 +181,10 @@ namespace Sdk.Ebx
         {
             // The FNV-style mix matches SkillLevelToggles. The list contributes its
             // reference-based hash, which is consistent with the reference comparison in Equals.
-            int hash = unchecked((int)(2166136261));
-            hash = unchecked(((hash * 16777619) 
+            int hash = FNV1Hash.Init;
+            hash = unchecked(((hash * FNV1Hash.Prime) 
                         ^ this.overrideData.GetHashCode()));
-            hash = unchecked(((hash * 16777619) 
+            hash = unchecked(((hash * FNV1Hash.Prime) 
                         ^ this.Mode.GetHashCode()));
             return hash;
         }

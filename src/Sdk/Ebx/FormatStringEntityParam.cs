@@ -60,7 +60,7 @@ namespace Sdk.Ebx // Gameplay_Sim
         {
             // FNV-style hash over the same three fields Equals uses, so equal params always hash
             // alike.
-            return (((((unchecked((int)2166136261 * 16777619)) ^ Name.GetHashCode()) * 16777619) ^ Token.GetHashCode()) * 16777619) ^ VarType.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Name.GetHashCode()) * FNV1Hash.Prime) ^ Token.GetHashCode()) * FNV1Hash.Prime) ^ VarType.GetHashCode();
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			// FNV-style chain over the four fields. It is unchecked so that overflow wraps.
-			return (((unchecked((int) 0x811C9DC5 * 0x1000193) ^ BaseLayoutData.GetHashCode()) * 0x1000193 ^ Paragraphs.GetHashCode()) * 0x1000193 ^ ScrollDelta.GetHashCode()) * 0x1000193 ^ FieldFlagChanged0.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Paragraphs.GetHashCode()) * FNV1Hash.Prime ^ ScrollDelta.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			// FNV-style chain over two fields in field-index order.
-			return (unchecked((int) 0x811C9DC5 * 0x1000193) ^ ScrollBarStart.GetHashCode()) * 0x1000193 ^ ScrollBarEnd.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ScrollBarStart.GetHashCode()) * FNV1Hash.Prime ^ ScrollBarEnd.GetHashCode();
 		}
 	}
 }

@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			// FNV-style chain over the four members. It is unchecked so that overflow wraps.
-			return (((unchecked((int) 0x811C9DC5 * 0x1000193) ^ ParagraphSpacing.GetHashCode()) * 0x1000193 ^ FieldFlagChanged0.GetHashCode()) * 0x1000193 ^ LayoutFromBottom.GetHashCode()) * 0x1000193 ^ ReverseHandle.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ParagraphSpacing.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ LayoutFromBottom.GetHashCode()) * FNV1Hash.Prime ^ ReverseHandle.GetHashCode();
 		}
 	}
 }

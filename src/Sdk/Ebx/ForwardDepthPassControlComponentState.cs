@@ -60,13 +60,13 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-            int result = unchecked((int)0x811c9dc5);
+            int result = FNV1Hash.Init;
 
 			// Field order matters here; reordering these lines changes every hash value.
-			result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			result = (result * 16777619) ^ Enabled.GetHashCode();
-			result = (result * 16777619) ^ PostTAAUnjitteredDepthPass.GetHashCode();
-			result = (result * 16777619) ^ FieldFlagOverride0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PostTAAUnjitteredDepthPass.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 			return result;
 		}
 		#endregion

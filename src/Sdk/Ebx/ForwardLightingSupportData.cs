@@ -49,26 +49,26 @@ namespace Sdk.Ebx
                 // FNV-style mixing: start from the offset basis, multiply by the FNV prime, then
                 // XOR in each field's hash. Field order matters, so swapping two lines changes
                 // every hash.
-                int hash = -2128831035 * 16777619 ^ GibsProbeModeOverride.GetHashCode();
-                hash = hash * 16777619 ^ GpuProbesEnable.GetHashCode();
-                hash = hash * 16777619 ^ NxLocalReflectionVolumeEnable.GetHashCode();
-                hash = hash * 16777619 ^ DistantReflectionVolumeEnable.GetHashCode();
-                hash = hash * 16777619 ^ OutdoorLightEnable.GetHashCode();
-                hash = hash * 16777619 ^ ScreenSpaceReflectionsEnable.GetHashCode();
-                hash = hash * 16777619 ^ HairHeroShadowEnable.GetHashCode();
-                hash = hash * 16777619 ^ SpecularEnable.GetHashCode();
-                hash = hash * 16777619 ^ LocalPlanarReflectionsEnable.GetHashCode();
-                hash = hash * 16777619 ^ BasicForwardSpecularEnable.GetHashCode();
-                hash = hash * 16777619 ^ PunctualLightsEnable.GetHashCode();
-                hash = hash * 16777619 ^ ForwardLocalTilingEnable.GetHashCode();
-                hash = hash * 16777619 ^ AreaShadowLightsEnable.GetHashCode();
-                hash = hash * 16777619 ^ SunSpecularEnable.GetHashCode();
-                hash = hash * 16777619 ^ PunctualShadowLightsEnable.GetHashCode();
-                hash = hash * 16777619 ^ DynamicLocalReflectionVolumeEnable.GetHashCode();
-                hash = hash * 16777619 ^ LocalReflectionVolumeEnable.GetHashCode();
-                hash = hash * 16777619 ^ DynamicLightsEnable.GetHashCode();
-                hash = hash * 16777619 ^ AreaLightsEnable.GetHashCode();
-                hash = hash * 16777619 ^ SSAOSampleEnable.GetHashCode();
+                int hash = FNV1Hash.Init * FNV1Hash.Prime ^ GibsProbeModeOverride.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ GpuProbesEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NxLocalReflectionVolumeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DistantReflectionVolumeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OutdoorLightEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ScreenSpaceReflectionsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HairHeroShadowEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SpecularEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LocalPlanarReflectionsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BasicForwardSpecularEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PunctualLightsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ForwardLocalTilingEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AreaShadowLightsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SunSpecularEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PunctualShadowLightsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DynamicLocalReflectionVolumeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LocalReflectionVolumeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DynamicLightsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AreaLightsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SSAOSampleEnable.GetHashCode();
                 return hash;
             }
         }

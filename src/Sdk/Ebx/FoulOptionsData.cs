@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Throws if OptionsData has been set to null.
-            return unchecked(-2128831035 * 16777619) ^ OptionsData.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OptionsData.GetHashCode();
         }
 
         #region -- Properties --

@@ -62,11 +62,11 @@ namespace Sdk.Ebx
 			// FNV-style mixing over the same four fields Equals compares, keeping equal objects on
 			// equal hashes; the multiply wraps inside unchecked context only for the seed cast, so
 			// overflow behaviour follows the project's checked setting.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ForceSupportByName.GetHashCode();
-			hash = (hash * 16777619) ^ AlternativeRemainingPacketBitCount.GetHashCode();
-			hash = (hash * 16777619) ^ ForceSupportByIndex.GetHashCode();
-			hash = (hash * 16777619) ^ Enabled.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ForceSupportByName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AlternativeRemainingPacketBitCount.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceSupportByIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 			return hash;
 		}
 	}

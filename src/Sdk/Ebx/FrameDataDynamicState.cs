@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mix over the fields in declaration order; keep it in step with Equals so
 			// equal records hash alike.
-			return (unchecked(-2128831035 * 16777619) ^ CameraContext.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CameraContext.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -83,7 +83,7 @@ namespace Sdk.Ebx // Animation_MotionSynthesis
         {
             // Hash folds in all five fields Equals compares, in the same order, keeping equal
             // values on equal hashes.
-            return (((((((((unchecked((int)2166136261 * 16777619)) ^ FrameType.GetHashCode()) * 16777619) ^ ClipTick.GetHashCode()) * 16777619) ^ TimeScale.GetHashCode()) * 16777619) ^ TrajTick.GetHashCode()) * 16777619) ^ FootStatus.GetHashCode();
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ FrameType.GetHashCode()) * FNV1Hash.Prime) ^ ClipTick.GetHashCode()) * FNV1Hash.Prime) ^ TimeScale.GetHashCode()) * FNV1Hash.Prime) ^ TrajTick.GetHashCode()) * FNV1Hash.Prime) ^ FootStatus.GetHashCode();
         }
 	}
 }

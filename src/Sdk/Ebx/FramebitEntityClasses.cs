@@ -201,20 +201,20 @@ namespace Sdk.Ebx {
 				// for each field multiply by 16777619 and XOR in that field's hash. The cast and
 				// the multiplications wrap under unchecked, so overflow is expected and must not
 				// throw.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Fields are folded in the same order Equals compares them, which is declaration
 				// order, not FieldIndex order. Reordering these lines changes every hash value,
 				// though equal objects still hash equally.
-				hash = (hash * 16777619) ^ TextureResourceMapName.GetHashCode();
-				hash = (hash * 16777619) ^ RecipeData.GetHashCode();
-				hash = (hash * 16777619) ^ Width.GetHashCode();
-				hash = (hash * 16777619) ^ MipMapCount.GetHashCode();
-				hash = (hash * 16777619) ^ Height.GetHashCode();
-				hash = (hash * 16777619) ^ CompressedFormat.GetHashCode();
-				hash = (hash * 16777619) ^ UncompressedFormat.GetHashCode();
-				hash = (hash * 16777619) ^ CompressionQuality.GetHashCode();
-				hash = (hash * 16777619) ^ ColorEncoding.GetHashCode();
-				hash = (hash * 16777619) ^ Compress.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TextureResourceMapName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RecipeData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MipMapCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CompressedFormat.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UncompressedFormat.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CompressionQuality.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColorEncoding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Compress.GetHashCode();
 				return hash;
 			}
 		}
@@ -511,9 +511,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ClockTime.GetHashCode();
-				hash = (hash * 16777619) ^ IsRed.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ClockTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsRed.GetHashCode();
 				return hash;
 			}
 		}
@@ -601,9 +601,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Param.GetHashCode();
-				hash = (hash * 16777619) ^ Action.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Param.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Action.GetHashCode();
 				return hash;
 			}
 		}
@@ -687,9 +687,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ SlotCategoryName.GetHashCode();
-				hash = (hash * 16777619) ^ AuxId.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ SlotCategoryName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AuxId.GetHashCode();
 				return hash;
 			}
 		}
@@ -785,9 +785,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Nav.GetHashCode();
-				hash = (hash * 16777619) ^ Action.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Nav.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Action.GetHashCode();
 				return hash;
 			}
 		}

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		{
 			// Hashes the same fields in the same order as Equals, so equal records give equal
 			// hashes.
-			return (unchecked(-2128831035 * 16777619) ^ IsRendererFrozen.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IsRendererFrozen.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

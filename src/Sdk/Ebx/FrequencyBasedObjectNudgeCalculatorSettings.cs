@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		{
 			// Mixes the three hashes in field order; any change to the set of fields must be made
 			// here and in Equals together.
-			return ((unchecked(-2128831035 * 16777619) ^ MaximumNudgeSpeed.GetHashCode()) * 16777619 ^ ObjectNudgeDataAgeLimit.GetHashCode()) * 16777619 ^ MaximumNudge.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaximumNudgeSpeed.GetHashCode()) * FNV1Hash.Prime ^ ObjectNudgeDataAgeLimit.GetHashCode()) * FNV1Hash.Prime ^ MaximumNudge.GetHashCode();
 		}
 	}
 }

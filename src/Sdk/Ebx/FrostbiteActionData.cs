@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ Trigger.GetHashCode()) * 16777619 ^ Ack.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Trigger.GetHashCode()) * FNV1Hash.Prime ^ Ack.GetHashCode();
 		}
 	}
 }

@@ -33,8 +33,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ TypeInfo.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ TypeInfo.GetHashCode();
             return hash;
         }
 

@@ -66,12 +66,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ IndicatorWorldTransform.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-            hash = (hash * 16777619) ^ IsCommsMessageActive.GetHashCode();
-            hash = (hash * 16777619) ^ IsSignatureAbilityActive.GetHashCode();
-            hash = (hash * 16777619) ^ EnableAll.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ IndicatorWorldTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsCommsMessageActive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsSignatureAbilityActive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EnableAll.GetHashCode();
             return hash;
         }
 

@@ -45,10 +45,10 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-style mixing: start at 2166136261, multiply by 16777619, xor each field.
-            var result = unchecked((int)2166136261);
-            result = unchecked(result * 16777619 ^ CommonWidgetData.GetHashCode());
-            result = unchecked(result * 16777619 ^ CountNumber.GetHashCode());
-            result = unchecked(result * 16777619 ^ CountdownType.GetHashCode());
+            var result = FNV1Hash.Init;
+            result = unchecked(result * FNV1Hash.Prime ^ CommonWidgetData.GetHashCode());
+            result = unchecked(result * FNV1Hash.Prime ^ CountNumber.GetHashCode());
+            result = unchecked(result * FNV1Hash.Prime ^ CountdownType.GetHashCode());
             return result;
         }
     }

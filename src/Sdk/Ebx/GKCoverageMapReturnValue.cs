@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV style mix of GroupId and SeqId, so objects that are equal give the same hash.
-			return (unchecked((int)2166136261 * 16777619) ^ this.GroupId.GetHashCode()) * 16777619 ^ SeqId.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.GroupId.GetHashCode()) * FNV1Hash.Prime ^ SeqId.GetHashCode();
 		}
 	}
 }

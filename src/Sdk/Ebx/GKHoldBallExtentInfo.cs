@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             // 16777619 and XOR in that field's hash. unchecked lets the product wrap instead of
             // throwing. The field order determines the result, so Equals and GetHashCode must keep
             // using the same fields.
-            return (unchecked((int)2166136261 * 16777619 ^ HoldBallPosAtEnd.GetHashCode()) * 16777619 ^ HoldBallExtents.GetHashCode()) * 16777619 ^ HoldBallExtentsTicks.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime ^ HoldBallPosAtEnd.GetHashCode()) * FNV1Hash.Prime ^ HoldBallExtents.GetHashCode()) * FNV1Hash.Prime ^ HoldBallExtentsTicks.GetHashCode();
         }
     }
 }

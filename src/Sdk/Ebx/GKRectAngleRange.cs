@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style chain as the other classes, applied to the five floats in field
             // order. Example: if only Angle changes, only the last XOR step differs.
-            return (((unchecked((int)2166136261 * 16777619 ^ CenterX.GetHashCode()) * 16777619 ^ CenterZ.GetHashCode()) * 16777619 ^ Length.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ Angle.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime ^ CenterX.GetHashCode()) * FNV1Hash.Prime ^ CenterZ.GetHashCode()) * FNV1Hash.Prime ^ Length.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode()) * FNV1Hash.Prime ^ Angle.GetHashCode();
         }
     }
 }

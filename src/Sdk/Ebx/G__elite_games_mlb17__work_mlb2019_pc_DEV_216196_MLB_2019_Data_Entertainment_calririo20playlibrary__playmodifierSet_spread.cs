@@ -574,7 +574,7 @@ namespace Sdk.Ebx
           // FNV-style combine: start from the offset basis times the prime, then xor each field's
           // hash and multiply by 16777619, with the int multiplication allowed to wrap. Equal
           // adjustments hash alike because both fields feed the hash.
-          return (unchecked(-2128831035*16777619) ^ playerId.GetHashCode())*16777619 ^ scale.GetHashCode();
+          return (unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ playerId.GetHashCode())*FNV1Hash.Prime ^ scale.GetHashCode();
         }
     }
 
@@ -926,7 +926,7 @@ namespace Sdk.Ebx
         {
           // The list hashes are reference-based, in step with the reference comparison in Equals,
           // so equal criteria still hash alike.
-          return (((unchecked(-2128831035*16777619) ^ Ratings.GetHashCode())*16777619 ^ EquippedAbilities.GetHashCode())*16777619 ^ BodyType.GetHashCode())*16777619 ^ UseBodyType.GetHashCode();
+          return (((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ Ratings.GetHashCode())*FNV1Hash.Prime ^ EquippedAbilities.GetHashCode())*FNV1Hash.Prime ^ BodyType.GetHashCode())*FNV1Hash.Prime ^ UseBodyType.GetHashCode();
         }
     }
 
@@ -1034,7 +1034,7 @@ namespace Sdk.Ebx
         {
           // Throws if any of UnlockCriteria or the three name fields is null; Equals tolerates
           // them through the string casts but this does not.
-          return ((((unchecked(-2128831035 * 16777619) ^ UnlockCriteria.GetHashCode()) * 16777619 ^ PlayerStyleName.GetHashCode()) * 16777619 ^ PlayerStyleDescription.GetHashCode()) * 16777619 ^ PlayerStyleIcon.GetHashCode()) * 16777619 ^ TeamId.GetHashCode();
+          return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ UnlockCriteria.GetHashCode()) * FNV1Hash.Prime ^ PlayerStyleName.GetHashCode()) * FNV1Hash.Prime ^ PlayerStyleDescription.GetHashCode()) * FNV1Hash.Prime ^ PlayerStyleIcon.GetHashCode()) * FNV1Hash.Prime ^ TeamId.GetHashCode();
         }
     }
 
@@ -1107,7 +1107,7 @@ namespace Sdk.Ebx
         {
           // Field order in the combine matters: depth, then playerId, then position, each step
           // multiplying by 16777619.
-          return ((unchecked(-2128831035*16777619) ^ depth.GetHashCode())*16777619 ^ playerId.GetHashCode())*16777619 ^ position.GetHashCode();
+          return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ depth.GetHashCode())*FNV1Hash.Prime ^ playerId.GetHashCode())*FNV1Hash.Prime ^ position.GetHashCode();
         }
     }
 

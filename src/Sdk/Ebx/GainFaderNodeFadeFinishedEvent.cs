@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style mixing as other value types: multiply then xor per field.
-            var result = unchecked((int)2166136261);
-            result = unchecked(result * 16777619 ^ EndGain.GetHashCode());
-            result = unchecked(result * 16777619 ^ __LastTriggered.GetHashCode());
+            var result = FNV1Hash.Init;
+            result = unchecked(result * FNV1Hash.Prime ^ EndGain.GetHashCode());
+            result = unchecked(result * FNV1Hash.Prime ^ __LastTriggered.GetHashCode());
             return result;
         }
     }

@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix of one field; it uses the list's reference hash, consistent with
             // Equals.
-            return unchecked(-2128831035 * 16777619) ^ GameModeConfig.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GameModeConfig.GetHashCode();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start with offset basis times prime, xor each field hash, multiply by
             // 16777619 between fields.
-            return unchecked(((-2128831035 * 16777619) ^ SceneEntityMap.GetHashCode()) * 16777619 ^ GameMode.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ SceneEntityMap.GetHashCode()) * FNV1Hash.Prime ^ GameMode.GetHashCode());
         }
     }
 }

@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 
-            int hashcode = unchecked(((int)(2166136261)));
+            int hashcode = unchecked((FNV1Hash.Init));
             hashcode= unchecked(((hashcode
                         * ((int)(16777619)))
                         ^ this.Id.GetHashCode()));

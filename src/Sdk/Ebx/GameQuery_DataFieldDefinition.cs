@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Calls GetHashCode on EditorPropertyType and Name without a null check, so hashing a
 			// definition whose strings were never set may throw.
-			return ((((unchecked(-2128831035 * 16777619) ^ EditorPropertyType.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ TypeNameHash.GetHashCode()) * 16777619 ^ IsInput.GetHashCode()) * 16777619 ^ IsArray.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ EditorPropertyType.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ TypeNameHash.GetHashCode()) * FNV1Hash.Prime ^ IsInput.GetHashCode()) * FNV1Hash.Prime ^ IsArray.GetHashCode();
 		}
 
 		#endregion

@@ -36,8 +36,8 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-style seed and prime; unchecked lets the multiply wrap instead of throwing
 				// on overflow.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Evaluated.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Evaluated.GetHashCode();
 				return hash;
 			}
 		}

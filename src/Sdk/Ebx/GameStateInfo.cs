@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // unchecked lets the multiplications wrap on overflow instead of throwing in a checked
             // build.
-            return unchecked(((((int)0x811C9DC5 * 0x01000193) ^ SetplayType.GetHashCode()) * 0x01000193) ^ PlayState.GetHashCode());
+            return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ SetplayType.GetHashCode()) * FNV1Hash.Prime) ^ PlayState.GetHashCode());
         }
     }
 }

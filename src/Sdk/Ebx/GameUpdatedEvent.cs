@@ -40,11 +40,11 @@ namespace Sdk.Ebx
         {
             // FNV-1 style mixing: start from the offset basis, then multiply by the FNV prime and
             // XOR in each field. The multiply wraps around in the default unchecked context.
-            int hashCode = -2128831035;
-            hashCode = (hashCode * 16777619) ^ SyncValue.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = (hashCode * FNV1Hash.Prime) ^ SyncValue.GetHashCode();
             // Field order matters here. Swapping the two values gives a different hash, which
             // matches the field-by-field equality.
-            hashCode = (hashCode * 16777619) ^ SyncCount.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ SyncCount.GetHashCode();
             return hashCode;
         }
 

@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         {
             // Same FNV-1 style mix as the other value types: the name first, then the hash. Equal
             // entries give equal hashes because both parts feed in.
-            int hashCode = -2128831035;
-            hashCode = (hashCode * 16777619) ^ GameVarOrParameterName.GetHashCode();
-            hashCode = (hashCode * 16777619) ^ NameHash.GetHashCode();
+            int hashCode = FNV1Hash.Init;
+            hashCode = (hashCode * FNV1Hash.Prime) ^ GameVarOrParameterName.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ NameHash.GetHashCode();
             return hashCode;
         }
 

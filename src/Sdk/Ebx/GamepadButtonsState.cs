@@ -87,11 +87,11 @@ namespace Sdk.Ebx
         {
             // This is an FNV-style hash: the offset basis is multiplied by the prime 16777619 and
             // XORed with each field's hash.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // List hashes are reference based, which matches the reference comparison in Equals.
-            hash = (hash * 16777619) ^ Current.GetHashCode();
-            hash = (hash * 16777619) ^ Previous.GetHashCode();
-            hash = (hash * 16777619) ^ DeltaTicks.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Current.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Previous.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DeltaTicks.GetHashCode();
             return hash;
         }
         /// <summary>

@@ -248,18 +248,18 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ State.GetHashCode();
-            hash = (hash * 16777619) ^ CharRelative.GetHashCode();
-            hash = (hash * 16777619) ^ MirrorAnalog.GetHashCode();
-            hash = (hash * 16777619) ^ MinAngle.GetHashCode();
-            hash = (hash * 16777619) ^ MaxAngle.GetHashCode();
-            hash = (hash * 16777619) ^ MinPower.GetHashCode();
-            hash = (hash * 16777619) ^ MaxPower.GetHashCode();
-            hash = (hash * 16777619) ^ MinAngularV.GetHashCode();
-            hash = (hash * 16777619) ^ MinRadialV.GetHashCode();
-            hash = (hash * 16777619) ^ UseVelocityFilter.GetHashCode();
-            hash = (hash * 16777619) ^ ResetTimerOnReMatch.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CharRelative.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MirrorAnalog.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinPower.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxPower.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinAngularV.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinRadialV.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseVelocityFilter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ResetTimerOnReMatch.GetHashCode();
             return hash;
         }
         /// <summary>

@@ -83,10 +83,10 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mixing as the other state types: start from the basis, then multiply
             // by the prime and XOR in each field.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ State.GetHashCode();
-            hash = (hash * 16777619) ^ MinRange.GetHashCode();
-            hash = (hash * 16777619) ^ MaxRange.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinRange.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxRange.GetHashCode();
             return hash;
         }
         /// <summary>

@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((unchecked((int)2166136261 * 16777619) ^ this.Title.GetHashCode()) * 16777619 ^ this.Description.GetHashCode()) * 16777619 ^ this.LibraryId.GetHashCode()) * 16777619 ^ this.ImageId.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Title.GetHashCode()) * FNV1Hash.Prime ^ this.Description.GetHashCode()) * FNV1Hash.Prime ^ this.LibraryId.GetHashCode()) * FNV1Hash.Prime ^ this.ImageId.GetHashCode();
 		}
 	}
 }

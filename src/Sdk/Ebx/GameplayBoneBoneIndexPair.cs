@@ -72,7 +72,7 @@ namespace Sdk.Ebx
                 // 16777619 is the FNV prime. unchecked lets the multiplications wrap instead of
                 // throwing. Example: with both field hashes 0, the result is basis × prime × prime
                 // wrapped to 32 bits.
-                return (((-2128831035 * 16777619) ^ this.GameplayBone.GetHashCode()) * 16777619) ^ this.BoneIndex.GetHashCode();
+                return (((FNV1Hash.Init * FNV1Hash.Prime) ^ this.GameplayBone.GetHashCode()) * FNV1Hash.Prime) ^ this.BoneIndex.GetHashCode();
             }
         }
     }

@@ -139,17 +139,17 @@ namespace Sdk.Ebx {
         /// field, then XOR the field hash; unchecked lets the product wrap.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = unchecked(hash * 16777619) ^ this.TailForPadArrowTexture.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.TailForPadArrowTexture.GetHashCode();
             // List hash codes are reference-based, matching the reference comparison in Equals; a
             // null list throws here.
-            hash = unchecked(hash * 16777619) ^ this.StraightArrowTextures.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ this.HeadForPadArrowTexture.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ this.SolidLineTextures.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ this.CurveArrowTextures.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ this.DashedLineTextures.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ this.IconIndicatorTextures.GetHashCode();
-            hash = unchecked(hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.StraightArrowTextures.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.HeadForPadArrowTexture.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.SolidLineTextures.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.CurveArrowTextures.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.DashedLineTextures.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.IconIndicatorTextures.GetHashCode();
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
 

@@ -35,8 +35,8 @@ namespace Sdk.Ebx {
         /// null.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
-            hash = unchecked(hash * 16777619) ^ this.LinearTransforms.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.LinearTransforms.GetHashCode();
             return hash;
         }
 

@@ -123,6 +123,6 @@ public class GasButtonData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((((unchecked((int)2166136261u * 16777619) ^ Value.GetHashCode()) * 16777619 ^ ArgumentTwo.GetHashCode()) * 16777619 ^ Executable.GetHashCode()) * 16777619 ^ ButtonTypeId.GetHashCode()) * 16777619 ^ ArgumentOne.GetHashCode();
+		return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ ArgumentTwo.GetHashCode()) * FNV1Hash.Prime ^ Executable.GetHashCode()) * FNV1Hash.Prime ^ ButtonTypeId.GetHashCode()) * FNV1Hash.Prime ^ ArgumentOne.GetHashCode();
 	}
 }

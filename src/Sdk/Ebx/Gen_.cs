@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             // changes the result. Overflow wraps only inside the unchecked seed product; the later
             // multiplications follow the project's overflow setting. Both SlotEntityHandle and
             // View must be non-null here, or GetHashCode throws.
-            return (((unchecked(-2128831035 * 16777619) ^ SlotEntityHandle.GetHashCode()) * 16777619 ^ View.GetHashCode()) * 16777619 ^ Direction.GetHashCode()) * 16777619 ^ SkipTransition.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SlotEntityHandle.GetHashCode()) * FNV1Hash.Prime ^ View.GetHashCode()) * FNV1Hash.Prime ^ Direction.GetHashCode()) * FNV1Hash.Prime ^ SkipTransition.GetHashCode();
         }
     }
 
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Same FNV-style fold as the other value types, over ActorId, Side and DbId in that
             // order. All three are value types, so this never throws.
-            return (((unchecked(-2128831035 * 16777619) ^ this.ActorId.GetHashCode()) * 16777619 ^ Side.GetHashCode()) * 16777619 ^ DbId.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ActorId.GetHashCode()) * FNV1Hash.Prime ^ Side.GetHashCode()) * FNV1Hash.Prime ^ DbId.GetHashCode());
         }
     }
 

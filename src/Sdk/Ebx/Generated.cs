@@ -179,12 +179,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // The fields are mixed in a fixed order, so reordering these lines changes every
                 // stored hash value even when the fields are unchanged.
-                hash = ((hash * 16777619) ^ this.Identifier.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Value.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DataType.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Identifier.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Value.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DataType.GetHashCode());
                 return hash;
             }
         }
@@ -254,9 +254,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = ((hash * 16777619) ^ this.Value.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Score.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = ((hash * FNV1Hash.Prime) ^ this.Value.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Score.GetHashCode());
                 return hash;
             }
         }
@@ -407,13 +407,13 @@ namespace Sdk.Ebx
             {
                 // Same seed, prime and wrapping mix as the other classes here, over the six fields
                 // in declaration order.
-                int hash = -2128831035;
-                hash = ((hash * 16777619) ^ this.PropPropCollisionScoring.GetHashCode());
-                hash = ((hash * 16777619) ^ this.AccuracyModifier.GetHashCode());
-                hash = ((hash * 16777619) ^ this.NumTriesScore.GetHashCode());
-                hash = ((hash * 16777619) ^ this.TimerScore.GetHashCode());
-                hash = ((hash * 16777619) ^ this.MagnitudeModifier.GetHashCode());
-                hash = ((hash * 16777619) ^ this.EnablePropScoring.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = ((hash * FNV1Hash.Prime) ^ this.PropPropCollisionScoring.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.AccuracyModifier.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.NumTriesScore.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TimerScore.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.MagnitudeModifier.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.EnablePropScoring.GetHashCode());
                 return hash;
             }
         }
@@ -528,11 +528,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = ((hash * 16777619) ^ this.EnabledData.GetHashCode());
-                hash = ((hash * 16777619) ^ this.TimeLimitTicks.GetHashCode());
-                hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-                hash = ((hash * 16777619) ^ this.MaxRestarts.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = ((hash * FNV1Hash.Prime) ^ this.EnabledData.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TimeLimitTicks.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.MaxRestarts.GetHashCode());
                 return hash;
             }
         }
@@ -1163,20 +1163,20 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style mix over all thirteen fields in declaration order. Position is
                 // hashed through Vec3's own GetHashCode.
-                int hash = -2128831035;
-                hash = ((hash * 16777619) ^ this.Position.GetHashCode());
-                hash = ((hash * 16777619) ^ this.LongTermFatigue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ShortTermFatigue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.FaceAngle.GetHashCode());
-                hash = ((hash * 16777619) ^ this.StartOnGroundPose.GetHashCode());
-                hash = ((hash * 16777619) ^ this.MoveAngle.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Speed.GetHashCode());
-                hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-                hash = ((hash * 16777619) ^ this.HoldingBall.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Enabled.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Visible.GetHashCode());
-                hash = ((hash * 16777619) ^ this.IsScenarioFatigue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.EnableFatigue.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = ((hash * FNV1Hash.Prime) ^ this.Position.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.LongTermFatigue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ShortTermFatigue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.FaceAngle.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.StartOnGroundPose.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.MoveAngle.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Speed.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.HoldingBall.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Visible.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.IsScenarioFatigue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.EnableFatigue.GetHashCode());
                 return hash;
             }
         }
@@ -1275,12 +1275,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = ((hash * 16777619) ^ this.LaunchData.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = ((hash * FNV1Hash.Prime) ^ this.LaunchData.GetHashCode());
                 // List uses the default object hash, so this value follows the list instance, not
                 // its contents.
-                hash = ((hash * 16777619) ^ this.Steps.GetHashCode());
-                hash = ((hash * 16777619) ^ this.ActorId.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Steps.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ActorId.GetHashCode());
                 return hash;
             }
         }

@@ -598,9 +598,9 @@ namespace Sdk.Ebx
 				// FNV-1a style mixing: start from the 32-bit offset basis and multiply by the FNV
 				// prime before each xor. The cast and the multiplications rely on unchecked
 				// wrap-around, since 2166136261 does not fit in an int.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ Mesh.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
 				return hash;
 			}
 		}

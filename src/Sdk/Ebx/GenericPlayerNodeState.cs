@@ -59,13 +59,13 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// FNV-style mixing: start at the 32-bit offset basis, then for each field multiply by
 			// the prime 16777619 and XOR in the field's hash. Overflow wraps because of unchecked.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ PlayerKernel.GetHashCode();
-				hash = (hash * 16777619) ^ LastUpdateCount.GetHashCode();
-				hash = (hash * 16777619) ^ OutputFormat.GetHashCode();
-				hash = (hash * 16777619) ^ MaxPolyphony.GetHashCode();
-				hash = (hash * 16777619) ^ ResampleMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlayerKernel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LastUpdateCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OutputFormat.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxPolyphony.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ResampleMode.GetHashCode();
 			}
 			return hash;
 		}

@@ -130,23 +130,23 @@ namespace Sdk.Ebx {
 		/// order of these lines changes every hash value produced, though equality stays the same.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ Length.GetHashCode();
-				hash = (hash * 16777619) ^ SeekOffset.GetHashCode();
-				hash = (hash * 16777619) ^ FadeOutDuration.GetHashCode();
-				hash = (hash * 16777619) ^ FadeInDuration.GetHashCode();
-				hash = (hash * 16777619) ^ RelativeStartTime.GetHashCode();
-				hash = (hash * 16777619) ^ StartPosition.GetHashCode();
-				hash = (hash * 16777619) ^ InsertMode.GetHashCode();
-				hash = (hash * 16777619) ^ Gain.GetHashCode();
-				hash = (hash * 16777619) ^ PreBufferMode.GetHashCode();
-				hash = (hash * 16777619) ^ PlaybackSpeed.GetHashCode();
-				hash = (hash * 16777619) ^ FadeOutType.GetHashCode();
-				hash = (hash * 16777619) ^ RelativeRequestId.GetHashCode();
-				hash = (hash * 16777619) ^ LoopMode.GetHashCode();
-				hash = (hash * 16777619) ^ FadeInType.GetHashCode();
-				hash = (hash * 16777619) ^ LoopCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SeekOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FadeOutDuration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FadeInDuration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RelativeStartTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartPosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InsertMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Gain.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreBufferMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlaybackSpeed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FadeOutType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RelativeRequestId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FadeInType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LoopCount.GetHashCode();
 			}
 			return hash;
 		}

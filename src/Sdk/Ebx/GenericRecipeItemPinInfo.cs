@@ -35,10 +35,10 @@ namespace Sdk.Ebx {
 		/// consistent for the same text.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ Name.GetHashCode();
-				hash = (hash * 16777619) ^ PropertyHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropertyHash.GetHashCode();
 			}
 			return hash;
 		}

@@ -32,12 +32,12 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
 				// This uses the list's reference hash, which matches the reference equality used
 				// in Equals.
-				hash = (hash * 16777619) ^ this.PartVisibleFlags.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PartVisibleFlags.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			}
 			return hash;
 		}

@@ -56,12 +56,12 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			unchecked {
-				hash = (hash * 16777619) ^ this.MeshType.GetHashCode();
-				hash = (hash * 16777619) ^ BoneOrPartCount.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ TransformSpace.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MeshType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BoneOrPartCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 			}
 			return hash;
 		}

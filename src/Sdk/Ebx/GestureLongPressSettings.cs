@@ -40,8 +40,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.HeldDuration.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.HeldDuration.GetHashCode();
             return hash;
         }
     }

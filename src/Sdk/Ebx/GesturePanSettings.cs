@@ -60,10 +60,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.PanAxis.GetHashCode();
-            hash = (hash * 16777619) ^ this.PanThreshold.GetHashCode();
-            hash = (hash * 16777619) ^ this.SupportsMultitouch.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.PanAxis.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.PanThreshold.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SupportsMultitouch.GetHashCode();
             return hash;
         }
     }

@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.PinchThreshold.GetHashCode();
-            hash = (hash * 16777619) ^ this.RotateThreshold.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.PinchThreshold.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RotateThreshold.GetHashCode();
             return hash;
         }
     }

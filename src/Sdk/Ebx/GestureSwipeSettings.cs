@@ -64,10 +64,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.SwipeVelocity.GetHashCode();
-            hash = (hash * 16777619) ^ this.SwipeAxis.GetHashCode();
-            hash = (hash * 16777619) ^ this.SwipeThreshold.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.SwipeVelocity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SwipeAxis.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SwipeThreshold.GetHashCode();
             return hash;
         }
     }

@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.TapCount.GetHashCode();
-            hash = (hash * 16777619) ^ this.TapThreshold.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.TapCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.TapThreshold.GetHashCode();
             return hash;
         }
     }

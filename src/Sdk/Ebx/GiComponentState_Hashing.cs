@@ -25,28 +25,28 @@ namespace Sdk.Ebx
                 unchecked
                 {
                     // FNV-style seed and prime, combined per field in the same order as Equals.
-                    int hash = (int)2166136261;
-                    hash = hash * 16777619 ^ _SkyBoxGroundColor.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxSkyColor.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxBackLightColor.GetHashCode();
-                    hash = hash * 16777619 ^ _TerrainColor.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxSunLightColor.GetHashCode();
+                    int hash = FNV1Hash.Init;
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxGroundColor.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxSkyColor.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxBackLightColor.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _TerrainColor.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxSunLightColor.GetHashCode();
                     // float.GetHashCode differs for 0.0 and -0.0 on some runtimes, so equal
                     // objects may hash apart.
-                    hash = hash * 16777619 ^ _SunScale.GetHashCode();
-                    hash = hash * 16777619 ^ _FieldFlagOverride0.GetHashCode();
-                    hash = hash * 16777619 ^ _FieldFlagChanged0.GetHashCode();
-                    hash = hash * 16777619 ^ _BounceScale.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxSunLightColorSize.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxBackLightRotationY.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxBlend.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxBlendMode.GetHashCode();
-                    hash = hash * 16777619 ^ _CullRadius.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxBackLightRotationX.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxBackLightColorSize.GetHashCode();
-                    hash = hash * 16777619 ^ _CullDistance.GetHashCode();
-                    hash = hash * 16777619 ^ _SunDirectLightmapEnable.GetHashCode();
-                    hash = hash * 16777619 ^ _SkyBoxEnable.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SunScale.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _FieldFlagOverride0.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _FieldFlagChanged0.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _BounceScale.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxSunLightColorSize.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxBackLightRotationY.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxBlend.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxBlendMode.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _CullRadius.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxBackLightRotationX.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxBackLightColorSize.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _CullDistance.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SunDirectLightmapEnable.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SkyBoxEnable.GetHashCode();
                     return hash;
                 }
             }

@@ -24,12 +24,12 @@ namespace Sdk.Ebx
                 unchecked
                 {
                     // FNV-style combination of three fields in fixed order.
-                    int hash = (int)2166136261;
+                    int hash = FNV1Hash.Init;
                     // Calls GetHashCode on EventName directly, so a default value here reaches
                     // that call.
-                    hash = hash * 16777619 ^ EventName.GetHashCode();
-                    hash = hash * 16777619 ^ AssetGuid.GetHashCode();
-                    hash = hash * 16777619 ^ EventHash.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ EventName.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ AssetGuid.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ EventHash.GetHashCode();
                     return hash;
                 }
             }

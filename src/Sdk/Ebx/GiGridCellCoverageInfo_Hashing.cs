@@ -24,9 +24,9 @@ namespace Sdk.Ebx
                 unchecked
                 {
                     // FNV-style seed, index combined before coverage.
-                    int hash = (int)2166136261;
-                    hash = hash * 16777619 ^ CellIndex.GetHashCode();
-                    hash = hash * 16777619 ^ CellCoverage.GetHashCode();
+                    int hash = FNV1Hash.Init;
+                    hash = hash * FNV1Hash.Prime ^ CellIndex.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ CellCoverage.GetHashCode();
                     return hash;
                 }
             }

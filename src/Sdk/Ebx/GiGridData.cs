@@ -69,10 +69,10 @@ namespace Sdk.Ebx
 			{
 				// FNV-style mixing: start from the offset basis, multiply by the prime, then xor
 				// each field hash.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// List hash codes are reference based, so this agrees with Equals above.
-				hash = hash * 16777619 ^ this.ChunkGuids.GetHashCode();
-				hash = hash * 16777619 ^ this.ChunkSizes.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ChunkGuids.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ChunkSizes.GetHashCode();
 				return hash;
 			}
 		}
@@ -107,10 +107,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ this.Z.GetHashCode();
-				hash = hash * 16777619 ^ this.X.GetHashCode();
-				hash = hash * 16777619 ^ this.Y.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ this.Z.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.X.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.Y.GetHashCode();
 				return hash;
 			}
 		}
@@ -188,10 +188,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ this.Data.GetHashCode();
-				hash = hash * 16777619 ^ this.Coord.GetHashCode();
-				hash = hash * 16777619 ^ this.StreamingFlags.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ this.Data.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.Coord.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.StreamingFlags.GetHashCode();
 				return hash;
 			}
 		}
@@ -269,9 +269,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ this.Cells.GetHashCode();
-				hash = hash * 16777619 ^ this.Id.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ this.Cells.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.Id.GetHashCode();
 				return hash;
 			}
 		}

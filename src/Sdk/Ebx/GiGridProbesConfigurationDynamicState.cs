@@ -134,24 +134,24 @@ namespace Sdk.Ebx
             {
                 // This is the FNV-1a 32-bit offset basis, cast to int because it exceeds
                 // int.MaxValue; 16777619 is the FNV prime applied per field.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Field order matters: swapping two lines changes every resulting hash, since each
                 // step multiplies the running value before mixing in the next field.
-                hash = (hash * 16777619) ^ GiGridIntermediateDynamicUpdateBufferSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ DistanceOffsetAlongNormal.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridVirtualProbesBufferSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridProbesBrickMetadataAtlasSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridProbesLeafsAtlasSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridStitchingProbesBufferSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ GridDefaultBlendDistanceFactor.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridProbesUploadLeafsPoolSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridProbesMappingsBufferSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ ValronoDitherSoftness.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridProbesNodesAtlasSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ GiGridProbesIntermediateBrickBufferSizeMb.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ ValronoDitherTransitionEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ ValronoDitherTransitionEnabledOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridIntermediateDynamicUpdateBufferSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DistanceOffsetAlongNormal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridVirtualProbesBufferSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridProbesBrickMetadataAtlasSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridProbesLeafsAtlasSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridStitchingProbesBufferSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GridDefaultBlendDistanceFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridProbesUploadLeafsPoolSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridProbesMappingsBufferSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ValronoDitherSoftness.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridProbesNodesAtlasSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GiGridProbesIntermediateBrickBufferSizeMb.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ValronoDitherTransitionEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ValronoDitherTransitionEnabledOverride.GetHashCode();
                 return hash;
             }
         }

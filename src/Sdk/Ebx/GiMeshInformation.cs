@@ -37,7 +37,7 @@ public class GiMeshInformation
     /// </summary>
     public override int GetHashCode()
     {
-        return (unchecked((int)2166136261u * 16777619) ^ this.RadiosityUvSizeX.GetHashCode()) * 16777619 ^ this.RadiosityUvSizeY.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.RadiosityUvSizeX.GetHashCode()) * FNV1Hash.Prime ^ this.RadiosityUvSizeY.GetHashCode();
     }
 }
 }

@@ -30,21 +30,21 @@ namespace Sdk.Ebx
                 {
                     // FNV-1a style constants: offset basis 2166136261 cast to int, then multiply
                     // by prime 16777619 and xor each field hash.
-                    int hash = (int)2166136261;
+                    int hash = FNV1Hash.Init;
                     // Multiplication binds tighter than xor, so each step is (hash * prime) ^
                     // field; field order changes the result.
-                    hash = hash * 16777619 ^ _GridResolution.GetHashCode();
-                    hash = hash * 16777619 ^ _ExplicitGridPosition.GetHashCode();
-                    hash = hash * 16777619 ^ _WorldBoundsOrigin.GetHashCode();
-                    hash = hash * 16777619 ^ _WorldBoundsExtents.GetHashCode();
-                    hash = hash * 16777619 ^ _FinestCellSize.GetHashCode();
-                    hash = hash * 16777619 ^ _ResetRequestVersion.GetHashCode();
-                    hash = hash * 16777619 ^ _SurfelGridScale.GetHashCode();
-                    hash = hash * 16777619 ^ _GridPositionMode.GetHashCode();
-                    hash = hash * 16777619 ^ _ClipmapLevelCount.GetHashCode();
-                    hash = hash * 16777619 ^ _ClipmapSliceCount.GetHashCode();
-                    hash = hash * 16777619 ^ _ProbeGridSizeMode.GetHashCode();
-                    hash = hash * 16777619 ^ _FieldFlagChanged0.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _GridResolution.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _ExplicitGridPosition.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _WorldBoundsOrigin.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _WorldBoundsExtents.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _FinestCellSize.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _ResetRequestVersion.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _SurfelGridScale.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _GridPositionMode.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _ClipmapLevelCount.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _ClipmapSliceCount.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _ProbeGridSizeMode.GetHashCode();
+                    hash = hash * FNV1Hash.Prime ^ _FieldFlagChanged0.GetHashCode();
                     return hash;
                 }
             }

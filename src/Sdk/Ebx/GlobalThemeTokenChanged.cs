@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         {
             // Folds Key into a fixed FNV-style seed; any change to Equals must keep this in step
             // so equal objects still hash alike.
-            return unchecked(-2128831035 * 16777619) ^ Key.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Key.GetHashCode();
         }
     }
 }

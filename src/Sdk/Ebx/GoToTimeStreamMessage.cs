@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             // FNV-style chaining: seed times prime, XOR Time's hash, times the prime again, XOR
             // UnitsPerSecond's hash. Overflow wraps because the seed product is unchecked and the
             // rest runs in the default unchecked context.
-            return (unchecked(-2128831035 * 16777619) ^ Time.GetHashCode()) * 16777619 ^ UnitsPerSecond.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Time.GetHashCode()) * FNV1Hash.Prime ^ UnitsPerSecond.GetHashCode();
         }
     }
 }

@@ -50,14 +50,14 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode()
 		{
-            int result = unchecked((int)0x811c9dc5);
+            int result = FNV1Hash.Init;
 
 			// Same FNV-style fold as the other records. The field sequence must match Equals so
 			// equal records hash alike.
-			result = (result * 16777619) ^ ScorerId.GetHashCode();
-			result = (result * 16777619) ^ AssistId.GetHashCode();
-			result = (result * 16777619) ^ ClockTime.GetHashCode();
-			result = (result * 16777619) ^ Flags.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ScorerId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ AssistId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ClockTime.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Flags.GetHashCode();
 			return result;
 		}
 		#endregion

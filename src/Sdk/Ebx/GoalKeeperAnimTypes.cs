@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		{
 			// The same combining steps are used by the other struct types in this file. Only the
 			// fields that are mixed in differ.
-			return ((unchecked(-2128831035 * 16777619) ^ BallPosOffset.GetHashCode()) * 16777619 ^ JointInfo.GetHashCode());
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BallPosOffset.GetHashCode()) * FNV1Hash.Prime ^ JointInfo.GetHashCode());
 		}
 		protected Vec3 _BallPosOffset = new Vec3();
 		protected global::System.Collections.Generic.List<GKHoldBallJointInfo> _JointInfo = new global::System.Collections.Generic.List<GKHoldBallJointInfo>();
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		{
 			// Mixes T, then Q, then ScaleRegion, using the same seed-and-prime scheme as
 			// GKHoldBallExtentPos.
-			return ((unchecked(-2128831035 * 16777619) ^ T.GetHashCode()) * 16777619 ^ Q.GetHashCode()) * 16777619 ^ ScaleRegion.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ T.GetHashCode()) * FNV1Hash.Prime ^ Q.GetHashCode()) * FNV1Hash.Prime ^ ScaleRegion.GetHashCode();
 		}
 		protected Vec3 _T = new Vec3();
 		protected Quat _Q = new Quat();
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Mixes BallPos, then Valid. Keep this in step with Equals when adding fields.
-			return ((unchecked(-2128831035 * 16777619) ^ BallPos.GetHashCode()) * 16777619 ^ Valid.GetHashCode());
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BallPos.GetHashCode()) * FNV1Hash.Prime ^ Valid.GetHashCode());
 		}
 		protected Vec3 _BallPos = new Vec3();
 	}

@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked((int)2166136261 * 16777619) ^ this.Value2.GetHashCode()) * 16777619 ^ this.Title.GetHashCode()) * 16777619 ^ this.Value1.GetHashCode()) * 16777619 ^ this.Goal2.GetHashCode()) * 16777619 ^ this.Goal0.GetHashCode()) * 16777619 ^ this.Goal1.GetHashCode()) * 16777619 ^ this.Value0.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Value2.GetHashCode()) * FNV1Hash.Prime ^ this.Title.GetHashCode()) * FNV1Hash.Prime ^ this.Value1.GetHashCode()) * FNV1Hash.Prime ^ this.Goal2.GetHashCode()) * FNV1Hash.Prime ^ this.Goal0.GetHashCode()) * FNV1Hash.Prime ^ this.Goal1.GetHashCode()) * FNV1Hash.Prime ^ this.Value0.GetHashCode();
 		}
 	}
 }

@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Throws if AdjacencyResources has been set to null.
-			return (((((unchecked(-2128831035 * 16777619) ^ AdjacencyResources.GetHashCode()) * 16777619 ^ WeldingGeoNameHash.GetHashCode()) * 16777619 ^ MaxValrono.GetHashCode()) * 16777619 ^ NormalMode.GetHashCode()) * 16777619 ^ MinValrono.GetHashCode()) * 16777619 ^ SubsetId.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AdjacencyResources.GetHashCode()) * FNV1Hash.Prime ^ WeldingGeoNameHash.GetHashCode()) * FNV1Hash.Prime ^ MaxValrono.GetHashCode()) * FNV1Hash.Prime ^ NormalMode.GetHashCode()) * FNV1Hash.Prime ^ MinValrono.GetHashCode()) * FNV1Hash.Prime ^ SubsetId.GetHashCode();
 		}
 		protected List<ResourceRef> _AdjacencyResources = new List<ResourceRef>();
 		protected uint _WeldingGeoNameHash;

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV mixing as the other identifiers, here applied to a single field.
-			return unchecked(-2128831035 * 16777619) ^ BaseMeshSubsetResource.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseMeshSubsetResource.GetHashCode();
 		}
 		protected ResourceRef _BaseMeshSubsetResource;
 	}

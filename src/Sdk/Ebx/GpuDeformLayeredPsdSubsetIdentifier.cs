@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		{
 			// FNV mixing across four fields; field order matters, so reordering them alters every
 			// hash value.
-			return (((unchecked(-2128831035 * 16777619) ^ PsdMeshResource.GetHashCode()) * 16777619 ^ PsdLayers.GetHashCode()) * 16777619 ^ ValronoId.GetHashCode()) * 16777619 ^ SubsetId.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PsdMeshResource.GetHashCode()) * FNV1Hash.Prime ^ PsdLayers.GetHashCode()) * FNV1Hash.Prime ^ ValronoId.GetHashCode()) * FNV1Hash.Prime ^ SubsetId.GetHashCode();
 		}
 		protected ResourceRef _PsdMeshResource;
 		protected PointerRef _PsdLayers;

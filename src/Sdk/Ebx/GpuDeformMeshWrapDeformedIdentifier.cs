@@ -163,27 +163,27 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ WrapResource.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ WrapResource.GetHashCode();
                 // This calls GetHashCode on WrapsOntoName directly, so a null name throws here
                 // although Equals handles it through the string cast.
-                hash = hash * 16777619 ^ WrapsOntoName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WrapsOntoName.GetHashCode();
                 // The list hash is reference based, which matches the reference comparison of Lods
                 // in Equals.
-                hash = hash * 16777619 ^ Lods.GetHashCode();
-                hash = hash * 16777619 ^ SubsetId.GetHashCode();
-                hash = hash * 16777619 ^ ConstraintOffsetMultipler.GetHashCode();
-                hash = hash * 16777619 ^ MinValrono.GetHashCode();
-                hash = hash * 16777619 ^ ConstraintMaxDistance.GetHashCode();
-                hash = hash * 16777619 ^ MaxValrono.GetHashCode();
-                hash = hash * 16777619 ^ FadeRangeEnd.GetHashCode();
-                hash = hash * 16777619 ^ BaseSubsetId.GetHashCode();
-                hash = hash * 16777619 ^ FadeRangeStart.GetHashCode();
-                hash = hash * 16777619 ^ WrapsOntoNameHash.GetHashCode();
-                hash = hash * 16777619 ^ ApplyWrap.GetHashCode();
-                hash = hash * 16777619 ^ ApplyWrapFadeRange.GetHashCode();
-                hash = hash * 16777619 ^ Required.GetHashCode();
-                hash = hash * 16777619 ^ PostWrapConstraint.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Lods.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SubsetId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ConstraintOffsetMultipler.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MinValrono.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ConstraintMaxDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxValrono.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeRangeEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BaseSubsetId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeRangeStart.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WrapsOntoNameHash.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ApplyWrap.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ApplyWrapFadeRange.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Required.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PostWrapConstraint.GetHashCode();
                 return hash;
             }
         }

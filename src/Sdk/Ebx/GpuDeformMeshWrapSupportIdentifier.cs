@@ -80,13 +80,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ Lods.GetHashCode();
-                hash = hash * 16777619 ^ WrapName.GetHashCode();
-                hash = hash * 16777619 ^ SubsetId.GetHashCode();
-                hash = hash * 16777619 ^ MaxValrono.GetHashCode();
-                hash = hash * 16777619 ^ MinValrono.GetHashCode();
-                hash = hash * 16777619 ^ WrapNameHash.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Lods.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WrapName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SubsetId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxValrono.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MinValrono.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ WrapNameHash.GetHashCode();
                 return hash;
             }
         }

@@ -61,11 +61,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ PsdMeshResource.GetHashCode();
-                hash = hash * 16777619 ^ ValronoId.GetHashCode();
-                hash = hash * 16777619 ^ SubsetId.GetHashCode();
-                hash = hash * 16777619 ^ PsdSlotNameHash.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ PsdMeshResource.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ValronoId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SubsetId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PsdSlotNameHash.GetHashCode();
                 return hash;
             }
         }

@@ -105,14 +105,14 @@ namespace Sdk.Ebx
             // FNV-1 style: start from the 32-bit offset basis, then for each field multiply by the
             // prime before xoring in its hash. The cast needs unchecked because the basis exceeds
             // int.MaxValue; the multiplies wrap only under the default unchecked context.
-            int hash = unchecked((int)0x811C9DC5);
-            hash *= 16777619; hash ^= this.Value.GetHashCode();
-            hash *= 16777619; hash ^= this.EsParamGuid.GetHashCode();
-            hash *= 16777619; hash ^= this.PropertyId.GetHashCode();
-            hash *= 16777619; hash ^= this.ExposableType.GetHashCode();
-            hash *= 16777619; hash ^= this.IntValue.GetHashCode();
-            hash *= 16777619; hash ^= this.DataOffset.GetHashCode();
-            hash *= 16777619; hash ^= this.Normalize.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash *= FNV1Hash.Prime; hash ^= this.Value.GetHashCode();
+            hash *= FNV1Hash.Prime; hash ^= this.EsParamGuid.GetHashCode();
+            hash *= FNV1Hash.Prime; hash ^= this.PropertyId.GetHashCode();
+            hash *= FNV1Hash.Prime; hash ^= this.ExposableType.GetHashCode();
+            hash *= FNV1Hash.Prime; hash ^= this.IntValue.GetHashCode();
+            hash *= FNV1Hash.Prime; hash ^= this.DataOffset.GetHashCode();
+            hash *= FNV1Hash.Prime; hash ^= this.Normalize.GetHashCode();
             return hash;
         }
         #endregion

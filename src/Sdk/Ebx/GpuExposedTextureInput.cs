@@ -76,13 +76,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ Texture.GetHashCode();
-                hash = hash * 16777619 ^ OverrideNameHash.GetHashCode();
-                hash = hash * 16777619 ^ PropertyId.GetHashCode();
-                hash = hash * 16777619 ^ ShaderParameterHandle.GetHashCode();
-                hash = hash * 16777619 ^ UseTextureResourceHandle.GetHashCode();
-                hash = hash * 16777619 ^ TextureHandle.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverrideNameHash.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PropertyId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShaderParameterHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseTextureResourceHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
                 return hash;
             }
         }

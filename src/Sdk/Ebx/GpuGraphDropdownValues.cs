@@ -46,9 +46,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ Name.GetHashCode();
-                hash = hash * 16777619 ^ value.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ value.GetHashCode();
                 return hash;
             }
         }

@@ -260,7 +260,7 @@ namespace Sdk.Ebx
             // prime 16777619. Each property's hash is folded in with multiply then XOR. unchecked
             // lets the product wrap instead of throwing on overflow. String and reference
             // properties are dereferenced here, so a null one would throw.
-            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked((-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ ParamName.GetHashCode()) * 16777619 ^ Category.GetHashCode()) * 16777619 ^ TypeEditor.GetHashCode()) * 16777619 ^ DocumentationUrl.GetHashCode()) * 16777619 ^ Description.GetHashCode()) * 16777619 ^ ValueType.GetHashCode()) * 16777619 ^ IntValue.GetHashCode()) * 16777619 ^ ParamType.GetHashCode()) * 16777619 ^ NormalizeValue.GetHashCode()) * 16777619 ^ BoolValue.GetHashCode()) * 16777619 ^ ExcludeParametersOnSelection.GetHashCode();
+            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ ParamName.GetHashCode()) * FNV1Hash.Prime ^ Category.GetHashCode()) * FNV1Hash.Prime ^ TypeEditor.GetHashCode()) * FNV1Hash.Prime ^ DocumentationUrl.GetHashCode()) * FNV1Hash.Prime ^ Description.GetHashCode()) * FNV1Hash.Prime ^ ValueType.GetHashCode()) * FNV1Hash.Prime ^ IntValue.GetHashCode()) * FNV1Hash.Prime ^ ParamType.GetHashCode()) * FNV1Hash.Prime ^ NormalizeValue.GetHashCode()) * FNV1Hash.Prime ^ BoolValue.GetHashCode()) * FNV1Hash.Prime ^ ExcludeParametersOnSelection.GetHashCode();
         }
     }
 }

@@ -66,13 +66,13 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)(-2128831035));
-                        hash = (hash * 16777619) ^ EllipsoidRadius.GetHashCode();
-                        hash = (hash * 16777619) ^ MaxMotionContribution.GetHashCode();
-                        hash = (hash * 16777619) ^ Strength.GetHashCode();
-                        hash = (hash * 16777619) ^ Shape.GetHashCode();
-                        hash = (hash * 16777619) ^ DistanceAttenuation.GetHashCode();
-                        hash = (hash * 16777619) ^ RootRelStrength.GetHashCode();
+                        var hash = ((Int32)FNV1Hash.Init);
+                        hash = (hash * FNV1Hash.Prime) ^ EllipsoidRadius.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ MaxMotionContribution.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ Strength.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ Shape.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ DistanceAttenuation.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ RootRelStrength.GetHashCode();
                         return hash;
                     }
         }

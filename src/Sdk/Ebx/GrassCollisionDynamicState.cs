@@ -53,10 +53,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)(-2128831035));
-                        hash = (hash * 16777619) ^ PointColliders.GetHashCode();
-                        hash = (hash * 16777619) ^ EllipsoidColliders.GetHashCode();
-                        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                        var hash = ((Int32)FNV1Hash.Init);
+                        hash = (hash * FNV1Hash.Prime) ^ PointColliders.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ EllipsoidColliders.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                         return hash;
                     }
         }

@@ -78,15 +78,15 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)(-2128831035));
-                        hash = (hash * 16777619) ^ BallPosition.GetHashCode();
-                        hash = (hash * 16777619) ^ WearMap.GetHashCode();
-                        hash = (hash * 16777619) ^ MowMap.GetHashCode();
-                        hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-                        hash = (hash * 16777619) ^ BallEnabled.GetHashCode();
-                        hash = (hash * 16777619) ^ DynamicCollisionEnabled.GetHashCode();
-                        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                        hash = (hash * 16777619) ^ DynamicDensityEnabled.GetHashCode();
+                        var hash = ((Int32)FNV1Hash.Init);
+                        hash = (hash * FNV1Hash.Prime) ^ BallPosition.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ WearMap.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ MowMap.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ BallEnabled.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ DynamicCollisionEnabled.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ DynamicDensityEnabled.GetHashCode();
                         return hash;
                     }
         }

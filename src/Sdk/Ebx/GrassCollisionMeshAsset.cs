@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)(-2128831035));
-                        hash = (hash * 16777619) ^ MeshAssetTransform.GetHashCode();
-                        hash = (hash * 16777619) ^ CollisionMeshAsset.GetHashCode();
+                        var hash = ((Int32)FNV1Hash.Init);
+                        hash = (hash * FNV1Hash.Prime) ^ MeshAssetTransform.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ CollisionMeshAsset.GetHashCode();
                         return hash;
                     }
         }

@@ -51,11 +51,11 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)(-2128831035));
-                        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                        hash = (hash * 16777619) ^ Enable.GetHashCode();
-                        hash = (hash * 16777619) ^ InfiniteGrassEnable.GetHashCode();
-                        hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                        var hash = ((Int32)FNV1Hash.Init);
+                        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ InfiniteGrassEnable.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
                         return hash;
                     }
         }

@@ -50,10 +50,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)(-2128831035));
-                        hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                        hash = (hash * 16777619) ^ GrassHandle.GetHashCode();
-                        hash = (hash * 16777619) ^ ParameterBlock.GetHashCode();
+                        var hash = ((Int32)FNV1Hash.Init);
+                        hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ GrassHandle.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ ParameterBlock.GetHashCode();
                         return hash;
                     }
         }

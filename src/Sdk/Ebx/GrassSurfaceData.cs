@@ -33,13 +33,13 @@ namespace Sdk.Ebx
 		{
 			// 2166136261 does not fit in Int32, so the unchecked cast is required; it wraps to
 			// -2128831035. This value and 16777619 are the FNV offset basis and prime.
-			Int32 hash = unchecked((Int32)2166136261);
+			Int32 hash = FNV1Hash.Init;
 			// Fields are folded in a fixed order, so reordering these lines changes every hash.
 			// Ultra is folded first here, although its FieldIndex is 3.
-			hash = hash * 16777619 ^ Ultra.GetHashCode();
-			hash = hash * 16777619 ^ Low.GetHashCode();
-			hash = hash * 16777619 ^ Medium.GetHashCode();
-			hash = hash * 16777619 ^ High.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Ultra.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Low.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Medium.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ High.GetHashCode();
 			return hash;
 		}
 
@@ -572,12 +572,12 @@ namespace Sdk.Ebx
 
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = unchecked((Int32)2166136261);
+			Int32 hash = FNV1Hash.Init;
 			// The hash folds fields in declaration order, not FieldIndex order. That is harmless,
 			// since the order only needs to stay fixed.
-			hash = hash * 16777619 ^ DensityVALRONODrawCount.GetHashCode();
-			hash = hash * 16777619 ^ SubdivisionCount.GetHashCode();
-			hash = hash * 16777619 ^ MaxSquareIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DensityVALRONODrawCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SubdivisionCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxSquareIndex.GetHashCode();
 			return hash;
 		}
 
@@ -656,12 +656,12 @@ namespace Sdk.Ebx
 
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = unchecked((Int32)2166136261);
-			hash = hash * 16777619 ^ ExpressionInstanceKey.GetHashCode();
+			Int32 hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ ExpressionInstanceKey.GetHashCode();
 			// Equals treats two names as equal through ==, so this hash stays consistent only if
 			// CString hashes equal names equally.
-			hash = hash * 16777619 ^ ProcessingShaderName.GetHashCode();
-			hash = hash * 16777619 ^ GridMapType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ProcessingShaderName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GridMapType.GetHashCode();
 			return hash;
 		}
 
@@ -741,32 +741,32 @@ namespace Sdk.Ebx
 
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = unchecked((Int32)2166136261);
+			Int32 hash = FNV1Hash.Init;
 			// Keep this list in step with the Equals chain above. A field added to one but not the
 			// other breaks the rule that equal objects hash alike.
-			hash = hash * 16777619 ^ MinRootAngle.GetHashCode();
-			hash = hash * 16777619 ^ RootRelativeWidth.GetHashCode();
-			hash = hash * 16777619 ^ GroundSideAO.GetHashCode();
-			hash = hash * 16777619 ^ MinBendingAngle.GetHashCode();
-			hash = hash * 16777619 ^ RootCurvature.GetHashCode();
-			hash = hash * 16777619 ^ MaxRootAngle.GetHashCode();
-			hash = hash * 16777619 ^ VertexDistributionPower.GetHashCode();
-			hash = hash * 16777619 ^ BladeWidth.GetHashCode();
-			hash = hash * 16777619 ^ RootAO.GetHashCode();
-			hash = hash * 16777619 ^ ContributionRatio.GetHashCode();
-			hash = hash * 16777619 ^ ClumpinessMagnetSimStepCount.GetHashCode();
-			hash = hash * 16777619 ^ TipRelativeWidth.GetHashCode();
-			hash = hash * 16777619 ^ ColorMapVariantColumnCount.GetHashCode();
-			hash = hash * 16777619 ^ MaxTipHeight.GetHashCode();
-			hash = hash * 16777619 ^ RootOrientationCenterAngle.GetHashCode();
-			hash = hash * 16777619 ^ TipCurvature.GetHashCode();
-			hash = hash * 16777619 ^ MaxBendingAngle.GetHashCode();
-			hash = hash * 16777619 ^ MinTipAngle.GetHashCode();
-			hash = hash * 16777619 ^ ColorMapVariantFirstColumn.GetHashCode();
-			hash = hash * 16777619 ^ ColorVariation.GetHashCode();
-			hash = hash * 16777619 ^ MinTipHeight.GetHashCode();
-			hash = hash * 16777619 ^ MaxTipAngle.GetHashCode();
-			hash = hash * 16777619 ^ RootOrientationAngleSpread.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinRootAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootRelativeWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GroundSideAO.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinBendingAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootCurvature.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxRootAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ VertexDistributionPower.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BladeWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootAO.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ContributionRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ClumpinessMagnetSimStepCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TipRelativeWidth.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ColorMapVariantColumnCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxTipHeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootOrientationCenterAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TipCurvature.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxBendingAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinTipAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ColorMapVariantFirstColumn.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ColorVariation.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MinTipHeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ MaxTipAngle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootOrientationAngleSpread.GetHashCode();
 			return hash;
 		}
 

@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 			// XOR in its hash and multiply by 16777619 again. Unchecked overflow wraps instead of
 			// throwing. It uses the same eight fields as Equals, so equal entries always hash
 			// alike; when adding a field, add it to both.
-			return ( ( ( ( ( ( (unchecked( -2128831035 * 16777619 ) ^ SlicesXZTextureHeight.GetHashCode()) * 16777619 ^ MaxSquareIndex.GetHashCode()) * 16777619 ^ SlicesXZTextureWidth.GetHashCode()) * 16777619 ^ SlicesYTextureWidthHeight.GetHashCode()) * 16777619 ^ SlicesXZTextureMipmapCount.GetHashCode()) * 16777619 ^ SliceCountY.GetHashCode()) * 16777619 ^ SliceCountXZ.GetHashCode()) * 16777619 ^ SlicesYTextureMipmapCount.GetHashCode();
+			return ( ( ( ( ( ( (unchecked( FNV1Hash.Init * FNV1Hash.Prime ) ^ SlicesXZTextureHeight.GetHashCode()) * FNV1Hash.Prime ^ MaxSquareIndex.GetHashCode()) * FNV1Hash.Prime ^ SlicesXZTextureWidth.GetHashCode()) * FNV1Hash.Prime ^ SlicesYTextureWidthHeight.GetHashCode()) * FNV1Hash.Prime ^ SlicesXZTextureMipmapCount.GetHashCode()) * FNV1Hash.Prime ^ SliceCountY.GetHashCode()) * FNV1Hash.Prime ^ SliceCountXZ.GetHashCode()) * FNV1Hash.Prime ^ SlicesYTextureMipmapCount.GetHashCode();
 		}
 
 		protected uint _SlicesXZTextureHeight;

@@ -86,7 +86,7 @@ public class GrassSurfaceStaticState {
     public override int GetHashCode() {
         // FNV-style mixing: start from 0x811C9DC5 times 0x01000193, then for each field XOR its
         // hash and multiply again; field order changes the result.
-        return (((((((((unchecked((int)0x811C9DC5*0x01000193) ^ GrassTransformData.GetHashCode())*0x01000193 ^ SurfaceData.GetHashCode())*0x01000193 ^ SlicesXZRMMeshes.GetHashCode())*0x01000193 ^ OptionalFilterMaterials.GetHashCode())*0x01000193 ^ ObjectLayers.GetHashCode())*0x01000193 ^ UID.GetHashCode())*0x01000193 ^ GrassEntityUID.GetHashCode())*0x01000193 ^ DefaultHeight.GetHashCode())*0x01000193 ^ FieldFlagChanged0.GetHashCode())*0x01000193 ^ IgnoreTerrain.GetHashCode();
+        return (((((((((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ GrassTransformData.GetHashCode())*FNV1Hash.Prime ^ SurfaceData.GetHashCode())*FNV1Hash.Prime ^ SlicesXZRMMeshes.GetHashCode())*FNV1Hash.Prime ^ OptionalFilterMaterials.GetHashCode())*FNV1Hash.Prime ^ ObjectLayers.GetHashCode())*FNV1Hash.Prime ^ UID.GetHashCode())*FNV1Hash.Prime ^ GrassEntityUID.GetHashCode())*FNV1Hash.Prime ^ DefaultHeight.GetHashCode())*FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode())*FNV1Hash.Prime ^ IgnoreTerrain.GetHashCode();
     }
 }
 }

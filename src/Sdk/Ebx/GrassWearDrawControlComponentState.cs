@@ -35,7 +35,7 @@ public class GrassWearDrawControlComponentState {
     public override int GetHashCode() {
         // Same mixing as the other value types, applied in declaration order: changed flags,
         // Enable, override flags.
-        return ((unchecked((int)0x811C9DC5*0x01000193) ^ FieldFlagChanged0.GetHashCode())*0x01000193 ^ Enable.GetHashCode())*0x01000193 ^ FieldFlagOverride0.GetHashCode();
+        return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode())*FNV1Hash.Prime ^ Enable.GetHashCode())*FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
     }
 }
 }

@@ -33,7 +33,7 @@ public class GridCell {
 
     public override int GetHashCode() {
         // Label.GetHashCode is called directly, so a null Label throws here.
-        return ((unchecked((int)0x811C9DC5*0x01000193) ^ Value.GetHashCode())*0x01000193 ^ Label.GetHashCode())*0x01000193 ^ IconId.GetHashCode();
+        return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ Value.GetHashCode())*FNV1Hash.Prime ^ Label.GetHashCode())*FNV1Hash.Prime ^ IconId.GetHashCode();
     }
 }
 }

@@ -33,7 +33,7 @@ public class GridScreenTestData {
 
     public override int GetHashCode() {
         // Calls GetHashCode on Name and Value directly, so null strings throw here.
-        return ((unchecked((int)0x811C9DC5*0x01000193) ^ Name.GetHashCode())*0x01000193 ^ Value.GetHashCode())*0x01000193 ^ isSelected.GetHashCode();
+        return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ Name.GetHashCode())*FNV1Hash.Prime ^ Value.GetHashCode())*FNV1Hash.Prime ^ isSelected.GetHashCode();
     }
 }
 }

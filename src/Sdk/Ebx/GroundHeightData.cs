@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 			// Data is hashed by reference to match Equals; HeightSpan uses its own GetHashCode,
 			// which may hash by value. The bracketing multiplies once more before WorldSize, so
 			// the result differs from the plain per-field pattern used elsewhere.
-			return ( ( (unchecked( -2128831035 * 16777619 ) ^ Data.GetHashCode()) * 16777619 ^ HeightSpan.GetHashCode()) * 16777619 ) ^ WorldSize.GetHashCode();
+			return ( ( (unchecked( FNV1Hash.Init * FNV1Hash.Prime ) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ HeightSpan.GetHashCode()) * FNV1Hash.Prime ) ^ WorldSize.GetHashCode();
 		}
 
 		protected float _WorldSize;

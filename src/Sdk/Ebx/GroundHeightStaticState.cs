@@ -39,7 +39,7 @@ public class GroundHeightStaticState {
     /// Same mixing as the other value types: origin, then height data, then the flag byte.
     /// </summary>
     public override int GetHashCode() {
-        return ((unchecked((int)0x811C9DC5*0x01000193) ^ GroundOrigo.GetHashCode())*0x01000193 ^ GroundHeight.GetHashCode())*0x01000193 ^ FieldFlagChanged0.GetHashCode();
+        return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ GroundOrigo.GetHashCode())*FNV1Hash.Prime ^ GroundHeight.GetHashCode())*FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 }
 }

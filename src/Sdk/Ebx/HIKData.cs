@@ -98,10 +98,10 @@ namespace Sdk.Ebx
         {
             // The FNV-style fold runs over the same four floats in the order used by Equals;
             // unchecked lets the multiply wrap instead of throwing.
-            return (((unchecked(-2128831035 * 16777619) ^
-                this.Resist.GetHashCode()) * 16777619 ^
-                    this.ReachT.GetHashCode()) * 16777619 ^
-                        this.ReachR.GetHashCode()) * 16777619 ^
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                this.Resist.GetHashCode()) * FNV1Hash.Prime ^
+                    this.ReachT.GetHashCode()) * FNV1Hash.Prime ^
+                        this.ReachR.GetHashCode()) * FNV1Hash.Prime ^
                             this.Pull.GetHashCode();
         }
 

@@ -49,11 +49,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ UseHairLitRootNode.GetHashCode();
-                result = (result * 16777619) ^ UseDeepOpacityMap.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UseHairLitRootNode.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UseDeepOpacityMap.GetHashCode();
                 return result;
             }
         }

@@ -80,13 +80,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.Knots.GetHashCode();
-                result = (result * 16777619) ^ this.ControlPoints.GetHashCode();
-                result = (result * 16777619) ^ this.Order.GetHashCode();
-                result = (result * 16777619) ^ this.IsRational.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Knots.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ControlPoints.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Order.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IsRational.GetHashCode();
                 return result;
             }
         }

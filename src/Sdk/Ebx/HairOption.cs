@@ -48,11 +48,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.Name.GetHashCode();
-                result = (result * 16777619) ^ this.HairId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HairId.GetHashCode();
                 return result;
             }
         }

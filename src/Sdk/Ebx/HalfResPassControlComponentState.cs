@@ -65,12 +65,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ AllowHalfResPass.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AllowHalfResPass.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
                 return result;
             }
         }

@@ -51,11 +51,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.HalfType.GetHashCode();
-                result = (result * 16777619) ^ this.Seconds.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HalfType.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Seconds.GetHashCode();
                 return result;
             }
         }

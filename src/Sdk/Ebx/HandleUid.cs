@@ -62,12 +62,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.Uid.GetHashCode();
-                result = (result * 16777619) ^ this.SerializeDsSize.GetHashCode();
-                result = (result * 16777619) ^ this.HandleTypeHash.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Uid.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.SerializeDsSize.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HandleTypeHash.GetHashCode();
                 return result;
             }
         }

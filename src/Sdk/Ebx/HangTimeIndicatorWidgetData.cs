@@ -50,11 +50,11 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.CommonWidgetData.GetHashCode();
-                result = (result * 16777619) ^ this.HangTime.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.HangTime.GetHashCode();
                 return result;
             }
         }

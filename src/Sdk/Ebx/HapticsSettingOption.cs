@@ -65,12 +65,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.PadTriggerForce.GetHashCode();
-                result = (result * 16777619) ^ this.ControllerId.GetHashCode();
-                result = (result * 16777619) ^ this.VibrationSetting.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.PadTriggerForce.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ControllerId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.VibrationSetting.GetHashCode();
                 return result;
             }
         }

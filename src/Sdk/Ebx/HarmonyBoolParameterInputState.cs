@@ -90,14 +90,14 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.ParameterName.GetHashCode();
-                result = (result * 16777619) ^ this.InterfaceName.GetHashCode();
-                result = (result * 16777619) ^ this.PatchName.GetHashCode();
-                result = (result * 16777619) ^ this.ParameterCacheHandle.GetHashCode();
-                result = (result * 16777619) ^ this.DefaultValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ParameterName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.InterfaceName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.PatchName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ParameterCacheHandle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.DefaultValue.GetHashCode();
                 return result;
             }
         }

@@ -39,10 +39,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result * 16777619) ^ this.__LastTriggered.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.__LastTriggered.GetHashCode();
                 return result;
             }
         }

@@ -40,10 +40,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-		        hash = (hash * 16777619) ^ Loudness.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ Loudness.GetHashCode();
             }
             return hash;
         }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         {
             // FNV-style combine: start from 2166136261, multiply by 16777619, then XOR in each
             // field hash. Keep the field order the same as in Equals.
-            return unchecked((int)((((2166136261 * 16777619) ^ HeadMesh.GetHashCode()) * 16777619) ^ SkinColor.GetHashCode()));
+            return unchecked((int)((((2166136261 * FNV1Hash.Prime) ^ HeadMesh.GetHashCode()) * FNV1Hash.Prime) ^ SkinColor.GetHashCode()));
         }
     }
 }

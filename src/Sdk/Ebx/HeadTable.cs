@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         {
             // Uses the same FNV-style seed and prime as HeadEntry, applied to the list object's
             // own hash.
-            return unchecked((int)((2166136261 * 16777619) ^ HeadEntries.GetHashCode()));
+            return unchecked((int)((2166136261 * FNV1Hash.Prime) ^ HeadEntries.GetHashCode()));
         }
     }
 }

@@ -70,13 +70,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
 		        // Order matters: swapping lines changes every hash value.
-		        hash = (hash * 16777619) ^ HealthIsValid.GetHashCode();
-                hash = (hash * 16777619) ^ Health.GetHashCode();
-                hash = (hash * 16777619) ^ IsProtectedShieldActive.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ HealthIsValid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Health.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsProtectedShieldActive.GetHashCode();
             }
             return hash;
         }

@@ -136,17 +136,17 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
 		        // Id hash must agree with the string comparison used in Equals.
-		        hash = (hash * 16777619) ^ Id.GetHashCode();
-                hash = (hash * 16777619) ^ InitialCommitSize.GetHashCode();
-                hash = (hash * 16777619) ^ OverrideHeapType.GetHashCode();
-                hash = (hash * 16777619) ^ SmallBlockSetting.GetHashCode();
-                hash = (hash * 16777619) ^ InitialReservationSize.GetHashCode();
-                hash = (hash * 16777619) ^ AllowGrow.GetHashCode();
-                hash = (hash * 16777619) ^ AssertOnLeaks.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InitialCommitSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OverrideHeapType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SmallBlockSetting.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InitialReservationSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AllowGrow.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AssertOnLeaks.GetHashCode();
             }
             return hash;
         }

@@ -126,17 +126,17 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
 		        // Float GetHashCode keeps this hash consistent with Equals for ordinary values.
-		        hash = (hash * 16777619) ^ FatalStallReportInterval.GetHashCode();
-                hash = (hash * 16777619) ^ StallReportInterval.GetHashCode();
-                hash = (hash * 16777619) ^ Interval.GetHashCode();
-                hash = (hash * 16777619) ^ WarningInterval.GetHashCode();
-                hash = (hash * 16777619) ^ StallDetectionTimeout.GetHashCode();
-                hash = (hash * 16777619) ^ Enabled.GetHashCode();
-                hash = (hash * 16777619) ^ EnableDebugging.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ FatalStallReportInterval.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StallReportInterval.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Interval.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WarningInterval.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StallDetectionTimeout.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnableDebugging.GetHashCode();
             }
             return hash;
         }

@@ -88,12 +88,12 @@ namespace Sdk.Ebx
             {
                 // FNV-1a style constants. 2166136261 exceeds int.MaxValue and wraps when cast to a
                 // negative int.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Each step multiplies by the prime and then XORs in the next field hash, so field
                 // order affects the result.
-                result = result * 16777619 ^ ViewVector.GetHashCode();
-                result = result * 16777619 ^ TimeStamp.GetHashCode();
-                result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
+                result = result * FNV1Hash.Prime ^ ViewVector.GetHashCode();
+                result = result * FNV1Hash.Prime ^ TimeStamp.GetHashCode();
+                result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
                 return result;
             }
         }

@@ -61,11 +61,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-		        hash = (hash * 16777619) ^ Transform.GetHashCode();
-                hash = (hash * 16777619) ^ Mesh.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
             }
             return hash;
         }

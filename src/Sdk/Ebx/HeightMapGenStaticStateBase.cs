@@ -118,16 +118,16 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ HeightMapHeight.GetHashCode();
-				hash = (hash * 16777619) ^ TextureHeight.GetHashCode();
-				hash = (hash * 16777619) ^ Handle.GetHashCode();
-				hash = (hash * 16777619) ^ TextureWidth.GetHashCode();
-				hash = (hash * 16777619) ^ HeightMapSize.GetHashCode();
-				hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ HeightMapHeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TextureHeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Handle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TextureWidth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeightMapSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				// A null HeightMapTextureHandle would throw here, so setters must not assign null.
-				hash = (hash * 16777619) ^ HeightMapTextureHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeightMapTextureHandle.GetHashCode();
 				return hash;
 			}
 		}

@@ -59,12 +59,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Hashes the list reference, not its contents, matching Equals; a null Meshes
 				// throws here.
-				hash = (hash * 16777619) ^ Meshes.GetHashCode();
-				hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Meshes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

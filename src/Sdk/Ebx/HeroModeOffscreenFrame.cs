@@ -104,15 +104,15 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Throws if Transform has been set to null.
-				hash = (hash * 16777619) ^ Transform.GetHashCode();
-				hash = (hash * 16777619) ^ IndicatorType.GetHashCode();
-				hash = (hash * 16777619) ^ Alpha.GetHashCode();
-				hash = (hash * 16777619) ^ ScreenScale.GetHashCode();
-				hash = (hash * 16777619) ^ IndicatorScaleSetting.GetHashCode();
-				hash = (hash * 16777619) ^ EnableAll.GetHashCode();
-				hash = (hash * 16777619) ^ Teleport.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IndicatorType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Alpha.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IndicatorScaleSetting.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnableAll.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Teleport.GetHashCode();
 				return hash;
 			}
 		}

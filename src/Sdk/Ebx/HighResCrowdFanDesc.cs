@@ -235,17 +235,17 @@ namespace Sdk.Ebx
             // 0x811C9DC5) times the FNV prime 16777619, then folds each field by XOR and multiply
             // inside unchecked so overflow wraps. Every field compared in Equals is mixed here in
             // the same order, so equal instances always hash equally.
-            return ((((((((((unchecked(-2128831035 * 16777619) ^
-                this.VisualConfig.GetHashCode()) * 16777619 ^
-                    this.AvatarHeadVariation.GetHashCode()) * 16777619 ^
-                        this.UniqueAssetId.GetHashCode()) * 16777619 ^
-                            this.Variation.GetHashCode()) * 16777619 ^
-                                this.AssetId.GetHashCode()) * 16777619 ^
-                                    this.TeamSide.GetHashCode()) * 16777619 ^
-                                        this.TeamJerseyId.GetHashCode()) * 16777619 ^
-                                            this.Weather.GetHashCode()) * 16777619 ^
-                                                this.SkinTone.GetHashCode()) * 16777619 ^
-                                                    this.IsTeen.GetHashCode()) * 16777619 ^
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                this.VisualConfig.GetHashCode()) * FNV1Hash.Prime ^
+                    this.AvatarHeadVariation.GetHashCode()) * FNV1Hash.Prime ^
+                        this.UniqueAssetId.GetHashCode()) * FNV1Hash.Prime ^
+                            this.Variation.GetHashCode()) * FNV1Hash.Prime ^
+                                this.AssetId.GetHashCode()) * FNV1Hash.Prime ^
+                                    this.TeamSide.GetHashCode()) * FNV1Hash.Prime ^
+                                        this.TeamJerseyId.GetHashCode()) * FNV1Hash.Prime ^
+                                            this.Weather.GetHashCode()) * FNV1Hash.Prime ^
+                                                this.SkinTone.GetHashCode()) * FNV1Hash.Prime ^
+                                                    this.IsTeen.GetHashCode()) * FNV1Hash.Prime ^
                                                         this.IsSuperFan.GetHashCode();
         }
 

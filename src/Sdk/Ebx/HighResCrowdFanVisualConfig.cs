@@ -119,15 +119,15 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ FacePaintType.GetHashCode();
-				hash = (hash * 16777619) ^ HairTypeCode.GetHashCode();
-				hash = (hash * 16777619) ^ TournamentId.GetHashCode();
-				hash = (hash * 16777619) ^ PropType0.GetHashCode();
-				hash = (hash * 16777619) ^ PropType1.GetHashCode();
-				hash = (hash * 16777619) ^ TattooId.GetHashCode();
-				hash = (hash * 16777619) ^ HasHairProp.GetHashCode();
-				hash = (hash * 16777619) ^ HasCape.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ FacePaintType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HairTypeCode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TournamentId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropType0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropType1.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TattooId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HasHairProp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HasCape.GetHashCode();
 				return hash;
 			}
 		}

@@ -103,10 +103,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked(-2128831035 * 16777619) ^
-                this.PropType.GetHashCode()) * 16777619 ^
-                    this.AssetId.GetHashCode()) * 16777619 ^
-                        this.TeamId.GetHashCode()) * 16777619 ^
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                this.PropType.GetHashCode()) * FNV1Hash.Prime ^
+                    this.AssetId.GetHashCode()) * FNV1Hash.Prime ^
+                        this.TeamId.GetHashCode()) * FNV1Hash.Prime ^
                             this.IsTeen.GetHashCode();
         }
 

@@ -58,8 +58,8 @@ namespace Sdk.Ebx
             // The hash calls GetHashCode on the CString members directly, so a null Title or
             // Description throws here. Equal text must also yield equal CString hashes for this to
             // stay consistent with Equals.
-            return ((unchecked(-2128831035 * 16777619) ^
-                this.Title.GetHashCode()) * 16777619 ^
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                this.Title.GetHashCode()) * FNV1Hash.Prime ^
                     this.Description.GetHashCode());
         }
 

@@ -46,12 +46,12 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode()
 		{
-            int result = unchecked((int)0x811c9dc5);
+            int result = FNV1Hash.Init;
 
 			// Hash order follows Time, Height, Pitch; keep it in step with Equals.
-			result = (result * 16777619) ^ Time.GetHashCode();
-			result = (result * 16777619) ^ Height.GetHashCode();
-			result = (result * 16777619) ^ Pitch.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Time.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Height.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Pitch.GetHashCode();
 			return result;
 		}
 		#endregion

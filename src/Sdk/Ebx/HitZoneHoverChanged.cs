@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             // Only the seed product is a constant expression, and unchecked lets its overflow
             // compile. When the other fields are equal, flipping Hovered changes only the lowest
             // bit, since bool hashes to 1 or 0.
-            return ((unchecked(-2128831035 * 16777619) ^ SourceEntity.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ Hovered.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ Hovered.GetHashCode();
         }
 
         protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();

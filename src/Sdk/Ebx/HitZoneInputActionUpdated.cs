@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             // Each step multiplies by 16777619 and XORs in the next field's hash, in the same
             // order Equals checks them. Any field added to Equals needs a step here so that equal
             // records keep equal hashes.
-            return ((((((unchecked(-2128831035 * 16777619) ^ OutputValue.GetHashCode()) * 16777619 ^ SourceEntity.GetHashCode()) * 16777619 ^ Action.GetHashCode()) * 16777619 ^ MatchTime.GetHashCode()) * 16777619 ^ MatchResult.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ Hovered.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OutputValue.GetHashCode()) * FNV1Hash.Prime ^ SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ Action.GetHashCode()) * FNV1Hash.Prime ^ MatchTime.GetHashCode()) * FNV1Hash.Prime ^ MatchResult.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ Hovered.GetHashCode();
         }
 
         protected BoxedValueRef _OutputValue = new BoxedValueRef();

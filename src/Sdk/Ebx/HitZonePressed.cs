@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // unchecked lets the constant seed product overflow at compile time.
-            return (unchecked(-2128831035 * 16777619) ^ SourceEntity.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode();
         }
 
         protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         {
             // ReleasedInside is hashed last. It hashes to 1 or 0, so on its own it decides only
             // the lowest bit.
-            return (((unchecked(-2128831035 * 16777619) ^ SourceEntity.GetHashCode()) * 16777619 ^ PressedTime.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ ReleasedInside.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ PressedTime.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ ReleasedInside.GetHashCode();
         }
 
         protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();

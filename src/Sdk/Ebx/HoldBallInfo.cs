@@ -163,16 +163,16 @@ namespace Sdk.Ebx
 			{
 				// The cast only reinterprets the bits. 2166136261 exceeds int.MaxValue, so the
 				// stored value is negative, which is fine for hashing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Calls GetHashCode on the list directly, so a null PositionExtents here would
 				// throw a NullReferenceException.
-				hash = (hash * 16777619) ^ PositionExtents.GetHashCode();
-				hash = (hash * 16777619) ^ Time.GetHashCode();
-				hash = (hash * 16777619) ^ Duration.GetHashCode();
-				hash = (hash * 16777619) ^ BallId.GetHashCode();
-				hash = (hash * 16777619) ^ Normalized.GetHashCode();
-				hash = (hash * 16777619) ^ SpeedAtEnd.GetHashCode();
-				hash = (hash * 16777619) ^ PositionAtEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PositionExtents.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BallId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Normalized.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpeedAtEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PositionAtEnd.GetHashCode();
 				// The fields are mixed in a fixed order, and reordering these lines changes every
 				// hash produced.
 				return hash;

@@ -103,13 +103,13 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Bounds.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Bounds.GetHashCode();
 				// Hashes the CString itself, whereas Equals compares the string casts. A null
 				// Group here would throw a NullReferenceException.
-				hash = (hash * 16777619) ^ Group.GetHashCode();
-				hash = (hash * 16777619) ^ Name.GetHashCode();
-				hash = (hash * 16777619) ^ Rotation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Group.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
 				return hash;
 			}
 		}

@@ -126,8 +126,8 @@ namespace Sdk.Ebx
       {
         // These are the FNV prime and offset basis. Each field's hash is mixed in by multiplying,
         // then XOR-ing, in a fixed order.
-        int p = 16777619;
-        int hash = (int)2166136261;
+        int p = FNV1Hash.Prime;
+        int hash = FNV1Hash.Init;
         hash = (hash * p) ^ MaxTimeVisible.GetHashCode();
         hash = (hash * p) ^ MinTimeVisible.GetHashCode();
         hash = (hash * p) ^ MinHealth.GetHashCode();

@@ -1068,22 +1068,22 @@ namespace Sdk.Ebx
             {
                 // 2166136261 and 16777619 are the FNV-1 offset basis and prime. The basis exceeds
                 // int.MaxValue, so the cast reinterprets its bits as a negative int.
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ CullDistance.GetHashCode();
-                hash = hash * 16777619 ^ FadeDistance.GetHashCode();
-                hash = hash * 16777619 ^ RefreshCounter.GetHashCode();
-                hash = hash * 16777619 ^ FadeScreenArea.GetHashCode();
-                hash = hash * 16777619 ^ CullScreenArea.GetHashCode();
-                hash = hash * 16777619 ^ InfluenceMax.GetHashCode();
-                hash = hash * 16777619 ^ Enabled.GetHashCode();
-                hash = hash * 16777619 ^ AllowGlobalCullFadeScale.GetHashCode();
-                hash = hash * 16777619 ^ IsVisible.GetHashCode();
-                hash = hash * 16777619 ^ ForceRefresh.GetHashCode();
-                hash = hash * 16777619 ^ IsEditorVisible.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RefreshCounter.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CullScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InfluenceMax.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Enabled.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AllowGlobalCullFadeScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsVisible.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ForceRefresh.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsEditorVisible.GetHashCode();
                 // The handle hashes come from WasVisibleHandle's own GetHashCode. A null handle
                 // would throw here, but the field initializers never leave these fields null.
-                hash = hash * 16777619 ^ RenderVisibleStartHandle.GetHashCode();
-                hash = hash * 16777619 ^ RenderVisibleEndHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RenderVisibleStartHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RenderVisibleEndHandle.GetHashCode();
                 return hash;
             }
         }

@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The same FNV chain as IKControlRange, with members folded in the order Range,
             // Center, Offset. Reordering them changes every hash produced.
-            return ((((unchecked(-2128831035 * 16777619)) ^ this.Range.GetHashCode()) * 16777619 ^ this.Center.GetHashCode()) * 16777619 ^ this.Offset.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Range.GetHashCode()) * FNV1Hash.Prime ^ this.Center.GetHashCode()) * FNV1Hash.Prime ^ this.Offset.GetHashCode());
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
             // This is the FNV pattern: the offset basis -2128831035 (unsigned 2166136261) times
             // the prime 16777619, XOR each member hash, then multiply again. The unchecked keyword
             // lets the constant product wrap instead of failing to compile.
-            return ((unchecked(-2128831035 * 16777619)) ^ this.TolPos.GetHashCode()) * 16777619 ^ this.TolNeg.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.TolPos.GetHashCode()) * FNV1Hash.Prime ^ this.TolNeg.GetHashCode();
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
             unchecked {
                 // Throws if either list has been set to null, because GetHashCode is called on
                 // each list.
-                return ((-2128831035 * 16777619) ^ _CrescentPlaneList.GetHashCode()) * 16777619 ^ _CrescentAcceptablePlaneList.GetHashCode();
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^ _CrescentPlaneList.GetHashCode()) * FNV1Hash.Prime ^ _CrescentAcceptablePlaneList.GetHashCode();
             }
         }
 

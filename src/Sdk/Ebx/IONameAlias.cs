@@ -41,9 +41,9 @@ public class IONameAlias {
   /// </summary>
   public override int GetHashCode() {
     unchecked {
-      var hash = (int)2166136261;
-      hash = hash * 16777619 ^ ExistingName.GetHashCode();
-      hash = hash * 16777619 ^ AliasName.GetHashCode();
+      var hash = FNV1Hash.Init;
+      hash = hash * FNV1Hash.Prime ^ ExistingName.GetHashCode();
+      hash = hash * FNV1Hash.Prime ^ AliasName.GetHashCode();
       return hash;
     }
   }

@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 // Same FNV basis and prime as the other hashed classes.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ this.Setting.GetHashCode();
-                hash = hash * 16777619 ^ this.Announcer.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ this.Setting.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.Announcer.GetHashCode();
                 return hash;
             }
         }

@@ -123,7 +123,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: each field's hash is XORed into the running value, then multiplied
             // by 16777619. Overflow wraps here because the surrounding context is unchecked by
             // default.
-            return ((((((unchecked((int)2166136261 * 16777619)) ^ AudioAnticipationSetup.GetHashCode()) * 16777619 ^ LastPossessionPlayerId.GetHashCode()) * 16777619 ^ LastTouchPlayerId.GetHashCode()) * 16777619 ^ BackPassingTeam.GetHashCode()) * 16777619 ^ PossessionId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ AudioAnticipationSetup.GetHashCode()) * FNV1Hash.Prime ^ LastPossessionPlayerId.GetHashCode()) * FNV1Hash.Prime ^ LastTouchPlayerId.GetHashCode()) * FNV1Hash.Prime ^ BackPassingTeam.GetHashCode()) * FNV1Hash.Prime ^ PossessionId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
 
     }

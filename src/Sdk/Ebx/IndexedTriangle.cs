@@ -28,8 +28,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 // Same FNV basis and prime as the other hashed classes.
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ this.Indices.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ this.Indices.GetHashCode();
                 return hash;
             }
         }

@@ -98,12 +98,12 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// FNV-style mixing over the same fields Equals uses, in the same order; keep both
 			// lists in step.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ UWidth.GetHashCode();
-			hash = (hash * 16777619) ^ UScale.GetHashCode();
-			hash = (hash * 16777619) ^ Id.GetHashCode();
-			hash = (hash * 16777619) ^ U.GetHashCode();
-			hash = (hash * 16777619) ^ V.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ UWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ U.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ V.GetHashCode();
 			return hash;
 		}
 		#endregion

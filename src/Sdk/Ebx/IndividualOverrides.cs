@@ -76,10 +76,10 @@ namespace Sdk.Ebx {
 		/// compares.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ AgentClassOverride.GetHashCode();
-			hash = (hash * 16777619) ^ AnimationPoolOverride.GetHashCode();
-			hash = (hash * 16777619) ^ OverrideWeight.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ AgentClassOverride.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AnimationPoolOverride.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideWeight.GetHashCode();
 			return hash;
 		}
 		#endregion

@@ -73,10 +73,10 @@ namespace Sdk.Ebx {
 		/// Hashes the same three fields Equals compares, in the same order.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ BodyIndex.GetHashCode();
-			hash = (hash * 16777619) ^ ComputeCenterOfMass.GetHashCode();
-			hash = (hash * 16777619) ^ ComputeInertiaTensor.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ BodyIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ComputeCenterOfMass.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ComputeInertiaTensor.GetHashCode();
 			return hash;
 		}
 		#endregion

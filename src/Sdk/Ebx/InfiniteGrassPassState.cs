@@ -97,14 +97,14 @@ namespace Sdk.Ebx {
 			return ProcessingShaderInstanceKey == cls.ProcessingShaderInstanceKey && ProcessingShaderName == cls.ProcessingShaderName && ProcessMapSize == cls.ProcessMapSize && ProcessingPassIndex == cls.ProcessingPassIndex && Valid == cls.Valid;
 		}
 		public override int GetHashCode() {
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ ProcessingShaderInstanceKey.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ ProcessingShaderInstanceKey.GetHashCode();
 			// GetHashCode is called on the name; a default CString must support this for hashing
 			// to work.
-			hash = (hash * 16777619) ^ ProcessingShaderName.GetHashCode();
-			hash = (hash * 16777619) ^ ProcessMapSize.GetHashCode();
-			hash = (hash * 16777619) ^ ProcessingPassIndex.GetHashCode();
-			hash = (hash * 16777619) ^ Valid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProcessingShaderName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProcessMapSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ProcessingPassIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Valid.GetHashCode();
 			return hash;
 		}
 		#endregion

@@ -41,10 +41,10 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode()
 		{
-            int result = unchecked((int)0x811c9dc5);
+            int result = FNV1Hash.Init;
 
-			result = (result * 16777619) ^ PlayerId.GetHashCode();
-			result = (result * 16777619) ^ ClockTime.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ ClockTime.GetHashCode();
 			return result;
 		}
 		#endregion

@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style field mixing as InPlayStateSetup, applied to the five enums in
             // declaration order.
-            return (((((unchecked((int)2166136261 * 16777619)) ^ Action.GetHashCode()) * 16777619 ^ MouseButton.GetHashCode()) * 16777619 ^ DeviceType.GetHashCode()) * 16777619 ^ Button.GetHashCode()) * 16777619 ^ Axis.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Action.GetHashCode()) * FNV1Hash.Prime ^ MouseButton.GetHashCode()) * FNV1Hash.Prime ^ DeviceType.GetHashCode()) * FNV1Hash.Prime ^ Button.GetHashCode()) * FNV1Hash.Prime ^ Axis.GetHashCode();
         }
 
     }

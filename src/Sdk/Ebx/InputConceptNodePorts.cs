@@ -72,8 +72,8 @@ namespace Sdk.Ebx
 			// from throwing in a checked build.
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// Each port is created at construction, but a setter can assign null, and then
 				// this call throws.

@@ -70,8 +70,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * p) ^ DeviceList.GetHashCode();
 				hash = (hash * p) ^ Config.GetHashCode();

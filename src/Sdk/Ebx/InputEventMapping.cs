@@ -40,8 +40,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * p) ^ inputAction.GetHashCode();
 				// A null navEvent makes this call throw, unlike the == in Equals, which accepts

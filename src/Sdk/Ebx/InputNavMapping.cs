@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		{
 			// Starts from the FNV offset basis and mixes each field's hash with the FNV prime
 			// 16777619. The multiplications overflow, so this needs unchecked arithmetic.
-			return (((int)(-2128831035u * 16777619u ^ (uint)InputName.GetHashCode()) * 16777619 ^ NavEvent.GetHashCode()) * 16777619 ^ PromptName.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+			return (((int)(-2128831035u * 16777619u ^ (uint)InputName.GetHashCode()) * FNV1Hash.Prime ^ NavEvent.GetHashCode()) * FNV1Hash.Prime ^ PromptName.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode();
 		}
 	}
 }

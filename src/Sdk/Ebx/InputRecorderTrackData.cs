@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mix as InputNavMapping, and overflow is expected here too.
-			return ((int)(-2128831035u * 16777619u ^ (uint)PropertyTrack.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ InputAction.GetHashCode();
+			return ((int)(-2128831035u * 16777619u ^ (uint)PropertyTrack.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ InputAction.GetHashCode();
 		}
 	}
 }

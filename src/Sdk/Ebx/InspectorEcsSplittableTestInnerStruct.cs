@@ -126,20 +126,20 @@ namespace Sdk.Ebx
             // The multiply is expected to wrap on overflow. Without unchecked, a checked build
             // would throw here.
             unchecked {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // The order of these steps is part of the result, so reordering them changes every
                 // hash. That matters only if hashes are stored or compared across runs.
-                hash = (hash * 16777619) ^ InspectorComponentEcsTestClass.GetHashCode();
-                hash = (hash * 16777619) ^ EcsTestEnumArray.GetHashCode();
-                hash = (hash * 16777619) ^ AssetReferenceArray.GetHashCode();
-                hash = (hash * 16777619) ^ InspectorComponentEcsTestClassArray.GetHashCode();
-                hash = (hash * 16777619) ^ EcsEntityHandle.GetHashCode();
-                hash = (hash * 16777619) ^ String.GetHashCode();
-                hash = (hash * 16777619) ^ EcsEntityHandleArray.GetHashCode();
-                hash = (hash * 16777619) ^ Enum.GetHashCode();
-                hash = (hash * 16777619) ^ Int.GetHashCode();
-                hash = (hash * 16777619) ^ Color.GetHashCode();
-                hash = (hash * 16777619) ^ Bool.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InspectorComponentEcsTestClass.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EcsTestEnumArray.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AssetReferenceArray.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InspectorComponentEcsTestClassArray.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EcsEntityHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ String.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EcsEntityHandleArray.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Int.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Bool.GetHashCode();
                 return hash;
             }
         }

@@ -50,10 +50,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Name.GetHashCode is called directly, so hashing needs Name to be non-null.
-                hash = (hash * 16777619) ^ Name.GetHashCode();
-                hash = (hash * 16777619) ^ KeyInt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KeyInt.GetHashCode();
                 return hash;
             }
         }

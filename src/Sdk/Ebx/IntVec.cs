@@ -75,11 +75,11 @@ namespace Sdk.Ebx
             {
                 // Each component goes through FNV-style mixing in x, y, z, w order, so swapping
                 // two components normally changes the hash.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ x.GetHashCode();
-                hash = (hash * 16777619) ^ y.GetHashCode();
-                hash = (hash * 16777619) ^ z.GetHashCode();
-                hash = (hash * 16777619) ^ w.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ x.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ y.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ z.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ w.GetHashCode();
                 return hash;
             }
         }

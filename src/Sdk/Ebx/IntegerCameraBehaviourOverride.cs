@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: the offset basis times the prime, xor Value's hash, times the
 			// prime again, xor PropertyId's hash.
-			return (unchecked((System.Int32)2166136261 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ PropertyId.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ PropertyId.GetHashCode();
 		}
 
 		/// <summary>

@@ -47,8 +47,8 @@ namespace Sdk.Ebx
         {
             // FNV-style seed 2166136261 cast to int, then multiplied by 16777619 with wraparound
             // under unchecked. This gives seed*prime ^ listHash.
-            int hash = unchecked((int)2166136261);
-            hash = unchecked(hash * 16777619) ^ this.IntendedCurrentResistance.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = unchecked(hash * FNV1Hash.Prime) ^ this.IntendedCurrentResistance.GetHashCode();
             return hash;
         }
     }

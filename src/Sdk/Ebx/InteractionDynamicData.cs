@@ -16,7 +16,7 @@ public class InteractionDynamicData {
     public override int GetHashCode() {
         // The hash uses the list's own hash code, which throws if PositionAngleTime has been set
         // to null.
-        return unchecked((int)2166136261 * 16777619) ^ PositionAngleTime.GetHashCode();
+        return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PositionAngleTime.GetHashCode();
     }
     protected List<Vec4> _PositionAngleTime = new List<Vec4>();
     [Hash(-1118795046)]

@@ -15,7 +15,7 @@ public class InteractionInfoData {
     public override int GetHashCode() {
         // Each field is folded in with the multiplier 16777619 in the same order as the Equals
         // checks; a null Texture reference would throw here.
-        return (((unchecked((int)2166136261 * 16777619) ^ Texture.GetHashCode()) * 16777619 ^ Size.GetHashCode()) * 16777619 ^ MaxCount.GetHashCode()) * 16777619 ^ InteractionType.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Texture.GetHashCode()) * FNV1Hash.Prime ^ Size.GetHashCode()) * FNV1Hash.Prime ^ MaxCount.GetHashCode()) * FNV1Hash.Prime ^ InteractionType.GetHashCode();
     }
     protected PointerRef _Texture;
     [Hash(-1942493112)]

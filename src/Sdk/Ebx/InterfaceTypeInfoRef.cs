@@ -54,9 +54,9 @@ namespace Sdk.Ebx
             {
                 // This is the 32-bit FNV offset basis; each field folds in as hash = (hash *
                 // 16777619) ^ fieldHash, wrapping on overflow inside unchecked.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Asset.GetHashCode();
-                hash = (hash * 16777619) ^ TypeInfo.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TypeInfo.GetHashCode();
                 return hash;
             }
         }

@@ -199,29 +199,29 @@ namespace Sdk.Ebx {
             // (h * 16777619) ^ field. unchecked lets the product wrap instead of throwing on
             // overflow. Fields must be mixed in the same set Equals compares, or equal records
             // could hash differently.
-            return unchecked(((((((((((((((((((((((int)2166136261 *
-                16777619 ^ LatencyMin.GetHashCode()) *
-                16777619 ^ LatencyVariance.GetHashCode()) *
-                16777619 ^ ReorderRatioMax.GetHashCode()) *
-                16777619 ^ DropRatioMin.GetHashCode()) *
-                16777619 ^ ReorderRatioMin.GetHashCode()) *
-                16777619 ^ BandwidthDelayMax.GetHashCode()) *
-                16777619 ^ SpikeDurationMin.GetHashCode()) *
-                16777619 ^ CorruptRatioMin.GetHashCode()) *
-                16777619 ^ SizeRatioMin.GetHashCode()) *
-                16777619 ^ SpikeDurationMax.GetHashCode()) *
-                16777619 ^ SpikeCooldownMax.GetHashCode()) *
-                16777619 ^ DuplicateRatioMin.GetHashCode()) *
-                16777619 ^ CorruptRatioMax.GetHashCode()) *
-                16777619 ^ DropRatioMax.GetHashCode()) *
-                16777619 ^ SpikeCooldownVariance.GetHashCode()) *
-                16777619 ^ BandwidthMax.GetHashCode()) *
-                16777619 ^ SpikeCooldownMin.GetHashCode()) *
-                16777619 ^ SpikeDurationVariance.GetHashCode()) *
-                16777619 ^ LatencyMax.GetHashCode()) *
-                16777619 ^ DuplicateRatioMax.GetHashCode()) *
-                16777619 ^ SizeRatioMax.GetHashCode()) *
-                16777619 ^ Enable.GetHashCode());
+            return unchecked((((((((((((((((((((((FNV1Hash.Init *
+                FNV1Hash.Prime ^ LatencyMin.GetHashCode()) *
+                FNV1Hash.Prime ^ LatencyVariance.GetHashCode()) *
+                FNV1Hash.Prime ^ ReorderRatioMax.GetHashCode()) *
+                FNV1Hash.Prime ^ DropRatioMin.GetHashCode()) *
+                FNV1Hash.Prime ^ ReorderRatioMin.GetHashCode()) *
+                FNV1Hash.Prime ^ BandwidthDelayMax.GetHashCode()) *
+                FNV1Hash.Prime ^ SpikeDurationMin.GetHashCode()) *
+                FNV1Hash.Prime ^ CorruptRatioMin.GetHashCode()) *
+                FNV1Hash.Prime ^ SizeRatioMin.GetHashCode()) *
+                FNV1Hash.Prime ^ SpikeDurationMax.GetHashCode()) *
+                FNV1Hash.Prime ^ SpikeCooldownMax.GetHashCode()) *
+                FNV1Hash.Prime ^ DuplicateRatioMin.GetHashCode()) *
+                FNV1Hash.Prime ^ CorruptRatioMax.GetHashCode()) *
+                FNV1Hash.Prime ^ DropRatioMax.GetHashCode()) *
+                FNV1Hash.Prime ^ SpikeCooldownVariance.GetHashCode()) *
+                FNV1Hash.Prime ^ BandwidthMax.GetHashCode()) *
+                FNV1Hash.Prime ^ SpikeCooldownMin.GetHashCode()) *
+                FNV1Hash.Prime ^ SpikeDurationVariance.GetHashCode()) *
+                FNV1Hash.Prime ^ LatencyMax.GetHashCode()) *
+                FNV1Hash.Prime ^ DuplicateRatioMax.GetHashCode()) *
+                FNV1Hash.Prime ^ SizeRatioMax.GetHashCode()) *
+                FNV1Hash.Prime ^ Enable.GetHashCode());
         }
     }
 }

@@ -42,9 +42,9 @@ public class InventoryItemStat {
   public override int GetHashCode() {
     // unchecked lets the multiply wrap on overflow instead of throwing.
     unchecked {
-      var hash = (int)2166136261;
-      hash = hash * 16777619 ^ Description.GetHashCode();
-      hash = hash * 16777619 ^ IsPositive.GetHashCode();
+      var hash = FNV1Hash.Init;
+      hash = hash * FNV1Hash.Prime ^ Description.GetHashCode();
+      hash = hash * FNV1Hash.Prime ^ IsPositive.GetHashCode();
       return hash;
     }
   }

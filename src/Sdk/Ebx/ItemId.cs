@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// consistent with Equals.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ Id.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Id.GetHashCode();
         }
 
         protected ulong _Id;

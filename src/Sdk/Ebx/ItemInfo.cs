@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// list, name or tag is null; the list starts non null but its setter accepts null.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked(-2128831035 * 16777619) ^ LoadoutSlots.GetHashCode()) * 16777619 ^ ItemName.GetHashCode()) * 16777619 ^ ItemTag.GetHashCode()) * 16777619 ^ ItemId.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LoadoutSlots.GetHashCode()) * FNV1Hash.Prime ^ ItemName.GetHashCode()) * FNV1Hash.Prime ^ ItemTag.GetHashCode()) * FNV1Hash.Prime ^ ItemId.GetHashCode();
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         /// field hash in declaration order; unchecked lets the products wrap.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(((((((((int)2166136261 * 16777619)
+            return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ ArmBand.GetHashCode())
                 * (int)16777619 ^ Team.GetHashCode())
                 * (int)16777619 ^ NameArcTangent.GetHashCode())

@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// matching Equals.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked((((int)2166136261 * 16777619)
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ JointOutputFieldHashes.GetHashCode())
                 * (int)16777619 ^ JointEnabledFieldHashes.GetHashCode());
         }

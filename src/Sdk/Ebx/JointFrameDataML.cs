@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         {
             // Calling ControllerName.GetHashCode() throws if ControllerName is null, and it is
             // null until it is assigned.
-            return ((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ ControllerName.GetHashCode()) * 16777619) ^ Tick.GetHashCode()) * 16777619) ^ RootPos.GetHashCode()) * 16777619) ^ RootFacing.GetHashCode()) * 16777619) ^ RootDeltaPos.GetHashCode()) * 16777619) ^ RootDeltaFacing.GetHashCode()) * 16777619) ^ JointsPos.GetHashCode()) * 16777619) ^ JointsVelG.GetHashCode()) * 16777619) ^ JointsVelL.GetHashCode()) * 16777619) ^ JointsYDir.GetHashCode()) * 16777619) ^ JointsZDir.GetHashCode();
+            return ((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ControllerName.GetHashCode()) * FNV1Hash.Prime) ^ Tick.GetHashCode()) * FNV1Hash.Prime) ^ RootPos.GetHashCode()) * FNV1Hash.Prime) ^ RootFacing.GetHashCode()) * FNV1Hash.Prime) ^ RootDeltaPos.GetHashCode()) * FNV1Hash.Prime) ^ RootDeltaFacing.GetHashCode()) * FNV1Hash.Prime) ^ JointsPos.GetHashCode()) * FNV1Hash.Prime) ^ JointsVelG.GetHashCode()) * FNV1Hash.Prime) ^ JointsVelL.GetHashCode()) * FNV1Hash.Prime) ^ JointsYDir.GetHashCode()) * FNV1Hash.Prime) ^ JointsZDir.GetHashCode();
         }
 
         #endregion

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// here.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked((((int)2166136261 * 16777619)
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ JointTemplate.GetHashCode())
                 * (int)16777619 ^ JointIndices.GetHashCode());
         }

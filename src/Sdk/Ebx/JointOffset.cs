@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             // This uses the same FNV-style mixing as JointFrameDataML, applied to three fields;
             // InverseBindPose and Local start as new objects, so the hash does not throw at
             // construction.
-            return ((((unchecked(-2128831035 * 16777619) ^ InverseBindPose.GetHashCode()) * 16777619) ^ Local.GetHashCode()) * 16777619) ^ Index.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InverseBindPose.GetHashCode()) * FNV1Hash.Prime) ^ Local.GetHashCode()) * FNV1Hash.Prime) ^ Index.GetHashCode();
         }
 
         #endregion

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// FNV-style mix over T, Q and ScaleRegion in that order with wrapping arithmetic.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(((((int)2166136261 * 16777619)
+            return unchecked((((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ T.GetHashCode())
                 * (int)16777619 ^ Q.GetHashCode())
                 * (int)16777619 ^ ScaleRegion.GetHashCode());

@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mix: start from the offset basis times the prime, then for each field xor
             // its hash and multiply by 16777619, with overflow wrapping.
-            return (((((unchecked(-2128831035*16777619)) 
-                        ^ this.T.GetHashCode())*16777619) 
-                        ^ this.Q.GetHashCode())*16777619) 
+            return (((((unchecked(FNV1Hash.Init*FNV1Hash.Prime)) 
+                        ^ this.T.GetHashCode())*FNV1Hash.Prime) 
+                        ^ this.Q.GetHashCode())*FNV1Hash.Prime) 
                         ^ this.ScaleRegion.GetHashCode();
         }
 

@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         /// FNV-style mix of all seven fields in declaration order with wrapping arithmetic.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(((((((((int)2166136261 * 16777619)
+            return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ Bases.GetHashCode())
                 * (int)16777619 ^ Scales.GetHashCode())
                 * (int)16777619 ^ Values.GetHashCode())

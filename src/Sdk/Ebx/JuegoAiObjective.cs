@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
     {
       // The list's reference hash is used, to match the reference comparison in Equals; hashing
       // list contents here would break that pairing.
-      return (((((((((unchecked(-2128831035 * 16777619) ^ CustomAttributes.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ TeamId.GetHashCode()) * 16777619 ^ ObjectiveIndex.GetHashCode()) * 16777619 ^ ObjectiveState.GetHashCode()) * 16777619 ^ StartTick.GetHashCode()) * 16777619 ^ RivalId.GetHashCode()) * 16777619 ^ ObjectiveLevel.GetHashCode()) * 16777619 ^ ObjectiveId.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+      return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CustomAttributes.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ TeamId.GetHashCode()) * FNV1Hash.Prime ^ ObjectiveIndex.GetHashCode()) * FNV1Hash.Prime ^ ObjectiveState.GetHashCode()) * FNV1Hash.Prime ^ StartTick.GetHashCode()) * FNV1Hash.Prime ^ RivalId.GetHashCode()) * FNV1Hash.Prime ^ ObjectiveLevel.GetHashCode()) * FNV1Hash.Prime ^ ObjectiveId.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode();
     }
 
     public JuegoAiObjective()

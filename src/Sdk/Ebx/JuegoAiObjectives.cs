@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode()
     {
       // Reference hashes of both lists, in the same order Equals checks them.
-      return (unchecked(-2128831035 * 16777619) ^ HomeObjectives.GetHashCode()) * 16777619 ^ AwayObjectives.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ HomeObjectives.GetHashCode()) * FNV1Hash.Prime ^ AwayObjectives.GetHashCode();
     }
 
     public JuegoAiObjectives()

@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 
     public override int GetHashCode()
     {
-      return ((unchecked(-2128831035 * 16777619) ^ LaunchData.GetHashCode()) * 16777619 ^ Steps.GetHashCode()) * 16777619 ^ BallId.GetHashCode();
+      return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LaunchData.GetHashCode()) * FNV1Hash.Prime ^ Steps.GetHashCode()) * FNV1Hash.Prime ^ BallId.GetHashCode();
     }
 
     public JuegoBall()

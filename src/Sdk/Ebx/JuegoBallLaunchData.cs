@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
     {
       // Mixing order matches Equals: RandomRange, Velocity, PassData, TouchData, then the flag
       // byte.
-      return ((((unchecked(-2128831035 * 16777619) ^ RandomRange.GetHashCode()) * 16777619 ^ Velocity.GetHashCode()) * 16777619 ^ PassData.GetHashCode()) * 16777619 ^ TouchData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RandomRange.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode()) * FNV1Hash.Prime ^ PassData.GetHashCode()) * FNV1Hash.Prime ^ TouchData.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     public JuegoBallLaunchData()

@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode()
     {
-      return (((unchecked(-2128831035 * 16777619) ^ TargetPosition.GetHashCode()) * 16777619 ^ PassReceiverId.GetHashCode()) * 16777619 ^ PassType.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+      return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TargetPosition.GetHashCode()) * FNV1Hash.Prime ^ PassReceiverId.GetHashCode()) * FNV1Hash.Prime ^ PassType.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     public JuegoBallLauncherPassData()

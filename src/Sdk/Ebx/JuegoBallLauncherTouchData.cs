@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode()
     {
-      return (((((unchecked(-2128831035 * 16777619) ^ SourceActorId.GetHashCode()) * 16777619 ^ HoldType.GetHashCode()) * 16777619 ^ BallTouchAnimType.GetHashCode()) * 16777619 ^ BallTouchType.GetHashCode()) * 16777619 ^ BallTouchTrajectoryType.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+      return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceActorId.GetHashCode()) * FNV1Hash.Prime ^ HoldType.GetHashCode()) * FNV1Hash.Prime ^ BallTouchAnimType.GetHashCode()) * FNV1Hash.Prime ^ BallTouchType.GetHashCode()) * FNV1Hash.Prime ^ BallTouchTrajectoryType.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     public JuegoBallLauncherTouchData()

@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 
     public override int GetHashCode()
     {
-      return (((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ LinearVelocity.GetHashCode()) * 16777619 ^ AngularVelocity.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+      return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ LinearVelocity.GetHashCode()) * FNV1Hash.Prime ^ AngularVelocity.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     public JuegoBallLauncherVelocityData()

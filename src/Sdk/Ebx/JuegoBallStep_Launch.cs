@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode()
     {
-      return ((((unchecked(-2128831035 * 16777619) ^ RandomRange.GetHashCode()) * 16777619 ^ Velocity.GetHashCode()) * 16777619 ^ PassData.GetHashCode()) * 16777619 ^ TouchData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RandomRange.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode()) * FNV1Hash.Prime ^ PassData.GetHashCode()) * FNV1Hash.Prime ^ TouchData.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     public JuegoBallStep_Launch()

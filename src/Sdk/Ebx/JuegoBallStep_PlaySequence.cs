@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode()
     {
       // Hashes the fields in declaration order, matching the order in Equals.
-      return ((((unchecked(-2128831035 * 16777619) ^ SequenceName.GetHashCode()) * 16777619 ^ EndTickData.GetHashCode()) * 16777619 ^ ActorIndex.GetHashCode()) * 16777619 ^ StartTickData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SequenceName.GetHashCode()) * FNV1Hash.Prime ^ EndTickData.GetHashCode()) * FNV1Hash.Prime ^ ActorIndex.GetHashCode()) * FNV1Hash.Prime ^ StartTickData.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     public JuegoBallStep_PlaySequence()

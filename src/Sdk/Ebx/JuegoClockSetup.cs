@@ -72,17 +72,17 @@ namespace Sdk.Ebx
 			{
 				// Same FNV-style mixing as the other setup types; the order of fields changes the
 				// result, so keep it in step with Equals.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ HalfType.GetHashCode();
-				hash = (hash * 16777619) ^ ClockUpdateState.GetHashCode();
-				hash = (hash * 16777619) ^ MasterClockTick.GetHashCode();
-				hash = (hash * 16777619) ^ InjurySeconds.GetHashCode();
-				hash = (hash * 16777619) ^ AiClockTick.GetHashCode();
-				hash = (hash * 16777619) ^ ClockSeconds.GetHashCode();
-				hash = (hash * 16777619) ^ OverrideInjuryTimeScale.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ NoTimeLimitInExtraTime.GetHashCode();
-				hash = (hash * 16777619) ^ NoInjuryTime.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ HalfType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ClockUpdateState.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MasterClockTick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InjurySeconds.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AiClockTick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ClockSeconds.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OverrideInjuryTimeScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NoTimeLimitInExtraTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NoInjuryTime.GetHashCode();
 				return hash;
 			}
 		}

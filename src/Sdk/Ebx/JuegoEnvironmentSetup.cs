@@ -44,12 +44,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ PitchSetup.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ PitchSetup.GetHashCode();
 				// List hash is per instance, matching the reference comparison in Equals.
-				hash = (hash * 16777619) ^ WallExclusionZones.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ EnablePitchBorderWalls.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WallExclusionZones.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnablePitchBorderWalls.GetHashCode();
 				return hash;
 			}
 		}

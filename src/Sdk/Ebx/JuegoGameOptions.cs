@@ -60,10 +60,10 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Multiply then xor per field, wrapping on overflow; field order affects the hash.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ OverridesData.GetHashCode();
-                hash = (hash * 16777619) ^ KickErrorOptionsData.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ OverridesData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ KickErrorOptionsData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

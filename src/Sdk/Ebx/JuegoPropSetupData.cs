@@ -64,10 +64,10 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style mixing as the other records; the order of the lines below changes
                 // the result.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ PermanentPropScenes.GetHashCode();
-                hash = (hash * 16777619) ^ PropScenes.GetHashCode();
-                hash = (hash * 16777619) ^ PropSceneIndex.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ PermanentPropScenes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PropScenes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PropSceneIndex.GetHashCode();
                 return hash;
             }
         }

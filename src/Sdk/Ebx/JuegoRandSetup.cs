@@ -60,10 +60,10 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Same wrapping FNV-style mix as the other records.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ RandomSeed.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ FullyRandom.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ RandomSeed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FullyRandom.GetHashCode();
                 return hash;
             }
         }

@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         {
             // FNV-style chain: start from the seed, then for each setup in declaration order XOR
             // its hash and multiply by the prime. Reordering the fields changes every hash.
-            return ((((((unchecked(/*FNV1_BASE*/(System.Int32)(-2128831035 * /*FNV1_PRIME*/16777619)) ^ (SetplaySetup.GetHashCode())) * 16777619) ^ (InPlayStateSetup.GetHashCode())) * 16777619) ^ (RulesSetup.GetHashCode())) * 16777619) ^ (StartingSetplaySetup.GetHashCode());
+            return ((((((unchecked(/*FNV1_BASE*/(System.Int32)(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (SetplaySetup.GetHashCode())) * FNV1Hash.Prime) ^ (InPlayStateSetup.GetHashCode())) * FNV1Hash.Prime) ^ (RulesSetup.GetHashCode())) * FNV1Hash.Prime) ^ (StartingSetplaySetup.GetHashCode());
         }
     }
 }

@@ -114,14 +114,14 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Unchecked lets the multiply overflow and wrap.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ TeamFirstHalfKickoff.GetHashCode();
-                hash = (hash * 16777619) ^ StartInputDelayTick.GetHashCode();
-                hash = (hash * 16777619) ^ DisabledGoalTypeHomeData.GetHashCode();
-                hash = (hash * 16777619) ^ HomeTeamStartingFieldLengthSide.GetHashCode();
-                hash = (hash * 16777619) ^ DisabledGoalTypeAwayData.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ SwapSidesForEachHalf.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ TeamFirstHalfKickoff.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartInputDelayTick.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisabledGoalTypeHomeData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeTeamStartingFieldLengthSide.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisabledGoalTypeAwayData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SwapSidesForEachHalf.GetHashCode();
                 return hash;
             }
         }

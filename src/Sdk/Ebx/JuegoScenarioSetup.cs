@@ -62,15 +62,15 @@ namespace Sdk.Ebx
 			{
 				// Mixes the list and team object hashes in the same order Equals checks them; each
 				// list is hashed per instance.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ShotData.GetHashCode();
-				hash = (hash * 16777619) ^ GoalData.GetHashCode();
-				hash = (hash * 16777619) ^ SubData.GetHashCode();
-				hash = (hash * 16777619) ^ PlayerData.GetHashCode();
-				hash = (hash * 16777619) ^ InjuryData.GetHashCode();
-				hash = (hash * 16777619) ^ HomneTeamData.GetHashCode();
-				hash = (hash * 16777619) ^ AwayTeamData.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ShotData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GoalData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SubData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlayerData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InjuryData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HomneTeamData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AwayTeamData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         {
             // Five-field FNV-style chain in declaration order. The TeamSide enum hash is folded in
             // between ClockTime and the ids.
-            return ((((((((unchecked(/*FNV1_BASE*/(System.Int32)(-2128831035 * /*FNV1_PRIME*/16777619)) ^ (ClockTime.GetHashCode())) * 16777619) ^ (TeamSide.GetHashCode())) * 16777619) ^ (SubOnDbId.GetHashCode())) * 16777619) ^ (SubOffDbId.GetHashCode())) * 16777619) ^ (Silent.GetHashCode());
+            return ((((((((unchecked(/*FNV1_BASE*/(System.Int32)(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (TeamSide.GetHashCode())) * FNV1Hash.Prime) ^ (SubOnDbId.GetHashCode())) * FNV1Hash.Prime) ^ (SubOffDbId.GetHashCode())) * FNV1Hash.Prime) ^ (Silent.GetHashCode());
         }
     }
 }

@@ -40,11 +40,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ TeamSide.GetHashCode();
-				hash = (hash * 16777619) ^ PossessionPercentage.GetHashCode();
-				hash = (hash * 16777619) ^ CaptainDbId.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ TeamSide.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PossessionPercentage.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CaptainDbId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

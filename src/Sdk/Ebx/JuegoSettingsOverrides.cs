@@ -48,9 +48,9 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Reference hashes of the lists keep this consistent with Equals.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ FbSettings.GetHashCode();
-                hash = (hash * 16777619) ^ AardvarkSettings.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ FbSettings.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AardvarkSettings.GetHashCode();
                 return hash;
             }
         }

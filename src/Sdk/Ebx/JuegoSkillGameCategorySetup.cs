@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
-				h = h * 16777619 ^ Category.GetHashCode();
-				h = h * 16777619 ^ Level.GetHashCode();
+                int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ Category.GetHashCode();
+				h = h * FNV1Hash.Prime ^ Level.GetHashCode();
 				return h;
             }
         }

@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
-				h = h * 16777619 ^ ModeDescription.GetHashCode();
-				h = h * 16777619 ^ Categories.GetHashCode();
+                int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ ModeDescription.GetHashCode();
+				h = h * FNV1Hash.Prime ^ Categories.GetHashCode();
 				return h;
             }
         }

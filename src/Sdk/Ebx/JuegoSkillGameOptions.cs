@@ -46,10 +46,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
-				h = h * 16777619 ^ UEFASkillGame.GetHashCode();
-				h = h * 16777619 ^ AccessibleControlsCompatible.GetHashCode();
-				h = h * 16777619 ^ UseInPMA.GetHashCode();
+                int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ UEFASkillGame.GetHashCode();
+				h = h * FNV1Hash.Prime ^ AccessibleControlsCompatible.GetHashCode();
+				h = h * FNV1Hash.Prime ^ UseInPMA.GetHashCode();
 				return h;
             }
         }

@@ -102,20 +102,20 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
-				h = h * 16777619 ^ Mode.GetHashCode();
-				h = h * 16777619 ^ PlayAsManagerPlayers.GetHashCode();
-				h = h * 16777619 ^ LoopControl.GetHashCode();
-				h = h * 16777619 ^ ProScore.GetHashCode();
-				h = h * 16777619 ^ WorldClassScore.GetHashCode();
-				h = h * 16777619 ^ LegendaryScore.GetHashCode();
-				h = h * 16777619 ^ Version.GetHashCode();
-				h = h * 16777619 ^ SemiProScore.GetHashCode();
-				h = h * 16777619 ^ MaxScore.GetHashCode();
-				h = h * 16777619 ^ MinScore.GetHashCode();
-				h = h * 16777619 ^ UseInPMA.GetHashCode();
-				h = h * 16777619 ^ UEFASkillGame.GetHashCode();
-				h = h * 16777619 ^ AccessibleControlsCompatible.GetHashCode();
+                int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ Mode.GetHashCode();
+				h = h * FNV1Hash.Prime ^ PlayAsManagerPlayers.GetHashCode();
+				h = h * FNV1Hash.Prime ^ LoopControl.GetHashCode();
+				h = h * FNV1Hash.Prime ^ ProScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ WorldClassScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ LegendaryScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ Version.GetHashCode();
+				h = h * FNV1Hash.Prime ^ SemiProScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ MaxScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ MinScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ UseInPMA.GetHashCode();
+				h = h * FNV1Hash.Prime ^ UEFASkillGame.GetHashCode();
+				h = h * FNV1Hash.Prime ^ AccessibleControlsCompatible.GetHashCode();
 				return h;
             }
         }

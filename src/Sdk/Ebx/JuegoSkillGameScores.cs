@@ -58,13 +58,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int h = (int)2166136261;
-				h = h * 16777619 ^ LegendaryScore.GetHashCode();
-				h = h * 16777619 ^ WorldClassScore.GetHashCode();
-				h = h * 16777619 ^ SemiProScore.GetHashCode();
-				h = h * 16777619 ^ MinScore.GetHashCode();
-				h = h * 16777619 ^ MaxScore.GetHashCode();
-				h = h * 16777619 ^ ProScore.GetHashCode();
+                int h = FNV1Hash.Init;
+				h = h * FNV1Hash.Prime ^ LegendaryScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ WorldClassScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ SemiProScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ MinScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ MaxScore.GetHashCode();
+				h = h * FNV1Hash.Prime ^ ProScore.GetHashCode();
 				return h;
             }
         }

@@ -51,10 +51,10 @@ public class JuegoStepBaseInfo
         {
             // Offset basis followed by the prime per field; unchecked keeps wraparound from
             // throwing.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Urgency.GetHashCode();
-            hash = (hash * 16777619) ^ IsNormalHintPriority.GetHashCode();
-            hash = (hash * 16777619) ^ ShouldOverrideUrgency.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
             return hash;
         }
     }

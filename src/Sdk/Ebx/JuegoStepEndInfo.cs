@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 			{
 				// FNV-1a offset basis and prime; unchecked lets the multiply wrap instead of
 				// throwing on overflow.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ StepEndTrigger.GetHashCode();
-				hash = (hash * 16777619) ^ StepEndDelayTicks.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ StepEndTrigger.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StepEndDelayTicks.GetHashCode();
 				return hash;
 			}
 		}

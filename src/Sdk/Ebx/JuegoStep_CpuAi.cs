@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619)) ^ this.Urgency.GetHashCode()) * 16777619 ^ this.PlayerSwitchAssistantType.GetHashCode()) * 16777619 ^ this.JuegoSwitchType.GetHashCode()) * 16777619 ^ this.ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ this.IsNormalHintPriority.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Urgency.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerSwitchAssistantType.GetHashCode()) * FNV1Hash.Prime ^ this.JuegoSwitchType.GetHashCode()) * FNV1Hash.Prime ^ this.ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ this.IsNormalHintPriority.GetHashCode();
         }
     }
 }

@@ -158,7 +158,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((unchecked((int)2166136261 * 16777619)) ^ this.Urgency.GetHashCode()) * 16777619 ^ this.TargetId.GetHashCode()) * 16777619 ^ this.ThreatLevel.GetHashCode()) * 16777619 ^ this.InfluenceType.GetHashCode()) * 16777619 ^ this.MatchImportance.GetHashCode()) * 16777619 ^ this.ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ this.IsNormalHintPriority.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Urgency.GetHashCode()) * FNV1Hash.Prime ^ this.TargetId.GetHashCode()) * FNV1Hash.Prime ^ this.ThreatLevel.GetHashCode()) * FNV1Hash.Prime ^ this.InfluenceType.GetHashCode()) * FNV1Hash.Prime ^ this.MatchImportance.GetHashCode()) * FNV1Hash.Prime ^ this.ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ this.IsNormalHintPriority.GetHashCode();
         }
     }
 }

@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((unchecked((int)2166136261 * 16777619)) ^ this.Position.GetHashCode()) * 16777619 ^ this.Urgency.GetHashCode()) * 16777619 ^ this.TargetSpeed.GetHashCode()) * 16777619 ^ this.TargetTime.GetHashCode()) * 16777619 ^ this.GamePadState.GetHashCode()) * 16777619 ^ this.ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ this.IsNormalHintPriority.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Position.GetHashCode()) * FNV1Hash.Prime ^ this.Urgency.GetHashCode()) * FNV1Hash.Prime ^ this.TargetSpeed.GetHashCode()) * FNV1Hash.Prime ^ this.TargetTime.GetHashCode()) * FNV1Hash.Prime ^ this.GamePadState.GetHashCode()) * FNV1Hash.Prime ^ this.ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ this.IsNormalHintPriority.GetHashCode();
         }
     }
 }

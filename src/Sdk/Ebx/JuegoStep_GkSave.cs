@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((((unchecked((int)2166136261 * 16777619)) ^ this.MoveIntensity.GetHashCode()) * 16777619 ^ this.SaveDirection.GetHashCode()) * 16777619 ^ this.Urgency.GetHashCode()) * 16777619 ^ this.SaveIntensity.GetHashCode()) * 16777619 ^ this.MoveDirection.GetHashCode()) * 16777619 ^ this.SaveSubTypeBM.GetHashCode()) * 16777619 ^ this.ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ this.IsNormalHintPriority.GetHashCode()) * 16777619 ^ this.SaveTypeBM.GetHashCode();
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.MoveIntensity.GetHashCode()) * FNV1Hash.Prime ^ this.SaveDirection.GetHashCode()) * FNV1Hash.Prime ^ this.Urgency.GetHashCode()) * FNV1Hash.Prime ^ this.SaveIntensity.GetHashCode()) * FNV1Hash.Prime ^ this.MoveDirection.GetHashCode()) * FNV1Hash.Prime ^ this.SaveSubTypeBM.GetHashCode()) * FNV1Hash.Prime ^ this.ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ this.IsNormalHintPriority.GetHashCode()) * FNV1Hash.Prime ^ this.SaveTypeBM.GetHashCode();
         }
     }
 }

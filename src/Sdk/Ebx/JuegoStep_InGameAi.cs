@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619)) ^ this.Urgency.GetHashCode()) * 16777619 ^ this.IsNormalHintPriority.GetHashCode()) * 16777619 ^ this.ShouldOverrideUrgency.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Urgency.GetHashCode()) * FNV1Hash.Prime ^ this.IsNormalHintPriority.GetHashCode()) * FNV1Hash.Prime ^ this.ShouldOverrideUrgency.GetHashCode();
         }
     }
 }

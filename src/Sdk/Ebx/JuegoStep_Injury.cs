@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 			// This is FNV-style mixing: the offset basis times the prime, then one
 			// xor-and-multiply per field, wrapping on overflow. It covers the same fields as
 			// Equals, so equal records hash alike.
-			return (((((unchecked(-2128831035 * 16777619) ^ Urgency.GetHashCode()) * 16777619 ^ InjuryNameMenuIndex.GetHashCode()) * 16777619 ^ InjurySeverity.GetHashCode()) * 16777619 ^ InjuryDetailedType.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Urgency.GetHashCode()) * FNV1Hash.Prime ^ InjuryNameMenuIndex.GetHashCode()) * FNV1Hash.Prime ^ InjurySeverity.GetHashCode()) * FNV1Hash.Prime ^ InjuryDetailedType.GetHashCode()) * FNV1Hash.Prime ^ ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ IsNormalHintPriority.GetHashCode();
 		}
 	}
 }

@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		{
 			// The hash mixes the same three fields Equals compares, in declaration order, wrapping
 			// on overflow.
-			return ((unchecked(-2128831035 * 16777619) ^ Urgency.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Urgency.GetHashCode()) * FNV1Hash.Prime ^ IsNormalHintPriority.GetHashCode()) * FNV1Hash.Prime ^ ShouldOverrideUrgency.GetHashCode();
 		}
 	}
 }

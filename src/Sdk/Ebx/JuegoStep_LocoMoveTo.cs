@@ -184,7 +184,7 @@ namespace Sdk.Ebx
 		{
 			// Fifteen fields are mixed, matching the Equals list. When adding a field, extend both
 			// in the same order, or equal records could hash differently.
-			return ((((((((((((((unchecked(-2128831035 * 16777619) ^ TargetMoveAngle.GetHashCode()) * 16777619 ^ TargetMoveDistance.GetHashCode()) * 16777619 ^ Idle.GetHashCode()) * 16777619 ^ Urgency.GetHashCode()) * 16777619 ^ TargetMoveSpeed.GetHashCode()) * 16777619 ^ SecondaryTargetFaceAngle.GetHashCode()) * 16777619 ^ TargetTicks.GetHashCode()) * 16777619 ^ TargetFaceAngle.GetHashCode()) * 16777619 ^ Posture.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ MatchVelocity.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ IsLocoArmUpType.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode()) * 16777619 ^ IsGradualDecel.GetHashCode();
+			return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TargetMoveAngle.GetHashCode()) * FNV1Hash.Prime ^ TargetMoveDistance.GetHashCode()) * FNV1Hash.Prime ^ Idle.GetHashCode()) * FNV1Hash.Prime ^ Urgency.GetHashCode()) * FNV1Hash.Prime ^ TargetMoveSpeed.GetHashCode()) * FNV1Hash.Prime ^ SecondaryTargetFaceAngle.GetHashCode()) * FNV1Hash.Prime ^ TargetTicks.GetHashCode()) * FNV1Hash.Prime ^ TargetFaceAngle.GetHashCode()) * FNV1Hash.Prime ^ Posture.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ MatchVelocity.GetHashCode()) * FNV1Hash.Prime ^ ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ IsLocoArmUpType.GetHashCode()) * FNV1Hash.Prime ^ IsNormalHintPriority.GetHashCode()) * FNV1Hash.Prime ^ IsGradualDecel.GetHashCode();
 		}
 	}
 }

@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		{
 			// The gamepad state is hashed through its own GetHashCode, so it must agree with its
 			// own Equals used above.
-			return ((((unchecked(-2128831035 * 16777619) ^ Urgency.GetHashCode()) * 16777619 ^ GamePadState.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ IsPressing.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Urgency.GetHashCode()) * FNV1Hash.Prime ^ GamePadState.GetHashCode()) * FNV1Hash.Prime ^ ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ IsPressing.GetHashCode()) * FNV1Hash.Prime ^ IsNormalHintPriority.GetHashCode();
 		}
 	}
 }

@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		{
 			// The hash follows the Equals field order. Position.GetHashCode and
 			// GamePadState.GetHashCode throw if either was set to null.
-			return (((((((((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ Urgency.GetHashCode()) * 16777619 ^ GamePadState.GetHashCode()) * 16777619 ^ AllowDribble.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode()) * 16777619 ^ StopAtTarget.GetHashCode()) * 16777619 ^ FaceBall.GetHashCode()) * 16777619 ^ AllowBlocks.GetHashCode()) * 16777619 ^ ForceLookAtDestination.GetHashCode();
+			return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Urgency.GetHashCode()) * FNV1Hash.Prime ^ GamePadState.GetHashCode()) * FNV1Hash.Prime ^ AllowDribble.GetHashCode()) * FNV1Hash.Prime ^ ShouldOverrideUrgency.GetHashCode()) * FNV1Hash.Prime ^ IsNormalHintPriority.GetHashCode()) * FNV1Hash.Prime ^ StopAtTarget.GetHashCode()) * FNV1Hash.Prime ^ FaceBall.GetHashCode()) * FNV1Hash.Prime ^ AllowBlocks.GetHashCode()) * FNV1Hash.Prime ^ ForceLookAtDestination.GetHashCode();
 		}
 	}
 }

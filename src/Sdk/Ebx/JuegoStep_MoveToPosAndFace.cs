@@ -94,10 +94,10 @@ namespace Sdk.Ebx
                     {
                         // FNV-style constants: start from 2166136261, then for each field multiply
                         // by 16777619 and xor in that field's hash.
-                        const int p = 16777619;
+                        const int p = FNV1Hash.Prime;
                         // The cast reinterprets the unsigned offset basis as a negative int; it
                         // compiles only because this sits inside an unchecked block.
-                        int hash = (int)2166136261;
+                        int hash = FNV1Hash.Init;
 
                         // Every field compared in Equals is mixed in here too, so equal objects
                         // always give equal hashes; keep both lists in step when adding fields.

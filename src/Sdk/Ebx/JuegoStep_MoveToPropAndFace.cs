@@ -102,10 +102,10 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = 16777619;
+                        const int p = FNV1Hash.Prime;
                         // unchecked lets the uint offset basis be cast to a negative int and lets
                         // the multiplications wrap on overflow.
-                        int hash = (int)2166136261;
+                        int hash = FNV1Hash.Init;
 
                         // Fields are mixed in the same order as in Equals; each step multiplies by
                         // p before the xor, so swapping two fields changes the result.

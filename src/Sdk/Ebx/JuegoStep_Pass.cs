@@ -88,10 +88,10 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = 16777619;
+                        const int p = FNV1Hash.Prime;
                         // The (int) cast of 2166136261 yields a negative starting value, which is
                         // allowed only because this runs under unchecked.
-                        int hash = (int)2166136261;
+                        int hash = FNV1Hash.Init;
 
                         // The hash covers the same ten fields as Equals, which keeps equal objects
                         // hashing alike.

@@ -80,10 +80,10 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = 16777619;
+                        const int p = FNV1Hash.Prime;
                         // The offset basis is cast to int under unchecked so it can become
                         // negative without a compile error.
-                        int hash = (int)2166136261;
+                        int hash = FNV1Hash.Init;
 
                         // If _SequenceName was never assigned, calling GetHashCode on it here
                         // depends on how CString handles its default value.

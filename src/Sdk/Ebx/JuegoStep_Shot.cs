@@ -70,8 +70,8 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = 16777619;
-                        int hash = (int)2166136261;
+                        const int p = FNV1Hash.Prime;
+                        int hash = FNV1Hash.Init;
 
                         // Hashing follows the same field order as Equals; each multiply wraps
                         // silently under unchecked.

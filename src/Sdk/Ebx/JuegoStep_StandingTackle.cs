@@ -79,10 +79,10 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = 16777619;
+                        const int p = FNV1Hash.Prime;
                         // The negative int cast of the FNV offset basis is legal only because this
                         // sits inside unchecked.
-                        int hash = (int)2166136261;
+                        int hash = FNV1Hash.Init;
 
                         // The hash mixes exactly the eight fields that Equals compares, so equal
                         // objects hash alike.

@@ -58,11 +58,11 @@ public class JuegoStep_Tackle
         {
             // FNV-style combine: start from the offset basis, multiply by the prime, then XOR each
             // field's hash; unchecked lets the multiply wrap instead of throwing.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Urgency.GetHashCode();
-            hash = (hash * 16777619) ^ GamePadState.GetHashCode();
-            hash = (hash * 16777619) ^ IsNormalHintPriority.GetHashCode();
-            hash = (hash * 16777619) ^ ShouldOverrideUrgency.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GamePadState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
             return hash;
         }
     }

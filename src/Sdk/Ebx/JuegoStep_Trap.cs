@@ -67,12 +67,12 @@ public class JuegoStep_Trap
         {
             // Field order in the hash matches the Equals order; equal objects give equal hashes as
             // long as each field's own hash is consistent with its equality check.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Urgency.GetHashCode();
-            hash = (hash * 16777619) ^ SkillMoveType.GetHashCode();
-            hash = (hash * 16777619) ^ GamePadState.GetHashCode();
-            hash = (hash * 16777619) ^ ShouldOverrideUrgency.GetHashCode();
-            hash = (hash * 16777619) ^ IsNormalHintPriority.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SkillMoveType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GamePadState.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
             return hash;
         }
     }

@@ -141,24 +141,24 @@ public class JuegoStep_User
     {
         unchecked
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Throws NullReferenceException if UserId has been set to null.
-            hash = (hash * 16777619) ^ UserId.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerSwitchAssistantType.GetHashCode();
-            hash = (hash * 16777619) ^ RightStickSwitchingType.GetHashCode();
-            hash = (hash * 16777619) ^ DefendingSwitchingType.GetHashCode();
-            hash = (hash * 16777619) ^ JuegoPadConfigType.GetHashCode();
-            hash = (hash * 16777619) ^ SwitchingSidePreferenceType.GetHashCode();
-            hash = (hash * 16777619) ^ Urgency.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerSwitchType.GetHashCode();
-            hash = (hash * 16777619) ^ JuegoSwitchType.GetHashCode();
-            hash = (hash * 16777619) ^ ShotAssistantType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UserId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerSwitchAssistantType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RightStickSwitchingType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DefendingSwitchingType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ JuegoPadConfigType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SwitchingSidePreferenceType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerSwitchType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ JuegoSwitchType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShotAssistantType.GetHashCode();
             // FieldFlagChanged0 is included in both Equals and the hash, so changing only this
             // value makes two steps unequal.
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ IsNormalHintPriority.GetHashCode();
-            hash = (hash * 16777619) ^ ShouldOverrideUrgency.GetHashCode();
-            hash = (hash * 16777619) ^ ShowIndicator.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShowIndicator.GetHashCode();
             return hash;
         }
     }

@@ -137,21 +137,21 @@ public class JuegoStep_UserPad
     {
         unchecked
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ PlayerSwitchType.GetHashCode();
-            hash = (hash * 16777619) ^ PlayerSwitchAssistantType.GetHashCode();
-            hash = (hash * 16777619) ^ DefendingSwitchingType.GetHashCode();
-            hash = (hash * 16777619) ^ SwitchingSidePreferenceType.GetHashCode();
-            hash = (hash * 16777619) ^ JuegoPadConfigType.GetHashCode();
-            hash = (hash * 16777619) ^ Urgency.GetHashCode();
-            hash = (hash * 16777619) ^ JuegoSwitchType.GetHashCode();
-            hash = (hash * 16777619) ^ ShotAssistantType.GetHashCode();
-            hash = (hash * 16777619) ^ RightStickSwitchingType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ PlayerSwitchType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerSwitchAssistantType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DefendingSwitchingType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SwitchingSidePreferenceType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ JuegoPadConfigType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ JuegoSwitchType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShotAssistantType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RightStickSwitchingType.GetHashCode();
             // Throws NullReferenceException if InputContainer has been set to null.
-            hash = (hash * 16777619) ^ InputContainer.GetHashCode();
-            hash = (hash * 16777619) ^ IsNormalHintPriority.GetHashCode();
-            hash = (hash * 16777619) ^ ShowIndicator.GetHashCode();
-            hash = (hash * 16777619) ^ ShouldOverrideUrgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InputContainer.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShowIndicator.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
             return hash;
         }
     }

@@ -59,11 +59,11 @@ public class JuegoStep_Wait
         {
             // Same combine as the other step classes; field order must match the one used in
             // Equals.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Urgency.GetHashCode();
-            hash = (hash * 16777619) ^ OnGroundPose.GetHashCode();
-            hash = (hash * 16777619) ^ IsNormalHintPriority.GetHashCode();
-            hash = (hash * 16777619) ^ ShouldOverrideUrgency.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OnGroundPose.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
             return hash;
         }
     }

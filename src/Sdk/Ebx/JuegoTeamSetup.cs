@@ -46,9 +46,9 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Unchecked keeps the wrapping multiply from throwing on overflow.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ OptionsData.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ OptionsData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

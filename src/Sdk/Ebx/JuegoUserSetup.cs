@@ -49,9 +49,9 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Bool hashes are 1 or 0, mixed in order.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ AllowUserOverride.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ AllowUserOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

@@ -42,13 +42,13 @@ namespace Sdk.Ebx
         {
             // FNV-1a-style seed and prime. Multiplication wraps inside unchecked, so overflow
             // never throws.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 {
                     // Throws if CommonWidgetData has been set to null.
-                    hash = (hash * 16777619) ^ CommonWidgetData.GetHashCode();
-                    hash = (hash * 16777619) ^ JumpHeight.GetHashCode();
+                    hash = (hash * FNV1Hash.Prime) ^ CommonWidgetData.GetHashCode();
+                    hash = (hash * FNV1Hash.Prime) ^ JumpHeight.GetHashCode();
                 }
             }
             return hash;

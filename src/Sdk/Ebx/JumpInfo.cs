@@ -41,12 +41,12 @@ namespace Sdk.Ebx
         {
             // Same multiply-then-xor combine as the other value types. The field order changes the
             // result.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 {
-                    hash = (hash * 16777619) ^ FrameCount.GetHashCode();
-                    hash = (hash * 16777619) ^ SetplayIndex.GetHashCode();
+                    hash = (hash * FNV1Hash.Prime) ^ FrameCount.GetHashCode();
+                    hash = (hash * FNV1Hash.Prime) ^ SetplayIndex.GetHashCode();
                 }
             }
             return hash;

@@ -25,7 +25,7 @@ public class KeyboardState
     {
         // The constant part is fixed, so the hash varies only with the list object's own hash
         // code.
-        return unchecked((int)2166136261 * 16777619) ^ Keys.GetHashCode();
+        return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Keys.GetHashCode();
     }
 
     protected List<bool> _Keys = new List<bool>();

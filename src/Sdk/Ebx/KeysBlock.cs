@@ -25,7 +25,7 @@ public class KeysBlock
     /// </summary>
     public override int GetHashCode()
     {
-        return (unchecked((int)2166136261 * 16777619) ^ NumChannelGroups.GetHashCode()) * 16777619 ^ KeysCount.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NumChannelGroups.GetHashCode()) * FNV1Hash.Prime ^ KeysCount.GetHashCode();
     }
 
     protected ushort _NumChannelGroups;

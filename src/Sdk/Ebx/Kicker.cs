@@ -24,7 +24,7 @@ public class Kicker
 
     public override int GetHashCode()
     {
-        return (unchecked((int)2166136261 * 16777619) ^ KickerType.GetHashCode()) * 16777619 ^ KickerDbId.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ KickerType.GetHashCode()) * FNV1Hash.Prime ^ KickerDbId.GetHashCode();
     }
 
     protected KickerType _KickerType;

@@ -22,7 +22,7 @@ public class KickerData
 
     public override int GetHashCode()
     {
-        return (unchecked((int)2166136261 * 16777619) ^ DbId.GetHashCode()) * 16777619 ^ FieldFlagChange0.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DbId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChange0.GetHashCode();
     }
 
     /// <summary>

@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
             // FNV-1 style: start from 2166136261 (-2128831035 as int), then for each field
             // multiply by 16777619 and XOR in the field. Int32.GetHashCode returns the value
             // itself. Fields are combined in declaration order.
-            return ((((((((unchecked(((int)(2166136261)) * 16777619) ^ this.KitArmbandType.GetHashCode()) * 16777619 ^ this.KitBadgeLeftSleeveId.GetHashCode()) * 16777619 ^ this.KitTeamId.GetHashCode()) * 16777619 ^ this.KitArmbandId.GetHashCode()) * 16777619 ^ this.KitBadgeRightSleeveId.GetHashCode()) * 16777619 ^ this.KitCompetitionId.GetHashCode()) * 16777619 ^ this.KitTypeId.GetHashCode()) * 16777619 ^ this.KitYearId.GetHashCode()) * 16777619 ^ this.KitBadgeChestId.GetHashCode();
+            return ((((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.KitArmbandType.GetHashCode()) * FNV1Hash.Prime ^ this.KitBadgeLeftSleeveId.GetHashCode()) * FNV1Hash.Prime ^ this.KitTeamId.GetHashCode()) * FNV1Hash.Prime ^ this.KitArmbandId.GetHashCode()) * FNV1Hash.Prime ^ this.KitBadgeRightSleeveId.GetHashCode()) * FNV1Hash.Prime ^ this.KitCompetitionId.GetHashCode()) * FNV1Hash.Prime ^ this.KitTypeId.GetHashCode()) * FNV1Hash.Prime ^ this.KitYearId.GetHashCode()) * FNV1Hash.Prime ^ this.KitBadgeChestId.GetHashCode();
         }
     }
 }

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((((unchecked(-2128831035 * 16777619) ^ HomeName.GetHashCode()) * 16777619 ^ AwayScore.GetHashCode()) * 16777619 ^ AwayName.GetHashCode()) * 16777619 ^ HomeScore.GetHashCode()) * 16777619 ^ HomeAnimation.GetHashCode()) * 16777619 ^ AwayIcon.GetHashCode()) * 16777619 ^ AwayAnimation.GetHashCode()) * 16777619 ^ HomeIcon.GetHashCode());
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ HomeName.GetHashCode()) * FNV1Hash.Prime ^ AwayScore.GetHashCode()) * FNV1Hash.Prime ^ AwayName.GetHashCode()) * FNV1Hash.Prime ^ HomeScore.GetHashCode()) * FNV1Hash.Prime ^ HomeAnimation.GetHashCode()) * FNV1Hash.Prime ^ AwayIcon.GetHashCode()) * FNV1Hash.Prime ^ AwayAnimation.GetHashCode()) * FNV1Hash.Prime ^ HomeIcon.GetHashCode());
 		}
 	}
 }

@@ -56,12 +56,12 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-            int result = unchecked((int)0x811c9dc5);
+            int result = FNV1Hash.Init;
 
-			result = (result * 16777619) ^ position.GetHashCode();
-			result = (result * 16777619) ^ tangent.GetHashCode();
-			result = (result * 16777619) ^ texCoord.GetHashCode();
-			result = (result * 16777619) ^ userMasks.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ position.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ tangent.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ texCoord.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ userMasks.GetHashCode();
 			return result;
 		}
 		#endregion

@@ -120,6 +120,6 @@ public class LayerGraphMetaData
     {
         // FNV-style mix: start from the offset basis, multiply by the prime, then xor in each
         // field in turn; unchecked lets the products wrap instead of throwing.
-        return ((((unchecked((int)2166136261 * 16777619) ^ TextureSetId.GetHashCode()) * 16777619 ^ TransparentWrites.GetHashCode()) * 16777619 ^ Reads.GetHashCode()) * 16777619 ^ OpaqueReads.GetHashCode()) * 16777619 ^ Writes.GetHashCode();
+        return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TextureSetId.GetHashCode()) * FNV1Hash.Prime ^ TransparentWrites.GetHashCode()) * FNV1Hash.Prime ^ Reads.GetHashCode()) * FNV1Hash.Prime ^ OpaqueReads.GetHashCode()) * FNV1Hash.Prime ^ Writes.GetHashCode();
     }
 }

@@ -98,6 +98,6 @@ public class LeagueNameDT
     {
         // Mixes the four names in field order with the same FNV-style steps; a null CString field
         // would throw here.
-        return (((unchecked((int)2166136261 * 16777619) ^ LeagueNameFullUpper.GetHashCode()) * 16777619 ^ LeagueName15.GetHashCode()) * 16777619 ^ LeagueNameFull.GetHashCode()) * 16777619 ^ LeagueName15Upper.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LeagueNameFullUpper.GetHashCode()) * FNV1Hash.Prime ^ LeagueName15.GetHashCode()) * FNV1Hash.Prime ^ LeagueNameFull.GetHashCode()) * FNV1Hash.Prime ^ LeagueName15Upper.GetHashCode();
     }
 }

@@ -78,6 +78,6 @@ public class LeagueTeamLinksRow
     {
         // Same FNV-style mixing in field order; a value row with nothing nullable, so this never
         // throws.
-        return ((unchecked((int)2166136261 * 16777619) ^ TeamId.GetHashCode()) * 16777619 ^ KeyId.GetHashCode()) * 16777619 ^ LeagueId.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TeamId.GetHashCode()) * FNV1Hash.Prime ^ KeyId.GetHashCode()) * FNV1Hash.Prime ^ LeagueId.GetHashCode();
     }
 }

@@ -98,6 +98,6 @@ public class LeaguesRow
     public override int GetHashCode()
     {
         // A null LeagueName would throw on GetHashCode.
-        return (((unchecked((int)2166136261 * 16777619) ^ LeagueName.GetHashCode()) * 16777619 ^ LeagueId.GetHashCode()) * 16777619 ^ CountryId.GetHashCode()) * 16777619 ^ LeagueType.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LeagueName.GetHashCode()) * FNV1Hash.Prime ^ LeagueId.GetHashCode()) * FNV1Hash.Prime ^ CountryId.GetHashCode()) * FNV1Hash.Prime ^ LeagueType.GetHashCode();
     }
 }

@@ -28,12 +28,12 @@ namespace Sdk.Ebx
 		    // Uses the FNV-1 offset basis and prime. Each step multiplies, then XORs in one field,
 		    // so field order changes the result.
 		    unchecked { // Overflow is fine, just wrap
-		        int hash = (int)2166136261;
+		        int hash = FNV1Hash.Init;
 		
 		        // The first step gives (2166136261 * 16777619) wrapped to 32 bits, then XORs in
 		        // the stretch margin's hash.
-		        hash = (hash * 16777619) ^ LegStretchMargin.GetHashCode();
-		        hash = (hash * 16777619) ^ LegDoubleJointMargin.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ LegStretchMargin.GetHashCode();
+		        hash = (hash * FNV1Hash.Prime) ^ LegDoubleJointMargin.GetHashCode();
 		
 		        return hash;
 		    }

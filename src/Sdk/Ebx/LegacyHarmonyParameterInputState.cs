@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// go in the same order as in Equals.
         /// </summary>
         public override int GetHashCode() {
-            return ((unchecked(-2128831035 * 16777619) ^ ParameterName.GetHashCode()) * 16777619 ^ PatchName.GetHashCode()) * 16777619 ^ InterfaceName.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ PatchName.GetHashCode()) * FNV1Hash.Prime ^ InterfaceName.GetHashCode();
         }
     }
 }

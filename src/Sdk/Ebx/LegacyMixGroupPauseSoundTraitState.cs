@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // The single field is mixed into (basis * prime) just as in the other state types.
-            return unchecked(-2128831035 * 16777619) ^ HasPaused.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ HasPaused.GetHashCode();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// __InternalHandle.GetHashCode().
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(-2128831035 * 16777619) ^ __InternalHandle.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ __InternalHandle.GetHashCode();
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             return Mixer == d.Mixer && object.Equals(MixerInstance, d.MixerInstance);
         }
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ Mixer.GetHashCode()) * 16777619 ^ MixerInstance.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Mixer.GetHashCode()) * FNV1Hash.Prime ^ MixerInstance.GetHashCode();
         }
     }
 }

@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
             return MainSend == d.MainSend && PacketPlayerPtr == d.PacketPlayerPtr && VoicePtr == d.VoicePtr && SampleBufferPtr == d.SampleBufferPtr && CommandTimeStamp == d.CommandTimeStamp && SignalFormat == d.SignalFormat && PacketPlayerHasStarted == d.PacketPlayerHasStarted;
         }
         public override int GetHashCode() {
-            return ((((((unchecked(-2128831035 * 16777619) ^ MainSend.GetHashCode()) * 16777619 ^ PacketPlayerPtr.GetHashCode()) * 16777619 ^ VoicePtr.GetHashCode()) * 16777619 ^ SampleBufferPtr.GetHashCode()) * 16777619 ^ CommandTimeStamp.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ PacketPlayerHasStarted.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MainSend.GetHashCode()) * FNV1Hash.Prime ^ PacketPlayerPtr.GetHashCode()) * FNV1Hash.Prime ^ VoicePtr.GetHashCode()) * FNV1Hash.Prime ^ SampleBufferPtr.GetHashCode()) * FNV1Hash.Prime ^ CommandTimeStamp.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ PacketPlayerHasStarted.GetHashCode();
         }
     }
 }

@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
         /// starting from the offset basis -2128831035.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((unchecked(-2128831035 * 16777619) ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ SourceCenterPosition.GetHashCode()) * 16777619 ^ SourceRightPosition.GetHashCode()) * 16777619 ^ SourceBackLeftPosition.GetHashCode()) * 16777619 ^ SourceBackRightPosition.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceLeftPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceCenterPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceRightPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceBackLeftPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceBackRightPosition.GetHashCode()) * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode()) * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode()) * FNV1Hash.Prime ^ Is2D.GetHashCode();
         }
     }
 }

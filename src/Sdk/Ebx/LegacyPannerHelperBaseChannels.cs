@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 #pragma warning disable 0675
-            return (((unchecked(-2128831035 * 16777619) ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ SourceRightPosition.GetHashCode()));
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceLeftPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceRightPosition.GetHashCode()));
 #pragma warning restore 0675
         }
 

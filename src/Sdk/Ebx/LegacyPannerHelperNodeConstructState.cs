@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 #pragma warning disable 0675
-            return (((((unchecked(-2128831035 * 16777619) ^ PannerType.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ PanSize.GetHashCode()) * 16777619 ^ PanSourcePositioning.GetHashCode()) * 16777619 ^ PannerOutputSignalFormat.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PannerType.GetHashCode()) * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode()) * FNV1Hash.Prime ^ PanSize.GetHashCode()) * FNV1Hash.Prime ^ PanSourcePositioning.GetHashCode()) * FNV1Hash.Prime ^ PannerOutputSignalFormat.GetHashCode()) * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
 #pragma warning restore 0675
         }
 

@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 #pragma warning disable 0675
-            return ((((((unchecked(-2128831035 * 16777619) ^ SourceRightPosition.GetHashCode()) * 16777619 ^ SourceBackLeftPosition.GetHashCode()) * 16777619 ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ SourceBackRightPosition.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SourceRightPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceBackLeftPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceLeftPosition.GetHashCode()) * FNV1Hash.Prime ^ SourceBackRightPosition.GetHashCode()) * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode()) * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode()) * FNV1Hash.Prime ^ Is2D.GetHashCode();
 #pragma warning restore 0675
         }
 

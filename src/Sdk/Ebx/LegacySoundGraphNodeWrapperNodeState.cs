@@ -168,7 +168,7 @@ public class LegacySoundGraphNodeWrapperNodeState
     /// multiply by 16777619, unchecked so overflow wraps. A null list or GraphInfo throws here.
     /// </summary>
     public override int GetHashCode() {
-        return ((((((((((((((((((unchecked(-2128831035 * 16777619) ^ GraphInfo.GetHashCode()) * 16777619) ^ Node.GetHashCode()) * 16777619) ^ SignalOutputs.GetHashCode()) * 16777619) ^ SignalInputs.GetHashCode()) * 16777619) ^ ConfiguredPropertyFlags.GetHashCode()) * 16777619) ^ OutputGraphValueIndices.GetHashCode()) * 16777619) ^ RuntimeState.GetHashCode()) * 16777619) ^ InputGraphValueIndices.GetHashCode()) * 16777619) ^ NodeConfigType.GetHashCode()) * 16777619) ^ GraphValueCount.GetHashCode();
+        return ((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GraphInfo.GetHashCode()) * FNV1Hash.Prime) ^ Node.GetHashCode()) * FNV1Hash.Prime) ^ SignalOutputs.GetHashCode()) * FNV1Hash.Prime) ^ SignalInputs.GetHashCode()) * FNV1Hash.Prime) ^ ConfiguredPropertyFlags.GetHashCode()) * FNV1Hash.Prime) ^ OutputGraphValueIndices.GetHashCode()) * FNV1Hash.Prime) ^ RuntimeState.GetHashCode()) * FNV1Hash.Prime) ^ InputGraphValueIndices.GetHashCode()) * FNV1Hash.Prime) ^ NodeConfigType.GetHashCode()) * FNV1Hash.Prime) ^ GraphValueCount.GetHashCode();
     }
     public LegacySoundGraphNodeWrapperNodeState() {
     }

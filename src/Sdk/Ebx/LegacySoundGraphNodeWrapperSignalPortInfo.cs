@@ -42,7 +42,7 @@ public class LegacySoundGraphNodeWrapperSignalPortInfo
     }
     public override int GetHashCode() {
         // Same FNV-style mixing over the two fields; a null Plugin throws.
-        return ((unchecked(-2128831035 * 16777619) ^ SignalFormat.GetHashCode()) * 16777619) ^ Plugin.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime) ^ Plugin.GetHashCode();
     }
     public LegacySoundGraphNodeWrapperSignalPortInfo() {
     }

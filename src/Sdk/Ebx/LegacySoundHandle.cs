@@ -29,7 +29,7 @@ public class LegacySoundHandle
         return (__InternalHandle == d.__InternalHandle);
     }
     public override int GetHashCode() {
-        return (unchecked(-2128831035 * 16777619)) ^ __InternalHandle.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ __InternalHandle.GetHashCode();
     }
     public LegacySoundHandle() {
     }

@@ -86,7 +86,7 @@ public class LegacySoundPatchWrapperNodeState
     public override int GetHashCode() {
         // Hash includes list reference hashes, consistent with the reference-based equality; null
         // lists throw.
-        return ((((((((unchecked(-2128831035 * 16777619) ^ Interfaces.GetHashCode()) * 16777619) ^ Busses.GetHashCode()) * 16777619) ^ Asset.GetHashCode()) * 16777619) ^ RuntimeState.GetHashCode()) * 16777619) ^ UpdateRate.GetHashCode();
+        return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Interfaces.GetHashCode()) * FNV1Hash.Prime) ^ Busses.GetHashCode()) * FNV1Hash.Prime) ^ Asset.GetHashCode()) * FNV1Hash.Prime) ^ RuntimeState.GetHashCode()) * FNV1Hash.Prime) ^ UpdateRate.GetHashCode();
     }
     public LegacySoundPatchWrapperNodeState() {
     }

@@ -61,7 +61,7 @@ public class LensFlareCreateState
     public override int GetHashCode() {
         // FNV-style mixing; both reference fields start non-null, but setting one to null makes
         // this throw.
-        return ((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619) ^ IsWorldSpace.GetHashCode()) * 16777619) ^ ParentTransformSpace.GetHashCode();
+        return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime) ^ IsWorldSpace.GetHashCode()) * FNV1Hash.Prime) ^ ParentTransformSpace.GetHashCode();
     }
     public LensFlareCreateState() {
     }

@@ -99,7 +99,7 @@ public class LensFlareDynamicState
     }
     public override int GetHashCode() {
         // Hash mixes all six fields with the FNV prime; unchecked keeps overflow from throwing.
-        return ((((((((((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619) ^ FlareDirectionMode.GetHashCode()) * 16777619) ^ Dimmer.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ Visible.GetHashCode()) * 16777619) ^ ParameterBlock.GetHashCode();
+        return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime) ^ FlareDirectionMode.GetHashCode()) * FNV1Hash.Prime) ^ Dimmer.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ Visible.GetHashCode()) * FNV1Hash.Prime) ^ ParameterBlock.GetHashCode();
     }
     public LensFlareDynamicState() {
     }

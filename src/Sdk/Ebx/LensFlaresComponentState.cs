@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// FNV-1-style fold over the three bytes in order. Equal states always give equal hashes.
         /// </summary>
         public override int GetHashCode() {
-            return ((unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
         }
     }
 }

@@ -147,10 +147,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((((((unchecked((int)2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ InitialStartPoint.GetHashCode()) * 16777619 ^
-				InclusionOptions.GetHashCode()) * 16777619 ^ InitialDSubLevel.GetHashCode()) * 16777619 ^ ServerSubWorlds.GetHashCode()) * 16777619 ^
-				StartPoint.GetHashCode()) * 16777619 ^ DifficultyIndex.GetHashCode()) * 16777619 ^ IsSaveGame.GetHashCode()) * 16777619 ^
-				HasPersistentSave.GetHashCode()) * 16777619 ^ OwnedByClient.GetHashCode()) * 16777619 ^ ForceReloadResources.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ InitialStartPoint.GetHashCode()) * FNV1Hash.Prime ^
+				InclusionOptions.GetHashCode()) * FNV1Hash.Prime ^ InitialDSubLevel.GetHashCode()) * FNV1Hash.Prime ^ ServerSubWorlds.GetHashCode()) * FNV1Hash.Prime ^
+				StartPoint.GetHashCode()) * FNV1Hash.Prime ^ DifficultyIndex.GetHashCode()) * FNV1Hash.Prime ^ IsSaveGame.GetHashCode()) * FNV1Hash.Prime ^
+				HasPersistentSave.GetHashCode()) * FNV1Hash.Prime ^ OwnedByClient.GetHashCode()) * FNV1Hash.Prime ^ ForceReloadResources.GetHashCode();
 		}
 	}
 }

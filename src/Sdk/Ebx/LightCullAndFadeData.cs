@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((unchecked((int)2166136261 * 16777619) ^ FadeDistance.GetHashCode()) * 16777619 ^ CullScreenArea.GetHashCode())
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FadeDistance.GetHashCode()) * FNV1Hash.Prime ^ CullScreenArea.GetHashCode())
 				* 16777619 ^ FadeScreenArea.GetHashCode()) * 16777619 ^ CullDistance.GetHashCode()) * 16777619
 				^ AllowGlobalCullFadeScale.GetHashCode();
 		}

@@ -111,10 +111,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((((unchecked((int)2166136261 * 16777619) ^ ShadowUserSortPriority.GetHashCode()) * 16777619 ^ IntensityMultiplier.GetHashCode())
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ShadowUserSortPriority.GetHashCode()) * FNV1Hash.Prime ^ IntensityMultiplier.GetHashCode())
 				* 16777619 ^ ShadowCacheUpdateCounter.GetHashCode()) * 16777619 ^ IsFirstPerson.GetHashCode())
 				* 16777619 ^ ShadowCacheEnable.GetHashCode()) * 16777619 ^ IsEnabled.GetHashCode()) * 16777619
-				^ IncludedCullId.GetHashCode()) * 16777619 ^ ExcludedCullId.GetHashCode();
+				^ IncludedCullId.GetHashCode()) * FNV1Hash.Prime ^ ExcludedCullId.GetHashCode();
 		}
 	}
 }

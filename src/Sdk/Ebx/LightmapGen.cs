@@ -43,10 +43,10 @@ namespace Sdk.Ebx
             {
                 // The offset basis and prime are the 32-bit FNV constants. Casting 2166136261 to
                 // int gives -2128831035, and that cast only compiles inside unchecked.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Multiplies first, then XORs, so a hash made from a single field still depends on
                 // the offset basis.
-                hash = (hash * 16777619) ^ InstanceHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InstanceHash.GetHashCode();
                 return hash;
             }
         }
@@ -131,11 +131,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ DbGuid.GetHashCode();
-                hash = (hash * 16777619) ^ Priority.GetHashCode();
-                hash = (hash * 16777619) ^ LayerMask.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ DbGuid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LayerMask.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }
@@ -244,10 +244,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Instances.GetHashCode();
-                hash = (hash * 16777619) ^ DatabaseName.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Instances.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DatabaseName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }
@@ -363,10 +363,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ PassType.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ TargetModelHandle.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ PassType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetModelHandle.GetHashCode();
                 return hash;
             }
         }
@@ -479,13 +479,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Transform.GetHashCode();
-                hash = (hash * 16777619) ^ Mesh.GetHashCode();
-                hash = (hash * 16777619) ^ DbPartHash.GetHashCode();
-                hash = (hash * 16777619) ^ UseThinEdgeBiasing.GetHashCode();
-                hash = (hash * 16777619) ^ CastShadow.GetHashCode();
-                hash = (hash * 16777619) ^ ReceiveShadow.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DbPartHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseThinEdgeBiasing.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastShadow.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReceiveShadow.GetHashCode();
                 return hash;
             }
         }
@@ -553,10 +553,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ QueryBakeCount.GetHashCode();
-                hash = (hash * 16777619) ^ LastBakeUpdateCount.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ QueryBakeCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LastBakeUpdateCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }
@@ -652,11 +652,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ RenderObjectLayers.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ BakeLightMap.GetHashCode();
-                hash = (hash * 16777619) ^ BakeCrowd.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ RenderObjectLayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BakeLightMap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BakeCrowd.GetHashCode();
                 return hash;
             }
         }

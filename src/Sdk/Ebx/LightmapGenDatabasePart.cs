@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		{
 			// The result is the fixed FNV seed XOR the field's hash, so it changes one-to-one with
 			// InstanceHash.
-			return (unchecked(-2128831035 * 16777619) ^ InstanceHash.GetHashCode());
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InstanceHash.GetHashCode());
 		}
 	}
 }

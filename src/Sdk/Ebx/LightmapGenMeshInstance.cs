@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		{
 			// The fields are mixed in the same order they are compared in Equals, each one XORed
 			// in and then multiplied by 16777619.
-			return ((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ Mesh.GetHashCode()) * 16777619 ^ DbPartHash.GetHashCode()) * 16777619 ^ UseThinEdgeBiasing.GetHashCode()) * 16777619 ^ CastShadow.GetHashCode()) * 16777619 ^ ReceiveShadow.GetHashCode());
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ Mesh.GetHashCode()) * FNV1Hash.Prime ^ DbPartHash.GetHashCode()) * FNV1Hash.Prime ^ UseThinEdgeBiasing.GetHashCode()) * FNV1Hash.Prime ^ CastShadow.GetHashCode()) * FNV1Hash.Prime ^ ReceiveShadow.GetHashCode());
 		}
 	}
 }

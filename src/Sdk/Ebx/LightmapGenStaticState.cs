@@ -104,16 +104,16 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             unchecked
             {
-                hash = (hash * 16777619) ^ Meshes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Meshes.GetHashCode();
                 // A null SubWorldName throws here, so instances used as hash keys need this field
                 // set.
-                hash = (hash * 16777619) ^ SubWorldName.GetHashCode();
-                hash = (hash * 16777619) ^ ObjectLayers.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SubWorldName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
             return hash;
         }

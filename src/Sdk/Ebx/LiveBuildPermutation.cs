@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start from the offset basis times the prime, then XOR each key's hash
             // and multiply by 16777619, wrapping on overflow.
-            return (unchecked(-2128831035 * 16777619) ^ InstanceKey.GetHashCode()) * 16777619 ^ PassKey.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InstanceKey.GetHashCode()) * FNV1Hash.Prime ^ PassKey.GetHashCode();
         }
     }
 }

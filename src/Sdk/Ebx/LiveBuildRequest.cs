@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         {
             // The same FNV-style fold as LiveBuildPermutation, applied over five fields in the
             // order they are compared.
-            return ((((unchecked(-2128831035 * 16777619) ^ ApplicationInstanceName.GetHashCode()) * 16777619 ^ Version.GetHashCode()) * 16777619 ^ Permutations.GetHashCode()) * 16777619 ^ InactivePermutations.GetHashCode()) * 16777619 ^ ShaderStatdaldaTix.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ApplicationInstanceName.GetHashCode()) * FNV1Hash.Prime ^ Version.GetHashCode()) * FNV1Hash.Prime ^ Permutations.GetHashCode()) * FNV1Hash.Prime ^ InactivePermutations.GetHashCode()) * FNV1Hash.Prime ^ ShaderStatdaldaTix.GetHashCode();
         }
 
         /// <summary>

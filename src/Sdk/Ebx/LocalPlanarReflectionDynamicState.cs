@@ -110,17 +110,17 @@ namespace Sdk.Ebx {
             // builds.
             unchecked
             {
-                int result = (int)2166136261;
-                result = result * 16777619 ^ Transform.GetHashCode();
-                result = result * 16777619 ^ CullScreenArea.GetHashCode();
-                result = result * 16777619 ^ FadeDistance.GetHashCode();
-                result = result * 16777619 ^ CullDistance.GetHashCode();
-                result = result * 16777619 ^ FadeScreenArea.GetHashCode();
-                result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                result = result * 16777619 ^ SkyReflectionEnable.GetHashCode();
-                result = result * 16777619 ^ AllowGlobalCullFadeScale.GetHashCode();
-                result = result * 16777619 ^ Enable.GetHashCode();
-                result = result * 16777619 ^ TerrainReflectionsEnable.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = result * FNV1Hash.Prime ^ Transform.GetHashCode();
+                result = result * FNV1Hash.Prime ^ CullScreenArea.GetHashCode();
+                result = result * FNV1Hash.Prime ^ FadeDistance.GetHashCode();
+                result = result * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+                result = result * FNV1Hash.Prime ^ FadeScreenArea.GetHashCode();
+                result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                result = result * FNV1Hash.Prime ^ SkyReflectionEnable.GetHashCode();
+                result = result * FNV1Hash.Prime ^ AllowGlobalCullFadeScale.GetHashCode();
+                result = result * FNV1Hash.Prime ^ Enable.GetHashCode();
+                result = result * FNV1Hash.Prime ^ TerrainReflectionsEnable.GetHashCode();
                 return result;
             }
         }

@@ -92,15 +92,15 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int result = (int)2166136261;
-                result = result * 16777619 ^ Guid.GetHashCode();
-                result = result * 16777619 ^ NormalFalloff.GetHashCode();
-                result = result * 16777619 ^ NormalTolerance.GetHashCode();
-                result = result * 16777619 ^ DistanceTolerance.GetHashCode();
-                result = result * 16777619 ^ FarPlane.GetHashCode();
-                result = result * 16777619 ^ DistanceFalloff.GetHashCode();
-                result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                result = result * 16777619 ^ TransformSpace.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = result * FNV1Hash.Prime ^ Guid.GetHashCode();
+                result = result * FNV1Hash.Prime ^ NormalFalloff.GetHashCode();
+                result = result * FNV1Hash.Prime ^ NormalTolerance.GetHashCode();
+                result = result * FNV1Hash.Prime ^ DistanceTolerance.GetHashCode();
+                result = result * FNV1Hash.Prime ^ FarPlane.GetHashCode();
+                result = result * FNV1Hash.Prime ^ DistanceFalloff.GetHashCode();
+                result = result * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                result = result * FNV1Hash.Prime ^ TransformSpace.GetHashCode();
                 return result;
             }
         }

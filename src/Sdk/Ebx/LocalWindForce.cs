@@ -72,14 +72,14 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int result = (int)2166136261;
-                result = result * 16777619 ^ Hardness.GetHashCode();
-                result = result * 16777619 ^ Id.GetHashCode();
-                result = result * 16777619 ^ MicroVariation.GetHashCode();
-                result = result * 16777619 ^ Variation.GetHashCode();
-                result = result * 16777619 ^ Groups.GetHashCode();
-                result = result * 16777619 ^ Strength.GetHashCode();
-                result = result * 16777619 ^ VariationRate.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = result * FNV1Hash.Prime ^ Hardness.GetHashCode();
+                result = result * FNV1Hash.Prime ^ Id.GetHashCode();
+                result = result * FNV1Hash.Prime ^ MicroVariation.GetHashCode();
+                result = result * FNV1Hash.Prime ^ Variation.GetHashCode();
+                result = result * FNV1Hash.Prime ^ Groups.GetHashCode();
+                result = result * FNV1Hash.Prime ^ Strength.GetHashCode();
+                result = result * FNV1Hash.Prime ^ VariationRate.GetHashCode();
                 return result;
             }
         }

@@ -123,27 +123,27 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: start from the 32-bit offset basis and, per field, multiply by the
 			// FNV prime then XOR the field hash, wrapping on overflow.
-			int hash = unchecked((int)2166136261);
-			hash = hash * 16777619 ^ MLMultiplier.GetHashCode();
-			hash = hash * 16777619 ^ Tick.GetHashCode();
-			hash = hash * 16777619 ^ RootPos.GetHashCode();
-			hash = hash * 16777619 ^ RootFacing.GetHashCode();
-			hash = hash * 16777619 ^ DesiredSpeed.GetHashCode();
-			hash = hash * 16777619 ^ Phase.GetHashCode();
-			hash = hash * 16777619 ^ SinPhase.GetHashCode();
-			hash = hash * 16777619 ^ CosPhase.GetHashCode();
-			hash = hash * 16777619 ^ PhaseQuotient.GetHashCode();
-			hash = hash * 16777619 ^ PhaseQuotientDerivative.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ MLMultiplier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Tick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootPos.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RootFacing.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DesiredSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Phase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SinPhase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CosPhase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PhaseQuotient.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PhaseQuotientDerivative.GetHashCode();
 			// List<T> hashes by reference, which keeps GetHashCode consistent with the reference
 			// comparison of lists in Equals.
-			hash = hash * 16777619 ^ PathPos.GetHashCode();
-			hash = hash * 16777619 ^ PathDir.GetHashCode();
-			hash = hash * 16777619 ^ PathDeltaPos.GetHashCode();
-			hash = hash * 16777619 ^ PathDeltaDir.GetHashCode();
-			hash = hash * 16777619 ^ JointPos.GetHashCode();
-			hash = hash * 16777619 ^ JointDeltaPos.GetHashCode();
-			hash = hash * 16777619 ^ JointYDir.GetHashCode();
-			hash = hash * 16777619 ^ JointZDir.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PathPos.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PathDir.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PathDeltaPos.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PathDeltaDir.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JointPos.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JointDeltaPos.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JointYDir.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JointZDir.GetHashCode();
 			return hash;
 		}
 	}

@@ -47,6 +47,6 @@ namespace Sdk.Ebx
 		/// unchecked. This must stay in step with Equals, so a new field compared there belongs
 		/// here too.
 		/// </summary>
-		public override int GetHashCode() => unchecked((-2128831035 * 16777619 ^ FilterLocoAsset.GetHashCode()) * 16777619 ^ SecondaryFilterLocoAsset.GetHashCode());
+		public override int GetHashCode() => unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ FilterLocoAsset.GetHashCode()) * FNV1Hash.Prime ^ SecondaryFilterLocoAsset.GetHashCode());
 	}
 }

@@ -64,7 +64,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: seed 2166136261 times the prime 16777619, then for each field XOR
             // in its hash and multiply by the prime again, with overflow wrapping because of
             // unchecked.
-            return ((unchecked((int)2166136261 * 16777619) ^ AnimPool.GetHashCode()) * 16777619 ^ AnimPoolStartIndex.GetHashCode()) * 16777619 ^ MovementSpeed.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnimPool.GetHashCode()) * FNV1Hash.Prime ^ AnimPoolStartIndex.GetHashCode()) * FNV1Hash.Prime ^ MovementSpeed.GetHashCode();
         }
     }
 }

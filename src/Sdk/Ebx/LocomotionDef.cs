@@ -54,10 +54,10 @@ namespace Sdk.Ebx
 			{
 				// FNV-style mixing: start from the offset basis, then multiply and XOR in each
 				// field hash, wrapping on overflow inside unchecked.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ClimbingAnimations.GetHashCode();
-				hash = (hash * 16777619) ^ PlanarMovement.GetHashCode();
-				hash = (hash * 16777619) ^ RotationAnimations.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ClimbingAnimations.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlanarMovement.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RotationAnimations.GetHashCode();
 
 				return hash;
 			}

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         {
             // MovementGroupName.GetHashCode is called directly, so this path expects the name to
             // be set; the list hash is the reference-based hash, which matches Equals.
-            return ((unchecked((int)2166136261 * 16777619) ^ MovementAnimations.GetHashCode()) * 16777619 ^ MovementGroupName.GetHashCode()) * 16777619 ^ SlopeRangeInDegrees.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MovementAnimations.GetHashCode()) * FNV1Hash.Prime ^ MovementGroupName.GetHashCode()) * FNV1Hash.Prime ^ SlopeRangeInDegrees.GetHashCode();
         }
     }
 }

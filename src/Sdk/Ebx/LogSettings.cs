@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// The unchecked cast keeps the bit pattern of 2166136261, which is above int.MaxValue.
-			int hash = unchecked((int)2166136261u);
-			hash = hash * 16777619 ^ Channels.GetHashCode();
-			hash = hash * 16777619 ^ Writers.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Channels.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Writers.GetHashCode();
 			return hash;
 		}
 

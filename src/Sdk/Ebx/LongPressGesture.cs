@@ -72,7 +72,7 @@ namespace Sdk.Ebx
             // FNV-style combine, starting from the 32-bit offset basis and multiplying by 16777619
             // before each XOR. Member order changes the result. unchecked lets the multiplication
             // wrap.
-            return (((unchecked (-2128831035 * 16777619) ^ SourceEntity.GetHashCode()) * 16777619 ^ Position.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ GestureState.GetHashCode();
+            return (((unchecked (FNV1Hash.Init * FNV1Hash.Prime) ^ SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ GestureState.GetHashCode();
         }
 
         public LongPressGesture()

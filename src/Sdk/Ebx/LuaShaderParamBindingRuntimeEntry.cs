@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         {
             // FNV-style mixing of Name and Key. Name is read without a null check, so a null _Name
             // makes this call throw.
-            return (unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ Key.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ Key.GetHashCode();
         }
         protected CString _Name;
         protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();

@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		{
 			// The unchecked cast lets the 32-bit products wrap instead of overflowing; every field
 			// compared in Equals must also be hashed here.
-			return ((((((((((unchecked((Int32)2166136261 * (Int32)16777619) ^ StartTime.GetHashCode()) * (Int32)16777619 ^ EndTime.GetHashCode()) * (Int32)16777619 ^ UpperSpeed.GetHashCode()) * (Int32)16777619 ^ IdealSpeed.GetHashCode()) * (Int32)16777619 ^ LowerSpeed.GetHashCode()) * (Int32)16777619 ^ SideSpeed.GetHashCode()) * (Int32)16777619 ^ TargetSpeed.GetHashCode()) * (Int32)16777619 ^ TargetLowerSpeed.GetHashCode()) * (Int32)16777619 ^ TargetUpperSpeed.GetHashCode()) * (Int32)16777619 ^ FwdX.GetHashCode()) * (Int32)16777619 ^ FwdZ.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ StartTime.GetHashCode()) * (Int32)FNV1Hash.Prime ^ EndTime.GetHashCode()) * (Int32)FNV1Hash.Prime ^ UpperSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ IdealSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ LowerSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ SideSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TargetSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TargetLowerSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TargetUpperSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ FwdX.GetHashCode()) * (Int32)FNV1Hash.Prime ^ FwdZ.GetHashCode();
 		}
 	
 		// Constructors

@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked((Int32)2166136261 * (Int32)16777619) ^ X.GetHashCode()) * (Int32)16777619 ^ Y.GetHashCode()) * (Int32)16777619 ^ Z.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ X.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Y.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Z.GetHashCode();
 		}
 	
 		// Constructors

@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 	
 		public override int GetHashCode()
 		{
-			return ((unchecked((Int32)2166136261 * (Int32)16777619) ^ Radius.GetHashCode()) * (Int32)16777619 ^ YNeg.GetHashCode()) * (Int32)16777619 ^ YPos.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ Radius.GetHashCode()) * (Int32)FNV1Hash.Prime ^ YNeg.GetHashCode()) * (Int32)FNV1Hash.Prime ^ YPos.GetHashCode();
 		}
 	
 		// Constructors

@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked((Int32)2166136261 * (Int32)16777619) ^ X.GetHashCode()) * (Int32)16777619 ^ Z.GetHashCode()) * (Int32)16777619 ^ Radius.GetHashCode()) * (Int32)16777619 ^ DeltaDownSpeed.GetHashCode()) * (Int32)16777619 ^ DeltaUpSpeed.GetHashCode()) * (Int32)16777619 ^ DeltaLeftSideSpeed.GetHashCode()) * (Int32)16777619 ^ DeltaRightSideSpeed.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ X.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Z.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Radius.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaDownSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaUpSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaLeftSideSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaRightSideSpeed.GetHashCode();
 		}
 	
 		// Constructors

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked((Int32)2166136261 * (Int32)16777619) ^ Bitmaps.GetHashCode();
+			return unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ Bitmaps.GetHashCode();
 		}
 	
 		// Constructors

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 	
 		public override int GetHashCode()
 		{
-			return (unchecked((Int32)2166136261 * (Int32)16777619) ^ Landing.GetHashCode()) * (Int32)16777619 ^ TakeOff.GetHashCode();
+			return (unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ Landing.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TakeOff.GetHashCode();
 		}
 	
 		// Constructors

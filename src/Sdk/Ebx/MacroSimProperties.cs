@@ -89,7 +89,7 @@ public class MacroSimProperties
     /// FNV-style mix: it starts from the offset basis, then multiplies by the prime and XORs each
     /// field in the order Equals uses. Any field added to Equals must also be added here.
     /// </summary>
-    public override int GetHashCode() => (((((((unchecked((int)0x811C9DC5 * 16777619) ^ MassBias.GetHashCode()) * 16777619 ^ MaxImpulse.GetHashCode()) * 16777619 ^ Stiffness.GetHashCode()) * 16777619 ^ MaxLinearDeformation.GetHashCode()) * 16777619 ^ CollisionCullingMode.GetHashCode()) * 16777619 ^ MaxAngularImpulse.GetHashCode()) * 16777619 ^ MaxAngularDeformation.GetHashCode()) * 16777619 ^ EnablePlasticity.GetHashCode();
+    public override int GetHashCode() => (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MassBias.GetHashCode()) * FNV1Hash.Prime ^ MaxImpulse.GetHashCode()) * FNV1Hash.Prime ^ Stiffness.GetHashCode()) * FNV1Hash.Prime ^ MaxLinearDeformation.GetHashCode()) * FNV1Hash.Prime ^ CollisionCullingMode.GetHashCode()) * FNV1Hash.Prime ^ MaxAngularImpulse.GetHashCode()) * FNV1Hash.Prime ^ MaxAngularDeformation.GetHashCode()) * FNV1Hash.Prime ^ EnablePlasticity.GetHashCode();
 
 
 }

@@ -111,17 +111,17 @@ public class MainMenuTileData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int result = unchecked((int)0x811C9DC5);
+		int result = FNV1Hash.Init;
 		unchecked
 		{
 			// A field left at its null default reads as "", so it hashes as the empty string.
-			result = (result * 0x1000193) ^ IntroMovie.GetHashCode();
-			result = (result * 0x1000193) ^ Display.GetHashCode();
-			result = (result * 0x1000193) ^ RenderType.GetHashCode();
-			result = (result * 0x1000193) ^ PreviewIcon.GetHashCode();
-			result = (result * 0x1000193) ^ PreviewSubTitle.GetHashCode();
-			result = (result * 0x1000193) ^ PreviewDesc.GetHashCode();
-			result = (result * 0x1000193) ^ PreviewMedia.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ IntroMovie.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Display.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ RenderType.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PreviewIcon.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PreviewSubTitle.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PreviewDesc.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ PreviewMedia.GetHashCode();
 		}
 		return result;
 	}

@@ -66,12 +66,12 @@ public class ManikinItemTransform
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int result = unchecked((int)0x811C9DC5);
+		int result = FNV1Hash.Init;
 		unchecked
 		{
-			result = (result * 0x1000193) ^ Translation.GetHashCode();
-			result = (result * 0x1000193) ^ Rotation.GetHashCode();
-			result = (result * 0x1000193) ^ Scale.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Translation.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Scale.GetHashCode();
 		}
 		return result;
 	}

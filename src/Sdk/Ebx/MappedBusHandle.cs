@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         {
             // This seeds the FNV-style mix with the basis times the prime, then XORs in BusIndex.
             // Equal indices always hash the same.
-            return (unchecked(-2128831035 * 16777619) ^ BusIndex.GetHashCode());
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BusIndex.GetHashCode());
         }
         protected ushort _BusIndex;
     }

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode()
         {
-            return (unchecked(-2128831035 * 16777619) ^ First.GetHashCode()) * 16777619 ^ Second.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ First.GetHashCode()) * FNV1Hash.Prime ^ Second.GetHashCode();
         }
         /// <summary>
         /// Both handles start as new instances, so First and Second are not null unless a setter

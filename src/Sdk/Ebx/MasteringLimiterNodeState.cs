@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((((((unchecked(-2128831035 * 16777619) ^ DrcKernel.GetHashCode()) * 16777619 ^ LookAheadDelaySamplesMaximum.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ AttackTime.GetHashCode()) * 16777619 ^ ReleaseTime.GetHashCode()) * 16777619 ^ SidechainFormat.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ LookAheadDelaySamples.GetHashCode()) * 16777619 ^ LookAheadMode.GetHashCode()) * 16777619 ^ Threshold.GetHashCode()) * 16777619 ^ MakeupGain.GetHashCode()) * 16777619 ^ LookAheadDelayEnabled.GetHashCode()) * 16777619 ^ DrcIsOn.GetHashCode()) * 16777619 ^ GroupChannels.GetHashCode()) * 16777619 ^ SidechainEnabled.GetHashCode();
+            return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DrcKernel.GetHashCode()) * FNV1Hash.Prime ^ LookAheadDelaySamplesMaximum.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ AttackTime.GetHashCode()) * FNV1Hash.Prime ^ ReleaseTime.GetHashCode()) * FNV1Hash.Prime ^ SidechainFormat.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ LookAheadDelaySamples.GetHashCode()) * FNV1Hash.Prime ^ LookAheadMode.GetHashCode()) * FNV1Hash.Prime ^ Threshold.GetHashCode()) * FNV1Hash.Prime ^ MakeupGain.GetHashCode()) * FNV1Hash.Prime ^ LookAheadDelayEnabled.GetHashCode()) * FNV1Hash.Prime ^ DrcIsOn.GetHashCode()) * FNV1Hash.Prime ^ GroupChannels.GetHashCode()) * FNV1Hash.Prime ^ SidechainEnabled.GetHashCode();
         }
     }
 }

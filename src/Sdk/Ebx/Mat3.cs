@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mixing as the other structs here, applied to the three axes in x, y,
             // z order.
-            return ((unchecked(-2128831035 * 16777619) ^ xAxis.GetHashCode()) * 16777619 ^ yAxis.GetHashCode()) * 16777619 ^ zAxis.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ xAxis.GetHashCode()) * FNV1Hash.Prime ^ yAxis.GetHashCode()) * FNV1Hash.Prime ^ zAxis.GetHashCode();
         }
     }
 }

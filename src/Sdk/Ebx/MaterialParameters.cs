@@ -170,27 +170,27 @@ namespace Sdk.Ebx
 			{
 				// These are the 32-bit FNV offset basis and prime. Each step multiplies, then XORs
 				// in the next member's hash.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ShaderParameters.GetHashCode();
-				hash = (hash * 16777619) ^ EsGenTextures.GetHashCode();
-				hash = (hash * 16777619) ^ AppearanceShaderPresets.GetHashCode();
-				hash = (hash * 16777619) ^ WeakExpressionShaderPresetRefs.GetHashCode();
-				hash = (hash * 16777619) ^ EsValueParams.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ShaderParameters.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EsGenTextures.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AppearanceShaderPresets.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WeakExpressionShaderPresetRefs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EsValueParams.GetHashCode();
 				// This call is made on the name directly, so the name must be set before the
 				// object is hashed.
-				hash = (hash * 16777619) ^ MaterialName.GetHashCode();
-				hash = (hash * 16777619) ^ TextureHandles.GetHashCode();
-				hash = (hash * 16777619) ^ ExpressionShaderPresets.GetHashCode();
-				hash = (hash * 16777619) ^ Bools.GetHashCode();
-				hash = (hash * 16777619) ^ Vecs.GetHashCode();
-				hash = (hash * 16777619) ^ GeneratedTextureHandleParameters.GetHashCode();
-				hash = (hash * 16777619) ^ EsTexLoads.GetHashCode();
-				hash = (hash * 16777619) ^ WeakTextureRefParameters.GetHashCode();
-				hash = (hash * 16777619) ^ EsTextureHandles.GetHashCode();
-				hash = (hash * 16777619) ^ EsTexAssets.GetHashCode();
-				hash = (hash * 16777619) ^ WeakAppearanceShaderPresetRefs.GetHashCode();
-				hash = (hash * 16777619) ^ WeakTextureRefWithFallbackParameters.GetHashCode();
-				hash = (hash * 16777619) ^ TexAssets.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaterialName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TextureHandles.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExpressionShaderPresets.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Bools.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Vecs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GeneratedTextureHandleParameters.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EsTexLoads.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WeakTextureRefParameters.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EsTextureHandles.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EsTexAssets.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WeakAppearanceShaderPresetRefs.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WeakTextureRefWithFallbackParameters.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TexAssets.GetHashCode();
 				return hash;
 			}
 		}

@@ -59,6 +59,6 @@ public class MaterialRenderSettings {
     public override int GetHashCode() {
         // This hash uses the same FNV constants as MathEntityInstruction, over all five fields in
         // declaration order of the properties.
-        return ((((unchecked(-2128831035 * 16777619) ^ PrimitiveColor.GetHashCode()) * 16777619 ^ TriangleColor.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ FilterAlpha.GetHashCode()) * 16777619 ^ Render.GetHashCode();
+        return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PrimitiveColor.GetHashCode()) * FNV1Hash.Prime ^ TriangleColor.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode()) * FNV1Hash.Prime ^ FilterAlpha.GetHashCode()) * FNV1Hash.Prime ^ Render.GetHashCode();
     }
 }}

@@ -48,10 +48,10 @@ namespace Sdk.Ebx {
             // This is FNV-style mixing. -2128831035 is the 32-bit FNV offset basis as a signed
             // int, and 16777619 is the FNV prime. Overflow must wrap, hence unchecked.
             unchecked {
-                int hash = -2128831035 * 16777619;
-                hash = (hash ^ Param2.GetHashCode()) * 16777619;
-                hash = (hash ^ Code.GetHashCode()) * 16777619;
-                hash = (hash ^ Result.GetHashCode()) * 16777619;
+                int hash = FNV1Hash.Init * FNV1Hash.Prime;
+                hash = (hash ^ Param2.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ Code.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ Result.GetHashCode()) * FNV1Hash.Prime;
                 // The last field is XORed in without a final multiply, so the field order here
                 // must stay fixed for equal objects to give equal hashes.
                 return hash ^ Param1.GetHashCode();

@@ -54,10 +54,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ x.GetHashCode();
-				hash = (hash * 16777619) ^ y.GetHashCode();
-				hash = (hash * 16777619) ^ z.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ x.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ y.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ z.GetHashCode();
 				return hash;
 			}
 		}

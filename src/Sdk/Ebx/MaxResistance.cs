@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		{
 			// Hashes the list reference; replacing the list changes the hash, adding items does
 			// not. A null list would throw here.
-			return unchecked(-2128831035 * 16777619) ^ MaxResistances.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaxResistances.GetHashCode();
 		}
 
 		protected List<CurrentResistance> _MaxResistances = new List<CurrentResistance>();

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 	
 		public override int GetHashCode()
 		{
-			return (unchecked((Int32)2166136261 * (Int32)16777619) ^ HDROutputEnable.GetHashCode()) * (Int32)16777619 ^ DynamicBranchingEnable.GetHashCode();
+			return (unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ HDROutputEnable.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DynamicBranchingEnable.GetHashCode();
 		}
 	
 	}

@@ -65,8 +65,8 @@ namespace Sdk.Ebx
             {
                 // The fields are mixed in a fixed order. Reordering them changes every hash but
                 // keeps it consistent with Equals.
-                return (((int)2166136261 * 16777619)
-                        ^ NameHash.GetHashCode()) * 16777619
+                return ((FNV1Hash.Init * FNV1Hash.Prime)
+                        ^ NameHash.GetHashCode()) * FNV1Hash.Prime
                         ^ FieldFlagChanged0.GetHashCode();
             }
         }

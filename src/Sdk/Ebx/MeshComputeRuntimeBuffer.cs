@@ -175,15 +175,15 @@ namespace Sdk.Ebx
             {
                 // Nine fields are folded in FieldIndex-independent declaration order. Unchecked
                 // lets the products wrap.
-                return ((((((((((int)2166136261 * 16777619)
-                        ^ ValronoSubsetCounts.GetHashCode()) * 16777619
-                        ^ SubsetOffsets.GetHashCode()) * 16777619
-                        ^ DebugName.GetHashCode()) * 16777619
-                        ^ ValronoElementCounts.GetHashCode()) * 16777619
-                        ^ SubsetSizes.GetHashCode()) * 16777619
-                        ^ VertexElement.GetHashCode()) * 16777619
-                        ^ BufferType.GetHashCode()) * 16777619
-                        ^ ElementCount.GetHashCode()) * 16777619
+                return (((((((((FNV1Hash.Init * FNV1Hash.Prime)
+                        ^ ValronoSubsetCounts.GetHashCode()) * FNV1Hash.Prime
+                        ^ SubsetOffsets.GetHashCode()) * FNV1Hash.Prime
+                        ^ DebugName.GetHashCode()) * FNV1Hash.Prime
+                        ^ ValronoElementCounts.GetHashCode()) * FNV1Hash.Prime
+                        ^ SubsetSizes.GetHashCode()) * FNV1Hash.Prime
+                        ^ VertexElement.GetHashCode()) * FNV1Hash.Prime
+                        ^ BufferType.GetHashCode()) * FNV1Hash.Prime
+                        ^ ElementCount.GetHashCode()) * FNV1Hash.Prime
                         ^ HasExternalDependencies.GetHashCode();
             }
         }

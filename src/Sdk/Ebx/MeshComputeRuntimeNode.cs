@@ -129,12 +129,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return (((((((int)2166136261 * 16777619)
-                        ^ ParameterIndices.GetHashCode()) * 16777619
-                        ^ OutputBufferIndices.GetHashCode()) * 16777619
-                        ^ DebugName.GetHashCode()) * 16777619
-                        ^ NodeResource.GetHashCode()) * 16777619
-                        ^ InputBufferIndices.GetHashCode()) * 16777619
+                return ((((((FNV1Hash.Init * FNV1Hash.Prime)
+                        ^ ParameterIndices.GetHashCode()) * FNV1Hash.Prime
+                        ^ OutputBufferIndices.GetHashCode()) * FNV1Hash.Prime
+                        ^ DebugName.GetHashCode()) * FNV1Hash.Prime
+                        ^ NodeResource.GetHashCode()) * FNV1Hash.Prime
+                        ^ InputBufferIndices.GetHashCode()) * FNV1Hash.Prime
                         ^ NodeType.GetHashCode();
             }
         }

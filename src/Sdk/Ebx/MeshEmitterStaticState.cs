@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// FieldFlagChanged0, TransformSpace.
         /// </summary>
         public override int GetHashCode() {
-            return ((unchecked(-2128831035 * 16777619) ^ MeshEmitter.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ TransformSpace.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MeshEmitter.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ TransformSpace.GetHashCode();
         }
     }
 }

@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return (((unchecked(-2128831035 * 16777619) ^ bboxMin.GetHashCode()) * 16777619 ^ isSkinned.GetHashCode()) * 16777619 ^ bboxMax.GetHashCode()) * 16777619 ^ pad.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ bboxMin.GetHashCode()) * FNV1Hash.Prime ^ isSkinned.GetHashCode()) * FNV1Hash.Prime ^ bboxMax.GetHashCode()) * FNV1Hash.Prime ^ pad.GetHashCode();
         }
     }
 }

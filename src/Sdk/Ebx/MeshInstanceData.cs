@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return ((unchecked(-2128831035 * 16777619) ^ visibleViews.GetHashCode()) * 16777619 ^ packedRenderFlags.GetHashCode()) * 16777619 ^ packedPermutationSubset.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ visibleViews.GetHashCode()) * FNV1Hash.Prime ^ packedRenderFlags.GetHashCode()) * FNV1Hash.Prime ^ packedPermutationSubset.GetHashCode();
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ DynamicMaterials.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DynamicMaterials.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

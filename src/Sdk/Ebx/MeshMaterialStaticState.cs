@@ -52,9 +52,9 @@ namespace Sdk.Ebx
             {
                 // FNV-style hash: start from 2166136261, then for each field multiply by 16777619
                 // and XOR in its hash, in declared order.
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ MeshVariation.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MeshVariation.GetHashCode();
                 return result;
             }
         }

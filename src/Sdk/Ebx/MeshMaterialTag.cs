@@ -36,8 +36,8 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// overflow is fine, just wrap
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.Hash.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Hash.GetHashCode();
 				return hash;
 			}
 		}

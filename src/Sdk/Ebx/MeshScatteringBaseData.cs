@@ -113,17 +113,17 @@ namespace Sdk.Ebx
         {            
             unchecked
             {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ this.UserData.GetHashCode();
-                result = (result * 16777619) ^ Definition.GetHashCode();
-                result = (result * 16777619) ^ Rotation.GetHashCode();
-                result = (result * 16777619) ^ Orientation.GetHashCode();
-                result = (result * 16777619) ^ HeightOffset.GetHashCode();
-                result = (result * 16777619) ^ OrientationVariation.GetHashCode();
-                result = (result * 16777619) ^ RotationVariation.GetHashCode();
-                result = (result * 16777619) ^ HeightOffsetApplyScale.GetHashCode();
-                result = (result * 16777619) ^ HeightOffsetWithDisplacement.GetHashCode();
-                result = (result * 16777619) ^ OrientWithVirtualTextureNormal.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.UserData.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Definition.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Orientation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeightOffset.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ OrientationVariation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RotationVariation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeightOffsetApplyScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HeightOffsetWithDisplacement.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ OrientWithVirtualTextureNormal.GetHashCode();
                 return result;
             }
         }

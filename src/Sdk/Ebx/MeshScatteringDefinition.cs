@@ -37,8 +37,8 @@ namespace Sdk.Ebx
         {            
             unchecked
             {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ id.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ id.GetHashCode();
                 return result;
             }
         }

@@ -107,17 +107,17 @@ namespace Sdk.Ebx
         {            
             unchecked
             {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ BaseData.GetHashCode();
-                result = (result * 16777619) ^ ScaleByMaskCurve.GetHashCode();
-                result = (result * 16777619) ^ DensityByMaskCurve.GetHashCode();
-                result = (result * 16777619) ^ MaxScale.GetHashCode();
-                result = (result * 16777619) ^ MinScale.GetHashCode();
-                result = (result * 16777619) ^ Octaves.GetHashCode();
-                result = (result * 16777619) ^ ScaleDistribution.GetHashCode();
-                result = (result * 16777619) ^ Density.GetHashCode();
-                result = (result * 16777619) ^ Variation.GetHashCode();
-                result = (result * 16777619) ^ SpawnMip.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ BaseData.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ScaleByMaskCurve.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ DensityByMaskCurve.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MaxScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MinScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Octaves.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ScaleDistribution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Density.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Variation.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SpawnMip.GetHashCode();
                 return result;
             }
         }

@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         {            
             unchecked
             {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ BaseData.GetHashCode();
-                result = (result * 16777619) ^ Scale.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ BaseData.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Scale.GetHashCode();
                 return result;
             }
         }

@@ -151,15 +151,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = unchecked((hash * 16777619) ^ ForceValrono.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RaytraceCullScreenAreaScale.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ShadowDistanceScale.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ValronoFadeTime.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ CullScreenAreaScale.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ EnableExtraBoundingBoxCullingCheck.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ForceValrono.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RaytraceCullScreenAreaScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShadowDistanceScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ValronoFadeTime.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CullScreenAreaScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ EnableExtraBoundingBoxCullingCheck.GetHashCode());
 			return hash;
 		}
 		public MeshSettingsComponentState()

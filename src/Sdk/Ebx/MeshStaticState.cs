@@ -346,27 +346,27 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int)2166136261);
-			hash = unchecked((hash * 16777619) ^ Mesh.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ MeshId.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ InstanceId.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ShaderDrawOrder.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ShaderDrawOrderUserSlot.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ShaderDrawOrderSubOrder.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ProceduralAnimationMaxDistance.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ InheritParentObjectVariation.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ DecalsEnable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ UseForBoundingBoxCalculations.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ValronoOffset.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ IsTerrainShaderNodesEnable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ShadowValronoOffset.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ MinVisibleValrono.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ MaxVisibleValrono.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ UsePartsForBoundingBoxCalculations.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ MeshDeformer.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ VertexShaderFragment.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ MotionVectorVertexShaderFragment.GetHashCode());
+			int hash = FNV1Hash.Init;
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Mesh.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MeshId.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ InstanceId.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShaderDrawOrder.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShaderDrawOrderUserSlot.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShaderDrawOrderSubOrder.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ProceduralAnimationMaxDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ InheritParentObjectVariation.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ DecalsEnable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ UseForBoundingBoxCalculations.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ValronoOffset.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ IsTerrainShaderNodesEnable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShadowValronoOffset.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MinVisibleValrono.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MaxVisibleValrono.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ UsePartsForBoundingBoxCalculations.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MeshDeformer.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ VertexShaderFragment.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MotionVectorVertexShaderFragment.GetHashCode());
 			return hash;
 		}
 		public MeshStaticState()

@@ -86,19 +86,19 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// overflow is fine, just wrap
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// Each field is folded in as hash = hash * prime, then XOR with the field hash, so
 				// changing the order of these lines changes every result.
-				hash = (hash * 16777619) ^ this.Materials.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Materials.GetHashCode();
 				// A Mesh reference that has never been set still gives a hash from its default
 				// value.
-				hash = (hash * 16777619) ^ this.Mesh.GetHashCode();
-				hash = (hash * 16777619) ^ this.RadiosityMaterials.GetHashCode();
-				hash = (hash * 16777619) ^ this.VariationAssetNameHash.GetHashCode();
-				hash = (hash * 16777619) ^ this.SubVariationNameHash.GetHashCode();
-				hash = (hash * 16777619) ^ this.HasEsMaterial.GetHashCode();
-				hash = (hash * 16777619) ^ this.DisableOccluder.GetHashCode();
-				hash = (hash * 16777619) ^ this.HasSsMaterial.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Mesh.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RadiosityMaterials.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.VariationAssetNameHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SubVariationNameHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.HasEsMaterial.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DisableOccluder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.HasSsMaterial.GetHashCode();
 				return hash;
 			}
 		}

@@ -108,6 +108,6 @@ public class MeshVariationDatabaseMaterial
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((((unchecked(-2128831035 * 16777619) ^ Material.GetHashCode()) * 16777619) ^ MaterialVariation.GetHashCode()) * 16777619 ^ SurfaceShaderGuid.GetHashCode()) * 16777619 ^ SurfaceShaderId.GetHashCode();
+		return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Material.GetHashCode()) * FNV1Hash.Prime) ^ MaterialVariation.GetHashCode()) * FNV1Hash.Prime ^ SurfaceShaderGuid.GetHashCode()) * FNV1Hash.Prime ^ SurfaceShaderId.GetHashCode();
 	}
 }

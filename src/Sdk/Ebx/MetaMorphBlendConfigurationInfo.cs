@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis times the prime, then xor each field
 			// and multiply by 16777619 again, all unchecked so overflow wraps.
-			return (unchecked(-2128831035 * 16777619) ^ Element.GetHashCode()) * 16777619 ^ BlendOp.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Element.GetHashCode()) * FNV1Hash.Prime ^ BlendOp.GetHashCode();
 		}
 
 		protected VertexElementUsage _Element;

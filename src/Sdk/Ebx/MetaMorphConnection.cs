@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style mix over all four fields; CString hashing must agree with the string
 			// comparison in Equals for this pair to hold.
-			return (((unchecked(-2128831035 * 16777619) ^ DstMember.GetHashCode()) * 16777619 ^ SrcMember.GetHashCode()) * 16777619 ^ SrcNode.GetHashCode()) * 16777619 ^ DstNode.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DstMember.GetHashCode()) * FNV1Hash.Prime ^ SrcMember.GetHashCode()) * FNV1Hash.Prime ^ SrcNode.GetHashCode()) * FNV1Hash.Prime ^ DstNode.GetHashCode();
 		}
 
 		protected CString _DstMember;

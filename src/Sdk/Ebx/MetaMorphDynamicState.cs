@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ FloatParams.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ FloatParams.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return result;
             }
 }

@@ -43,10 +43,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ NodeId.GetHashCode();
-                result = (result * 16777619) ^ Value.GetHashCode();
-                result = (result * 16777619) ^ FieldId.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ NodeId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldId.GetHashCode();
                 return result;
             }
 }

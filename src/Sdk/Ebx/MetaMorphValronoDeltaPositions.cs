@@ -27,8 +27,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ ValronoDeltas.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ ValronoDeltas.GetHashCode();
                 return result;
             }
 }

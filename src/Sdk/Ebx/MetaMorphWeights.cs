@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		{
 			// Throws if Weights was set to null, since the field's GetHashCode is called
 			// unchecked.
-			return unchecked((int)2166136261u * 16777619) ^ _Weights.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _Weights.GetHashCode();
 		}
 
 		protected global::System.Collections.Generic.List<float> _Weights = new global::System.Collections.Generic.List<float>();

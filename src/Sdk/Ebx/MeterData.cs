@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style combine: start from the offset basis times the prime, xor each field's
 			// hash, multiply by the prime before the next. Null lists make this throw.
-			return (unchecked((int)2166136261u * 16777619) ^ _Traits.GetHashCode()) * 16777619 ^ _ChoiceDeltas.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _Traits.GetHashCode()) * FNV1Hash.Prime ^ _ChoiceDeltas.GetHashCode();
 		}
 
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.PersonalityData> _Traits = new global::System.Collections.Generic.List<global::Sdk.Ebx.PersonalityData>();

@@ -76,13 +76,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Fields are mixed in the same order Equals compares them; reordering them changes
             // every hash value.
-            hash = (hash * 16777619) ^ this.DelayPropagationFactor.GetHashCode();
-            hash = (hash * 16777619) ^ this.MinDamageToTransmit.GetHashCode();
-            hash = (hash * 16777619) ^ this.DamageRequiredToBreak.GetHashCode();
-            hash = (hash * 16777619) ^ this.DamagePropagationFactor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DelayPropagationFactor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MinDamageToTransmit.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DamageRequiredToBreak.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DamagePropagationFactor.GetHashCode();
             return hash;
         }
     }

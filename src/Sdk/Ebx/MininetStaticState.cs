@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
       // The hash starts from the FNV-1a 32-bit offset basis and folds in each field with XOR
       // followed by multiplication by the FNV prime; unchecked lets the product wrap instead of
       // throwing on overflow. It uses the same fields as Equals, so equal instances hash alike.
-      return (((((((((((((((((((unchecked(-2128831035 * 16777619) ^ WorldTransform.GetHashCode()) * 16777619) ^ MappingPoints.GetHashCode()) * 16777619) ^ RenderMeshAsset.GetHashCode()) * 16777619) ^ MeshLink.GetHashCode()) * 16777619) ^ ExtrudeStrength.GetHashCode()) * 16777619) ^ ObjectType.GetHashCode()) * 16777619) ^ LocalEpsilon.GetHashCode()) * 16777619) ^ DampingPower.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ Mesh.GetHashCode());
+      return (((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ WorldTransform.GetHashCode()) * FNV1Hash.Prime) ^ MappingPoints.GetHashCode()) * FNV1Hash.Prime) ^ RenderMeshAsset.GetHashCode()) * FNV1Hash.Prime) ^ MeshLink.GetHashCode()) * FNV1Hash.Prime) ^ ExtrudeStrength.GetHashCode()) * FNV1Hash.Prime) ^ ObjectType.GetHashCode()) * FNV1Hash.Prime) ^ LocalEpsilon.GetHashCode()) * FNV1Hash.Prime) ^ DampingPower.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ Mesh.GetHashCode());
     }
   }
 }

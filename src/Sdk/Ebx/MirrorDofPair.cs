@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // Hashes the same three fields as Equals, in the same order, using the FNV offset basis and
       // prime.
-      return (((((unchecked(-2128831035 * 16777619) ^ DofId1.GetHashCode()) * 16777619) ^ DofId2.GetHashCode()) * 16777619) ^ FloatDofMode.GetHashCode());
+      return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DofId1.GetHashCode()) * FNV1Hash.Prime) ^ DofId2.GetHashCode()) * FNV1Hash.Prime) ^ FloatDofMode.GetHashCode());
     }
   }
 }

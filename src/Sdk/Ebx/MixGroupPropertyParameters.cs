@@ -134,14 +134,14 @@ namespace Sdk.Ebx
 
                 // The FNV offset basis wraps to a negative int under the cast; the unchecked block
                 // lets later multiplications overflow silently.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ this.DefaultValue.GetHashCode();
-                hash = (hash * 16777619) ^ this.MinOffset.GetHashCode();
-                hash = (hash * 16777619) ^ this.Property.GetHashCode();
-                hash = (hash * 16777619) ^ this.MaxOffset.GetHashCode();
-                hash = (hash * 16777619) ^ this.OverrideDefaultValue.GetHashCode();
-                hash = (hash * 16777619) ^ this.EnableOffsetMinMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.DefaultValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MinOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Property.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MaxOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.OverrideDefaultValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EnableOffsetMinMax.GetHashCode();
 
                 return hash;
 

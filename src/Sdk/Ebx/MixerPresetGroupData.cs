@@ -166,18 +166,18 @@ namespace Sdk.Ebx
                 // This is FNV-1a style seeding: 2166136261 exceeds int.MaxValue, so the cast wraps
                 // it to a negative int, and each field is mixed by multiplying by the FNV prime
                 // 16777619 then XOR.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Field order matters: reordering these lines changes every hash value, though
                 // equality is unaffected.
-                hash = (hash * 16777619) ^ this.Group.GetHashCode();
-                hash = (hash * 16777619) ^ this.Properties.GetHashCode();
-                hash = (hash * 16777619) ^ this.Priority.GetHashCode();
-                hash = (hash * 16777619) ^ this.ReleaseTime.GetHashCode();
-                hash = (hash * 16777619) ^ this.State.GetHashCode();
-                hash = (hash * 16777619) ^ this.AttackTime.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsAdditive.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsDominant.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Group.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Properties.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Priority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ReleaseTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.State.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AttackTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsAdditive.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsDominant.GetHashCode();
 
                 return hash;
 

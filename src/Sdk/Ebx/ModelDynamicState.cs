@@ -376,33 +376,33 @@ namespace Sdk.Ebx
 			{
 				// The cast keeps the bit pattern; 2166136261 is above int.MaxValue and becomes
 				// -2128831035.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Throws if Meshes was set to null.
-				hash = (hash * 16777619) ^ _Meshes.GetHashCode();
-				hash = (hash * 16777619) ^ _ParameterBlocks.GetHashCode();
-				hash = (hash * 16777619) ^ _Children.GetHashCode();
-				hash = (hash * 16777619) ^ _ValronoGroupOverride.GetHashCode();
-				hash = (hash * 16777619) ^ _ObjectVariation.GetHashCode();
-				hash = (hash * 16777619) ^ _RenderFlags.GetHashCode();
-				hash = (hash * 16777619) ^ _FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ _ParentRenderFlagsMask.GetHashCode();
-				hash = (hash * 16777619) ^ _RenderFovDeg.GetHashCode();
-				hash = (hash * 16777619) ^ _ObjectSubVariationNameHash.GetHashCode();
-				hash = (hash * 16777619) ^ _StreamingPriority.GetHashCode();
-				hash = (hash * 16777619) ^ _IsOcclusionTestEnable.GetHashCode();
-				hash = (hash * 16777619) ^ _GlobalSubVariationOverrideTrigger.GetHashCode();
-				hash = (hash * 16777619) ^ _IsICEGreenScreenRenderable.GetHashCode();
-				hash = (hash * 16777619) ^ _IsMeshesVisible.GetHashCode();
-				hash = (hash * 16777619) ^ _StencilBits.GetHashCode();
-				hash = (hash * 16777619) ^ _IgnoresCullIdsInShadowMapViews.GetHashCode();
-				hash = (hash * 16777619) ^ _AlwaysUpdateTransforms.GetHashCode();
-				hash = (hash * 16777619) ^ _FallbackMinRequiredValronoIndex.GetHashCode();
-				hash = (hash * 16777619) ^ _IsFirstPerson.GetHashCode();
-				hash = (hash * 16777619) ^ _IgnoresCullIdsInLRVViews.GetHashCode();
-				hash = (hash * 16777619) ^ _FallbackBranch.GetHashCode();
-				hash = (hash * 16777619) ^ _ExcludedCullId.GetHashCode();
-				hash = (hash * 16777619) ^ _WasVisibleCallback.GetHashCode();
-				hash = (hash * 16777619) ^ _IncludedCullId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Meshes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _ParameterBlocks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Children.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _ValronoGroupOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _ObjectVariation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _RenderFlags.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _ParentRenderFlagsMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _RenderFovDeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _ObjectSubVariationNameHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _StreamingPriority.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IsOcclusionTestEnable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _GlobalSubVariationOverrideTrigger.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IsICEGreenScreenRenderable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IsMeshesVisible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _StencilBits.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IgnoresCullIdsInShadowMapViews.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _AlwaysUpdateTransforms.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _FallbackMinRequiredValronoIndex.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IsFirstPerson.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IgnoresCullIdsInLRVViews.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _FallbackBranch.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _ExcludedCullId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _WasVisibleCallback.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IncludedCullId.GetHashCode();
 				return hash;
 			}
 		}

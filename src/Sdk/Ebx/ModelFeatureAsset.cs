@@ -87,12 +87,12 @@ namespace Sdk.Ebx
 		{
 			// FNV-1 style mixing: -2128831035 is the 32-bit offset basis 2166136261 read as a
 			// signed int, and 16777619 is the FNV prime.
-			int hash = -2128831035;
+			int hash = FNV1Hash.Init;
 			// The multiply overflows on purpose and wraps, because C# arithmetic is unchecked by
 			// default. Keep the multiply-then-xor order, or the hash values change.
-			hash = (hash * 16777619) ^ ModelAsset.GetHashCode();
-			hash = (hash * 16777619) ^ ModelName.GetHashCode();
-			hash = (hash * 16777619) ^ ModelFileChecksum.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ModelAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ModelName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ModelFileChecksum.GetHashCode();
 			return hash;
 		}
 	}

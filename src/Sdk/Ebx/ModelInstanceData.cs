@@ -79,11 +79,11 @@ namespace Sdk.Ebx
 			{
 				// Same mix as the other records; the result depends on field order, so swapping
 				// two lines changes every stored hash.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ _meshOffset.GetHashCode();
-				hash = (hash * 16777619) ^ _meshCount.GetHashCode();
-				hash = (hash * 16777619) ^ _svbOffset.GetHashCode();
-				hash = (hash * 16777619) ^ _pad.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ _meshOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _meshCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _svbOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _pad.GetHashCode();
 				return hash;
 			}
 		}

@@ -176,18 +176,18 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ _RenderingOverrides.GetHashCode();
-				hash = (hash * 16777619) ^ _GibsInstanceOverride.GetHashCode();
-				hash = (hash * 16777619) ^ _MeshType.GetHashCode();
-				hash = (hash * 16777619) ^ _GibsAutoLogicOverride.GetHashCode();
-				hash = (hash * 16777619) ^ _RadiosityTypeOverride.GetHashCode();
-				hash = (hash * 16777619) ^ _HierarchyLevel.GetHashCode();
-				hash = (hash * 16777619) ^ _FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ _IncludeBoundingBoxWhenNotVisible.GetHashCode();
-				hash = (hash * 16777619) ^ _UseTopOfBoundingBoxForLightProbe.GetHashCode();
-				hash = (hash * 16777619) ^ _MovableParts.GetHashCode();
-				hash = (hash * 16777619) ^ _TransformSpaceProvider.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ _RenderingOverrides.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _GibsInstanceOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _MeshType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _GibsAutoLogicOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _RadiosityTypeOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _HierarchyLevel.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IncludeBoundingBoxWhenNotVisible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _UseTopOfBoundingBoxForLightProbe.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _MovableParts.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _TransformSpaceProvider.GetHashCode();
 				return hash;
 			}
 		}

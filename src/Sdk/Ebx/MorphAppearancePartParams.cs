@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Hashes the list reference, matching the reference comparison in Equals; a null list
 			// throws here.
-			return unchecked((int)2166136261 * 16777619) ^ MorphBlends.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MorphBlends.GetHashCode();
 		}
 
 		/// <summary>

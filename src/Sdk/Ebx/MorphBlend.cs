@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// FNV-style combine: seed 2166136261 times 16777619, XOR the Guid hash, multiply
 			// again, XOR the weight hash.
-			return (unchecked((int)2166136261 * 16777619) ^ BlendGuid.GetHashCode()) * 16777619 ^ BlendWeight.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BlendGuid.GetHashCode()) * FNV1Hash.Prime ^ BlendWeight.GetHashCode();
 		}
 
 	}

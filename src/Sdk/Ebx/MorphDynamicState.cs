@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			// Same FNV-style combine as MorphBlend, over the id and the flag byte.
-			return (unchecked((int)2166136261 * 16777619) ^ FBMorphMultiStreamId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FBMorphMultiStreamId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 
 	}

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style seed times prime; with one field the hash is just that constant XOR
 			// values' hash.
-			return	unchecked((int)2166136261u * 16777619) ^ 
+			return	unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 
 				this.values.GetHashCode();
 		}
 	}

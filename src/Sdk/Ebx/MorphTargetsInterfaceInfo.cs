@@ -43,8 +43,8 @@ namespace Sdk.Ebx
 		{
 			// Fields are folded in declaration order, Id then NameHash; reordering them changes
 			// every hash value.
-			return	(unchecked((int)2166136261u * 16777619) ^ 
-				this.Id.GetHashCode()) * 16777619 ^ 
+			return	(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 
+				this.Id.GetHashCode()) * FNV1Hash.Prime ^ 
 				this.NameHash.GetHashCode();
 		}
 	}

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return	unchecked((int)2166136261u * 16777619) ^ 
+			return	unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 
 				this.values.GetHashCode();
 		}
 	}

@@ -114,19 +114,19 @@ namespace Sdk.Ebx
 			// Each step multiplies the running hash by 16777619 then XORs the next field, in
 			// declaration order; e.g. an all-default instance still hashes to a fixed nonzero
 			// value from the seed.
-			return	((((((((((((unchecked((int)2166136261u * 16777619) ^ 
-				this.EffectLocation.GetHashCode()) * 16777619 ^ 
-				this.RadialBlurCenter.GetHashCode()) * 16777619 ^ 
-				this.RadialBlurScale.GetHashCode()) * 16777619 ^ 
-				this.MotionBlurScale.GetHashCode()) * 16777619 ^ 
-				this.DepthCheckMaxDistance.GetHashCode()) * 16777619 ^ 
-				this.RadialBlurOffset.GetHashCode()) * 16777619 ^ 
-				this.FieldFlagOverride0.GetHashCode()) * 16777619 ^ 
-				this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ 
-				this.MotionBlurEnable.GetHashCode()) * 16777619 ^ 
-				this.RadialBlurEnable.GetHashCode()) * 16777619 ^ 
-				this.UseCameraSettings.GetHashCode()) * 16777619 ^ 
-				this.MotionBlurCentered.GetHashCode()) * 16777619 ^ 
+			return	((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ 
+				this.EffectLocation.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.RadialBlurCenter.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.RadialBlurScale.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.MotionBlurScale.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.DepthCheckMaxDistance.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.RadialBlurOffset.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.MotionBlurEnable.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.RadialBlurEnable.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.UseCameraSettings.GetHashCode()) * FNV1Hash.Prime ^ 
+				this.MotionBlurCentered.GetHashCode()) * FNV1Hash.Prime ^ 
 				this.RadialBlurProjectedLocation.GetHashCode();
 		}
 	}

@@ -94,10 +94,10 @@ namespace Sdk.Ebx
             {
                 // FNV-style mixing: multiply by the prime, then XOR each field's hash in
                 // declaration order; unchecked lets the multiply wrap on overflow.
-                int prime = 16777619;
+                int prime = FNV1Hash.Prime;
                 // The cast reinterprets the unsigned offset basis as a negative int under
                 // unchecked arithmetic.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 hash = (hash * prime) ^ FromFrame.GetHashCode();
                 hash = (hash * prime) ^ ToFrame.GetHashCode();
                 hash = (hash * prime) ^ FromNodeIndex.GetHashCode();

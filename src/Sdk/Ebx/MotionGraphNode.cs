@@ -71,8 +71,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int prime = 16777619;
-                int hash = (int)2166136261;
+                int prime = FNV1Hash.Prime;
+                int hash = FNV1Hash.Init;
                 // Relies on AnimationController's own hash; this stays consistent with Equals only
                 // if that type's equality and hash agree.
                 hash = (hash * prime) ^ AnimationController.GetHashCode();

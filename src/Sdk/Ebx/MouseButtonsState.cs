@@ -66,13 +66,13 @@ namespace Sdk.Ebx {
         /// so the two stay consistent.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Overflow in the multiply is expected. Unchecked keeps it wrapping instead of
             // throwing under a checked build.
             unchecked {
-                hash = (hash * 16777619) ^ Current.GetHashCode();
-                hash = (hash * 16777619) ^ Previous.GetHashCode();
-                hash = (hash * 16777619) ^ FrameUpdated.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Current.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Previous.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FrameUpdated.GetHashCode();
             }
             return hash;
         }

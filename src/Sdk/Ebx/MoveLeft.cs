@@ -17,6 +17,6 @@ namespace Sdk.Ebx {
 		/// Hash seeds with the FNV offset times the FNV prime, then XORs in PlayerId, so equal
 		/// instances hash alike.
 		/// </summary>
-		public override int GetHashCode() { return unchecked(-2128831035 * 16777619) ^ PlayerId.GetHashCode(); }
+		public override int GetHashCode() { return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerId.GetHashCode(); }
 	}
 }

@@ -15,6 +15,6 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// FNV-style seed XOR PlayerId hash keeps this consistent with Equals.
 		/// </summary>
-		public override int GetHashCode() { return unchecked(-2128831035 * 16777619) ^ PlayerId.GetHashCode(); }
+		public override int GetHashCode() { return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerId.GetHashCode(); }
 	}
 }

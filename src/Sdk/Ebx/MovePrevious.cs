@@ -16,6 +16,6 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Same FNV-style combination as the sibling records, hashing PlayerId only.
 		/// </summary>
-		public override int GetHashCode() { return unchecked(-2128831035 * 16777619) ^ PlayerId.GetHashCode(); }
+		public override int GetHashCode() { return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerId.GetHashCode(); }
 	}
 }

@@ -15,6 +15,6 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Hash mixes only PlayerId into the FNV seed, matching Equals.
 		/// </summary>
-		public override int GetHashCode() { return unchecked(-2128831035 * 16777619) ^ PlayerId.GetHashCode(); }
+		public override int GetHashCode() { return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerId.GetHashCode(); }
 	}
 }

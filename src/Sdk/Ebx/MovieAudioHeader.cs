@@ -33,6 +33,6 @@ namespace Sdk.Ebx {
 		/// Each step multiplies by the FNV prime before XORing the next field, so field order
 		/// changes the hash; unchecked keeps overflow from throwing.
 		/// </summary>
-		public override int GetHashCode() { return (((unchecked(-2128831035 * 16777619) ^ SamplesPerSecond.GetHashCode()) * 16777619 ^ BitsPerSample.GetHashCode()) * 16777619 ^ NumChannels.GetHashCode()); }
+		public override int GetHashCode() { return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SamplesPerSecond.GetHashCode()) * FNV1Hash.Prime ^ BitsPerSample.GetHashCode()) * FNV1Hash.Prime ^ NumChannels.GetHashCode()); }
 	}
 }

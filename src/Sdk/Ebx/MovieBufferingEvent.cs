@@ -23,6 +23,6 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Hash combines the handle hash and state with FNV-style multiply and XOR.
 		/// </summary>
-		public override int GetHashCode() { return ((unchecked(-2128831035 * 16777619) ^ EntityHandle.GetHashCode()) * 16777619 ^ MovieState.GetHashCode()); }
+		public override int GetHashCode() { return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ MovieState.GetHashCode()); }
 	}
 }

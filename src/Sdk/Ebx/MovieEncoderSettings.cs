@@ -184,7 +184,7 @@ namespace Sdk.Ebx
             /// </summary>
             public override int GetHashCode()
             {
-                return unchecked((((((((-2128831035 * 16777619 ^ Filename.GetHashCode()) * 16777619 ^ KilobitsPerSecond.GetHashCode()) * 16777619 ^ Container.GetHashCode()) * 16777619 ^ FramesPerSecond.GetHashCode()) * 16777619 ^ FrameWidth.GetHashCode()) * 16777619 ^ VideoCodec.GetHashCode()) * 16777619 ^ AudioCodec.GetHashCode()) * 16777619 ^ FrameHeight.GetHashCode());
+                return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime ^ Filename.GetHashCode()) * FNV1Hash.Prime ^ KilobitsPerSecond.GetHashCode()) * FNV1Hash.Prime ^ Container.GetHashCode()) * FNV1Hash.Prime ^ FramesPerSecond.GetHashCode()) * FNV1Hash.Prime ^ FrameWidth.GetHashCode()) * FNV1Hash.Prime ^ VideoCodec.GetHashCode()) * FNV1Hash.Prime ^ AudioCodec.GetHashCode()) * FNV1Hash.Prime ^ FrameHeight.GetHashCode());
             }
         #endregion
     }

@@ -23,9 +23,9 @@ namespace Sdk.Ebx
       {
         // FNV-1a style mixing: start from the 32-bit offset basis, multiply by the FNV prime, then
         // XOR each field's hash in field order.
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ this.PbrId.GetHashCode();
-        hash = (hash * 16777619) ^ this.MovieLength.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ this.PbrId.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.MovieLength.GetHashCode();
         return hash;
       }
     }

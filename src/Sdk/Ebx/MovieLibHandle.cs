@@ -20,8 +20,8 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ this.__InternalHandle.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ this.__InternalHandle.GetHashCode();
         return hash;
       }
     }

@@ -21,13 +21,13 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        int hash = (int)2166136261;
+        int hash = FNV1Hash.Init;
         // Language.GetHashCode is called directly, unlike Equals, which casts to string first;
         // equal texts hash alike only if CString hashes by content.
-        hash = (hash * 16777619) ^ this.Language.GetHashCode();
-        hash = (hash * 16777619) ^ this.Index.GetHashCode();
-        hash = (hash * 16777619) ^ this.ChannelCount.GetHashCode();
-        hash = (hash * 16777619) ^ this.SampleRate.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Language.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Index.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.ChannelCount.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SampleRate.GetHashCode();
         return hash;
       }
     }

@@ -19,12 +19,12 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        int hash = (int)2166136261;
+        int hash = FNV1Hash.Init;
         // String fields are hashed through CString.GetHashCode while Equals compares the cast
         // strings, so both must agree for hashing to be consistent.
-        hash = (hash * 16777619) ^ this.Language.GetHashCode();
-        hash = (hash * 16777619) ^ this.Description.GetHashCode();
-        hash = (hash * 16777619) ^ this.Index.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Language.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Description.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Index.GetHashCode();
         return hash;
       }
     }

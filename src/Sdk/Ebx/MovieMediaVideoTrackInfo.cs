@@ -22,12 +22,12 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ this.SampleAspectRatio.GetHashCode();
-        hash = (hash * 16777619) ^ this.FrameRate.GetHashCode();
-        hash = (hash * 16777619) ^ this.Index.GetHashCode();
-        hash = (hash * 16777619) ^ this.Width.GetHashCode();
-        hash = (hash * 16777619) ^ this.Height.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ this.SampleAspectRatio.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.FrameRate.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Index.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Width.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Height.GetHashCode();
         return hash;
       }
     }

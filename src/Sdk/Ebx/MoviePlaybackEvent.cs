@@ -20,10 +20,10 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        int hash = (int)2166136261;
+        int hash = FNV1Hash.Init;
         // Throws NullReferenceException if EntityHandle has been set to null.
-        hash = (hash * 16777619) ^ this.EntityHandle.GetHashCode();
-        hash = (hash * 16777619) ^ this.MovieState.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.EntityHandle.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.MovieState.GetHashCode();
         return hash;
       }
     }

@@ -22,26 +22,26 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        int hash = (int)2166136261;
+        int hash = FNV1Hash.Init;
         // Hashing covers all sixteen fields in the same order as Equals.
-        hash = (hash * 16777619) ^ this.SegmentSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SegmentSize.GetHashCode();
         // The list hash is its reference hash, consistent with the ReferenceEquals test above; a
         // null list throws here.
-        hash = (hash * 16777619) ^ this.AudioPrivateData.GetHashCode();
-        hash = (hash * 16777619) ^ this.Duration.GetHashCode();
-        hash = (hash * 16777619) ^ this.VideoIndex.GetHashCode();
-        hash = (hash * 16777619) ^ this.AudioChannels.GetHashCode();
-        hash = (hash * 16777619) ^ this.NumFrames.GetHashCode();
-        hash = (hash * 16777619) ^ this.AudioIndex.GetHashCode();
-        hash = (hash * 16777619) ^ this.FormatGuid.GetHashCode();
-        hash = (hash * 16777619) ^ this.AudioLength.GetHashCode();
-        hash = (hash * 16777619) ^ this.Framerate.GetHashCode();
-        hash = (hash * 16777619) ^ this.Width.GetHashCode();
-        hash = (hash * 16777619) ^ this.AudioSamplesPerSecond.GetHashCode();
-        hash = (hash * 16777619) ^ this.AudioPrivateDataSize.GetHashCode();
-        hash = (hash * 16777619) ^ this.TimeScale.GetHashCode();
-        hash = (hash * 16777619) ^ this.Height.GetHashCode();
-        hash = (hash * 16777619) ^ this.AudioFormatGuid.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioPrivateData.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Duration.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.VideoIndex.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioChannels.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.NumFrames.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioIndex.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.FormatGuid.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioLength.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Framerate.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Width.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioSamplesPerSecond.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioPrivateDataSize.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.TimeScale.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Height.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.AudioFormatGuid.GetHashCode();
         return hash;
       }
     }

@@ -22,21 +22,21 @@ namespace Sdk.Ebx
       unchecked
       {
         // Hash mixes fields in the same order as Equals, skipping __Id like Equals does.
-        int hash = (int)2166136261;
-        hash = (hash * 16777619) ^ this.StreamWindowVideoLength.GetHashCode();
-        hash = (hash * 16777619) ^ this.SystemThreadPriority.GetHashCode();
-        hash = (hash * 16777619) ^ this.StreamWindowMinimumVideoChunks.GetHashCode();
-        hash = (hash * 16777619) ^ this.PS4H264ComputeQueueId.GetHashCode();
-        hash = (hash * 16777619) ^ this.SystemThreadProcessor.GetHashCode();
-        hash = (hash * 16777619) ^ this.StreamingMoviePlayerNetworkTimeOut.GetHashCode();
-        hash = (hash * 16777619) ^ this.StreamWindowSubtitleChunks.GetHashCode();
-        hash = (hash * 16777619) ^ this.PS5VP9ComputePipeId.GetHashCode();
-        hash = (hash * 16777619) ^ this.PS5VP9ComputeQueueId.GetHashCode();
-        hash = (hash * 16777619) ^ this.StreamWindowAudioChunks.GetHashCode();
-        hash = (hash * 16777619) ^ this.VPXYieldsPerFrame.GetHashCode();
-        hash = (hash * 16777619) ^ this.PS4H264ComputePipeId.GetHashCode();
-        hash = (hash * 16777619) ^ this.EnableH264LowLatency.GetHashCode();
-        hash = (hash * 16777619) ^ this.EnableH264HardwareAcceleration.GetHashCode();
+        int hash = FNV1Hash.Init;
+        hash = (hash * FNV1Hash.Prime) ^ this.StreamWindowVideoLength.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SystemThreadPriority.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.StreamWindowMinimumVideoChunks.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.PS4H264ComputeQueueId.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SystemThreadProcessor.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.StreamingMoviePlayerNetworkTimeOut.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.StreamWindowSubtitleChunks.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.PS5VP9ComputePipeId.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.PS5VP9ComputeQueueId.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.StreamWindowAudioChunks.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.VPXYieldsPerFrame.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.PS4H264ComputePipeId.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.EnableH264LowLatency.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.EnableH264HardwareAcceleration.GetHashCode();
         return hash;
       }
     }

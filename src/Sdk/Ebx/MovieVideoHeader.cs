@@ -79,6 +79,6 @@ public class MovieVideoHeader {
     /// field order changes every hash.
     /// </summary>
     public override int GetHashCode() {
-        return ((((unchecked(((int)(2166136261)) * 16777619) ^ this.VideoFps.GetHashCode()) * 16777619 ^ this.VideoWidth.GetHashCode()) * 16777619 ^ this.VideoHeight.GetHashCode()));
+        return ((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.VideoFps.GetHashCode()) * FNV1Hash.Prime ^ this.VideoWidth.GetHashCode()) * FNV1Hash.Prime ^ this.VideoHeight.GetHashCode()));
     }
 }

@@ -49,9 +49,9 @@ public class MsaaSampleDesc
     {
         unchecked
         {
-            const int kMultiplier = 16777619;
+            const int kMultiplier = FNV1Hash.Prime;
             // The basis exceeds int.MaxValue, so the cast reinterprets its bits as a negative int.
-            int hash = (int)2166136261;
+            int hash = FNV1Hash.Init;
             hash = (hash * kMultiplier) ^ this.Count.GetHashCode();
             hash = (hash * kMultiplier) ^ this.Quality.GetHashCode();
             return hash;

@@ -97,6 +97,6 @@ public class MultiActorControllerActorData {
     /// in that fixed order, so equal field values must yield equal component hashes.
     /// </summary>
     public override int GetHashCode() {
-        return ((((unchecked(((int)(2166136261)) * 16777619) ^ this.ActorStartPosition.GetHashCode()) * 16777619 ^ this.ActorStartRotation.GetHashCode()) * 16777619 ^ this.SelectionEnumerationValueAsset.GetHashCode()) * 16777619 ^ this.ActorControllerAsset.GetHashCode());
+        return ((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.ActorStartPosition.GetHashCode()) * FNV1Hash.Prime ^ this.ActorStartRotation.GetHashCode()) * FNV1Hash.Prime ^ this.SelectionEnumerationValueAsset.GetHashCode()) * FNV1Hash.Prime ^ this.ActorControllerAsset.GetHashCode());
     }
 }

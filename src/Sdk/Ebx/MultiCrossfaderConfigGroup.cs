@@ -88,6 +88,6 @@ public class MultiCrossfaderConfigGroup {
     /// unchecked, so it wraps instead of overflowing.
     /// </summary>
     public override int GetHashCode() {
-        return ((((unchecked(((int)(2166136261)) * 16777619) ^ this.FadeType.GetHashCode()) * 16777619 ^ this.FadeAmplitude.GetHashCode()) * 16777619 ^ this.FadeBegin.GetHashCode()) * 16777619 ^ this.FadeEnd.GetHashCode());
+        return ((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.FadeType.GetHashCode()) * FNV1Hash.Prime ^ this.FadeAmplitude.GetHashCode()) * FNV1Hash.Prime ^ this.FadeBegin.GetHashCode()) * FNV1Hash.Prime ^ this.FadeEnd.GetHashCode());
     }
 }

@@ -216,8 +216,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 // Hash: FNV-1 32-bit
-                const int offsetBasis = (int)0x811c9dc5;
-                const int prime = 16777619;
+                const int offsetBasis = FNV1Hash.Init;
+                const int prime = FNV1Hash.Prime;
                 // FNV-1 ordering: multiply first, then XOR in each field's hash. Swapping the
                 // order of two lines changes every result, so stored hashes would not survive a
                 // reorder.

@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Throws if the name field is null, since its GetHashCode is called unchecked.
-			return unchecked((int)2166136261u * 16777619) ^ _EnumTypeName.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _EnumTypeName.GetHashCode();
 		}
 
 		protected CString _EnumTypeName;

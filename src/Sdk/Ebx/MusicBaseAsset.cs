@@ -277,11 +277,11 @@ namespace Sdk.Ebx
             unchecked
             {
                 // Uses the same four fields as Equals, so items that are equal give equal hashes.
-                int result = (int)2166136261;
-                        result = (result * 16777619) ^ Asset.GetHashCode();
-        result = (result * 16777619) ^ Id.GetHashCode();
-        result = (result * 16777619) ^ IsLimitedModePlayable.GetHashCode();
-        result = (result * 16777619) ^ IsEnable.GetHashCode();
+                int result = FNV1Hash.Init;
+                        result = (result * FNV1Hash.Prime) ^ Asset.GetHashCode();
+        result = (result * FNV1Hash.Prime) ^ Id.GetHashCode();
+        result = (result * FNV1Hash.Prime) ^ IsLimitedModePlayable.GetHashCode();
+        result = (result * FNV1Hash.Prime) ^ IsEnable.GetHashCode();
         return result;
             }
         }

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         {
             // Seeds with the FNV offset basis times the FNV prime, then XORs the handle's hash.
             // Equal handles therefore give equal hashes.
-            return unchecked((int)2166136261 * 16777619) ^ __InternalHandle.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ __InternalHandle.GetHashCode();
         }
     }
 }

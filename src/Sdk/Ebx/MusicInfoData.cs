@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((((((((unchecked((int)2166136261 * 16777619) ^ MusicAsset.GetHashCode()) * 16777619 ^ Metadata.GetHashCode()) * 16777619 ^ CurrentBPM.GetHashCode()) * 16777619 ^ CurrentPlayableLength.GetHashCode()) * 16777619 ^ CurrentPlayablePosition.GetHashCode()) * 16777619 ^ TimeToNextBar.GetHashCode()) * 16777619 ^ TimeToNextBeat.GetHashCode()) * 16777619 ^ TimeToNextHalfBeat.GetHashCode()) * 16777619 ^ CurrentBeat.GetHashCode()) * 16777619 ^ CurrentBPB.GetHashCode()) * 16777619 ^ OnBeat.GetHashCode()) * 16777619 ^ PlayableEnded.GetHashCode()) * 16777619 ^ IsActive.GetHashCode()) * 16777619 ^ OnHalfBar.GetHashCode()) * 16777619 ^ PlayableStarted.GetHashCode()) * 16777619 ^ OnBar.GetHashCode()) * 16777619 ^ OnHalfBeat.GetHashCode();
+            return ((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MusicAsset.GetHashCode()) * FNV1Hash.Prime ^ Metadata.GetHashCode()) * FNV1Hash.Prime ^ CurrentBPM.GetHashCode()) * FNV1Hash.Prime ^ CurrentPlayableLength.GetHashCode()) * FNV1Hash.Prime ^ CurrentPlayablePosition.GetHashCode()) * FNV1Hash.Prime ^ TimeToNextBar.GetHashCode()) * FNV1Hash.Prime ^ TimeToNextBeat.GetHashCode()) * FNV1Hash.Prime ^ TimeToNextHalfBeat.GetHashCode()) * FNV1Hash.Prime ^ CurrentBeat.GetHashCode()) * FNV1Hash.Prime ^ CurrentBPB.GetHashCode()) * FNV1Hash.Prime ^ OnBeat.GetHashCode()) * FNV1Hash.Prime ^ PlayableEnded.GetHashCode()) * FNV1Hash.Prime ^ IsActive.GetHashCode()) * FNV1Hash.Prime ^ OnHalfBar.GetHashCode()) * FNV1Hash.Prime ^ PlayableStarted.GetHashCode()) * FNV1Hash.Prime ^ OnBar.GetHashCode()) * FNV1Hash.Prime ^ OnHalfBeat.GetHashCode();
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Combines Wave and then Offset with the FNV prime. Keep it in step with Equals.
-            return (unchecked((int)2166136261 * 16777619) ^ Wave.GetHashCode()) * 16777619 ^ Offset.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Wave.GetHashCode()) * FNV1Hash.Prime ^ Offset.GetHashCode();
         }
     }
 }

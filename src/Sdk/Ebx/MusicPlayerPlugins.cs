@@ -51,10 +51,10 @@ namespace Sdk.Ebx
 				// Fields go in a fixed order: Gain, Pause, SndPlayer, Rechannel, Resample.
 				// Changing the order changes every hash. A null field throws here.
 				return ((((
-					(int)2166136261 * 16777619 ^ Gain.GetHashCode()) * 16777619 ^ 
-					Pause.GetHashCode()) * 16777619 ^ 
-					SndPlayer.GetHashCode()) * 16777619 ^ 
-					Rechannel.GetHashCode()) * 16777619 ^ 
+					FNV1Hash.Init * FNV1Hash.Prime ^ Gain.GetHashCode()) * FNV1Hash.Prime ^ 
+					Pause.GetHashCode()) * FNV1Hash.Prime ^ 
+					SndPlayer.GetHashCode()) * FNV1Hash.Prime ^ 
+					Rechannel.GetHashCode()) * FNV1Hash.Prime ^ 
 					Resample.GetHashCode();
 			}
 		}

@@ -109,7 +109,7 @@ public class MusicPlayerRoutedPlugins
 	{
 		// FNV-style mix: start from the offset basis times the prime, then XOR each field hash and
 		// multiply by 16777619, wrapping on overflow.
-		return ((((unchecked((int)2166136261 * 16777619) ^ Route.GetHashCode()) * 16777619 ^ Gain.GetHashCode()) * 16777619 ^ SndPlayer.GetHashCode()) * 16777619 ^ Resample.GetHashCode()) * 16777619 ^ Pause.GetHashCode();
+		return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Route.GetHashCode()) * FNV1Hash.Prime ^ Gain.GetHashCode()) * FNV1Hash.Prime ^ SndPlayer.GetHashCode()) * FNV1Hash.Prime ^ Resample.GetHashCode()) * FNV1Hash.Prime ^ Pause.GetHashCode();
 	}
 }
 }

@@ -76,7 +76,7 @@ public class MusicPlayerRoutedVoice
 	{
 		// Same FNV-style mixing as the other value types; the hash uses list identity, matching
 		// Equals.
-		return ((unchecked((int)2166136261 * 16777619) ^ RoutedTargetPlugins.GetHashCode()) * 16777619 ^ RoutedPlugins.GetHashCode()) * 16777619 ^ LayerCount.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RoutedTargetPlugins.GetHashCode()) * FNV1Hash.Prime ^ RoutedPlugins.GetHashCode()) * FNV1Hash.Prime ^ LayerCount.GetHashCode();
 	}
 }
 }

@@ -56,7 +56,7 @@ public class MusicTimeEventPair
 	public override int GetHashCode()
 	{
 		// Same FNV-style mix over the event and time hashes.
-		return (unchecked((int)2166136261 * 16777619) ^ Event.GetHashCode()) * 16777619 ^ Time.GetHashCode();
+		return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Event.GetHashCode()) * FNV1Hash.Prime ^ Time.GetHashCode();
 	}
 }
 }

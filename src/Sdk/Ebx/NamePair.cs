@@ -38,12 +38,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
 				// Throws if PhysicsName is null, unlike Equals.
-				result = ((result * 16777619) ^ this.PhysicsName.GetHashCode());
-				result = ((result * 16777619) ^ this.JointName.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.PhysicsName.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.JointName.GetHashCode());
 			}
 			return result;
 		}

@@ -55,7 +55,7 @@ public class NamedGuid
 	public override int GetHashCode()
 	{
 		// FNV-style mix over the name and GUID hashes.
-		return (unchecked((int)2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ Guid.GetHashCode();
+		return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ Guid.GetHashCode();
 	}
 }
 }

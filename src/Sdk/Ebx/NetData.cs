@@ -56,13 +56,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = ((result * 16777619) ^ this.Height.GetHashCode());
-				result = ((result * 16777619) ^ this.NetShape.GetHashCode());
-				result = ((result * 16777619) ^ this.NetTension.GetHashCode());
-				result = ((result * 16777619) ^ this.Width.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.Height.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.NetShape.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.NetTension.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.Width.GetHashCode());
 			}
 			return result;
 		}

@@ -55,13 +55,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = ((result * 16777619) ^ this.X.GetHashCode());
-				result = ((result * 16777619) ^ this.Y.GetHashCode());
-				result = ((result * 16777619) ^ this.StartTick.GetHashCode());
-				result = ((result * 16777619) ^ this.Radius.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.X.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.Y.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.StartTick.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.Radius.GetHashCode());
 			}
 			return result;
 		}

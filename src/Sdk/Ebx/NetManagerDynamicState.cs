@@ -70,15 +70,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = ((result * 16777619) ^ this.RopeNet0_0.GetHashCode());
-				result = ((result * 16777619) ^ this.PointData0.GetHashCode());
-				result = ((result * 16777619) ^ this.PointData1.GetHashCode());
-				result = ((result * 16777619) ^ this.RopeNet1_0.GetHashCode());
-				result = ((result * 16777619) ^ this.NetShape.GetHashCode());
-				result = ((result * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.RopeNet0_0.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.PointData0.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.PointData1.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.RopeNet1_0.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.NetShape.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
 			}
 			return result;
 		}

@@ -108,7 +108,7 @@ EndTime == val.EndTime;
         {
             // Calls GetHashCode on Name directly, so a null Name throws here although Equals would
             // allow it.
-            return ((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ FocusTeam.GetHashCode()) * 16777619 ^ NisType.GetHashCode()) * 16777619 ^ StartTime.GetHashCode()) * 16777619 ^ EndTime.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ FocusTeam.GetHashCode()) * FNV1Hash.Prime ^ NisType.GetHashCode()) * FNV1Hash.Prime ^ StartTime.GetHashCode()) * FNV1Hash.Prime ^ EndTime.GetHashCode();
         }
     }
 }

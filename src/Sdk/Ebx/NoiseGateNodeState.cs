@@ -144,26 +144,26 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // The order of these steps changes the result, so reordering them gives new hash
                 // values.
-                hash = (hash * 16777619) ^ DrcKernel.GetHashCode();
-                hash = (hash * 16777619) ^ ReleaseTime.GetHashCode();
-                hash = (hash * 16777619) ^ AttackTimeMaximum.GetHashCode();
-                hash = (hash * 16777619) ^ Ratio.GetHashCode();
-                hash = (hash * 16777619) ^ AttackTime.GetHashCode();
-                hash = (hash * 16777619) ^ SidechainFormat.GetHashCode();
-                hash = (hash * 16777619) ^ LookAheadDelaySamplesMaximum.GetHashCode();
-                hash = (hash * 16777619) ^ Threshold.GetHashCode();
-                hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-                hash = (hash * 16777619) ^ LookAheadDelaySamples.GetHashCode();
-                hash = (hash * 16777619) ^ LookAheadMode.GetHashCode();
-                hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-                hash = (hash * 16777619) ^ MakeupGain.GetHashCode();
-                hash = (hash * 16777619) ^ LookAheadDelayEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ DrcIsOn.GetHashCode();
-                hash = (hash * 16777619) ^ GroupChannels.GetHashCode();
-                hash = (hash * 16777619) ^ SidechainEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DrcKernel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReleaseTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AttackTimeMaximum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Ratio.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AttackTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SidechainFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAheadDelaySamplesMaximum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Threshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAheadDelaySamples.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAheadMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MakeupGain.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LookAheadDelayEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DrcIsOn.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GroupChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SidechainEnabled.GetHashCode();
                 return hash;
             }
         }

@@ -31,10 +31,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // Throws if CommonWidgetData was set to null, since the setter does not guard
                 // against it.
-                hash = (hash * 16777619) ^ CommonWidgetData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CommonWidgetData.GetHashCode();
                 return hash;
             }
         }

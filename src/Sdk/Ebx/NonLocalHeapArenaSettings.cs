@@ -86,17 +86,17 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ Id.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
                 // Reference-based like Equals. Setting the list to null makes this line throw.
-                hash = (hash * 16777619) ^ SBABucketSizes.GetHashCode();
-                hash = (hash * 16777619) ^ MemoryProtections.GetHashCode();
-                hash = (hash * 16777619) ^ InitialCoreSize.GetHashCode();
-                hash = (hash * 16777619) ^ LargeAllocSize.GetHashCode();
-                hash = (hash * 16777619) ^ PageRequirement.GetHashCode();
-                hash = (hash * 16777619) ^ CoreExtendSize.GetHashCode();
-                hash = (hash * 16777619) ^ MemoryType.GetHashCode();
-                hash = (hash * 16777619) ^ AssertOnLeaks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SBABucketSizes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MemoryProtections.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InitialCoreSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LargeAllocSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PageRequirement.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CoreExtendSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MemoryType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AssertOnLeaks.GetHashCode();
                 return hash;
             }
         }

@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261 * 16777619) ^ Velocity.GetHashCode()) * 16777619 ^ Upper.GetHashCode()) * 16777619 ^ Maximum.GetHashCode()) * 16777619 ^ Minimum.GetHashCode()) * 16777619 ^ Lower.GetHashCode()) * 16777619 ^ Normalize.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Velocity.GetHashCode()) * FNV1Hash.Prime ^ Upper.GetHashCode()) * FNV1Hash.Prime ^ Maximum.GetHashCode()) * FNV1Hash.Prime ^ Minimum.GetHashCode()) * FNV1Hash.Prime ^ Lower.GetHashCode()) * FNV1Hash.Prime ^ Normalize.GetHashCode();
         }
 
     }

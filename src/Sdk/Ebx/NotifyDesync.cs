@@ -34,8 +34,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ SyncLaneId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SyncLaneId.GetHashCode();
                 return hash;
             }
         }

@@ -52,12 +52,12 @@ namespace Sdk.Ebx
             // These are the FNV offset basis and prime. The basis exceeds int.MaxValue, so it
             // needs an unchecked cast. The multiplications then wrap silently in the default
             // unchecked context.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // The combination depends on order, so swapping Old and New gives a different hash.
             // That matches Equals, which compares each handle in its own position.
-            hash = (hash * 16777619) ^ this.OldThemeHandle.GetHashCode();
-            hash = (hash * 16777619) ^ this.NewThemeHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.OldThemeHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.NewThemeHandle.GetHashCode();
 
             return hash;
         }

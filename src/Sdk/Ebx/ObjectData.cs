@@ -78,7 +78,7 @@ public class ObjectData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (((unchecked((int)2166136261 * 16777619) ^ Data.GetHashCode()) * 16777619 ^ HandleUid.GetHashCode()) * 16777619 ^ ObjectType.GetHashCode()) * 16777619 ^ Index.GetHashCode();
+		return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ HandleUid.GetHashCode()) * FNV1Hash.Prime ^ ObjectType.GetHashCode()) * FNV1Hash.Prime ^ Index.GetHashCode();
 	}
 	public ObjectData()
 	{

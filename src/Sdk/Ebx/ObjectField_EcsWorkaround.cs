@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style hash over the one field, so equal instances hash the same.
-			return unchecked(-2128831035 * 16777619) ^ Asset.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Asset.GetHashCode();
 		}
 		
 		protected PointerRef _Asset;

@@ -54,7 +54,7 @@ public class ObjectHighlightDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (unchecked((int)2166136261 * 16777619) ^ Index.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+		return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Index.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 	}
 	public ObjectHighlightDynamicState()
 	{

@@ -100,7 +100,7 @@ public class ObjectHighlightParamsComponentState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (((((unchecked((int)2166136261 * 16777619) ^ Color2.GetHashCode()) * 16777619 ^ Color1.GetHashCode()) * 16777619 ^ Color3.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ Enable.GetHashCode();
+		return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color2.GetHashCode()) * FNV1Hash.Prime ^ Color1.GetHashCode()) * FNV1Hash.Prime ^ Color3.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode();
 	}
 	public ObjectHighlightParamsComponentState()
 	{

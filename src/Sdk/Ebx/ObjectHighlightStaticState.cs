@@ -66,7 +66,7 @@ public class ObjectHighlightStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((unchecked((int)2166136261 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ RenderViewHandle.GetHashCode()) * 16777619 ^ ModelHandle.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ RenderViewHandle.GetHashCode()) * FNV1Hash.Prime ^ ModelHandle.GetHashCode();
 	}
 	public ObjectHighlightStaticState()
 	{

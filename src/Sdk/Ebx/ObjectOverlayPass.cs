@@ -53,8 +53,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hashCode = -2128831035;
-                hashCode = (hashCode * 16777619) ^ this.DepthState.GetHashCode();
+                var hashCode = FNV1Hash.Init;
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.DepthState.GetHashCode();
                 return hashCode;
             }
         }

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		{
 			// This is an FNV-style fold: seed 2166136261, then multiply by 16777619 and xor in
 			// each field's hash in turn; unchecked lets the multiply wrap.
-			return unchecked(((((((int)2166136261 * 16777619) ^ Category.GetHashCode()) * 16777619 ^ Models.GetHashCode()) * 16777619 ^ CategorySlotId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CullIdHandle.GetHashCode());
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Category.GetHashCode()) * FNV1Hash.Prime ^ Models.GetHashCode()) * FNV1Hash.Prime ^ CategorySlotId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CullIdHandle.GetHashCode());
 		}
 	}
 

@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		{
 			// Hashes the nested state through its own GetHashCode, so changes to its fields change
 			// this hash too.
-			return unchecked((((((int)2166136261 * 16777619) ^ HighlightState.GetHashCode()) * 16777619 ^ CursorPosX.GetHashCode()) * 16777619 ^ CursorPosY.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode());
+			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ HighlightState.GetHashCode()) * FNV1Hash.Prime ^ CursorPosX.GetHashCode()) * FNV1Hash.Prime ^ CursorPosY.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
 		}
 	}
 

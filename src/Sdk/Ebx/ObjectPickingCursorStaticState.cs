@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// For two fields the fold is ((seed * prime) ^ id) * prime ^ flag.
-			return unchecked((((int)2166136261 * 16777619) ^ PickingCursorId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode());
+			return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ PickingCursorId.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
 		}
 	}
 

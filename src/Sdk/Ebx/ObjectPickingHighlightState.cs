@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 		{
 			// Same seeded fold as the other classes: for each of the ten fields, multiply the
 			// running value by 16777619 and xor in that field's hash, with unchecked wrapping.
-			return unchecked((((((((((((int)2166136261 * 16777619) ^ HighlightColor.GetHashCode()) * 16777619 ^ NearColor.GetHashCode()) * 16777619 ^ BorderColor.GetHashCode()) * 16777619 ^ CursorOpacity.GetHashCode()) * 16777619 ^ SecondaryId.GetHashCode()) * 16777619 ^ HighlightId.GetHashCode()) * 16777619 ^ HighlightType.GetHashCode()) * 16777619 ^ BorderSize.GetHashCode()) * 16777619 ^ HighlightOpacity.GetHashCode()) * 16777619 ^ CursorRadius.GetHashCode());
+			return unchecked(((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ HighlightColor.GetHashCode()) * FNV1Hash.Prime ^ NearColor.GetHashCode()) * FNV1Hash.Prime ^ BorderColor.GetHashCode()) * FNV1Hash.Prime ^ CursorOpacity.GetHashCode()) * FNV1Hash.Prime ^ SecondaryId.GetHashCode()) * FNV1Hash.Prime ^ HighlightId.GetHashCode()) * FNV1Hash.Prime ^ HighlightType.GetHashCode()) * FNV1Hash.Prime ^ BorderSize.GetHashCode()) * FNV1Hash.Prime ^ HighlightOpacity.GetHashCode()) * FNV1Hash.Prime ^ CursorRadius.GetHashCode());
 		}
 	}
 

@@ -51,7 +51,7 @@ return this.MaterialName == other.MaterialName && this.PickingId == other.Pickin
 public override int GetHashCode()
 {
 // FNV-style mix of both fields; it throws if MaterialName is null.
-return (unchecked(-2128831035 * 16777619) ^ this.MaterialName.GetHashCode()) * 16777619 ^ this.PickingId.GetHashCode();
+return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.MaterialName.GetHashCode()) * FNV1Hash.Prime ^ this.PickingId.GetHashCode();
 }
 }
 }

@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return unchecked((((((int)2166136261 * 16777619) ^ SubsetPickingIds.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Mesh.GetHashCode()) * 16777619 ^ MeshDeformer.GetHashCode());
+			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ SubsetPickingIds.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Mesh.GetHashCode()) * FNV1Hash.Prime ^ MeshDeformer.GetHashCode());
 		}
 	}
 

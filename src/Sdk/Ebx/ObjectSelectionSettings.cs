@@ -63,9 +63,9 @@ namespace Sdk.Ebx
                 // FNV-style mixing: start from the 32-bit offset basis, multiply by the prime,
                 // then XOR each field's hash; unchecked lets the multiply wrap instead of
                 // throwing.
-                int result = (int)2166136261u;
-                result = (result * 16777619) ^ this.ObjectSelectionRayLength.GetHashCode();
-                result = (result * 16777619) ^ this.ObjectSelectionRadiusThreshold.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.ObjectSelectionRayLength.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ObjectSelectionRadiusThreshold.GetHashCode();
                 return result;
             }
         }

@@ -38,7 +38,7 @@ return this.VariationNames == other.VariationNames;
 public override int GetHashCode()
 {
 // Built from the list's reference hash, consistent with the reference comparison in Equals.
-return (unchecked(-2128831035 * 16777619) ^ this.VariationNames.GetHashCode());
+return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.VariationNames.GetHashCode());
 }
 }
 

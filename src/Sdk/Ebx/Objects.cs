@@ -111,16 +111,16 @@ namespace Sdk.Ebx
                 // the field order feeds the result, reordering the terms changes every stored hash
                 // even though Equals is unaffected. The unchecked block lets the multiplications
                 // wrap instead of throwing under checked builds.
-                return (((((((((((int)0x811C9DC5 * 16777619) ^
-                    ElementsRuntime.GetHashCode()) * 16777619 ^
-                    OccluderSize.GetHashCode()) * 16777619 ^
-                    DepthBias.GetHashCode()) * 16777619 ^
-                    OccluderDirectionalOffset.GetHashCode()) * 16777619 ^
-                    FieldFlagChanged0.GetHashCode()) * 16777619 ^
-                    ScreenClip.GetHashCode()) * 16777619 ^
-                    DebugDrawOccluder.GetHashCode()) * 16777619 ^
-                    HalfRes.GetHashCode()) * 16777619 ^
-                    RenderViewHandle.GetHashCode()) * 16777619 ^
+                return ((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    ElementsRuntime.GetHashCode()) * FNV1Hash.Prime ^
+                    OccluderSize.GetHashCode()) * FNV1Hash.Prime ^
+                    DepthBias.GetHashCode()) * FNV1Hash.Prime ^
+                    OccluderDirectionalOffset.GetHashCode()) * FNV1Hash.Prime ^
+                    FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^
+                    ScreenClip.GetHashCode()) * FNV1Hash.Prime ^
+                    DebugDrawOccluder.GetHashCode()) * FNV1Hash.Prime ^
+                    HalfRes.GetHashCode()) * FNV1Hash.Prime ^
+                    RenderViewHandle.GetHashCode()) * FNV1Hash.Prime ^
                     TransformSpace.GetHashCode();
             }
         }
@@ -328,19 +328,19 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style chain as above, here over thirteen fields in the order Equals
                 // lists them.
-                return ((((((((((((((int)0x811C9DC5 * 16777619) ^
-                    ChromaticAberrationColor1.GetHashCode()) * 16777619 ^
-                    ChromaticAberrationColor2.GetHashCode()) * 16777619 ^
-                    EffectLocation.GetHashCode()) * 16777619 ^
-                    RadialBlendDistanceCoefficients.GetHashCode()) * 16777619 ^
-                    ChromaticAberrationDisplacement2.GetHashCode()) * 16777619 ^
-                    ChromaticAberrationDisplacement1.GetHashCode()) * 16777619 ^
-                    BlurCenter.GetHashCode()) * 16777619 ^
-                    ChromaticAberrationStrengths.GetHashCode()) * 16777619 ^
-                    BlurScale.GetHashCode()) * 16777619 ^
-                    FieldFlagOverride0.GetHashCode()) * 16777619 ^
-                    FieldFlagChanged0.GetHashCode()) * 16777619 ^
-                    Enable.GetHashCode()) * 16777619 ^
+                return (((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    ChromaticAberrationColor1.GetHashCode()) * FNV1Hash.Prime ^
+                    ChromaticAberrationColor2.GetHashCode()) * FNV1Hash.Prime ^
+                    EffectLocation.GetHashCode()) * FNV1Hash.Prime ^
+                    RadialBlendDistanceCoefficients.GetHashCode()) * FNV1Hash.Prime ^
+                    ChromaticAberrationDisplacement2.GetHashCode()) * FNV1Hash.Prime ^
+                    ChromaticAberrationDisplacement1.GetHashCode()) * FNV1Hash.Prime ^
+                    BlurCenter.GetHashCode()) * FNV1Hash.Prime ^
+                    ChromaticAberrationStrengths.GetHashCode()) * FNV1Hash.Prime ^
+                    BlurScale.GetHashCode()) * FNV1Hash.Prime ^
+                    FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^
+                    FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^
+                    Enable.GetHashCode()) * FNV1Hash.Prime ^
                     ProjectedLocation.GetHashCode();
             }
         }
@@ -414,8 +414,8 @@ public override bool Equals(object obj)
             {
                 // With two fields the chain is ((basis * prime) ^ h(Xstart)) * prime ^ h(Xwidth);
                 // swapping the two values generally gives a different hash.
-                return (((int)0x811C9DC5 * 16777619) ^
-                    Xstart.GetHashCode()) * 16777619 ^
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    Xstart.GetHashCode()) * FNV1Hash.Prime ^
                     Xwidth.GetHashCode();
             }
         }
@@ -536,8 +536,8 @@ public override bool Equals(object obj)
         {
             unchecked
             {
-                return (((int)0x811C9DC5 * 16777619) ^
-                    DocumentId.GetHashCode()) * 16777619 ^
+                return ((FNV1Hash.Init * FNV1Hash.Prime) ^
+                    DocumentId.GetHashCode()) * FNV1Hash.Prime ^
                     PrimaryPartiyion.GetHashCode();
             }
         }

@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // This is an FNV-1-style combine: start from the offset basis, then for each field multiply
       // by 16777619 and XOR in the field's hash. It must cover the same fields as Equals.
-      return ((unchecked(-2128831035 * 16777619) ^ CurrencyItem.GetHashCode()) * 16777619 ^ Item.GetHashCode()) * 16777619 ^ Count.GetHashCode();
+      return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CurrencyItem.GetHashCode()) * FNV1Hash.Prime ^ Item.GetHashCode()) * FNV1Hash.Prime ^ Count.GetHashCode();
     }
   }
 }

@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
       // This uses the same FNV-style chain as Equals, field by field in declaration order. If a
       // field is added to Equals, it must be added here too, or equal objects may hash
       // differently.
-      return (((((((unchecked(-2128831035 * 16777619) ^ ps4EntitlementId.GetHashCode()) * 16777619 ^ pcEntitlementId.GetHashCode()) * 16777619 ^ xoneEntitlementId.GetHashCode()) * 16777619 ^ CurrencyItem.GetHashCode()) * 16777619 ^ Item.GetHashCode()) * 16777619 ^ StoreItemId.GetHashCode()) * 16777619 ^ CostType.GetHashCode()) * 16777619 ^ Cost.GetHashCode();
+      return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ps4EntitlementId.GetHashCode()) * FNV1Hash.Prime ^ pcEntitlementId.GetHashCode()) * FNV1Hash.Prime ^ xoneEntitlementId.GetHashCode()) * FNV1Hash.Prime ^ CurrencyItem.GetHashCode()) * FNV1Hash.Prime ^ Item.GetHashCode()) * FNV1Hash.Prime ^ StoreItemId.GetHashCode()) * FNV1Hash.Prime ^ CostType.GetHashCode()) * FNV1Hash.Prime ^ Cost.GetHashCode();
     }
   }
 }

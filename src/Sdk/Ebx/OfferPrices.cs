@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // The hash combines Alias with the hash of the Costs object itself, using the same FNV-style
       // steps.
-      return (unchecked(-2128831035 * 16777619) ^ Alias.GetHashCode()) * 16777619 ^ Costs.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Alias.GetHashCode()) * FNV1Hash.Prime ^ Costs.GetHashCode();
     }
   }
 }

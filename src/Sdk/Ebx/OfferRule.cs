@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // This is the FNV-style combine over Id and then Enabled, matching the fields used in
       // Equals.
-      return (unchecked(-2128831035 * 16777619) ^ Id.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Id.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode();
     }
   }
 }

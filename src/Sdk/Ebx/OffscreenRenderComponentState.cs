@@ -152,6 +152,6 @@ public class OffscreenRenderComponentState
 	public override int GetHashCode()
 	{
 		// The fold order here must stay in step with Equals so equal states hash the same.
-		return ((((((unchecked((int)2166136261L * 16777619) ^ SceneExposureMultiplier.GetHashCode()) * 16777619 ^ HdrExposureMultiplier.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CustomOffscreenView.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ EnableFxaa.GetHashCode()) * 16777619 ^ sRGBOut.GetHashCode();
+		return ((((((unchecked((int)2166136261L * FNV1Hash.Prime) ^ SceneExposureMultiplier.GetHashCode()) * FNV1Hash.Prime ^ HdrExposureMultiplier.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CustomOffscreenView.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ EnableFxaa.GetHashCode()) * FNV1Hash.Prime ^ sRGBOut.GetHashCode();
 	}
 }

@@ -128,19 +128,19 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ FrameInfos.GetHashCode();
-            hash = (hash * 16777619) ^ Length.GetHashCode();
-            hash = (hash * 16777619) ^ type.GetHashCode();
-            hash = (hash * 16777619) ^ PrivateDataOffset.GetHashCode();
-            hash = (hash * 16777619) ^ BitRate.GetHashCode();
-            hash = (hash * 16777619) ^ Codec.GetHashCode();
-            hash = (hash * 16777619) ^ PrivateDataSize.GetHashCode();
-            hash = (hash * 16777619) ^ Fps.GetHashCode();
-            hash = (hash * 16777619) ^ Width.GetHashCode();
-            hash = (hash * 16777619) ^ Height.GetHashCode();
-            hash = (hash * 16777619) ^ Frames.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FrameInfos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ type.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PrivateDataOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BitRate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Codec.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PrivateDataSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Fps.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Frames.GetHashCode();
 
             return hash;
         }

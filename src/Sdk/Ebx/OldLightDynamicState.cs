@@ -164,31 +164,31 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // This is the FNV-1a offset basis reinterpreted as int: 2166136261 - 2^32 =
             // -2128831035.
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             // The multiply by the FNV prime 16777619 wraps past int range. The unchecked block
             // keeps that wrap from throwing when the build checks arithmetic overflow.
             unchecked {
                 // Each step multiplies first, then XORs in the next field's hash. Because of this,
                 // the order of these lines decides the result, and moving a line changes every
                 // hash the class produces.
-                result = (result * 16777619) ^ this.Color.GetHashCode();
-                result = (result * 16777619) ^ this.ParticleColorScale.GetHashCode();
-                result = (result * 16777619) ^ this.EnlightenColorScale.GetHashCode();
-                result = (result * 16777619) ^ this.Radius.GetHashCode();
-                result = (result * 16777619) ^ this.IntensityMultiplier.GetHashCode();
-                result = (result * 16777619) ^ this.Intensity.GetHashCode();
-                result = (result * 16777619) ^ this.ShadowUserSortPriority.GetHashCode();
-                result = (result * 16777619) ^ this.ShadowCacheUpdateCounter.GetHashCode();
-                result = (result * 16777619) ^ this.AttenuationOffset.GetHashCode();
-                result = (result * 16777619) ^ this.EnlightenColorMode.GetHashCode();
-                result = (result * 16777619) ^ this.IsEnabled.GetHashCode();
-                result = (result * 16777619) ^ this.DirectLightEnable.GetHashCode();
-                result = (result * 16777619) ^ this.EnlightenEnable.GetHashCode();
-                result = (result * 16777619) ^ this.SpecularEnable.GetHashCode();
-                result = (result * 16777619) ^ this.ShadowCacheEnable.GetHashCode();
-                result = (result * 16777619) ^ this.IsFirstPerson.GetHashCode();
-                result = (result * 16777619) ^ this.ExcludedCullId.GetHashCode();
-                result = (result * 16777619) ^ this.IncludedCullId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Color.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ParticleColorScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.EnlightenColorScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Radius.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IntensityMultiplier.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Intensity.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ShadowUserSortPriority.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ShadowCacheUpdateCounter.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.AttenuationOffset.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.EnlightenColorMode.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IsEnabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.DirectLightEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.EnlightenEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.SpecularEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ShadowCacheEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IsFirstPerson.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ExcludedCullId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IncludedCullId.GetHashCode();
             }
             return result;
         }
@@ -377,33 +377,33 @@ namespace Sdk.Ebx {
         // https://en.wikipedia.org/wiki/Fowler%E2%80%93Noll%E2%80%93Vo_hash_function
         public override int GetHashCode() {
             // Same FNV-1a start as the other classes: unchecked((int)2166136261) is -2128831035.
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             // The prime 16777619 overflows int after a few steps. The unchecked block makes that
             // wrap silent rather than throwing.
             unchecked {
                 // The fields are hashed in declaration order. Reordering these lines changes the
                 // output for every instance.
-                result = (result * 16777619) ^ this.Color.GetHashCode();
-                result = (result * 16777619) ^ this.ParticleColorScale.GetHashCode();
-                result = (result * 16777619) ^ this.EnlightenColorScale.GetHashCode();
-                result = (result * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ this.EnlightenColorMode.GetHashCode();
-                result = (result * 16777619) ^ this.Width.GetHashCode();
-                result = (result * 16777619) ^ this.IntensityMultiplier.GetHashCode();
-                result = (result * 16777619) ^ this.ShadowUserSortPriority.GetHashCode();
-                result = (result * 16777619) ^ this.AttenuationOffset.GetHashCode();
-                result = (result * 16777619) ^ this.Radius.GetHashCode();
-                result = (result * 16777619) ^ this.ShadowCacheUpdateCounter.GetHashCode();
-                result = (result * 16777619) ^ this.Intensity.GetHashCode();
-                result = (result * 16777619) ^ this.DirectLightmapEnable.GetHashCode();
-                result = (result * 16777619) ^ this.IsEnabled.GetHashCode();
-                result = (result * 16777619) ^ this.EnlightenEnable.GetHashCode();
-                result = (result * 16777619) ^ this.DirectLightEnable.GetHashCode();
-                result = (result * 16777619) ^ this.ShadowCacheEnable.GetHashCode();
-                result = (result * 16777619) ^ this.SpecularEnable.GetHashCode();
-                result = (result * 16777619) ^ this.IsFirstPerson.GetHashCode();
-                result = (result * 16777619) ^ this.ExcludedCullId.GetHashCode();
-                result = (result * 16777619) ^ this.IncludedCullId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Color.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ParticleColorScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.EnlightenColorScale.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.EnlightenColorMode.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Width.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IntensityMultiplier.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ShadowUserSortPriority.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.AttenuationOffset.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Radius.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ShadowCacheUpdateCounter.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Intensity.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.DirectLightmapEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IsEnabled.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.EnlightenEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.DirectLightEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ShadowCacheEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.SpecularEnable.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IsFirstPerson.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.ExcludedCullId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.IncludedCullId.GetHashCode();
             }
             return result;
         }
@@ -453,14 +453,14 @@ namespace Sdk.Ebx {
         // https://en.wikipedia.org/wiki/Fowler%E2%80%93Noll%E2%80%93Vo_hash_function
         public override int GetHashCode() {
             // Starts from the FNV-1a offset basis, which as an int is -2128831035.
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             // The multiplications wrap on purpose, and unchecked keeps checked builds from
             // throwing.
             unchecked {
                 // FieldFlagChanged0 is mixed in first and TransformSpace second. Swapping the two
                 // lines changes the hash.
-                result = (result * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-                result = (result * 16777619) ^ this.TransformSpace.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.TransformSpace.GetHashCode();
             }
             return result;
         }

@@ -819,55 +819,55 @@ namespace Sdk.Ebx
             {
                 // The cast turns 2166136261, which does not fit in int, into -2128831035. This is
                 // the same bit pattern.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Example: if the field hashes to 0, the result is just -2128831035 * 16777619,
                 // wrapped to 32 bits.
-                hash = (hash * 16777619) ^ EnlightenColorScale.GetHashCode();
-                hash = (hash * 16777619) ^ ParticleColorScale.GetHashCode();
-                hash = (hash * 16777619) ^ Color.GetHashCode();
-                hash = (hash * 16777619) ^ Texture.GetHashCode();
-                hash = (hash * 16777619) ^ OrthoHeight.GetHashCode();
-                hash = (hash * 16777619) ^ NearPlane.GetHashCode();
-                hash = (hash * 16777619) ^ CastVolumetricShadows.GetHashCode();
-                hash = (hash * 16777619) ^ Shape.GetHashCode();
-                hash = (hash * 16777619) ^ CastContactShadows.GetHashCode();
-                hash = (hash * 16777619) ^ Radius.GetHashCode();
-                hash = (hash * 16777619) ^ EnlightenColorMode.GetHashCode();
-                hash = (hash * 16777619) ^ ConeOuterAngle.GetHashCode();
-                hash = (hash * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
-                hash = (hash * 16777619) ^ FrustumAspect.GetHashCode();
-                hash = (hash * 16777619) ^ ShadowRadius.GetHashCode();
-                hash = (hash * 16777619) ^ ShadowResolution.GetHashCode();
-                hash = (hash * 16777619) ^ OrthoWidth.GetHashCode();
-                hash = (hash * 16777619) ^ AttenuationOffset.GetHashCode();
-                hash = (hash * 16777619) ^ CastShadowsMinLevel.GetHashCode();
-                hash = (hash * 16777619) ^ FrustumFov.GetHashCode();
-                hash = (hash * 16777619) ^ FrustumAsConeIntensityScale.GetHashCode();
-                hash = (hash * 16777619) ^ ConeInnerAngle.GetHashCode();
-                hash = (hash * 16777619) ^ ContactShadowLength.GetHashCode();
-                hash = (hash * 16777619) ^ FrustumAsCone.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ ShadowUserSortPriority.GetHashCode();
-                hash = (hash * 16777619) ^ IntensityMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ CastShadows.GetHashCode();
-                hash = (hash * 16777619) ^ ShadowDimmer.GetHashCode();
-                hash = (hash * 16777619) ^ Intensity.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
-                hash = (hash * 16777619) ^ DirectLightmapEnable.GetHashCode();
-                hash = (hash * 16777619) ^ EnlightenEnable.GetHashCode();
-                hash = (hash * 16777619) ^ CastVolumetricShadowsEnable.GetHashCode();
-                hash = (hash * 16777619) ^ FrustumAsConeAngle.GetHashCode();
-                hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ ShadowCacheEnable.GetHashCode();
-                hash = (hash * 16777619) ^ DirectLightEnable.GetHashCode();
-                hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
-                hash = (hash * 16777619) ^ CastShadowsEnable.GetHashCode();
-                hash = (hash * 16777619) ^ SpecularEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnlightenColorScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParticleColorScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OrthoHeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NearPlane.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastVolumetricShadows.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Shape.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastContactShadows.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnlightenColorMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ConeOuterAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShadowCacheUpdateCounter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FrustumAspect.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShadowRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShadowResolution.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OrthoWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AttenuationOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastShadowsMinLevel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FrustumFov.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FrustumAsConeIntensityScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ConeInnerAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ContactShadowLength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FrustumAsCone.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShadowUserSortPriority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntensityMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastShadows.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShadowDimmer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Intensity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DirectLightmapEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnlightenEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastVolumetricShadowsEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FrustumAsConeAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShadowCacheEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DirectLightEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsFirstPerson.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CastShadowsEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SpecularEnable.GetHashCode();
                 // A null IncludedCullId or ExcludedCullId would throw here, which is why both are
                 // initialized.
-                hash = (hash * 16777619) ^ IncludedCullId.GetHashCode();
-                hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
 
                 return hash;
             }

@@ -126,13 +126,13 @@ namespace Sdk.Ebx
             unchecked
             {
                 // -2128831035 as an int, the same bits as 2166136261.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ NewDeviceModel.GetHashCode();
-                hash = (hash * 16777619) ^ OldDeviceModel.GetHashCode();
-                hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ OldDevice.GetHashCode();
-                hash = (hash * 16777619) ^ NewDevice.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NewDeviceModel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OldDeviceModel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OldDevice.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NewDevice.GetHashCode();
 
                 return hash;
             }

@@ -73,10 +73,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ ChangeType.GetHashCode();
-                hash = (hash * 16777619) ^ Peer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChangeType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Peer.GetHashCode();
 
                 return hash;
             }

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         {
             // Single-field FNV-style hash. unchecked lets the uint multiply wrap rather than
             // throw.
-            return unchecked((int)(((2166136261u * 16777619) ^ (uint)EntityHandle.GetHashCode())));
+            return unchecked((int)(((2166136261u * FNV1Hash.Prime) ^ (uint)EntityHandle.GetHashCode())));
         }
 
     }

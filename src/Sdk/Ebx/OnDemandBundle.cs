@@ -51,7 +51,7 @@ return this.SuperBundle == other.SuperBundle && this.BundleHash == other.BundleH
 public override int GetHashCode()
 {
 // It throws if SuperBundle is null, so assign it before using this as a key.
-return (unchecked(-2128831035 * 16777619) ^ this.SuperBundle.GetHashCode()) * 16777619 ^ this.BundleHash.GetHashCode();
+return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SuperBundle.GetHashCode()) * FNV1Hash.Prime ^ this.BundleHash.GetHashCode();
 }
 }
 }

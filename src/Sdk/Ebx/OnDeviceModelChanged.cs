@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)((((((((2166136261u * 16777619) ^ (uint)NewDevice.GetHashCode()) * 16777619) ^ (uint)PlayerId.GetHashCode()) * 16777619) ^ (uint)DeviceType.GetHashCode()) * 16777619) ^ (uint)OldDevice.GetHashCode()));
+            return unchecked((int)((((((((2166136261u * FNV1Hash.Prime) ^ (uint)NewDevice.GetHashCode()) * FNV1Hash.Prime) ^ (uint)PlayerId.GetHashCode()) * FNV1Hash.Prime) ^ (uint)DeviceType.GetHashCode()) * FNV1Hash.Prime) ^ (uint)OldDevice.GetHashCode()));
         }
 
     }

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)((((2166136261u * 16777619) ^ (uint)From.GetHashCode()) * 16777619) ^ (uint)To.GetHashCode()));
+            return unchecked((int)((((2166136261u * FNV1Hash.Prime) ^ (uint)From.GetHashCode()) * FNV1Hash.Prime) ^ (uint)To.GetHashCode()));
         }
 
     }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)(((2166136261u * 16777619) ^ (uint)TeleportData.GetHashCode())));
+            return unchecked((int)(((2166136261u * FNV1Hash.Prime) ^ (uint)TeleportData.GetHashCode())));
         }
 
     }

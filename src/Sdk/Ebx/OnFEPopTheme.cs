@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)(((2166136261u * 16777619) ^ (uint)TriggerPublish.GetHashCode())));
+            return unchecked((int)(((2166136261u * FNV1Hash.Prime) ^ (uint)TriggerPublish.GetHashCode())));
         }
 
     }

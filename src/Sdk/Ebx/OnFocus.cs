@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)(((2166136261u * 16777619) ^ (uint)PlayerId.GetHashCode())));
+            return unchecked((int)(((2166136261u * FNV1Hash.Prime) ^ (uint)PlayerId.GetHashCode())));
         }
 
     }

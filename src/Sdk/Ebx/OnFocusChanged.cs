@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)((((((((((2166136261u * 16777619) ^ (uint)FocusedEntity.GetHashCode()) * 16777619) ^ (uint)UnfocusedEntity.GetHashCode()) * 16777619) ^ (uint)UnfocusedIndex.GetHashCode()) * 16777619) ^ (uint)FocusedIndex.GetHashCode()) * 16777619) ^ (uint)PlayerId.GetHashCode()));
+            return unchecked((int)((((((((((2166136261u * FNV1Hash.Prime) ^ (uint)FocusedEntity.GetHashCode()) * FNV1Hash.Prime) ^ (uint)UnfocusedEntity.GetHashCode()) * FNV1Hash.Prime) ^ (uint)UnfocusedIndex.GetHashCode()) * FNV1Hash.Prime) ^ (uint)FocusedIndex.GetHashCode()) * FNV1Hash.Prime) ^ (uint)PlayerId.GetHashCode()));
         }
 
     }

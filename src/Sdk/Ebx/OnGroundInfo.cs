@@ -66,10 +66,10 @@ public class OnGroundInfo
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ this.Time.GetHashCode();
-			hash = hash * 16777619 ^ this.Speed.GetHashCode();
-			hash = hash * 16777619 ^ this.RelativeMoveAngle.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ this.Time.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.Speed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.RelativeMoveAngle.GetHashCode();
 			return hash;
 		}
 	}

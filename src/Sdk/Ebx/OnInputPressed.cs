@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() 
         {
-            return ((((unchecked((int)0x811C9DC5 * 16777619)) ^ (Action.GetHashCode())) * 16777619 ^ (SourceEntity.GetHashCode())) * 16777619) ^ (PlayerId.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ (Action.GetHashCode())) * FNV1Hash.Prime ^ (SourceEntity.GetHashCode())) * FNV1Hash.Prime) ^ (PlayerId.GetHashCode());
         }
     }
 }

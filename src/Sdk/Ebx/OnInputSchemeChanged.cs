@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() 
         {
-            return (((unchecked((int)0x811C9DC5 * 16777619)) ^ (NewScheme.GetHashCode())) * 16777619 ^ (OldScheme.GetHashCode())) * 16777619 ^ (PlayerId.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ (NewScheme.GetHashCode())) * FNV1Hash.Prime ^ (OldScheme.GetHashCode())) * FNV1Hash.Prime ^ (PlayerId.GetHashCode());
         }
     }
 }

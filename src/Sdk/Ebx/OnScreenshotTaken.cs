@@ -36,9 +36,9 @@ namespace Sdk.Ebx
             {
                 // The cast wraps 2166136261 to -2128831035. The fields are mixed in order, so
                 // reordering these lines changes every hash.
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ EntityHandle.GetHashCode();
-                hash = hash * 16777619 ^ ScreenshotName.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ScreenshotName.GetHashCode();
                 return hash;
             }
         }

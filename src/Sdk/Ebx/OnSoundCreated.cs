@@ -29,8 +29,8 @@ namespace Sdk.Ebx
             // must hash the same field that Equals compares.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ Entity.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Entity.GetHashCode();
                 return hash;
             }
         }

@@ -30,8 +30,8 @@ namespace Sdk.Ebx
             // must hash alike, so this hashes only the test case reference.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ TestCase.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ TestCase.GetHashCode();
                 return hash;
             }
         }

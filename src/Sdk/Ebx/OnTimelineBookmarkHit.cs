@@ -38,10 +38,10 @@ namespace Sdk.Ebx
             // must be added to the other.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ EntityHandle.GetHashCode();
-                hash = hash * 16777619 ^ Bookmarklabel.GetHashCode();
-                hash = hash * 16777619 ^ Time.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Bookmarklabel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Time.GetHashCode();
                 return hash;
             }
         }

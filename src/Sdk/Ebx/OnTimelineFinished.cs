@@ -29,8 +29,8 @@ namespace Sdk.Ebx
             // must hash alike, so this hashes only the handle.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ EntityHandle.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
                 return hash;
             }
         }

@@ -33,9 +33,9 @@ namespace Sdk.Ebx
             // usually hash differently. The unchecked block lets that multiply wrap.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ OwningEntity.GetHashCode();
-                hash = hash * 16777619 ^ EnteringEntity.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ OwningEntity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EnteringEntity.GetHashCode();
                 return hash;
             }
         }

@@ -36,10 +36,10 @@ namespace Sdk.Ebx
             // fields in step with the fields that Equals compares.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ OwningEntity.GetHashCode();
-                hash = hash * 16777619 ^ ExitingEntity.GetHashCode();
-                hash = hash * 16777619 ^ RelativeDistance.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ OwningEntity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ExitingEntity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RelativeDistance.GetHashCode();
                 return hash;
             }
         }

@@ -30,8 +30,8 @@ namespace Sdk.Ebx
             // its list instance.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ UiChangedEvent.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ UiChangedEvent.GetHashCode();
                 return hash;
             }
         }

@@ -30,8 +30,8 @@ namespace Sdk.Ebx
             // The result matches the list reference comparison in Equals.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ DataChangedEvents.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ DataChangedEvents.GetHashCode();
                 return hash;
             }
         }

@@ -108,7 +108,7 @@ namespace Sdk.Ebx
             // records that are equal under Equals get equal hashes. Only the first step is inside
             // unchecked; later multiplies can overflow, so this relies on the build not enabling
             // checked arithmetic.
-            return (((((unchecked((int)2166136261 * 16777619) ^ widgetId.GetHashCode()) * 16777619) ^ widgetHandle.GetHashCode()) * 16777619) ^ focusChangedEventType.GetHashCode()) * 16777619 ^ playerId.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ widgetId.GetHashCode()) * FNV1Hash.Prime) ^ widgetHandle.GetHashCode()) * FNV1Hash.Prime) ^ focusChangedEventType.GetHashCode()) * FNV1Hash.Prime ^ playerId.GetHashCode();
         }
     }
 
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The hash uses the nested event's value hash, matching Equals.
-            return unchecked((int)2166136261 * 16777619) ^ FocusChangedEvent.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FocusChangedEvent.GetHashCode();
         }
     }
 
@@ -217,15 +217,15 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
+      int result = FNV1Hash.Init;
       // Each step is result * 16777619 ^ field in the same order as Equals; reordering the lines
       // changes every stored hash value but keeps equal objects hashing equal.
-      result = result * 16777619 ^ widgetName.GetHashCode();
-      result = result * 16777619 ^ inputActionName.GetHashCode();
-      result = result * 16777619 ^ widgetId.GetHashCode();
-      result = result * 16777619 ^ widgetHandle.GetHashCode();
-      result = result * 16777619 ^ playerId.GetHashCode();
-      result = result * 16777619 ^ inputActionType.GetHashCode();
+      result = result * FNV1Hash.Prime ^ widgetName.GetHashCode();
+      result = result * FNV1Hash.Prime ^ inputActionName.GetHashCode();
+      result = result * FNV1Hash.Prime ^ widgetId.GetHashCode();
+      result = result * FNV1Hash.Prime ^ widgetHandle.GetHashCode();
+      result = result * FNV1Hash.Prime ^ playerId.GetHashCode();
+      result = result * FNV1Hash.Prime ^ inputActionType.GetHashCode();
       return result;
     }
   }
@@ -257,8 +257,8 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ InputActionEvent.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ InputActionEvent.GetHashCode();
       return result;
     }
   }
@@ -302,11 +302,11 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ widgetId.GetHashCode();
-      result = result * 16777619 ^ widgetHandle.GetHashCode();
-      result = result * 16777619 ^ viewName.GetHashCode();
-      result = result * 16777619 ^ viewTransitionType.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ widgetId.GetHashCode();
+      result = result * FNV1Hash.Prime ^ widgetHandle.GetHashCode();
+      result = result * FNV1Hash.Prime ^ viewName.GetHashCode();
+      result = result * FNV1Hash.Prime ^ viewTransitionType.GetHashCode();
       return result;
     }
   }
@@ -338,8 +338,8 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ ViewTransitionEvent.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ ViewTransitionEvent.GetHashCode();
       return result;
     }
   }
@@ -373,8 +373,8 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ PlayerId.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ PlayerId.GetHashCode();
       return result;
     }
   }
@@ -403,8 +403,8 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ PlayerId.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ PlayerId.GetHashCode();
       return result;
     }
   }
@@ -482,10 +482,10 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ DisplayName.GetHashCode();
-      result = result * 16777619 ^ Id.GetHashCode();
-      result = result * 16777619 ^ Volume.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ DisplayName.GetHashCode();
+      result = result * FNV1Hash.Prime ^ Id.GetHashCode();
+      result = result * FNV1Hash.Prime ^ Volume.GetHashCode();
       return result;
     }
   }
@@ -649,14 +649,14 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ DisplayName.GetHashCode();
-      result = result * 16777619 ^ CameraId.GetHashCode();
-      result = result * 16777619 ^ CameraControlType.GetHashCode();
-      result = result * 16777619 ^ IsEditable.GetHashCode();
-      result = result * 16777619 ^ IsPreset.GetHashCode();
-      result = result * 16777619 ^ ShowInCameraPicker.GetHashCode();
-      result = result * 16777619 ^ IsKeyframeCamera.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ DisplayName.GetHashCode();
+      result = result * FNV1Hash.Prime ^ CameraId.GetHashCode();
+      result = result * FNV1Hash.Prime ^ CameraControlType.GetHashCode();
+      result = result * FNV1Hash.Prime ^ IsEditable.GetHashCode();
+      result = result * FNV1Hash.Prime ^ IsPreset.GetHashCode();
+      result = result * FNV1Hash.Prime ^ ShowInCameraPicker.GetHashCode();
+      result = result * FNV1Hash.Prime ^ IsKeyframeCamera.GetHashCode();
       return result;
     }
   }
@@ -703,8 +703,8 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ Zoom.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ Zoom.GetHashCode();
       return result;
     }
   }
@@ -751,11 +751,11 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      int result = unchecked((int)2166136261);
-      result = result * 16777619 ^ Title.GetHashCode();
-      result = result * 16777619 ^ Details.GetHashCode();
-      result = result * 16777619 ^ TargetType.GetHashCode();
-      result = result * 16777619 ^ TargetId.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = result * FNV1Hash.Prime ^ Title.GetHashCode();
+      result = result * FNV1Hash.Prime ^ Details.GetHashCode();
+      result = result * FNV1Hash.Prime ^ TargetType.GetHashCode();
+      result = result * FNV1Hash.Prime ^ TargetId.GetHashCode();
       return result;
     }
   }

@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)((((((((2166136261u * 16777619) ^ (uint)PlayerKernel.GetHashCode()) * 16777619) ^ (uint)RequestId.GetHashCode()) * 16777619) ^ (uint)OutputFormat.GetHashCode()) * 16777619) ^ (uint)LastUpdateCount.GetHashCode()));
+            return unchecked((int)((((((((2166136261u * FNV1Hash.Prime) ^ (uint)PlayerKernel.GetHashCode()) * FNV1Hash.Prime) ^ (uint)RequestId.GetHashCode()) * FNV1Hash.Prime) ^ (uint)OutputFormat.GetHashCode()) * FNV1Hash.Prime) ^ (uint)LastUpdateCount.GetHashCode()));
         }
 
     }

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         {
             // unchecked lets the out-of-range cast and the multiply wrap without a compile error.
             // The result is a constant XORed with the list hash, and a null list throws here.
-            return unchecked((Int32)2166136261 * 16777619) ^ OppositeCurrentResistance.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OppositeCurrentResistance.GetHashCode();
         }
     }
 }

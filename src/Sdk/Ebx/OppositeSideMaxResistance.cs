@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         {
             // The left operand is a fixed wrapped constant, so the hash varies only with the list
             // reference. It throws if the list was set to null.
-            return unchecked((Int32)2166136261 * 16777619) ^ OppositeMaxResistance.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OppositeMaxResistance.GetHashCode();
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mixing: start from the seed, multiply by the prime 0x1000193, XOR in each
             // field hash; unchecked lets the products wrap instead of throwing.
-            int hash = (unchecked((-2128831035 * 0x1000193) ^ this.Texture.GetHashCode())) * 0x1000193;
+            int hash = (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Texture.GetHashCode())) * FNV1Hash.Prime;
             return (hash ^ this.AspectRatio.GetHashCode());
         }
 

@@ -71,9 +71,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hashCode = -2128831035;
-                hashCode = (hashCode * 16777619) ^ this.UsedDiskSize.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ this.MaxDiskSize.GetHashCode();
+                var hashCode = FNV1Hash.Init;
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.UsedDiskSize.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ this.MaxDiskSize.GetHashCode();
                 return hashCode;
             }
         }

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style combine: the seed times the prime, then each field hash XORed in and
 			// multiplied again, wrapping on overflow.
-			return ((( unchecked(-2128831035 * 16777619) ^ TypeId.GetHashCode()) * 16777619 ^ Intensity.GetHashCode()));
+			return ((( unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TypeId.GetHashCode()) * FNV1Hash.Prime ^ Intensity.GetHashCode()));
 		}
 	}
 

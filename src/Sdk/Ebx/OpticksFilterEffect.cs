@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		{
 			// Field order matters: swapping StartTime and EndTime in this chain changes the hash,
 			// matching the ordered comparison above.
-			return ((((( unchecked(-2128831035 * 16777619) ^ FilterId.GetHashCode()) * 16777619 ^ Intensity.GetHashCode()) * 16777619 ^ StartTime.GetHashCode()) * 16777619 ^ EndTime.GetHashCode()));
+			return ((((( unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FilterId.GetHashCode()) * FNV1Hash.Prime ^ Intensity.GetHashCode()) * FNV1Hash.Prime ^ StartTime.GetHashCode()) * FNV1Hash.Prime ^ EndTime.GetHashCode()));
 		}
 	}
 

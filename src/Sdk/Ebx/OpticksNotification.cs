@@ -57,11 +57,11 @@ namespace Sdk.Ebx
         {
             unchecked 
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Uses the CString's own GetHashCode. Equals compares string values, so this hash
                 // only stays consistent with Equals if CString hashes by its value.
-                hash = (hash * 16777619) ^ (Text.GetHashCode());
-                hash = (hash * 16777619) ^ (Id.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (Text.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (Id.GetHashCode());
                 return hash;
             }
         }

@@ -70,10 +70,10 @@ namespace Sdk.Ebx
         {
             unchecked 
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ (Speed.GetHashCode());
-                hash = (hash * 16777619) ^ (StartTime.GetHashCode());
-                hash = (hash * 16777619) ^ (EndTime.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ (Speed.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (StartTime.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (EndTime.GetHashCode());
                 return hash;
             }
         }

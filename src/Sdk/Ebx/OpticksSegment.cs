@@ -178,15 +178,15 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = (unchecked((-2128831035 * 0x1000193) ^ this.Id.GetHashCode())) * 0x1000193;
-            hash = (hash ^ this.MomentId.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.CameraId.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.StartTimeInMoment.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.MomentDuration.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.EndTimeBounds.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.PassedTime.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.StartTimeBounds.GetHashCode()) * 0x1000193;
-            hash = (hash ^ this.Duration.GetHashCode()) * 0x1000193;
+            int hash = (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Id.GetHashCode())) * FNV1Hash.Prime;
+            hash = (hash ^ this.MomentId.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.CameraId.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.StartTimeInMoment.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.MomentDuration.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.EndTimeBounds.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.PassedTime.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.StartTimeBounds.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ this.Duration.GetHashCode()) * FNV1Hash.Prime;
             // The last field is XORed without a final multiply, matching the pattern used in
             // OpticksBorderTextureRatio.
             return (hash ^ this.EndTimeInMoment.GetHashCode());

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style combine as the other value records, over TargetId then TargetType.
-			return ((( unchecked(-2128831035 * 16777619) ^ TargetId.GetHashCode()) * 16777619 ^ TargetType.GetHashCode()));
+			return ((( unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TargetId.GetHashCode()) * FNV1Hash.Prime ^ TargetType.GetHashCode()));
 		}
 	}
 

@@ -52,8 +52,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return unchecked(((((int)2166136261 * 16777619)
-				^ Value.GetHashCode()) * 16777619)
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime)
+				^ Value.GetHashCode()) * FNV1Hash.Prime)
 				^ Engaged.GetHashCode());
 		}
 	}

@@ -46,12 +46,12 @@ namespace Sdk.Ebx {
         /// values can hash apart.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
-            pseudo_random_weyl_code *= 0x1000193;
+            int pseudo_random_weyl_code = FNV1Hash.Init;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.SkillPointImpact.GetHashCode();
-            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.DesiredLow.GetHashCode();
-            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code *= FNV1Hash.Prime;
             pseudo_random_weyl_code ^= this.DesiredHigh.GetHashCode();
             return pseudo_random_weyl_code;
         }

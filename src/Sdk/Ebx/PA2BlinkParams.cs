@@ -179,19 +179,19 @@ namespace Sdk.Ebx
             unchecked {
                 // These are the 32-bit FNV offset basis and prime. Cast to int, 2166136261 becomes
                 // -2128831035.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // Each step multiplies first and then XORs in the next field's hash. Reordering
                 // these lines changes every resulting hash code.
-                hash = (hash * 16777619) ^ BlinkOnSwitchPct.GetHashCode();
-                hash = (hash * 16777619) ^ BlinksPerSecMin.GetHashCode();
-                hash = (hash * 16777619) ^ BlinksPerSecMax.GetHashCode();
-                hash = (hash * 16777619) ^ BlinkUpTicksMin.GetHashCode();
-                hash = (hash * 16777619) ^ BlinkUpTicksMax.GetHashCode();
-                hash = (hash * 16777619) ^ BlinkDownTicksMin.GetHashCode();
-                hash = (hash * 16777619) ^ BlinkDownTicksMax.GetHashCode();
-                hash = (hash * 16777619) ^ BlinkClosedTicksMin.GetHashCode();
-                hash = (hash * 16777619) ^ BlinkClosedTicksMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkOnSwitchPct.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinksPerSecMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinksPerSecMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkUpTicksMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkUpTicksMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkDownTicksMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkDownTicksMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkClosedTicksMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlinkClosedTicksMax.GetHashCode();
 
                 return hash;
             }

@@ -111,15 +111,15 @@ public class PA2FrustumData {
             // FNV-style mixing, seeded with the 32-bit offset basis 0x811C9DC5 and multiplied by
             // the FNV prime 16777619 at each step. The result depends on field order, so
             // reordering these lines changes every hash.
-            int hash = -2128831035;
-            hash = (hash * 0x1000193) ^ RotationOffsetYaw.GetHashCode();
-            hash = (hash * 0x1000193) ^ RotationOffsetPitch.GetHashCode();
-            hash = (hash * 0x1000193) ^ TrackingNearLimit.GetHashCode();
-            hash = (hash * 0x1000193) ^ TrackingWidth.GetHashCode();
-            hash = (hash * 0x1000193) ^ TrackingHeight.GetHashCode();
-            hash = (hash * 0x1000193) ^ TargetingWidth.GetHashCode();
-            hash = (hash * 0x1000193) ^ TargetingHeight.GetHashCode();
-            hash = (hash * 0x1000193) ^ ThresholdBufferAngle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ RotationOffsetYaw.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RotationOffsetPitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TrackingNearLimit.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TrackingWidth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TrackingHeight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TargetingWidth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TargetingHeight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ThresholdBufferAngle.GetHashCode();
             return hash;
         }
     }

@@ -132,14 +132,14 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ IntervalMin.GetHashCode();
-                hash = (hash * 16777619) ^ IntervalMax.GetHashCode();
-                hash = (hash * 16777619) ^ DurationMin.GetHashCode();
-                hash = (hash * 16777619) ^ DurationMax.GetHashCode();
-                hash = (hash * 16777619) ^ HeadTrackPct.GetHashCode();
-                hash = (hash * 16777619) ^ HeadTrackSpeed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntervalMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntervalMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DurationMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DurationMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeadTrackPct.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeadTrackSpeed.GetHashCode();
 
                 return hash;
             }

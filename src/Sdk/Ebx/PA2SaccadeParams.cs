@@ -219,19 +219,19 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ IntervalMin.GetHashCode();
-                hash = (hash * 16777619) ^ IntervalMax.GetHashCode();
-                hash = (hash * 16777619) ^ DurationMin.GetHashCode();
-                hash = (hash * 16777619) ^ DurationMax.GetHashCode();
-                hash = (hash * 16777619) ^ TargetDistMax.GetHashCode();
-                hash = (hash * 16777619) ^ TargetVerticalOffsetMax.GetHashCode();
-                hash = (hash * 16777619) ^ TargetHorizontalOffsetMax.GetHashCode();
-                hash = (hash * 16777619) ^ TargetOffsetMin.GetHashCode();
-                hash = (hash * 16777619) ^ TargetDisplacementResetThreshold.GetHashCode();
-                hash = (hash * 16777619) ^ EnhancedBehaviorEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ TargetAngleMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntervalMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntervalMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DurationMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DurationMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetDistMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetVerticalOffsetMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetHorizontalOffsetMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetOffsetMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetDisplacementResetThreshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnhancedBehaviorEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetAngleMax.GetHashCode();
 
                 return hash;
             }

@@ -169,7 +169,7 @@ namespace Sdk.Ebx
             // FNV-style mix starting from 2166136261 and multiplying by 16777619 before each XOR.
             // The list hash codes are reference-based, which matches the reference comparison in
             // Equals.
-            return ((((((unchecked(((int)2166136261) * 16777619) ^ (MeanVector).GetHashCode()) * 16777619 ^ (ProjMatrix).GetHashCode()) * 16777619 ^ NumPoints.GetHashCode()) * 16777619 ^ NumFeatures.GetHashCode()) * 16777619 ^ NumPrincipalComponents.GetHashCode()) * 16777619 ^ VarianceCoverage.GetHashCode());
+            return ((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ (MeanVector).GetHashCode()) * FNV1Hash.Prime ^ (ProjMatrix).GetHashCode()) * FNV1Hash.Prime ^ NumPoints.GetHashCode()) * FNV1Hash.Prime ^ NumFeatures.GetHashCode()) * FNV1Hash.Prime ^ NumPrincipalComponents.GetHashCode()) * FNV1Hash.Prime ^ VarianceCoverage.GetHashCode());
         }
     }
 }

@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         {
             // Filter.GetHashCode is value-based, while the list hashes are reference-based.
             // Replacing Filter with a null value makes this throw.
-            return ((((((unchecked(((int)2166136261) * 16777619) ^ Filter.GetHashCode()) * 16777619 ^ (KDIndexToClipIndex).GetHashCode()) * 16777619 ^ (PerComponentBoundariesVector).GetHashCode()) * 16777619 ^ (UsedPartitionSize).GetHashCode())));
+            return ((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ Filter.GetHashCode()) * FNV1Hash.Prime ^ (KDIndexToClipIndex).GetHashCode()) * FNV1Hash.Prime ^ (PerComponentBoundariesVector).GetHashCode()) * FNV1Hash.Prime ^ (UsedPartitionSize).GetHashCode())));
         }
     }
 }

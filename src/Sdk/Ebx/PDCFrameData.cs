@@ -64,6 +64,6 @@ public class PDCFrameData
     {
         // Same FNV-style chain as the other records; the list hashes come from the list objects,
         // so equal contents in separate lists usually hash differently.
-        return (((((unchecked((int)0x811C9DC5 * 0x1000193) ^ ControllerName.GetHashCode()) * 0x1000193 ^ Tick.GetHashCode()) * 0x1000193 ^ JointPos.GetHashCode()) * 0x1000193 ^ JointYDir.GetHashCode()) * 0x1000193 ^ JointLinVel.GetHashCode()) * 0x1000193 ^ JointAngVel.GetHashCode();
+        return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ControllerName.GetHashCode()) * FNV1Hash.Prime ^ Tick.GetHashCode()) * FNV1Hash.Prime ^ JointPos.GetHashCode()) * FNV1Hash.Prime ^ JointYDir.GetHashCode()) * FNV1Hash.Prime ^ JointLinVel.GetHashCode()) * FNV1Hash.Prime ^ JointAngVel.GetHashCode();
     }
 }

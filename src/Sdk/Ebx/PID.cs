@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hash mixing follows the field order used in Equals; reordering the fields changes
             // every hash value.
-            return (((((((unchecked((int)2166136261U * 16777619) ^ MaxDTerm.GetHashCode()) * 16777619 ^ P.GetHashCode()) * 16777619 ^ MaxITerm.GetHashCode()) * 16777619 ^ MaxError.GetHashCode()) * 16777619 ^ MaxSumError.GetHashCode()) * 16777619 ^ I.GetHashCode()) * 16777619 ^ D.GetHashCode()) * 16777619 ^ MaxPTerm.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaxDTerm.GetHashCode()) * FNV1Hash.Prime ^ P.GetHashCode()) * FNV1Hash.Prime ^ MaxITerm.GetHashCode()) * FNV1Hash.Prime ^ MaxError.GetHashCode()) * FNV1Hash.Prime ^ MaxSumError.GetHashCode()) * FNV1Hash.Prime ^ I.GetHashCode()) * FNV1Hash.Prime ^ D.GetHashCode()) * FNV1Hash.Prime ^ MaxPTerm.GetHashCode();
         }
     }
 }

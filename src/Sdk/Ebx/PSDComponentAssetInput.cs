@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-1a style mix: start from the offset basis times the prime, then xor in each
 			// field hash and multiply by 0x01000193, with overflow wrapping.
-			return ((unchecked(unchecked((int)0x811C9DC5)*0x01000193) ^ MaskTuningAsset.GetHashCode())*0x01000193 ^ ParamName.GetHashCode())*0x01000193 ^ Asset.GetHashCode();
+			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ MaskTuningAsset.GetHashCode())*FNV1Hash.Prime ^ ParamName.GetHashCode())*FNV1Hash.Prime ^ Asset.GetHashCode();
 		}
 	}
 }

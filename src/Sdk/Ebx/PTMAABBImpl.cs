@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style mix as the other records, over five fields; the list hashes are
 			// reference-based, so equal contents can still hash differently.
-			return ((((unchecked(unchecked((int)0x811C9DC5)*0x01000193) ^ Filter.GetHashCode())*0x01000193 ^ KDIndexToClipIndex.GetHashCode())*0x01000193 ^ FeatureData.GetHashCode())*0x01000193 ^ AABB1.GetHashCode())*0x01000193 ^ AABB2.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ Filter.GetHashCode())*FNV1Hash.Prime ^ KDIndexToClipIndex.GetHashCode())*FNV1Hash.Prime ^ FeatureData.GetHashCode())*FNV1Hash.Prime ^ AABB1.GetHashCode())*FNV1Hash.Prime ^ AABB2.GetHashCode();
 		}
 	}
 }

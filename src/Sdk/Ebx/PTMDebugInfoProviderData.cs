@@ -42,8 +42,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261 * 16777619)
-                ^ PTMDebugInfoName.GetHashCode()) * 16777619
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+                ^ PTMDebugInfoName.GetHashCode()) * FNV1Hash.Prime
                 ^ ProviderName.GetHashCode();
         }
 

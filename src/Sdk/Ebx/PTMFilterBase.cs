@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mix as the other data classes, so equal filters always give equal
             // hashes.
-            return (((((unchecked(((int)2166136261) * 16777619) ^ ClipIdxFilter.GetHashCode()) * 16777619 ^ IncludeFlags.GetHashCode()) * 16777619 ^ ExcludeFlags.GetHashCode()) * 16777619 ^ FilterOp.GetHashCode()));
+            return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ ClipIdxFilter.GetHashCode()) * FNV1Hash.Prime ^ IncludeFlags.GetHashCode()) * FNV1Hash.Prime ^ ExcludeFlags.GetHashCode()) * FNV1Hash.Prime ^ FilterOp.GetHashCode()));
         }
     }
 }

@@ -93,8 +93,8 @@ namespace Sdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis, multiply by the prime, then xor
 			// each field's hash; unchecked lets the product wrap instead of throwing.
-			const int FNV_prime = 16777619;
-			int hash_offset = unchecked((int)2166136261);
+			const int FNV_prime = FNV1Hash.Prime;
+			int hash_offset = FNV1Hash.Init;
 			var hash = hash_offset;
 			// Throws if Filter has been set to null, since it is dereferenced without a check.
 			hash = unchecked(hash * FNV_prime) ^ Filter.GetHashCode();

@@ -223,20 +223,20 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked(((((((((((((-2128831035 *
-				16777619 ^ FootVelWeight.GetHashCode()) *
-				16777619 ^ FootPosWeight.GetHashCode()) *
-				16777619 ^ TrajVelWeight.GetHashCode()) *
-				16777619 ^ FutureFaceWeight.GetHashCode()) *
-				16777619 ^ FutureFaceWeightMid.GetHashCode()) *
-				16777619 ^ FuturePosWeight.GetHashCode()) *
-				16777619 ^ PastPosWeight.GetHashCode()) *
-				16777619 ^ CycleBias.GetHashCode()) *
-				16777619 ^ KeepCurrentAnimBias.GetHashCode()) *
-				16777619 ^ IdleBias.GetHashCode()) *
-				16777619 ^ FutureVelWeight.GetHashCode()) *
-				16777619 ^ AuxJointVelWeight.GetHashCode()) *
-				16777619 ^ AuxJointPosWeight.GetHashCode());
+			return unchecked(((((((((((((FNV1Hash.Init *
+				FNV1Hash.Prime ^ FootVelWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ FootPosWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ TrajVelWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ FutureFaceWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ FutureFaceWeightMid.GetHashCode()) *
+				FNV1Hash.Prime ^ FuturePosWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ PastPosWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ CycleBias.GetHashCode()) *
+				FNV1Hash.Prime ^ KeepCurrentAnimBias.GetHashCode()) *
+				FNV1Hash.Prime ^ IdleBias.GetHashCode()) *
+				FNV1Hash.Prime ^ FutureVelWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ AuxJointVelWeight.GetHashCode()) *
+				FNV1Hash.Prime ^ AuxJointPosWeight.GetHashCode());
 		}
 	}
 }

@@ -71,9 +71,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked(((((((int)2166136261 * 16777619)
-				^ shots.GetHashCode()) * 16777619)
-				^ name.GetHashCode()) * 16777619)
+			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime)
+				^ shots.GetHashCode()) * FNV1Hash.Prime)
+				^ name.GetHashCode()) * FNV1Hash.Prime)
 				^ type.GetHashCode());
 		}
 	}

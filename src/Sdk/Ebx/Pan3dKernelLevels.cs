@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        int h = (int)2166136261;
-        h = (h * 16777619) ^ Levels.GetHashCode();
+        int h = FNV1Hash.Init;
+        h = (h * FNV1Hash.Prime) ^ Levels.GetHashCode();
         return h;
       }
     }

@@ -87,15 +87,15 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        int h = (int)2166136261;
-        h = (h * 16777619) ^ SourceEntity.GetHashCode();
-        h = (h * 16777619) ^ Velocity.GetHashCode();
-        h = (h * 16777619) ^ Translation.GetHashCode();
-        h = (h * 16777619) ^ StartPosition.GetHashCode();
-        h = (h * 16777619) ^ CurrentPosition.GetHashCode();
-        h = (h * 16777619) ^ PanDirection.GetHashCode();
-        h = (h * 16777619) ^ PlayerId.GetHashCode();
-        h = (h * 16777619) ^ GestureState.GetHashCode();
+        int h = FNV1Hash.Init;
+        h = (h * FNV1Hash.Prime) ^ SourceEntity.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ Velocity.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ Translation.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ StartPosition.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ CurrentPosition.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ PanDirection.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ GestureState.GetHashCode();
         return h;
       }
     }

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         {
             // The FNV-style seed is folded at compile time; unchecked keeps the multiply from
             // overflowing into an error.
-            int hash = unchecked((int)2166136261u * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // Throws if Data has been set to null.
             return hash ^ Data.GetHashCode();
         }

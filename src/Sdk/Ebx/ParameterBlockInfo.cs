@@ -59,11 +59,11 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        int h = (int)2166136261;
-        h = (h * 16777619) ^ TagFilter.GetHashCode();
-        h = (h * 16777619) ^ Priority.GetHashCode();
-        h = (h * 16777619) ^ Usage.GetHashCode();
-        h = (h * 16777619) ^ Handle.GetHashCode();
+        int h = FNV1Hash.Init;
+        h = (h * FNV1Hash.Prime) ^ TagFilter.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ Priority.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ Usage.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ Handle.GetHashCode();
         return h;
       }
     }

@@ -70,10 +70,10 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261u * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // Combines FNV-style: (seed ^ a) * prime ^ b. Throws if either member has been set to
             // null.
-            return (hash ^ ParameterAlias.GetHashCode()) * 16777619 ^ ExistingParamNames.GetHashCode();
+            return (hash ^ ParameterAlias.GetHashCode()) * FNV1Hash.Prime ^ ExistingParamNames.GetHashCode();
         }
     }
 }

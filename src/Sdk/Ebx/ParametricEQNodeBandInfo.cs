@@ -147,15 +147,15 @@ namespace Sdk.Ebx {
         /// unchecked context. If a field is added, add it here and in Equals.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) ^ this.KernelCount.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Order.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Gain.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Frequency.GetHashCode());
-            hash = ((hash * 16777619) ^ this.BandType.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Q.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ParameterChanged.GetHashCode());
-            hash = ((hash * 16777619) ^ this.Enabled.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) ^ this.KernelCount.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Order.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Gain.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Frequency.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.BandType.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Q.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ParameterChanged.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode());
             return hash;
         }
         #endregion

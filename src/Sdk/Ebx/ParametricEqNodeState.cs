@@ -134,14 +134,14 @@ namespace Sdk.Ebx {
         /// it. Keep the two consistent.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) ^ this.BandInfo.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FilterKernels.GetHashCode());
-            hash = ((hash * 16777619) ^ this.BandInfoPrevious.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RemainingDecaySampleCount.GetHashCode());
-            hash = ((hash * 16777619) ^ this.SignalFormat.GetHashCode());
-            hash = ((hash * 16777619) ^ this.BandCount.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FilterKernelCountTotal.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) ^ this.BandInfo.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FilterKernels.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.BandInfoPrevious.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RemainingDecaySampleCount.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.SignalFormat.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.BandCount.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FilterKernelCountTotal.GetHashCode());
             return hash;
         }
         #endregion

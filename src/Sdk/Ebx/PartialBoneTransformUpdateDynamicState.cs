@@ -107,12 +107,12 @@ namespace Sdk.Ebx {
         /// Hashes the list references, consistent with the reference comparison in Equals.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)(2166136261));
-            hash = ((hash * 16777619) ^ this.AnimToRenderMapping.GetHashCode());
-            hash = ((hash * 16777619) ^ this.IgnoreBones.GetHashCode());
-            hash = ((hash * 16777619) ^ this.ParentBones.GetHashCode());
-            hash = ((hash * 16777619) ^ this.RenderToAnimMapping.GetHashCode());
-            hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
+            int hash = FNV1Hash.Init;
+            hash = ((hash * FNV1Hash.Prime) ^ this.AnimToRenderMapping.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.IgnoreBones.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.ParentBones.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.RenderToAnimMapping.GetHashCode());
+            hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
             return hash;
         }
         #endregion

@@ -119,15 +119,15 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hashCode = (int)2166136261u;
-				hashCode = (hashCode * 16777619) ^ Emissive.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Scattering.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Albedo.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ BackgroundOcclusionScale.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SpecificationMode.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Exctinction.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Phase.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Absorption.GetHashCode();
+				var hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Emissive.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Scattering.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Albedo.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ BackgroundOcclusionScale.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SpecificationMode.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Exctinction.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Phase.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Absorption.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -27,11 +27,11 @@ namespace Sdk.Ebx
 			{
 				// Same FNV-style fold as the other types. Ultra is hashed first here because that
 				// follows declaration order, not quality order.
-				var hashCode = (int)2166136261u;
-				hashCode = (hashCode * 16777619) ^ Ultra.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Low.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Medium.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ High.GetHashCode();
+				var hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Ultra.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Low.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Medium.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ High.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -97,14 +97,14 @@ namespace Sdk.Ebx
             {
                 // The starting constant exceeds int.MaxValue, so the cast wraps it to a negative
                 // int. That cast also needs the unchecked context.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies before the XOR, so the result depends on field order.
                 // Reordering these lines changes every stored hash, though equality is unaffected.
-                hash = (hash * 16777619) ^ (this.AmbientLightingScale.GetHashCode());
-                hash = (hash * 16777619) ^ (this.CullingDistance.GetHashCode());
-                hash = (hash * 16777619) ^ (this.UseAsGlobalVolume.GetHashCode());
-                hash = (hash * 16777619) ^ (this.Enabled.GetHashCode());
-                hash = (hash * 16777619) ^ (this.RtReflectionsEnable.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.AmbientLightingScale.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.CullingDistance.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.UseAsGlobalVolume.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.Enabled.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.RtReflectionsEnable.GetHashCode());
 
                 return hash;
             }

@@ -55,10 +55,10 @@ namespace Sdk.Ebx {
                 // the FNV prime 0x1000193. Each field is xored in and the result multiplied again.
                 // The last field is xored after the final multiply. unchecked lets the products
                 // wrap instead of throwing.
-                return ((((((-2128831035 * 0x1000193)
-                    ^ worldRenderTypeMask.GetHashCode()) * 0x1000193)
-                    ^ meshDrawFlags.GetHashCode()) * 0x1000193)
-                    ^ passIndex.GetHashCode()) * 0x1000193
+                return ((((((FNV1Hash.Init * FNV1Hash.Prime)
+                    ^ worldRenderTypeMask.GetHashCode()) * FNV1Hash.Prime)
+                    ^ meshDrawFlags.GetHashCode()) * FNV1Hash.Prime)
+                    ^ passIndex.GetHashCode()) * FNV1Hash.Prime
                     ^ viewIndex.GetHashCode();
             }
         }

@@ -97,11 +97,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ this.IndicatorPlacement.GetHashCode();
-                hash = hash * 16777619 ^ this.DistToWall.GetHashCode();
-                hash = hash * 16777619 ^ this.IsActive.GetHashCode();
-                hash = hash * 16777619 ^ this.TriggerEffect.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ this.IndicatorPlacement.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.DistToWall.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.IsActive.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TriggerEffect.GetHashCode();
                 return hash;
             }
         }

@@ -203,23 +203,23 @@ namespace Sdk.Ebx
         {
             // This starting value is the FNV offset basis 2166136261 read as a signed Int32. Each
             // step multiplies by the FNV prime 16777619 and then XORs in the next field's hash.
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             // The multiplications overflow Int32 on almost every step. Unchecked makes them wrap
             // instead of throwing, even when the project builds with overflow checking on.
             unchecked
             {
                 // Each step folds in the previous result, so reordering these lines changes every
                 // hash value produced, although equality is unaffected.
-                hash = (hash * 16777619) ^ this.OverallTimerStringFloat.GetHashCode();
-                hash = (hash * 16777619) ^ this.OverallTimerStringInt.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushPassTimeRemaining.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushLockOutTimeRemaining.GetHashCode();
-                hash = (hash * 16777619) ^ this.TimerMode.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushLockOutTimePct.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushPassTimePct.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushLockoutFieldLineCanDisplay.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushLockOutTimeExpired.GetHashCode();
-                hash = (hash * 16777619) ^ this.PassRushLockoutTimerCanDisplay.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.OverallTimerStringFloat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.OverallTimerStringInt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushPassTimeRemaining.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushLockOutTimeRemaining.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TimerMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushLockOutTimePct.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushPassTimePct.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushLockoutFieldLineCanDisplay.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushLockOutTimeExpired.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PassRushLockoutTimerCanDisplay.GetHashCode();
             }
             return hash;
         }

@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 			// FNV-style mixing: the offset basis times the prime seeds it, then each field hash is
 			// XORed in and multiplied again. It is unchecked so that overflow wraps instead of
 			// throwing.
-			return (((unchecked((int) 0x811C9DC5 * 0x1000193) ^ LineRotationAngle.GetHashCode()) * 0x1000193 ^ MetersToSideline.GetHashCode()) * 0x1000193 ^ MetersToLos.GetHashCode()) * 0x1000193 ^ MetersToTimerPos.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LineRotationAngle.GetHashCode()) * FNV1Hash.Prime ^ MetersToSideline.GetHashCode()) * FNV1Hash.Prime ^ MetersToLos.GetHashCode()) * FNV1Hash.Prime ^ MetersToTimerPos.GetHashCode();
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         {
             // Seeds with the FNV offset basis times the FNV prime, then mixes in the time field's
             // hash.
-            return unchecked((int)2166136261 * 16777619) ^ PauseAtTime.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PauseAtTime.GetHashCode();
         }
     }
 }

@@ -367,70 +367,70 @@ namespace Sdk.Ebx
             // FNV-1 style mixing, with offset basis 2166136261 and prime 16777619. The basis
             // exceeds int.MaxValue and needs unchecked to fit. With the project's default
             // unchecked arithmetic, each multiply wraps modulo 2^32 instead of throwing.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Order matters here. The members are folded in declaration order, so swapping two
             // lines changes every hash, even though the set of inputs stays the same. A null
             // Color, or any other reference member, throws NullReferenceException here, although
             // the field initialisers start them non-null.
-            hash = (hash * 16777619) ^ Color.GetHashCode();
-            hash = (hash * 16777619) ^ RadiosityColorScale.GetHashCode();
-            hash = (hash * 16777619) ^ ParticleColorScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ RadiosityColorScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParticleColorScale.GetHashCode();
             // float.GetHashCode comes from the bit pattern. 0.0f and -0.0f compare equal in
             // Equals, but their hashes can differ, so dictionary lookups can miss equal states.
-            hash = (hash * 16777619) ^ ShadowCullDistance.GetHashCode();
-            hash = (hash * 16777619) ^ CastRtVolumetricShadows.GetHashCode();
-            hash = (hash * 16777619) ^ Intensity.GetHashCode();
-            hash = (hash * 16777619) ^ CastVolumetric.GetHashCode();
-            hash = (hash * 16777619) ^ CastShadows.GetHashCode();
-            hash = (hash * 16777619) ^ CastVolumetricShadows.GetHashCode();
-            hash = (hash * 16777619) ^ ContactShadowLength.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowUserSortPriority.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowFadeDistance.GetHashCode();
-            hash = (hash * 16777619) ^ LightUnit.GetHashCode();
-            hash = (hash * 16777619) ^ CastRtVolumetric.GetHashCode();
-            hash = (hash * 16777619) ^ FadeScreenArea.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowCullDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastRtVolumetricShadows.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Intensity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastVolumetric.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastShadows.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastVolumetricShadows.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ContactShadowLength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowUserSortPriority.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowFadeDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LightUnit.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastRtVolumetric.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FadeScreenArea.GetHashCode();
             // ShadowMask and ShadowCacheUpdateCounter are uint. Their GetHashCode is the value
             // reinterpreted as int, so 4294967295 contributes -1.
-            hash = (hash * 16777619) ^ ShadowMask.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowResolution.GetHashCode();
-            hash = (hash * 16777619) ^ Dimmer.GetHashCode();
-            hash = (hash * 16777619) ^ AttenuationOffset.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowDimmer.GetHashCode();
-            hash = (hash * 16777619) ^ AttenuationRadius.GetHashCode();
-            hash = (hash * 16777619) ^ IntensityMultiplier.GetHashCode();
-            hash = (hash * 16777619) ^ CastContactShadows.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowFarRadius.GetHashCode();
-            hash = (hash * 16777619) ^ OverrideExposure.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowCullScreenArea.GetHashCode();
-            hash = (hash * 16777619) ^ CullDistance.GetHashCode();
-            hash = (hash * 16777619) ^ FadeDistance.GetHashCode();
-            hash = (hash * 16777619) ^ CullScreenArea.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
-            hash = (hash * 16777619) ^ VolumetricScatteringIntensity.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowNearRadius.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowFadeScreenArea.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowMask.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowResolution.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Dimmer.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AttenuationOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowDimmer.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AttenuationRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntensityMultiplier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastContactShadows.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowFarRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ OverrideExposure.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowCullScreenArea.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FadeDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CullScreenArea.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowCacheUpdateCounter.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VolumetricScatteringIntensity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowNearRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowFadeScreenArea.GetHashCode();
             // A bool hashes to 1 for true and 0 for false. That means each of the sixteen flags
             // below only flips the low bit before the next multiply.
-            hash = (hash * 16777619) ^ AllowGlobalShadowCullFadeScale.GetHashCode();
-            hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-            hash = (hash * 16777619) ^ AllowGlobalCullFadeScale.GetHashCode();
-            hash = (hash * 16777619) ^ DoNotBakeShadowMask.GetHashCode();
-            hash = (hash * 16777619) ^ AffectDynamicEnlighten.GetHashCode();
-            hash = (hash * 16777619) ^ EmissiveShapeEnable.GetHashCode();
-            hash = (hash * 16777619) ^ ShadowCacheEnable.GetHashCode();
-            hash = (hash * 16777619) ^ IsFirstPerson.GetHashCode();
-            hash = (hash * 16777619) ^ CastShadowsEnable.GetHashCode();
-            hash = (hash * 16777619) ^ AffectDiffuse.GetHashCode();
-            hash = (hash * 16777619) ^ AffectSpecular.GetHashCode();
-            hash = (hash * 16777619) ^ AffectRadiosity.GetHashCode();
-            hash = (hash * 16777619) ^ CastVolumetricShadowsEnable.GetHashCode();
-            hash = (hash * 16777619) ^ DirectLightmapEnable.GetHashCode();
-            hash = (hash * 16777619) ^ CastContactShadowsEnable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AllowGlobalShadowCullFadeScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AllowGlobalCullFadeScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DoNotBakeShadowMask.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AffectDynamicEnlighten.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EmissiveShapeEnable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShadowCacheEnable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsFirstPerson.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastShadowsEnable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AffectDiffuse.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AffectSpecular.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AffectRadiosity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastVolumetricShadowsEnable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DirectLightmapEnable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CastContactShadowsEnable.GetHashCode();
             // The cull handles are hashed by their own GetHashCode, while Equals compares them by
             // reference. Value-equal handles in different states therefore hash alike but still
             // compare unequal.
-            hash = (hash * 16777619) ^ ExcludedCullId.GetHashCode();
-            hash = (hash * 16777619) ^ IncludedCullId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
             return hash;
         }
     }

@@ -53,9 +53,9 @@ namespace Sdk.Ebx
             {
                 // Seed and multiplier follow FNV-1a, but each step multiplies before XOR;
                 // unchecked lets the product wrap instead of throwing on overflow.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ TransformSpace.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
                 return hash;
             }
         }

@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
       unchecked {
         // FNV-style mix: start at the offset basis, multiply by the prime, then XOR each field;
         // unchecked lets the multiply wrap instead of throwing.
-        int h = (int)2166136261;
-        h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-        h = (h * 16777619) ^ TransformSpace.GetHashCode();
+        int h = FNV1Hash.Init;
+        h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+        h = (h * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
         return h;
       }
     }

@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 			// This is an FNV-1 style combine: start from the offset basis, then for each field
 			// multiply by 16777619 and xor. The unchecked block lets the 32-bit multiply wrap
 			// instead of throwing when the project enables overflow checking.
-			return unchecked((((-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ TransformSpace.GetHashCode());
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ TransformSpace.GetHashCode());
 		}
 		/// <summary>
 		/// A non-null default, so GetHashCode and Equals never meet a null handle unless one is

@@ -37,6 +37,6 @@ public class PbrTubeLightStaticState
     {
         // FNV-style mix: start from the offset basis times the prime, then XOR each field in and
         // multiply by 0x1000193 again, all unchecked so overflow wraps.
-        return ((unchecked((int)0x811C9DC5 * 0x1000193) ^ FieldFlagChanged0.GetHashCode()) * 0x1000193 ^ TransformSpace.GetHashCode());
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ TransformSpace.GetHashCode());
     }
 }

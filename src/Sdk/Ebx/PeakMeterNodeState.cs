@@ -104,6 +104,6 @@ public class PeakMeterNodeState
     {
         // Hash mixes all twelve fields in declaration (offset) order, not FieldIndex order;
         // changing the order changes every hash.
-        return ((((((((((((unchecked((int)0x811C9DC5 * 0x1000193) ^ PeakKernel.GetHashCode()) * 0x1000193 ^ BlockTime.GetHashCode()) * 0x1000193 ^ UpdateRate.GetHashCode()) * 0x1000193 ^ TruePeakFilterOrder.GetHashCode()) * 0x1000193 ^ SignalFormat.GetHashCode()) * 0x1000193 ^ ChannelCount.GetHashCode()) * 0x1000193 ^ ChannelCountMax.GetHashCode()) * 0x1000193 ^ RemainingDecaySampleCount.GetHashCode()) * 0x1000193 ^ ActiveSignalFormat.GetHashCode()) * 0x1000193 ^ PeakBlockSamplesMax.GetHashCode()) * 0x1000193 ^ PreviousEnable.GetHashCode()) * 0x1000193 ^ TruePeakEnabled.GetHashCode());
+        return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PeakKernel.GetHashCode()) * FNV1Hash.Prime ^ BlockTime.GetHashCode()) * FNV1Hash.Prime ^ UpdateRate.GetHashCode()) * FNV1Hash.Prime ^ TruePeakFilterOrder.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ ChannelCount.GetHashCode()) * FNV1Hash.Prime ^ ChannelCountMax.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ ActiveSignalFormat.GetHashCode()) * FNV1Hash.Prime ^ PeakBlockSamplesMax.GetHashCode()) * FNV1Hash.Prime ^ PreviousEnable.GetHashCode()) * FNV1Hash.Prime ^ TruePeakEnabled.GetHashCode());
     }
 }

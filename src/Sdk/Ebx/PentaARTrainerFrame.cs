@@ -53,11 +53,11 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ PentaTrainerTarget.GetHashCode();
-                hash = (hash * 16777619) ^ PentaTrainerSource.GetHashCode();
-                hash = (hash * 16777619) ^ PentaTrainerMode.GetHashCode();
-                hash = (hash * 16777619) ^ PentaTrainerIsVisible.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ PentaTrainerTarget.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PentaTrainerSource.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PentaTrainerMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PentaTrainerIsVisible.GetHashCode();
                 return hash;
             }
         }

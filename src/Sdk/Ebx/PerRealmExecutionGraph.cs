@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261u * 16777619) ^ ExecutionGraphAsset.GetHashCode()) * 16777619 ^ Realm.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ExecutionGraphAsset.GetHashCode()) * FNV1Hash.Prime ^ Realm.GetHashCode();
         }
     }
 }

@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261u * 16777619) ^ ValueAsset.GetHashCode()) * 16777619 ^ RemapAsset.GetHashCode()) * 16777619 ^ FieldIndex.GetHashCode()) * 16777619 ^ FieldInputSourceIndex.GetHashCode()) * 16777619 ^ AutoShiftEnumsForBitmap.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ValueAsset.GetHashCode()) * FNV1Hash.Prime ^ RemapAsset.GetHashCode()) * FNV1Hash.Prime ^ FieldIndex.GetHashCode()) * FNV1Hash.Prime ^ FieldInputSourceIndex.GetHashCode()) * FNV1Hash.Prime ^ AutoShiftEnumsForBitmap.GetHashCode();
         }
     }
 }

@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((unchecked((int)2166136261u * 16777619) ^ Z.GetHashCode()) * 16777619 ^ X.GetHashCode()) * 16777619 ^ Y.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Z.GetHashCode()) * FNV1Hash.Prime ^ X.GetHashCode()) * FNV1Hash.Prime ^ Y.GetHashCode();
         }
     }
 }

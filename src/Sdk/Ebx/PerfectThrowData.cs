@@ -169,16 +169,16 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ this.CrosshairInitPos.GetHashCode();
-                hash = hash * 16777619 ^ this.InitialQTEScreenPos.GetHashCode();
-                hash = hash * 16777619 ^ this.TargetButton.GetHashCode();
-                hash = hash * 16777619 ^ this.InitialQTETime.GetHashCode();
-                hash = hash * 16777619 ^ this.Button.GetHashCode();
-                hash = hash * 16777619 ^ this.TargetButton2.GetHashCode();
-                hash = hash * 16777619 ^ this.CrosshairSpeed.GetHashCode();
-                hash = hash * 16777619 ^ this.CursorSpeed.GetHashCode();
-                hash = hash * 16777619 ^ this.TargetRadius.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ this.CrosshairInitPos.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.InitialQTEScreenPos.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TargetButton.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.InitialQTETime.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.Button.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TargetButton2.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.CrosshairSpeed.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.CursorSpeed.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TargetRadius.GetHashCode();
                 return hash;
             }
         }
@@ -490,10 +490,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = (int)2166136261;
-                hash = hash * 16777619 ^ this.BullseyeScale.GetHashCode();
-                hash = hash * 16777619 ^ this.AccurateRadius.GetHashCode();
-                hash = hash * 16777619 ^ this.TargetEnabled.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ this.BullseyeScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.AccurateRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TargetEnabled.GetHashCode();
                 return hash;
             }
         }

@@ -73,10 +73,10 @@ namespace Sdk.Ebx
                 
                 // The offset basis does not fit in int, so the cast wraps it to a negative
                 // starting value.
-                hash = (int)2166136261;
-                hash = (hash * 16777619) ^ OpaqueSortBySolution.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ OpaqueSortBySolution.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
                 
                 return hash;
             }

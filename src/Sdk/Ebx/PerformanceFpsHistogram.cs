@@ -178,20 +178,20 @@ namespace Sdk.Ebx
                 
                 // The 32-bit FNV offset basis, wrapped to int by the cast; each step multiplies by
                 // the FNV prime 16777619.
-                hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Below55.GetHashCode();
-                hash = (hash * 16777619) ^ Below5.GetHashCode();
-                hash = (hash * 16777619) ^ Below30.GetHashCode();
-                hash = (hash * 16777619) ^ Below35.GetHashCode();
-                hash = (hash * 16777619) ^ Below60.GetHashCode();
-                hash = (hash * 16777619) ^ Above60.GetHashCode();
-                hash = (hash * 16777619) ^ Below10.GetHashCode();
-                hash = (hash * 16777619) ^ Below20.GetHashCode();
-                hash = (hash * 16777619) ^ Below50.GetHashCode();
-                hash = (hash * 16777619) ^ Below45.GetHashCode();
-                hash = (hash * 16777619) ^ Below15.GetHashCode();
-                hash = (hash * 16777619) ^ Below25.GetHashCode();
-                hash = (hash * 16777619) ^ Below40.GetHashCode();
+                hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Below55.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below5.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below30.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below35.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below60.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Above60.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below10.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below20.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below50.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below45.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below15.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below25.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Below40.GetHashCode();
                 
                 return hash;
             }

@@ -105,22 +105,22 @@ namespace Sdk.Ebx
         {
             // The offset basis is 2166136261, which is above int.MaxValue. It is cast inside
             // unchecked, so it wraps to a negative int rather than failing to compile.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // Each step multiplies by 16777619 and then XORs in the field hash. Because
             // multiplication binds tighter than XOR, this is (hash * prime) ^ fieldHash. Overflow
             // wraps silently.
-            hash = unchecked(hash * 16777619 ^ Name.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ Name.GetHashCode());
             // ViewNames gives the list's own hash code, in step with the reference comparison in
             // Equals.
-            hash = unchecked(hash * 16777619 ^ ViewNames.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ DefaultValue.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ HistoryType.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ ValueChangeTriggersSaveThreshold.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ DefaultFloatValue.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ DataType.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ ValueType.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ ClubStat.GetHashCode());
-            hash = unchecked(hash * 16777619 ^ Persistent.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ ViewNames.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ DefaultValue.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ HistoryType.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ ValueChangeTriggersSaveThreshold.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ DefaultFloatValue.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ DataType.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ ValueType.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ ClubStat.GetHashCode());
+            hash = unchecked(hash * FNV1Hash.Prime ^ Persistent.GetHashCode());
             return hash;
         }
 

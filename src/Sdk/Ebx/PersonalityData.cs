@@ -140,14 +140,14 @@ namespace Sdk.Ebx {
                 // FNV-style mixing: start from the FNV offset basis, then for each field multiply
                 // by the FNV prime and XOR in the field hash; unchecked lets the multiply wrap
                 // instead of throwing.
-                Int32 hash = (Int32)2166136261;
+                Int32 hash = FNV1Hash.Init;
                 // Field order here matters: swapping two lines changes every hash, though Equals
                 // would still agree.
-                hash = (hash * 16777619) ^ Name.GetHashCode();
-                hash = (hash * 16777619) ^ ImageId.GetHashCode();
-                hash = (hash * 16777619) ^ TraitValue.GetHashCode();
-                hash = (hash * 16777619) ^ MaxValue.GetHashCode();
-                hash = (hash * 16777619) ^ TraitDelta.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ImageId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TraitValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TraitDelta.GetHashCode();
                 return hash;
             }
         }   

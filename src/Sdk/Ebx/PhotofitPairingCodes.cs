@@ -34,10 +34,10 @@ namespace Sdk.Ebx {
 			// FNV-style mixing: seed with the offset basis, then multiply by the prime and xor
 			// each field hash; unchecked lets the product wrap.
 			unchecked {
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Uses the list's reference hash, consistent with the reference comparison in
 				// Equals.
-				result = (result * 16777619) ^ Codes.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Codes.GetHashCode();
 				return result;
 			}
 		}

@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ URI.GetHashCode();
-				result = (result * 16777619) ^ Texture.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ URI.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Texture.GetHashCode();
 				return result;
 			}
 		}

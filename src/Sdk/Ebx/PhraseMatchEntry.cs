@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ VariationId.GetHashCode();
-				result = (result * 16777619) ^ PhraseMatchValue.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ VariationId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ PhraseMatchValue.GetHashCode();
 				return result;
 			}
 		}

@@ -186,22 +186,22 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ SpotMeterOffset.GetHashCode();
-				result = (result * 16777619) ^ SpotMeterScale.GetHashCode();
-				result = (result * 16777619) ^ SensorHeight.GetHashCode();
-				result = (result * 16777619) ^ ExposureCompensation.GetHashCode();
-				result = (result * 16777619) ^ EV100.GetHashCode();
-				result = (result * 16777619) ^ Fov.GetHashCode();
-				result = (result * 16777619) ^ AutoExposureMethod.GetHashCode();
-				result = (result * 16777619) ^ FocusDistance.GetHashCode();
-				result = (result * 16777619) ^ ShutterSpeed.GetHashCode();
-				result = (result * 16777619) ^ ISO.GetHashCode();
-				result = (result * 16777619) ^ Aperture.GetHashCode();
-				result = (result * 16777619) ^ FocalLength.GetHashCode();
-				result = (result * 16777619) ^ SensorWidth.GetHashCode();
-				result = (result * 16777619) ^ UseLensBreathing.GetHashCode();
-				result = (result * 16777619) ^ UseCameraExposure.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ SpotMeterOffset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SpotMeterScale.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SensorHeight.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ExposureCompensation.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ EV100.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Fov.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ AutoExposureMethod.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FocusDistance.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ShutterSpeed.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ISO.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Aperture.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FocalLength.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SensorWidth.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseLensBreathing.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ UseCameraExposure.GetHashCode();
 				return result;
 			}
 		}

@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((((((((((unchecked((int)2166136261u * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ SpotMeterScale.GetHashCode()) * 16777619 ^ FarPlane.GetHashCode()) * 16777619 ^ FieldOfView.GetHashCode()) * 16777619 ^ Aperture.GetHashCode()) * 16777619 ^ EV.GetHashCode()) * 16777619 ^ ShutterSpeed.GetHashCode()) * 16777619 ^ NearPlane.GetHashCode()) * 16777619 ^ SpotMeterOffsetY.GetHashCode()) * 16777619 ^ FocusDistance.GetHashCode()) * 16777619 ^ SpotMeterOffsetX.GetHashCode()) * 16777619 ^ FocalLength.GetHashCode()) * 16777619 ^ ExposureCompensation.GetHashCode()) * 16777619 ^ ISO.GetHashCode();
+			return (((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ SpotMeterScale.GetHashCode()) * FNV1Hash.Prime ^ FarPlane.GetHashCode()) * FNV1Hash.Prime ^ FieldOfView.GetHashCode()) * FNV1Hash.Prime ^ Aperture.GetHashCode()) * FNV1Hash.Prime ^ EV.GetHashCode()) * FNV1Hash.Prime ^ ShutterSpeed.GetHashCode()) * FNV1Hash.Prime ^ NearPlane.GetHashCode()) * FNV1Hash.Prime ^ SpotMeterOffsetY.GetHashCode()) * FNV1Hash.Prime ^ FocusDistance.GetHashCode()) * FNV1Hash.Prime ^ SpotMeterOffsetX.GetHashCode()) * FNV1Hash.Prime ^ FocalLength.GetHashCode()) * FNV1Hash.Prime ^ ExposureCompensation.GetHashCode()) * FNV1Hash.Prime ^ ISO.GetHashCode();
 		}
 
 		/// <summary>

@@ -289,22 +289,22 @@ namespace Sdk.Ebx
 			// The multiply overflows int on almost every step. Unchecked makes it wrap instead of
 			// throwing in a checked build.
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Proximity.GetHashCode();
-				hash = (hash * 16777619) ^ PushPullProximity.GetHashCode();
-				hash = (hash * 16777619) ^ InterestAngle.GetHashCode();
-				hash = (hash * 16777619) ^ CollisionIntensity.GetHashCode();
-				hash = (hash * 16777619) ^ CollisionAngle.GetHashCode();
-				hash = (hash * 16777619) ^ LeftSideUpperBodyWeight.GetHashCode();
-				hash = (hash * 16777619) ^ RightSideUpperBodyWeight.GetHashCode();
-				hash = (hash * 16777619) ^ TicksUntilPushPullContact.GetHashCode();
-				hash = (hash * 16777619) ^ IsShielding.GetHashCode();
-				hash = (hash * 16777619) ^ IsInPull.GetHashCode();
-				hash = (hash * 16777619) ^ IsInPush.GetHashCode();
-				hash = (hash * 16777619) ^ IsJostling.GetHashCode();
-				hash = (hash * 16777619) ^ IsHeading.GetHashCode();
-				hash = (hash * 16777619) ^ IsSlidetackling.GetHashCode();
-				hash = (hash * 16777619) ^ SpineToOppAngle.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Proximity.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PushPullProximity.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InterestAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CollisionIntensity.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CollisionAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftSideUpperBodyWeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightSideUpperBodyWeight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TicksUntilPushPullContact.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsShielding.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsInPull.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsInPush.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsJostling.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsHeading.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsSlidetackling.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpineToOppAngle.GetHashCode();
 				return hash;
 			}
 		}

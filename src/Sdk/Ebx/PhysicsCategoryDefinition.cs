@@ -82,10 +82,10 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Name.GetHashCode();
-				hash = (hash * 16777619) ^ Description.GetHashCode();
-				hash = (hash * 16777619) ^ IsForcedAvailable.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsForcedAvailable.GetHashCode();
 				return hash;
 			}
 		}

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked((int)2166136261u * 16777619) ^ Categories.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Categories.GetHashCode();
 		}
 
 		protected uint _Categories;

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked((int)2166136261u * 16777619) ^ ParentIndex.GetHashCode()) * 16777619 ^ ChildIndex.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ParentIndex.GetHashCode()) * FNV1Hash.Prime ^ ChildIndex.GetHashCode();
 		}
 
 		protected uint _ParentIndex;

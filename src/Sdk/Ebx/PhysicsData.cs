@@ -581,9 +581,9 @@ namespace Sdk.Ebx
 		public override int GetHashCode() {
 
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Bone.GetHashCode();
-				hash = (hash * 16777619) ^ BodyIndex.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Bone.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BodyIndex.GetHashCode();
 				return hash;
 			}
 		}

@@ -300,45 +300,45 @@ public class PhysicsDrivenAnimationEntityBinding
         {
             // Seed -2128831035 is the 32-bit FNV offset basis 2166136261 read as a signed int, and
             // 16777619 is the FNV prime.
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             // Each step multiplies first and then XORs in the next field. For example, with hash h
             // and a field hash f, the result is (h * 16777619) ^ f, wrapped to 32 bits.
-            hash = (hash * 16777619) ^ GroundSupported.GetHashCode();
-            hash = (hash * 16777619) ^ InAir.GetHashCode();
-            hash = (hash * 16777619) ^ ForceSetTrajectory.GetHashCode();
-            hash = (hash * 16777619) ^ Prone.GetHashCode();
-            hash = (hash * 16777619) ^ PhysicsMotionTarget.GetHashCode();
-            hash = (hash * 16777619) ^ InputLeft.GetHashCode();
-            hash = (hash * 16777619) ^ Minimal3pServer.GetHashCode();
-            hash = (hash * 16777619) ^ WindDirection.GetHashCode();
-            hash = (hash * 16777619) ^ GroundAngleFacingPitch.GetHashCode();
-            hash = (hash * 16777619) ^ InputForward.GetHashCode();
-            hash = (hash * 16777619) ^ EyeWaterDepth.GetHashCode();
-            hash = (hash * 16777619) ^ Sprint.GetHashCode();
-            hash = (hash * 16777619) ^ GroundAngleFacingRoll.GetHashCode();
-            hash = (hash * 16777619) ^ WindStrength.GetHashCode();
-            hash = (hash * 16777619) ^ Crouch.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalImpact.GetHashCode();
-            hash = (hash * 16777619) ^ Jump.GetHashCode();
-            hash = (hash * 16777619) ^ AimUpDown.GetHashCode();
-            hash = (hash * 16777619) ^ Skydive.GetHashCode();
-            hash = (hash * 16777619) ^ WaterDepth.GetHashCode();
-            hash = (hash * 16777619) ^ GroundDistance.GetHashCode();
-            hash = (hash * 16777619) ^ CustomizationScreen.GetHashCode();
-            hash = (hash * 16777619) ^ AimLeftRight.GetHashCode();
-            hash = (hash * 16777619) ^ IsClientAnimatable.GetHashCode();
-            hash = (hash * 16777619) ^ InputBackward.GetHashCode();
-            hash = (hash * 16777619) ^ LeanLeftRight.GetHashCode();
-            hash = (hash * 16777619) ^ FalseSignal.GetHashCode();
-            hash = (hash * 16777619) ^ GroundAngleX.GetHashCode();
-            hash = (hash * 16777619) ^ GroundNormal.GetHashCode();
-            hash = (hash * 16777619) ^ Parachute.GetHashCode();
-            hash = (hash * 16777619) ^ InputRight.GetHashCode();
-            hash = (hash * 16777619) ^ LockArmsToCameraWeight.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalImpactSpeed.GetHashCode();
-            hash = (hash * 16777619) ^ Swim.GetHashCode();
-            hash = (hash * 16777619) ^ IsEnemy.GetHashCode();
-            hash = (hash * 16777619) ^ GroundAngleZ.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundSupported.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InAir.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ForceSetTrajectory.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Prone.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PhysicsMotionTarget.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InputLeft.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Minimal3pServer.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WindDirection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundAngleFacingPitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InputForward.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ EyeWaterDepth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Sprint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundAngleFacingRoll.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WindStrength.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Crouch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalImpact.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Jump.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AimUpDown.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Skydive.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ WaterDepth.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CustomizationScreen.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AimLeftRight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsClientAnimatable.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InputBackward.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LeanLeftRight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FalseSignal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundAngleX.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundNormal.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Parachute.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InputRight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ LockArmsToCameraWeight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalImpactSpeed.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Swim.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IsEnemy.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GroundAngleZ.GetHashCode();
             // The result depends on the AntRef hash codes, so it is consistent with Equals only as
             // far as AntRef's own GetHashCode agrees with its Equals.
             return hash;

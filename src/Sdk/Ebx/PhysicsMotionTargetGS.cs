@@ -218,25 +218,25 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.PreviousPos.GetHashCode();
-            hash = (hash * 16777619) ^ this.Pos.GetHashCode();
-            hash = (hash * 16777619) ^ this.Velocity.GetHashCode();
-            hash = (hash * 16777619) ^ this.Acceleration.GetHashCode();
-            hash = (hash * 16777619) ^ this.Yaw.GetHashCode();
-            hash = (hash * 16777619) ^ this.YawSpeed.GetHashCode();
-            hash = (hash * 16777619) ^ this.Pitch.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsCrouching.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsProne.GetHashCode();
-            hash = (hash * 16777619) ^ this.IsInAir.GetHashCode();
-            hash = (hash * 16777619) ^ this.InVehicle.GetHashCode();
-            hash = (hash * 16777619) ^ this.HasBeenCulled.GetHashCode();
-            hash = (hash * 16777619) ^ this.HasBeenInitialized.GetHashCode();
-            hash = (hash * 16777619) ^ this.ResetController.GetHashCode();
-            hash = (hash * 16777619) ^ this.ResetTrajectory.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.PreviousPos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Pos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Velocity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Acceleration.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Yaw.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.YawSpeed.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Pitch.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsCrouching.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsProne.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsInAir.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InVehicle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HasBeenCulled.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HasBeenInitialized.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ResetController.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ResetTrajectory.GetHashCode();
             // For example, with only flags differing, 1 versus 0 changes just the low bit of the
             // final value.
-            return (hash * 16777619) ^ this.flags.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ this.flags.GetHashCode();
         }
     }
 }

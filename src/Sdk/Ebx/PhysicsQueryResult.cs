@@ -139,17 +139,17 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.HitPoint.GetHashCode();
-            hash = (hash * 16777619) ^ this.HitNormal.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.HitPoint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HitNormal.GetHashCode();
             // Needs HitEntity's GetHashCode to agree with its == for records that compare equal.
-            hash = (hash * 16777619) ^ this.HitEntity.GetHashCode();
-            hash = (hash * 16777619) ^ this.HitEcsEntity.GetHashCode();
-            hash = (hash * 16777619) ^ this.HitEcsShapeEntity.GetHashCode();
-            hash = (hash * 16777619) ^ this.LineCoordinate.GetHashCode();
-            hash = (hash * 16777619) ^ this.HitSourcePart.GetHashCode();
-            hash = (hash * 16777619) ^ this.Overlap.GetHashCode();
-            return (hash * 16777619) ^ this.HitMaterial.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HitEntity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HitEcsEntity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HitEcsShapeEntity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.LineCoordinate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.HitSourcePart.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Overlap.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ this.HitMaterial.GetHashCode();
         }
     }
 }

@@ -53,10 +53,10 @@ namespace Sdk.Ebx
                 // FNV-style mixing: start from the offset basis, then multiply by the prime and
                 // XOR in each field. unchecked lets the overflow wrap. The hash depends on field
                 // order.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // A null CollidesWith would throw here, even though Equals tolerates one.
-                hash = (hash * 16777619) ^ CollidesWith.GetHashCode();
-                hash = (hash * 16777619) ^ IsIn.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CollidesWith.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsIn.GetHashCode();
                 
                 return hash;
             }

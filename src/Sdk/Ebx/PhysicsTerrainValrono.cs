@@ -66,9 +66,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ShapePreset.GetHashCode();
-                hash = (hash * 16777619) ^ MaxLevel.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ShapePreset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxLevel.GetHashCode();
                 
                 return hash;
             }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Same FNV-style mixing as the other value types: seed times prime, then XOR each
             // field hash and multiply again.
-            return (unchecked((int)2166136261U * 16777619) ^ ScaleSize.GetHashCode()) * 16777619 ^ ScaleMass.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ScaleSize.GetHashCode()) * FNV1Hash.Prime ^ ScaleMass.GetHashCode();
         }
     }
 }

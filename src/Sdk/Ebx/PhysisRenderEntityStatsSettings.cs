@@ -160,19 +160,19 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.Render.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowBody.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowMass.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowInertia.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowCollisionGroup.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowEntity.GetHashCode();
-            hash = (hash * 16777619) ^ this.SimpleVelocityDisplay.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowCollisionCategories.GetHashCode();
-            hash = (hash * 16777619) ^ this.ShowMaterial.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Render.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowBody.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowMass.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowInertia.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowCollisionGroup.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowEntity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SimpleVelocityDisplay.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowCollisionCategories.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShowMaterial.GetHashCode();
             // bool.GetHashCode gives 1 or 0, so each flag flips at most the low bit before the
             // next multiply spreads it.
-            return (hash * 16777619) ^ this.ShowContactProperties.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ this.ShowContactProperties.GetHashCode();
         }
     }
 }

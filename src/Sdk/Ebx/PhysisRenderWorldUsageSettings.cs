@@ -81,11 +81,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.Level.GetHashCode();
-            hash = (hash * 16777619) ^ this.WarnAt.GetHashCode();
-            hash = (hash * 16777619) ^ this.TrackBudgetReset.GetHashCode();
-            return (hash * 16777619) ^ this.TrackMaximumBudget.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.Level.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.WarnAt.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.TrackBudgetReset.GetHashCode();
+            return (hash * FNV1Hash.Prime) ^ this.TrackMaximumBudget.GetHashCode();
         }
     }
 }

@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
             // FNV-style mixing: the seed 2166136261 is multiplied by 16777619 and then, for each
             // field in order, XORed with the field hash and multiplied again; unchecked lets it
             // wrap around.
-            return (((((unchecked((int)2166136261U * 16777619) ^ CurrentTransform.GetHashCode()) * 16777619 ^ StartTransform.GetHashCode()) * 16777619 ^ SourceEntity.GetHashCode()) * 16777619 ^ Pivot.GetHashCode()) * 16777619 ^ GestureState.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CurrentTransform.GetHashCode()) * FNV1Hash.Prime ^ StartTransform.GetHashCode()) * FNV1Hash.Prime ^ SourceEntity.GetHashCode()) * FNV1Hash.Prime ^ Pivot.GetHashCode()) * FNV1Hash.Prime ^ GestureState.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode();
         }
         /// <summary>
         /// Field instances are created up front because GetHashCode calls GetHashCode on each of

@@ -159,21 +159,21 @@ namespace Sdk.Ebx {
 			unchecked {
 				// FNV-style mix that starts at offset basis 2166136261 and multiplies by prime
 				// 16777619; unchecked lets the int product wrap instead of throwing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// The list is hashed through object, which matches the reference equality used in
 				// Equals.
-				hash = (hash * 16777619) ^ GridCells.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GridCells.GetHashCode();
 				// This hashes the Vec2 through its own GetHashCode, matching Equals.
-				hash = (hash * 16777619) ^ firstValidCellTopLeftPos.GetHashCode();
-				hash = (hash * 16777619) ^ MinExtentsX.GetHashCode();
-				hash = (hash * 16777619) ^ ValidCellCount.GetHashCode();
-				hash = (hash * 16777619) ^ MinExtentsZ.GetHashCode();
-				hash = (hash * 16777619) ^ CellCountX.GetHashCode();
-				hash = (hash * 16777619) ^ AvgHeightY.GetHashCode();
-				hash = (hash * 16777619) ^ MaxExtentsZ.GetHashCode();
-				hash = (hash * 16777619) ^ CellCountZ.GetHashCode();
-				hash = (hash * 16777619) ^ CellWidth.GetHashCode();
-				hash = (hash * 16777619) ^ MaxExtentsX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ firstValidCellTopLeftPos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinExtentsX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ValidCellCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinExtentsZ.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CellCountX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AvgHeightY.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxExtentsZ.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CellCountZ.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CellWidth.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxExtentsX.GetHashCode();
 				return hash;
 			}
 		}

@@ -79,13 +79,13 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// This throws if ConditionName is null, because GetHashCode is called on it
 				// directly.
-				hash = (hash * 16777619) ^ ConditionName.GetHashCode();
-				hash = (hash * 16777619) ^ Branches.GetHashCode();
-				hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
-				hash = (hash * 16777619) ^ IsGlobal.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ConditionName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Branches.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsGlobal.GetHashCode();
 				return hash;
 			}
 		}

@@ -71,13 +71,13 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Hashing dereferences both names, so a branch with a null BranchName or
 				// ConditionName throws here.
-				hash = (hash * 16777619) ^ BranchName.GetHashCode();
-				hash = (hash * 16777619) ^ ConditionName.GetHashCode();
-				hash = (hash * 16777619) ^ Index.GetHashCode();
-				hash = (hash * 16777619) ^ IsGlobal.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BranchName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ConditionName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsGlobal.GetHashCode();
 				return hash;
 			}
 		}

@@ -49,10 +49,10 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// This hashes Range by value, matching the value comparison in Equals.
-				hash = (hash * 16777619) ^ Range.GetHashCode();
-				hash = (hash * 16777619) ^ PitchSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Range.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PitchSize.GetHashCode();
 				return hash;
 			}
 		}

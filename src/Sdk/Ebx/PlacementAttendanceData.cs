@@ -77,7 +77,7 @@ public class PlacementAttendanceData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((unchecked(-2128831035 * 16777619) ^ AttendancePct.GetHashCode()) * 16777619 ^ StartRegionId.GetHashCode()) * 16777619 ^ EndRegionId.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AttendancePct.GetHashCode()) * FNV1Hash.Prime ^ StartRegionId.GetHashCode()) * FNV1Hash.Prime ^ EndRegionId.GetHashCode();
 	}
 
 	protected uint _AttendancePct;

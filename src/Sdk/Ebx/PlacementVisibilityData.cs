@@ -74,7 +74,7 @@ public class PlacementVisibilityData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((unchecked(-2128831035 * 16777619) ^ StartRegionId.GetHashCode()) * 16777619 ^ EndRegionId.GetHashCode()) * 16777619 ^ Visible.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StartRegionId.GetHashCode()) * FNV1Hash.Prime ^ EndRegionId.GetHashCode()) * FNV1Hash.Prime ^ Visible.GetHashCode();
 	}
 
 	protected uint _StartRegionId;

@@ -163,7 +163,7 @@ namespace Sdk.Ebx
             // This is an FNV-style fold: start from the basis 0x811C9DC5, then for each field
             // multiply by 16777619 and XOR in that field's hash. Only the seed is in an unchecked
             // block; the rest follows the project's overflow setting.
-            return (int)(((((((((((((unchecked((int)0x811C9DC5 * 16777619) ^ TranslucencyColorModulator.GetHashCode()) * 16777619 ^ PlanarShadowParallaxScale.GetHashCode()) * 16777619 ^ FieldColorRuntimeTextureHandle.GetHashCode()) * 16777619 ^ FieldInteractionInstanceID.GetHashCode()) * 16777619 ^ TranslucencyIndirectInfluence.GetHashCode()) * 16777619 ^ TranslucencyStrength.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DrawEnable.GetHashCode()) * 16777619 ^ GridColorMapOverlayEnable.GetHashCode()) * 16777619 ^ DrawInfiniteGrassEnable.GetHashCode()) * 16777619 ^ UseVisualEnvironmentShaderParams.GetHashCode()) * 16777619 ^ DecalTextureHandle.GetHashCode()));
+            return (int)(((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TranslucencyColorModulator.GetHashCode()) * FNV1Hash.Prime ^ PlanarShadowParallaxScale.GetHashCode()) * FNV1Hash.Prime ^ FieldColorRuntimeTextureHandle.GetHashCode()) * FNV1Hash.Prime ^ FieldInteractionInstanceID.GetHashCode()) * FNV1Hash.Prime ^ TranslucencyIndirectInfluence.GetHashCode()) * FNV1Hash.Prime ^ TranslucencyStrength.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DrawEnable.GetHashCode()) * FNV1Hash.Prime ^ GridColorMapOverlayEnable.GetHashCode()) * FNV1Hash.Prime ^ DrawInfiniteGrassEnable.GetHashCode()) * FNV1Hash.Prime ^ UseVisualEnvironmentShaderParams.GetHashCode()) * FNV1Hash.Prime ^ DecalTextureHandle.GetHashCode()));
 		}
 
 		/// <summary>

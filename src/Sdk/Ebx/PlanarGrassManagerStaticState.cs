@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		{
             // The fold order matches declaration order, so reordering fields here changes every
             // hash value produced.
-            return (int)(((((((((((((unchecked((int)0x811C9DC5 * 16777619) ^ worldTransform.GetHashCode()) * 16777619 ^ FieldBakedLightMapsPassState.GetHashCode()) * 16777619 ^ InfiniteGrassPassState.GetHashCode()) * 16777619 ^ Pitches.GetHashCode()) * 16777619 ^ ProcessingPasses.GetHashCode()) * 16777619 ^ GrassEntityUID.GetHashCode()) * 16777619 ^ EnlightenType.GetHashCode()) * 16777619 ^ ObjectLayers.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DecalParameter.GetHashCode()) * 16777619 ^ FieldDivotMaskParameter.GetHashCode()) * 16777619 ^ FieldColorParameter.GetHashCode()));
+            return (int)(((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ worldTransform.GetHashCode()) * FNV1Hash.Prime ^ FieldBakedLightMapsPassState.GetHashCode()) * FNV1Hash.Prime ^ InfiniteGrassPassState.GetHashCode()) * FNV1Hash.Prime ^ Pitches.GetHashCode()) * FNV1Hash.Prime ^ ProcessingPasses.GetHashCode()) * FNV1Hash.Prime ^ GrassEntityUID.GetHashCode()) * FNV1Hash.Prime ^ EnlightenType.GetHashCode()) * FNV1Hash.Prime ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DecalParameter.GetHashCode()) * FNV1Hash.Prime ^ FieldDivotMaskParameter.GetHashCode()) * FNV1Hash.Prime ^ FieldColorParameter.GetHashCode()));
 		}
 
 		protected LinearTransform _worldTransform = new LinearTransform();

@@ -180,29 +180,29 @@ namespace Sdk.Ebx {
 			// The cast of 2166136261 to int also needs it, because that value is larger than
 			// int.MaxValue.
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each string is hashed directly, so a null CString member would throw here,
 				// whereas Equals would accept it.
-				hash = (hash * 16777619) ^ BakedVisibilityProbeMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ IndirectLightProbeMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ BakedVisibilityMapMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ DensityMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ OverlayShaderInstanceKey.GetHashCode();
-				hash = (hash * 16777619) ^ CollisionMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ ColorMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ PitchMaterialName.GetHashCode();
-				hash = (hash * 16777619) ^ IndirectLightMapMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ NormalMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ HeightMapShaderName.GetHashCode();
-				hash = (hash * 16777619) ^ UseHeightMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseDensityMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseIndirectLightMapMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseCollisionMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseBakedVisibilityProbeMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseColorMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseIndirectLightProbeMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseNormalMap.GetHashCode();
-				hash = (hash * 16777619) ^ UseBakedVisibilityMapMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BakedVisibilityProbeMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IndirectLightProbeMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BakedVisibilityMapMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DensityMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OverlayShaderInstanceKey.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CollisionMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColorMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PitchMaterialName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IndirectLightMapMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NormalMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ HeightMapShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseHeightMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseDensityMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseIndirectLightMapMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseCollisionMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseBakedVisibilityProbeMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseColorMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseIndirectLightProbeMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseNormalMap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseBakedVisibilityMapMap.GetHashCode();
 				return hash;
 			}
 		}

@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
 		{
-            return (int)(((((unchecked((int)0x811C9DC5 * 16777619) ^ DeclickValues.GetHashCode()) * 16777619 ^ UpdateCount.GetHashCode()) * 16777619 ^ Endpoint.GetHashCode()) * 16777619 ^ OutputFormat.GetHashCode()));
+            return (int)(((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DeclickValues.GetHashCode()) * FNV1Hash.Prime ^ UpdateCount.GetHashCode()) * FNV1Hash.Prime ^ Endpoint.GetHashCode()) * FNV1Hash.Prime ^ OutputFormat.GetHashCode()));
 		}
 
 		protected List<float> _DeclickValues = new List<float>();

@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ ShadowMask.GetHashCode()) * 16777619 ^ AttenDistance.GetHashCode()) * 16777619 ^ InnerAngle.GetHashCode()) * 16777619 ^ OuterAngle.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ UseAsDirectionalShadow.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ ShadowMask.GetHashCode()) * FNV1Hash.Prime ^ AttenDistance.GetHashCode()) * FNV1Hash.Prime ^ InnerAngle.GetHashCode()) * FNV1Hash.Prime ^ OuterAngle.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ UseAsDirectionalShadow.GetHashCode();
 		}
 	}
 }

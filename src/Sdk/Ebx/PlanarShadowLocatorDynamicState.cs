@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode();
 		}
 	}
 }

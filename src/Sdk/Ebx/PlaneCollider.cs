@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-1a style mix: start from 2166136261, then for each field multiply by 16777619
 			// and xor its hash. Lists hash by reference, matching Equals.
-			return (((((unchecked((int)2166136261 * 16777619) ^ Offset.GetHashCode()) * 16777619 ^ Normal.GetHashCode()) * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode()) * 16777619 ^ SkinningJointIds.GetHashCode()) * 16777619 ^ SkinningJointWeights.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ Normal.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode();
 		}
 		
 		protected Vec3 _Offset = new Vec3();

@@ -89,11 +89,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int seed = unchecked((int) 2166136261);
+            int seed = FNV1Hash.Init;
             int hash = seed;
-            hash = unchecked((hash * 16777619) ^ DofQuality.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Platform.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ SettingsQuality.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ DofQuality.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Platform.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ SettingsQuality.GetHashCode());
             return hash;
         }
     }

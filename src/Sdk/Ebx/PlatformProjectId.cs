@@ -68,10 +68,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int seed = unchecked((int) 2166136261);
+            int seed = FNV1Hash.Init;
             int hash = seed;
-            hash = unchecked((hash * 16777619) ^ ProjectId.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Platform.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ ProjectId.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Platform.GetHashCode());
             return hash;
         }
     }

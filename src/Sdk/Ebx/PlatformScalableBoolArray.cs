@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		{
 			// A null list throws here, unlike in Equals; unchecked wraps the starting multiply,
 			// and the later multiplies wrap under the default unchecked context.
-			return ((((((((((unchecked((int)2166136261 * 16777619) ^ Ios.GetHashCode()) * 16777619 ^ Default.GetHashCode()) * 16777619 ^ Xbsx.GetHashCode()) * 16777619 ^ Osx.GetHashCode()) * 16777619 ^ Xb1.GetHashCode()) * 16777619 ^ Ps5.GetHashCode()) * 16777619 ^ Sprout.GetHashCode()) * 16777619 ^ Nx.GetHashCode()) * 16777619 ^ Ps4.GetHashCode()) * 16777619 ^ Android.GetHashCode()) * 16777619 ^ Linux.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Ios.GetHashCode()) * FNV1Hash.Prime ^ Default.GetHashCode()) * FNV1Hash.Prime ^ Xbsx.GetHashCode()) * FNV1Hash.Prime ^ Osx.GetHashCode()) * FNV1Hash.Prime ^ Xb1.GetHashCode()) * FNV1Hash.Prime ^ Ps5.GetHashCode()) * FNV1Hash.Prime ^ Sprout.GetHashCode()) * FNV1Hash.Prime ^ Nx.GetHashCode()) * FNV1Hash.Prime ^ Ps4.GetHashCode()) * FNV1Hash.Prime ^ Android.GetHashCode()) * FNV1Hash.Prime ^ Linux.GetHashCode();
 		}
 		#endregion
 

@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
         /// 0.0f and -0.0f the same hash, which keeps it consistent with Equals.
         /// </summary>
         public override int GetHashCode() {
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ this.Ios.GetHashCode()) * 16777619 ^ this.Default.GetHashCode()) * 16777619 ^ this.Xbsx.GetHashCode()) * 16777619 ^ this.Osx.GetHashCode()) * 16777619 ^ this.Xb1.GetHashCode()) * 16777619 ^ this.Ps5.GetHashCode()) * 16777619 ^ this.Sprout.GetHashCode()) * 16777619 ^ this.Nx.GetHashCode()) * 16777619 ^ this.Ps4.GetHashCode()) * 16777619 ^ this.Android.GetHashCode()) * 16777619 ^ this.Linux.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Ios.GetHashCode()) * FNV1Hash.Prime ^ this.Default.GetHashCode()) * FNV1Hash.Prime ^ this.Xbsx.GetHashCode()) * FNV1Hash.Prime ^ this.Osx.GetHashCode()) * FNV1Hash.Prime ^ this.Xb1.GetHashCode()) * FNV1Hash.Prime ^ this.Ps5.GetHashCode()) * FNV1Hash.Prime ^ this.Sprout.GetHashCode()) * FNV1Hash.Prime ^ this.Nx.GetHashCode()) * FNV1Hash.Prime ^ this.Ps4.GetHashCode()) * FNV1Hash.Prime ^ this.Android.GetHashCode()) * FNV1Hash.Prime ^ this.Linux.GetHashCode();
         }
     }
 }

@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The fields are combined in a fixed order, so two values that are Equal always give
             // the same hash.
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ Ios.GetHashCode()) * 16777619 ^ Default.GetHashCode()) * 16777619 ^ Xbsx.GetHashCode()) * 16777619 ^ Osx.GetHashCode()) * 16777619 ^ Xb1.GetHashCode()) * 16777619 ^ Ps5.GetHashCode()) * 16777619 ^ Sprout.GetHashCode()) * 16777619 ^ Nx.GetHashCode()) * 16777619 ^ Ps4.GetHashCode()) * 16777619 ^ Android.GetHashCode()) * 16777619 ^ Linux.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Ios.GetHashCode()) * FNV1Hash.Prime ^ Default.GetHashCode()) * FNV1Hash.Prime ^ Xbsx.GetHashCode()) * FNV1Hash.Prime ^ Osx.GetHashCode()) * FNV1Hash.Prime ^ Xb1.GetHashCode()) * FNV1Hash.Prime ^ Ps5.GetHashCode()) * FNV1Hash.Prime ^ Sprout.GetHashCode()) * FNV1Hash.Prime ^ Nx.GetHashCode()) * FNV1Hash.Prime ^ Ps4.GetHashCode()) * FNV1Hash.Prime ^ Android.GetHashCode()) * FNV1Hash.Prime ^ Linux.GetHashCode();
         }
 
         protected RenderFormat _Ios;

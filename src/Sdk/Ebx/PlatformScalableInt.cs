@@ -78,20 +78,20 @@ namespace Sdk.Ebx
             // -2128831035, and multiplying it by 16777619 overflows the int range.
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // For int, GetHashCode returns the value itself, so each platform number is mixed
                 // in directly. The order of the mixing lines changes the result.
-                hash = hash * 16777619 ^ Ios.GetHashCode();
-                hash = hash * 16777619 ^ Default.GetHashCode();
-                hash = hash * 16777619 ^ Xbsx.GetHashCode();
-                hash = hash * 16777619 ^ Osx.GetHashCode();
-                hash = hash * 16777619 ^ Xb1.GetHashCode();
-                hash = hash * 16777619 ^ Ps5.GetHashCode();
-                hash = hash * 16777619 ^ Sprout.GetHashCode();
-                hash = hash * 16777619 ^ Nx.GetHashCode();
-                hash = hash * 16777619 ^ Ps4.GetHashCode();
-                hash = hash * 16777619 ^ Android.GetHashCode();
-                hash = hash * 16777619 ^ Linux.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Ios.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Default.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Xbsx.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Osx.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Xb1.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Ps5.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Sprout.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Nx.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Ps4.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Android.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Linux.GetHashCode();
                 return hash;
             }
         }

@@ -240,19 +240,19 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int seed = unchecked((int) 2166136261);
+            int seed = FNV1Hash.Init;
             int hash = seed;
-            hash = unchecked((hash * 16777619) ^ Ios.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Default.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Ps5.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Osx.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Xb1.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Sprout.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Xbsx.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Nx.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Ps4.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Android.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ Linux.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Ios.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Default.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Ps5.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Osx.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Xb1.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Sprout.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Xbsx.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Nx.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Ps4.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Android.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Linux.GetHashCode());
             return hash;
         }
     }

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		{
 			// The order matters: Platform is mixed in before Threshold, so swapping them changes
 			// the hash.
-			return (unchecked((int)2166136261 * 16777619) ^ this.Platform.GetHashCode()) * 16777619 ^ this.Threshold.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Platform.GetHashCode()) * FNV1Hash.Prime ^ this.Threshold.GetHashCode();
 		}
 		#endregion
 

@@ -122,13 +122,13 @@ namespace Sdk.Ebx {
             {
                 // FNV-style mixing as in PersonalityData: multiply by the FNV prime then XOR each
                 // field, wrapping on overflow.
-                Int32 hash = (Int32)2166136261;
+                Int32 hash = FNV1Hash.Init;
                 // Fields are mixed in a fixed order; reordering these lines changes the hash of
                 // every instance.
-                hash = (hash * 16777619) ^ CorrectPhraseIndex.GetHashCode();
-                hash = (hash * 16777619) ^ Choice_1.GetHashCode();
-                hash = (hash * 16777619) ^ Choice_2.GetHashCode();
-                hash = (hash * 16777619) ^ Choice_3.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CorrectPhraseIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Choice_1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Choice_2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Choice_3.GetHashCode();
                 return hash;
             }
         }   

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			// Same FNV-style chain as the other value types, over two fields in field-index order.
-			return (unchecked((int) 0x811C9DC5 * 0x1000193) ^ MetersToSideline.GetHashCode()) * 0x1000193 ^ MetersToFirstDownLine.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MetersToSideline.GetHashCode()) * FNV1Hash.Prime ^ MetersToFirstDownLine.GetHashCode();
 		}
 	}
 }

@@ -102,7 +102,7 @@ namespace Sdk.Ebx
             // FNV-style mixing: the seed 2166136261 is multiplied by the prime 16777619, then each
             // field hash is XORed in and the result multiplied again; unchecked overflow wraps.
             // Field order changes the result, so keep it in step with Equals.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ PositionID.GetHashCode()) * 16777619 ^ TargetPosition.GetHashCode()) * 16777619 ^ Reach.GetHashCode()) * 16777619 ^ Resist.GetHashCode()) * 16777619 ^ UseEffectorPosition.GetHashCode()) * 16777619 ^ EffectorPosition.GetHashCode()) * 16777619 ^ RotationEffector.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PositionID.GetHashCode()) * FNV1Hash.Prime ^ TargetPosition.GetHashCode()) * FNV1Hash.Prime ^ Reach.GetHashCode()) * FNV1Hash.Prime ^ Resist.GetHashCode()) * FNV1Hash.Prime ^ UseEffectorPosition.GetHashCode()) * FNV1Hash.Prime ^ EffectorPosition.GetHashCode()) * FNV1Hash.Prime ^ RotationEffector.GetHashCode();
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         {
             // Two-field FNV-style mix; if AttributeName is null, GetHashCode throws
             // NullReferenceException.
-            return (unchecked((int)2166136261 * 16777619) ^ AttributeName.GetHashCode()) * 16777619 ^ AttributeValue.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AttributeName.GetHashCode()) * FNV1Hash.Prime ^ AttributeValue.GetHashCode();
         }
     }
 }

@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style chain in Equals order; the list contributes its reference hash, and
             // any null string field makes this throw.
-            return ((((((((unchecked((int)2166136261 * 16777619) ^ PlayerRoleString.GetHashCode()) * 16777619 ^ PlayerCommonName.GetHashCode()) * 16777619 ^ PlayerFirstName.GetHashCode()) * 16777619 ^ PlayerAttributes.GetHashCode()) * 16777619 ^ PlayerLastName.GetHashCode()) * 16777619 ^ CommonWidgetData.GetHashCode()) * 16777619 ^ SignatureAbilityIconId.GetHashCode()) * 16777619 ^ Gender.GetHashCode()) * 16777619 ^ Overall.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerRoleString.GetHashCode()) * FNV1Hash.Prime ^ PlayerCommonName.GetHashCode()) * FNV1Hash.Prime ^ PlayerFirstName.GetHashCode()) * FNV1Hash.Prime ^ PlayerAttributes.GetHashCode()) * FNV1Hash.Prime ^ PlayerLastName.GetHashCode()) * FNV1Hash.Prime ^ CommonWidgetData.GetHashCode()) * FNV1Hash.Prime ^ SignatureAbilityIconId.GetHashCode()) * FNV1Hash.Prime ^ Gender.GetHashCode()) * FNV1Hash.Prime ^ Overall.GetHashCode();
         }
     }
 }

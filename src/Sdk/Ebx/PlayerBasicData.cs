@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mixing: start from the offset basis, then for each field multiply by
             // 16777619 and xor its hash; unchecked lets the products wrap instead of throwing.
-            return unchecked((((((((-2128831035) * 16777619) ^ FormNormPosition.GetHashCode()) * 16777619 ^ MarkPlayerDbId.GetHashCode()) * 16777619 ^ TeamDbId.GetHashCode()) * 16777619 ^ TeamId.GetHashCode()) * 16777619 ^ ShirtNumber.GetHashCode()) * 16777619 ^ IsStarPlayer.GetHashCode());
+            return unchecked(((((((FNV1Hash.Init * FNV1Hash.Prime) ^ FormNormPosition.GetHashCode()) * FNV1Hash.Prime ^ MarkPlayerDbId.GetHashCode()) * FNV1Hash.Prime ^ TeamDbId.GetHashCode()) * FNV1Hash.Prime ^ TeamId.GetHashCode()) * FNV1Hash.Prime ^ ShirtNumber.GetHashCode()) * FNV1Hash.Prime ^ IsStarPlayer.GetHashCode());
         }
     }
 }

@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		{
 			// Multiplication wraps on overflow in an unchecked context. The start value is
 			// pre-multiplied once before the first XOR.
-			return ((unchecked(-2128831035 * 16777619) ^ ActorName.GetHashCode()) * 16777619 ^ PlayerContractData.GetHashCode()) * 16777619 ^ PlayerContractDataType.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ PlayerContractData.GetHashCode()) * FNV1Hash.Prime ^ PlayerContractDataType.GetHashCode();
 		}
 
 		protected CString _ActorName;

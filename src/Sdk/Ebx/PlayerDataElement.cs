@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ ActorName.GetHashCode()) * 16777619 ^ PlayerDataValue.GetHashCode()) * 16777619 ^ PlayerDataType.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ PlayerDataValue.GetHashCode()) * FNV1Hash.Prime ^ PlayerDataType.GetHashCode();
 		}
 
 		protected CString _ActorName;

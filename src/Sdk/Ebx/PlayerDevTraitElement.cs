@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ ActorName.GetHashCode()) * 16777619 ^ PlayerDevTraitType.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ PlayerDevTraitType.GetHashCode();
 		}
 
 		protected CString _ActorName;

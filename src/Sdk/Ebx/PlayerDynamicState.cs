@@ -181,29 +181,29 @@ namespace Sdk.Ebx
           unchecked
           {
              return (
-                 (((((((((((((((((((((((-2128831035 * 16777619) ^
-                 RigamateExpression.GetHashCode()) * 16777619 ^
-                 PoseOverrideData.GetHashCode()) * 16777619 ^
-                 WarmupBib.GetHashCode()) * 16777619 ^
-                 CardHair.GetHashCode()) * 16777619 ^
-                 BodyBuilderData.GetHashCode()) * 16777619 ^
-                 FaceposerOffsets.GetHashCode()) * 16777619 ^
-                 Height.GetHashCode()) * 16777619 ^
-                 WarpClothExternalWindScale.GetHashCode()) * 16777619 ^
-                 Gender.GetHashCode()) * 16777619 ^
-                 FaceposerUpdateStamp.GetHashCode()) * 16777619 ^
-                 BodyType.GetHashCode()) * 16777619 ^
-                 RigidTextureMaskJerseyGenerated.GetHashCode()) * 16777619 ^
-                 PlayerId.GetHashCode()) * 16777619 ^
-                 FieldFlagChanged0.GetHashCode()) * 16777619 ^
-                 FBMorphMultiStreamId.GetHashCode()) * 16777619 ^
-                 Flags.GetHashCode()) * 16777619 ^
-                 HasStrandHair.GetHashCode()) * 16777619 ^
-                 EnableScalingGameplay.GetHashCode()) * 16777619 ^
-                 HasStrandBeard.GetHashCode()) * 16777619 ^
-                 IsSwapped.GetHashCode()) * 16777619 ^
-                 ForceBindPose.GetHashCode()) * 16777619 ^
-                 HasClothHair.GetHashCode()) * 16777619 ^
+                 (((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                 RigamateExpression.GetHashCode()) * FNV1Hash.Prime ^
+                 PoseOverrideData.GetHashCode()) * FNV1Hash.Prime ^
+                 WarmupBib.GetHashCode()) * FNV1Hash.Prime ^
+                 CardHair.GetHashCode()) * FNV1Hash.Prime ^
+                 BodyBuilderData.GetHashCode()) * FNV1Hash.Prime ^
+                 FaceposerOffsets.GetHashCode()) * FNV1Hash.Prime ^
+                 Height.GetHashCode()) * FNV1Hash.Prime ^
+                 WarpClothExternalWindScale.GetHashCode()) * FNV1Hash.Prime ^
+                 Gender.GetHashCode()) * FNV1Hash.Prime ^
+                 FaceposerUpdateStamp.GetHashCode()) * FNV1Hash.Prime ^
+                 BodyType.GetHashCode()) * FNV1Hash.Prime ^
+                 RigidTextureMaskJerseyGenerated.GetHashCode()) * FNV1Hash.Prime ^
+                 PlayerId.GetHashCode()) * FNV1Hash.Prime ^
+                 FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^
+                 FBMorphMultiStreamId.GetHashCode()) * FNV1Hash.Prime ^
+                 Flags.GetHashCode()) * FNV1Hash.Prime ^
+                 HasStrandHair.GetHashCode()) * FNV1Hash.Prime ^
+                 EnableScalingGameplay.GetHashCode()) * FNV1Hash.Prime ^
+                 HasStrandBeard.GetHashCode()) * FNV1Hash.Prime ^
+                 IsSwapped.GetHashCode()) * FNV1Hash.Prime ^
+                 ForceBindPose.GetHashCode()) * FNV1Hash.Prime ^
+                 HasClothHair.GetHashCode()) * FNV1Hash.Prime ^
                  EnableScalingHeight.GetHashCode()
              );
           }

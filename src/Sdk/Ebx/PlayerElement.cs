@@ -53,6 +53,6 @@ namespace Sdk.Ebx
 		/// FNV-style mix: seed times 16777619, XOR with each field hash, then multiply again. The
 		/// fields go in declaration order, and unchecked lets the product wrap.
 		/// </summary>
-		public override int GetHashCode() => ((unchecked((int)2166136261*16777619) ^ ActorName.GetHashCode())*16777619 ^ PlayerType.GetHashCode());
+		public override int GetHashCode() => ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerType.GetHashCode());
 	}
 }

@@ -70,6 +70,6 @@ namespace Sdk.Ebx
 		/// Same wrapping multiply-XOR chain over three fields. Reordering the terms changes the
 		/// hash value but not equality.
 		/// </summary>
-		public override int GetHashCode() => (((unchecked((int)2166136261*16777619) ^ ActorName.GetHashCode())*16777619 ^ PlayerEventType.GetHashCode())*16777619 ^ PlayerEventValue.GetHashCode());
+		public override int GetHashCode() => (((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerEventType.GetHashCode())*FNV1Hash.Prime ^ PlayerEventValue.GetHashCode());
 	}
 }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261u * 16777619) ^ PlayerPosition.GetHashCode()) * 16777619 ^ CommonWidgetData.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerPosition.GetHashCode()) * FNV1Hash.Prime ^ CommonWidgetData.GetHashCode();
         }
     }
 }

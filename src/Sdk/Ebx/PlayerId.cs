@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// starting from 0x811c9dc5.
         /// </summary>
         public override int GetHashCode() => 
-            unchecked(((int) 0x811c9dc5 * 0x1000193 ^ this.Index.GetHashCode()) * 0x1000193 ^ this.Team.GetHashCode());
+            unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ this.Index.GetHashCode()) * FNV1Hash.Prime ^ this.Team.GetHashCode());
 
         /// <summary>
         /// A four-byte int at offset 0, followed by Team at offset 4.

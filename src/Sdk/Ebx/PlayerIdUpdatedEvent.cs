@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Same FNV-style mix as the other records, reduced to one step for the one field.
-            return unchecked((int)2166136261u * 16777619) ^ IdMask.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IdMask.GetHashCode();
         }
     }
 }

@@ -335,26 +335,26 @@ namespace Sdk.Ebx {
             {
                 // FNV-style mixing over all fifteen fields in declaration order; unchecked lets
                 // the prime multiply wrap around.
-                Int32 hash = (Int32)2166136261;
+                Int32 hash = FNV1Hash.Init;
                 // Line order must stay fixed, since the hash depends on the order fields are mixed
                 // in.
-                hash = (hash * 16777619) ^ HighSchoolType.GetHashCode();
-                hash = (hash * 16777619) ^ OriginalUnsanitizedFirstName.GetHashCode();
-                hash = (hash * 16777619) ^ OriginalUnsanitizedLastName.GetHashCode();
-                hash = (hash * 16777619) ^ HighSchoolName.GetHashCode();
-                hash = (hash * 16777619) ^ SanitizedFirstName.GetHashCode();
-                hash = (hash * 16777619) ^ DisplayFirstName.GetHashCode();
-                hash = (hash * 16777619) ^ CityName.GetHashCode();
-                hash = (hash * 16777619) ^ SanitizedLastName.GetHashCode();
-                hash = (hash * 16777619) ^ DisplayLastName.GetHashCode();
-                hash = (hash * 16777619) ^ StateId.GetHashCode();
-                hash = (hash * 16777619) ^ HighSchoolTeamId.GetHashCode();
-                hash = (hash * 16777619) ^ JerseyNum.GetHashCode();
-                hash = (hash * 16777619) ^ HighSchoolTypeCharacterCount.GetHashCode();
-                hash = (hash * 16777619) ^ HighSchoolNameCharacterCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HighSchoolType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OriginalUnsanitizedFirstName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OriginalUnsanitizedLastName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HighSchoolName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SanitizedFirstName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisplayFirstName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CityName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SanitizedLastName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisplayLastName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StateId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HighSchoolTeamId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ JerseyNum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HighSchoolTypeCharacterCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HighSchoolNameCharacterCount.GetHashCode();
                 // The flag contributes through Boolean.GetHashCode, so toggling it alone changes
                 // the result.
-                hash = (hash * 16777619) ^ IsNameSanitized.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsNameSanitized.GetHashCode();
                 return hash;
             }
         }   

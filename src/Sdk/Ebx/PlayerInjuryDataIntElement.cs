@@ -69,6 +69,6 @@ namespace Sdk.Ebx
 		/// Hash terms follow declaration order (name, data, type), not FieldIndex order, so any
 		/// consistent order works.
 		/// </summary>
-		public override int GetHashCode() => (((unchecked((int)2166136261*16777619) ^ ActorName.GetHashCode())*16777619 ^ PlayerInjuryData.GetHashCode())*16777619 ^ PlayerInjuryDataType.GetHashCode());
+		public override int GetHashCode() => (((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerInjuryData.GetHashCode())*FNV1Hash.Prime ^ PlayerInjuryDataType.GetHashCode());
 	}
 }

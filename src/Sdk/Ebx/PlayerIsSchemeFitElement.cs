@@ -50,6 +50,6 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The bool hash feeds the same wrapping multiply-XOR chain as the other elements.
 		/// </summary>
-		public override int GetHashCode() => ((unchecked((int)2166136261*16777619) ^ ActorName.GetHashCode())*16777619 ^ PlayerIsSchemeFitValue.GetHashCode());
+		public override int GetHashCode() => ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerIsSchemeFitValue.GetHashCode());
 	}
 }

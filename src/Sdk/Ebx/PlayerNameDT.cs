@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((unchecked((int)2166136261u * 16777619) ^ RecognizedAsName.GetHashCode()) * 16777619 ^ DisplayName.GetHashCode()) * 16777619 ^ CommonName.GetHashCode()) * 16777619 ^ FirstName.GetHashCode()) * 16777619 ^ LastName.GetHashCode()) * 16777619 ^ FullName.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RecognizedAsName.GetHashCode()) * FNV1Hash.Prime ^ DisplayName.GetHashCode()) * FNV1Hash.Prime ^ CommonName.GetHashCode()) * FNV1Hash.Prime ^ FirstName.GetHashCode()) * FNV1Hash.Prime ^ LastName.GetHashCode()) * FNV1Hash.Prime ^ FullName.GetHashCode();
         }
     }
 }

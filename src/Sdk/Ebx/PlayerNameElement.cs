@@ -68,6 +68,6 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash mixes the fields in offset order: value, actor, type.
 		/// </summary>
-		public override int GetHashCode() => (((unchecked((int)2166136261*16777619) ^ PlayerNameValue.GetHashCode())*16777619 ^ ActorName.GetHashCode())*16777619 ^ PlayerNameType.GetHashCode());
+		public override int GetHashCode() => (((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ PlayerNameValue.GetHashCode())*FNV1Hash.Prime ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerNameType.GetHashCode());
 	}
 }

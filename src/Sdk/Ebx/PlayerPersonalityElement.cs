@@ -50,6 +50,6 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Wrapping FNV-style combination of the same two fields.
 		/// </summary>
-		public override int GetHashCode() => ((unchecked((int)2166136261*16777619) ^ ActorName.GetHashCode())*16777619 ^ PlayerPersonalityType.GetHashCode());
+		public override int GetHashCode() => ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerPersonalityType.GetHashCode());
 	}
 }

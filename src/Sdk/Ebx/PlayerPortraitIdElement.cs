@@ -50,6 +50,6 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The int hash feeds the wrapping multiply-XOR chain.
 		/// </summary>
-		public override int GetHashCode() => ((unchecked((int)2166136261*16777619) ^ ActorName.GetHashCode())*16777619 ^ PlayerPortraitIdValue.GetHashCode());
+		public override int GetHashCode() => ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ ActorName.GetHashCode())*FNV1Hash.Prime ^ PlayerPortraitIdValue.GetHashCode());
 	}
 }

@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mix: start from the offset basis times the prime, then XOR each field's
 			// hash and multiply by 16777619 again. Arithmetic wraps instead of throwing.
-			return (((unchecked(-2128831035 * 16777619) ^ Cards.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ MatchRating.GetHashCode()) * 16777619 ^ Fatigue.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Cards.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ MatchRating.GetHashCode()) * FNV1Hash.Prime ^ Fatigue.GetHashCode();
 		}
 	}
 }

@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 		{
 			// Calls GetHashCode on each CString field directly, so an unset name field throws here
 			// rather than hashing.
-			return ((((((unchecked((int)2166136261 * 16777619) ^ PlayerRole.GetHashCode()) * 16777619 ^ PlayerLastName.GetHashCode()) * 16777619 ^ PlayerFirstName.GetHashCode()) * 16777619 ^ PlayerCommonName.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode()) * 16777619 ^ PlayerRating.GetHashCode()) * 16777619 ^ PlayerStatValue.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerRole.GetHashCode()) * FNV1Hash.Prime ^ PlayerLastName.GetHashCode()) * FNV1Hash.Prime ^ PlayerFirstName.GetHashCode()) * FNV1Hash.Prime ^ PlayerCommonName.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode()) * FNV1Hash.Prime ^ PlayerRating.GetHashCode()) * FNV1Hash.Prime ^ PlayerStatValue.GetHashCode();
 		}
 	}
 }

@@ -125,14 +125,14 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int result = (int)2166136261;
-				result = result * 16777619 ^ this.Position.GetHashCode();
-				result = result * 16777619 ^ this.GiverOrigin.GetHashCode();
-				result = result * 16777619 ^ this.Damage.GetHashCode();
-				result = result * 16777619 ^ this.Health.GetHashCode();
-				result = result * 16777619 ^ this.Counter.GetHashCode();
-				result = result * 16777619 ^ this.IsInVehicle.GetHashCode();
-				result = result * 16777619 ^ this.IsBulletDamage.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ this.Position.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.GiverOrigin.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Damage.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Health.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Counter.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.IsInVehicle.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.IsBulletDamage.GetHashCode();
 				return result;
 			}
 		}

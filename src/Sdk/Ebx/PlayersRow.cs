@@ -698,7 +698,7 @@ namespace Sdk.Ebx
             // This is the unsigned seed 2166136261 written as a signed Int32, since the same 32
             // bits read as signed give -2128831035. Each step multiplies by 16777619 and then XORs
             // in one field's hash.
-            Int32 hash = -2128831035;
+            Int32 hash = FNV1Hash.Init;
             // Without unchecked, the multiplications would throw OverflowException in a checked
             // build. Here they wrap modulo 2^32, which is the intended mixing.
             unchecked
@@ -706,76 +706,76 @@ namespace Sdk.Ebx
                 // Each line feeds one field, in the same order as the field declarations. Swapping
                 // two lines changes the result for most rows. Anything that stores or compares
                 // these hashes outside the process would then stop matching.
-                hash = (hash * 16777619) ^ IconTrait1.GetHashCode();
-                hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ Trait2.GetHashCode();
-                hash = (hash * 16777619) ^ JerseyNameId.GetHashCode();
-                hash = (hash * 16777619) ^ IconTrait2.GetHashCode();
-                hash = (hash * 16777619) ^ Trait1.GetHashCode();
-                hash = (hash * 16777619) ^ BodyTypeCode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IconTrait1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Trait2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ JerseyNameId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IconTrait2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Trait1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BodyTypeCode.GetHashCode();
                 // Like Equals, this uses the date's own GetHashCode rather than its identity.
                 // If BirthDate has been set to null, this line throws NullReferenceException.
-                hash = (hash * 16777619) ^ BirthDate.GetHashCode();
-                hash = (hash * 16777619) ^ SkillMovesLikelihood.GetHashCode();
-                hash = (hash * 16777619) ^ Weight.GetHashCode();
-                hash = (hash * 16777619) ^ SkillMoves.GetHashCode();
-                hash = (hash * 16777619) ^ Stamina.GetHashCode();
-                hash = (hash * 16777619) ^ PreferrredFoot.GetHashCode();
-                hash = (hash * 16777619) ^ GkPositioning.GetHashCode();
-                hash = (hash * 16777619) ^ Finishing.GetHashCode();
-                hash = (hash * 16777619) ^ Gender.GetHashCode();
-                hash = (hash * 16777619) ^ Penalties.GetHashCode();
-                hash = (hash * 16777619) ^ Height.GetHashCode();
-                hash = (hash * 16777619) ^ GkHandling.GetHashCode();
-                hash = (hash * 16777619) ^ DefensiveAwareness.GetHashCode();
-                hash = (hash * 16777619) ^ Vision.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition1.GetHashCode();
-                hash = (hash * 16777619) ^ GkKicking.GetHashCode();
-                hash = (hash * 16777619) ^ Potential.GetHashCode();
-                hash = (hash * 16777619) ^ AttackingWorkRate.GetHashCode();
-                hash = (hash * 16777619) ^ Acceleration.GetHashCode();
-                hash = (hash * 16777619) ^ DefensiveWorkRate.GetHashCode();
-                hash = (hash * 16777619) ^ LongShots.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition5.GetHashCode();
-                hash = (hash * 16777619) ^ GkDiving.GetHashCode();
-                hash = (hash * 16777619) ^ GkSaveType.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition4.GetHashCode();
-                hash = (hash * 16777619) ^ Jumping.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition6.GetHashCode();
-                hash = (hash * 16777619) ^ GkReflexes.GetHashCode();
-                hash = (hash * 16777619) ^ Composure.GetHashCode();
-                hash = (hash * 16777619) ^ InternationalRep.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition2.GetHashCode();
-                hash = (hash * 16777619) ^ SprintSpeed.GetHashCode();
-                hash = (hash * 16777619) ^ ShotPower.GetHashCode();
-                hash = (hash * 16777619) ^ Balance.GetHashCode();
-                hash = (hash * 16777619) ^ SlidingTackle.GetHashCode();
-                hash = (hash * 16777619) ^ Volleys.GetHashCode();
-                hash = (hash * 16777619) ^ BallControl.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition7.GetHashCode();
-                hash = (hash * 16777619) ^ Aggression.GetHashCode();
-                hash = (hash * 16777619) ^ ShortPassing.GetHashCode();
-                hash = (hash * 16777619) ^ Nationality.GetHashCode();
-                hash = (hash * 16777619) ^ Crossing.GetHashCode();
-                hash = (hash * 16777619) ^ FreeKickAccuracy.GetHashCode();
-                hash = (hash * 16777619) ^ PreferredPosition3.GetHashCode();
-                hash = (hash * 16777619) ^ WeakFootAbilityTypeCode.GetHashCode();
-                hash = (hash * 16777619) ^ Positioning.GetHashCode();
-                hash = (hash * 16777619) ^ LongPassing.GetHashCode();
-                hash = (hash * 16777619) ^ Strength.GetHashCode();
-                hash = (hash * 16777619) ^ GkKickStyle.GetHashCode();
-                hash = (hash * 16777619) ^ Agility.GetHashCode();
-                hash = (hash * 16777619) ^ HeadingAccuracy.GetHashCode();
-                hash = (hash * 16777619) ^ Curve.GetHashCode();
-                hash = (hash * 16777619) ^ Interceptions.GetHashCode();
-                hash = (hash * 16777619) ^ AnimFreeKickStartPosCode.GetHashCode();
-                hash = (hash * 16777619) ^ StandingTackle.GetHashCode();
-                hash = (hash * 16777619) ^ Reactions.GetHashCode();
-                hash = (hash * 16777619) ^ OverallRating.GetHashCode();
-                hash = (hash * 16777619) ^ AnimPenaltiesStartPosCode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BirthDate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SkillMovesLikelihood.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SkillMoves.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Stamina.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferrredFoot.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkPositioning.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Finishing.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Gender.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Penalties.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkHandling.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DefensiveAwareness.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vision.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkKicking.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Potential.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AttackingWorkRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Acceleration.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DefensiveWorkRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LongShots.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition5.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkDiving.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkSaveType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition4.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Jumping.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition6.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkReflexes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Composure.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InternationalRep.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SprintSpeed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShotPower.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Balance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SlidingTackle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Volleys.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BallControl.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition7.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Aggression.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShortPassing.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Nationality.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Crossing.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FreeKickAccuracy.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreferredPosition3.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WeakFootAbilityTypeCode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Positioning.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LongPassing.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Strength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GkKickStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Agility.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeadingAccuracy.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Curve.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Interceptions.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnimFreeKickStartPosCode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StandingTackle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Reactions.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OverallRating.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnimPenaltiesStartPosCode.GetHashCode();
                 // A field added to the class must be added here and to Equals. If it is left out,
                 // rows differing only in that field hash the same and compare equal.
-                hash = (hash * 16777619) ^ Dribbling.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dribbling.GetHashCode();
             }
             return hash;
         }

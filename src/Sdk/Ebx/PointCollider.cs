@@ -154,13 +154,13 @@ namespace Sdk.Ebx {
 				// FNV-style combining: start from the offset basis, then for each field multiply
 				// by the prime and XOR in its hash. Field order changes the result, and unchecked
 				// lets the multiply wrap instead of throwing.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.MotionAndStrength.GetHashCode();
-				hash = (hash * 16777619) ^ this.Position.GetHashCode();
-				hash = (hash * 16777619) ^ this.ColliderId.GetHashCode();
-				hash = (hash * 16777619) ^ this.RootRelStrength.GetHashCode();
-				hash = (hash * 16777619) ^ this.Strength.GetHashCode();
-				hash = (hash * 16777619) ^ this.DistanceAttenuation.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.MotionAndStrength.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ColliderId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RootRelStrength.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Strength.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DistanceAttenuation.GetHashCode();
 				return hash;
 			}
 		}

@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         {
             // The unchecked context covers only the first product; the later multiplications rely
             // on the project's default unchecked arithmetic to wrap instead of throwing.
-            return ((((unchecked((int)2166136261 * 16777619) ^ ColorValue.GetHashCode()) * 16777619 ^ Point.GetHashCode()) * 16777619 ^ Curvature.GetHashCode()) * 16777619 ^ CornerType.GetHashCode()) * 16777619 ^ Alpha.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ColorValue.GetHashCode()) * FNV1Hash.Prime ^ Point.GetHashCode()) * FNV1Hash.Prime ^ Curvature.GetHashCode()) * FNV1Hash.Prime ^ CornerType.GetHashCode()) * FNV1Hash.Prime ^ Alpha.GetHashCode();
         }
     }
 }

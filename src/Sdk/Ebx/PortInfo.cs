@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         {
             // Same FNV-style mixing as the other value classes: basis times prime, XOR PortType,
             // times prime, XOR PortHash.
-            return (unchecked((int)2166136261 * 16777619) ^ PortType.GetHashCode()) * 16777619 ^ PortHash.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PortType.GetHashCode()) * FNV1Hash.Prime ^ PortHash.GetHashCode();
         }
     }
 }

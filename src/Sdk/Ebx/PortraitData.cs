@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((((((unchecked((int)2166136261 * 16777619) ^ this.FirstName.GetHashCode()) * 16777619 ^ this.LastName.GetHashCode()) * 16777619 ^ this.StatText.GetHashCode()) * 16777619 ^ this.PortraitImageId.GetHashCode()) * 16777619 ^ this.TeamColorG.GetHashCode()) * 16777619 ^ this.PortraitLibraryId.GetHashCode()) * 16777619 ^ this.TeamColorR.GetHashCode()) * 16777619 ^ this.TeamColorB.GetHashCode()) * 16777619 ^ this.TeamColorHex.GetHashCode()) * 16777619 ^ this.LogoImageId.GetHashCode()) * 16777619 ^ this.LogoLibraryId.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FirstName.GetHashCode()) * FNV1Hash.Prime ^ this.LastName.GetHashCode()) * FNV1Hash.Prime ^ this.StatText.GetHashCode()) * FNV1Hash.Prime ^ this.PortraitImageId.GetHashCode()) * FNV1Hash.Prime ^ this.TeamColorG.GetHashCode()) * FNV1Hash.Prime ^ this.PortraitLibraryId.GetHashCode()) * FNV1Hash.Prime ^ this.TeamColorR.GetHashCode()) * FNV1Hash.Prime ^ this.TeamColorB.GetHashCode()) * FNV1Hash.Prime ^ this.TeamColorHex.GetHashCode()) * FNV1Hash.Prime ^ this.LogoImageId.GetHashCode()) * FNV1Hash.Prime ^ this.LogoLibraryId.GetHashCode();
 		}
 	}
 }

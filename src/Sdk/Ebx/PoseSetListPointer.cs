@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // A single-field FNV-style mix: basis times prime, then XOR the pointer's hash.
-            return unchecked((int)2166136261 * 16777619) ^ AssetPointer.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AssetPointer.GetHashCode();
         }
     }
 }

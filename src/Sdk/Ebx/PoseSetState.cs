@@ -72,10 +72,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Bind starts non-null, but assigning null through the setter makes this line
 				// throw.
-				int num2 = ((hash * 0x1000193 ^ Bind.GetHashCode()) * 0x1000193 ^ Poses.GetHashCode()) * 0x1000193;
+				int num2 = ((hash * FNV1Hash.Prime ^ Bind.GetHashCode()) * FNV1Hash.Prime ^ Poses.GetHashCode()) * FNV1Hash.Prime;
 				bool flag = RotationNormalization;
 				return num2 ^ flag.GetHashCode();
 			}

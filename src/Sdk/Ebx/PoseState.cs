@@ -59,11 +59,11 @@ namespace Sdk.Ebx {
 			{
 				// FNV-style mixing starting from the offset basis and multiplying by the prime
 				// 0x1000193, with overflow wrapping inside unchecked.
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Reference hashes of the lists, which agrees with the reference comparison done
 				// in Equals.
-				int num2 = hash * 0x1000193 ^ Transforms.GetHashCode();
-				return num2 * 0x1000193 ^ JointIndices.GetHashCode();
+				int num2 = hash * FNV1Hash.Prime ^ Transforms.GetHashCode();
+				return num2 * FNV1Hash.Prime ^ JointIndices.GetHashCode();
 			}
 		}
 

@@ -88,10 +88,10 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// Each step is (hash * 0x1000193) ^ next, taken in the order Dofs, SqtNames, Sqts,
 				// DofNames; changing that order changes every stored hash.
-				int num2 = (((hash * 0x1000193 ^ Dofs.GetHashCode()) * 0x1000193 ^ SqtNames.GetHashCode()) * 0x1000193 ^ Sqts.GetHashCode()) * 0x1000193;
+				int num2 = (((hash * FNV1Hash.Prime ^ Dofs.GetHashCode()) * FNV1Hash.Prime ^ SqtNames.GetHashCode()) * FNV1Hash.Prime ^ Sqts.GetHashCode()) * FNV1Hash.Prime;
 				return num2 ^ DofNames.GetHashCode();
 			}
 		}

@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				int hash = -2128831035;
+				int hash = FNV1Hash.Init;
 				// float.GetHashCode may still differ for 0.0 and -0.0, so values that Equals
 				// treats as equal can hash apart.
-				int num2 = (hash * 0x1000193 ^ x.GetHashCode()) * 0x1000193;
+				int num2 = (hash * FNV1Hash.Prime ^ x.GetHashCode()) * FNV1Hash.Prime;
 				float num3 = z;
 				return num2 ^ num3.GetHashCode();
 			}

@@ -127,5 +127,5 @@ public class PreIntegratedSubSurfaceScatteringComponentState
   /// The hash visits the fields in the same offset order as Equals. Changing that order changes
   /// every stored hash.
   /// </summary>
-  public override int GetHashCode() => ((((((((unchecked(-2128831035 * 16777619) ^ this.Profile3.GetHashCode()) * 16777619 ^ this.Profile0.GetHashCode()) * 16777619 ^ this.Profile6.GetHashCode()) * 16777619 ^ this.Profile4.GetHashCode()) * 16777619 ^ this.Profile1.GetHashCode()) * 16777619 ^ this.Profile2.GetHashCode()) * 16777619 ^ this.Profile5.GetHashCode()) * 16777619 ^ this.FieldFlagOverride0.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+  public override int GetHashCode() => ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Profile3.GetHashCode()) * FNV1Hash.Prime ^ this.Profile0.GetHashCode()) * FNV1Hash.Prime ^ this.Profile6.GetHashCode()) * FNV1Hash.Prime ^ this.Profile4.GetHashCode()) * FNV1Hash.Prime ^ this.Profile1.GetHashCode()) * FNV1Hash.Prime ^ this.Profile2.GetHashCode()) * FNV1Hash.Prime ^ this.Profile5.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 }

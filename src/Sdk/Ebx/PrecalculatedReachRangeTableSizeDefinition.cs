@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		/// each field multiplies by the prime 16777619 and then XORs. Keep it in step with Equals.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((unchecked(-2128831035*16777619)^NumAccelAttribs.GetHashCode())*16777619^NumSpeeds.GetHashCode())*16777619^NumTargetSpeeds.GetHashCode())*16777619^NumTimes.GetHashCode();
+			return (((unchecked(FNV1Hash.Init*FNV1Hash.Prime)^NumAccelAttribs.GetHashCode())*FNV1Hash.Prime^NumSpeeds.GetHashCode())*FNV1Hash.Prime^NumTargetSpeeds.GetHashCode())*FNV1Hash.Prime^NumTimes.GetHashCode();
 		}
 	}
 }

@@ -81,5 +81,5 @@ public class PrecalculatedTableSizeDefinition
   /// FNV-style hash: start from the offset basis times the prime, then for each count XOR it in and
   /// multiply by the prime. Unchecked overflow wrap is expected.
   /// </summary>
-  public override int GetHashCode() => ((((unchecked(-2128831035 * 16777619) ^ this.NumMoveAngles.GetHashCode()) * 16777619 ^ this.NumSpeeds.GetHashCode()) * 16777619 ^ this.NumAccelAttribs.GetHashCode()) * 16777619 ^ this.NumSmoothnessSteps.GetHashCode()) * 16777619 ^ this.NumDistanceSteps.GetHashCode();
+  public override int GetHashCode() => ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.NumMoveAngles.GetHashCode()) * FNV1Hash.Prime ^ this.NumSpeeds.GetHashCode()) * FNV1Hash.Prime ^ this.NumAccelAttribs.GetHashCode()) * FNV1Hash.Prime ^ this.NumSmoothnessSteps.GetHashCode()) * FNV1Hash.Prime ^ this.NumDistanceSteps.GetHashCode();
 }

@@ -120,19 +120,19 @@ namespace Sdk.Ebx {
             unchecked {
                 // The cast reinterprets the unsigned offset basis as a negative int, which needs
                 // unchecked in a constant context.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ TargetPos.GetHashCode();
-                hash = (hash * 16777619) ^ RecievingPlayerPosition.GetHashCode();
-                hash = (hash * 16777619) ^ EndTrail.GetHashCode();
-                hash = (hash * 16777619) ^ StartTrail.GetHashCode();
-                hash = (hash * 16777619) ^ Difficulty.GetHashCode();
-                hash = (hash * 16777619) ^ RecievingPlayerID.GetHashCode();
-                hash = (hash * 16777619) ^ LobRadius.GetHashCode();
-                hash = (hash * 16777619) ^ IsLobPass.GetHashCode();
-                hash = (hash * 16777619) ^ IsPrecisionShooting.GetHashCode();
-                hash = (hash * 16777619) ^ PrecisionShotIndicatorVisible.GetHashCode();
-                hash = (hash * 16777619) ^ PrecisionPassIndicatorVisible.GetHashCode();
-                hash = (hash * 16777619) ^ HasValidReciever.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ TargetPos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RecievingPlayerPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndTrail.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartTrail.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Difficulty.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RecievingPlayerID.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LobRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsLobPass.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsPrecisionShooting.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PrecisionShotIndicatorVisible.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PrecisionPassIndicatorVisible.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HasValidReciever.GetHashCode();
                 return hash;
             }
         }

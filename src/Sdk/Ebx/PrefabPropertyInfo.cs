@@ -54,5 +54,5 @@ public class PrefabPropertyInfo
   /// The hash uses the list's own GetHashCode, which keeps it consistent with the reference
   /// comparison in Equals.
   /// </summary>
-  public override int GetHashCode() => (unchecked(-2128831035 * 16777619) ^ this.LinkedFields.GetHashCode()) * 16777619 ^ this.PropertyHash.GetHashCode();
+  public override int GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.LinkedFields.GetHashCode()) * FNV1Hash.Prime ^ this.PropertyHash.GetHashCode();
 }

@@ -46,5 +46,5 @@ public class PrefabWrapperAddRemove
   /// FNV-style combination of the two GUID hashes. The order matters, so swapping the added and
   /// removed GUIDs gives a different hash.
   /// </summary>
-  public override int GetHashCode() => (unchecked(-2128831035 * 16777619) ^ this.AddedPrefabInstanceGuid.GetHashCode()) * 16777619 ^ this.RemovedPrefabInstanceGuid.GetHashCode();
+  public override int GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.AddedPrefabInstanceGuid.GetHashCode()) * FNV1Hash.Prime ^ this.RemovedPrefabInstanceGuid.GetHashCode();
 }

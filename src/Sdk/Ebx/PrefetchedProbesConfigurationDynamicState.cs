@@ -49,5 +49,5 @@ public class PrefetchedProbesConfigurationDynamicState
   /// <summary>
   /// FNV-style hash. It calls MaxProbeCount.GetHashCode, so a null MaxProbeCount would throw here.
   /// </summary>
-  public override int GetHashCode() => (unchecked(-2128831035 * 16777619) ^ this.MaxProbeCount.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+  public override int GetHashCode() => (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.MaxProbeCount.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
 }

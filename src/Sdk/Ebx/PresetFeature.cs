@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style mix as the other value types, over the three fields in declaration
 			// order.
-			return ((unchecked(-2128831035 * 16777619) ^ FeatureGuid.GetHashCode()) * 16777619 ^ FeatureValue.GetHashCode()) * 16777619 ^ FeatureType.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FeatureGuid.GetHashCode()) * FNV1Hash.Prime ^ FeatureValue.GetHashCode()) * FNV1Hash.Prime ^ FeatureType.GetHashCode();
 		}
 	}
 }

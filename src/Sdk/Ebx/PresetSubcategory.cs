@@ -70,12 +70,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int) 2166136261);
+			int hash = FNV1Hash.Init;
 
 			unchecked
 			{
-				hash = ((hash * 16777619) ^ this.SubcatTitle.GetHashCode());
-				hash = ((hash * 16777619) ^ this.SubcatId.GetHashCode());
+				hash = ((hash * FNV1Hash.Prime) ^ this.SubcatTitle.GetHashCode());
+				hash = ((hash * FNV1Hash.Prime) ^ this.SubcatId.GetHashCode());
 				return hash;
 			}
 		}

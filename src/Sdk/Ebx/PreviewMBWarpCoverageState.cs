@@ -186,18 +186,18 @@ namespace Sdk.Ebx
         {
             // The unchecked cast reinterprets the unsigned constant as a negative int instead of
             // failing at compile time.
-            int seed = unchecked((int) 2166136261);
+            int seed = FNV1Hash.Init;
             int hash = seed;
             // Multiplication wraps silently in unchecked context. Overflow here is expected, not
             // an error.
-            hash = unchecked((hash * 16777619) ^ MoveAngle.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ FaceAngle.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ MoveSpeed.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ AccelerationAbility.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ MaxJumpHeight.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ MaxStandJumpHeight.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ AssetStartTimeWindow.GetHashCode());
-            hash = unchecked((hash * 16777619) ^ AssetStartTimeDeltaTicks.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MoveAngle.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ FaceAngle.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MoveSpeed.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ AccelerationAbility.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MaxJumpHeight.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MaxStandJumpHeight.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ AssetStartTimeWindow.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ AssetStartTimeDeltaTicks.GetHashCode());
             return hash;
         }
     }

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		{
 			// Four-step FNV-style fold; a change to any field, or to the order of the terms,
 			// changes the hash.
-			return (((unchecked((int)2166136261 * 16777619) ^ ContactParts.GetHashCode()) * 16777619 ^ ContactPartDetails.GetHashCode()) * 16777619 ^ ContactHeight_X000.GetHashCode()) * 16777619 ^ ContactHeight_X001.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ContactParts.GetHashCode()) * FNV1Hash.Prime ^ ContactPartDetails.GetHashCode()) * FNV1Hash.Prime ^ ContactHeight_X000.GetHashCode()) * FNV1Hash.Prime ^ ContactHeight_X001.GetHashCode();
 		}
 		
 		#region -- Field declaration --

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style fold as the other records: each of the twelve fields is mixed in
 			// declaration order, so reordering the terms changes every hash.
-			return (((((((((((unchecked((int)2166136261 * 16777619) ^ Height_X000.GetHashCode()) * 16777619 ^ Height_X001.GetHashCode()) * 16777619 ^ NormVel_X000.GetHashCode()) * 16777619 ^ NormVel_X001.GetHashCode()) * 16777619 ^ MoveSpeed_X000.GetHashCode()) * 16777619 ^ MoveSpeed_X001.GetHashCode()) * 16777619 ^ ContactParts.GetHashCode()) * 16777619 ^ IsStanding.GetHashCode()) * 16777619 ^ IsMultiplayer.GetHashCode()) * 16777619 ^ PhysicsType.GetHashCode()) * 16777619 ^ GameModeType.GetHashCode()) * 16777619 ^ SituationType.GetHashCode();
+			return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Height_X000.GetHashCode()) * FNV1Hash.Prime ^ Height_X001.GetHashCode()) * FNV1Hash.Prime ^ NormVel_X000.GetHashCode()) * FNV1Hash.Prime ^ NormVel_X001.GetHashCode()) * FNV1Hash.Prime ^ MoveSpeed_X000.GetHashCode()) * FNV1Hash.Prime ^ MoveSpeed_X001.GetHashCode()) * FNV1Hash.Prime ^ ContactParts.GetHashCode()) * FNV1Hash.Prime ^ IsStanding.GetHashCode()) * FNV1Hash.Prime ^ IsMultiplayer.GetHashCode()) * FNV1Hash.Prime ^ PhysicsType.GetHashCode()) * FNV1Hash.Prime ^ GameModeType.GetHashCode()) * FNV1Hash.Prime ^ SituationType.GetHashCode();
 		}
 		
 		#region -- Field declaration --

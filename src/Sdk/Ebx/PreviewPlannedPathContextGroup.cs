@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		{
 			// Hash folds the same six fields Equals compares, so equal instances hash equally
 			// apart from the float -0.0/0.0 case.
-			return (((((unchecked((int)2166136261 * 16777619) ^ SituationType.GetHashCode()) * 16777619 ^ IntentionType.GetHashCode()) * 16777619 ^ TrajectoryType.GetHashCode()) * 16777619 ^ LocomotionType.GetHashCode()) * 16777619 ^ DifficultyScore_X000.GetHashCode()) * 16777619 ^ DifficultyScore_X001.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SituationType.GetHashCode()) * FNV1Hash.Prime ^ IntentionType.GetHashCode()) * FNV1Hash.Prime ^ TrajectoryType.GetHashCode()) * FNV1Hash.Prime ^ LocomotionType.GetHashCode()) * FNV1Hash.Prime ^ DifficultyScore_X000.GetHashCode()) * FNV1Hash.Prime ^ DifficultyScore_X001.GetHashCode();
 		}
 		
 		#region -- Field declaration --

@@ -122,7 +122,7 @@ Venue == val.Venue;
         {
             // FNV-1a style mixing over the same six fields used by Equals; unchecked lets the
             // multiply wrap instead of throwing on overflow.
-            return (((((unchecked(-2128831035 * 16777619) ^ AwayGoals.GetHashCode()) * 16777619 ^ HomeGoals.GetHashCode()) * 16777619 ^ Result.GetHashCode()) * 16777619 ^ TeamAId.GetHashCode()) * 16777619 ^ TeamBId.GetHashCode()) * 16777619 ^ Venue.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AwayGoals.GetHashCode()) * FNV1Hash.Prime ^ HomeGoals.GetHashCode()) * FNV1Hash.Prime ^ Result.GetHashCode()) * FNV1Hash.Prime ^ TeamAId.GetHashCode()) * FNV1Hash.Prime ^ TeamBId.GetHashCode()) * FNV1Hash.Prime ^ Venue.GetHashCode();
         }
     }
 }

@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((unchecked(-2128831035 * 16777619) ^ Score.GetHashCode()) * 16777619 ^ ThresholdType.GetHashCode()) * 16777619 ^ StatToTest.GetHashCode()) * 16777619 ^ GuaranteedThreshold.GetHashCode()) * 16777619 ^ IsMainStat.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Score.GetHashCode()) * FNV1Hash.Prime ^ ThresholdType.GetHashCode()) * FNV1Hash.Prime ^ StatToTest.GetHashCode()) * FNV1Hash.Prime ^ GuaranteedThreshold.GetHashCode()) * FNV1Hash.Prime ^ IsMainStat.GetHashCode();
 		}
 	}
 }

@@ -68,12 +68,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = unchecked((int) 2166136261);
+			int hash = FNV1Hash.Init;
 
 			unchecked
 			{
-				hash = ((hash * 16777619) ^ this.PlayerId.GetHashCode());
-				hash = ((hash * 16777619) ^ this.OldPlayerId.GetHashCode());
+				hash = ((hash * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode());
+				hash = ((hash * FNV1Hash.Prime) ^ this.OldPlayerId.GetHashCode());
 				return hash;
 			}
 		}

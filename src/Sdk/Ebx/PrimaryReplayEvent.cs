@@ -37,7 +37,7 @@ namespace Sdk.Ebx
     public override int GetHashCode()
     {
       // unchecked lets the multiplications wrap silently instead of throwing on overflow.
-      return ((((((((((unchecked((int)2166136261 * 16777619) ^ _LowPrioritySecondaryEvents.GetHashCode()) * 16777619 ^ _PrimaryConditions.GetHashCode()) * 16777619 ^ _IndicatorPostfix.GetHashCode()) * 16777619 ^ _HighPrioritySecondaryEvents.GetHashCode()) * 16777619 ^ _MediumPrioritySecondaryEvents.GetHashCode()) * 16777619 ^ _IndicatorTitle.GetHashCode()) * 16777619 ^ _PrimaryReplayEventType.GetHashCode()) * 16777619 ^ _IndicatorType.GetHashCode()) * 16777619 ^ _TriggerMessage.GetHashCode()) * 16777619 ^ _IndicatorMaxValue.GetHashCode()) * 16777619 ^ _IsBallIndicator.GetHashCode();
+      return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _LowPrioritySecondaryEvents.GetHashCode()) * FNV1Hash.Prime ^ _PrimaryConditions.GetHashCode()) * FNV1Hash.Prime ^ _IndicatorPostfix.GetHashCode()) * FNV1Hash.Prime ^ _HighPrioritySecondaryEvents.GetHashCode()) * FNV1Hash.Prime ^ _MediumPrioritySecondaryEvents.GetHashCode()) * FNV1Hash.Prime ^ _IndicatorTitle.GetHashCode()) * FNV1Hash.Prime ^ _PrimaryReplayEventType.GetHashCode()) * FNV1Hash.Prime ^ _IndicatorType.GetHashCode()) * FNV1Hash.Prime ^ _TriggerMessage.GetHashCode()) * FNV1Hash.Prime ^ _IndicatorMaxValue.GetHashCode()) * FNV1Hash.Prime ^ _IsBallIndicator.GetHashCode();
     }
 
     /// <summary>

@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ( Guid.GetHashCode() );
-				hash = (hash * 16777619) ^ ( FieldFlagChanged0.GetHashCode() );
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ( Guid.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( FieldFlagChanged0.GetHashCode() );
 				return hash;
 			}
 		}

@@ -142,30 +142,30 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// This calls GetHashCode on the CString values themselves, while Equals compares
 				// their string casts, so equal names give equal hashes only if CString hashes by
 				// its text.
-				hash = (hash * 16777619) ^ ( MaterialName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( HeightMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( OverlayShaderInstanceKey.GetHashCode() );
-				hash = (hash * 16777619) ^ ( CollisionMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( DensityMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( BakedVisibilityProbeMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( BakedVisibilityMapMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( ColorMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( IndirectLightMapMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( NormalMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( IndirectLightProbeMapShaderName.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseBakedVisibilityProbeMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseIndirectLightProbeMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseBakedVisibilityMapMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseDensityMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseCollisionMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseColorMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseIndirectLightMapMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseNormalMap.GetHashCode() );
-				hash = (hash * 16777619) ^ ( UseHeightMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( MaterialName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( HeightMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( OverlayShaderInstanceKey.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( CollisionMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( DensityMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( BakedVisibilityProbeMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( BakedVisibilityMapMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( ColorMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( IndirectLightMapMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( NormalMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( IndirectLightProbeMapShaderName.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseBakedVisibilityProbeMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseIndirectLightProbeMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseBakedVisibilityMapMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseDensityMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseCollisionMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseColorMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseIndirectLightMapMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseNormalMap.GetHashCode() );
+				hash = (hash * FNV1Hash.Prime) ^ ( UseHeightMap.GetHashCode() );
 				return hash;
 			}
 		}

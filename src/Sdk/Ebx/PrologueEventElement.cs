@@ -29,7 +29,7 @@ namespace Sdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      return (unchecked((int)2166136261 * 16777619) ^ _PrologueEventType.GetHashCode()) * 16777619 ^ _PrologueEventValue.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _PrologueEventType.GetHashCode()) * FNV1Hash.Prime ^ _PrologueEventValue.GetHashCode();
     }
 
     [FieldIndex(0)]

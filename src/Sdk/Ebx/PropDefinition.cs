@@ -187,30 +187,30 @@ namespace Sdk.Ebx
 			{
 				// FNV-style seed and prime: each step multiplies the running hash by 16777619 and
 				// then XORs in the next field, so field order changes the result.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Field order here mirrors Equals; any field added to Equals must also be added
 				// here so equal objects hash alike.
-				hash = (hash * 16777619) ^ Position.GetHashCode();
-				hash = (hash * 16777619) ^ ColourModifier.GetHashCode();
-				hash = (hash * 16777619) ^ Scale.GetHashCode();
-				hash = (hash * 16777619) ^ Rotation.GetHashCode();
-				hash = (hash * 16777619) ^ Children.GetHashCode();
-				hash = (hash * 16777619) ^ PropTypeAsset.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceName.GetHashCode();
-				hash = (hash * 16777619) ^ Id.GetHashCode();
-				hash = (hash * 16777619) ^ ScaleRelation.GetHashCode();
-				hash = (hash * 16777619) ^ PhysicalPropertyRelation.GetHashCode();
-				hash = (hash * 16777619) ^ PosRelation.GetHashCode();
-				hash = (hash * 16777619) ^ Status.GetHashCode();
-				hash = (hash * 16777619) ^ PropertiesData.GetHashCode();
-				hash = (hash * 16777619) ^ MassVsPlayer.GetHashCode();
-				hash = (hash * 16777619) ^ DisabledCollisionsData.GetHashCode();
-				hash = (hash * 16777619) ^ Friction.GetHashCode();
-				hash = (hash * 16777619) ^ Restitution.GetHashCode();
-				hash = (hash * 16777619) ^ Mass.GetHashCode();
-				hash = (hash * 16777619) ^ RoationRelation.GetHashCode();
-				hash = (hash * 16777619) ^ Active.GetHashCode();
-				hash = (hash * 16777619) ^ DisablePhysics.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColourModifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Children.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropTypeAsset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScaleRelation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PhysicalPropertyRelation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PosRelation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Status.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropertiesData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MassVsPlayer.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisabledCollisionsData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Friction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Restitution.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Mass.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RoationRelation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Active.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisablePhysics.GetHashCode();
 				return hash;
 			}
 		}

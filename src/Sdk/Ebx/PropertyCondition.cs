@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ PropertyIndex.GetHashCode();
-				hash = (hash * 16777619) ^ PropertyValue.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ PropertyIndex.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropertyValue.GetHashCode();
 				return hash;
 			}
 		}

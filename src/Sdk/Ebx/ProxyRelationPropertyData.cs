@@ -54,10 +54,10 @@ namespace Sdk.Ebx {
             // Mixes the two fields by multiplying and xoring from a fixed seed, inside unchecked
             // code. Overflow therefore wraps around instead of throwing. Swapping Material1 and
             // Material2 gives a different hash in general.
-            int hash = unchecked((int)(2166136261));
+            int hash = FNV1Hash.Init;
             unchecked {
-                hash = (hash * 16777619) ^ this.Material1.GetHashCode();
-                hash = (hash * 16777619) ^ this.Material2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Material1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Material2.GetHashCode();
             }
             return hash;
         }

@@ -28,11 +28,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				var hashCode = (int)2166136261u;
-				hashCode = (hashCode * 16777619) ^ Low.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Medium.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ High.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Ultra.GetHashCode();
+				var hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Low.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Medium.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ High.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Ultra.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -113,16 +113,16 @@ namespace Sdk.Ebx
             {
                 // The cast reinterprets the unsigned offset basis as a negative int, which is why
                 // the constant needs unchecked.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Color.GetHashCode();
-                hash = (hash * 16777619) ^ FovScale.GetHashCode();
-                hash = (hash * 16777619) ^ ScaleParams.GetHashCode();
-                hash = (hash * 16777619) ^ Size.GetHashCode();
-                hash = (hash * 16777619) ^ Speed.GetHashCode();
-                hash = (hash * 16777619) ^ Turbulence.GetHashCode();
-                hash = (hash * 16777619) ^ MinSize.GetHashCode();
-                hash = (hash * 16777619) ^ ScaleY.GetHashCode();
-                hash = (hash * 16777619) ^ ScaleX.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FovScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleParams.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Size.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Speed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Turbulence.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MinSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleX.GetHashCode();
                 return hash;
             }
         }

@@ -49,9 +49,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ CurrSimValrono.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ CurrSimValrono.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

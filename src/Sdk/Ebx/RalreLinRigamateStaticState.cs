@@ -66,9 +66,9 @@ namespace Sdk.Ebx
             {
                 // FNV-1a offset basis; the cast needs unchecked because 2166136261 exceeds
                 // int.MaxValue, and the multiply by the FNV prime relies on wrapping overflow.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Objects.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Objects.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

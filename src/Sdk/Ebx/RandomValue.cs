@@ -42,10 +42,10 @@ namespace Sdk.Ebx
         {
             // FNV-1a offset basis and prime; the unchecked block lets the multiply wrap instead of
             // throwing on overflow.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * 16777619) ^ State.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
             }
             return hash;
         }

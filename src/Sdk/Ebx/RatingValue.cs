@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 		{
 			// FNV-1 style combine: start at basis 2166136261, then per field multiply by 16777619
 			// and XOR. Overflow wraps.
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ ValidPlatforms.GetHashCode();
-			result = (result * 16777619) ^ Value.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ ValidPlatforms.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
 			return result;
 		}
 	}

@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((((unchecked(-2128831035 * 16777619) ^ ContactShadowsMaxRayLength.GetHashCode()) * 16777619 ^ ContactShadowsEnable.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode());
+            return unchecked((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ContactShadowsMaxRayLength.GetHashCode()) * FNV1Hash.Prime ^ ContactShadowsEnable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode());
         }
     }
 }

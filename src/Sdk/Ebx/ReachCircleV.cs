@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The arithmetic wraps inside unchecked. Overflow is expected here and must not throw.
-            return ((((unchecked((int)2166136261 * 16777619) ^ this.Center.GetHashCode()) * 16777619 ^ this.CenterLimited.GetHashCode()) * 16777619 ^ this.DistMomentum.GetHashCode()) * 16777619 ^ this.DistMomentumLimited.GetHashCode()) * 16777619 ^ this.DistLateral.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Center.GetHashCode()) * FNV1Hash.Prime ^ this.CenterLimited.GetHashCode()) * FNV1Hash.Prime ^ this.DistMomentum.GetHashCode()) * FNV1Hash.Prime ^ this.DistMomentumLimited.GetHashCode()) * FNV1Hash.Prime ^ this.DistLateral.GetHashCode();
         }
     }
 }

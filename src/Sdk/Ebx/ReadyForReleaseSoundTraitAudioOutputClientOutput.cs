@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^ this.IsReady.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.IsReady.GetHashCode();
         }
     }
 }

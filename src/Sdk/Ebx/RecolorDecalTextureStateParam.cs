@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		{
 			// This is an FNV-style hash: the offset basis is multiplied by the prime, then XORed
 			// with the single field's hash.
-			return unchecked (-2128831035 * 16777619) ^ TextureInput.GetHashCode();
+			return unchecked (FNV1Hash.Init * FNV1Hash.Prime) ^ TextureInput.GetHashCode();
 		}
 	}
 }

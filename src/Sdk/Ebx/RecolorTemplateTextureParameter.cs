@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked (-2128831035 * 16777619) ^ DebugColorValueBlue.GetHashCode()) * 16777619 ^ DebugColorValueRed.GetHashCode()) * 16777619 ^ DebugColorValueGreen.GetHashCode()) * 16777619 ^ InputName.GetHashCode()) * 16777619 ^ DebugTextureInputOverride.GetHashCode()) * 16777619 ^ InputColorSpace.GetHashCode()) * 16777619 ^ UseDebugColorOverrides.GetHashCode();
+			return ((((((unchecked (FNV1Hash.Init * FNV1Hash.Prime) ^ DebugColorValueBlue.GetHashCode()) * FNV1Hash.Prime ^ DebugColorValueRed.GetHashCode()) * FNV1Hash.Prime ^ DebugColorValueGreen.GetHashCode()) * FNV1Hash.Prime ^ InputName.GetHashCode()) * FNV1Hash.Prime ^ DebugTextureInputOverride.GetHashCode()) * FNV1Hash.Prime ^ InputColorSpace.GetHashCode()) * FNV1Hash.Prime ^ UseDebugColorOverrides.GetHashCode();
 		}
 	}
 }

@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked (-2128831035 * 16777619) ^ DecalParams.GetHashCode()) * 16777619 ^ TemplateParams.GetHashCode()) * 16777619 ^ AlphaParams.GetHashCode()) * 16777619 ^ Hash.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return ((((((unchecked (FNV1Hash.Init * FNV1Hash.Prime) ^ DecalParams.GetHashCode()) * FNV1Hash.Prime ^ TemplateParams.GetHashCode()) * FNV1Hash.Prime ^ AlphaParams.GetHashCode()) * FNV1Hash.Prime ^ Hash.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return unchecked(unchecked(unchecked (-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ GeneratedTexture.GetHashCode());
+			return unchecked(unchecked(unchecked (FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ GeneratedTexture.GetHashCode());
 		}
 	}
 }

@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ RefereeStrictness.GetHashCode();
-				hash = (hash * 16777619) ^ OffsideRuleStrictness.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ RefereeStrictness.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OffsideRuleStrictness.GetHashCode();
 				return hash;
 			}
 		}

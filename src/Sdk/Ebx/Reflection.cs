@@ -587,8 +587,8 @@ namespace Sdk.Ebx {
             // FNV-style combine over the field hashes in a fixed order: hash = (hash * 0x01000193)
             // ^ fieldHash, wrapping silently in unchecked context. Keep the field order here
             // matching the order Equals uses, so equal items still produce equal hashes.
-            int prime = 0x01000193;
-            int hash = unchecked((int) 0x811c9dc5);
+            int prime = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
 
             hash = unchecked((hash * prime) ^ Name.GetHashCode());
             hash = unchecked((hash * prime) ^ KitType.GetHashCode());
@@ -740,8 +740,8 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            int prime = 0x01000193;
-            int hash = unchecked((int) 0x811c9dc5);
+            int prime = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
 
             hash = unchecked((hash * prime) ^ TextColour2.GetHashCode());
             hash = unchecked((hash * prime) ^ PrimaryColour.GetHashCode());
@@ -949,8 +949,8 @@ namespace Sdk.Ebx {
         /// other records here.
         /// </summary>
         public override int GetHashCode() {
-            int prime = 0x01000193;
-            int hash = unchecked((int) 0x811c9dc5);
+            int prime = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
 
             hash = unchecked((hash * prime) ^ Angle.GetHashCode());
             hash = unchecked((hash * prime) ^ Height.GetHashCode());
@@ -1091,11 +1091,11 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            int prime = 0x01000193;
+            int prime = FNV1Hash.Prime;
             // Starts from the 32-bit FNV offset basis and multiplies by the FNV prime before each
             // XOR. Because each step multiplies first, swapping two field lines changes every
             // result.
-            int hash = unchecked((int) 0x811c9dc5);
+            int hash = FNV1Hash.Init;
 
             hash = unchecked((hash * prime) ^ elementCount.GetHashCode());
             hash = unchecked((hash * prime) ^ vertexOffset.GetHashCode());

@@ -133,16 +133,16 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                return (((((((((((((((((((int)2166136261
-                    ) * 16777619) ^ MeshOffset.GetHashCode()
-                    ) * 16777619) ^ Mesh.GetHashCode()
-                    ) * 16777619) ^ InputSuppression.GetHashCode()
-                    ) * 16777619) ^ MaskMeshBlueprint.GetHashCode()
-                    ) * 16777619) ^ ScreenExposureAreaScale.GetHashCode()
-                    ) * 16777619) ^ FieldOfView.GetHashCode()
-                    ) * 16777619) ^ AllowFieldOfViewScaling.GetHashCode()
-                    ) * 16777619) ^ FLIREnabled.GetHashCode()
-                    ) * 16777619) ^ LockMeshToRenderView.GetHashCode();
+                return ((((((((((((((((((FNV1Hash.Init
+                    ) * FNV1Hash.Prime) ^ MeshOffset.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ Mesh.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ InputSuppression.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ MaskMeshBlueprint.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ ScreenExposureAreaScale.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ FieldOfView.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ AllowFieldOfViewScaling.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ FLIREnabled.GetHashCode()
+                    ) * FNV1Hash.Prime) ^ LockMeshToRenderView.GetHashCode();
             }
         }
     }

@@ -209,18 +209,18 @@ namespace Sdk.Ebx
 		{
 			// 2166136261 does not fit in int, so it is reinterpreted as a negative int under
 			// unchecked.
-			var hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.LetterboxMode.GetHashCode();
-			hash = (hash * 16777619) ^ this.RenderResolutionScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.CinematicRenderContext.GetHashCode();
-			hash = (hash * 16777619) ^ this.NisWarpClothQualityMode.GetHashCode();
-			hash = (hash * 16777619) ^ this.RenderMode.GetHashCode();
-			hash = (hash * 16777619) ^ this.PillarboxMode.GetHashCode();
-			hash = (hash * 16777619) ^ this.WarpClothQualityMode.GetHashCode();
-			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ this.Enabled.GetHashCode();
-			hash = (hash * 16777619) ^ this.CinematicPlaying.GetHashCode();
-			hash = (hash * 16777619) ^ this.WorldRenderingEnabled.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.LetterboxMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RenderResolutionScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CinematicRenderContext.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NisWarpClothQualityMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RenderMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PillarboxMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.WarpClothQualityMode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CinematicPlaying.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.WorldRenderingEnabled.GetHashCode();
 			return hash;
 		}
 		

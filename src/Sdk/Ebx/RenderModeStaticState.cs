@@ -154,15 +154,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ this.RenderModeDefault.GetHashCode();
-			hash = (hash * 16777619) ^ this.NisWarpClothQualityDefault.GetHashCode();
-			hash = (hash * 16777619) ^ this.RenderResolutionScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.PillarboxModeDefault.GetHashCode();
-			hash = (hash * 16777619) ^ this.LetterboxModeDefault.GetHashCode();
-			hash = (hash * 16777619) ^ this.WarpClothQualityDefault.GetHashCode();
-			hash = (hash * 16777619) ^ this.CinematicPlayingDefault.GetHashCode();
-			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.RenderModeDefault.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NisWarpClothQualityDefault.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RenderResolutionScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PillarboxModeDefault.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.LetterboxModeDefault.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.WarpClothQualityDefault.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CinematicPlayingDefault.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 		

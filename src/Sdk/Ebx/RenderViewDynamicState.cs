@@ -277,8 +277,8 @@ namespace Sdk.Ebx
 			{
 				// These are the 32-bit FNV prime and offset basis. Each step multiplies the
 				// running hash first and then XORs in the next field's hash.
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				// The result depends on field order: swapping two lines gives a different hash for
 				// the same values. Every reference-typed property must be non-null here, or the
 				// call throws.

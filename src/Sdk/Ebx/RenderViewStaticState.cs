@@ -66,8 +66,8 @@ namespace Sdk.Ebx
 			{
 				// FNV constants, applied with multiply-then-XOR. Unchecked overflow wraps, so
 				// large intermediate values are expected.
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				// The DebugName hash goes in first. Reordering these lines changes every stored
 				// hash value.
 				hash = (hash * p) ^ this.DebugName.GetHashCode();

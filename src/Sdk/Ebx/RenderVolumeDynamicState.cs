@@ -47,8 +47,8 @@ namespace Sdk.Ebx
 			{
 				// Same FNV multiply-then-XOR scheme as the other state classes. Unchecked allows
 				// the products to wrap.
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				hash = (hash * p) ^ this.Transform.GetHashCode();
 				hash = (hash * p) ^ this.FieldFlagChanged0.GetHashCode();
 				hash = (hash * p) ^ this.Enabled.GetHashCode();

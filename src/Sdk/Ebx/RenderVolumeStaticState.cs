@@ -57,8 +57,8 @@ namespace Sdk.Ebx
 			{
 				// Same FNV multiply-then-XOR scheme as the other state classes, wrapping under
 				// unchecked. Changing field order changes the hash.
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 				hash = (hash * p) ^ this.UserMasks.GetHashCode();
 				hash = (hash * p) ^ this.Shader.GetHashCode();
 				hash = (hash * p) ^ this.TransformType.GetHashCode();

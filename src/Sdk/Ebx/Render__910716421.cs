@@ -105,7 +105,7 @@ namespace Sdk.Ebx
             // FNV-style combine: start from 2166136261 cast to int, multiply by the prime
             // 16777619, then XOR in each field hash and multiply again. The arithmetic wraps on
             // overflow instead of throwing, and the field order changes the result.
-            return ((((unchecked((int)2166136261 * 16777619)) ^ Texture.GetHashCode()) * 16777619 ^ TextureType.GetHashCode()) * 16777619 ^ OverrideNameHash.GetHashCode()) * 16777619 ^ BindPoint.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Texture.GetHashCode()) * FNV1Hash.Prime ^ TextureType.GetHashCode()) * FNV1Hash.Prime ^ OverrideNameHash.GetHashCode()) * FNV1Hash.Prime ^ BindPoint.GetHashCode();
         }
 
     }
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
         {
             // Hashes the list objects themselves, which agrees with the reference comparison in
             // Equals.
-            return ((unchecked((int)2166136261 * 16777619)) ^ RuntimeTextures.GetHashCode()) * 16777619 ^ RuntimeSamplers.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ RuntimeTextures.GetHashCode()) * FNV1Hash.Prime ^ RuntimeSamplers.GetHashCode();
         }
 
     }

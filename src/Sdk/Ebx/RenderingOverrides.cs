@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 		{
 			// Every field compared in Equals is folded in, which keeps equal objects with equal
 			// hashes; a new field has to be added to both.
-			return ((((((((unchecked(-2128831035 * 16777619) ^ RaytraceEnable.GetHashCode()) * 16777619 ^ DynamicReflectionEnable.GetHashCode()) * 16777619 ^ ShadowEnable.GetHashCode()) * 16777619 ^ DistantShadowCacheEnable.GetHashCode()) * 16777619 ^ StaticReflectionEnable.GetHashCode()) * 16777619 ^ RaytraceForceVisibleEnable.GetHashCode()) * 16777619 ^ SunShadowEnable.GetHashCode()) * 16777619 ^ LocalShadowEnable.GetHashCode()) * 16777619 ^ PlanarShadowEnable.GetHashCode();
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RaytraceEnable.GetHashCode()) * FNV1Hash.Prime ^ DynamicReflectionEnable.GetHashCode()) * FNV1Hash.Prime ^ ShadowEnable.GetHashCode()) * FNV1Hash.Prime ^ DistantShadowCacheEnable.GetHashCode()) * FNV1Hash.Prime ^ StaticReflectionEnable.GetHashCode()) * FNV1Hash.Prime ^ RaytraceForceVisibleEnable.GetHashCode()) * FNV1Hash.Prime ^ SunShadowEnable.GetHashCode()) * FNV1Hash.Prime ^ LocalShadowEnable.GetHashCode()) * FNV1Hash.Prime ^ PlanarShadowEnable.GetHashCode();
 		}
 	}
 }

@@ -48,10 +48,10 @@ namespace Sdk.Ebx
                 // FNV-style combine: the offset basis is multiplied by the prime, then each field
                 // hash is XORed in and multiplied again. It uses the same fields as Equals, so
                 // equal instances hash equally.
-                return (((((-2128831035 * 16777619)
-                    ^ SpeedAdjustmentFactor.GetHashCode()) * 16777619
-                    ^ PlaySpeed.GetHashCode()) * 16777619
-                    ^ MaxSpeedMultiplier.GetHashCode()) * 16777619
+                return (((((FNV1Hash.Init * FNV1Hash.Prime)
+                    ^ SpeedAdjustmentFactor.GetHashCode()) * FNV1Hash.Prime
+                    ^ PlaySpeed.GetHashCode()) * FNV1Hash.Prime
+                    ^ MaxSpeedMultiplier.GetHashCode()) * FNV1Hash.Prime
                     ^ MinSpeedMultiplier.GetHashCode());
             }
         }

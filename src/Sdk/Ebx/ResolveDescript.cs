@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		/// One FNV-1 style step over the list's own hash code.
 		/// </summary>
 		public override int GetHashCode() {
-			return unchecked((int)0x811C9DC5 * 16777619) ^ AssetNames.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AssetNames.GetHashCode();
 		}
 	}
 }

@@ -62,9 +62,9 @@ namespace Sdk.Ebx
 		{
 			// Uses the same FNV-style combine as the other value types: basis 2166136261, prime
 			// 16777619.
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ PriceMap.GetHashCode();
-			result = (result * 16777619) ^ Counter.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ PriceMap.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Counter.GetHashCode();
 			return result;
 		}
 	}

@@ -61,9 +61,9 @@ namespace Sdk.Ebx
 		{
 			// The hash takes Value first. Swapping the order changes the hash result but not
 			// equality.
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ Value.GetHashCode();
-			result = (result * 16777619) ^ CurrencyType.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ CurrencyType.GetHashCode();
 			return result;
 		}
 	}

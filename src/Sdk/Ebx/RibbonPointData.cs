@@ -71,9 +71,9 @@ namespace Sdk.Ebx
     {
       // FNV-style fold: start at 0x811C9DC5, multiply by 0x1000193, then xor in each member hash;
       // the result is truncated to int.
-      return (int)((((0x811C9DC5L * 0x1000193 ^ UserMaskRight.GetHashCode()) * 0x1000193
-        ^ UserMaskLeft.GetHashCode()) * 0x1000193
-        ^ Left.GetHashCode()) * 0x1000193
+      return (int)((((0x811C9DC5L * FNV1Hash.Prime ^ UserMaskRight.GetHashCode()) * FNV1Hash.Prime
+        ^ UserMaskLeft.GetHashCode()) * FNV1Hash.Prime
+        ^ Left.GetHashCode()) * FNV1Hash.Prime
         ^ Right.GetHashCode());
     }
   }

@@ -40,8 +40,8 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// One FNV step: (2166136261 × 16777619) XOR the Media hash, wrapping on overflow.
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ Media.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ Media.GetHashCode();
 			return result;
 		}
 	}

@@ -89,11 +89,11 @@ namespace Sdk.Ebx
     public override int GetHashCode()
     {
       // List hashes are reference hashes, matching the reference comparison in Equals.
-      return (int)(((((0x811C9DC5L * 0x1000193
-        ^ Name.GetHashCode()) * 0x1000193
-        ^ Transforms.GetHashCode()) * 0x1000193
-        ^ JointIndices.GetHashCode()) * 0x1000193
-        ^ ScaleAccumulationMode.GetHashCode()) * 0x1000193
+      return (int)(((((0x811C9DC5L * FNV1Hash.Prime
+        ^ Name.GetHashCode()) * FNV1Hash.Prime
+        ^ Transforms.GetHashCode()) * FNV1Hash.Prime
+        ^ JointIndices.GetHashCode()) * FNV1Hash.Prime
+        ^ ScaleAccumulationMode.GetHashCode()) * FNV1Hash.Prime
         ^ RotationalAccumulationMode.GetHashCode());
     }
   }

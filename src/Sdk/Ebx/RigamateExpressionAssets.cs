@@ -106,17 +106,17 @@ namespace Sdk.Ebx
           unchecked
           {
              return (
-                 (((((((((((-2128831035 * 16777619) ^
-                 FaceWrinkleAsset.GetHashCode()) * 16777619 ^
-                 BodyValrono0Asset.GetHashCode()) * 16777619 ^
-                 GpJiggleApplyAsset.GetHashCode()) * 16777619 ^
-                 JerseyWrinkleAsset.GetHashCode()) * 16777619 ^
-                 BodyValrono1Asset.GetHashCode()) * 16777619 ^
-                 GpJiggleExtractAsset.GetHashCode()) * 16777619 ^
-                 FacePoseSetAsset.GetHashCode()) * 16777619 ^
-                 FootAsset.GetHashCode()) * 16777619 ^
-                 BodyValrono2Asset.GetHashCode()) * 16777619 ^
-                 FaceAsset.GetHashCode()) * 16777619 ^
+                 (((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
+                 FaceWrinkleAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 BodyValrono0Asset.GetHashCode()) * FNV1Hash.Prime ^
+                 GpJiggleApplyAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 JerseyWrinkleAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 BodyValrono1Asset.GetHashCode()) * FNV1Hash.Prime ^
+                 GpJiggleExtractAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 FacePoseSetAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 FootAsset.GetHashCode()) * FNV1Hash.Prime ^
+                 BodyValrono2Asset.GetHashCode()) * FNV1Hash.Prime ^
+                 FaceAsset.GetHashCode()) * FNV1Hash.Prime ^
                  EyesAsset.GetHashCode()
              );
           }

@@ -61,9 +61,9 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hashes Asset, then Slot. Reordering them changes hash values but not equality.
-			int result = unchecked((int)2166136261);
-			result = (result * 16777619) ^ Asset.GetHashCode();
-			result = (result * 16777619) ^ Slot.GetHashCode();
+			int result = FNV1Hash.Init;
+			result = (result * FNV1Hash.Prime) ^ Asset.GetHashCode();
+			result = (result * FNV1Hash.Prime) ^ Slot.GetHashCode();
 			return result;
 		}
 	}

@@ -160,7 +160,7 @@ public class RiggingSimpleCameraStateDynamicState
     /// </summary>
     public override int GetHashCode()
     {
-        return (((((((((((((((((((((((((((unchecked((int)2166136261 * 16777619)) ^ CameraTransform.GetHashCode()) * 16777619) ^ PhysicalCameraDesc.GetHashCode()) * 16777619) ^ ViewportOffset.GetHashCode()) * 16777619) ^ FarPlane.GetHashCode()) * 16777619) ^ Aspect.GetHashCode()) * 16777619) ^ RenderViewFeatureMask.GetHashCode()) * 16777619) ^ CameraFov.GetHashCode()) * 16777619) ^ CameraCutSyncId.GetHashCode()) * 16777619) ^ NearPlane.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ PhysicalCameraEnabled.GetHashCode()) * 16777619) ^ UsePhysicalCameraChanged.GetHashCode()) * 16777619) ^ CameraCutThisFrame.GetHashCode()) * 16777619) ^ Visible.GetHashCode();
+        return (((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ CameraTransform.GetHashCode()) * FNV1Hash.Prime) ^ PhysicalCameraDesc.GetHashCode()) * FNV1Hash.Prime) ^ ViewportOffset.GetHashCode()) * FNV1Hash.Prime) ^ FarPlane.GetHashCode()) * FNV1Hash.Prime) ^ Aspect.GetHashCode()) * FNV1Hash.Prime) ^ RenderViewFeatureMask.GetHashCode()) * FNV1Hash.Prime) ^ CameraFov.GetHashCode()) * FNV1Hash.Prime) ^ CameraCutSyncId.GetHashCode()) * FNV1Hash.Prime) ^ NearPlane.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ PhysicalCameraEnabled.GetHashCode()) * FNV1Hash.Prime) ^ UsePhysicalCameraChanged.GetHashCode()) * FNV1Hash.Prime) ^ CameraCutThisFrame.GetHashCode()) * FNV1Hash.Prime) ^ Visible.GetHashCode();
     }
 
     /// <summary>

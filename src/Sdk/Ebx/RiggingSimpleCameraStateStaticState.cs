@@ -43,7 +43,7 @@ public class RiggingSimpleCameraStateStaticState
     /// </summary>
     public override int GetHashCode()
     {
-        return (((unchecked((int)2166136261 * 16777619)) ^ RenderToTexture.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ RenderToTexture.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
     }
 
     protected bool _RenderToTexture;

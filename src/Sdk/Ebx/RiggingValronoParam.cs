@@ -54,7 +54,7 @@ public class RiggingValronoParam
     /// </summary>
     public override int GetHashCode()
     {
-        return (((((unchecked((int)2166136261 * 16777619)) ^ Coverages.GetHashCode()) * 16777619) ^ PlayerCoverageScaleFactor.GetHashCode()) * 16777619) ^ BlendLods.GetHashCode();
+        return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Coverages.GetHashCode()) * FNV1Hash.Prime) ^ PlayerCoverageScaleFactor.GetHashCode()) * FNV1Hash.Prime) ^ BlendLods.GetHashCode();
     }
 
     /// <summary>

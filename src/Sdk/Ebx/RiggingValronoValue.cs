@@ -40,7 +40,7 @@ public class RiggingValronoValue
     /// </summary>
     public override int GetHashCode()
     {
-        return (((unchecked((int)2166136261 * 16777619)) ^ High.GetHashCode()) * 16777619) ^ Low.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ High.GetHashCode()) * FNV1Hash.Prime) ^ Low.GetHashCode();
     }
 
     protected float _High;

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// the same fields.
         /// </summary>
         public override int GetHashCode() => 
-            unchecked((((int) 0x811c9dc5 * 0x1000193 ^ this.Low.GetHashCode()) * 0x1000193 ^ this.High.GetHashCode()) * 0x1000193 ^ this.Medium.GetHashCode());
+            unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ this.Low.GetHashCode()) * FNV1Hash.Prime ^ this.High.GetHashCode()) * FNV1Hash.Prime ^ this.Medium.GetHashCode());
 
         /// <summary>
         /// FieldIndex order is High, Medium, Low, which differs from both the offsets and the

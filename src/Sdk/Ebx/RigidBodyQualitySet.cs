@@ -57,6 +57,6 @@ public class RigidBodyQualitySet
     /// </summary>
     public override int GetHashCode()
     {
-        return (((unchecked((int)2166136261u * 16777619) ^ Low.GetHashCode()) * 16777619) ^ High.GetHashCode()) * 16777619 ^ Medium.GetHashCode();
+        return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Low.GetHashCode()) * FNV1Hash.Prime) ^ High.GetHashCode()) * FNV1Hash.Prime ^ Medium.GetHashCode();
     }
 }

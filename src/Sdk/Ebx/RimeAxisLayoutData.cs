@@ -149,13 +149,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ SizingWeight.GetHashCode();
-                hash = (hash * 16777619) ^ SizingPivot.GetHashCode();
-                hash = (hash * 16777619) ^ OffsetStart.GetHashCode();
-                hash = (hash * 16777619) ^ AnchorStart.GetHashCode();
-                hash = (hash * 16777619) ^ AnchorEnd.GetHashCode();
-                hash = (hash * 16777619) ^ OffsetEnd.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SizingWeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SizingPivot.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetStart.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnchorStart.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnchorEnd.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetEnd.GetHashCode();
                 return hash;
             }
         }

@@ -76,9 +76,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Minimum.GetHashCode();
-                hash = (hash * 16777619) ^ Maximum.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Minimum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Maximum.GetHashCode();
                 return hash;
             }
         }

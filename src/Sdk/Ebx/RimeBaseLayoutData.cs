@@ -68,34 +68,34 @@ namespace Sdk.Ebx
 			// (int)2166136261u is -2128831035. Only this first multiply sits inside unchecked.
 			// Member order changes the result, so reordering the terms changes every stored or
 			// cached hash.
-			return (((((((((((((((((((((((((((unchecked((int)2166136261u * 16777619)
-  ^ Transform.GetHashCode()) * 16777619
-  ^ TransformPivot.GetHashCode()) * 16777619
-  ^ ColorLinear.GetHashCode()) * 16777619
-  ^ HeightConstraint.GetHashCode()) * 16777619
-  ^ Padding.GetHashCode()) * 16777619
-  ^ WidthConstraint.GetHashCode()) * 16777619
-  ^ SizingPivot.GetHashCode()) * 16777619
-  ^ SizingWeight.GetHashCode()) * 16777619
-  ^ AnchorRight.GetHashCode()) * 16777619
-  ^ OffsetLeft.GetHashCode()) * 16777619
-  ^ OffsetRight.GetHashCode()) * 16777619
-  ^ AnchorTop.GetHashCode()) * 16777619
-  ^ AuthoredWidth.GetHashCode()) * 16777619
-  ^ OffsetBottom.GetHashCode()) * 16777619
-  ^ FieldFlagTeleported0.GetHashCode()) * 16777619
-  ^ AnchorBottom.GetHashCode()) * 16777619
-  ^ AuthoredHeight.GetHashCode()) * 16777619
-  ^ BlendMode.GetHashCode()) * 16777619
-  ^ AnchorLeft.GetHashCode()) * 16777619
-  ^ OffsetTop.GetHashCode()) * 16777619
-  ^ Visible.GetHashCode()) * 16777619
-  ^ FitWidthToContent.GetHashCode()) * 16777619
-  ^ FitHeightToContent.GetHashCode()) * 16777619
-  ^ LayoutConstrainedHandle.GetHashCode()) * 16777619
-  ^ TransformHandle.GetHashCode()) * 16777619
-  ^ AlphaHandle.GetHashCode()) * 16777619
-  ^ ScreenSpacePivotHandle.GetHashCode()) * 16777619
+			return (((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
+  ^ Transform.GetHashCode()) * FNV1Hash.Prime
+  ^ TransformPivot.GetHashCode()) * FNV1Hash.Prime
+  ^ ColorLinear.GetHashCode()) * FNV1Hash.Prime
+  ^ HeightConstraint.GetHashCode()) * FNV1Hash.Prime
+  ^ Padding.GetHashCode()) * FNV1Hash.Prime
+  ^ WidthConstraint.GetHashCode()) * FNV1Hash.Prime
+  ^ SizingPivot.GetHashCode()) * FNV1Hash.Prime
+  ^ SizingWeight.GetHashCode()) * FNV1Hash.Prime
+  ^ AnchorRight.GetHashCode()) * FNV1Hash.Prime
+  ^ OffsetLeft.GetHashCode()) * FNV1Hash.Prime
+  ^ OffsetRight.GetHashCode()) * FNV1Hash.Prime
+  ^ AnchorTop.GetHashCode()) * FNV1Hash.Prime
+  ^ AuthoredWidth.GetHashCode()) * FNV1Hash.Prime
+  ^ OffsetBottom.GetHashCode()) * FNV1Hash.Prime
+  ^ FieldFlagTeleported0.GetHashCode()) * FNV1Hash.Prime
+  ^ AnchorBottom.GetHashCode()) * FNV1Hash.Prime
+  ^ AuthoredHeight.GetHashCode()) * FNV1Hash.Prime
+  ^ BlendMode.GetHashCode()) * FNV1Hash.Prime
+  ^ AnchorLeft.GetHashCode()) * FNV1Hash.Prime
+  ^ OffsetTop.GetHashCode()) * FNV1Hash.Prime
+  ^ Visible.GetHashCode()) * FNV1Hash.Prime
+  ^ FitWidthToContent.GetHashCode()) * FNV1Hash.Prime
+  ^ FitHeightToContent.GetHashCode()) * FNV1Hash.Prime
+  ^ LayoutConstrainedHandle.GetHashCode()) * FNV1Hash.Prime
+  ^ TransformHandle.GetHashCode()) * FNV1Hash.Prime
+  ^ AlphaHandle.GetHashCode()) * FNV1Hash.Prime
+  ^ ScreenSpacePivotHandle.GetHashCode()) * FNV1Hash.Prime
   ^ LayoutInfoHandle.GetHashCode();
 		}
 		

@@ -71,17 +71,17 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 // Same FNV-style offset basis and prime as the other hashes, wrapped by unchecked.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Hashes the layout data and list by their own GetHashCode; these objects start
                 // non-null, but assigning null through the setters makes this throw.
-                hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-                hash = (hash * 16777619) ^ Frames.GetHashCode();
-                hash = (hash * 16777619) ^ BlendValue.GetHashCode();
-                hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
-                hash = (hash * 16777619) ^ ExtraGeometry.GetHashCode();
-                hash = (hash * 16777619) ^ GlowSize.GetHashCode();
-                hash = (hash * 16777619) ^ ScaleLineWidths.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Frames.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlendValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExtraGeometry.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GlowSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleLineWidths.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

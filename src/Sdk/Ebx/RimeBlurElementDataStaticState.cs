@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		{
 			// Two-field form of the FNV-style mix: basis times prime, XOR RenderMode, multiply,
 			// then XOR the flag.
-			return (unchecked(-2128831035 * 16777619) ^ RenderMode.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RenderMode.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

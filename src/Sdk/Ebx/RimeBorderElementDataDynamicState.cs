@@ -193,7 +193,7 @@ namespace Sdk.Ebx
         {
             // Throws NullReferenceException if any reference-typed property has been set to null,
             // while Equals would still succeed on such an object.
-            return (((((((((((((unchecked((int)2166136261 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ StartColor.GetHashCode()) * 16777619 ^ EndColor.GetHashCode()) * 16777619 ^ Offset.GetHashCode()) * 16777619 ^ Alignment.GetHashCode()) * 16777619 ^ Expand.GetHashCode()) * 16777619 ^ Direction.GetHashCode()) * 16777619 ^ Thickness.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagTeleported0.GetHashCode()) * 16777619 ^ IsRightToLeftLanguage.GetHashCode()) * 16777619 ^ UseDpiScale.GetHashCode()) * 16777619 ^ IsSinglePixel.GetHashCode()) * 16777619 ^ Smooth.GetHashCode();
+            return (((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ StartColor.GetHashCode()) * FNV1Hash.Prime ^ EndColor.GetHashCode()) * FNV1Hash.Prime ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ Alignment.GetHashCode()) * FNV1Hash.Prime ^ Expand.GetHashCode()) * FNV1Hash.Prime ^ Direction.GetHashCode()) * FNV1Hash.Prime ^ Thickness.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode()) * FNV1Hash.Prime ^ IsRightToLeftLanguage.GetHashCode()) * FNV1Hash.Prime ^ UseDpiScale.GetHashCode()) * FNV1Hash.Prime ^ IsSinglePixel.GetHashCode()) * FNV1Hash.Prime ^ Smooth.GetHashCode();
         }
     }
 }

@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((((((unchecked((int)2166136261 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ Text.GetHashCode()) * 16777619 ^ FontEffect.GetHashCode()) * 16777619 ^ FontStyle.GetHashCode()) * 16777619 ^ LetterSpacing.GetHashCode()) * 16777619 ^ ScrollSpeed.GetHashCode()) * 16777619 ^ VerticalAlignment.GetHashCode()) * 16777619 ^ ScrollPosition.GetHashCode()) * 16777619 ^ ResetScrollPosEventCounter.GetHashCode()) * 16777619 ^ HorizontalAlignment.GetHashCode()) * 16777619 ^ PointSize.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SnapToPixel.GetHashCode()) * 16777619 ^ AutoScroll.GetHashCode()) * 16777619 ^ ClipToBounds.GetHashCode();
+            return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Text.GetHashCode()) * FNV1Hash.Prime ^ FontEffect.GetHashCode()) * FNV1Hash.Prime ^ FontStyle.GetHashCode()) * FNV1Hash.Prime ^ LetterSpacing.GetHashCode()) * FNV1Hash.Prime ^ ScrollSpeed.GetHashCode()) * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ ScrollPosition.GetHashCode()) * FNV1Hash.Prime ^ ResetScrollPosEventCounter.GetHashCode()) * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ PointSize.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SnapToPixel.GetHashCode()) * FNV1Hash.Prime ^ AutoScroll.GetHashCode()) * FNV1Hash.Prime ^ ClipToBounds.GetHashCode();
         }
     }
 }

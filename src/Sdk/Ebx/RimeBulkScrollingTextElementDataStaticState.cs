@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (((unchecked((int)2166136261 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ScrollingEnabled.GetHashCode()) * 16777619 ^ ScrollableElementReverseHandle.GetHashCode()) * 16777619 ^ ScrollPositionReverseHandle.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ScrollingEnabled.GetHashCode()) * FNV1Hash.Prime ^ ScrollableElementReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ ScrollPositionReverseHandle.GetHashCode();
         }
     }
 }

@@ -76,9 +76,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Value.GetHashCode();
-                hash = (hash * 16777619) ^ UseConstraint.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseConstraint.GetHashCode();
                 return hash;
             }
         }

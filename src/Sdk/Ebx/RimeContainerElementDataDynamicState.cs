@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Throws if BaseLayoutData or Children has been set to null.
-            return (((unchecked((int)2166136261 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ Children.GetHashCode()) * 16777619 ^ FlowDirection.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Children.GetHashCode()) * FNV1Hash.Prime ^ FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

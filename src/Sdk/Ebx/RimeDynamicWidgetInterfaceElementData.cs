@@ -305,14 +305,14 @@ namespace Sdk.Ebx
                 // Hash mixing uses the FNV-1a offset basis and prime. Each step multiplies by
                 // 16777619 and XORs in one field hash, wrapping on overflow inside the unchecked
                 // block.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Fonts contributes the hash of the list object, not of its contents. This agrees
                 // with Equals, which also compares the list by reference.
-                hash = (hash * 16777619) ^ Fonts.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Fonts.GetHashCode();
                 // This line throws when BundlePath has never been assigned and its value is null,
                 // although Equals accepts such a bundle.
-                hash = (hash * 16777619) ^ BundlePath.GetHashCode();
-                hash = (hash * 16777619) ^ Language.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BundlePath.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
                 return hash;
             }
         }

@@ -109,11 +109,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Left.GetHashCode();
-                hash = (hash * 16777619) ^ Top.GetHashCode();
-                hash = (hash * 16777619) ^ Right.GetHashCode();
-                hash = (hash * 16777619) ^ Bottom.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Top.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Right.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Bottom.GetHashCode();
                 return hash;
             }
         }

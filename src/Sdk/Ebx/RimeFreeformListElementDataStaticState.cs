@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
 		/// Same FNV-1a combine as the dynamic state, over the flag and all seven handles.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((((unchecked((int)0x811C9DC5 * 0x01000193) ^ this.FieldFlagChanged0.GetHashCode()) * 0x01000193 ^ this.ScrollTransformReverseHandle.GetHashCode()) * 0x01000193 ^ this.ViewBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.ScrollPositionReverseHandle.GetHashCode()) * 0x01000193 ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.FocusedBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.HoveredBoundsReverseHandle.GetHashCode()) * 0x01000193 ^ this.ScrollableElementReverseHandle.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollTransformReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ViewBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollPositionReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.FocusedBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.HoveredBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollableElementReverseHandle.GetHashCode();
 		}
 		
 	}

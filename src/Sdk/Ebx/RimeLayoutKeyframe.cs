@@ -111,15 +111,15 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
             // Throws if Layout was set to null; hashing uses Layout's own hash, matching Equals.
-            hash = (hash * 16777619) ^ Layout.GetHashCode();
-            hash = (hash * 16777619) ^ InterpolationMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Layout.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InterpolationMode.GetHashCode();
             // Float equality uses ==, so NaN times never compare equal even though their hash
             // codes match.
-            hash = (hash * 16777619) ^ Time.GetHashCode();
-            hash = (hash * 16777619) ^ InterpolationType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InterpolationType.GetHashCode();
 
             return hash;
         }

@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
                 // Combines two fields with the FNV-style constants; for example with default
                 // values the float and bool hashes are both zero, so the result is the basis times
                 // the prime squared, wrapped to int.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ AuthoredSize.GetHashCode();
-                hash = (hash * 16777619) ^ FitToContent.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ AuthoredSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FitToContent.GetHashCode();
                 return hash;
             }
         }

@@ -86,11 +86,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Size.GetHashCode();
-            hash = (hash * 16777619) ^ SizingMode.GetHashCode();
-            hash = (hash * 16777619) ^ Ratio.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Size.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SizingMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Ratio.GetHashCode();
 
             return hash;
         }

@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((unchecked((int)(2166136261u) * 16777619) ^ ((FieldFlagChanged0).GetHashCode())) * 16777619 ^ ((FocusedBoundsReverseHandle).GetHashCode())) * 16777619 ^ ((ScrollTransformReverseHandle).GetHashCode())) * 16777619 ^ ((ScrollableElementReverseHandle).GetHashCode())) * 16777619 ^ ((HoveredBoundsReverseHandle).GetHashCode())) * 16777619 ^ ((ClipInputBoundsReverseHandle).GetHashCode())) * 16777619 ^ ((ScrollPositionReverseHandle).GetHashCode());
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ((FieldFlagChanged0).GetHashCode())) * FNV1Hash.Prime ^ ((FocusedBoundsReverseHandle).GetHashCode())) * FNV1Hash.Prime ^ ((ScrollTransformReverseHandle).GetHashCode())) * FNV1Hash.Prime ^ ((ScrollableElementReverseHandle).GetHashCode())) * FNV1Hash.Prime ^ ((HoveredBoundsReverseHandle).GetHashCode())) * FNV1Hash.Prime ^ ((ClipInputBoundsReverseHandle).GetHashCode())) * FNV1Hash.Prime ^ ((ScrollPositionReverseHandle).GetHashCode());
         }
         protected RimeReverseHandle _FocusedBoundsReverseHandle = new RimeReverseHandle();
         protected RimeReverseHandle _ScrollTransformReverseHandle = new RimeReverseHandle();

@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Id.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
 
             return hash;
         }

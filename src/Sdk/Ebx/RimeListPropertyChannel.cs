@@ -70,10 +70,10 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Id.GetHashCode();
-            hash = (hash * 16777619) ^ FieldTypeHash.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldTypeHash.GetHashCode();
 
             return hash;
         }

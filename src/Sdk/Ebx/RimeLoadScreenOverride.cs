@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked((int)(2166136261u) * 16777619) ^ ((Conditions).GetHashCode())) * 16777619 ^ ((LoadScreen).GetHashCode())) * 16777619 ^ ((LevelName).GetHashCode())) * 16777619 ^ ((OverrideBootLoadingScreen).GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ((Conditions).GetHashCode())) * FNV1Hash.Prime ^ ((LoadScreen).GetHashCode())) * FNV1Hash.Prime ^ ((LevelName).GetHashCode())) * FNV1Hash.Prime ^ ((OverrideBootLoadingScreen).GetHashCode());
         }
         protected RimeLayerInclusionSettings _Conditions = new RimeLayerInclusionSettings();
         protected PointerRef _LoadScreen;

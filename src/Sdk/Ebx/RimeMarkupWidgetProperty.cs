@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// every stored hash.
         /// </summary>
         public override int GetHashCode() {
-            return (((((unchecked(-2128831035 * 16777619) ^ PropertyType.GetHashCode()) * 16777619) ^ NameHash.GetHashCode()) * 16777619) ^ PropertyId.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PropertyType.GetHashCode()) * FNV1Hash.Prime) ^ NameHash.GetHashCode()) * FNV1Hash.Prime) ^ PropertyId.GetHashCode());
         }
     }
 }

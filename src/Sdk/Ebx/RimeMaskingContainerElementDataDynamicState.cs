@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// reference comparison above.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619) ^ Children.GetHashCode()) * 16777619) ^ Masks.GetHashCode()) * 16777619) ^ MaskThreshold.GetHashCode()) * 16777619) ^ FlowDirection.GetHashCode()) * 16777619) ^ GradientEnd.GetHashCode()) * 16777619) ^ MaskingMode.GetHashCode()) * 16777619) ^ GradientStart.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ InvertMask.GetHashCode()) * 16777619) ^ FieldFlagTeleported0.GetHashCode());
+            return (((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime) ^ Children.GetHashCode()) * FNV1Hash.Prime) ^ Masks.GetHashCode()) * FNV1Hash.Prime) ^ MaskThreshold.GetHashCode()) * FNV1Hash.Prime) ^ FlowDirection.GetHashCode()) * FNV1Hash.Prime) ^ GradientEnd.GetHashCode()) * FNV1Hash.Prime) ^ MaskingMode.GetHashCode()) * FNV1Hash.Prime) ^ GradientStart.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ InvertMask.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode());
         }
     }
 }

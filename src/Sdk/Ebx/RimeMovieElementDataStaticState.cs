@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// Starts from the same seed and prime as the other classes and mixes in two fields.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ ReverseHandle.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ ReverseHandle.GetHashCode());
         }
     }
 }

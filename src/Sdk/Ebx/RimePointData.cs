@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ Point.GetHashCode()) * 16777619 ^ Curvature.GetHashCode()) * 16777619 ^ CornerType.GetHashCode()) * 16777619 ^ Alpha.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ Point.GetHashCode()) * FNV1Hash.Prime ^ Curvature.GetHashCode()) * FNV1Hash.Prime ^ CornerType.GetHashCode()) * FNV1Hash.Prime ^ Alpha.GetHashCode();
         }
     }
 }

@@ -55,11 +55,11 @@ namespace Sdk.Ebx
             // prime. Only the cast sits inside unchecked, so the multiplications below wrap only
             // if the project does not compile in checked mode. Under checked arithmetic they would
             // throw OverflowException.
-            Int32 hash = unchecked((Int32)2166136261);
+            Int32 hash = FNV1Hash.Init;
             // Each field is multiplied in before the next one is XORed. Reordering these lines
             // changes every hash value but does not change equality.
-            hash = hash * 16777619 ^ this.BaseLayoutData.GetHashCode();
-            hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.BaseLayoutData.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
             return hash;
         }
         #endregion
@@ -209,20 +209,20 @@ namespace Sdk.Ebx
         {
             // Same FNV-style chain as the base state. It is the same checked-mode rule, and the
             // same NullReferenceException if BaseLayoutData is null.
-            Int32 hash = unchecked((Int32)2166136261);
-            hash = hash * 16777619 ^ this.BaseLayoutData.GetHashCode();
-            hash = hash * 16777619 ^ this.MaskUvRect.GetHashCode();
-            hash = hash * 16777619 ^ this.BlurSettings.GetHashCode();
-            hash = hash * 16777619 ^ this.MaskTexture.GetHashCode();
+            Int32 hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.BaseLayoutData.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.MaskUvRect.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.BlurSettings.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.MaskTexture.GetHashCode();
             // Single.GetHashCode can differ for 0.0 and -0.0 while == treats them as equal, so two
             // equal states may hash differently on such values.
-            hash = hash * 16777619 ^ this.Lightness.GetHashCode();
-            hash = hash * 16777619 ^ this.Contrast.GetHashCode();
-            hash = hash * 16777619 ^ this.DynamicCurvature.GetHashCode();
-            hash = hash * 16777619 ^ this.RenderMode.GetHashCode();
-            hash = hash * 16777619 ^ this.DynamicLightness.GetHashCode();
-            hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-            hash = hash * 16777619 ^ this.FieldFlagTeleported0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Lightness.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Contrast.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.DynamicCurvature.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.RenderMode.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.DynamicLightness.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.FieldFlagTeleported0.GetHashCode();
             return hash;
         }
         #endregion
@@ -464,22 +464,22 @@ namespace Sdk.Ebx
         {
             // Same FNV-style chain. Any field added to Equals must also be added here, or equal
             // states may hash differently.
-            Int32 hash = unchecked((Int32)2166136261);
-            hash = hash * 16777619 ^ this.BaseLayoutData.GetHashCode();
-            hash = hash * 16777619 ^ this.Shape.GetHashCode();
-            hash = hash * 16777619 ^ this.BlurSettings.GetHashCode();
-            hash = hash * 16777619 ^ this.Lightness.GetHashCode();
-            hash = hash * 16777619 ^ this.Contrast.GetHashCode();
-            hash = hash * 16777619 ^ this.VerticalAlignment.GetHashCode();
-            hash = hash * 16777619 ^ this.ResizeMode.GetHashCode();
-            hash = hash * 16777619 ^ this.ExtraGeometry.GetHashCode();
-            hash = hash * 16777619 ^ this.GlowSize.GetHashCode();
-            hash = hash * 16777619 ^ this.DynamicCurvature.GetHashCode();
-            hash = hash * 16777619 ^ this.DynamicLightness.GetHashCode();
-            hash = hash * 16777619 ^ this.HorizontalAlignment.GetHashCode();
-            hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
-            hash = hash * 16777619 ^ this.UseLayoutSpaceGlowSize.GetHashCode();
-            hash = hash * 16777619 ^ this.ScaleLineWidths.GetHashCode();
+            Int32 hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.BaseLayoutData.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Shape.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.BlurSettings.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Lightness.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Contrast.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.VerticalAlignment.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ResizeMode.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ExtraGeometry.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.GlowSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.DynamicCurvature.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.DynamicLightness.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.HorizontalAlignment.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.UseLayoutSpaceGlowSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ScaleLineWidths.GetHashCode();
             return hash;
         }
         #endregion

@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         /// order. BaseLayoutData must not be null.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ EndColor.GetHashCode()) * 16777619 ^ StartColor.GetHashCode()) * 16777619 ^ Offset.GetHashCode()) * 16777619 ^ Expand.GetHashCode()) * 16777619 ^ StartAlpha.GetHashCode()) * 16777619 ^ EndAlpha.GetHashCode()) * 16777619 ^ GradientDirection.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagTeleported0.GetHashCode()) * 16777619 ^ IsRightToLeftLanguage.GetHashCode()) * 16777619 ^ SmoothEdges.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ EndColor.GetHashCode()) * FNV1Hash.Prime ^ StartColor.GetHashCode()) * FNV1Hash.Prime ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ Expand.GetHashCode()) * FNV1Hash.Prime ^ StartAlpha.GetHashCode()) * FNV1Hash.Prime ^ EndAlpha.GetHashCode()) * FNV1Hash.Prime ^ GradientDirection.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode()) * FNV1Hash.Prime ^ IsRightToLeftLanguage.GetHashCode()) * FNV1Hash.Prime ^ SmoothEdges.GetHashCode();
         }
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
 		/// order.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((unchecked(-2128831035 * 16777619) ^ SafeAreaInsets.GetHashCode()) * 16777619 ^ Orientation.GetHashCode()) * 16777619 ^ DisplayWidth.GetHashCode()) * 16777619 ^ DisplayHeight.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SafeAreaInsets.GetHashCode()) * FNV1Hash.Prime ^ Orientation.GetHashCode()) * FNV1Hash.Prime ^ DisplayWidth.GetHashCode()) * FNV1Hash.Prime ^ DisplayHeight.GetHashCode();
 		}
 	}
 }

@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 		/// reference check in Equals; adding items does not change it.
 		/// </summary>
 		public override int GetHashCode() {
-			return (((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ Children.GetHashCode()) * 16777619 ^ BottomEdgeBehavior.GetHashCode()) * 16777619 ^ TopEdgeBehavior.GetHashCode()) * 16777619 ^ LeftEdgeBehavior.GetHashCode()) * 16777619 ^ FlowDirection.GetHashCode()) * 16777619 ^ RightEdgeBehavior.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Children.GetHashCode()) * FNV1Hash.Prime ^ BottomEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ TopEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ LeftEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ RightEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

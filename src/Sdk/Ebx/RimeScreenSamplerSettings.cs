@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (((unchecked(-2128831035 * 16777619) ^ AnisotropyQuality.GetHashCode()) * 16777619 ^ MinFilter.GetHashCode()) * 16777619 ^ MagFilter.GetHashCode()) * 16777619 ^ MipFilter.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnisotropyQuality.GetHashCode()) * FNV1Hash.Prime ^ MinFilter.GetHashCode()) * FNV1Hash.Prime ^ MagFilter.GetHashCode()) * FNV1Hash.Prime ^ MipFilter.GetHashCode();
         }
     }
 }

@@ -143,8 +143,8 @@ namespace Sdk.Ebx
             {
                 // FNV-1 style constants; the cast reinterprets the offset basis, which does not
                 // fit in int, as a negative int.
-                const int HashingBase = (int)2166136261;
-                const int HashingMultiplier = 16777619;
+                const int HashingBase = FNV1Hash.Init;
+                const int HashingMultiplier = FNV1Hash.Prime;
 
                 int hash = HashingBase;
                 // Throws if BaseLayoutData or Children has been set to null, although Equals

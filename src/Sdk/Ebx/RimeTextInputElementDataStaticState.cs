@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         /// Same FNV-style fold as the dynamic state, over the six fields in declaration order.
         /// </summary>
         public override int GetHashCode() {
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ ViewId.GetHashCode()) * 16777619) ^ this.LocalPlayerId.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ SyncInfoHandle.GetHashCode()) * 16777619) ^ ContainsPointHandle.GetHashCode()) * 16777619) ^ TextSelectionInfoHandle.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ViewId.GetHashCode()) * FNV1Hash.Prime) ^ this.LocalPlayerId.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ SyncInfoHandle.GetHashCode()) * FNV1Hash.Prime) ^ ContainsPointHandle.GetHashCode()) * FNV1Hash.Prime) ^ TextSelectionInfoHandle.GetHashCode();
         }
 
         protected LocalPlayerViewId _ViewId;

@@ -194,18 +194,18 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261U);
+            int hash = FNV1Hash.Init;
             // Field order in this chain affects the result, so it must match nothing external but
             // must cover every field Equals compares, or equal objects could hash differently.
-            hash = (hash * 16777619) ^ MarqueeSpace.GetHashCode();
-            hash = (hash * 16777619) ^ NoScrollWaitTime.GetHashCode();
-            hash = (hash * 16777619) ^ MinimumTextCompression.GetHashCode();
-            hash = (hash * 16777619) ^ ScrollbackMultiplier.GetHashCode();
-            hash = (hash * 16777619) ^ FullyScrolledWaitTime.GetHashCode();
-            hash = (hash * 16777619) ^ MarqueeSeparator.GetHashCode();
-            hash = (hash * 16777619) ^ MinimumTextScale.GetHashCode();
-            hash = (hash * 16777619) ^ MinimumFontSize.GetHashCode();
-            hash = (hash * 16777619) ^ PixelsPerSecond.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MarqueeSpace.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NoScrollWaitTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinimumTextCompression.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ScrollbackMultiplier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FullyScrolledWaitTime.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MarqueeSeparator.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinimumTextScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinimumFontSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PixelsPerSecond.GetHashCode();
             return hash;
         }
     }

@@ -394,27 +394,27 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261U);
-            hash = (hash * 16777619) ^ BaseLayoutData.GetHashCode();
-            hash = (hash * 16777619) ^ TextureTransform.GetHashCode();
-            hash = (hash * 16777619) ^ TextureUvRect.GetHashCode();
-            hash = (hash * 16777619) ^ TextureTransformPivot.GetHashCode();
-            hash = (hash * 16777619) ^ Children.GetHashCode();
-            hash = (hash * 16777619) ^ Texture.GetHashCode();
-            hash = (hash * 16777619) ^ GradientEnd.GetHashCode();
-            hash = (hash * 16777619) ^ ColorBlendMode.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ AlphaBlendMode.GetHashCode();
-            hash = (hash * 16777619) ^ ResizeMode.GetHashCode();
-            hash = (hash * 16777619) ^ HorizontalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ GradientStart.GetHashCode();
-            hash = (hash * 16777619) ^ MaskThreshold.GetHashCode();
-            hash = (hash * 16777619) ^ ReferenceFrame.GetHashCode();
-            hash = (hash * 16777619) ^ VerticalAlignment.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
-            hash = (hash * 16777619) ^ InvertMask.GetHashCode();
-            hash = (hash * 16777619) ^ FlipVertical.GetHashCode();
-            hash = (hash * 16777619) ^ FlipHorizontal.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextureTransform.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextureUvRect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TextureTransformPivot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Children.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GradientEnd.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ColorBlendMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AlphaBlendMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ResizeMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GradientStart.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaskThreshold.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ReferenceFrame.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ VerticalAlignment.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ InvertMask.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FlipVertical.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FlipHorizontal.GetHashCode();
             return hash;
         }
     }

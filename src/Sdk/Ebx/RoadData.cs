@@ -94,11 +94,11 @@ namespace Sdk.Ebx {
             unchecked {
                 // 2166136261 is above int.MaxValue, so the cast keeps the same 32 bits as the
                 // negative int -2128831035.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ UserMaskRight.GetHashCode();
-                hash = (hash * 16777619) ^ UserMaskLeft.GetHashCode();
-                hash = (hash * 16777619) ^ Left.GetHashCode();
-                hash = (hash * 16777619) ^ Right.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ UserMaskRight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UserMaskLeft.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Right.GetHashCode();
                 return hash;
             }
         }
@@ -365,26 +365,26 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Shader3dZOnly.GetHashCode();
-                hash = (hash * 16777619) ^ Shader3d.GetHashCode();
-                hash = (hash * 16777619) ^ Shader2dSingleLayerMask.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Shader3dZOnly.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Shader3d.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Shader2dSingleLayerMask.GetHashCode();
                 // List.GetHashCode is per instance, which agrees with the reference comparison in
                 // Equals; a setter that assigns null makes this line throw NullReferenceException.
-                hash = (hash * 16777619) ^ PathfindingLayerIndices.GetHashCode();
-                hash = (hash * 16777619) ^ Shader2dMeshScatteringMask.GetHashCode();
-                hash = (hash * 16777619) ^ Shader2d.GetHashCode();
-                hash = (hash * 16777619) ^ Shader2dDisplacement.GetHashCode();
-                hash = (hash * 16777619) ^ Width.GetHashCode();
-                hash = (hash * 16777619) ^ ErrorTolerance.GetHashCode();
-                hash = (hash * 16777619) ^ PathfindingTerrainSamplingDistance.GetHashCode();
-                hash = (hash * 16777619) ^ DrawOrderIndex.GetHashCode();
-                hash = (hash * 16777619) ^ UvTileFactor.GetHashCode();
-                hash = (hash * 16777619) ^ Tension.GetHashCode();
-                hash = (hash * 16777619) ^ UseConstantWidth.GetHashCode();
-                hash = (hash * 16777619) ^ PathfindingEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ IsClosed.GetHashCode();
-                hash = (hash * 16777619) ^ StickToTerrain.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PathfindingLayerIndices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Shader2dMeshScatteringMask.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Shader2d.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Shader2dDisplacement.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ErrorTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PathfindingTerrainSamplingDistance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DrawOrderIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UvTileFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Tension.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseConstantWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PathfindingEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsClosed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StickToTerrain.GetHashCode();
                 return hash;
             }
         }

@@ -205,23 +205,23 @@ namespace Sdk.Ebx {
             // Without unchecked, multiplying by 16777619 overflows int within the first two or
             // three steps and would throw in a checked build.
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ velCompLinear.GetHashCode();
-                hash = (hash * 16777619) ^ velCompBlendLinear.GetHashCode();
-                hash = (hash * 16777619) ^ velCompAngular.GetHashCode();
-                hash = (hash * 16777619) ^ velCompBlendAngular.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ velCompLinear.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ velCompBlendLinear.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ velCompAngular.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ velCompBlendAngular.GetHashCode();
                 // float.GetHashCode follows float.Equals, so 0.0 and -0.0 can hash differently
                 // even though == treats them as equal; objects that differ only in a zero's sign
                 // may land in different hash buckets.
-                hash = (hash * 16777619) ^ spring.GetHashCode();
-                hash = (hash * 16777619) ^ damping.GetHashCode();
-                hash = (hash * 16777619) ^ swingLimit.GetHashCode();
-                hash = (hash * 16777619) ^ twistLimit.GetHashCode();
-                hash = (hash * 16777619) ^ linSpring.GetHashCode();
-                hash = (hash * 16777619) ^ linDamping.GetHashCode();
-                hash = (hash * 16777619) ^ forwardLimit.GetHashCode();
-                hash = (hash * 16777619) ^ backwardLimit.GetHashCode();
-                hash = (hash * 16777619) ^ radialLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ spring.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ damping.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ swingLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ twistLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ linSpring.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ linDamping.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ forwardLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ backwardLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ radialLimit.GetHashCode();
                 return hash;
             }
         }

@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// FNV-style fold: start from the offset basis 2166136261, then for each field multiply
 			// by 16777619 and XOR in that field's hash. Overflow wraps inside unchecked.
-			int result = unchecked((int)(2166136261u));
+			int result = FNV1Hash.Init;
 			unchecked {
-				result = ((result * 16777619) ^ id.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ id.GetHashCode());
 				return result;
 			}
 		}

@@ -45,12 +45,12 @@ namespace Sdk.Ebx {
 						&& (FieldFlagChanged0 == castTo.FieldFlagChanged0)));
 		}
 		public override int GetHashCode() {
-			int result = unchecked((int)(2166136261u));
+			int result = FNV1Hash.Init;
 			unchecked {
 				// The fold order Tick then FieldFlagChanged0 fixes the hash value. Reordering
 				// these lines changes every hash.
-				result = ((result * 16777619) ^ Tick.GetHashCode());
-				result = ((result * 16777619) ^ FieldFlagChanged0.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ Tick.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 				return result;
 			}
 		}

@@ -110,17 +110,17 @@ namespace Sdk.Ebx {
 						&& (TempMemoryAliasEnable == castTo.TempMemoryAliasEnable)));
 		}
 		public override int GetHashCode() {
-			int result = unchecked((int)(2166136261u));
+			int result = FNV1Hash.Init;
 			unchecked {
 				// The fold runs in declaration order, not field-index order. Changing the sequence
 				// changes hash values.
-				result = ((result * 16777619) ^ PersistentMemoryTrimInterval.GetHashCode());
-				result = ((result * 16777619) ^ TempMemoryTrimInterval.GetHashCode());
-				result = ((result * 16777619) ^ MinInitialSize.GetHashCode());
-				result = ((result * 16777619) ^ TempMemoryBatchLimitSize.GetHashCode());
-				result = ((result * 16777619) ^ MaxInitialSize.GetHashCode());
-				result = ((result * 16777619) ^ TempMemoryFlushEveryFrame.GetHashCode());
-				result = ((result * 16777619) ^ TempMemoryAliasEnable.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ PersistentMemoryTrimInterval.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ TempMemoryTrimInterval.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ MinInitialSize.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ TempMemoryBatchLimitSize.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ MaxInitialSize.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ TempMemoryFlushEveryFrame.GetHashCode());
+				result = ((result * FNV1Hash.Prime) ^ TempMemoryAliasEnable.GetHashCode());
 				return result;
 			}
 		}

@@ -414,8 +414,8 @@ namespace Sdk.Ebx
                 // the order differs from textbook FNV-1a; the result only needs to stay consistent
                 // with Equals, which compares this one field. Changing the seed or prime changes
                 // every stored hash value but not equality.
-                int result = (int)2166136261;
-                result = (result * 16777619) ^ __LastTriggered.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ __LastTriggered.GetHashCode();
                 return result;
             }
         }

@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             // FNV-style mix: start from the offset basis 2166136261 times the prime 16777619, then
             // for each member XOR in its hash and multiply again. Hashes come from the members'
             // own GetHashCode, matching their own Equals.
-            return (((unchecked((int)2166136261 * 16777619) ^ ComponentType.GetHashCode()) * 16777619 ^ Field.GetHashCode()) * 16777619 ^ ChildRef.GetHashCode()) * 16777619 ^ HandleIndex.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ComponentType.GetHashCode()) * FNV1Hash.Prime ^ Field.GetHashCode()) * FNV1Hash.Prime ^ ChildRef.GetHashCode()) * FNV1Hash.Prime ^ HandleIndex.GetHashCode();
         }
         #endregion
     }

@@ -68,11 +68,11 @@ namespace Sdk.Ebx
 			{
 				// The offset basis does not fit in int, so the cast reinterprets its bits as a
 				// negative value.
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ m3.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ m0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ p1.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ p2.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ m3.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ m0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ p1.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ p2.GetHashCode();
 
 				return hashCode;
 			}

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // One step of the same FNV-style mix used by the other types: basis times prime, XOR
             // the int.
-            return unchecked((int)2166136261 * 16777619) ^ NameHash.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NameHash.GetHashCode();
         }
         #endregion
     }

@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             // Calls GetHashCode on VariableName directly, so a null VariableName throws here.
-            return (unchecked((int)2166136261 * 16777619) ^ VariableName.GetHashCode()) * 16777619 ^ BufferType.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VariableName.GetHashCode()) * FNV1Hash.Prime ^ BufferType.GetHashCode();
         }
         #endregion
     }

@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix seeded with the 32-bit offset basis (2166136261 read as signed);
             // unchecked lets the multiply wrap instead of throwing.
-            return (((unchecked(-2128831035 * 16777619) ^ LinkedFields.GetHashCode()) * 16777619) ^ PrefabPropertyHashName.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LinkedFields.GetHashCode()) * FNV1Hash.Prime) ^ PrefabPropertyHashName.GetHashCode());
         }
     }
 }

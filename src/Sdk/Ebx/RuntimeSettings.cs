@@ -102,16 +102,16 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Calls GetHashCode on the CString fields directly, so a null bundle name or
 				// endpoint would throw here rather than hash.
-				hashCode = (hashCode * 16777619) ^ StaticBundleName.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ KeychainEndpoint.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ TimeToWaitForQuitTaskCompletion.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ XboxTransientPlacedResourceVaSizeGb.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ DebugRenderServerViewTransformCooldownMs.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ AllowVideoRecording.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ UseDebugRenderServerViewTransform.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ StaticBundleName.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ KeychainEndpoint.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TimeToWaitForQuitTaskCompletion.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ XboxTransientPlacedResourceVaSizeGb.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ DebugRenderServerViewTransformCooldownMs.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ AllowVideoRecording.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ UseDebugRenderServerViewTransform.GetHashCode();
 
 				return hashCode;
 			}

@@ -69,11 +69,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ Context.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SkipMipBeforeStreaming.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ SkipMipBeforeForceLoading.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ ForceMip.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Context.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SkipMipBeforeStreaming.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ SkipMipBeforeForceLoading.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ ForceMip.GetHashCode();
 
 				return hashCode;
 			}

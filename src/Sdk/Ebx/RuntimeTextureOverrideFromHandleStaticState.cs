@@ -57,10 +57,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ TextureNameHash.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ TextureHandle.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TextureNameHash.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TextureHandle.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
 				return hashCode;
 			}

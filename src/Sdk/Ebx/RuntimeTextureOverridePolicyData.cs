@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ overrideData.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Mode.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ overrideData.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Mode.GetHashCode();
 
 				return hashCode;
 			}

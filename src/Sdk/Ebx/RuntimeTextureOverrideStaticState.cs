@@ -115,11 +115,11 @@ namespace Sdk.Ebx
 			// FNV-style mixing: offset basis 2166136261 times prime 16777619, then each field
 			// XORed in and multiplied again; the first step is unchecked so the constant product
 			// wraps instead of failing to compile.
-			int hash = unchecked(((int)2166136261 * 16777619) ^ this._TextureNameHash.GetHashCode());
-			hash = hash * 16777619 ^ this._FieldFlagChanged0.GetHashCode();
-			hash = hash * 16777619 ^ this._ParamKeyES.GetHashCode();
-			hash = hash * 16777619 ^ this._ParamNameHash.GetHashCode();
-			hash = hash * 16777619 ^ this._ParameterBlock.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this._TextureNameHash.GetHashCode());
+			hash = hash * FNV1Hash.Prime ^ this._FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._ParamKeyES.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._ParamNameHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._ParameterBlock.GetHashCode();
 			return hash;
 		}
 		#endregion

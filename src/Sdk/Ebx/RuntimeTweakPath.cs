@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hashes the list reference, matching the reference comparison in Equals.
-			return unchecked(((int)2166136261 * 16777619) ^ this._Path.GetHashCode());
+			return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this._Path.GetHashCode());
 		}
 		#endregion
 	}

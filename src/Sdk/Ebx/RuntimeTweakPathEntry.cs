@@ -61,8 +61,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = unchecked(((int)2166136261 * 16777619) ^ this._Partition.GetHashCode());
-			hash = hash * 16777619 ^ this._Instance.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this._Partition.GetHashCode());
+			hash = hash * FNV1Hash.Prime ^ this._Instance.GetHashCode();
 			return hash;
 		}
 		#endregion

@@ -164,14 +164,14 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style chain as the other records; fields must be hashed in a fixed order,
 			// and any field added to Equals must be added here too.
-			int hash = unchecked(((int)2166136261 * 16777619) ^ this._PlaybackTick.GetHashCode());
-			hash = hash * 16777619 ^ this._EndTick.GetHashCode();
-			hash = hash * 16777619 ^ this._PlaybackScale.GetHashCode();
-			hash = hash * 16777619 ^ this._StartTick.GetHashCode();
-			hash = hash * 16777619 ^ this._AreAnyAnimatables.GetHashCode();
-			hash = hash * 16777619 ^ this._IsPlaybackEnabled.GetHashCode();
-			hash = hash * 16777619 ^ this._IsSimPaused.GetHashCode();
-			hash = hash * 16777619 ^ this._IsRecordingEnabled.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this._PlaybackTick.GetHashCode());
+			hash = hash * FNV1Hash.Prime ^ this._EndTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._PlaybackScale.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._StartTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._AreAnyAnimatables.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsPlaybackEnabled.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsSimPaused.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsRecordingEnabled.GetHashCode();
 			return hash;
 		}
 		#endregion

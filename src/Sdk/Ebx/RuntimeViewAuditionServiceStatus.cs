@@ -94,10 +94,10 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hashes the nested records by their own GetHashCode, matching Equals.
-			int hash = unchecked(((int)2166136261 * 16777619) ^ this._AuditionStatus.GetHashCode());
-			hash = hash * 16777619 ^ this._ReplayStatus.GetHashCode();
-			hash = hash * 16777619 ^ this._UpdateCount.GetHashCode();
-			hash = hash * 16777619 ^ this._IsAuditionActive.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this._AuditionStatus.GetHashCode());
+			hash = hash * FNV1Hash.Prime ^ this._ReplayStatus.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._UpdateCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsAuditionActive.GetHashCode();
 			return hash;
 		}
 		#endregion

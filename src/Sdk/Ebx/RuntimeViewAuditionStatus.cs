@@ -231,18 +231,18 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hashes the list reference to stay consistent with Equals.
-			int hash = unchecked(((int)2166136261 * 16777619) ^ this._AnimatableTrajectories.GetHashCode());
-			hash = hash * 16777619 ^ this._TicksPerPhase.GetHashCode();
-			hash = hash * 16777619 ^ this._Phase.GetHashCode();
-			hash = hash * 16777619 ^ this._OriginTick.GetHashCode();
-			hash = hash * 16777619 ^ this._PlaybackTick.GetHashCode();
-			hash = hash * 16777619 ^ this._ReplayEndTick.GetHashCode();
-			hash = hash * 16777619 ^ this._ReplayStartTick.GetHashCode();
-			hash = hash * 16777619 ^ this._TicksRemaining.GetHashCode();
-			hash = hash * 16777619 ^ this._TotalNumTicks.GetHashCode();
-			hash = hash * 16777619 ^ this._IsReplaying.GetHashCode();
-			hash = hash * 16777619 ^ this._IsLooping.GetHashCode();
-			hash = hash * 16777619 ^ this._IsSubjectLooping.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this._AnimatableTrajectories.GetHashCode());
+			hash = hash * FNV1Hash.Prime ^ this._TicksPerPhase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._Phase.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._OriginTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._PlaybackTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._ReplayEndTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._ReplayStartTick.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._TicksRemaining.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._TotalNumTicks.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsReplaying.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsLooping.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this._IsSubjectLooping.GetHashCode();
 			return hash;
 		}
 		#endregion

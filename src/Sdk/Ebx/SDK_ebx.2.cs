@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
         /// changes every hash value.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((unchecked((int)2166136261 * 16777619)
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
                 ^ this.Voices.GetHashCode())
                 * 16777619 ^ this.ConnectionParams.GetHashCode())
                 * 16777619 ^ this.LinkedPluginAttributes.GetHashCode())
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
         /// The member order here must match Equals only in the set of members, not in their order.
         /// </summary>
         public override int GetHashCode() {
-            return (((((unchecked((int)2166136261 * 16777619)
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
                 ^ this.UnconnectedValue.GetHashCode())
                 * 16777619 ^ this.NodeIndexAndFlags.GetHashCode())
                 * 16777619 ^ this.ValueIndex.GetHashCode())

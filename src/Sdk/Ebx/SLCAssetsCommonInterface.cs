@@ -210,11 +210,11 @@ namespace Sdk.Ebx
 				// unchecked block lets the multiply wrap silently instead of throwing. Because
 				// each step multiplies the running value, field order matters: swapping Right and
 				// Top gives a different hash for the same four values.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Right.GetHashCode();
-				hash = (hash * 16777619) ^ Top.GetHashCode();
-				hash = (hash * 16777619) ^ Bottom.GetHashCode();
-				hash = (hash * 16777619) ^ Left.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Right.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Top.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Bottom.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
 				return (int)hash;
 			}
 		}
@@ -429,20 +429,20 @@ namespace Sdk.Ebx
 				// Same FNV-style scheme as SlicedTextureBorder: each field in declaration order is
 				// folded in with multiply-then-XOR, and overflow wraps. The field list must stay
 				// in step with Equals above.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Asset.GetHashCode();
-				hash = (hash * 16777619) ^ InitParams.GetHashCode();
-				hash = (hash * 16777619) ^ IsMirrored.GetHashCode();
-				hash = (hash * 16777619) ^ SingularDir.GetHashCode();
-				hash = (hash * 16777619) ^ RelMoveAngle.GetHashCode();
-				hash = (hash * 16777619) ^ AchievedRelMoveAngle.GetHashCode();
-				hash = (hash * 16777619) ^ TimePerCycle.GetHashCode();
-				hash = (hash * 16777619) ^ DistPerCycle.GetHashCode();
-				hash = (hash * 16777619) ^ PhaseOffset.GetHashCode();
-				hash = (hash * 16777619) ^ NumCycles.GetHashCode();
-				hash = (hash * 16777619) ^ TransitionRate.GetHashCode();
-				hash = (hash * 16777619) ^ MaxRotationAdjustPerTick.GetHashCode();
-				hash = (hash * 16777619) ^ PlaybackSpeedScaleType.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InitParams.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsMirrored.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SingularDir.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RelMoveAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AchievedRelMoveAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TimePerCycle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DistPerCycle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PhaseOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ NumCycles.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TransitionRate.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxRotationAdjustPerTick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PlaybackSpeedScaleType.GetHashCode();
 				return (int)hash;
 			}
 		}

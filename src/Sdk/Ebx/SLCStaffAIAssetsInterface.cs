@@ -104,8 +104,8 @@ namespace Sdk.Ebx
             // without throwing because the project is not shown to enable checked arithmetic by
             // default, and the basis literal is wrapped in unchecked since it exceeds
             // int.MaxValue.
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             // Field order in this fold matters; swapping the two lines changes every hash value,
             // so it must stay in step with the order used in Equals.
             hash = (hash * p) ^ this.maxScale.GetHashCode();
@@ -178,8 +178,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             hash = (hash * p) ^ this.Tweak_e.GetHashCode();
             hash = (hash * p) ^ this.Tweak_d.GetHashCode();
             hash = (hash * p) ^ this.Tweak_b.GetHashCode();
@@ -225,8 +225,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             hash = (hash * p) ^ this.RegionPresetTweakers.GetHashCode();
             hash = (hash * p) ^ this.RegionName.GetHashCode();
             return hash;
@@ -307,8 +307,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             hash = (hash * p) ^ this.Shape.GetHashCode();
             hash = (hash * p) ^ this.DistanceFromPrevious.GetHashCode();
             hash = (hash * p) ^ this.IsControlPoint.GetHashCode();
@@ -352,8 +352,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int p = 16777619;
-            int hash = unchecked((int)2166136261);
+            const int p = FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
             hash = (hash * p) ^ this.Shape.GetHashCode();
             hash = (hash * p) ^ this.DistanceFromPrevious.GetHashCode();
             hash = (hash * p) ^ this.IsControlPoint.GetHashCode();

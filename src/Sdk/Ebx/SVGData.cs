@@ -79,11 +79,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
 
-                hash = (hash * 16777619) ^ SVG.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SVG.GetHashCode();
 
                 return hash;
             }

@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style mix over four fields; GetHashCode is called on both strings directly,
             // so each must be set when hashing.
-            return (((unchecked(-2128831035 * 16777619) ^ PropertyPrefix.GetHashCode()) * 16777619 ^ NameFormatString.GetHashCode()) * 16777619 ^ TokenType.GetHashCode()) * 16777619 ^ TokenCount.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PropertyPrefix.GetHashCode()) * FNV1Hash.Prime ^ NameFormatString.GetHashCode()) * FNV1Hash.Prime ^ TokenType.GetHashCode()) * FNV1Hash.Prime ^ TokenCount.GetHashCode();
         }
     }
 }

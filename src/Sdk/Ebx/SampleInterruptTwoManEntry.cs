@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         {
             // With one field the hash is the seeded basis XOR the id's hash; two entries with
             // equal ids always hash alike.
-            return unchecked(-2128831035 * 16777619) ^ VariationId.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VariationId.GetHashCode();
         }
     }
 }

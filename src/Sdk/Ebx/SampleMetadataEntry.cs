@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Hashes the list instances too, which agrees with the reference comparison in Equals.
-            return (((((unchecked(-2128831035 * 16777619) ^ Values.GetHashCode()) * 16777619) ^ Keys.GetHashCode()) * 16777619) ^ VariationId.GetHashCode()) * 16777619 ^ EntryCount.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Values.GetHashCode()) * FNV1Hash.Prime) ^ Keys.GetHashCode()) * FNV1Hash.Prime) ^ VariationId.GetHashCode()) * FNV1Hash.Prime ^ EntryCount.GetHashCode();
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Two-step FNV-style mix; it uses the same fields as Equals.
-            return (unchecked(-2128831035 * 16777619) ^ VariationId.GetHashCode()) * 16777619 ^ Probability.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VariationId.GetHashCode()) * FNV1Hash.Prime ^ Probability.GetHashCode();
         }
     }
 }

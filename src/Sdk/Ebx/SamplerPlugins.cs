@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         {
             // The hash uses each ref's own GetHashCode, and every ref must be non-null when this
             // runs.
-            return (((unchecked(-2128831035 * 16777619) ^ Gain.GetHashCode()) * 16777619 ^ SndPlayer.GetHashCode()) * 16777619 ^ Resample.GetHashCode()) * 16777619 ^ Pause.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Gain.GetHashCode()) * FNV1Hash.Prime ^ SndPlayer.GetHashCode()) * FNV1Hash.Prime ^ Resample.GetHashCode()) * FNV1Hash.Prime ^ Pause.GetHashCode();
         }
     }
 }

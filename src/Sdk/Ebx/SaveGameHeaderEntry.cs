@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 			{
 				// Uses the same FNV-style steps as SavedInputTestInfo: Value first, then Key. This
 				// throws when Value is null.
-				return ((-2128831035 * 16777619 ^ Value.GetHashCode()) * 16777619) ^ Key.GetHashCode();
+				return ((FNV1Hash.Init * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime) ^ Key.GetHashCode();
 			}
 		}
 	}

@@ -202,19 +202,19 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = ((hash * 16777619) ^ this.Texture.GetHashCode());
-                hash = ((hash * 16777619) ^ this.UserData.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SaveTextureDoneCallback.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SaveHeight.GetHashCode());
-                hash = ((hash * 16777619) ^ this.FrameDelay.GetHashCode());
-                hash = ((hash * 16777619) ^ this.TextureInputHandle.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SaveWidth.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SaveType.GetHashCode());
-                hash = ((hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
-                hash = ((hash * 16777619) ^ this.UseHandle.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Texture.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.UserData.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SaveTextureDoneCallback.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SaveHeight.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.FrameDelay.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TextureInputHandle.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SaveWidth.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SaveType.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.UseHandle.GetHashCode());
                 return hash;
             }
         }

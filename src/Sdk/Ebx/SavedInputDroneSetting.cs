@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
             // FNV-style combine: start from the offset basis times the prime, then xor each
             // field's hash and multiply again. Field order matters, so swapping two string values
             // gives a different hash.
-            return (((((unchecked(-2128831035 * 16777619) ^ this.SettingRestoreValue.GetHashCode()) * 16777619 ^ this.SettingName.GetHashCode()) * 16777619 ^ this.SettingValue.GetHashCode()) * 16777619 ^ this.GameplayTickToApplySetting.GetHashCode()) * 16777619 ^ this.DisableSyncCheck.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SettingRestoreValue.GetHashCode()) * FNV1Hash.Prime ^ this.SettingName.GetHashCode()) * FNV1Hash.Prime ^ this.SettingValue.GetHashCode()) * FNV1Hash.Prime ^ this.GameplayTickToApplySetting.GetHashCode()) * FNV1Hash.Prime ^ this.DisableSyncCheck.GetHashCode());
         }
 	}
 }

@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         {
             // Name and BranchName are dereferenced here, so a null CString throws, unlike in
             // Equals, which converts them to strings first.
-            return (((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ BranchName.GetHashCode()) * 16777619 ^ EbuildGui.GetHashCode()) * 16777619 ^ MatchGuid.GetHashCode()) * 16777619 ^ Platform.GetHashCode()) * 16777619 ^ Changelist.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ BranchName.GetHashCode()) * FNV1Hash.Prime ^ EbuildGui.GetHashCode()) * FNV1Hash.Prime ^ MatchGuid.GetHashCode()) * FNV1Hash.Prime ^ Platform.GetHashCode()) * FNV1Hash.Prime ^ Changelist.GetHashCode();
         }
 
         protected CString _Name;

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         {
             // Same hash scheme as the other classes: the key is mixed in first, then the asset, so
             // the two must stay in that order.
-            return (unchecked(-2128831035 * 16777619) ^ Key.GetHashCode()) * 16777619 ^ Asset.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Key.GetHashCode()) * FNV1Hash.Prime ^ Asset.GetHashCode();
         }
 
         protected long _Key;

@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         {
             // The hash order follows the declaration order, not the field indices; keep it
             // consistent with Equals when adding fields.
-            return (((unchecked(-2128831035 * 16777619) ^ Description.GetHashCode()) * 16777619 ^ MatchGuid.GetHashCode()) * 16777619 ^ ErrGuid.GetHashCode()) * 16777619 ^ LogType.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Description.GetHashCode()) * FNV1Hash.Prime ^ MatchGuid.GetHashCode()) * FNV1Hash.Prime ^ ErrGuid.GetHashCode()) * FNV1Hash.Prime ^ LogType.GetHashCode();
         }
 
         protected CString _Description;

@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         {
             // Three-step FNV-style mix; for example, equal type and time but a different index
             // gives a different hash in the usual case.
-            return ((unchecked(-2128831035 * 16777619) ^ SetplayIndex.GetHashCode()) * 16777619 ^ SetplayType.GetHashCode()) * 16777619 ^ SetplayTime.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SetplayIndex.GetHashCode()) * FNV1Hash.Prime ^ SetplayType.GetHashCode()) * FNV1Hash.Prime ^ SetplayTime.GetHashCode();
         }
 
         protected uint _SetplayIndex;

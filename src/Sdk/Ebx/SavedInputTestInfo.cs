@@ -243,19 +243,19 @@ namespace Sdk.Ebx
 			// builds.
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ DroneSettings.GetHashCode();
-				hash = (hash * 16777619) ^ IsRecordEnabled.GetHashCode();
-				hash = (hash * 16777619) ^ RepeatLastMode.GetHashCode();
-				hash = (hash * 16777619) ^ JumpEveryFrame.GetHashCode();
-				hash = (hash * 16777619) ^ SilenceAsserts.GetHashCode();
-				hash = (hash * 16777619) ^ IsContinuous.GetHashCode();
-				hash = (hash * 16777619) ^ IsPlaybackEnabled.GetHashCode();
-				hash = (hash * 16777619) ^ EnableRandomSkip.GetHashCode();
-				hash = (hash * 16777619) ^ EnableAutoSkip.GetHashCode();
-				hash = (hash * 16777619) ^ IsPlaybackBEnabled.GetHashCode();
-				hash = (hash * 16777619) ^ IsDesyncTest.GetHashCode();
-				hash = (hash * 16777619) ^ UseRecipe.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ DroneSettings.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsRecordEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RepeatLastMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ JumpEveryFrame.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SilenceAsserts.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsContinuous.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsPlaybackEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnableRandomSkip.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnableAutoSkip.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsPlaybackBEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsDesyncTest.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseRecipe.GetHashCode();
 				return hash;
 			}
 		}

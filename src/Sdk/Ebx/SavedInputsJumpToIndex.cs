@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // With one field, the hash is the constant basis xor the index hash.
-            return unchecked(-2128831035 * 16777619) ^ Index.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Index.GetHashCode();
         }
 
         protected int _Index;

@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // A default pointer still hashes through PointerRef's own GetHashCode.
-            return unchecked(-2128831035 * 16777619) ^ ContextData.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ContextData.GetHashCode();
         }
 
         protected PointerRef _ContextData;

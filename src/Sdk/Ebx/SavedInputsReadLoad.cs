@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Dereferences both CStrings, so neither may be null when it is hashed.
-            return (unchecked(-2128831035 * 16777619) ^ Filename.GetHashCode()) * 16777619 ^ RecipeFilename.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Filename.GetHashCode()) * FNV1Hash.Prime ^ RecipeFilename.GetHashCode();
         }
 
         protected CString _Filename;

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked(-2128831035 * 16777619) ^ Context.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Context.GetHashCode();
         }
 
         protected PointerRef _Context;

@@ -69,14 +69,14 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 // This calls GetHashCode on the CString fields, so it throws if Tooltip or Label
                 // is null, while Equals on the same fields only compares their string forms.
-                hash = ((hash * 16777619) ^ this.Tooltip.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Label.GetHashCode());
-                hash = ((hash * 16777619) ^ this.Value.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Tooltip.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Label.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.Value.GetHashCode());
                 return hash;
             }
         }

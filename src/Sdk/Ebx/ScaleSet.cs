@@ -52,11 +52,11 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = ((hash * 16777619) ^ this.ArmScale.GetHashCode());
-                hash = ((hash * 16777619) ^ this.LegScale.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.ArmScale.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.LegScale.GetHashCode());
                 return hash;
             }
         }

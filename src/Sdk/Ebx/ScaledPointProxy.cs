@@ -60,13 +60,13 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 // The hash uses the list's reference hash, which stays consistent with the
                 // reference comparison in Equals.
-                hash = ((hash * 16777619) ^ this.TransformChain.GetHashCode());
-                hash = ((hash * 16777619) ^ this.NumTransforms.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.TransformChain.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.NumTransforms.GetHashCode());
                 return hash;
             }
         }

@@ -103,15 +103,15 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 // Hashing calls Vec3.GetHashCode, which agrees with the Vec3 Equals used above.
-                hash = ((hash * 16777619) ^ this.VectorValue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DoubleValue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.IntValue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.UintValue.GetHashCode());
-                hash = ((hash * 16777619) ^ this.FloatValue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.VectorValue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DoubleValue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.IntValue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.UintValue.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.FloatValue.GetHashCode());
                 return hash;
             }
         }

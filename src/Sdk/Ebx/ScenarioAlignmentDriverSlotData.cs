@@ -60,11 +60,11 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// This is the FNV-1a offset basis, with 16777619 as the FNV prime, folded over each
 			// field's hash. Overflow wraps silently because the code is unchecked by default.
-			int hash = -2128831035;
-			hash = (hash * 16777619) ^ this.TranslationWeight.GetHashCode();
-			hash = (hash * 16777619) ^ this.FacingWeight.GetHashCode();
-			hash = (hash * 16777619) ^ this.TranslationWeightScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.FacingWeightScale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.TranslationWeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FacingWeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TranslationWeightScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FacingWeightScale.GetHashCode();
 			return hash;
 		}
 		

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 			// FNV-style mix: the offset basis 2166136261 is multiplied by the prime 16777619
 			// before the first XOR, then each field is XORed in and the result multiplied again;
 			// unchecked lets the int overflow wrap.
-			return unchecked(((((int)2166136261 * 16777619) ^ RelevantSlotsMask.GetHashCode()) * 16777619 ^ ValueReaderIndex.GetHashCode()) * 16777619 ^ ValueType.GetHashCode());
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ RelevantSlotsMask.GetHashCode()) * FNV1Hash.Prime ^ ValueReaderIndex.GetHashCode()) * FNV1Hash.Prime ^ ValueType.GetHashCode());
 		}
     }
 

@@ -78,13 +78,13 @@ public class ScenarioControllerDbInputBinding
         {
             // This starts from the FNV-1a offset basis. The cast wraps it to a negative int inside
             // unchecked.
-            int result = (int)2166136261;
+            int result = FNV1Hash.Init;
             // Each step multiplies by the FNV prime and then XORs in a list's reference-based
             // hash, which matches the reference equality above. A null list assigned through a
             // setter throws here.
-            result = (result * 16777619) ^ ValueInfos.GetHashCode();
-            result = (result * 16777619) ^ PerValueFieldReaderIndices.GetHashCode();
-            result = (result * 16777619) ^ PerRootFieldReaderOffsets.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ ValueInfos.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ PerValueFieldReaderIndices.GetHashCode();
+            result = (result * FNV1Hash.Prime) ^ PerRootFieldReaderOffsets.GetHashCode();
             return result;
         }
     }

@@ -123,15 +123,15 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = -2128831035;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = ((hash * 16777619) ^ this.SourceGameState.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DestinationGameState.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SourceSlot.GetHashCode());
-                hash = ((hash * 16777619) ^ this.DestinationSlotsMask.GetHashCode());
-                hash = ((hash * 16777619) ^ this.SourceCalculation.GetHashCode());
-                hash = ((hash * 16777619) ^ this.RelayType.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SourceGameState.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DestinationGameState.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SourceSlot.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.DestinationSlotsMask.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.SourceCalculation.GetHashCode());
+                hash = ((hash * FNV1Hash.Prime) ^ this.RelayType.GetHashCode());
                 return hash;
             }
         }

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             // FNV-style hash mixing: start from the offset basis, multiply by the prime 16777619,
             // then XOR in each field hash. It is unchecked, so overflow wraps around. It must stay
             // consistent with Equals.
-            return (unchecked((int)2166136261u * 16777619) ^ ScenarioString.GetHashCode()) * 16777619 ^ ScenarioGuid.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ScenarioString.GetHashCode()) * FNV1Hash.Prime ^ ScenarioGuid.GetHashCode();
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style chain as in the other value types, with the fields in the order
             // Equals checks them. Overflow wraps because the code is unchecked.
-            return ((unchecked((int)2166136261u * 16777619) ^ GameModeSceneEntityId.GetHashCode()) * 16777619 ^ SceneEntitySportsPlayerIndex.GetHashCode()) * 16777619 ^ SceneEntity.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GameModeSceneEntityId.GetHashCode()) * FNV1Hash.Prime ^ SceneEntitySportsPlayerIndex.GetHashCode()) * FNV1Hash.Prime ^ SceneEntity.GetHashCode();
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mixing of both fields; it hashes the list by reference to stay consistent
             // with Equals.
-            return (unchecked(-2128831035*16777619)^this.SceneOp.GetHashCode())*16777619^this.Cells.GetHashCode();
+            return (unchecked(FNV1Hash.Init*FNV1Hash.Prime)^this.SceneOp.GetHashCode())*FNV1Hash.Prime^this.Cells.GetHashCode();
         }
         protected global::System.Collections.Generic.List<bool> _Cells = new global::System.Collections.Generic.List<bool>();
     }

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^ this.Instance.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Instance.GetHashCode();
         }
     }
 }

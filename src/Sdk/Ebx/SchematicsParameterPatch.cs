@@ -57,10 +57,10 @@ namespace Sdk.Ebx
 			{
 				// FNV-style offset basis and prime. Unchecked lets the multiply wrap instead of
 				// throwing on overflow.
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ this.Value.GetHashCode();
-				hash = (hash * 16777619) ^ this.TargetOffset.GetHashCode();
-				hash = (hash * 16777619) ^ this.ParameterIndex.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TargetOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ParameterIndex.GetHashCode();
 				return hash;
 			}
 		}

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked(unchecked((int)2166136261 * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+            return unchecked(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Asset.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
         }
     }
 }

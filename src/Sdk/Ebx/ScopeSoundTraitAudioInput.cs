@@ -71,10 +71,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Enter.GetHashCode();
-				hash = (hash * 16777619) ^ Status.GetHashCode();
-				hash = (hash * 16777619) ^ Exit.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Enter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Status.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Exit.GetHashCode();
 				return (int)hash;
 			}
 		}

@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ __LastTriggered.GetHashCode();
-				hash = (hash * 16777619) ^ IsFirst.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ __LastTriggered.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsFirst.GetHashCode();
 				return (int)hash;
 			}
 		}

@@ -81,11 +81,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ InstanceHandle.GetHashCode();
-				hash = (hash * 16777619) ^ WasInScope.GetHashCode();
-				hash = (hash * 16777619) ^ InstanceStatus.GetHashCode();
-				hash = (hash * 16777619) ^ IsCreationPending.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ InstanceHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WasInScope.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InstanceStatus.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsCreationPending.GetHashCode();
 				return (int)hash;
 			}
 		}

@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
 		/// values changes the result.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((((((((((((unchecked((int)2166136261 * 16777619) ^ ActivePosition.GetHashCode()) * 16777619 ^ ScreenEffectParams.GetHashCode()) * 16777619 ^ ShaderExpressionState.GetHashCode()) * 16777619 ^ Shader.GetHashCode()) * 16777619 ^ FrameType.GetHashCode()) * 16777619 ^ Visibilty.GetHashCode()) * 16777619 ^ BlendLocation.GetHashCode()) * 16777619 ^ InnerFrameOpacity.GetHashCode()) * 16777619 ^ Angle.GetHashCode()) * 16777619 ^ FrameWidth.GetHashCode()) * 16777619 ^ StateId.GetHashCode()) * 16777619 ^ OuterFrameOpacity.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ EnableFinalColorSampling.GetHashCode();
+			return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActivePosition.GetHashCode()) * FNV1Hash.Prime ^ ScreenEffectParams.GetHashCode()) * FNV1Hash.Prime ^ ShaderExpressionState.GetHashCode()) * FNV1Hash.Prime ^ Shader.GetHashCode()) * FNV1Hash.Prime ^ FrameType.GetHashCode()) * FNV1Hash.Prime ^ Visibilty.GetHashCode()) * FNV1Hash.Prime ^ BlendLocation.GetHashCode()) * FNV1Hash.Prime ^ InnerFrameOpacity.GetHashCode()) * FNV1Hash.Prime ^ Angle.GetHashCode()) * FNV1Hash.Prime ^ FrameWidth.GetHashCode()) * FNV1Hash.Prime ^ StateId.GetHashCode()) * FNV1Hash.Prime ^ OuterFrameOpacity.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ EnableFinalColorSampling.GetHashCode();
 		}
 		/// <summary>
 		/// These three start as fresh instances, so a new object never holds null in them. The

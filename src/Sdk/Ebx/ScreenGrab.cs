@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		/// two to stay consistent.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((((unchecked((int)2166136261 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ this.ScreenGrabType.GetHashCode()) * 16777619 ^ ParamHandle.GetHashCode()) * 16777619 ^ Format.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ this.ScreenGrabType.GetHashCode()) * FNV1Hash.Prime ^ ParamHandle.GetHashCode()) * FNV1Hash.Prime ^ Format.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 		protected CString _Name;
 		protected ScreenGrabType _ScreenGrabType;

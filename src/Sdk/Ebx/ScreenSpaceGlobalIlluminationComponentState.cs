@@ -157,7 +157,7 @@ namespace Sdk.Ebx
             // Same fold as ScreenshotState: seed 84696351, then (h * 16777619) ^ fieldHash per
             // field. The last three steps drop the inner parentheses, but * binds tighter than ^,
             // so the result is unchanged. Only the seed is inside unchecked.
-            return (((((((((unchecked(-2128831035 * 16777619) ^ MinRayStepDistance.GetHashCode()) * 16777619) ^ MaxRayIterationCountPerRay.GetHashCode()) * 16777619) ^ MaxDirectionCount.GetHashCode()) * 16777619) ^ MaxRayStepDistance.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ScreenSpaceGIEnable.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode();
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MinRayStepDistance.GetHashCode()) * FNV1Hash.Prime) ^ MaxRayIterationCountPerRay.GetHashCode()) * FNV1Hash.Prime) ^ MaxDirectionCount.GetHashCode()) * FNV1Hash.Prime) ^ MaxRayStepDistance.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ScreenSpaceGIEnable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
         }
     }
 }

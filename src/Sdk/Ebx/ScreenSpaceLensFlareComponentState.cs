@@ -173,14 +173,14 @@ public class ScreenSpaceLensFlareComponentState
         // Overflow wraps because the whole expression is unchecked. A null element slot throws
         // NullReferenceException here, even though Equals tolerates null. Elements are hashed
         // through their own GetHashCode, matching Equals.
-        return ((((((((unchecked((int)2166136261 * 16777619)) ^
-                Element5.GetHashCode()) * 16777619 ^ Element3.GetHashCode()) *
-                16777619 ^ Element1.GetHashCode()) *
-                16777619 ^ Element2.GetHashCode()) *
-                16777619 ^ Element4.GetHashCode()) *
-                16777619 ^ FieldFlagOverride0.GetHashCode()) *
-                16777619 ^ Enable.GetHashCode()) *
-                16777619 ^ FieldFlagChanged0.GetHashCode();
+        return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
+                Element5.GetHashCode()) * FNV1Hash.Prime ^ Element3.GetHashCode()) *
+                FNV1Hash.Prime ^ Element1.GetHashCode()) *
+                FNV1Hash.Prime ^ Element2.GetHashCode()) *
+                FNV1Hash.Prime ^ Element4.GetHashCode()) *
+                FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) *
+                FNV1Hash.Prime ^ Enable.GetHashCode()) *
+                FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 
     /// <summary>

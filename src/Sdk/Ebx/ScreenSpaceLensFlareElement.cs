@@ -251,6 +251,6 @@ public class ScreenSpaceLensFlareElement
     {
         // float.GetHashCode gives 0.0 and -0.0 the same hash, so this stays consistent with Equals
         // on those values.
-        return ((((((((((((unchecked((int)2166136261 * 16777619) ^ InnerColor.GetHashCode()) * 16777619 ^ OuterColor.GetHashCode()) * 16777619 ^ SizeScale.GetHashCode()) * 16777619 ^ LuminanceThreshold.GetHashCode()) * 16777619 ^ LuminanceScale.GetHashCode()) * 16777619 ^ DistortionFactor.GetHashCode()) * 16777619 ^ VerticalStretch.GetHashCode()) * 16777619 ^ MixStart.GetHashCode()) * 16777619 ^ PostScale.GetHashCode()) * 16777619 ^ MixStop.GetHashCode()) * 16777619 ^ LuminanceExponent.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ MirrorReflection.GetHashCode();
+        return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InnerColor.GetHashCode()) * FNV1Hash.Prime ^ OuterColor.GetHashCode()) * FNV1Hash.Prime ^ SizeScale.GetHashCode()) * FNV1Hash.Prime ^ LuminanceThreshold.GetHashCode()) * FNV1Hash.Prime ^ LuminanceScale.GetHashCode()) * FNV1Hash.Prime ^ DistortionFactor.GetHashCode()) * FNV1Hash.Prime ^ VerticalStretch.GetHashCode()) * FNV1Hash.Prime ^ MixStart.GetHashCode()) * FNV1Hash.Prime ^ PostScale.GetHashCode()) * FNV1Hash.Prime ^ MixStop.GetHashCode()) * FNV1Hash.Prime ^ LuminanceExponent.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ MirrorReflection.GetHashCode();
     }
 }

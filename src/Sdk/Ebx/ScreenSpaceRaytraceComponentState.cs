@@ -752,47 +752,47 @@ public class ScreenSpaceRaytraceComponentState
         // Arithmetic wraps under unchecked. Reordering the terms changes every hash value but not
         // equality. Any field added to Equals must also be added here, or equal states could hash
         // differently.
-        return (((((((((((((((((((((((((((((((((((((((((((unchecked((int)2166136261 * 16777619)) ^
-                NormalFadeTexture.GetHashCode()) * 16777619 ^ TemporalSamples.GetHashCode()) *
-                16777619 ^ ScreenFadeStart.GetHashCode()) *
-                16777619 ^ FilterAngularBias.GetHashCode()) *
-                16777619 ^ ScreenFadeLength.GetHashCode()) *
-                16777619 ^ MirrorFadeStart.GetHashCode()) *
-                16777619 ^ MirrorFadeLength.GetHashCode()) *
-                16777619 ^ MinRoughness.GetHashCode()) *
-                16777619 ^ ImportanceSamplingBias.GetHashCode()) *
-                16777619 ^ BorderFadeStart.GetHashCode()) *
-                16777619 ^ FilterBias.GetHashCode()) *
-                16777619 ^ FieldFlagOverride0.GetHashCode()) *
-                16777619 ^ CameraFadeStart.GetHashCode()) *
-                16777619 ^ MinSamples.GetHashCode()) *
-                16777619 ^ RoughnessFadeStart.GetHashCode()) *
-                16777619 ^ AntiFlickerSensitivity.GetHashCode()) *
-                16777619 ^ TraceBehindFadeStart.GetHashCode()) *
-                16777619 ^ DistanceFadeStart.GetHashCode()) *
-                16777619 ^ ThicknessScalingStart.GetHashCode()) *
-                16777619 ^ ThicknessFadeLength.GetHashCode()) *
-                16777619 ^ DistanceFadeLength.GetHashCode()) *
-                16777619 ^ ResolveSamples.GetHashCode()) * 16777619 ^
-                MaxSamples.GetHashCode()) * 16777619 ^ CameraFadeLength.GetHashCode()) *
-                16777619 ^ RoughnessFadeLength.GetHashCode()) *
-                16777619 ^ NoiseThreshold.GetHashCode()) *
-                16777619 ^ TemporalFilterOutputResponsivenessThreshold.GetHashCode()) *
-                16777619 ^ TemporalFilterHistoryResponsivenessThreshold.GetHashCode()) *
-                16777619 ^ ThicknessFadeStart.GetHashCode()) *
-                16777619 ^ ThicknessScalingMaxThickness.GetHashCode()) *
-                16777619 ^ ClampThreshold.GetHashCode()) *
-                16777619 ^ TemporalPeriod.GetHashCode()) *
-                16777619 ^ FieldFlagChanged0.GetHashCode()) *
-                16777619 ^ TraceBehindFadeLength.GetHashCode()) *
-                16777619 ^ AntiFlickerStrength.GetHashCode()) *
-                16777619 ^ BorderFadeLength.GetHashCode()) *
-                16777619 ^ ThicknessScalingMultiplier.GetHashCode()) * 16777619 ^
-                MaxRoughness.GetHashCode()) * 16777619 ^ FieldFlagChanged1.GetHashCode()) *
-                16777619 ^ RaytraceEnable.GetHashCode()) *
-                16777619 ^ EnableTraceBehindObjects.GetHashCode()) *
-                16777619 ^ ApplySpecularOcclusion.GetHashCode()) *
-                16777619 ^ FieldFlagOverride1.GetHashCode();
+        return (((((((((((((((((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
+                NormalFadeTexture.GetHashCode()) * FNV1Hash.Prime ^ TemporalSamples.GetHashCode()) *
+                FNV1Hash.Prime ^ ScreenFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ FilterAngularBias.GetHashCode()) *
+                FNV1Hash.Prime ^ ScreenFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ MirrorFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ MirrorFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ MinRoughness.GetHashCode()) *
+                FNV1Hash.Prime ^ ImportanceSamplingBias.GetHashCode()) *
+                FNV1Hash.Prime ^ BorderFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ FilterBias.GetHashCode()) *
+                FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) *
+                FNV1Hash.Prime ^ CameraFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ MinSamples.GetHashCode()) *
+                FNV1Hash.Prime ^ RoughnessFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ AntiFlickerSensitivity.GetHashCode()) *
+                FNV1Hash.Prime ^ TraceBehindFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ DistanceFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ ThicknessScalingStart.GetHashCode()) *
+                FNV1Hash.Prime ^ ThicknessFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ DistanceFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ ResolveSamples.GetHashCode()) * FNV1Hash.Prime ^
+                MaxSamples.GetHashCode()) * FNV1Hash.Prime ^ CameraFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ RoughnessFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ NoiseThreshold.GetHashCode()) *
+                FNV1Hash.Prime ^ TemporalFilterOutputResponsivenessThreshold.GetHashCode()) *
+                FNV1Hash.Prime ^ TemporalFilterHistoryResponsivenessThreshold.GetHashCode()) *
+                FNV1Hash.Prime ^ ThicknessFadeStart.GetHashCode()) *
+                FNV1Hash.Prime ^ ThicknessScalingMaxThickness.GetHashCode()) *
+                FNV1Hash.Prime ^ ClampThreshold.GetHashCode()) *
+                FNV1Hash.Prime ^ TemporalPeriod.GetHashCode()) *
+                FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) *
+                FNV1Hash.Prime ^ TraceBehindFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ AntiFlickerStrength.GetHashCode()) *
+                FNV1Hash.Prime ^ BorderFadeLength.GetHashCode()) *
+                FNV1Hash.Prime ^ ThicknessScalingMultiplier.GetHashCode()) * FNV1Hash.Prime ^
+                MaxRoughness.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged1.GetHashCode()) *
+                FNV1Hash.Prime ^ RaytraceEnable.GetHashCode()) *
+                FNV1Hash.Prime ^ EnableTraceBehindObjects.GetHashCode()) *
+                FNV1Hash.Prime ^ ApplySpecularOcclusion.GetHashCode()) *
+                FNV1Hash.Prime ^ FieldFlagOverride1.GetHashCode();
     }
 
     /// <summary>

@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             // an XOR with that field's hash. The whole expression sits inside unchecked, so the
             // int multiplications wrap on overflow instead of throwing. Reordering the terms
             // changes the result, which matters to any code that stored an earlier hash.
-            return (((((((((((unchecked((int)2166136261 * 16777619) ^ LeftStickMagnitude1.GetHashCode()) * 16777619 ^ LeftStickMagnitude0.GetHashCode()) * 16777619 ^ RightStickMagnitude1.GetHashCode()) * 16777619 ^ LeftStickRawAngle0.GetHashCode()) * 16777619 ^ ButtonStates0.GetHashCode()) * 16777619 ^ RightStickMagnitude0.GetHashCode()) * 16777619 ^ RightStickRawAngle1.GetHashCode()) * 16777619 ^ ButtonStates1.GetHashCode()) * 16777619 ^ LeftStickRawAngle1.GetHashCode()) * 16777619 ^ RightStickRawAngle0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsValid.GetHashCode();
+            return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LeftStickMagnitude1.GetHashCode()) * FNV1Hash.Prime ^ LeftStickMagnitude0.GetHashCode()) * FNV1Hash.Prime ^ RightStickMagnitude1.GetHashCode()) * FNV1Hash.Prime ^ LeftStickRawAngle0.GetHashCode()) * FNV1Hash.Prime ^ ButtonStates0.GetHashCode()) * FNV1Hash.Prime ^ RightStickMagnitude0.GetHashCode()) * FNV1Hash.Prime ^ RightStickRawAngle1.GetHashCode()) * FNV1Hash.Prime ^ ButtonStates1.GetHashCode()) * FNV1Hash.Prime ^ LeftStickRawAngle1.GetHashCode()) * FNV1Hash.Prime ^ RightStickRawAngle0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsValid.GetHashCode();
         }
         
         protected float _LeftStickMagnitude1;
@@ -265,7 +265,7 @@ namespace Sdk.Ebx {
         {
             // This uses the same wrapping FNV-style chain as the other states, over the same
             // thirteen fields that Equals compares.
-            return ((((((((((((unchecked((int)2166136261 * 16777619) ^ PassReceiverPlayerPosition1.GetHashCode()) * 16777619 ^ PassingAimPosition.GetHashCode()) * 16777619 ^ PassingPlayerPosition.GetHashCode()) * 16777619 ^ PassReceiverPlayerPosition0.GetHashCode()) * 16777619 ^ AimAlpha.GetHashCode()) * 16777619 ^ PassReceiverAlpha1.GetHashCode()) * 16777619 ^ PassReceiverAlpha0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsValid.GetHashCode()) * 16777619 ^ Teleport.GetHashCode()) * 16777619 ^ TeleportReceiver0.GetHashCode()) * 16777619 ^ IsThroughPass.GetHashCode()) * 16777619 ^ TeleportReceiver1.GetHashCode();
+            return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PassReceiverPlayerPosition1.GetHashCode()) * FNV1Hash.Prime ^ PassingAimPosition.GetHashCode()) * FNV1Hash.Prime ^ PassingPlayerPosition.GetHashCode()) * FNV1Hash.Prime ^ PassReceiverPlayerPosition0.GetHashCode()) * FNV1Hash.Prime ^ AimAlpha.GetHashCode()) * FNV1Hash.Prime ^ PassReceiverAlpha1.GetHashCode()) * FNV1Hash.Prime ^ PassReceiverAlpha0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsValid.GetHashCode()) * FNV1Hash.Prime ^ Teleport.GetHashCode()) * FNV1Hash.Prime ^ TeleportReceiver0.GetHashCode()) * FNV1Hash.Prime ^ IsThroughPass.GetHashCode()) * FNV1Hash.Prime ^ TeleportReceiver1.GetHashCode();
         }
         
         /// <summary>
@@ -501,7 +501,7 @@ namespace Sdk.Ebx {
         {
             // The hash chain runs in the same order as the Equals terms. Keep the two in step when
             // adding a texture slot.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ ReceiverTexture.GetHashCode()) * 16777619 ^ LineShadowTexture.GetHashCode()) * 16777619 ^ TargetShadowTexture.GetHashCode()) * 16777619 ^ ReceiverShadowTexture.GetHashCode()) * 16777619 ^ TargetTexture.GetHashCode()) * 16777619 ^ LineTexture.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ReceiverTexture.GetHashCode()) * FNV1Hash.Prime ^ LineShadowTexture.GetHashCode()) * FNV1Hash.Prime ^ TargetShadowTexture.GetHashCode()) * FNV1Hash.Prime ^ ReceiverShadowTexture.GetHashCode()) * FNV1Hash.Prime ^ TargetTexture.GetHashCode()) * FNV1Hash.Prime ^ LineTexture.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
         
         protected PointerRef _ReceiverTexture;
@@ -633,7 +633,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // This is the same wrapping FNV-style chain, over the six fields that Equals compares.
-            return (((((unchecked((int)2166136261 * 16777619) ^ ArrowShadowTransform.GetHashCode()) * 16777619 ^ ArrowTransform.GetHashCode()) * 16777619 ^ ShotPower.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsValid.GetHashCode()) * 16777619 ^ Teleport.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ArrowShadowTransform.GetHashCode()) * FNV1Hash.Prime ^ ArrowTransform.GetHashCode()) * FNV1Hash.Prime ^ ShotPower.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsValid.GetHashCode()) * FNV1Hash.Prime ^ Teleport.GetHashCode();
         }
         
         /// <summary>
@@ -761,7 +761,7 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode()
         {
-            return ((unchecked((int)2166136261 * 16777619) ^ ShootingArrowTexture.GetHashCode()) * 16777619 ^ ShootingArrowShadowTexture.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ShootingArrowTexture.GetHashCode()) * FNV1Hash.Prime ^ ShootingArrowShadowTexture.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
         
         protected PointerRef _ShootingArrowTexture;
@@ -829,7 +829,7 @@ namespace Sdk.Ebx {
         {
             // This uses the same wrapping FNV-style chain over all nine fields that Equals
             // compares, with the terms in the same order.
-            return ((((((((unchecked((int)2166136261 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ SweetSpotMeter.GetHashCode()) * 16777619 ^ Scale.GetHashCode()) * 16777619 ^ ResultScoreBarAlpha.GetHashCode()) * 16777619 ^ ResultType.GetHashCode()) * 16777619 ^ IsValid.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Teleport.GetHashCode()) * 16777619 ^ IsVisible.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ SweetSpotMeter.GetHashCode()) * FNV1Hash.Prime ^ Scale.GetHashCode()) * FNV1Hash.Prime ^ ResultScoreBarAlpha.GetHashCode()) * FNV1Hash.Prime ^ ResultType.GetHashCode()) * FNV1Hash.Prime ^ IsValid.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Teleport.GetHashCode()) * FNV1Hash.Prime ^ IsVisible.GetHashCode();
         }
         
         /// <summary>

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		/// hash value.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((unchecked((int)2166136261 * 16777619) ^ EntityHandle.GetHashCode()) * 16777619 ^ ScreenshotName.GetHashCode()) * 16777619 ^ WaitFrames.GetHashCode()) * 16777619 ^ AllowedDiffPercentage.GetHashCode()) * 16777619 ^ EnableDebugRendering.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ ScreenshotName.GetHashCode()) * FNV1Hash.Prime ^ WaitFrames.GetHashCode()) * FNV1Hash.Prime ^ AllowedDiffPercentage.GetHashCode()) * FNV1Hash.Prime ^ EnableDebugRendering.GetHashCode();
 		}
 		/// <summary>
 		/// Starts as a fresh handle rather than null, so GetHashCode can call into it on a new

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		/// Same FNV-style wraparound mix. Two objects that are Equal always produce the same value.
 		/// </summary>
 		public override int GetHashCode() {
-			return ((((unchecked((int)2166136261 * 16777619) ^ TriggerAutoRenderDelay.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsFrozen.GetHashCode()) * 16777619 ^ ForceAutoRender.GetHashCode()) * 16777619 ^ IsAutoRenderPaused.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TriggerAutoRenderDelay.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsFrozen.GetHashCode()) * FNV1Hash.Prime ^ ForceAutoRender.GetHashCode()) * FNV1Hash.Prime ^ IsAutoRenderPaused.GetHashCode();
 		}
 		protected int _TriggerAutoRenderDelay;
 		protected byte _FieldFlagChanged0;

@@ -759,7 +759,7 @@ namespace Sdk.Ebx
             // it folds to 84696351 (0x050C5D1F). The later multiplications sit outside unchecked.
             // They wrap under the default unchecked arithmetic but would throw OverflowException
             // in a checked build.
-            return (((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((unchecked(-2128831035 * 16777619) 
+            return (((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
                                     ^ ExplicitFileName.GetHashCode()) 
                                     * 16777619) 
                                     ^ RenderLayers.GetHashCode()) 

@@ -185,11 +185,11 @@ namespace Sdk.Ebx
             {
                 // FNV-1a offset basis; the cast wraps the unsigned constant to a negative int,
                 // which is only legal as a constant here because the block is unchecked.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime, then XORs in one field; the order of
                 // fields changes the result, so keep it matching the Equals comparison.
-                hash = (hash * 16777619) ^ __LastTriggered.GetHashCode();
-                hash = (hash * 16777619) ^ Released.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ __LastTriggered.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Released.GetHashCode();
                 return hash;
             }
         }
@@ -225,8 +225,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ EnvelopeKernel.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ EnvelopeKernel.GetHashCode();
                 return hash;
             }
         }

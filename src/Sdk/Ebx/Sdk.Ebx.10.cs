@@ -334,11 +334,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashCode = unchecked((int)(2166136261)); // FNV offset basis
-			hashCode = unchecked((hashCode * 16777619) ^ (BaseLayoutData.GetHashCode())); // FNV prime
-			hashCode = unchecked((hashCode * 16777619) ^ (AspectRatio.GetHashCode())); // FNV prime
-			hashCode = unchecked((hashCode * 16777619) ^ (LetterboxOpenPercent.GetHashCode())); // FNV prime
-			hashCode = unchecked((hashCode * 16777619) ^ (FieldFlagChanged0.GetHashCode())); // FNV prime
+			int hashCode = FNV1Hash.Init; // FNV offset basis
+			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (BaseLayoutData.GetHashCode())); // FNV prime
+			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (AspectRatio.GetHashCode())); // FNV prime
+			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (LetterboxOpenPercent.GetHashCode())); // FNV prime
+			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode())); // FNV prime
 			return hashCode;
 		}
 	}
@@ -406,11 +406,11 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = unchecked((int)(2166136261)); // FNV offset basis
+			int hashCode = FNV1Hash.Init; // FNV offset basis
 			// The cast to object hashes the list's identity, which matches the reference
 			// comparison in Equals.
-			hashCode = unchecked((hashCode * 16777619) ^ (Ratings.GetHashCode())); // FNV prime
-			hashCode = unchecked((hashCode * 16777619) ^ (Level.GetHashCode())); // FNV prime
+			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (Ratings.GetHashCode())); // FNV prime
+			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (Level.GetHashCode())); // FNV prime
 			return hashCode;
 		}
 	}

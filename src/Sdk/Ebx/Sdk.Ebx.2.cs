@@ -357,9 +357,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ LightnessMin.GetHashCode();
-                hash = (hash * 16777619) ^ LightnessMax.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ LightnessMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LightnessMax.GetHashCode();
                 return hash;
             }
         }
@@ -398,9 +398,9 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ HueMin.GetHashCode();
-                hash = (hash * 16777619) ^ HueMax.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ HueMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HueMax.GetHashCode();
                 return hash;
             }
         }
@@ -439,9 +439,9 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ SaturationMin.GetHashCode();
-                hash = (hash * 16777619) ^ SaturationMax.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SaturationMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SaturationMax.GetHashCode();
                 return hash;
             }
         }
@@ -490,13 +490,13 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Hashing reads each nested range directly. If any of them has been set to null,
                 // this call throws. The field initializers keep them non-null until a setter
                 // replaces them.
-                hash = (hash * 16777619) ^ Lightness.GetHashCode();
-                hash = (hash * 16777619) ^ Hue.GetHashCode();
-                hash = (hash * 16777619) ^ Saturation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Lightness.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Hue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Saturation.GetHashCode();
                 return hash;
             }
         }
@@ -549,12 +549,12 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Same multiply-then-XOR chain as the float ranges, but fed with each Vec2's own
                 // hash. The order ScaleDefault, ScaleMin, ScaleMax fixes the result.
-                hash = (hash * 16777619) ^ ScaleDefault.GetHashCode();
-                hash = (hash * 16777619) ^ ScaleMin.GetHashCode();
-                hash = (hash * 16777619) ^ ScaleMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleDefault.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ScaleMax.GetHashCode();
                 return hash;
             }
         }
@@ -601,11 +601,11 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Min is folded in before max. Exchanging the bounds gives a different hash even
                 // though the pair covers the same area.
-                hash = (hash * 16777619) ^ TranslationMin.GetHashCode();
-                hash = (hash * 16777619) ^ TranslationMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TranslationMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TranslationMax.GetHashCode();
                 return hash;
             }
         }
@@ -649,9 +649,9 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             unchecked { 
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ExtrusionMin.GetHashCode();
-                hash = (hash * 16777619) ^ ExtrusionMax.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ExtrusionMin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExtrusionMax.GetHashCode();
                 return hash;
             }
         }

@@ -311,14 +311,14 @@ namespace Sdk.Ebx
             // multiply by 16777619 and XOR in its hash. unchecked lets the multiplication wrap
             // instead of throwing. Field order changes the result, so keep it as it stands.
             return
-                (((((((unchecked(-2128831035 * 16777619) ^
-                Transform.GetHashCode()) * 16777619 ^
-                SkinningJointIdsSecondEnd.GetHashCode()) * 16777619 ^
-                SkinningJointWeights.GetHashCode()) * 16777619 ^
-                SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^
-                SkinningJointIds.GetHashCode()) * 16777619 ^
-                HalfLengthZ.GetHashCode()) * 16777619 ^
-                HalfLengthX.GetHashCode()) * 16777619 ^
+                (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                Transform.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^
+                HalfLengthZ.GetHashCode()) * FNV1Hash.Prime ^
+                HalfLengthX.GetHashCode()) * FNV1Hash.Prime ^
                 HalfLengthY.GetHashCode();
         }
     }
@@ -420,16 +420,16 @@ namespace Sdk.Ebx
             // Same FNV-style chain as the box collider, with ten terms. The number of opening
             // parentheses must match the number of combine steps, one per field after the first.
             return
-                (((((((((unchecked(-2128831035 * 16777619) ^
-                Transform.GetHashCode()) * 16777619 ^
-                SkinningJointIds.GetHashCode()) * 16777619 ^
-                SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 ^
-                SkinningJointIdsSecondEnd.GetHashCode()) * 16777619 ^
-                SkinningJointWeights.GetHashCode()) * 16777619 ^
-                RadiusA.GetHashCode()) * 16777619 ^
-                MeshCollisionClusteringColliderRadiusFactor.GetHashCode()) * 16777619 ^
-                PreMeshCollisionColliderRadiusFactor.GetHashCode()) * 16777619 ^
-                RadiusB.GetHashCode()) * 16777619 ^
+                (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                Transform.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^
+                SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^
+                RadiusA.GetHashCode()) * FNV1Hash.Prime ^
+                MeshCollisionClusteringColliderRadiusFactor.GetHashCode()) * FNV1Hash.Prime ^
+                PreMeshCollisionColliderRadiusFactor.GetHashCode()) * FNV1Hash.Prime ^
+                RadiusB.GetHashCode()) * FNV1Hash.Prime ^
                 HalfLength.GetHashCode();
         }
     }

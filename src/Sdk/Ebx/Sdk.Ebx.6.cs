@@ -130,13 +130,13 @@ namespace Sdk.Ebx
 			// and then XORs in that field's hash. The unchecked cast is needed because 0x811C9DC5
 			// (2166136261) is above int.MaxValue, so it becomes -2128831035. Field order changes
 			// the result, so keep it in step with Equals if fields are added.
-			var hash = unchecked((int)0x811C9DC5);
+			var hash = FNV1Hash.Init;
 			// Multiplying Name, Key and Value in this order mixes each field into the running
 			// value. Swapping two fields with equal hashes would still change the result, because
 			// earlier fields are multiplied more times.
-			hash *= 16777619; hash ^= Name.GetHashCode();
-			hash *= 16777619; hash ^= Key.GetHashCode();
-			hash *= 16777619; hash ^= Value.GetHashCode();
+			hash *= FNV1Hash.Prime; hash ^= Name.GetHashCode();
+			hash *= FNV1Hash.Prime; hash ^= Key.GetHashCode();
+			hash *= FNV1Hash.Prime; hash ^= Value.GetHashCode();
 			return hash;
 		}
 		
@@ -356,9 +356,9 @@ namespace Sdk.Ebx
 			// This uses the same multiply-then-XOR scheme as AppearanceBoolParam, over Value and
 			// then Parameter. Value is created non-null at construction, so hashing a fresh
 			// instance only depends on Parameter.
-			var hash = unchecked((int)0x811C9DC5);
-			hash *= 16777619; hash ^= Value.GetHashCode();
-			hash *= 16777619; hash ^= Parameter.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash *= FNV1Hash.Prime; hash ^= Value.GetHashCode();
+			hash *= FNV1Hash.Prime; hash ^= Parameter.GetHashCode();
 			return hash;
 		}
 		
@@ -411,9 +411,9 @@ namespace Sdk.Ebx
 		{
 			// Value and ParamKey are both created at construction, so hashing a new instance calls
 			// GetHashCode on real objects rather than on null.
-			var hash = unchecked((int)0x811C9DC5);
-			hash *= 16777619; hash ^= Value.GetHashCode();
-			hash *= 16777619; hash ^= ParamKey.GetHashCode();
+			var hash = FNV1Hash.Init;
+			hash *= FNV1Hash.Prime; hash ^= Value.GetHashCode();
+			hash *= FNV1Hash.Prime; hash ^= ParamKey.GetHashCode();
 			return hash;
 		}
 		

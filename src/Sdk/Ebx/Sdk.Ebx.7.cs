@@ -100,10 +100,10 @@ namespace Sdk.Ebx {
       // Multiplication by the prime overflows int for almost any input, so the arithmetic must
       // stay unchecked. In a checked build context it would otherwise throw OverflowException.
       unchecked {
-        const int p = 16777619;
+        const int p = FNV1Hash.Prime;
         // The cast of 2166136261 to int only compiles inside unchecked, because the value exceeds
         // int.MaxValue. It becomes the negative number -2128831035 with the same bit pattern.
-        var hash = (int) 2166136261;
+        var hash = FNV1Hash.Init;
         // Seeds the hash with the FNV offset basis and folds in one field with the FNV prime. The
         // field's hash is the list's reference hash, which stays consistent with the reference
         // comparison in Equals. A null Centroids list throws NullReferenceException here, though
@@ -162,8 +162,8 @@ namespace Sdk.Ebx {
     }
     public override int GetHashCode() {
       unchecked {
-        const int p = 16777619;
-        var hash = (int) 2166136261;
+        const int p = FNV1Hash.Prime;
+        var hash = FNV1Hash.Init;
         // Each field is mixed in a fixed order, so swapping the two lines changes every hash. The
         // hash of an int is the int itself, so BucketScore 3 and RawBucketScore 5 give
         // ((-2128831035 * 16777619) ^ 3) * 16777619 ^ 5, wrapped to 32 bits.

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 			// XOR in each field's hash, in the same order Equals compares them. unchecked lets the
 			// multiplications wrap instead of throwing under checked builds. Keep Equals and
 			// GetHashCode listing the same fields.
-			return (((unchecked(((int)2166136261) * 16777619) ^ Points.GetHashCode()) * 16777619 ^ Percent.GetHashCode()) * 16777619 ^ Alpha.GetHashCode()) * 16777619 ^ NumPoints.GetHashCode();
+			return (((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ Points.GetHashCode()) * FNV1Hash.Prime ^ Percent.GetHashCode()) * FNV1Hash.Prime ^ Alpha.GetHashCode()) * FNV1Hash.Prime ^ NumPoints.GetHashCode();
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Same field order as Equals above. A field added to one must be added to the other at
 			// the same position, or equal objects may hash differently.
-			return (((((((((((((unchecked(((int)2166136261) * 16777619) ^ DetailNormalMap.GetHashCode()) * 16777619 ^ WearMap.GetHashCode()) * 16777619 ^ FootprintMap.GetHashCode()) * 16777619 ^ MowPattern.GetHashCode()) * 16777619 ^ WearMowProbabilityGoalie.GetHashCode()) * 16777619 ^ WearMowProbabilitySlide.GetHashCode()) * 16777619 ^ WearMowProbabilityPlayer.GetHashCode()) * 16777619 ^ ResetWearMapCount.GetHashCode()) * 16777619 ^ WearDivotStrength.GetHashCode()) * 16777619 ^ MowSlideStrength.GetHashCode()) * 16777619 ^ MowStepStrength.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DynamicWearEnabled.GetHashCode()) * 16777619 ^ IsSnowyConditions.GetHashCode();
+			return (((((((((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ DetailNormalMap.GetHashCode()) * FNV1Hash.Prime ^ WearMap.GetHashCode()) * FNV1Hash.Prime ^ FootprintMap.GetHashCode()) * FNV1Hash.Prime ^ MowPattern.GetHashCode()) * FNV1Hash.Prime ^ WearMowProbabilityGoalie.GetHashCode()) * FNV1Hash.Prime ^ WearMowProbabilitySlide.GetHashCode()) * FNV1Hash.Prime ^ WearMowProbabilityPlayer.GetHashCode()) * FNV1Hash.Prime ^ ResetWearMapCount.GetHashCode()) * FNV1Hash.Prime ^ WearDivotStrength.GetHashCode()) * FNV1Hash.Prime ^ MowSlideStrength.GetHashCode()) * FNV1Hash.Prime ^ MowStepStrength.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DynamicWearEnabled.GetHashCode()) * FNV1Hash.Prime ^ IsSnowyConditions.GetHashCode();
 		}
 
 		[EbxFieldMetaAttribute(49, 0u, typeof(TextureBaseAsset), false, 0)]
@@ -331,7 +331,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			return (((unchecked(((int)2166136261) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SharedDynamicMapTextureHandle.GetHashCode()) * 16777619 ^ FootprintOrWearMowMapParameter.GetHashCode();
+			return (((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SharedDynamicMapTextureHandle.GetHashCode()) * FNV1Hash.Prime ^ FootprintOrWearMowMapParameter.GetHashCode();
 		}
 
 		[EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
@@ -413,7 +413,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			return (((((unchecked(((int)2166136261) * 16777619) ^ TranslationX.GetHashCode()) * 16777619 ^ TranslationY.GetHashCode()) * 16777619 ^ TranslationZ.GetHashCode()) * 16777619 ^ RotationY.GetHashCode()) * 16777619 ^ FreezeSlave.GetHashCode()) * 16777619 ^ MasterTrajOnly.GetHashCode();
+			return (((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ TranslationX.GetHashCode()) * FNV1Hash.Prime ^ TranslationY.GetHashCode()) * FNV1Hash.Prime ^ TranslationZ.GetHashCode()) * FNV1Hash.Prime ^ RotationY.GetHashCode()) * FNV1Hash.Prime ^ FreezeSlave.GetHashCode()) * FNV1Hash.Prime ^ MasterTrajOnly.GetHashCode();
 		}
 
 		/// <summary>

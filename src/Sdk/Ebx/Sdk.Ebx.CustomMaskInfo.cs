@@ -28,10 +28,10 @@ namespace Sdk.Ebx {
 			// FNV-1a style constants; unchecked lets the multiply wrap instead of throwing on
 			// overflow.
 			unchecked {
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ Brush.GetHashCode();
-				hash = (hash * 16777619) ^ BlendOp.GetHashCode();
-				hash = (hash * 16777619) ^ ParameterHash.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Brush.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlendOp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ParameterHash.GetHashCode();
 				return hash;
 			}
 		}

@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
             // throw.
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ BoxIBLOnly.GetHashCode();
-                hash = (hash * 16777619) ^ RotateBoxIBLEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoxIBLOnly.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RotateBoxIBLEnable.GetHashCode();
                 return hash;
             }
 

@@ -113,16 +113,16 @@ namespace Sdk.Ebx
             // throw.
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
                 // The hash is built from mutable properties. Changing one after the object is used
                 // as a dictionary key or set member makes it unfindable there.
-                hash = (hash * 16777619) ^ PlayerKernel.GetHashCode();
-                hash = (hash * 16777619) ^ RequestIdLeadOut.GetHashCode();
-                hash = (hash * 16777619) ^ RequestIdLeadIn.GetHashCode();
-                hash = (hash * 16777619) ^ LastUpdateCount.GetHashCode();
-                hash = (hash * 16777619) ^ OutputFormat.GetHashCode();
-                hash = (hash * 16777619) ^ RequestId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerKernel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RequestIdLeadOut.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RequestIdLeadIn.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LastUpdateCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OutputFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RequestId.GetHashCode();
                 return hash;
             }
 

@@ -158,17 +158,17 @@ namespace Sdk.Ebx {
 
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
                 // Reordering these lines changes every hash value, though equality stays the same.
-                hash = (hash * 16777619) ^ LoudnessKernel.GetHashCode();
-                hash = (hash * 16777619) ^ ChannelCountMax.GetHashCode();
-                hash = (hash * 16777619) ^ UpdateRate.GetHashCode();
-                hash = (hash * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
-                hash = (hash * 16777619) ^ SignalFormat.GetHashCode();
-                hash = (hash * 16777619) ^ IntegrationTime.GetHashCode();
-                hash = (hash * 16777619) ^ ClampLoudness.GetHashCode();
-                hash = (hash * 16777619) ^ PreviousEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LoudnessKernel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChannelCountMax.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UpdateRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RemainingDecaySampleCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SignalFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntegrationTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ClampLoudness.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PreviousEnable.GetHashCode();
                 return hash;
             }
 

@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // Hashes the list reference, not its contents, keeping this consistent with Equals.
-            return (((unchecked(-2128831035 * 16777619) ^ this.PSDIndices.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()));
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PSDIndices.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()));
         }
 
         #endregion

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         {
             // With one field the hash is the seeded basis xor the VALRONO hash, with no final
             // multiply.
-            return (((unchecked(-2128831035 * 16777619) ^ this.VALRONO.GetHashCode())));
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.VALRONO.GetHashCode())));
         }
 
         #endregion

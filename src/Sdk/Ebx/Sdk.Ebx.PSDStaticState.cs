@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         {
             // Nine fields are folded in declaration order; changing that order changes every hash
             // value.
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ this.PSDLayersIndices.GetHashCode()) * 16777619 ^ this.PSDAssets.GetHashCode()) * 16777619 ^ this.WrapAssets.GetHashCode()) * 16777619 ^ this.PSDSettingParameters.GetHashCode()) * 16777619 ^ this.PSDMaskAssets.GetHashCode()) * 16777619 ^ this.WrapToPSDIndex.GetHashCode()) * 16777619 ^ this.UsePerSubsetOffsets.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.ChannelsHandle.GetHashCode()));
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PSDLayersIndices.GetHashCode()) * FNV1Hash.Prime ^ this.PSDAssets.GetHashCode()) * FNV1Hash.Prime ^ this.WrapAssets.GetHashCode()) * FNV1Hash.Prime ^ this.PSDSettingParameters.GetHashCode()) * FNV1Hash.Prime ^ this.PSDMaskAssets.GetHashCode()) * FNV1Hash.Prime ^ this.WrapToPSDIndex.GetHashCode()) * FNV1Hash.Prime ^ this.UsePerSubsetOffsets.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.ChannelsHandle.GetHashCode()));
         }
 
         #endregion

@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // The hash reads only VALRONO, matching Equals.
-            return (((unchecked(-2128831035 * 16777619) ^ this.VALRONO.GetHashCode())));
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.VALRONO.GetHashCode())));
         }
     } 
 }

@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         {
             // The list hashes come from their references, so editing list contents does not change
             // the hash.
-            return ((((((((((unchecked(-2128831035 * 16777619) ^ this.WeightOffsets.GetHashCode()) * 16777619 ^ this.Verts.GetHashCode()) * 16777619 ^ this.PSDAssetIndex.GetHashCode()) * 16777619 ^ this.PSDScale.GetHashCode()) * 16777619 ^ this.VertOffsetMask.GetHashCode()) * 16777619 ^ this.VertexConstraintIndex.GetHashCode()) * 16777619 ^ this.NumVertsWithData.GetHashCode()) * 16777619 ^ this.NumWeights.GetHashCode()) * 16777619 ^ this.RigamateExpressionId.GetHashCode()));
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.WeightOffsets.GetHashCode()) * FNV1Hash.Prime ^ this.Verts.GetHashCode()) * FNV1Hash.Prime ^ this.PSDAssetIndex.GetHashCode()) * FNV1Hash.Prime ^ this.PSDScale.GetHashCode()) * FNV1Hash.Prime ^ this.VertOffsetMask.GetHashCode()) * FNV1Hash.Prime ^ this.VertexConstraintIndex.GetHashCode()) * FNV1Hash.Prime ^ this.NumVertsWithData.GetHashCode()) * FNV1Hash.Prime ^ this.NumWeights.GetHashCode()) * FNV1Hash.Prime ^ this.RigamateExpressionId.GetHashCode()));
         }
 
         #endregion

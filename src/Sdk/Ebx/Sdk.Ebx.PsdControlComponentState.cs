@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         {
             // FNV-style combine: start from the offset basis times the prime, then for each field
             // xor its hash and multiply by 16777619, wrapping in unchecked arithmetic.
-            return ((((unchecked(-2128831035 * 16777619) ^ this.MaxPsdCount.GetHashCode()) * 16777619 ^ this.PsdPriorityLevel.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FieldFlagOverride0.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.MaxPsdCount.GetHashCode()) * FNV1Hash.Prime ^ this.PsdPriorityLevel.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode());
         }
 
         #endregion

@@ -495,26 +495,26 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			// The multiplications overflow int by design. The unchecked block makes them wrap
 			// instead of throwing if the project enables overflow checking.
 			unchecked
 			{
 				// The result depends on the field order. Reordering these lines changes every hash
 				// value, so any stored hashes would stop matching.
-				result = (result * 16777619) ^ NextGenStatsBallPosition.GetHashCode();
-				result = (result * 16777619) ^ TeamSecondaryColor.GetHashCode();
-				result = (result * 16777619) ^ TeamPrimaryColor.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ NextGenStatsBallPosition.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TeamSecondaryColor.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TeamPrimaryColor.GetHashCode();
 				// Calls GetHashCode on the string fields directly, so these lines expect
 				// StatPostfix and StatName to be set.
-				result = (result * 16777619) ^ StatPostfix.GetHashCode();
-				result = (result * 16777619) ^ StatName.GetHashCode();
-				result = (result * 16777619) ^ TeamLogoId.GetHashCode();
-				result = (result * 16777619) ^ StatValue.GetHashCode();
-				result = (result * 16777619) ^ SignificantFigures.GetHashCode();
-				result = (result * 16777619) ^ NextGenStatsStyle.GetHashCode();
-				result = (result * 16777619) ^ StatMaximum.GetHashCode();
-				result = (result * 16777619) ^ NextGenStatsBallIsVisible.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StatPostfix.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StatName.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ TeamLogoId.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StatValue.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ SignificantFigures.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ NextGenStatsStyle.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ StatMaximum.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ NextGenStatsBallIsVisible.GetHashCode();
 			}
 			return result;
 		}
@@ -560,11 +560,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = unchecked((int)2166136261);
+			int result = FNV1Hash.Init;
 			unchecked
 			{
-				result = (result * 16777619) ^ RingPosition.GetHashCode();
-				result = (result * 16777619) ^ RingIsVisible.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RingPosition.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RingIsVisible.GetHashCode();
 			}
 			return result;
 		}

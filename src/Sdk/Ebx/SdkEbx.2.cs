@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // The seed is multiplied once before the first XOR, so even an object whose field hashes are
       // all zero hashes to a fixed, nonzero-seed product.
-      return ((((((unchecked(-2128831035
+      return ((((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ DecalCategoryConstructionInfo.GetHashCode()) 
                   * 16777619) 
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      return ((((((unchecked(-2128831035
+      return ((((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ RelevantSlotsMask.GetHashCode()) 
                   * 16777619) 
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      return ((((unchecked(-2128831035
+      return ((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ CaptureDateTime.GetHashCode()) 
                   * 16777619) 
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      return ((((((unchecked(-2128831035
+      return ((((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ Pose.GetHashCode()) 
                   * 16777619) 
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // The list terms hash the list objects themselves, not their elements. Hashes therefore stay
       // consistent with the reference comparison in Equals.
-      return ((((((((((((unchecked(-2128831035
+      return ((((((((((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ BoneIndices.GetHashCode()) 
                   * 16777619) 
@@ -454,7 +454,7 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      return ((((unchecked(-2128831035
+      return ((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ LocalPose.GetHashCode()) 
                   * 16777619) 
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // float.GetHashCode gives 0.0 and -0.0 different hashes even though == treats them as equal.
       // Keep that in mind if these parameters are used as dictionary keys.
-      return ((((((((((unchecked(-2128831035
+      return ((((((((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ ParameterType.GetHashCode()) 
                   * 16777619) 
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
     }
 
     public override int GetHashCode() {
-      return ((((unchecked(-2128831035
+      return ((((unchecked(FNV1Hash.Init
                   * 16777619) 
                   ^ Value.GetHashCode()) 
                   * 16777619) 

@@ -326,34 +326,34 @@ namespace Sdk.Ebx
             {
                 // The cast of this constant compiles only inside the unchecked block. 2166136261
                 // is above int.MaxValue and becomes -2128831035.
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime and then XORs in one property's hash. A
                 // property's position in the chain therefore affects the result, so swapping two
                 // equal-typed values changes the hash.
-                hash = (hash * 16777619) ^ FullScreenDefaultColor.GetHashCode();
-                hash = (hash * 16777619) ^ SubtitleName.GetHashCode();
-                hash = (hash * 16777619) ^ AudioTrackId.GetHashCode();
-                hash = (hash * 16777619) ^ MovieName.GetHashCode();
-                hash = (hash * 16777619) ^ LanguageOverride.GetHashCode();
-                hash = (hash * 16777619) ^ BufferSize.GetHashCode();
-                hash = (hash * 16777619) ^ DecoderThreads.GetHashCode();
-                hash = (hash * 16777619) ^ StopFrame.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ DebugIndex.GetHashCode();
-                hash = (hash * 16777619) ^ SyncAudioEndThreshold.GetHashCode();
-                hash = (hash * 16777619) ^ AspectRatio.GetHashCode();
-                hash = (hash * 16777619) ^ SyncAudioStartThreshold.GetHashCode();
-                hash = (hash * 16777619) ^ SyncAudioPitch.GetHashCode();
-                hash = (hash * 16777619) ^ TextureCount.GetHashCode();
-                hash = (hash * 16777619) ^ UseSimTime.GetHashCode();
-                hash = (hash * 16777619) ^ Loop.GetHashCode();
-                hash = (hash * 16777619) ^ SyncAudioToSim.GetHashCode();
-                hash = (hash * 16777619) ^ StreamInNextMovie.GetHashCode();
-                hash = (hash * 16777619) ^ Preload.GetHashCode();
-                hash = (hash * 16777619) ^ IsNormalMap.GetHashCode();
-                hash = (hash * 16777619) ^ DisableWorldRendering.GetHashCode();
-                hash = (hash * 16777619) ^ DebugHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ParameterBlock.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FullScreenDefaultColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SubtitleName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AudioTrackId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MovieName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LanguageOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BufferSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DecoderThreads.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StopFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DebugIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SyncAudioEndThreshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AspectRatio.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SyncAudioStartThreshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SyncAudioPitch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseSimTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Loop.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SyncAudioToSim.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StreamInNextMovie.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Preload.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsNormalMap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisableWorldRendering.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DebugHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParameterBlock.GetHashCode();
                 return hash;
             }
         }
@@ -501,18 +501,18 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // List<T>.GetHashCode is the reference-based object hash, so it matches the
                 // reference comparison used in Equals.
-                hash = (hash * 16777619) ^ ChunkReqId.GetHashCode();
-                hash = (hash * 16777619) ^ ChunkPresentationTime.GetHashCode();
-                hash = (hash * 16777619) ^ ChunkDataSize.GetHashCode();
-                hash = (hash * 16777619) ^ ChunkNum.GetHashCode();
-                hash = (hash * 16777619) ^ ChunkDataOffset.GetHashCode();
-                hash = (hash * 16777619) ^ LastChunkNum.GetHashCode();
-                hash = (hash * 16777619) ^ NextChunkNum.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChunkReqId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChunkPresentationTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChunkDataSize.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChunkNum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChunkDataOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LastChunkNum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NextChunkNum.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }
@@ -712,20 +712,20 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ PrivateData.GetHashCode();
-                hash = (hash * 16777619) ^ ResourceGuid.GetHashCode();
-                hash = (hash * 16777619) ^ SamplesPerSecond.GetHashCode();
-                hash = (hash * 16777619) ^ VideoWidth.GetHashCode();
-                hash = (hash * 16777619) ^ VideoHeight.GetHashCode();
-                hash = (hash * 16777619) ^ unused.GetHashCode();
-                hash = (hash * 16777619) ^ FormatGuid.GetHashCode();
-                hash = (hash * 16777619) ^ ReqId.GetHashCode();
-                hash = (hash * 16777619) ^ NumChannels.GetHashCode();
-                hash = (hash * 16777619) ^ BitsPerSample.GetHashCode();
-                hash = (hash * 16777619) ^ StreamKind.GetHashCode();
-                hash = (hash * 16777619) ^ VideoFps.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ PrivateData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ResourceGuid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SamplesPerSecond.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VideoWidth.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VideoHeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ unused.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FormatGuid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReqId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BitsPerSample.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StreamKind.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VideoFps.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }
@@ -788,11 +788,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
                 // The hash order Data, StartTime, StopTime matches the comparison order in Equals.
-                hash = (hash * 16777619) ^ Data.GetHashCode();
-                hash = (hash * 16777619) ^ StartTime.GetHashCode();
-                hash = (hash * 16777619) ^ StopTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StopTime.GetHashCode();
                 return hash;
             }
         }
@@ -833,8 +833,8 @@ namespace Sdk.Ebx
                 // With a single field, the result is the fixed seed times the FNV prime, XORed
                 // with unused's hash. For a uint, that hash is the value's own bits, so unused = 5
                 // changes only the low bits of the result.
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ unused.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ unused.GetHashCode();
                 return hash;
             }
         }
@@ -943,10 +943,10 @@ namespace Sdk.Ebx
             {
                 // Same scheme as the other classes: the FNV seed, then one multiply-XOR per field
                 // in Equals order.
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ StopFrame.GetHashCode();
-                hash = (hash * 16777619) ^ LanguageOverride.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ StopFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LanguageOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

@@ -225,7 +225,7 @@ namespace Sdk.Ebx
 			// The seed and multiplier are the FNV-1a 32-bit offset basis and prime, folded with
 			// one field's hash. Any change must still give equal hashes for objects that Equals
 			// treats as equal.
-			return unchecked(-2128831035 * 16777619) ^ OffsetOrHash.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OffsetOrHash.GetHashCode();
 		}
 	}
 	[Hash(120767803)]
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style fold over both fields in declaration order. The multiply runs in unchecked
 			// context, so an overflow wraps instead of throwing.
-			return unchecked((unchecked(-2128831035 * 16777619) ^ AssetNames.GetHashCode()) * 16777619 ^ AllowMissing.GetHashCode());
+			return unchecked((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AssetNames.GetHashCode()) * FNV1Hash.Prime ^ AllowMissing.GetHashCode());
 		}
 	}
 	[EbxClassMeta(48, 8, 40, "BundleLoadingShared")]
@@ -795,7 +795,7 @@ namespace Sdk.Ebx
 		{
 			// Combines Hash and Asset with the same FNV-style fold, so objects equal under Equals
 			// produce the same hash.
-			return unchecked((unchecked(-2128831035 * 16777619) ^ Hash.GetHashCode()) * 16777619 ^ Asset.GetHashCode());
+			return unchecked((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Hash.GetHashCode()) * FNV1Hash.Prime ^ Asset.GetHashCode());
 		}
 	}
 }

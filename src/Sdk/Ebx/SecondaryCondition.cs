@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         {
             // FNV-style combination of the three field hashes, with overflow wrapping under
             // unchecked.
-            return ((unchecked((int)2166136261u * 16777619) ^ Score.GetHashCode()) * 16777619 ^ StatToTest.GetHashCode()) * 16777619 ^ IsMainStat.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Score.GetHashCode()) * FNV1Hash.Prime ^ StatToTest.GetHashCode()) * FNV1Hash.Prime ^ IsMainStat.GetHashCode();
         }
     }
 }

@@ -71,11 +71,11 @@ namespace Sdk.Ebx
             {
                 // FNV-style seed and prime; unchecked lets the multiply wrap instead of throwing
                 // on overflow.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.OutPropertyIsValueHash.GetHashCode();
-                hash = (hash * 16777619) ^ this.EnumValue.GetHashCode();
-                hash = (hash * 16777619) ^ this.OutEventHash.GetHashCode();
-                hash = (hash * 16777619) ^ this.InEventHash.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.OutPropertyIsValueHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EnumValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.OutEventHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.InEventHash.GetHashCode();
                 return hash;
             }
         }

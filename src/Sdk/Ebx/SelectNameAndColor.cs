@@ -57,11 +57,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Color.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Color.GetHashCode();
                 // Throws when Name is null, because GetHashCode is called on it directly.
-                hash = (hash * 16777619) ^ this.Name.GetHashCode();
-                hash = (hash * 16777619) ^ this.Alpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Alpha.GetHashCode();
                 return hash;
             }
         }

@@ -69,15 +69,15 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = -2128831035 * 16777619;
+                int hash = FNV1Hash.Init * FNV1Hash.Prime;
                 // Calls GetHashCode on each CString directly. Unlike the string casts in Equals,
                 // this has no guard for a null name field.
-                hash = (hash ^ InterruptTwoManPatchName.GetHashCode()) * 16777619;
-                hash = (hash ^ InterruptTwoManIsColorQuietParamName.GetHashCode()) * 16777619;
-                hash = (hash ^ InterruptTwoManInterfaceName.GetHashCode()) * 16777619;
-                hash = (hash ^ InterruptTwoManIsMainQuietParamName.GetHashCode()) * 16777619;
-                hash = (hash ^ InterruptTwoManCurrentSpeakerParamName.GetHashCode()) * 16777619;
-                hash = (hash ^ ForceInterruptOffsetTime.GetHashCode()) * 16777619;
+                hash = (hash ^ InterruptTwoManPatchName.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ InterruptTwoManIsColorQuietParamName.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ InterruptTwoManInterfaceName.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ InterruptTwoManIsMainQuietParamName.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ InterruptTwoManCurrentSpeakerParamName.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ ForceInterruptOffsetTime.GetHashCode()) * FNV1Hash.Prime;
                 // The last field is XORed in without the final multiply.
                 return hash ^ InterruptFadeTime.GetHashCode();
             }

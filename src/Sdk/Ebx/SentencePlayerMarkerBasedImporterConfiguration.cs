@@ -72,17 +72,17 @@ namespace Sdk.Ebx {
             unchecked {
                 // -2128831035 is the FNV offset basis 2166136261 seen as a signed int. 16777619 is
                 // the FNV prime.
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // * binds tighter than ^, so each step is (hash * prime) xor the member hash.
                 // Changing the member order changes the result.
-                hash = hash * 16777619 ^ this.SilenceDetectionNoiseFloor.GetHashCode();
-                hash = hash * 16777619 ^ this.NormalizationLevel.GetHashCode();
-                hash = hash * 16777619 ^ this.TrailingPadLengthInMs.GetHashCode();
-                hash = hash * 16777619 ^ this.LeadingPadLengthInMs.GetHashCode();
-                hash = hash * 16777619 ^ this.MinimumRegionLengthInMs.GetHashCode();
-                hash = hash * 16777619 ^ this.WindowSizeInMs.GetHashCode();
-                hash = hash * 16777619 ^ this.ChosenNormalizationMethod.GetHashCode();
-                hash = hash * 16777619 ^ this.MinimumSilenceLengthInMs.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.SilenceDetectionNoiseFloor.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.NormalizationLevel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.TrailingPadLengthInMs.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.LeadingPadLengthInMs.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.MinimumRegionLengthInMs.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.WindowSizeInMs.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.ChosenNormalizationMethod.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ this.MinimumSilenceLengthInMs.GetHashCode();
                 return hash;
             }
         }

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style mix of both fields, so equal instances hash alike as Equals requires.
-			return (unchecked(-2128831035 * 16777619) ^ Transcription.GetHashCode()) * 16777619 ^ StringId.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transcription.GetHashCode()) * FNV1Hash.Prime ^ StringId.GetHashCode();
 		}
 
 		protected CString _Transcription;

@@ -289,28 +289,28 @@ namespace Sdk.Ebx
 			{
 				// Casting the offset basis to int keeps its bits and reads it as the negative
 				// value -2128831035.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ StartTime.GetHashCode();
-				hash = (hash * 16777619) ^ Duration.GetHashCode();
-				hash = (hash * 16777619) ^ BlendType.GetHashCode();
-				hash = (hash * 16777619) ^ SmartWarperBlendSize.GetHashCode();
-				hash = (hash * 16777619) ^ TranslateX.GetHashCode();
-				hash = (hash * 16777619) ^ TranslateY.GetHashCode();
-				hash = (hash * 16777619) ^ TranslateZ.GetHashCode();
-				hash = (hash * 16777619) ^ Rotation.GetHashCode();
-				hash = (hash * 16777619) ^ FacingAngle.GetHashCode();
-				hash = (hash * 16777619) ^ FacingBegin.GetHashCode();
-				hash = (hash * 16777619) ^ FacingEnd.GetHashCode();
-				hash = (hash * 16777619) ^ IsFacingWarper.GetHashCode();
-				hash = (hash * 16777619) ^ YTranslateFootEffectors.GetHashCode();
-				hash = (hash * 16777619) ^ FullBodyYTranslation.GetHashCode();
-				hash = (hash * 16777619) ^ IsSmartWarper.GetHashCode();
-				hash = (hash * 16777619) ^ SmartWarperVels.GetHashCode();
-				hash = (hash * 16777619) ^ YTranslateMainJointID.GetHashCode();
-				hash = (hash * 16777619) ^ YTranslateLeftFootJointID.GetHashCode();
-				hash = (hash * 16777619) ^ YTranslateRightFootJointID.GetHashCode();
-				hash = (hash * 16777619) ^ WarpSignal.GetHashCode();
-				hash = (hash * 16777619) ^ RotationSignal.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlendType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SmartWarperBlendSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TranslateX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TranslateY.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TranslateZ.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FacingAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FacingBegin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FacingEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsFacingWarper.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ YTranslateFootEffectors.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FullBodyYTranslation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsSmartWarper.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SmartWarperVels.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ YTranslateMainJointID.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ YTranslateLeftFootJointID.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ YTranslateRightFootJointID.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WarpSignal.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RotationSignal.GetHashCode();
 				return hash;
 			}
 		}

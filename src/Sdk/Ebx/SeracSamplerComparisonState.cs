@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked(-2128831035 * 16777619) ^ SamplerParams.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SamplerParams.GetHashCode();
 		}
 
 		/// <summary>

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Single-field FNV-style mix.
-			return unchecked(-2128831035 * 16777619) ^ SamplerParams.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SamplerParams.GetHashCode();
 		}
 
 		protected SamplerParams _SamplerParams = new SamplerParams();

@@ -57,6 +57,6 @@ public class ServerSubWorld
 	{
 		// FNV-style mix of both fields, consistent with Equals; unchecked lets the multiplications
 		// wrap instead of throwing.
-		return unchecked((((-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619) ^ OwnedByClient.GetHashCode());
+		return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime) ^ OwnedByClient.GetHashCode());
 	}
 }

@@ -29,9 +29,9 @@ public class SetSyncData
 
     public override int GetHashCode() {
         unchecked {
-            var hash = (int)2166136261;
+            var hash = FNV1Hash.Init;
             // A null SyncData here throws, since GetHashCode is called without a check.
-            hash = (hash * 16777619) ^ SyncData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SyncData.GetHashCode();
             return hash;
         }
     }

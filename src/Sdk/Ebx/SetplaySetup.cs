@@ -92,14 +92,14 @@ namespace Sdk.Ebx
             {
                 // FNV-1a style constants, with offset basis 2166136261 and prime 16777619;
                 // unchecked lets the multiply wrap instead of throwing on overflow.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Uses the list's reference hash, matching the reference comparison in Equals so
                 // equal objects hash alike.
-                hash = (hash * 16777619) ^ SetplayRules.GetHashCode();
-                hash = (hash * 16777619) ^ DefaultHalfStartSetplayRules.GetHashCode();
-                hash = (hash * 16777619) ^ ChoreoEnabledSetplayHandlersData.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ ResetOnOutOfPlay.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SetplayRules.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DefaultHalfStartSetplayRules.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ChoreoEnabledSetplayHandlersData.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ResetOnOutOfPlay.GetHashCode();
                 return hash;
             }
         }

@@ -48,12 +48,12 @@ public class SettingsStaticState
 
     public override int GetHashCode() {
         unchecked {
-            var hash = (int)2166136261;
+            var hash = FNV1Hash.Init;
             // Hashes the CString directly, so equal text must give equal hashes for this to stay
             // consistent with Equals.
-            hash = (hash * 16777619) ^ Identifier.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-            hash = (hash * 16777619) ^ BaseStream.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Identifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BaseStream.GetHashCode();
             return hash;
         }
     }

@@ -39,10 +39,10 @@ public class ShaderBlockGeneratedTexture
 
     public override int GetHashCode() {
         unchecked {
-            var hash = (int)2166136261;
-            hash = (hash * 16777619) ^ Value.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
             // Value is mixed in before Name; changing this order changes every hash produced.
-            hash = (hash * 16777619) ^ Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
             return hash;
         }
     }

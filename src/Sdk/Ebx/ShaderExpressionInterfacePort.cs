@@ -90,12 +90,12 @@ namespace Sdk.Ebx {
                 #pragma warning disable 0252
                 // FNV-1a style seed and prime; unchecked lets the multiply wrap, so the cast of
                 // 2166136261 becomes a negative int rather than an overflow error.
-                int __hash = (int)2166136261;
+                int __hash = FNV1Hash.Init;
                 // Each field is folded in order, so swapping two fields' values changes the hash
                 // even when the set of values is the same.
-                __hash = (__hash * 16777619) ^ ParamType.GetHashCode();
-                __hash = (__hash * 16777619) ^ Name.GetHashCode();
-                __hash = (__hash * 16777619) ^ Direction.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ ParamType.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
                 return __hash;
             }
         }

@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mix: seed times prime, XOR each field hash, multiply again. Value is
             // hashed by its content, which agrees with the value comparison in Equals.
-            return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ ParameterGuid.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ ParameterGuid.GetHashCode();
         }
         protected global::System.Guid _ParameterGuid;
         protected BoxedValueRef _Value = new BoxedValueRef();

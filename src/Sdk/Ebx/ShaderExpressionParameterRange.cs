@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Field hashes are combined in the same order that Equals compares them: Max, Min,
             // Enable.
-            return ((unchecked(-2128831035 * 16777619) ^ Max.GetHashCode()) * 16777619 ^ Min.GetHashCode()) * 16777619 ^ Enable.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Max.GetHashCode()) * FNV1Hash.Prime ^ Min.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode();
         }
         protected float _Max;
         protected float _Min;

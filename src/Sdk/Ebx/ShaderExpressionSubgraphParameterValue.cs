@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // Same seed and prime as the other records. Parameter is mixed first, then Value.
-            return (unchecked(-2128831035 * 16777619) ^ Parameter.GetHashCode()) * 16777619 ^ Value.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Parameter.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode();
         }
         protected PointerRef _Parameter;
         protected PointerRef _Value;

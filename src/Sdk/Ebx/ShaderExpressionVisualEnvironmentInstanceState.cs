@@ -67,10 +67,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ShaderExpressionInstanceKey.GetHashCode();
-				hash = (hash * 16777619) ^ BlockHash.GetHashCode();
-				hash = (hash * 16777619) ^ BlockHandle.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ShaderExpressionInstanceKey.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlockHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BlockHandle.GetHashCode();
 				return (int)hash;
 			}
 		}

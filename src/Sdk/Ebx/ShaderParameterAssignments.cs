@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261 * 16777619) ^ this.MaterialName.GetHashCode()) * 16777619 ^ this.ParameterName.GetHashCode()) * 16777619 ^ this.BindingParameter.GetHashCode()) * 16777619 ^ this.Key.GetHashCode()) * 16777619 ^ this.MaterialHash.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.MaterialName.GetHashCode()) * FNV1Hash.Prime ^ this.ParameterName.GetHashCode()) * FNV1Hash.Prime ^ this.BindingParameter.GetHashCode()) * FNV1Hash.Prime ^ this.Key.GetHashCode()) * FNV1Hash.Prime ^ this.MaterialHash.GetHashCode();
         }
     }
 }

@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked((int)2166136261 * 16777619) ^ this.Value.GetHashCode()) * 16777619 ^ this.Key.GetHashCode()) * 16777619 ^ this.InputHash.GetHashCode()) * 16777619 ^ this.Static.GetHashCode()) * 16777619 ^ this.Dynamic.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Value.GetHashCode()) * FNV1Hash.Prime ^ this.Key.GetHashCode()) * FNV1Hash.Prime ^ this.InputHash.GetHashCode()) * FNV1Hash.Prime ^ this.Static.GetHashCode()) * FNV1Hash.Prime ^ this.Dynamic.GetHashCode();
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // Calls GetHashCode on both names directly. A null CString field would throw here.
-            return (unchecked(-2128831035 * 16777619) ^ CrowdParameterName.GetHashCode()) * 16777619 ^ AppearanceParameterName.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CrowdParameterName.GetHashCode()) * FNV1Hash.Prime ^ AppearanceParameterName.GetHashCode();
         }
         protected CString _CrowdParameterName;
         protected CString _AppearanceParameterName;

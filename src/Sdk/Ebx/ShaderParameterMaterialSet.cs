@@ -79,12 +79,12 @@ namespace Sdk.Ebx
             {
                 // FNV-style offset basis and prime. unchecked lets the multiplications wrap
                 // instead of throwing on overflow.
-                int result = (int)0x811c9dc5;
+                int result = FNV1Hash.Init;
                 // List hash codes are per instance, which matches the reference comparison in
                 // Equals.
-                result = (result * 0x01000193) ^ ExpressionShaderParameters.GetHashCode();
-                result = (result * 0x01000193) ^ MaterialName.GetHashCode();
-                result = (result * 0x01000193) ^ ShaderParameters.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ExpressionShaderParameters.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MaterialName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ShaderParameters.GetHashCode();
                 return result;
             }
         }

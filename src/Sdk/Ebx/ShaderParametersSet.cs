@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         {
             // Three-field FNV-style hash; MaterialName must be non-null here or GetHashCode
             // throws.
-            return ((unchecked((int)2166136261 * 16777619) ^ this.ShaderParameters.GetHashCode()) * 16777619 ^ this.MaterialName.GetHashCode()) * 16777619 ^ this.MaterialNameHash.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ShaderParameters.GetHashCode()) * FNV1Hash.Prime ^ this.MaterialName.GetHashCode()) * FNV1Hash.Prime ^ this.MaterialNameHash.GetHashCode();
         }
     }
 }

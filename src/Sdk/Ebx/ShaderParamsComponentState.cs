@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         /// so overflow wraps instead of throwing.
         /// </summary>
         public override int GetHashCode() {
-            return unchecked(((((((((unchecked(-2128831035 * 16777619) ^ Vec4Value.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ ConditionalName.GetHashCode()) * 16777619 ^ TextureValue.GetHashCode()) * 16777619 ^ ValueType.GetHashCode()) * 16777619 ^ ConditionalValue.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ BoolValue.GetHashCode()) * 16777619 ^ ParameterKey.GetHashCode();
+            return unchecked(((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Vec4Value.GetHashCode()) * FNV1Hash.Prime ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ ConditionalName.GetHashCode()) * FNV1Hash.Prime ^ TextureValue.GetHashCode()) * FNV1Hash.Prime ^ ValueType.GetHashCode()) * FNV1Hash.Prime ^ ConditionalValue.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ BoolValue.GetHashCode()) * FNV1Hash.Prime ^ ParameterKey.GetHashCode();
         }
         protected CString _ParameterName;
         protected CString _ConditionalName;

@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((unchecked(-2128831035 * 16777619) ^ Rotation.GetHashCode()) * 16777619) ^ Translation.GetHashCode()) * 16777619) ^ Time.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Rotation.GetHashCode()) * FNV1Hash.Prime) ^ Translation.GetHashCode()) * FNV1Hash.Prime) ^ Time.GetHashCode();
 		}
 
 		protected float _Time;

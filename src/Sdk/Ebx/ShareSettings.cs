@@ -56,11 +56,11 @@ namespace Sdk.Ebx
         {
             unchecked 
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // This uses SlackSettings' value-based hash, matching the value comparison in
                 // Equals above.
-                hash = (hash * 16777619) ^ (SlackSettings.GetHashCode());
-                hash = (hash * 16777619) ^ (OpticksServiceUrl.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (SlackSettings.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (OpticksServiceUrl.GetHashCode());
                 return hash;
             }
         }

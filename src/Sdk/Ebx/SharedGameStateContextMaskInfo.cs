@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((unchecked(-2128831035 * 16777619) ^ GSType.GetHashCode()) * 16777619) ^ Mask.GetHashCode()) * 16777619) ^ StartIndex.GetHashCode()) * 16777619 ^ Count.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GSType.GetHashCode()) * FNV1Hash.Prime) ^ Mask.GetHashCode()) * FNV1Hash.Prime) ^ StartIndex.GetHashCode()) * FNV1Hash.Prime ^ Count.GetHashCode();
 		}
 
 		protected SharedGSType _GSType;

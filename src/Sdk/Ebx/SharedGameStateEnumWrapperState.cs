@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619) ^ Enabled.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 		}
 
 		protected int _Value;

@@ -45,9 +45,9 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style combine as the other settings types. It calls GetHashCode on
                 // CommonWidgetData, so a null nested value throws here.
-                return ((((-2128831035 * 16777619)
-                 ^ CommonWidgetData.GetHashCode()) * 16777619
-                 ^ ShotAngle.GetHashCode()) * 16777619
+                return ((((FNV1Hash.Init * FNV1Hash.Prime)
+                 ^ CommonWidgetData.GetHashCode()) * FNV1Hash.Prime
+                 ^ ShotAngle.GetHashCode()) * FNV1Hash.Prime
                  ^ ShotDistance.GetHashCode());
             }
         }

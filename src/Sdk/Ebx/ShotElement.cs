@@ -121,19 +121,19 @@ namespace Sdk.Ebx
             {
                 // 2166136261 does not fit in an int, so the cast turns it into the negative value
                 // with the same bits.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ TargetPos.GetHashCode();
-                hash = (hash * 16777619) ^ Trajectory.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ TargetPos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Trajectory.GetHashCode();
                 // Calls GetHashCode on the CString directly, so a null name throws here instead of
                 // adding a fixed value.
-                hash = (hash * 16777619) ^ PlayerLastName.GetHashCode();
-                hash = (hash * 16777619) ^ PlayerFirstName.GetHashCode();
-                hash = (hash * 16777619) ^ PlayerCommonName.GetHashCode();
-                hash = (hash * 16777619) ^ PlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ GameMinute.GetHashCode();
-                hash = (hash * 16777619) ^ IsSetPiece.GetHashCode();
-                hash = (hash * 16777619) ^ IsOnTarget.GetHashCode();
-                hash = (hash * 16777619) ^ IsGoal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerLastName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerFirstName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerCommonName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GameMinute.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsSetPiece.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsOnTarget.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsGoal.GetHashCode();
                 return hash;
             }
         }

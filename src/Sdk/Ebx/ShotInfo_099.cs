@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// its hash and multiply by the prime again, with overflow wrapping because of unchecked.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked((int)0x811C9DC5 * 0x01000193) ^ Position.GetHashCode()) * 0x01000193 ^ DistM.GetHashCode()) * 0x01000193 ^ ShotType.GetHashCode()) * 0x01000193 ^ DistFt.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ DistM.GetHashCode()) * FNV1Hash.Prime ^ ShotType.GetHashCode()) * FNV1Hash.Prime ^ DistFt.GetHashCode();
         }
     }
 }

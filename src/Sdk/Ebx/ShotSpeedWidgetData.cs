@@ -35,8 +35,8 @@ namespace Sdk.Ebx
             {
                 // Two-field FNV-style combine. A null CommonWidgetData assigned through the setter
                 // throws a NullReferenceException.
-                return (((-2128831035 * 16777619)
-                     ^ CommonWidgetData.GetHashCode()) * 16777619
+                return (((FNV1Hash.Init * FNV1Hash.Prime)
+                     ^ CommonWidgetData.GetHashCode()) * FNV1Hash.Prime
                      ^ ShotSpeed.GetHashCode());
             }
         }

@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Seeds the hash with the FNV-style offset times the prime, then XORs the flag. Equal
             // Visible values give equal hashes.
-            return unchecked(-2128831035 * 16777619) ^ Visible.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Visible.GetHashCode();
         }
     }
 }

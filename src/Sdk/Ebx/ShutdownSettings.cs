@@ -55,11 +55,11 @@ namespace Sdk.Ebx {
         {
             // Same FNV-style combine as the other records: multiply, then XOR, one step per field,
             // with wraparound allowed by unchecked. Mutating a field changes the hash.
-            return unchecked(((((int)2166136261 *
-                16777619 ^ TerminateShutdownTimeSeconds.GetHashCode()) *
-                16777619 ^ GracefulShutdownTimeSeconds.GetHashCode()) *
-                16777619 ^ Enabled.GetHashCode()) *
-                16777619 ^ ShutdownOnZeroPlayers.GetHashCode());
+            return unchecked((((FNV1Hash.Init *
+                FNV1Hash.Prime ^ TerminateShutdownTimeSeconds.GetHashCode()) *
+                FNV1Hash.Prime ^ GracefulShutdownTimeSeconds.GetHashCode()) *
+                FNV1Hash.Prime ^ Enabled.GetHashCode()) *
+                FNV1Hash.Prime ^ ShutdownOnZeroPlayers.GetHashCode());
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Each field is folded in by multiply-then-XOR, so swapping the two values usually
             // changes the hash.
-            return (unchecked(-2128831035 * 16777619) ^ this.ControllerId.GetHashCode()) * 16777619 ^ this.TeamSide.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ControllerId.GetHashCode()) * FNV1Hash.Prime ^ this.TeamSide.GetHashCode();
         }
     }
 }

@@ -53,9 +53,9 @@ public class SidelinePlayerLikenessFilterConfigStruct
     public override int GetHashCode()
     {
         unchecked {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ this.Position.GetHashCode();
-            hash = hash * 16777619 ^ this.Depth.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Position.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Depth.GetHashCode();
             return hash;
         }
     }

@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// the prime, with wrapping overflow.
         /// </summary>
         public override int GetHashCode() {
-            return (unchecked((int)0x811C9DC5 * 0x01000193) ^ Value.GetHashCode()) * 0x01000193 ^ Enabled.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode();
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Folds gain, source and target in that order. The same three values in another order
             // usually hash differently.
-            return ((unchecked(-2128831035 * 16777619) ^ this.Gain.GetHashCode()) * 16777619 ^ this.SourceIndex.GetHashCode()) * 16777619 ^ this.TargetIndex.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Gain.GetHashCode()) * FNV1Hash.Prime ^ this.SourceIndex.GetHashCode()) * FNV1Hash.Prime ^ this.TargetIndex.GetHashCode();
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hashes the list reference to match the reference equality above. Editing list
             // contents does not change the hash.
-            return ((unchecked(-2128831035 * 16777619) ^ this.SignalFormatConverterKernel.GetHashCode()) * 16777619 ^ this.ChannelMappings.GetHashCode()) * 16777619 ^ this.SignalFormat.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SignalFormatConverterKernel.GetHashCode()) * FNV1Hash.Prime ^ this.ChannelMappings.GetHashCode()) * FNV1Hash.Prime ^ this.SignalFormat.GetHashCode();
         }
     }
 }

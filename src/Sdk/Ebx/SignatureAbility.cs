@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hashes in byte order: id, IsActivated, IsIcon. Example: flags (true, false) and
             // (false, true) usually hash differently.
-            return ((unchecked(-2128831035 * 16777619) ^ this.Id.GetHashCode()) * 16777619 ^ this.IsActivated.GetHashCode()) * 16777619 ^ this.IsIcon.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Id.GetHashCode()) * FNV1Hash.Prime ^ this.IsActivated.GetHashCode()) * FNV1Hash.Prime ^ this.IsIcon.GetHashCode();
         }
     }
 }

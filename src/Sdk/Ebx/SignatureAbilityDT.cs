@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             // Two-field version of the multiply-XOR hash, consistent with Equals.
-            return (unchecked(-2128831035 * 16777619) ^ this.Id.GetHashCode()) * 16777619 ^ this.IsIcon.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Id.GetHashCode()) * FNV1Hash.Prime ^ this.IsIcon.GetHashCode();
         }
     }
 }

@@ -32,9 +32,9 @@ public class SimRateUnlocked
 		{
 			// FNV-style start and multiplier; unchecked lets the multiply wrap instead of
 			// throwing.
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 
-			hash = (hash * 16777619) ^ this.IsUnlocked.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsUnlocked.GetHashCode();
 
 			return hash;
 		}

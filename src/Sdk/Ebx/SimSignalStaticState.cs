@@ -48,12 +48,12 @@ public class SimSignalStaticState
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 
 			// Hashing follows the same fields as Equals, so equal states always hash alike.
-			hash = (hash * 16777619) ^ this.Tag.GetHashCode();
-			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-			hash = (hash * 16777619) ^ this.AutoSignal.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Tag.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AutoSignal.GetHashCode();
 
 			return hash;
 		}

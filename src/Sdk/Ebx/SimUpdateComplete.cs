@@ -47,12 +47,12 @@ public class SimUpdateComplete
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 
 			// A null CameraViewInfo set through the property throws here.
-			hash = (hash * 16777619) ^ this.CameraViewInfo.GetHashCode();
-			hash = (hash * 16777619) ^ this.IsUnlocked.GetHashCode();
-			hash = (hash * 16777619) ^ this.IsPaused.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.CameraViewInfo.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsUnlocked.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IsPaused.GetHashCode();
 
 			return hash;
 		}

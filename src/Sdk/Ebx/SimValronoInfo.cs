@@ -97,16 +97,16 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// FNV-1a style seed and prime: the hash starts at 2166136261, and each field
 			// multiplies it by 16777619 and then XORs in that field's hash.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Overflow from the multiplication is meant to wrap. Under checked arithmetic it would
 			// throw on almost every record.
 			unchecked {
-				hash = (hash * 16777619) ^ this.SimStrandReduction.GetHashCode();
-				hash = (hash * 16777619) ^ this.MinCameraDistance.GetHashCode();
-				hash = (hash * 16777619) ^ this.FadeDistance.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsStrandVALRONO.GetHashCode();
-				hash = (hash * 16777619) ^ this.DisableGrid.GetHashCode();
-				hash = (hash * 16777619) ^ this.SkinAll.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SimStrandReduction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MinCameraDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FadeDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsStrandVALRONO.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DisableGrid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SkinAll.GetHashCode();
 			}
 			return hash;
 		}

@@ -182,21 +182,21 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Same FNV-style mix as the other value records. Field order matters: swapping two
 			// lines changes every hash value.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Wrapping overflow is meant here; checked arithmetic would throw.
 			unchecked {
-				hash = (hash * 16777619) ^ this.BlurVisibility.GetHashCode();
-				hash = (hash * 16777619) ^ this.FadeInTime.GetHashCode();
-				hash = (hash * 16777619) ^ this.MaxBlur.GetHashCode();
-				hash = (hash * 16777619) ^ this.BlurFilter.GetHashCode();
-				hash = (hash * 16777619) ^ this.BlurBaseResolution.GetHashCode();
-				hash = (hash * 16777619) ^ this.FadeOutTime.GetHashCode();
-				hash = (hash * 16777619) ^ this.BlurFactor.GetHashCode();
-				hash = (hash * 16777619) ^ this.FieldFlagOverride0.GetHashCode();
-				hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ this.Enable.GetHashCode();
-				hash = (hash * 16777619) ^ this.VisibilityUsesDeviation.GetHashCode();
-				hash = (hash * 16777619) ^ this.EnableScaleWithResolution.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BlurVisibility.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FadeInTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.MaxBlur.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BlurFilter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BlurBaseResolution.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FadeOutTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BlurFactor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagOverride0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Enable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.VisibilityUsesDeviation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.EnableScaleWithResolution.GetHashCode();
 			}
 			return hash;
 		}

@@ -54,12 +54,12 @@ namespace Sdk.Ebx
             {
                 // FNV-style mix: 2166136261 is the offset basis and 16777619 the prime. Unchecked
                 // lets the multiply wrap instead of throwing.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.ParentPartId.GetHashCode();
-                hash = (hash * 16777619) ^ this.ChildPartId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.ParentPartId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ChildPartId.GetHashCode();
                 // Uses the list's own hash code, which matches the reference comparison in Equals.
                 // A null list contributes 0.
-                hash = (hash * 16777619) ^ (this.JointInfluences != null ? this.JointInfluences.GetHashCode() : 0);
+                hash = (hash * FNV1Hash.Prime) ^ (this.JointInfluences != null ? this.JointInfluences.GetHashCode() : 0);
                 return hash;
             }
         }

@@ -86,12 +86,12 @@ namespace Sdk.Ebx
         {
             // The basis exceeds int.MaxValue, so unchecked is needed to reinterpret it as a
             // negative int.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // The multiplications overflow and wrap in the default unchecked context. A build with
             // checked arithmetic enabled would throw here.
-            hash = (hash * 16777619) ^ AddDefaultInputWaterMark.GetHashCode();
-            hash = (hash * 16777619) ^ CheatHighWaterMark.GetHashCode();
-            hash = (hash * 16777619) ^ CheatLowWaterMark.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AddDefaultInputWaterMark.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CheatHighWaterMark.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CheatLowWaterMark.GetHashCode();
             return hash;
         }
 

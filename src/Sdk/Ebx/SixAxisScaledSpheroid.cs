@@ -62,16 +62,16 @@ public class SixAxisScaledSpheroid
 	{
 		unchecked
 		{
-			int hash = (int)2166136261;
+			int hash = FNV1Hash.Init;
 
 			// Every scale is mixed into the hash in the same order as Equals checks them;
 			// reordering changes hash values but not equality.
-			hash = (hash * 16777619) ^ this.PosXScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.NegXScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.PosYScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.NegYScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.PosZScale.GetHashCode();
-			hash = (hash * 16777619) ^ this.NegZScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PosXScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NegXScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PosYScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NegYScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.PosZScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NegZScale.GetHashCode();
 
 			return hash;
 		}

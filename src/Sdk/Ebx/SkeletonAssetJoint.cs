@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             // The seed is multiplied in an unchecked context so the constant product wraps instead
             // of failing compilation; the later multiplications also wrap under the default
             // unchecked setting.
-            return (((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ NameHash.GetHashCode()) * 16777619 ^ Parent.GetHashCode()) * 16777619 ^ Child.GetHashCode()) * 16777619 ^ Sibling.GetHashCode()) * 16777619 ^ Type.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ NameHash.GetHashCode()) * FNV1Hash.Prime ^ Parent.GetHashCode()) * FNV1Hash.Prime ^ Child.GetHashCode()) * FNV1Hash.Prime ^ Sibling.GetHashCode()) * FNV1Hash.Prime ^ Type.GetHashCode();
         }
     }
 }

@@ -57,9 +57,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-style mixing with prime 16777619; throws if Levels or SkillName is null.
-            return ((unchecked((int)2166136261 * 16777619) ^
-                _Levels.GetHashCode()) * 16777619 ^
-                _SkillName.GetHashCode()) * 16777619 ^
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                _Levels.GetHashCode()) * FNV1Hash.Prime ^
+                _SkillName.GetHashCode()) * FNV1Hash.Prime ^
                 _DefaultLevel.GetHashCode();
         }
 

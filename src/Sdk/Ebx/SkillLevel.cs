@@ -42,8 +42,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Throws if Ratings has been set to null.
-            return (unchecked((int)2166136261 * 16777619) ^
-                _Ratings.GetHashCode()) * 16777619 ^
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                _Ratings.GetHashCode()) * FNV1Hash.Prime ^
                 _UpgradeCost.GetHashCode();
         }
 

@@ -56,9 +56,9 @@ public class SkinnedAccesoryJoint
     public override int GetHashCode()
     {
         unchecked {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ this.AccessoryJoint.GetHashCode();
-            hash = hash * 16777619 ^ this.WeightedBone.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.AccessoryJoint.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.WeightedBone.GetHashCode();
             return hash;
         }
     }

@@ -50,9 +50,9 @@ public class SkinnedJointBoneWeight
     public override int GetHashCode()
     {
         unchecked {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ this.Bone.GetHashCode();
-            hash = hash * 16777619 ^ this.Weight.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Bone.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Weight.GetHashCode();
             return hash;
         }
     }

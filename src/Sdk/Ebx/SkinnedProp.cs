@@ -66,10 +66,10 @@ public class SkinnedProp
     public override int GetHashCode()
     {
         unchecked {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ this.PropMesh.GetHashCode();
-            hash = hash * 16777619 ^ this.HeadTable.GetHashCode();
-            hash = hash * 16777619 ^ this.PropType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.PropMesh.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.HeadTable.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.PropType.GetHashCode();
             return hash;
         }
     }

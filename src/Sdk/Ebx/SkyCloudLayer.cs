@@ -197,19 +197,19 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 #pragma warning disable 0252
-                int __hash = (int)2166136261;
+                int __hash = FNV1Hash.Init;
                 // Field order here must match Equals so equal records hash alike; the wrap on
                 // overflow is intended.
-                __hash = (__hash * 16777619) ^ Color.GetHashCode();
-                __hash = (__hash * 16777619) ^ Texture.GetHashCode();
-                __hash = (__hash * 16777619) ^ Altitude.GetHashCode();
-                __hash = (__hash * 16777619) ^ SunLightIntensity.GetHashCode();
-                __hash = (__hash * 16777619) ^ AlphaMul.GetHashCode();
-                __hash = (__hash * 16777619) ^ Rotation.GetHashCode();
-                __hash = (__hash * 16777619) ^ AmbientLightIntensity.GetHashCode();
-                __hash = (__hash * 16777619) ^ TileFactor.GetHashCode();
-                __hash = (__hash * 16777619) ^ Speed.GetHashCode();
-                __hash = (__hash * 16777619) ^ SunLightPower.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Altitude.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ SunLightIntensity.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ AlphaMul.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ AmbientLightIntensity.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ TileFactor.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Speed.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ SunLightPower.GetHashCode();
                 return __hash;
             }
         }

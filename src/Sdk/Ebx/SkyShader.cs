@@ -207,23 +207,23 @@ namespace Sdk.Ebx {
             // instead of throwing when the project builds with overflow checking on.
             unchecked {
                 // This is the 32-bit FNV offset basis, 2166136261, written as a signed int.
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // Calls GetHashCode on each member directly, so a null member set through a
                 // property throws NullReferenceException here.
-                hash = (hash * 16777619) ^ VolumetricAvailability.GetHashCode();
-                hash = (hash * 16777619) ^ BlendingAvailability.GetHashCode();
-                hash = (hash * 16777619) ^ HeightFogAvailability.GetHashCode();
-                hash = (hash * 16777619) ^ ProceduralSkyPanoramicGradientBlendMethod.GetHashCode();
-                hash = (hash * 16777619) ^ PhysicalSkyCloudLayersEnable.GetHashCode();
-                hash = (hash * 16777619) ^ ATanApproxEnable.GetHashCode();
-                hash = (hash * 16777619) ^ PhysicalSkyForwardScatterEnable.GetHashCode();
-                hash = (hash * 16777619) ^ UseFogMethodsAsPermutations.GetHashCode();
-                hash = (hash * 16777619) ^ ProceduralSkyCloudLayersEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VolumetricAvailability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlendingAvailability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeightFogAvailability.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ProceduralSkyPanoramicGradientBlendMethod.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PhysicalSkyCloudLayersEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ATanApproxEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PhysicalSkyForwardScatterEnable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseFogMethodsAsPermutations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ProceduralSkyCloudLayersEnable.GetHashCode();
                 // A bool hashes to 1 for true and 0 for false. Flipping
                 // ProceduralSkyReceiveHeightFog alone therefore changes the low bit of the value
                 // mixed in at this step.
-                hash = (hash * 16777619) ^ ProceduralSkyReceiveHeightFog.GetHashCode();
-                hash = (hash * 16777619) ^ VolumetricBicubicFilteringEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ProceduralSkyReceiveHeightFog.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VolumetricBicubicFilteringEnabled.GetHashCode();
                 // The order of the steps matters: moving a line changes every hash produced,
                 // though equality stays correct.
                 return hash;

@@ -75,10 +75,10 @@ namespace Sdk.Ebx
         {
             unchecked 
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ (ContentBoundary.GetHashCode());
-                hash = (hash * 16777619) ^ (Token.GetHashCode());
-                hash = (hash * 16777619) ^ (Channel.GetHashCode());
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ (ContentBoundary.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (Token.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (Channel.GetHashCode());
                 return hash;
             }
         }

@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 			// The seed is multiplied once before the first xor, and the multiplications are meant
 			// to wrap on int overflow. Id.GetHashCode is called on Id directly, so it depends on
 			// Id holding a value.
-			return (((((unchecked((int)2166136261 * 16777619) ^ this.Id.GetHashCode()) * 16777619 ^ this.ReserveSize.GetHashCode()) * 16777619 ^ this.MaxAllocationSize.GetHashCode()) * 16777619 ^ this.AssertOnLeaks.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode()) * 16777619 ^ this.TrackAllocations.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Id.GetHashCode()) * FNV1Hash.Prime ^ this.ReserveSize.GetHashCode()) * FNV1Hash.Prime ^ this.MaxAllocationSize.GetHashCode()) * FNV1Hash.Prime ^ this.AssertOnLeaks.GetHashCode()) * FNV1Hash.Prime ^ this.Enabled.GetHashCode()) * FNV1Hash.Prime ^ this.TrackAllocations.GetHashCode();
 		}
 	}
 }

@@ -122,12 +122,12 @@ namespace Sdk.Ebx {
                 #pragma warning disable 0252
                 // Every field in Equals is also hashed, which keeps equal records in the same hash
                 // bucket.
-                int __hash = (int)2166136261;
-                __hash = (__hash * 16777619) ^ SchedulableExecutionDescriptor.GetHashCode();
-                __hash = (__hash * 16777619) ^ SoundInterface.GetHashCode();
-                __hash = (__hash * 16777619) ^ SoundEvent.GetHashCode();
-                __hash = (__hash * 16777619) ^ ExternalEvent.GetHashCode();
-                __hash = (__hash * 16777619) ^ IsGlobalEvent.GetHashCode();
+                int __hash = FNV1Hash.Init;
+                __hash = (__hash * FNV1Hash.Prime) ^ SchedulableExecutionDescriptor.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ SoundInterface.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ SoundEvent.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ ExternalEvent.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ IsGlobalEvent.GetHashCode();
                 return __hash;
             }
         }

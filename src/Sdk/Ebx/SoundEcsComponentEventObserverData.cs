@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
             unchecked {
                 #pragma warning disable 0252
                 // Same seeded multiply-xor scheme as the other records, applied to two fields.
-                int __hash = (int)2166136261;
-                __hash = (__hash * 16777619) ^ UpdatePass.GetHashCode();
-                __hash = (__hash * 16777619) ^ Event.GetHashCode();
+                int __hash = FNV1Hash.Init;
+                __hash = (__hash * FNV1Hash.Prime) ^ UpdatePass.GetHashCode();
+                __hash = (__hash * FNV1Hash.Prime) ^ Event.GetHashCode();
                 return __hash;
             }
         }

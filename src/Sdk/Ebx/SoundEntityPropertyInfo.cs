@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		{
 			// This is an FNV-style combine, and it uses the same two fields as Equals so equal
 			// entries hash alike.
-			return (unchecked(-2128831035 * 16777619) ^ Hash.GetHashCode()) * 16777619 ^ IsEvent.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Hash.GetHashCode()) * FNV1Hash.Prime ^ IsEvent.GetHashCode();
 		}
 
 		protected uint _Hash;

@@ -62,10 +62,10 @@ namespace Sdk.Ebx
 			{
 				// Each step multiplies by the FNV prime 16777619 and then XORs in the next field's
 				// hash, so field order changes the result.
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ PluginIndex.GetHashCode();
-				hash = hash * 16777619 ^ IsValid.GetHashCode();
-				hash = hash * 16777619 ^ VoiceIndex.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ PluginIndex.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ IsValid.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ VoiceIndex.GetHashCode();
 				return hash;
 			}
 		}

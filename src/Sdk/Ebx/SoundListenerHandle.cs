@@ -32,9 +32,9 @@ public class SoundListenerHandle {
     /// Same single-step FNV-style mix as SoundHandle.
     /// </summary>
     public override int GetHashCode() {
-        int hash = unchecked((int)2166136261);
+        int hash = FNV1Hash.Init;
         unchecked {
-            hash = (hash * 16777619) ^ this.__InternalHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.__InternalHandle.GetHashCode();
         }
         return hash;
     }

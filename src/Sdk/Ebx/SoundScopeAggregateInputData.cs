@@ -39,10 +39,10 @@ public class SoundScopeAggregateInputData {
     /// Each field is folded in with an FNV-style multiply-then-xor, in a fixed order.
     /// </summary>
     public override int GetHashCode() {
-        int hash = unchecked((int)2166136261);
+        int hash = FNV1Hash.Init;
         unchecked {
-            hash = (hash * 16777619) ^ this.Source.GetHashCode();
-            hash = (hash * 16777619) ^ this.Weight.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Source.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
         }
         return hash;
     }

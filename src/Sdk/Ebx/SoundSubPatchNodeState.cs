@@ -67,11 +67,11 @@ namespace Sdk.Ebx
 			{
 				// FNV-style mixing. Start from the 32-bit offset basis, then for each field
 				// multiply by the prime and XOR in that field's hash.
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// The unchecked block lets the multiply wrap around on overflow instead of
 				// throwing.
-				result = result * 16777619 ^ SubPatchKernel.GetHashCode();
-				result = result * 16777619 ^ SubPatchAsset.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SubPatchKernel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SubPatchAsset.GetHashCode();
 				return result;
 			}
 		}

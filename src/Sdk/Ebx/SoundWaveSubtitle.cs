@@ -87,12 +87,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
-				result = result * 16777619 ^ AdditionalSubtitleInfoType.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ AdditionalSubtitleInfoType.GetHashCode();
 				// For float, NaN equals NaN under the default comparer, but the == in Equals
 				// treats them as different.
-				result = result * 16777619 ^ EqualityComparer<float>.Default.GetHashCode(Time);
-				result = result * 16777619 ^ StringIndex.GetHashCode();
+				result = result * FNV1Hash.Prime ^ EqualityComparer<float>.Default.GetHashCode(Time);
+				result = result * FNV1Hash.Prime ^ StringIndex.GetHashCode();
 				return result;
 			}
 		}

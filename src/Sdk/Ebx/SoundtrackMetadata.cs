@@ -64,10 +64,10 @@ public class SoundtrackMetadata
     public override int GetHashCode()
     {
         unchecked {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ this.SoundtrackName.GetHashCode();
-            hash = hash * 16777619 ^ this.Soundtrack.GetHashCode();
-            hash = hash * 16777619 ^ this.Enabled.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.SoundtrackName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Soundtrack.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Enabled.GetHashCode();
             return hash;
         }
     }

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return unchecked((int)2166136261 * 16777619) ^
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
                 _SourceColorValues.GetHashCode();
         }
 

@@ -39,8 +39,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261 * 16777619) ^
-                this.Set.GetHashCode()) * 16777619 ^
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                this.Set.GetHashCode()) * FNV1Hash.Prime ^
                 this.Value.GetHashCode();
         }
 

@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Throws if any of the three fields is null.
-            return ((unchecked((int)2166136261 * 16777619) ^
-                _Faces.GetHashCode()) * 16777619 ^
-                _MeshName.GetHashCode()) * 16777619 ^
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
+                _Faces.GetHashCode()) * FNV1Hash.Prime ^
+                _MeshName.GetHashCode()) * FNV1Hash.Prime ^
                 _ColorSets.GetHashCode();
         }
 

@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// A null Indices, possible through the setter, throws NullReferenceException here.
-				return (((-2128831035 * 16777619) ^ Indices.GetHashCode()) * 16777619) ^ MayaIndex.GetHashCode();
+				return (((FNV1Hash.Init * FNV1Hash.Prime) ^ Indices.GetHashCode()) * FNV1Hash.Prime) ^ MayaIndex.GetHashCode();
 			}
 		}
 	}

@@ -64,11 +64,11 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Hashes the matrix's own GetHashCode, which is not tied to the matrix contents
 				// unless Mat4 overrides it.
-				result = result * 16777619 ^ SourcePartMoments.GetHashCode();
-				result = result * 16777619 ^ BodyIndex.GetHashCode();
+				result = result * FNV1Hash.Prime ^ SourcePartMoments.GetHashCode();
+				result = result * FNV1Hash.Prime ^ BodyIndex.GetHashCode();
 				return result;
 			}
 		}

@@ -107,12 +107,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Throws if DeclickValues or Endpoint has been set to null.
-				result = result * 16777619 ^ DeclickValues.GetHashCode();
-				result = result * 16777619 ^ UpdateCount.GetHashCode();
-				result = result * 16777619 ^ Endpoint.GetHashCode();
-				result = result * 16777619 ^ OutputFormat.GetHashCode();
+				result = result * FNV1Hash.Prime ^ DeclickValues.GetHashCode();
+				result = result * FNV1Hash.Prime ^ UpdateCount.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Endpoint.GetHashCode();
+				result = result * FNV1Hash.Prime ^ OutputFormat.GetHashCode();
 				return result;
 			}
 		}

@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 			{
 				// Mixing order is Channel then Speaker. Swapping them changes the hash but not
 				// equality.
-				int result = (int)2166136261;
-				result = result * 16777619 ^ Channel.GetHashCode();
-				result = result * 16777619 ^ Speaker.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ Channel.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Speaker.GetHashCode();
 				return result;
 			}
 		}

@@ -65,10 +65,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int result = (int)2166136261;
+				int result = FNV1Hash.Init;
 				// Throws if Y has been set to null.
-				result = result * 16777619 ^ Y.GetHashCode();
-				result = result * 16777619 ^ X.GetHashCode();
+				result = result * FNV1Hash.Prime ^ Y.GetHashCode();
+				result = result * FNV1Hash.Prime ^ X.GetHashCode();
 				return result;
 			}
 		}

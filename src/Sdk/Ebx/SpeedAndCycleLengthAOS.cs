@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		{
 			// Starts from (int)2166136261, which is -2128831035. unchecked is needed for that
 			// constant cast to compile, and it lets the multiplications wrap.
-			return unchecked((((((int)2166136261 * 16777619) ^ Speed.GetHashCode()) * 16777619) ^ CycleLength.GetHashCode()));
+			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ Speed.GetHashCode()) * FNV1Hash.Prime) ^ CycleLength.GetHashCode()));
 		}
 		protected Vec4 _Speed = new Vec4();
 		protected Vec4 _CycleLength = new Vec4();

@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 		{
 			// Uses the FNV offset basis and prime, combining fields in a fixed order. Reordering
 			// these lines changes every hash. Keep the fields in step with Equals.
-			int hashCode = unchecked((int)0x811c9dc5);
-			    hashCode=(hashCode * 0x01000193) ^ Value.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ LastValue.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			    hashCode=(hashCode * FNV1Hash.Prime) ^ Value.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ LastValue.GetHashCode();
  			return hashCode;
 		}
     }

@@ -46,11 +46,11 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mix over the same four fields Equals compares. A field added to one method
 			// must be added to the other, or equal records could hash differently.
-			int hashCode = unchecked((int)0x811c9dc5);
-			    hashCode=(hashCode * 0x01000193) ^ Center.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ Radius.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ TotalForce.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ Enable.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			    hashCode=(hashCode * FNV1Hash.Prime) ^ Center.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ Radius.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ TotalForce.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ Enable.GetHashCode();
  			return hashCode;
 		}
     }

@@ -64,14 +64,14 @@ namespace Sdk.Ebx
 		{
 			// The hash folds in the same seven members, in the same order, as Equals. Keep the two
 			// methods matched when fields change.
-			int hashCode = unchecked((int)0x811c9dc5);
-			    hashCode=(hashCode * 0x01000193) ^ Offset.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ SkinningJointWeightsSecondEnd.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ SkinningJointIdsSecondEnd.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ SkinningJointIds.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ SkinningJointWeights.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ Radius.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ Scale.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			    hashCode=(hashCode * FNV1Hash.Prime) ^ Offset.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ SkinningJointWeightsSecondEnd.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ SkinningJointIdsSecondEnd.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ SkinningJointIds.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ SkinningJointWeights.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ Radius.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ Scale.GetHashCode();
  			return hashCode;
 		}
     }

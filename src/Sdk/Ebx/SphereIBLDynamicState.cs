@@ -81,21 +81,21 @@ namespace Sdk.Ebx
 			// FNV-style hash over the same thirteen members as Equals, in the same order. Adding a
 			// field means adding it in both places. Leaving it out of the hash keeps hashes
 			// consistent but weaker, and leaving it out of Equals breaks the contract.
-			int hashCode = unchecked((int)0x811c9dc5);
-			    hashCode=(hashCode * 0x01000193) ^ InfluenceMax.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ FadeDistance.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ RefreshCounter.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ CullDistance.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ FadeScreenArea.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ CullScreenArea.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ FieldFlagChanged0.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ Enabled.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ IsVisible.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ AllowGlobalCullFadeScale.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ ForceRefresh.GetHashCode();
+			int hashCode = FNV1Hash.Init;
+			    hashCode=(hashCode * FNV1Hash.Prime) ^ InfluenceMax.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ FadeDistance.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ RefreshCounter.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ FadeScreenArea.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ CullScreenArea.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ IsVisible.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ AllowGlobalCullFadeScale.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ ForceRefresh.GetHashCode();
  			    // The handles are hashed last, in the same order as in Equals.
- 			    hashCode=(hashCode * 0x01000193) ^ RenderVisibleStartHandle.GetHashCode();
- 			    hashCode=(hashCode * 0x01000193) ^ RenderVisibleEndHandle.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ RenderVisibleStartHandle.GetHashCode();
+ 			    hashCode=(hashCode * FNV1Hash.Prime) ^ RenderVisibleEndHandle.GetHashCode();
  			return hashCode;
 		}
     }

@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         /// in the same order as Equals.
         /// </summary>
         public override int GetHashCode() {
-            return (((((((((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ Strength.GetHashCode()) * 16777619 ^ Hardness.GetHashCode()) * 16777619 ^ MicroVariation.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ VariationRate.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ Groups.GetHashCode()) * 16777619 ^ Variation.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Strength.GetHashCode()) * FNV1Hash.Prime ^ Hardness.GetHashCode()) * FNV1Hash.Prime ^ MicroVariation.GetHashCode()) * FNV1Hash.Prime ^ Id.GetHashCode()) * FNV1Hash.Prime ^ VariationRate.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ Groups.GetHashCode()) * FNV1Hash.Prime ^ Variation.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

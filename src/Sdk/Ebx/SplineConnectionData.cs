@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Mixes the five fields in declaration order. Changing that order changes every hash.
-			return unchecked((((((((((((int)2166136261 * 16777619) ^ SplinePoints.GetHashCode()) * 16777619) ^ SplineStart.GetHashCode()) * 16777619) ^ SplineEnd.GetHashCode()) * 16777619) ^ ConnWeight.GetHashCode()) * 16777619) ^ TwoWaySpline.GetHashCode()));
+			return unchecked(((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ SplinePoints.GetHashCode()) * FNV1Hash.Prime) ^ SplineStart.GetHashCode()) * FNV1Hash.Prime) ^ SplineEnd.GetHashCode()) * FNV1Hash.Prime) ^ ConnWeight.GetHashCode()) * FNV1Hash.Prime) ^ TwoWaySpline.GetHashCode()));
 		}
 	}
 }

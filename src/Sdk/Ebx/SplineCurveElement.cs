@@ -55,8 +55,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int HashingBase = unchecked((int)2166136261);
-            const int HashingMultiplier = 16777619;
+            const int HashingBase = FNV1Hash.Init;
+            const int HashingMultiplier = FNV1Hash.Prime;
 
             int hash = HashingBase;
             unchecked

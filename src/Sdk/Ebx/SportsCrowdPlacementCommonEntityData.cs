@@ -324,24 +324,24 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)0x811C9DC5);
+            int hash = FNV1Hash.Init;
             // Fields are mixed in the same order Equals compares them; keep both lists in step
             // when adding or removing a field, or equal objects may hash differently.
-            hash = unchecked((hash * 0x01000193) ^ RandomizeAttendanceMin.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ RandomizeAttendanceMin.GetHashCode());
             // float.GetHashCode gives 0.0 and -0.0 the same hash, which keeps this consistent with
             // the == comparison in Equals for those values.
-            hash = unchecked((hash * 0x01000193) ^ MinUniformScale.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ RandomizeAttendanceMax.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ MaxUniformScale.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ MaxAnimationOffset.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ DefaultAttendance.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MinUniformScale.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ RandomizeAttendanceMax.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MaxUniformScale.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ MaxAnimationOffset.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ DefaultAttendance.GetHashCode());
             // bool.GetHashCode yields 1 for true and 0 for false, so each flag shifts the running
             // hash by at most one bit before the next multiply.
-            hash = unchecked((hash * 0x01000193) ^ HiddenOnSpawn.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ AgentsAreStanding.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ OverrideUniformScale.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ RandomizeAttendance.GetHashCode());
-            hash = unchecked((hash * 0x01000193) ^ OverrideMaxAnimationOffset.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ HiddenOnSpawn.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ AgentsAreStanding.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ OverrideUniformScale.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ RandomizeAttendance.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ OverrideMaxAnimationOffset.GetHashCode());
             // The hash is computed from mutable properties, so changing a field after storing the
             // object in a hash-based collection leaves it in the wrong bucket.
             return hash;

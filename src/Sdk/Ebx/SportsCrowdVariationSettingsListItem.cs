@@ -98,13 +98,13 @@ namespace Sdk.Ebx
             {
                 // FNV-style mixing: start from the offset basis 2166136261 and multiply by prime
                 // 16777619 before each XOR; unchecked lets the multiply wrap instead of throwing.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Fields are mixed in declaration order, not FieldIndex order; reordering these
                 // lines changes every hash but not equality.
-                result = (result * 16777619) ^ ColdSettings.GetHashCode();
-                result = (result * 16777619) ^ SunnySettings.GetHashCode();
-                result = (result * 16777619) ^ RainSettings.GetHashCode();
-                result = (result * 16777619) ^ Region.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ColdSettings.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SunnySettings.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RainSettings.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Region.GetHashCode();
                 return result;
             }
         }

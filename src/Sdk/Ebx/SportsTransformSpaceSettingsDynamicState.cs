@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				return (((-2128831035 * 16777619) ^ CurrentSettings.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				return (((FNV1Hash.Init * FNV1Hash.Prime) ^ CurrentSettings.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			}
 		}
 	}

@@ -60,7 +60,7 @@ public class SpringData
     {
         // The unchecked block covers only the first product; the later multiplications wrap only
         // when the project compiles unchecked, which is the C# default.
-        return (((((((unchecked( -2128831035 * 16777619) ^ AttachOffsetY.GetHashCode()) * 16777619 ^ Length.GetHashCode()) * 16777619 ^ VisualClipOffset.GetHashCode()) * 16777619 ^ ProgressiveStartRatio.GetHashCode()) * 16777619 ^ DisabledStrenghModifier.GetHashCode()) * 16777619 ^ Stiffness.GetHashCode()) * 16777619 ^ Damping.GetHashCode()) * 16777619 ^ ProgressiveExponent.GetHashCode();
+        return (((((((unchecked( FNV1Hash.Init * FNV1Hash.Prime) ^ AttachOffsetY.GetHashCode()) * FNV1Hash.Prime ^ Length.GetHashCode()) * FNV1Hash.Prime ^ VisualClipOffset.GetHashCode()) * FNV1Hash.Prime ^ ProgressiveStartRatio.GetHashCode()) * FNV1Hash.Prime ^ DisabledStrenghModifier.GetHashCode()) * FNV1Hash.Prime ^ Stiffness.GetHashCode()) * FNV1Hash.Prime ^ Damping.GetHashCode()) * FNV1Hash.Prime ^ ProgressiveExponent.GetHashCode();
     }
 
     protected float _AttachOffsetY;
@@ -103,7 +103,7 @@ public class SpringVector3Data
     public override int GetHashCode()
     {
         // Same FNV-style chain as in SpringData, applied to three Vec3 hashes in field order.
-        return ((unchecked( -2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ LastValue.GetHashCode()) * 16777619 ^ LastVelocity.GetHashCode();
+        return ((unchecked( FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ LastValue.GetHashCode()) * FNV1Hash.Prime ^ LastVelocity.GetHashCode();
     }
     
     /// <summary>

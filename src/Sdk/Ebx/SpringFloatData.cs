@@ -112,14 +112,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
                 // Float hashes of 0.0 and -0.0 can differ, so two equal instances may hash
                 // differently when a field holds a signed zero.
-                result = (result * 16777619) ^ Value.GetHashCode();
-                result = (result * 16777619) ^ LastInput.GetHashCode();
-                result = (result * 16777619) ^ WaitForInputChange.GetHashCode();
-                result = (result * 16777619) ^ LastValue.GetHashCode();
-                result = (result * 16777619) ^ LastVelocity.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LastInput.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ WaitForInputChange.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LastValue.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LastVelocity.GetHashCode();
                 return result;
             }
         }

@@ -45,13 +45,13 @@ namespace Sdk.Ebx
 		{
 			// This uses the FNV-1 offset basis and prime. Each part's hash is mixed in scale,
 			// quaternion, translation order, so changing the order changes the result.
-			int result = unchecked((int)2166136261u);
+			int result = FNV1Hash.Init;
 
 			// unchecked lets the multiply wrap. For example, 2166136261 times 16777619 overflows
 			// int and keeps its low 32 bits instead of throwing.
-			result = unchecked((result * 16777619) ^ this.scale.GetHashCode());
-			result = unchecked((result * 16777619) ^ this.quaternion.GetHashCode());
-			result = unchecked((result * 16777619) ^ this.translation.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ this.scale.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ this.quaternion.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ this.translation.GetHashCode());
 
 			return result;
 		}

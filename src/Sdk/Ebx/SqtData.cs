@@ -47,11 +47,11 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-1 mix as Sqt, but fed translation, scale, quaternion. Equal values in the
 			// two types can therefore hash differently.
-			int result = unchecked((int)2166136261u);
+			int result = FNV1Hash.Init;
 
-			result = unchecked((result * 16777619) ^ this.Translation.GetHashCode());
-			result = unchecked((result * 16777619) ^ this.Scale.GetHashCode());
-			result = unchecked((result * 16777619) ^ this.QuatValue.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ this.Translation.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ this.Scale.GetHashCode());
+			result = unchecked((result * FNV1Hash.Prime) ^ this.QuatValue.GetHashCode());
 
 			return result;
 		}

@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         /// multiplied again in unchecked int arithmetic, so overflow wraps instead of throwing.
         /// </summary>
         public override int GetHashCode() {
-            return ((((((unchecked((int)2166136261 * 16777619)) ^ Property.GetHashCode()) * 16777619 ^ Strength.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ UseInputOverride.GetHashCode()) * 16777619 ^ Use2DRadiusTest.GetHashCode()) * 16777619 ^ Advanced.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Property.GetHashCode()) * FNV1Hash.Prime ^ Strength.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ UseInputOverride.GetHashCode()) * FNV1Hash.Prime ^ Use2DRadiusTest.GetHashCode()) * FNV1Hash.Prime ^ Advanced.GetHashCode();
         }
         protected StabilizerProperty _Property;
         protected float _Strength;

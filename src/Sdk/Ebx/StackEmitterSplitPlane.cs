@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             return (BoundingBoxWorldPos == d.BoundingBoxWorldPos && BoundingBox == d.BoundingBox && SplitPlaneNormal == d.SplitPlaneNormal && Guids == d.Guids && Enabled == d.Enabled);
         }
         public override int GetHashCode() {
-            return ((((((unchecked((int)2166136261 * 16777619)) ^ BoundingBoxWorldPos.GetHashCode()) * 16777619 ^ BoundingBox.GetHashCode()) * 16777619 ^ SplitPlaneNormal.GetHashCode()) * 16777619 ^ Guids.GetHashCode()) * 16777619 ^ Enabled.GetHashCode());
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ BoundingBoxWorldPos.GetHashCode()) * FNV1Hash.Prime ^ BoundingBox.GetHashCode()) * FNV1Hash.Prime ^ SplitPlaneNormal.GetHashCode()) * FNV1Hash.Prime ^ Guids.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode());
         }
         /// <summary>
         /// Reference-typed members are created up front so a new instance never exposes null boxes,

@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		{
 			// Same FNV-style chain as the other value types. If a string is null, GetHashCode on
 			// it throws.
-			return ((unchecked(-2128831035 * 16777619) ^ StatName.GetHashCode()) * 16777619 ^ Title.GetHashCode()) * 16777619 ^ CrestID.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StatName.GetHashCode()) * FNV1Hash.Prime ^ Title.GetHashCode()) * FNV1Hash.Prime ^ CrestID.GetHashCode();
 		}
 	}
 }

@@ -121,13 +121,13 @@ namespace Sdk.Ebx {
                 var hash = (int)2166136261L;
                 // Unlike Equals, this calls GetHashCode on the CString fields directly, so a null
                 // CString field throws here.
-                hash = (hash * 16777619) ^ this.PlayerRole.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerLastName.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerFirstName.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerCommonName.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerRating.GetHashCode();
-                hash = (hash * 16777619) ^ this.StaminaPercent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerRole.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerLastName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerFirstName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerCommonName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerRating.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.StaminaPercent.GetHashCode();
                 return hash;
             }
         }

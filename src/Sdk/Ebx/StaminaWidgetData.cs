@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		{
 			// The list contributes its own GetHashCode, so the result tracks list identity, not
 			// list contents.
-			return ((unchecked(-2128831035 * 16777619) ^ StaminaInfoPanelData.GetHashCode()) * 16777619 ^ StaminaPlayerInfoData.GetHashCode()) * 16777619 ^ CommonWidgetData.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StaminaInfoPanelData.GetHashCode()) * FNV1Hash.Prime ^ StaminaPlayerInfoData.GetHashCode()) * FNV1Hash.Prime ^ CommonWidgetData.GetHashCode();
 		}
 	}
 }

@@ -106,7 +106,7 @@ namespace Sdk.Ebx
             // the FNV prime, then XOR. Because int.GetHashCode returns the value itself, the hash
             // depends on the field order used here.
             return (
-                (((((((((unchecked((int)0x811C9DC5
+                (((((((((unchecked(FNV1Hash.Init
                     * 16777619) ^ TeamId.GetHashCode())
                     * 16777619 ^ Draws.GetHashCode())
                     * 16777619 ^ GoalsFor.GetHashCode())

@@ -38,10 +38,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ HalfStartSetplayHandler.GetHashCode();
-				hash = (hash * 16777619) ^ ShootoutSetplayHandler.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ HalfStartSetplayHandler.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ShootoutSetplayHandler.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

@@ -85,13 +85,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // The nested id's own hash, matching Equals.
-                hash = (hash * 16777619) ^ SetplayTakerId.GetHashCode();
-                hash = (hash * 16777619) ^ StartingSetplayOverride.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ SetplayPositionOverride.GetHashCode();
-                hash = (hash * 16777619) ^ SetplayStartOnChoreo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SetplayTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartingSetplayOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SetplayPositionOverride.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SetplayStartOnChoreo.GetHashCode();
                 return hash;
             }
         }

@@ -155,16 +155,16 @@ public class SnapshotAudioNodeState
 		unchecked {
 			// 2166136261 is above int.MaxValue, so the cast needs the unchecked block and wraps to
 			// a negative seed.
-			int hash = (int)2166136261;
-			hash = hash * 16777619 ^ SnapshotAsset.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ SnapshotAsset.GetHashCode();
 			// Interfaces is dereferenced here. Setting it to null makes GetHashCode throw.
-			hash = hash * 16777619 ^ Interfaces.GetHashCode();
-			hash = hash * 16777619 ^ RuntimeState.GetHashCode();
-			hash = hash * 16777619 ^ TransitionCurrentTime.GetHashCode();
-			hash = hash * 16777619 ^ CurrentStateIndex.GetHashCode();
-			hash = hash * 16777619 ^ TargetStateIndex.GetHashCode();
-			hash = hash * 16777619 ^ StateChanging.GetHashCode();
-			hash = hash * 16777619 ^ StateChanged.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Interfaces.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RuntimeState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TransitionCurrentTime.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CurrentStateIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TargetStateIndex.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StateChanging.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StateChanged.GetHashCode();
 			return hash;
 		}
 	}

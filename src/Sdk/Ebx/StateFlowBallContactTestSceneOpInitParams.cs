@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked((int)2166136261 * 16777619) ^ ValidStateFlowAssets.GetHashCode()) * 16777619 ^ ValidStateFlowNoddaldaTix.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ValidStateFlowAssets.GetHashCode()) * FNV1Hash.Prime ^ ValidStateFlowNoddaldaTix.GetHashCode();
 		}
 	}
 }

@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((((int)2166136261 * 16777619) ^ this.OnEventName.GetHashCode()) * 16777619 ^ this.TriggerEventHash.GetHashCode()) * 16777619 ^ this.OnEventHash.GetHashCode());
+            return (unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ this.OnEventName.GetHashCode()) * FNV1Hash.Prime ^ this.TriggerEventHash.GetHashCode()) * FNV1Hash.Prime ^ this.OnEventHash.GetHashCode());
         }
     }
 }

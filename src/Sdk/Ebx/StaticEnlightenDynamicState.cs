@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         {
             // FNV-style combine: start from the offset basis times the prime, then xor each field
             // and multiply again, in declaration order.
-            return (((unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Enable.GetHashCode()) * 16777619 ^ Mixed.GetHashCode()) * 16777619 ^ RenderLoadedVisible.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ Mixed.GetHashCode()) * FNV1Hash.Prime ^ RenderLoadedVisible.GetHashCode();
         }
     }
 }

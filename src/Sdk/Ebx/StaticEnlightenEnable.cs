@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         {
             // The same FNV seed with one field, so the result is the seed xor Enable's hash, with
             // no trailing multiply.
-            return unchecked(-2128831035 * 16777619) ^ Enable.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Enable.GetHashCode();
         }
     }
 }

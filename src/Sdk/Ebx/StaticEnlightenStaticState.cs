@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         {
             // Hash fields in declaration order; reordering the fields changes the hash but not
             // equality.
-            return ((((unchecked(-2128831035 * 16777619) ^ EnlightenData.GetHashCode()) * 16777619 ^ DynamicEnlightenData.GetHashCode()) * 16777619 ^ Priority.GetHashCode()) * 16777619 ^ ObjectLayers.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ EnlightenData.GetHashCode()) * FNV1Hash.Prime ^ DynamicEnlightenData.GetHashCode()) * FNV1Hash.Prime ^ Priority.GetHashCode()) * FNV1Hash.Prime ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.LastValue.GetHashCode();
-                hash = (hash * 16777619) ^ this.ValueVelocity.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.LastValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ValueVelocity.GetHashCode();
                 return hash;
             }
         }

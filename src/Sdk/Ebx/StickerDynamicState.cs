@@ -318,22 +318,22 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.PinnedObjectUid.GetHashCode();
-                hash = (hash * 16777619) ^ this.Texture.GetHashCode();
-                hash = (hash * 16777619) ^ this.ScreenPosition.GetHashCode();
-                hash = (hash * 16777619) ^ this.PinSelectionPosition.GetHashCode();
-                hash = (hash * 16777619) ^ this.Scale.GetHashCode();
-                hash = (hash * 16777619) ^ this.Rotation.GetHashCode();
-                hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsPinSelectionActive.GetHashCode();
-                hash = (hash * 16777619) ^ this.CopySticker.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsVisible.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsPinned.GetHashCode();
-                hash = (hash * 16777619) ^ this.ShouldPin.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.PinnedObjectUid.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Texture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ScreenPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PinSelectionPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Scale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsPinSelectionActive.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CopySticker.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsVisible.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsPinned.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ShouldPin.GetHashCode();
                 // Hashing the handles relies on their default GetHashCode.
-                hash = (hash * 16777619) ^ this.StickerToCopy.GetHashCode();
-                hash = (hash * 16777619) ^ this.CallbackHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.StickerToCopy.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CallbackHandle.GetHashCode();
                 return hash;
             }
         }

@@ -230,17 +230,17 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.DisplayName.GetHashCode();
-                hash = (hash * 16777619) ^ this.TemplateID.GetHashCode();
-                hash = (hash * 16777619) ^ this.InstanceID.GetHashCode();
-                hash = (hash * 16777619) ^ this.Position.GetHashCode();
-                hash = (hash * 16777619) ^ this.Scale.GetHashCode();
-                hash = (hash * 16777619) ^ this.DurationEndTime.GetHashCode();
-                hash = (hash * 16777619) ^ this.DurationStartTime.GetHashCode();
-                hash = (hash * 16777619) ^ this.Rotation.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsPinned.GetHashCode();
-                hash = (hash * 16777619) ^ this.IsVisible.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.DisplayName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TemplateID.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.InstanceID.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Scale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.DurationEndTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.DurationStartTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsPinned.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsVisible.GetHashCode();
                 return hash;
             }
         }

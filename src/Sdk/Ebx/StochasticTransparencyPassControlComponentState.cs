@@ -93,10 +93,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ this.Enable.GetHashCode();
-                hash = (hash * 16777619) ^ this.FieldFlagOverride0.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Enable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagOverride0.GetHashCode();
                 return hash;
             }
         }

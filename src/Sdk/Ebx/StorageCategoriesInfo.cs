@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			unchecked {
 				return
-					(((-2128831035 * 16777619 ^ this.Name.GetHashCode()) * 16777619 ^
-					this.Size.GetHashCode()) * 16777619 ^
-					this.CategoryId.GetHashCode()) * 16777619 ^
+					(((FNV1Hash.Init * FNV1Hash.Prime ^ this.Name.GetHashCode()) * FNV1Hash.Prime ^
+					this.Size.GetHashCode()) * FNV1Hash.Prime ^
+					this.CategoryId.GetHashCode()) * FNV1Hash.Prime ^
 					this.ShouldDisplaySeparately.GetHashCode();
 			}
 		}

@@ -61,9 +61,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int ret = (int)2166136261;
-                ret = (ret * 16777619) ^ this.PresetMesh.GetHashCode();
-                ret = (ret * 16777619) ^ this.PresetId.GetHashCode();
+                int ret = FNV1Hash.Init;
+                ret = (ret * FNV1Hash.Prime) ^ this.PresetMesh.GetHashCode();
+                ret = (ret * FNV1Hash.Prime) ^ this.PresetId.GetHashCode();
                 return ret;
             }
         }

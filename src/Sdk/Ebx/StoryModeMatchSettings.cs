@@ -61,9 +61,9 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int ret = (int)2166136261;
-                ret = (ret * 16777619) ^ this.HeroPlayerDbId.GetHashCode();
-                ret = (ret * 16777619) ^ this.SubbedOutForHeroPlayerDbId.GetHashCode();
+                int ret = FNV1Hash.Init;
+                ret = (ret * FNV1Hash.Prime) ^ this.HeroPlayerDbId.GetHashCode();
+                ret = (ret * FNV1Hash.Prime) ^ this.SubbedOutForHeroPlayerDbId.GetHashCode();
                 return ret;
             }
         }

@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // Same FNV-style mix over the four fields, taken in declaration order.
-            return (((unchecked(-2128831035 * 16777619) ^ AnchorDistanceParameterEnd.GetHashCode()) * 16777619 ^ AnchorDistanceBegin.GetHashCode()) * 16777619 ^ AnchorDistanceEnd.GetHashCode()) * 16777619 ^ AnchorDistanceParameterBegin.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AnchorDistanceParameterEnd.GetHashCode()) * FNV1Hash.Prime ^ AnchorDistanceBegin.GetHashCode()) * FNV1Hash.Prime ^ AnchorDistanceEnd.GetHashCode()) * FNV1Hash.Prime ^ AnchorDistanceParameterBegin.GetHashCode();
         }
         protected float _AnchorDistanceParameterEnd;
         protected float _AnchorDistanceBegin;

@@ -109,14 +109,14 @@ namespace Sdk.Ebx
             // and prime only mix field hashes, and list hashes are per instance.
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Transform.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointIds.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointWeights.GetHashCode();
-                hash = hash * 16777619 ^ Radius.GetHashCode();
-                hash = hash * 16777619 ^ HalfLength.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Transform.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HalfLength.GetHashCode();
                 return hash;
             }
         }

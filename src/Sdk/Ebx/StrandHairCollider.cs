@@ -54,10 +54,10 @@ namespace Sdk.Ebx
         {
             // This uses FNV-style mixing. unchecked is required because the constant seed product
             // overflows int and would not compile otherwise.
-            return (((unchecked(-2128831035 * 16777619) 
-                ^ SkinningJointWeightsSecondEnd.GetHashCode()) * 16777619 
-                ^ SkinningJointIds.GetHashCode()) * 16777619 
-                ^ SkinningJointWeights.GetHashCode()) * 16777619 
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime 
+                ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime 
+                ^ SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime 
                 ^ SkinningJointIdsSecondEnd.GetHashCode();
         }
     }

@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked(-2128831035 * 16777619) ^ this.ThresholdForMissingTeleportEvents.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.TriggerReadCurrentPositionData.GetHashCode()) * 16777619 ^ this.TriggerReadPreviousPositionData.GetHashCode()) * 16777619 ^ this.TriggerCheckForMissingTeleportEvents.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ThresholdForMissingTeleportEvents.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.TriggerReadCurrentPositionData.GetHashCode()) * FNV1Hash.Prime ^ this.TriggerReadPreviousPositionData.GetHashCode()) * FNV1Hash.Prime ^ this.TriggerCheckForMissingTeleportEvents.GetHashCode();
         }
         #endregion
     }

@@ -115,14 +115,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Offset.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointIds.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointWeights.GetHashCode();
-                hash = hash * 16777619 ^ Radius.GetHashCode();
-                hash = hash * 16777619 ^ Scale.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Scale.GetHashCode();
                 return hash;
             }
         }

@@ -124,15 +124,15 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ Transform.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointIdsSecondEnd.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointWeights.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointWeightsSecondEnd.GetHashCode();
-                hash = hash * 16777619 ^ SkinningJointIds.GetHashCode();
-                hash = hash * 16777619 ^ RadiusA.GetHashCode();
-                hash = hash * 16777619 ^ HalfLength.GetHashCode();
-                hash = hash * 16777619 ^ RadiusB.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Transform.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RadiusA.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ HalfLength.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RadiusB.GetHashCode();
                 return hash;
             }
         }

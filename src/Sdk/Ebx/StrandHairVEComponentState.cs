@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            return (((((((unchecked(-2128831035 * 16777619) ^ this.BlendMode.GetHashCode()) * 16777619 ^ this.DecimateShadowRatioMultiplier.GetHashCode()) * 16777619 ^ this.FieldFlagOverride0.GetHashCode()) * 16777619 ^ this.EnableLocalLightShadows.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FogEnabled.GetHashCode()) * 16777619 ^ this.SunLightingEnabled.GetHashCode()) * 16777619 ^ this.EnableRTWShadows.GetHashCode();
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.BlendMode.GetHashCode()) * FNV1Hash.Prime ^ this.DecimateShadowRatioMultiplier.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ this.EnableLocalLightShadows.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FogEnabled.GetHashCode()) * FNV1Hash.Prime ^ this.SunLightingEnabled.GetHashCode()) * FNV1Hash.Prime ^ this.EnableRTWShadows.GetHashCode();
         }
         #endregion
     }

@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
             // Fields are mixed in declaration order. Float.GetHashCode gives 0.0 and -0.0
             // different hashes on some runtimes, so two records that are equal under Equals may
             // still hash differently.
-            return ((((((unchecked(-2128831035 * 16777619) ^ StrandParameterEnd.GetHashCode()) * 16777619 ^ BeginConstraintFactor.GetHashCode()) * 16777619 ^ StrandParameter.GetHashCode()) * 16777619 ^ TwistFactorEnd.GetHashCode()) * 16777619 ^ EndConstraintFactor.GetHashCode()) * 16777619 ^ TwistFactorBegin.GetHashCode()) * 16777619 ^ RodStiffness.GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StrandParameterEnd.GetHashCode()) * FNV1Hash.Prime ^ BeginConstraintFactor.GetHashCode()) * FNV1Hash.Prime ^ StrandParameter.GetHashCode()) * FNV1Hash.Prime ^ TwistFactorEnd.GetHashCode()) * FNV1Hash.Prime ^ EndConstraintFactor.GetHashCode()) * FNV1Hash.Prime ^ TwistFactorBegin.GetHashCode()) * FNV1Hash.Prime ^ RodStiffness.GetHashCode();
         }
         protected float _StrandParameterEnd;
         protected float _BeginConstraintFactor;

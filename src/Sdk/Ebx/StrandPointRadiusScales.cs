@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // Mixes the four floats in declaration order.
-            return (((unchecked(-2128831035 * 16777619) ^ PointRadiusScaleParameterEnd.GetHashCode()) * 16777619 ^ PointRadiusScaleBegin.GetHashCode()) * 16777619 ^ PointRadiusScaleEnd.GetHashCode()) * 16777619 ^ PointRadiusScaleParameterBegin.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PointRadiusScaleParameterEnd.GetHashCode()) * FNV1Hash.Prime ^ PointRadiusScaleBegin.GetHashCode()) * FNV1Hash.Prime ^ PointRadiusScaleEnd.GetHashCode()) * FNV1Hash.Prime ^ PointRadiusScaleParameterBegin.GetHashCode();
         }
         protected float _PointRadiusScaleParameterEnd;
         protected float _PointRadiusScaleBegin;

@@ -422,40 +422,40 @@ namespace Sdk.Ebx
         {
             // 2166136261 does not fit in an int, so it is reinterpreted as -2128831035 under
             // unchecked.
-            int result = unchecked(((int)(2166136261)));
+            int result = unchecked((FNV1Hash.Init));
             // The multiply wraps instead of throwing in unchecked context. Reordering these lines
             // changes every hash value, so keep them in the same order as the Equals checks.
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.Gravity.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.LocalShapeFactor.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.PointRadiusScale.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.AnchorConstraints.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.WindFactor.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.ShapeDragForceCoefficient.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.VolumePreservationFactor.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.IterationCount.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.InternalFrictionFactor.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.DefaultIterationCount.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.Damping.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.LiftForceCoefficient.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.LongRangeStrandLengthConstraintFactor.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.ColliderFrictionFactor.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.HairMassMultiplier.GetHashCode()));
-            result = unchecked(((result * 16777619) 
+            result = unchecked(((result * FNV1Hash.Prime) 
                         ^ this.SpecifyIterationCount.GetHashCode()));
             // Every member that Equals compares is mixed in, so equal objects always produce equal
             // hashes.

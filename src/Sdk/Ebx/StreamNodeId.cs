@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ StreamNodeGuid.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ StreamNodeGuid.GetHashCode();
                 return hash;
             }
         }

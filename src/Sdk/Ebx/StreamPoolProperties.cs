@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         /// field values usually changes the result.
         /// </summary>
         public override int GetHashCode() {
-            return ((((unchecked((int)2166136261 * 16777619) ^ MaxRequests.GetHashCode()) * 16777619 ^ StarvationThreshold.GetHashCode()) * 16777619 ^ BufferSize.GetHashCode()) * 16777619 ^ Count.GetHashCode()) * 16777619 ^ ReadBlockSize.GetHashCode();
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaxRequests.GetHashCode()) * FNV1Hash.Prime ^ StarvationThreshold.GetHashCode()) * FNV1Hash.Prime ^ BufferSize.GetHashCode()) * FNV1Hash.Prime ^ Count.GetHashCode()) * FNV1Hash.Prime ^ ReadBlockSize.GetHashCode();
         }
     }
 }

@@ -353,40 +353,40 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int hash = -2128831035;
-                hash = hash * 16777619 ^ FullScreenDefaultColor.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ FullScreenDefaultColor.GetHashCode();
                 // Throws if Url or SubtitleUrl is null, since GetHashCode is called on the value
                 // directly.
-                hash = hash * 16777619 ^ Url.GetHashCode();
-                hash = hash * 16777619 ^ SegmentSize.GetHashCode();
-                hash = hash * 16777619 ^ Duration.GetHashCode();
-                hash = hash * 16777619 ^ SubtitleUrl.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Url.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SegmentSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Duration.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SubtitleUrl.GetHashCode();
                 // Hashes the list by reference, matching the reference comparison in Equals.
-                hash = hash * 16777619 ^ AudioPrivateData.GetHashCode();
-                hash = hash * 16777619 ^ AudioIndex.GetHashCode();
-                hash = hash * 16777619 ^ AudioPrivateDataSize.GetHashCode();
-                hash = hash * 16777619 ^ Height.GetHashCode();
-                hash = hash * 16777619 ^ VideoIndex.GetHashCode();
-                hash = hash * 16777619 ^ BufferReadSize.GetHashCode();
-                hash = hash * 16777619 ^ TimeScale.GetHashCode();
-                hash = hash * 16777619 ^ PlayThreshold.GetHashCode();
-                hash = hash * 16777619 ^ AudioFormatGuid.GetHashCode();
-                hash = hash * 16777619 ^ NumFrames.GetHashCode();
-                hash = hash * 16777619 ^ FormatGuid.GetHashCode();
-                hash = hash * 16777619 ^ DecoderThreads.GetHashCode();
-                hash = hash * 16777619 ^ BufferSize.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ Framerate.GetHashCode();
-                hash = hash * 16777619 ^ AudioLength.GetHashCode();
-                hash = hash * 16777619 ^ AudioSamplesPerSecond.GetHashCode();
-                hash = hash * 16777619 ^ AudioChannels.GetHashCode();
-                hash = hash * 16777619 ^ TextureCount.GetHashCode();
-                hash = hash * 16777619 ^ AspectRatio.GetHashCode();
-                hash = hash * 16777619 ^ Width.GetHashCode();
-                hash = hash * 16777619 ^ IsNormalMap.GetHashCode();
-                hash = hash * 16777619 ^ Seekable.GetHashCode();
-                hash = hash * 16777619 ^ DisableWorldRendering.GetHashCode();
-                hash = hash * 16777619 ^ ParameterBlock.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioPrivateData.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioIndex.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioPrivateDataSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Height.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ VideoIndex.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BufferReadSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TimeScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PlayThreshold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioFormatGuid.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NumFrames.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FormatGuid.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DecoderThreads.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BufferSize.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Framerate.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioLength.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioSamplesPerSecond.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AudioChannels.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TextureCount.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AspectRatio.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsNormalMap.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Seekable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DisableWorldRendering.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ParameterBlock.GetHashCode();
                 return hash;
             }
         }

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style combine of both fields; a null EntityAbilityData or Name throws here.
-			return (unchecked(-2128831035 * 16777619) ^ EntityAbilityData.GetHashCode()) * 16777619 ^ Name.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ EntityAbilityData.GetHashCode()) * FNV1Hash.Prime ^ Name.GetHashCode();
 		}
 	}
 }

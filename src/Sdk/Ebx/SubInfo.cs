@@ -58,11 +58,11 @@ namespace Sdk.Ebx
         {
             // Fields are hashed in the same order Equals compares them. unchecked covers only the
             // constant seed, whose product overflows int.
-            return ((((unchecked(-2128831035 * 16777619) 
-                ^ ClockTime.GetHashCode()) * 16777619 
-                ^ TeamSide.GetHashCode()) * 16777619 
-                ^ SubOnDbId.GetHashCode()) * 16777619 
-                ^ SubOffDbId.GetHashCode()) * 16777619 
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) 
+                ^ ClockTime.GetHashCode()) * FNV1Hash.Prime 
+                ^ TeamSide.GetHashCode()) * FNV1Hash.Prime 
+                ^ SubOnDbId.GetHashCode()) * FNV1Hash.Prime 
+                ^ SubOffDbId.GetHashCode()) * FNV1Hash.Prime 
                 ^ Silent.GetHashCode();
         }
     }

@@ -170,21 +170,21 @@ namespace Sdk.Ebx
             {
                 // FNV-1a style seed and prime, folded per field; unchecked lets the multiply wrap
                 // instead of throwing.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Field order here fixes the hash value; keep it in step with Equals if fields are
                 // added.
-                hash = (hash * 16777619) ^ BundleSettingsInfo.GetHashCode();
-                hash = (hash * 16777619) ^ HeapInfo.GetHashCode();
-                hash = (hash * 16777619) ^ BundleType.GetHashCode();
-                hash = (hash * 16777619) ^ OwnerUniqueId.GetHashCode();
-                hash = (hash * 16777619) ^ CompartmentIndex.GetHashCode();
-                hash = (hash * 16777619) ^ SubLevelNameInx.GetHashCode();
-                hash = (hash * 16777619) ^ SubLevelId.GetHashCode();
-                hash = (hash * 16777619) ^ ParentSubLevelId.GetHashCode();
-                hash = (hash * 16777619) ^ IsPeerFiltered.GetHashCode();
-                hash = (hash * 16777619) ^ Priority.GetHashCode();
-                hash = (hash * 16777619) ^ IsInstanced.GetHashCode();
-                hash = (hash * 16777619) ^ IsTransientLaneContent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BundleSettingsInfo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HeapInfo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BundleType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OwnerUniqueId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CompartmentIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SubLevelNameInx.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SubLevelId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParentSubLevelId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsPeerFiltered.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Priority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsInstanced.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsTransientLaneContent.GetHashCode();
                 return hash;
             }
         }

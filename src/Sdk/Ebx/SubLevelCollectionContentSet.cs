@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // Hashes the list reference, consistent with the reference comparison in Equals.
-                hash = (hash * 16777619) ^ SubLevelRefs.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SubLevelRefs.GetHashCode();
                 return hash;
             }
         }

@@ -93,13 +93,13 @@ namespace Sdk.Ebx
                 // FNV-1 style combine: start from the 32-bit offset basis and, for each field,
                 // multiply by the FNV prime and then XOR in that field's hash. The unchecked block
                 // lets the multiply wrap instead of throwing.
-                int result = (int)0x811C9DC5;
+                int result = FNV1Hash.Init;
 
                 // The fields are folded in a fixed order, so changing the order changes every hash
                 // value.
-                result = (result * 0x01000193) ^ SubWorldName.GetHashCode();
-                result = (result * 0x01000193) ^ SubWorldData.GetHashCode();
-                result = (result * 0x01000193) ^ KeyId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SubWorldName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ SubWorldData.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ KeyId.GetHashCode();
 
                 return result;
             }

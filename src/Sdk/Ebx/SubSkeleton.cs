@@ -101,11 +101,11 @@ namespace Sdk.Ebx
             {
                 // Same FNV-1 style combine as the other records, with wraparound multiplication
                 // inside unchecked.
-                int result = (int)0x811C9DC5;
+                int result = FNV1Hash.Init;
 
-                result = (result * 0x01000193) ^ TransformMap.GetHashCode();
-                result = (result * 0x01000193) ^ Skeleton.GetHashCode();
-                result = (result * 0x01000193) ^ BoneMap.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ TransformMap.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Skeleton.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ BoneMap.GetHashCode();
 
                 return result;
             }

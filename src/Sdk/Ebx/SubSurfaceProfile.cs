@@ -140,21 +140,21 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ (TranslucencyBaseColorAmount.GetHashCode());
-				hash = (hash * 16777619) ^ (Preset.GetHashCode());
-				hash = (hash * 16777619) ^ (RadiusG.GetHashCode());
-				hash = (hash * 16777619) ^ (RadiusB.GetHashCode());
-				hash = (hash * 16777619) ^ (TranslucencyMultiplier.GetHashCode());
-				hash = (hash * 16777619) ^ (TranslucencyShadowBias.GetHashCode());
-				hash = (hash * 16777619) ^ (ScatteringSpikeAmount.GetHashCode());
-				hash = (hash * 16777619) ^ (TranslucencyScale.GetHashCode());
-				hash = (hash * 16777619) ^ (ScatteringScale.GetHashCode());
-				hash = (hash * 16777619) ^ (RadiusR.GetHashCode());
-				hash = (hash * 16777619) ^ (ScatteringEnable.GetHashCode());
-				hash = (hash * 16777619) ^ (AutomaticThicknessEnable.GetHashCode());
-				hash = (hash * 16777619) ^ (TranslucencyEnable.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TranslucencyBaseColorAmount.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (Preset.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (RadiusG.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (RadiusB.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TranslucencyMultiplier.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TranslucencyShadowBias.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (ScatteringSpikeAmount.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TranslucencyScale.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (ScatteringScale.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (RadiusR.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (ScatteringEnable.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (AutomaticThicknessEnable.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TranslucencyEnable.GetHashCode());
 
 				return hash;
 			}

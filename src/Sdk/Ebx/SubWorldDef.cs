@@ -47,10 +47,10 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ (Name.GetHashCode());
-				hash = (hash * 16777619) ^ (OwnedByClient.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (Name.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (OwnedByClient.GetHashCode());
 
 				return hash;
 			}

@@ -59,11 +59,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)0x811C9DC5;
+                int result = FNV1Hash.Init;
 
                 // Only one field, so the result is the basis times the prime, XORed with the
                 // list's hash.
-                result = (result * 0x01000193) ^ MapRefs.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MapRefs.GetHashCode();
 
                 return result;
             }

@@ -79,11 +79,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)0x811C9DC5;
+                int result = FNV1Hash.Init;
 
                 // Parent first, then children. Swapping the order changes the resulting hash.
-                result = (result * 0x01000193) ^ ParentDSubRef.GetHashCode();
-                result = (result * 0x01000193) ^ ChildSubRefs.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ParentDSubRef.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ ChildSubRefs.GetHashCode();
 
                 return result;
             }

@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 			return
-				(((unchecked((int)2166136261 * 16777619) ^ this.Location.GetHashCode()) * 16777619 ^
-				this.Subnet.GetHashCode()) * 16777619 ^
-				this.ServerIP.GetHashCode()) * 16777619 ^
+				(((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Location.GetHashCode()) * FNV1Hash.Prime ^
+				this.Subnet.GetHashCode()) * FNV1Hash.Prime ^
+				this.ServerIP.GetHashCode()) * FNV1Hash.Prime ^
 				this.ServerPort.GetHashCode();
 		}
 	}

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 			return
-				(unchecked((int)2166136261 * 16777619) ^
+				(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^
 				this.SubregionAABB.GetHashCode());
 		}
 	}

@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 			return
-				(((unchecked((int)2166136261 * 16777619) ^ this.AgentOffset.GetHashCode()) * 16777619 ^
-				this.AgentCount.GetHashCode()) * 16777619 ^
-				this.IsDynamicSubregion.GetHashCode()) * 16777619 ^
+				(((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.AgentOffset.GetHashCode()) * FNV1Hash.Prime ^
+				this.AgentCount.GetHashCode()) * FNV1Hash.Prime ^
+				this.IsDynamicSubregion.GetHashCode()) * FNV1Hash.Prime ^
 				this.UseAABBCulling.GetHashCode();
 		}
 	}

@@ -111,18 +111,18 @@ namespace Sdk.Ebx
 				// FNV-1 style mixing with the 32-bit offset basis and prime. Each step multiplies
 				// and then XORs, so the field order changes the result. Keep it in line with
 				// Equals when adding fields.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ (PlayerInId.GetHashCode());
-				hash = (hash * 16777619) ^ (SubType.GetHashCode());
-				hash = (hash * 16777619) ^ (PlayerOutOverall.GetHashCode());
-				hash = (hash * 16777619) ^ (PlayerOutHeat.GetHashCode());
-				hash = (hash * 16777619) ^ (TeamSide.GetHashCode());
-				hash = (hash * 16777619) ^ (PlayerInOverall.GetHashCode());
-				hash = (hash * 16777619) ^ (PlayerOutId.GetHashCode());
-				hash = (hash * 16777619) ^ (SubIndex.GetHashCode());
-				hash = (hash * 16777619) ^ (PlayerInHeat.GetHashCode());
-				hash = (hash * 16777619) ^ (IsChoreoPair.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (PlayerInId.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (SubType.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (PlayerOutOverall.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (PlayerOutHeat.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (TeamSide.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (PlayerInOverall.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (PlayerOutId.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (SubIndex.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (PlayerInHeat.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (IsChoreoPair.GetHashCode());
 
 				return hash;
 			}

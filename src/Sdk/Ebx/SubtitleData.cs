@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style combine; throws if Subtitle or CharacterName is null, though Equals
 			// tolerates that after string conversion.
-			return (unchecked(-2128831035 * 16777619) ^ Subtitle.GetHashCode()) * 16777619 ^ CharacterName.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Subtitle.GetHashCode()) * FNV1Hash.Prime ^ CharacterName.GetHashCode();
 		}
 	}
 }

@@ -61,11 +61,11 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
-				hash = (hash * 16777619) ^ (FrameInfos.GetHashCode());
-				hash = (hash * 16777619) ^ (Language.GetHashCode());
-				hash = (hash * 16777619) ^ (Codec.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (FrameInfos.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (Language.GetHashCode());
+				hash = (hash * FNV1Hash.Prime) ^ (Codec.GetHashCode());
 
 				return hash;
 			}

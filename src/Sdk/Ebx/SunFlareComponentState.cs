@@ -1486,102 +1486,102 @@ namespace Sdk.Ebx
 		{
 			// 2166136261 does not fit in an int, so the cast is done in an unchecked context and
 			// gives the same bit pattern as a negative int.
-			int hash = unchecked((int)2166136261u);
+			int hash = FNV1Hash.Init;
 			// Each step multiplies before it mixes, so the result depends on the order of the
 			// properties. Reordering these lines changes every hash value even when the data stays
 			// the same.
-			hash = unchecked((hash * 16777619) ^ Element3SizeScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3SizeOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2AlphaOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5AlphaScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1SizeOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5SizeOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4RotationDistCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3RotationDistCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2RotationDistCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2SizeOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5AlphaOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4AlphaScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1AlphaScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4AlphaOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4SizeOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5RotationDistCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1SizeScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1AlphaOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4SizeScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3AlphaScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2SizeScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3AlphaOccluderCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5SizeScreenPosCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1RotationDistCurve.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2AlphaScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3SizeScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3SizeOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2AlphaOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5AlphaScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1SizeOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5SizeOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4RotationDistCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3RotationDistCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2RotationDistCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2SizeOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5AlphaOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4AlphaScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1AlphaScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4AlphaOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4SizeOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5RotationDistCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1SizeScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1AlphaOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4SizeScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3AlphaScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2SizeScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3AlphaOccluderCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5SizeScreenPosCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1RotationDistCurve.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2AlphaScreenPosCurve.GetHashCode());
 			// Every value here is mutable through its setter. Changing any property after the
 			// state has been used as a dictionary key or set member changes its hash, and the
 			// entry can no longer be found.
-			hash = unchecked((hash * 16777619) ^ Element4Shader.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4Shader.GetHashCode());
 			// ulong.GetHashCode folds the two 32-bit halves into one int, so different keys can
 			// share a hash. That is allowed, because Equals still compares the full 64-bit values.
-			hash = unchecked((hash * 16777619) ^ Element1ESInstanceKey.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2ESInstanceKey.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3Shader.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4ESInstanceKey.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3ShaderExpression.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2Shader.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1Shader.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5Shader.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5ESInstanceKey.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3ESInstanceKey.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4ShaderExpression.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1ShaderExpression.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2ShaderExpression.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5ShaderExpression.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3Size.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2Size.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1Size.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4Size.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5Size.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4RotationDistMultiplier.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1RotationLocal.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2RotationLocal.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2RotationDistMultiplier.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3RotationLocal.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2RayDistance.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ DepthBias.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ OccluderSize.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1RotationDistMultiplier.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5RotationLocal.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3RotationDistMultiplier.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1ESInstanceKey.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2ESInstanceKey.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3Shader.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4ESInstanceKey.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3ShaderExpression.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2Shader.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1Shader.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5Shader.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5ESInstanceKey.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3ESInstanceKey.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4ShaderExpression.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1ShaderExpression.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2ShaderExpression.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5ShaderExpression.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3Size.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2Size.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1Size.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4Size.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5Size.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4RotationDistMultiplier.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1RotationLocal.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2RotationLocal.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2RotationDistMultiplier.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3RotationLocal.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2RayDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ DepthBias.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ OccluderSize.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1RotationDistMultiplier.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5RotationLocal.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3RotationDistMultiplier.GetHashCode());
 			// The flag words feed into the hash as well, which keeps the hash consistent with
 			// Equals. Two states that differ only in flag bits normally get different hashes.
-			hash = unchecked((hash * 16777619) ^ FieldFlagOverride0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5RotationDistMultiplier.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged1.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4RotationLocal.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1RayDistance.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4RayDistance.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5RayDistance.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3RayDistance.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ OccluderDirectionalOffset.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagOverride1.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagOverride2.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ FieldFlagChanged2.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3RotationAlignedToRay.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2Enable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ HalfRes.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1RotationAlignedToRay.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ ScreenClip.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element1Enable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Enable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5RotationAlignedToRay.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ DebugDrawOccluder.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element5Enable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element3Enable.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element4RotationAlignedToRay.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ Element2RotationAlignedToRay.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5RotationDistMultiplier.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4RotationLocal.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1RayDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4RayDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5RayDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3RayDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ OccluderDirectionalOffset.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagOverride1.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagOverride2.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged2.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3RotationAlignedToRay.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2Enable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ HalfRes.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1RotationAlignedToRay.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ScreenClip.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element1Enable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Enable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5RotationAlignedToRay.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ DebugDrawOccluder.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element5Enable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element3Enable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element4RotationAlignedToRay.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Element2RotationAlignedToRay.GetHashCode());
 			// The last property is combined in the return statement and not assigned to hash. All
 			// 82 properties appear exactly once, the same set that Equals compares.
-			return unchecked((hash * 16777619) ^ Element4Enable.GetHashCode());
+			return unchecked((hash * FNV1Hash.Prime) ^ Element4Enable.GetHashCode());
 		}
 	}
 }

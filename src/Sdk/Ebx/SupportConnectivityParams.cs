@@ -57,7 +57,7 @@ public class SupportConnectivityParams
     /// Same FNV-style combine as Equals, in the same field order, which keeps equal objects hashing
     /// alike.
     /// </summary>
-    public override int GetHashCode() => (((unchecked((int)0x811C9DC5 * 16777619) ^ Realm.GetHashCode()) * 16777619 ^ SupportConnectivityAreaThreshold.GetHashCode()) * 16777619 ^ SupportConnectivityFixedNodeSupport.GetHashCode()) * 16777619 ^ SupportConnectivityMinimumUpness.GetHashCode();
+    public override int GetHashCode() => (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Realm.GetHashCode()) * FNV1Hash.Prime ^ SupportConnectivityAreaThreshold.GetHashCode()) * FNV1Hash.Prime ^ SupportConnectivityFixedNodeSupport.GetHashCode()) * FNV1Hash.Prime ^ SupportConnectivityMinimumUpness.GetHashCode();
 
 
 }

@@ -54,8 +54,8 @@ namespace Sdk.Ebx
             // lets the multiply wrap instead of throwing on overflow.
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.SubsetId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.SubsetId.GetHashCode();
                 return hash;
             }
         }

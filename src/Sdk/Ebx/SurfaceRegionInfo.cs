@@ -72,9 +72,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.TextureId.GetHashCode();
-                hash = (hash * 16777619) ^ this.Weight.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.TextureId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
                 return hash;
             }
         }

@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		{
 			// Throws if any list, or whatever Shader or SurfaceShaderName needs for GetHashCode,
 			// is null, while Equals tolerates null lists as long as both sides match.
-			return ((((((unchecked(-2128831035 * 16777619) ^ ConditionalParameters.GetHashCode()) * 16777619 ^ Shader.GetHashCode()) * 16777619 ^ TextureParameters.GetHashCode()) * 16777619 ^ VectorParameters.GetHashCode()) * 16777619 ^ SurfaceShaderName.GetHashCode()) * 16777619 ^ BoolParameters.GetHashCode()) * 16777619 ^ VectorArrayParameters.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ConditionalParameters.GetHashCode()) * FNV1Hash.Prime ^ Shader.GetHashCode()) * FNV1Hash.Prime ^ TextureParameters.GetHashCode()) * FNV1Hash.Prime ^ VectorParameters.GetHashCode()) * FNV1Hash.Prime ^ SurfaceShaderName.GetHashCode()) * FNV1Hash.Prime ^ BoolParameters.GetHashCode()) * FNV1Hash.Prime ^ VectorArrayParameters.GetHashCode();
 		}
 	}
 }

@@ -137,6 +137,6 @@ public class SurfaceShaderOutputTextureData
 	{
 		// The multiplications are unchecked, so overflow wraps around instead of throwing.
 		// Changing the field order changes every resulting hash.
-		return (((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ MipmapSharpenAmount.GetHashCode()) * 16777619 ^ MipCount.GetHashCode()) * 16777619 ^ CompressedFormat.GetHashCode()) * 16777619 ^ CompressionQuality.GetHashCode()) * 16777619 ^ Compress.GetHashCode();
+		return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ MipmapSharpenAmount.GetHashCode()) * FNV1Hash.Prime ^ MipCount.GetHashCode()) * FNV1Hash.Prime ^ CompressedFormat.GetHashCode()) * FNV1Hash.Prime ^ CompressionQuality.GetHashCode()) * FNV1Hash.Prime ^ Compress.GetHashCode();
 	}
 }

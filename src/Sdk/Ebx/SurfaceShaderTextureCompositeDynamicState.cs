@@ -120,6 +120,6 @@ public class SurfaceShaderTextureCompositeDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((((unchecked(-2128831035 * 16777619) ^ ShaderInstanceData.GetHashCode()) * 16777619 ^ DilationTexture.GetHashCode()) * 16777619 ^ DilationTextureHandle.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ MeshHandle.GetHashCode();
+		return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ShaderInstanceData.GetHashCode()) * FNV1Hash.Prime ^ DilationTexture.GetHashCode()) * FNV1Hash.Prime ^ DilationTextureHandle.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ MeshHandle.GetHashCode();
 	}
 }

@@ -173,6 +173,6 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return (((((((unchecked(-2128831035 * 16777619) ^ TextureHandleParameters.GetHashCode()) * 16777619 ^ SurfaceShaderName.GetHashCode()) * 16777619 ^ TextureParameters.GetHashCode()) * 16777619 ^ VectorParameters.GetHashCode()) * 16777619 ^ ConditionalParameters.GetHashCode()) * 16777619 ^ BoolParameters.GetHashCode()) * 16777619 ^ VectorArrayParameters.GetHashCode()) * 16777619 ^ Hash.GetHashCode();
+		return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TextureHandleParameters.GetHashCode()) * FNV1Hash.Prime ^ SurfaceShaderName.GetHashCode()) * FNV1Hash.Prime ^ TextureParameters.GetHashCode()) * FNV1Hash.Prime ^ VectorParameters.GetHashCode()) * FNV1Hash.Prime ^ ConditionalParameters.GetHashCode()) * FNV1Hash.Prime ^ BoolParameters.GetHashCode()) * FNV1Hash.Prime ^ VectorArrayParameters.GetHashCode()) * FNV1Hash.Prime ^ Hash.GetHashCode();
 	}
 }

@@ -268,6 +268,6 @@ public class SurfaceShaderTextureCompositeStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return ((((((((((((unchecked(-2128831035 * 16777619) ^ TextureSliceIndexShaderParameterName.GetHashCode()) * 16777619 ^ ChildTextureHandles.GetHashCode()) * 16777619 ^ MipmapSharpenAmounts.GetHashCode()) * 16777619 ^ SurfaceShaderName.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ Depth.GetHashCode()) * 16777619 ^ TextureType.GetHashCode()) * 16777619 ^ MaxSlicesPerDrawCall.GetHashCode()) * 16777619 ^ ChildCount.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ CompressionQuality.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ParentTextureHandle.GetHashCode();
+		return ((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TextureSliceIndexShaderParameterName.GetHashCode()) * FNV1Hash.Prime ^ ChildTextureHandles.GetHashCode()) * FNV1Hash.Prime ^ MipmapSharpenAmounts.GetHashCode()) * FNV1Hash.Prime ^ SurfaceShaderName.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode()) * FNV1Hash.Prime ^ Depth.GetHashCode()) * FNV1Hash.Prime ^ TextureType.GetHashCode()) * FNV1Hash.Prime ^ MaxSlicesPerDrawCall.GetHashCode()) * FNV1Hash.Prime ^ ChildCount.GetHashCode()) * FNV1Hash.Prime ^ Width.GetHashCode()) * FNV1Hash.Prime ^ CompressionQuality.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ParentTextureHandle.GetHashCode();
 	}
 }

@@ -179,21 +179,21 @@ namespace Sdk.Ebx
             // throw on overflow.
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ ProbeIrradianceExposureMethod.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ProbeIrradianceExposureMethod.GetHashCode();
 
-                hash = (hash * 16777619) ^ SurfelRayOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SurfelRayOffset.GetHashCode();
 
-                hash = (hash * 16777619) ^ GibsExposure.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GibsExposure.GetHashCode();
 
-                hash = (hash * 16777619) ^ ManualExposure.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ManualExposure.GetHashCode();
 
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
-                hash = (hash * 16777619) ^ FreezeSolution.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FreezeSolution.GetHashCode();
 
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
 
                 return hash;
             }

@@ -382,44 +382,44 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 
-                hash = (hash * 16777619) ^ maxRecordedFrames.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ maxRecordedFrames.GetHashCode();
 
-                hash = (hash * 16777619) ^ currentAnimFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ currentAnimFrame.GetHashCode();
 
-                hash = (hash * 16777619) ^ prevAnimFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ prevAnimFrame.GetHashCode();
 
-                hash = (hash * 16777619) ^ maxAnimFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ maxAnimFrame.GetHashCode();
 
-                hash = (hash * 16777619) ^ maxPooledStreamCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ maxPooledStreamCount.GetHashCode();
 
-                hash = (hash * 16777619) ^ staticAnimsCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ staticAnimsCount.GetHashCode();
 
-                hash = (hash * 16777619) ^ staticAnimsFramesCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ staticAnimsFramesCount.GetHashCode();
 
-                hash = (hash * 16777619) ^ maxTransitionAnimsCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ maxTransitionAnimsCount.GetHashCode();
 
-                hash = (hash * 16777619) ^ maxBoneCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ maxBoneCount.GetHashCode();
 
-                hash = (hash * 16777619) ^ interFrameInterpolationEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ interFrameInterpolationEnabled.GetHashCode();
 
-                hash = (hash * 16777619) ^ pad0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ pad0.GetHashCode();
 
-                hash = (hash * 16777619) ^ recordFrameRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ recordFrameRate.GetHashCode();
 
-                hash = (hash * 16777619) ^ globalAnimGameTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ globalAnimGameTime.GetHashCode();
 
-                hash = (hash * 16777619) ^ inverseBlendTimeInSeconds.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ inverseBlendTimeInSeconds.GetHashCode();
 
-                hash = (hash * 16777619) ^ offsetScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ offsetScale.GetHashCode();
 
-                hash = (hash * 16777619) ^ nextOffsetScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ nextOffsetScale.GetHashCode();
 
-                hash = (hash * 16777619) ^ interFrameInterpolationFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ interFrameInterpolationFactor.GetHashCode();
 
                 // This calls GetHashCode on pad1, so it throws if pad1 has been set to null.
-                hash = (hash * 16777619) ^ pad1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ pad1.GetHashCode();
 
                 return hash;
             }

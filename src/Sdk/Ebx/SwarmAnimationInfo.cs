@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((((((((unchecked(-2128831035 * 16777619) ^ currentAnimIndex.GetHashCode()) * 16777619 ^ currentAnimOffset.GetHashCode()) * 16777619 ^ targetAnimIndex.GetHashCode()) * 16777619 ^ targetAnimOffset.GetHashCode()) * 16777619 ^ isBlendingOnGPU.GetHashCode()) * 16777619 ^ animationTime.GetHashCode()) * 16777619 ^ isDoingLocomotion.GetHashCode()) * 16777619 ^ targetTrackingIndex.GetHashCode()) * 16777619 ^ prevTargetTrackingIndex.GetHashCode()) * 16777619 ^ speedBlendFactor.GetHashCode()) * 16777619 ^ skeletonIndex.GetHashCode()) * 16777619 ^ propPositionIndex.GetHashCode();
+			return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ currentAnimIndex.GetHashCode()) * FNV1Hash.Prime ^ currentAnimOffset.GetHashCode()) * FNV1Hash.Prime ^ targetAnimIndex.GetHashCode()) * FNV1Hash.Prime ^ targetAnimOffset.GetHashCode()) * FNV1Hash.Prime ^ isBlendingOnGPU.GetHashCode()) * FNV1Hash.Prime ^ animationTime.GetHashCode()) * FNV1Hash.Prime ^ isDoingLocomotion.GetHashCode()) * FNV1Hash.Prime ^ targetTrackingIndex.GetHashCode()) * FNV1Hash.Prime ^ prevTargetTrackingIndex.GetHashCode()) * FNV1Hash.Prime ^ speedBlendFactor.GetHashCode()) * FNV1Hash.Prime ^ skeletonIndex.GetHashCode()) * FNV1Hash.Prime ^ propPositionIndex.GetHashCode();
 		}
 	}
 }

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ EnableGPUProbesFetching.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ EnableGPUProbesFetching.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
 		}
 	}
 }

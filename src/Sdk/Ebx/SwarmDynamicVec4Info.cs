@@ -72,7 +72,7 @@ public class SwarmDynamicVec4Info
 		// FNV-style combine: start from the 32-bit offset basis times the prime 16777619, then
 		// multiply and XOR each field in turn. Overflow wraps because the constant product is
 		// unchecked.
-		return ((unchecked((int)2166136261 * 16777619) ^ DynamicVec4Name.GetHashCode()) * 16777619 ^ ShaderParameterName.GetHashCode()) * 16777619 ^ ShaderExpressionDynamicVec4Key.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DynamicVec4Name.GetHashCode()) * FNV1Hash.Prime ^ ShaderParameterName.GetHashCode()) * FNV1Hash.Prime ^ ShaderExpressionDynamicVec4Key.GetHashCode();
 	}
 }
 

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ MaterialOverride.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ MaterialExpressionShader.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ MaterialOverride.GetHashCode()) * FNV1Hash.Prime ^ Material.GetHashCode()) * FNV1Hash.Prime ^ MaterialExpressionShader.GetHashCode();
 		}
 	}
 }

@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ SphereBounds.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SphereBounds.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ DebugName.GetHashCode()) * 16777619 ^ Meshes.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DebugName.GetHashCode()) * FNV1Hash.Prime ^ Meshes.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

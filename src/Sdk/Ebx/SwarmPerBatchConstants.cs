@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((unchecked(-2128831035 * 16777619) ^ batchOffset.GetHashCode()) * 16777619 ^ groupOffset.GetHashCode()) * 16777619 ^ boneInfluenceCount.GetHashCode()) * 16777619 ^ partTypeIndex.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ batchOffset.GetHashCode()) * FNV1Hash.Prime ^ groupOffset.GetHashCode()) * FNV1Hash.Prime ^ boneInfluenceCount.GetHashCode()) * FNV1Hash.Prime ^ partTypeIndex.GetHashCode();
 		}
 	}
 }

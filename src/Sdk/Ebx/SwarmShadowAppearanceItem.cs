@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Fields are folded in declaration order; reordering them changes every hash this
             // record produces.
-            return (unchecked((int)2166136261 * 16777619) ^ (OutfitSlotName).GetHashCode()) * 16777619 ^ (Part).GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (OutfitSlotName).GetHashCode()) * FNV1Hash.Prime ^ (Part).GetHashCode();
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style fold seeded with offset basis 2166136261 and prime 16777619, wrapping on
             // overflow under unchecked.
-            return (((unchecked((int)2166136261 * 16777619) ^ (isInterpolationEnabled).GetHashCode()) * 16777619 ^ (targetCosOfMaxRot).GetHashCode()) * 16777619 ^ (inverseTargetCosOfMaxRot).GetHashCode()) * 16777619 ^ (maxBoneCount).GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (isInterpolationEnabled).GetHashCode()) * FNV1Hash.Prime ^ (targetCosOfMaxRot).GetHashCode()) * FNV1Hash.Prime ^ (inverseTargetCosOfMaxRot).GetHashCode()) * FNV1Hash.Prime ^ (maxBoneCount).GetHashCode();
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Fields are hashed in declaration order, not FieldIndex order; keep the two distinct
             // when adding fields.
-            return ((((((unchecked((int)2166136261 * 16777619) ^ (Format).GetHashCode()) * 16777619 ^ (AdditionalSliceCount).GetHashCode()) * 16777619 ^ (Width).GetHashCode()) * 16777619 ^ (Height).GetHashCode()) * 16777619 ^ (InitialSliceCount).GetHashCode()) * 16777619 ^ (AllowGrowOnDemand).GetHashCode()) * 16777619 ^ (MipCount).GetHashCode();
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (Format).GetHashCode()) * FNV1Hash.Prime ^ (AdditionalSliceCount).GetHashCode()) * FNV1Hash.Prime ^ (Width).GetHashCode()) * FNV1Hash.Prime ^ (Height).GetHashCode()) * FNV1Hash.Prime ^ (InitialSliceCount).GetHashCode()) * FNV1Hash.Prime ^ (AllowGrowOnDemand).GetHashCode()) * FNV1Hash.Prime ^ (MipCount).GetHashCode();
         }
     }
 }

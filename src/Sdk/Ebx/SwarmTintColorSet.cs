@@ -69,7 +69,7 @@ public class SwarmTintColorSet
 	{
 		// Same FNV-style combine as the other value types. The order is TintColor3, TintColor1,
 		// TintColor2, so reordering the terms changes every hash.
-		return ((unchecked((int)2166136261 * 16777619) ^ TintColor3.GetHashCode()) * 16777619 ^ TintColor1.GetHashCode()) * 16777619 ^ TintColor2.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TintColor3.GetHashCode()) * FNV1Hash.Prime ^ TintColor1.GetHashCode()) * FNV1Hash.Prime ^ TintColor2.GetHashCode();
 	}
 }
 

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Combines the three fields in order; equal records yield equal hashes because they
             // use the same fields as Equals.
-            return ((unchecked((int)2166136261 * 16777619) ^ (translate).GetHashCode()) * 16777619 ^ (scale).GetHashCode()) * 16777619 ^ (rotation).GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (translate).GetHashCode()) * FNV1Hash.Prime ^ (scale).GetHashCode()) * FNV1Hash.Prime ^ (rotation).GetHashCode();
         }
     }
 }

@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     
         public override int GetHashCode() {
             // Same order as the fields in Equals, so records that are equal by it also hash alike.
-            return (((unchecked((int)2166136261 * 16777619) ^ (SourceEntity).GetHashCode()) * 16777619 ^ (SwipeDirection).GetHashCode()) * 16777619 ^ (PlayerId).GetHashCode()) * 16777619 ^ (GestureState).GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (SourceEntity).GetHashCode()) * FNV1Hash.Prime ^ (SwipeDirection).GetHashCode()) * FNV1Hash.Prime ^ (PlayerId).GetHashCode()) * FNV1Hash.Prime ^ (GestureState).GetHashCode();
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
     
         public override int GetHashCode() {
             // Two-field fold with the same seed and prime used by the other records.
-            return (unchecked((int)2166136261 * 16777619) ^ (Value).GetHashCode()) * 16777619 ^ (Enabled).GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (Value).GetHashCode()) * FNV1Hash.Prime ^ (Enabled).GetHashCode();
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // List hashes are reference-based as well, which keeps them consistent with Equals
             // above.
-            return ((unchecked((int)2166136261 * 16777619) ^ (AddInstances).GetHashCode()) * 16777619 ^ (RemoveInstances).GetHashCode()) * 16777619 ^ (FieldFlagChanged0).GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (AddInstances).GetHashCode()) * FNV1Hash.Prime ^ (RemoveInstances).GetHashCode()) * FNV1Hash.Prime ^ (FieldFlagChanged0).GetHashCode();
         }
     }
 }

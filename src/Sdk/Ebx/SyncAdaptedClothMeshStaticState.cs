@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
     
         public override int GetHashCode() {
             // Hash fold in declaration order, matching the fields used by Equals.
-            return (((unchecked((int)2166136261 * 16777619) ^ (ClothAsset).GetHashCode()) * 16777619 ^ (MultiStreamId).GetHashCode()) * 16777619 ^ (BlendDataId).GetHashCode()) * 16777619 ^ (FieldFlagChanged0).GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (ClothAsset).GetHashCode()) * FNV1Hash.Prime ^ (MultiStreamId).GetHashCode()) * FNV1Hash.Prime ^ (BlendDataId).GetHashCode()) * FNV1Hash.Prime ^ (FieldFlagChanged0).GetHashCode();
         }
     }
 }

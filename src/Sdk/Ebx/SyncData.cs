@@ -30,8 +30,8 @@ public class SyncData
     public override int GetHashCode() {
         unchecked {
             // FNV-style seed and prime; unchecked lets the multiply wrap instead of throwing.
-            var hash = (int)2166136261;
-            hash = (hash * 16777619) ^ Data.GetHashCode();
+            var hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
             return hash;
         }
     }

@@ -85,10 +85,10 @@ public class SyncPointItem
     {
         unchecked
         {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ SyncPointCursor.GetHashCode();
-            hash = hash * 16777619 ^ MatchSeconds.GetHashCode();
-            return hash * 16777619 ^ SetplayType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ SyncPointCursor.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MatchSeconds.GetHashCode();
+            return hash * FNV1Hash.Prime ^ SetplayType.GetHashCode();
         }
     }
 }

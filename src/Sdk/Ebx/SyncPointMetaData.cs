@@ -63,9 +63,9 @@ public class SyncPointMetaData
     {
         unchecked
         {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ SetplayType.GetHashCode();
-            return hash * 16777619 ^ MatchSeconds.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ SetplayType.GetHashCode();
+            return hash * FNV1Hash.Prime ^ MatchSeconds.GetHashCode();
         }
     }
 }

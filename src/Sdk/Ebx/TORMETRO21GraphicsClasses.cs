@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
             // the prime, and each field is XORed in and then multiplied. The order is BodyGraph3,
             // Face, Body1, Body2. Changing the order changes every hash but keeps it consistent
             // with Equals.
-            return ((((((((unchecked(-2128831035 * 16777619)) 
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) 
                         ^ this.BodyGraph3Threshold.GetHashCode()) 
                         * 16777619) 
                         ^ this.FaceGraphThreshold.GetHashCode()) 
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
             // This uses the same FNV-style fold as RigamateGraphValronoParam, with fields in the order
             // ValronoGroupOverride, RigamateValronoGroup, UseCustomValronoDetermination. The nested block
             // contributes its own threshold-based hash, so a null RigamateValronoGroup throws here.
-            return ((((((unchecked(-2128831035 * 16777619)) 
+            return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) 
                         ^ this.ValronoGroupOverride.GetHashCode()) 
                         * 16777619) 
                         ^ this.RigamateValronoGroup.GetHashCode()) 

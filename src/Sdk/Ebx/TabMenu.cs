@@ -67,9 +67,9 @@ public class TabMenu
     {
         unchecked
         {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ Value.GetHashCode();
-            return hash * 16777619 ^ Label.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Value.GetHashCode();
+            return hash * FNV1Hash.Prime ^ Label.GetHashCode();
         }
     }
 }

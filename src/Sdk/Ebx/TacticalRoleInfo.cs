@@ -134,13 +134,13 @@ public class TacticalRoleInfo
     {
         unchecked
         {
-            int hash = (int)2166136261;
-            hash = hash * 16777619 ^ Gender.GetHashCode();
-            hash = hash * 16777619 ^ TacticalRolePrimary.GetHashCode();
-            hash = hash * 16777619 ^ PlayerId.GetHashCode();
-            hash = hash * 16777619 ^ TeamSide.GetHashCode();
-            hash = hash * 16777619 ^ RoleFamiliarityLevel.GetHashCode();
-            return hash * 16777619 ^ ShowCircle.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ Gender.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TacticalRolePrimary.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PlayerId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TeamSide.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ RoleFamiliarityLevel.GetHashCode();
+            return hash * FNV1Hash.Prime ^ ShowCircle.GetHashCode();
         }
     }
 }

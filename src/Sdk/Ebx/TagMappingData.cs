@@ -72,14 +72,14 @@ namespace Sdk.Ebx {
         /// 16777619, wrapping on overflow since the project is unchecked by default.
         /// </summary>
         public override int GetHashCode() {
-            int hash = unchecked((int)(2166136261));
+            int hash = FNV1Hash.Init;
             // Each field is folded in order, so swapping PlayerIndex and Team values changes the
             // hash.
-            hash = ((hash * 16777619) 
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.PlayerIndex.GetHashCode());
-            hash = ((hash * 16777619) 
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.tag.GetHashCode());
-            hash = ((hash * 16777619) 
+            hash = ((hash * FNV1Hash.Prime) 
                         ^ this.Team.GetHashCode());
             return hash;
         }

@@ -103,11 +103,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.SourceEntity.GetHashCode();
-                hash = (hash * 16777619) ^ this.Position.GetHashCode();
-                hash = (hash * 16777619) ^ this.PlayerId.GetHashCode();
-                hash = (hash * 16777619) ^ this.GestureState.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.SourceEntity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.GestureState.GetHashCode();
                 return hash;
             }
         }

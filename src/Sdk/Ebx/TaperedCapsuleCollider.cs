@@ -175,15 +175,15 @@ namespace Sdk.Ebx
             {
                 // The cast to int relies on the unchecked block, because 2166136261 exceeds
                 // int.MaxValue and wraps to a negative value.
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Transform.GetHashCode();
-                hash = (hash * 16777619) ^ this.SkinningJointIdsSecondEnd.GetHashCode();
-                hash = (hash * 16777619) ^ this.SkinningJointWeights.GetHashCode();
-                hash = (hash * 16777619) ^ this.SkinningJointWeightsSecondEnd.GetHashCode();
-                hash = (hash * 16777619) ^ this.SkinningJointIds.GetHashCode();
-                hash = (hash * 16777619) ^ this.RadiusA.GetHashCode();
-                hash = (hash * 16777619) ^ this.HalfLength.GetHashCode();
-                hash = (hash * 16777619) ^ this.RadiusB.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Transform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SkinningJointIdsSecondEnd.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SkinningJointWeights.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SkinningJointWeightsSecondEnd.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SkinningJointIds.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RadiusA.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.HalfLength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RadiusB.GetHashCode();
                 return hash;
             }
         }

@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         /// reads BoneName without a null check, so an unset name throws here.
         /// </summary>
         public override int GetHashCode() {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.BoneName.GetHashCode();
-            hash = (hash * 16777619) ^ this.BoneWeight.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.BoneName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.BoneWeight.GetHashCode();
             return hash;
         }
     }

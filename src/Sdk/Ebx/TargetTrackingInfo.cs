@@ -85,12 +85,12 @@ namespace Sdk.Ebx {
         /// stored hash value but not equality.
         /// </summary>
         public override int GetHashCode() {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.MinTrackedPos.GetHashCode();
-            hash = (hash * 16777619) ^ this.MaxTrackedPos.GetHashCode();
-            hash = (hash * 16777619) ^ this.SlcType.GetHashCode();
-            hash = (hash * 16777619) ^ this.DeadZone.GetHashCode();
-            hash = (hash * 16777619) ^ this.MaxAngularVelocity.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.MinTrackedPos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MaxTrackedPos.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SlcType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DeadZone.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MaxAngularVelocity.GetHashCode();
             return hash;
         }
     }

@@ -102,11 +102,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.weight.GetHashCode();
-                hash = (hash * 16777619) ^ this.index.GetHashCode();
-                hash = (hash * 16777619) ^ this.jointIndex.GetHashCode();
-                hash = (hash * 16777619) ^ this.pad.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.weight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.index.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.jointIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.pad.GetHashCode();
                 return hash;
             }
         }

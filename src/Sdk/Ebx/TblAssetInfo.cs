@@ -63,10 +63,10 @@ namespace Sdk.Ebx {
         /// throws.
         /// </summary>
         public override int GetHashCode() {
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ this.AssetName.GetHashCode();
-            hash = (hash * 16777619) ^ this.Size.GetHashCode();
-            hash = (hash * 16777619) ^ this.ChunkOffset.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.AssetName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Size.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChunkOffset.GetHashCode();
             return hash;
         }
     }

@@ -207,17 +207,17 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Players.GetHashCode();
-                hash = (hash * 16777619) ^ this.GkKit.GetHashCode();
-                hash = (hash * 16777619) ^ this.Kit.GetHashCode();
-                hash = (hash * 16777619) ^ this.TeamId.GetHashCode();
-                hash = (hash * 16777619) ^ this.TeamCrestId.GetHashCode();
-                hash = (hash * 16777619) ^ this.AvatarId.GetHashCode();
-                hash = (hash * 16777619) ^ this.GkId.GetHashCode();
-                hash = (hash * 16777619) ^ this.NumPlayers.GetHashCode();
-                hash = (hash * 16777619) ^ this.CaptainId.GetHashCode();
-                hash = (hash * 16777619) ^ this.HasPlaceholderGk.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Players.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.GkKit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Kit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TeamId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TeamCrestId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AvatarId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.GkId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.NumPlayers.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CaptainId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.HasPlaceholderGk.GetHashCode();
                 return hash;
             }
         }

@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	public override int GetHashCode() {
     		unchecked {
-    			int hash = -2128831035;
-    			hash = (hash * 16777619) ^ this.ColorList.GetHashCode();
-    			hash = (hash * 16777619) ^ this.InvertForCrowd.GetHashCode();
+    			int hash = FNV1Hash.Init;
+    			hash = (hash * FNV1Hash.Prime) ^ this.ColorList.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.InvertForCrowd.GetHashCode();
     			return hash;
     		}
     	}

@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	public override int GetHashCode() {
     		unchecked {
-    			int hash = -2128831035;
-    			hash = (hash * 16777619) ^ this.ActorName.GetHashCode();
-    			hash = (hash * 16777619) ^ this.TeamDivisionType.GetHashCode();
+    			int hash = FNV1Hash.Init;
+    			hash = (hash * FNV1Hash.Prime) ^ this.ActorName.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamDivisionType.GetHashCode();
     			return hash;
     		}
     	}

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked((int)2166136261 * 16777619) ^ this.Location.GetHashCode()) * 16777619 ^ this.LogoLibraryId.GetHashCode()) * 16777619 ^ this.LogoImageId.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Location.GetHashCode()) * FNV1Hash.Prime ^ this.LogoLibraryId.GetHashCode()) * FNV1Hash.Prime ^ this.LogoImageId.GetHashCode();
 		}
 	}
 }

@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 		{
 			// A null CString field here throws on GetHashCode, since the backing fields start
 			// unset.
-			return (((((((unchecked(-2128831035 * 16777619) ^ this.TeamName15Upper.GetHashCode()) * 16777619 ^ this.TeamName3.GetHashCode()) * 16777619 ^ this.TeamName10Upper.GetHashCode()) * 16777619 ^ this.TeamNameFull.GetHashCode()) * 16777619 ^ this.TeamNameFullUpper.GetHashCode()) * 16777619 ^ this.TeamName10.GetHashCode()) * 16777619 ^ this.TeamName15.GetHashCode()) * 16777619 ^ this.TeamName3Upper.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.TeamName15Upper.GetHashCode()) * FNV1Hash.Prime ^ this.TeamName3.GetHashCode()) * FNV1Hash.Prime ^ this.TeamName10Upper.GetHashCode()) * FNV1Hash.Prime ^ this.TeamNameFull.GetHashCode()) * FNV1Hash.Prime ^ this.TeamNameFullUpper.GetHashCode()) * FNV1Hash.Prime ^ this.TeamName10.GetHashCode()) * FNV1Hash.Prime ^ this.TeamName15.GetHashCode()) * FNV1Hash.Prime ^ this.TeamName3Upper.GetHashCode();
 		}
 
 		protected CString _TeamName15Upper;

@@ -56,10 +56,10 @@ namespace Sdk.Ebx {
     	/// </summary>
     	public override int GetHashCode() {
     		unchecked {
-    			int hash = -2128831035;
-    			hash = (hash * 16777619) ^ this.TeamNameValue.GetHashCode();
-    			hash = (hash * 16777619) ^ this.ActorName.GetHashCode();
-    			hash = (hash * 16777619) ^ this.TeamNameType.GetHashCode();
+    			int hash = FNV1Hash.Init;
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamNameValue.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.ActorName.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamNameType.GetHashCode();
     			return hash;
     		}
     	}

@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((unchecked(-2128831035 * 16777619) ^ this.KeyId.GetHashCode()) * 16777619 ^ this.TeamId.GetHashCode()) * 16777619 ^ this.PlayerId.GetHashCode()) * 16777619 ^ this.Position.GetHashCode()) * 16777619 ^ this.JerseyNumber.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.KeyId.GetHashCode()) * FNV1Hash.Prime ^ this.TeamId.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerId.GetHashCode()) * FNV1Hash.Prime ^ this.Position.GetHashCode()) * FNV1Hash.Prime ^ this.JerseyNumber.GetHashCode();
 		}
 
 		protected int _KeyId;

@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	public override int GetHashCode() {
     		unchecked {
-    			int hash = -2128831035;
-    			hash = (hash * 16777619) ^ this.ActorName.GetHashCode();
-    			hash = (hash * 16777619) ^ this.TeamPlayoffRound.GetHashCode();
+    			int hash = FNV1Hash.Init;
+    			hash = (hash * FNV1Hash.Prime) ^ this.ActorName.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamPlayoffRound.GetHashCode();
     			return hash;
     		}
     	}

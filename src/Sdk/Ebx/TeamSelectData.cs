@@ -62,8 +62,8 @@ namespace Sdk.Ebx
 		{
 			// FNV constants (offset basis 2166136261, prime 16777619), multiplying before each
 			// xor. Overflow wraps by design in the unchecked default context.
-			const int FnvPrime = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int FnvPrime = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * FnvPrime) ^ this.TeamId.GetHashCode();
 			hash = (hash * FnvPrime) ^ IsHome.GetHashCode();
 			return hash;

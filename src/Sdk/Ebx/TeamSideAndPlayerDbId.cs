@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ this.TeamSide.GetHashCode()) * 16777619 ^ this.PlayerDbId.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.TeamSide.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerDbId.GetHashCode();
 		}
 
 		protected TeamSide _TeamSide;

@@ -68,11 +68,11 @@ namespace Sdk.Ebx {
     	/// </summary>
     	public override int GetHashCode() {
     		unchecked {
-    			int hash = -2128831035;
-    			hash = (hash * 16777619) ^ this.ActorName.GetHashCode();
-    			hash = (hash * 16777619) ^ this.TeamStatValue.GetHashCode();
-    			hash = (hash * 16777619) ^ this.TeamStatType.GetHashCode();
-    			hash = (hash * 16777619) ^ this.TeamStatPeriod.GetHashCode();
+    			int hash = FNV1Hash.Init;
+    			hash = (hash * FNV1Hash.Prime) ^ this.ActorName.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamStatValue.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamStatType.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.TeamStatPeriod.GetHashCode();
     			return hash;
     		}
     	}

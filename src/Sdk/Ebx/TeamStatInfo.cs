@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			unchecked {
 				return
-					((-2128831035 * 16777619 ^ this.CaptainDbId.GetHashCode()) * 16777619 ^
-					this.TeamSide.GetHashCode()) * 16777619 ^
+					((FNV1Hash.Init * FNV1Hash.Prime ^ this.CaptainDbId.GetHashCode()) * FNV1Hash.Prime ^
+					this.TeamSide.GetHashCode()) * FNV1Hash.Prime ^
 					this.PossessionPercentage.GetHashCode();
 			}
 		}

@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked(((((((((((int)2166136261 * 16777619 ^ this.Position.GetHashCode()) * 16777619 ^ this.Draws.GetHashCode()) * 16777619 ^ this.GoalsFor.GetHashCode()) * 16777619 ^ this.Points.GetHashCode()) * 16777619 ^ this.GamesPlayed.GetHashCode()) * 16777619 ^ this.GoalsAgainst.GetHashCode()) * 16777619 ^ this.GoalDiff.GetHashCode()) * 16777619 ^ this.TeamId.GetHashCode()) * 16777619 ^ this.Wins.GetHashCode()) * 16777619 ^ this.Losses.GetHashCode());
+            return unchecked((((((((((FNV1Hash.Init * FNV1Hash.Prime ^ this.Position.GetHashCode()) * FNV1Hash.Prime ^ this.Draws.GetHashCode()) * FNV1Hash.Prime ^ this.GoalsFor.GetHashCode()) * FNV1Hash.Prime ^ this.Points.GetHashCode()) * FNV1Hash.Prime ^ this.GamesPlayed.GetHashCode()) * FNV1Hash.Prime ^ this.GoalsAgainst.GetHashCode()) * FNV1Hash.Prime ^ this.GoalDiff.GetHashCode()) * FNV1Hash.Prime ^ this.TeamId.GetHashCode()) * FNV1Hash.Prime ^ this.Wins.GetHashCode()) * FNV1Hash.Prime ^ this.Losses.GetHashCode());
         }
     }
 }

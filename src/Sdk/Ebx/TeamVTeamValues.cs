@@ -57,14 +57,14 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                var hash = (int)0x811c9dc5;
+                var hash = FNV1Hash.Init;
                 // Title and ContestedTitle are hashed directly; a null value throws here.
-                hash = (hash * 0x1000193) ^ Title.GetHashCode();
-                hash = (hash * 0x1000193) ^ ContestedTitle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Title.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ContestedTitle.GetHashCode();
                 // 0.0f and -0.0f are equal under == but hash differently.
-                hash = (hash * 0x1000193) ^ AwayValue.GetHashCode();
-                hash = (hash * 0x1000193) ^ ContestedValue.GetHashCode();
-                hash = (hash * 0x1000193) ^ HomeValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ContestedValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeValue.GetHashCode();
                 return hash;
             }
         }

@@ -151,27 +151,27 @@ namespace Sdk.Ebx {
             unchecked {
                 // FNV-style mixing: start from 0x811c9dc5, multiply by 0x1000193 and xor each
                 // field's hash; unchecked lets the product wrap instead of throwing.
-                var hash = (int)0x811c9dc5;
+                var hash = FNV1Hash.Init;
                 // TeamName is hashed directly, unlike Equals which compares string values; a null
                 // TeamName throws here.
-                hash = (hash * 0x1000193) ^ TeamName.GetHashCode();
-                hash = (hash * 0x1000193) ^ LeftCornerKickTakerId.GetHashCode();
-                hash = (hash * 0x1000193) ^ TeamId.GetHashCode();
-                hash = (hash * 0x1000193) ^ LongKickTakerId.GetHashCode();
-                hash = (hash * 0x1000193) ^ Trait1VWeak.GetHashCode();
-                hash = (hash * 0x1000193) ^ RightFreeKickTakerId.GetHashCode();
-                hash = (hash * 0x1000193) ^ RivalTeam.GetHashCode();
-                hash = (hash * 0x1000193) ^ PenaltyTakerId.GetHashCode();
-                hash = (hash * 0x1000193) ^ Trait1VStrong.GetHashCode();
-                hash = (hash * 0x1000193) ^ Trait1VEqual.GetHashCode();
-                hash = (hash * 0x1000193) ^ CaptainId.GetHashCode();
-                hash = (hash * 0x1000193) ^ LeftFreeKickTakerId.GetHashCode();
-                hash = (hash * 0x1000193) ^ RightCornerKickTakerId.GetHashCode();
-                hash = (hash * 0x1000193) ^ OverallRating.GetHashCode();
-                hash = (hash * 0x1000193) ^ OpponentWeakThreshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TeamName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LeftCornerKickTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TeamId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LongKickTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Trait1VWeak.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RightFreeKickTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RivalTeam.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PenaltyTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Trait1VStrong.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Trait1VEqual.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CaptainId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LeftFreeKickTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RightCornerKickTakerId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OverallRating.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OpponentWeakThreshold.GetHashCode();
                 // Every field used in Equals must also be mixed in here, or equal rows could hash
                 // differently.
-                hash = (hash * 0x1000193) ^ OpponentStrongThreshold.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OpponentStrongThreshold.GetHashCode();
                 return hash;
             }
         }

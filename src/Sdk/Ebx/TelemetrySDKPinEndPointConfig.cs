@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((((int)2166136261 * 16777619 ^ this.Environment.GetHashCode()) * 16777619 ^ this.ServerAddress.GetHashCode()) * 16777619 ^ this.ServerPort.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ this.Environment.GetHashCode()) * FNV1Hash.Prime ^ this.ServerAddress.GetHashCode()) * FNV1Hash.Prime ^ this.ServerPort.GetHashCode());
         }
     }
 }

@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((((((((((((((((int)2166136261 * 16777619 ^ this.TitleId.GetHashCode()) * 16777619 ^ this.EventType.GetHashCode()) * 16777619 ^ this.MacAddress.GetHashCode()) * 16777619 ^ this.BuildVersion.GetHashCode()) * 16777619 ^ this.PlayerIdType.GetHashCode()) * 16777619 ^ this.DeviceIdMap.GetHashCode()) * 16777619 ^ this.PlayerId.GetHashCode()) * 16777619 ^ this.ClientIp.GetHashCode()) * 16777619 ^ this.Locale.GetHashCode()) * 16777619 ^ this.IsMlu.GetHashCode()) * 16777619 ^ this.Platform.GetHashCode()) * 16777619 ^ this.ReleaseType.GetHashCode()) * 16777619 ^ this.CustomSessionHeaders.GetHashCode()) * 16777619 ^ this.Subs.GetHashCode()) * 16777619 ^ this.TitleIdType.GetHashCode());
+            return unchecked(((((((((((((((FNV1Hash.Init * FNV1Hash.Prime ^ this.TitleId.GetHashCode()) * FNV1Hash.Prime ^ this.EventType.GetHashCode()) * FNV1Hash.Prime ^ this.MacAddress.GetHashCode()) * FNV1Hash.Prime ^ this.BuildVersion.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerIdType.GetHashCode()) * FNV1Hash.Prime ^ this.DeviceIdMap.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerId.GetHashCode()) * FNV1Hash.Prime ^ this.ClientIp.GetHashCode()) * FNV1Hash.Prime ^ this.Locale.GetHashCode()) * FNV1Hash.Prime ^ this.IsMlu.GetHashCode()) * FNV1Hash.Prime ^ this.Platform.GetHashCode()) * FNV1Hash.Prime ^ this.ReleaseType.GetHashCode()) * FNV1Hash.Prime ^ this.CustomSessionHeaders.GetHashCode()) * FNV1Hash.Prime ^ this.Subs.GetHashCode()) * FNV1Hash.Prime ^ this.TitleIdType.GetHashCode());
         }
     }
 }

@@ -87,11 +87,11 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 var hash = (int)2166136261L;
-                hash = (hash * 16777619) ^ this.NewPosition.GetHashCode();
-                hash = (hash * 16777619) ^ this.NewOrientation.GetHashCode();
-                hash = (hash * 16777619) ^ this.WakeEntity.GetHashCode();
-                hash = (hash * 16777619) ^ this.ResetVelocity.GetHashCode();
-                hash = (hash * 16777619) ^ this.UseOrientation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.NewPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.NewOrientation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.WakeEntity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ResetVelocity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.UseOrientation.GetHashCode();
                 return hash;
             }
         }

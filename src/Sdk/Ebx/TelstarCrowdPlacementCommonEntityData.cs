@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// compile.
         /// </summary>
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ Key1.GetHashCode()) * 16777619 ^ ReputationWeight.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Key1.GetHashCode()) * FNV1Hash.Prime ^ ReputationWeight.GetHashCode();
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         /// hashes in declaration order.
         /// </summary>
         public override int GetHashCode() {
-            return ((unchecked(-2128831035 * 16777619) ^ Variation.GetHashCode()) * 16777619 ^ Key1.GetHashCode()) * 16777619 ^ IsReputationDriven.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Variation.GetHashCode()) * FNV1Hash.Prime ^ Key1.GetHashCode()) * FNV1Hash.Prime ^ IsReputationDriven.GetHashCode();
         }
     }
 }

@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// Hashes the list reference, which agrees with the reference comparison in Equals.
         /// </summary>
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ Variations.GetHashCode()) * 16777619 ^ Key0.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Variations.GetHashCode()) * FNV1Hash.Prime ^ Key0.GetHashCode();
         }
     }
 }

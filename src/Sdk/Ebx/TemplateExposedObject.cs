@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         {
             // Hash combines Object then ObjectRef, seeding with the offset basis times the prime;
             // swapping the two terms changes every hash, so keep this order matched to Equals.
-            return unchecked((unchecked(-2128831035 * 16777619) ^ Object.GetHashCode()) * 16777619 ^ ObjectRef.GetHashCode());
+            return unchecked((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Object.GetHashCode()) * FNV1Hash.Prime ^ ObjectRef.GetHashCode());
         }
     }
 }

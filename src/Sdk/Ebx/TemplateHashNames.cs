@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         {
             // Hashes the list reference rather than its items, matching Equals, which also
             // compares the list by reference.
-            return unchecked(-2128831035 * 16777619) ^ HashNames.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ HashNames.GetHashCode();
         }
     }
 }

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         {
             // Folds Enabled, Value and Ticks in declaration order; any field added to Equals must
             // be folded in here too or equal objects may hash apart.
-            return unchecked((unchecked((unchecked(-2128831035 * 16777619) ^ Enabled.GetHashCode()) * 16777619 ^ Value.GetHashCode()) * 16777619) ^ Ticks.GetHashCode());
+            return unchecked((unchecked((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime) ^ Ticks.GetHashCode());
         }
     }
 }

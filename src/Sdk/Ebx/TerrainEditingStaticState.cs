@@ -105,12 +105,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = -2128831035;
+                int result = FNV1Hash.Init;
                 // Throws if Decals was set to null, because GetHashCode is called directly on it.
-                result = (result * 16777619) ^ Decals.GetHashCode();
-                result = (result * 16777619) ^ EcsDecals.GetHashCode();
-                result = (result * 16777619) ^ EventType.GetHashCode();
-                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Decals.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ EcsDecals.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ EventType.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return result;
             }
         }

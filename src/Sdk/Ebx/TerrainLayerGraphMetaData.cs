@@ -102,12 +102,12 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 var hash = (int)2166136261L;
-                hash = (hash * 16777619) ^ this.TextureSetId.GetHashCode();
-                hash = (hash * 16777619) ^ this.Writes.GetHashCode();
-                hash = (hash * 16777619) ^ this.Reads.GetHashCode();
-                hash = (hash * 16777619) ^ this.OpaqueReads.GetHashCode();
-                hash = (hash * 16777619) ^ this.TransparentWrites.GetHashCode();
-                hash = (hash * 16777619) ^ this.CullingMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TextureSetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Writes.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Reads.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.OpaqueReads.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.TransparentWrites.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CullingMode.GetHashCode();
                 return hash;
             }
         }

@@ -337,7 +337,7 @@ namespace Sdk.Ebx
             // FNV-1a style combine: start at 2166136261 (cast to int), then for each field
             // multiply by 16777619 and XOR in its hash. The unchecked block lets the multiply wrap
             // around instead of throwing.
-            return unchecked((((unchecked((int)2166136261) * 16777619 ^ Position.GetHashCode()) * 16777619 ^ BurnMap.GetHashCode()) * 16777619 ^ UpdateSequence.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode());
+            return unchecked((((FNV1Hash.Init * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ BurnMap.GetHashCode()) * FNV1Hash.Prime ^ UpdateSequence.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
         }
 
         protected Vec3 _Position = new Vec3();
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
         {
             // Same multiply-then-XOR chain over all six fields, in declaration order, so equal
             // tiles always hash equal.
-            return unchecked((((((unchecked((int)2166136261) * 16777619 ^ TileCountX.GetHashCode()) * 16777619 ^ TileIndexX.GetHashCode()) * 16777619 ^ TileIndexY.GetHashCode()) * 16777619 ^ TileCountY.GetHashCode()) * 16777619 ^ FlipY.GetHashCode()) * 16777619 ^ FlipX.GetHashCode());
+            return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime ^ TileCountX.GetHashCode()) * FNV1Hash.Prime ^ TileIndexX.GetHashCode()) * FNV1Hash.Prime ^ TileIndexY.GetHashCode()) * FNV1Hash.Prime ^ TileCountY.GetHashCode()) * FNV1Hash.Prime ^ FlipY.GetHashCode()) * FNV1Hash.Prime ^ FlipX.GetHashCode());
         }
 
         protected uint _TileCountX;
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
         {
             // ParameterName.GetHashCode() is called on a field with no initializer, so this relies
             // on CString handling an unassigned value.
-            return unchecked(((unchecked((int)2166136261) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ ParameterHandle.GetHashCode()) * 16777619 ^ ParameterType.GetHashCode());
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ ParameterHandle.GetHashCode()) * FNV1Hash.Prime ^ ParameterType.GetHashCode());
         }
 
         /// <summary>
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
             // The hash combines FieldFlagChanged0 before ShaderBlockHandle, the reverse of the
             // property order, while Equals checks the same two fields; both cover exactly the same
             // set.
-            return unchecked(((unchecked((int)2166136261) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ShaderBlockHandle.GetHashCode()));
+            return unchecked(((FNV1Hash.Init * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ShaderBlockHandle.GetHashCode()));
         }
 
         protected byte _FieldFlagChanged0;

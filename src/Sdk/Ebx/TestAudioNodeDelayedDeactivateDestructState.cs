@@ -57,11 +57,11 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked { // Allow arithmetic overflow, numbers will just "wrap around"
-				int result = (int)2166136261;
-				result = (result * 16777619) ^ DestructsRemaining.GetHashCode();
-				result = (result * 16777619) ^ DeactivateCount.GetHashCode();
-				result = (result * 16777619) ^ DestructCount.GetHashCode();
-				result = (result * 16777619) ^ DeactivatesRemaining.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = (result * FNV1Hash.Prime) ^ DestructsRemaining.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DeactivateCount.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DestructCount.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ DeactivatesRemaining.GetHashCode();
 				return result;
 			}
 		}

@@ -97,12 +97,12 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.TextureInputMask.GetHashCode());
-			hash = (hash * 16777619 ^ this.Params.GetHashCode());
-			hash = (hash * 16777619 ^ this.Hash.GetHashCode());
-			hash = (hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
-			return hash * 16777619 ^ this.IgnoreBaseAlpha.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.TextureInputMask.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Params.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Hash.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.IgnoreBaseAlpha.GetHashCode();
 		}
 	}
 }

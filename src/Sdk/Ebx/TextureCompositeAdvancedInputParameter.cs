@@ -278,26 +278,26 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = (hash * 16777619 ^ this.OverlayColor.GetHashCode());
-			hash = (hash * 16777619 ^ this.ConstantColor.GetHashCode());
-			hash = (hash * 16777619 ^ this.SrcMultColor.GetHashCode());
-			hash = (hash * 16777619 ^ this.Image.GetHashCode());
-			hash = (hash * 16777619 ^ this.Text.GetHashCode());
-			hash = (hash * 16777619 ^ this.InputName.GetHashCode());
-			hash = (hash * 16777619 ^ this.TypeSetter.GetHashCode());
-			hash = (hash * 16777619 ^ this.Scale.GetHashCode());
-			hash = (hash * 16777619 ^ this.Position.GetHashCode());
-			hash = (hash * 16777619 ^ this.HorizontalConstraint.GetHashCode());
-			hash = (hash * 16777619 ^ this.Opacity.GetHashCode());
-			hash = (hash * 16777619 ^ this.Rotation.GetHashCode());
-			hash = (hash * 16777619 ^ this.OffsetByDeltaRatio.GetHashCode());
-			hash = (hash * 16777619 ^ this.AlphaBlendMode.GetHashCode());
-			hash = (hash * 16777619 ^ this.CompositeBlendMode.GetHashCode());
-			hash = (hash * 16777619 ^ this.Padding.GetHashCode());
-			hash = (hash * 16777619 ^ this.UseTextureHandle.GetHashCode());
-			hash = (hash * 16777619 ^ this.ResizeLayer.GetHashCode());
-			return hash * 16777619 ^ this.CompositeAlphaChannel.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime ^ this.OverlayColor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ConstantColor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.SrcMultColor.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Image.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Text.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.InputName.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.TypeSetter.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Scale.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Position.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.HorizontalConstraint.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Opacity.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Rotation.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.OffsetByDeltaRatio.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.AlphaBlendMode.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.CompositeBlendMode.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.Padding.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.UseTextureHandle.GetHashCode());
+			hash = (hash * FNV1Hash.Prime ^ this.ResizeLayer.GetHashCode());
+			return hash * FNV1Hash.Prime ^ this.CompositeAlphaChannel.GetHashCode();
 		}
 	}
 }

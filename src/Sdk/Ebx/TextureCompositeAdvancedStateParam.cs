@@ -367,35 +367,35 @@ namespace Sdk.Ebx
             {
                 // FNV-1a offset basis (2166136261) stored as a signed int. Each step multiplies by
                 // the FNV prime 16777619 and then XORs in the next field's hash.
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // Example: -2128831035 * 16777619 wraps to a 32-bit value, which is then XORed
                 // with ConstantColor's hash. Field order matters, because swapping two lines
                 // changes the result.
-                hash = (hash * 16777619) ^ ConstantColor.GetHashCode();
-                hash = (hash * 16777619) ^ SrcMultColor.GetHashCode();
-                hash = (hash * 16777619) ^ OverlayColor.GetHashCode();
-                hash = (hash * 16777619) ^ Image.GetHashCode();
-                hash = (hash * 16777619) ^ TextureInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ConstantColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SrcMultColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OverlayColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Image.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureInput.GetHashCode();
                 // Text is hashed through its own GetHashCode, while Equals compares it through the
                 // string cast.
-                hash = (hash * 16777619) ^ Text.GetHashCode();
-                hash = (hash * 16777619) ^ TypeSetter.GetHashCode();
-                hash = (hash * 16777619) ^ Scale.GetHashCode();
-                hash = (hash * 16777619) ^ Position.GetHashCode();
-                hash = (hash * 16777619) ^ CompositeBlendMode.GetHashCode();
-                hash = (hash * 16777619) ^ TextureInputHandle.GetHashCode();
-                hash = (hash * 16777619) ^ AlphaMode.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ HorizontalConstraint.GetHashCode();
-                hash = (hash * 16777619) ^ Alpha.GetHashCode();
-                hash = (hash * 16777619) ^ Rotation.GetHashCode();
-                hash = (hash * 16777619) ^ Padding.GetHashCode();
-                hash = (hash * 16777619) ^ OffsetByDeltaRatio.GetHashCode();
-                hash = (hash * 16777619) ^ Opacity.GetHashCode();
-                hash = (hash * 16777619) ^ isLua.GetHashCode();
-                hash = (hash * 16777619) ^ UseHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ResizeLayer.GetHashCode();
-                hash = (hash * 16777619) ^ CompositeAlphaChannel.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TypeSetter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CompositeBlendMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureInputHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AlphaMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HorizontalConstraint.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Alpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Padding.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OffsetByDeltaRatio.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Opacity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ isLua.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ResizeLayer.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CompositeAlphaChannel.GetHashCode();
                 return hash;
             }
         }

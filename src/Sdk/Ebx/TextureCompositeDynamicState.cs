@@ -121,13 +121,13 @@ namespace Sdk.Ebx
             {
                 // FNV offset basis and prime, as in the other state types. The six fields are
                 // mixed in the same order that Equals checks them.
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ Params.GetHashCode();
-                hash = (hash * 16777619) ^ TextureInputMask.GetHashCode();
-                hash = (hash * 16777619) ^ Hash.GetHashCode();
-                hash = (hash * 16777619) ^ UncompressedFormat.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ IgnoreBaseAlpha.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Params.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureInputMask.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Hash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UncompressedFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IgnoreBaseAlpha.GetHashCode();
                 return hash;
             }
         }

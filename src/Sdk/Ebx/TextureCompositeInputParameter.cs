@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         {
             // Thirteen fields folded in the same order Equals lists them; each step is hash *
             // 16777619 ^ next, wrapping silently under unchecked.
-            return unchecked(((((((((((((unchecked(-2128831035 * 16777619) ^ RecolorPrimary.GetHashCode()) * 16777619 ^ RecolorSecondary.GetHashCode()) * 16777619 ^ RecolorTertiary.GetHashCode()) * 16777619 ^ HotSpot.GetHashCode()) * 16777619 ^ InputName.GetHashCode()) * 16777619 ^ DebugTextureInputOverride.GetHashCode()) * 16777619 ^ BlendMode.GetHashCode()) * 16777619 ^ Alpha.GetHashCode()) * 16777619 ^ InputColorSpace.GetHashCode()) * 16777619 ^ RecolorMode.GetHashCode()) * 16777619 ^ Rotation.GetHashCode()) * 16777619 ^ AlphaMode.GetHashCode()) * 16777619 ^ UseTextureHandle.GetHashCode());
+            return unchecked(((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RecolorPrimary.GetHashCode()) * FNV1Hash.Prime ^ RecolorSecondary.GetHashCode()) * FNV1Hash.Prime ^ RecolorTertiary.GetHashCode()) * FNV1Hash.Prime ^ HotSpot.GetHashCode()) * FNV1Hash.Prime ^ InputName.GetHashCode()) * FNV1Hash.Prime ^ DebugTextureInputOverride.GetHashCode()) * FNV1Hash.Prime ^ BlendMode.GetHashCode()) * FNV1Hash.Prime ^ Alpha.GetHashCode()) * FNV1Hash.Prime ^ InputColorSpace.GetHashCode()) * FNV1Hash.Prime ^ RecolorMode.GetHashCode()) * FNV1Hash.Prime ^ Rotation.GetHashCode()) * FNV1Hash.Prime ^ AlphaMode.GetHashCode()) * FNV1Hash.Prime ^ UseTextureHandle.GetHashCode());
         }
     }
 }

@@ -226,20 +226,20 @@ namespace Sdk.Ebx
             // overflow here.
             unchecked
             {
-                int hash = -2128831035;
-                hash = (hash * 16777619) ^ RecolorSecondary.GetHashCode();
-                hash = (hash * 16777619) ^ RecolorTertiary.GetHashCode();
-                hash = (hash * 16777619) ^ HotSpot.GetHashCode();
-                hash = (hash * 16777619) ^ RecolorPrimary.GetHashCode();
-                hash = (hash * 16777619) ^ TextureInput.GetHashCode();
-                hash = (hash * 16777619) ^ BlendMode.GetHashCode();
-                hash = (hash * 16777619) ^ Alpha.GetHashCode();
-                hash = (hash * 16777619) ^ TextureInputHandle.GetHashCode();
-                hash = (hash * 16777619) ^ RecolorMode.GetHashCode();
-                hash = (hash * 16777619) ^ Rotation.GetHashCode();
-                hash = (hash * 16777619) ^ AlphaMode.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ UseHandle.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ RecolorSecondary.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RecolorTertiary.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HotSpot.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RecolorPrimary.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BlendMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Alpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TextureInputHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RecolorMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AlphaMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseHandle.GetHashCode();
                 return hash;
             }
         }

@@ -244,7 +244,7 @@ namespace Sdk.Ebx
 			// FNV-style combine: start at the 32-bit offset basis, then multiply by the prime
 			// 16777619 and XOR each field hash. Unchecked lets the products wrap around instead of
 			// throwing on overflow.
-			return unchecked((((((((((((((-2128831035 * 16777619) ^ ShaderBlockKey.GetHashCode()) * 16777619 ^ HoldingInstanceGuid.GetHashCode()) * 16777619 ^ AspectRatio.GetHashCode()) * 16777619 ^ Scale.GetHashCode()) * 16777619 ^ Translation.GetHashCode()) * 16777619 ^ ShaderType.GetHashCode()) * 16777619 ^ Rotation.GetHashCode()) * 16777619 ^ ShaderIndex.GetHashCode()) * 16777619 ^ WrapNegativeXCoords.GetHashCode()) * 16777619 ^ WrapPositiveXCoords.GetHashCode()) * 16777619 ^ Visible.GetHashCode()) * 16777619 ^ WrapPositiveYCoords.GetHashCode()) * 16777619 ^ WrapNegativeYCoords.GetHashCode());
+			return unchecked((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ ShaderBlockKey.GetHashCode()) * FNV1Hash.Prime ^ HoldingInstanceGuid.GetHashCode()) * FNV1Hash.Prime ^ AspectRatio.GetHashCode()) * FNV1Hash.Prime ^ Scale.GetHashCode()) * FNV1Hash.Prime ^ Translation.GetHashCode()) * FNV1Hash.Prime ^ ShaderType.GetHashCode()) * FNV1Hash.Prime ^ Rotation.GetHashCode()) * FNV1Hash.Prime ^ ShaderIndex.GetHashCode()) * FNV1Hash.Prime ^ WrapNegativeXCoords.GetHashCode()) * FNV1Hash.Prime ^ WrapPositiveXCoords.GetHashCode()) * FNV1Hash.Prime ^ Visible.GetHashCode()) * FNV1Hash.Prime ^ WrapPositiveYCoords.GetHashCode()) * FNV1Hash.Prime ^ WrapNegativeYCoords.GetHashCode());
 		}
 	}
 }

@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		{
 			// The list hash comes from object identity, not from the elements, which is consistent
 			// with the reference comparison in Equals.
-			return unchecked((((-2128831035 * 16777619) ^ Data.GetHashCode()) * 16777619 ^ Decals.GetHashCode()) * 16777619 ^ Parameters.GetHashCode());
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()) * FNV1Hash.Prime ^ Decals.GetHashCode()) * FNV1Hash.Prime ^ Parameters.GetHashCode());
 		}
 	}
 }

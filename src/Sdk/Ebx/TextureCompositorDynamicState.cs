@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style combine as the other state types, unchecked so it can overflow
 			// safely. The Decals hash is list identity, not list content.
-			return unchecked(((((-2128831035 * 16777619) ^ Decals.GetHashCode()) * 16777619 ^ SourceObjectGuid.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CompleteCallback.GetHashCode());
+			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ Decals.GetHashCode()) * FNV1Hash.Prime ^ SourceObjectGuid.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CompleteCallback.GetHashCode());
 		}
 	}
 }

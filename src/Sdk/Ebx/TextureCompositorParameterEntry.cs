@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style unchecked combine of the three fields, in the same order as Equals.
-			return unchecked((((-2128831035 * 16777619) ^ InputType.GetHashCode()) * 16777619 ^ ParameterKey.GetHashCode()) * 16777619 ^ InputHash.GetHashCode());
+			return unchecked((((FNV1Hash.Init * FNV1Hash.Prime) ^ InputType.GetHashCode()) * FNV1Hash.Prime ^ ParameterKey.GetHashCode()) * FNV1Hash.Prime ^ InputHash.GetHashCode());
 		}
 	}
 }

@@ -94,12 +94,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
                 // Throws if Params was set to null, unlike Equals.
-                hash = hash * 16777619 ^ Params.GetHashCode();
-                hash = hash * 16777619 ^ Hash.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Params.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Hash.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 
                 return hash;
             }

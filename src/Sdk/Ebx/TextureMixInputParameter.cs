@@ -148,14 +148,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = hash * 16777619 ^ DebugTextureInputOverride.GetHashCode();
-                hash = hash * 16777619 ^ InputName.GetHashCode();
-                hash = hash * 16777619 ^ OutputChannel.GetHashCode();
-                hash = hash * 16777619 ^ InputChannel.GetHashCode();
-                hash = hash * 16777619 ^ UseTextureHandle.GetHashCode();
-                hash = hash * 16777619 ^ Enable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DebugTextureInputOverride.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InputName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OutputChannel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InputChannel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseTextureHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
 
                 return hash;
             }

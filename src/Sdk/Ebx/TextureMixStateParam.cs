@@ -164,15 +164,15 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = hash * 16777619 ^ TextureInput.GetHashCode();
-                hash = hash * 16777619 ^ InputChannel.GetHashCode();
-                hash = hash * 16777619 ^ TextureInputHandle.GetHashCode();
-                hash = hash * 16777619 ^ OutputChannel.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ Enable.GetHashCode();
-                hash = hash * 16777619 ^ UseHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TextureInput.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InputChannel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TextureInputHandle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OutputChannel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseHandle.GetHashCode();
 
                 return hash;
             }

@@ -88,11 +88,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = hash * 16777619 ^ CompressionQuality.GetHashCode();
-                hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * 16777619 ^ GeneratedTexture.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CompressionQuality.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ GeneratedTexture.GetHashCode();
 
                 return hash;
             }

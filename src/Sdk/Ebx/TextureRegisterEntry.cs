@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         {
             // Hash combines TextureId then RenderToTexture; TextureId.GetHashCode() throws if
             // TextureId is null.
-            return unchecked((unchecked(-2128831035 * 16777619) ^ TextureId.GetHashCode()) * 16777619 ^ RenderToTexture.GetHashCode());
+            return unchecked((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TextureId.GetHashCode()) * FNV1Hash.Prime ^ RenderToTexture.GetHashCode());
         }
     }
 }

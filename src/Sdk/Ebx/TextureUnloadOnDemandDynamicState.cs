@@ -46,10 +46,10 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ TextureState.GetHashCode();
-				hash = (hash * 16777619) ^ TickUpdate.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ TextureState.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TickUpdate.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

@@ -44,10 +44,10 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ CreationTick.GetHashCode();
-				hash = (hash * 16777619) ^ TextureHandle.GetHashCode();
-				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CreationTick.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TextureHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // An affix that was never set hashes as "", since a default CString reads as "".
-            return unchecked(((int)2166136261u * 16777619 ^ ThemeAffixName.GetHashCode()) * 16777619 ^ MatchThemeType.GetHashCode());
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ ThemeAffixName.GetHashCode()) * FNV1Hash.Prime ^ MatchThemeType.GetHashCode());
         }
     }
 }

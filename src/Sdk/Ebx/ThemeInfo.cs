@@ -44,11 +44,11 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Name.GetHashCode();
-				hash = (hash * 16777619) ^ ThemeId.GetHashCode();
-				hash = (hash * 16777619) ^ IsTokenEditable.GetHashCode();
-				hash = (hash * 16777619) ^ IsStack.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ThemeId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsTokenEditable.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsStack.GetHashCode();
 				return hash;
 			}
 		}

@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Name.GetHashCode();
-				hash = (hash * 16777619) ^ ThemeId.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ThemeId.GetHashCode();
 				return hash;
 			}
 		}

@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ ThemeId.GetHashCode();
-				hash = (hash * 16777619) ^ Key.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ ThemeId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
 				return hash;
 			}
 		}

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         {
             // stringVal is folded in first although hashVal has the lower FieldIndex; the hash
             // follows declaration order, not index order.
-            return unchecked((unchecked(-2128831035 * 16777619) ^ stringVal.GetHashCode()) * 16777619 ^ hashVal.GetHashCode());
+            return unchecked((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ stringVal.GetHashCode()) * FNV1Hash.Prime ^ hashVal.GetHashCode());
         }
     }
 }

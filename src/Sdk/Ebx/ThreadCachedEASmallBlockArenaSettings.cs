@@ -183,15 +183,15 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ CustomPoolSizes.GetHashCode();
-				hash = (hash * 16777619) ^ Id.GetHashCode();
-				hash = (hash * 16777619) ^ ReserveSize.GetHashCode();
-				hash = (hash * 16777619) ^ MaxAllocationSize.GetHashCode();
-				hash = (hash * 16777619) ^ CoreBlockSize.GetHashCode();
-				hash = (hash * 16777619) ^ AssertOnLeaks.GetHashCode();
-				hash = (hash * 16777619) ^ TrackAllocations.GetHashCode();
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CustomPoolSizes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReserveSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxAllocationSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CoreBlockSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AssertOnLeaks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TrackAllocations.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
 				return hash;
 			}
 		}

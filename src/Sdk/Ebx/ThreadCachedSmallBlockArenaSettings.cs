@@ -137,13 +137,13 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Id.GetHashCode();
-				hash = (hash * 16777619) ^ ReserveSize.GetHashCode();
-				hash = (hash * 16777619) ^ MaxAllocationSize.GetHashCode();
-				hash = (hash * 16777619) ^ AssertOnLeaks.GetHashCode();
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
-				hash = (hash * 16777619) ^ TrackAllocations.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ReserveSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxAllocationSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AssertOnLeaks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TrackAllocations.GetHashCode();
 				return hash;
 			}
 		}

@@ -64,9 +64,9 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Enabled.GetHashCode();
-				hash = (hash * 16777619) ^ Value.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 				return hash;
 			}
 		}

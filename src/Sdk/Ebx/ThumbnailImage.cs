@@ -439,16 +439,16 @@ namespace Sdk.Ebx
             // int.MaxValue and becomes -2128831035.
             unchecked // Overflow is fine, just wrap
             {
-                int hash = (int) 2166136261;
+                int hash = FNV1Hash.Init;
                 // Each step multiplies the running hash before mixing in the next field, so the
                 // order of these four lines decides the result; swapping two fields gives a
                 // different hash for the same data.
-                hash = (hash * 16777619) ^ GroupValue.GetHashCode();
-                hash = (hash * 16777619) ^ IsTransformOverriden.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GroupValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsTransformOverriden.GetHashCode();
                 // Vec3 and Quat are mixed in through their own GetHashCode, so this hash stays
                 // consistent with Equals only while those types hash equal values alike.
-                hash = (hash * 16777619) ^ OverridePosition.GetHashCode();
-                hash = (hash * 16777619) ^ OverrideOrientation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OverridePosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OverrideOrientation.GetHashCode();
                 return hash;
             }
         }

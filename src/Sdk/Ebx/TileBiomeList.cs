@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // Mixes the list's own hash code, which matches the reference comparison in Equals.
-            return ((unchecked(-2128831035 * 16777619) ^ this.Biomes.GetHashCode()) * 16777619 ^ this.Hash.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Biomes.GetHashCode()) * FNV1Hash.Prime ^ this.Hash.GetHashCode());
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // FNV-style combine. Any field added to Equals must also be folded in here.
-            return ((unchecked(-2128831035 * 16777619) ^ this.SizeX.GetHashCode()) * 16777619 ^ this.SizeShift.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SizeX.GetHashCode()) * FNV1Hash.Prime ^ this.SizeShift.GetHashCode());
         }
     }
 }

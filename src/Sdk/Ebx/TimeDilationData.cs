@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // Hashes the same two fields that Equals compares, in the same order.
-            return ((unchecked(-2128831035 * 16777619) ^ this.TimeDilationDeltaType.GetHashCode()) * 16777619 ^ this.EnableTimeDilation.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.TimeDilationDeltaType.GetHashCode()) * FNV1Hash.Prime ^ this.EnableTimeDilation.GetHashCode());
         }
     }
 }

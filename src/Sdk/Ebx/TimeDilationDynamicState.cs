@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) ^ this.TimeDilationValue.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.TimeDilationValue.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             // Combines the same fields as Equals, so equal instances hash alike.
-            return ((unchecked(-2128831035 * 16777619) ^ this.TimeDilationType.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.TimeDilationType.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
         }
     }
 }

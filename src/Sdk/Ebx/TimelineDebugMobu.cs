@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				const int p = 16777619;
+				const int p = FNV1Hash.Prime;
 				// FNV-style mix: each field hash is folded in after multiplying by the prime, and
 				// unchecked lets the product wrap instead of throwing.
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 
 				// Throws if MobuString is null, while Equals treats the casts as plain values.
 				hash = (hash * p) ^ MobuString.GetHashCode();

@@ -47,13 +47,13 @@ namespace Sdk.Ebx
         {
             // Same FNV-style combine as the partition type, folding four fields in a fixed order;
             // changing the order changes every hash.
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             unchecked
             {
-                hash = hash * 16777619 ^ GroupColour.GetHashCode();
-                hash = hash * 16777619 ^ GroupName.GetHashCode();
-                hash = hash * 16777619 ^ TrackType.GetHashCode();
-                hash = hash * 16777619 ^ InUse.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ GroupColour.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ GroupName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TrackType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InUse.GetHashCode();
             }
             return hash;
         }

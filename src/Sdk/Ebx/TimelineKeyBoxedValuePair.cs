@@ -45,8 +45,8 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				const int p = 16777619;
-				int hash = (int)2166136261;
+				const int p = FNV1Hash.Prime;
+				int hash = FNV1Hash.Init;
 
 				// Value and Key must be non-null here or the hash throws.
 				hash = (hash * p) ^ Value.GetHashCode();

@@ -47,14 +47,14 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            var hash = -2128831035;
+            var hash = FNV1Hash.Init;
             unchecked
             {
-                hash = hash * 16777619 ^ TrackColour.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TrackColour.GetHashCode();
                 // A null TrackName would throw here, but Equals treats two null names as equal.
-                hash = hash * 16777619 ^ TrackName.GetHashCode();
-                hash = hash * 16777619 ^ TrackType.GetHashCode();
-                hash = hash * 16777619 ^ InUse.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TrackName.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ TrackType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InUse.GetHashCode();
             }
             return hash;
         }

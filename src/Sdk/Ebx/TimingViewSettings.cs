@@ -614,7 +614,7 @@ namespace Sdk.Ebx
 		{
 			// unchecked is needed because 2166136261 is above int.MaxValue. Seen as an int, the
 			// constant is -2128831035.
-			int hashResult = unchecked((int)2166136261);
+			int hashResult = FNV1Hash.Init;
 			// The field order here is the same as in Equals. Reordering fields changes every hash
 			// value, but not which objects compare equal.
 			return 
@@ -624,60 +624,60 @@ namespace Sdk.Ebx
 			((((((((((
 			((((((((((
 			(((
-			hashResult * 16777619
-			^ this.GroupName1.GetHashCode()) * 16777619
-			^ this.GroupName3.GetHashCode()) * 16777619
-			^ this.GroupName4.GetHashCode()) * 16777619
-			^ this.GroupName2.GetHashCode()) * 16777619
-			^ this.GroupFilter0.GetHashCode()) * 16777619
-			^ this.AutolockNameFilter.GetHashCode()) * 16777619
-			^ this.GroupName0.GetHashCode()) * 16777619
-			^ this.GroupFilter3.GetHashCode()) * 16777619
-			^ this.FilterEventName.GetHashCode()) * 16777619
-			^ this.SnoopEventName.GetHashCode()) * 16777619
-			^ this.GroupFilter2.GetHashCode()) * 16777619
-			^ this.GroupFilter4.GetHashCode()) * 16777619
-			^ this.GroupFilter1.GetHashCode()) * 16777619
-			^ this.BarMinTime.GetHashCode()) * 16777619
-			^ this.GroupsScreenOffset.GetHashCode()) * 16777619
-			^ this.LegendDisplayMode.GetHashCode()) * 16777619
-			^ this.LegendScreenOffset.GetHashCode()) * 16777619
-			^ this.BarSyncProcessor.GetHashCode()) * 16777619
-			^ this.AverageFrameCount.GetHashCode()) * 16777619
-			^ this.MaxSpuLegendColumnCount.GetHashCode()) * 16777619
-			^ this.AutolockThreshold.GetHashCode()) * 16777619
-			^ this.MaxCpuLegendColumnCount.GetHashCode()) * 16777619
-			^ this.TimeRange.GetHashCode()) * 16777619
-			^ this.GroupsColumnWidth.GetHashCode()) * 16777619
-			^ this.FrameDelayCount.GetHashCode()) * 16777619
-			^ this.FrameCountToReport.GetHashCode()) * 16777619
-			^ this.TimeOffset.GetHashCode()) * 16777619
-			^ this.EventBufferMaxSizeInKB.GetHashCode()) * 16777619
-			^ this.LogThreshold.GetHashCode()) * 16777619
-			^ this.FilterEventTime.GetHashCode()) * 16777619
-			^ this.BarPad.GetHashCode()) * 16777619
-			^ this.TimingManagerUpdateSetting.GetHashCode()) * 16777619
-			^ this.LegendColumnWidth.GetHashCode()) * 16777619
-			^ this.BarHeight.GetHashCode()) * 16777619
-			^ this.FrameCount.GetHashCode()) * 16777619
-			^ this.MaxFrameEventCount.GetHashCode()) * 16777619
-			^ this.MaxGpuLegendColumnCount.GetHashCode()) * 16777619
-			^ this.LegendNameMaxChars.GetHashCode()) * 16777619
-			^ this.GroupsDisplayMode.GetHashCode()) * 16777619
-			^ this.DrawLegendEnable.GetHashCode()) * 16777619 
-			^ this.Enable.GetHashCode()) * 16777619
-			^ this.DrawGroupsEnable.GetHashCode()) * 16777619
-			^ this.CollectionEnable.GetHashCode()) * 16777619
-			^ this.SnoopEnable.GetHashCode()) * 16777619
-			^ this.ShuttingDown.GetHashCode()) * 16777619
-			^ this.DrawEnable.GetHashCode()) * 16777619
-			^ this.SortByTime.GetHashCode()) * 16777619
-			^ this.SnoopOnly.GetHashCode()) * 16777619
-			^ this.DrawBarsEnable.GetHashCode()) * 16777619
-			^ this.FilterEnable.GetHashCode()) * 16777619
-			^ this.DrawSpuLegendEnable.GetHashCode()) * 16777619
-			^ this.DrawGroupsEventsEnable.GetHashCode()) * 16777619
-			^ this.DrawGpuLegendEnable.GetHashCode()) * 16777619
+			hashResult * FNV1Hash.Prime
+			^ this.GroupName1.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupName3.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupName4.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupName2.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupFilter0.GetHashCode()) * FNV1Hash.Prime
+			^ this.AutolockNameFilter.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupName0.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupFilter3.GetHashCode()) * FNV1Hash.Prime
+			^ this.FilterEventName.GetHashCode()) * FNV1Hash.Prime
+			^ this.SnoopEventName.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupFilter2.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupFilter4.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupFilter1.GetHashCode()) * FNV1Hash.Prime
+			^ this.BarMinTime.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupsScreenOffset.GetHashCode()) * FNV1Hash.Prime
+			^ this.LegendDisplayMode.GetHashCode()) * FNV1Hash.Prime
+			^ this.LegendScreenOffset.GetHashCode()) * FNV1Hash.Prime
+			^ this.BarSyncProcessor.GetHashCode()) * FNV1Hash.Prime
+			^ this.AverageFrameCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.MaxSpuLegendColumnCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.AutolockThreshold.GetHashCode()) * FNV1Hash.Prime
+			^ this.MaxCpuLegendColumnCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.TimeRange.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupsColumnWidth.GetHashCode()) * FNV1Hash.Prime
+			^ this.FrameDelayCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.FrameCountToReport.GetHashCode()) * FNV1Hash.Prime
+			^ this.TimeOffset.GetHashCode()) * FNV1Hash.Prime
+			^ this.EventBufferMaxSizeInKB.GetHashCode()) * FNV1Hash.Prime
+			^ this.LogThreshold.GetHashCode()) * FNV1Hash.Prime
+			^ this.FilterEventTime.GetHashCode()) * FNV1Hash.Prime
+			^ this.BarPad.GetHashCode()) * FNV1Hash.Prime
+			^ this.TimingManagerUpdateSetting.GetHashCode()) * FNV1Hash.Prime
+			^ this.LegendColumnWidth.GetHashCode()) * FNV1Hash.Prime
+			^ this.BarHeight.GetHashCode()) * FNV1Hash.Prime
+			^ this.FrameCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.MaxFrameEventCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.MaxGpuLegendColumnCount.GetHashCode()) * FNV1Hash.Prime
+			^ this.LegendNameMaxChars.GetHashCode()) * FNV1Hash.Prime
+			^ this.GroupsDisplayMode.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawLegendEnable.GetHashCode()) * FNV1Hash.Prime 
+			^ this.Enable.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawGroupsEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.CollectionEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.SnoopEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.ShuttingDown.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.SortByTime.GetHashCode()) * FNV1Hash.Prime
+			^ this.SnoopOnly.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawBarsEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.FilterEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawSpuLegendEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawGroupsEventsEnable.GetHashCode()) * FNV1Hash.Prime
+			^ this.DrawGpuLegendEnable.GetHashCode()) * FNV1Hash.Prime
 			^ this.DrawCpuLegendEnable.GetHashCode();
 			;
 		}

@@ -67,12 +67,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashResult = unchecked((int)2166136261);
+			int hashResult = FNV1Hash.Init;
 			return 
 			((
-			hashResult * 16777619
-			^ this.TokenName.GetHashCode()) * 16777619
-			^ this.TokenIndex.GetHashCode()) * 16777619
+			hashResult * FNV1Hash.Prime
+			^ this.TokenName.GetHashCode()) * FNV1Hash.Prime
+			^ this.TokenIndex.GetHashCode()) * FNV1Hash.Prime
 			^ this.TokenType.GetHashCode();
 			;
 		}

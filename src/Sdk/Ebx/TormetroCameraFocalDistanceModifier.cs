@@ -124,15 +124,15 @@ namespace Sdk.Ebx
             {
                 // FNV-1a offset basis 2166136261 cast to int, combined per field with prime
                 // 16777619; field order changes the result.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ FinalValue.GetHashCode();
-                hash = (hash * 16777619) ^ StartTime.GetHashCode();
-                hash = (hash * 16777619) ^ EndTimeType.GetHashCode();
-                hash = (hash * 16777619) ^ EndTime.GetHashCode();
-                hash = (hash * 16777619) ^ CurveType.GetHashCode();
-                hash = (hash * 16777619) ^ StartOffset.GetHashCode();
-                hash = (hash * 16777619) ^ StartTimeType.GetHashCode();
-                hash = (hash * 16777619) ^ EndOffset.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ FinalValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndTimeType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CurveType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartTimeType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndOffset.GetHashCode();
                 return hash;
             }
         }

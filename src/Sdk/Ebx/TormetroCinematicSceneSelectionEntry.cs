@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Uses an FNV-1a-style mix. 2166136261 is larger than int.MaxValue, so it is cast
             // unchecked. Multiplying by 16777619 wraps around on overflow.
-            int hash = unchecked((int)2166136261);
-            hash = (hash * 16777619) ^ this.CinematicSequence.GetHashCode();
-            hash = (hash * 16777619) ^ this.Weight.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.CinematicSequence.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
 
             return hash;
         }

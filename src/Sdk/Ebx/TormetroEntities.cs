@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
             // unchecked, so overflow wraps instead of throwing. Any field compared in Equals must
             // also be folded in here, or equal records could hash differently.
             return
-                (((((((unchecked(-2128831035 * 16777619) ^ FinalValue.GetHashCode()) * 16777619 ^ StartTime.GetHashCode()) * 16777619 ^ EndTimeType.GetHashCode()) * 16777619 ^ EndTime.GetHashCode()) * 16777619 ^ CurveType.GetHashCode()) * 16777619 ^ StartOffset.GetHashCode()) * 16777619 ^ StartTimeType.GetHashCode()) * 16777619 ^ EndOffset.GetHashCode();
+                (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FinalValue.GetHashCode()) * FNV1Hash.Prime ^ StartTime.GetHashCode()) * FNV1Hash.Prime ^ EndTimeType.GetHashCode()) * FNV1Hash.Prime ^ EndTime.GetHashCode()) * FNV1Hash.Prime ^ CurveType.GetHashCode()) * FNV1Hash.Prime ^ StartOffset.GetHashCode()) * FNV1Hash.Prime ^ StartTimeType.GetHashCode()) * FNV1Hash.Prime ^ EndOffset.GetHashCode();
         }
     }
 

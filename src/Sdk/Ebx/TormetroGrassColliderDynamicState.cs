@@ -31,10 +31,10 @@ namespace Sdk.Ebx
 			{
 				// 2166136261 exceeds int.MaxValue, so the cast gives 2166136261 - 4294967296 =
 				// -2128831035.
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ TeleportSerial.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ TransformSpace.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TeleportSerial.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 				return hashCode;
 			}
 		}

@@ -28,10 +28,10 @@ namespace Sdk.Ebx
 			{
 				// Starts at (int)2166136261 = -2128831035. Each step multiplies by 16777619 and
 				// xors in the next field.
-				int hashCode = (int)2166136261;
-				hashCode = (hashCode * 16777619) ^ WearBoneIndices.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ IsGoalie.GetHashCode();
+				int hashCode = FNV1Hash.Init;
+				hashCode = (hashCode * FNV1Hash.Prime) ^ WearBoneIndices.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ IsGoalie.GetHashCode();
 				return hashCode;
 			}
 		}

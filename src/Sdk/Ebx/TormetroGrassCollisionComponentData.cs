@@ -325,26 +325,26 @@ namespace Sdk.Ebx
             {
     	        // FNV-1a 32-bit offset basis; the cast keeps the bit pattern, giving a negative
     	        // int.
-    	        int hash = (int)2166136261;
+    	        int hash = FNV1Hash.Init;
 	            // Each step multiplies by the FNV prime before mixing in the next field, so
 	            // swapping two bone values changes the hash.
-	            hash = (hash * 16777619) ^ LeftForeArm.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftHandMiddleEnd.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftFoot.GetHashCode();
-	            hash = (hash * 16777619) ^ Hips.GetHashCode();
-	            hash = (hash * 16777619) ^ RightUpLeg.GetHashCode();
-	            hash = (hash * 16777619) ^ RightShoulder.GetHashCode();
-	            hash = (hash * 16777619) ^ RightFootEnd.GetHashCode();
-	            hash = (hash * 16777619) ^ RightHandMiddleEnd.GetHashCode();
-	            hash = (hash * 16777619) ^ RightLeg.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftUpLeg.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftFootEnd.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftShoulder.GetHashCode();
-	            hash = (hash * 16777619) ^ RightHand.GetHashCode();
-	            hash = (hash * 16777619) ^ RightForeArm.GetHashCode();
-	            hash = (hash * 16777619) ^ RightFoot.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftLeg.GetHashCode();
-	            hash = (hash * 16777619) ^ LeftHand.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftForeArm.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftHandMiddleEnd.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftFoot.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ Hips.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightUpLeg.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightShoulder.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightFootEnd.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightHandMiddleEnd.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightLeg.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftUpLeg.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftFootEnd.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftShoulder.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightHand.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightForeArm.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ RightFoot.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftLeg.GetHashCode();
+	            hash = (hash * FNV1Hash.Prime) ^ LeftHand.GetHashCode();
 	            return hash;
             }
         }

@@ -46,26 +46,26 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// The start value is 2166136261 - 4294967296 = -2128831035.
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Fields fold in declaration order. Reordering these lines changes every hash
 				// value, though not which objects are equal.
-				hashCode = (hashCode * 16777619) ^ LeftForeArm.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftHandMiddleEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftFoot.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Hips.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightUpLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightShoulder.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightFootEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightHandMiddleEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftUpLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftFootEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftShoulder.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightHand.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightForeArm.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightFoot.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftHand.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftForeArm.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftHandMiddleEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftFoot.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Hips.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightUpLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightShoulder.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightFootEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightHandMiddleEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftUpLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftFootEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftShoulder.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightHand.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightForeArm.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightFoot.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftHand.GetHashCode();
 				// Lists the same seventeen fields as Equals, so equal objects hash alike; a field
 				// added to one list belongs in the other.
 				return hashCode;

@@ -47,26 +47,26 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// (int)2166136261 is 2166136261 - 4294967296 = -2128831035.
-				int hashCode = (int)2166136261;
+				int hashCode = FNV1Hash.Init;
 				// Each step sets hash = hash * 16777619, then xors in the field's own hash. The
 				// fields must be the ones Equals compares; their order only shapes the value.
-				hashCode = (hashCode * 16777619) ^ LeftForeArm.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftHandMiddleEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftFoot.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ Hips.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightUpLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightShoulder.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightFootEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightHandMiddleEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftUpLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftFootEnd.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftShoulder.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightHand.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightForeArm.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ RightFoot.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftLeg.GetHashCode();
-				hashCode = (hashCode * 16777619) ^ LeftHand.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftForeArm.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftHandMiddleEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftFoot.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ Hips.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightUpLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightShoulder.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightFootEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightHandMiddleEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftUpLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftFootEnd.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftShoulder.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightHand.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightForeArm.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ RightFoot.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftLeg.GetHashCode();
+				hashCode = (hashCode * FNV1Hash.Prime) ^ LeftHand.GetHashCode();
 				return hashCode;
 			}
 		}

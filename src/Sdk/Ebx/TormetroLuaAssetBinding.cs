@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = (hash * 16777619) ^ this.Name.GetHashCode();
-                hash = (hash * 16777619) ^ this.Asset.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Asset.GetHashCode();
 
                 return hash;
             }

@@ -81,16 +81,16 @@ namespace Sdk.Ebx
 			{
 				// 2166136261 does not fit an int, so the cast wraps it to a negative start value
 				// inside unchecked.
-				var hash = (int)2166136261;
+				var hash = FNV1Hash.Init;
 				// Multiply then xor for each field; unchecked lets the products overflow and wrap
 				// rather than throw.
-				hash = (hash * 16777619) ^ this.Color.GetHashCode();
-				hash = (hash * 16777619) ^ this.WorldPos.GetHashCode();
-				hash = (hash * 16777619) ^ this.OutlineColor.GetHashCode();
-				hash = (hash * 16777619) ^ this.RadarAnimScale.GetHashCode();
-				hash = (hash * 16777619) ^ this.PlayerScale.GetHashCode();
-				hash = (hash * 16777619) ^ this.TeamSide.GetHashCode();
-				hash = (hash * 16777619) ^ this.IsOn.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Color.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.WorldPos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.OutlineColor.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RadarAnimScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PlayerScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TeamSide.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsOn.GetHashCode();
 				return hash;
 			}
 		}

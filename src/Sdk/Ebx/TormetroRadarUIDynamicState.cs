@@ -95,18 +95,18 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				// FNV-style seed, wrapped to a negative int under unchecked.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.BaseLayoutData.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.BaseLayoutData.GetHashCode();
 				// Calls GetHashCode on the reference field directly, so this line relies on
 				// RadarFrameData.
-				hash = (hash * 16777619) ^ this.RadarFrameData.GetHashCode();
-				hash = (hash * 16777619) ^ this.WindAngle.GetHashCode();
-				hash = (hash * 16777619) ^ this.PrimaryUserSide.GetHashCode();
-				hash = (hash * 16777619) ^ this.WindSpeed.GetHashCode();
-				hash = (hash * 16777619) ^ this.FrameDataCounter.GetHashCode();
-				hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
-				hash = (hash * 16777619) ^ this.Enable3D.GetHashCode();
-				hash = (hash * 16777619) ^ this.EnablePortrait.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RadarFrameData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.WindAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PrimaryUserSide.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.WindSpeed.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FrameDataCounter.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Enable3D.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.EnablePortrait.GetHashCode();
 				return hash;
 			}
 		}

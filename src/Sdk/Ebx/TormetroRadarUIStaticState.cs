@@ -120,20 +120,20 @@ namespace Sdk.Ebx
 			{
 				// Seed value wrapped to int; the later multiplications overflow silently because
 				// of unchecked.
-				var hash = (int)2166136261;
-				hash = (hash * 16777619) ^ this.OpponentOutline.GetHashCode();
-				hash = (hash * 16777619) ^ this.Pitch_2DPortrait.GetHashCode();
-				hash = (hash * 16777619) ^ this.Ball.GetHashCode();
-				hash = (hash * 16777619) ^ this.BallOutline.GetHashCode();
-				hash = (hash * 16777619) ^ this.VersionSquare.GetHashCode();
-				hash = (hash * 16777619) ^ this.Pitch_2DLandscape.GetHashCode();
-				hash = (hash * 16777619) ^ this.Pitch_3DLandscape.GetHashCode();
-				hash = (hash * 16777619) ^ this.Opponent.GetHashCode();
-				hash = (hash * 16777619) ^ this.PrimaryOutline.GetHashCode();
-				hash = (hash * 16777619) ^ this.Pitch_3DPortrait.GetHashCode();
-				hash = (hash * 16777619) ^ this.TugOfWarSquare.GetHashCode();
-				hash = (hash * 16777619) ^ this.Primary.GetHashCode();
-				hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+				var hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.OpponentOutline.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Pitch_2DPortrait.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Ball.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BallOutline.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.VersionSquare.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Pitch_2DLandscape.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Pitch_3DLandscape.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Opponent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PrimaryOutline.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Pitch_3DPortrait.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TugOfWarSquare.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Primary.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

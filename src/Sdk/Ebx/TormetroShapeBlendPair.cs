@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (unchecked(-2128831035 * 16777619) ^ ShapeNameHash.GetHashCode()) * 16777619 ^ WeightValue.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ShapeNameHash.GetHashCode()) * FNV1Hash.Prime ^ WeightValue.GetHashCode();
 		}
 
 		protected uint _ShapeNameHash;

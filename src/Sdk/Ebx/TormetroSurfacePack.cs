@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix over the Blends reference hash (0 when null) and SurfaceID, consistent
             // with the reference comparison in Equals.
-            return ((unchecked((int)2166136261u * 16777619) ^ (_Blends != null ? _Blends.GetHashCode() : 0)) * 16777619) ^ _SurfaceID.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (_Blends != null ? _Blends.GetHashCode() : 0)) * FNV1Hash.Prime) ^ _SurfaceID.GetHashCode();
         }
 
         protected List<TormetroShapeBlendPair> _Blends = new List<TormetroShapeBlendPair>();

@@ -76,14 +76,14 @@ namespace Sdk.Ebx {
         {
             unchecked
             {
-                int hashCode = -2128831035;
-                hashCode = (hashCode * 16777619) ^ CenterX.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ CenterY.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ CenterZ.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ RadiusXZPos.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ RadiusYPos.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ RadiusXZNeg.GetHashCode();
-                hashCode = (hashCode * 16777619) ^ RadiusYNeg.GetHashCode();
+                int hashCode = FNV1Hash.Init;
+                hashCode = (hashCode * FNV1Hash.Prime) ^ CenterX.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ CenterY.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ CenterZ.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ RadiusXZPos.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ RadiusYPos.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ RadiusXZNeg.GetHashCode();
+                hashCode = (hashCode * FNV1Hash.Prime) ^ RadiusYNeg.GetHashCode();
                 return hashCode;
             }
         }

@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked(-2128831035 * 16777619) ^ LeftFoot.GetHashCode()) * 16777619 ^ RightFoot.GetHashCode()) * 16777619 ^ Chest.GetHashCode()) * 16777619 ^ Head.GetHashCode()) * 16777619 ^ LeftHand.GetHashCode()) * 16777619 ^ RightHand.GetHashCode()) * 16777619 ^ BothHands.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LeftFoot.GetHashCode()) * FNV1Hash.Prime ^ RightFoot.GetHashCode()) * FNV1Hash.Prime ^ Chest.GetHashCode()) * FNV1Hash.Prime ^ Head.GetHashCode()) * FNV1Hash.Prime ^ LeftHand.GetHashCode()) * FNV1Hash.Prime ^ RightHand.GetHashCode()) * FNV1Hash.Prime ^ BothHands.GetHashCode();
 		}
 	}
 }

@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((((unchecked(-2128831035 * 16777619) ^ Pass.GetHashCode()) * 16777619 ^ Dribble.GetHashCode()) * 16777619 ^ Tackle.GetHashCode()) * 16777619 ^ Trap.GetHashCode()) * 16777619 ^ Shot.GetHashCode()) * 16777619 ^ Catch.GetHashCode()) * 16777619 ^ Deflect.GetHashCode()) * 16777619 ^ Physics.GetHashCode();
+			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Pass.GetHashCode()) * FNV1Hash.Prime ^ Dribble.GetHashCode()) * FNV1Hash.Prime ^ Tackle.GetHashCode()) * FNV1Hash.Prime ^ Trap.GetHashCode()) * FNV1Hash.Prime ^ Shot.GetHashCode()) * FNV1Hash.Prime ^ Catch.GetHashCode()) * FNV1Hash.Prime ^ Deflect.GetHashCode()) * FNV1Hash.Prime ^ Physics.GetHashCode();
 		}
 	}
 }

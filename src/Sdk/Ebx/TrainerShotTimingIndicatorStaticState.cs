@@ -95,9 +95,9 @@ public class TrainerShotTimingIndicatorStaticState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ ShotTimingBarTexture.GetHashCode();
-		hash = (hash * 16777619) ^ ShotTimingCursorTexture.GetHashCode();
-		return (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ ShotTimingBarTexture.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ ShotTimingCursorTexture.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 	}
 }

@@ -19,10 +19,10 @@ namespace Sdk.Ebx
 			// Starts from the 32-bit FNV offset basis and mixes each field with the FNV prime, in
 			// the order Translation, Rotation, Scale. Multiplication wraps on overflow unless the
 			// project enables checked arithmetic.
-			int hash = unchecked((int)2166136261);
-			hash = (hash * 16777619) ^ Translation.GetHashCode();
-			hash = (hash * 16777619) ^ Rotation.GetHashCode();
-			hash = (hash * 16777619) ^ Scale.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Translation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
 			return hash;
 		}
 		/// <summary>

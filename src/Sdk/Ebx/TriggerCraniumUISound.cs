@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // FNV-style mixing: start from the offset basis and multiply by the prime before each XOR.
       // Unchecked lets the product wrap around instead of throwing.
-      int result = unchecked((int)2166136261);
-      result = unchecked(result * 16777619) ^ SoundEnum.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = unchecked(result * FNV1Hash.Prime) ^ SoundEnum.GetHashCode();
       return result;
     }
   }

@@ -100,13 +100,13 @@ namespace Sdk.Ebx {
     /// multiplied by 16777619 and then XORed into the running result.
     /// </summary>
     public override int GetHashCode() {
-      int result = unchecked((int)2166136261);
-      result = unchecked(result * 16777619) ^ TeamSide.GetHashCode();
-      result = unchecked(result * 16777619) ^ ARSubType.GetHashCode();
-      result = unchecked(result * 16777619) ^ HalfType.GetHashCode();
-      result = unchecked(result * 16777619) ^ GameMinute.GetHashCode();
-      result = unchecked(result * 16777619) ^ GameSeconds.GetHashCode();
-      result = unchecked(result * 16777619) ^ ARType.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = unchecked(result * FNV1Hash.Prime) ^ TeamSide.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ ARSubType.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ HalfType.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ GameMinute.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ GameSeconds.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ ARType.GetHashCode();
       return result;
     }
   }

@@ -100,13 +100,13 @@ namespace Sdk.Ebx {
     /// it, or hashed collections will misbehave.
     /// </summary>
     public override int GetHashCode() {
-      int result = unchecked((int)2166136261);
-      result = unchecked(result * 16777619) ^ TrimAmount.GetHashCode();
-      result = unchecked(result * 16777619) ^ TrimTime.GetHashCode();
-      result = unchecked(result * 16777619) ^ TrimStartTime.GetHashCode();
-      result = unchecked(result * 16777619) ^ TrimEndTime.GetHashCode();
-      result = unchecked(result * 16777619) ^ IsTrimmingStart.GetHashCode();
-      result = unchecked(result * 16777619) ^ IsTrimmingEnd.GetHashCode();
+      int result = FNV1Hash.Init;
+      result = unchecked(result * FNV1Hash.Prime) ^ TrimAmount.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ TrimTime.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ TrimStartTime.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ TrimEndTime.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ IsTrimmingStart.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ IsTrimmingEnd.GetHashCode();
       return result;
     }
   }

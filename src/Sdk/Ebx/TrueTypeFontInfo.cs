@@ -43,11 +43,11 @@ namespace Sdk.Ebx {
       return true;
     }
     public override int GetHashCode() {
-      int result = unchecked((int)2166136261);
+      int result = FNV1Hash.Init;
       // If Font or FontFamily is null, this throws, while Equals compares the same fields without
       // throwing.
-      result = unchecked(result * 16777619) ^ Font.GetHashCode();
-      result = unchecked(result * 16777619) ^ FontFamily.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ Font.GetHashCode();
+      result = unchecked(result * FNV1Hash.Prime) ^ FontFamily.GetHashCode();
       return result;
     }
   }

@@ -73,11 +73,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)0x811C9DC5;
-                hash = hash * 0x1000193 ^ Position.GetHashCode();
-                hash = hash * 0x1000193 ^ InTangent.GetHashCode();
-                hash = hash * 0x1000193 ^ OutTangent.GetHashCode();
-                hash = hash * 0x1000193 ^ InterpolationType.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Position.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InTangent.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OutTangent.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InterpolationType.GetHashCode();
                 return hash;
             }
         }

@@ -35,14 +35,14 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style mix as the other records; the field order here must match Equals
                 // for the hash to stay consistent.
-                int hash = -2128831035 * 16777619 ^ HoldTime.GetHashCode();
-                hash = hash * 16777619 ^ MaxRollAngle.GetHashCode();
-                hash = hash * 16777619 ^ BeginTime.GetHashCode();
-                hash = hash * 16777619 ^ VelocityThreshhold.GetHashCode();
-                hash = hash * 16777619 ^ EndTime.GetHashCode();
-                hash = hash * 16777619 ^ MaxPitchAngle.GetHashCode();
-                hash = hash * 16777619 ^ YawVelocityThreshhold.GetHashCode();
-                hash = hash * 16777619 ^ SafeTime.GetHashCode();
+                int hash = FNV1Hash.Init * FNV1Hash.Prime ^ HoldTime.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxRollAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ BeginTime.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ VelocityThreshhold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EndTime.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxPitchAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ YawVelocityThreshhold.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ SafeTime.GetHashCode();
                 return hash;
             }
         }

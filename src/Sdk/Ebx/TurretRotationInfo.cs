@@ -114,14 +114,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)0x811C9DC5;
-                hash = hash * 0x1000193 ^ RotationAxis.GetHashCode();
-                hash = hash * 0x1000193 ^ PhaseOffset.GetHashCode();
-                hash = hash * 0x1000193 ^ MaxRotation.GetHashCode();
-                hash = hash * 0x1000193 ^ Channel.GetHashCode();
-                hash = hash * 0x1000193 ^ MinRotation.GetHashCode();
-                hash = hash * 0x1000193 ^ InvertRotation.GetHashCode();
-                hash = hash * 0x1000193 ^ NormalizeRotation.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ RotationAxis.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ PhaseOffset.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MaxRotation.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Channel.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ MinRotation.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ InvertRotation.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NormalizeRotation.GetHashCode();
                 return hash;
             }
         }

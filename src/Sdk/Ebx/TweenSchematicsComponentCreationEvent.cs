@@ -38,8 +38,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)0x811C9DC5;
-                hash = hash * 0x1000193 ^ EntityHandle.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
                 return hash;
             }
         }

@@ -305,7 +305,7 @@ namespace Sdk.Ebx
                 // Each step is (hash * 16777619) ^ field hash, because * binds tighter than ^.
                 // This is FNV-style mixing: -2128831035 is 2166136261 read as an unsigned 32-bit
                 // value. Field order changes the result, so keep it the same as in Equals.
-                return ((((((((((((((((((((((((((-2128831035 * 16777619) ^ Commands.GetHashCode()) * 16777619 ^ RenderTarget.GetHashCode()) * 16777619 ^ TextureBindings.GetHashCode()) * 16777619 ^ UnmappedTextures.GetHashCode()) * 16777619 ^ ScreenSamplerSettings.GetHashCode()) * 16777619 ^ ViewportSize.GetHashCode()) * 16777619 ^ VirtualScreenSize.GetHashCode()) * 16777619 ^ NormalizedMousePosition.GetHashCode()) * 16777619 ^ RootWidgetSize.GetHashCode()) * 16777619 ^ Scale.GetHashCode()) * 16777619 ^ RenderPass.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ GlobalFadeValue.GetHashCode()) * 16777619 ^ ProjectionMode.GetHashCode()) * 16777619 ^ UpdateOrder.GetHashCode()) * 16777619 ^ RenderTargetTriggerCount.GetHashCode()) * 16777619 ^ CenterScreen.GetHashCode()) * 16777619 ^ EnableDepthCulling.GetHashCode()) * 16777619 ^ CreateRenderTargetStencil.GetHashCode()) * 16777619 ^ ClearRenderTarget.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ RenderTargetOnTrigger.GetHashCode()) * 16777619 ^ UseGameViewProjection.GetHashCode()) * 16777619 ^ PreferredRect.GetHashCode()) * 16777619 ^ Transform.GetHashCode()) * 16777619 ^ DisplayRect.GetHashCode();
+                return ((((((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Commands.GetHashCode()) * FNV1Hash.Prime ^ RenderTarget.GetHashCode()) * FNV1Hash.Prime ^ TextureBindings.GetHashCode()) * FNV1Hash.Prime ^ UnmappedTextures.GetHashCode()) * FNV1Hash.Prime ^ ScreenSamplerSettings.GetHashCode()) * FNV1Hash.Prime ^ ViewportSize.GetHashCode()) * FNV1Hash.Prime ^ VirtualScreenSize.GetHashCode()) * FNV1Hash.Prime ^ NormalizedMousePosition.GetHashCode()) * FNV1Hash.Prime ^ RootWidgetSize.GetHashCode()) * FNV1Hash.Prime ^ Scale.GetHashCode()) * FNV1Hash.Prime ^ RenderPass.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ GlobalFadeValue.GetHashCode()) * FNV1Hash.Prime ^ ProjectionMode.GetHashCode()) * FNV1Hash.Prime ^ UpdateOrder.GetHashCode()) * FNV1Hash.Prime ^ RenderTargetTriggerCount.GetHashCode()) * FNV1Hash.Prime ^ CenterScreen.GetHashCode()) * FNV1Hash.Prime ^ EnableDepthCulling.GetHashCode()) * FNV1Hash.Prime ^ CreateRenderTargetStencil.GetHashCode()) * FNV1Hash.Prime ^ ClearRenderTarget.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ RenderTargetOnTrigger.GetHashCode()) * FNV1Hash.Prime ^ UseGameViewProjection.GetHashCode()) * FNV1Hash.Prime ^ PreferredRect.GetHashCode()) * FNV1Hash.Prime ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ DisplayRect.GetHashCode();
             }
         }
     }
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
             unchecked {
                 // The same hashing scheme as in the other records: start at -2128831035, then
                 // multiply by 16777619 and XOR with each field in turn.
-                return ((((((-2128831035 * 16777619) ^ DebugScreenDisplayName.GetHashCode()) * 16777619 ^ FieldOfView.GetHashCode()) * 16777619 ^ ViewIndex.GetHashCode()) * 16777619 ^ ZPlane.GetHashCode()) * 16777619 ^ Compartment.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+                return ((((((FNV1Hash.Init * FNV1Hash.Prime) ^ DebugScreenDisplayName.GetHashCode()) * FNV1Hash.Prime ^ FieldOfView.GetHashCode()) * FNV1Hash.Prime ^ ViewIndex.GetHashCode()) * FNV1Hash.Prime ^ ZPlane.GetHashCode()) * FNV1Hash.Prime ^ Compartment.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
             }
         }
     }
@@ -566,7 +566,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                return (((((-2128831035 * 16777619) ^ OverrideRepeatSpeedSec.GetHashCode()) * 16777619 ^ OverrideRepeatDelaySec.GetHashCode()) * 16777619 ^ InputAction.GetHashCode()) * 16777619 ^ ConceptIdentifier.GetHashCode()) * 16777619 ^ AllowRepeat.GetHashCode();
+                return (((((FNV1Hash.Init * FNV1Hash.Prime) ^ OverrideRepeatSpeedSec.GetHashCode()) * FNV1Hash.Prime ^ OverrideRepeatDelaySec.GetHashCode()) * FNV1Hash.Prime ^ InputAction.GetHashCode()) * FNV1Hash.Prime ^ ConceptIdentifier.GetHashCode()) * FNV1Hash.Prime ^ AllowRepeat.GetHashCode();
             }
         }
     }
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                return (((((-2128831035 * 16777619) ^ InputAction.GetHashCode()) * 16777619 ^ CommandType.GetHashCode()) * 16777619 ^ ZDepth.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ReverseHandle.GetHashCode();
+                return (((((FNV1Hash.Init * FNV1Hash.Prime) ^ InputAction.GetHashCode()) * FNV1Hash.Prime ^ CommandType.GetHashCode()) * FNV1Hash.Prime ^ ZDepth.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ReverseHandle.GetHashCode();
             }
         }
     }
@@ -688,7 +688,7 @@ namespace Sdk.Ebx
             unchecked {
                 // ^ binds looser than *, so the multiply happens first. true and false therefore
                 // give two different fixed results.
-                return -2128831035 * 16777619 ^ Enabled.GetHashCode();
+                return FNV1Hash.Init * FNV1Hash.Prime ^ Enabled.GetHashCode();
             }
         }
     }

@@ -106,8 +106,8 @@ namespace Sdk.Ebx
             {
                 // The same FNV offset basis and prime as the entry hash. With a single field, the
                 // result is just a fixed transform of the Guid's own hash.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Data.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Data.GetHashCode();
                 return hash;
             }
 		}
@@ -185,14 +185,14 @@ namespace Sdk.Ebx
                 // FNV-1a style mix: start from the 32-bit offset basis and, for each field,
                 // multiply by the FNV prime and then XOR. Wrapping in unchecked lets the multiply
                 // overflow instead of throwing.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // This throws NullReferenceException if Value or Key has been set to null. The
                 // field initializers only make them non-null at construction.
-                hash = (hash * 16777619) ^ Value.GetHashCode();
-                hash = (hash * 16777619) ^ Key.GetHashCode();
-                hash = (hash * 16777619) ^ EventHash.GetHashCode();
-                hash = (hash * 16777619) ^ PropertyHash.GetHashCode();
-                hash = (hash * 16777619) ^ Flags.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EventHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PropertyHash.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Flags.GetHashCode();
                 return hash;
             }
 		}

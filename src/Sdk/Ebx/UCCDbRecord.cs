@@ -66,10 +66,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)0x811C9DC5;
-                hash = hash * 0x1000193 ^ Probability.GetHashCode();
-                hash = hash * 0x1000193 ^ UCCType.GetHashCode();
-                hash = hash * 0x1000193 ^ AnimId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Probability.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UCCType.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AnimId.GetHashCode();
                 return hash;
             }
         }

@@ -58,9 +58,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)0x811C9DC5;
-                hash = hash * 0x1000193 ^ Zones.GetHashCode();
-                hash = hash * 0x1000193 ^ Celebrations.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Zones.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Celebrations.GetHashCode();
                 return hash;
             }
         }

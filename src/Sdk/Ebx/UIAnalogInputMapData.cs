@@ -48,11 +48,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ OverrideDeadZone.GetHashCode();
-                hash = (hash * 16777619) ^ AnalogInput.GetHashCode();
-                hash = (hash * 16777619) ^ XAxisConceptIdentifier.GetHashCode();
-                hash = (hash * 16777619) ^ YAxisConceptIdentifier.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ OverrideDeadZone.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnalogInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ XAxisConceptIdentifier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ YAxisConceptIdentifier.GetHashCode();
                 return hash;
             }
         }

@@ -55,12 +55,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ ScrollbackMultiplier.GetHashCode();
-                hash = (hash * 16777619) ^ PixelsPerSecond.GetHashCode();
-                hash = (hash * 16777619) ^ NoScrollWaitTime.GetHashCode();
-                hash = (hash * 16777619) ^ FullyScrolledWaitTime.GetHashCode();
-                hash = (hash * 16777619) ^ MaxScrollTime.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ ScrollbackMultiplier.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PixelsPerSecond.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NoScrollWaitTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FullyScrolledWaitTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MaxScrollTime.GetHashCode();
                 return hash;
             }
         }

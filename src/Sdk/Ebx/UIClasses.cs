@@ -248,7 +248,7 @@ namespace Sdk.Ebx
 			// offset basis. unchecked lets the products wrap instead of throwing on overflow. The
 			// field order here fixes the result, so reordering the terms changes every stored
 			// hash.
-			return (((((((((((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ AssetName.GetHashCode()) * 16777619 ^ IconTexture.GetHashCode()) * 16777619 ^ DisplayName.GetHashCode()) * 16777619 ^ Tags.GetHashCode()) * 16777619 ^ Index.GetHashCode()) * 16777619 ^ LayerIdx.GetHashCode()) * 16777619 ^ GlobalIdHash.GetHashCode()) * 16777619 ^ FocusedState.GetHashCode()) * 16777619 ^ SelectedState.GetHashCode()) * 16777619 ^ IsRecipe.GetHashCode()) * 16777619 ^ HasLayers.GetHashCode();
+			return (((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ AssetName.GetHashCode()) * FNV1Hash.Prime ^ IconTexture.GetHashCode()) * FNV1Hash.Prime ^ DisplayName.GetHashCode()) * FNV1Hash.Prime ^ Tags.GetHashCode()) * FNV1Hash.Prime ^ Index.GetHashCode()) * FNV1Hash.Prime ^ LayerIdx.GetHashCode()) * FNV1Hash.Prime ^ GlobalIdHash.GetHashCode()) * FNV1Hash.Prime ^ FocusedState.GetHashCode()) * FNV1Hash.Prime ^ SelectedState.GetHashCode()) * FNV1Hash.Prime ^ IsRecipe.GetHashCode()) * FNV1Hash.Prime ^ HasLayers.GetHashCode();
 		}
 
 		/// <summary>
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
 		{
 			// This uses the same FNV-style fold as UIPreset: start from the offset basis, then for
 			// each field multiply by 16777619 and XOR in its hash.
-			return (((unchecked(-2128831035 * 16777619) ^ Plane.GetHashCode()) * 16777619 ^ Input.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsInputNormalized.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Plane.GetHashCode()) * FNV1Hash.Prime ^ Input.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ IsInputNormalized.GetHashCode();
 		}
 
 		protected Vec4 _Plane = new Vec4();
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Two-field version of the FNV-style fold. The flag is mixed in before the handle.
-			return (unchecked(-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ReverseHandle.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ ReverseHandle.GetHashCode();
 		}
 
 		protected UIImReverseHandle _ReverseHandle = new UIImReverseHandle();

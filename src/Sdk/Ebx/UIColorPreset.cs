@@ -49,11 +49,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Color.GetHashCode();
-                hash = (hash * 16777619) ^ PresetId.GetHashCode();
-                hash = (hash * 16777619) ^ DisplayName.GetHashCode();
-                hash = (hash * 16777619) ^ Index.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PresetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
                 return hash;
             }
         }

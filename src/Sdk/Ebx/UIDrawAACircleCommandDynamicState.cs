@@ -76,16 +76,16 @@ namespace Sdk.Ebx {
         }
         
         public override int GetHashCode() {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             unchecked {
-                hash = (hash * 0x1000193) ^ NonPremultipliedColor.GetHashCode();
-                hash = (hash * 0x1000193) ^ Center.GetHashCode();
-                hash = (hash * 0x1000193) ^ this.ShaderProgram.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Center.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ShaderProgram.GetHashCode();
                 // Float hashes differ for 0.0 and -0.0 while == treats them as equal, so equal
                 // objects can hash differently.
-                hash = (hash * 0x1000193) ^ Thickness.GetHashCode();
-                hash = (hash * 0x1000193) ^ Radius.GetHashCode();
-                hash = (hash * 0x1000193) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Thickness.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
             }
             return hash;
         }

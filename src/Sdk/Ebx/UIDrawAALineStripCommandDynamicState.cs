@@ -90,17 +90,17 @@ namespace Sdk.Ebx {
         }
         
         public override int GetHashCode() {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             unchecked {
                 // The cast to object forces the reference-based hash, matching the reference
                 // equality above.
-                hash = (hash * 0x1000193) ^ ((System.Object)Vertices).GetHashCode();
-                hash = (hash * 0x1000193) ^ ((System.Object)NonPremultipliedColors).GetHashCode();
-                hash = (hash * 0x1000193) ^ Width.GetHashCode();
-                hash = (hash * 0x1000193) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 0x1000193) ^ FillRight.GetHashCode();
-                hash = (hash * 0x1000193) ^ Closed.GetHashCode();
-                hash = (hash * 0x1000193) ^ FillLeft.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ((System.Object)Vertices).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ((System.Object)NonPremultipliedColors).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FillRight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Closed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FillLeft.GetHashCode();
             }
             return hash;
         }

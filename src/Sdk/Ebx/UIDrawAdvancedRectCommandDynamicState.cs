@@ -101,19 +101,19 @@ namespace Sdk.Ebx {
         }
         
         public override int GetHashCode() {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             unchecked {
                 // The nested hash is value-based over the gradient fields, matching the value
                 // comparison above.
-                hash = (hash * 0x1000193) ^ GradientParams.GetHashCode();
-                hash = (hash * 0x1000193) ^ UvRect2.GetHashCode();
-                hash = (hash * 0x1000193) ^ Rect.GetHashCode();
-                hash = (hash * 0x1000193) ^ UvRect1.GetHashCode();
-                hash = (hash * 0x1000193) ^ NonPremultipliedColor.GetHashCode();
-                hash = (hash * 0x1000193) ^ FieldFlagTeleported0.GetHashCode();
-                hash = (hash * 0x1000193) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 0x1000193) ^ Texture1.GetHashCode();
-                hash = (hash * 0x1000193) ^ Texture2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GradientParams.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UvRect2.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UvRect1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Texture1.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Texture2.GetHashCode();
             }
             return hash;
         }

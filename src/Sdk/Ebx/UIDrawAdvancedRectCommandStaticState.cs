@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-style fold: start from the offset basis times the prime, then XOR each field
 			// hash and multiply by 16777619; unchecked lets the products wrap.
-			return ((((((unchecked(-2128831035 * 16777619) ^ AddressU.GetHashCode()) * 16777619 ^ ShaderProgram.GetHashCode()) * 16777619 ^ AddressV.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Outlined.GetHashCode()) * 16777619 ^ Filled.GetHashCode()) * 16777619 ^ Gradient.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AddressU.GetHashCode()) * FNV1Hash.Prime ^ ShaderProgram.GetHashCode()) * FNV1Hash.Prime ^ AddressV.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Outlined.GetHashCode()) * FNV1Hash.Prime ^ Filled.GetHashCode()) * FNV1Hash.Prime ^ Gradient.GetHashCode();
 		}
 
 		protected TextureAddress _AddressU;

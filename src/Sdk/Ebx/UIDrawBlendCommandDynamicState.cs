@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		{
 			// Field order in this chain matters: swapping two fields gives a different hash value
 			// for the same data.
-			return ((((((((unchecked(-2128831035 * 16777619) ^ DestAlpha.GetHashCode()) * 16777619 ^ AlphaOp.GetHashCode()) * 16777619 ^ SourceAlpha.GetHashCode()) * 16777619 ^ SourceColor.GetHashCode()) * 16777619 ^ ColorOp.GetHashCode()) * 16777619 ^ DestColor.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SeparateAlphaBlend.GetHashCode();
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DestAlpha.GetHashCode()) * FNV1Hash.Prime ^ AlphaOp.GetHashCode()) * FNV1Hash.Prime ^ SourceAlpha.GetHashCode()) * FNV1Hash.Prime ^ SourceColor.GetHashCode()) * FNV1Hash.Prime ^ ColorOp.GetHashCode()) * FNV1Hash.Prime ^ DestColor.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SeparateAlphaBlend.GetHashCode();
 		}
 
 		protected RenderBlendMode _DestAlpha;

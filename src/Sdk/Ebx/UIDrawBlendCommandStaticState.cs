@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		{
 			// Two-step fold: (basis*prime ^ h(CommandType)) * prime ^ h(FieldFlagChanged0),
 			// wrapping on overflow.
-			return (unchecked(-2128831035 * 16777619) ^ CommandType.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CommandType.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		protected UIDrawBlendCommandType _CommandType;

@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			return (((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ ClearMask.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Stencil.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ ClearMask.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Stencil.GetHashCode();
 		}
 
 		/// <summary>

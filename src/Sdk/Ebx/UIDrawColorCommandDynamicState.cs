@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagTeleported0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Color.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode();
 		}
 
 		/// <summary>

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Fold of two hashes with wrapping multiplication by the FNV prime.
-			return (unchecked(-2128831035 * 16777619) ^ Mode.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Mode.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		protected RenderDepthMode _Mode;

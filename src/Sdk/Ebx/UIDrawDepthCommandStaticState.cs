@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Hash combines command type then flag byte; reversing them changes the result.
-			return (unchecked(-2128831035 * 16777619) ^ CommandType.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CommandType.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		protected UIDrawDepthCommandType _CommandType;

@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		{
 			// Corners.GetHashCode is the list's reference hash, so this hash follows list
 			// identity, not contents.
-			return ((((unchecked(-2128831035 * 16777619) ^ NonPremultipliedColor.GetHashCode()) * 16777619 ^ UvRect.GetHashCode()) * 16777619 ^ Corners.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Texture.GetHashCode();
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NonPremultipliedColor.GetHashCode()) * FNV1Hash.Prime ^ UvRect.GetHashCode()) * FNV1Hash.Prime ^ Corners.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Texture.GetHashCode();
 		}
 
 		protected Vec4 _NonPremultipliedColor = new Vec4();

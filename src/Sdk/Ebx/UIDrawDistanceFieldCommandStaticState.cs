@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ Params.GetHashCode()) * 16777619 ^ ShaderProgram.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Params.GetHashCode()) * FNV1Hash.Prime ^ ShaderProgram.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		/// <summary>

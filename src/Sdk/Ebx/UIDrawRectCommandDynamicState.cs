@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			return ((((((unchecked((int)2166136261 * 16777619) ^ NonPremultipliedColor.GetHashCode()) * 16777619 ^ Rect.GetHashCode()) * 16777619 ^ UvRect.GetHashCode()) * 16777619 ^ ShaderProgram.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagTeleported0.GetHashCode()) * 16777619 ^ Texture.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ NonPremultipliedColor.GetHashCode()) * FNV1Hash.Prime ^ Rect.GetHashCode()) * FNV1Hash.Prime ^ UvRect.GetHashCode()) * FNV1Hash.Prime ^ ShaderProgram.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagTeleported0.GetHashCode()) * FNV1Hash.Prime ^ Texture.GetHashCode();
 		}
 	}
 }

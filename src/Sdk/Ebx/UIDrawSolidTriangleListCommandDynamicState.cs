@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((unchecked((int)2166136261 * 16777619) ^ Vertices.GetHashCode()) * 16777619 ^ NonPremultipliedColors.GetHashCode()) * 16777619 ^ Indices.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Vertices.GetHashCode()) * FNV1Hash.Prime ^ NonPremultipliedColors.GetHashCode()) * FNV1Hash.Prime ^ Indices.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 		}
 	}
 }

@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((((unchecked((int)2166136261 * 16777619) ^ PassOp.GetHashCode()) * 16777619 ^ DepthFailOp.GetHashCode()) * 16777619 ^ Func.GetHashCode()) * 16777619 ^ FailOp.GetHashCode()) * 16777619 ^ StencilMask.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ WriteColor.GetHashCode()) * 16777619 ^ Ref.GetHashCode();
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PassOp.GetHashCode()) * FNV1Hash.Prime ^ DepthFailOp.GetHashCode()) * FNV1Hash.Prime ^ Func.GetHashCode()) * FNV1Hash.Prime ^ FailOp.GetHashCode()) * FNV1Hash.Prime ^ StencilMask.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ WriteColor.GetHashCode()) * FNV1Hash.Prime ^ Ref.GetHashCode();
 		}
 	}
 }

@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((unchecked((int)2166136261 * 16777619) ^ Rect.GetHashCode()) * 16777619 ^ UvRect.GetHashCode()) * 16777619 ^ AlphaThreshold.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ InvertTest.GetHashCode()) * 16777619 ^ Texture.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Rect.GetHashCode()) * FNV1Hash.Prime ^ UvRect.GetHashCode()) * FNV1Hash.Prime ^ AlphaThreshold.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ InvertTest.GetHashCode()) * FNV1Hash.Prime ^ Texture.GetHashCode();
 		}
 	}
 }

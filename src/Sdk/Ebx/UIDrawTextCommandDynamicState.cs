@@ -70,7 +70,7 @@ namespace Sdk.Ebx
     {
       // Same FNV-style chain as the other state types. Field order changes the result, so
       // reordering the terms changes every stored hash.
-      return ((((((unchecked(-2128831035 * 16777619) ^ this.NonPremultipliedColor.GetHashCode()) * 16777619 ^ this.Rect.GetHashCode()) * 16777619 ^ this.Config.GetHashCode()) * 16777619 ^ this.Text.GetHashCode()) * 16777619 ^ this.CustomTextLayoutCallback.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FieldFlagTeleported0.GetHashCode();
+      return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.NonPremultipliedColor.GetHashCode()) * FNV1Hash.Prime ^ this.Rect.GetHashCode()) * FNV1Hash.Prime ^ this.Config.GetHashCode()) * FNV1Hash.Prime ^ this.Text.GetHashCode()) * FNV1Hash.Prime ^ this.CustomTextLayoutCallback.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagTeleported0.GetHashCode();
     }
   }
 }

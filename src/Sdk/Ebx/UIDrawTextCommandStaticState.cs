@@ -53,7 +53,7 @@ namespace Sdk.Ebx
     {
       // unchecked keeps the multiply-XOR chain wrapping on overflow. The terms are combined in
       // declaration order.
-      return (((unchecked(-2128831035 * 16777619) ^ this.ShaderProgram.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.MeasureOnlyVisibleGlyphs.GetHashCode()) * 16777619 ^ this.MeasureHandle.GetHashCode();
+      return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ShaderProgram.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.MeasureOnlyVisibleGlyphs.GetHashCode()) * FNV1Hash.Prime ^ this.MeasureHandle.GetHashCode();
     }
   }
 }

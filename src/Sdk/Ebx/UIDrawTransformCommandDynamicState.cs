@@ -54,7 +54,7 @@ namespace Sdk.Ebx
     {
       // Hashes five fields in declaration order. Transform's hash comes from LinearTransform's own
       // GetHashCode.
-      return ((((unchecked(-2128831035 * 16777619) ^ this.Transform.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.FieldFlagTeleported0.GetHashCode()) * 16777619 ^ this.DisableTransformInterpolation.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode();
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Transform.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagTeleported0.GetHashCode()) * FNV1Hash.Prime ^ this.DisableTransformInterpolation.GetHashCode()) * FNV1Hash.Prime ^ this.Enabled.GetHashCode();
     }
   }
 }

@@ -58,7 +58,7 @@ namespace Sdk.Ebx
     {
       // The (object) casts hash the list instances, not their contents. Changing the elements
       // leaves the hash the same.
-      return ((((unchecked(-2128831035 * 16777619) ^ this.Indices.GetHashCode()) * 16777619 ^ this.Vertices.GetHashCode()) * 16777619 ^ this.Uvs.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Texture.GetHashCode();
+      return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Indices.GetHashCode()) * FNV1Hash.Prime ^ this.Vertices.GetHashCode()) * FNV1Hash.Prime ^ this.Uvs.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Texture.GetHashCode();
     }
   }
 }

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
     public override int GetHashCode()
     {
       // Two-term FNV-style combine, with the flag first to follow declaration order.
-      return (unchecked(-2128831035 * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Viewport.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Viewport.GetHashCode();
     }
   }
 }

@@ -37,7 +37,7 @@ namespace Sdk.Ebx
     public override int GetHashCode()
     {
       // unchecked lets the multiply by 16777619 wrap on overflow.
-      return (unchecked(-2128831035 * 16777619) ^ this.CommandType.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+      return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.CommandType.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
     }
   }
 }

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			// FNV-style mixing: the offset basis is multiplied by the prime, then each field's
 			// hash is xored in before the next multiply; unchecked wraparound keeps overflow from
 			// throwing.
-			return ((unchecked((int)0x811C9DC5 * 16777619) ^ Sd.GetHashCode()) * 16777619 ^ Hd.GetHashCode()) * 16777619 ^ Language.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Sd.GetHashCode()) * FNV1Hash.Prime ^ Hd.GetHashCode()) * FNV1Hash.Prime ^ Language.GetHashCode();
 		}
 
 		protected PointerRef _Sd;

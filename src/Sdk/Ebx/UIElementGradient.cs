@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		{
 			// Same FNV-style chaining as the other value classes, folding the corners in
 			// BottomRight, TopLeft, TopRight, BottomLeft order.
-			return (((unchecked((int)0x811C9DC5 * 16777619) ^ BottomRightColor.GetHashCode()) * 16777619 ^ TopLeftColor.GetHashCode()) * 16777619 ^ TopRightColor.GetHashCode()) * 16777619 ^ BottomLeftColor.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BottomRightColor.GetHashCode()) * FNV1Hash.Prime ^ TopLeftColor.GetHashCode()) * FNV1Hash.Prime ^ TopRightColor.GetHashCode()) * FNV1Hash.Prime ^ BottomLeftColor.GetHashCode();
 		}
 
 		/// <summary>

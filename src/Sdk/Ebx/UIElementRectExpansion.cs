@@ -48,11 +48,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Height.GetHashCode();
-                hash = (hash * 16777619) ^ X.GetHashCode();
-                hash = (hash * 16777619) ^ Y.GetHashCode();
-                hash = (hash * 16777619) ^ Width.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
                 return hash;
             }
         }

@@ -66,13 +66,13 @@ namespace Sdk.Ebx {
         }
         
         public override int GetHashCode() {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             unchecked {
-                hash = (hash * 0x1000193) ^ BottomRightColor.GetHashCode();
-                hash = (hash * 0x1000193) ^ TopLeftColor.GetHashCode();
-                hash = (hash * 0x1000193) ^ TopRightColor.GetHashCode();
-                hash = (hash * 0x1000193) ^ BottomLeftColor.GetHashCode();
-                hash = (hash * 0x1000193) ^ FieldFlagTeleported0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BottomRightColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TopLeftColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TopRightColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BottomLeftColor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
             }
             return hash;
         }

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             // FNV-style combine: start from offset basis 2166136261, then multiply by prime
             // 16777619 and xor in each field hash. Unchecked int arithmetic lets the products wrap
             // instead of throw.
-            return (((((unchecked((int)2166136261 * 16777619)) ^ this.Transform.GetHashCode()) * 16777619 ^ this.ViewProjection.GetHashCode()) * 16777619 ^ this.Rect.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Transform.GetHashCode()) * FNV1Hash.Prime ^ this.ViewProjection.GetHashCode()) * FNV1Hash.Prime ^ this.Rect.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
         }
 
         /// <summary>   Transform for rendering a single UI element. </summary>

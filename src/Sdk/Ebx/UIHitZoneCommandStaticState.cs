@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         
         public override int GetHashCode() {
             // Same FNV-style combine as the dynamic state, over the two compared fields.
-            return (((unchecked((int)2166136261 * 16777619)) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.MeasureHandle.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.MeasureHandle.GetHashCode());
         }
 
         /// <summary>   The measure command handle. </summary>

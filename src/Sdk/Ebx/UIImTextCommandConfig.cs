@@ -88,7 +88,7 @@ namespace Sdk.Ebx
     {
       // FNV-style combine: start from the offset basis, multiply by 16777619 and XOR in each field
       // in declaration order. unchecked lets the product wrap instead of throwing on overflow.
-      return ((((((((((unchecked(-2128831035 * 16777619) ^ this.Effect.GetHashCode()) * 16777619 ^ this.Style.GetHashCode()) * 16777619 ^ this.Scale.GetHashCode()) * 16777619 ^ this.Offset.GetHashCode()) * 16777619 ^ this.HorizontalAlignment.GetHashCode()) * 16777619 ^ this.VerticalAlignment.GetHashCode()) * 16777619 ^ this.Scrollable.GetHashCode()) * 16777619 ^ this.ClipToRect.GetHashCode()) * 16777619 ^ this.PasswordMode.GetHashCode()) * 16777619 ^ this.UseLocaleDirection.GetHashCode()) * 16777619 ^ this.Wordwrap.GetHashCode();
+      return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Effect.GetHashCode()) * FNV1Hash.Prime ^ this.Style.GetHashCode()) * FNV1Hash.Prime ^ this.Scale.GetHashCode()) * FNV1Hash.Prime ^ this.Offset.GetHashCode()) * FNV1Hash.Prime ^ this.HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ this.VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ this.Scrollable.GetHashCode()) * FNV1Hash.Prime ^ this.ClipToRect.GetHashCode()) * FNV1Hash.Prime ^ this.PasswordMode.GetHashCode()) * FNV1Hash.Prime ^ this.UseLocaleDirection.GetHashCode()) * FNV1Hash.Prime ^ this.Wordwrap.GetHashCode();
     }
   }
 }

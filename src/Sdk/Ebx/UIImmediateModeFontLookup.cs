@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // Hashes the path and the language in the same FNV-style combine, consistent with
             // Equals.
-            return (((unchecked((int)2166136261 * 16777619)) ^ this.FontAssetPath.GetHashCode()) * 16777619 ^ this.Language.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.FontAssetPath.GetHashCode()) * FNV1Hash.Prime ^ this.Language.GetHashCode());
         }
 
         /// <summary>   Filesystem path to dina font asset </summary>

@@ -197,7 +197,7 @@ namespace Sdk.Ebx
             // multiplied once by the prime, then each field is XORed in and the result multiplied
             // by 16777619 again. The order matters, so reordering terms changes every hash value
             // produced.
-            return (((((unchecked(-2128831035 * 16777619) ^ this.Text.GetHashCode()) * 16777619 ^ this.CustomTextLayoutCallback.GetHashCode()) * 16777619 ^ this.MeasureWidth.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()));
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Text.GetHashCode()) * FNV1Hash.Prime ^ this.CustomTextLayoutCallback.GetHashCode()) * FNV1Hash.Prime ^ this.MeasureWidth.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()));
         }
 	}
 
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
             // Same fold as the other state types, over Config, the flag byte, the bool and
             // MeasureHandle in that order; it reads Config and MeasureHandle, so setting either to
             // null makes this throw.
-            return (((((unchecked(-2128831035 * 16777619) ^ this.Config.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.MeasureOnlyVisibleGlyphs.GetHashCode()) * 16777619 ^ this.MeasureHandle.GetHashCode()));
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Config.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.MeasureOnlyVisibleGlyphs.GetHashCode()) * FNV1Hash.Prime ^ this.MeasureHandle.GetHashCode()));
         }
 	}
 
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
         {
             // Six fields are folded in declaration order; Tag.GetHashCode is called directly, so a
             // null Tag throws here.
-            return (((((((unchecked(-2128831035 * 16777619) ^ this.ScreenLocalTransform.GetHashCode()) * 16777619 ^ this.Plane.GetHashCode()) * 16777619 ^ this.ListenRect.GetHashCode()) * 16777619 ^ this.Tag.GetHashCode()) * 16777619 ^ this.MouseInputTypeMask.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()));
+            return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ScreenLocalTransform.GetHashCode()) * FNV1Hash.Prime ^ this.Plane.GetHashCode()) * FNV1Hash.Prime ^ this.ListenRect.GetHashCode()) * FNV1Hash.Prime ^ this.Tag.GetHashCode()) * FNV1Hash.Prime ^ this.MouseInputTypeMask.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()));
         }
 	}
 
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Two-field fold: flag byte first, then the handle, matching the order used in Equals.
-            return ((unchecked(-2128831035 * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.ReverseHandle.GetHashCode());
         }
 	}
 
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) ^ this.Rect.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Rect.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode());
         }
 	}
 
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            return ((unchecked(-2128831035 * 16777619) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Movie.GetHashCode());
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Movie.GetHashCode());
         }
 	}
 
@@ -797,7 +797,7 @@ namespace Sdk.Ebx
         {
             // Fold of x, y, z in that order; swapping two components generally gives a different
             // hash, so (1,2,3) and (2,1,3) do not collide by construction.
-            return ((((unchecked(-2128831035 * 16777619) ^ this.x.GetHashCode()) * 16777619 ^ this.y.GetHashCode()) * 16777619 ^ this.z.GetHashCode()));
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.x.GetHashCode()) * FNV1Hash.Prime ^ this.y.GetHashCode()) * FNV1Hash.Prime ^ this.z.GetHashCode()));
         }
 	}
 

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             // Same FNV-style combine as the other value types, over Name and Tags.
-            return (unchecked((int)2166136261 * 16777619) ^ this.Name.GetHashCode()) * 16777619 ^ this.Tags.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Name.GetHashCode()) * FNV1Hash.Prime ^ this.Tags.GetHashCode();
         }
         protected CString _Name;
         protected global::System.Collections.Generic.List<CString> _Tags = new global::System.Collections.Generic.List<CString>();

@@ -65,12 +65,12 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-1a style seed and prime; multiplication wraps inside unchecked, so overflow
             // never throws.
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             unchecked {
-                hash = (hash * 0x1000193) ^ AnisotropyDegree.GetHashCode();
-                hash = (hash * 0x1000193) ^ MinFilter.GetHashCode();
-                hash = (hash * 0x1000193) ^ MagFilter.GetHashCode();
-                hash = (hash * 0x1000193) ^ MipFilter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnisotropyDegree.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MinFilter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MagFilter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MipFilter.GetHashCode();
             }
             return hash;
         }

@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         {
             // FNV-style combine of the same two fields Equals uses, so equal bindings hash alike;
             // unchecked arithmetic lets the products wrap instead of throwing.
-            return (((unchecked(-2128831035 * 16777619) ^ Mapping.GetHashCode()) * 16777619) ^ Compartment.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Mapping.GetHashCode()) * FNV1Hash.Prime) ^ Compartment.GetHashCode());
         }
     }
 }

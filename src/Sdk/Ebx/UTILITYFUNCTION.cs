@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			// Seed 2166136261 times 16777619 wraps in unchecked int arithmetic and is then XORed
 			// with the list's reference hash. The result stays consistent with the reference
 			// equality above.
-			return (((unchecked(((int)(2166136261) * 16777619) ^ Data.GetHashCode()))));
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Data.GetHashCode()))));
 		}
 	}
 }

@@ -40,8 +40,8 @@ namespace Sdk.Ebx
             {
                 // Combines the nested hash with the int hash, which is the int value itself, using
                 // the FNV prime.
-                return (((-2128831035 * 16777619)
-                     ^ CommonWidgetData.GetHashCode()) * 16777619
+                return (((FNV1Hash.Init * FNV1Hash.Prime)
+                     ^ CommonWidgetData.GetHashCode()) * FNV1Hash.Prime
                      ^ RarityType.GetHashCode());
             }
         }

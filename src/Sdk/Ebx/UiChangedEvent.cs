@@ -48,11 +48,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ widgetId.GetHashCode();
-                hash = (hash * 16777619) ^ widgetHandle.GetHashCode();
-                hash = (hash * 16777619) ^ widgetName.GetHashCode();
-                hash = (hash * 16777619) ^ uiChangedEventType.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ widgetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ widgetHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ widgetName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ uiChangedEventType.GetHashCode();
                 return hash;
             }
         }

@@ -30,8 +30,8 @@ namespace Sdk.Ebx
             // in Equals.
             unchecked
             {
-                var hash = (int)2166136261;
-                hash = hash * 16777619 ^ Events.GetHashCode();
+                var hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ Events.GetHashCode();
                 return hash;
             }
         }

@@ -72,15 +72,15 @@ namespace Sdk.Ebx {
         }
         
         public override int GetHashCode() {
-            int hash = unchecked((int)0x811c9dc5);
+            int hash = FNV1Hash.Init;
             unchecked {
                 // Any CString left null throws here, since the backing fields have no initializer.
-                hash = (hash * 0x1000193) ^ newValue.GetHashCode();
-                hash = (hash * 0x1000193) ^ oldValue.GetHashCode();
-                hash = (hash * 0x1000193) ^ widgetName.GetHashCode();
-                hash = (hash * 0x1000193) ^ widgetId.GetHashCode();
-                hash = (hash * 0x1000193) ^ widgetHandle.GetHashCode();
-                hash = (hash * 0x1000193) ^ propertyName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ newValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ oldValue.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ widgetName.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ widgetId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ widgetHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ propertyName.GetHashCode();
             }
             return hash;
         }

@@ -64,9 +64,9 @@ namespace Sdk.Ebx
         /// </summary>
         public override Int32 GetHashCode()
         {
-            const Int32 p = 16777619;
+            const Int32 p = FNV1Hash.Prime;
             // The seed exceeds Int32.MaxValue, so it is reinterpreted unchecked as a negative int.
-            Int32 hash = unchecked((Int32)2166136261);
+            Int32 hash = FNV1Hash.Init;
             // Multiplication wraps silently in the default unchecked context; order of the fields
             // changes the result, so keep it fixed.
             hash = (hash * p) ^ this.DescriptionId.GetHashCode();

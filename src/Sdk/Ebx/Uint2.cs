@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// the arithmetic wrapping in 32 bits.
         /// </summary>
         public override int GetHashCode() {
-            return (unchecked(-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619 ^ y.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ x.GetHashCode()) * FNV1Hash.Prime ^ y.GetHashCode();
         }
     }
 }

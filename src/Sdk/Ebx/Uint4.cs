@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// hashes.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked((int)2166136261 * 16777619) ^ this.x.GetHashCode()) * 16777619 ^ this.y.GetHashCode()) * 16777619 ^ this.z.GetHashCode()) * 16777619 ^ this.w.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.x.GetHashCode()) * FNV1Hash.Prime ^ this.y.GetHashCode()) * FNV1Hash.Prime ^ this.z.GetHashCode()) * FNV1Hash.Prime ^ this.w.GetHashCode();
         }
         protected uint _x;
         protected uint _y;

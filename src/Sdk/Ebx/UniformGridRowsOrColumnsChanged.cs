@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             // FNV-style combine of Rows and Columns to match Equals; unchecked lets the
             // multiplication wrap. Because of the multiply between them, swapping the values
             // usually gives a different hash.
-            return (((unchecked(-2128831035 * 16777619) ^ Rows.GetHashCode()) * 16777619) ^ Columns.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Rows.GetHashCode()) * FNV1Hash.Prime) ^ Columns.GetHashCode());
         }
     }
 }

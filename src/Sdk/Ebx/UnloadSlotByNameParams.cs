@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         {
             // Calls GetHashCode on Slot and View directly, so the hash depends on how CString
             // hashes an unset value. Fields are mixed in declaration order.
-            return (((unchecked((int)2166136261u * 16777619) ^ Slot.GetHashCode()) * 16777619 ^ View.GetHashCode()) * 16777619 ^ Direction.GetHashCode()) * 16777619 ^ SkipTransition.GetHashCode();
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Slot.GetHashCode()) * FNV1Hash.Prime ^ View.GetHashCode()) * FNV1Hash.Prime ^ Direction.GetHashCode()) * FNV1Hash.Prime ^ SkipTransition.GetHashCode();
         }
     }
 }

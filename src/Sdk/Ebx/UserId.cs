@@ -30,8 +30,8 @@ public class UserId
         {
             // With a single field the result is just the offset basis times the prime, XOR the
             // Id's hash.
-            int hash = -2128831035;
-            hash = (hash * 16777619) ^ Id.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
             return hash;
         }
     }

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         // each field hash is XORed in and the result multiplied again, in a fixed order.
         // Reordering the fields changes the hash. It must use the same three fields as Equals so
         // that equal elements hash equal.
-        return ((unchecked((int)2166136261 * 16777619) ^ this.PersonalityDataValue.GetHashCode()) * 16777619 ^ this.UserPersonalityType.GetHashCode()) * 16777619 ^ this.PersonalityDataType.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PersonalityDataValue.GetHashCode()) * FNV1Hash.Prime ^ this.UserPersonalityType.GetHashCode()) * FNV1Hash.Prime ^ this.PersonalityDataType.GetHashCode();
     }
 
     protected int _PersonalityDataValue;

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		{
 			// The same FNV-style seed as the other value types, XORed with Curve's hash. This
 			// keeps equal Curve values producing equal hashes.
-			return (((unchecked(((int)(2166136261) * 16777619) ^ Curve.GetHashCode()))));
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Curve.GetHashCode()))));
 		}
 	}
 }

@@ -547,11 +547,11 @@ namespace Sdk.Ebx {
             // field's hash, and the multiply wraps on overflow instead of throwing. Equals
             // compares these same three fields, so a field added to one must be added to the other
             // to keep equal objects at equal hashes.
-            System.Int32 hash = unchecked((System.Int32)(2166136261));
+            System.Int32 hash = FNV1Hash.Init;
             unchecked {
-                hash = ((hash * 16777619) ^ (this.WorldTransform.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.FieldFlagChanged0.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.Visible.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.WorldTransform.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.FieldFlagChanged0.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.Visible.GetHashCode()));
             }
             return hash;
         }
@@ -647,12 +647,12 @@ namespace Sdk.Ebx {
         /// swapping two lines gives different hashes for the same data.
         /// </summary>
         public override System.Int32 GetHashCode() {
-            System.Int32 hash = unchecked((System.Int32)(2166136261));
+            System.Int32 hash = FNV1Hash.Init;
             unchecked {
-                hash = ((hash * 16777619) ^ (this.JointSoftness.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.JointHierarchy.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.JointObjectSpaceTransforms.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.FieldFlagChanged0.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.JointSoftness.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.JointHierarchy.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.JointObjectSpaceTransforms.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.FieldFlagChanged0.GetHashCode()));
             }
             return hash;
         }
@@ -754,11 +754,11 @@ namespace Sdk.Ebx {
         /// contributes a hash of 0 and a true flag 1.
         /// </summary>
         public override System.Int32 GetHashCode() {
-            System.Int32 hash = unchecked((System.Int32)(2166136261));
+            System.Int32 hash = FNV1Hash.Init;
             unchecked {
-                hash = ((hash * 16777619) ^ (this.BreakNodeBit.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.Height.GetHashCode()));
-                hash = ((hash * 16777619) ^ (this.PartIndex.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.BreakNodeBit.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.Height.GetHashCode()));
+                hash = ((hash * FNV1Hash.Prime) ^ (this.PartIndex.GetHashCode()));
             }
             return hash;
         }

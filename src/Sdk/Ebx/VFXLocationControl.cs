@@ -95,12 +95,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				int result = (int)2166136261;
-				result = result * 16777619 ^ this.Offset.GetHashCode();
-				result = result * 16777619 ^ this.Attachment.GetHashCode();
-				result = result * 16777619 ^ this.OffsetFromCharacterForward.GetHashCode();
-				result = result * 16777619 ^ this.StayAttached.GetHashCode();
-				result = result * 16777619 ^ this.PreserveOrientation.GetHashCode();
+				int result = FNV1Hash.Init;
+				result = result * FNV1Hash.Prime ^ this.Offset.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.Attachment.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.OffsetFromCharacterForward.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.StayAttached.GetHashCode();
+				result = result * FNV1Hash.Prime ^ this.PreserveOrientation.GetHashCode();
 				return result;
 			}
 		}

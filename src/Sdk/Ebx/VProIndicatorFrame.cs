@@ -277,7 +277,7 @@ namespace Sdk.Ebx
         {
             // With unchecked wrapping, for example, the seed is -2128831035 * 16777619 truncated
             // to 32 bits before the first field is XORed in.
-            return ((((((((unchecked(-2128831035 * 16777619) ^ IndicatorOffscreenTransform.GetHashCode()) * 16777619 ^ IndicatorWorldPosition.GetHashCode()) * 16777619 ^ ScreenScale.GetHashCode()) * 16777619 ^ IndicatorScaleSetting.GetHashCode()) * 16777619 ^ HasYellowCard.GetHashCode()) * 16777619 ^ HasRedCard.GetHashCode()) * 16777619 ^ Enabled.GetHashCode()) * 16777619 ^ IsOffscreen.GetHashCode()) * 16777619 ^ IsPowerBarEnabled.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IndicatorOffscreenTransform.GetHashCode()) * FNV1Hash.Prime ^ IndicatorWorldPosition.GetHashCode()) * FNV1Hash.Prime ^ ScreenScale.GetHashCode()) * FNV1Hash.Prime ^ IndicatorScaleSetting.GetHashCode()) * FNV1Hash.Prime ^ HasYellowCard.GetHashCode()) * FNV1Hash.Prime ^ HasRedCard.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode()) * FNV1Hash.Prime ^ IsOffscreen.GetHashCode()) * FNV1Hash.Prime ^ IsPowerBarEnabled.GetHashCode();
         }
     }
 }

@@ -102,14 +102,14 @@ namespace Sdk.Ebx
 				// equal bindings hash equal. Changing the order or set of fields changes every
 				// hash, and dropping a field from one method but not the other breaks hash-based
 				// lookups.
-				int hash = (int)2166136261;
-				hash = hash * 16777619 ^ ResetController.GetHashCode();
-				hash = hash * 16777619 ^ DisableControllerUpdate.GetHashCode();
-				hash = hash * 16777619 ^ AnimatableInstanceId.GetHashCode();
-				hash = hash * 16777619 ^ PixelSize.GetHashCode();
-				hash = hash * 16777619 ^ DisablePoseUpdate.GetHashCode();
-				hash = hash * 16777619 ^ DistanceFromCamera.GetHashCode();
-				hash = hash * 16777619 ^ HadVisualUpdate.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ ResetController.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DisableControllerUpdate.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AnimatableInstanceId.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ PixelSize.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DisablePoseUpdate.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DistanceFromCamera.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ HadVisualUpdate.GetHashCode();
 				return hash;
 			}
 		}

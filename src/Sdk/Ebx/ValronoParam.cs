@@ -114,14 +114,14 @@ namespace Sdk.Ebx
 		{
 			// The seed does not fit in int, so unchecked lets it wrap to a negative value instead
 			// of failing to compile.
-			int hash = unchecked((int)2166136261);
+			int hash = FNV1Hash.Init;
 			// Multiplying overflows almost at once; unchecked lets it wrap instead of throwing in
 			// a checked build.
-			hash = unchecked((hash * 16777619) ^ PlayerCoverageScaleFactor.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ coverage_2.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ coverage_0.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ coverage_1.GetHashCode());
-			hash = unchecked((hash * 16777619) ^ RenderFxMaterial.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ PlayerCoverageScaleFactor.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ coverage_2.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ coverage_0.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ coverage_1.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderFxMaterial.GetHashCode());
 			return hash;
 		}
 	}

@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 			{
 				// These are the FNV offset basis and prime. unchecked lets the multiply wrap
 				// instead of throwing on overflow.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ EquipSlot.GetHashCode();
-				hash = (hash * 16777619) ^ OverridenBy.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ EquipSlot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OverridenBy.GetHashCode();
 				return hash;
 			}
 		}

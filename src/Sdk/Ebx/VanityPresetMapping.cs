@@ -66,12 +66,12 @@ namespace Sdk.Ebx
 			{
 				// FNV-1 style: start from the offset basis, then for each field multiply by the
 				// prime and XOR in its hash. Field order changes the result.
-				Int32 result = (Int32)2166136261;
+				Int32 result = FNV1Hash.Init;
 
 				// Calls GetHashCode on VanityPresetFilename directly, so hashing relies on that
 				// value not being null.
-				result = (result * 16777619) ^ VanityPresetFilename.GetHashCode();
-				result = (result * 16777619) ^ Id.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ VanityPresetFilename.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Id.GetHashCode();
 
 				return result;
 			}

@@ -69,12 +69,12 @@ namespace Sdk.Ebx
 			// FNV-1
 			unchecked
 			{
-				Int32 result = (Int32)2166136261;
+				Int32 result = FNV1Hash.Init;
 
-				result = (result * 16777619) ^ VanityFolder.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ VanityFolder.GetHashCode();
 				// Hashes the list reference, not its items, which matches the reference comparison
 				// in Equals.
-				result = (result * 16777619) ^ VanityPresetArray.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ VanityPresetArray.GetHashCode();
 
 				return result;
 			}

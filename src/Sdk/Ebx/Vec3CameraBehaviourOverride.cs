@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 			{
 				// The hash uses FNV constants. unchecked keeps the wrapping multiply from throwing
 				// on overflow.
-				int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ Value.GetHashCode();
-				hash = (hash * 16777619) ^ PropertyId.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PropertyId.GetHashCode();
 				return hash;
 			}
 		}

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         {
             // FNV-style mix: start from the offset basis times the prime, then xor each field and
             // multiply again; unchecked keeps the overflow from throwing.
-            return (unchecked((int)2166136261 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ PropertyId.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ PropertyId.GetHashCode();
         }
         
         protected DynamicCameraVec4 _Value = new DynamicCameraVec4();

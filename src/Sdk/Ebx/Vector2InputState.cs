@@ -62,12 +62,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				int hash = -2128831035;
-				hash = (hash * 16777619) ^ CurrentX.GetHashCode();
-				hash = (hash * 16777619) ^ CurrentY.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousX.GetHashCode();
-				hash = (hash * 16777619) ^ PreviousY.GetHashCode();
-				hash = (hash * 16777619) ^ DeltaTicks.GetHashCode();
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ CurrentX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CurrentY.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousX.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PreviousY.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DeltaTicks.GetHashCode();
 				return hash;
 			}
 		}

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         {
             // Same FNV-style chaining as the other overrides, extended to three fields; Values
             // contributes its list reference hash.
-            return ((unchecked((int)2166136261 * 16777619) ^ Values.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ ParameterType.GetHashCode();
+            return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Values.GetHashCode()) * FNV1Hash.Prime ^ ParameterName.GetHashCode()) * FNV1Hash.Prime ^ ParameterType.GetHashCode();
         }
         
         protected List<Vec4> _Values = new List<Vec4>();

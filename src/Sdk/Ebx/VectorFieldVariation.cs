@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		{
 			// Same multiply-then-XOR mixing as the other value types. Keep this field list and the
 			// one in Equals identical and in the same order.
-			return unchecked((((((((((((int)2166136261 * 16777619) ^ CurlMultiplier.GetHashCode()) * 16777619) ^ SpatialCurlPeriod.GetHashCode()) * 16777619) ^ MagnitudeVariationPercentage.GetHashCode()) * 16777619) ^ TemporalCurlPeriod.GetHashCode()) * 16777619) ^ Enable.GetHashCode()));
+			return unchecked(((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ CurlMultiplier.GetHashCode()) * FNV1Hash.Prime) ^ SpatialCurlPeriod.GetHashCode()) * FNV1Hash.Prime) ^ MagnitudeVariationPercentage.GetHashCode()) * FNV1Hash.Prime) ^ TemporalCurlPeriod.GetHashCode()) * FNV1Hash.Prime) ^ Enable.GetHashCode()));
 		}
 	}
 }

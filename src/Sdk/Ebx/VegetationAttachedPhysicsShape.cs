@@ -73,13 +73,13 @@ namespace Sdk.Ebx
         {
             // FNV-style combining: start from the offset basis times the prime, then multiply and
             // xor in each field in Equals order.
-            int hash = unchecked(-2128831035 * 16777619) ^ Offset.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Offset.GetHashCode();
             // These multiplications wrap on overflow under default unchecked arithmetic; a build
             // with overflow checking would throw here.
-            hash = (hash * 16777619) ^ Bone.GetHashCode();
-            hash = (hash * 16777619) ^ ShapePreset.GetHashCode();
-            hash = (hash * 16777619) ^ Material.GetHashCode();
-            hash = (hash * 16777619) ^ Radius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Bone.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShapePreset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Material.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
 
             return hash;
         }

@@ -74,11 +74,11 @@ namespace Sdk.Ebx
         {
             // Same FNV-style combining as the other records; the later multiplications rely on
             // unchecked wraparound.
-            int hash = unchecked(-2128831035 * 16777619) ^ Effect.GetHashCode();
-            hash = (hash * 16777619) ^ SizeMax.GetHashCode();
-            hash = (hash * 16777619) ^ SizeMin.GetHashCode();
-            hash = (hash * 16777619) ^ StrengthMin.GetHashCode();
-            hash = (hash * 16777619) ^ StrengthMax.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Effect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SizeMax.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SizeMin.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StrengthMin.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StrengthMax.GetHashCode();
 
             return hash;
         }

@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         {
             // Hashes the same three fields in Equals order; List<T>.GetHashCode is identity-based,
             // consistent with the == test.
-            int hash = unchecked(-2128831035 * 16777619) ^ TransformSpaceProviders.GetHashCode();
-            hash = (hash * 16777619) ^ SpringTranslations.GetHashCode();
-            hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TransformSpaceProviders.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ SpringTranslations.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 
             return hash;
         }

@@ -76,9 +76,9 @@ namespace Sdk.Ebx
         {
             // FNV-style multiply-and-xor, with 16777619 as the prime and 2166136261 as the start
             // value.
-            const int m = 16777619;
+            const int m = FNV1Hash.Prime;
             // 2166136261 is above int.MaxValue, so it wraps to a negative int here.
-            int i = unchecked((int)2166136261);
+            int i = FNV1Hash.Init;
 
             // The multiplications overflow by design; unchecked keeps wrapping even in a checked
             // build.

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Mixes the same five fields in the same order as Equals.
-            return unchecked((((((int)2166136261 * 16777619 ^ SpringDamping.GetHashCode()) * 16777619 ^ SpringAcceleration.GetHashCode()) * 16777619 ^ Pos.GetHashCode()) * 16777619 ^ EndDamping.GetHashCode()) * 16777619 ^ SpringLength.GetHashCode());
+            return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime ^ SpringDamping.GetHashCode()) * FNV1Hash.Prime ^ SpringAcceleration.GetHashCode()) * FNV1Hash.Prime ^ Pos.GetHashCode()) * FNV1Hash.Prime ^ EndDamping.GetHashCode()) * FNV1Hash.Prime ^ SpringLength.GetHashCode());
         }
 
         protected float _SpringDamping;

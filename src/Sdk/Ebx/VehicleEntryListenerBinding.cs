@@ -221,27 +221,27 @@ namespace Sdk.Ebx
         {
             // 2166136261 is above int.MaxValue, so it must be cast unchecked. It becomes the
             // negative int -2128831035.
-            var hash = unchecked((int)2166136261);
+            var hash = FNV1Hash.Init;
             // The multiplication overflows almost every time. Without unchecked it would throw in
             // a checked build instead of wrapping.
             unchecked
             {
-                hash = (hash * 16777619) ^ VehicleEntryForceX.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryForceZ.GetHashCode();
-                hash = (hash * 16777619) ^ InVehicle.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryChooserIndex.GetHashCode();
-                hash = (hash * 16777619) ^ InOpenEntry.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryRotation.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleOpenEntryIndex.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryRoll.GetHashCode();
-                hash = (hash * 16777619) ^ InVehicleRetrigger.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryFire.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryRelativeYaw.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryIndexUpdated.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryIndex.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryYaw.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryPitch.GetHashCode();
-                hash = (hash * 16777619) ^ VehicleEntryForceY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryForceX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryForceZ.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InVehicle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryChooserIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InOpenEntry.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryRotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleOpenEntryIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryRoll.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InVehicleRetrigger.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryFire.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryRelativeYaw.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryIndexUpdated.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryYaw.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryPitch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VehicleEntryForceY.GetHashCode();
             }
             return hash;
         }

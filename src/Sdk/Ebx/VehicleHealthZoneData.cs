@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             // FNV-1a style mix, seeded with 2166136261 and multiplied by 16777619 per field, over
             // the same fields Equals compares. Keep the two lists in step, or equal objects could
             // hash differently. Unchecked lets the multiply wrap instead of throwing.
-            return unchecked((((((((int)2166136261 * 16777619 ^ DamageAngleMultiplierCurve.GetHashCode()) * 16777619 ^ VerticalFactor.GetHashCode()) * 16777619 ^ MaxHealth.GetHashCode()) * 16777619 ^ MinDamageAngle.GetHashCode()) * 16777619 ^ MaxShieldHealth.GetHashCode()) * 16777619 ^ DamageAngleMultiplier.GetHashCode()) * 16777619 ^ UseDamageAngleCalculation.GetHashCode());
+            return unchecked(((((((FNV1Hash.Init * FNV1Hash.Prime ^ DamageAngleMultiplierCurve.GetHashCode()) * FNV1Hash.Prime ^ VerticalFactor.GetHashCode()) * FNV1Hash.Prime ^ MaxHealth.GetHashCode()) * FNV1Hash.Prime ^ MinDamageAngle.GetHashCode()) * FNV1Hash.Prime ^ MaxShieldHealth.GetHashCode()) * FNV1Hash.Prime ^ DamageAngleMultiplier.GetHashCode()) * FNV1Hash.Prime ^ UseDamageAngleCalculation.GetHashCode());
         }
 
         protected PointerRef _DamageAngleMultiplierCurve;

@@ -201,27 +201,27 @@ namespace Sdk.Ebx
 			// FNV-1 style: the running value is multiplied by the prime before each field's hash
 			// is XORed in, since * binds tighter than ^. Equal instances yield equal hashes only
 			// while this list covers the same fields that Equals compares.
-			int hash = unchecked((int)0x811C9DC5);
-			hash = hash * 16777619 ^ RollInertiaInDuration.GetHashCode();
-			hash = hash * 16777619 ^ PitchInertiaMinRatio.GetHashCode();
-			hash = hash * 16777619 ^ BrakeDeadzone.GetHashCode();
-			hash = hash * 16777619 ^ YawDeadzone.GetHashCode();
-			hash = hash * 16777619 ^ RollInertiaOutDuration.GetHashCode();
-			hash = hash * 16777619 ^ YawInertiaInDuration.GetHashCode();
-			hash = hash * 16777619 ^ ThrottleDeadzone.GetHashCode();
-			hash = hash * 16777619 ^ RollInertiaMinRatio.GetHashCode();
-			hash = hash * 16777619 ^ YawInertiaMinRatio.GetHashCode();
-			hash = hash * 16777619 ^ BrakeInertiaMinRatio.GetHashCode();
-			hash = hash * 16777619 ^ ThrottleInertiaOutDuration.GetHashCode();
-			hash = hash * 16777619 ^ BrakeInertiaInDuration.GetHashCode();
-			hash = hash * 16777619 ^ BrakeInertiaOutDuration.GetHashCode();
-			hash = hash * 16777619 ^ PitchDeadzone.GetHashCode();
-			hash = hash * 16777619 ^ ThrottleInertiaInDuration.GetHashCode();
-			hash = hash * 16777619 ^ PitchInertiaInDuration.GetHashCode();
-			hash = hash * 16777619 ^ PitchInertiaOutDuration.GetHashCode();
-			hash = hash * 16777619 ^ RollDeadzone.GetHashCode();
-			hash = hash * 16777619 ^ ThrottleInertiaMinRatio.GetHashCode();
-			hash = hash * 16777619 ^ YawInertiaOutDuration.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ RollInertiaInDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PitchInertiaMinRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BrakeDeadzone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ YawDeadzone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RollInertiaOutDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ YawInertiaInDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ThrottleDeadzone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RollInertiaMinRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ YawInertiaMinRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BrakeInertiaMinRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ThrottleInertiaOutDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BrakeInertiaInDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BrakeInertiaOutDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PitchDeadzone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ThrottleInertiaInDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PitchInertiaInDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PitchInertiaOutDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RollDeadzone.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ThrottleInertiaMinRatio.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ YawInertiaOutDuration.GetHashCode();
 			return (hash);
 		}
 	}

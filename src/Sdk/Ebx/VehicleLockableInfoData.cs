@@ -101,11 +101,11 @@ namespace Sdk.Ebx
 			{ 
 				// FNV-1 offset basis and prime: each step multiplies by 16777619 then XORs in the
 				// next field's hash.
-				int hash = (int)2166136261; 
-				hash = (hash * 16777619) ^ _LowAltitudeHeatSignature.GetHashCode();
-				hash = (hash * 16777619) ^ _HeatSignature.GetHashCode();
-				hash = (hash * 16777619) ^ _RadarSignature.GetHashCode();
-				hash = (hash * 16777619) ^ _LowAltitudeHeight.GetHashCode(); 
+				int hash = FNV1Hash.Init; 
+				hash = (hash * FNV1Hash.Prime) ^ _LowAltitudeHeatSignature.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _HeatSignature.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _RadarSignature.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _LowAltitudeHeight.GetHashCode(); 
 				return hash;
 			}
 		}

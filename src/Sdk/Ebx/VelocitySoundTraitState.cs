@@ -148,12 +148,12 @@ public class VelocitySoundTraitState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ CurrentVelocityPosition.GetHashCode();
-		hash = (hash * 16777619) ^ Velocity.GetHashCode();
-		hash = (hash * 16777619) ^ NewVelocityPosition.GetHashCode();
-		hash = (hash * 16777619) ^ VelocityHistory.GetHashCode();
-		hash = (hash * 16777619) ^ StationaryDuration.GetHashCode();
-		return (hash * 16777619) ^ ShouldCalculateVelocity.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ CurrentVelocityPosition.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ Velocity.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ NewVelocityPosition.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ VelocityHistory.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ StationaryDuration.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ ShouldCalculateVelocity.GetHashCode();
 	}
 }

@@ -78,9 +78,9 @@ namespace Sdk.Ebx
             {
                 // Every field compared in Equals also feeds the hash, so equal values produce
                 // equal hashes.
-                return ((((int)2166136261 * 16777619)
-                        ^ Stride.GetHashCode()) * 16777619
-                        ^ Format.GetHashCode()) * 16777619
+                return (((FNV1Hash.Init * FNV1Hash.Prime)
+                        ^ Stride.GetHashCode()) * FNV1Hash.Prime
+                        ^ Format.GetHashCode()) * FNV1Hash.Prime
                         ^ Usage.GetHashCode();
             }
         }

@@ -85,14 +85,14 @@ namespace Sdk.Ebx
         {
             // Seed and step form an FNV-style mix; unchecked lets the constant product wrap
             // instead of failing to compile.
-            const int multiplier = unchecked(16777619 * -2128831035);
+            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             int hash = multiplier;
             // Each field is folded in order, so swapping these lines changes every hash; PinName
             // being null would throw here.
-            hash = hash * 16777619 ^ PinName.GetHashCode();
-            hash = hash * 16777619 ^ Stride.GetHashCode();
-            hash = hash * 16777619 ^ Format.GetHashCode();
-            hash = hash * 16777619 ^ Usage.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PinName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Stride.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Format.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Usage.GetHashCode();
             return hash;
         }
 

@@ -48,11 +48,11 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int multiplier = unchecked(16777619 * -2128831035);
+            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             int hash = multiplier;
             // A null FragmentPath throws here while Equals would still accept it.
-            hash = hash * 16777619 ^ FragmentPath.GetHashCode();
-            hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FragmentPath.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }
 

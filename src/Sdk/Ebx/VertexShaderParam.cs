@@ -136,20 +136,20 @@ namespace Sdk.Ebx
         {
             // The cast of 2166136261 needs unchecked because the value exceeds int.MaxValue. It
             // becomes a negative int.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Value.GetHashCode();
-            hash = (hash * 16777619) ^ ParamName.GetHashCode();
-            hash = (hash * 16777619) ^ Category.GetHashCode();
-            hash = (hash * 16777619) ^ TypeEditor.GetHashCode();
-            hash = (hash * 16777619) ^ DocumentationUrl.GetHashCode();
-            hash = (hash * 16777619) ^ Description.GetHashCode();
-            hash = (hash * 16777619) ^ ValueType.GetHashCode();
-            hash = (hash * 16777619) ^ IntValue.GetHashCode();
-            hash = (hash * 16777619) ^ ParamType.GetHashCode();
-            hash = (hash * 16777619) ^ NormalizeValue.GetHashCode();
-            hash = (hash * 16777619) ^ BoolValue.GetHashCode();
-            hash = (hash * 16777619) ^ ExcludeParametersOnSelection.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParamName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Category.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ TypeEditor.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ DocumentationUrl.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ValueType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IntValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParamType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ NormalizeValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoolValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ExcludeParametersOnSelection.GetHashCode();
 
             return hash;
         }

@@ -42,10 +42,10 @@ namespace Sdk.Ebx
         {
             // Same FNV-style combine as the other value types. The fields must stay in the same
             // order as in Equals only for readability, not for correctness.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Texture.GetHashCode();
-            hash = (hash * 16777619) ^ ShaderParameterHandle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ShaderParameterHandle.GetHashCode();
 
             return hash;
         }

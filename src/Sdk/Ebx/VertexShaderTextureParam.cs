@@ -68,13 +68,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
 
-            hash = (hash * 16777619) ^ Description.GetHashCode();
-            hash = (hash * 16777619) ^ ParamName.GetHashCode();
-            hash = (hash * 16777619) ^ Value.GetHashCode();
-            hash = (hash * 16777619) ^ FilterMode.GetHashCode();
-            hash = (hash * 16777619) ^ AddressMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Description.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ParamName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FilterMode.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ AddressMode.GetHashCode();
 
             return hash;
         }

@@ -58,13 +58,13 @@ namespace Sdk.Ebx
             // FNV-style mixing: start from the 32-bit offset basis, then multiply by the FNV prime
             // and xor in each field. Unchecked lets the multiply wrap instead of throwing on
             // overflow.
-            int result = unchecked((int)2166136261);
+            int result = FNV1Hash.Init;
             unchecked
             {
-                result = (result*16777619) ^ Asset.GetHashCode();
+                result = (result*FNV1Hash.Prime) ^ Asset.GetHashCode();
                 // The field order matters: swapping these two lines gives a different hash for the
                 // same data.
-                result = (result*16777619) ^ MagnitudeRange.GetHashCode();
+                result = (result*FNV1Hash.Prime) ^ MagnitudeRange.GetHashCode();
             }
 
             return result;

@@ -79,16 +79,16 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int multiplier = unchecked(16777619 * -2128831035);
+            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             int hash = multiplier;
             // Order of folding matches the Equals field list; both must change together when
             // fields are added.
-            hash = hash * 16777619 ^ ControllerId.GetHashCode();
-            hash = hash * 16777619 ^ VibrationType.GetHashCode();
-            hash = hash * 16777619 ^ VibrationChannel.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ControllerId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VibrationType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VibrationChannel.GetHashCode();
             // float hashing differs for 0.0 and -0.0 although Equals treats them as equal, so
             // those two records can hash apart.
-            hash = hash * 16777619 ^ Magnitude.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Magnitude.GetHashCode();
             return hash;
         }
 

@@ -49,12 +49,12 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int multiplier = unchecked(16777619 * -2128831035);
+            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             int hash = multiplier;
             // Same seed and multiplier as the other records, so identical field values give
             // identical hashes across these types.
-            hash = hash * 16777619 ^ ControllerId.GetHashCode();
-            hash = hash * 16777619 ^ VibrationType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ControllerId.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VibrationType.GetHashCode();
             return hash;
         }
 

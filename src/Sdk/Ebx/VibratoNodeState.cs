@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
     /// here too, or equal objects could hash differently.
     /// </summary>
     public override int GetHashCode() {
-      return (((((((unchecked(-2128831035 * 16777619) ^ this.InterpolatingDelayLineKernel.GetHashCode()) * 16777619 ^ this.LargestDelayCurrentFeedback.GetHashCode()) * 16777619 ^ this.PreviousDelay.GetHashCode()) * 16777619 ^ this.LargestDelayCurrent.GetHashCode()) * 16777619 ^ this.SignalFormat.GetHashCode()) * 16777619 ^ this.RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ this.PreviousModulationFrequency.GetHashCode()) * 16777619 ^ this.DelayMax.GetHashCode();
+      return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.InterpolatingDelayLineKernel.GetHashCode()) * FNV1Hash.Prime ^ this.LargestDelayCurrentFeedback.GetHashCode()) * FNV1Hash.Prime ^ this.PreviousDelay.GetHashCode()) * FNV1Hash.Prime ^ this.LargestDelayCurrent.GetHashCode()) * FNV1Hash.Prime ^ this.SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ this.RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ this.PreviousModulationFrequency.GetHashCode()) * FNV1Hash.Prime ^ this.DelayMax.GetHashCode();
     }
   }
 }

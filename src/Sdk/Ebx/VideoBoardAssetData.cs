@@ -128,14 +128,14 @@ namespace Sdk.Ebx
 			{
 				// 2166136261 does not fit in Int32. The cast inside unchecked gives it a negative
 				// value with the same bit pattern.
-				Int32 result = (Int32)2166136261;
+				Int32 result = FNV1Hash.Init;
 
 				// Calls GetHashCode on each slot value directly, so every slot must hold a value.
-				result = (result * 16777619) ^ ForegroundRightAsset.GetHashCode();
-				result = (result * 16777619) ^ ForegroundLeftAsset.GetHashCode();
-				result = (result * 16777619) ^ BackgroundLeftAsset.GetHashCode();
-				result = (result * 16777619) ^ BackgroundRightAsset.GetHashCode();
-				result = (result * 16777619) ^ RibbonVideoAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ForegroundRightAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ForegroundLeftAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ BackgroundLeftAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ BackgroundRightAsset.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ RibbonVideoAsset.GetHashCode();
 
 				return result;
 			}

@@ -105,14 +105,14 @@ namespace Sdk.Ebx
 			// FNV-1
 			unchecked
 			{
-				Int32 result = (Int32)2166136261;
+				Int32 result = FNV1Hash.Init;
 
 				// Calls Image.GetHashCode directly, so an unset Image makes hashing depend on
 				// CString handling null.
-				result = (result * 16777619) ^ Image.GetHashCode();
-				result = (result * 16777619) ^ Position.GetHashCode();
-				result = (result * 16777619) ^ Size.GetHashCode();
-				result = (result * 16777619) ^ FillVideoBoard.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Image.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Position.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Size.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FillVideoBoard.GetHashCode();
 
 				return result;
 			}

@@ -86,13 +86,13 @@ namespace Sdk.Ebx
 			// FNV-1
 			unchecked
 			{
-				Int32 result = (Int32)2166136261;
+				Int32 result = FNV1Hash.Init;
 
 				// Uses the nested layers' own value-based hashes, so equal contents hash alike
 				// and match Equals above.
-				result = (result * 16777619) ^ ImageLayer.GetHashCode();
-				result = (result * 16777619) ^ MovieLayer.GetHashCode();
-				result = (result * 16777619) ^ IsLeftVideoBoard.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ImageLayer.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ MovieLayer.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ IsLeftVideoBoard.GetHashCode();
 
 				return result;
 			}

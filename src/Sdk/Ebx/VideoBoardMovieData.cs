@@ -126,15 +126,15 @@ namespace Sdk.Ebx
 			// FNV-1
 			unchecked
 			{
-				Int32 result = (Int32)2166136261;
+				Int32 result = FNV1Hash.Init;
 
 				// Hashes fields in declaration order, Size first, to match the order used in
 				// Equals.
-				result = (result * 16777619) ^ Size.GetHashCode();
-				result = (result * 16777619) ^ Position.GetHashCode();
-				result = (result * 16777619) ^ Movie.GetHashCode();
-				result = (result * 16777619) ^ FillVideoBoard.GetHashCode();
-				result = (result * 16777619) ^ ShouldLoop.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Size.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Position.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ Movie.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ FillVideoBoard.GetHashCode();
+				result = (result * FNV1Hash.Prime) ^ ShouldLoop.GetHashCode();
 
 				return result;
 			}

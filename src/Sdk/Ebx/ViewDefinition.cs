@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
     /// lists in step when adding a field.
     /// </summary>
     public override int GetHashCode() {
-      return ((((((((((unchecked(-2128831035 * 16777619) ^ this.OffsetX.GetHashCode()) * 16777619 ^ this.ViewId.GetHashCode()) * 16777619 ^ this.OffsetY.GetHashCode()) * 16777619 ^ this.ViewType.GetHashCode()) * 16777619 ^ this.FovScale.GetHashCode()) * 16777619 ^ this.DesiredAspectRatio.GetHashCode()) * 16777619 ^ this.Height.GetHashCode()) * 16777619 ^ this.ScreenIndex.GetHashCode()) * 16777619 ^ this.Width.GetHashCode()) * 16777619 ^ this.EnableFixedAspectRatio.GetHashCode()) * 16777619 ^ this.NormalizedSize.GetHashCode();
+      return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.OffsetX.GetHashCode()) * FNV1Hash.Prime ^ this.ViewId.GetHashCode()) * FNV1Hash.Prime ^ this.OffsetY.GetHashCode()) * FNV1Hash.Prime ^ this.ViewType.GetHashCode()) * FNV1Hash.Prime ^ this.FovScale.GetHashCode()) * FNV1Hash.Prime ^ this.DesiredAspectRatio.GetHashCode()) * FNV1Hash.Prime ^ this.Height.GetHashCode()) * FNV1Hash.Prime ^ this.ScreenIndex.GetHashCode()) * FNV1Hash.Prime ^ this.Width.GetHashCode()) * FNV1Hash.Prime ^ this.EnableFixedAspectRatio.GetHashCode()) * FNV1Hash.Prime ^ this.NormalizedSize.GetHashCode();
     }
   }
 }

@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
     /// The same fold over Slot and then ViewDescription, which keeps it consistent with Equals.
     /// </summary>
     public override int GetHashCode() {
-      return (unchecked((-2128831035 * 16777619) ^ this.Slot.GetHashCode()) * 16777619) ^ this.ViewDescription.GetHashCode();
+      return (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Slot.GetHashCode()) * FNV1Hash.Prime) ^ this.ViewDescription.GetHashCode();
     }
   }
 }

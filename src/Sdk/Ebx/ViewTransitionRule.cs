@@ -53,10 +53,10 @@ namespace Sdk.Ebx
             unchecked {
                 // FNV-1a offset basis and prime, folded per field; any field added to Equals must
                 // be folded in here too, or equal rules may hash apart.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 // unchecked lets the multiply wrap silently instead of throwing on overflow.
-                hash = (hash * 16777619) ^ Direction.GetHashCode();
-                hash = (hash * 16777619) ^ Style.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Style.GetHashCode();
                 return hash;
             }
         }

@@ -254,67 +254,67 @@ namespace Sdk.Ebx
     {
       // This is the FNV 32-bit offset basis, 2166136261, written as a signed int. 2166136261 −
       // 4294967296 = −2128831035.
-      int hash = -2128831035;
+      int hash = FNV1Hash.Init;
       // The multiply binds tighter than the xor, so each step is (16777619 × hash) xor hash. That
       // is the FNV-1 order: multiply first, then mix in the next value. The multiply overflows and
       // wraps, as C# does by default outside a checked context. Dereferencing a null handle here
       // throws NullReferenceException.
-      hash = 16777619 * hash ^ AntiAlias.GetHashCode();
-      hash = 16777619 * hash ^ Debug.GetHashCode();
-      hash = 16777619 * hash ^ FilmGrain.GetHashCode();
-      hash = 16777619 * hash ^ Sky.GetHashCode();
-      hash = 16777619 * hash ^ SwarmControl.GetHashCode();
-      hash = 16777619 * hash ^ SunFlare.GetHashCode();
-      hash = 16777619 * hash ^ SurfelGI.GetHashCode();
-      hash = 16777619 * hash ^ SubSurfaceScattering.GetHashCode();
-      hash = 16777619 * hash ^ PlanarShadow.GetHashCode();
-      hash = 16777619 * hash ^ ForwardDepthPassControl.GetHashCode();
-      hash = 16777619 * hash ^ FilmicEffects.GetHashCode();
-      hash = 16777619 * hash ^ EmitterVisibility.GetHashCode();
-      hash = 16777619 * hash ^ LensScope.GetHashCode();
-      hash = 16777619 * hash ^ Wind.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ AntiAlias.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Debug.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ FilmGrain.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Sky.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ SwarmControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ SunFlare.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ SurfelGI.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ SubSurfaceScattering.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ PlanarShadow.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ForwardDepthPassControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ FilmicEffects.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ EmitterVisibility.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ LensScope.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Wind.GetHashCode();
       // VisualEnvironment takes part in the hash at its declared position like any other handle,
       // even though it carries FieldIndex 0.
-      hash = 16777619 * hash ^ VisualEnvironment.GetHashCode();
-      hash = 16777619 * hash ^ ScreenSpaceRaytrace.GetHashCode();
-      hash = 16777619 * hash ^ ColorCorrection.GetHashCode();
-      hash = 16777619 * hash ^ DynamicResolution.GetHashCode();
-      hash = 16777619 * hash ^ Dof.GetHashCode();
-      hash = 16777619 * hash ^ HalfResPassControl.GetHashCode();
-      hash = 16777619 * hash ^ Cloud.GetHashCode();
-      hash = 16777619 * hash ^ Gi.GetHashCode();
-      hash = 16777619 * hash ^ MotionBlur.GetHashCode();
-      hash = 16777619 * hash ^ OffscreenRender.GetHashCode();
-      hash = 16777619 * hash ^ StochasticTransparencyPassControl.GetHashCode();
-      hash = 16777619 * hash ^ ScreenEffect.GetHashCode();
-      hash = 16777619 * hash ^ Ocean.GetHashCode();
-      hash = 16777619 * hash ^ MeshSettings.GetHashCode();
-      hash = 16777619 * hash ^ RaytraceShadows.GetHashCode();
-      hash = 16777619 * hash ^ Fog.GetHashCode();
-      hash = 16777619 * hash ^ DynamicEnvmap.GetHashCode();
-      hash = 16777619 * hash ^ RaytraceReflections.GetHashCode();
-      hash = 16777619 * hash ^ Tonemap.GetHashCode();
-      hash = 16777619 * hash ^ DynamicAO.GetHashCode();
-      hash = 16777619 * hash ^ DamageEffect.GetHashCode();
-      hash = 16777619 * hash ^ WhiteBalance.GetHashCode();
-      hash = 16777619 * hash ^ Shadows.GetHashCode();
-      hash = 16777619 * hash ^ OutdoorLight.GetHashCode();
-      hash = 16777619 * hash ^ TransparentEdgePostDOFPassControl.GetHashCode();
-      hash = 16777619 * hash ^ Vignette.GetHashCode();
-      hash = 16777619 * hash ^ PlanarReflection.GetHashCode();
-      hash = 16777619 * hash ^ ObjectHighlightParams.GetHashCode();
-      hash = 16777619 * hash ^ BakedLighting.GetHashCode();
-      hash = 16777619 * hash ^ ShaderParams.GetHashCode();
-      hash = 16777619 * hash ^ ZPassControl.GetHashCode();
-      hash = 16777619 * hash ^ CameraParams.GetHashCode();
-      hash = 16777619 * hash ^ PerformanceControl.GetHashCode();
-      hash = 16777619 * hash ^ ScreenSpaceGlobalIllumination.GetHashCode();
-      hash = 16777619 * hash ^ LensFlares.GetHashCode();
-      hash = 16777619 * hash ^ RadialBlur.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ VisualEnvironment.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ScreenSpaceRaytrace.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ColorCorrection.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ DynamicResolution.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Dof.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ HalfResPassControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Cloud.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Gi.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ MotionBlur.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ OffscreenRender.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ StochasticTransparencyPassControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ScreenEffect.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Ocean.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ MeshSettings.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ RaytraceShadows.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Fog.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ DynamicEnvmap.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ RaytraceReflections.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Tonemap.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ DynamicAO.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ DamageEffect.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ WhiteBalance.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Shadows.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ OutdoorLight.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ TransparentEdgePostDOFPassControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ Vignette.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ PlanarReflection.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ObjectHighlightParams.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ BakedLighting.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ShaderParams.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ZPassControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ CameraParams.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ PerformanceControl.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ ScreenSpaceGlobalIllumination.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ LensFlares.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ RadialBlur.GetHashCode();
       // Adding or removing a handle property means updating Equals, this method, and the field
       // offsets together. Otherwise equal records could hash differently, or a handle could be
       // ignored.
-      hash = 16777619 * hash ^ SkyCelestialRotation.GetHashCode();
+      hash = FNV1Hash.Prime * hash ^ SkyCelestialRotation.GetHashCode();
       // hash is already an int, so this cast leaves the value unchanged.
       return (int)hash;
     }

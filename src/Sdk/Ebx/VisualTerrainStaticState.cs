@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         {
             // Multiplication wraps on overflow as unchecked int arithmetic; the last field is
             // XORed without a final multiply.
-            return ((((((((unchecked(-2128831035 * 16777619) ^ Terrain.GetHashCode()) * 16777619) ^ Settings.GetHashCode()) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ DecalsResourceHandle.GetHashCode();
+            return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Terrain.GetHashCode()) * FNV1Hash.Prime) ^ Settings.GetHashCode()) * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ DecalsResourceHandle.GetHashCode();
         }
     }
 }

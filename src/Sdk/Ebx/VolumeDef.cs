@@ -166,18 +166,18 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ VolumeType.GetHashCode();
-                hash = (hash * 16777619) ^ Transform.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ VolumeType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
                 // float.GetHashCode treats 0.0 and -0.0 as one value, matching == for those two.
-                hash = (hash * 16777619) ^ Radius.GetHashCode();
-                hash = (hash * 16777619) ^ GroupId.GetHashCode();
-                hash = (hash * 16777619) ^ SurfaceId.GetHashCode();
-                hash = (hash * 16777619) ^ VolumeId.GetHashCode();
-                hash = (hash * 16777619) ^ IsEnabled.GetHashCode();
-                hash = (hash * 16777619) ^ HalfHeight.GetHashCode();
-                hash = (hash * 16777619) ^ InnerRadius.GetHashCode();
-                hash = (hash * 16777619) ^ Dimensions.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GroupId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SurfaceId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ VolumeId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HalfHeight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ InnerRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Dimensions.GetHashCode();
                 return hash;
             }
         }

@@ -149,14 +149,14 @@ namespace Sdk.Ebx
             {
                 // The constant is larger than int.MaxValue, so the cast only compiles inside
                 // unchecked. It becomes the negative bit-equivalent int.
-                int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ _PosBegin.GetHashCode();
-				hash = (hash * 16777619) ^ _PosEnd.GetHashCode();
-				hash = (hash * 16777619) ^ _VecEdge.GetHashCode();
-				hash = (hash * 16777619) ^ _VecEdgeNormal.GetHashCode();
-				hash = (hash * 16777619) ^ _Length.GetHashCode();
-				hash = (hash * 16777619) ^ _IsDegenerate.GetHashCode();
-				hash = (hash * 16777619) ^ _Triangle.GetHashCode();
+                int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ _PosBegin.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _PosEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _VecEdge.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _VecEdgeNormal.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Length.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _IsDegenerate.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Triangle.GetHashCode();
                 return hash;
             }
         }

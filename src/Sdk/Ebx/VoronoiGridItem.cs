@@ -52,10 +52,10 @@ namespace Sdk.Ebx
             // Overflow is fine, just wrap
             unchecked
             {
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
 				// The list's own GetHashCode is used here, so the hash follows the list instance
 				// rather than its contents.
-				hash = (hash * 16777619) ^ _TriangleIndices.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _TriangleIndices.GetHashCode();
                 return hash;
             }
         }

@@ -97,13 +97,13 @@ namespace Sdk.Ebx
             // Overflow is fine, just wrap
             unchecked
             {
-                int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ _PosItem.GetHashCode();
+                int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ _PosItem.GetHashCode();
 				// The hash relies on PointerRef providing its own GetHashCode, so references that
 				// compare equal must also hash equal.
-				hash = (hash * 16777619) ^ _Asset.GetHashCode();
-				hash = (hash * 16777619) ^ _XAxis.GetHashCode();
-				hash = (hash * 16777619) ^ _Snap.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Asset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _XAxis.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Snap.GetHashCode();
                 return hash;
             }
         }

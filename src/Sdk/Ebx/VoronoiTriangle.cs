@@ -206,18 +206,18 @@ namespace Sdk.Ebx
             {
                 // This uses the same 2166136261 seed and 16777619 multiplier as the other Voronoi
                 // types. Overflow wraps silently because of unchecked.
-                int hash = (int)2166136261;
-				hash = (hash * 16777619) ^ _PosVerts_X000.GetHashCode();
-				hash = (hash * 16777619) ^ _PosVerts_X001.GetHashCode();
-				hash = (hash * 16777619) ^ _PosVerts_X002.GetHashCode();
-				hash = (hash * 16777619) ^ _VecEdgeNormal_X000.GetHashCode();
-				hash = (hash * 16777619) ^ _VecEdgeNormal_X001.GetHashCode();
-				hash = (hash * 16777619) ^ _VecEdgeNormal_X002.GetHashCode();
-				hash = (hash * 16777619) ^ _V_X000.GetHashCode();
-				hash = (hash * 16777619) ^ _V_X001.GetHashCode();
-				hash = (hash * 16777619) ^ _V_X002.GetHashCode();
-				hash = (hash * 16777619) ^ _Area.GetHashCode();
-				hash = (hash * 16777619) ^ _AreaInv.GetHashCode();
+                int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ _PosVerts_X000.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _PosVerts_X001.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _PosVerts_X002.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _VecEdgeNormal_X000.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _VecEdgeNormal_X001.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _VecEdgeNormal_X002.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _V_X000.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _V_X001.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _V_X002.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _Area.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ _AreaInv.GetHashCode();
                 return hash;
             }
         }

@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         {
             // Each step is (h * 16777619) ^ field hash under unchecked wrapping; the ulong
             // contributes its own 32-bit hash.
-            return (((((((((unchecked(-2128831035 * 16777619) ^ RmsKernel.GetHashCode()) * 16777619 ^ UpdateRate.GetHashCode()) * 16777619 ^ ChannelCount.GetHashCode()) * 16777619 ^ ChannelCountMax.GetHashCode()) * 16777619 ^ ActiveSignalFormat.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ BlockSamplesMax.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ BlockTime.GetHashCode()) * 16777619 ^ PreviousEnable.GetHashCode();
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RmsKernel.GetHashCode()) * FNV1Hash.Prime ^ UpdateRate.GetHashCode()) * FNV1Hash.Prime ^ ChannelCount.GetHashCode()) * FNV1Hash.Prime ^ ChannelCountMax.GetHashCode()) * FNV1Hash.Prime ^ ActiveSignalFormat.GetHashCode()) * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode()) * FNV1Hash.Prime ^ BlockSamplesMax.GetHashCode()) * FNV1Hash.Prime ^ SignalFormat.GetHashCode()) * FNV1Hash.Prime ^ BlockTime.GetHashCode()) * FNV1Hash.Prime ^ PreviousEnable.GetHashCode();
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// h1)*prime ^ h2.
         /// </summary>
         public override int GetHashCode() {
-            return (unchecked((int)2166136261 * 16777619) ^ DefaultWallValue.GetHashCode()) * 16777619 ^ IsWallEditable.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DefaultWallValue.GetHashCode()) * FNV1Hash.Prime ^ IsWallEditable.GetHashCode();
         }
         protected bool _DefaultWallValue;
         protected bool _IsWallEditable;

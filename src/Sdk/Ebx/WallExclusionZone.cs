@@ -54,7 +54,7 @@ public class WallExclusionZone
     {
         // Unchecked lets the multiplications wrap around instead of throwing on overflow.
         unchecked {
-            return (((-2128831035 * 16777619) ^ Min.GetHashCode()) * 16777619 ^ Max.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            return (((FNV1Hash.Init * FNV1Hash.Prime) ^ Min.GetHashCode()) * FNV1Hash.Prime ^ Max.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
         }
     }
 }

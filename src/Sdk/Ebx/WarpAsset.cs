@@ -238,46 +238,46 @@ namespace Sdk.Ebx
         {
             // The hash starts from the FNV offset basis 2166136261. Each step multiplies by the
             // FNV prime 16777619 and then XORs in the next field.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             // unchecked lets the multiply wrap around past int range instead of throwing when
             // overflow checking is on.
             unchecked
             {
-                hash = (hash * 16777619) ^ DeltaT.GetHashCode();
-                hash = (hash * 16777619) ^ StartT.GetHashCode();
-                hash = (hash * 16777619) ^ LenPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DeltaT.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartT.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LenPosition.GetHashCode();
                 // List hashes come from List.GetHashCode, which is reference based. This matches
                 // the reference comparison in Equals.
-                hash = (hash * 16777619) ^ Positions.GetHashCode();
-                hash = (hash * 16777619) ^ PositionScale.GetHashCode();
-                hash = (hash * 16777619) ^ BasePosition.GetHashCode();
-                hash = (hash * 16777619) ^ ShoulderAngles.GetHashCode();
-                hash = (hash * 16777619) ^ Phases.GetHashCode();
-                hash = (hash * 16777619) ^ LeanUpperPitches.GetHashCode();
-                hash = (hash * 16777619) ^ LeanUpperYaws.GetHashCode();
-                hash = (hash * 16777619) ^ LeanLowerPitches.GetHashCode();
-                hash = (hash * 16777619) ^ LeanLowerYaws.GetHashCode();
-                hash = (hash * 16777619) ^ NumSegments.GetHashCode();
-                hash = (hash * 16777619) ^ Segments.GetHashCode();
-                hash = (hash * 16777619) ^ StartRunStyle.GetHashCode();
-                hash = (hash * 16777619) ^ EndRunStyle.GetHashCode();
-                hash = (hash * 16777619) ^ EndPhase.GetHashCode();
-                hash = (hash * 16777619) ^ MoveTurnDir.GetHashCode();
-                hash = (hash * 16777619) ^ ShoulderTurnDir.GetHashCode();
-                hash = (hash * 16777619) ^ Intensity.GetHashCode();
-                hash = (hash * 16777619) ^ HoldPoseT.GetHashCode();
-                hash = (hash * 16777619) ^ TouchRegionsCompressed.GetHashCode();
-                hash = (hash * 16777619) ^ NumTouchRegionSpeeds.GetHashCode();
-                hash = (hash * 16777619) ^ TouchSeg.GetHashCode();
-                hash = (hash * 16777619) ^ DEBUG_bonusRotation.GetHashCode();
-                hash = (hash * 16777619) ^ UseIKRegion.GetHashCode();
-                hash = (hash * 16777619) ^ WarpAfterTouch.GetHashCode();
-                hash = (hash * 16777619) ^ UseTouchTag.GetHashCode();
-                hash = (hash * 16777619) ^ StoreLeanPose.GetHashCode();
-                hash = (hash * 16777619) ^ TouchPosition.GetHashCode();
-                hash = (hash * 16777619) ^ ForceShoulderBlend.GetHashCode();
-                hash = (hash * 16777619) ^ TakeoffTime.GetHashCode();
-                hash = (hash * 16777619) ^ LandingTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Positions.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PositionScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BasePosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShoulderAngles.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Phases.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LeanUpperPitches.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LeanUpperYaws.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LeanLowerPitches.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LeanLowerYaws.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumSegments.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Segments.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StartRunStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndRunStyle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndPhase.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ MoveTurnDir.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShoulderTurnDir.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Intensity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HoldPoseT.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TouchRegionsCompressed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumTouchRegionSpeeds.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TouchSeg.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DEBUG_bonusRotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseIKRegion.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WarpAfterTouch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseTouchTag.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ StoreLeanPose.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TouchPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ForceShoulderBlend.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TakeoffTime.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LandingTime.GetHashCode();
             }
             // The order of the steps is part of the result: swapping two fields gives a different
             // hash for the same values.

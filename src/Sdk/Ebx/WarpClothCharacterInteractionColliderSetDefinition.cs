@@ -42,7 +42,7 @@ public class WarpClothCharacterInteractionColliderSetDefinition
     public override int GetHashCode()
     {
         unchecked {
-            return ((-2128831035 * 16777619) ^ Colliders.GetHashCode()) * 16777619 ^ ModelHandle.GetHashCode();
+            return ((FNV1Hash.Init * FNV1Hash.Prime) ^ Colliders.GetHashCode()) * FNV1Hash.Prime ^ ModelHandle.GetHashCode();
         }
     }
 }

@@ -42,7 +42,7 @@ public class WarpClothColliderMeshHandles
     public override int GetHashCode()
     {
         unchecked {
-            return ((-2128831035 * 16777619) ^ MeshHandle.GetHashCode()) * 16777619 ^ MeshDeformerHandle.GetHashCode();
+            return ((FNV1Hash.Init * FNV1Hash.Prime) ^ MeshHandle.GetHashCode()) * FNV1Hash.Prime ^ MeshDeformerHandle.GetHashCode();
         }
     }
 }

@@ -42,16 +42,16 @@ namespace Sdk.Ebx
         {
             // FNV-style hash: offset basis 2166136261 and prime 16777619. The arithmetic wraps
             // around inside unchecked.
-            int hash = unchecked((int)2166136261);
+            int hash = FNV1Hash.Init;
             unchecked
             {
                 // Fields are hashed in offset order (plane, box, sphere, capsule, tapered
                 // capsule). Reordering the steps changes the result.
-                hash = (hash * 16777619) ^ PlaneColliders.GetHashCode();
-                hash = (hash * 16777619) ^ BoxColliders.GetHashCode();
-                hash = (hash * 16777619) ^ SphereColliders.GetHashCode();
-                hash = (hash * 16777619) ^ CapsuleColliders.GetHashCode();
-                hash = (hash * 16777619) ^ TaperedCapsuleColliders.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlaneColliders.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoxColliders.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SphereColliders.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapsuleColliders.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TaperedCapsuleColliders.GetHashCode();
             }
             return hash;
         }

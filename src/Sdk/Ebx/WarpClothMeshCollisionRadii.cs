@@ -42,7 +42,7 @@ public class WarpClothMeshCollisionRadii
     public override int GetHashCode()
     {
         unchecked {
-            return ((-2128831035 * 16777619) ^ MeshCollisionClusteringColliderRadiusFactor.GetHashCode()) * 16777619 ^ PreMeshCollisionColliderRadiusFactor.GetHashCode();
+            return ((FNV1Hash.Init * FNV1Hash.Prime) ^ MeshCollisionClusteringColliderRadiusFactor.GetHashCode()) * FNV1Hash.Prime ^ PreMeshCollisionColliderRadiusFactor.GetHashCode();
         }
     }
 }

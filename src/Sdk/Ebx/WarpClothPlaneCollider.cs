@@ -108,12 +108,12 @@ namespace Sdk.Ebx
 		{
 			// FNV-style mixing: start from the offset basis, multiply by the prime and XOR each
 			// field's hash, wrapping on overflow inside unchecked.
-			return unchecked((((((-2128831035*16777619
-				^ Offset.GetHashCode())*16777619
-				^ Normal.GetHashCode())*16777619
-				^ SkinningJointWeightsSecondEnd.GetHashCode())*16777619
-				^ SkinningJointIdsSecondEnd.GetHashCode())*16777619
-				^ SkinningJointIds.GetHashCode())*16777619
+			return unchecked((((((FNV1Hash.Init*FNV1Hash.Prime
+				^ Offset.GetHashCode())*FNV1Hash.Prime
+				^ Normal.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointWeightsSecondEnd.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointIdsSecondEnd.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointIds.GetHashCode())*FNV1Hash.Prime
 				^ SkinningJointWeights.GetHashCode()
 			);
 		}

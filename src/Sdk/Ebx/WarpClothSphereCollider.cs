@@ -141,15 +141,15 @@ namespace Sdk.Ebx
 		{
 			// Each step multiplies the running value by 16777619 and XORs in the next field's
 			// hash; a change to any listed field changes the result.
-			return unchecked(((((((((-2128831035*16777619
-				^ Offset.GetHashCode())*16777619
-				^ SkinningJointIds.GetHashCode())*16777619
-				^ SkinningJointWeightsSecondEnd.GetHashCode())*16777619
-				^ SkinningJointWeights.GetHashCode())*16777619
-				^ SkinningJointIdsSecondEnd.GetHashCode())*16777619
-				^ MeshCollisionClusteringColliderRadiusFactor.GetHashCode())*16777619
-				^ Radius.GetHashCode())*16777619
-				^ PreMeshCollisionColliderRadiusFactor.GetHashCode())*16777619
+			return unchecked(((((((((FNV1Hash.Init*FNV1Hash.Prime
+				^ Offset.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointIds.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointWeightsSecondEnd.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointWeights.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointIdsSecondEnd.GetHashCode())*FNV1Hash.Prime
+				^ MeshCollisionClusteringColliderRadiusFactor.GetHashCode())*FNV1Hash.Prime
+				^ Radius.GetHashCode())*FNV1Hash.Prime
+				^ PreMeshCollisionColliderRadiusFactor.GetHashCode())*FNV1Hash.Prime
 				^ Scale.GetHashCode()
 			);
 		}

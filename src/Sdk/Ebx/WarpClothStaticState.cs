@@ -76,14 +76,14 @@ namespace Sdk.Ebx {
 			/// </summary>
 			public override int GetHashCode() {
 				unchecked {
-					int hash = (int)2166136261;
-					hash = hash * 16777619 ^ WarpClothAsset.GetHashCode();
-					hash = hash * 16777619 ^ WarpClothWrappingAsset.GetHashCode();
-					hash = hash * 16777619 ^ MeshBaseAsset.GetHashCode();
-					hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-					hash = hash * 16777619 ^ IsCobAttached.GetHashCode();
-					hash = hash * 16777619 ^ MeshDeformerHandle.GetHashCode();
-					hash = hash * 16777619 ^ ModelHandle.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = hash * FNV1Hash.Prime ^ WarpClothAsset.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ WarpClothWrappingAsset.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ MeshBaseAsset.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ IsCobAttached.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ MeshDeformerHandle.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ ModelHandle.GetHashCode();
 					return hash;
 				}
 			}

@@ -151,16 +151,16 @@ namespace Sdk.Ebx
 		{
 			// This mixes ten fields in declaration order; adding a field means adding one more
 			// multiply-and-XOR step and one more parenthesis level.
-			return unchecked((((((((((-2128831035*16777619
-				^ Transform.GetHashCode())*16777619
-				^ SkinningJointIds.GetHashCode())*16777619
-				^ SkinningJointWeightsSecondEnd.GetHashCode())*16777619
-				^ SkinningJointIdsSecondEnd.GetHashCode())*16777619
-				^ SkinningJointWeights.GetHashCode())*16777619
-				^ RadiusA.GetHashCode())*16777619
-				^ MeshCollisionClusteringColliderRadiusFactor.GetHashCode())*16777619
-				^ PreMeshCollisionColliderRadiusFactor.GetHashCode())*16777619
-				^ RadiusB.GetHashCode())*16777619
+			return unchecked((((((((((FNV1Hash.Init*FNV1Hash.Prime
+				^ Transform.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointIds.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointWeightsSecondEnd.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointIdsSecondEnd.GetHashCode())*FNV1Hash.Prime
+				^ SkinningJointWeights.GetHashCode())*FNV1Hash.Prime
+				^ RadiusA.GetHashCode())*FNV1Hash.Prime
+				^ MeshCollisionClusteringColliderRadiusFactor.GetHashCode())*FNV1Hash.Prime
+				^ PreMeshCollisionColliderRadiusFactor.GetHashCode())*FNV1Hash.Prime
+				^ RadiusB.GetHashCode())*FNV1Hash.Prime
 				^ HalfLength.GetHashCode()
 			);
 		}

@@ -36,8 +36,8 @@ namespace Sdk.Ebx
 		/// instead of throwing on overflow.
 		/// </summary>
 		public override int GetHashCode() { unchecked {
-			const int p = 16777619;
-			int hash = (int)2166136261;
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ WindMagnitudeMetersPerSecond.GetHashCode();
 			hash = (hash * p) ^ Scale.GetHashCode();
 			return hash;

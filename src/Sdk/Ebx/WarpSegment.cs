@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         {
             // Wrapping int arithmetic is intended here; removing unchecked would let a checked
             // build throw on overflow.
-            return unchecked((((((((((((((((int)2166136261 * 16777619) ^ Type.GetHashCode()) * 16777619 ^ StartT.GetHashCode()) * 16777619 ^ EndT.GetHashCode()) * 16777619 ^ NormalizedT.GetHashCode()) * 16777619 ^ StartMoveAngle.GetHashCode()) * 16777619 ^ EndMoveAngle.GetHashCode()) * 16777619 ^ StartSpeed.GetHashCode()) * 16777619 ^ EndSpeed.GetHashCode()) * 16777619 ^ MaxPositiveWarp.GetHashCode()) * 16777619 ^ MaxNegativeWarp.GetHashCode()) * 16777619 ^ MaxPositiveRotation.GetHashCode()) * 16777619 ^ MaxNegativeRotation.GetHashCode()) * 16777619 ^ MaxPositiveScale.GetHashCode()) * 16777619 ^ MaxNegativeScale.GetHashCode()); ;
+            return unchecked(((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Type.GetHashCode()) * FNV1Hash.Prime ^ StartT.GetHashCode()) * FNV1Hash.Prime ^ EndT.GetHashCode()) * FNV1Hash.Prime ^ NormalizedT.GetHashCode()) * FNV1Hash.Prime ^ StartMoveAngle.GetHashCode()) * FNV1Hash.Prime ^ EndMoveAngle.GetHashCode()) * FNV1Hash.Prime ^ StartSpeed.GetHashCode()) * FNV1Hash.Prime ^ EndSpeed.GetHashCode()) * FNV1Hash.Prime ^ MaxPositiveWarp.GetHashCode()) * FNV1Hash.Prime ^ MaxNegativeWarp.GetHashCode()) * FNV1Hash.Prime ^ MaxPositiveRotation.GetHashCode()) * FNV1Hash.Prime ^ MaxNegativeRotation.GetHashCode()) * FNV1Hash.Prime ^ MaxPositiveScale.GetHashCode()) * FNV1Hash.Prime ^ MaxNegativeScale.GetHashCode()); ;
         }
     }
 }

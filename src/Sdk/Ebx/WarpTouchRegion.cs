@@ -59,12 +59,12 @@ namespace Sdk.Ebx {
 			/// </summary>
 			public override int GetHashCode() {
 				unchecked {
-					int hash = (int)2166136261;
-					hash = hash * 16777619 ^ CenterPoint.GetHashCode();
-					hash = hash * 16777619 ^ PositiveBounds.GetHashCode();
-					hash = hash * 16777619 ^ NegativeBounds.GetHashCode();
-					hash = hash * 16777619 ^ RegionSpeed.GetHashCode();
-					hash = hash * 16777619 ^ TouchTime.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = hash * FNV1Hash.Prime ^ CenterPoint.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ PositiveBounds.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ NegativeBounds.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ RegionSpeed.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ TouchTime.GetHashCode();
 					return hash;
 				}
 			}

@@ -277,7 +277,7 @@ namespace Sdk.Ebx
         {
             // Byte and ushort hashes are their plain values, so small regions spread evenly only
             // because of the multiply between fields.
-            return unchecked(((((((((((((((int)2166136261 * 16777619) ^ CenterPoint_X000.GetHashCode()) * 16777619 ^ CenterPoint_X001.GetHashCode()) * 16777619 ^ CenterPoint_X002.GetHashCode()) * 16777619 ^ EarlyTouchT.GetHashCode()) * 16777619 ^ LateTouchT.GetHashCode()) * 16777619 ^ PositiveBounds_X000.GetHashCode()) * 16777619 ^ PositiveBounds_X001.GetHashCode()) * 16777619 ^ PositiveBounds_X002.GetHashCode()) * 16777619 ^ Speed.GetHashCode()) * 16777619 ^ NegativeBounds_X000.GetHashCode()) * 16777619 ^ NegativeBounds_X001.GetHashCode()) * 16777619 ^ NegativeBounds_X002.GetHashCode()) * 16777619 ^ Touch.GetHashCode()); ;
+            return unchecked((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ CenterPoint_X000.GetHashCode()) * FNV1Hash.Prime ^ CenterPoint_X001.GetHashCode()) * FNV1Hash.Prime ^ CenterPoint_X002.GetHashCode()) * FNV1Hash.Prime ^ EarlyTouchT.GetHashCode()) * FNV1Hash.Prime ^ LateTouchT.GetHashCode()) * FNV1Hash.Prime ^ PositiveBounds_X000.GetHashCode()) * FNV1Hash.Prime ^ PositiveBounds_X001.GetHashCode()) * FNV1Hash.Prime ^ PositiveBounds_X002.GetHashCode()) * FNV1Hash.Prime ^ Speed.GetHashCode()) * FNV1Hash.Prime ^ NegativeBounds_X000.GetHashCode()) * FNV1Hash.Prime ^ NegativeBounds_X001.GetHashCode()) * FNV1Hash.Prime ^ NegativeBounds_X002.GetHashCode()) * FNV1Hash.Prime ^ Touch.GetHashCode()); ;
         }
     }
 }

@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
 			/// </summary>
 			public override int GetHashCode() {
 				unchecked {
-					int hash = (int)2166136261;
-					hash = hash * 16777619 ^ FieldFlagChanged0.GetHashCode();
-					hash = hash * 16777619 ^ WatermarkRenderTarget.GetHashCode();
+					int hash = FNV1Hash.Init;
+					hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+					hash = hash * FNV1Hash.Prime ^ WatermarkRenderTarget.GetHashCode();
 					return hash;
 				}
 			}

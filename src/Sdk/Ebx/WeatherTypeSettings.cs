@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((((unchecked(-2128831035 * 16777619) ^ Overcast.GetHashCode()) * 16777619 ^ Rain.GetHashCode()) * 16777619 ^ Sunny.GetHashCode()) * 16777619 ^ Flurries.GetHashCode()) * 16777619 ^ Showers.GetHashCode()) * 16777619 ^ Foggy.GetHashCode()) * 16777619 ^ Hazy.GetHashCode()) * 16777619 ^ Cloudy.GetHashCode()) * 16777619 ^ Snow.GetHashCode();
+			return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Overcast.GetHashCode()) * FNV1Hash.Prime ^ Rain.GetHashCode()) * FNV1Hash.Prime ^ Sunny.GetHashCode()) * FNV1Hash.Prime ^ Flurries.GetHashCode()) * FNV1Hash.Prime ^ Showers.GetHashCode()) * FNV1Hash.Prime ^ Foggy.GetHashCode()) * FNV1Hash.Prime ^ Hazy.GetHashCode()) * FNV1Hash.Prime ^ Cloudy.GetHashCode()) * FNV1Hash.Prime ^ Snow.GetHashCode();
 		}
 	}
 }

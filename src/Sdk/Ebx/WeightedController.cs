@@ -51,11 +51,11 @@ namespace Sdk.Ebx
             {
                 // FNV-style mixing: start from the offset basis and multiply by the prime 16777619
                 // per field, wrapping in unchecked arithmetic.
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // UniqueController must not be null here or this throws; the field starts as a new
                 // AntRef but the setter accepts null.
-                hash = (hash * 16777619) ^ UniqueController.GetHashCode();
-                hash = (hash * 16777619) ^ Weight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UniqueController.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
                 return hash;
             }
         }

@@ -79,13 +79,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash = -2128831035;
+                int hash = FNV1Hash.Init;
                 // Throws if TemplatedFilenames is set to null, since the setter does not guard
                 // against it.
-                hash = (hash * 16777619) ^ TemplatedFilenames.GetHashCode();
-                hash = (hash * 16777619) ^ Part.GetHashCode();
-                hash = (hash * 16777619) ^ Weight.GetHashCode();
-                hash = (hash * 16777619) ^ IntentionallyLeftEmpty.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TemplatedFilenames.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Part.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Weight.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntentionallyLeftEmpty.GetHashCode();
                 return hash;
             }
         }

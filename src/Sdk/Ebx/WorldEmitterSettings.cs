@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		/// because GetHashCode is called directly.
 		/// </summary>
 		public override Int32 GetHashCode() {
-			return (((((unchecked((Int32)0x811C9DC5 * 0x1000193)^NormalAtlasMipmapCount.GetHashCode()) * 0x1000193^NormalAtlasHeight.GetHashCode()) * 0x1000193^BaseAtlasMipmapCount.GetHashCode()) * 0x1000193^BaseAtlasWidth.GetHashCode()) * 0x1000193^BaseAtlasHeight.GetHashCode()) * 0x1000193^NormalAtlasWidth.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)^NormalAtlasMipmapCount.GetHashCode()) * FNV1Hash.Prime^NormalAtlasHeight.GetHashCode()) * FNV1Hash.Prime^BaseAtlasMipmapCount.GetHashCode()) * FNV1Hash.Prime^BaseAtlasWidth.GetHashCode()) * FNV1Hash.Prime^BaseAtlasHeight.GetHashCode()) * FNV1Hash.Prime^NormalAtlasWidth.GetHashCode();
 		}
 	}
 	

@@ -83,9 +83,9 @@ public class WorldRenderModuleDynamicState
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int hash = -2128831035;
-		hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-		hash = (hash * 16777619) ^ LevelFinalized.GetHashCode();
-		return (hash * 16777619) ^ IsFmvPlaying.GetHashCode();
+		int hash = FNV1Hash.Init;
+		hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+		hash = (hash * FNV1Hash.Prime) ^ LevelFinalized.GetHashCode();
+		return (hash * FNV1Hash.Prime) ^ IsFmvPlaying.GetHashCode();
 	}
 }

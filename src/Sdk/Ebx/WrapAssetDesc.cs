@@ -42,10 +42,10 @@ namespace Sdk.Ebx {
             unchecked {
                 // FNV-style hash: 2166136261 offset basis and 16777619 prime, with overflow
                 // allowed by unchecked so large products wrap instead of throwing.
-                int hash = (int)2166136261;
-                hash = (hash * 16777619) ^ Base.GetHashCode();
-                hash = (hash * 16777619) ^ Mesh.GetHashCode();
-                hash = (hash * 16777619) ^ Wrap.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ Base.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Wrap.GetHashCode();
                 return hash;
             }
         }

@@ -70,12 +70,12 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                var hashcode = -2128831035;
+                var hashcode = FNV1Hash.Init;
                  // Order matters: swapping two lines changes the hash, though equality is
                  // unaffected.
-                 hashcode = (hashcode * 16777619) ^ this.Params.GetHashCode();
-                 hashcode = (hashcode * 16777619) ^ this.Id.GetHashCode();
-                 hashcode = (hashcode * 16777619) ^ this.Class.GetHashCode();
+                 hashcode = (hashcode * FNV1Hash.Prime) ^ this.Params.GetHashCode();
+                 hashcode = (hashcode * FNV1Hash.Prime) ^ this.Id.GetHashCode();
+                 hashcode = (hashcode * FNV1Hash.Prime) ^ this.Class.GetHashCode();
                 return hashcode;
             }
         }

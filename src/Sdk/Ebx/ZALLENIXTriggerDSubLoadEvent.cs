@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return unchecked(-2128831035 * 16777619) ^ Nav.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Nav.GetHashCode();
 		}
 	}
 }

@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         {
             return
                 (((
-                    unchecked((int)2166136261 * 16777619)
+                    unchecked(FNV1Hash.Init * FNV1Hash.Prime)
                     ^ FieldFlagChanged0.GetHashCode())
                     * 16777619 ^ PartialZPassEnabled.GetHashCode())
                     * 16777619 ^ CacheDepthForZBufferNodeEnabled.GetHashCode())

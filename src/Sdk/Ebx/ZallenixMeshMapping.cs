@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (((((((((unchecked(-2128831035 * 16777619) ^ Recipe.GetHashCode()) * 16777619 ^ (Tags).GetHashCode()) * 16777619 ^ (UvRegions).GetHashCode()) * 16777619 ^ Zones.GetHashCode()) * 16777619 ^ MaterialName.GetHashCode()) * 16777619 ^ (PrimingTextureData).GetHashCode()) * 16777619 ^ SubmeshName.GetHashCode()) * 16777619 ^ Slot.GetHashCode()) * 16777619 ^ CompatabilityId.GetHashCode()) * 16777619 ^ UvSet.GetHashCode();
+			return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Recipe.GetHashCode()) * FNV1Hash.Prime ^ (Tags).GetHashCode()) * FNV1Hash.Prime ^ (UvRegions).GetHashCode()) * FNV1Hash.Prime ^ Zones.GetHashCode()) * FNV1Hash.Prime ^ MaterialName.GetHashCode()) * FNV1Hash.Prime ^ (PrimingTextureData).GetHashCode()) * FNV1Hash.Prime ^ SubmeshName.GetHashCode()) * FNV1Hash.Prime ^ Slot.GetHashCode()) * FNV1Hash.Prime ^ CompatabilityId.GetHashCode()) * FNV1Hash.Prime ^ UvSet.GetHashCode();
 		}
 	}
 }

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(-2128831035 * 16777619) ^ DecalCategory.GetHashCode()) * 16777619 ^ TextureAsset.GetHashCode()) * 16777619 ^ PrimingTextureLayerType.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DecalCategory.GetHashCode()) * FNV1Hash.Prime ^ TextureAsset.GetHashCode()) * FNV1Hash.Prime ^ PrimingTextureLayerType.GetHashCode();
 		}
 	}
 }

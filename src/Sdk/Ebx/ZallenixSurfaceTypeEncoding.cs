@@ -45,8 +45,8 @@ namespace Sdk.Ebx
         {
             // FNV-style seed and prime. The null test on a uint is never true, so the field's own
             // hash is always used.
-            int hash=unchecked((int)2166136261);
-            unchecked { hash=hash*16777619^(this.EncodedValue==null?0:this.EncodedValue.GetHashCode()); }
+            int hash=FNV1Hash.Init;
+            unchecked { hash=hash*FNV1Hash.Prime^(this.EncodedValue==null?0:this.EncodedValue.GetHashCode()); }
             return hash;
         }
 

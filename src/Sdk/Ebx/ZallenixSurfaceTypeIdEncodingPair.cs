@@ -66,8 +66,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash=unchecked((int)2166136261);
-            unchecked { hash=hash*16777619^(this.Key==null?0:this.Key.GetHashCode());hash=hash*16777619^(this.Value==null?0:this.Value.GetHashCode()); }
+            int hash=FNV1Hash.Init;
+            unchecked { hash=hash*FNV1Hash.Prime^(this.Key==null?0:this.Key.GetHashCode());hash=hash*FNV1Hash.Prime^(this.Value==null?0:this.Value.GetHashCode()); }
             return hash;
         }
 

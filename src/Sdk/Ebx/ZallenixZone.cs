@@ -92,13 +92,13 @@ namespace Sdk.Ebx {
 			// Starts from the FNV offset basis and mixes each field with the FNV prime. The
 			// multiply is written before the xor, in field order, so reordering these lines
 			// changes every hash.
-			int n = unchecked((int)2166136261);
-			n = (n*16777619)^this.ZoneName.GetHashCode();
-			n = (n*16777619)^this.ZoneCenterUV.GetHashCode();
-			n = (n*16777619)^this.ZoneIndexOverall.GetHashCode();
-			n = (n*16777619)^this.TextureIndex.GetHashCode();
-			n = (n*16777619)^this.ZoneIndexWithinTexture.GetHashCode();
-			n = (n*16777619)^this.ZoneChannelSelect.GetHashCode();
+			int n = FNV1Hash.Init;
+			n = (n*FNV1Hash.Prime)^this.ZoneName.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.ZoneCenterUV.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.ZoneIndexOverall.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.TextureIndex.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.ZoneIndexWithinTexture.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.ZoneChannelSelect.GetHashCode();
 			return n;
 		}
 	}

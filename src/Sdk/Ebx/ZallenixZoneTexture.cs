@@ -53,10 +53,10 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			// Same FNV-style mixing as ZallenixZone. Field order is part of the result.
-			int n = unchecked((int)2166136261);
-			n = (n*16777619)^this.ZoneTexture.GetHashCode();
-			n = (n*16777619)^this.NumZonesPerChannel.GetHashCode();
-			n = (n*16777619)^this.NumTextureChannels.GetHashCode();
+			int n = FNV1Hash.Init;
+			n = (n*FNV1Hash.Prime)^this.ZoneTexture.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.NumZonesPerChannel.GetHashCode();
+			n = (n*FNV1Hash.Prime)^this.NumTextureChannels.GetHashCode();
 			return n;
 		}
 	}

@@ -324,7 +324,7 @@ namespace Sdk.Ebx
         {
             return
                 (((((((((((((((
-                    unchecked((int)2166136261 * 16777619)
+                    unchecked(FNV1Hash.Init * FNV1Hash.Prime)
                     ^ Pos.GetHashCode())
                     * 16777619 ^ Pos3.GetHashCode())
                     * 16777619 ^ Pos2.GetHashCode())

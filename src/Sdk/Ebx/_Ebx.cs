@@ -149,8 +149,8 @@ namespace Sdk.Ebx
                 // Seed and multiplier are the 32-bit FNV offset basis and prime. The basis
                 // 2166136261 shows as -2128831035 once stored in an int. The unchecked block lets
                 // each multiply wrap instead of throwing on overflow.
-                int readonlyField = -2128831035;
-                return (readonlyField * 16777619) ^ StrandRatio.GetHashCode();
+                int readonlyField = FNV1Hash.Init;
+                return (readonlyField * FNV1Hash.Prime) ^ StrandRatio.GetHashCode();
             }
         }
     }
@@ -217,17 +217,17 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int readonlyField = -2128831035;
+                int readonlyField = FNV1Hash.Init;
                 // Fields are mixed in the same order Equals compares them. The order changes the
                 // hash value but not correctness.
-                int hash = (readonlyField * 16777619) ^ SeekId.GetHashCode();
-                hash = (hash * 16777619) ^ SeekOffset.GetHashCode();
-                hash = (hash * 16777619) ^ SeekFrame.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * 16777619) ^ Buffering.GetHashCode();
-                hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * 16777619) ^ Paused.GetHashCode();
-                hash = (hash * 16777619) ^ PlayFullScreen.GetHashCode();
+                int hash = (readonlyField * FNV1Hash.Prime) ^ SeekId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SeekOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SeekFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Buffering.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Paused.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlayFullScreen.GetHashCode();
                 return hash;
             }
         }
@@ -260,9 +260,9 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int readonlyField = -2128831035;
-                int hash = (readonlyField * 16777619) ^ EntityHandle.GetHashCode();
-                hash = (hash * 16777619) ^ ErrorCode.GetHashCode();
+                int readonlyField = FNV1Hash.Init;
+                int hash = (readonlyField * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ErrorCode.GetHashCode();
                 return hash;
             }
         }
@@ -289,8 +289,8 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int readonlyField = -2128831035;
-                return (readonlyField * 16777619) ^ EntityHandle.GetHashCode();
+                int readonlyField = FNV1Hash.Init;
+                return (readonlyField * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
             }
         }
     }

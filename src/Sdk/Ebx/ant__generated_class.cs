@@ -97,7 +97,7 @@ public class AnimTransition
 		// multiplies by the prime 16777619 and XORs in that field's hash, so field order changes
 		// the result. Keep the field list in step with Equals, or equal records could hash
 		// differently.
-		return (((((unchecked((int)2166136261 * 16777619) ^ ToStateIndex.GetHashCode()) * 16777619 ^ Natural.GetHashCode()) * 16777619 ^ DeltaFacingAngle.GetHashCode()) * 16777619 ^ DeltaTrajectory.GetHashCode()) * 16777619 ^ Cost.GetHashCode()) * 16777619 ^ Length.GetHashCode();
+		return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ToStateIndex.GetHashCode()) * FNV1Hash.Prime ^ Natural.GetHashCode()) * FNV1Hash.Prime ^ DeltaFacingAngle.GetHashCode()) * FNV1Hash.Prime ^ DeltaTrajectory.GetHashCode()) * FNV1Hash.Prime ^ Cost.GetHashCode()) * FNV1Hash.Prime ^ Length.GetHashCode();
 	}
 }
 
@@ -131,7 +131,7 @@ public class AnnouncerToSpeakerInChannelMappingEntry
 	{
 		// With a single field this reduces to the seeded basis XOR the string hash. It assumes
 		// Announcer is a value that can be called on; a null reference here would throw.
-		return unchecked((int)2166136261 * 16777619) ^ Announcer.GetHashCode();
+		return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Announcer.GetHashCode();
 	}
 }
 
@@ -254,7 +254,7 @@ public class AntAnimatableComponentMeshData
 	{
 		// Same FNV-style chain as Equals, over all nine fields in declaration order. Keep this
 		// list and the Equals list identical when adding or removing a field.
-		return ((((((((unchecked((int)2166136261 * 16777619) ^ Mesh.GetHashCode()) * 16777619 ^ CameraRelativeOffsetY.GetHashCode()) * 16777619 ^ CameraRelativeScaleX.GetHashCode()) * 16777619 ^ MeshRenderType.GetHashCode()) * 16777619 ^ CameraRelativeOffsetX.GetHashCode()) * 16777619 ^ CameraRelativeScaleY.GetHashCode()) * 16777619 ^ CameraRelativeOffsetZ.GetHashCode()) * 16777619 ^ MeshRenderContext.GetHashCode()) * 16777619 ^ CameraRelativeScaleZ.GetHashCode();
+		return ((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Mesh.GetHashCode()) * FNV1Hash.Prime ^ CameraRelativeOffsetY.GetHashCode()) * FNV1Hash.Prime ^ CameraRelativeScaleX.GetHashCode()) * FNV1Hash.Prime ^ MeshRenderType.GetHashCode()) * FNV1Hash.Prime ^ CameraRelativeOffsetX.GetHashCode()) * FNV1Hash.Prime ^ CameraRelativeScaleY.GetHashCode()) * FNV1Hash.Prime ^ CameraRelativeOffsetZ.GetHashCode()) * FNV1Hash.Prime ^ MeshRenderContext.GetHashCode()) * FNV1Hash.Prime ^ CameraRelativeScaleZ.GetHashCode();
 	}
 }
 

@@ -51,9 +51,9 @@ public class EventsTestSoundTraitState {
 	/// different hash.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = -2128831035;
-		hashes = hashes * 16777619 ^ Event0Observer.GetHashCode();
-		hashes = hashes * 16777619 ^ Event1Observer.GetHashCode();
+		int hashes = FNV1Hash.Init;
+		hashes = hashes * FNV1Hash.Prime ^ Event0Observer.GetHashCode();
+		hashes = hashes * FNV1Hash.Prime ^ Event1Observer.GetHashCode();
 		return hashes;
 	}
 }
@@ -239,9 +239,9 @@ public class EventTagContext {
 	/// matching == treating them as equal.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = -2128831035;
-		hashes = hashes * 16777619 ^ tagPhase.GetHashCode();
-		hashes = hashes * 16777619 ^ controllerTime.GetHashCode();
+		int hashes = FNV1Hash.Init;
+		hashes = hashes * FNV1Hash.Prime ^ tagPhase.GetHashCode();
+		hashes = hashes * FNV1Hash.Prime ^ controllerTime.GetHashCode();
 		return hashes;
 	}
 }
@@ -348,10 +348,10 @@ public class EventTrackEvent {
 	/// declaration order, not the FieldIndex order 2, 1, 0.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = -2128831035;
-		hashes = hashes * 16777619 ^ EventParams.GetHashCode();
-		hashes = hashes * 16777619 ^ EventAssetRef.GetHashCode();
-		hashes = hashes * 16777619 ^ EntityHandle.GetHashCode();
+		int hashes = FNV1Hash.Init;
+		hashes = hashes * FNV1Hash.Prime ^ EventParams.GetHashCode();
+		hashes = hashes * FNV1Hash.Prime ^ EventAssetRef.GetHashCode();
+		hashes = hashes * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
 		return hashes;
 	}
 }

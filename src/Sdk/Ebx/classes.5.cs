@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
             // seen as an int and 16777619 is the FNV prime, wrapped by unchecked so overflow wraps
             // instead of throwing. Capabilities must not be null here, since its GetHashCode is
             // called directly.
-            return unchecked((-2128831035 * 16777619) ^ this.Capabilities.GetHashCode()) * 16777619 ^ this.Realm.GetHashCode();
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ this.Capabilities.GetHashCode()) * FNV1Hash.Prime ^ this.Realm.GetHashCode();
         }
     }
 

@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
 			// fold in each field. Overflow wraps because the project does not enable checked
 			// arithmetic; the field order here changes the result, so keep it aligned with the
 			// order compared in Equals.
-			int fnvhash = unchecked((int)2166136261);
-			fnvhash = (fnvhash * 16777619) ^ this.IndexSlot.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.SortListRole.GetHashCode();
+			int fnvhash = FNV1Hash.Init;
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.IndexSlot.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.SortListRole.GetHashCode();
 			return fnvhash;
 		}
 	}
@@ -187,15 +187,15 @@ namespace Sdk.Ebx {
 		/// hash alike.
 		/// </summary>
 		public override int GetHashCode() {
-			int fnvhash = unchecked((int)2166136261);
-			fnvhash = (fnvhash * 16777619) ^ this.PrevPos.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.NewPos.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.PlayerId.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.NewRoleId.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.DatabaseId.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.PrevRoleId.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.RoleFamiliarityLevel.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.IsHighlighted.GetHashCode();
+			int fnvhash = FNV1Hash.Init;
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.PrevPos.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.NewPos.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.PlayerId.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.NewRoleId.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.DatabaseId.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.PrevRoleId.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.RoleFamiliarityLevel.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.IsHighlighted.GetHashCode();
 			return fnvhash;
 		}
 	}
@@ -418,11 +418,11 @@ namespace Sdk.Ebx {
 		/// own GetHashCode.
 		/// </summary>
 		public override int GetHashCode() {
-			int fnvhash = unchecked((int)2166136261);
-			fnvhash = (fnvhash * 16777619) ^ this.CommonWidgetData.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.RoleFamiliarityLevel.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.TeamSide.GetHashCode();
-			fnvhash = (fnvhash * 16777619) ^ this.TacticalRolePrimary.GetHashCode();
+			int fnvhash = FNV1Hash.Init;
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.RoleFamiliarityLevel.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.TeamSide.GetHashCode();
+			fnvhash = (fnvhash * FNV1Hash.Prime) ^ this.TacticalRolePrimary.GetHashCode();
 			return fnvhash;
 		}
 	}

@@ -198,7 +198,7 @@ public class CinematicSequenceSetRequestData
         // * 16777619) ^ field hash in the same order as the fields are compared in Equals,
         // wrapping on overflow. Equal records give equal hashes because every field that Equals
         // compares is mixed in here.
-        return ((unchecked((int)2166136261 * 16777619) ^ RequestBlockingSetting.GetHashCode()) * 16777619 ^ SetForRequest.GetHashCode()) * 16777619 ^ RequestType.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RequestBlockingSetting.GetHashCode()) * FNV1Hash.Prime ^ SetForRequest.GetHashCode()) * FNV1Hash.Prime ^ RequestType.GetHashCode();
     }
 }
 [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
@@ -424,7 +424,7 @@ public class DynamicCameraLinearTransform
         // Same fold as the other records: (basis * prime) ^ Value hash, then times 16777619 ^
         // Variable hash. The order matters, so swapping the two fields yields a different hash for
         // the same data.
-        return (unchecked((int)2166136261 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Variable.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Variable.GetHashCode();
     }
 }
 [EbxClassMetaAttribute(32, 8, 8, "CamerasShared")]
@@ -480,7 +480,7 @@ public class DynamicCameraFloat
     {
         // The fold order follows Variable then Value, matching this class's Equals, even though
         // Value has the lower FieldIndex.
-        return (unchecked((int)2166136261 * 16777619) ^ Variable.GetHashCode()) * 16777619 ^ Value.GetHashCode();
+        return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Variable.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode();
     }
 }
 [EbxClassMetaAttribute(48, 16, 112, "CamerasShared")]

@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
       // `unchecked` lets the multiplications wrap instead of throwing on overflow. Fields are
       // folded in declaration order, not FieldIndex order, and Equals must compare exactly the
       // same fields.
-      return unchecked(((((((((-2128831035 * 16777619) ^ Temperature.GetHashCode()) * 16777619) ^ Tint.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ Enable.GetHashCode());
+      return unchecked(((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Temperature.GetHashCode()) * FNV1Hash.Prime) ^ Tint.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode());
     }
   }
 
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
       // Same FNV-style fold as the other state types. With only two fields this is ((basis *
       // prime) ^ hash(x)) * prime ^ hash(y). Multiplication binds tighter than ^, so the final XOR
       // is applied after the last multiply.
-      return unchecked(((-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619 ^ y.GetHashCode());
+      return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ x.GetHashCode()) * FNV1Hash.Prime ^ y.GetHashCode());
     }
   }
 
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
     /// GetHashCode returns the hash code of this WidgetSize based on the contained values.
     /// </summary>
     public override int GetHashCode() {
-      return unchecked(((-2128831035 * 16777619) ^ width.GetHashCode()) * 16777619 ^ height.GetHashCode());
+      return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ width.GetHashCode()) * FNV1Hash.Prime ^ height.GetHashCode());
     }
   }
 
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // The fields are folded in the same order that Equals compares them. Adding a field means
       // extending both places in matching order.
-      return unchecked(((((((((((((((((((-2128831035 * 16777619) ^ position.GetHashCode()) * 16777619) ^ size.GetHashCode()) * 16777619) ^ id.GetHashCode()) * 16777619) ^ name.GetHashCode()) * 16777619) ^ properties.GetHashCode()) * 16777619) ^ widgetHandle.GetHashCode()) * 16777619) ^ type.GetHashCode()) * 16777619) ^ visible.GetHashCode()) * 16777619) ^ focused.GetHashCode()) * 16777619 ^ focusable.GetHashCode());
+      return unchecked(((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ position.GetHashCode()) * FNV1Hash.Prime) ^ size.GetHashCode()) * FNV1Hash.Prime) ^ id.GetHashCode()) * FNV1Hash.Prime) ^ name.GetHashCode()) * FNV1Hash.Prime) ^ properties.GetHashCode()) * FNV1Hash.Prime) ^ widgetHandle.GetHashCode()) * FNV1Hash.Prime) ^ type.GetHashCode()) * FNV1Hash.Prime) ^ visible.GetHashCode()) * FNV1Hash.Prime) ^ focused.GetHashCode()) * FNV1Hash.Prime ^ focusable.GetHashCode());
     }
   }
 
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       // Same two-field FNV-style fold as WidgetPosition, applied to name and value.
-      return unchecked(((-2128831035 * 16777619) ^ name.GetHashCode()) * 16777619 ^ value.GetHashCode());
+      return unchecked(((FNV1Hash.Init * FNV1Hash.Prime) ^ name.GetHashCode()) * FNV1Hash.Prime ^ value.GetHashCode());
     }
   }
 
@@ -585,7 +585,7 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // Twelve fields in declaration order, each step being (acc * 16777619) ^ field hash, wrapped
       // by unchecked arithmetic. The order must stay in step with Equals.
-      return unchecked(((((((((((((((((((((((-2128831035 * 16777619) ^ WindDirection.GetHashCode()) * 16777619) ^ WindOscillationAmplitude.GetHashCode()) * 16777619) ^ WindMicroVariationMultiplier.GetHashCode()) * 16777619) ^ WindVariationMultiplier.GetHashCode()) * 16777619) ^ WindDirectionVariationMultiplier.GetHashCode()) * 16777619) ^ TurbulenceScale.GetHashCode()) * 16777619) ^ TurbulenceMultiplier.GetHashCode()) * 16777619) ^ WindStrength.GetHashCode()) * 16777619) ^ WindVariationRateMultiplier.GetHashCode()) * 16777619) ^ WindOscillationFrequency.GetHashCode()) * 16777619) ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode());
+      return unchecked(((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ WindDirection.GetHashCode()) * FNV1Hash.Prime) ^ WindOscillationAmplitude.GetHashCode()) * FNV1Hash.Prime) ^ WindMicroVariationMultiplier.GetHashCode()) * FNV1Hash.Prime) ^ WindVariationMultiplier.GetHashCode()) * FNV1Hash.Prime) ^ WindDirectionVariationMultiplier.GetHashCode()) * FNV1Hash.Prime) ^ TurbulenceScale.GetHashCode()) * FNV1Hash.Prime) ^ TurbulenceMultiplier.GetHashCode()) * FNV1Hash.Prime) ^ WindStrength.GetHashCode()) * FNV1Hash.Prime) ^ WindVariationRateMultiplier.GetHashCode()) * FNV1Hash.Prime) ^ WindOscillationFrequency.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());
     }
   }
 

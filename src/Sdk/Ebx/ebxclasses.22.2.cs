@@ -142,14 +142,14 @@ public class EndZoneWidgetData {
 		unchecked {
 			// The seed 2166136261 does not fit in an int, so the cast wraps it to a negative value
 			// inside unchecked; without unchecked this constant would not compile.
-			int h = (int)2166136261;
+			int h = FNV1Hash.Init;
 			// Each step multiplies by 16777619 and then XORs the field hash; overflow wraps
 			// silently here rather than throwing.
-			h = (h * 16777619) ^ MetersToAwayEndzone.GetHashCode();
-			h = (h * 16777619) ^ MetersToAwayEndline.GetHashCode();
-			h = (h * 16777619) ^ MetersToSideline.GetHashCode();
-			h = (h * 16777619) ^ MetersToHomeEndline.GetHashCode();
-			h = (h * 16777619) ^ MetersToHomeEndzone.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MetersToAwayEndzone.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MetersToAwayEndline.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MetersToSideline.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MetersToHomeEndline.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MetersToHomeEndzone.GetHashCode();
 			return h;
 		}
 	}
@@ -362,9 +362,9 @@ public class FaceBlend {
 
 	public override int GetHashCode() {
 		unchecked {
-			int h = (int)2166136261;
-			h = (h * 16777619) ^ Barycentric.GetHashCode();
-			h = (h * 16777619) ^ Base.GetHashCode();
+			int h = FNV1Hash.Init;
+			h = (h * FNV1Hash.Prime) ^ Barycentric.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ Base.GetHashCode();
 			return h;
 		}
 	}
@@ -447,11 +447,11 @@ public class FacePoserBlendDynamicState {
 
 	public override int GetHashCode() {
 		unchecked {
-			int h = (int)2166136261;
+			int h = FNV1Hash.Init;
 			// The hash uses the same order as Equals; keep both in step when fields change.
-			h = (h * 16777619) ^ MultistreamBlendId.GetHashCode();
-			h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			h = (h * 16777619) ^ IsActive.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MultistreamBlendId.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ IsActive.GetHashCode();
 			return h;
 		}
 	}
@@ -534,15 +534,15 @@ public class FacePoserBlendStaticState {
 
 	public override int GetHashCode() {
 		unchecked {
-			int h = (int)2166136261;
+			int h = FNV1Hash.Init;
 			// List hashes come from List<T>.GetHashCode, which is based on the list instance and
 			// not its contents, so two lists with the same elements usually hash differently.
-			h = (h * 16777619) ^ SubsetNames.GetHashCode();
-			h = (h * 16777619) ^ MeshAsset.GetHashCode();
-			h = (h * 16777619) ^ FacePoserAsset.GetHashCode();
-			h = (h * 16777619) ^ IndexMapping.GetHashCode();
-			h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
-			h = (h * 16777619) ^ Skeleton.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ SubsetNames.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ MeshAsset.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ FacePoserAsset.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ IndexMapping.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+			h = (h * FNV1Hash.Prime) ^ Skeleton.GetHashCode();
 			return h;
 		}
 	}

@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
                 // 0x01000193) ^ Phase.GetHashCode(). The product is the same for every instance,
                 // so the result varies only with the hash of the Phase list. If Phase has been set
                 // to null, this line throws NullReferenceException.
-                return (int)0x811c9dc5 * 0x01000193 ^
+                return FNV1Hash.Init * FNV1Hash.Prime ^
                     this.Phase.GetHashCode();
             }
         }

@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((unchecked(((int)2166136261) * 16777619) ^ this.HorizontalAxis.GetHashCode()) * 16777619 ^ this.VerticalAxis.GetHashCode()) * 16777619 ^ this.VerticalSize.GetHashCode()) * 16777619 ^ this.HorizontalSize.GetHashCode()) * 16777619 ^ this.Visible.GetHashCode();
+            return ((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.HorizontalAxis.GetHashCode()) * FNV1Hash.Prime ^ this.VerticalAxis.GetHashCode()) * FNV1Hash.Prime ^ this.VerticalSize.GetHashCode()) * FNV1Hash.Prime ^ this.HorizontalSize.GetHashCode()) * FNV1Hash.Prime ^ this.Visible.GetHashCode();
         }
     }
 }

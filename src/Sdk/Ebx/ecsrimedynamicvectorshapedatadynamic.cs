@@ -243,7 +243,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return ((((((((((((unchecked(((int)2166136261) * 16777619) ^ this.Color.GetHashCode()) * 16777619 ^ this.Corners.GetHashCode()) * 16777619 ^ this.ExtraGeometry.GetHashCode()) * 16777619 ^ this.Thickness.GetHashCode()) * 16777619 ^ this.Expand.GetHashCode()) * 16777619 ^ this.Flags.GetHashCode()) * 16777619 ^ this.Alignment.GetHashCode()) * 16777619 ^ this.EndCapType.GetHashCode()) * 16777619 ^ this.GlowSize.GetHashCode()) * 16777619 ^ this.StartCapType.GetHashCode()) * 16777619 ^ this.DrawStyle.GetHashCode()) * 16777619 ^ this.Alpha.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+            return ((((((((((((unchecked((FNV1Hash.Init) * FNV1Hash.Prime) ^ this.Color.GetHashCode()) * FNV1Hash.Prime ^ this.Corners.GetHashCode()) * FNV1Hash.Prime ^ this.ExtraGeometry.GetHashCode()) * FNV1Hash.Prime ^ this.Thickness.GetHashCode()) * FNV1Hash.Prime ^ this.Expand.GetHashCode()) * FNV1Hash.Prime ^ this.Flags.GetHashCode()) * FNV1Hash.Prime ^ this.Alignment.GetHashCode()) * FNV1Hash.Prime ^ this.EndCapType.GetHashCode()) * FNV1Hash.Prime ^ this.GlowSize.GetHashCode()) * FNV1Hash.Prime ^ this.StartCapType.GetHashCode()) * FNV1Hash.Prime ^ this.DrawStyle.GetHashCode()) * FNV1Hash.Prime ^ this.Alpha.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
         }
     }
 }

@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int) 2166136261;
-                result = (result * 16777619) ^ this.NameHash.GetHashCode();
-                result = (result * 16777619) ^ this.Offset.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.NameHash.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Offset.GetHashCode();
                 return result;
             }
         }
@@ -526,9 +526,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int) 2166136261;
-                result = (result * 16777619) ^ this.ParticleId.GetHashCode();
-                result = (result * 16777619) ^ this.Index.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.ParticleId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Index.GetHashCode();
                 return result;
             }
         }
@@ -590,9 +590,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                int result = (int) 2166136261;
-                result = (result * 16777619) ^ this.ParticleId.GetHashCode();
-                result = (result * 16777619) ^ this.Index.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ this.ParticleId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Index.GetHashCode();
                 return result;
             }
         }

@@ -137,8 +137,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ SubPatchKernel.GetHashCode();
 			hash = (hash * p) ^ OutputSignalDeclickData.GetHashCode();
 			return hash;
@@ -271,8 +271,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ TeamSide.GetHashCode();
 			hash = (hash * p) ^ Gender.GetHashCode();
 			hash = (hash * p) ^ Height.GetHashCode();
@@ -326,8 +326,8 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 			hash = (hash * p) ^ TeamID.GetHashCode();
 			hash = (hash * p) ^ WeatherType.GetHashCode();
 			hash = (hash * p) ^ OutfitId.GetHashCode();

@@ -49,12 +49,12 @@ namespace Sdk.Ebx
             {
                 // FNV-1a style seed, the 32-bit offset basis cast to int; the unchecked block lets
                 // it wrap to a negative value.
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
 
                 // Each field multiplies the running value by the FNV prime, wrapping on overflow,
                 // then XORs in the field hash. For one field with hash h, the result is (seed *
                 // 16777619) ^ h.
-                result = (result * 16777619) ^ this.Compartment.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Compartment.GetHashCode();
 
                 return result;
             }
@@ -266,16 +266,16 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
 
                 // This hash uses the handle's own GetHashCode, matching its own Equals used above.
-                result = (result * 16777619) ^ this.SlotEntityHandle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.SlotEntityHandle.GetHashCode();
                 // Throws if View is null, though the string comparison in Equals accepts null; set
                 // View and Db before hashing or putting the object in a hash set.
-                result = (result * 16777619) ^ this.View.GetHashCode();
-                result = (result * 16777619) ^ this.Db.GetHashCode();
-                result = (result * 16777619) ^ this.Direction.GetHashCode();
-                result = (result * 16777619) ^ this.SkipTransition.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.View.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Db.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.Direction.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.SkipTransition.GetHashCode();
 
                 return result;
             }
@@ -411,16 +411,16 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
 
                 // Fields are mixed in declaration order, not FieldIndex order; reordering these
                 // lines changes every hash value but not equality.
-                result = (result * 16777619) ^ this.playerId.GetHashCode();
-                result = (result * 16777619) ^ this.celebration.GetHashCode();
-                result = (result * 16777619) ^ this.kitType.GetHashCode();
-                result = (result * 16777619) ^ this.kitId.GetHashCode();
-                result = (result * 16777619) ^ this.kitYear.GetHashCode();
-                result = (result * 16777619) ^ this.isGoalkeeper.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.playerId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.celebration.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.kitType.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.kitId.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.kitYear.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.isGoalkeeper.GetHashCode();
 
                 return result;
             }
@@ -523,9 +523,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int result = (int)2166136261;
+                int result = FNV1Hash.Init;
 
-                result = (result * 16777619) ^ this.State.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ this.State.GetHashCode();
 
                 return result;
             }

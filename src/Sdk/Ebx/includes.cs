@@ -235,7 +235,7 @@ namespace Sdk.Ebx {
         /// GameType and SequenceNum values gives a different hash.
         /// </summary>
         public override int GetHashCode() {
-            return (((((unchecked(-2128831035 * 16777619) ^ this.GameType.GetHashCode())*16777619) ^ this.SequenceNum.GetHashCode())*16777619) ^ this.IsUserOnAwayTeam.GetHashCode());
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.GameType.GetHashCode())*FNV1Hash.Prime) ^ this.SequenceNum.GetHashCode())*FNV1Hash.Prime) ^ this.IsUserOnAwayTeam.GetHashCode());
         }
     }
     [EbxClassMeta(49, 4, 0, "FootballMuse")]
@@ -387,7 +387,7 @@ namespace Sdk.Ebx {
         /// as the other value records here.
         /// </summary>
         public override int GetHashCode() {
-            return (((unchecked(-2128831035 * 16777619) ^ this.ParamName.GetHashCode())*16777619) ^ this.ParamType.GetHashCode());
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ParamName.GetHashCode())*FNV1Hash.Prime) ^ this.ParamType.GetHashCode());
         }
     }
     [EbxClassMeta(49, 4, 0, "Football")]

@@ -82,15 +82,15 @@ namespace Sdk.Ebx {
 			// is on. The 2166136261 start value is above Int32.MaxValue, so the cast makes it
 			// negative.
 			unchecked {
-				int hash = (int)2166136261;
+				int hash = FNV1Hash.Init;
 				// Each step multiplies by 16777619 and then XORs in the next field, so changing
 				// the field order changes the hash. Hash the same five fields that Equals
 				// compares.
-				hash = (hash * 16777619) ^ FeedbackText.GetHashCode();
-				hash = (hash * 16777619) ^ TargetCount.GetHashCode();
-				hash = (hash * 16777619) ^ ProgressCount.GetHashCode();
-				hash = (hash * 16777619) ^ FeedbackId.GetHashCode();
-				hash = (hash * 16777619) ^ IsCompleted.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FeedbackText.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TargetCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProgressCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FeedbackId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsCompleted.GetHashCode();
 				return hash;
 			}
 		}

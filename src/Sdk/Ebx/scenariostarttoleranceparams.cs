@@ -75,10 +75,10 @@ namespace Sdk.Ebx
             {
                 // These are the 32-bit FNV offset basis and prime. Each step multiplies first and
                 // then XORs in the next field, so the field order changes the result.
-                const int p = 16777619;
+                const int p = FNV1Hash.Prime;
                 // 2166136261 does not fit in an int; the cast keeps its bit pattern as a negative
                 // value.
-                int hash = (int)2166136261;
+                int hash = FNV1Hash.Init;
                 hash = (hash * p) ^ PositiveFromTargetAngleTolerance.GetHashCode();
                 hash = (hash * p) ^ NegativeFromTargetAngleTolerance.GetHashCode();
                 hash = (hash * p) ^ PositiveDistanceTolerance.GetHashCode();

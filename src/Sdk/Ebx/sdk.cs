@@ -399,7 +399,7 @@ namespace Sdk.Ebx
             // instead of throwing. Because * binds tighter than ^, this evaluates as ((basis *
             // prime) ^ h1) * prime ^ h2. It hashes the same two fields that Equals compares, so
             // equal instances get equal hashes.
-            return unchecked((int)2166136261 * 16777619 ^ this.RadiusParameterBegin.GetHashCode()) * 16777619 ^ this.RadiusParameterEnd.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime ^ this.RadiusParameterBegin.GetHashCode()) * FNV1Hash.Prime ^ this.RadiusParameterEnd.GetHashCode();
         }
     }
 
@@ -652,7 +652,7 @@ namespace Sdk.Ebx
         {
             // Uses the same wrapping FNV-style mix as ProceduralSettings, over the two fields
             // Equals compares, which keeps hashes consistent with equality.
-            return unchecked((int)2166136261 * 16777619 ^ this.PropertyPath.GetHashCode()) * 16777619 ^ this.TrackChanges.GetHashCode();
+            return unchecked(FNV1Hash.Init * FNV1Hash.Prime ^ this.PropertyPath.GetHashCode()) * FNV1Hash.Prime ^ this.TrackChanges.GetHashCode();
         }
     }
 }

@@ -530,29 +530,29 @@ public class PA2TrackingWeights
         // FNV-style mixing: start from the 32-bit offset basis, then for each weight multiply by
         // the prime and XOR in its hash. Field order matters, so swapping two weights usually
         // gives a different hash.
-        int hash = unchecked((int)2166136261);
+        int hash = FNV1Hash.Init;
         // Overflow wraps silently unless the build enables checked arithmetic, which would make
         // this multiply throw; only the seed cast is explicitly unchecked.
-        hash = (hash * 16777619) ^ HeadYaw.GetHashCode();
-        hash = (hash * 16777619) ^ HeadPitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck1Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck1Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck2Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck2Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck3Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck3Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck4Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck4Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck5Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck5Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck6Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck6Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck7Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck7Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck8Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck8Pitch.GetHashCode();
-        hash = (hash * 16777619) ^ Neck9Yaw.GetHashCode();
-        hash = (hash * 16777619) ^ Neck9Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ HeadYaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ HeadPitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck1Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck1Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck2Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck2Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck3Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck3Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck4Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck4Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck5Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck5Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck6Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck6Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck7Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck7Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck8Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck8Pitch.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck9Yaw.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Neck9Pitch.GetHashCode();
         return hash;
     }
 }

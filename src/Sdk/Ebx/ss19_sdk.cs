@@ -437,14 +437,14 @@ namespace Sdk.Ebx
             // The seed multiply is a constant expression, so it needs unchecked to compile. The
             // later multiplies wrap silently only in the default unchecked context. A project
             // built with overflow checking would throw on them.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             
             // Each field is XORed in and then multiplied by the prime, so field order changes the
             // result. Reordering these lines changes every stored or compared hash.
-            hash = (hash ^ EffectLocation.GetHashCode()) * 16777619;
-            hash = (hash ^ Intensity.GetHashCode()) * 16777619;
-            hash = (hash ^ FieldFlagChanged0.GetHashCode()) * 16777619;
-            hash = (hash ^ FieldFlagOverride0.GetHashCode()) * 16777619;
+            hash = (hash ^ EffectLocation.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Intensity.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime;
             // The last field is XORed without a trailing multiply. It must stay among the fields
             // compared in Equals, so that equal objects keep equal hashes.
             hash = hash ^ Enable.GetHashCode();
@@ -764,13 +764,13 @@ namespace Sdk.Ebx
         {
             // This uses the same seed and prime scheme as the other state types, so the hashes
             // stay stable as long as the field order below is kept.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             
-            hash = (hash ^ Color.GetHashCode()) * 16777619;
+            hash = (hash ^ Color.GetHashCode()) * FNV1Hash.Prime;
             // The hash is taken from MaterialName itself, while Equals compares the string form.
             // The two must agree for names that compare equal.
-            hash = (hash ^ MaterialName.GetHashCode()) * 16777619;
-            hash = (hash ^ Opacity.GetHashCode()) * 16777619;
+            hash = (hash ^ MaterialName.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Opacity.GetHashCode()) * FNV1Hash.Prime;
             hash = hash ^ EmissiveIntensity.GetHashCode();
             return hash;
         }
@@ -902,13 +902,13 @@ namespace Sdk.Ebx
         {
             // The field order here follows the declaration order, not the FieldIndex values. Keep
             // it as it is, so that existing hashes still match.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             
-            hash = (hash ^ Color.GetHashCode()) * 16777619;
-            hash = (hash ^ Opacity.GetHashCode()) * 16777619;
-            hash = (hash ^ EmissiveIntensity.GetHashCode()) * 16777619;
-            hash = (hash ^ BackfaceType.GetHashCode()) * 16777619;
-            hash = (hash ^ FieldFlagChanged0.GetHashCode()) * 16777619;
+            hash = (hash ^ Color.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Opacity.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ EmissiveIntensity.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ BackfaceType.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
             hash = hash ^ FieldFlagOverride0.GetHashCode();
             return hash;
         }
@@ -1133,10 +1133,10 @@ namespace Sdk.Ebx
         {
             // With three fields, two multiply rounds are applied, and the last field is XORed
             // without a multiply.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             
-            hash = (hash ^ MaterialGuid.GetHashCode()) * 16777619;
-            hash = (hash ^ FieldFlagChanged0.GetHashCode()) * 16777619;
+            hash = (hash ^ MaterialGuid.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
             hash = hash ^ MaterialUpdateMask.GetHashCode();
             return hash;
         }
@@ -1255,12 +1255,12 @@ namespace Sdk.Ebx
         {
             // The hash runs over Position, SunScale, Radius, BounceScale and then the flags. Keep
             // this order in step with Equals.
-            int hash = unchecked(-2128831035 * 16777619);
+            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             
-            hash = (hash ^ Position.GetHashCode()) * 16777619;
-            hash = (hash ^ SunScale.GetHashCode()) * 16777619;
-            hash = (hash ^ Radius.GetHashCode()) * 16777619;
-            hash = (hash ^ BounceScale.GetHashCode()) * 16777619;
+            hash = (hash ^ Position.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ SunScale.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ Radius.GetHashCode()) * FNV1Hash.Prime;
+            hash = (hash ^ BounceScale.GetHashCode()) * FNV1Hash.Prime;
             hash = hash ^ FieldFlagChanged0.GetHashCode();
             return hash;
         }

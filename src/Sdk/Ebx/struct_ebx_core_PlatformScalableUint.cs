@@ -233,7 +233,7 @@ namespace Sdk.Ebx
 			// multiply by 16777619 and XOR, since * binds tighter than ^. The cast needs unchecked
 			// because 2166136261 does not fit in int. The later products wrap at run time unless
 			// the project turns on checked arithmetic.
-			return ((((((((((unchecked((int)2166136261 * 16777619) ^ Ios.GetHashCode()) * 16777619 ^ Default.GetHashCode()) * 16777619 ^ Xbsx.GetHashCode()) * 16777619 ^ Osx.GetHashCode()) * 16777619 ^ Xb1.GetHashCode()) * 16777619 ^ Ps5.GetHashCode()) * 16777619 ^ Sprout.GetHashCode()) * 16777619 ^ Nx.GetHashCode()) * 16777619 ^ Ps4.GetHashCode()) * 16777619 ^ Android.GetHashCode()) * 16777619 ^ Linux.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Ios.GetHashCode()) * FNV1Hash.Prime ^ Default.GetHashCode()) * FNV1Hash.Prime ^ Xbsx.GetHashCode()) * FNV1Hash.Prime ^ Osx.GetHashCode()) * FNV1Hash.Prime ^ Xb1.GetHashCode()) * FNV1Hash.Prime ^ Ps5.GetHashCode()) * FNV1Hash.Prime ^ Sprout.GetHashCode()) * FNV1Hash.Prime ^ Nx.GetHashCode()) * FNV1Hash.Prime ^ Ps4.GetHashCode()) * FNV1Hash.Prime ^ Android.GetHashCode()) * FNV1Hash.Prime ^ Linux.GetHashCode();
 		}
 
 		protected uint _Ios;

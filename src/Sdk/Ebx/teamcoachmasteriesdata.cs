@@ -86,12 +86,12 @@ namespace Sdk.Ebx {
 		/// that order changes every hash.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked(((int)(2166136261)));
-			hash = (hash * 16777619) ^ Att.GetHashCode();
-			hash = (hash * 16777619) ^ Gk.GetHashCode();
-			hash = (hash * 16777619) ^ Def.GetHashCode();
-			hash = (hash * 16777619) ^ Mid.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChange0.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init));
+			hash = (hash * FNV1Hash.Prime) ^ Att.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Gk.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Def.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Mid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChange0.GetHashCode();
 
 			return hash;
 		}

@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         {
             // Uses the same four fields as Equals, so equal records always produce equal hash
             // codes.
-            return unchecked(((((int)(2166136261 * 16777619) ^ Difficulty.GetHashCode()) * 16777619 ^ OverallSkill.GetHashCode()) * 16777619 ^ OffensiveRate.GetHashCode()) * 16777619 ^ FieldFlagChange0.GetHashCode());
+            return unchecked(((((int)(2166136261 * FNV1Hash.Prime) ^ Difficulty.GetHashCode()) * FNV1Hash.Prime ^ OverallSkill.GetHashCode()) * FNV1Hash.Prime ^ OffensiveRate.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChange0.GetHashCode());
         }
     }
 }

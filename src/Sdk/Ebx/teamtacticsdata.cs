@@ -150,18 +150,18 @@ namespace Sdk.Ebx {
 		/// A null nested record throws here.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked(((int)(2166136261)));
-			hash = (hash * 16777619) ^ TeamCoachMasteries.GetHashCode();
-			hash = (hash * 16777619) ^ TeamPlaystyles.GetHashCode();
-			hash = (hash * 16777619) ^ OffensiveDepth.GetHashCode();
-			hash = (hash * 16777619) ^ BuildUpStyle.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerInBox_Offense.GetHashCode();
-			hash = (hash * 16777619) ^ LineHeight.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerInBox_FreeKicks.GetHashCode();
-			hash = (hash * 16777619) ^ OffensiveWidth.GetHashCode();
-			hash = (hash * 16777619) ^ DefensiveWidth.GetHashCode();
-			hash = (hash * 16777619) ^ PlayerInBox_Corner.GetHashCode();
-			hash = (hash * 16777619) ^ FieldFlagChange0.GetHashCode();
+			int hash = unchecked((FNV1Hash.Init));
+			hash = (hash * FNV1Hash.Prime) ^ TeamCoachMasteries.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamPlaystyles.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OffensiveDepth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BuildUpStyle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerInBox_Offense.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LineHeight.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerInBox_FreeKicks.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OffensiveWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DefensiveWidth.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PlayerInBox_Corner.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagChange0.GetHashCode();
 
 			return hash;
 		}

@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return unchecked((((((int)(2166136261 * 16777619) ^ StrongThreshold.GetHashCode()) * 16777619 ^ WeakThreshold.GetHashCode()) * 16777619 ^ TraitEqual.GetHashCode()) * 16777619 ^ TraitWeak.GetHashCode()) * 16777619 ^ TraitStrong.GetHashCode());
+            return unchecked((((((int)(2166136261 * FNV1Hash.Prime) ^ StrongThreshold.GetHashCode()) * FNV1Hash.Prime ^ WeakThreshold.GetHashCode()) * FNV1Hash.Prime ^ TraitEqual.GetHashCode()) * FNV1Hash.Prime ^ TraitWeak.GetHashCode()) * FNV1Hash.Prime ^ TraitStrong.GetHashCode());
         }
     }
 }

@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             {
                 // The cast reinterprets 2166136261 as a negative int; unchecked keeps it from
                 // failing at compile time.
-                var hash = (int)2166136261;
+                var hash = FNV1Hash.Init;
 
-                hash = hash * 16777619 ^ CurrencyItem.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CurrencyItem.GetHashCode();
 
                 return hash;
             }

@@ -201,6 +201,6 @@ public class TestCaseData
         // FNV-style mixing: start from the offset basis times the prime, then for each field XOR
         // its hash and multiply by 16777619. Overflow wraps because of the unchecked context. A
         // null CString field makes this call throw.
-        return (((((((((unchecked(-2128831035 * 16777619) ^ TestGroup.GetHashCode()) * 16777619 ^ EnabledPlatforms.GetHashCode()) * 16777619 ^ TestAuthorName.GetHashCode()) * 16777619 ^ FailureMessage.GetHashCode()) * 16777619 ^ TestCaseName.GetHashCode()) * 16777619 ^ Description.GetHashCode()) * 16777619 ^ TimeOut.GetHashCode()) * 16777619 ^ CleanupTimeout.GetHashCode()) * 16777619 ^ Stable.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+        return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ TestGroup.GetHashCode()) * FNV1Hash.Prime ^ EnabledPlatforms.GetHashCode()) * FNV1Hash.Prime ^ TestAuthorName.GetHashCode()) * FNV1Hash.Prime ^ FailureMessage.GetHashCode()) * FNV1Hash.Prime ^ TestCaseName.GetHashCode()) * FNV1Hash.Prime ^ Description.GetHashCode()) * FNV1Hash.Prime ^ TimeOut.GetHashCode()) * FNV1Hash.Prime ^ CleanupTimeout.GetHashCode()) * FNV1Hash.Prime ^ Stable.GetHashCode()) * FNV1Hash.Prime ^ Enabled.GetHashCode();
     }
 }

@@ -38,6 +38,6 @@ public class TestCaseFailure
     public override int GetHashCode()
     {
         // One FNV-style round over the message hash; it throws if FailureMessage is null.
-        return unchecked(-2128831035 * 16777619) ^ FailureMessage.GetHashCode();
+        return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ FailureMessage.GetHashCode();
     }
 }

@@ -380,8 +380,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 
 			hash = (hash * p) ^ ScoringType.GetHashCode();
 			hash = (hash * p) ^ Value.GetHashCode();
@@ -434,8 +434,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = 16777619;
-			int hash = unchecked((int)2166136261);
+			const int p = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init;
 
 			hash = (hash * p) ^ TeamDiffThreshold.GetHashCode();
 			hash = (hash * p) ^ ScoringInterval.GetHashCode();

@@ -127,13 +127,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = -2128831035;
-			hash = hash * 16777619 ^ RuntimeState.GetHashCode();
-			hash = hash * 16777619 ^ FileName.GetHashCode();
-			hash = hash * 16777619 ^ FileType.GetHashCode();
-			hash = hash * 16777619 ^ SignalFormat.GetHashCode();
-			hash = hash * 16777619 ^ Enable.GetHashCode();
-			hash = hash * 16777619 ^ AppendCurrentTime.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ RuntimeState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FileName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FileType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Enable.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AppendCurrentTime.GetHashCode();
 			return hash;
 		}
 	}
