@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// 24-byte event; FieldIndex order (ints 0 and 1, strings 2 and 3) differs from offset order.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 8, 24, "TORMETROGameShared")]
+	[EbxClassMeta(EbxFieldType.Pointer, 8, 24, "TORMETROGameShared")]
 	[Guid("ade4e631-8375-6653-0082-599cbf959c44")]
 	[TypeInfoGuid("66538375-8200-9c59-bf95-9c4466331c83")]
 	[Hash(-1893189740)]
@@ -17,11 +17,11 @@ namespace Sdk.Ebx
 		/// string.
 		/// </summary>
 		[Hash(1069988725)]
-		[EbxFieldMeta((ushort)EbxFieldType.CString, 0x18, null, false)]
+		[EbxFieldMeta(EbxFieldType.CString, 0x18, null, false)]
 		[FieldIndex(3)]
 		public CString empty { get { return _empty; } set { _empty = value;} }
 		[Hash(-617292475)]
-		[EbxFieldMeta((ushort)EbxFieldType.CString, 0x20, null, false)]
+		[EbxFieldMeta(EbxFieldType.CString, 0x20, null, false)]
 		[FieldIndex(2)]
 		public CString strID_OSDK2 { get { return _strID_OSDK2; } set { _strID_OSDK2 = value;} }
 		/// <summary>

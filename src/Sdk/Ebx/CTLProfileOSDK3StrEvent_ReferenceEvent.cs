@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// 32-byte event adding one string at 0x28, as FieldIndex 3 after the base fields.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 8, 32, "TORMETROGameShared")]
+	[EbxClassMeta(EbxFieldType.Pointer, 8, 32, "TORMETROGameShared")]
 	[Guid("acb62284-4f5b-6cbd-39ff-f2ba22db40a3")]
 	[TypeInfoGuid("6cbd4f5b-ff39-baf2-22db-40a3fed2aaf6")]
 	[Hash(1709434657)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// Same name hash and offset as evnt in the sibling events.
 		/// </summary>
 		[Hash(375294100)]
-		[EbxFieldMeta((ushort)EbxFieldType.CString, 0x28, null, false)]
+		[EbxFieldMeta(EbxFieldType.CString, 0x28, null, false)]
 		[FieldIndex(3)]
 		public CString evnt { get { return _evnt; } set { _evnt = value;} }
 

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Same layout as the other Sdk3 reference events: one string at 0x28.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 8, 32, "TORMETROGameShared")]
+	[EbxClassMeta(EbxFieldType.Pointer, 8, 32, "TORMETROGameShared")]
 	[Guid("f1f8f4e2-8c25-3187-8f1f-5039f5cae3c8")]
 	[TypeInfoGuid("31878c25-1f8f-3950-f5ca-e3c8acb61c33")]
 	[Hash(881771366)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// Same name hash and offset as evnt in the sibling events.
 		/// </summary>
 		[Hash(375294100)]
-		[EbxFieldMeta((ushort)EbxFieldType.CString, 0x28, null, false)]
+		[EbxFieldMeta(EbxFieldType.CString, 0x28, null, false)]
 		[FieldIndex(3)]
 		public CString evnt { get { return _evnt; } set { _evnt = value;} }
 

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Struct layout of 56 bytes at 8-byte alignment; the field offsets below must stay inside that
 	/// size.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Struct, 8, 56, "Swarm")]
+	[EbxClassMeta(EbxFieldType.Struct, 8, 56, "Swarm")]
 	[Guid("6d5af47a-d1ee-5b2b-7770-6f9283925384")]
 	[TypeInfoGuid("5b2bd1ee-7077-926f-8392-538454abfe79")]
 	[Hash(-1982969190)]
@@ -21,11 +21,11 @@ namespace Sdk.Ebx
 		[FieldIndex(0)]
 		public PointerRef GridShape { get { return _GridShape; } set { _GridShape = value;} }
 		[Hash(302690622)]
-		[EbxFieldMeta((ushort)EbxFieldType.Struct, 0x0, null, false)]
+		[EbxFieldMeta(EbxFieldType.Struct, 0x0, null, false)]
 		[FieldIndex(1)]
 		public CompressedCrowdShapeGridData GridData { get { return _GridData; } set { _GridData = value;} }
 		[Hash(1915970207)]
-		[EbxFieldMeta((ushort)EbxFieldType.Struct, 0x38, null, false)]
+		[EbxFieldMeta(EbxFieldType.Struct, 0x38, null, false)]
 		[FieldIndex(2)]
 		public Vec2 firstValidCellTopLeftPos { get { return _firstValidCellTopLeftPos; } set { _firstValidCellTopLeftPos = value;} }
 

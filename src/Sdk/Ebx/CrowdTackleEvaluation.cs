@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// 48-byte object at 16-byte alignment; the fields start at 0x20 after the message base.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 16, 48, "TormetroGameplayToolsShared")]
+	[EbxClassMeta(EbxFieldType.Pointer, 16, 48, "TormetroGameplayToolsShared")]
 	[Guid("144e4138-15f6-a5f3-95f6-b54f921cebfb")]
 	[TypeInfoGuid("a5f315f6-f695-4fb5-921c-ebfb2c889e30")]
 	[Hash(-1156346479)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// attribute values as they are.
 		/// </summary>
 		[Hash(-612271407)]
-		[EbxFieldMeta((ushort)EbxFieldType.Struct, 0x20, null, false)]
+		[EbxFieldMeta(EbxFieldType.Struct, 0x20, null, false)]
 		[FieldIndex(1)]
 		public Vec3 Position { get { return _Position; } set { _Position = value;} }
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// 144-byte object whose own fields start at 0x70; FieldIndex numbers are not in offset order,
 	/// so keep each attribute with its property.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 16, 144, "Swarm")]
+	[EbxClassMeta(EbxFieldType.Pointer, 16, 144, "Swarm")]
 	[Guid("e6b31e58-ba9f-e42e-a036-bbdc2b0f9c4d")]
 	[TypeInfoGuid("e42eba9f-36a0-dcbb-2b0f-9c4d5294a06c")]
 	[Hash(1425322538)]
@@ -18,19 +18,19 @@ namespace Sdk.Ebx
 		/// Each array field is an 8-byte slot, hence offsets stepping by 8 from 0x70 to 0x98.
 		/// </summary>
 		[Hash(-1661341059)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x70, null, true, (ushort)EbxFieldType.CString)]
+		[EbxFieldMeta(EbxFieldType.Array, 0x70, null, true, (ushort)EbxFieldType.CString)]
 		[FieldIndex(6)]
 		public List<CString> DynamicTextures { get { return _DynamicTextures; } set { _DynamicTextures = value;} }
 		[Hash(-952852485)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x78, typeof(CrowdPartTypeAndRadius), true, (ushort)EbxFieldType.Struct | (ushort)EbxFieldType.Simple)]
+		[EbxFieldMeta(EbxFieldType.Array, 0x78, typeof(CrowdPartTypeAndRadius), true, (ushort)EbxFieldType.Struct | (ushort)EbxFieldType.Simple)]
 		[FieldIndex(18)]
 		public List<CrowdPartTypeAndRadius> HideAroundCameraParts { get { return _HideAroundCameraParts; } set { _HideAroundCameraParts = value;} }
 		[Hash(-1877982009)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x80, null, true, (ushort)EbxFieldType.CString)]
+		[EbxFieldMeta(EbxFieldType.Array, 0x80, null, true, (ushort)EbxFieldType.CString)]
 		[FieldIndex(7)]
 		public List<CString> DynamicGeneratedTextureHandles { get { return _DynamicGeneratedTextureHandles; } set { _DynamicGeneratedTextureHandles = value;} }
 		[Hash(-674220763)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x88, typeof(SwarmDynamicVec4Info), true, (ushort)EbxFieldType.Struct)]
+		[EbxFieldMeta(EbxFieldType.Array, 0x88, typeof(SwarmDynamicVec4Info), true, (ushort)EbxFieldType.Struct)]
 		[FieldIndex(8)]
 		public List<SwarmDynamicVec4Info> DynamicVec4Params { get { return _DynamicVec4Params; } set { _DynamicVec4Params = value;} }
 		/// <summary>
@@ -38,11 +38,11 @@ namespace Sdk.Ebx
 		/// it unchanged.
 		/// </summary>
 		[Hash(497817164)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x90, typeof(CrowdPartType), true, 0x6080)]
+		[EbxFieldMeta(EbxFieldType.Array, 0x90, typeof(CrowdPartType), true, 0x6080)]
 		[FieldIndex(16)]
 		public List<CrowdPartType> LrvHideParts { get { return _LrvHideParts; } set { _LrvHideParts = value;} }
 		[Hash(-1201753458)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x98, null, true, (ushort)EbxFieldType.CString)]
+		[EbxFieldMeta(EbxFieldType.Array, 0x98, null, true, (ushort)EbxFieldType.CString)]
 		[FieldIndex(9)]
 		public List<CString> TemplateVariables { get { return _TemplateVariables; } set { _TemplateVariables = value;} }
 		/// <summary>

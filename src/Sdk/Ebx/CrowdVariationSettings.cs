@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// 40-byte object at 8-byte alignment; fields start at 0x20 after the policy asset base.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 8, 40, "Swarm")]
+	[EbxClassMeta(EbxFieldType.Pointer, 8, 40, "Swarm")]
 	[Guid("7cf1fa4e-1f73-8f6d-58be-05c5a20c3c86")]
 	[TypeInfoGuid("8f6d1f73-be58-c505-a20c-3c86f422db46")]
 	[Hash(697236776)]
     public class CrowdVariationSettings : DataContainerPolicyAsset
     {
 		[Hash(-214988176)]
-		[EbxFieldMeta((ushort)EbxFieldType.Struct, 0x20, null, false)]
+		[EbxFieldMeta(EbxFieldType.Struct, 0x20, null, false)]
 		[FieldIndex(1)]
 		public CrowdOutfitSet CrowdOutfit { get { return _CrowdOutfit; } set { _CrowdOutfit = value;} }
 		[Hash(42683560)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// 32-byte asset holding four pointer slots 8 bytes apart from 0x28 to 0x40.
 	/// </summary>
-	[EbxClassMeta((ushort)EbxFieldType.Pointer, 8, 32, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(EbxFieldType.Pointer, 8, 32, "AnimationTORMETRODataCodeGen")]
 	[Guid("015237dc-c3df-af1f-103b-f3cd6f9826ef")]
 	[TypeInfoGuid("af1fc3df-3b10-cdf3-6f98-26ef1ecc32fb")]
 	[Hash(1656580069)]

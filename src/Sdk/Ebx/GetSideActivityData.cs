@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Instance size is 32 bytes of own layout plus an 8-byte header. The three provider fields sit
     /// at offsets 48, 56 and 64, each 8 bytes apart.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(32+8), "FootballDataProviders")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(32+8), "FootballDataProviders")]
     [HashAttribute(-1770136648)]
     [GuidAttribute("c0c2ac60-6fc6-abed-cb85-cd7fff008684")]
     public class GetSideActivityData : FootballStringProvider

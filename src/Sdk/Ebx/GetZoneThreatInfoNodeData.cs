@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Four 4-byte blackboard ids fill offsets 72 to 84; the class size is 56 plus 8.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(56+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(56+8), "FootballShared")]
     [HashAttribute(-1663714460)]
     [GuidAttribute("c9d051dd-f8a0-394e-4128-b3c25278768a")]
     public class GetZoneThreatInfoNodeData : FootballTaskNodeData 

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Seven fields fill offsets 48 to 72. The bool at 72 keeps the size at 56 plus 8.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(56+8), "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(56+8), "FootballPlayerIndicatorsShared")]
     [HashAttribute(-1736280866)]
     [GuidAttribute("1fef9605-0400-fe7d-414b-92408aa7e513")]
     public class GroundRingIndicatorData : CalririoIndicatorData 
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1324626898)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
         public int GroundHeightOffsetEnum
         {
             get

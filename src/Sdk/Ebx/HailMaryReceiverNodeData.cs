@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two enums at offsets 80 and 84 follow the attribute node base data.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(48+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(48+8), "FootballShared")]
     [HashAttribute(718916740)]
     [GuidAttribute("6d3ac522-5fe7-3e7f-a6f1-48aa811faeb7")]
     public class HailMaryReceiverNodeData : FootballAttributeNodeData 

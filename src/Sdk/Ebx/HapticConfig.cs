@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Size is 24 plus 8. WaveName at 24 is followed by five 4-byte enums at 32 to 48.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(24+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(24+8), "FootballShared")]
     [HashAttribute(674751653)]
     [GuidAttribute("3ffd3e40-f8d5-df08-6b69-21e9a319ff46")]
     public class HapticConfig : DataContainer 

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// One IntegerProvider pointer at offset 40 gives the team to test.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(24+8), "FootballDataProviders")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(24+8), "FootballDataProviders")]
     [HashAttribute(1019440107)]
     [GuidAttribute("2f20f84f-ed27-ae53-d8c9-854a22d16fc2")]
     public class HasHomeGameOnCurrentWeek : FootballBoolProvider 

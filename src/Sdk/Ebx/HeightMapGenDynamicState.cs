@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// A 16-aligned struct of 32 bytes. Vec3 fills 0 to 16, then TimeStamp at 16 and the flag byte
     /// at 20.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Struct, (byte)EbxClassTypeFlags.Align16 | (byte)EbxClassTypeFlags.Struct, 32, "EARain")]
+    [EbxClassMeta(EbxFieldType.Struct, (byte)EbxClassTypeFlags.Align16 | (byte)EbxClassTypeFlags.Struct, 32, "EARain")]
     [HashAttribute(458756215)]
     [GuidAttribute("64266ed4-ad2b-7e66-bc89-8c8552524b99")]
     public class HeightMapGenDynamicState 
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1556359941)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 16u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 16u, (Type)(null), false, 0)]
         public int TimeStamp
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-673607336)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)EbxFieldType.BitPackedBitArray, 20u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.BitPackedBitArray, 20u, (Type)(null), false, 0)]
         public byte FieldFlagChanged0
         {
             get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Six 4-byte fields fill offsets 48 to 68. The ground icon subclass continues at 72, so sizes
     /// and offsets must stay in step.
     /// </summary>
-    [EbxClassMeta((ushort)EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(48+8), "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(48+8), "FootballPlayerIndicatorsShared")]
     [HashAttribute(-323714414)]
     [GuidAttribute("0e73935e-c805-4e28-cc13-a26c91734f1a")]
     public class IconIndicatorData : CalririoIndicatorData 
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1590083024)]
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, 0)]
         public int IconArrayIndex
         {
             get
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1523192482)]
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
         public int IconEffectBitArray
         {
             get
