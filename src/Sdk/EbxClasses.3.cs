@@ -120,7 +120,7 @@ namespace Sdk
 			/// Defaults to 0 like every other float here. Any code reading it as a multiplier gets
 			/// a zero result unless the data sets it.
 			/// </summary>
-			protected System.Single _BoundingBoxScaleFactor = (System.Single)0;
+			protected System.Single _BoundingBoxScaleFactor = 0;
 			
 			[Hash(-706829162)]
 			[EbxFieldMeta(16691, 144, null, false, 0)]
@@ -142,7 +142,7 @@ namespace Sdk
 				set => _BoneMaterialPair = value;
 			}
 			
-			protected System.Single _BreakableJointThreshold = (System.Single)0;
+			protected System.Single _BreakableJointThreshold = 0;
 			
 			[Hash(729917182)]
 			[EbxFieldMeta(16691, 152, null, false, 0)]
@@ -153,7 +153,7 @@ namespace Sdk
 				set => _BreakableJointThreshold = value;
 			}
 			
-			protected System.Single _BoneRadius = (System.Single)0;
+			protected System.Single _BoneRadius = 0;
 			
 			[Hash(2002996676)]
 			[EbxFieldMeta(16691, 156, null, false, 0)]
@@ -210,7 +210,7 @@ namespace Sdk
 			}
 			
 			
-			protected System.Single _StemMass = (System.Single)0;
+			protected System.Single _StemMass = 0;
 			
 			[Hash(2046145334)]
 			[EbxFieldMeta(16691, 176, null, false, 0)]
@@ -222,7 +222,7 @@ namespace Sdk
 			}
 			
 			
-			protected System.Single _Damping = (System.Single)0;
+			protected System.Single _Damping = 0;
 			
 			[Hash(1583954514)]
 			[EbxFieldMeta(16691, 180, null, false, 0)]
@@ -247,7 +247,7 @@ namespace Sdk
 				set => _VectorFieldMask = value;
 			}
 			
-			protected System.Single _Stiffness = (System.Single)0;
+			protected System.Single _Stiffness = 0;
 			
 			[Hash(910009295)]
 			[EbxFieldMeta(16691, 212, null, false, 0)]
@@ -268,7 +268,7 @@ namespace Sdk
 		[Hash(1185731239)]
 		public class EcsVEGiComponent: EcsComponent
 		{
-			protected System.Single _BounceScale = (System.Single)0;
+			protected System.Single _BounceScale = 0;
 			
 			[Hash(-1767510510)]
 			[EbxFieldMeta(16691, 128, null, false, 0)]
@@ -279,7 +279,7 @@ namespace Sdk
 				set => _BounceScale = value;
 			}
 			
-			protected System.Single _SunScale = (System.Single)0;
+			protected System.Single _SunScale = 0;
 			
 			[Hash(-599054593)]
 			[EbxFieldMeta(16691, 32, null, false, 0)]
@@ -316,7 +316,7 @@ namespace Sdk
 				set => _TerrainColor = value;
 			}
 			
-			protected System.Single _CullDistance = (System.Single)0;
+			protected System.Single _CullDistance = 0;
 			
 			[Hash(-177539822)]
 			[EbxFieldMeta(16691, 160, null, false, 0)]
@@ -327,7 +327,7 @@ namespace Sdk
 				set => _CullDistance = value;
 			}
 			
-			protected System.Single _CullRadius = (System.Single)0;
+			protected System.Single _CullRadius = 0;
 			
 			[Hash(-1073818761)]
 			[EbxFieldMeta(16691, 148, null, false, 0)]
@@ -363,7 +363,7 @@ namespace Sdk
 				set => _SkyBoxBlendMode = value;
 			}
 			
-			protected System.Single _SkyBoxBlend = (System.Single)0;
+			protected System.Single _SkyBoxBlend = 0;
 			
 			[Hash(-272651620)]
 			[EbxFieldMeta(16691, 140, null, false, 0)]
@@ -407,7 +407,7 @@ namespace Sdk
 				set => _SkyBoxSunLightColor = value;
 			}
 			
-			protected System.Single _SkyBoxSunLightColorSize = (System.Single)0;
+			protected System.Single _SkyBoxSunLightColorSize = 0;
 			
 			[Hash(-2098998689)]
 			[EbxFieldMeta(16691, 132, null, false, 0)]
@@ -429,7 +429,7 @@ namespace Sdk
 				set => _SkyBoxBackLightColor = value;
 			}
 			
-			protected System.Single _SkyBoxBackLightColorSize = (System.Single)0;
+			protected System.Single _SkyBoxBackLightColorSize = 0;
 			
 			[Hash(329020070)]
 			[EbxFieldMeta(16691, 156, null, false, 0)]
@@ -440,7 +440,7 @@ namespace Sdk
 				set => _SkyBoxBackLightColorSize = value;
 			}
 			
-			protected System.Single _SkyBoxBackLightRotationX = (System.Single)0;
+			protected System.Single _SkyBoxBackLightRotationX = 0;
 			
 			[Hash(512598578)]
 			[EbxFieldMeta(16691, 152, null, false, 0)]
@@ -451,7 +451,7 @@ namespace Sdk
 				set => _SkyBoxBackLightRotationX = value;
 			}
 			
-			protected System.Single _SkyBoxBackLightRotationY = (System.Single)0;
+			protected System.Single _SkyBoxBackLightRotationY = 0;
 			
 			[Hash(-9742652)]
 			[EbxFieldMeta(16691, 136, null, false, 0)]
@@ -566,7 +566,7 @@ namespace Sdk
 				set => _ChromaticAberrationDisplacement1 = value;
 			}
 			
-			protected System.Single _BlurScale = (System.Single)0;
+			protected System.Single _BlurScale = 0;
 			
 			[Hash(-1064660661)]
 			[EbxFieldMeta(16691, 112, null, false, 0)]
@@ -673,7 +673,7 @@ namespace Sdk
 				set => _ForceValrono = value;
 			}
 			
-			protected System.Single _RaytraceCullScreenAreaScale = (System.Single)0;
+			protected System.Single _RaytraceCullScreenAreaScale = 0;
 			
 			[Hash(-1247391964)]
 			[EbxFieldMeta(16691, 32, null, false, 0)]
@@ -684,7 +684,7 @@ namespace Sdk
 				set => _RaytraceCullScreenAreaScale = value;
 			}
 			
-			protected System.Single _ShadowDistanceScale = (System.Single)0;
+			protected System.Single _ShadowDistanceScale = 0;
 			
 			[Hash(-1735321423)]
 			[EbxFieldMeta(16691, 36, null, false, 0)]
@@ -695,7 +695,7 @@ namespace Sdk
 				set => _ShadowDistanceScale = value;
 			}
 			
-			protected System.Single _ValronoFadeTime = (System.Single)0;
+			protected System.Single _ValronoFadeTime = 0;
 			
 			[Hash(-638256898)]
 			[EbxFieldMeta(16691, 40, null, false, 0)]
@@ -706,7 +706,7 @@ namespace Sdk
 				set => _ValronoFadeTime = value;
 			}
 			
-			protected System.Single _CullScreenAreaScale = (System.Single)0;
+			protected System.Single _CullScreenAreaScale = 0;
 			
 			[Hash(-1727111266)]
 			[EbxFieldMeta(16691, 44, null, false, 0)]
@@ -732,7 +732,7 @@ namespace Sdk
 				set => _EnableExtraBoundingBoxCullingCheck = value;
 			}
 			
-			protected System.Byte _FieldFlagOverride0 = (System.Byte)0;
+			protected System.Byte _FieldFlagOverride0 = 0;
 			
 			[Hash(-479240043)]
 			[EbxFieldMeta(16579, 48, null, false, 0)]

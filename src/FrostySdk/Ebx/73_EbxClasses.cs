@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx {
                     // GetType() is the runtime type, so a subclass such as
                     // LegacyMixerSoundComponentData reports its own meta namespace and name, not
                     // those of this base class.
-                    FrostySdk.Attributes.EbxClassMetaAttribute a = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+                    FrostySdk.Attributes.EbxClassMetaAttribute a = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
                     // If the meta attribute is missing or its namespace is empty, this falls
                     // through to the bare type name rather than producing a leading dot.
                     if (a != null && a.Namespace != "") {

@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 		public CString __Id
 		{
 			get => GetId();
-			set => __id = ((CString)value);
+			set => __id = value;
 		}
 
 		/// <summary>

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 				return __id;
 			// The name is sanitized so that the id can hold only characters that Sanitize allows.
 			if (_Name != "")
-				return (CString)_Name.Sanitize();
+				return _Name.Sanitize();
 			return base.GetId();
 		}
 		[EbxFieldMetaAttribute(65, 28u, null, true, 16509)]

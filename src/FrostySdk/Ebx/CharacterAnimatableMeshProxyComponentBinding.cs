@@ -68,8 +68,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L) ^ Enable.GetHashCode();
-			return (int)((long)hash * 16777619L) ^ WriteTransformToAimRotationBone.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ Enable.GetHashCode();
+			return (int)(hash * 16777619L) ^ WriteTransformToAimRotationBone.GetHashCode();
 		}
 	}
 }

@@ -113,11 +113,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L) ^ TriggerMelee.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeKill.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ SelfActor.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ OtherActor.GetHashCode();
-			return (int)((long)hash * 16777619L) ^ MeleeActive.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ TriggerMelee.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeKill.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ SelfActor.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ OtherActor.GetHashCode();
+			return (int)(hash * 16777619L) ^ MeleeActive.GetHashCode();
 		}
 	}
 }

@@ -240,19 +240,19 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L) ^ MeleeDistance.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeAngle.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeDirection.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeSequenceTime.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeAborted.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ IsTimeToKill.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ CloseToTarget.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeType.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeWeaponId.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ WeaponType.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ InteractionOnBack.GetHashCode();
-			hash = (int)((long)hash * 16777619L) ^ MeleeSwingPredictedOutcome.GetHashCode();
-			return (int)((long)hash * 16777619L) ^ AnimatableBlocksMeleeAction.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeDistance.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeAngle.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeDirection.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeSequenceTime.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeAborted.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ IsTimeToKill.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ CloseToTarget.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeType.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeWeaponId.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ WeaponType.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ InteractionOnBack.GetHashCode();
+			hash = (int)(hash * 16777619L) ^ MeleeSwingPredictedOutcome.GetHashCode();
+			return (int)(hash * 16777619L) ^ AnimatableBlocksMeleeAction.GetHashCode();
 		}
 	}
 }

@@ -688,7 +688,7 @@ namespace FrostySdk.Ebx
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
-                    FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+                    FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
                     // Falls back to the bare class name when the attribute is absent or its
                     // namespace is empty, so no leading dot appears.
                     if (w != null && w.Namespace != "")

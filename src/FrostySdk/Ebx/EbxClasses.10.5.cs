@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		public Realm Realm
 		{
 			get => _Realm;
-			set => _Realm = (Realm) value;
+			set => _Realm = value;
 		}
 
 		/// <summary>
@@ -37,28 +37,28 @@ namespace FrostySdk.Ebx
 		public int PatternColorId
 		{
 			get => _PatternColorId;
-			set => _PatternColorId = (int) value;
+			set => _PatternColorId = value;
 		}
 
 		[FieldIndexAttribute(4), EbxFieldMetaAttribute(0xC0FD, 0x18, null, false, 0)]
 		public int PatternStyleId
 		{
 			get => _PatternStyleId;
-			set => _PatternStyleId = (int) value;
+			set => _PatternStyleId = value;
 		}
 
 		[FieldIndexAttribute(5), EbxFieldMetaAttribute(0xC0FD, 0x1C, null, false, 0)]
 		public int LightColorId
 		{
 			get => _LightColorId;
-			set => _LightColorId = (int) value;
+			set => _LightColorId = value;
 		}
 
 		[FieldIndexAttribute(6), EbxFieldMetaAttribute(0xC0FD, 0x20, null, false, 0)]
 		public int SkinToneId
 		{
 			get => _SkinToneId;
-			set => _SkinToneId = (int) value;
+			set => _SkinToneId = value;
 		}
 
 
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 		public Vec3 Dimensions
 		{
 			get => _Dimensions;
-			set => _Dimensions = (Vec3) value;
+			set => _Dimensions = value;
 		}
 
 		protected Vec3 _Dimensions = new Vec3();
@@ -156,35 +156,35 @@ namespace FrostySdk.Ebx
 		public float MaxDistance
 		{
 			get => _MaxDistance;
-			set => _MaxDistance = (float) value;
+			set => _MaxDistance = value;
 		}
 
 		[FieldIndexAttribute(9), EbxFieldMetaAttribute(0xC13D, 0x64, null, false, 0)]
 		public float MinCameraFill
 		{
 			get => _MinCameraFill;
-			set => _MinCameraFill = (float) value;
+			set => _MinCameraFill = value;
 		}
 
 		[FieldIndexAttribute(10), EbxFieldMetaAttribute(0xC13D, 0x68, null, false, 0)]
 		public float MinOnScreen
 		{
 			get => _MinOnScreen;
-			set => _MinOnScreen = (float) value;
+			set => _MinOnScreen = value;
 		}
 
 		[FieldIndexAttribute(11), EbxFieldMetaAttribute(0xC13D, 0x6C, null, false, 0)]
 		public float MinViewable
 		{
 			get => _MinViewable;
-			set => _MinViewable = (float) value;
+			set => _MinViewable = value;
 		}
 
 		[FieldIndexAttribute(12), EbxFieldMetaAttribute(0xC13D, 0x70, null, false, 0)]
 		public float MaxAngle
 		{
 			get => _MaxAngle;
-			set => _MaxAngle = (float) value;
+			set => _MaxAngle = value;
 		}
 
 		/// <summary>
@@ -195,21 +195,21 @@ namespace FrostySdk.Ebx
 		public PointerRef Shape
 		{
 			get => _Shape;
-			set => _Shape = (PointerRef) value;
+			set => _Shape = value;
 		}
 
 		[FieldIndexAttribute(6), EbxFieldMetaAttribute(0xC0AD, 0x78, null, false, 0)]
 		public bool IsEnabled
 		{
 			get => _IsEnabled;
-			set => _IsEnabled = (bool) value;
+			set => _IsEnabled = value;
 		}
 
 		[FieldIndexAttribute(7), EbxFieldMetaAttribute(0xC0AD, 0x79, null, false, 0)]
 		public bool IsInScannableState
 		{
 			get => _IsInScannableState;
-			set => _IsInScannableState = (bool) value;
+			set => _IsInScannableState = value;
 		}
 
 
@@ -234,42 +234,42 @@ namespace FrostySdk.Ebx
 		public float ScanningRange
 		{
 			get => _ScanningRange;
-			set => _ScanningRange = (float) value;
+			set => _ScanningRange = value;
 		}
 
 		[FieldIndexAttribute(7), EbxFieldMetaAttribute(0xC089, 0x64, null, false, 0)]
 		public InputTreeIntent WaypointCreationIntent
 		{
 			get => _WaypointCreationIntent;
-			set => _WaypointCreationIntent = (InputTreeIntent) value;
+			set => _WaypointCreationIntent = value;
 		}
 
 		[FieldIndexAttribute(8), EbxFieldMetaAttribute(0xC13D, 0x68, null, false, 0)]
 		public float WaypointRemovalRadius
 		{
 			get => _WaypointRemovalRadius;
-			set => _WaypointRemovalRadius = (float) value;
+			set => _WaypointRemovalRadius = value;
 		}
 
 		[FieldIndexAttribute(9), EbxFieldMetaAttribute(0xC089, 0x6C, null, false, 0)]
 		public InputTreeIntent ExecuteScanNowIntent
 		{
 			get => _ExecuteScanNowIntent;
-			set => _ExecuteScanNowIntent = (InputTreeIntent) value;
+			set => _ExecuteScanNowIntent = value;
 		}
 
 		[FieldIndexAttribute(10), EbxFieldMetaAttribute(0xC0FD, 0x70, null, false, 0)]
 		public int ViewIndex
 		{
 			get => _ViewIndex;
-			set => _ViewIndex = (int) value;
+			set => _ViewIndex = value;
 		}
 
 		[FieldIndexAttribute(11), EbxFieldMetaAttribute(0xC0AD, 0x74, null, false, 0)]
 		public bool ScannerCanBeOpened
 		{
 			get => _ScannerCanBeOpened;
-			set => _ScannerCanBeOpened = (bool) value;
+			set => _ScannerCanBeOpened = value;
 		}
 
 
@@ -291,35 +291,35 @@ namespace FrostySdk.Ebx
 		public float YFovDegrees
 		{
 			get => _YFovDegrees;
-			set => _YFovDegrees = (float) value;
+			set => _YFovDegrees = value;
 		}
 
 		[FieldIndexAttribute(2), EbxFieldMetaAttribute(0xC13D, 0x10, null, false, 0)]
 		public float AspectRatio
 		{
 			get => _AspectRatio;
-			set => _AspectRatio = (float) value;
+			set => _AspectRatio = value;
 		}
 
 		[FieldIndexAttribute(3), EbxFieldMetaAttribute(0xC13D, 0x14, null, false, 0)]
 		public float NearPlane
 		{
 			get => _NearPlane;
-			set => _NearPlane = (float) value;
+			set => _NearPlane = value;
 		}
 
 		[FieldIndexAttribute(4), EbxFieldMetaAttribute(0xC13D, 0x18, null, false, 0)]
 		public float FarPlane
 		{
 			get => _FarPlane;
-			set => _FarPlane = (float) value;
+			set => _FarPlane = value;
 		}
 
 		[FieldIndexAttribute(5), EbxFieldMetaAttribute(0xC13D, 0x1C, null, false, 0)]
 		public float YFovRatio
 		{
 			get => _YFovRatio;
-			set => _YFovRatio = (float) value;
+			set => _YFovRatio = value;
 		}
 
 
@@ -360,77 +360,77 @@ namespace FrostySdk.Ebx
 		public int Category
 		{
 			get => _Category;
-			set => _Category = (int) value;
+			set => _Category = value;
 		}
 
 		[FieldIndexAttribute(2), EbxFieldMetaAttribute(0x8029, 0x4, null, false, 0)]
 		public QualityScalableInt MaxSimultaneous
 		{
 			get => _MaxSimultaneous;
-			set => _MaxSimultaneous = (QualityScalableInt) value;
+			set => _MaxSimultaneous = value;
 		}
 
 		[FieldIndexAttribute(3), EbxFieldMetaAttribute(0x8029, 0x14, null, false, 0)]
 		public QualityScalableInt MaxVarietySimultaneous
 		{
 			get => _MaxVarietySimultaneous;
-			set => _MaxVarietySimultaneous = (QualityScalableInt) value;
+			set => _MaxVarietySimultaneous = value;
 		}
 
 		[FieldIndexAttribute(4), EbxFieldMetaAttribute(0xC0FD, 0x24, null, false, 0)]
 		public int SpawnPointProbability
 		{
 			get => _SpawnPointProbability;
-			set => _SpawnPointProbability = (int) value;
+			set => _SpawnPointProbability = value;
 		}
 
 		[FieldIndexAttribute(5), EbxFieldMetaAttribute(0xC13D, 0x28, null, false, 0)]
 		public float SpawnPointCooldown
 		{
 			get => _SpawnPointCooldown;
-			set => _SpawnPointCooldown = (float) value;
+			set => _SpawnPointCooldown = value;
 		}
 
 		[FieldIndexAttribute(7), EbxFieldMetaAttribute(0xC089, 0x2C, null, false, 0)]
 		public ScatterContentReaperNonPersistencePolicy NonPersistencePolicy
 		{
 			get => _NonPersistencePolicy;
-			set => _NonPersistencePolicy = (ScatterContentReaperNonPersistencePolicy) value;
+			set => _NonPersistencePolicy = value;
 		}
 
 		[FieldIndexAttribute(8), EbxFieldMetaAttribute(0x8029, 0x30, null, false, 0)]
 		public QualityScalableInt MaxObjectsToLightPersist
 		{
 			get => _MaxObjectsToLightPersist;
-			set => _MaxObjectsToLightPersist = (QualityScalableInt) value;
+			set => _MaxObjectsToLightPersist = value;
 		}
 
 		[FieldIndexAttribute(9), EbxFieldMetaAttribute(0x8029, 0x40, null, false, 0)]
 		public QualityScalableInt MaxObjectsToFullPersist
 		{
 			get => _MaxObjectsToFullPersist;
-			set => _MaxObjectsToFullPersist = (QualityScalableInt) value;
+			set => _MaxObjectsToFullPersist = value;
 		}
 
 		[FieldIndexAttribute(10), EbxFieldMetaAttribute(0x35, 0x50, typeof(ScatterContentTuningOverride), false, 0)]
 		public PointerRef TuningOverride
 		{
 			get => _TuningOverride;
-			set => _TuningOverride = (PointerRef) value;
+			set => _TuningOverride = value;
 		}
 
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0xC0AD, 0x54, null, false, 0)]
 		public bool AllowDisablingOfInnerRadius
 		{
 			get => _AllowDisablingOfInnerRadius;
-			set => _AllowDisablingOfInnerRadius = (bool) value;
+			set => _AllowDisablingOfInnerRadius = value;
 		}
 
 		[FieldIndexAttribute(6), EbxFieldMetaAttribute(0xC0AD, 0x55, null, false, 0)]
 		public bool SpawnPointOccupiedBySpawns
 		{
 			get => _SpawnPointOccupiedBySpawns;
-			set => _SpawnPointOccupiedBySpawns = (bool) value;
+			set => _SpawnPointOccupiedBySpawns = value;
 		}
 
 
@@ -517,28 +517,28 @@ namespace FrostySdk.Ebx
 		public QualityScalableFloat SpawnOuterRange
 		{
 			get => _SpawnOuterRange;
-			set => _SpawnOuterRange = (QualityScalableFloat) value;
+			set => _SpawnOuterRange = value;
 		}
 
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0x8029, 0x10, null, false, 0)]
 		public QualityScalableFloat SpawnInnerRange
 		{
 			get => _SpawnInnerRange;
-			set => _SpawnInnerRange = (QualityScalableFloat) value;
+			set => _SpawnInnerRange = value;
 		}
 
 		[FieldIndexAttribute(2), EbxFieldMetaAttribute(0x8029, 0x20, null, false, 0)]
 		public QualityScalableFloat DeSpawnOuterRange
 		{
 			get => _DeSpawnOuterRange;
-			set => _DeSpawnOuterRange = (QualityScalableFloat) value;
+			set => _DeSpawnOuterRange = value;
 		}
 
 		[FieldIndexAttribute(3), EbxFieldMetaAttribute(0xC13D, 0x30, null, false, 0)]
 		public float RearRangeScale
 		{
 			get => _RearRangeScale;
-			set => _RearRangeScale = (float) value;
+			set => _RearRangeScale = value;
 		}
 
 
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
 		public ScatterContentPlayerActivatorPolicy PlayerActivatorPolicy
 		{
 			get => _PlayerActivatorPolicy;
-			set => _PlayerActivatorPolicy = (ScatterContentPlayerActivatorPolicy) value;
+			set => _PlayerActivatorPolicy = value;
 		}
 
 		/// <summary>
@@ -611,14 +611,14 @@ namespace FrostySdk.Ebx
 		public ScatterContentTuning Tuning
 		{
 			get => _Tuning;
-			set => _Tuning = (ScatterContentTuning) value;
+			set => _Tuning = value;
 		}
 
 		[FieldIndexAttribute(4), EbxFieldMetaAttribute(0xC0FD, 0x48, null, false, 0)]
 		public int DebugId
 		{
 			get => _DebugId;
-			set => _DebugId = (int) value;
+			set => _DebugId = value;
 		}
 
 
@@ -655,21 +655,21 @@ namespace FrostySdk.Ebx
 		public int Category
 		{
 			get => _Category;
-			set => _Category = (int) value;
+			set => _Category = value;
 		}
 
 		[FieldIndexAttribute(2), EbxFieldMetaAttribute(0x35, 0x4, typeof(ScatterContentTuningOverride), false, 0)]
 		public PointerRef TuningOverride
 		{
 			get => _TuningOverride;
-			set => _TuningOverride = (PointerRef) value;
+			set => _TuningOverride = value;
 		}
 
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0xC0AD, 0x8, null, false, 0)]
 		public bool ShouldPersist
 		{
 			get => _ShouldPersist;
-			set => _ShouldPersist = (bool) value;
+			set => _ShouldPersist = value;
 		}
 
 
@@ -721,7 +721,7 @@ namespace FrostySdk.Ebx
 		public float DisableRadius
 		{
 			get => _DisableRadius;
-			set => _DisableRadius = (float) value;
+			set => _DisableRadius = value;
 		}
 
 		[FieldIndexAttribute(4), EbxFieldMetaAttribute(0x41, 0x10, null, true, 0xC0FD)]
@@ -735,14 +735,14 @@ namespace FrostySdk.Ebx
 		public bool Enabled
 		{
 			get => _Enabled;
-			set => _Enabled = (bool) value;
+			set => _Enabled = value;
 		}
 
 		[FieldIndexAttribute(3), EbxFieldMetaAttribute(0xC0AD, 0x15, null, false, 0)]
 		public bool BlockAllCategoriesExceptListed
 		{
 			get => _BlockAllCategoriesExceptListed;
-			set => _BlockAllCategoriesExceptListed = (bool) value;
+			set => _BlockAllCategoriesExceptListed = value;
 		}
 
 
@@ -759,7 +759,7 @@ namespace FrostySdk.Ebx
 		public float CooldownDuration
 		{
 			get => _CooldownDuration;
-			set => _CooldownDuration = (float) value;
+			set => _CooldownDuration = value;
 		}
 
 		protected float _CooldownDuration;
@@ -776,7 +776,7 @@ namespace FrostySdk.Ebx
 		public ScatterContentSettings ScatterContentSettings
 		{
 			get => _ScatterContentSettings;
-			set => _ScatterContentSettings = (ScatterContentSettings) value;
+			set => _ScatterContentSettings = value;
 		}
 
 		protected ScatterContentSettings _ScatterContentSettings = new ScatterContentSettings();

@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 				}
 				// GetCustomAttribute with its default inherit setting can also find the attribute
 				// on a base type. The null check still covers a type that has none.
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					// The '.' is a char, but the string on its left makes this string
@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
 				{
 					return this.GetType().Name;
 				}
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + '.' + this.GetType().Name;
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 				{
 					return this.GetType().Name;
 				}
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + '.' + this.GetType().Name;
@@ -649,7 +649,7 @@ namespace FrostySdk.Ebx
 				{
 					return this.GetType().Name;
 				}
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + '.' + this.GetType().Name;
@@ -802,7 +802,7 @@ namespace FrostySdk.Ebx
 				{
 					return this.GetType().Name;
 				}
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + '.' + this.GetType().Name;
@@ -978,7 +978,7 @@ namespace FrostySdk.Ebx
 				{
 					return this.GetType().Name;
 				}
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + '.' + this.GetType().Name;
@@ -1124,7 +1124,7 @@ namespace FrostySdk.Ebx
 				{
 					return this.GetType().Name;
 				}
-				EbxClassMetaAttribute customAttribute = (EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
+				EbxClassMetaAttribute customAttribute = (this.GetType().GetCustomAttribute<EbxClassMetaAttribute>());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
 					return customAttribute.Namespace + '.' + this.GetType().Name;

@@ -28,28 +28,28 @@ namespace FrostySdk.Ebx
 		public Vec3 TurnSteerRate
 		{
 			get => _TurnSteerRate;
-			set => _TurnSteerRate = (Vec3)value;
+			set => _TurnSteerRate = value;
 		}
 
 		[EbxFieldMeta(53289, 64, null, false, 0), FieldIndex(24)]
 		public Vec3 StrafeSteerRate
 		{
 			get => _StrafeSteerRate;
-			set => _StrafeSteerRate = (Vec3)value;
+			set => _StrafeSteerRate = value;
 		}
 
 		[EbxFieldMeta(53289, 80, null, false, 0), FieldIndex(25)]
 		public Vec3 HeightSteerRate
 		{
 			get => _HeightSteerRate;
-			set => _HeightSteerRate = (Vec3)value;
+			set => _HeightSteerRate = value;
 		}
 
 		[EbxFieldMeta(53289, 96, null, false, 0), FieldIndex(26)]
 		public Vec3 PitchSteerRate
 		{
 			get => _PitchSteerRate;
-			set => _PitchSteerRate = (Vec3)value;
+			set => _PitchSteerRate = value;
 		}
 
 		/// <summary>
@@ -60,14 +60,14 @@ namespace FrostySdk.Ebx
 		public Vec3 GyroscopicDamping
 		{
 			get => _GyroscopicDamping;
-			set => _GyroscopicDamping = (Vec3)value;
+			set => _GyroscopicDamping = value;
 		}
 
 		[EbxFieldMeta(53289, 128, null, false, 0), FieldIndex(48)]
 		public Vec3 AirResistance
 		{
 			get => _AirResistance;
-			set => _AirResistance = (Vec3)value;
+			set => _AirResistance = value;
 		}
 
 		/// <summary>
@@ -79,14 +79,14 @@ namespace FrostySdk.Ebx
 		public float NormalisedFuel
 		{
 			get => _NormalisedFuel;
-			set => _NormalisedFuel = (float)value;
+			set => _NormalisedFuel = value;
 		}
 
 		[EbxFieldMeta(24886, 148, null, false, 0), FieldIndex(9)]
 		public float NormalisedEnginePower
 		{
 			get => _NormalisedEnginePower;
-			set => _NormalisedEnginePower = (float)value;
+			set => _NormalisedEnginePower = value;
 		}
 
 		/// <summary>
@@ -97,35 +97,35 @@ namespace FrostySdk.Ebx
 		public int InputActionPitch
 		{
 			get => _InputActionPitch;
-			set => _InputActionPitch = (int)value;
+			set => _InputActionPitch = value;
 		}
 
 		[EbxFieldMeta(24822, 156, null, false, 0), FieldIndex(11)]
 		public int InputActionYaw
 		{
 			get => _InputActionYaw;
-			set => _InputActionYaw = (int)value;
+			set => _InputActionYaw = value;
 		}
 
 		[EbxFieldMeta(24822, 160, null, false, 0), FieldIndex(12)]
 		public int InputActionStrafe
 		{
 			get => _InputActionStrafe;
-			set => _InputActionStrafe = (int)value;
+			set => _InputActionStrafe = value;
 		}
 
 		[EbxFieldMeta(24822, 164, null, false, 0), FieldIndex(13)]
 		public int InputActionUp
 		{
 			get => _InputActionUp;
-			set => _InputActionUp = (int)value;
+			set => _InputActionUp = value;
 		}
 
 		[EbxFieldMeta(24822, 168, null, false, 0), FieldIndex(14)]
 		public int InputActionDown
 		{
 			get => _InputActionDown;
-			set => _InputActionDown = (int)value;
+			set => _InputActionDown = value;
 		}
 
 		/// <summary>
@@ -137,140 +137,140 @@ namespace FrostySdk.Ebx
 		public PointerRef NormalisedSpeedVsYawScaleCurve
 		{
 			get => _NormalisedSpeedVsYawScaleCurve;
-			set => _NormalisedSpeedVsYawScaleCurve = (PointerRef)value;
+			set => _NormalisedSpeedVsYawScaleCurve = value;
 		}
 
 		[EbxFieldMeta(50, 176, typeof(FloatCurve), false, 0), FieldIndex(16)]
 		public PointerRef NormalisedSpeedVsStrafeScaleCurve
 		{
 			get => _NormalisedSpeedVsStrafeScaleCurve;
-			set => _NormalisedSpeedVsStrafeScaleCurve = (PointerRef)value;
+			set => _NormalisedSpeedVsStrafeScaleCurve = value;
 		}
 
 		[EbxFieldMeta(50, 180, typeof(FloatCurve), false, 0), FieldIndex(17)]
 		public PointerRef NormalisedSpeedVsRollScaleCurve
 		{
 			get => _NormalisedSpeedVsRollScaleCurve;
-			set => _NormalisedSpeedVsRollScaleCurve = (PointerRef)value;
+			set => _NormalisedSpeedVsRollScaleCurve = value;
 		}
 
 		[EbxFieldMeta(50, 184, typeof(FloatCurve), false, 0), FieldIndex(18)]
 		public PointerRef RollVsYawScaleCurve
 		{
 			get => _RollVsYawScaleCurve;
-			set => _RollVsYawScaleCurve = (PointerRef)value;
+			set => _RollVsYawScaleCurve = value;
 		}
 
 		[EbxFieldMeta(24886, 188, null, false, 0), FieldIndex(19)]
 		public float LeftStickInputPow
 		{
 			get => _LeftStickInputPow;
-			set => _LeftStickInputPow = (float)value;
+			set => _LeftStickInputPow = value;
 		}
 
 		[EbxFieldMeta(24886, 192, null, false, 0), FieldIndex(20)]
 		public float RightStickInputPow
 		{
 			get => _RightStickInputPow;
-			set => _RightStickInputPow = (float)value;
+			set => _RightStickInputPow = value;
 		}
 
 		[EbxFieldMeta(24886, 196, null, false, 0), FieldIndex(21)]
 		public float LeftStickInputSquareness
 		{
 			get => _LeftStickInputSquareness;
-			set => _LeftStickInputSquareness = (float)value;
+			set => _LeftStickInputSquareness = value;
 		}
 
 		[EbxFieldMeta(24886, 200, null, false, 0), FieldIndex(22)]
 		public float RightStickInputSquareness
 		{
 			get => _RightStickInputSquareness;
-			set => _RightStickInputSquareness = (float)value;
+			set => _RightStickInputSquareness = value;
 		}
 
 		[EbxFieldMeta(24886, 204, null, false, 0), FieldIndex(27)]
 		public float LeftStickDeadZone
 		{
 			get => _LeftStickDeadZone;
-			set => _LeftStickDeadZone = (float)value;
+			set => _LeftStickDeadZone = value;
 		}
 
 		[EbxFieldMeta(24886, 208, null, false, 0), FieldIndex(28)]
 		public float RightStickDeadZone
 		{
 			get => _RightStickDeadZone;
-			set => _RightStickDeadZone = (float)value;
+			set => _RightStickDeadZone = value;
 		}
 
 		[EbxFieldMeta(24886, 212, null, false, 0), FieldIndex(29)]
 		public float MaxSpeedMph
 		{
 			get => _MaxSpeedMph;
-			set => _MaxSpeedMph = (float)value;
+			set => _MaxSpeedMph = value;
 		}
 
 		[EbxFieldMeta(24886, 216, null, false, 0), FieldIndex(30)]
 		public float EngineIdleRpm
 		{
 			get => _EngineIdleRpm;
-			set => _EngineIdleRpm = (float)value;
+			set => _EngineIdleRpm = value;
 		}
 
 		[EbxFieldMeta(24886, 220, null, false, 0), FieldIndex(31)]
 		public float EngineBaseRpm
 		{
 			get => _EngineBaseRpm;
-			set => _EngineBaseRpm = (float)value;
+			set => _EngineBaseRpm = value;
 		}
 
 		[EbxFieldMeta(24886, 224, null, false, 0), FieldIndex(32)]
 		public float EngineHoverRpm
 		{
 			get => _EngineHoverRpm;
-			set => _EngineHoverRpm = (float)value;
+			set => _EngineHoverRpm = value;
 		}
 
 		[EbxFieldMeta(24886, 228, null, false, 0), FieldIndex(33)]
 		public float EngineMaxRpm
 		{
 			get => _EngineMaxRpm;
-			set => _EngineMaxRpm = (float)value;
+			set => _EngineMaxRpm = value;
 		}
 
 		[EbxFieldMeta(24886, 232, null, false, 0), FieldIndex(34)]
 		public float EngineAccelRate
 		{
 			get => _EngineAccelRate;
-			set => _EngineAccelRate = (float)value;
+			set => _EngineAccelRate = value;
 		}
 
 		[EbxFieldMeta(24886, 236, null, false, 0), FieldIndex(35)]
 		public float EngineDecelRate
 		{
 			get => _EngineDecelRate;
-			set => _EngineDecelRate = (float)value;
+			set => _EngineDecelRate = value;
 		}
 
 		[EbxFieldMeta(24886, 240, null, false, 0), FieldIndex(36)]
 		public float ClutchRate
 		{
 			get => _ClutchRate;
-			set => _ClutchRate = (float)value;
+			set => _ClutchRate = value;
 		}
 
 		[EbxFieldMeta(24886, 244, null, false, 0), FieldIndex(37)]
 		public float EngineRotorGearRatio
 		{
 			get => _EngineRotorGearRatio;
-			set => _EngineRotorGearRatio = (float)value;
+			set => _EngineRotorGearRatio = value;
 		}
 
 		[EbxFieldMeta(24886, 248, null, false, 0), FieldIndex(38)]
 		public float RotorRpmFade
 		{
 			get => _RotorRpmFade;
-			set => _RotorRpmFade = (float)value;
+			set => _RotorRpmFade = value;
 		}
 
 		/// <summary>
@@ -281,63 +281,63 @@ namespace FrostySdk.Ebx
 		public PointerRef RotorLiftCurve
 		{
 			get => _RotorLiftCurve;
-			set => _RotorLiftCurve = (PointerRef)value;
+			set => _RotorLiftCurve = value;
 		}
 
 		[EbxFieldMeta(24886, 256, null, false, 0), FieldIndex(40)]
 		public float MaxPitchForce
 		{
 			get => _MaxPitchForce;
-			set => _MaxPitchForce = (float)value;
+			set => _MaxPitchForce = value;
 		}
 
 		[EbxFieldMeta(24886, 260, null, false, 0), FieldIndex(41)]
 		public float MaxPitchTorque
 		{
 			get => _MaxPitchTorque;
-			set => _MaxPitchTorque = (float)value;
+			set => _MaxPitchTorque = value;
 		}
 
 		[EbxFieldMeta(24886, 264, null, false, 0), FieldIndex(42)]
 		public float MaxRollTorque
 		{
 			get => _MaxRollTorque;
-			set => _MaxRollTorque = (float)value;
+			set => _MaxRollTorque = value;
 		}
 
 		[EbxFieldMeta(24886, 268, null, false, 0), FieldIndex(43)]
 		public float MaxYawTorque
 		{
 			get => _MaxYawTorque;
-			set => _MaxYawTorque = (float)value;
+			set => _MaxYawTorque = value;
 		}
 
 		[EbxFieldMeta(24886, 272, null, false, 0), FieldIndex(44)]
 		public float MaxStrafeForce
 		{
 			get => _MaxStrafeForce;
-			set => _MaxStrafeForce = (float)value;
+			set => _MaxStrafeForce = value;
 		}
 
 		[EbxFieldMeta(24886, 276, null, false, 0), FieldIndex(46)]
 		public float ChangeOfDirectionBoostScale
 		{
 			get => _ChangeOfDirectionBoostScale;
-			set => _ChangeOfDirectionBoostScale = (float)value;
+			set => _ChangeOfDirectionBoostScale = value;
 		}
 
 		[EbxFieldMeta(24886, 280, null, false, 0), FieldIndex(47)]
 		public float CorrectLiftPitchScale
 		{
 			get => _CorrectLiftPitchScale;
-			set => _CorrectLiftPitchScale = (float)value;
+			set => _CorrectLiftPitchScale = value;
 		}
 
 		[EbxFieldMeta(24886, 284, null, false, 0), FieldIndex(50)]
 		public float YawModelToWorldSpaceBlend
 		{
 			get => _YawModelToWorldSpaceBlend;
-			set => _YawModelToWorldSpaceBlend = (float)value;
+			set => _YawModelToWorldSpaceBlend = value;
 		}
 
 		/// <summary>
@@ -348,98 +348,98 @@ namespace FrostySdk.Ebx
 		public int NumPerimeterSamples
 		{
 			get => _NumPerimeterSamples;
-			set => _NumPerimeterSamples = (int)value;
+			set => _NumPerimeterSamples = value;
 		}
 
 		[EbxFieldMeta(24886, 292, null, false, 0), FieldIndex(53)]
 		public float PerimeterRadius
 		{
 			get => _PerimeterRadius;
-			set => _PerimeterRadius = (float)value;
+			set => _PerimeterRadius = value;
 		}
 
 		[EbxFieldMeta(24886, 296, null, false, 0), FieldIndex(55)]
 		public float GroundTestLookAheadTime
 		{
 			get => _GroundTestLookAheadTime;
-			set => _GroundTestLookAheadTime = (float)value;
+			set => _GroundTestLookAheadTime = value;
 		}
 
 		[EbxFieldMeta(24886, 300, null, false, 0), FieldIndex(56)]
 		public float InAirHeight
 		{
 			get => _InAirHeight;
-			set => _InAirHeight = (float)value;
+			set => _InAirHeight = value;
 		}
 
 		[EbxFieldMeta(24886, 304, null, false, 0), FieldIndex(57)]
 		public float MaxAltitude
 		{
 			get => _MaxAltitude;
-			set => _MaxAltitude = (float)value;
+			set => _MaxAltitude = value;
 		}
 
 		[EbxFieldMeta(24886, 308, null, false, 0), FieldIndex(58)]
 		public float MaxAltitudeFadeRange
 		{
 			get => _MaxAltitudeFadeRange;
-			set => _MaxAltitudeFadeRange = (float)value;
+			set => _MaxAltitudeFadeRange = value;
 		}
 
 		[EbxFieldMeta(24886, 312, null, false, 0), FieldIndex(59)]
 		public float MaxAltitudeExtraGravityScalar
 		{
 			get => _MaxAltitudeExtraGravityScalar;
-			set => _MaxAltitudeExtraGravityScalar = (float)value;
+			set => _MaxAltitudeExtraGravityScalar = value;
 		}
 
 		[EbxFieldMeta(24886, 316, null, false, 0), FieldIndex(60)]
 		public float MaxAltitudeVelocityDamping
 		{
 			get => _MaxAltitudeVelocityDamping;
-			set => _MaxAltitudeVelocityDamping = (float)value;
+			set => _MaxAltitudeVelocityDamping = value;
 		}
 
 		[EbxFieldMeta(24886, 320, null, false, 0), FieldIndex(61)]
 		public float HoverVelocityDamping
 		{
 			get => _HoverVelocityDamping;
-			set => _HoverVelocityDamping = (float)value;
+			set => _HoverVelocityDamping = value;
 		}
 
 		[EbxFieldMeta(24886, 324, null, false, 0), FieldIndex(63)]
 		public float SwashPlateMix
 		{
 			get => _SwashPlateMix;
-			set => _SwashPlateMix = (float)value;
+			set => _SwashPlateMix = value;
 		}
 
 		[EbxFieldMeta(24886, 328, null, false, 0), FieldIndex(64)]
 		public float CyclicPitch
 		{
 			get => _CyclicPitch;
-			set => _CyclicPitch = (float)value;
+			set => _CyclicPitch = value;
 		}
 
 		[EbxFieldMeta(24886, 332, null, false, 0), FieldIndex(65)]
 		public float CyclicStrafeRoll
 		{
 			get => _CyclicStrafeRoll;
-			set => _CyclicStrafeRoll = (float)value;
+			set => _CyclicStrafeRoll = value;
 		}
 
 		[EbxFieldMeta(24886, 336, null, false, 0), FieldIndex(66)]
 		public float MinSpeedForCollisionEvent
 		{
 			get => _MinSpeedForCollisionEvent;
-			set => _MinSpeedForCollisionEvent = (float)value;
+			set => _MinSpeedForCollisionEvent = value;
 		}
 
 		[EbxFieldMeta(24886, 340, null, false, 0), FieldIndex(67)]
 		public float MinSpeedForWheelContactEvent
 		{
 			get => _MinSpeedForWheelContactEvent;
-			set => _MinSpeedForWheelContactEvent = (float)value;
+			set => _MinSpeedForWheelContactEvent = value;
 		}
 
 		/// <summary>
@@ -450,7 +450,7 @@ namespace FrostySdk.Ebx
 		public uint MainBodyPartIndex
 		{
 			get => _MainBodyPartIndex;
-			set => _MainBodyPartIndex = (uint)value;
+			set => _MainBodyPartIndex = value;
 		}
 
 		/// <summary>
@@ -460,28 +460,28 @@ namespace FrostySdk.Ebx
 		public PointerRef BodyImpactDamageCurve
 		{
 			get => _BodyImpactDamageCurve;
-			set => _BodyImpactDamageCurve = (PointerRef)value;
+			set => _BodyImpactDamageCurve = value;
 		}
 
 		[EbxFieldMeta(24886, 352, null, false, 0), FieldIndex(71)]
 		public float MousePitchDeadzone
 		{
 			get => _MousePitchDeadzone;
-			set => _MousePitchDeadzone = (float)value;
+			set => _MousePitchDeadzone = value;
 		}
 
 		[EbxFieldMeta(24886, 356, null, false, 0), FieldIndex(72)]
 		public float MouseStrafeRollDeadzone
 		{
 			get => _MouseStrafeRollDeadzone;
-			set => _MouseStrafeRollDeadzone = (float)value;
+			set => _MouseStrafeRollDeadzone = value;
 		}
 
 		[EbxFieldMeta(24886, 360, null, false, 0), FieldIndex(73)]
 		public float MouseSteerRateScalar
 		{
 			get => _MouseSteerRateScalar;
-			set => _MouseSteerRateScalar = (float)value;
+			set => _MouseSteerRateScalar = value;
 		}
 
 		/// <summary>
@@ -493,28 +493,28 @@ namespace FrostySdk.Ebx
 		public bool ApplyAirResistanceNoInput
 		{
 			get => _ApplyAirResistanceNoInput;
-			set => _ApplyAirResistanceNoInput = (bool)value;
+			set => _ApplyAirResistanceNoInput = value;
 		}
 
 		[EbxFieldMeta(24742, 365, null, false, 0), FieldIndex(51)]
 		public bool UsePerimeterSampling
 		{
 			get => _UsePerimeterSampling;
-			set => _UsePerimeterSampling = (bool)value;
+			set => _UsePerimeterSampling = value;
 		}
 
 		[EbxFieldMeta(24742, 366, null, false, 0), FieldIndex(54)]
 		public bool DetectWater
 		{
 			get => _DetectWater;
-			set => _DetectWater = (bool)value;
+			set => _DetectWater = value;
 		}
 
 		[EbxFieldMeta(24742, 367, null, false, 0), FieldIndex(62)]
 		public bool UseAdvancedHandling
 		{
 			get => _UseAdvancedHandling;
-			set => _UseAdvancedHandling = (bool)value;
+			set => _UseAdvancedHandling = value;
 		}
 		
 		/// <summary>
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 		public bool WheelCollisionStaticOnly
 		{
 			get => _WheelCollisionStaticOnly;
-			set => _WheelCollisionStaticOnly = (bool)value;
+			set => _WheelCollisionStaticOnly = value;
 		}
 
 		#endregion
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 		public int DefaultValue
 		{
 			get => _DefaultValue;
-			set => _DefaultValue = (int)value;
+			set => _DefaultValue = value;
 		}
 
 		#endregion

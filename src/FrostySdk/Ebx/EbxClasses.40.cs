@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Input device message enum.</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "InputShared")]
 	[global::FrostySdk.Attributes.GuidAttribute("a498b0bf-606e-3907-317f-fb6a15d23f6f")]
 	public enum InputDeviceMessageEvent{
 		/// <summary>
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Input device model</para>
 	/// <para>Specification of input device model. New devices are added to the end.</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "InputShared")]
 	[global::FrostySdk.Attributes.GuidAttribute("97dd72a8-34fe-93c3-ed05-ec4a36f7d26f")]
 	public enum InputDeviceModel{
 		/// <summary>
@@ -271,7 +271,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Generic game motioncontroller buttons for rifle type controllers.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("4a826fe3-e7fb-d14a-0eb9-48c4b1ac0f34")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "InputShared")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("d14ae7fb-b90e-c448-b1ac-0f344821863e")]
 	public enum InputDeviceMotionControllerButtons{
 		/// <summary>
@@ -337,7 +337,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Generic game mouse buttons.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("18a464c8-329c-438c-d667-b23a4a629580")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "InputShared")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("438c329c-67d6-3ab2-4a62-95809cc2e822")]
 	public enum InputDeviceMouseButtons{
 		/// <summary>
@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Generic game pad buttons.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("13123f84-6d2a-4b0e-29ef-2d65fe126f8b")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "InputShared")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("4b0e6d2a-ef29-652d-fe12-6f8b20334ef6")]
 	public enum InputDevicePadButtons{
 		/// <summary>
@@ -645,7 +645,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Various types of input devices.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("0eed9503-63bc-00bc-9bea-481fa1407cb9")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "InputShared")]
 	public enum InputDeviceType{
 		/// <summary>
 		/// The zero value, and so default(InputDeviceType), is Mouse, not Undefined. A field left
@@ -664,7 +664,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Generic game wheel buttons.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("382d1774-6ca2-1f42-3f49-1b8e28c1b404")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "InputShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "InputShared")]
 	public enum InputDeviceWheelButtons{
 		/// <summary>
 		/// Values 0 to 17 match the same-named entries in InputDevicePadButtons (Lup to Rtrigger2).
@@ -723,7 +723,7 @@ namespace FrostySdk.Ebx {
 	 */
 
 	[global::FrostySdk.Attributes.GuidAttribute("54597ff3-466c-d15a-f1b6-032ce92e062a")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Core")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Core")]
 	public enum InputPropertyType{
 		/// <summary>
 		/// A zeroed field reads as Default. Invalid is 3, after the last real value.
@@ -744,7 +744,7 @@ namespace FrostySdk.Ebx {
 	/// if the corresponding InstallPackage is installed.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("05b386ad-1ab3-1c10-5ec4-03cde9a1d0e4")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Resource")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Resource")]
 	public enum InstallPackageType{
 		/// <summary>
 		/// <para>Default install package with no special behaviour.</para>
@@ -777,7 +777,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Enumerates the install package layers.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("c93dc6d3-c464-f6ed-c9a6-88e6b4e06951")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Resource")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Resource")]
 	public enum InstallPackageLayerType{
 		/// <summary>
 		/// <para>Matches install packages of either type.</para>
@@ -801,7 +801,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Enum describing available integer computational operators</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "UIIncubatorShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "UIIncubatorShared")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("37bdedf0-8fae-d48a-c1b8-d0f2d5b140fc")]
 	[global::FrostySdk.Attributes.GuidAttribute("e28e22a6-edf0-37bd-ae8f-8ad4c1b8d0f2")]
 	public enum IntMathOp{
@@ -847,7 +847,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Enum describing data integer comparison options</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "DataProviders")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "DataProviders")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("98148bd6-3beb-e22a-80ef-84d656283e6a")]
 	[global::FrostySdk.Attributes.GuidAttribute("9d0c6a6f-8bd6-9814-eb3b-2ae280ef84d6")]
 	public enum IntegerCompareEnum{
@@ -885,7 +885,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Interaction mode</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "PlanarGrassShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "PlanarGrassShared")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("8ceba071-f2de-7c11-e500-4d4e163f1c1a")]
 	[global::FrostySdk.Attributes.GuidAttribute("17776613-a071-8ceb-def2-117ce5004d4e")]
 	public enum InteractionTypeEnum{
@@ -909,7 +909,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Auto uses the old sony behavior which is bases on the max number of dofs</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("f3b2817d-9f82-a0aa-f5f9-7f72b55d7043")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Physics")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Physics")]
 	public enum InternalCollisionDisablingBehavior{
 		/// <summary>
 		/// <para>use old solver_stabilization behavior</para>
@@ -933,7 +933,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Enumerates the different interpolation behaviors possible when interpolating between samples.</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Entity")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Entity")]
 	[global::FrostySdk.Attributes.GuidAttribute("c30bbdd5-6c78-07d5-572b-247575c83966")]
 	public enum InterpolationType{
 		/// <summary>
@@ -962,7 +962,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Enumerates the feedback modes of an Interpolating Delay Line DSP.</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "AudioCore")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "AudioCore")]
 	[global::FrostySdk.Attributes.GuidAttribute("3e2ac6cc-f0e0-c2d7-546a-ee5702f76e91")]
 	public enum InterpolatingDelayLineFeedbackMode{
 		/// <summary>
@@ -988,7 +988,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Condition for triggering supported by an IntersectionTrigger entity.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("d7a5c314-a342-12e4-3619-041263bd126c")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "ExampleGameplayShared")]
 	public enum IntersectionTriggerCondition{
 		/// <summary>
 		/// <para>Trigger if one object in the selected collection passes through</para>
@@ -1009,7 +1009,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The legend level a player must be before they can own items from this category.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("48549c31-25f0-ed30-1718-8ee602fec806")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "GstItemsShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "GstItemsShared")]
 	public enum InventoryOwnershipLevelType{
 		/// <summary>
 		/// <para>Can be earned in client session</para>
@@ -1034,7 +1034,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The number of output channels for IR Reverb.</para>
 	/// <para>Default leaves this up to the IR itself.</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Audio")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Audio")]
 	[global::FrostySdk.Attributes.GuidAttribute("ece93faf-b48d-0dae-4913-ef2b9cb65a69")]
 	public enum IrReverbOutputChannelCount{
 		/// <summary>
@@ -1068,7 +1068,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Enum describing the possible relation between items.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("35f7a62d-eca3-5db1-b0f1-74ac72f2b789")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballCharacterExtensionShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballCharacterExtensionShared")]
 	public enum ItemRelation{
 		/// <summary>
 		/// <para>Invalid relation</para>
@@ -1093,7 +1093,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Items bundled in combos could have different platform availability</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("ed4de2c9-66c8-0a5f-aebd-7869b3f16dc9")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "GstItemsShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "GstItemsShared")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("0a5f66c8-bdae-6978-b3f1-6dc91d311dda")]
 	public enum ItemTargetPlatform{
 		/// <summary>
@@ -1140,7 +1140,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Item visibility in shop and in game modes.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("17abc667-9a43-3997-5ee6-6d71a58d7f9a")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum ItemVisibility{
 		/// <summary>
 		/// Yes is 0, so a zeroed or unset field means visible. The values are stored, so
@@ -1159,7 +1159,7 @@ namespace FrostySdk.Ebx {
 	/// <para>If modifications are placed after Base_Jaw, update TABLE_VERSION to 2.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("e9549daf-39fd-7f5f-60f5-a6c24c1ce855")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JawType{
 		/// <summary>
 		/// The values are spaced by two (0, 2, 4), so they cannot serve as dense indices. A stored
@@ -1177,7 +1177,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The enum order defines the availability table column order.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("4685a4ee-35fa-5330-987f-cb6999973fdc")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JerseyFontStyle_DBE{
 		/// <summary>
 		/// First shares 0 with Standard, as C# allows. Enum.Parse of either name gives 0, but
@@ -1208,7 +1208,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The enum order defines the availability table column order.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("942f0051-eee8-b269-d226-14a281fde155")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JerseyNumberStyle_DBE{
 		JerseyNumberStyle_Standard = 0,
 		/// <summary>
@@ -1238,7 +1238,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The enum order defines the availability table column order.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("ef6fde49-b8a0-f21e-6d95-b8bd8b4cc8fb")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JerseySleeveDesign_DBE{
 		JerseySleeveDesign_Standard = 0,
 		/// <summary>
@@ -1266,7 +1266,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The enum order defines the availability table column order.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("2de068a0-aa28-dd8c-d4f8-40c72e0d2f95")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JerseySleeve_DBE{
 		/// <summary>
 		/// First aliases Tight at 0, so the first column of the availability table is Tight.
@@ -1293,7 +1293,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The enum order defines the availability table column order.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("7788f78d-91b8-5aaa-b4c6-fb3996481a23")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JerseyState_DBE{
 		/// <summary>
 		/// First and Last bound the usable range. Per the summary, their values must stay fixed;
@@ -1320,7 +1320,7 @@ namespace FrostySdk.Ebx {
 	/// <para>The enum order defines the availability table column order.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("9433bea0-7871-e0df-bffb-187f831799b9")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum JerseyStyle_DBE{
 		JerseyStyle_Standard = 0,
 		/// <summary>
@@ -1349,7 +1349,7 @@ namespace FrostySdk.Ebx {
 	/// a task queue (e.g. JobQueue_PhysicsClient)</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("a42b3284-6ee3-7375-ca36-de46351a3623")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Core")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Core")]
 	public enum JobAffinity{
 		/// <summary>
 		/// <para>Lazy jobs are generally extremely small and thus can be evenly balanced across all available SPUs.</para>
@@ -1375,7 +1375,7 @@ namespace FrostySdk.Ebx {
 	/// all available SPUs</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("91a27cbf-89e6-5ec1-d6fd-efea0cab0f6f")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Core")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Core")]
 	public enum JobPriority{
 		/// <summary>
 		/// <para>Higher priority jobs have lower values.</para>
@@ -1403,7 +1403,7 @@ namespace FrostySdk.Ebx {
 	/// <para>Helper enum to allow scoping of the JobQueue definitions. Typedef is 32-bit hash.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("94490c94-14ac-7e27-762a-a6f916419be8")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Core")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Core")]
 	public enum JobQueuesEnum{
 		/// <summary>
 		/// Per the summary, these values are 32-bit hashes. They appear negative because they are
@@ -1417,7 +1417,7 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// <para>Helper enum to allow scoping of the JobScheduler definitions. Typedef is 32-bit hash.</para>
 	/// </summary>
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "Core")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 0, 4, "Core")]
 	[global::FrostySdk.Attributes.TypeInfoGuidAttribute("419ef679-3ced-9778-c413-072aca09afa6")]
 	[global::FrostySdk.Attributes.GuidAttribute("889c5f8c-f679-419e-ed3c-7897c413072a")]
 	public enum JobSchedulerEnum{
@@ -1463,7 +1463,7 @@ namespace FrostySdk.Ebx {
 	/// on an SPU job indicates which services the SPU should initialize.</para>
 	/// </summary>
 	[global::FrostySdk.Attributes.GuidAttribute("7f49d7f5-f039-2863-10bd-bc8747ae9c79")]
-	[global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Core")]
+	[global::FrostySdk.Attributes.EbxClassMetaAttribute(24709, 1, 4, "Core")]
 	public enum JobServiceListEnum{
 		/// <summary>
 		/// These are 32-bit hashes, like the other job enums. They are not sequential, and they are

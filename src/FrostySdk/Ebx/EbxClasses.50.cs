@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 			if (!(obj is PartyMemberFilterWrapper))
 				return false;
 			PartyMemberFilterWrapper wrapper = (PartyMemberFilterWrapper)obj;
-			return (int)Filter == (int)wrapper.Filter;
+			return Filter == wrapper.Filter;
 		}
 
 		/// <summary>
@@ -724,7 +724,7 @@ namespace FrostySdk.Ebx
 			if (!(obj is SocketId))
 				return false;
 			SocketId wrapper = (SocketId)obj;
-			return (int)SelectedSocket == (int)wrapper.SelectedSocket;
+			return SelectedSocket == wrapper.SelectedSocket;
 		}
 
 		/// <summary>

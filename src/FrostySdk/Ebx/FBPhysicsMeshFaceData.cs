@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 
 			// If parameter cannot be cast to FBPhysicsMeshFaceData return false.
 			FBPhysicsMeshFaceData p = obj as FBPhysicsMeshFaceData;
-			if ((object)p == null)
+			if (p == null)
 			{
 				return false;
 			}

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _BallCObjHandle = (uint)value;
+                _BallCObjHandle = value;
             }
         }
     }

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _StaticTextureMap = (List<BannerDecalStateTexture>)value;
+                _StaticTextureMap = value;
             }
         }
 
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _BannerDecalQuadBlueprint = (PointerRef)value;
+                _BannerDecalQuadBlueprint = value;
             }
         }
 
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _BannerDecalArrowBlueprint = (PointerRef)value;
+                _BannerDecalArrowBlueprint = value;
             }
         }
     }

@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _BannerDecalArrowBlueprint = (PointerRef)value;
+                _BannerDecalArrowBlueprint = value;
             }
         }
 
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _MeshGroups = (List<BannerDecalModelMeshGroup>)value;
+                _MeshGroups = value;
             }
         }
     }

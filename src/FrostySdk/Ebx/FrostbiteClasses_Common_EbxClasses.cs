@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
                 return false;
             }
             RimeHitZoneElementDataStaticState rhs = (RimeHitZoneElementDataStaticState)(obj);
-            return (((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).FieldFlagChanged0 == rhs.FieldFlagChanged0) && (((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).ContainsPointHandle == rhs.ContainsPointHandle);
+            return (this.FieldFlagChanged0 == rhs.FieldFlagChanged0) && (this.ContainsPointHandle == rhs.ContainsPointHandle);
         }
         /// <summary>
         /// FNV-style mixing: start from 2166136261, then for each field multiply by 16777619 and
@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx {
             // The cast to int reinterprets the unsigned constant's bits, giving a negative start
             // value.
             int res = unchecked((FNV1Hash.Init));
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).FieldFlagChanged0.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeHitZoneElementDataStaticState)(this)).ContainsPointHandle.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.ContainsPointHandle.GetHashCode());
             return res;
         }
     }
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx {
                 return false;
             }
             RimeLayerDataDynamicState rhs = (RimeLayerDataDynamicState)(obj);
-            return (((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Children == rhs.Children) && (((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).FieldFlagChanged0 == rhs.FieldFlagChanged0) && (((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Visible == rhs.Visible);
+            return (this.Children == rhs.Children) && (this.FieldFlagChanged0 == rhs.FieldFlagChanged0) && (this.Visible == rhs.Visible);
         }
         /// <summary>
         /// The hash is consistent with Equals: the list contributes its reference-based hash,
@@ -114,9 +114,9 @@ namespace FrostySdk.Ebx {
             int res = unchecked((FNV1Hash.Init));
             // Throws if Children has been set to null, because GetHashCode is called on it
             // directly.
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Children.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).FieldFlagChanged0.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLayerDataDynamicState)(this)).Visible.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.Children.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.Visible.GetHashCode());
             return res;
         }
     }
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx {
             }
             RimeLineElementDataDynamicState rhs = (RimeLineElementDataDynamicState)(obj);
             // All eleven fields must match. The && chain stops at the first mismatch.
-            return (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).BaseLayoutData == rhs.BaseLayoutData) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).Points == rhs.Points) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).EndProgress == rhs.EndProgress) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).GlowSize == rhs.GlowSize) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).LineWidth == rhs.LineWidth) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).StartProgress == rhs.StartProgress) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CapType == rhs.CapType) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).FieldFlagChanged0 == rhs.FieldFlagChanged0) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CloseLineShape == rhs.CloseLineShape) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).IsSinglePixel == rhs.IsSinglePixel) && (((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).RelativeCoordinates == rhs.RelativeCoordinates);
+            return (this.BaseLayoutData == rhs.BaseLayoutData) && (this.Points == rhs.Points) && (this.EndProgress == rhs.EndProgress) && (this.GlowSize == rhs.GlowSize) && (this.LineWidth == rhs.LineWidth) && (this.StartProgress == rhs.StartProgress) && (this.CapType == rhs.CapType) && (this.FieldFlagChanged0 == rhs.FieldFlagChanged0) && (this.CloseLineShape == rhs.CloseLineShape) && (this.IsSinglePixel == rhs.IsSinglePixel) && (this.RelativeCoordinates == rhs.RelativeCoordinates);
         }
         /// <summary>
         /// Fields are mixed in the same order they are compared in Equals. Add any new field to
@@ -270,17 +270,17 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int res = unchecked((FNV1Hash.Init));
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).BaseLayoutData.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).Points.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).EndProgress.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).GlowSize.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).LineWidth.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).StartProgress.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CapType.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).FieldFlagChanged0.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).CloseLineShape.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).IsSinglePixel.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementDataDynamicState)(this)).RelativeCoordinates.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.BaseLayoutData.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.Points.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.EndProgress.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.GlowSize.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.LineWidth.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.StartProgress.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.CapType.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.CloseLineShape.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.IsSinglePixel.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.RelativeCoordinates.GetHashCode());
             return res;
         }
     }
@@ -328,16 +328,16 @@ namespace FrostySdk.Ebx {
                 return false;
             }
             RimeLineElementPoint rhs = (RimeLineElementPoint)(obj);
-            return (((FrostySdk.Ebx.RimeLineElementPoint)(this)).Color == rhs.Color) && (((FrostySdk.Ebx.RimeLineElementPoint)(this)).Point == rhs.Point) && (((FrostySdk.Ebx.RimeLineElementPoint)(this)).CornerType == rhs.CornerType);
+            return (this.Color == rhs.Color) && (this.Point == rhs.Point) && (this.CornerType == rhs.CornerType);
         }
         /// <summary>
         /// Offset 2166136261 and prime 16777619, mixed in the order Color, Point, CornerType.
         /// </summary>
         public override int GetHashCode() {
             int res = unchecked((FNV1Hash.Init));
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).Color.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).Point.GetHashCode());
-            res = unchecked((res * FNV1Hash.Prime) ^ ((FrostySdk.Ebx.RimeLineElementPoint)(this)).CornerType.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.Color.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.Point.GetHashCode());
+            res = unchecked((res * FNV1Hash.Prime) ^ this.CornerType.GetHashCode());
             return res;
         }
     }

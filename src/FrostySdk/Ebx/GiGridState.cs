@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 				hash = hash * FNV1Hash.Prime ^ GridGuid.GetHashCode();
 				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 
-				return (int)hash;
+				return hash;
 			}
         }
     }

@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 				hash = hash * FNV1Hash.Prime ^ StreamingGroupAsset.GetHashCode();
 				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 
-				return (int)hash;
+				return hash;
 			}
         }
     }

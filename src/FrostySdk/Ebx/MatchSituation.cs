@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [global::FrostySdk.Attributes.HashAttribute(1084538599)]
     [global::FrostySdk.Attributes.TypeInfoGuidAttribute("992a41fa-26b6-eaa5-6180-5dabd9bb962e")]
-    [global::FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)220, "TORMETROGameModesShared")]
+    [global::FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 220, "TORMETROGameModesShared")]
     [global::FrostySdk.Attributes.GuidAttribute("f4caf884-6603-3b1f-3485-b374b8a79fc3")]
     public class MatchSituation : MessageCenter_MessageBase {
         
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(12)]
         [global::FrostySdk.Attributes.HashAttribute(-773116131)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 12U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 12U, null, false, 0)]
         public int MatchNumber {
             get {
                 return this._MatchNumber;
@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(45)]
         [global::FrostySdk.Attributes.HashAttribute(-988461762)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)34, 16U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(34, 16U, null, false, 0)]
         public LeagueStandings LeagueStandings {
             get {
                 return this._LeagueStandings;
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx {
         /// MatchNumber, so the list element type and that code must agree.
         /// </summary>
         [global::FrostySdk.Attributes.HashAttribute(-1683050964)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 24U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 24U, null, true, 24819)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
         [global::FrostySdk.Attributes.FieldIndexAttribute(28)]
         public global::System.Collections.Generic.List<int> LeagueDbId {
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(3)]
         [global::FrostySdk.Attributes.HashAttribute(-1181175047)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 28U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 28U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> MatchTier {
             get {
                 return this._MatchTier;
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(27)]
         [global::FrostySdk.Attributes.HashAttribute(360767462)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 32U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 32U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> TeamDbId {
             get {
                 return this._TeamDbId;
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx {
         /// list holds uint and not int.
         /// </summary>
         [global::FrostySdk.Attributes.HashAttribute(-893474277)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 36U, null, true, (ushort)24835)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 36U, null, true, 24835)]
         [global::FrostySdk.Attributes.GuidAttribute("5d98f997-5606-a883-308a-5977469c7355")]
         [global::FrostySdk.Attributes.FieldIndexAttribute(23)]
         public global::System.Collections.Generic.List<uint> SituationFlag {
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(19)]
         [global::FrostySdk.Attributes.HashAttribute(495531432)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 40U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 40U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> TeamOverall {
             get {
                 return this._TeamOverall;
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx {
         }
         
         [global::FrostySdk.Attributes.HashAttribute(-1996319072)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 44U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 44U, null, true, 24819)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
         [global::FrostySdk.Attributes.FieldIndexAttribute(20)]
         public global::System.Collections.Generic.List<int> TeamLeaguePositions {
@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(34)]
         [global::FrostySdk.Attributes.HashAttribute(1849298131)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 48U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 48U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> PrevScore {
             get {
                 return this._PrevScore;
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(33)]
         [global::FrostySdk.Attributes.HashAttribute(2137133634)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 52U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 52U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> ClubCommentaryId {
             get {
                 return this._ClubCommentaryId;
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(29)]
         [global::FrostySdk.Attributes.HashAttribute(-857852102)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 56U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 56U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> CountryDbId {
             get {
                 return this._CountryDbId;
@@ -275,7 +275,7 @@ namespace FrostySdk.Ebx {
         [global::FrostySdk.Attributes.FieldIndexAttribute(21)]
         [global::FrostySdk.Attributes.HashAttribute(-458151196)]
         [global::FrostySdk.Attributes.GuidAttribute("548ade30-42d7-a26d-fc98-ca7c45eb3037")]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 60U, null, true, (ushort)24819)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(68, 60U, null, true, 24819)]
         public global::System.Collections.Generic.List<int> TeamType {
             get {
                 return this._TeamType;
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(14)]
         [global::FrostySdk.Attributes.HashAttribute(1442159329)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 64U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 64U, null, false, 0)]
         public int AssetId {
             get {
                 return this._AssetId;
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(1)]
         [global::FrostySdk.Attributes.HashAttribute(2115299913)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 68U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 68U, null, false, 0)]
         public int MatchType {
             get {
                 return this._MatchType;
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(13)]
         [global::FrostySdk.Attributes.HashAttribute(-863042809)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 72U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 72U, null, false, 0)]
         public int MatchTotal {
             get {
                 return this._MatchTotal;
@@ -331,7 +331,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(63)]
         [global::FrostySdk.Attributes.HashAttribute(-451164805)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 76U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 76U, null, false, 0)]
         public int AltRulesGoalsToWin {
             get {
                 return this._AltRulesGoalsToWin;
@@ -347,7 +347,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(42)]
         [global::FrostySdk.Attributes.HashAttribute(-1943825715)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8307, 80U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 80U, null, false, 0)]
         public CString CurrentStageNameId {
             get {
                 return this._CurrentStageNameId;
@@ -359,7 +359,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(40)]
         [global::FrostySdk.Attributes.HashAttribute(-1050137750)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8307, 84U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 84U, null, false, 0)]
         public CString CompetitionGroupName {
             get {
                 return this._CompetitionGroupName;
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(46)]
         [global::FrostySdk.Attributes.HashAttribute(1402422572)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 88U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 88U, null, false, 0)]
         public int IntroLength {
             get {
                 return this._IntroLength;
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(5)]
         [global::FrostySdk.Attributes.HashAttribute(-1357445340)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 92U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 92U, null, false, 0)]
         public int AwayCelebrationType {
             get {
                 return this._AwayCelebrationType;
@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(50)]
         [global::FrostySdk.Attributes.HashAttribute(-852897632)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 96U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 96U, null, false, 0)]
         public int Currency {
             get {
                 return this._Currency;
@@ -407,7 +407,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(49)]
         [global::FrostySdk.Attributes.HashAttribute(563945051)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8307, 100U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 100U, null, false, 0)]
         public CString MatchTypeLocalizedText {
             get {
                 return this._MatchTypeLocalizedText;
@@ -419,7 +419,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(31)]
         [global::FrostySdk.Attributes.HashAttribute(-140502195)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 104U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 104U, null, false, 0)]
         public int RefereeId {
             get {
                 return this._RefereeId;
@@ -431,7 +431,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(18)]
         [global::FrostySdk.Attributes.HashAttribute(-1677821699)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 108U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 108U, null, false, 0)]
         public int TournamentType {
             get {
                 return this._TournamentType;
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(41)]
         [global::FrostySdk.Attributes.HashAttribute(-1494080833)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8307, 112U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 112U, null, false, 0)]
         public CString CompetitionGLTName {
             get {
                 return this._CompetitionGLTName;
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(16)]
         [global::FrostySdk.Attributes.HashAttribute(-2022364)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 116U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 116U, null, false, 0)]
         public int WeekDay {
             get {
                 return this._WeekDay;
@@ -467,7 +467,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(2)]
         [global::FrostySdk.Attributes.HashAttribute(-712189124)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 120U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 120U, null, false, 0)]
         public int GameType {
             get {
                 return this._GameType;
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(44)]
         [global::FrostySdk.Attributes.HashAttribute(1390236978)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24835, 124U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 124U, null, false, 0)]
         public uint SeasonPercentage {
             get {
                 return this._SeasonPercentage;
@@ -495,7 +495,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(35)]
         [global::FrostySdk.Attributes.HashAttribute(-1010931300)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 128U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 128U, null, false, 0)]
         public int TimeOfDay {
             get {
                 return this._TimeOfDay;
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(62)]
         [global::FrostySdk.Attributes.HashAttribute(-2053137986)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 132U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 132U, null, false, 0)]
         public int SSFSquadType {
             get {
                 return this._SSFSquadType;
@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(48)]
         [global::FrostySdk.Attributes.HashAttribute(-690882836)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 136U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 136U, null, false, 0)]
         public int AwayTeamMatchImportanceGroup {
             get {
                 return this._AwayTeamMatchImportanceGroup;
@@ -531,7 +531,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(43)]
         [global::FrostySdk.Attributes.HashAttribute(-24620994)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 140U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 140U, null, false, 0)]
         public int ManagerSeasonCounter {
             get {
                 return this._ManagerSeasonCounter;
@@ -543,7 +543,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(30)]
         [global::FrostySdk.Attributes.HashAttribute(-821123249)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 144U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 144U, null, false, 0)]
         public int NumUserLeagueGames {
             get {
                 return this._NumUserLeagueGames;
@@ -555,7 +555,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(36)]
         [global::FrostySdk.Attributes.HashAttribute(2087335717)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 148U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 148U, null, false, 0)]
         public int WeatherType {
             get {
                 return this._WeatherType;
@@ -567,7 +567,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(39)]
         [global::FrostySdk.Attributes.HashAttribute(262948278)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8307, 152U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(8307, 152U, null, false, 0)]
         public CString CompetitionName {
             get {
                 return this._CompetitionName;
@@ -579,7 +579,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(17)]
         [global::FrostySdk.Attributes.HashAttribute(-145655336)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 156U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 156U, null, false, 0)]
         public int FixtureDaySituation {
             get {
                 return this._FixtureDaySituation;
@@ -591,7 +591,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(51)]
         [global::FrostySdk.Attributes.HashAttribute(1080643663)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 160U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 160U, null, false, 0)]
         public int LockerRoomScene {
             get {
                 return this._LockerRoomScene;
@@ -603,7 +603,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(47)]
         [global::FrostySdk.Attributes.HashAttribute(-1625248449)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 164U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 164U, null, false, 0)]
         public int HomeTeamMatchImportanceGroup {
             get {
                 return this._HomeTeamMatchImportanceGroup;
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(4)]
         [global::FrostySdk.Attributes.HashAttribute(1289208245)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 168U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 168U, null, false, 0)]
         public int HomeCelebrationType {
             get {
                 return this._HomeCelebrationType;
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(32)]
         [global::FrostySdk.Attributes.HashAttribute(544744097)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 172U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 172U, null, false, 0)]
         public int StadiumId {
             get {
                 return this._StadiumId;
@@ -639,7 +639,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(26)]
         [global::FrostySdk.Attributes.HashAttribute(-2119026445)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 176U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 176U, null, false, 0)]
         public int HeroPlayerDbId {
             get {
                 return this._HeroPlayerDbId;
@@ -651,7 +651,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(37)]
         [global::FrostySdk.Attributes.HashAttribute(2132260981)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 180U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 180U, null, false, 0)]
         public int FavouriteTeamId {
             get {
                 return this._FavouriteTeamId;
@@ -663,7 +663,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(61)]
         [global::FrostySdk.Attributes.HashAttribute(-99040397)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 184U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 184U, null, false, 0)]
         public int SSFPitchSize {
             get {
                 return this._SSFPitchSize;
@@ -675,7 +675,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(25)]
         [global::FrostySdk.Attributes.HashAttribute(-98960169)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 188U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 188U, null, false, 0)]
         public int OpponentTeamDbId {
             get {
                 return this._OpponentTeamDbId;
@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(15)]
         [global::FrostySdk.Attributes.HashAttribute(-1593980310)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 192U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 192U, null, false, 0)]
         public int Date {
             get {
                 return this._Date;
@@ -699,7 +699,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(24)]
         [global::FrostySdk.Attributes.HashAttribute(1397010240)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24819, 196U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24819, 196U, null, false, 0)]
         public int UserTeamDbId {
             get {
                 return this._UserTeamDbId;
@@ -715,7 +715,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(22)]
         [global::FrostySdk.Attributes.HashAttribute(-1228950276)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 200U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 200U, null, false, 0)]
         public bool RecordTelemetryForMatch {
             get {
                 return this._RecordTelemetryForMatch;
@@ -727,7 +727,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(52)]
         [global::FrostySdk.Attributes.HashAttribute(-272158376)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 201U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 201U, null, false, 0)]
         public bool IsScenario {
             get {
                 return this._IsScenario;
@@ -739,7 +739,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(8)]
         [global::FrostySdk.Attributes.HashAttribute(1740917231)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 202U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 202U, null, false, 0)]
         public bool UseHomeFanFlags {
             get {
                 return this._UseHomeFanFlags;
@@ -751,7 +751,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(58)]
         [global::FrostySdk.Attributes.HashAttribute(295752703)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 203U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 203U, null, false, 0)]
         public bool UseAnthemIdle {
             get {
                 return this._UseAnthemIdle;
@@ -763,7 +763,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(55)]
         [global::FrostySdk.Attributes.HashAttribute(-1230281096)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 204U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 204U, null, false, 0)]
         public bool Is360ReplayEnabled {
             get {
                 return this._Is360ReplayEnabled;
@@ -775,7 +775,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(9)]
         [global::FrostySdk.Attributes.HashAttribute(-1826166870)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 205U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 205U, null, false, 0)]
         public bool UseAwayFanFlags {
             get {
                 return this._UseAwayFanFlags;
@@ -787,7 +787,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(57)]
         [global::FrostySdk.Attributes.HashAttribute(1538551021)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 206U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 206U, null, false, 0)]
         public bool IsPitchItemEnabled {
             get {
                 return this._IsPitchItemEnabled;
@@ -799,7 +799,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(6)]
         [global::FrostySdk.Attributes.HashAttribute(-1121949913)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 207U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 207U, null, false, 0)]
         public bool UseHomeFanCards {
             get {
                 return this._UseHomeFanCards;
@@ -811,7 +811,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(56)]
         [global::FrostySdk.Attributes.HashAttribute(875634025)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 208U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 208U, null, false, 0)]
         public bool UseOnPitchGraphics {
             get {
                 return this._UseOnPitchGraphics;
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(10)]
         [global::FrostySdk.Attributes.HashAttribute(1258168383)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 209U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 209U, null, false, 0)]
         public bool UseHomeCrowdScarves {
             get {
                 return this._UseHomeCrowdScarves;
@@ -835,7 +835,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(54)]
         [global::FrostySdk.Attributes.HashAttribute(-996979019)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 210U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 210U, null, false, 0)]
         public bool UseVanishingSpray {
             get {
                 return this._UseVanishingSpray;
@@ -847,7 +847,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(11)]
         [global::FrostySdk.Attributes.HashAttribute(-225892758)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 211U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 211U, null, false, 0)]
         public bool UseAwayCrowdScarves {
             get {
                 return this._UseAwayCrowdScarves;
@@ -859,7 +859,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(7)]
         [global::FrostySdk.Attributes.HashAttribute(-1078668559)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 212U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 212U, null, false, 0)]
         public bool UseAwayFanCards {
             get {
                 return this._UseAwayFanCards;
@@ -871,7 +871,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(60)]
         [global::FrostySdk.Attributes.HashAttribute(-1184597291)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 213U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 213U, null, false, 0)]
         public bool IsChampionNISPodium {
             get {
                 return this._IsChampionNISPodium;
@@ -883,7 +883,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(59)]
         [global::FrostySdk.Attributes.HashAttribute(499748867)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 214U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 214U, null, false, 0)]
         public bool UseTunnel {
             get {
                 return this._UseTunnel;
@@ -895,7 +895,7 @@ namespace FrostySdk.Ebx {
         
         [global::FrostySdk.Attributes.FieldIndexAttribute(53)]
         [global::FrostySdk.Attributes.HashAttribute(-1234421192)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 215U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 215U, null, false, 0)]
         public bool UseGoalLineTech {
             get {
                 return this._UseGoalLineTech;
@@ -911,7 +911,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [global::FrostySdk.Attributes.FieldIndexAttribute(38)]
         [global::FrostySdk.Attributes.HashAttribute(-808518915)]
-        [global::FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 216U, null, false, (ushort)0)]
+        [global::FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 216U, null, false, 0)]
         public bool ShowTournamentTree {
             get {
                 return this._ShowTournamentTree;

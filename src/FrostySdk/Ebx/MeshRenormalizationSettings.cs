@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 				return GetType().Name;
 			}
 			else
-				return (CString)__id;
+				return __id;
 		}
 	}
 }

@@ -68,7 +68,7 @@ public class MovieLengthInfo
 	public override int GetHashCode()
 	{
 		int hash = FNV1Hash.Init;
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)PbrId.GetHashCode());
-		return (int)((long)((long)hash * 16777619L) ^ (long)MovieLength.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ PbrId.GetHashCode());
+		return (int)((hash * 16777619L) ^ MovieLength.GetHashCode());
 	}
 }

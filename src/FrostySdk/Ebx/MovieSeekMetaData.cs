@@ -329,22 +329,22 @@ public class MovieSeekMetaData
 	public override int GetHashCode()
 	{
 		int hash = FNV1Hash.Init;
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)SegmentSize.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ SegmentSize.GetHashCode());
 		// Hashes the list object itself, which matches the reference comparison in Equals.
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioPrivateData.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)Duration.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)VideoIndex.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioChannels.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)NumFrames.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioIndex.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)FormatGuid.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioLength.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)Framerate.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)Width.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioSamplesPerSecond.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)AudioPrivateDataSize.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)TimeScale.GetHashCode());
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)Height.GetHashCode());
-		return (int)((long)((long)hash * 16777619L) ^ (long)AudioFormatGuid.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ AudioPrivateData.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ Duration.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ VideoIndex.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ AudioChannels.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ NumFrames.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ AudioIndex.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ FormatGuid.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ AudioLength.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ Framerate.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ Width.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ AudioSamplesPerSecond.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ AudioPrivateDataSize.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ TimeScale.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ Height.GetHashCode());
+		return (int)((hash * 16777619L) ^ AudioFormatGuid.GetHashCode());
 	}
 }

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		[Category("Annotations")]
 		[EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id {
-			get => (CString)GetId();
+			get => GetId();
 			set => __id = value;
 		}
 

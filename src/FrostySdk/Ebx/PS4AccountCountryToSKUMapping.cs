@@ -74,9 +74,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)CountryCode.GetHashCode());
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)SKU.GetHashCode());
-			return (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)StoreCodeKey.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ CountryCode.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ SKU.GetHashCode());
+			return (int)(((long)hash * FNV1Hash.Prime) ^ StoreCodeKey.GetHashCode());
 		}
 
 		protected BuildSKU _SKU;

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			{
 				// The setter casts its value straight to the list type, so it holds the assigned
 				// list itself rather than a copy.
-				_PartyMemberPriorityList = (List<PointerRef>)value;
+				_PartyMemberPriorityList = value;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			}
 			set
 			{
-				_PerformanceLines = (List<PointerRef>)value;
+				_PerformanceLines = value;
 			}
 		}
 

@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 			}
 			set
 			{
-				_PlotFlagRequirement = (List<PlotFlagReference>)value;
+				_PlotFlagRequirement = value;
 			}
 		}
 

@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			}
 			set
 			{
-				_Perks = (List<Perk>)value;
+				_Perks = value;
 			}
 		}
 

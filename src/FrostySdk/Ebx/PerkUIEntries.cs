@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute attribs = (EbxClassMetaAttribute)GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attribs = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribs != null)
 					{
 						if (attribs.Namespace != "")

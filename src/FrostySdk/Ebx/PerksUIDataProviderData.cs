@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 			set
 			{
-				_PerkCategories = (List<PerkCategory>)value;
+				_PerkCategories = value;
 			}
 		}
 

@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx {
 
         protected Vec3 _SkyColorReflection = new Vec3();
 
-        protected byte _FieldFlagOverride0 = (byte)0;
+        protected byte _FieldFlagOverride0 = 0;
 
         protected bool _TerrainReflectionsEnable = false;
 

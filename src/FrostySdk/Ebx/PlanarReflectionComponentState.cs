@@ -171,11 +171,11 @@ namespace FrostySdk.Ebx {
 
         protected Vec3 _SkyColorReflection = new Vec3();
 
-        protected byte _FieldFlagOverride0 = (byte)0;
+        protected byte _FieldFlagOverride0 = 0;
 
         protected bool _TerrainReflectionsEnable = false;
 
-        protected byte _FieldFlagChanged0 = (byte)0;
+        protected byte _FieldFlagChanged0 = 0;
 
         protected bool _SkyRenderEnable = false;
 

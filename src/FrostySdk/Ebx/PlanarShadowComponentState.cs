@@ -737,47 +737,47 @@ namespace FrostySdk.Ebx
 			// -2128831035 is 2166136261 stored as a signed int. Each step multiplies in long, then
 			// truncates to the low 32 bits.
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ lightPos2.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ lightPos3.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ lightPos4.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ lightPos1.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ lightPos1Clone.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ SunLightPosition.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ XZcornerConstraint.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ projIndices.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ VerticalBlurAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ CameraHeightEndFade.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FieldFlagOverride0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ IndirectLightOcclusionAmount.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FadeStart.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ OffsetAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ CameraHeightStartFade.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ BlurAmountByHeight.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FadeEnd.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ KeylightOcclusionAmount.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ MaxArtificialLights.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ HorizontalBlur.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FadeStartAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ VerticalBlur.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FadeEndAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FadeCurve.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FadeCurveAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ Yoff.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ HorizontalBlurAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ KernelRot.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ DarkenFactor.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ SunHeightClamp.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ Enable.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ EnableSunLight.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ useVEpositions.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ EnableAO.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ UseSunLightPosition.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FieldFlagChanged1.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ XZToggle.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ lightPos2.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ lightPos3.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ lightPos4.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ lightPos1.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ lightPos1Clone.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ SunLightPosition.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ XZcornerConstraint.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ projIndices.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ VerticalBlurAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ CameraHeightEndFade.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagOverride0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ IndirectLightOcclusionAmount.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FadeStart.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ OffsetAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ CameraHeightStartFade.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ BlurAmountByHeight.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FadeEnd.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ KeylightOcclusionAmount.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ MaxArtificialLights.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ HorizontalBlur.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FadeStartAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ VerticalBlur.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FadeEndAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FadeCurve.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FadeCurveAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Yoff.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ HorizontalBlurAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ KernelRot.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ DarkenFactor.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ SunHeightClamp.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Enable.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ EnableSunLight.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ useVEpositions.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ EnableAO.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ UseSunLightPosition.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagChanged1.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ XZToggle.GetHashCode());
 			// The last step returns without storing back into hash, and it folds in the final
 			// field, FieldFlagOverride1.
-			return (int)(((long)hash * 16777619L) ^ FieldFlagOverride1.GetHashCode());
+			return (int)((hash * 16777619L) ^ FieldFlagOverride1.GetHashCode());
 		}
 	}
 }

@@ -170,13 +170,13 @@ namespace FrostySdk.Ebx
 			// The multiply is done in long and then cast to int, so the product wraps to its low
 			// 32 bits instead of overflowing. For example, a seed of -2128831035 times 16777619
 			// keeps only its low 32 bits.
-			hash = (int)(((long)hash * 16777619L) ^ Transform.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ AttenDistance.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ InnerAngle.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ OuterAngle.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ Enable.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ UseAsDirectionalShadow.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Transform.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ AttenDistance.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ InnerAngle.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ OuterAngle.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Enable.GetHashCode());
+			return (int)((hash * 16777619L) ^ UseAsDirectionalShadow.GetHashCode());
 		}
 	}
 }

@@ -69,8 +69,8 @@ namespace FrostySdk.Ebx
 			// This uses the same signed FNV seed and 16777619 multiplier as the other state
 			// classes, with the product wrapped to 32 bits.
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ ObjectLayers.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ ObjectLayers.GetHashCode());
+			return (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

@@ -57,8 +57,8 @@ namespace FrostySdk.Ebx
 			// This is an FNV-style hash. It starts from the offset basis, then multiplies by
 			// 16777619 and XORs in each field in turn.
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Platform.GetHashCode());
-			return (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Id.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Platform.GetHashCode());
+			return (int)(((long)hash * FNV1Hash.Prime) ^ Id.GetHashCode());
 		}
 
 		protected GamePlatform _Platform;

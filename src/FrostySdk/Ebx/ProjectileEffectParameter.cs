@@ -100,11 +100,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Vec3.GetHashCode());
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)EffectParameter.GetHashCode());
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Int.GetHashCode());
-			hash = (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Float.GetHashCode());
-			return (int)((long)((long)hash * FNV1Hash.Prime) ^ (long)Bool.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Vec3.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ EffectParameter.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Int.GetHashCode());
+			hash = (int)(((long)hash * FNV1Hash.Prime) ^ Float.GetHashCode());
+			return (int)(((long)hash * FNV1Hash.Prime) ^ Bool.GetHashCode());
 		}
 
 		protected PointerRef _EffectParameter;

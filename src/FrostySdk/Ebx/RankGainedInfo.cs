@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 			if (!(obj is RankGainedInfo))
 				return false;
 		    RankGainedInfo instance = (RankGainedInfo)obj;
-		    return DataContainerIdentifierGuid == instance.DataContainerIdentifierGuid && RankData == (PointerRef)instance.RankData && Rank == instance.Rank && SourceStatValue == instance.SourceStatValue;
+		    return DataContainerIdentifierGuid == instance.DataContainerIdentifierGuid && RankData == instance.RankData && Rank == instance.Rank && SourceStatValue == instance.SourceStatValue;
 		}
 
 		public override int GetHashCode()

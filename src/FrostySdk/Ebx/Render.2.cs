@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
                 hash = (hash * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode();
             }
 
-            return (int)hash;
+            return hash;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			if ((string)(CString)__id == "")
+			if ((string)__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{

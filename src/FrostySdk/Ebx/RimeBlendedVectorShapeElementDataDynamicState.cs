@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = (Int32)FNV1Hash.Init;
+			Int32 hash = FNV1Hash.Init;
 			// This throws if BaseLayoutData or Frames was set to null, since GetHashCode is called
 			// on each field directly.
 			hash = unchecked((hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode());

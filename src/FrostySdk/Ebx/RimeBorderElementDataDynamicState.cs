@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 hash = (Int32)FNV1Hash.Init;
+			Int32 hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ StartColor.GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ EndColor.GetHashCode());

@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				EbxClassMetaAttribute customAttribute = ((MemberInfo)GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
+				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// A missing attribute or an empty namespace drops through to the bare type name.
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{

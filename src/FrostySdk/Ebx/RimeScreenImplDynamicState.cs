@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  16
 	/// </summary>
 	[GuidAttribute("a17ade0b-859b-bc63-2b12-0a4fc37b1687")]
-	[EbxClassMetaAttribute(16418, 16, 112, (string)("Rime"))]
+	[EbxClassMetaAttribute(16418, 16, 112, ("Rime"))]
 	public class RimeScreenImplDynamicState
 	{
 		/// <summary>
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1555678603)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute(26658, 0, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(26658, 0, null, false, 0)]
 		public LinearTransform Transform { 
 			get {
 				return _Transform;
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(8)]
 		[HashAttribute(-176785251)]
-		[EbxFieldMetaAttribute(26658, 64, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(26658, 64, null, false, 0)]
 		public Vec4 ColorFilterLinear { 
 			get {
 				return _ColorFilterLinear;
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(620749640)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(26658, 80, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(26658, 80, null, false, 0)]
 		public Vec2 RootWidgetSize { 
 			get {
 				return _RootWidgetSize;
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		
 		[FieldIndexAttribute(9)]
 		[HashAttribute(150542872)]
-		[EbxFieldMetaAttribute(24883, 88, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24883, 88, null, false, 0)]
 		public float Scale { 
 			get {
 				return _Scale;
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 		}
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1247815958)]
-		[EbxFieldMetaAttribute(24883, 92, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24883, 92, null, false, 0)]
 		public float GlobalFadeValue { 
 			get {
 				return _GlobalFadeValue;
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		
 		[FieldIndexAttribute(4)]
 		[HashAttribute(1647563756)]
-		[EbxFieldMetaAttribute(24835, 96, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24835, 96, null, false, 0)]
 		public uint RenderTargetTriggerCount { 
 			get {
 				return _RenderTargetTriggerCount;
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-673607336)]
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute(24803, 100, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24803, 100, null, false, 0)]
 		public ushort FieldFlagChanged0 { 
 			get {
 				return _FieldFlagChanged0;
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 		
 		[FieldIndexAttribute(10)]
 		[HashAttribute(-997037432)]
-		[EbxFieldMetaAttribute(24739, 102, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 102, null, false, 0)]
 		public bool Visible { 
 			get {
 				return _Visible;
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(1120599098)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute(24739, 103, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 103, null, false, 0)]
 		public bool Enabled { 
 			get {
 				return _Enabled;
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(178878599)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(24739, 104, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 104, null, false, 0)]
 		public bool ClearRenderTarget { 
 			get {
 				return _ClearRenderTarget;
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(11)]
 		[HashAttribute(1609923610)]
-		[EbxFieldMetaAttribute(24771, 105, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24771, 105, null, false, 0)]
 		public byte FieldFlagTeleported0 { 
 			get {
 				return _FieldFlagTeleported0;
@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(1159118990)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24739, 106, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 106, null, false, 0)]
 		public bool EnableDepthCulling { 
 			get {
 				return _EnableDepthCulling;
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(24739, 107, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 107, null, false, 0)]
 		[HashAttribute(1066577173)]
 		public bool RenderTargetOnTrigger { 
 			get {

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  8
 	/// </summary>
 	[GuidAttribute("a1df54b8-3689-0b0c-28b5-e385e37d00f2")]
-	[EbxClassMetaAttribute(34, 8, 64, (string)("Rime"))]
+	[EbxClassMetaAttribute(34, 8, 64, ("Rime"))]
 	public class RimeScreenImplStaticState
 	{
 		/// <summary>
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1784481096)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(49, 0, (typeof(Sdk.Ebx.TextureBaseAsset)), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(49, 0, (typeof(Sdk.Ebx.TextureBaseAsset)), false, 0)]
 		public PointerRef RenderTarget { 
 			get {
 				return _RenderTarget;
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Offsets 0 and 8 hold the two 8-byte references, so ScreenSamplerSettings begins at 16.
 		/// </summary>
-		[EbxFieldMetaAttribute(49, 8, (typeof(FrostySdk.Ebx.RimeScreenData)), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(49, 8, (typeof(FrostySdk.Ebx.RimeScreenData)), false, 0)]
 		[HashAttribute(916858545)]
 		[FieldIndexAttribute(13)]
 		public PointerRef ScreenData { 
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 		[FieldIndexAttribute(16)]
 		[HashAttribute(-171565188)]
-		[EbxFieldMetaAttribute(16418, 16, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(16418, 16, null, false, 0)]
 		public RimeScreenSamplerSettings ScreenSamplerSettings { 
 			get {
 				return _ScreenSamplerSettings;
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		/// A uint here, while the dynamic state uses ushort and other classes a byte, for a field
 		/// of the same name and hash; widths are per class and must match each layout.
 		/// </summary>
-		[EbxFieldMetaAttribute(24835, 32, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24835, 32, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		[HashAttribute(-673607336)]
 		public uint FieldFlagChanged0 { 
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute(24709, 36, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24709, 36, null, false, 0)]
 		[HashAttribute(-1430526474)]
 		public RimeScreenProjectionMode ProjectionMode { 
 			get {
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute(24883, 40, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24883, 40, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-192706002)]
 		public float FieldOfView { 
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[HashAttribute(800424544)]
-		[EbxFieldMetaAttribute(24819, 44, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24819, 44, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int UpdateOrder { 
 			get {
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute(24709, 48, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24709, 48, null, false, 0)]
 		[HashAttribute(-1947384466)]
 		[FieldIndexAttribute(8)]
 		public RimeScreenRenderingPass RenderPass { 
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 		}
 		[FieldIndexAttribute(15)]
 		[HashAttribute(7956500)]
-		[EbxFieldMetaAttribute(24709, 52, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24709, 52, null, false, 0)]
 		public LocalPlayerViewId ViewId { 
 			get {
 				return _ViewId;
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute(24709, 56, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24709, 56, null, false, 0)]
 		[HashAttribute(1869848348)]
 		[FieldIndexAttribute(14)]
 		public LocalPlayerId LocalPlayerId { 
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 		}
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-590356208)]
-		[EbxFieldMetaAttribute(24883, 60, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24883, 60, null, false, 0)]
 		public float ZPlane { 
 			get {
 				return _ZPlane;
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(2001440860)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24803, 64, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24803, 64, null, false, 0)]
 		public ushort Compartment { 
 			get {
 				return _Compartment;
@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx
 		
 		[FieldIndexAttribute(12)]
 		[HashAttribute(20855424)]
-		[EbxFieldMetaAttribute(24739, 66, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 66, null, false, 0)]
 		public bool UseGameViewProjection { 
 			get {
 				return _UseGameViewProjection;
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(-107801676)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(24739, 67, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 67, null, false, 0)]
 		public bool CreateRenderTargetStencil { 
 			get {
 				return _CreateRenderTargetStencil;
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(-183988616)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(24739, 68, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 68, null, false, 0)]
 		public bool ValidateAllowEarlyStart { 
 			get {
 				return _ValidateAllowEarlyStart;
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 		
 		[FieldIndexAttribute(10)]
 		[HashAttribute(-855436315)]
-		[EbxFieldMetaAttribute(24739, 69, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 69, null, false, 0)]
 		public bool CenterScreen { 
 			get {
 				return _CenterScreen;
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx
 		/// Starts at offset 70, an odd spot for an embedded structure, and RootWidget follows six
 		/// bytes later at 76.
 		/// </summary>
-		[EbxFieldMetaAttribute(34, 70, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(34, 70, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(1347461606)]
 		public RenderViewHandle RenderViewHandle { 
@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx
 		}
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-867020742)]
-		[EbxFieldMetaAttribute(34, 76, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(34, 76, null, false, 0)]
 		public RimeDataHandle RootWidget { 
 			get {
 				return _RootWidget;

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  4
 	/// </summary>
 	[GuidAttribute("9d3a6be7-d33c-07f1-9433-692a96a4c8bb")]
-	[EbxClassMetaAttribute(49, 4, 0, (string)("Rime"))]
+	[EbxClassMetaAttribute(49, 4, 0, ("Rime"))]
 	public class RimeScreenRenderEntity : Entity
 	{
 

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  8
 	/// </summary>
 	[GuidAttribute("6d55fcfe-5e97-2ea8-f414-fbd580996658")]
-	[EbxClassMetaAttribute(49, 8, 24, (string)("RimeShared"))]
+	[EbxClassMetaAttribute(49, 8, 24, ("RimeShared"))]
 	public class RimeScreenRenderEntityDataTemplate : LogicReferenceObjectDataTemplate
 	{
 

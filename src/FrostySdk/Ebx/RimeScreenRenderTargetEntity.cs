@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  4
 	/// </summary>
 	[GuidAttribute("fe491ffd-8587-55cb-8d91-475e04275de8")]
-	[EbxClassMetaAttribute(49, 4, 0, (string)("Rime"))]
+	[EbxClassMetaAttribute(49, 4, 0, ("Rime"))]
 	public class RimeScreenRenderTargetEntity : RimeScreenRenderEntity
 	{
 

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  8
 	/// </summary>
 	[GuidAttribute("4a315eeb-99cc-ee5e-501c-84a032a7a3d7")]
-	[EbxClassMetaAttribute(49, 8, 24, (string)("RimeShared"))]
+	[EbxClassMetaAttribute(49, 8, 24, ("RimeShared"))]
 	public class RimeScreenRenderTargetEntityDataTemplate : RimeScreenRenderEntityDataTemplate
 	{
 

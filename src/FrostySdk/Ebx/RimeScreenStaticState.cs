@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	/// original size:              8 bytes
 	/// alignment:                  8
 	/// </summary>
-	[EbxClassMetaAttribute(34, 8, 8, (string)("Rime"))]
+	[EbxClassMetaAttribute(34, 8, 8, ("Rime"))]
 	[GuidAttribute("a7db5232-1d4c-93f5-77de-7f81720f1255")]
 	public class RimeScreenStaticState
 	{
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-900741223)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(8307, 0, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(8307, 0, null, false, 0)]
 		public CString ScreenDebugName { 
 			get {
 				return _ScreenDebugName;
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// A byte at offset 8 sits right after the 8-byte name at 0; ScreenHandle starts at 12.
 		/// </summary>
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute(24771, 8, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24771, 8, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 { 
 			get {
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				_FieldFlagChanged0 = value;
 			}
 		}
-		[EbxFieldMetaAttribute(34, 12, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(34, 12, null, false, 0)]
 		[HashAttribute(2104055264)]
 		[FieldIndexAttribute(0)]
 		public RimeDataHandle ScreenHandle { 

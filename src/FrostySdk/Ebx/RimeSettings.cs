@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  8
 	/// </summary>
 	[GuidAttribute("d0d8606f-9b30-c0d8-d775-d6ed3c703922")]
-	[EbxClassMetaAttribute(49, 8, 40, (string)("RimeShared"))]
+	[EbxClassMetaAttribute(49, 8, 40, ("RimeShared"))]
 	public class RimeSettings : SystemSettings
 	{
 		/// <summary>
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1459009967)]
-		[EbxFieldMetaAttribute(49, 32, (typeof(FrostySdk.Ebx.RimeLoadScreenConfig)), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(49, 32, (typeof(FrostySdk.Ebx.RimeLoadScreenConfig)), false, 0)]
 		public PointerRef LoadScreenConfig { 
 			get {
 				return _LoadScreenConfig;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(516693156)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(49, 40, (typeof(FrostySdk.Ebx.RimeTextMarkupConfigAsset)), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(49, 40, (typeof(FrostySdk.Ebx.RimeTextMarkupConfigAsset)), false, 0)]
 		public PointerRef TextMarkupConfig { 
 			get {
 				return _TextMarkupConfig;
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// A signed int, so a negative kernel size can be stored and nothing here rejects it.
 		/// </summary>
-		[EbxFieldMetaAttribute(24819, 48, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24819, 48, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1043851333)]
 		public int BlurKernelSize { 
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Stored as a float, with no range enforced here.
 		/// </summary>
-		[EbxFieldMetaAttribute(24883, 52, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24883, 52, null, false, 0)]
 		[HashAttribute(335874964)]
 		[FieldIndexAttribute(2)]
 		public float BlurDownsamplePercent { 
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		[HashAttribute(-1837205610)]
-		[EbxFieldMetaAttribute(24709, 56, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24709, 56, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public QualityLevel DynamicResolutionTextureQuality { 
 			get {
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Two adjacent bools at 60 and 61 share the last 4-byte slot with no padding between them.
 		/// </summary>
-		[EbxFieldMetaAttribute(24739, 60, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 60, null, false, 0)]
 		[HashAttribute(570469703)]
 		[FieldIndexAttribute(4)]
 		public bool FrameGraphParallelExecuteEnable { 
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 		}
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1920290295)]
-		[EbxFieldMetaAttribute(24739, 61, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24739, 61, null, false, 0)]
 		public bool LayoutUseJobs { 
 			get {
 				return _LayoutUseJobs;

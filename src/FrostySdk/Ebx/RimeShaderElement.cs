@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  4
 	/// </summary>
 	[GuidAttribute("b2c9de20-a364-77c7-edf8-01e217efdb2b")]
-	[EbxClassMetaAttribute(49, 4, 0, (string)("RimeElements"))]
+	[EbxClassMetaAttribute(49, 4, 0, ("RimeElements"))]
 	public class RimeShaderElement : RimeElement
 	{
 

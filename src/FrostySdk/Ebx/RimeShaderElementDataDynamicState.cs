@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  16
 	/// </summary>
 	[GuidAttribute("c6eaa327-2a86-ab63-45bd-f49c99fcdb1c")]
-	[EbxClassMetaAttribute(34, 16, 240, (string)("RimeElements"))]
+	[EbxClassMetaAttribute(34, 16, 240, ("RimeElements"))]
 	public class RimeShaderElementDataDynamicState
 	{
 		/// <summary>
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		[HashAttribute(-27271206)]
-		[EbxFieldMetaAttribute(16418, 0, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData { 
 			get {
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		}
 		[HashAttribute(-101486922)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(34, 192, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(34, 192, null, false, 0)]
 		public SurfaceShaderInstanceDataStruct Shader { 
 			get {
 				return _Shader;
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-673607336)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(24771, 248, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(24771, 248, null, false, 0)]
 		public byte FieldFlagChanged0 { 
 			get {
 				return _FieldFlagChanged0;
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(1945411361)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(34, 250, (System.Type)(null), (bool)(false), 0)]
+		[EbxFieldMetaAttribute(34, 250, null, false, 0)]
 		public ShaderParameterBlockHandle ShaderParameterBlock { 
 			get {
 				return _ShaderParameterBlock;

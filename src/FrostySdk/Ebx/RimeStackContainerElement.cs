@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// alignment:                  4
 	/// </summary>
 	[GuidAttribute("4183d0bb-fb31-2ec7-520c-82ab063f4db8")]
-	[EbxClassMetaAttribute(49, 4, 0, (string)("RimeElements"))]
+	[EbxClassMetaAttribute(49, 4, 0, ("RimeElements"))]
 	public class RimeStackContainerElement : RimeContainerBase
 	{
 

@@ -27,8 +27,8 @@ namespace FrostySdk.Ebx {
 		protected List<RimeDataHandle> _Children = new List<RimeDataHandle>();
 		protected RimeStackSizeDistribution _SizeDistribution;
 		protected RimeStackSpaceDistribution _SpaceDistribution;
-		protected float _WrapSpacing = (float)0;
-		protected float _ItemSpacing = (float)0;
+		protected float _WrapSpacing = 0;
+		protected float _ItemSpacing = 0;
 		protected RimeOrientation _Orientation;
 		protected RimeFlowDirection _FlowDirection;
 		protected RimeStackOverflowMode _OverflowMode;
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx {
 		/// The ushort occupies offsets 228 and 229. That leaves PreserveFitContent at 230, the one
 		/// two-byte step in this layout.
 		/// </summary>
-		protected ushort _FieldFlagChanged0 = (ushort)0;
+		protected ushort _FieldFlagChanged0 = 0;
 		/// <summary>
 		/// No initializer, so the default is false. It is the last field by offset but has index 9,
 		/// and FieldFlagChanged0 has index 10.
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx {
 		{
 			// -2128831035 is the 32-bit FNV offset basis 2166136261 seen as a signed int. 16777619
 			// is the FNV prime.
-			int result = (int)-2128831035;
+			int result = -2128831035;
 			// The multiplications are meant to wrap. Without unchecked, a build with overflow
 			// checking would throw here.
 			unchecked

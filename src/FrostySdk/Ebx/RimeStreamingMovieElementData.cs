@@ -30,12 +30,12 @@ namespace FrostySdk.Ebx {
 		/// it explicitly.
 		/// </summary>
 		protected float _SeekTime;
-		protected uint _MaxDecodeThreads = (uint)0;
+		protected uint _MaxDecodeThreads = 0;
 		protected RenderBorderColor _UvBorderColor;
 		protected int _OnBufferDecodedThreshold = 0;
 		protected RimeTextureResizeMode _ResizeMode;
 		protected RimeHorizontalContentAlignment _HorizontalAlignment;
-		protected float _AspectRatio = (float)0;
+		protected float _AspectRatio = 0;
 		protected int _OnBufferStreamedThreshold = 0;
 		protected int _StreamBufferSize = 0;
 		protected TextureAddress _AddressU;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
 		/// int fields.
 		/// </summary>
 		protected int _FramesDecodedBeforePlay;
-		protected uint _RenderableCount = (uint)0;
+		protected uint _RenderableCount = 0;
 		/// <summary>
 		/// The five bools take one byte each at offsets 360 through 364, directly after
 		/// RenderableCount at 356.

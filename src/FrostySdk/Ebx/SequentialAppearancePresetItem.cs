@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
     // Referenced type : PointerRef
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute(53, 4, 20, (string)"AppearanceShared")]
+    [EbxClassMetaAttribute(53, 4, 20, "AppearanceShared")]
     public partial class SequentialAppearancePresetItem : AppearancePresetItem
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Ebx.ServerBackendAttribute
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute(41, 4, 12, (string)"Online")]
+    [EbxClassMetaAttribute(41, 4, 12, "Online")]
     public partial class ServerBackendAttributeMapping
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 24, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 24, "Contact")]
     public partial class ServerMPCheckpointEntityData : EntityData
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 16, (string)"BTree")]
+    [EbxClassMetaAttribute(53, 4, 16, "BTree")]
     public partial class SetBehaviorTreeEntityData : EntityData
     {
         /// <summary>

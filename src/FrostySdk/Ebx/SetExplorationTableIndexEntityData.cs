@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Ebx.Realm
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute(53, 4, 20, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 20, "Contact")]
     public partial class SetExplorationTableIndexEntityData : EntityData
     {
         /// <summary>

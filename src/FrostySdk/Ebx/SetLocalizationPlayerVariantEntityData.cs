@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 16, (string)"LocalizedStrings")]
+    [EbxClassMetaAttribute(53, 4, 16, "LocalizedStrings")]
     public partial class SetLocalizationPlayerVariantEntityData : EntityData
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 12, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 12, "Contact")]
     public partial class SetOrderedTargetEntityData : EntityData
     {
     }

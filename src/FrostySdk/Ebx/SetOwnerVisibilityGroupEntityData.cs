@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 20, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 20, "Contact")]
     public partial class SetOwnerVisibilityGroupEntityData : EntityData
     {
         /// <summary>

@@ -69,7 +69,7 @@ public class ShaderBlockBool
 	public override int GetHashCode()
 	{
 		int hash = FNV1Hash.Init;
-		hash = (int)((long)((long)hash * 16777619L) ^ (long)Name.GetHashCode());
-		return (int)((long)((long)hash * 16777619L) ^ (long)Value.GetHashCode());
+		hash = (int)((hash * 16777619L) ^ Name.GetHashCode());
+		return (int)((hash * 16777619L) ^ Value.GetHashCode());
 	}
 }

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 20, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 20, "ContactCamera")]
     public partial class ShakeActionDataContainer : ActionDataContainer
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 28, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 28, "ContactCamera")]
     public partial class ShakeControllerData : ModifierControllerData
     {
         /// <summary>

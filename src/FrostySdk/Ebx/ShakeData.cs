@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Sdk
     using FrostySdk;
     
-    [EbxClassMetaAttribute(53, 4, 56, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 56, "ContactCamera")]
     public partial class ShakeData : DataContainer
     {
         /// <summary>

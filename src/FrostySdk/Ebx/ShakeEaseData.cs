@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(32809, 4, 8, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(32809, 4, 8, "ContactCamera")]
     public partial class ShakeEaseData
     {
         /// <summary>

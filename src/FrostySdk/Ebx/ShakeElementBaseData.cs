@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Sdk
     using FrostySdk;
     
-    [EbxClassMetaAttribute(53, 4, 8, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 8, "ContactCamera")]
     public partial class ShakeElementBaseData : DataContainer
     {
         /// <summary>

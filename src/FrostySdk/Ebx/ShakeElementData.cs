@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 20, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 20, "ContactCamera")]
     public partial class ShakeElementData : ShakeElementBaseData
     {
         /// <summary>

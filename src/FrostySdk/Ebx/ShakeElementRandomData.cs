@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 16, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 16, "ContactCamera")]
     public partial class ShakeElementRandomData : ShakeElementBaseData
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(41, 4, 8, (string)"DynamicMorphBase")]
+    [EbxClassMetaAttribute(41, 4, 8, "DynamicMorphBase")]
     public partial class ShapeLayoutInfo
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 16, (string)"ContactNotifications")]
+    [EbxClassMetaAttribute(53, 4, 16, "ContactNotifications")]
     public partial class ShelfNotificationConfigData : NotificationConfigData
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Ebx.Realm
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute(53, 4, 32, (string)"ContactNotifications")]
+    [EbxClassMetaAttribute(53, 4, 32, "ContactNotifications")]
     public partial class ShelfNotificationEntityData : NotificationEntityBaseData
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     // Referenced type : System.Collections.Generic.List<T>
     using System.Collections.Generic;
     
-    [EbxClassMetaAttribute(53, 4, 20, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 20, "Contact")]
     public partial class SiblingHeadLookupData : EntityData
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(41, 4, 8, (string)"Contact")]
+    [EbxClassMetaAttribute(41, 4, 8, "Contact")]
     public partial class SiblingItem
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute(53, 4, 104, (string)"BWAudio")]
+    [EbxClassMetaAttribute(53, 4, 104, "BWAudio")]
     public partial class SignalClampNodeData : RmsSignalNodeData
     {
         /// <summary>

@@ -62,8 +62,8 @@ namespace FrostySdk.Ebx
 			// FNV-style mix: start from the offset basis, then multiply by the prime and XOR in
 			// each corner's hash, Min before Max, so swapping corners changes the result.
 			int hash = FNV1Hash.Init;
-			hash = unchecked((int)(((long)hash * 16777619L) ^ Min.GetHashCode()));
-			return (int)(((long)hash * 16777619L) ^ Max.GetHashCode());
+			hash = unchecked((int)((hash * 16777619L) ^ Min.GetHashCode()));
+			return (int)((hash * 16777619L) ^ Max.GetHashCode());
 		}
 
 		protected Vec3 _Min = new Vec3();

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			if (obj is StructWithClass)
 			{
 				var cp = (StructWithClass)obj;
-				return ((PointerRef)(this.banana) == (PointerRef)(cp.banana));
+				return (this.banana == cp.banana);
 			}
 			return false;
 		}

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is TelemetryUpgradedSkill)) return false;
             TelemetryUpgradedSkill b = (TelemetryUpgradedSkill)obj;
             // Two skills match only when both the talent text and the level are equal.
-            return (talent == b.talent && (int)newlevel == (int)b.newlevel);
+            return (talent == b.talent && newlevel == b.newlevel);
         }
         public override int GetHashCode()
         {

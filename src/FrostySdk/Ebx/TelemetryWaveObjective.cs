@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
             TelemetryWaveObjective b = (TelemetryWaveObjective)obj;
             // Plain value equality on both ints, so this fits as a dictionary key together with
             // the matching hash.
-            return ((int)type == (int)b.type && (int)dur == (int)b.dur);
+            return (type == b.type && dur == b.dur);
         }
         public override int GetHashCode()
         {

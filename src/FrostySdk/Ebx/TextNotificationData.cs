@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
             TextNotificationData b = (TextNotificationData)obj;
             // Both argument lists compare by reference, so copies with equal contents do not count
             // as equal; the scalar and string fields compare by value.
-            return ((int)TitleTextStringId == (int)b.TitleTextStringId && (int)SubTextStringId == (int)b.SubTextStringId && TitleTextString == b.TitleTextString && SubTextString == b.SubTextString && (object)TitleArguments == (object)b.TitleArguments && (object)SubtitleArguments == (object)b.SubtitleArguments && (ulong)DataID == (ulong)b.DataID);
+            return (TitleTextStringId == b.TitleTextStringId && SubTextStringId == b.SubTextStringId && TitleTextString == b.TitleTextString && SubTextString == b.SubTextString && (object)TitleArguments == (object)b.TitleArguments && (object)SubtitleArguments == (object)b.SubtitleArguments && DataID == b.DataID);
         }
         public override int GetHashCode()
         {

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             TextureChoice b = (TextureChoice)obj;
             // The pointer is compared with ==, so equality follows PointerRef's own operator
             // rather than the texture contents.
-            return ((int)ChoiceId == (int)b.ChoiceId && (Value == b.Value));
+            return (ChoiceId == b.ChoiceId && (Value == b.Value));
         }
         public override int GetHashCode()
         {

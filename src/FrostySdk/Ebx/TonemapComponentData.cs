@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(19), HashAttribute(398754649), EbxFieldMetaAttribute(24883, 280u, null, false, 0)] public float AutoExposureHigherThreshold {
       get {
-        return (float) _AutoExposureHigherThreshold ;
+        return _AutoExposureHigherThreshold ;
       }
       set {
         _AutoExposureHigherThreshold = value;
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(18), HashAttribute(583859621), EbxFieldMetaAttribute(24709, 284u, null, false, 0)] public AutoExposureMethod AutoExposureMethod {
       get {
-        return (AutoExposureMethod) _AutoExposureMethod ;
+        return _AutoExposureMethod ;
       }
       set {
         _AutoExposureMethod = value;
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(7), HashAttribute(-491613821), EbxFieldMetaAttribute(24883, 288u, null, false, 0)] public float EV {
       get {
-        return (float) _EV ;
+        return _EV ;
       }
       set {
         _EV = value;
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(24), HashAttribute(-2071042901), EbxFieldMetaAttribute(24883, 292u, null, false, 0)] public float MaxEV {
       get {
-        return (float) _MaxEV ;
+        return _MaxEV ;
       }
       set {
         _MaxEV = value;
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(9), HashAttribute(1037771539), EbxFieldMetaAttribute(24883, 296u, null, false, 0)] public float AutoExposureDarkestExclude {
       get {
-        return (float) _AutoExposureDarkestExclude ;
+        return _AutoExposureDarkestExclude ;
       }
       set {
         _AutoExposureDarkestExclude = value;
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(20), HashAttribute(1927079741), EbxFieldMetaAttribute(24883, 300u, null, false, 0)] public float AutoExposureLowerThreshold {
       get {
-        return (float) _AutoExposureLowerThreshold ;
+        return _AutoExposureLowerThreshold ;
       }
       set {
         _AutoExposureLowerThreshold = value;
@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(57), HashAttribute(-1930710353), EbxFieldMetaAttribute(24883, 304u, null, false, 0)] public float FFTThreshold {
       get {
-        return (float) _FFTThreshold ;
+        return _FFTThreshold ;
       }
       set {
         _FFTThreshold = value;
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(46), HashAttribute(-2053880899), EbxFieldMetaAttribute(24883, 308u, null, false, 0)] public float GaussianSharpness {
       get {
-        return (float) _GaussianSharpness ;
+        return _GaussianSharpness ;
       }
       set {
         _GaussianSharpness = value;
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(11), HashAttribute(2026509501), EbxFieldMetaAttribute(24883, 312u, null, false, 0)] public float DarkAdaptationTime {
       get {
-        return (float) _DarkAdaptationTime ;
+        return _DarkAdaptationTime ;
       }
       set {
         _DarkAdaptationTime = value;
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(59), HashAttribute(-480805237), EbxFieldMetaAttribute(24883, 316u, null, false, 0)] public float FFTKernelScale {
       get {
-        return (float) _FFTKernelScale ;
+        return _FFTKernelScale ;
       }
       set {
         _FFTKernelScale = value;
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(54), HashAttribute(2000706839), EbxFieldMetaAttribute(24883, 320u, null, false, 0)] public float Gaussian4Weight {
       get {
-        return (float) _Gaussian4Weight ;
+        return _Gaussian4Weight ;
       }
       set {
         _Gaussian4Weight = value;
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(45), HashAttribute(1989872591), EbxFieldMetaAttribute(24709, 324u, null, false, 0)] public BloomMethod BloomMethod {
       get {
-        return (BloomMethod) _BloomMethod ;
+        return _BloomMethod ;
       }
       set {
         _BloomMethod = value;
@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(26), HashAttribute(-474977474), EbxFieldMetaAttribute(24883, 328u, null, false, 0)] public float ExplicitFallbackEV {
       get {
-        return (float) _ExplicitFallbackEV ;
+        return _ExplicitFallbackEV ;
       }
       set {
         _ExplicitFallbackEV = value;
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(67), HashAttribute(-1976579720), EbxFieldMetaAttribute(24835, 332u, null, false, 0)] public uint FieldFlagOverride0 {
       get {
-        return (uint) _FieldFlagOverride0 ;
+        return _FieldFlagOverride0 ;
       }
       set {
         _FieldFlagOverride0 = value;
@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(14), HashAttribute(1116610263), EbxFieldMetaAttribute(24883, 336u, null, false, 0)] public float AutoExposureWeightedLumMaxPixelLum {
       get {
-        return (float) _AutoExposureWeightedLumMaxPixelLum ;
+        return _AutoExposureWeightedLumMaxPixelLum ;
       }
       set {
         _AutoExposureWeightedLumMaxPixelLum = value;
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(23), HashAttribute(401063750), EbxFieldMetaAttribute(24883, 340u, null, false, 0)] public float MinEV {
       get {
-        return (float) _MinEV ;
+        return _MinEV ;
       }
       set {
         _MinEV = value;
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(60), HashAttribute(1080988042), EbxFieldMetaAttribute(24883, 344u, null, false, 0)] public float FFTKernelRotation {
       get {
-        return (float) _FFTKernelRotation ;
+        return _FFTKernelRotation ;
       }
       set {
         _FFTKernelRotation = value;
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(8), HashAttribute(-210915155), EbxFieldMetaAttribute(24883, 348u, null, false, 0)] public float ExposureCompensation {
       get {
-        return (float) _ExposureCompensation ;
+        return _ExposureCompensation ;
       }
       set {
         _ExposureCompensation = value;
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(15), HashAttribute(277714839), EbxFieldMetaAttribute(24883, 352u, null, false, 0)] public float AutoExposureWeightedLumMinPixelLum {
       get {
-        return (float) _AutoExposureWeightedLumMinPixelLum ;
+        return _AutoExposureWeightedLumMinPixelLum ;
       }
       set {
         _AutoExposureWeightedLumMinPixelLum = value;
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(40), HashAttribute(-797107103), EbxFieldMetaAttribute(24883, 356u, null, false, 0)] public float SubSpotMeterScale {
       get {
-        return (float) _SubSpotMeterScale ;
+        return _SubSpotMeterScale ;
       }
       set {
         _SubSpotMeterScale = value;
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(39), HashAttribute(511010214), EbxFieldMetaAttribute(24883, 360u, null, false, 0)] public float SubSpotMeterOffsetY {
       get {
-        return (float) _SubSpotMeterOffsetY ;
+        return _SubSpotMeterOffsetY ;
       }
       set {
         _SubSpotMeterOffsetY = value;
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(62), HashAttribute(-1589210434), EbxFieldMetaAttribute(24883, 364u, null, false, 0)] public float FFTSpikeScaleLimit {
       get {
-        return (float) _FFTSpikeScaleLimit ;
+        return _FFTSpikeScaleLimit ;
       }
       set {
         _FFTSpikeScaleLimit = value;
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(12), HashAttribute(1747244196), EbxFieldMetaAttribute(24883, 368u, null, false, 0)] public float LightAdaptationTime {
       get {
-        return (float) _LightAdaptationTime ;
+        return _LightAdaptationTime ;
       }
       set {
         _LightAdaptationTime = value;
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(48), HashAttribute(2098197933), EbxFieldMetaAttribute(24883, 372u, null, false, 0)] public float Gaussian1Weight {
       get {
-        return (float) _Gaussian1Weight ;
+        return _Gaussian1Weight ;
       }
       set {
         _Gaussian1Weight = value;
@@ -322,7 +322,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(42), HashAttribute(-19821529), EbxFieldMetaAttribute(24883, 376u, null, false, 0)] public float SpotMeterOffsetX {
       get {
-        return (float) _SpotMeterOffsetX ;
+        return _SpotMeterOffsetX ;
       }
       set {
         _SpotMeterOffsetX = value;
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(56), HashAttribute(-457627237), EbxFieldMetaAttribute(24883, 380u, null, false, 0)] public float Gaussian5Weight {
       get {
-        return (float) _Gaussian5Weight ;
+        return _Gaussian5Weight ;
       }
       set {
         _Gaussian5Weight = value;
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(36), HashAttribute(296759790), EbxFieldMetaAttribute(24883, 384u, null, false, 0)] public float SubLerpScaleBegin {
       get {
-        return (float) _SubLerpScaleBegin ;
+        return _SubLerpScaleBegin ;
       }
       set {
         _SubLerpScaleBegin = value;
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(31), HashAttribute(-2103948954), EbxFieldMetaAttribute(24883, 388u, null, false, 0)] public float minScale {
       get {
-        return (float) _minScale ;
+        return _minScale ;
       }
       set {
         _minScale = value;
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(41), HashAttribute(1658928317), EbxFieldMetaAttribute(24883, 392u, null, false, 0)] public float SpotMeterScale {
       get {
-        return (float) _SpotMeterScale ;
+        return _SpotMeterScale ;
       }
       set {
         _SpotMeterScale = value;
@@ -362,7 +362,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(13), HashAttribute(1115297051), EbxFieldMetaAttribute(24883, 396u, null, false, 0)] public float AutoExposureLumMaskPassWeight {
       get {
-        return (float) _AutoExposureLumMaskPassWeight ;
+        return _AutoExposureLumMaskPassWeight ;
       }
       set {
         _AutoExposureLumMaskPassWeight = value;
@@ -370,7 +370,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(65), HashAttribute(-1512975654), EbxFieldMetaAttribute(24883, 400u, null, false, 0)] public float ChromostereopsisScale {
       get {
-        return (float) _ChromostereopsisScale ;
+        return _ChromostereopsisScale ;
       }
       set {
         _ChromostereopsisScale = value;
@@ -378,7 +378,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(52), HashAttribute(-13133050), EbxFieldMetaAttribute(24883, 404u, null, false, 0)] public float Gaussian3Weight {
       get {
-        return (float) _Gaussian3Weight ;
+        return _Gaussian3Weight ;
       }
       set {
         _Gaussian3Weight = value;
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(10), HashAttribute(729377115), EbxFieldMetaAttribute(24883, 408u, null, false, 0)] public float AutoExposureBrightestExclude {
       get {
-        return (float) _AutoExposureBrightestExclude ;
+        return _AutoExposureBrightestExclude ;
       }
       set {
         _AutoExposureBrightestExclude = value;
@@ -394,7 +394,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(38), HashAttribute(1051423157), EbxFieldMetaAttribute(24883, 412u, null, false, 0)] public float SubSpotMeterOffsetX {
       get {
-        return (float) _SubSpotMeterOffsetX ;
+        return _SubSpotMeterOffsetX ;
       }
       set {
         _SubSpotMeterOffsetX = value;
@@ -402,7 +402,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(37), HashAttribute(1657080376), EbxFieldMetaAttribute(24883, 416u, null, false, 0)] public float SubLerpScaleEnd {
       get {
-        return (float) _SubLerpScaleEnd ;
+        return _SubLerpScaleEnd ;
       }
       set {
         _SubLerpScaleEnd = value;
@@ -410,7 +410,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(32), HashAttribute(-1768333704), EbxFieldMetaAttribute(24883, 420u, null, false, 0)] public float ScaleModifier {
       get {
-        return (float) _ScaleModifier ;
+        return _ScaleModifier ;
       }
       set {
         _ScaleModifier = value;
@@ -418,7 +418,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(50), HashAttribute(344188281), EbxFieldMetaAttribute(24883, 424u, null, false, 0)] public float Gaussian2Weight {
       get {
-        return (float) _Gaussian2Weight ;
+        return _Gaussian2Weight ;
       }
       set {
         _Gaussian2Weight = value;
@@ -429,7 +429,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(68), HashAttribute(1997907402), EbxFieldMetaAttribute(24835, 428u, null, false, 0)] public uint FieldFlagOverride1 {
       get {
-        return (uint) _FieldFlagOverride1 ;
+        return _FieldFlagOverride1 ;
       }
       set {
         _FieldFlagOverride1 = value;
@@ -437,7 +437,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(66), HashAttribute(2018280537), EbxFieldMetaAttribute(24883, 432u, null, false, 0)] public float ChromostereopsisOffset {
       get {
-        return (float) _ChromostereopsisOffset ;
+        return _ChromostereopsisOffset ;
       }
       set {
         _ChromostereopsisOffset = value;
@@ -445,7 +445,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(30), HashAttribute(-1651223591), EbxFieldMetaAttribute(24883, 436u, null, false, 0)] public float AabbWorldSpaceScale {
       get {
-        return (float) _AabbWorldSpaceScale ;
+        return _AabbWorldSpaceScale ;
       }
       set {
         _AabbWorldSpaceScale = value;
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(58), HashAttribute(-669082007), EbxFieldMetaAttribute(24883, 440u, null, false, 0)] public float FFTCutoff {
       get {
-        return (float) _FFTCutoff ;
+        return _FFTCutoff ;
       }
       set {
         _FFTCutoff = value;
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(43), HashAttribute(776578048), EbxFieldMetaAttribute(24883, 444u, null, false, 0)] public float SpotMeterOffsetY {
       get {
-        return (float) _SpotMeterOffsetY ;
+        return _SpotMeterOffsetY ;
       }
       set {
         _SpotMeterOffsetY = value;
@@ -472,7 +472,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(28), HashAttribute(-781294655), EbxFieldMetaAttribute(24739, 448u, null, false, 0)] public bool UseVisualStateForAutoExposure {
       get {
-        return (bool) _UseVisualStateForAutoExposure ;
+        return _UseVisualStateForAutoExposure ;
       }
       set {
         _UseVisualStateForAutoExposure = value;
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(25), HashAttribute(1799323154), EbxFieldMetaAttribute(24739, 449u, null, false, 0)] public bool ExplicitFallbackEVEnable {
       get {
-        return (bool) _ExplicitFallbackEVEnable ;
+        return _ExplicitFallbackEVEnable ;
       }
       set {
         _ExplicitFallbackEVEnable = value;
@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(61), HashAttribute(913867104), EbxFieldMetaAttribute(24739, 450u, null, false, 0)] public bool FFTSpikeScaleLimitEnable {
       get {
-        return (bool) _FFTSpikeScaleLimitEnable ;
+        return _FFTSpikeScaleLimitEnable ;
       }
       set {
         _FFTSpikeScaleLimitEnable = value;
@@ -496,7 +496,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(16), HashAttribute(74472994), EbxFieldMetaAttribute(24739, 451u, null, false, 0)] public bool AutomaticExposure {
       get {
-        return (bool) _AutomaticExposure ;
+        return _AutomaticExposure ;
       }
       set {
         _AutomaticExposure = value;
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(17), HashAttribute(885860878), EbxFieldMetaAttribute(24739, 452u, null, false, 0)] public bool SmoothAdaptationOnCameraCut {
       get {
-        return (bool) _SmoothAdaptationOnCameraCut ;
+        return _SmoothAdaptationOnCameraCut ;
       }
       set {
         _SmoothAdaptationOnCameraCut = value;
@@ -515,7 +515,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(22), HashAttribute(-2020566791), EbxFieldMetaAttribute(24739, 453u, null, false, 0)] public bool ClampEV {
       get {
-        return (bool) _ClampEV ;
+        return _ClampEV ;
       }
       set {
         _ClampEV = value;
@@ -523,7 +523,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(27), HashAttribute(-1117124173), EbxFieldMetaAttribute(24739, 454u, null, false, 0)] public bool IgnorePhysicalCamera {
       get {
-        return (bool) _IgnorePhysicalCamera ;
+        return _IgnorePhysicalCamera ;
       }
       set {
         _IgnorePhysicalCamera = value;
@@ -531,7 +531,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(64), HashAttribute(1333124721), EbxFieldMetaAttribute(24739, 455u, null, false, 0)] public bool ChromostereopsisEnable {
       get {
-        return (bool) _ChromostereopsisEnable ;
+        return _ChromostereopsisEnable ;
       }
       set {
         _ChromostereopsisEnable = value;
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(21), HashAttribute(-808209792), EbxFieldMetaAttribute(24739, 456u, null, false, 0)] public bool PostExposure {
       get {
-        return (bool) _PostExposure ;
+        return _PostExposure ;
       }
       set {
         _PostExposure = value;
@@ -547,7 +547,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(29), HashAttribute(48155235), EbxFieldMetaAttribute(24739, 457u, null, false, 0)] public bool UseSubScaleWhenFullScreen {
       get {
-        return (bool) _UseSubScaleWhenFullScreen ;
+        return _UseSubScaleWhenFullScreen ;
       }
       set {
         _UseSubScaleWhenFullScreen = value;

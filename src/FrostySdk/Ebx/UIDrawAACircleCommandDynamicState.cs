@@ -177,12 +177,12 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Center.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)ShaderProgram.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Thickness.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Radius.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ NonPremultipliedColor.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Center.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ ShaderProgram.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Thickness.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Radius.GetHashCode());
+			return (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

@@ -190,13 +190,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ (long)Vertices.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Width.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)FillRight.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Closed.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ (long)FillLeft.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Vertices.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ NonPremultipliedColors.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Width.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FillRight.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Closed.GetHashCode());
+			return (int)((hash * 16777619L) ^ FillLeft.GetHashCode());
 		}
 	}
 }

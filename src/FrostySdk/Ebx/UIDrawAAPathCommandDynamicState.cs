@@ -194,13 +194,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ (long)Vertices.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Indices.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Uvs.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)RampWidth.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)GeometryWidth.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Vertices.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Indices.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Uvs.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ NonPremultipliedColors.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ RampWidth.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ GeometryWidth.GetHashCode());
+			return (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
 		}
 	}
 }

@@ -239,15 +239,15 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ (long)GradientParams.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)UvRect2.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Rect.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)UvRect1.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Texture1.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ (long)Texture2.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ GradientParams.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ UvRect2.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Rect.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ UvRect1.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ NonPremultipliedColor.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagTeleported0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Texture1.GetHashCode());
+			return (int)((hash * 16777619L) ^ Texture2.GetHashCode());
 		}
 	}
 }

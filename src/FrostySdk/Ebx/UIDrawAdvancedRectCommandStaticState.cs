@@ -196,13 +196,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ (long)AddressU.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)ShaderProgram.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)AddressV.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Outlined.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)Filled.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ (long)Gradient.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ AddressU.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ ShaderProgram.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ AddressV.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ FieldFlagChanged0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Outlined.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ Filled.GetHashCode());
+			return (int)((hash * 16777619L) ^ Gradient.GetHashCode());
 		}
 	}
 }

@@ -147,11 +147,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)(((long)hash * 16777619L) ^ (long)BottomRightColor.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)TopLeftColor.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)TopRightColor.GetHashCode());
-			hash = (int)(((long)hash * 16777619L) ^ (long)BottomLeftColor.GetHashCode());
-			return (int)(((long)hash * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ BottomRightColor.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ TopLeftColor.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ TopRightColor.GetHashCode());
+			hash = (int)((hash * 16777619L) ^ BottomLeftColor.GetHashCode());
+			return (int)((hash * 16777619L) ^ FieldFlagTeleported0.GetHashCode());
 		}
 	}
 }

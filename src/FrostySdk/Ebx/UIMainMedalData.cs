@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			}
 			if (_Name != "")
 			{
-				return (CString)_Name.Sanitize();
+				return _Name.Sanitize();
 			}
 			// The namespace prefix is used only when the global flag is on and the class attribute
 			// names a non-empty namespace.

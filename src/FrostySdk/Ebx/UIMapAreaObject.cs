@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			}
 			if (_Name != "")
 			{
-				return (CString)_Name.Sanitize();
+				return _Name.Sanitize();
 			}
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			return (int)((long)hash * 16777619L) ^ UnlockIdentifiers.GetHashCode();
+			return (int)(hash * 16777619L) ^ UnlockIdentifiers.GetHashCode();
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Balance = (WSPersistenceCatalogCurrencyBalance)value;
+                _Balance = value;
             }
         }
 
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Support = (WSPersistenceCatalogCurrencySupport)value;
+                _Support = value;
             }
         }
 
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Currency = (VirtualCurrency)value;
+                _Currency = value;
             }
         }
 
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Premium = (bool)value;
+                _Premium = value;
             }
         }
 

@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _ConvertFrom = (OnlineItemType)value;
+                _ConvertFrom = value;
             }
         }
 
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _ConvertFromAmount = (int)value;
+                _ConvertFromAmount = value;
             }
         }
 
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _ConvertTo = (OnlineItemType)value;
+                _ConvertTo = value;
             }
         }
 
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _ConvertToAmount = (int)value;
+                _ConvertToAmount = value;
             }
         }
 

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _CharacterClass = (WSClass)value;
+                _CharacterClass = value;
             }
         }
 

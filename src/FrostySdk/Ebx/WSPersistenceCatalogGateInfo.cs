@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _ClassRank = (int)value;
+                _ClassRank = value;
             }
         }
 
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Rarity = (RarityType)value;
+                _Rarity = value;
             }
         }
 

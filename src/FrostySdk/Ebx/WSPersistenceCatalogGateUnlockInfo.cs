@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _GateInfo = (PointerRef)value;
+                _GateInfo = value;
             }
         }
 

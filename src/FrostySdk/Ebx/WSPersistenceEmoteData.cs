@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Emote = (PointerRef)value;
+                _Emote = value;
             }
         }
 
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _CharacterClass = (WSClass)value;
+                _CharacterClass = value;
             }
         }
 

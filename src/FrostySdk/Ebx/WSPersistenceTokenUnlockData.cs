@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _Unlock = (PointerRef)value;
+                _Unlock = value;
             }
         }
 

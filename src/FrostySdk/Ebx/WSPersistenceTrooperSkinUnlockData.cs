@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _TrooperSkin = (PointerRef)value;
+                _TrooperSkin = value;
             }
         }
 
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
             }
             set
             {
-                _CharacterClass = (WSClass)value;
+                _CharacterClass = value;
             }
         }
 

@@ -13,14 +13,14 @@ namespace FrostySdk.Ebx
 	public class WaterGlobalDynamicState
 	{
 		protected Vec3 _WaterHeightSampleDebuggerSamplePosition = new Vec3();
-		protected uint _Ticks = (uint)0;
-		protected uint _DeltaTicks = (uint)0;
-		protected uint _TickFrequency = (uint)0;
+		protected uint _Ticks = 0;
+		protected uint _DeltaTicks = 0;
+		protected uint _TickFrequency = 0;
 		protected float _CurrentTime = 0f;
 		protected float _WaterHeightSampleDebuggerSamplePositionHeight = 0f;
 		protected bool _WaterHeightSampleDebuggerEnabled = false;
 		protected bool _WaterHeightSampleDebuggerLockPositionEnabled = false;
-		protected byte _FieldFlagChanged0 = (byte)0;
+		protected byte _FieldFlagChanged0 = 0;
 
 		[EbxFieldMeta(26660, 0, null, false, 0)]
 		[FieldIndex(4)]

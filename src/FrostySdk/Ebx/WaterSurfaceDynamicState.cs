@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		protected float _ShoreDepth = 0f;
 		protected bool _Visible = false;
 		protected bool _ShoreEnable = false;
-		protected byte _FieldFlagChanged0 = (byte)0;
+		protected byte _FieldFlagChanged0 = 0;
 
 		[EbxFieldMeta(26660, 0, null, false, 0)]
 		[FieldIndex(2)]

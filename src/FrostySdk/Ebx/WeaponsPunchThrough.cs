@@ -417,7 +417,7 @@ namespace FrostySdk.Ebx
 
             // The multiplications are meant to wrap on overflow, so this depends on the default
             // unchecked integer context; a checked build would throw here.
-            int hash = (int)offset;
+            int hash = offset;
             // The hash mixes the same three members that Equals compares, so two instances that
             // compare equal always produce the same hash. Keep both methods in step when adding a
             // field.

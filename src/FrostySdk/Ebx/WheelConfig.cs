@@ -16,11 +16,11 @@ namespace FrostySdk.Ebx
 		/// FieldIndex order differs from offset order: InitialPosition lies first in memory at 0x00
 		/// but is index 5, so the two numberings are independent and both must be kept.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x6824, 0x00, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6824, 0x00, null, false, 0x0000)]
 		[FieldIndex(5)]
 		public Vec3 InitialPosition { get { return _InitialPosition; } set { _InitialPosition = value; } }
 		protected Vec3 _InitialPosition = new Vec3();
-		[EbxFieldMetaAttribute(0x4824, 0x10, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x4824, 0x10, null, false, 0x0000)]
 		[FieldIndex(0)]
 		public WheelFrictionConfig FrictionConfig { get { return _FrictionConfig; } set { _FrictionConfig = value; } }
 		/// <summary>
@@ -28,19 +28,19 @@ namespace FrostySdk.Ebx
 		/// the following floats start right after it.
 		/// </summary>
 		protected WheelFrictionConfig _FrictionConfig = new WheelFrictionConfig();
-		[EbxFieldMetaAttribute(0x4024, 0x58, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x4024, 0x58, null, false, 0x0000)]
 		[FieldIndex(1)]
 		public MaterialDecl CollisionMaterialPair { get { return _CollisionMaterialPair; } set { _CollisionMaterialPair = value; } }
 		protected MaterialDecl _CollisionMaterialPair = new MaterialDecl();
-		[EbxFieldMetaAttribute(0x6136, 0x5C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x5C, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public float Radius { get { return _Radius; } set { _Radius = value; } }
 		protected float _Radius;
-		[EbxFieldMetaAttribute(0x6136, 0x60, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x60, null, false, 0x0000)]
 		[FieldIndex(3)]
 		public float Inertia { get { return _Inertia; } set { _Inertia = value; } }
 		protected float _Inertia;
-		[EbxFieldMetaAttribute(0x6136, 0x64, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x64, null, false, 0x0000)]
 		[FieldIndex(4)]
 		public float Resistance { get { return _Resistance; } set { _Resistance = value; } }
 		protected float _Resistance;

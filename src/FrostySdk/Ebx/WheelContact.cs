@@ -16,23 +16,23 @@ namespace FrostySdk.Ebx
 		/// The vectors come first in memory but have FieldIndex 2 and 3; the flags are indexes 0
 		/// and 1.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x6824, 0x00, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6824, 0x00, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public Vec3 Normal { get { return _Normal; } set { _Normal = value; } }
 		protected Vec3 _Normal = new Vec3();
-		[EbxFieldMetaAttribute(0x6824, 0x10, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6824, 0x10, null, false, 0x0000)]
 		[FieldIndex(3)]
 		public Vec3 Position { get { return _Position; } set { _Position = value; } }
 		protected Vec3 _Position = new Vec3();
-		[EbxFieldMetaAttribute(0x4024, 0x20, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x4024, 0x20, null, false, 0x0000)]
 		[FieldIndex(4)]
 		public MaterialDecl Material { get { return _Material; } set { _Material = value; } }
 		protected MaterialDecl _Material = new MaterialDecl();
-		[EbxFieldMetaAttribute(0x60A6, 0x24, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x60A6, 0x24, null, false, 0x0000)]
 		[FieldIndex(0)]
 		public bool HasContact { get { return _HasContact; } set { _HasContact = value; } }
 		protected bool _HasContact;
-		[EbxFieldMetaAttribute(0x60A6, 0x25, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x60A6, 0x25, null, false, 0x0000)]
 		[FieldIndex(1)]
 		public bool HasVehicleContact { get { return _HasVehicleContact; } set { _HasVehicleContact = value; } }
 		protected bool _HasVehicleContact;

@@ -17,75 +17,75 @@ namespace FrostySdk.Ebx
 		/// Offsets run in 4-byte steps from 0x00 to 0x44, so field N sits at N*4; reordering or
 		/// inserting a field means renumbering every offset after it and the FieldIndex values.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x6136, 0x00, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x00, null, false, 0x0000)]
 		[FieldIndex(0)]
 		public float TotalLongitudinalFrictionScale { get { return _TotalLongitudinalFrictionScale; } set { _TotalLongitudinalFrictionScale = value; } }
 		protected float _TotalLongitudinalFrictionScale;
-		[EbxFieldMetaAttribute(0x6136, 0x04, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x04, null, false, 0x0000)]
 		[FieldIndex(1)]
 		public float TotalLateralFrictionScale { get { return _TotalLateralFrictionScale; } set { _TotalLateralFrictionScale = value; } }
 		protected float _TotalLateralFrictionScale;
-		[EbxFieldMetaAttribute(0x6136, 0x08, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x08, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public float LongitudinalSlipFactor { get { return _LongitudinalSlipFactor; } set { _LongitudinalSlipFactor = value; } }
 		protected float _LongitudinalSlipFactor;
-		[EbxFieldMetaAttribute(0x6136, 0x0C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x0C, null, false, 0x0000)]
 		[FieldIndex(3)]
 		public float LateralSlipFactor { get { return _LateralSlipFactor; } set { _LateralSlipFactor = value; } }
 		protected float _LateralSlipFactor;
-		[EbxFieldMetaAttribute(0x6136, 0x10, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x10, null, false, 0x0000)]
 		[FieldIndex(4)]
 		public float SideSlipAngleMaxSlipCondition { get { return _SideSlipAngleMaxSlipCondition; } set { _SideSlipAngleMaxSlipCondition = value; } }
 		protected float _SideSlipAngleMaxSlipCondition;
-		[EbxFieldMetaAttribute(0x6136, 0x14, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x14, null, false, 0x0000)]
 		[FieldIndex(5)]
 		public float AngularVelocityMinSlipCondition { get { return _AngularVelocityMinSlipCondition; } set { _AngularVelocityMinSlipCondition = value; } }
 		protected float _AngularVelocityMinSlipCondition;
-		[EbxFieldMetaAttribute(0x6136, 0x18, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x18, null, false, 0x0000)]
 		[FieldIndex(6)]
 		public float WheelVelocityXMinSlipCondition { get { return _WheelVelocityXMinSlipCondition; } set { _WheelVelocityXMinSlipCondition = value; } }
 		protected float _WheelVelocityXMinSlipCondition;
-		[EbxFieldMetaAttribute(0x6136, 0x1C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x1C, null, false, 0x0000)]
 		[FieldIndex(7)]
 		public float WheelSlipRatioMaxSlipCondition { get { return _WheelSlipRatioMaxSlipCondition; } set { _WheelSlipRatioMaxSlipCondition = value; } }
 		protected float _WheelSlipRatioMaxSlipCondition;
-		[EbxFieldMetaAttribute(0x6136, 0x20, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x20, null, false, 0x0000)]
 		[FieldIndex(8)]
 		public float LongitudinalFrictionForceMaxFactor { get { return _LongitudinalFrictionForceMaxFactor; } set { _LongitudinalFrictionForceMaxFactor = value; } }
 		protected float _LongitudinalFrictionForceMaxFactor;
-		[EbxFieldMetaAttribute(0x6136, 0x24, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x24, null, false, 0x0000)]
 		[FieldIndex(9)]
 		public float LateralFrictionForceMaxFactor { get { return _LateralFrictionForceMaxFactor; } set { _LateralFrictionForceMaxFactor = value; } }
 		protected float _LateralFrictionForceMaxFactor;
-		[EbxFieldMetaAttribute(0x6136, 0x28, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x28, null, false, 0x0000)]
 		[FieldIndex(10)]
 		public float WheelFrictionLattitudeBrakeScale { get { return _WheelFrictionLattitudeBrakeScale; } set { _WheelFrictionLattitudeBrakeScale = value; } }
 		protected float _WheelFrictionLattitudeBrakeScale;
-		[EbxFieldMetaAttribute(0x6136, 0x2C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x2C, null, false, 0x0000)]
 		[FieldIndex(11)]
 		public float LateralPosK { get { return _LateralPosK; } set { _LateralPosK = value; } }
 		protected float _LateralPosK;
-		[EbxFieldMetaAttribute(0x6136, 0x30, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x30, null, false, 0x0000)]
 		[FieldIndex(12)]
 		public float LateralNegK { get { return _LateralNegK; } set { _LateralNegK = value; } }
 		protected float _LateralNegK;
-		[EbxFieldMetaAttribute(0x6136, 0x34, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x34, null, false, 0x0000)]
 		[FieldIndex(13)]
 		public float LongitudinalPosK { get { return _LongitudinalPosK; } set { _LongitudinalPosK = value; } }
 		protected float _LongitudinalPosK;
-		[EbxFieldMetaAttribute(0x6136, 0x38, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x38, null, false, 0x0000)]
 		[FieldIndex(14)]
 		public float LongitudinalNegK { get { return _LongitudinalNegK; } set { _LongitudinalNegK = value; } }
 		protected float _LongitudinalNegK;
-		[EbxFieldMetaAttribute(0x6136, 0x3C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x3C, null, false, 0x0000)]
 		[FieldIndex(15)]
 		public float BrakingLongitudinalMultiplier { get { return _BrakingLongitudinalMultiplier; } set { _BrakingLongitudinalMultiplier = value; } }
 		protected float _BrakingLongitudinalMultiplier;
-		[EbxFieldMetaAttribute(0x6136, 0x40, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x40, null, false, 0x0000)]
 		[FieldIndex(16)]
 		public float BrakingLateralMultiplier { get { return _BrakingLateralMultiplier; } set { _BrakingLateralMultiplier = value; } }
 		protected float _BrakingLateralMultiplier;
-		[EbxFieldMetaAttribute(0x6136, 0x44, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x44, null, false, 0x0000)]
 		[FieldIndex(17)]
 		public float FrictionTorqueMultiplier { get { return _FrictionTorqueMultiplier; } set { _FrictionTorqueMultiplier = value; } }
 		protected float _FrictionTorqueMultiplier;

@@ -15,11 +15,11 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// LocalTransform is first in memory but has FieldIndex 11, last in index order.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x6824, 0x00, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6824, 0x00, null, false, 0x0000)]
 		[FieldIndex(11)]
 		public LinearTransform LocalTransform { get { return _LocalTransform; } set { _LocalTransform = value; } }
 		protected LinearTransform _LocalTransform = new LinearTransform();
-		[EbxFieldMetaAttribute(0x6136, 0x40, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x40, null, false, 0x0000)]
 		[FieldIndex(0)]
 		public float Lift { get { return _Lift; } set { _Lift = value; } }
 		protected float _Lift;
@@ -31,15 +31,15 @@ namespace FrostySdk.Ebx
 		[FieldIndex(1)]
 		public PointerRef LiftCoefficient { get { return _LiftCoefficient; } set { _LiftCoefficient = value; } }
 		protected PointerRef _LiftCoefficient;
-		[EbxFieldMetaAttribute(0x6136, 0x48, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x48, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public float BaseAngleOfAttack { get { return _BaseAngleOfAttack; } set { _BaseAngleOfAttack = value; } }
 		protected float _BaseAngleOfAttack;
-		[EbxFieldMetaAttribute(0x6136, 0x4C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x4C, null, false, 0x0000)]
 		[FieldIndex(3)]
 		public float AngularVelocityLiftModifier { get { return _AngularVelocityLiftModifier; } set { _AngularVelocityLiftModifier = value; } }
 		protected float _AngularVelocityLiftModifier;
-		[EbxFieldMetaAttribute(0x6136, 0x50, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x50, null, false, 0x0000)]
 		[FieldIndex(4)]
 		public float Drag { get { return _Drag; } set { _Drag = value; } }
 		protected float _Drag;
@@ -47,15 +47,15 @@ namespace FrostySdk.Ebx
 		[FieldIndex(5)]
 		public PointerRef DragCoefficient { get { return _DragCoefficient; } set { _DragCoefficient = value; } }
 		protected PointerRef _DragCoefficient;
-		[EbxFieldMetaAttribute(0x6136, 0x58, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x58, null, false, 0x0000)]
 		[FieldIndex(6)]
 		public float FlapLift { get { return _FlapLift; } set { _FlapLift = value; } }
 		protected float _FlapLift;
-		[EbxFieldMetaAttribute(0x6136, 0x5C, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x5C, null, false, 0x0000)]
 		[FieldIndex(7)]
 		public float FlapDrag { get { return _FlapDrag; } set { _FlapDrag = value; } }
 		protected float _FlapDrag;
-		[EbxFieldMetaAttribute(0x6136, 0x60, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x60, null, false, 0x0000)]
 		[FieldIndex(8)]
 		public float FlapTurnSpeed { get { return _FlapTurnSpeed; } set { _FlapTurnSpeed = value; } }
 		protected float _FlapTurnSpeed;
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 		[FieldIndex(9)]
 		public PointerRef MaxFlapAngleScaleFactor { get { return _MaxFlapAngleScaleFactor; } set { _MaxFlapAngleScaleFactor = value; } }
 		protected PointerRef _MaxFlapAngleScaleFactor;
-		[EbxFieldMetaAttribute(0x6136, 0x68, (Type)(null), false, 0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x68, null, false, 0x0000)]
 		[FieldIndex(10)]
 		public float RotationModifier { get { return _RotationModifier; } set { _RotationModifier = value; } }
 		protected float _RotationModifier;

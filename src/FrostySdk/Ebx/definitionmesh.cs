@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 			// and the type name. For this type that gives "DiceCommonsShared.DefinitionMesh".
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				EbxClassMetaAttribute attribute = ((MemberInfo)GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
+				EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (attribute != null && attribute.Namespace != "")
 				{
 					return attribute.Namespace + "." + GetType().Name;

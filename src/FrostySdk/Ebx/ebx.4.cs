@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) {
                     // GetType() is used so a subclass reports its own name and metadata, not
                     // BWAudioAction's.
-                    FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+                    FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name, which avoids producing a leading ".".
                     if (classMeta != null && classMeta.Namespace != "") {
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx {
             // type name otherwise.
             if (__id == "") {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId) {
-                    FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+                    FrostySdk.Attributes.EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
                     if (classMeta != null && classMeta.Namespace != "") {
                         return classMeta.Namespace + "." + GetType().Name;
                     }

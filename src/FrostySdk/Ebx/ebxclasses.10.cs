@@ -307,9 +307,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L ^ (long)this.Translation.GetHashCode());
-			hash = (int)((long)hash * 16777619L ^ (long)this.Scale.GetHashCode());
-			return (int)((long)hash * 16777619L ^ (long)this.QuatValue.GetHashCode());
+			hash = (int)(hash * 16777619L ^ this.Translation.GetHashCode());
+			hash = (int)(hash * 16777619L ^ this.Scale.GetHashCode());
+			return (int)(hash * 16777619L ^ this.QuatValue.GetHashCode());
 		}
 
 		/// <summary>
@@ -388,8 +388,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
-			return (int)((long)hash * 16777619L ^ (long)this.StadiumCanRainValue.GetHashCode());
+			hash = (int)(hash * 16777619L ^ this.ActorName.GetHashCode());
+			return (int)(hash * 16777619L ^ this.StadiumCanRainValue.GetHashCode());
 		}
 
 		protected bool _StadiumCanRainValue;
@@ -463,8 +463,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
-			return (int)((long)hash * 16777619L ^ (long)this.StadiumCanSnowValue.GetHashCode());
+			hash = (int)(hash * 16777619L ^ this.ActorName.GetHashCode());
+			return (int)(hash * 16777619L ^ this.StadiumCanSnowValue.GetHashCode());
 		}
 
 		protected bool _StadiumCanSnowValue;
@@ -721,8 +721,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			hash = (int)((long)hash * 16777619L ^ (long)this.ActorName.GetHashCode());
-			return (int)((long)hash * 16777619L ^ (long)this.StadiumFieldType.GetHashCode());
+			hash = (int)(hash * 16777619L ^ this.ActorName.GetHashCode());
+			return (int)(hash * 16777619L ^ this.StadiumFieldType.GetHashCode());
 		}
 
 		protected StadiumFieldType _StadiumFieldType;

@@ -128,13 +128,13 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override Int32 GetHashCode() {
 			Int32 val = FNV1Hash.Init;
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimsIndices.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimationsData.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticMorphWeightData.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimDataVersion.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimDataUploadVersion.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _StaticAnimsCopyCallback.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimsIndices.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimationsData.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _StaticMorphWeightData.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimDataVersion.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimDataUploadVersion.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimsCopyCallback.GetHashCode();
 			return val;
 		}
 	}
@@ -173,8 +173,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override Int32 GetHashCode() {
 			Int32 val = FNV1Hash.Init;
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
-			val = unchecked(val * (Int32)FNV1Hash.Prime) ^ _CrowdHandle.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			val = unchecked(val * FNV1Hash.Prime) ^ _CrowdHandle.GetHashCode();
 			return val;
 		}
 	}

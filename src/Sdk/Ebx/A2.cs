@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             // The as-cast turns away null and every unrelated type before the hard cast below, so
             // that cast cannot throw.
-            if (obj == null || (object)(obj as Boost) == null) {
+            if (obj == null || (obj as Boost) == null) {
                 return false;
             }
             var other = (Boost)obj;
@@ -711,7 +711,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             // Rejects null and foreign types first, so the cast to BoxCollider that follows is
             // always valid.
-            if (obj == null || (object)(obj as BoxCollider) == null) {
+            if (obj == null || (obj as BoxCollider) == null) {
                 return false;
             }
             var other = (BoxCollider)obj;
@@ -930,7 +930,7 @@ namespace Sdk.Ebx {
 
         public override bool Equals(object obj) {
             // Guards the cast below. A non-matching type returns false instead of throwing.
-            if (obj == null || (object)(obj as BoxIBLDynamicState) == null) {
+            if (obj == null || (obj as BoxIBLDynamicState) == null) {
                 return false;
             }
             var other = (BoxIBLDynamicState)obj;

@@ -7,12 +7,12 @@ namespace Sdk.Ebx
     [EbxClassMeta(16418, 8, 32, "AudioCore")]
     public class AMFrequencyShifterNodeState
     {
-        protected ulong _ModulateKernel = (ulong)0;
+        protected ulong _ModulateKernel = 0;
         protected AudioSignalFormat _SignalFormat;
         protected AudioSignalFormat _ActiveSignalFormat;
-        protected uint _ChannelCountMax = (uint)0;
+        protected uint _ChannelCountMax = 0;
         protected ModulateKernelMode _ModulationMode;
-        protected uint _RemainingDecaySampleCount = (uint)0;
+        protected uint _RemainingDecaySampleCount = 0;
         protected bool _UseAntialiasingFilter;
         protected bool _WasProcessing = false;
 

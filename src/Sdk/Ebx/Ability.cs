@@ -356,7 +356,7 @@
 				protected CString _LogoId;
 				protected CString _FotFUnlockRequirement;
 				protected AbilityActivationStyleType _ActivationStyle;
-				protected uint _UnlockingMode = (uint)0;
+				protected uint _UnlockingMode = 0;
 				protected AbilityPositionType _AllowablePosition;
 
 			}

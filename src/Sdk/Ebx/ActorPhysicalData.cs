@@ -37,13 +37,13 @@ namespace Sdk.Ebx
 			// The same FNV-style mixing is used here. The hash order follows the Equals order, not
 			// FieldIndex.
 			hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
-			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.ActorId)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ActorId.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.Nationality.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.Age.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.BodyTypeCode.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.Gender.GetHashCode();
-			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.DbId)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.DbId.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.Height.GetHashCode();
 			return hash;
 		}

@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 			int hash = FNV1Hash.Init;
 			// The list hashes are object hashes, consistent with the reference comparison in
 			// Equals.
-			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.AddInstances)).GetHashCode();
-			hash = (hash * FNV1Hash.Prime) ^ ((object)(this.RemoveInstances)).GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.AddInstances.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RemoveInstances.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 			return hash;
 		}

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected float _FieldOfView;
         protected bool _AllowFieldOfViewScaling;
         protected float _FovTransitionTime;
-        protected float _WorldSpaceLockEfficiency = (float)0;
+        protected float _WorldSpaceLockEfficiency = 0;
         protected PointerRef _Mesh;
         protected Vec3 _MeshOffset = new Vec3();
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         protected bool _FadeToBlack = false;
         protected PointerRef _MaskMeshBlueprint;
         protected bool _LockMeshToRenderView = false;
-        protected float _BlackDuration = (float)0;
-        protected float _FadeOutDuration = (float)0;
-        protected float _FadeInDuration = (float)0;
+        protected float _BlackDuration = 0;
+        protected float _FadeOutDuration = 0;
+        protected float _FadeInDuration = 0;
         protected bool _ToggleViewChange = false;
         protected bool _UseProfileOptionForToggleViewChange = false;
         protected InputSuppressionData _InputSuppression = new InputSuppressionData();

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [EbxClassMeta(16418, 8, 16, "AudioCore")]
     public class AmbisonicDecoderNodeState
     {
-        protected ulong _AmbisonicDecoderKernel = (ulong)0;
+        protected ulong _AmbisonicDecoderKernel = 0;
         protected AudioSignalFormat _InputSignalFormat;
         protected AudioSignalFormat _OutputSignalFormat;
 

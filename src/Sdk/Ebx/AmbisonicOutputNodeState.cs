@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     {
         protected AudioEndpointHandle _Endpoint = new AudioEndpointHandle();
         protected List<float> _DeclickValues = new List<float>();
-        protected uint _UpdateCount = (uint)0;
+        protected uint _UpdateCount = 0;
         protected AudioSignalFormat _OutputFormat;
 
         /// <summary>

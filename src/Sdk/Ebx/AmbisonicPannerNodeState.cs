@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [EbxClassMeta(16418, 8, 16, "AudioCore")]
     public class AmbisonicPannerNodeState
     {
-        protected ulong _AmbisonicKernel = (ulong)0;
+        protected ulong _AmbisonicKernel = 0;
         protected AudioSignalFormat _OutputSignalFormat;
 
         [Hash(466647231)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [EbxClassMeta(16418, 8, 16, "AudioCore")]
     public class AmbisonicRotatorNodeState
     {
-        protected ulong _AmbisonicRotatorKernel = (ulong)0;
+        protected ulong _AmbisonicRotatorKernel = 0;
         protected AudioSignalFormat _OutputSignalFormat;
 
         [Hash(-1508909451)]

@@ -91,14 +91,14 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute a = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)base.GetType());
+                    EbxClassMetaAttribute a = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(base.GetType());
                     // If the attribute is missing or its namespace is empty, the code falls
                     // through to the plain type name.
                     if (a != null && a.Namespace != "") {
-                        return (CString)(a.Namespace + "." + ((global::System.Reflection.MemberInfo)base.GetType()).Name);
+                        return (CString)(a.Namespace + "." + base.GetType().Name);
                     }
                 }
-                return (CString)((global::System.Reflection.MemberInfo)base.GetType()).Name;
+                return (CString)(base.GetType()).Name;
             }
             return __id;
         }

@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute classAttribute = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // An empty module string would produce a leading dot, so it drops back to the
                     // plain class name.
                     if (classAttribute != null && classAttribute.Namespace != "")

@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute classAttribute = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (classAttribute != null && classAttribute.Namespace != "")
                     {
                         return classAttribute.Namespace + "." + GetType().Name;

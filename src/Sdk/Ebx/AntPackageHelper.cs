@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
                     EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (((meta != null) 
                                 && (meta.Namespace != ""))) {
-                        return ((CString)((((string)(meta.Namespace)) 
+                        return ((CString)((meta.Namespace 
                                         + ("." + GetType().Name))));
                     }
                 }

@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
                                 && (meta.Namespace != ""))) {
                         // The prefix and class name are joined with a dot, giving
                         // "Namespace.ClassName".
-                        return ((CString)((((string)(meta.Namespace)) 
+                        return ((CString)((meta.Namespace 
                                         + ("." + GetType().Name))));
                     }
                 }

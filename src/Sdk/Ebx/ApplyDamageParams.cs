@@ -48,39 +48,39 @@ namespace Sdk.Ebx
         [FieldIndex(4)]
         [EbxFieldMeta(0x4022, 0, null, false, 0)]
         [Hash(-411104349)]
-        public Vec3 CastStart { get => _CastStart; set => _CastStart = (Vec3)value; }
+        public Vec3 CastStart { get => _CastStart; set => _CastStart = value; }
         [FieldIndex(5)]
         [EbxFieldMeta(0x4022, 16, null, false, 0)]
         [Hash(1656913588)]
-        public Vec3 CastEnd { get => _CastEnd; set => _CastEnd = (Vec3)value; }
+        public Vec3 CastEnd { get => _CastEnd; set => _CastEnd = value; }
         [FieldIndex(7)]
         [EbxFieldMeta(0x4085, 32, null, false, 0)]
         [Hash(-1108286849)]
-        public PhysicsQueryPreset QueryPreset { get => _QueryPreset; set => _QueryPreset = (PhysicsQueryPreset)value; }
+        public PhysicsQueryPreset QueryPreset { get => _QueryPreset; set => _QueryPreset = value; }
         [FieldIndex(3)]
         [EbxFieldMeta(0x4133, 36, null, false, 0)]
         [Hash(1383665459)]
-        public float ImpulseMagnitude { get => _ImpulseMagnitude; set => _ImpulseMagnitude = (float)value; }
+        public float ImpulseMagnitude { get => _ImpulseMagnitude; set => _ImpulseMagnitude = value; }
         [FieldIndex(0)]
         [EbxFieldMeta(0x4133, 40, null, false, 0)]
         [Hash(1494356546)]
-        public float Damage { get => _Damage; set => _Damage = (float)value; }
+        public float Damage { get => _Damage; set => _Damage = value; }
         [FieldIndex(6)]
         [EbxFieldMeta(0x4133, 44, null, false, 0)]
         [Hash(-524950106)]
-        public float CastRadius { get => _CastRadius; set => _CastRadius = (float)value; }
+        public float CastRadius { get => _CastRadius; set => _CastRadius = value; }
         [FieldIndex(8)]
         [EbxFieldMeta(0x4103, 48, null, false, 0)]
         [Hash(1479831693)]
-        public uint MaxQueryResults { get => _MaxQueryResults; set => _MaxQueryResults = (uint)value; }
+        public uint MaxQueryResults { get => _MaxQueryResults; set => _MaxQueryResults = value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x4022, 52, null, false, 0)]
         [Hash(631174267)]
-        public MaterialDecl Material { get => _Material; set => _Material = (MaterialDecl)value; }
+        public MaterialDecl Material { get => _Material; set => _Material = value; }
         [FieldIndex(2)]
         [EbxFieldMeta(0x40A3, 56, null, false, 0)]
         [Hash(2084158559)]
-        public bool IgnoreMaterialDamageRelations { get => _IgnoreMaterialDamageRelations; set => _IgnoreMaterialDamageRelations = (bool)value; }
+        public bool IgnoreMaterialDamageRelations { get => _IgnoreMaterialDamageRelations; set => _IgnoreMaterialDamageRelations = value; }
     }
 }
 #pragma warning restore CS1591

@@ -19,15 +19,15 @@ namespace Sdk.Ebx
         [FieldIndex(2)]
         [EbxFieldMeta(0x31, 48, typeof(PointerAsset), false, 0)]
         [Hash(-523264208)]
-        public PointerRef OverrideTablePtr { get => _OverrideTablePtr; set => _OverrideTablePtr = (PointerRef)value; }
+        public PointerRef OverrideTablePtr { get => _OverrideTablePtr; set => _OverrideTablePtr = value; }
         [FieldIndex(3)]
         [EbxFieldMeta(0x31, 56, typeof(PointerAsset), false, 0)]
         [Hash(1846543449)]
-        public PointerRef OverrideOnceTablePtr { get => _OverrideOnceTablePtr; set => _OverrideOnceTablePtr = (PointerRef)value; }
+        public PointerRef OverrideOnceTablePtr { get => _OverrideOnceTablePtr; set => _OverrideOnceTablePtr = value; }
         [FieldIndex(4)]
         [EbxFieldMeta(0x31, 64, typeof(PointerAsset), false, 0)]
         [Hash(1544095051)]
-        public PointerRef MutexGsPtr { get => _MutexGsPtr; set => _MutexGsPtr = (PointerRef)value; }
+        public PointerRef MutexGsPtr { get => _MutexGsPtr; set => _MutexGsPtr = value; }
     }
 }
 #pragma warning restore CS1591

@@ -19,11 +19,11 @@ namespace Sdk.Ebx
         [FieldIndex(3)]
         [EbxFieldMeta(0x31, 96, typeof(TerrainDynamicDecalTemplateData), false, 0)]
         [Hash(-194752502)]
-        public PointerRef DynamicDecalTemplate { get => _DynamicDecalTemplate; set => _DynamicDecalTemplate = (PointerRef)value; }
+        public PointerRef DynamicDecalTemplate { get => _DynamicDecalTemplate; set => _DynamicDecalTemplate = value; }
         [FieldIndex(2)]
         [EbxFieldMeta(0x4085, 104, null, false, 0)]
         [Hash(1006414986)]
-        public Realm Realm { get => _Realm; set => _Realm = (Realm)value; }
+        public Realm Realm { get => _Realm; set => _Realm = value; }
     }
 }
 #pragma warning restore CS1591

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]
         [Hash(-1942493112)]
-        public PointerRef Texture { get => _Texture; set => _Texture = (PointerRef)value; }
+        public PointerRef Texture { get => _Texture; set => _Texture = value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x73, 8, null, false, 0)]
         [Hash(98448636)]
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         [FieldIndex(2)]
         [EbxFieldMeta(0x40C3, 16, null, false, 0)]
         [Hash(20281195)]
-        public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = (byte)value; }
+        public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
     }
 }
 #pragma warning restore CS1591

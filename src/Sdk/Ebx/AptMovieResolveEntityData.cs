@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [FieldIndex(1)]
         [EbxFieldMeta(0x44, 32, typeof(BundleRefTable), true, 48)]
         [Hash(425788642)]
-        public List<PointerRef> MovieBundleRefTables { get => _MovieBundleRefTables; set => _MovieBundleRefTables = (List<PointerRef>)value; }
+        public List<PointerRef> MovieBundleRefTables { get => _MovieBundleRefTables; set => _MovieBundleRefTables = value; }
     }
 }
 #pragma warning restore CS1591

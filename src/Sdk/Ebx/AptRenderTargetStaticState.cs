@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]
         [Hash(-1380236405)]
-        public PointerRef TargetTexture { get => _TargetTexture; set => _TargetTexture = (PointerRef)value; }
+        public PointerRef TargetTexture { get => _TargetTexture; set => _TargetTexture = value; }
         [FieldIndex(4)]
         [EbxFieldMeta(0x73, 8, null, false, 0)]
         [Hash(1311829619)]
@@ -54,30 +54,30 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [EbxFieldMeta(0x40F3, 16, null, false, 0)]
         [Hash(218186221)]
-        public int Width { get => _Width; set => _Width = (int)value; }
+        public int Width { get => _Width; set => _Width = value; }
         [FieldIndex(5)]
         [EbxFieldMeta(0x4103, 20, null, false, 0)]
         [Hash(1972542354)]
-        public uint AptLevelMask { get => _AptLevelMask; set => _AptLevelMask = (uint)value; }
+        public uint AptLevelMask { get => _AptLevelMask; set => _AptLevelMask = value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x40F3, 24, null, false, 0)]
         [Hash(62218918)]
-        public int Height { get => _Height; set => _Height = (int)value; }
+        public int Height { get => _Height; set => _Height = value; }
         [FieldIndex(2)]
         [EbxFieldMeta(0x40F3, 28, null, false, 0)]
         [Hash(-1519220901)]
-        public int MaxMips { get => _MaxMips; set => _MaxMips = (int)value; }
+        public int MaxMips { get => _MaxMips; set => _MaxMips = value; }
         /// <summary>
         /// The bool at offset 32 and the flag byte at 33 each take one byte.
         /// </summary>
         [FieldIndex(3)]
         [EbxFieldMeta(0x40A3, 32, null, false, 0)]
         [Hash(-166727421)]
-        public bool EnableDepthBuffer { get => _EnableDepthBuffer; set => _EnableDepthBuffer = (bool)value; }
+        public bool EnableDepthBuffer { get => _EnableDepthBuffer; set => _EnableDepthBuffer = value; }
         [FieldIndex(7)]
         [EbxFieldMeta(0x40C3, 33, null, false, 0)]
         [Hash(20281195)]
-        public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = (byte)value; }
+        public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
     }
 }
 #pragma warning restore CS1591

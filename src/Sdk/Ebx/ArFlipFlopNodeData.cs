@@ -32,58 +32,58 @@ namespace Sdk.Ebx
         [FieldIndex(10)]
         [EbxFieldMeta(0x4022, 24, null, false, 0)]
         [Hash(1424108540)]
-        public AudioGraphNodePort EndHold { get => _EndHold; set => _EndHold = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort EndHold { get => _EndHold; set => _EndHold = value; }
         [FieldIndex(0)]
         [EbxFieldMeta(0x4022, 32, null, false, 0)]
         [Hash(169988962)]
-        public AudioGraphNodePort Start { get => _Start; set => _Start = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Start { get => _Start; set => _Start = value; }
         [FieldIndex(5)]
         [EbxFieldMeta(0x4022, 40, null, false, 0)]
         [Hash(-355018841)]
-        public AudioGraphNodePort Release { get => _Release; set => _Release = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Release { get => _Release; set => _Release = value; }
         [FieldIndex(11)]
         [EbxFieldMeta(0x4022, 48, null, false, 0)]
         [Hash(243202484)]
-        public AudioGraphNodePort EndRelease { get => _EndRelease; set => _EndRelease = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort EndRelease { get => _EndRelease; set => _EndRelease = value; }
         [FieldIndex(12)]
         [EbxFieldMeta(0x4022, 56, null, false, 0)]
         [Hash(-500736208)]
-        public AudioGraphNodePort Stopped { get => _Stopped; set => _Stopped = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Stopped { get => _Stopped; set => _Stopped = value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x4022, 64, null, false, 0)]
         [Hash(1294153495)]
-        public AudioGraphNodePort Stop { get => _Stop; set => _Stop = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Stop { get => _Stop; set => _Stop = value; }
         [FieldIndex(3)]
         [EbxFieldMeta(0x4022, 72, null, false, 0)]
         [Hash(1393430462)]
-        public AudioGraphNodePort Attack { get => _Attack; set => _Attack = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Attack { get => _Attack; set => _Attack = value; }
         [FieldIndex(9)]
         [EbxFieldMeta(0x4022, 80, null, false, 0)]
         [Hash(2146164353)]
-        public AudioGraphNodePort EndAttack { get => _EndAttack; set => _EndAttack = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort EndAttack { get => _EndAttack; set => _EndAttack = value; }
         [FieldIndex(8)]
         [EbxFieldMeta(0x4022, 88, null, false, 0)]
         [Hash(-356967974)]
-        public AudioGraphNodePort Started { get => _Started; set => _Started = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Started { get => _Started; set => _Started = value; }
         [FieldIndex(2)]
         [EbxFieldMeta(0x4022, 96, null, false, 0)]
         [Hash(597512628)]
-        public AudioGraphNodePort StopEndCycle { get => _StopEndCycle; set => _StopEndCycle = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort StopEndCycle { get => _StopEndCycle; set => _StopEndCycle = value; }
         [FieldIndex(4)]
         [EbxFieldMeta(0x4022, 104, null, false, 0)]
         [Hash(-167027212)]
-        public AudioGraphNodePort Hold { get => _Hold; set => _Hold = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Hold { get => _Hold; set => _Hold = value; }
         [FieldIndex(7)]
         [EbxFieldMeta(0x4022, 112, null, false, 0)]
         [Hash(883009459)]
-        public AudioGraphNodePort Value { get => _Value; set => _Value = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Value { get => _Value; set => _Value = value; }
         /// <summary>
         /// Power is the only non-port field and is the last one stored.
         /// </summary>
         [FieldIndex(6)]
         [EbxFieldMeta(0x4133, 120, null, false, 0)]
         [Hash(323650021)]
-        public float Power { get => _Power; set => _Power = (float)value; }
+        public float Power { get => _Power; set => _Power = value; }
     }
 }
 #pragma warning restore CS1591

@@ -28,38 +28,38 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         [EbxFieldMeta(0x4022, 24, null, false, 0)]
         [Hash(-356967974)]
-        public AudioGraphNodePort Started { get => _Started; set => _Started = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Started { get => _Started; set => _Started = value; }
         [FieldIndex(0)]
         [EbxFieldMeta(0x4022, 32, null, false, 0)]
         [Hash(169988962)]
-        public AudioGraphNodePort Start { get => _Start; set => _Start = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Start { get => _Start; set => _Start = value; }
         [FieldIndex(5)]
         [EbxFieldMeta(0x4022, 40, null, false, 0)]
         [Hash(883009459)]
-        public AudioGraphNodePort Value { get => _Value; set => _Value = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Value { get => _Value; set => _Value = value; }
         [FieldIndex(3)]
         [EbxFieldMeta(0x4022, 48, null, false, 0)]
         [Hash(-355018841)]
-        public AudioGraphNodePort Release { get => _Release; set => _Release = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Release { get => _Release; set => _Release = value; }
         [FieldIndex(7)]
         [EbxFieldMeta(0x4022, 56, null, false, 0)]
         [Hash(-500736208)]
-        public AudioGraphNodePort Stopped { get => _Stopped; set => _Stopped = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Stopped { get => _Stopped; set => _Stopped = value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x4022, 64, null, false, 0)]
         [Hash(1294153495)]
-        public AudioGraphNodePort Stop { get => _Stop; set => _Stop = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Stop { get => _Stop; set => _Stop = value; }
         [FieldIndex(2)]
         [EbxFieldMeta(0x4022, 72, null, false, 0)]
         [Hash(1393430462)]
-        public AudioGraphNodePort Attack { get => _Attack; set => _Attack = (AudioGraphNodePort)value; }
+        public AudioGraphNodePort Attack { get => _Attack; set => _Attack = value; }
         /// <summary>
         /// Power at offset 80 ends the class data.
         /// </summary>
         [FieldIndex(4)]
         [EbxFieldMeta(0x4133, 80, null, false, 0)]
         [Hash(323650021)]
-        public float Power { get => _Power; set => _Power = (float)value; }
+        public float Power { get => _Power; set => _Power = value; }
     }
 }
 #pragma warning restore CS1591

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         [EbxFieldMeta(0x40A3, 112, null, false, 0)]
         [Hash(-1811882060)]
-        public bool ClearAreaImmunity { get => _ClearAreaImmunity; set => _ClearAreaImmunity = (bool)value; }
+        public bool ClearAreaImmunity { get => _ClearAreaImmunity; set => _ClearAreaImmunity = value; }
     }
 }
 #pragma warning restore CS1591

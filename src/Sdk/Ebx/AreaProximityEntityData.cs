@@ -18,29 +18,29 @@ namespace Sdk.Ebx
         [FieldIndex(5)]
         [EbxFieldMeta(0x4085, 32, null, false, 0)]
         [Hash(-1731519061)]
-        public LocalPlayerId LocalPlayerId { get => _LocalPlayerId; set => _LocalPlayerId = (LocalPlayerId)value; }
+        public LocalPlayerId LocalPlayerId { get => _LocalPlayerId; set => _LocalPlayerId = value; }
         /// <summary>
         /// The float is stored as given; no bound or sign check is made here.
         /// </summary>
         [FieldIndex(4)]
         [EbxFieldMeta(0x4133, 36, null, false, 0)]
         [Hash(-1595247262)]
-        public float ProximityDistance { get => _ProximityDistance; set => _ProximityDistance = (float)value; }
+        public float ProximityDistance { get => _ProximityDistance; set => _ProximityDistance = value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x4085, 40, null, false, 0)]
         [Hash(1006414986)]
-        public Realm Realm { get => _Realm; set => _Realm = (Realm)value; }
+        public Realm Realm { get => _Realm; set => _Realm = value; }
         [FieldIndex(3)]
         [EbxFieldMeta(0x4085, 44, null, false, 0)]
         [Hash(-898546654)]
-        public UpdatePass UpdatePass { get => _UpdatePass; set => _UpdatePass = (UpdatePass)value; }
+        public UpdatePass UpdatePass { get => _UpdatePass; set => _UpdatePass = value; }
         /// <summary>
         /// Last field, at offset 48.
         /// </summary>
         [FieldIndex(2)]
         [EbxFieldMeta(0x40A3, 48, null, false, 0)]
         [Hash(1699336562)]
-        public bool AutoStart { get => _AutoStart; set => _AutoStart = (bool)value; }
+        public bool AutoStart { get => _AutoStart; set => _AutoStart = value; }
     }
 }
 #pragma warning restore CS1591

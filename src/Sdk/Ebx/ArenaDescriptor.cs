@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         [FieldIndex(1)]
         [EbxFieldMeta(0x1A3, 0, null, false, 0)]
         [Hash(1006203450)]
-        public BoxedValueRef Settings { get => _Settings; set => _Settings = (BoxedValueRef)value; }
+        public BoxedValueRef Settings { get => _Settings; set => _Settings = value; }
         [FieldIndex(0)]
         [EbxFieldMeta(0x73, 16, null, false, 0)]
         [Hash(1663446398)]

@@ -119,7 +119,7 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// repeats the type code used by the float fields, tying the list elements to that type. The
 	/// list itself takes one 8-byte slot at 200, between the curve fields at 192 and 208.
 	/// </summary>
-	[Hash(-1757913919), EbxFieldMeta(68, 200, (Type?)null, true, 16691), FieldIndex(15)]
+	[Hash(-1757913919), EbxFieldMeta(68, 200, null, true, 16691), FieldIndex(15)]
 	public List<float> GK_PKReflex { get => _GK_PKReflex; set => _GK_PKReflex = value; }
 
 	/// <summary>
@@ -170,7 +170,7 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// and so on, up to 468.
 	/// </summary>
 	protected float _GK_Diving_SlowDownDistanceThreshold;
-	[Hash(-1603294227), EbxFieldMeta(16691, 288, (Type?)null, false, 0), FieldIndex(3)]
+	[Hash(-1603294227), EbxFieldMeta(16691, 288, null, false, 0), FieldIndex(3)]
 	public float GK_Diving_SlowDownDistanceThreshold { get => _GK_Diving_SlowDownDistanceThreshold; set => _GK_Diving_SlowDownDistanceThreshold = value; }
 
 	/// <summary>
@@ -178,19 +178,19 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// jump around in the same way as the curves'.
 	/// </summary>
 	protected float _GK_ManualMove_InGame_Urgency;
-	[Hash(1079972957), EbxFieldMeta(16691, 292, (Type?)null, false, 0), FieldIndex(46)]
+	[Hash(1079972957), EbxFieldMeta(16691, 292, null, false, 0), FieldIndex(46)]
 	public float GK_ManualMove_InGame_Urgency { get => _GK_ManualMove_InGame_Urgency; set => _GK_ManualMove_InGame_Urgency = value; }
 
 	protected float _GK_FakedOut_OneOnOneTrait_Reduce_Probability;
-	[Hash(1150609022), EbxFieldMeta(16691, 296, (Type?)null, false, 0), FieldIndex(8)]
+	[Hash(1150609022), EbxFieldMeta(16691, 296, null, false, 0), FieldIndex(8)]
 	public float GK_FakedOut_OneOnOneTrait_Reduce_Probability { get => _GK_FakedOut_OneOnOneTrait_Reduce_Probability; set => _GK_FakedOut_OneOnOneTrait_Reduce_Probability = value; }
 
 	protected float _GK_Punch_OneHandedSpeedThreshold;
-	[Hash(1363903615), EbxFieldMeta(16691, 300, (Type?)null, false, 0), FieldIndex(35)]
+	[Hash(1363903615), EbxFieldMeta(16691, 300, null, false, 0), FieldIndex(35)]
 	public float GK_Punch_OneHandedSpeedThreshold { get => _GK_Punch_OneHandedSpeedThreshold; set => _GK_Punch_OneHandedSpeedThreshold = value; }
 
 	protected float _GK_RushToContain_Min_Dist_From_Goal;
-	[Hash(-1770501583), EbxFieldMeta(16691, 304, (Type?)null, false, 0), FieldIndex(40)]
+	[Hash(-1770501583), EbxFieldMeta(16691, 304, null, false, 0), FieldIndex(40)]
 	public float GK_RushToContain_Min_Dist_From_Goal { get => _GK_RushToContain_Min_Dist_From_Goal; set => _GK_RushToContain_Min_Dist_From_Goal = value; }
 
 	/// <summary>
@@ -199,7 +199,7 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// Their indexes run from 62 to 76, but their offsets are scattered through the block.
 	/// </summary>
 	protected float _GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Semi_Aggressiveness;
-	[Hash(1288206412), EbxFieldMeta(16691, 308, (Type?)null, false, 0), FieldIndex(73)]
+	[Hash(1288206412), EbxFieldMeta(16691, 308, null, false, 0), FieldIndex(73)]
 	public float GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Semi_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Semi_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Semi_Aggressiveness = value; }
 
 	/// <summary>
@@ -208,35 +208,35 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// sit at 400 and 380, away from their variants.
 	/// </summary>
 	protected float _GKManualMoveCooldownTimerCorner;
-	[Hash(1064980399), EbxFieldMeta(16691, 312, (Type?)null, false, 0), FieldIndex(57)]
+	[Hash(1064980399), EbxFieldMeta(16691, 312, null, false, 0), FieldIndex(57)]
 	public float GKManualMoveCooldownTimerCorner { get => _GKManualMoveCooldownTimerCorner; set => _GKManualMoveCooldownTimerCorner = value; }
 
 	protected float _GKManualMoveCooldownTimerFK;
-	[Hash(-977538353), EbxFieldMeta(16691, 316, (Type?)null, false, 0), FieldIndex(59)]
+	[Hash(-977538353), EbxFieldMeta(16691, 316, null, false, 0), FieldIndex(59)]
 	public float GKManualMoveCooldownTimerFK { get => _GKManualMoveCooldownTimerFK; set => _GKManualMoveCooldownTimerFK = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Aggressiveness;
-	[Hash(-712046995), EbxFieldMeta(16691, 320, (Type?)null, false, 0), FieldIndex(70)]
+	[Hash(-712046995), EbxFieldMeta(16691, 320, null, false, 0), FieldIndex(70)]
 	public float GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Aggressiveness = value; }
 
 	protected float _GK_GiveUp_DistanceThreshold;
-	[Hash(1165425078), EbxFieldMeta(16691, 324, (Type?)null, false, 0), FieldIndex(11)]
+	[Hash(1165425078), EbxFieldMeta(16691, 324, null, false, 0), FieldIndex(11)]
 	public float GK_GiveUp_DistanceThreshold { get => _GK_GiveUp_DistanceThreshold; set => _GK_GiveUp_DistanceThreshold = value; }
 
 	protected float _GKManualMoveInputTimerCorner;
-	[Hash(-1686780521), EbxFieldMeta(16691, 328, (Type?)null, false, 0), FieldIndex(56)]
+	[Hash(-1686780521), EbxFieldMeta(16691, 328, null, false, 0), FieldIndex(56)]
 	public float GKManualMoveInputTimerCorner { get => _GKManualMoveInputTimerCorner; set => _GKManualMoveInputTimerCorner = value; }
 
 	protected float _GK_ManualMove_Setplay_Intensity;
-	[Hash(-1898786112), EbxFieldMeta(16691, 332, (Type?)null, false, 0), FieldIndex(51)]
+	[Hash(-1898786112), EbxFieldMeta(16691, 332, null, false, 0), FieldIndex(51)]
 	public float GK_ManualMove_Setplay_Intensity { get => _GK_ManualMove_Setplay_Intensity; set => _GK_ManualMove_Setplay_Intensity = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Min_Dist_Semi_Aggressiveness;
-	[Hash(-1038650625), EbxFieldMeta(16691, 336, (Type?)null, false, 0), FieldIndex(69)]
+	[Hash(-1038650625), EbxFieldMeta(16691, 336, null, false, 0), FieldIndex(69)]
 	public float GK_BasePos_Ball_Opp_Side_Min_Dist_Semi_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Min_Dist_Semi_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Min_Dist_Semi_Aggressiveness = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Min_Dist_Ball_Ratio;
-	[Hash(-869342296), EbxFieldMeta(16691, 340, (Type?)null, false, 0), FieldIndex(65)]
+	[Hash(-869342296), EbxFieldMeta(16691, 340, null, false, 0), FieldIndex(65)]
 	public float GK_BasePos_Ball_Opp_Side_Min_Dist_Ball_Ratio { get => _GK_BasePos_Ball_Opp_Side_Min_Dist_Ball_Ratio; set => _GK_BasePos_Ball_Opp_Side_Min_Dist_Ball_Ratio = value; }
 
 	/// <summary>
@@ -244,7 +244,7 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// literal does not follow the C# name, so changing the spelling leaves the hash as it is.
 	/// </summary>
 	protected float _GK_BasePos_Ball_Opp_Side_Quantizied_Size;
-	[Hash(-118070532), EbxFieldMeta(16691, 344, (Type?)null, false, 0), FieldIndex(74)]
+	[Hash(-118070532), EbxFieldMeta(16691, 344, null, false, 0), FieldIndex(74)]
 	public float GK_BasePos_Ball_Opp_Side_Quantizied_Size { get => _GK_BasePos_Ball_Opp_Side_Quantizied_Size; set => _GK_BasePos_Ball_Opp_Side_Quantizied_Size = value; }
 
 	/// <summary>
@@ -252,98 +252,98 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// slot at 348, so the next float starts at 352 with no gap.
 	/// </summary>
 	protected int _GK_Handling_EnableCatchBallSpeedCheckForBallInsideCage;
-	[Hash(1568686752), EbxFieldMeta(16627, 348, (Type?)null, false, 0), FieldIndex(13)]
+	[Hash(1568686752), EbxFieldMeta(16627, 348, null, false, 0), FieldIndex(13)]
 	public int GK_Handling_EnableCatchBallSpeedCheckForBallInsideCage { get => _GK_Handling_EnableCatchBallSpeedCheckForBallInsideCage; set => _GK_Handling_EnableCatchBallSpeedCheckForBallInsideCage = value; }
 
 	/// <summary>
 	/// Offsets continue at 4-byte steps after the int field. For example, 348 + 4 gives 352.
 	/// </summary>
 	protected float _GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Semi_Aggressiveness;
-	[Hash(-1588807302), EbxFieldMeta(16691, 352, (Type?)null, false, 0), FieldIndex(72)]
+	[Hash(-1588807302), EbxFieldMeta(16691, 352, null, false, 0), FieldIndex(72)]
 	public float GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Semi_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Semi_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Max_Target_Ratio_Semi_Aggressiveness = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Max_Dist_Aggressiveness;
-	[Hash(1324543455), EbxFieldMeta(16691, 356, (Type?)null, false, 0), FieldIndex(66)]
+	[Hash(1324543455), EbxFieldMeta(16691, 356, null, false, 0), FieldIndex(66)]
 	public float GK_BasePos_Ball_Opp_Side_Max_Dist_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Max_Dist_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Max_Dist_Aggressiveness = value; }
 
 	protected float _GK_ManualMove_InGame_Intensity;
-	[Hash(2144535718), EbxFieldMeta(16691, 360, (Type?)null, false, 0), FieldIndex(45)]
+	[Hash(2144535718), EbxFieldMeta(16691, 360, null, false, 0), FieldIndex(45)]
 	public float GK_ManualMove_InGame_Intensity { get => _GK_ManualMove_InGame_Intensity; set => _GK_ManualMove_InGame_Intensity = value; }
 
 	protected float _GK_BasePos_ShouldCoverNearPost_MaxAngle;
-	[Hash(-2090727303), EbxFieldMeta(16691, 364, (Type?)null, false, 0), FieldIndex(78)]
+	[Hash(-2090727303), EbxFieldMeta(16691, 364, null, false, 0), FieldIndex(78)]
 	public float GK_BasePos_ShouldCoverNearPost_MaxAngle { get => _GK_BasePos_ShouldCoverNearPost_MaxAngle; set => _GK_BasePos_ShouldCoverNearPost_MaxAngle = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Max_Dist_Semi_Aggressiveness;
-	[Hash(1085723567), EbxFieldMeta(16691, 368, (Type?)null, false, 0), FieldIndex(68)]
+	[Hash(1085723567), EbxFieldMeta(16691, 368, null, false, 0), FieldIndex(68)]
 	public float GK_BasePos_Ball_Opp_Side_Max_Dist_Semi_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Max_Dist_Semi_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Max_Dist_Semi_Aggressiveness = value; }
 
 	protected float _GK_RushToContain_Max_Dist_From_Goal;
-	[Hash(1774009666), EbxFieldMeta(16691, 372, (Type?)null, false, 0), FieldIndex(41)]
+	[Hash(1774009666), EbxFieldMeta(16691, 372, null, false, 0), FieldIndex(41)]
 	public float GK_RushToContain_Max_Dist_From_Goal { get => _GK_RushToContain_Max_Dist_From_Goal; set => _GK_RushToContain_Max_Dist_From_Goal = value; }
 
 	protected float _GK_GiveUp_PassTimeThreshold;
-	[Hash(-106632065), EbxFieldMeta(16691, 376, (Type?)null, false, 0), FieldIndex(12)]
+	[Hash(-106632065), EbxFieldMeta(16691, 376, null, false, 0), FieldIndex(12)]
 	public float GK_GiveUp_PassTimeThreshold { get => _GK_GiveUp_PassTimeThreshold; set => _GK_GiveUp_PassTimeThreshold = value; }
 
 	protected float _GKManualMoveCooldownTimer;
-	[Hash(377665988), EbxFieldMeta(16691, 380, (Type?)null, false, 0), FieldIndex(55)]
+	[Hash(377665988), EbxFieldMeta(16691, 380, null, false, 0), FieldIndex(55)]
 	public float GKManualMoveCooldownTimer { get => _GKManualMoveCooldownTimer; set => _GKManualMoveCooldownTimer = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Aggressiveness;
-	[Hash(8601872), EbxFieldMeta(16691, 384, (Type?)null, false, 0), FieldIndex(71)]
+	[Hash(8601872), EbxFieldMeta(16691, 384, null, false, 0), FieldIndex(71)]
 	public float GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Min_Target_Ratio_Aggressiveness = value; }
 
 	protected float _GK_ManualMove_InGame_Backpedal_Urgency;
-	[Hash(1691422504), EbxFieldMeta(16691, 388, (Type?)null, false, 0), FieldIndex(50)]
+	[Hash(1691422504), EbxFieldMeta(16691, 388, null, false, 0), FieldIndex(50)]
 	public float GK_ManualMove_InGame_Backpedal_Urgency { get => _GK_ManualMove_InGame_Backpedal_Urgency; set => _GK_ManualMove_InGame_Backpedal_Urgency = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Max_Dist_Ratio;
-	[Hash(69470751), EbxFieldMeta(16691, 392, (Type?)null, false, 0), FieldIndex(62)]
+	[Hash(69470751), EbxFieldMeta(16691, 392, null, false, 0), FieldIndex(62)]
 	public float GK_BasePos_Ball_Opp_Side_Max_Dist_Ratio { get => _GK_BasePos_Ball_Opp_Side_Max_Dist_Ratio; set => _GK_BasePos_Ball_Opp_Side_Max_Dist_Ratio = value; }
 
 	protected float _GKManualMoveCooldownTimerPK;
-	[Hash(-1792287081), EbxFieldMeta(16691, 396, (Type?)null, false, 0), FieldIndex(61)]
+	[Hash(-1792287081), EbxFieldMeta(16691, 396, null, false, 0), FieldIndex(61)]
 	public float GKManualMoveCooldownTimerPK { get => _GKManualMoveCooldownTimerPK; set => _GKManualMoveCooldownTimerPK = value; }
 
 	protected float _GKManualMoveInputTimer;
-	[Hash(-1119570656), EbxFieldMeta(16691, 400, (Type?)null, false, 0), FieldIndex(54)]
+	[Hash(-1119570656), EbxFieldMeta(16691, 400, null, false, 0), FieldIndex(54)]
 	public float GKManualMoveInputTimer { get => _GKManualMoveInputTimer; set => _GKManualMoveInputTimer = value; }
 
 	protected float _GK_ManualMove_Setplay_Urgency;
-	[Hash(-804647859), EbxFieldMeta(16691, 404, (Type?)null, false, 0), FieldIndex(52)]
+	[Hash(-804647859), EbxFieldMeta(16691, 404, null, false, 0), FieldIndex(52)]
 	public float GK_ManualMove_Setplay_Urgency { get => _GK_ManualMove_Setplay_Urgency; set => _GK_ManualMove_Setplay_Urgency = value; }
 
 	protected float _GKManualMoveInputTimerPK;
-	[Hash(-559269085), EbxFieldMeta(16691, 408, (Type?)null, false, 0), FieldIndex(60)]
+	[Hash(-559269085), EbxFieldMeta(16691, 408, null, false, 0), FieldIndex(60)]
 	public float GKManualMoveInputTimerPK { get => _GKManualMoveInputTimerPK; set => _GKManualMoveInputTimerPK = value; }
 
 	protected float _GK_ManualMove_Setplay_MaxSpeed;
-	[Hash(-87338132), EbxFieldMeta(16691, 412, (Type?)null, false, 0), FieldIndex(47)]
+	[Hash(-87338132), EbxFieldMeta(16691, 412, null, false, 0), FieldIndex(47)]
 	public float GK_ManualMove_Setplay_MaxSpeed { get => _GK_ManualMove_Setplay_MaxSpeed; set => _GK_ManualMove_Setplay_MaxSpeed = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Max_Dist_Ball_Ratio;
-	[Hash(-1782297653), EbxFieldMeta(16691, 416, (Type?)null, false, 0), FieldIndex(64)]
+	[Hash(-1782297653), EbxFieldMeta(16691, 416, null, false, 0), FieldIndex(64)]
 	public float GK_BasePos_Ball_Opp_Side_Max_Dist_Ball_Ratio { get => _GK_BasePos_Ball_Opp_Side_Max_Dist_Ball_Ratio; set => _GK_BasePos_Ball_Opp_Side_Max_Dist_Ball_Ratio = value; }
 
 	protected float _GK_PK_SaveCoverageSideCenterMargin;
-	[Hash(131568500), EbxFieldMeta(16691, 420, (Type?)null, false, 0), FieldIndex(16)]
+	[Hash(131568500), EbxFieldMeta(16691, 420, null, false, 0), FieldIndex(16)]
 	public float GK_PK_SaveCoverageSideCenterMargin { get => _GK_PK_SaveCoverageSideCenterMargin; set => _GK_PK_SaveCoverageSideCenterMargin = value; }
 
 	protected float _GK_ManualMove_InGame_Backpedal_Intensity;
-	[Hash(-901401281), EbxFieldMeta(16691, 424, (Type?)null, false, 0), FieldIndex(49)]
+	[Hash(-901401281), EbxFieldMeta(16691, 424, null, false, 0), FieldIndex(49)]
 	public float GK_ManualMove_InGame_Backpedal_Intensity { get => _GK_ManualMove_InGame_Backpedal_Intensity; set => _GK_ManualMove_InGame_Backpedal_Intensity = value; }
 
 	protected float _GKManualMoveBranchOutTimer;
-	[Hash(-262451837), EbxFieldMeta(16691, 428, (Type?)null, false, 0), FieldIndex(53)]
+	[Hash(-262451837), EbxFieldMeta(16691, 428, null, false, 0), FieldIndex(53)]
 	public float GKManualMoveBranchOutTimer { get => _GKManualMoveBranchOutTimer; set => _GKManualMoveBranchOutTimer = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Quantizied_Size_Semi_Aggressive;
-	[Hash(-1628472323), EbxFieldMeta(16691, 432, (Type?)null, false, 0), FieldIndex(76)]
+	[Hash(-1628472323), EbxFieldMeta(16691, 432, null, false, 0), FieldIndex(76)]
 	public float GK_BasePos_Ball_Opp_Side_Quantizied_Size_Semi_Aggressive { get => _GK_BasePos_Ball_Opp_Side_Quantizied_Size_Semi_Aggressive; set => _GK_BasePos_Ball_Opp_Side_Quantizied_Size_Semi_Aggressive = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Min_Dist_Ratio;
-	[Hash(1878001841), EbxFieldMeta(16691, 436, (Type?)null, false, 0), FieldIndex(63)]
+	[Hash(1878001841), EbxFieldMeta(16691, 436, null, false, 0), FieldIndex(63)]
 	public float GK_BasePos_Ball_Opp_Side_Min_Dist_Ratio { get => _GK_BasePos_Ball_Opp_Side_Min_Dist_Ratio; set => _GK_BasePos_Ball_Opp_Side_Min_Dist_Ratio = value; }
 
 	/// <summary>
@@ -352,19 +352,19 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// holds for the Min/Max Dist_From_Goal pair at indexes 40 and 41.
 	/// </summary>
 	protected float _GK_RushToContain_Max_Radius;
-	[Hash(672749678), EbxFieldMeta(16691, 440, (Type?)null, false, 0), FieldIndex(43)]
+	[Hash(672749678), EbxFieldMeta(16691, 440, null, false, 0), FieldIndex(43)]
 	public float GK_RushToContain_Max_Radius { get => _GK_RushToContain_Max_Radius; set => _GK_RushToContain_Max_Radius = value; }
 
 	protected float _GK_RushToContain_Min_Radius;
-	[Hash(-439488761), EbxFieldMeta(16691, 444, (Type?)null, false, 0), FieldIndex(42)]
+	[Hash(-439488761), EbxFieldMeta(16691, 444, null, false, 0), FieldIndex(42)]
 	public float GK_RushToContain_Min_Radius { get => _GK_RushToContain_Min_Radius; set => _GK_RushToContain_Min_Radius = value; }
 
 	protected float _GKManualMoveInputTimerFK;
-	[Hash(-573554998), EbxFieldMeta(16691, 448, (Type?)null, false, 0), FieldIndex(58)]
+	[Hash(-573554998), EbxFieldMeta(16691, 448, null, false, 0), FieldIndex(58)]
 	public float GKManualMoveInputTimerFK { get => _GKManualMoveInputTimerFK; set => _GKManualMoveInputTimerFK = value; }
 
 	protected float _GK_BasePos_ShouldCoverNearPost_OffsetFromGoal;
-	[Hash(-1783186171), EbxFieldMeta(16691, 452, (Type?)null, false, 0), FieldIndex(79)]
+	[Hash(-1783186171), EbxFieldMeta(16691, 452, null, false, 0), FieldIndex(79)]
 	public float GK_BasePos_ShouldCoverNearPost_OffsetFromGoal { get => _GK_BasePos_ShouldCoverNearPost_OffsetFromGoal; set => _GK_BasePos_ShouldCoverNearPost_OffsetFromGoal = value; }
 
 	/// <summary>
@@ -372,19 +372,19 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// 364 and OffsetFromGoal at 452. Their indexes run in a different order, 77, 78 and 79.
 	/// </summary>
 	protected float _GK_BasePos_ShouldCoverNearPost_MaxDistance;
-	[Hash(1978616158), EbxFieldMeta(16691, 456, (Type?)null, false, 0), FieldIndex(77)]
+	[Hash(1978616158), EbxFieldMeta(16691, 456, null, false, 0), FieldIndex(77)]
 	public float GK_BasePos_ShouldCoverNearPost_MaxDistance { get => _GK_BasePos_ShouldCoverNearPost_MaxDistance; set => _GK_BasePos_ShouldCoverNearPost_MaxDistance = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Quantizied_Size_Aggressive;
-	[Hash(-1335743272), EbxFieldMeta(16691, 460, (Type?)null, false, 0), FieldIndex(75)]
+	[Hash(-1335743272), EbxFieldMeta(16691, 460, null, false, 0), FieldIndex(75)]
 	public float GK_BasePos_Ball_Opp_Side_Quantizied_Size_Aggressive { get => _GK_BasePos_Ball_Opp_Side_Quantizied_Size_Aggressive; set => _GK_BasePos_Ball_Opp_Side_Quantizied_Size_Aggressive = value; }
 
 	protected float _GK_BasePos_Ball_Opp_Side_Min_Dist_Aggressiveness;
-	[Hash(-551208971), EbxFieldMeta(16691, 464, (Type?)null, false, 0), FieldIndex(67)]
+	[Hash(-551208971), EbxFieldMeta(16691, 464, null, false, 0), FieldIndex(67)]
 	public float GK_BasePos_Ball_Opp_Side_Min_Dist_Aggressiveness { get => _GK_BasePos_Ball_Opp_Side_Min_Dist_Aggressiveness; set => _GK_BasePos_Ball_Opp_Side_Min_Dist_Aggressiveness = value; }
 
 	protected float _GK_ManualMove_InGame_MaxSpeed;
-	[Hash(957319789), EbxFieldMeta(16691, 468, (Type?)null, false, 0), FieldIndex(48)]
+	[Hash(957319789), EbxFieldMeta(16691, 468, null, false, 0), FieldIndex(48)]
 	public float GK_ManualMove_InGame_MaxSpeed { get => _GK_ManualMove_InGame_MaxSpeed; set => _GK_ManualMove_InGame_MaxSpeed = value; }
 
 	/// <summary>
@@ -397,6 +397,6 @@ public class AttribSchema_gp_goalkeeper_goalkeeper : AttribSchema
 	/// This field is placed by offset 472 and by index 44. Moving the declaration changes neither
 	/// value.
 	/// </summary>
-	[Hash(-2116384355), EbxFieldMeta(16547, 472, (Type?)null, false, 0), FieldIndex(44)]
+	[Hash(-2116384355), EbxFieldMeta(16547, 472, null, false, 0), FieldIndex(44)]
 	public bool GK_OverrideRoleWithTrait { get => _GK_OverrideRoleWithTrait; set => _GK_OverrideRoleWithTrait = value; }
 }

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The handle defaults to 0, so a fresh handle has the value 0 until one is assigned.
         /// </summary>
-        protected uint ___InternalHandle = (uint)0;
+        protected uint ___InternalHandle = 0;
 
         [Hash(652142412)]
         [EbxFieldMeta(16643, 0, null, false, 0)]

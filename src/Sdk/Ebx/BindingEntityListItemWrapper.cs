@@ -64,13 +64,13 @@ namespace Sdk.Ebx
 				// With the global flag on, the module string from this type's
 				// EbxClassMetaAttribute is prefixed. For BindingEntityListItemWrapperImpl that
 				// gives "BindingEngine.BindingEntityListItemWrapperImpl".
-				if ((bool) GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute  metaData;
 					metaData = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// A missing attribute or an empty module string drops the prefix, not the
 					// name.
-					if (metaData != (object) null && (string) metaData.Namespace != "")
+					if (metaData != (object) null && metaData.Namespace != "")
 					{
 						return metaData.Namespace + "." + GetType().Name;
 					}

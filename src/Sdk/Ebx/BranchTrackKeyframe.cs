@@ -95,13 +95,13 @@ public class BranchTrackKeyframe : DataContainer
 			// "Namespace.TypeName". Otherwise it is just the type name.
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				EbxClassMetaAttribute customAttribute = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo)(object)((object)this).GetType());
+				EbxClassMetaAttribute customAttribute = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo)(object)this.GetType());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + ((MemberInfo)((object)this).GetType()).Name);
+					return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
 				}
 			}
-			return (CString)((MemberInfo)((object)this).GetType()).Name;
+			return (CString)this.GetType().Name;
 		}
 		return __id;
 	}

@@ -132,7 +132,7 @@ namespace Sdk.Ebx
             // Same multiply-XOR chain as Equals, using the Icons list identity, which keeps
             // hashing consistent with the reference comparison above. A null HelpText would throw
             // here.
-            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.@InputAction.GetHashCode()) * FNV1Hash.Prime) ^ this.HelpTextHash.GetHashCode()) * FNV1Hash.Prime) ^ ((object)(this.Icons)).GetHashCode()) * FNV1Hash.Prime) ^ this.HelpText.GetHashCode()) * FNV1Hash.Prime) ^ this.PlayerIdMask.GetHashCode()) * FNV1Hash.Prime) ^ this.CanExecute.GetHashCode();
+            return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.@InputAction.GetHashCode()) * FNV1Hash.Prime) ^ this.HelpTextHash.GetHashCode()) * FNV1Hash.Prime) ^ this.Icons.GetHashCode()) * FNV1Hash.Prime) ^ this.HelpText.GetHashCode()) * FNV1Hash.Prime) ^ this.PlayerIdMask.GetHashCode()) * FNV1Hash.Prime) ^ this.CanExecute.GetHashCode();
         }
         
         protected global::System.Collections.Generic.List<PointerRef> _Icons = new global::System.Collections.Generic.List<PointerRef>();

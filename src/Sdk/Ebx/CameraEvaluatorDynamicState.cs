@@ -68,7 +68,7 @@ public class CameraEvaluatorDynamicState
             _FieldFlagChanged0 = value;
         }
     }
-    protected byte _FieldFlagChanged0 = (byte)0;
+    protected byte _FieldFlagChanged0 = 0;
     [Hash(0x43B8A82A)]
     [EbxFieldMeta(0x40A3, 129, null, false, 0)]
     [FieldIndex(2)]

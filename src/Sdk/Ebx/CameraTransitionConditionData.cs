@@ -37,14 +37,14 @@ namespace Sdk.Ebx {
                 // and a namespace is set; for example
                 // "CamerasShared.CameraTransitionConditionData".
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
+                    EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(base.GetType());
                     if (d != null && d.Namespace != "") {
-                        return (CString)(d.Namespace + "." + ((System.Reflection.MemberInfo)base.GetType()).Name);
+                        return (CString)(d.Namespace + "." + base.GetType().Name);
                     }
                 }
                 // Falls back to the bare type name when there is no metadata or the namespace is
                 // empty.
-                return (CString)((System.Reflection.MemberInfo)base.GetType()).Name;
+                return (CString)(base.GetType()).Name;
             }
             return __id;
         }

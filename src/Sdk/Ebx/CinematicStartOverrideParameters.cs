@@ -92,14 +92,14 @@ namespace Sdk.Ebx
 		protected virtual CString GetId() {
 			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
-					EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+					EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// Skips the prefix when the attribute is absent or its namespace is empty, so
 					// the name never starts with a bare dot.
 					if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-						return (CString)(ebxClassMetaAttribute.Namespace + "." + ((System.Reflection.MemberInfo)GetType()).Name);
+						return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
 					}
 				}
-				return (CString)((System.Reflection.MemberInfo)GetType()).Name;
+				return (CString)(GetType()).Name;
 			}
 			return __id;
 		}

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 				return _CoachRenderData;
 			}
 			set {
-				_CoachRenderData = (Int32)value;
+				_CoachRenderData = value;
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 				return _CoachRenderDataType;
 			}
 			set {
-				_CoachRenderDataType = (CoachRenderDataType)value;
+				_CoachRenderDataType = value;
 			}
 		}
 		/// <summary>

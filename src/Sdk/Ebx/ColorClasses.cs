@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 			get { return _FieldFlagChanged0; }
 			set { _FieldFlagChanged0 = value; }
 		}
-		protected UInt16 _FieldFlagChanged0 = (ushort)0;
+		protected UInt16 _FieldFlagChanged0 = 0;
 
 
 		[Hash(1801454726)]
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 			get { return _FieldFlagOverride0; }
 			set { _FieldFlagOverride0 = value; }
 		}
-		protected Byte _FieldFlagOverride0 = (byte)0;
+		protected Byte _FieldFlagOverride0 = 0;
 
 
 		[Hash(1705556880)]

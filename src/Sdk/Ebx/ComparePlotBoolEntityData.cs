@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 				return _Variable;
 			}
 			set {
-				_Variable = (PointerRef)value;
+				_Variable = value;
 			}
 		}
 	}

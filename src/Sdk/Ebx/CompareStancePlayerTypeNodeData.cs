@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 				return _StancePlayerType;
 			}
 			set {
-				_StancePlayerType = (BtStancePlayerType)value;
+				_StancePlayerType = value;
 			}
 		}
 	}

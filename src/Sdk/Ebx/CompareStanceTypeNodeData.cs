@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 				return _StanceType;
 			}
 			set {
-				_StanceType = (BtStanceType)value;
+				_StanceType = value;
 			}
 		}
 	}

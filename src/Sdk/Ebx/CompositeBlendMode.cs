@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Twenty modes numbered 0 to 19 by position; Normal is 0, so a zeroed field reads as Normal.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"RuntimeGeneratedTexturesShared")]
+    [EbxClassMeta(16517, 4, 4, "RuntimeGeneratedTexturesShared")]
     [Guid("7f31a4d5-3953-4d28-18d9-72e1dde3a0e2")]
     [Hash(-1811911591)]
     public enum CompositeBlendMode : int

@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute attr = (EbxClassMetaAttribute)GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Guards against a missing attribute or an empty namespace, either of which
                     // would give a name with a leading dot.
                     if (attr != null && attr.Namespace != "") {

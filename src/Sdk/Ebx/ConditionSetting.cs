@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 				return _ValueData;
 			}
 			set {
-				_ValueData = (Single)value;
+				_ValueData = value;
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 				return _ValueType;
 			}
 			set {
-				_ValueType = (ValueType)value;
+				_ValueType = value;
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 				return _OperatorType;
 			}
 			set {
-				_OperatorType = (OperatorType)value;
+				_OperatorType = value;
 			}
 		}
 		/// <summary>

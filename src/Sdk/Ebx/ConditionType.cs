@@ -2,7 +2,7 @@ using Sdk;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(16517, 4, 4, (string)"AudioLegacy")]
+    [EbxClassMeta(16517, 4, 4, "AudioLegacy")]
     [Guid("9f2ab5fd-120a-08c8-1b50-e228bd7c4dc8")]
     [Hash(1108635716)]
     public enum ConditionType : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Seventy-seven values numbered 0 to 76 purely by position, with no explicit values anywhere.
     /// </summary>
-    [EbxClassMeta(24704, 8, 4, (string)"TORMETROGameplayShared")]
+    [EbxClassMeta(24704, 8, 4, "TORMETROGameplayShared")]
     [TypeInfoGuid("2933065b-86f9-0de7-f6f3-d760b1e0ab1c")]
     [Guid("77e875fd-065b-2933-f986-e70df6f3d760")]
     [Hash(1183330024)]

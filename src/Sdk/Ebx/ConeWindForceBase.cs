@@ -294,7 +294,7 @@ namespace Sdk.Ebx
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.CosInnerAngle.GetHashCode();
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.Strength.GetHashCode();
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
-                return (int)hash__;
+                return hash__;
             }
         }
     }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
                 int hash__ = FNV1Hash.Init;
                 // Throws when LocStringId is null, although Equals accepts null.
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.LocStringId.GetHashCode();
-                return (int)hash__;
+                return hash__;
             }
         }
     }

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
                 // The starting value wraps to a negative int under the unchecked cast.
                 int hash__ = FNV1Hash.Init;
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
-                return (int)hash__;
+                return hash__;
             }
         }
     }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Values are single bits, 1, 2 and 4, so axes can be combined; for example X and Z together
     /// give 5.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"AnimationRigging")]
+    [EbxClassMeta(16517, 4, 4, "AnimationRigging")]
     [Guid("40f8062f-b9f0-e190-ea68-c01dcec384c9")]
     [Hash(-364451456)]
     public enum ConnectionAxis : int

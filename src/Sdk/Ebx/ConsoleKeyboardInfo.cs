@@ -84,7 +84,7 @@ namespace Sdk.Ebx
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardTitle.GetHashCode();
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardDescription.GetHashCode();
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardType.GetHashCode();
-                return (int)hash__;
+                return hash__;
             }
         }
     }

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 				return _ConstValue;
 			}
 			set {
-				_ConstValue = (Single)value;
+				_ConstValue = value;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 				return _OutputKey;
 			}
 			set {
-				_OutputKey = (BlackboardFloatId)value;
+				_OutputKey = value;
 			}
 		}
 	}

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 				return _InputAKey;
 			}
 			set {
-				_InputAKey = (BlackboardFloatId)value;
+				_InputAKey = value;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 				return _Comparison;
 			}
 			set {
-				_Comparison = (BtComparisonType)value;
+				_Comparison = value;
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 				return _ConstB;
 			}
 			set {
-				_ConstB = (Single)value;
+				_ConstB = value;
 			}
 		}
 	}

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 				return _OutputKey;
 			}
 			set {
-				_OutputKey = (BlackboardFloatId)value;
+				_OutputKey = value;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 				return _Operation;
 			}
 			set {
-				_Operation = (BtOperationType)value;
+				_Operation = value;
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 				return _ConstB;
 			}
 			set {
-				_ConstB = (Single)value;
+				_ConstB = value;
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 				return _InputAKey;
 			}
 			set {
-				_InputAKey = (BlackboardFloatId)value;
+				_InputAKey = value;
 			}
 		}
 	}

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Groups 0 to 7 plus a Count of 8 that bounds the valid range.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"GameplaySim")]
+    [EbxClassMeta(16517, 4, 4, "GameplaySim")]
     [Guid("cdec778a-3469-377f-ad37-907782ab91e7")]
     [Hash(1627832512)]
     public enum ConsumableGroup : int

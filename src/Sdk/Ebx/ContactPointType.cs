@@ -2,7 +2,7 @@ using Sdk;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(16517, 4, 4, (string)"AnimationCommon")]
+    [EbxClassMeta(16517, 4, 4, "AnimationCommon")]
     [Guid("c7c43afc-0948-3dd6-59f3-fd5cadc1858e")]
     [Hash(427094895)]
     public enum ContactPointType : int

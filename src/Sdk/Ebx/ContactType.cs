@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are explicit and sparse, so missing numbers like 3 match no member.
     /// </summary>
-    [EbxClassMeta(24704, 8, 4, (string)"AnimationDrivenRagdoll")]
+    [EbxClassMeta(24704, 8, 4, "AnimationDrivenRagdoll")]
     [TypeInfoGuid("ee2f4ddf-6e5f-2177-8231-0906bbe21ad0")]
     [Guid("cd7f0e5e-4ddf-ee2f-5f6e-772182310906")]
     [Hash(-241978277)]

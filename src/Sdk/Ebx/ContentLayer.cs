@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Default is 0, Layer1 to Layer15 take 1 to 15, and Max is 16.
     /// </summary>
-    [EbxClassMeta(24704, 8, 4, (string)"ContentManagerShared")]
+    [EbxClassMeta(24704, 8, 4, "ContentManagerShared")]
     [TypeInfoGuid("cd8dc0af-bc5c-90c3-bdf0-e96bf7dcc929")]
     [Guid("0de285f0-c0af-cd8d-5cbc-c390bdf0e96b")]
     [Hash(1303406418)]

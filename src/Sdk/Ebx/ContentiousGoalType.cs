@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is 0; real goal types run 1 to 5.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("8aec231e-f631-a681-8fcf-d70f0c690041")]
     [Hash(-1203394332)]
     public enum ContentiousGoalType : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// NONEVALUE is -1, so DEFAULT starts the implicit run at 0.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [Guid("bb027923-ad5e-900e-3856-67a746367e58")]
     [Hash(200338904)]
     public enum ContestedBoxOutMotionInfo : int

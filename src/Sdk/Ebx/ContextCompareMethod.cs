@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Methods run 0 to 31 by position, with NUM at 32.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"AnimationContextDB")]
+    [EbxClassMeta(16517, 4, 4, "AnimationContextDB")]
     [Guid("0a27f7db-bb19-fa12-426e-502278941b8b")]
     [Hash(1214420654)]
     public enum ContextCompareMethod : int

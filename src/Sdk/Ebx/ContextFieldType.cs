@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// INVALID is -1, so BOOL starts at 0.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"AnimationContextDB")]
+    [EbxClassMeta(16517, 4, 4, "AnimationContextDB")]
     [Guid("0bcd78f6-3cc3-1fe4-b3f0-45c6324c0593")]
     [Hash(-659760139)]
     public enum ContextFieldType : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Invalid is -1 despite being listed last, so Value stays 0 and GameVar stays 3.
     /// </summary>
-    [EbxClassMeta(24704, 8, 4, (string)"AudioContextShared")]
+    [EbxClassMeta(24704, 8, 4, "AudioContextShared")]
     [TypeInfoGuid("b2a6e97f-b794-0a5b-e0ba-9336a4ded125")]
     [Guid("217acc0c-e97f-b2a6-94b7-5b0ae0ba9336")]
     [Hash(1994079369)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Passes take 0 to 2 in declaration order; MAX_NUM is 3.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"AnimationContextDB")]
+    [EbxClassMeta(16517, 4, 4, "AnimationContextDB")]
     [Guid("afe2c1e2-116a-8cc4-c2d5-7f4fefbbbb2c")]
     [Hash(-2086112213)]
     public enum ContextQueryPass : int

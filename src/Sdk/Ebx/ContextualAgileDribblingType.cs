@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// On is 0, so a zeroed field reads as On, not Off.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("cc833938-dc2c-7a47-317d-4d443c0b4f7e")]
     [Hash(1634852310)]
     public enum ContextualAgileDribblingType : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Types run 0 to 8 with NUM at 9.
     /// </summary>
-    [EbxClassMeta(24704, 8, 4, (string)"TormetroGPAttribulatorShared")]
+    [EbxClassMeta(24704, 8, 4, "TormetroGPAttribulatorShared")]
     [TypeInfoGuid("fda74a80-c7c3-8bd0-7656-06b5da3a274e")]
     [Guid("3a63840b-4a80-fda7-c3c7-d08b765606b5")]
     [Hash(-1611831262)]

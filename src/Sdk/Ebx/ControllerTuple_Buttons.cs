@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Every value is explicit and the set is sparse; 0, 2 and the range 11 to 20 have no member.
     /// </summary>
-    [EbxClassMeta(16517, 4, 4, (string)"TormetroBroadcastingShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
     [Guid("d805ec13-cd20-6691-10a6-2f6c7b20117f")]
     [Hash(1247502137)]
     public enum ControllerTuple_Buttons : int

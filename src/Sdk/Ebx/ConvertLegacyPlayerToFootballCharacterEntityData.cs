@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 			// The setter replaces the whole list and accepts null, so code reading it must not
 			// assume it is non-null.
 			set {
-				_DefaultLoadouts = (List<PointerRef>)value;
+				_DefaultLoadouts = value;
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 				return _ForceReplaceCache;
 			}
 			set {
-				_ForceReplaceCache = (Boolean)value;
+				_ForceReplaceCache = value;
 			}
 		}
 	}

@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 			}
 			// Assigning shares the given list instance. It does not copy it.
 			set {
-				_DatabaseTables = (List<CoreDataTable>)value;
+				_DatabaseTables = value;
 			}
 		}
 	}

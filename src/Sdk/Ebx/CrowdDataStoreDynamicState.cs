@@ -105,10 +105,10 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int result = FNV1Hash.Init;
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentUserData.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentVisibilityData.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.AgentCount.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.AgentUserData.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.AgentVisibilityData.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.AgentCount.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
             return result;
         }
     }

@@ -246,18 +246,18 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int result = FNV1Hash.Init;
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.KitConfig.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.SubregionBounds.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.VisibilityMasks.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.Subregions.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.UpdateLightingCount.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.KitConfigVersionID.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.SpawnCount.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.DrawThisFrame.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.VisibilityMask.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.IsPaused.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.DynamicTexturesReleasedCallback.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.KitConfig.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.SubregionBounds.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.VisibilityMasks.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.Subregions.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.UpdateLightingCount.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.KitConfigVersionID.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.SpawnCount.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.DrawThisFrame.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.VisibilityMask.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.IsPaused.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.DynamicTexturesReleasedCallback.GetHashCode())));
             return result;
         }
     }

@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int result = FNV1Hash.Init;
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.ParamValue.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.ParamName.GetHashCode())));
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.EsParamKey.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.ParamValue.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.ParamName.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.EsParamKey.GetHashCode())));
             return result;
         }
     }

@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             int result = FNV1Hash.Init;
-            result = ((int)(((result * FNV1Hash.Prime) ^ this.PartsInGroup.GetHashCode())));
+            result = ((((result * FNV1Hash.Prime) ^ this.PartsInGroup.GetHashCode())));
             return result;
         }
     }

@@ -249,16 +249,16 @@ namespace Sdk.Ebx {
             // to the empty string.
             if (((string)(this.__id)) == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute customAttribute = ((global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())))));
+                    EbxClassMetaAttribute customAttribute = ((global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
                     if (((customAttribute != null) 
                                 && (customAttribute.Namespace != ""))) {
                         // GetType() returns the runtime type, so a subclass without its own
                         // EbxClassMeta may still pick up this one's namespace through attribute
                         // inheritance.
-                        return ((CString)((customAttribute.Namespace + ("." + ((global::System.Reflection.MemberInfo)(this.GetType())).Name))));
+                        return ((CString)((customAttribute.Namespace + ("." + this.GetType().Name))));
                     }
                 }
-                return ((CString)(((global::System.Reflection.MemberInfo)(this.GetType())).Name));
+                return ((CString)(this.GetType().Name));
             }
             return this.__id;
         }

@@ -51,12 +51,12 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)((object)this).GetType());
+                    EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-                        return (CString)(ebxClassMetaAttribute.Namespace + "." + ((System.Reflection.MemberInfo)((object)this).GetType()).Name);
+                        return (CString)(ebxClassMetaAttribute.Namespace + "." + this.GetType().Name);
                     }
                 }
-                return (CString)((System.Reflection.MemberInfo)((object)this).GetType()).Name;
+                return (CString)this.GetType().Name;
             }
             return __id;
         }

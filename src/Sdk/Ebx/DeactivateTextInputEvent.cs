@@ -54,7 +54,7 @@ namespace Sdk.Ebx
             {
                 // The seed folds the FNV offset basis once by the FNV prime, then XORs in the
                 // single field; unchecked lets the product wrap instead of throwing.
-                return (int)(FNV1Hash.Init * FNV1Hash.Prime) ^ DeactivatedReason.GetHashCode();
+                return (FNV1Hash.Init * FNV1Hash.Prime) ^ DeactivatedReason.GetHashCode();
             }
 		}
 

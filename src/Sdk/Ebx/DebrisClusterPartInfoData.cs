@@ -203,7 +203,7 @@ namespace Sdk.Ebx
                 // FNV-style chain: each step multiplies by 16777619 then XORs the next field's
                 // hash, in the same field order as Equals; unchecked lets the product wrap.
                 // Changing the order changes every hash.
-                return (((((((((int)(FNV1Hash.Init * FNV1Hash.Prime) ^ AngularVelocity.GetHashCode()) * FNV1Hash.Prime ^ LinearVelocity.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode()) * FNV1Hash.Prime ^ PartIndex.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode()) * FNV1Hash.Prime ^ DelayMode.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ ParentPartHierarchyIndex.GetHashCode()) * FNV1Hash.Prime ^ Delay.GetHashCode();
+                return (((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ AngularVelocity.GetHashCode()) * FNV1Hash.Prime ^ LinearVelocity.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode()) * FNV1Hash.Prime ^ PartIndex.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode()) * FNV1Hash.Prime ^ DelayMode.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ ParentPartHierarchyIndex.GetHashCode()) * FNV1Hash.Prime ^ Delay.GetHashCode();
             }
 		}
 

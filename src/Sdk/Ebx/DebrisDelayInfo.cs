@@ -126,7 +126,7 @@ namespace Sdk.Ebx
             {
                 // Same FNV-style fold as the other value types, over the five fields in Equals
                 // order; unchecked lets the multiplication wrap.
-                return (((((int)(FNV1Hash.Init * FNV1Hash.Prime) ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode()) * FNV1Hash.Prime ^ DelayMode.GetHashCode()) * FNV1Hash.Prime ^ Delay.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode();
+                return (((((FNV1Hash.Init * FNV1Hash.Prime) ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode()) * FNV1Hash.Prime ^ DelayMode.GetHashCode()) * FNV1Hash.Prime ^ Delay.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode();
             }
 		}
 

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             {
                 // Three-step FNV-style fold in Equals order; reordering the terms changes the
                 // hash.
-                return (((int)(FNV1Hash.Init * FNV1Hash.Prime) ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode();
+                return (((FNV1Hash.Init * FNV1Hash.Prime) ^ LinearDelayMax.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayDistanceFactor.GetHashCode()) * FNV1Hash.Prime ^ LinearDelayMin.GetHashCode();
             }
 		}
 

@@ -96,7 +96,7 @@ namespace Sdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute classAttribute = (EbxClassMetaAttribute)this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace drops back to the bare class name
                     // below.
                     if (classAttribute != null && classAttribute.Namespace != "")

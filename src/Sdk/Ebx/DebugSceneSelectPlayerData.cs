@@ -74,7 +74,7 @@ namespace Sdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute classAttribute = (EbxClassMetaAttribute)this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classAttribute != null && classAttribute.Namespace != "")
                         return classAttribute.Namespace + "." + this.GetType().Name;
                 }

@@ -81,7 +81,7 @@ namespace Sdk.Ebx
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.Position.GetHashCode();
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.Normal.GetHashCode();
                 hash__ = (hash__ * FNV1Hash.Prime) ^ this.Area.GetHashCode();
-                return (int)hash__;
+                return hash__;
             }
         }
     }

@@ -18,14 +18,14 @@ namespace Sdk.Ebx
         [HashAttribute(-34316162)]
         [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
-        public LinearTransform Transform { get { return _Transform; } set { _Transform = (LinearTransform)value; } }
+        public LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
 
         protected Vec3 _ReferenceTranslation = new Vec3();
 
         [HashAttribute(397398938)]
         [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(5)]
-        public Vec3 ReferenceTranslation { get { return _ReferenceTranslation; } set { _ReferenceTranslation = (Vec3)value; } }
+        public Vec3 ReferenceTranslation { get { return _ReferenceTranslation; } set { _ReferenceTranslation = value; } }
 
         /// <summary>
         /// The list starts empty, not null, so Equals and GetHashCode can call into it on a fresh
@@ -36,14 +36,14 @@ namespace Sdk.Ebx
         [HashAttribute(149309141)]
         [EbxFieldMetaAttribute(68, 80u, typeof(Vec), true, 26656)]
         [FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<Vec> BoneOrPartTransforms { get { return _BoneOrPartTransforms; } set { _BoneOrPartTransforms = (global::System.Collections.Generic.List<Vec>)value; } }
+        public global::System.Collections.Generic.List<Vec> BoneOrPartTransforms { get { return _BoneOrPartTransforms; } set { _BoneOrPartTransforms = value; } }
 
         protected uint _BoneOrPartCount;
 
         [HashAttribute(191063315)]
         [EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
         [FieldIndexAttribute(2)]
-        public uint BoneOrPartCount { get { return _BoneOrPartCount; } set { _BoneOrPartCount = (uint)value; } }
+        public uint BoneOrPartCount { get { return _BoneOrPartCount; } set { _BoneOrPartCount = value; } }
 
         /// <summary>
         /// The four bool flags take consecutive offsets from 92 to 95, one byte each. Adding or
@@ -54,42 +54,42 @@ namespace Sdk.Ebx
         [HashAttribute(501318121)]
         [EbxFieldMetaAttribute(16547, 92u, null, false, 0)]
         [FieldIndexAttribute(4)]
-        public bool ShouldApplyReferenceTranslation { get { return _ShouldApplyReferenceTranslation; } set { _ShouldApplyReferenceTranslation = (bool)value; } }
+        public bool ShouldApplyReferenceTranslation { get { return _ShouldApplyReferenceTranslation; } set { _ShouldApplyReferenceTranslation = value; } }
 
         protected bool _IsWorldSpace;
 
         [HashAttribute(669406169)]
         [EbxFieldMetaAttribute(16547, 93u, null, false, 0)]
         [FieldIndexAttribute(7)]
-        public bool IsWorldSpace { get { return _IsWorldSpace; } set { _IsWorldSpace = (bool)value; } }
+        public bool IsWorldSpace { get { return _IsWorldSpace; } set { _IsWorldSpace = value; } }
 
         protected bool _IsVisible;
 
         [HashAttribute(-1532746847)]
         [EbxFieldMetaAttribute(16547, 94u, null, false, 0)]
         [FieldIndexAttribute(6)]
-        public bool IsVisible { get { return _IsVisible; } set { _IsVisible = (bool)value; } }
+        public bool IsVisible { get { return _IsVisible; } set { _IsVisible = value; } }
 
         protected bool _ShouldApplyWorldTransform;
 
         [HashAttribute(-1820828388)]
         [EbxFieldMetaAttribute(16547, 95u, null, false, 0)]
         [FieldIndexAttribute(3)]
-        public bool ShouldApplyWorldTransform { get { return _ShouldApplyWorldTransform; } set { _ShouldApplyWorldTransform = (bool)value; } }
+        public bool ShouldApplyWorldTransform { get { return _ShouldApplyWorldTransform; } set { _ShouldApplyWorldTransform = value; } }
 
         protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 
         [HashAttribute(55499087)]
         [EbxFieldMetaAttribute(34, 96u, null, false, 0)]
         [FieldIndexAttribute(8)]
-        public TransformSpaceHandle TransformSpace { get { return _TransformSpace; } set { _TransformSpace = (TransformSpaceHandle)value; } }
+        public TransformSpaceHandle TransformSpace { get { return _TransformSpace; } set { _TransformSpace = value; } }
 
         protected TransformSpaceHandle _ParentTransformSpace = new TransformSpaceHandle();
 
         [HashAttribute(1862564870)]
         [EbxFieldMetaAttribute(34, 104u, null, false, 0)]
         [FieldIndexAttribute(9)]
-        public TransformSpaceHandle ParentTransformSpace { get { return _ParentTransformSpace; } set { _ParentTransformSpace = (TransformSpaceHandle)value; } }
+        public TransformSpaceHandle ParentTransformSpace { get { return _ParentTransformSpace; } set { _ParentTransformSpace = value; } }
 
         /// <summary>
         /// Every property is mutable and feeds both Equals and GetHashCode. An instance changed
@@ -154,14 +154,14 @@ namespace Sdk.Ebx
         [HashAttribute(20281195)]
         [EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
-        public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = (byte)value; } }
+        public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
         protected CullIdHandle _CullId = new CullIdHandle();
 
         [HashAttribute(717325806)]
         [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
-        public CullIdHandle CullId { get { return _CullId; } set { _CullId = (CullIdHandle)value; } }
+        public CullIdHandle CullId { get { return _CullId; } set { _CullId = value; } }
 
         /// <summary>
         /// Equality covers both fields. Two states differing only in FieldFlagChanged0 are unequal.
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         [HashAttribute(813907036)]
         [EbxFieldMetaAttribute(68, 0u, typeof(ModelHandle), true, 34)]
         [FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<ModelHandle> Models { get { return _Models; } set { _Models = (global::System.Collections.Generic.List<ModelHandle>)value; } }
+        public global::System.Collections.Generic.List<ModelHandle> Models { get { return _Models; } set { _Models = value; } }
 
         protected byte _FieldFlagChanged0;
 
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
         [HashAttribute(20281195)]
         [EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
-        public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = (byte)value; } }
+        public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
         public override bool Equals(object obj)
         {

@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         /// "Physics.IglooGrabToolSettings". The fallback is rebuilt on every read and never written
         /// back to __id, so setting __Id to empty restores the derived name.
         /// </summary>
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var meta = (EbxClassMetaAttribute)System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()); if (meta != null && meta.Namespace != "") { return meta.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()); if (meta != null && meta.Namespace != "") { return meta.Namespace + "." + GetType().Name; } } return GetType().Name; } return __id; }
     }
 
     #endregion

@@ -537,15 +537,15 @@ namespace Sdk.Ebx
                 // name.
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
+                    EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(base.GetType());
                     // The prefix is skipped when the type has no EbxClassMetaAttribute or its
                     // namespace is empty, so the id never starts with a stray ".".
                     if (classMeta != null && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + ((System.Reflection.MemberInfo)base.GetType()).Name);
+                        return (CString)(classMeta.Namespace + "." + base.GetType().Name);
                     }
                 }
-                return (CString)((System.Reflection.MemberInfo)base.GetType()).Name;
+                return (CString)(base.GetType()).Name;
             }
             return __id;
         }

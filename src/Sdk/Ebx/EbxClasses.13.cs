@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 			// must cover the same fields Equals compares, so that equal configs always hash equal.
 			// Only the seed product sits inside unchecked; the later multiplications wrap only if
 			// the build does not enable overflow checking.
-			return (((unchecked((int)(FNV1Hash.Init * FNV1Hash.Prime) ^ CameraOverrides.GetHashCode()) * FNV1Hash.Prime ^ GameplayCameras.GetHashCode()) * FNV1Hash.Prime ^ ReplayCameras.GetHashCode()) * FNV1Hash.Prime ^ UICaptureCameras.GetHashCode());
+			return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ CameraOverrides.GetHashCode()) * FNV1Hash.Prime ^ GameplayCameras.GetHashCode()) * FNV1Hash.Prime ^ ReplayCameras.GetHashCode()) * FNV1Hash.Prime ^ UICaptureCameras.GetHashCode());
 		}
 	}
 }

@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
         /// again. The field order is part of the result.
         /// </summary>
         public override int GetHashCode() {
-            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ ((object)(SubGroups)).GetHashCode())) * FNV1Hash.Prime) ^ Hash.GetHashCode()) * FNV1Hash.Prime ^ GroupId.GetHashCode();
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ SubGroups.GetHashCode())) * FNV1Hash.Prime) ^ Hash.GetHashCode()) * FNV1Hash.Prime ^ GroupId.GetHashCode();
         }
     }
     

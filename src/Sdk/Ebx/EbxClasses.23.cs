@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     [GuidAttribute("2a06d183-3ad8-b871-aa94-e7279d8aef15")]
     [TypeInfoGuidAttribute("b8713ad8-94aa-27e7-9d8a-ef15e2a78b86")]
     [HashAttribute(2031793234)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 8, 32, "AnimationCommon")]
+    [EbxClassMetaAttribute((49 - 1), 8, 32, "AnimationCommon")]
     public class DofWeightCurvesAsset : AntAsset
     {
         protected PointerRef _Hierarchy;
@@ -28,13 +28,13 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<Sdk.Ebx.LayoutCurves> _LayoutCurvesList = new List<Sdk.Ebx.LayoutCurves>();
         [HashAttribute(-1409233947)]
-        [EbxFieldMetaAttribute((ushort)(69 - 1), 48, typeof(Sdk.Ebx.LayoutCurves), true, 16416)]
+        [EbxFieldMetaAttribute((69 - 1), 48, typeof(Sdk.Ebx.LayoutCurves), true, 16416)]
         [FieldIndexAttribute(2)]
         public List<Sdk.Ebx.LayoutCurves> LayoutCurvesList { get => _LayoutCurvesList; set => _LayoutCurvesList = value; }
 
         protected List<Sdk.Ebx.DofWeightCurvesCurve> _Curves = new List<Sdk.Ebx.DofWeightCurvesCurve>();
         [HashAttribute(1632513263)]
-        [EbxFieldMetaAttribute((ushort)(69 - 1), 56, typeof(Sdk.Ebx.DofWeightCurvesCurve), true, 16416)]
+        [EbxFieldMetaAttribute((69 - 1), 56, typeof(Sdk.Ebx.DofWeightCurvesCurve), true, 16416)]
         [FieldIndexAttribute(3)]
         public List<Sdk.Ebx.DofWeightCurvesCurve> Curves { get => _Curves; set => _Curves = value; }
 
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.DofWeightCurvesCurve _DefaultCurve = new Sdk.Ebx.DofWeightCurvesCurve();
         [HashAttribute(1147130619)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 64, null, false, 0)]
+        [EbxFieldMetaAttribute((33 - 1), 64, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Sdk.Ebx.DofWeightCurvesCurve DefaultCurve { get => _DefaultCurve; set => _DefaultCurve = value; }
     }
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
     [GuidAttribute("aa911e6c-a8c7-aa4c-0def-e99efef55476")]
     [TypeInfoGuidAttribute("aa4ca8c7-ef0d-9ee9-fef5-5476435a8dae")]
     [HashAttribute(-750133218)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 16, 48, "GameplaySim")]
+    [EbxClassMetaAttribute((49 - 1), 16, 48, "GameplaySim")]
     public class DrawDebugBaseEntityData : EntityData
     {
         /// <summary>
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.Vec3 _Color = new Sdk.Ebx.Vec3();
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 32, null, false, 0)]
+        [EbxFieldMetaAttribute((33 - 1), 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Sdk.Ebx.Vec3 Color { get => _Color; set => _Color = value; }
 
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
     [GuidAttribute("1c50a93f-d0be-62bb-f063-0b7c5f8811d9")]
     [TypeInfoGuidAttribute("62bbd0be-63f0-7c0b-5f88-11d9b063d7b1")]
     [HashAttribute(946247172)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 16, 64, "GameplaySim")]
+    [EbxClassMetaAttribute((49 - 1), 16, 64, "GameplaySim")]
     public class DrawDebugBase2DEntityData : DrawDebugBaseEntityData
     {
         protected bool _Absolute;
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
     [GuidAttribute("d5f7e767-5400-b6ca-0ea3-11826d355ce6")]
     [TypeInfoGuidAttribute("b6ca5400-a30e-8211-6d35-5ce610daec6b")]
     [HashAttribute(-1932900368)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 16, 128, "GameplaySim")]
+    [EbxClassMetaAttribute((49 - 1), 16, 128, "GameplaySim")]
     public class DrawDebugCircleEntityData : DrawDebugBaseEntityData
     {
         /// <summary>
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.LinearTransform _Transform = new Sdk.Ebx.LinearTransform();
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 64, null, false, 0)]
+        [EbxFieldMetaAttribute((33 - 1), 64, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Sdk.Ebx.LinearTransform Transform { get => _Transform; set => _Transform = value; }
 
@@ -175,18 +175,18 @@ namespace Sdk.Ebx
     [GuidAttribute("cff0a7d2-2c47-df71-e321-b446cdd09940")]
     [TypeInfoGuidAttribute("df712c47-21e3-46b4-cdd0-99400279297e")]
     [HashAttribute(52035103)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 16, 80, "GameplaySim")]
+    [EbxClassMetaAttribute((49 - 1), 16, 80, "GameplaySim")]
     public class DrawDebugRect2DEntityData : DrawDebugBase2DEntityData
     {
         protected Sdk.Ebx.Vec2 _Min = new Sdk.Ebx.Vec2();
         [HashAttribute(1318782178)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 80, null, false, 0)]
+        [EbxFieldMetaAttribute((33 - 1), 80, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Sdk.Ebx.Vec2 Min { get => _Min; set => _Min = value; }
 
         protected Sdk.Ebx.Vec2 _Max = new Sdk.Ebx.Vec2();
         [HashAttribute(-215036120)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 88, null, false, 0)]
+        [EbxFieldMetaAttribute((33 - 1), 88, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Sdk.Ebx.Vec2 Max { get => _Max; set => _Max = value; }
 
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
     [GuidAttribute("4c12ba82-d43a-cfcc-55cc-3d515e0ea640")]
     [TypeInfoGuidAttribute("cfccd43a-cc55-513d-5e0e-a640337d8af2")]
     [HashAttribute(-1326342827)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 8, 56, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute((49 - 1), 8, 56, "AnimationTORMETRO")]
     public class DribbleControllerAsset : ControllerAsset
     {
         protected PointerRef _BlendMask1;
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<PointerRef> _TouchSeq = new List<PointerRef>();
         [HashAttribute(-1975916730)]
-        [EbxFieldMetaAttribute((ushort)(69 - 1), 80, typeof(Sdk.Ebx.ControllerAsset), true, 48)]
+        [EbxFieldMetaAttribute((69 - 1), 80, typeof(Sdk.Ebx.ControllerAsset), true, 48)]
         [FieldIndexAttribute(5)]
         public List<PointerRef> TouchSeq { get => _TouchSeq; set => _TouchSeq = value; }
 
@@ -253,12 +253,12 @@ namespace Sdk.Ebx
     [GuidAttribute("24eb724c-2027-2a7e-68bf-94a958fbd8c2")]
     [TypeInfoGuidAttribute("2a7e2027-bf68-a994-58fb-d8c2cb0edb57")]
     [HashAttribute(2056661424)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 16, 48, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute((49 - 1), 16, 48, "TormetroGameplayToolsShared")]
     public class DribbleProgress : GamePlay_MessageBase
     {
         protected Sdk.Ebx.Vec3 _PosCurrent = new Sdk.Ebx.Vec3();
         [HashAttribute(-1508838146)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 32, null, false, 0)]
+        [EbxFieldMetaAttribute((33 - 1), 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Sdk.Ebx.Vec3 PosCurrent { get => _PosCurrent; set => _PosCurrent = value; }
 
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
     [GuidAttribute("8ad76298-2aa7-61fc-e707-1830a52b4ecc")]
     [TypeInfoGuidAttribute("61fc2aa7-07e7-3018-a52b-4ecc6d6c51c3")]
     [HashAttribute(-1674168730)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 8, 56, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute((49 - 1), 8, 56, "TormetroGameplayToolsShared")]
     public class DroneVarEntityData : EntityData
     {
         protected CString _UintSettingName;
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
     [GuidAttribute("791d905a-4fb6-2626-3e1f-988e3ff4d84d")]
     [TypeInfoGuidAttribute("26264fb6-1f3e-8e98-3ff4-d84da99e5ee2")]
     [HashAttribute(620876909)]
-    [EbxClassMetaAttribute((ushort)(16384 + 32), 4, 4, "AnimationGK")]
+    [EbxClassMetaAttribute((16384 + 32), 4, 4, "AnimationGK")]
     public class DTreeNode
     {
         protected uint _Bits;
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
     [GuidAttribute("6690227a-ab2c-5639-85e1-a4fe8765893d")]
     [TypeInfoGuidAttribute("5639ab2c-e185-fea4-8765-893dcb96df69")]
     [HashAttribute(-42220235)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 8, 8, "AudioClient")]
+    [EbxClassMetaAttribute((49 - 1), 8, 8, "AudioClient")]
     public class SoundScopeStageData : DataContainer
     {
         protected CString __id;
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
     [GuidAttribute("6cb74690-de73-4aaf-61db-5ace9c62f023")]
     [TypeInfoGuidAttribute("4aafde73-db61-ce5a-9c62-f0230a8f54cb")]
     [HashAttribute(-215363320)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 8, 24, "AudioClient")]
+    [EbxClassMetaAttribute((49 - 1), 8, 24, "AudioClient")]
     public class DuplicateSpawnScopeStageData : Sdk.Ebx.SoundScopeStageData
     {
         protected uint _ClosestCount;
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
     [GuidAttribute("1f2964f6-0327-d957-4fb6-ee5bb6c9dc64")]
     [TypeInfoGuidAttribute("d9570327-b64f-5bee-b6c9-dc64fb437df1")]
     [HashAttribute(1973628814)]
-    [EbxClassMetaAttribute((ushort)(49 - 1), 16, 160, "DynamicAOCTAOShared")]
+    [EbxClassMetaAttribute((49 - 1), 16, 160, "DynamicAOCTAOShared")]
     public class DynamicAO_CTAOComponentData : VisualEnvironmentComponentData
     {
         protected int _StepCount;

@@ -256,13 +256,13 @@ namespace Sdk.Ebx {
 		/// Null or any other type gives false.
 		/// </summary>
 		public override bool Equals(object obj) {
-			if (((bool)((obj == null) || !(obj is LocalizedStringArgument)))) {
+			if ((((obj == null) || !(obj is LocalizedStringArgument)))) {
 				return false;
 			}
 			LocalizedStringArgument objb = ((LocalizedStringArgument)(obj));
 			// Value is compared by value, so hashing Value.GetHashCode() below stays
 			// consistent: equal values always yield the same hash.
-			return ((bool)(((this.Value) == (objb.Value)) && this.ArgumentType == objb.ArgumentType));
+			return ((((this.Value) == (objb.Value)) && this.ArgumentType == objb.ArgumentType));
 		}
 		
 		/// <summary>
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// The seed product is a compile-time constant and needs unchecked to compile; the
 			// runtime multiply wraps on overflow in the default unchecked context.
-			return ((int)(((((int)unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Value.GetHashCode()) * FNV1Hash.Prime) ^ this.ArgumentType.GetHashCode()));
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.Value.GetHashCode()) * FNV1Hash.Prime) ^ this.ArgumentType.GetHashCode()));
 		}
 	}
 

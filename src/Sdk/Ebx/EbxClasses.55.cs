@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// numbers, so any new field needs the next free index.
         /// </summary>
         [Hash(755356672)] [EbxFieldMeta(34, 80, default(Type), false, 0)] [FieldIndex(11)]
-        public BTBlackboardValueData CyclesLimit { get => _CyclesLimit; set => _CyclesLimit = (BTBlackboardValueData)value; }
+        public BTBlackboardValueData CyclesLimit { get => _CyclesLimit; set => _CyclesLimit = value; }
         /// <summary>
         /// This starts as a fresh instance so each node owns its own limit value instead of sharing
         /// one. The same holds for TimeToRun and SharedBlackboardId.
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         protected BTBlackboardValueData _CyclesLimit = new BTBlackboardValueData();
     
         [Hash(23421996)] [EbxFieldMeta(16547, 224, default(Type), false, 0)] [FieldIndex(12)]
-        public bool SuccessOnCyclesLimit { get => _SuccessOnCyclesLimit; set => _SuccessOnCyclesLimit = (bool)value; }
+        public bool SuccessOnCyclesLimit { get => _SuccessOnCyclesLimit; set => _SuccessOnCyclesLimit = value; }
         protected bool _SuccessOnCyclesLimit;
     }
 }
@@ -32,11 +32,11 @@ namespace Sdk.Ebx
     public class BTSelectorNode : BTNodeDataWithChildren
     {
         [Hash(-1558952156)] [EbxFieldMeta(16547, 80, default(Type), false, 0)] [FieldIndex(11)]
-        public bool ActivateNondeterministicOrder { get => _ActivateNondeterministicOrder; set => _ActivateNondeterministicOrder = (bool)value; }
+        public bool ActivateNondeterministicOrder { get => _ActivateNondeterministicOrder; set => _ActivateNondeterministicOrder = value; }
         protected bool _ActivateNondeterministicOrder;
     
         [Hash(1675096768)] [EbxFieldMeta(16547, 81, default(Type), false, 0)] [FieldIndex(12)]
-        public bool ResumeLastRunningNode { get => _ResumeLastRunningNode; set => _ResumeLastRunningNode = (bool)value; }
+        public bool ResumeLastRunningNode { get => _ResumeLastRunningNode; set => _ResumeLastRunningNode = value; }
         protected bool _ResumeLastRunningNode;
     }
 }
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
     public class BTSetAgentSharedBlackboardData : BTNodeDataWithChildren
     {
         [Hash(1134103622)] [EbxFieldMeta(34, 80, default(Type), false, 0)] [FieldIndex(11)]
-        public BTBlackboardValueData SharedBlackboardId { get => _SharedBlackboardId; set => _SharedBlackboardId = (BTBlackboardValueData)value; }
+        public BTBlackboardValueData SharedBlackboardId { get => _SharedBlackboardId; set => _SharedBlackboardId = value; }
         protected BTBlackboardValueData _SharedBlackboardId = new BTBlackboardValueData();
     }
 }
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
     public class BTTaskNode : BTNodeData
     {
         [Hash(43595783)] [EbxFieldMeta(16547, 64, default(Type), false, 0)] [FieldIndex(9)]
-        public bool Blocking { get => _Blocking; set => _Blocking = (bool)value; }
+        public bool Blocking { get => _Blocking; set => _Blocking = value; }
         protected bool _Blocking;
     }
 }
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
     public class BTTimerNode : BTNodeDataWithChildren
     {
         [Hash(1630598532)] [EbxFieldMeta(34, 80, default(Type), false, 0)] [FieldIndex(11)]
-        public BTBlackboardValueData TimeToRun { get => _TimeToRun; set => _TimeToRun = (BTBlackboardValueData)value; }
+        public BTBlackboardValueData TimeToRun { get => _TimeToRun; set => _TimeToRun = value; }
         protected BTBlackboardValueData _TimeToRun = new BTBlackboardValueData();
     }
 }
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
             _Nodes = new List<BTNodeTraceData>();
         }
         [Hash(436363231)] [EbxFieldMeta(68, 8, typeof(BTNodeTraceData), true, 34)] [FieldIndex(1)]
-        public List<BTNodeTraceData> Nodes { get => _Nodes; set => _Nodes = (List<BTNodeTraceData>)value; }
+        public List<BTNodeTraceData> Nodes { get => _Nodes; set => _Nodes = value; }
         protected List<BTNodeTraceData> _Nodes;
     
         /// <summary>
@@ -125,23 +125,23 @@ namespace Sdk.Ebx
         /// with its own field when reordering members.
         /// </summary>
         [Hash(1663446398)] [EbxFieldMeta(16675, 0, default(Type), false, 0)] [FieldIndex(5)]
-        public ulong Id { get => _Id; set => _Id = (ulong)value; }
+        public ulong Id { get => _Id; set => _Id = value; }
         protected ulong _Id;
     
         [Hash(240385833)] [EbxFieldMeta(16627, 16, default(Type), false, 0)] [FieldIndex(4)]
-        public int CurrentParentIndex { get => _CurrentParentIndex; set => _CurrentParentIndex = (int)value; }
+        public int CurrentParentIndex { get => _CurrentParentIndex; set => _CurrentParentIndex = value; }
         protected int _CurrentParentIndex;
     
         [Hash(948955412)] [EbxFieldMeta(16627, 20, default(Type), false, 0)] [FieldIndex(2)]
-        public int CurrentNodeIndex { get => _CurrentNodeIndex; set => _CurrentNodeIndex = (int)value; }
+        public int CurrentNodeIndex { get => _CurrentNodeIndex; set => _CurrentNodeIndex = value; }
         protected int _CurrentNodeIndex;
     
         [Hash(1868912525)] [EbxFieldMeta(16627, 24, default(Type), false, 0)] [FieldIndex(3)]
-        public int CurrnetNodeHeight { get => _CurrnetNodeHeight; set => _CurrnetNodeHeight = (int)value; }
+        public int CurrnetNodeHeight { get => _CurrnetNodeHeight; set => _CurrnetNodeHeight = value; }
         protected int _CurrnetNodeHeight;
     
         [Hash(-2046220659)] [EbxFieldMeta(16547, 28, default(Type), false, 0)] [FieldIndex(0)]
-        public bool DidEvaluate { get => _DidEvaluate; set => _DidEvaluate = (bool)value; }
+        public bool DidEvaluate { get => _DidEvaluate; set => _DidEvaluate = value; }
         protected bool _DidEvaluate;
     
         public override bool Equals(object obj)

@@ -202,15 +202,15 @@ namespace Sdk.Ebx
 			}
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+				EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 				// Without class metadata or with an empty namespace, the prefix is skipped and the
 				// bare type name below is used.
-				if (classMeta != null && (string)classMeta.Namespace != "")
+				if (classMeta != null && classMeta.Namespace != "")
 				{
-					return (CString)(classMeta.Namespace + "." + ((global::System.Type)GetType()).Name);
+					return (CString)(classMeta.Namespace + "." + GetType().Name);
 				}
 			}
-			return (CString)((global::System.Type)GetType()).Name;
+			return (CString)(GetType()).Name;
 		}
 	}
 }

@@ -111,7 +111,7 @@ public class DestructionProcessCullingSettingDatabaseItem : DataContainer {
   /// "Destruction.DestructionProcessCullingSettingDatabaseItem"; otherwise it is just the type
   /// name.
   /// </summary>
-  protected virtual CString GetId() { if (__id == "") { if ((bool)GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classMeta != null && classMeta.Namespace != "") return classMeta.Namespace + "." + GetType().Name; } return GetType().Name; } return __id; }
+  protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (classMeta != null && classMeta.Namespace != "") return classMeta.Namespace + "." + GetType().Name; } return GetType().Name; } return __id; }
 }
 /// <summary>
 /// Size 0 in the metadata: this type adds no fields of its own, only identity. The same holds for

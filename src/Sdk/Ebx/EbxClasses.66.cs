@@ -76,8 +76,8 @@ namespace Sdk.Ebx
 		/// value.
 		/// </summary>
 		protected RimeBlendMode _BlendMode;
-		protected byte _FieldFlagChanged0 = (byte)0;
-		protected byte _FieldFlagTeleported0 = (byte)0;
+		protected byte _FieldFlagChanged0 = 0;
+		protected byte _FieldFlagTeleported0 = 0;
 		protected Vec4 _Color = new Vec4();
 
 		public override bool Equals(object obj)
@@ -410,23 +410,23 @@ namespace Sdk.Ebx
 		}
 
 		protected EcsRimeRadialProgressBarSegmentAlignment _SegmentAlignment;
-		protected float _ProgressEnd = (float)0;
+		protected float _ProgressEnd = 0;
 		protected RimeHorizontalContentAlignment _HorizontalAlignment;
-		protected float _MinimumSegmentSize = (float)0;
-		protected float _InnerRadius = (float)0;
-		protected float _ProgressStart = (float)0;
-		protected float _GlowSize = (float)0;
-		protected float _LineThickness = (float)0;
-		protected float _SweepAngle = (float)0;
+		protected float _MinimumSegmentSize = 0;
+		protected float _InnerRadius = 0;
+		protected float _ProgressStart = 0;
+		protected float _GlowSize = 0;
+		protected float _LineThickness = 0;
+		protected float _SweepAngle = 0;
 		protected EcsRimeRadialProgressBarResizeBehavior _ResizeBehavior;
 		protected EcsRimeRadialProgressBarEndCaps _EndCaps;
 		protected RimeVerticalContentAlignment _VerticalAlignment;
 		protected EcsRimeRadialProgressBarFillBehavior _FillBehavior;
-		protected float _SegmentGap = (float)0;
+		protected float _SegmentGap = 0;
 		protected int _SegmentCount;
-		protected float _StartAngle = (float)0;
-		protected float _MinimumFillSize = (float)0;
-		protected float _LineProportion = (float)0;
+		protected float _StartAngle = 0;
+		protected float _MinimumFillSize = 0;
+		protected float _LineProportion = 0;
 		protected bool _WholeSegmentsOnly = false;
 	}
 
@@ -693,23 +693,23 @@ namespace Sdk.Ebx
 		}
 
 		protected RimeHorizontalContentAlignment _HorizontalAlignment;
-		protected float _SegmentGap = (float)0;
-		protected uint _FieldFlagChanged0 = (uint)0;
+		protected float _SegmentGap = 0;
+		protected uint _FieldFlagChanged0 = 0;
 		protected RimeVerticalContentAlignment _VerticalAlignment;
 		protected EcsRimeRadialProgressBarEndCaps _EndCaps;
-		protected float _RadialLineData = (float)0;
-		protected float _MinimumFillSize = (float)0;
-		protected float _GlowSize = (float)0;
-		protected float _SweepAngle = (float)0;
-		protected float _AngleStart = (float)0;
+		protected float _RadialLineData = 0;
+		protected float _MinimumFillSize = 0;
+		protected float _GlowSize = 0;
+		protected float _SweepAngle = 0;
+		protected float _AngleStart = 0;
 		protected EcsRimeRadialProgressBarFillBehavior _FillBehavior;
 		protected EcsRimeRadialProgressBarSegmentAlignment _SegmentAlignment;
-		protected float _ProgressEnd = (float)0;
-		protected float _ProgressStart = (float)0;
+		protected float _ProgressEnd = 0;
+		protected float _ProgressStart = 0;
 		protected EcsRimeRadialProgressBarResizeBehavior _ResizeBehavior;
 		protected int _SegmentCount;
-		protected float _SegmentMinSize = (float)0;
-		protected byte _FieldFlagTeleported0 = (byte)0;
+		protected float _SegmentMinSize = 0;
+		protected byte _FieldFlagTeleported0 = 0;
 		protected bool _WholeSegmentsOnly = false;
 
 		/// <summary>

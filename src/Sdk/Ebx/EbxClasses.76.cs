@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// stored.
     /// </summary>
     [EbxClassMeta(34, 8, 16, "TORMETROGame")]
-    [Guid((string)"057e6ddc-09bf-84b9-b837-2b500e33ce30")]
+    [Guid("057e6ddc-09bf-84b9-b837-2b500e33ce30")]
     [Hash( 1126096488)]
     public class TormetroInputDynamicState
     {
@@ -83,21 +83,21 @@ namespace Sdk.Ebx
     }
 
     [EbxClassMeta(16418, 1, 0, "TORMETROGame")]
-    [Guid((string)"cb738674-dc32-07e2-9077-009d7c69727c")]
+    [Guid("cb738674-dc32-07e2-9077-009d7c69727c")]
     [Hash( -1535601235)]
     public class TormetroInputStaticState
     {
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"03964378-9663-1510-7fd0-37072f3875fc")]
+    [Guid("03964378-9663-1510-7fd0-37072f3875fc")]
     [Hash( -1678570291)]
     public class TormetroKitClashFileDiffEntity : Entity
     {
     }
 
     [EbxClassMeta(49, 8, 24, "TORMETROGameModesShared")]
-    [Guid((string)"9a191ce6-fd61-deb0-4869-9f541280f7ab")]
+    [Guid("9a191ce6-fd61-deb0-4869-9f541280f7ab")]
     [Hash( -1336526791)]
     public class TormetroKitClashTeamFetchEntityBaseData : EntityData
     {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
     }
 
     [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
-    [Guid((string)"0d5c82af-902f-7a2b-4316-16949ce66957")]
+    [Guid("0d5c82af-902f-7a2b-4316-16949ce66957")]
     [Hash( 1979027914)]
     public class TormetroKitClashFileDiffEntityData : TormetroKitClashTeamFetchEntityBaseData
     {
@@ -131,42 +131,42 @@ namespace Sdk.Ebx
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"8b5b6eb5-a72d-ddf5-4629-6b45d6648ffd")]
+    [Guid("8b5b6eb5-a72d-ddf5-4629-6b45d6648ffd")]
     [Hash( 1256912617)]
     public class TormetroKitClashingEntity : Entity
     {
     }
 
     [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
-    [Guid((string)"d63238e4-8d24-7ef4-8448-4d5b0e3ae2ba")]
+    [Guid("d63238e4-8d24-7ef4-8448-4d5b0e3ae2ba")]
     [Hash( -577746453)]
     public class TormetroKitClashingEntityData : EntityData
     {
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"73b6e392-8349-f0f2-bd6b-1391d59eba05")]
+    [Guid("73b6e392-8349-f0f2-bd6b-1391d59eba05")]
     [Hash( -938327205)]
     public class TormetroKitClashTeamFetchEntity : Entity
     {
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"c42d9af5-fc18-f858-474f-46ef6f05d18d")]
+    [Guid("c42d9af5-fc18-f858-474f-46ef6f05d18d")]
     [Hash( -1947481526)]
     public class TormetroKitClashTeamFetchEntityBase : Entity
     {
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"d8f28c04-f29d-6a80-6b58-684761ab22c4")]
+    [Guid("d8f28c04-f29d-6a80-6b58-684761ab22c4")]
     [Hash( -753046216)]
     public class TormetroKitClashTeamListAvsBEntity : Entity
     {
     }
 
     [EbxClassMeta(49, 8, 40, "TORMETROGameModesShared")]
-    [Guid((string)"6f17b364-056d-a943-983e-da31bc963d45")]
+    [Guid("6f17b364-056d-a943-983e-da31bc963d45")]
     [Hash( -443660050)]
     public class TormetroKitClashTeamListAvsBEntityData : TormetroKitClashTeamFetchEntityBaseData
     {
@@ -207,35 +207,35 @@ namespace Sdk.Ebx
     }
 
     [EbxClassMeta(49, 4, 0, "TormetroRendering")]
-    [Guid((string)"b11deba8-cab1-e3b6-22fb-d9f2862b3ad1")]
+    [Guid("b11deba8-cab1-e3b6-22fb-d9f2862b3ad1")]
     [Hash( -2093526186)]
     public class TormetroKitResolveEntity : Entity
     {
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"ded89d48-e0fb-cd95-840c-31d25a33a056")]
+    [Guid("ded89d48-e0fb-cd95-840c-31d25a33a056")]
     [Hash( -636648001)]
     public class TORMETROLanguageEntity : Entity
     {
     }
 
     [EbxClassMeta(49, 4, 0, "FrostedStrings")]
-    [Guid((string)"872f3377-def9-13a9-7cc5-6c5632ce04a2")]
+    [Guid("872f3377-def9-13a9-7cc5-6c5632ce04a2")]
     [Hash( 255543927)]
     public class LocalizedStringEntityBase : Entity
     {
     }
 
     [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
-    [Guid((string)"e27471b7-2875-dfb4-de3d-351ed9bfa93b")]
+    [Guid("e27471b7-2875-dfb4-de3d-351ed9bfa93b")]
     [Hash( -1649792853)]
     public class TORMETROLocalizedStringEntity : LocalizedStringEntityBase
     {
     }
 
     [EbxClassMeta(49, 8, 80, "TormetroAssetDataShared")]
-    [Guid((string)"8fff6ccf-3773-173d-167d-af147c234e36")]
+    [Guid("8fff6ccf-3773-173d-167d-af147c234e36")]
     [Hash( 1545914946)]
     public class TormetroLowResCrowdInitData : TormetroAsset
     {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
     }
 
     [EbxClassMeta(49, 8, 104, "TormetroRenderingShared")]
-    [Guid((string)"ace5d486-cda6-e175-71c6-d36fbfb1be44")]
+    [Guid("ace5d486-cda6-e175-71c6-d36fbfb1be44")]
     [Hash( -2137342287)]
     public class TormetroLuaOutLRCData : LuaResult
     {

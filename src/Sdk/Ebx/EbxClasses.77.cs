@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// at offset 128 but has index 1. Neither can be changed without the other side of the format
     /// agreeing.
     /// </summary>
-    [EbxClassMeta(49, 8, 128, (System.String)("TormetroRenderingShared"))]
+    [EbxClassMeta(49, 8, 128, ("TormetroRenderingShared"))]
     [Guid("a748439f-cdf5-e3ea-492a-d75be0cf45af")]
     [Hash(1323049194)]
     public class TormetroLuaOutPlayerData : LuaResult
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         /// TormetroMatchEvent use.
         /// </summary>
         [Hash(608400967)]
-        [EbxFieldMeta(16627, 224, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 224, null , false, 0)]
         [FieldIndex(15)]
         public System.Int32 CullTextureMaskUpperBodyGenerated
         {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2052187047)]
-        [EbxFieldMeta(16627, 228, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 228, null , false, 0)]
         [FieldIndex(16)]
         public System.Int32 CullTextureMaskLowerBodyGenerated
         {
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
         /// follow index order.
         /// </summary>
         [Hash(1190540837)]
-        [EbxFieldMeta(16627, 232, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 232, null , false, 0)]
         [FieldIndex(18)]
         public System.Int32 RigidTextureMaskJerseyGenerated
         {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1616833547)]
-        [EbxFieldMeta(16627, 236, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 236, null , false, 0)]
         [FieldIndex(17)]
         public System.Int32 CullTextureMaskSocksGenerated
         {
@@ -478,14 +478,14 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta(49, 4, 0, (System.String)("TORMETROGameModes"))]
+    [EbxClassMeta(49, 4, 0, ("TORMETROGameModes"))]
     [Guid("ef57308f-52e3-d502-963e-b9f77ea56645")]
     [Hash(265632892)]
     public class TORMETROMainMenuPlayerAnimEntity : Entity
     {
     }
 
-    [EbxClassMeta(49, 8, 40, (System.String)("TORMETROGameModesShared"))]
+    [EbxClassMeta(49, 8, 40, ("TORMETROGameModesShared"))]
     [Guid("ce466b5d-9aca-e834-06a0-d96f9332bda9")]
     [Hash(-1126798753)]
     public class TORMETROMainMenuPlayerAnimEntityData : global::Sdk.Ebx.EntityData
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
         protected AntRef _MainMenuInterruptBranch = new AntRef();
 
         [Hash(431121967)]
-        [EbxFieldMeta(34, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(34, 32, null , false, 0)]
         [FieldIndex(3)]
         public AntRef MainMenuGameState
         {
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2108751347)]
-        [EbxFieldMeta(34, 40, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(34, 40, null , false, 0)]
         [FieldIndex(1)]
         public AntRef MainMenuEnterGameState
         {
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1445794155)]
-        [EbxFieldMeta(34, 48, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(34, 48, null , false, 0)]
         [FieldIndex(2)]
         public AntRef MainMenuInterruptBranch
         {
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta(49, 8, 24, (System.String)("TORMETROGameModesShared"))]
+    [EbxClassMeta(49, 8, 24, ("TORMETROGameModesShared"))]
     [Guid("88d651db-3baf-8d49-9fa8-b2d9e987c711")]
     [Hash(204838033)]
     public class TormetroMainMenuPlayerAnimMessage : global::Sdk.Ebx.MessageCenter_MessageBase
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.MainMenuPlayerAnimId _AnimId;
 
         [Hash(-1266534536)]
-        [EbxFieldMeta(16517, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16517, 32, null , false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.MainMenuPlayerAnimId AnimId
         {
@@ -571,7 +571,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta(49, 16, 48, (System.String)("TormetroBroadcastingShared"))]
+    [EbxClassMeta(49, 16, 48, ("TormetroBroadcastingShared"))]
     [Guid("012bf70e-3292-53ad-0442-f6ccd0830207")]
     [Hash(915943826)]
     public class TormetroManagerData : global::Sdk.Ebx.DataContainer
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(8310, 8, null , false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
         /// type code as the single-precision fields at offsets 48 and 52.
         /// </summary>
         [Hash(334770145)]
-        [EbxFieldMeta(68, 24, (System.Type)(null) , (System.Boolean)(true), 16691)]
+        [EbxFieldMeta(68, 24, null , true, 16691)]
         [FieldIndex(1)]
         public System.Collections.Generic.List<System.Single> SuggestedPeakFacingAngle
         {
@@ -634,7 +634,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(314801539)]
-        [EbxFieldMeta(16418, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16418, 32, null , false, 0)]
         [FieldIndex(3)]
         public global::Sdk.Ebx.Vec3 PeakPosePosition
         {
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1078074015)]
-        [EbxFieldMeta(16691, 48, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16691, 48, null , false, 0)]
         [FieldIndex(0)]
         public System.Single SuggestedPeakTime
         {
@@ -664,7 +664,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(754460452)]
-        [EbxFieldMeta(16691, 52, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16691, 52, null , false, 0)]
         [FieldIndex(2)]
         public System.Single RealPeakFacingAngle
         {
@@ -706,35 +706,35 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta(49, 8, 24, (System.String)("TormetroRenderingShared"))]
+    [EbxClassMeta(49, 8, 24, ("TormetroRenderingShared"))]
     [Guid("be6dd895-ce43-995e-f8f2-53cbda12602a")]
     [Hash(923754232)]
     public class TormetroManagerSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
     {
     }
 
-    [EbxClassMeta(49, 4, 0, (System.String)("TormetroRendering"))]
+    [EbxClassMeta(49, 4, 0, ("TormetroRendering"))]
     [Guid("47dd1418-7396-af73-a99c-8518faa80e32")]
     [Hash(-2112466975)]
     public class TormetroManagerSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
     {
     }
 
-    [EbxClassMeta(49, 8, 24, (System.String)("TormetroRenderingShared"))]
+    [EbxClassMeta(49, 8, 24, ("TormetroRenderingShared"))]
     [Guid("02e69961-ab0c-9d6a-9556-6845a0b540ed")]
     [Hash(-1902464503)]
     public class TormetroMascotSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
     {
     }
 
-    [EbxClassMeta(49, 4, 0, (System.String)("TormetroRendering"))]
+    [EbxClassMeta(49, 4, 0, ("TormetroRendering"))]
     [Guid("e9fdc476-5007-4595-84d0-db12953fe5c4")]
     [Hash(275061763)]
     public class TormetroMascotSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
     {
     }
 
-    [EbxClassMeta(49, 8, 56, (System.String)("TormetroBroadcastingShared"))]
+    [EbxClassMeta(49, 8, 56, ("TormetroBroadcastingShared"))]
     [Guid("208d72d1-619a-91d5-df3a-cea17550331a")]
     [Hash(-1770404698)]
     public class TormetroMatchEvent : global::Sdk.Ebx.DataContainer
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(8310, 8, null , false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -782,7 +782,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1092791574)]
-        [EbxFieldMeta(16517, 24, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16517, 24, null , false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.MatchEventType EventType
         {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1884130973)]
-        [EbxFieldMeta(16517, 28, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16517, 28, null , false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.InjuryType InjuryType
         {
@@ -816,7 +816,7 @@ namespace Sdk.Ebx
         /// InjuryType at 28.
         /// </summary>
         [Hash(-1779794405)]
-        [EbxFieldMeta(16517, 44, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16517, 44, null , false, 0)]
         [FieldIndex(2)]
         public global::Sdk.Ebx.FoulTypes FoulType
         {
@@ -834,7 +834,7 @@ namespace Sdk.Ebx
         /// TeamSide has index 4 but comes before GoalType, which has index 3, in offset order.
         /// </summary>
         [Hash(892484179)]
-        [EbxFieldMeta(16517, 48, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16517, 48, null , false, 0)]
         [FieldIndex(4)]
         public global::Sdk.Ebx.TeamHomeAway TeamSide
         {
@@ -849,7 +849,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(232185573)]
-        [EbxFieldMeta(16517, 52, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16517, 52, null , false, 0)]
         [FieldIndex(3)]
         public global::Sdk.Ebx.GoalTypes GoalType
         {
@@ -864,7 +864,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(575736191)]
-        [EbxFieldMeta(16627, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 32, null , false, 0)]
         [FieldIndex(6)]
         public System.Int32 EventTimeMinute
         {
@@ -883,7 +883,7 @@ namespace Sdk.Ebx
         /// its index is 14, the last one.
         /// </summary>
         [Hash(1933435681)]
-        [EbxFieldMeta(16627, 36, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 36, null , false, 0)]
         [FieldIndex(14)]
         public System.Int32 GoalModifier
         {
@@ -898,7 +898,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1777502977)]
-        [EbxFieldMeta(16627, 40, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 40, null , false, 0)]
         [FieldIndex(7)]
         public System.Int32 InjuryTimeMinute
         {
@@ -913,7 +913,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta(16627, 56, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 56, null , false, 0)]
         [FieldIndex(5)]
         public System.Int32 PlayerID
         {
@@ -928,7 +928,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1771477837)]
-        [EbxFieldMeta(16627, 60, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16627, 60, null , false, 0)]
         [FieldIndex(8)]
         public System.Int32 EventDataStringType
         {
@@ -947,7 +947,7 @@ namespace Sdk.Ebx
         /// indexes run 9, 12, 13, 11, 10, not in offset order.
         /// </summary>
         [Hash(22001926)]
-        [EbxFieldMeta(16547, 64, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16547, 64, null , false, 0)]
         [FieldIndex(9)]
         public System.Boolean IsNormalGoal
         {
@@ -962,7 +962,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-5507506)]
-        [EbxFieldMeta(16547, 65, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16547, 65, null , false, 0)]
         [FieldIndex(12)]
         public System.Boolean IsShootoutGoal
         {
@@ -977,7 +977,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(786196895)]
-        [EbxFieldMeta(16547, 66, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16547, 66, null , false, 0)]
         [FieldIndex(13)]
         public System.Boolean IsGoalTwoPointer
         {
@@ -992,7 +992,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1704012488)]
-        [EbxFieldMeta(16547, 67, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16547, 67, null , false, 0)]
         [FieldIndex(11)]
         public System.Boolean IsPenaltyGoal
         {
@@ -1007,7 +1007,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-741773013)]
-        [EbxFieldMeta(16547, 68, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16547, 68, null , false, 0)]
         [FieldIndex(10)]
         public System.Boolean IsOwnGoal
         {
@@ -1043,7 +1043,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta(49, 4, 0, (System.String)("TormetroRendering"))]
+    [EbxClassMeta(49, 4, 0, ("TormetroRendering"))]
     [Guid("fba5a484-3991-0815-dff8-47d6ae48bc8a")]
     [Hash(-2134789651)]
     public class TormetroMeshComputeManagerComponent : global::Sdk.Ebx.ClientGameComponentBase
@@ -1054,28 +1054,28 @@ namespace Sdk.Ebx
     /// These state and handle classes carry no fields here; only TormetroMeshComputeManagerStaticState
     /// declares members.
     /// </summary>
-    [EbxClassMeta(16418, 1, 0, (System.String)("TormetroRendering"))]
+    [EbxClassMeta(16418, 1, 0, ("TormetroRendering"))]
     [Guid("ac869945-1930-e1e2-1b8d-188c504480d8")]
     [Hash(2003220821)]
     public class TormetroMeshComputeManagerDynamicState
     {
     }
 
-    [EbxClassMeta(34, 2, 0, (System.String)("TormetroRendering"))]
+    [EbxClassMeta(34, 2, 0, ("TormetroRendering"))]
     [Guid("d953d17b-d664-5023-82b9-cd95a4b1e482")]
     [Hash(-2048672535)]
     public class TormetroMeshComputeManagerHandle
     {
     }
 
-    [EbxClassMeta(34, 4, 0, (System.String)("WorldBase"))]
+    [EbxClassMeta(34, 4, 0, ("WorldBase"))]
     [Guid("c0238e92-c069-3095-720d-abe9a9e571c0")]
     [Hash(671476128)]
     public class MeshDeformerHandle
     {
     }
 
-    [EbxClassMeta(34, 4, 4, (System.String)("TormetroRendering"))]
+    [EbxClassMeta(34, 4, 4, ("TormetroRendering"))]
     [Guid("aeb5d94c-60f5-2063-04a2-f33aaf38be0f")]
     [Hash(-1047222032)]
     public class TormetroMeshComputeManagerStaticState
@@ -1090,7 +1090,7 @@ namespace Sdk.Ebx
         protected System.Byte _FieldFlagChanged0;
 
         [Hash(-638242945)]
-        [EbxFieldMeta(34, 4, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(34, 4, null , false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.MeshHandle Mesh
         {
@@ -1105,7 +1105,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1912207819)]
-        [EbxFieldMeta(34, 12, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(34, 12, null , false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.MeshDeformerHandle MeshDeformer
         {
@@ -1120,7 +1120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(55499087)]
-        [EbxFieldMeta(34, 20, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(34, 20, null , false, 0)]
         [FieldIndex(2)]
         public global::Sdk.Ebx.TransformSpaceHandle TransformSpace
         {
@@ -1139,7 +1139,7 @@ namespace Sdk.Ebx
         /// order differs from the declaration order here.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(16579, 0, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [EbxFieldMeta(16579, 0, null , false, 0)]
         [FieldIndex(3)]
         public System.Byte FieldFlagChanged0
         {

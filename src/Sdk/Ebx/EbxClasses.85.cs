@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		public GearboxLockMode GearboxLockMode
 		{
 			get { return _GearboxLockMode ; }
-			set { _GearboxLockMode = (GearboxLockMode)value; }
+			set { _GearboxLockMode = value; }
 		}
 		protected GearboxLockMode _GearboxLockMode;
 
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		public GearboxStatus GearboxStatus
 		{
 			get { return _GearboxStatus ; }
-			set { _GearboxStatus = (GearboxStatus)value; }
+			set { _GearboxStatus = value; }
 		}
 		protected GearboxStatus _GearboxStatus;
 
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		public GearStatus GearStatus
 		{
 			get { return _GearStatus ; }
-			set { _GearStatus = (GearStatus)value; }
+			set { _GearStatus = value; }
 		}
 		protected GearStatus _GearStatus;
 
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
 		public ClutchStatus ClutchStatus
 		{
 			get { return _ClutchStatus ; }
-			set { _ClutchStatus = (ClutchStatus)value; }
+			set { _ClutchStatus = value; }
 		}
 		protected ClutchStatus _ClutchStatus;
 
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		public sbyte Gear
 		{
 			get { return _Gear ; }
-			set { _Gear = (sbyte)value; }
+			set { _Gear = value; }
 		}
 		protected sbyte _Gear;
 
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 		public float GearTimer
 		{
 			get { return _GearTimer ; }
-			set { _GearTimer = (float)value; }
+			set { _GearTimer = value; }
 		}
 		protected float _GearTimer;
 
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
 		public float InvertedTimer
 		{
 			get { return _InvertedTimer ; }
-			set { _InvertedTimer = (float)value; }
+			set { _InvertedTimer = value; }
 		}
 		protected float _InvertedTimer;
 
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 		public bool ClutchToggle
 		{
 			get { return _ClutchToggle ; }
-			set { _ClutchToggle = (bool)value; }
+			set { _ClutchToggle = value; }
 		}
 		protected bool _ClutchToggle;
 
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
 		public bool IsGearboxInverted
 		{
 			get { return _IsGearboxInverted ; }
-			set { _IsGearboxInverted = (bool)value; }
+			set { _IsGearboxInverted = value; }
 		}
 		protected bool _IsGearboxInverted;
 
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 		public ParamDbKeySerialized Key
 		{
 			get { return _Key ; }
-			set { _Key = (ParamDbKeySerialized)value; }
+			set { _Key = value; }
 		}
 		protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
 
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 		public int Handle
 		{
 			get { return _Handle ; }
-			set { _Handle = (int)value; }
+			set { _Handle = value; }
 		}
 		protected int _Handle;
 
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 		public int Id
 		{
 			get { return _Id ; }
-			set { _Id = (int)value; }
+			set { _Id = value; }
 		}
 		protected int _Id;
 
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
 		public uint CompressionQuality
 		{
 			get { return _CompressionQuality ; }
-			set { _CompressionQuality = (uint)value; }
+			set { _CompressionQuality = value; }
 		}
 		protected uint _CompressionQuality;
 
@@ -234,7 +234,7 @@ namespace Sdk.Ebx {
 		public RenderFormat CompressedFormat
 		{
 			get { return _CompressedFormat ; }
-			set { _CompressedFormat = (RenderFormat)value; }
+			set { _CompressedFormat = value; }
 		}
 		protected RenderFormat _CompressedFormat;
 
@@ -244,7 +244,7 @@ namespace Sdk.Ebx {
 		public ushort Width
 		{
 			get { return _Width ; }
-			set { _Width = (ushort)value; }
+			set { _Width = value; }
 		}
 		protected ushort _Width;
 
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
 		public ushort FieldFlagChanged0
 		{
 			get { return _FieldFlagChanged0 ; }
-			set { _FieldFlagChanged0 = (ushort)value; }
+			set { _FieldFlagChanged0 = value; }
 		}
 		protected ushort _FieldFlagChanged0;
 
@@ -268,7 +268,7 @@ namespace Sdk.Ebx {
 		public ushort Height
 		{
 			get { return _Height ; }
-			set { _Height = (ushort)value; }
+			set { _Height = value; }
 		}
 		protected ushort _Height;
 
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
 		public ushort Depth
 		{
 			get { return _Depth ; }
-			set { _Depth = (ushort)value; }
+			set { _Depth = value; }
 		}
 		protected ushort _Depth;
 
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
 		public bool Compress
 		{
 			get { return _Compress ; }
-			set { _Compress = (bool)value; }
+			set { _Compress = value; }
 		}
 		protected bool _Compress;
 
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
 		public byte MipmapCount
 		{
 			get { return _MipmapCount ; }
-			set { _MipmapCount = (byte)value; }
+			set { _MipmapCount = value; }
 		}
 		protected byte _MipmapCount;
 
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
 		public bool QueryOnly
 		{
 			get { return _QueryOnly ; }
-			set { _QueryOnly = (bool)value; }
+			set { _QueryOnly = value; }
 		}
 		protected bool _QueryOnly;
 
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
 		public SimSignalHandle CompleteCallback
 		{
 			get { return _CompleteCallback ; }
-			set { _CompleteCallback = (SimSignalHandle)value; }
+			set { _CompleteCallback = value; }
 		}
 		protected SimSignalHandle _CompleteCallback = new SimSignalHandle();
 
@@ -367,7 +367,7 @@ namespace Sdk.Ebx {
 		public PointerRef DesiredPosition
 		{
 			get { return _DesiredPosition ; }
-			set { _DesiredPosition = (PointerRef)value; }
+			set { _DesiredPosition = value; }
 		}
 		protected PointerRef _DesiredPosition;
 
@@ -377,7 +377,7 @@ namespace Sdk.Ebx {
 		public PointerRef DesiredVelocity
 		{
 			get { return _DesiredVelocity ; }
-			set { _DesiredVelocity = (PointerRef)value; }
+			set { _DesiredVelocity = value; }
 		}
 		protected PointerRef _DesiredVelocity;
 
@@ -387,7 +387,7 @@ namespace Sdk.Ebx {
 		public PointerRef StartPosition
 		{
 			get { return _StartPosition ; }
-			set { _StartPosition = (PointerRef)value; }
+			set { _StartPosition = value; }
 		}
 		protected PointerRef _StartPosition;
 
@@ -397,7 +397,7 @@ namespace Sdk.Ebx {
 		public PointerRef StartVelocity
 		{
 			get { return _StartVelocity ; }
-			set { _StartVelocity = (PointerRef)value; }
+			set { _StartVelocity = value; }
 		}
 		protected PointerRef _StartVelocity;
 
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
 		public PointerRef AccelerationMultiplier
 		{
 			get { return _AccelerationMultiplier ; }
-			set { _AccelerationMultiplier = (PointerRef)value; }
+			set { _AccelerationMultiplier = value; }
 		}
 		protected PointerRef _AccelerationMultiplier;
 
@@ -417,7 +417,7 @@ namespace Sdk.Ebx {
 		public PointerRef MaxAllowedCarTurnAngleOverride
 		{
 			get { return _MaxAllowedCarTurnAngleOverride ; }
-			set { _MaxAllowedCarTurnAngleOverride = (PointerRef)value; }
+			set { _MaxAllowedCarTurnAngleOverride = value; }
 		}
 		/// <summary>
 		/// This backing field is written as PointerRef rather than PointerRef, as are the
@@ -432,7 +432,7 @@ namespace Sdk.Ebx {
 		public PointerRef SpeedVsFwdAccel
 		{
 			get { return _SpeedVsFwdAccel ; }
-			set { _SpeedVsFwdAccel = (PointerRef)value; }
+			set { _SpeedVsFwdAccel = value; }
 		}
 		protected PointerRef _SpeedVsFwdAccel;
 
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
 		public PointerRef SpeedVsBwdAccel
 		{
 			get { return _SpeedVsBwdAccel ; }
-			set { _SpeedVsBwdAccel = (PointerRef)value; }
+			set { _SpeedVsBwdAccel = value; }
 		}
 		protected PointerRef _SpeedVsBwdAccel;
 
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
 		public PointerRef SpeedVsSideAccel
 		{
 			get { return _SpeedVsSideAccel ; }
-			set { _SpeedVsSideAccel = (PointerRef)value; }
+			set { _SpeedVsSideAccel = value; }
 		}
 		protected PointerRef _SpeedVsSideAccel;
 
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
 		public PointerRef SpeedVsTurnRate
 		{
 			get { return _SpeedVsTurnRate ; }
-			set { _SpeedVsTurnRate = (PointerRef)value; }
+			set { _SpeedVsTurnRate = value; }
 		}
 		protected PointerRef _SpeedVsTurnRate;
 
@@ -472,7 +472,7 @@ namespace Sdk.Ebx {
 		public PointerRef AutoFaceVelocity
 		{
 			get { return _AutoFaceVelocity ; }
-			set { _AutoFaceVelocity = (PointerRef)value; }
+			set { _AutoFaceVelocity = value; }
 		}
 		protected PointerRef _AutoFaceVelocity;
 
@@ -482,7 +482,7 @@ namespace Sdk.Ebx {
 		public PointerRef DesiredFacing
 		{
 			get { return _DesiredFacing ; }
-			set { _DesiredFacing = (PointerRef)value; }
+			set { _DesiredFacing = value; }
 		}
 		protected PointerRef _DesiredFacing;
 
@@ -492,7 +492,7 @@ namespace Sdk.Ebx {
 		public PointerRef SpeedVsFaceAngleVelocity
 		{
 			get { return _SpeedVsFaceAngleVelocity ; }
-			set { _SpeedVsFaceAngleVelocity = (PointerRef)value; }
+			set { _SpeedVsFaceAngleVelocity = value; }
 		}
 		protected PointerRef _SpeedVsFaceAngleVelocity;
 
@@ -502,7 +502,7 @@ namespace Sdk.Ebx {
 		public float MaxAllowedCarTurnAngle
 		{
 			get { return _MaxAllowedCarTurnAngle ; }
-			set { _MaxAllowedCarTurnAngle = (float)value; }
+			set { _MaxAllowedCarTurnAngle = value; }
 		}
 		protected float _MaxAllowedCarTurnAngle;
 
@@ -512,7 +512,7 @@ namespace Sdk.Ebx {
 		public float PathTicks
 		{
 			get { return _PathTicks ; }
-			set { _PathTicks = (float)value; }
+			set { _PathTicks = value; }
 		}
 		protected float _PathTicks;
 
@@ -522,7 +522,7 @@ namespace Sdk.Ebx {
 		public float ForwardAccel
 		{
 			get { return _ForwardAccel ; }
-			set { _ForwardAccel = (float)value; }
+			set { _ForwardAccel = value; }
 		}
 		protected float _ForwardAccel;
 
@@ -532,7 +532,7 @@ namespace Sdk.Ebx {
 		public float BackwardAccel
 		{
 			get { return _BackwardAccel ; }
-			set { _BackwardAccel = (float)value; }
+			set { _BackwardAccel = value; }
 		}
 		protected float _BackwardAccel;
 
@@ -542,7 +542,7 @@ namespace Sdk.Ebx {
 		public float SideAccel
 		{
 			get { return _SideAccel ; }
-			set { _SideAccel = (float)value; }
+			set { _SideAccel = value; }
 		}
 		protected float _SideAccel;
 
@@ -552,7 +552,7 @@ namespace Sdk.Ebx {
 		public float CarTurnRate
 		{
 			get { return _CarTurnRate ; }
-			set { _CarTurnRate = (float)value; }
+			set { _CarTurnRate = value; }
 		}
 		protected float _CarTurnRate;
 
@@ -566,7 +566,7 @@ namespace Sdk.Ebx {
 		public PTMCurveUnits CurveUnit
 		{
 			get { return _CurveUnit ; }
-			set { _CurveUnit = (PTMCurveUnits)value; }
+			set { _CurveUnit = value; }
 		}
 		protected PTMCurveUnits _CurveUnit;
 
@@ -576,7 +576,7 @@ namespace Sdk.Ebx {
 		public float FacingRotationSpeed
 		{
 			get { return _FacingRotationSpeed ; }
-			set { _FacingRotationSpeed = (float)value; }
+			set { _FacingRotationSpeed = value; }
 		}
 		protected float _FacingRotationSpeed;
 
@@ -586,7 +586,7 @@ namespace Sdk.Ebx {
 		public PTMCurveUnits CurveUnitFacing
 		{
 			get { return _CurveUnitFacing ; }
-			set { _CurveUnitFacing = (PTMCurveUnits)value; }
+			set { _CurveUnitFacing = value; }
 		}
 		protected PTMCurveUnits _CurveUnitFacing;
 
@@ -600,7 +600,7 @@ namespace Sdk.Ebx {
 		public bool AutoFaceVelocityConstant
 		{
 			get { return _AutoFaceVelocityConstant ; }
-			set { _AutoFaceVelocityConstant = (bool)value; }
+			set { _AutoFaceVelocityConstant = value; }
 		}
 		protected bool _AutoFaceVelocityConstant;
 	}

@@ -56,11 +56,11 @@ namespace Sdk.Ebx
 		/// The field defaults here are zero, so a new event reads as all zero until the properties
 		/// are set.
 		/// </summary>
-		protected Int32 _out_output = (Int32)0;
-		protected UInt32 _in_eventTimeMinute = (UInt32)0;
-		protected Int32 _in_foulType = (Int32)0;
-		protected Int32 _in_teamSide = (Int32)0;
-		protected Int32 _in_playerId = (Int32)0;
+		protected Int32 _out_output = 0;
+		protected UInt32 _in_eventTimeMinute = 0;
+		protected Int32 _in_foulType = 0;
+		protected Int32 _in_teamSide = 0;
+		protected Int32 _in_playerId = 0;
 
 		#endregion
 	}	// End of MatchEvent_AddBookingEvent
@@ -110,13 +110,13 @@ namespace Sdk.Ebx
 
 		#region Fields
 
-		protected Int32 _out_output = (Int32)0;
-		protected Int32 _in_goalType = (Int32)0;
-		protected UInt32 _in_eventTimeMinute = (UInt32)0;
-		protected Int32 _in_teamSide = (Int32)0;
-		protected Int32 _in_playerId = (Int32)0;
-		protected UInt32 _in_injuryTimeMinute = (UInt32)0;
-		protected Boolean _in_isGoalTwoPointer = (Boolean)false;
+		protected Int32 _out_output = 0;
+		protected Int32 _in_goalType = 0;
+		protected UInt32 _in_eventTimeMinute = 0;
+		protected Int32 _in_teamSide = 0;
+		protected Int32 _in_playerId = 0;
+		protected UInt32 _in_injuryTimeMinute = 0;
+		protected Boolean _in_isGoalTwoPointer = false;
 
 		#endregion
 	}	// End of MatchEvent_AddGoalEvent
@@ -185,9 +185,9 @@ namespace Sdk.Ebx
 		#region Fields
 
 		protected CString __id;
-		protected Int32 _MatchFactSubType = (Int32)0;
-		protected Int32 _MatchFactType = (Int32)0;
-		protected Int32 _MatchFactHeat = (Int32)0;
+		protected Int32 _MatchFactSubType = 0;
+		protected Int32 _MatchFactType = 0;
+		protected Int32 _MatchFactHeat = 0;
 
 		#endregion
 	}	// End of MatchFact
@@ -292,8 +292,8 @@ namespace Sdk.Ebx
 
 		#region Fields
 
-		protected UInt32 _HomeTeam = (UInt32)0;
-		protected UInt32 _AwayTeam = (UInt32)0;
+		protected UInt32 _HomeTeam = 0;
+		protected UInt32 _AwayTeam = 0;
 
 		#endregion
 	}	// End of TeamSetupFlags
@@ -369,9 +369,9 @@ namespace Sdk.Ebx
 		/// hashed.
 		/// </summary>
 		protected TeamSetupFlags _TeamSetupFlags = new TeamSetupFlags();
-		protected UInt32 _SSFSetupFlags = (UInt32)0;
-		protected UInt32 _MatchConfigTypes = (UInt32)0;
-		protected UInt32 _MatchSetupFlags = (UInt32)0;
+		protected UInt32 _SSFSetupFlags = 0;
+		protected UInt32 _MatchConfigTypes = 0;
+		protected UInt32 _MatchSetupFlags = 0;
 
 		#endregion
 	}	// End of MatchSettings
@@ -439,9 +439,9 @@ namespace Sdk.Ebx
 
 		#region Fields
 
-		protected Int32 _PunditHeadVariationId = (Int32)0;
-		protected Int32 _PunditPlayerId = (Int32)0;
-		protected Int32 _PunditOutfitId = (Int32)0;
+		protected Int32 _PunditHeadVariationId = 0;
+		protected Int32 _PunditPlayerId = 0;
+		protected Int32 _PunditOutfitId = 0;
 
 		#endregion
 	}	// End of PunditInfo
@@ -588,30 +588,30 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<CommentatorInfo> _CommentatorInfo = new List<CommentatorInfo>();
 		protected PunditInfo _PunditInfo = new PunditInfo();
-		protected Int32 _HomeCountryId = (Int32)0;
-		protected Int32 _HomeCityId = (Int32)0;
-		protected Int32 _AwayAggScore = (Int32)0;
-		protected Int32 _FinalAwayScore = (Int32)0;
-		protected Int32 _HomeAggScore = (Int32)0;
-		protected Int32 _FinalHomeScore = (Int32)0;
-		protected Int32 _AwayCountryId = (Int32)0;
+		protected Int32 _HomeCountryId = 0;
+		protected Int32 _HomeCityId = 0;
+		protected Int32 _AwayAggScore = 0;
+		protected Int32 _FinalAwayScore = 0;
+		protected Int32 _HomeAggScore = 0;
+		protected Int32 _FinalHomeScore = 0;
+		protected Int32 _AwayCountryId = 0;
 		protected EnglishMatchCommentatorTeams _CommentatorDuo = 0;
-		protected Int32 _AwayCityId = (Int32)0;
-		protected Boolean _IsProClubsStadium = (Boolean)false;
-		protected Boolean _IsPentaMatch = (Boolean)false;
-		protected Boolean _IsFutSwapsMatch = (Boolean)false;
-		protected Boolean _IsFutStadium = (Boolean)false;
-		protected Boolean _IsFutMatch = (Boolean)false;
-		protected Boolean _IsAggregateMatch = (Boolean)false;
-		protected Boolean _IsAwayUserControlled = (Boolean)false;
-		protected Boolean _HasStadiumFront = (Boolean)false;
-		protected Boolean _IsNeutralStadium = (Boolean)false;
-		protected Boolean _AreCommentatorsAvailable = (Boolean)false;
-		protected Boolean _IsProClubMatch = (Boolean)false;
-		protected Boolean _IsPunditAvailable = (Boolean)false;
-		protected Boolean _IsCupFinal = (Boolean)false;
-		protected Boolean _IsCareerModeMatch = (Boolean)false;
-		protected Boolean _IsHomeUserControlled = (Boolean)false;
+		protected Int32 _AwayCityId = 0;
+		protected Boolean _IsProClubsStadium = false;
+		protected Boolean _IsPentaMatch = false;
+		protected Boolean _IsFutSwapsMatch = false;
+		protected Boolean _IsFutStadium = false;
+		protected Boolean _IsFutMatch = false;
+		protected Boolean _IsAggregateMatch = false;
+		protected Boolean _IsAwayUserControlled = false;
+		protected Boolean _HasStadiumFront = false;
+		protected Boolean _IsNeutralStadium = false;
+		protected Boolean _AreCommentatorsAvailable = false;
+		protected Boolean _IsProClubMatch = false;
+		protected Boolean _IsPunditAvailable = false;
+		protected Boolean _IsCupFinal = false;
+		protected Boolean _IsCareerModeMatch = false;
+		protected Boolean _IsHomeUserControlled = false;
 
 		#endregion
 	}	// End of MatchSituationDerivedData

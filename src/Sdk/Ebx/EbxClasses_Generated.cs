@@ -82,11 +82,11 @@ namespace Sdk.Ebx
             // ParameterName is compared by its string value rather than by reference, so two
             // separately built names with the same text count as equal.
             return 
-				((string)((ShaderBufferDefinition)this).ParameterName == d.ParameterName) &&
-				((ShaderBufferDefinition)this).TypedFormat == d.TypedFormat &&
-				((ShaderBufferDefinition)this).RawComponentCount == d.RawComponentCount &&
-				((ShaderBufferDefinition)this).BufferType == d.BufferType &&
-				((ShaderBufferDefinition)this).IsRaw == d.IsRaw && 
+				((string)this.ParameterName == d.ParameterName) &&
+				this.TypedFormat == d.TypedFormat &&
+				this.RawComponentCount == d.RawComponentCount &&
+				this.BufferType == d.BufferType &&
+				this.IsRaw == d.IsRaw && 
                 true;
         }
 
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
         {
             // Only an empty id triggers the fallback; any non-empty value stored through the
             // setter is returned unchanged.
-            if (string.Equals((string)(__id), (string)("")) == true) 
+            if (string.Equals((string)(__id), ("")) == true) 
             {
                 // With DisplayModuleInClassId on and a non-empty Namespace in the class metadata,
                 // the result is "Namespace.TypeName", for example
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
                     var ebxClassMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (object.ReferenceEquals(ebxClassMeta, null) == false)
                     {
-                        if ((string)ebxClassMeta.Namespace != "")
+                        if (ebxClassMeta.Namespace != "")
                         {
                             return ebxClassMeta.Namespace + "." + this.GetType().Name;
                         }
@@ -532,35 +532,35 @@ namespace Sdk.Ebx
 
             ShaderDatabasePipelineSettingsRuntime d = (ShaderDatabasePipelineSettingsRuntime)obj;
             return 
-				((List<CString>)((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassSurfaceTypes == (List<CString>)d.AlphaTestPrePassSurfaceTypes) &&
-				((ShaderDatabasePipelineSettingsRuntime)this).ForceSampleLevel == d.ForceSampleLevel &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Xb1CheckerboardRenderingSwitchingEnable == d.Xb1CheckerboardRenderingSwitchingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).RtReflectionsEnable == d.RtReflectionsEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).SupersampleMipBiasEnablePs5 == d.SupersampleMipBiasEnablePs5 &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassEnableXb1 == d.AlphaTestPrePassEnableXb1 &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Ps4CheckerboardRenderingSwitchingEnable == d.Ps4CheckerboardRenderingSwitchingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).RtContactShadowsEnable == d.RtContactShadowsEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).SupersampleMipBiasEnablePc == d.SupersampleMipBiasEnablePc &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassEnablePs5 == d.AlphaTestPrePassEnablePs5 &&
-				((ShaderDatabasePipelineSettingsRuntime)this).SupersampleMipBiasEnableXb1 == d.SupersampleMipBiasEnableXb1 &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Ps5CheckerboardRenderingEnable == d.Ps5CheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassEnablePs4 == d.AlphaTestPrePassEnablePs4 &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassEnableXbsx == d.AlphaTestPrePassEnableXbsx &&
-				((ShaderDatabasePipelineSettingsRuntime)this).SupersampleMipBiasEnableXbsx == d.SupersampleMipBiasEnableXbsx &&
-				((ShaderDatabasePipelineSettingsRuntime)this).NXCheckerboardRenderingEnable == d.NXCheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Xb1CheckerboardRenderingEnable == d.Xb1CheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassEnableAllPlatforms == d.AlphaTestPrePassEnableAllPlatforms &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassUnlitEnable == d.AlphaTestPrePassUnlitEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Ps4BaseCheckerboardRenderingEnable == d.Ps4BaseCheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).XbsxCheckerboardRenderingEnable == d.XbsxCheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).StencilValronoFadeEnable == d.StencilValronoFadeEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).SproutCheckerboardRenderingEnable == d.SproutCheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).AlphaTestPrePassEnablePcDx == d.AlphaTestPrePassEnablePcDx &&
-				((ShaderDatabasePipelineSettingsRuntime)this).RtAoAlphaTestEnable == d.RtAoAlphaTestEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).ComputeShaderVertexDeformationEnable == d.ComputeShaderVertexDeformationEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).SupersampleMipBiasEnableMsl == d.SupersampleMipBiasEnableMsl &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Ps4CheckerboardRenderingEnable == d.Ps4CheckerboardRenderingEnable &&
-				((ShaderDatabasePipelineSettingsRuntime)this).Ps5CheckerboardRenderingSwitchingEnable == d.Ps5CheckerboardRenderingSwitchingEnable && 
+				(this.AlphaTestPrePassSurfaceTypes == d.AlphaTestPrePassSurfaceTypes) &&
+				this.ForceSampleLevel == d.ForceSampleLevel &&
+				this.Xb1CheckerboardRenderingSwitchingEnable == d.Xb1CheckerboardRenderingSwitchingEnable &&
+				this.RtReflectionsEnable == d.RtReflectionsEnable &&
+				this.SupersampleMipBiasEnablePs5 == d.SupersampleMipBiasEnablePs5 &&
+				this.AlphaTestPrePassEnableXb1 == d.AlphaTestPrePassEnableXb1 &&
+				this.Ps4CheckerboardRenderingSwitchingEnable == d.Ps4CheckerboardRenderingSwitchingEnable &&
+				this.RtContactShadowsEnable == d.RtContactShadowsEnable &&
+				this.SupersampleMipBiasEnablePc == d.SupersampleMipBiasEnablePc &&
+				this.AlphaTestPrePassEnablePs5 == d.AlphaTestPrePassEnablePs5 &&
+				this.SupersampleMipBiasEnableXb1 == d.SupersampleMipBiasEnableXb1 &&
+				this.Ps5CheckerboardRenderingEnable == d.Ps5CheckerboardRenderingEnable &&
+				this.AlphaTestPrePassEnablePs4 == d.AlphaTestPrePassEnablePs4 &&
+				this.AlphaTestPrePassEnableXbsx == d.AlphaTestPrePassEnableXbsx &&
+				this.SupersampleMipBiasEnableXbsx == d.SupersampleMipBiasEnableXbsx &&
+				this.NXCheckerboardRenderingEnable == d.NXCheckerboardRenderingEnable &&
+				this.Xb1CheckerboardRenderingEnable == d.Xb1CheckerboardRenderingEnable &&
+				this.AlphaTestPrePassEnableAllPlatforms == d.AlphaTestPrePassEnableAllPlatforms &&
+				this.AlphaTestPrePassUnlitEnable == d.AlphaTestPrePassUnlitEnable &&
+				this.Ps4BaseCheckerboardRenderingEnable == d.Ps4BaseCheckerboardRenderingEnable &&
+				this.XbsxCheckerboardRenderingEnable == d.XbsxCheckerboardRenderingEnable &&
+				this.StencilValronoFadeEnable == d.StencilValronoFadeEnable &&
+				this.SproutCheckerboardRenderingEnable == d.SproutCheckerboardRenderingEnable &&
+				this.AlphaTestPrePassEnablePcDx == d.AlphaTestPrePassEnablePcDx &&
+				this.RtAoAlphaTestEnable == d.RtAoAlphaTestEnable &&
+				this.ComputeShaderVertexDeformationEnable == d.ComputeShaderVertexDeformationEnable &&
+				this.SupersampleMipBiasEnableMsl == d.SupersampleMipBiasEnableMsl &&
+				this.Ps4CheckerboardRenderingEnable == d.Ps4CheckerboardRenderingEnable &&
+				this.Ps5CheckerboardRenderingSwitchingEnable == d.Ps5CheckerboardRenderingSwitchingEnable && 
                 true;
         }
 

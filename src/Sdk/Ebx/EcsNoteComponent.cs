@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// Field indices are not in declaration order: the list is index 0 and this orientation is
         /// index 4, while the offsets run 0, 16, 32, 48, 64 in declaration order.
         /// </summary>
-        [HashAttribute(-282082544), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 0u, null, false, 0), FieldIndexAttribute(4)]
+        [HashAttribute(-282082544), EbxFieldMetaAttribute((0x4022 | 0x0), 0u, null, false, 0), FieldIndexAttribute(4)]
         public global::Sdk.Ebx.Quat WorldSpaceParentOrientation {
             get {
                 return _WorldSpaceParentOrientation;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1398464509), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 16u, null, false, 0), FieldIndexAttribute(3)]
+        [HashAttribute(1398464509), EbxFieldMetaAttribute((0x4022 | 0x0), 16u, null, false, 0), FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 WorldSpaceParentPosition {
             get {
                 return _WorldSpaceParentPosition;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(189318323), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 32u, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(189318323), EbxFieldMetaAttribute((0x4022 | 0x0), 32u, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 ParentLinearVelocity {
             get {
                 return _ParentLinearVelocity;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(496792724), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 48u, null, false, 0), FieldIndexAttribute(2)]
+        [HashAttribute(496792724), EbxFieldMetaAttribute((0x4022 | 0x0), 48u, null, false, 0), FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 ParentAngularVelocity {
             get {
                 return _ParentAngularVelocity;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// The list sits at offset 64, after four 16-byte vector slots; the true flag and 16416
         /// (0x4022) go with its element type, EcsEntityHandle.
         /// </summary>
-        [HashAttribute(-60971885), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 64u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
+        [HashAttribute(-60971885), EbxFieldMetaAttribute((0x44 | 0x0), 64u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedEntities {
             get {
                 return _SpawnedEntities;
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 0 holds the pointer to the damage data; the entity handle follows at offset 8.
         /// </summary>
-        [HashAttribute(734717251), EbxFieldMetaAttribute((ushort)(0x31 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsComputedDamage), false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(734717251), EbxFieldMetaAttribute((0x31 | 0x0), 0u, typeof(global::Sdk.Ebx.EcsComputedDamage), false, 0), FieldIndexAttribute(0)]
         public PointerRef DamageDone {
             get {
                 return _DamageDone;
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1365402382), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 8u, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(-1365402382), EbxFieldMetaAttribute((0x4022 | 0x0), 8u, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.EcsEntityHandle DamagedEntity {
             get {
                 return _DamagedEntity;
@@ -211,7 +211,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedPrefabs = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
         
-        [HashAttribute(1051665977), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
+        [HashAttribute(1051665977), EbxFieldMetaAttribute((0x44 | 0x0), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedPrefabs {
             get {
                 return _SpawnedPrefabs;
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _UnspawnedPrefabs = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
         
-        [HashAttribute(1285072037), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
+        [HashAttribute(1285072037), EbxFieldMetaAttribute((0x44 | 0x0), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> UnspawnedPrefabs {
             get {
                 return _UnspawnedPrefabs;
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
         
         protected global::Sdk.Ebx.EcsOptimizationMobilityType _Mobility;
 
-        [HashAttribute(289649279), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 0u, null, false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(289649279), EbxFieldMetaAttribute((0x4085 | 0x0), 0u, null, false, 0), FieldIndexAttribute(0)]
         public global::Sdk.Ebx.EcsOptimizationStateType MobilityState {
             get {
                 return _MobilityState;
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-2132034212), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 4u, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(-2132034212), EbxFieldMetaAttribute((0x4085 | 0x0), 4u, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.EcsOptimizationMobilityType Mobility {
             get {
                 return _Mobility;
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The settings struct is placed at offset 28 within the component's layout.
         /// </summary>
-        [HashAttribute(1006203450), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort)(0x0)), 28u, null, false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(1006203450), EbxFieldMetaAttribute((0x4022 | 0x0), 28u, null, false, 0), FieldIndexAttribute(0)]
         public global::Sdk.Ebx.EcsOptimizationHintSettings Settings {
             get {
                 return _Settings;

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// array.
         /// </summary>
         protected List<byte> _ShapeToFaceMaterialMap = new List<byte>();
-        protected Realm _Realm = (Realm)0;
+        protected Realm _Realm = 0;
 
         [Hash(914477754)]
         [FieldIndex(4)]

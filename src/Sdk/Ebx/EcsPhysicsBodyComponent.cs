@@ -36,8 +36,8 @@ namespace Sdk.Ebx
         /// Casting 0 picks the enum's zero member as the default motion type. The same applies to
         /// Quality below.
         /// </summary>
-        protected RigidBodyMotionType _MotionType = (RigidBodyMotionType)0;
-        protected RigidBodyQuality _Quality = (RigidBodyQuality)0;
+        protected RigidBodyMotionType _MotionType = 0;
+        protected RigidBodyQuality _Quality = 0;
         protected bool _Sleeping = new bool();
         protected bool _GravityEnabled = new bool();
 

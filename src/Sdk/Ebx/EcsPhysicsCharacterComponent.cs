@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     [Hash(-238496534)]
     public class EcsPhysicsCharacterComponent : EcsComponent
     {
-        protected FBCharacterPoseType _ActivePose = (FBCharacterPoseType)0;
+        protected FBCharacterPoseType _ActivePose = 0;
 
         [Hash(-1561635118)]
         [FieldIndex(0)]

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected MaterialDecl _Material = new MaterialDecl();
         protected Vec3 _Position = new Vec3();
         protected Vec3 _Normal = new Vec3();
-        protected FBCharacterGroundSupportType _SupportType = (FBCharacterGroundSupportType)0;
+        protected FBCharacterGroundSupportType _SupportType = 0;
         protected bool _Found = new bool();
 
         [Hash(-1916737111)]

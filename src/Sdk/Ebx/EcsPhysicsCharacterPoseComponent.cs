@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     [Hash(-1424418952)]
     public class EcsPhysicsCharacterPoseComponent : EcsComponent
     {
-        protected FBCharacterPoseType _CharacterPose = (FBCharacterPoseType)0;
+        protected FBCharacterPoseType _CharacterPose = 0;
 
         [Hash(-1224012717)]
         [FieldIndex(0)]

@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // The same FNV-style combination as the texture state, covering these four fields in
             // Equals order.
-            return (int)((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Transform.GetHashCode()) * FNV1Hash.Prime ^ this.TransformPivot.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagTeleported0.GetHashCode());
+            return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Transform.GetHashCode()) * FNV1Hash.Prime ^ this.TransformPivot.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagTeleported0.GetHashCode());
         }
 
         protected LinearTransform _Transform = new LinearTransform();

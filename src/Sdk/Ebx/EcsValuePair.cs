@@ -89,7 +89,7 @@ namespace Sdk.Ebx
             EcsValuePair d = (EcsValuePair)obj;
             // Key is compared through its string conversion, so two distinct CString instances
             // with the same text count as equal.
-            return (Value == d.Value && (String)Key == (String)d.Key && (UInt32)KeyHash == (UInt32)d.KeyHash && object.Equals(CachedKeyHash, d.CachedKeyHash));
+            return (Value == d.Value && (String)Key == (String)d.Key && KeyHash == d.KeyHash && object.Equals(CachedKeyHash, d.CachedKeyHash));
         }
 
         /// <summary>

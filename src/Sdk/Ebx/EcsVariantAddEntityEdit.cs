@@ -57,7 +57,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsVariantAddEntityEdit d = (EcsVariantAddEntityEdit)obj;
-            return ((System.Guid)EntityGuid == (System.Guid)d.EntityGuid && (uint)ParentIndex == (uint)d.ParentIndex);
+            return (EntityGuid == d.EntityGuid && ParentIndex == d.ParentIndex);
         }
 
         public override int GetHashCode()

@@ -103,7 +103,7 @@ namespace Sdk.Ebx
             }
             EcsVariantMetadataEdit d = (EcsVariantMetadataEdit)obj;
             // NewName is compared by string value; the Guid and enum are compared by value.
-            return (NewName == d.NewName && (System.Guid)TargetEntity == (System.Guid)d.TargetEntity && (global::Sdk.Ebx.EcsVariantMetadataEnabledState)EnabledState == (global::Sdk.Ebx.EcsVariantMetadataEnabledState)d.EnabledState && (System.Boolean)IsRenamed == (System.Boolean)d.IsRenamed && (System.Boolean)IsRemoved == (System.Boolean)d.IsRemoved);
+            return (NewName == d.NewName && TargetEntity == d.TargetEntity && EnabledState == d.EnabledState && IsRenamed == d.IsRenamed && IsRemoved == d.IsRemoved);
         }
 
         public override int GetHashCode()

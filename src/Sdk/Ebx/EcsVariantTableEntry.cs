@@ -102,7 +102,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsVariantTableEntry d = (EcsVariantTableEntry)obj;
-            return (InstantiatedPrefab == d.InstantiatedPrefab && VariantEdit == d.VariantEdit && object.Equals(InstantiatedSourcePrefab, d.InstantiatedSourcePrefab) && (uint)EntityIndex == (uint)d.EntityIndex && (System.Boolean)InstantiatedSourcePrefabIsVariant == (System.Boolean)d.InstantiatedSourcePrefabIsVariant);
+            return (InstantiatedPrefab == d.InstantiatedPrefab && VariantEdit == d.VariantEdit && object.Equals(InstantiatedSourcePrefab, d.InstantiatedSourcePrefab) && EntityIndex == d.EntityIndex && InstantiatedSourcePrefabIsVariant == d.InstantiatedSourcePrefabIsVariant);
         }
 
         public override int GetHashCode()

@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             // of throwing.
             return 
                 (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ VisibilityMask.GetHashCode()) * FNV1Hash.Prime ^ SpawningMask.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode())
-            * ((int) 16777619) ^ FieldFlagOverride0.GetHashCode();
+            * 16777619 ^ FieldFlagOverride0.GetHashCode();
         }
     }
 }

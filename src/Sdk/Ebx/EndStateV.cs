@@ -91,7 +91,7 @@ namespace Sdk.Ebx
             // Changing the field order changes the hash.
             return 
                 (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OffsetX.GetHashCode()) * FNV1Hash.Prime ^ OffsetZ.GetHashCode()) * FNV1Hash.Prime ^ ExitSpeed.GetHashCode())
-            * ((int) 16777619) ^ TurnTime.GetHashCode();
+            * 16777619 ^ TurnTime.GetHashCode();
         }
     }
 }

@@ -218,7 +218,7 @@ namespace Sdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute ctype = ((EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>()));
+                    EbxClassMetaAttribute ctype = ((this.GetType().GetCustomAttribute<EbxClassMetaAttribute>()));
                     // A missing attribute or an empty namespace falls through to the plain type
                     // name.
                     if (((ctype != null) 

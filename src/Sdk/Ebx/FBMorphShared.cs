@@ -112,14 +112,14 @@ namespace Sdk.Ebx {
         // "FBMorphShared.FBMorphPresetParameter".
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-          if (d != null && (string)d.Namespace != "") {
-            return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+          if (d != null && d.Namespace != "") {
+            return (CString)(d.Namespace + "." + this.GetType().Name);
           }
         }
-        return (CString)((System.Type)this.GetType()).Name;
+        return (CString)(this.GetType()).Name;
       }
       // A non-empty stored id is returned as is, with no prefix and no sanitizing.
-      return (CString)__id;
+      return __id;
     }
   }
 
@@ -249,13 +249,13 @@ namespace Sdk.Ebx {
       if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-          if (d != null && (string)d.Namespace != "") {
-            return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+          if (d != null && d.Namespace != "") {
+            return (CString)(d.Namespace + "." + this.GetType().Name);
           }
         }
-        return (CString)((System.Type)this.GetType()).Name;
+        return (CString)(this.GetType()).Name;
       }
-      return (CString)__id;
+      return __id;
     }
   }
 
@@ -343,19 +343,19 @@ namespace Sdk.Ebx {
     /// </summary>
     protected virtual CString GetId() {
       if (__id != "") {
-        return (CString)__id;
+        return __id;
       }
       // Only nodes with an empty Name fall through to the type-derived id.
       if (_Name != "") {
-        return (CString)_Name.Sanitize();
+        return _Name.Sanitize();
       }
       if (GlobalAttributes.DisplayModuleInClassId) {
         EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-        if (d != null && (string)d.Namespace != "") {
-          return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+        if (d != null && d.Namespace != "") {
+          return (CString)(d.Namespace + "." + this.GetType().Name);
         }
       }
-      return (CString)((System.Type)this.GetType()).Name;
+      return (CString)(this.GetType()).Name;
     }
   }
 
@@ -567,7 +567,7 @@ namespace Sdk.Ebx {
         return false;
       }
       FBMorphConnection d = (FBMorphConnection)obj;
-      return (uint)DstMemberHash == (uint)d.DstMemberHash && (uint)SrcNode == (uint)d.SrcNode && (uint)DstNode == (uint)d.DstNode && (uint)SrcMemberHash == (uint)d.SrcMemberHash;
+      return DstMemberHash == d.DstMemberHash && SrcNode == d.SrcNode && DstNode == d.DstNode && SrcMemberHash == d.SrcMemberHash;
     }
 
     /// <summary>
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
         return false;
       }
       FBMorphGraphDataMapping d = (FBMorphGraphDataMapping)obj;
-      return (object)Targets == (object)d.Targets && (uint)DataFieldNameHash == (uint)d.DataFieldNameHash;
+      return (object)Targets == (object)d.Targets && DataFieldNameHash == d.DataFieldNameHash;
     }
 
     /// <summary>
@@ -846,7 +846,7 @@ namespace Sdk.Ebx {
         return false;
       }
       FBMorphGraphDataMappingTarget d = (FBMorphGraphDataMappingTarget)obj;
-      return MaxValue == d.MaxValue && MinValue == d.MinValue && (uint)GraphFieldHash == (uint)d.GraphFieldHash && (uint)GraphNodeNameHash == (uint)d.GraphNodeNameHash && Multiplier == d.Multiplier;
+      return MaxValue == d.MaxValue && MinValue == d.MinValue && GraphFieldHash == d.GraphFieldHash && GraphNodeNameHash == d.GraphNodeNameHash && Multiplier == d.Multiplier;
     }
 
     public override int GetHashCode() {
@@ -920,13 +920,13 @@ namespace Sdk.Ebx {
       if (__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
-          if (d != null && (string)d.Namespace != "") {
-            return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+          if (d != null && d.Namespace != "") {
+            return (CString)(d.Namespace + "." + this.GetType().Name);
           }
         }
-        return (CString)((System.Type)this.GetType()).Name;
+        return (CString)(this.GetType()).Name;
       }
-      return (CString)__id;
+      return __id;
     }
   }
 

@@ -31,8 +31,8 @@ namespace Sdk.Ebx
                 return false;
             FontEffectData objCasted = (FontEffectData)obj;
             return 
-                (CString)this.Name == (CString)objCasted.Name && 
-                (PointerRef)this.FontEffect == (PointerRef)objCasted.FontEffect;
+                this.Name == objCasted.Name && 
+                this.FontEffect == objCasted.FontEffect;
         }
 
         /// <summary>

@@ -30,8 +30,8 @@ namespace Sdk.Ebx
                 return false;
             FontStyleData objCasted = (FontStyleData)obj;
             return 
-                (CString)this.Name == (CString)objCasted.Name && 
-                (PointerRef)this.FontStyle == (PointerRef)objCasted.FontStyle;
+                this.Name == objCasted.Name && 
+                this.FontStyle == objCasted.FontStyle;
         }
 
         /// <summary>

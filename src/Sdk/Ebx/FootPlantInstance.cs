@@ -30,8 +30,8 @@ namespace Sdk.Ebx
                 return false;
             FootPlantInstance objCasted = (FootPlantInstance)obj;
             return 
-                (LinearTransform)this.FootTransform == (LinearTransform)objCasted.FootTransform && 
-                (Vec3)this.FootVelocity == (Vec3)objCasted.FootVelocity;
+                this.FootTransform == objCasted.FootTransform && 
+                this.FootVelocity == objCasted.FootVelocity;
         }
 
         /// <summary>

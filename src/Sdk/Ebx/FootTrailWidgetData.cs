@@ -31,8 +31,8 @@ namespace Sdk.Ebx
                 return false;
             FootTrailWidgetData objCasted = (FootTrailWidgetData)obj;
             return 
-                (Vec3)this.FootPosition == (Vec3)objCasted.FootPosition && 
-                (CommonWidgetData)this.CommonWidgetData == (CommonWidgetData)objCasted.CommonWidgetData;
+                this.FootPosition == objCasted.FootPosition && 
+                this.CommonWidgetData == objCasted.CommonWidgetData;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
                 return _RequestedAntRef;
             }
             set {
-                _RequestedAntRef = (AntRef)value;
+                _RequestedAntRef = value;
             }
         }
         

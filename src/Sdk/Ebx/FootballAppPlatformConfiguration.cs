@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
                 return _Platform;
             }
             set {
-                _Platform = (GamePlatform)value;
+                _Platform = value;
             }
         }
         

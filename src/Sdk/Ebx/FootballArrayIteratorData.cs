@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
                 return _MaxItemsPerFrame;
             }
             set {
-                _MaxItemsPerFrame = (PlatformScalableInt)value;
+                _MaxItemsPerFrame = value;
             }
         }
         
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
                 return _ManualIteration;
             }
             set {
-                _ManualIteration = (bool)value;
+                _ManualIteration = value;
             }
         }
         

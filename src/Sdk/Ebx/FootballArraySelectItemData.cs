@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
                 return _Index;
             }
             set {
-                _Index = (int)value;
+                _Index = value;
             }
         }
         

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 				return _EATraxMetaData;
 			}
 			set {
-				_EATraxMetaData = (PointerRef)value;
+				_EATraxMetaData = value;
 			}
 		}
 		
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 				return _EATraxDemoMetaData;
 			}
 			set {
-				_EATraxDemoMetaData = (PointerRef)value;
+				_EATraxDemoMetaData = value;
 			}
 		}
 		

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
                 return _DoNotPlayList;
             }
             set {
-                _DoNotPlayList = (System.Collections.Generic.List<PointerRef>)value;
+                _DoNotPlayList = value;
             }
         }
         

@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
                 return _SampleId;
             }
             set {
-                _SampleId = (uint)value;
+                _SampleId = value;
             }
         }
         

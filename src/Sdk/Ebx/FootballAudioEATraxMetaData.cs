@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
                 return _Parameter;
             }
             set {
-                _Parameter = (int)value;
+                _Parameter = value;
             }
         }
         
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
                 return _Soundtrack;
             }
             set {
-                _Soundtrack = (SoundtrackType)value;
+                _Soundtrack = value;
             }
         }
         

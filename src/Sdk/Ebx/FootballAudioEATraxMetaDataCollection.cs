@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
                 return _Soundtracks;
             }
             set {
-                _Soundtracks = (System.Collections.Generic.List<Sdk.Ebx.SoundtrackMetadata>)value;
+                _Soundtracks = value;
             }
         }
         
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
                 return _MetaData;
             }
             set {
-                _MetaData = (System.Collections.Generic.List<PointerRef>)value;
+                _MetaData = value;
             }
         }
         

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 				return _PODCASTSelectionGroupCategory;
 			}
 			set {
-				_PODCASTSelectionGroupCategory = (PointerRef)value;
+				_PODCASTSelectionGroupCategory = value;
 			}
 		}
 		
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 				return _DoNotPlayList;
 			}
 			set {
-				_DoNotPlayList = (PointerRef)value;
+				_DoNotPlayList = value;
 			}
 		}
 		
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 				return _TVCommentarySelectionGroupCategory;
 			}
 			set {
-				_TVCommentarySelectionGroupCategory = (PointerRef)value;
+				_TVCommentarySelectionGroupCategory = value;
 			}
 		}
 		

@@ -18,12 +18,12 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24835, 8, null, false, 0)]
     [FieldIndex(3)]
     public uint TotalWeights { get => _TotalWeights; set => _TotalWeights = value; }
-    protected uint _TotalWeights = (uint)0;
+    protected uint _TotalWeights = 0;
     [Hash(561379114)]
     [EbxFieldMeta(24835, 16, null, false, 0)]
     [FieldIndex(2)]
     public uint NumAnimIndices { get => _NumAnimIndices; set => _NumAnimIndices = value; }
-    protected uint _NumAnimIndices = (uint)0;
+    protected uint _NumAnimIndices = 0;
     [Hash(1299269802)]
     [EbxFieldMeta(24819, 12, null, false, 0)]
     [FieldIndex(1)]

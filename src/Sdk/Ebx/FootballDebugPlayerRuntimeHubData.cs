@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24835, 96, null, false, 0)]
     [FieldIndex(1)]
     public uint PlayerHandle { get => _PlayerHandle; set => _PlayerHandle = value; }
-    protected uint _PlayerHandle = (uint)0;
+    protected uint _PlayerHandle = 0;
     /// <summary>
     /// Stored at 100, right after the 4-byte PlayerHandle at 96; FieldIndex order differs from
     /// offset order.
@@ -28,17 +28,17 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24883, 100, null, false, 0)]
     [FieldIndex(5)]
     public float DynamicSpawnWidth { get => _DynamicSpawnWidth; set => _DynamicSpawnWidth = value; }
-    protected float _DynamicSpawnWidth = (float)0;
+    protected float _DynamicSpawnWidth = 0;
     [Hash(1409827960)]
     [EbxFieldMeta(24883, 104, null, false, 0)]
     [FieldIndex(9)]
     public float GrassDegradation { get => _GrassDegradation; set => _GrassDegradation = value; }
-    protected float _GrassDegradation = (float)0;
+    protected float _GrassDegradation = 0;
     [Hash(-1492581447)]
     [EbxFieldMeta(24883, 108, null, false, 0)]
     [FieldIndex(8)]
     public float DirtDegradation { get => _DirtDegradation; set => _DirtDegradation = value; }
-    protected float _DirtDegradation = (float)0;
+    protected float _DirtDegradation = 0;
     [Hash(1766912273)]
     [EbxFieldMeta(24819, 112, null, false, 0)]
     [FieldIndex(3)]
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
     [EbxFieldMeta(24883, 116, null, false, 0)]
     [FieldIndex(10)]
     public float HelmetDegradation { get => _HelmetDegradation; set => _HelmetDegradation = value; }
-    protected float _HelmetDegradation = (float)0;
+    protected float _HelmetDegradation = 0;
     /// <summary>
     /// The flags take one byte each at 120, 121 and 122, which is why they follow each other with
     /// no gap.

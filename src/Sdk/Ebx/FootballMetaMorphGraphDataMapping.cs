@@ -84,11 +84,11 @@ namespace Sdk.Ebx
             // multiply by the prime 0x01000193 and XOR in its hash. The product wraps in unchecked
             // int arithmetic rather than throwing.
             return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GraphFieldName.GetHashCode())
-                * unchecked((int)0x01000193) ^ DataFieldName.GetHashCode())
-                * unchecked((int)0x01000193) ^ GraphNodeName.GetHashCode())
-                * unchecked((int)0x01000193) ^ MaxValue.GetHashCode())
-                * unchecked((int)0x01000193) ^ MinValue.GetHashCode())
-                * unchecked((int)0x01000193) ^ Multiplier.GetHashCode();
+                * unchecked(0x01000193) ^ DataFieldName.GetHashCode())
+                * unchecked(0x01000193) ^ GraphNodeName.GetHashCode())
+                * unchecked(0x01000193) ^ MaxValue.GetHashCode())
+                * unchecked(0x01000193) ^ MinValue.GetHashCode())
+                * unchecked(0x01000193) ^ Multiplier.GetHashCode();
         }
 
 		#endregion

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 				return _Items;
 			}
 			set {
-				_Items = (PointerRef)value;
+				_Items = value;
 			}
 		}
 		

@@ -249,7 +249,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute cma = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
+					EbxClassMetaAttribute cma = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					// A missing attribute or an empty namespace skips the prefix instead of
 					// producing a leading dot.
 					if (cma != null && cma.Namespace != "")

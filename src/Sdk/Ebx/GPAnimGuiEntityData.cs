@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 1 comes before IsPaused at index 2, matching offset order.
         /// </summary>
-        [HashAttribute(1723742123), EbxFieldMetaAttribute(16643, 32, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
+        [HashAttribute(1723742123), EbxFieldMetaAttribute(16643, 32, null, false, 0), FieldIndexAttribute(1)]
         public UInt32 FrameId
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(1893233157), EbxFieldMetaAttribute(16547, 36, (Type)(null), (bool)(false), 0), FieldIndexAttribute(2)]
+        [HashAttribute(1893233157), EbxFieldMetaAttribute(16547, 36, null, false, 0), FieldIndexAttribute(2)]
         public Boolean IsPaused
         {
             get

@@ -199,34 +199,34 @@ namespace Sdk.Ebx {
             // raising a constant-overflow error.
             int hashcode = unchecked((FNV1Hash.Init));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.FadeState.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.CurrentFadeSampleIndex.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.MinClamp.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.LastGain.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.DelaySamplesRemaining.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.MaxClamp.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.EndGain.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.FadeType.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.FadeSampleCount.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.StartGain.GetHashCode()));
             return hashcode;
         }

@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 
             int hashcode = unchecked((FNV1Hash.Init));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.PreviousGain.GetHashCode()));
             return hashcode;
         }

@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
                     if (((!(e == null) 
                                 && (e.Namespace != ""))
                                 && GlobalAttributes.DisplayModuleInClassId)) {
-                        return ((CString)((string)e.Namespace + "." + this.GetType().Name));
+                        return ((CString)(e.Namespace + "." + this.GetType().Name));
                     }
                 }
                 return this.GetType().Name;

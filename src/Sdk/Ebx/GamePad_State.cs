@@ -139,25 +139,25 @@ namespace Sdk.Ebx {
 
             int hashcode = unchecked((FNV1Hash.Init));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.Id.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.CameraHeading.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.ButtonState.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.LeftStick.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.RightStick.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.RightTrigger.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.LeftTrigger.GetHashCode()));
             return hashcode;
         }

@@ -62,10 +62,10 @@ namespace Sdk.Ebx {
 
             int hashcode = unchecked((FNV1Hash.Init));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.AxisX.GetHashCode()));
             hashcode= unchecked(((hashcode
-                        * ((int)(16777619)))
+                        * 16777619)
                         ^ this.AxisY.GetHashCode()));
             return hashcode;
         }

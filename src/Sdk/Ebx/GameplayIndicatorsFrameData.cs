@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId () {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId == true) {
-                    EbxClassMetaAttribute attribute = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (attribute != null && attribute.Namespace != "") {
                         // With the flag on, this class yields
                         // "TormetroBroadcastingShared.GameplayIndicatorsFrameData".

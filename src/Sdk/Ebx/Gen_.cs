@@ -477,7 +477,7 @@ namespace Sdk.Ebx {
             var rhs = (UpdateActorId)obj;
             // Equality covers exactly the three ints. It must stay in step with GetHashCode below,
             // so any field added to one has to be added to the other.
-            return this.ActorId == (int)rhs.ActorId && Side == rhs.Side && DbId == rhs.DbId;
+            return this.ActorId == rhs.ActorId && Side == rhs.Side && DbId == rhs.DbId;
         }
 
         public override int GetHashCode() {

@@ -866,7 +866,7 @@ namespace Sdk.Ebx
                 // "TormetroJuegoShared.JuegoActiveSkillGameSetup".
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute ebxMeta = ((EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
+                    EbxClassMetaAttribute ebxMeta = ((global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
                     // A missing attribute or an empty namespace falls back to the bare type name,
                     // so the result is never just a leading dot.
                     if (((ebxMeta == null) 

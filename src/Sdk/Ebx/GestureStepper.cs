@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(List<PointerRef>)_GestureSteps;
+				return _GestureSteps;
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(uint)_MaxTime;
+				return _MaxTime;
 			}
 			set
 			{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(uint)_MinTime;
+				return _MinTime;
 			}
 			set
 			{

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(PointerRef)_Signal;
+				return _Signal;
 			}
 			set
 			{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(PointerRef)_Enabled;
+				return _Enabled;
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(List<PointerRef>)_DeviceList;
+				return _DeviceList;
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(List<PointerRef>)_Gesture;
+				return _Gesture;
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(PointerRef)_Config;
+				return _Config;
 			}
 			set
 			{

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(TypeRef)_RuntimeType;
+				return _RuntimeType;
 			}
 			set
 			{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Realm)_Realm;
+				return _Realm;
 			}
 			set
 			{

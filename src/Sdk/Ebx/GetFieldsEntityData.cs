@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(GetFieldsUpdateMode)_AutoUpdateMode;
+				return _AutoUpdateMode;
 			}
 			set
 			{

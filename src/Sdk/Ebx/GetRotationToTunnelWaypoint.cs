@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Vec3)_in_tunnelWaypoint;
+				return _in_tunnelWaypoint;
 			}
 			set
 			{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_out_output;
+				return _out_output;
 			}
 			set
 			{

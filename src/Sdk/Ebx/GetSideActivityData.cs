@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Instance size is 32 bytes of own layout plus an 8-byte header. The three provider fields sit
     /// at offsets 48, 56 and 64, each 8 bytes apart.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(32+8), "FootballDataProviders")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (32+8), "FootballDataProviders")]
     [HashAttribute(-1770136648)]
     [GuidAttribute("c0c2ac60-6fc6-abed-cb85-cd7fff008684")]
     public class GetSideActivityData : FootballStringProvider
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1907179373)]
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 48u, typeof(IntegerProvider), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 48u, typeof(IntegerProvider), false, 0)]
         public PointerRef SideActivityDataType
         {
             get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(420919030)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 56u, typeof(IntegerProvider), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 56u, typeof(IntegerProvider), false, 0)]
         public PointerRef SideActivityType
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1461476482)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 64u, typeof(IntegerProvider), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 64u, typeof(IntegerProvider), false, 0)]
         public PointerRef SideActivityOptionId
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Same layout as the stadium lookup: one provider pointer at offset 40.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(24+8), "FootballDataProviders")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (24+8), "FootballDataProviders")]
     [HashAttribute(-2043883469)]
     [GuidAttribute("2def84fc-adb5-bdb6-39bb-f8818f139e6e")]
     public class GetTeamDivision : FootballIntegerProvider 
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1337071999)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(IntegerProvider), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(IntegerProvider), false, 0)]
         public PointerRef TeamId
         {
             get

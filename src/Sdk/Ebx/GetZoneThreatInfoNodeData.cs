@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Four 4-byte blackboard ids fill offsets 72 to 84; the class size is 56 plus 8.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(56+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (56+8), "FootballShared")]
     [HashAttribute(-1663714460)]
     [GuidAttribute("c9d051dd-f8a0-394e-4128-b3c25278768a")]
     public class GetZoneThreatInfoNodeData : FootballTaskNodeData 
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-823165325)]
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 72u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 72u, null, false, 0)]
         public BlackboardFloatId OutputYPosition
         {
             get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1261817622)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 76u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 76u, null, false, 0)]
         public BlackboardSimVecId ZoneCenter
         {
             get
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1813081776)]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, null, false, 0)]
         public BlackboardPlayerId OutputDeepThreat
         {
             get
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1000935703)]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, null, false, 0)]
         public BlackboardSimVecId OutputCoveragePosition
         {
             get

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Vec3)_SkyBoxSunLightColor;
+				return _SkyBoxSunLightColor;
 			}
 			set
 			{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Vec3)_SkyBoxSkyColor;
+				return _SkyBoxSkyColor;
 			}
 			set
 			{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Vec3)_SkyBoxBackLightColor;
+				return _SkyBoxBackLightColor;
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Vec3)_TerrainColor;
+				return _TerrainColor;
 			}
 			set
 			{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Vec3)_SkyBoxGroundColor;
+				return _SkyBoxGroundColor;
 			}
 			set
 			{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(uint)_FieldFlagOverride0;
+				return _FieldFlagOverride0;
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_SunScale;
+				return _SunScale;
 			}
 			set
 			{
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_SkyBoxSunLightColorSize;
+				return _SkyBoxSunLightColorSize;
 			}
 			set
 			{
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_SkyBoxBackLightRotationY;
+				return _SkyBoxBackLightRotationY;
 			}
 			set
 			{
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_BounceScale;
+				return _BounceScale;
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_CullDistance;
+				return _CullDistance;
 			}
 			set
 			{
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_SkyBoxBlend;
+				return _SkyBoxBlend;
 			}
 			set
 			{
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(SkyBoxBlendMode)_SkyBoxBlendMode;
+				return _SkyBoxBlendMode;
 			}
 			set
 			{
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_SkyBoxBackLightRotationX;
+				return _SkyBoxBackLightRotationX;
 			}
 			set
 			{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_CullRadius;
+				return _CullRadius;
 			}
 			set
 			{
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(float)_SkyBoxBackLightColorSize;
+				return _SkyBoxBackLightColorSize;
 			}
 			set
 			{
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(bool)_SunDirectLightmapEnable;
+				return _SunDirectLightmapEnable;
 			}
 			set
 			{
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(bool)_SkyBoxEnable;
+				return _SkyBoxEnable;
 			}
 			set
 			{

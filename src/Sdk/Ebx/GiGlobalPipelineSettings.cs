@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(RadiosityMixMode)_MixFeatureMode;
+				return _MixFeatureMode;
 			}
 			set
 			{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(uint)_LightmapCacheVersion;
+				return _LightmapCacheVersion;
 			}
 			set
 			{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(LightmapDirectionalMode)_DirectionalMode;
+				return _DirectionalMode;
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(RadiosityMixModeCombination)_SkyVisibilityRadiosityMixModeCombination;
+				return _SkyVisibilityRadiosityMixModeCombination;
 			}
 			set
 			{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(RadiosityMixModeCombination)_DiffuseLightingRadiosityMixModeCombination;
+				return _DiffuseLightingRadiosityMixModeCombination;
 			}
 			set
 			{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(RadiosityMixModeCombination)_AmbientOcclusionRadiosityMixModeCombination;
+				return _AmbientOcclusionRadiosityMixModeCombination;
 			}
 			set
 			{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(PlatformScalableBool)_EnableNonDirectionalLightMaps;
+				return _EnableNonDirectionalLightMaps;
 			}
 			set
 			{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(PlatformScalableBool)_EnableRgbDirectionalLightMaps;
+				return _EnableRgbDirectionalLightMaps;
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(PlatformScalableBool)_EnableUniDirectionalLightMaps;
+				return _EnableUniDirectionalLightMaps;
 			}
 			set
 			{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(bool)_EsRtwOnlyPermutationsEnabled;
+				return _EsRtwOnlyPermutationsEnabled;
 			}
 			set
 			{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(bool)_UseShLightmaps;
+				return _UseShLightmaps;
 			}
 			set
 			{

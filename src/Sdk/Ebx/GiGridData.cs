@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(List<Guid>)_ChunkGuids;
+				return _ChunkGuids;
 			}
 			set
 			{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(List<uint>)_ChunkSizes;
+				return _ChunkSizes;
 			}
 			set
 			{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(int)_Z;
+				return _Z;
 			}
 			set
 			{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(int)_X;
+				return _X;
 			}
 			set
 			{
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(int)_Y;
+				return _Y;
 			}
 			set
 			{
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(GiGridCellBlob)_Data;
+				return _Data;
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(GiGridCellCoord)_Coord;
+				return _Coord;
 			}
 			set
 			{
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(uint)_StreamingFlags;
+				return _StreamingFlags;
 			}
 			set
 			{
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(List<GiGridCellContent>)_Cells;
+				return _Cells;
 			}
 			set
 			{
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 		{
 			get
 			{
-				return(Guid)_Id;
+				return _Id;
 			}
 			set
 			{

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     [EbxClassMetaAttribute(16418, 4, 4, "ThemesShared"), GuidAttribute("ca0a0998-1669-dd99-357d-c8f05187a07e"), HashAttribute(1819741423)]
     public class GlobalThemeTokenChanged
     {
-        [HashAttribute(-632997922), EbxFieldMetaAttribute(16643, 0, (Type)(null), (bool)(false), 0), FieldIndexAttribute(0)]
+        [HashAttribute(-632997922), EbxFieldMetaAttribute(16643, 0, null, false, 0), FieldIndexAttribute(0)]
         public UInt32 Key
         {
             get

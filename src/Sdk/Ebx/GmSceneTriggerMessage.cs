@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// The offset 32 places this field after the inherited base data, so it must not overlap
         /// base fields.
         /// </summary>
-        [HashAttribute(494409960), EbxFieldMetaAttribute(115, 32, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
+        [HashAttribute(494409960), EbxFieldMetaAttribute(115, 32, null, false, 0), FieldIndexAttribute(1)]
         public CString SceneName
         {
             get

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offsets 0 and 8 pack the two doubles back to back into the class size of 16.
         /// </summary>
-        [HashAttribute(-147690574), EbxFieldMetaAttribute(16707, 0, (Type)(null), (bool)(false), 0), FieldIndexAttribute(0)]
+        [HashAttribute(-147690574), EbxFieldMetaAttribute(16707, 0, null, false, 0), FieldIndexAttribute(0)]
         public Double Time
         {
             get
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(2012967974), EbxFieldMetaAttribute(16707, 8, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
+        [HashAttribute(2012967974), EbxFieldMetaAttribute(16707, 8, null, false, 0), FieldIndexAttribute(1)]
         public Double UnitsPerSecond
         {
             get

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected byte _FieldFlagOverride0;
 
-        [HashAttribute(-1360678359), EbxFieldMetaAttribute(16627, 128, (Type)(null), (bool)(false), 0), FieldIndexAttribute(7)]
+        [HashAttribute(-1360678359), EbxFieldMetaAttribute(16627, 128, null, false, 0), FieldIndexAttribute(7)]
         public Int32 PriorityFilter
         {
             get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// The enum is stored at offset 132, four bytes after PriorityFilter, so it takes four
         /// bytes in the file.
         /// </summary>
-        [HashAttribute(-20370744), EbxFieldMetaAttribute(16517, 132, (Type)(null), (bool)(false), 0), FieldIndexAttribute(8)]
+        [HashAttribute(-20370744), EbxFieldMetaAttribute(16517, 132, null, false, 0), FieldIndexAttribute(8)]
         public Sdk.Ebx.GpuComputeControlStrategy Strategy
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Kept as a plain byte with no meaning applied here; values pass through unchanged.
         /// </summary>
-        [HashAttribute(-479240043), EbxFieldMetaAttribute(16579, 136, (Type)(null), (bool)(false), 0), FieldIndexAttribute(9)]
+        [HashAttribute(-479240043), EbxFieldMetaAttribute(16579, 136, null, false, 0), FieldIndexAttribute(9)]
         public byte FieldFlagOverride0
         {
             get

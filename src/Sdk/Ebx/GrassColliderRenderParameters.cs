@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)FNV1Hash.Init);
+                        var hash = FNV1Hash.Init;
                         hash = (hash * FNV1Hash.Prime) ^ EllipsoidRadius.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ MaxMotionContribution.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ Strength.GetHashCode();

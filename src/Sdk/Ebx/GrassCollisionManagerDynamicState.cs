@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)FNV1Hash.Init);
+                        var hash = FNV1Hash.Init;
                         hash = (hash * FNV1Hash.Prime) ^ BallPosition.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ WearMap.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ MowMap.GetHashCode();

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)FNV1Hash.Init);
+                        var hash = FNV1Hash.Init;
                         hash = (hash * FNV1Hash.Prime) ^ MeshAssetTransform.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ CollisionMeshAsset.GetHashCode();
                         return hash;

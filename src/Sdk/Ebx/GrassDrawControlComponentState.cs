@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                        var hash = ((Int32)FNV1Hash.Init);
+                        var hash = FNV1Hash.Init;
                         hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
                         hash = (hash * FNV1Hash.Prime) ^ InfiniteGrassEnable.GetHashCode();

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Three packed ints at offsets 48, 52 and 56 make up the layout past the base indicator data.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(40+8), "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (40+8), "FootballPlayerIndicatorsShared")]
     [HashAttribute(-803068605)]
     [GuidAttribute("f213f9d3-f79c-9e8a-200f-a1ccc215e4ad")]
     public class GroundArrowIndicatorData : CalririoIndicatorData 
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-844283967)]
         [FieldIndex(7)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 48u, null, false, 0)]
         public int GroundArrowHighlightBitArray
         {
             get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1324626898)]
         [FieldIndex(5)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 52u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 52u, null, false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(32169475)]
         [FieldIndex(6)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 56u, null, false, 0)]
         public int GroundArrowBitArray
         {
             get

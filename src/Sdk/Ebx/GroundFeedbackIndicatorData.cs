@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two packed ints at offsets 48 and 52 follow the base indicator data.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(32+8), "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (32+8), "FootballPlayerIndicatorsShared")]
     [HashAttribute(1644226467)]
     [GuidAttribute("7dda2ead-0e4b-da5d-6dcc-bffbb421495f")]
     public class GroundFeedbackIndicatorData : CalririoIndicatorData 
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1324626898)]
         [FieldIndex(5)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 48u, null, false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-428728729)]
         [FieldIndex(6)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 52u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 52u, null, false, 0)]
         public int GroundFeedbackBitArray
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Seven fields fill offsets 48 to 72. The bool at 72 keeps the size at 56 plus 8.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(56+8), "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (56+8), "FootballPlayerIndicatorsShared")]
     [HashAttribute(-1736280866)]
     [GuidAttribute("1fef9605-0400-fe7d-414b-92408aa7e513")]
     public class GroundRingIndicatorData : CalririoIndicatorData 
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1023691170)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, null, false, 0)]
         public CalririoIndicatorPlayerColorIndexEnum PlayerColorIndex
         {
             get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-740363016)]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 52u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 52u, null, false, 0)]
         public float MeterPercent
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(557239929)]
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 56u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 56u, null, false, 0)]
         public CalririoIndicatorGroundRingStyleEnum GroundRingStyle
         {
             get
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(154856979)]
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, null, false, 0)]
         public CalririoIndicatorGroundRingMatchupColorEnum MatchupColorIndex
         {
             get
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(267617818)]
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, null, false, 0)]
         public CalririoIndicatorGroundRingFatigueColorEnum FatigueColorIndex
         {
             get
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1324626898)]
         [FieldIndex(9)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 68u, null, false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(458699684)]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Boolean, 72u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Boolean, 72u, null, false, 0)]
         public bool MeterIsEmpty
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two enums at offsets 80 and 84 follow the attribute node base data.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(48+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (48+8), "FootballShared")]
     [HashAttribute(718916740)]
     [GuidAttribute("6d3ac522-5fe7-3e7f-a6f1-48aa811faeb7")]
     public class HailMaryReceiverNodeData : FootballAttributeNodeData 
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(2065448924)]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, null, false, 0)]
         public BtReadWrite ReadWrite
         {
             get
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(615352875)]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, null, false, 0)]
         public BlackboardPlayerId HailMaryReceiver
         {
             get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Size is 24 plus 8. WaveName at 24 is followed by five 4-byte enums at 32 to 48.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(24+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (24+8), "FootballShared")]
     [HashAttribute(674751653)]
     [GuidAttribute("3ffd3e40-f8d5-df08-6b69-21e9a319ff46")]
     public class HapticConfig : DataContainer 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.ReferenceCategory + (ushort)EbxFieldType.String), 8u, (Type)(null), false, 0)]
+        [EbxFieldMeta(((ushort)EbxFieldCategory.ReferenceCategory + (ushort)EbxFieldType.String), 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(45480942)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.String, 24u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.String, 24u, null, false, 0)]
         public CString WaveName
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1803408462)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 32u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 32u, null, false, 0)]
         public HapticRumbleDuration RumbleDuration
         {
             get
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1485493242)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 36u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 36u, null, false, 0)]
         public HapticRumbleStrength RumbleStrength
         {
             get
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1794738987)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 40u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 40u, null, false, 0)]
         public HapticRumbleBody RumbleBody
         {
             get
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1835484523)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 44u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 44u, null, false, 0)]
         public HapticName Name
         {
             get
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-530993649)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, null, false, 0)]
         public HapticRumbleTrigger RumbleTrigger
         {
             get

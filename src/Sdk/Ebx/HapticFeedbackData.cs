@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// One array of references at offset 32.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(16+8), "FootballShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (16+8), "FootballShared")]
     [HashAttribute(933818835)]
     [GuidAttribute("74e3d92f-02af-6a57-73b5-ee0292a5e6c1")]
     public class HapticFeedbackData : EntityData 

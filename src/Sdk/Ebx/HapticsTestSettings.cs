@@ -110,7 +110,7 @@ namespace Sdk.Ebx
                 // attribute's Namespace and a dot.
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var classAttribute = (EbxClassMetaAttribute)GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    var classAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty Namespace falls back to the bare type name.
                     if (classAttribute != null && classAttribute.Namespace != "")
                         return classAttribute.Namespace + "." + GetType().Name;

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(688174141)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.FixedArrayCategory + (ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 0u, (Type)(null), false, 0)]
+        [EbxFieldMeta(((ushort)EbxFieldCategory.FixedArrayCategory + (ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 0u, null, false, 0)]
         public Vec3 ViewVector
         {
             get
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1556359941)]
         [FieldIndex(0)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 16u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 16u, null, false, 0)]
         public int TimeStamp
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-673607336)]
         [FieldIndex(2)]
-        [EbxFieldMeta(EbxFieldType.BitPackedBitArray, 20u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.BitPackedBitArray, 20u, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get

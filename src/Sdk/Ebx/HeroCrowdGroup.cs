@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// One array of crowd init references at offset 32.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(16+8), "FootballRenderingShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (16+8), "FootballRenderingShared")]
     [HashAttribute(1327794940)]
     [GuidAttribute("0255bc83-b0e3-96d8-b702-d04717b51ee9")]
     public class HeroCrowdGroup : RenderInitData 

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Six 4-byte fields fill offsets 48 to 68. The ground icon subclass continues at 72, so sizes
     /// and offsets must stay in step.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (ushort)(48+8), "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(EbxFieldType.Class, (byte)EbxClassTypeFlags.HasCustomPartitionGuid | (byte)EbxClassTypeFlags.InplaceType, (48+8), "FootballPlayerIndicatorsShared")]
     [HashAttribute(-323714414)]
     [GuidAttribute("0e73935e-c805-4e28-cc13-a26c91734f1a")]
     public class IconIndicatorData : CalririoIndicatorData 
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1189073923)]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 48u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 48u, null, false, 0)]
         public float IconTimerPct
         {
             get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1758995525)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 52u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 52u, null, false, 0)]
         public CalririoIndicatorIconModifier IconModifier
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1590083024)]
         [FieldIndex(7)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 56u, null, false, 0)]
         public int IconArrayIndex
         {
             get
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(202654560)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, null, false, 0)]
         public CalririoIndicatorIconArraySelectorEnum IconArraySelection
         {
             get
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1023691170)]
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, (Type)(null), false, 0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, null, false, 0)]
         public CalririoIndicatorPlayerColorIndexEnum PlayerColorIndex
         {
             get
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1523192482)]
         [FieldIndex(8)]
-        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
+        [EbxFieldMeta(EbxFieldType.IntPackedBitArray, 68u, null, false, 0)]
         public int IconEffectBitArray
         {
             get

@@ -96,12 +96,12 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ ArmBand.GetHashCode())
-                * (int)16777619 ^ Team.GetHashCode())
-                * (int)16777619 ^ NameArcTangent.GetHashCode())
-                * (int)16777619 ^ Name.GetHashCode())
-                * (int)16777619 ^ NumberBack.GetHashCode())
-                * (int)16777619 ^ NumberFront.GetHashCode())
-                * (int)16777619 ^ NameArcCenter.GetHashCode());
+                * 16777619 ^ Team.GetHashCode())
+                * 16777619 ^ NameArcTangent.GetHashCode())
+                * 16777619 ^ Name.GetHashCode())
+                * 16777619 ^ NumberBack.GetHashCode())
+                * 16777619 ^ NumberFront.GetHashCode())
+                * 16777619 ^ NameArcCenter.GetHashCode());
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// controller classes, so a change to it should be made in all three.
         /// </summary>
         [Hash(-1212729576)]
-        [EbxFieldMeta(16691, 72, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 72, null, false, 0)]
         [FieldIndex(5)]
         public float DebugScale {
             get { return _DebugScale; }

@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1212729576)]
-        [EbxFieldMeta(16691, 72, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 72, null, false, 0)]
         [FieldIndex(4)]
         public float DebugScale {
             get { return _DebugScale; }

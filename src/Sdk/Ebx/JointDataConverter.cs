@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// cannot be stored.
         /// </summary>
         [Hash(1138855779)]
-        [EbxFieldMeta(16611, 64, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16611, 64, null, false, 0)]
         [FieldIndex(3)]
         public ushort SamplingDeltaTicks {
             get { return _SamplingDeltaTicks; }

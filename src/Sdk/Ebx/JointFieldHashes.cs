@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             return unchecked(((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ JointOutputFieldHashes.GetHashCode())
-                * (int)16777619 ^ JointEnabledFieldHashes.GetHashCode());
+                * 16777619 ^ JointEnabledFieldHashes.GetHashCode());
         }
     }
 }

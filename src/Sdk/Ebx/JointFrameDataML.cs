@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// 8.
         /// </summary>
         [Hash(-1870673617)]
-        [EbxFieldMeta(115, 0, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(115, 0, null, false, 0)]
         [FieldIndex(0)]
         public CString ControllerName {
             get { return _ControllerName; }
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(219884691)]
-        [EbxFieldMeta(16627, 8, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16627, 8, null, false, 0)]
         [FieldIndex(1)]
         public int Tick {
             get { return _Tick; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// start at offset 64.
         /// </summary>
         [Hash(1097722629)]
-        [EbxFieldMeta(16418, 16, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16418, 16, null, false, 0)]
         [FieldIndex(2)]
         public Vec3 RootPos {
             get { return _RootPos; }
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1344030627)]
-        [EbxFieldMeta(16418, 32, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         [FieldIndex(3)]
         public Vec2Simd RootFacing {
             get { return _RootFacing; }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(52106631)]
-        [EbxFieldMeta(16418, 48, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         [FieldIndex(4)]
         public Vec3 RootDeltaPos {
             get { return _RootDeltaPos; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1875485023)]
-        [EbxFieldMeta(16691, 64, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(5)]
         public float RootDeltaFacing {
             get { return _RootDeltaFacing; }

@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// RuntimeIndex is stored as given; nothing here checks its range against any joint list.
         /// </summary>
         [Hash(-495823469)]
-        [EbxFieldMeta(16627, 48, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16627, 48, null, false, 0)]
         [FieldIndex(2)]
         public int RuntimeIndex {
             get { return _RuntimeIndex; }
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-394543860)]
-        [EbxFieldMeta(16627, 52, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16627, 52, null, false, 0)]
         [FieldIndex(3)]
         public int Level {
             get { return _Level; }

@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             return unchecked(((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ JointTemplate.GetHashCode())
-                * (int)16777619 ^ JointIndices.GetHashCode());
+                * 16777619 ^ JointIndices.GetHashCode());
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// other enum fields.
         /// </summary>
         [Hash(1522524114)]
-        [EbxFieldMeta(16517, 64, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16517, 64, null, false, 0)]
         [FieldIndex(3)]
         public JointMetaDataType JointMetaDataType {
             get { return _JointMetaDataType; }

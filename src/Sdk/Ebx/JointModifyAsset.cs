@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Axis is a 16-byte Vec3 at offset 48, and the class is 16-byte aligned to match.
         /// </summary>
         [Hash(2030548212)]
-        [EbxFieldMeta(16418, 48, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         [FieldIndex(1)]
         public Vec3 Axis {
             get { return _Axis; }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// DelayTicks is a float, not an integer tick count, so it can hold a fraction.
         /// </summary>
         [Hash(-1269273588)]
-        [EbxFieldMeta(16691, 88, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 88, null, false, 0)]
         [FieldIndex(5)]
         public float DelayTicks {
             get { return _DelayTicks; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-361791981)]
-        [EbxFieldMeta(16691, 92, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 92, null, false, 0)]
         [FieldIndex(6)]
         public float LengthScale {
             get { return _LengthScale; }
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1945888736)]
-        [EbxFieldMeta(16691, 96, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         [FieldIndex(7)]
         public float HeightScale {
             get { return _HeightScale; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// 112.
         /// </summary>
         [Hash(-1067053200)]
-        [EbxFieldMeta(16517, 100, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16517, 100, null, false, 0)]
         [FieldIndex(8)]
         public JointModifySpace ModifySpace {
             get { return _ModifySpace; }
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(827226268)]
-        [EbxFieldMeta(16517, 104, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16517, 104, null, false, 0)]
         [FieldIndex(9)]
         public JointModifyType ModifyType {
             get { return _ModifyType; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-453600839)]
-        [EbxFieldMeta(16517, 108, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16517, 108, null, false, 0)]
         [FieldIndex(10)]
         public JointModifyOperation ModifyOperation {
             get { return _ModifyOperation; }
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         /// does not link them.
         /// </summary>
         [Hash(-1824934544)]
-        [EbxFieldMeta(16547, 112, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16547, 112, null, false, 0)]
         [FieldIndex(11)]
         public bool AxisOverride {
             get { return _AxisOverride; }

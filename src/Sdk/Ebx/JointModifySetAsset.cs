@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// pair.
         /// </summary>
         [Hash(1576467787)]
-        [EbxFieldMeta(16691, 80, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 80, null, false, 0)]
         [FieldIndex(6)]
         public float CurveLength {
             get { return _CurveLength; }
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1726202742)]
-        [EbxFieldMeta(16691, 84, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 84, null, false, 0)]
         [FieldIndex(7)]
         public float CurveHeightScale {
             get { return _CurveHeightScale; }
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// CurveHeightScaleMin is at most CurveHeightScaleMax.
         /// </summary>
         [Hash(-1907790464)]
-        [EbxFieldMeta(16691, 88, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 88, null, false, 0)]
         [FieldIndex(8)]
         public float CurveLengthMin {
             get { return _CurveLengthMin; }
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-917262059)]
-        [EbxFieldMeta(16691, 92, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 92, null, false, 0)]
         [FieldIndex(9)]
         public float CurveLengthMax {
             get { return _CurveLengthMax; }
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(2138877201)]
-        [EbxFieldMeta(16691, 96, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         [FieldIndex(10)]
         public float CurveHeightScaleMin {
             get { return _CurveHeightScaleMin; }
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1236316691)]
-        [EbxFieldMeta(16691, 100, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16691, 100, null, false, 0)]
         [FieldIndex(11)]
         public float CurveHeightScaleMax {
             get { return _CurveHeightScaleMax; }
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         /// IsLooping is a single bool at offset 104, the last field in the 64-byte-aligned layout.
         /// </summary>
         [Hash(-1488781383)]
-        [EbxFieldMeta(16547, 104, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16547, 104, null, false, 0)]
         [FieldIndex(12)]
         public bool IsLooping {
             get { return _IsLooping; }

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// 80, making 96 bytes in all.
         /// </summary>
         [Hash(-672307287)]
-        [EbxFieldMeta(16418, 0, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
         [FieldIndex(0)]
         public LinearTransform InverseBindPose {
             get { return _InverseBindPose; }
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1686780111)]
-        [EbxFieldMeta(16418, 64, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
         [FieldIndex(1)]
         public Vec3 Local {
             get { return _Local; }
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-403637590)]
-        [EbxFieldMeta(16643, 80, (System.Type)(null), false, 0)]
+        [EbxFieldMeta(16643, 80, null, false, 0)]
         [FieldIndex(2)]
         public uint Index {
             get { return _Index; }

@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// references.
         /// </summary>
         [Hash(-1464163496)]
-        [EbxFieldMeta(68, 56, (System.Type)(null), true, 16627)]
+        [EbxFieldMeta(68, 56, null, true, 16627)]
         [FieldIndex(2)]
         public List<int> RuntimeJointIndices {
             get { return _RuntimeJointIndices; }

@@ -55,8 +55,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             return unchecked((((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ T.GetHashCode())
-                * (int)16777619 ^ Q.GetHashCode())
-                * (int)16777619 ^ ScaleRegion.GetHashCode());
+                * 16777619 ^ Q.GetHashCode())
+                * 16777619 ^ ScaleRegion.GetHashCode());
         }
     }
 }

@@ -98,12 +98,12 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             return unchecked((((((((FNV1Hash.Init * FNV1Hash.Prime)
                 ^ Bases.GetHashCode())
-                * (int)16777619 ^ Scales.GetHashCode())
-                * (int)16777619 ^ Values.GetHashCode())
-                * (int)16777619 ^ JointIdAsset.GetHashCode())
-                * (int)16777619 ^ BakedChannels.GetHashCode())
-                * (int)16777619 ^ StartTick.GetHashCode())
-                * (int)16777619 ^ EndTick.GetHashCode());
+                * 16777619 ^ Scales.GetHashCode())
+                * 16777619 ^ Values.GetHashCode())
+                * 16777619 ^ JointIdAsset.GetHashCode())
+                * 16777619 ^ BakedChannels.GetHashCode())
+                * 16777619 ^ StartTick.GetHashCode())
+                * 16777619 ^ EndTick.GetHashCode());
         }
     }
 }

@@ -21,15 +21,15 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-1343836384), EbxFieldMeta(49, 64, typeof(PointerAsset))]
         [FieldIndex(6)]
-        public PointerRef KineticEnergySmootherImpl { get => _KineticEnergySmootherImpl; set => _KineticEnergySmootherImpl = (PointerRef)value; }
+        public PointerRef KineticEnergySmootherImpl { get => _KineticEnergySmootherImpl; set => _KineticEnergySmootherImpl = value; }
         [Hash(-1369101544), EbxFieldMeta(16691, 72)]
         [FieldIndex(7)]
-        public float BlendIn { get => _BlendIn; set => _BlendIn = (float)value; }
+        public float BlendIn { get => _BlendIn; set => _BlendIn = value; }
         [Hash(-1400327536), EbxFieldMeta(16691, 76)]
         [FieldIndex(8)]
-        public float BlendOut { get => _BlendOut; set => _BlendOut = (float)value; }
+        public float BlendOut { get => _BlendOut; set => _BlendOut = value; }
         [Hash(-1833317311), EbxFieldMeta(16691, 80)]
         [FieldIndex(9)]
-        public float SmoothingWeight { get => _SmoothingWeight; set => _SmoothingWeight = (float)value; }
+        public float SmoothingWeight { get => _SmoothingWeight; set => _SmoothingWeight = value; }
     }
 }

@@ -12,6 +12,6 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-218655274), EbxFieldMeta(49, 72, typeof(FloatTrackData))]
         [FieldIndex(11)]
-        public PointerRef FloatCurve { get => _FloatCurve; set => _FloatCurve = (PointerRef)value; }
+        public PointerRef FloatCurve { get => _FloatCurve; set => _FloatCurve = value; }
     }
 }

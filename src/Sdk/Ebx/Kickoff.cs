@@ -23,33 +23,33 @@ namespace Sdk.Ebx
         protected bool _IsAfterGoal;
         [Hash(-2116865313), EbxFieldMeta(16627, 32)]
         [FieldIndex(8)]
-        public int EventClockTimeMin_SSF { get => _EventClockTimeMin_SSF; set => _EventClockTimeMin_SSF = (int)value; }
+        public int EventClockTimeMin_SSF { get => _EventClockTimeMin_SSF; set => _EventClockTimeMin_SSF = value; }
         [Hash(2146709984), EbxFieldMeta(16627, 36)]
         [FieldIndex(1)]
-        public int KickoffPlayerId { get => _KickoffPlayerId; set => _KickoffPlayerId = (int)value; }
+        public int KickoffPlayerId { get => _KickoffPlayerId; set => _KickoffPlayerId = value; }
         [Hash(827558099), EbxFieldMeta(16627, 40)]
         [FieldIndex(7)]
-        public int EventClockTimeMin { get => _EventClockTimeMin; set => _EventClockTimeMin = (int)value; }
+        public int EventClockTimeMin { get => _EventClockTimeMin; set => _EventClockTimeMin = value; }
         [Hash(561252430), EbxFieldMeta(16627, 44)]
         [FieldIndex(5)]
-        public int EventClockTimeSec { get => _EventClockTimeSec; set => _EventClockTimeSec = (int)value; }
+        public int EventClockTimeSec { get => _EventClockTimeSec; set => _EventClockTimeSec = value; }
         [Hash(-998358059), EbxFieldMeta(16627, 48)]
         [FieldIndex(9)]
-        public int EventClockHalfType { get => _EventClockHalfType; set => _EventClockHalfType = (int)value; }
+        public int EventClockHalfType { get => _EventClockHalfType; set => _EventClockHalfType = value; }
         [Hash(-1533526437), EbxFieldMeta(16627, 52)]
         [FieldIndex(2)]
-        public int KickoffTeamId { get => _KickoffTeamId; set => _KickoffTeamId = (int)value; }
+        public int KickoffTeamId { get => _KickoffTeamId; set => _KickoffTeamId = value; }
         [Hash(11856605), EbxFieldMeta(16627, 56)]
         [FieldIndex(3)]
-        public int HalfType { get => _HalfType; set => _HalfType = (int)value; }
+        public int HalfType { get => _HalfType; set => _HalfType = value; }
         [Hash(-919497752), EbxFieldMeta(16627, 60)]
         [FieldIndex(6)]
-        public int EventClockTimeSec_SSF { get => _EventClockTimeSec_SSF; set => _EventClockTimeSec_SSF = (int)value; }
+        public int EventClockTimeSec_SSF { get => _EventClockTimeSec_SSF; set => _EventClockTimeSec_SSF = value; }
         /// <summary>
         /// The bool is the last slot, at offset 64, four bytes after the int at 60.
         /// </summary>
         [Hash(1894516098), EbxFieldMeta(16547, 64)]
         [FieldIndex(4)]
-        public bool IsAfterGoal { get => _IsAfterGoal; set => _IsAfterGoal = (bool)value; }
+        public bool IsAfterGoal { get => _IsAfterGoal; set => _IsAfterGoal = value; }
     }
 }

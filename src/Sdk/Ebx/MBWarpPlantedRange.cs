@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		{
 			// The unchecked cast lets the 32-bit products wrap instead of overflowing; every field
 			// compared in Equals must also be hashed here.
-			return ((((((((((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ StartTime.GetHashCode()) * (Int32)FNV1Hash.Prime ^ EndTime.GetHashCode()) * (Int32)FNV1Hash.Prime ^ UpperSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ IdealSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ LowerSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ SideSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TargetSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TargetLowerSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TargetUpperSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ FwdX.GetHashCode()) * (Int32)FNV1Hash.Prime ^ FwdZ.GetHashCode();
+			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StartTime.GetHashCode()) * FNV1Hash.Prime ^ EndTime.GetHashCode()) * FNV1Hash.Prime ^ UpperSpeed.GetHashCode()) * FNV1Hash.Prime ^ IdealSpeed.GetHashCode()) * FNV1Hash.Prime ^ LowerSpeed.GetHashCode()) * FNV1Hash.Prime ^ SideSpeed.GetHashCode()) * FNV1Hash.Prime ^ TargetSpeed.GetHashCode()) * FNV1Hash.Prime ^ TargetLowerSpeed.GetHashCode()) * FNV1Hash.Prime ^ TargetUpperSpeed.GetHashCode()) * FNV1Hash.Prime ^ FwdX.GetHashCode()) * FNV1Hash.Prime ^ FwdZ.GetHashCode();
 		}
 	
 		// Constructors

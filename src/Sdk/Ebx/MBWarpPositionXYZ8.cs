@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ X.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Y.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Z.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ X.GetHashCode()) * FNV1Hash.Prime ^ Y.GetHashCode()) * FNV1Hash.Prime ^ Z.GetHashCode();
 		}
 	
 		// Constructors

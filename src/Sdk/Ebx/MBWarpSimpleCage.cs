@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 	
 		public override int GetHashCode()
 		{
-			return ((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ Radius.GetHashCode()) * (Int32)FNV1Hash.Prime ^ YNeg.GetHashCode()) * (Int32)FNV1Hash.Prime ^ YPos.GetHashCode();
+			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ YNeg.GetHashCode()) * FNV1Hash.Prime ^ YPos.GetHashCode();
 		}
 	
 		// Constructors

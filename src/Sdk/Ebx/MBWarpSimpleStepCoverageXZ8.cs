@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((((((unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ X.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Z.GetHashCode()) * (Int32)FNV1Hash.Prime ^ Radius.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaDownSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaUpSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaLeftSideSpeed.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DeltaRightSideSpeed.GetHashCode();
+			return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ X.GetHashCode()) * FNV1Hash.Prime ^ Z.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ DeltaDownSpeed.GetHashCode()) * FNV1Hash.Prime ^ DeltaUpSpeed.GetHashCode()) * FNV1Hash.Prime ^ DeltaLeftSideSpeed.GetHashCode()) * FNV1Hash.Prime ^ DeltaRightSideSpeed.GetHashCode();
 		}
 	
 		// Constructors

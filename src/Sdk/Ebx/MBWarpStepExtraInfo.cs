@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ Bitmaps.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Bitmaps.GetHashCode();
 		}
 	
 		// Constructors

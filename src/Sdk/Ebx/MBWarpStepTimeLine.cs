@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 	
 		public override int GetHashCode()
 		{
-			return (unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ Landing.GetHashCode()) * (Int32)FNV1Hash.Prime ^ TakeOff.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Landing.GetHashCode()) * FNV1Hash.Prime ^ TakeOff.GetHashCode();
 		}
 	
 		// Constructors

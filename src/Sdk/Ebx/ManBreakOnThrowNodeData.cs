@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_CoverReceiver = (BlackboardPlayerId)value;
+				_CoverReceiver = value;
 			}
 		}
 

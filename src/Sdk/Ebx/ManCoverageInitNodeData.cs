@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutputManCoverageTechniqueBinding = (BlackboardManCoverageTechniqueId)value;
+				_OutputManCoverageTechniqueBinding = value;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutputAssignedManReceiver = (BlackboardPlayerId)value;
+				_OutputAssignedManReceiver = value;
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutputLeverageBinding = (BlackboardLeverageId)value;
+				_OutputLeverageBinding = value;
 			}
 		}
 

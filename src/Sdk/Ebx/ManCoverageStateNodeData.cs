@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_ReadWrite = (BtReadWrite)value;
+				_ReadWrite = value;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InputValue = (BtManCoverageState)value;
+				_InputValue = value;
 			}
 		}
 

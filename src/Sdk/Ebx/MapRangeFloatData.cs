@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutRightRangeValue = (float)value;
+				_OutRightRangeValue = value;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InRightRangeValue = (float)value;
+				_InRightRangeValue = value;
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InFloatValue = (float)value;
+				_InFloatValue = value;
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InLeftRangeValue = (float)value;
+				_InLeftRangeValue = value;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutLeftRangeValue = (float)value;
+				_OutLeftRangeValue = value;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_ClampValueToRange = (bool)value;
+				_ClampValueToRange = value;
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Output = (BlackboardFloatId)value;
+				_Output = value;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_ValueKey = (BlackboardFloatId)value;
+				_ValueKey = value;
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutLeft = (float)value;
+				_OutLeft = value;
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InLeft = (float)value;
+				_InLeft = value;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InRight = (float)value;
+				_InRight = value;
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutRight = (float)value;
+				_OutRight = value;
 			}
 		}
 

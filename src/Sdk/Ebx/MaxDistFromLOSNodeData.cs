@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_ReadWrite = (BtReadWrite)value;
+				_ReadWrite = value;
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InputValue = (float)value;
+				_InputValue = value;
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_MaxResistances = (List<CurrentResistance>)value;
+				_MaxResistances = value;
 			}
 		}
 

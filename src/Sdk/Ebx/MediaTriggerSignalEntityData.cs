@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_MediaType = (MediaTriggerType)value;
+				_MediaType = value;
 			}
 		}
 

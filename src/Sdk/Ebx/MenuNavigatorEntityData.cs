@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Elements = (List<CString>)value;
+				_Elements = value;
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_DefaultIndex = (int)value;
+				_DefaultIndex = value;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_NumActiveElements = (int)value;
+				_NumActiveElements = value;
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_EnableWrapping = (bool)value;
+				_EnableWrapping = value;
 			}
 		}
 

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 	
 		public override int GetHashCode()
 		{
-			return (unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ HDROutputEnable.GetHashCode()) * (Int32)FNV1Hash.Prime ^ DynamicBranchingEnable.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ HDROutputEnable.GetHashCode()) * FNV1Hash.Prime ^ DynamicBranchingEnable.GetHashCode();
 		}
 	
 	}

@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Throws if ColliderMeshName is null or the list was set to null.
-			return (unchecked(FNV1Hash.Init * (Int32)FNV1Hash.Prime) ^ ColliderMeshName.GetHashCode()) * (Int32)FNV1Hash.Prime ^ BaseGenCapsuleMasks.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ColliderMeshName.GetHashCode()) * FNV1Hash.Prime ^ BaseGenCapsuleMasks.GetHashCode();
 		}
 	
 	}

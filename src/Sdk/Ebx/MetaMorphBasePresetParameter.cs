@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Value = (PointerRef)value;
+				_Value = value;
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_ElementInfo = (List<MetaMorphBlendConfigurationInfo>)value;
+				_ElementInfo = value;
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_InputAsset = (PointerRef)value;
+				_InputAsset = value;
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Element = (VertexElementUsage)value;
+				_Element = value;
 			}
 		}
 
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_BlendOp = (MetaMorphBlendOperation)value;
+				_BlendOp = value;
 			}
 		}
 

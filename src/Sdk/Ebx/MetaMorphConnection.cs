@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_SrcNode = (uint)value;
+				_SrcNode = value;
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_DstNode = (uint)value;
+				_DstNode = value;
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Value = (float)value;
+				_Value = value;
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Nodes = (List<PointerRef>)value;
+				_Nodes = value;
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Connections = (List<MetaMorphConnection>)value;
+				_Connections = value;
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Weight = (float)value;
+				_Weight = value;
 			}
 		}
 

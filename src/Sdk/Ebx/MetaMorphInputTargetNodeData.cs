@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_Target = (PointerRef)value;
+				_Target = value;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_OutputTarget = (PointerRef)value;
+				_OutputTarget = value;
 			}
 		}
 

@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_NodeId = (Guid)value;
+				_NodeId = value;
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 			}
 			set
 			{
-				_IsGlobal = (bool)value;
+				_IsGlobal = value;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 				// MetaMorphShared.MetaMorphPresetParameter.
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute customAttribute = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo)GetType());
+					EbxClassMetaAttribute customAttribute = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// A missing attribute or empty namespace falls through to the bare type name.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{

@@ -49,17 +49,17 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)((object)this).GetType());
+					EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					// The module prefix is added only when the class attribute is present and its
 					// namespace is not empty.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						// Example: namespace FootballRenderingShared gives
 						// "FootballRenderingShared.MixMatchDataImportActionParams".
-						return (CString)(customAttribute.Namespace + "." + ((object)this).GetType().Name);
+						return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
 					}
 				}
-				return (CString)((object)this).GetType().Name;
+				return (CString)this.GetType().Name;
 			}
 			return __id;
 		}

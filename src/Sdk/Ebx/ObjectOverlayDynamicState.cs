@@ -62,7 +62,7 @@ public class ObjectOverlayDynamicState
         // FNV-style combine: start from the offset basis, multiply by 16777619, then XOR in each
         // field hash. unchecked is required because the constant product overflows Int32, and the
         // compiler rejects that in a constant expression.
-        return ((unchecked((Int32)FNV1Hash.Init * FNV1Hash.Prime) ^ (Int32)this.DynamicParamValues.GetHashCode()) * FNV1Hash.Prime ^ (Int32)this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ (Int32)this.Visible.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.DynamicParamValues.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Visible.GetHashCode();
     }
 
 }

@@ -60,6 +60,6 @@ public class ObjectOverlayParameterOverride
     {
         // Same FNV-style combine as ObjectOverlayDynamicState, over VecValue, Parameter and
         // TextureValue in that order.
-        return ((unchecked((Int32)FNV1Hash.Init * FNV1Hash.Prime) ^ (Int32)this.VecValue.GetHashCode()) * FNV1Hash.Prime ^ (Int32)this.Parameter.GetHashCode()) * FNV1Hash.Prime ^ (Int32)this.TextureValue.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.VecValue.GetHashCode()) * FNV1Hash.Prime ^ this.Parameter.GetHashCode()) * FNV1Hash.Prime ^ this.TextureValue.GetHashCode();
     }
 }

@@ -24,8 +24,8 @@ namespace Sdk.Ebx
         /// offsets step by each field's size, 0x0 for the 8-byte id and 0x8 for the handle, inside
         /// the 0x18-byte record.
         /// </summary>
-        [Hash((Int32)(-(243252203)))]
-        [EbxFieldMeta(0x4123, 0x0, (System.Type)(null), (bool)(false), 0x0)]
+        [Hash((-(243252203)))]
+        [EbxFieldMeta(0x4123, 0x0, null, false, 0x0)]
         [FieldIndex(0)]
         public UInt64 widgetId
         {
@@ -38,8 +38,8 @@ namespace Sdk.Ebx
                 this._widgetId = value;
             }
         }
-        [Hash((Int32)(-(291311431)))]
-        [EbxFieldMeta(0x4022, 0x8, (System.Type)(null), (bool)(false), 0x0)]
+        [Hash((-(291311431)))]
+        [EbxFieldMeta(0x4022, 0x8, null, false, 0x0)]
         [FieldIndex(1)]
         public EcsEntityHandle widgetHandle
         {
@@ -57,8 +57,8 @@ namespace Sdk.Ebx
         /// differs from the layout order, so both must be kept as given when adding or moving
         /// fields.
         /// </summary>
-        [Hash((Int32)(-(1408310427)))]
-        [EbxFieldMeta(0x4085, 0x10, (System.Type)(null), (bool)(false), 0x0)]
+        [Hash((-(1408310427)))]
+        [EbxFieldMeta(0x4085, 0x10, null, false, 0x0)]
         [FieldIndex(3)]
         public FocusChangedEventType focusChangedEventType
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1646638844)]
-        [EbxFieldMeta(0x4085, 0x14, (System.Type)(null), (bool)(false), 0x0)]
+        [EbxFieldMeta(0x4085, 0x14, null, false, 0x0)]
         [FieldIndex(2)]
         public LocalPlayerId playerId
         {
@@ -123,8 +123,8 @@ namespace Sdk.Ebx
     {
         protected UiFocusChangedEvent _FocusChangedEvent = new UiFocusChangedEvent();
         
-        [Hash((Int32)(-(1655335623)))]
-        [EbxFieldMeta(0x4022, 0x0, (System.Type)(null), (bool)(false), 0x0)]
+        [Hash((-(1655335623)))]
+        [EbxFieldMeta(0x4022, 0x0, null, false, 0x0)]
         [FieldIndex(0)]
         public UiFocusChangedEvent FocusChangedEvent
         {

@@ -57,7 +57,7 @@ public class PDCFrameData
         var d = (PDCFrameData)obj;
         // Name and Tick compare by value, but the four joint lists compare by reference, so copies
         // with equal contents are unequal.
-        return string.Equals((string?)ControllerName, (string?)d.ControllerName) && Tick == ((int)d.Tick) && ReferenceEquals(JointPos, d.JointPos) && ReferenceEquals(JointYDir, d.JointYDir) && ReferenceEquals(JointLinVel, d.JointLinVel) && ReferenceEquals(JointAngVel, d.JointAngVel);
+        return string.Equals((string?)ControllerName, (string?)d.ControllerName) && Tick == d.Tick && ReferenceEquals(JointPos, d.JointPos) && ReferenceEquals(JointYDir, d.JointYDir) && ReferenceEquals(JointLinVel, d.JointLinVel) && ReferenceEquals(JointAngVel, d.JointAngVel);
     }
 
     public override int GetHashCode()

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             // Plain field access with no validation; an unset reference stays at the PointerRef
             // default and is written out that way.
             get { return _MotionDatabaseParams; }
-            set { _MotionDatabaseParams = (PointerRef)value; }
+            set { _MotionDatabaseParams = value; }
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         public PointerRef RootMotionWeight
         {
             get { return _RootMotionWeight; }
-            set { _RootMotionWeight = (PointerRef)value; }
+            set { _RootMotionWeight = value; }
         }
 
         protected PointerRef _PathDistanceCorrectionOverride;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         public PointerRef PathDistanceCorrectionOverride
         {
             get { return _PathDistanceCorrectionOverride; }
-            set { _PathDistanceCorrectionOverride = (PointerRef)value; }
+            set { _PathDistanceCorrectionOverride = value; }
         }
 
         protected PointerRef _ScalingParamsAsset;
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         public PointerRef ScalingParamsAsset
         {
             get { return _ScalingParamsAsset; }
-            set { _ScalingParamsAsset = (PointerRef)value; }
+            set { _ScalingParamsAsset = value; }
         }
 
         protected PointerRef _BlendParams;
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         public PointerRef BlendParams
         {
             get { return _BlendParams; }
-            set { _BlendParams = (PointerRef)value; }
+            set { _BlendParams = value; }
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         public PointerRef TargetPoseWeightOverride
         {
             get { return _TargetPoseWeightOverride; }
-            set { _TargetPoseWeightOverride = (PointerRef)value; }
+            set { _TargetPoseWeightOverride = value; }
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         public PointerRef TargetPoseControllerAsset
         {
             get { return _TargetPoseControllerAsset; }
-            set { _TargetPoseControllerAsset = (PointerRef)value; }
+            set { _TargetPoseControllerAsset = value; }
         }
 
         protected PointerRef _DebugCategory;
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         public PointerRef DebugCategory
         {
             get { return _DebugCategory; }
-            set { _DebugCategory = (PointerRef)value; }
+            set { _DebugCategory = value; }
         }
 
         protected PointerRef _DebugDrawDofSetList;
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         public PointerRef DebugDrawDofSetList
         {
             get { return _DebugDrawDofSetList; }
-            set { _DebugDrawDofSetList = (PointerRef)value; }
+            set { _DebugDrawDofSetList = value; }
         }
 
         protected PointerRef _OutputMotionModelDataOverride;
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         public PointerRef OutputMotionModelDataOverride
         {
             get { return _OutputMotionModelDataOverride; }
-            set { _OutputMotionModelDataOverride = (PointerRef)value; }
+            set { _OutputMotionModelDataOverride = value; }
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         public PointerRef FutureJointPos
         {
             get { return _FutureJointPos; }
-            set { _FutureJointPos = (PointerRef)value; }
+            set { _FutureJointPos = value; }
         }
 
         protected PointerRef _FutureJoint;
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
         public PointerRef FutureJoint
         {
             get { return _FutureJoint; }
-            set { _FutureJoint = (PointerRef)value; }
+            set { _FutureJoint = value; }
         }
 
         protected PointerRef _MotionFilterParams;
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         public PointerRef MotionFilterParams
         {
             get { return _MotionFilterParams; }
-            set { _MotionFilterParams = (PointerRef)value; }
+            set { _MotionFilterParams = value; }
         }
 
         protected PointerRef _InterruptParams;
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         public PointerRef InterruptParams
         {
             get { return _InterruptParams; }
-            set { _InterruptParams = (PointerRef)value; }
+            set { _InterruptParams = value; }
         }
 
         protected PointerRef _PhaseFilterParams;
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         public PointerRef PhaseFilterParams
         {
             get { return _PhaseFilterParams; }
-            set { _PhaseFilterParams = (PointerRef)value; }
+            set { _PhaseFilterParams = value; }
         }
 
         protected PointerRef _LocomotionFilterParams;
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         public PointerRef LocomotionFilterParams
         {
             get { return _LocomotionFilterParams; }
-            set { _LocomotionFilterParams = (PointerRef)value; }
+            set { _LocomotionFilterParams = value; }
         }
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
         public PointerRef FaceAngleAdjustRateOverride
         {
             get { return _FaceAngleAdjustRateOverride; }
-            set { _FaceAngleAdjustRateOverride = (PointerRef)value; }
+            set { _FaceAngleAdjustRateOverride = value; }
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         public PointerRef FaceAngleAdjustHorizonTicksOverride
         {
             get { return _FaceAngleAdjustHorizonTicksOverride; }
-            set { _FaceAngleAdjustHorizonTicksOverride = (PointerRef)value; }
+            set { _FaceAngleAdjustHorizonTicksOverride = value; }
         }
 
         protected PointerRef _AdjustFacingToCorrectPosition;
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
         public PointerRef AdjustFacingToCorrectPosition
         {
             get { return _AdjustFacingToCorrectPosition; }
-            set { _AdjustFacingToCorrectPosition = (PointerRef)value; }
+            set { _AdjustFacingToCorrectPosition = value; }
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
         public PointerRef RootMotionWeightQOverride
         {
             get { return _RootMotionWeightQOverride; }
-            set { _RootMotionWeightQOverride = (PointerRef)value; }
+            set { _RootMotionWeightQOverride = value; }
         }
 
         protected PointerRef _ClipMotionWarpParams;
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         public PointerRef ClipMotionWarpParams
         {
             get { return _ClipMotionWarpParams; }
-            set { _ClipMotionWarpParams = (PointerRef)value; }
+            set { _ClipMotionWarpParams = value; }
         }
 
         protected PointerRef _TimeScalingParams;
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
         public PointerRef TimeScalingParams
         {
             get { return _TimeScalingParams; }
-            set { _TimeScalingParams = (PointerRef)value; }
+            set { _TimeScalingParams = value; }
         }
 
         /// <summary>
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
         public PointerRef EnableTimeScaling
         {
             get { return _EnableTimeScaling; }
-            set { _EnableTimeScaling = (PointerRef)value; }
+            set { _EnableTimeScaling = value; }
         }
 
         protected PointerRef _FootWarpParams;
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         public PointerRef FootWarpParams
         {
             get { return _FootWarpParams; }
-            set { _FootWarpParams = (PointerRef)value; }
+            set { _FootWarpParams = value; }
         }
 
         protected PointerRef _JointsParams;
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
         public PointerRef JointsParams
         {
             get { return _JointsParams; }
-            set { _JointsParams = (PointerRef)value; }
+            set { _JointsParams = value; }
         }
 
         protected PointerRef _MotionWarpParams;
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
         public PointerRef MotionWarpParams
         {
             get { return _MotionWarpParams; }
-            set { _MotionWarpParams = (PointerRef)value; }
+            set { _MotionWarpParams = value; }
         }
 
         protected PointerRef _PoseCorrectionParams;
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
         public PointerRef PoseCorrectionParams
         {
             get { return _PoseCorrectionParams; }
-            set { _PoseCorrectionParams = (PointerRef)value; }
+            set { _PoseCorrectionParams = value; }
         }
 
         protected PointerRef _EventParams;
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
         public PointerRef EventParams
         {
             get { return _EventParams; }
-            set { _EventParams = (PointerRef)value; }
+            set { _EventParams = value; }
         }
 
         protected PointerRef _OutputParams;
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
         public PointerRef OutputParams
         {
             get { return _OutputParams; }
-            set { _OutputParams = (PointerRef)value; }
+            set { _OutputParams = value; }
         }
 
         protected PointerRef _InputPathAsset;
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
         public PointerRef InputPathAsset
         {
             get { return _InputPathAsset; }
-            set { _InputPathAsset = (PointerRef)value; }
+            set { _InputPathAsset = value; }
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
         public PointerRef TicksBeforeSearch
         {
             get { return _TicksBeforeSearch; }
-            set { _TicksBeforeSearch = (PointerRef)value; }
+            set { _TicksBeforeSearch = value; }
         }
 
         protected PointerRef _RandomValue;
@@ -408,7 +408,7 @@ namespace Sdk.Ebx
         public PointerRef RandomValue
         {
             get { return _RandomValue; }
-            set { _RandomValue = (PointerRef)value; }
+            set { _RandomValue = value; }
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace Sdk.Ebx
         public PointerRef HumanoidTemplate
         {
             get { return _HumanoidTemplate; }
-            set { _HumanoidTemplate = (PointerRef)value; }
+            set { _HumanoidTemplate = value; }
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
         public global::System.Single RootMotionWeightConstant
         {
             get { return _RootMotionWeightConstant; }
-            set { _RootMotionWeightConstant = (global::System.Single)value; }
+            set { _RootMotionWeightConstant = value; }
         }
 
         protected global::System.Single _ClampRootMotionAccel;
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
         public global::System.Single ClampRootMotionAccel
         {
             get { return _ClampRootMotionAccel; }
-            set { _ClampRootMotionAccel = (global::System.Single)value; }
+            set { _ClampRootMotionAccel = value; }
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace Sdk.Ebx
         public global::System.Single ClipTrajectoryBlendTicks
         {
             get { return _ClipTrajectoryBlendTicks; }
-            set { _ClipTrajectoryBlendTicks = (global::System.Single)value; }
+            set { _ClipTrajectoryBlendTicks = value; }
         }
 
         protected global::System.Single _ClipMoveDirectionBlendTicks;
@@ -479,7 +479,7 @@ namespace Sdk.Ebx
         public global::System.Single ClipMoveDirectionBlendTicks
         {
             get { return _ClipMoveDirectionBlendTicks; }
-            set { _ClipMoveDirectionBlendTicks = (global::System.Single)value; }
+            set { _ClipMoveDirectionBlendTicks = value; }
         }
 
         protected global::System.Single _PathDistanceCorrection;
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
         public global::System.Single PathDistanceCorrection
         {
             get { return _PathDistanceCorrection; }
-            set { _PathDistanceCorrection = (global::System.Single)value; }
+            set { _PathDistanceCorrection = value; }
         }
 
         /// <summary>
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
         public global::System.Single MaxPathDistance
         {
             get { return _MaxPathDistance; }
-            set { _MaxPathDistance = (global::System.Single)value; }
+            set { _MaxPathDistance = value; }
         }
 
         protected global::System.Single _TargetPoseWeight;
@@ -516,7 +516,7 @@ namespace Sdk.Ebx
         public global::System.Single TargetPoseWeight
         {
             get { return _TargetPoseWeight; }
-            set { _TargetPoseWeight = (global::System.Single)value; }
+            set { _TargetPoseWeight = value; }
         }
 
         protected global::System.Single _TargetPoseControllerTicks;
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
         public global::System.Single TargetPoseControllerTicks
         {
             get { return _TargetPoseControllerTicks; }
-            set { _TargetPoseControllerTicks = (global::System.Single)value; }
+            set { _TargetPoseControllerTicks = value; }
         }
 
         /// <summary>
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
         public global::System.Single ResetHistoryOnTeleportThreshold
         {
             get { return _ResetHistoryOnTeleportThreshold; }
-            set { _ResetHistoryOnTeleportThreshold = (global::System.Single)value; }
+            set { _ResetHistoryOnTeleportThreshold = value; }
         }
 
         protected global::System.Single _DebugScale;
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
         public global::System.Single DebugScale
         {
             get { return _DebugScale; }
-            set { _DebugScale = (global::System.Single)value; }
+            set { _DebugScale = value; }
         }
 
         protected global::System.Single _FaceAngleAdjustRate;
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
         public global::System.Single FaceAngleAdjustRate
         {
             get { return _FaceAngleAdjustRate; }
-            set { _FaceAngleAdjustRate = (global::System.Single)value; }
+            set { _FaceAngleAdjustRate = value; }
         }
 
         protected global::System.Single _FaceAngleAdjustHorizonTicks;
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
         public global::System.Single FaceAngleAdjustHorizonTicks
         {
             get { return _FaceAngleAdjustHorizonTicks; }
-            set { _FaceAngleAdjustHorizonTicks = (global::System.Single)value; }
+            set { _FaceAngleAdjustHorizonTicks = value; }
         }
 
         protected global::System.Single _RootMotionWeightQ;
@@ -586,7 +586,7 @@ namespace Sdk.Ebx
         public global::System.Single RootMotionWeightQ
         {
             get { return _RootMotionWeightQ; }
-            set { _RootMotionWeightQ = (global::System.Single)value; }
+            set { _RootMotionWeightQ = value; }
         }
 
         protected global::System.Single _TimeScaleDecayRate;
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
         public global::System.Single TimeScaleDecayRate
         {
             get { return _TimeScaleDecayRate; }
-            set { _TimeScaleDecayRate = (global::System.Single)value; }
+            set { _TimeScaleDecayRate = value; }
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace Sdk.Ebx
         public global::System.Single TicksBeforeSearchConstant
         {
             get { return _TicksBeforeSearchConstant; }
-            set { _TicksBeforeSearchConstant = (global::System.Single)value; }
+            set { _TicksBeforeSearchConstant = value; }
         }
 
         /// <summary>
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
         public global::System.UInt32 ExcludePoseQueueSize
         {
             get { return _ExcludePoseQueueSize; }
-            set { _ExcludePoseQueueSize = (global::System.UInt32)value; }
+            set { _ExcludePoseQueueSize = value; }
         }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace Sdk.Ebx
         public global::System.Boolean KDAccuracyTestEnable
         {
             get { return _KDAccuracyTestEnable; }
-            set { _KDAccuracyTestEnable = (global::System.Boolean)value; }
+            set { _KDAccuracyTestEnable = value; }
         }
 
         /// <summary>
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
         public global::System.Boolean OutputMotionModelData
         {
             get { return _OutputMotionModelData; }
-            set { _OutputMotionModelData = (global::System.Boolean)value; }
+            set { _OutputMotionModelData = value; }
         }
     }
 }

@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         /// type, unlike the pointer fields that name AntAsset.
         /// </summary>
         [HashAttribute(200798818)]
-        [EbxFieldMetaAttribute(16691, 136u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float MaxSpeedToPlayStart {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(908781993)]
-        [EbxFieldMetaAttribute(16691, 140u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float MaxSpeedToPlayStop {
             get {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(151336168)]
-        [EbxFieldMetaAttribute(16691, 144u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float MaxSpeedToPlayTurnOnSpot {
             get {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1203595387)]
-        [EbxFieldMetaAttribute(16691, 148u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float MaxFacingVelocityToPlayTurnOnSpot {
             get {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-414608015)]
-        [EbxFieldMetaAttribute(16691, 152u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float MinDrasticTurnAngle {
             get {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-866258172)]
-        [EbxFieldMetaAttribute(16691, 156u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float MaxConstantCycleSpeedDiff {
             get {
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-705149803)]
-        [EbxFieldMetaAttribute(16691, 160u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float MaxConstantCycleSpeedDiffPercent {
             get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-889239)]
-        [EbxFieldMetaAttribute(16691, 164u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float MaxConstantCycleMoveAngleDiff {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(898739177)]
-        [EbxFieldMetaAttribute(16691, 168u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float MaxConstantCycleFacingDiff {
             get {
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
         /// override slot at 128.
         /// </summary>
         [HashAttribute(-554366282)]
-        [EbxFieldMetaAttribute(16691, 172u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float MaxFootSpeedToIdle {
             get {
@@ -331,7 +331,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-406424700)]
-        [EbxFieldMetaAttribute(16691, 176u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float FaceAngleIdleTolerance {
             get {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
         /// takes one byte.
         /// </summary>
         [HashAttribute(-469308768)]
-        [EbxFieldMetaAttribute(16547, 180u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 180u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public bool MotionFilterStartStop {
             get {
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1234305859)]
-        [EbxFieldMetaAttribute(16547, 181u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 181u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool FootSweepFilterEnable {
             get {

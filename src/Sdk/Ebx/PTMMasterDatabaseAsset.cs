@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// Databases.Count, or below zero, is stored as is.
         /// </summary>
         [HashAttribute(-2092208593)]
-        [EbxFieldMetaAttribute(68, 48u, (global::System.Type)(null), true, 16627)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16627)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<int> MotionTypeDatabaseTable {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// its target type is not constrained by this attribute.
         /// </summary>
         [HashAttribute(1632967169)]
-        [EbxFieldMetaAttribute(49, 56u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(49, 56u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef EvaluationActorProvider {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         /// 88.
         /// </summary>
         [HashAttribute(-283703438)]
-        [EbxFieldMetaAttribute(16547, 88u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool InterruptAnimationOnEnter {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1074188523)]
-        [EbxFieldMetaAttribute(16547, 89u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 89u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool InterruptAnimationOnExit {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1384193071)]
-        [EbxFieldMetaAttribute(16547, 90u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 90u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool FallbackToDefaultDatabase {
             get {

@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
         /// BlendToTargetPoseEaseType uses the same code at 252.
         /// </summary>
         [HashAttribute(-1405339533)]
-        [EbxFieldMetaAttribute(16517, 224u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16517, 224u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public PTMTrajectoryAdjustMethod TrajAdjustMethod {
             get {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
         /// by the type.
         /// </summary>
         [HashAttribute(-1896970297)]
-        [EbxFieldMetaAttribute(16643, 228u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16643, 228u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public uint ExcludePoseQueueSize {
             get {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
         /// survive a round trip.
         /// </summary>
         [HashAttribute(-1924600374)]
-        [EbxFieldMetaAttribute(16691, 232u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float TicksBeforeSearch {
             get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
         /// able to be overridden through its own pointer at 80 and 88.
         /// </summary>
         [HashAttribute(-903323484)]
-        [EbxFieldMetaAttribute(16691, 236u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float RootMotionWeightT {
             get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-152256117)]
-        [EbxFieldMetaAttribute(16691, 240u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 240u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float RootMotionWeightQ {
             get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1212729576)]
-        [EbxFieldMetaAttribute(16691, 244u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float DebugScale {
             get {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
         /// this duration and with the trajectory flag at 257.
         /// </summary>
         [HashAttribute(-2096570326)]
-        [EbxFieldMetaAttribute(16691, 248u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16691, 248u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float BlendToTargetPoseDuration {
             get {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-583062340)]
-        [EbxFieldMetaAttribute(16517, 252u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16517, 252u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public SeqCurveType BlendToTargetPoseEaseType {
             get {
@@ -428,7 +428,7 @@ namespace Sdk.Ebx {
         /// class.
         /// </summary>
         [HashAttribute(1639956895)]
-        [EbxFieldMetaAttribute(16547, 256u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 256u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public bool PoseFeaturesFromClip {
             get {
@@ -440,7 +440,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(847081231)]
-        [EbxFieldMetaAttribute(16547, 257u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 257u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool BlendToTargetPoseTrajectory {
             get {
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1300840699)]
-        [EbxFieldMetaAttribute(16547, 258u, (global::System.Type)(null), false, 0)]
+        [EbxFieldMetaAttribute(16547, 258u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public bool KDAccuracyTestEnable {
             get {

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			return unchecked((int)((ulong)-2128831035 *
-				(ulong)FNV1Hash.Prime ^ (ulong)Flags.GetHashCode()));
+				FNV1Hash.Prime ^ (ulong)Flags.GetHashCode()));
 		}
 	}
 }

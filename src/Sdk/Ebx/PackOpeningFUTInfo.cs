@@ -234,13 +234,13 @@ namespace Sdk.Ebx
         // e.g. "TormetroUltimateTeamShared.PackOpeningFUTInfo".
         if (GlobalAttributes.DisplayModuleInClassId)
         {
-          EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo) ((object) this).GetType());
+          EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           // A missing attribute or empty namespace falls through to the bare type name, so no
           // leading "." is produced.
           if (customAttribute != null && !(customAttribute.Namespace == ""))
-            return (CString) (customAttribute.Namespace + "." + ((MemberInfo) ((object) this).GetType()).Name);
+            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
         }
-        return (CString) ((MemberInfo) ((object) this).GetType()).Name;
+        return (CString) this.GetType().Name;
       }
       return this.__id;
     }

@@ -280,13 +280,13 @@ namespace Sdk.Ebx
         // "TormetroUltimateTeamShared.PackOpeningPlayerInfo".
         if (GlobalAttributes.DisplayModuleInClassId)
         {
-          EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo) ((object) this).GetType());
+          EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           // A missing attribute or empty namespace leaves just the type name, so the result never
           // starts with ".".
           if (customAttribute != null && !(customAttribute.Namespace == ""))
-            return (CString) (customAttribute.Namespace + "." + ((MemberInfo) ((object) this).GetType()).Name);
+            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
         }
-        return (CString) ((MemberInfo) ((object) this).GetType()).Name;
+        return (CString) this.GetType().Name;
       }
       return this.__id;
     }

@@ -232,12 +232,12 @@ namespace Sdk.Ebx
       {
         if (GlobalAttributes.DisplayModuleInClassId)
         {
-          EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo) ((object) this).GetType());
+          EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           // A missing attribute or empty namespace yields the bare type name, never a leading ".".
           if (customAttribute != null && !(customAttribute.Namespace == ""))
-            return (CString) (customAttribute.Namespace + "." + ((MemberInfo) ((object) this).GetType()).Name);
+            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
         }
-        return (CString) ((MemberInfo) ((object) this).GetType()).Name;
+        return (CString) this.GetType().Name;
       }
       return this.__id;
     }

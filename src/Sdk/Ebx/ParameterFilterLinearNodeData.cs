@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(4)]
         public float DefaultOutputValue {
             get {
-                return (float)_DefaultOutputValue;
+                return _DefaultOutputValue;
             }
             set {
                 _DefaultOutputValue = value;

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(5)]
         public float Gain {
             get {
-                return (float)_Gain;
+                return _Gain;
             }
             set {
                 _Gain = value;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(3)]
         public float Frequency {
             get {
-                return (float)_Frequency;
+                return _Frequency;
             }
             set {
                 _Frequency = value;
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(4)]
         public float Q {
             get {
-                return (float)_Q;
+                return _Q;
             }
             set {
                 _Q = value;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         return _FieldFlagChanged0;
       }
       set {
-        _FieldFlagChanged0 = (byte)value;
+        _FieldFlagChanged0 = value;
       }
     }
     [HashAttribute(55499087)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         return _TransformSpace;
       }
       set {
-        _TransformSpace = (TransformSpaceHandle)value;
+        _TransformSpace = value;
       }
     }
     public override bool Equals(System.Object obj) {

@@ -30,7 +30,7 @@ public class PbrTubeLightStaticState
         var d = (PbrTubeLightStaticState)obj;
         // Equality compares the byte by value but TransformSpace by reference, so two states
         // holding equal but separate handles are not equal.
-        return FieldFlagChanged0 == ((byte)d.FieldFlagChanged0) && ReferenceEquals(TransformSpace, d.TransformSpace);
+        return FieldFlagChanged0 == d.FieldFlagChanged0 && ReferenceEquals(TransformSpace, d.TransformSpace);
     }
 
     public override int GetHashCode()

@@ -97,7 +97,7 @@ public class PeakMeterNodeState
         var d = (PeakMeterNodeState)obj;
         // Every field is a value type, so equality is a full member-by-member comparison with no
         // reference checks.
-        return ((ulong)PeakKernel) == d.PeakKernel && ((uint)BlockTime) == d.BlockTime && ((uint)UpdateRate) == d.UpdateRate && ((uint)TruePeakFilterOrder) == d.TruePeakFilterOrder && ((AudioSignalFormat)SignalFormat) == d.SignalFormat && ((uint)ChannelCount) == d.ChannelCount && ((uint)ChannelCountMax) == d.ChannelCountMax && ((uint)RemainingDecaySampleCount) == d.RemainingDecaySampleCount && ((AudioSignalFormat)ActiveSignalFormat) == d.ActiveSignalFormat && ((uint)PeakBlockSamplesMax) == d.PeakBlockSamplesMax && ((bool)PreviousEnable) == d.PreviousEnable && ((bool)TruePeakEnabled) == d.TruePeakEnabled;
+        return (PeakKernel) == d.PeakKernel && BlockTime == d.BlockTime && UpdateRate == d.UpdateRate && TruePeakFilterOrder == d.TruePeakFilterOrder && SignalFormat == d.SignalFormat && ChannelCount == d.ChannelCount && ChannelCountMax == d.ChannelCountMax && RemainingDecaySampleCount == d.RemainingDecaySampleCount && ActiveSignalFormat == d.ActiveSignalFormat && PeakBlockSamplesMax == d.PeakBlockSamplesMax && PreviousEnable == d.PreviousEnable && TruePeakEnabled == d.TruePeakEnabled;
     }
 
     public override int GetHashCode()

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 				{
 					// GetType() is used instead of typeof so that derived classes read their own
 					// EbxClassMeta attribute, not this one.
-					EbxClassMetaAttribute metaAttribute = (EbxClassMetaAttribute)this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute metaAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace drops to the bare type name. This
 					// avoids an id that starts with a dot, such as ".PerfOverlaySettings".
 					if (metaAttribute != null && metaAttribute.Namespace != "")

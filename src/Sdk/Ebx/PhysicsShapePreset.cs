@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 /// no longer match. This enum and the others with a TypeInfoGuid use the 24576|128 flags and a size
 /// of 8 instead of 4.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(24576 | 128)), 8, 4, "Physics"),
+[EbxClassMetaAttribute(unchecked((24576 | 128)), 8, 4, "Physics"),
  GuidAttribute("5a5db15c-cf92-5823-d435-9fceb33c3c78"),
  TypeInfoGuidAttribute("5823cf92-35d4-ce9f-b33c-3c7848550be2"),
  HashAttribute(1430446207)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Members run 0 to 7 with no gaps, so stored data holds these small integers and inserting a
 /// member anywhere but the end would shift every later value.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "Physics"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "Physics"),
  GuidAttribute("3acb2852-a710-39c6-ad7c-08b9be9629aa"),
  HashAttribute(-155285204)]
 public enum PhysicsShapeType

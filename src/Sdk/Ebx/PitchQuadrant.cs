@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Zero is the unknown quadrant, so a default or unset field reads as unknown rather than as a real
 /// quadrant.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
  GuidAttribute("435f82f4-286e-3392-0363-439caadf88e9"),
  HashAttribute(unchecked((int)2184096237))]
 public enum PitchQuadrant

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Num_PitchSizes equals the count of the real sizes before it (0 to 4), so it serves as a bound,
 /// not a selectable size.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TORMETROGameplayGuiShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TORMETROGameplayGuiShared"),
  GuidAttribute("0dc0dae1-10ea-1ac8-7a9f-cadc351020c4"),
  HashAttribute(255991648)]
 public enum PitchSize

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Values run 0 to 4 with no count member, unlike PitchSize, so callers cannot take a bound from
 /// this enum.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
  GuidAttribute("b81f5bf6-1e29-e971-25e5-3f7a90a8f216"),
  HashAttribute(unchecked((int)3560716201))]
 public enum PitchStyle

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero is EaseOut, not Linear, so a default-initialised field gets the ease-out curve.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMotionSynthesis"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "AnimationMotionSynthesis"),
  GuidAttribute("ad2ed055-db6e-f65a-6800-183fca9b1981"),
  HashAttribute(unchecked((int)2513706718))]
 public enum PivotBlendCurveType

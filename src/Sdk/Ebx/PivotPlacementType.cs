@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Member names have no type prefix, so they are bare names within this enum only.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "EcsBlockout"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "EcsBlockout"),
  GuidAttribute("8e30f38d-dfbf-72ea-f358-c017d4c7f3b3"),
  HashAttribute(1778329769)]
 public enum PivotPlacementType

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero is MatchInput, so an unset field keeps the input format.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "GameplayTimeline"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "GameplayTimeline"),
  GuidAttribute("01722226-5204-f06e-3002-d2be6a8632c4"),
  HashAttribute(-1733216575)]
 public enum PixelFormatEnum

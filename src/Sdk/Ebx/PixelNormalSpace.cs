@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero is tangent space, so a default field means tangent-space normals.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "Render"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "Render"),
  GuidAttribute("178aa562-b8d5-a965-ed3e-e4cafeea895f"),
  HashAttribute(unchecked((int)3750671512))]
 public enum PixelNormalSpace

@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		{
             // The fold order matches declaration order, so reordering fields here changes every
             // hash value produced.
-            return (int)(((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ worldTransform.GetHashCode()) * FNV1Hash.Prime ^ FieldBakedLightMapsPassState.GetHashCode()) * FNV1Hash.Prime ^ InfiniteGrassPassState.GetHashCode()) * FNV1Hash.Prime ^ Pitches.GetHashCode()) * FNV1Hash.Prime ^ ProcessingPasses.GetHashCode()) * FNV1Hash.Prime ^ GrassEntityUID.GetHashCode()) * FNV1Hash.Prime ^ EnlightenType.GetHashCode()) * FNV1Hash.Prime ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DecalParameter.GetHashCode()) * FNV1Hash.Prime ^ FieldDivotMaskParameter.GetHashCode()) * FNV1Hash.Prime ^ FieldColorParameter.GetHashCode()));
+            return (((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ worldTransform.GetHashCode()) * FNV1Hash.Prime ^ FieldBakedLightMapsPassState.GetHashCode()) * FNV1Hash.Prime ^ InfiniteGrassPassState.GetHashCode()) * FNV1Hash.Prime ^ Pitches.GetHashCode()) * FNV1Hash.Prime ^ ProcessingPasses.GetHashCode()) * FNV1Hash.Prime ^ GrassEntityUID.GetHashCode()) * FNV1Hash.Prime ^ EnlightenType.GetHashCode()) * FNV1Hash.Prime ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ DecalParameter.GetHashCode()) * FNV1Hash.Prime ^ FieldDivotMaskParameter.GetHashCode()) * FNV1Hash.Prime ^ FieldColorParameter.GetHashCode()));
 		}
 
 		protected LinearTransform _worldTransform = new LinearTransform();

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		{
             // The fold is the same as in the other classes but with only two steps: basis times
             // prime, XOR the asset hash, times prime, XOR the handle hash.
-            return (int)(((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PitchMeshAsset.GetHashCode()) * FNV1Hash.Prime ^ PitchMeshHandle.GetHashCode()));
+            return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PitchMeshAsset.GetHashCode()) * FNV1Hash.Prime ^ PitchMeshHandle.GetHashCode()));
 		}
 
 		/// <summary>

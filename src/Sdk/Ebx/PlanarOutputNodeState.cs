@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
 		{
-            return (int)(((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DeclickValues.GetHashCode()) * FNV1Hash.Prime ^ UpdateCount.GetHashCode()) * FNV1Hash.Prime ^ Endpoint.GetHashCode()) * FNV1Hash.Prime ^ OutputFormat.GetHashCode()));
+            return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ DeclickValues.GetHashCode()) * FNV1Hash.Prime ^ UpdateCount.GetHashCode()) * FNV1Hash.Prime ^ Endpoint.GetHashCode()) * FNV1Hash.Prime ^ OutputFormat.GetHashCode()));
 		}
 
 		protected List<float> _DeclickValues = new List<float>();

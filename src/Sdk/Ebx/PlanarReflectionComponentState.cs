@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
 		{
             // Eight fields are folded in the same order as Equals.
-            return (int)(((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GroundColorReflection.GetHashCode()) * FNV1Hash.Prime ^ KeyColorReflection.GetHashCode()) * FNV1Hash.Prime ^ SkyColorReflection.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ TerrainReflectionsEnable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SkyRenderEnable.GetHashCode()) * FNV1Hash.Prime ^ OverideOutdoorLightColors.GetHashCode()));
+            return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GroundColorReflection.GetHashCode()) * FNV1Hash.Prime ^ KeyColorReflection.GetHashCode()) * FNV1Hash.Prime ^ SkyColorReflection.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ TerrainReflectionsEnable.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ SkyRenderEnable.GetHashCode()) * FNV1Hash.Prime ^ OverideOutdoorLightColors.GetHashCode()));
 		}
 
 		protected Vec3 _GroundColorReflection = new Vec3();

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// PlatformCount is 12, one past the last real platform, and acts as a bound rather than a
 /// platform.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "Reflection"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "Reflection"),
  GuidAttribute("bbaa67d3-4b49-7da1-00be-165eed017880"),
  HashAttribute(49369492)]
 public enum Platform

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// States run 0 to 22 in one gapless sequence, and PlayState_Num (23) is their count. A new state
 /// must go before PlayState_Num, which then moves up by one.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
  GuidAttribute("f6f2fdcc-0797-494b-b24c-e06713faf1fb"),
  HashAttribute(unchecked((int)4085144592))]
 public enum PlayState

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// PLAY_STYLE_LEVEL_NUM (3) counts the levels and is not itself a level. NONE is zero, so the
 /// default is no level.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPAttribulatorShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroGPAttribulatorShared"),
  GuidAttribute("e68d079c-7545-660b-3e4c-87eda3be7466"),
  HashAttribute(321025663)]
 public enum PlayStyleLevel

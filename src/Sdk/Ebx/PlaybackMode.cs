@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Single is zero, so the default plays one item rather than all.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroJuegoShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroJuegoShared"),
  GuidAttribute("52f1d0f9-62ce-d604-e401-0ef20172f37e"),
  HashAttribute(208184106)]
 public enum PlaybackMode

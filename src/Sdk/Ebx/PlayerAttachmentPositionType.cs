@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Positions 0 to 12 are real attachment points, and the Num member at 13 is their count. Undefined
 /// is -1, outside that range, so a default of zero means LeftHand, not undefined.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMLCommon"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "AnimationMLCommon"),
  GuidAttribute("8366f369-5024-6e9b-5727-f72376e1c210"),
  HashAttribute(1223246693)]
 public enum PlayerAttachmentPositionType

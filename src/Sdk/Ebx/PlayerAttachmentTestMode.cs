@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Uses the 24576|128 flags with size 8 and a TypeInfoGuid, like PhysicsShapePreset. AttachOff is
 /// zero, so the default turns attachment off.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(24576 | 128)), 8, 4, "AnimationPlayerAttachment"),
+[EbxClassMetaAttribute(unchecked((24576 | 128)), 8, 4, "AnimationPlayerAttachment"),
  GuidAttribute("d22ed199-b2bf-2d4f-1d71-2720c03e570d"),
  TypeInfoGuidAttribute("2d4fb2bf-711d-2027-c03e-570d90e867b7"),
  HashAttribute(1275325009)]

@@ -2,7 +2,7 @@
 
 namespace Sdk.Ebx {
 
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
  GuidAttribute("3a46a6b5-ffbb-2ac0-4f3a-3b88069a6414"),
  HashAttribute(unchecked((int)3035654683))]
 public enum PlayerAttribute

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// PlayerGameplayAttributes. NUM_PLAYER_ATTRIBUTES (34) is a bound, and INVALID (-1) lies outside
 /// it. A default of zero means acceleration, not invalid.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(24576 | 128)), 8, 4, "TormetroGPAttribulatorShared"),
+[EbxClassMetaAttribute(unchecked((24576 | 128)), 8, 4, "TormetroGPAttribulatorShared"),
  GuidAttribute("1f6efd1f-309c-5219-474f-04083df954be"),
  TypeInfoGuidAttribute("5219309c-4f47-0804-3df9-54beef83c283"),
  HashAttribute(unchecked((int)3119719382))]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Badges run 0 to 16 and Num_PlayerBadgesTypes (17) is their count. Invalid is -1, so a zero field
 /// holds Poacher, not an unset badge.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
  GuidAttribute("9a828c00-5d22-b328-87d6-92e09b9f666c"),
  HashAttribute(unchecked((int)2897308264))]
 public enum PlayerBadgesType

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Factors run 0 to 3 and PLAYER_CONTACT_SCORE_FACTOR_NUM (4) counts them; it is a bound, not a
 /// factor.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPAttribulatorShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroGPAttribulatorShared"),
  GuidAttribute("4c848fc2-d60e-0a2b-3d38-28a50ade0489"),
  HashAttribute(-991197989)]
 public enum PlayerContactScoreFactor

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// between them keeps the attribute. PlayerGameplayAttributes_NUM (34) is a bound and INVALID (-1)
 /// is below it; a zero default is acceleration.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
  GuidAttribute("74978298-3b63-ac14-aeae-1e3c4dbc7a48"),
  HashAttribute(78038637)]
 public enum PlayerGameplayAttributes

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// Values are not grouped by role: goalkeeper options are spread across 30 to 32, 39 to 43, 54 and
 /// 57, so a range check cannot pick them out. NO_INSTRUCTION is zero, the default.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(24576 | 128)), 8, 4, "TormetroGPAttribulatorShared"),
+[EbxClassMetaAttribute(unchecked((24576 | 128)), 8, 4, "TormetroGPAttribulatorShared"),
  GuidAttribute("4df6ce25-1ac7-93a0-cd20-c8d41613f4e9"),
  TypeInfoGuidAttribute("93a01ac7-20cd-d4c8-1613-f4e951df2483"),
  HashAttribute(395831991)]

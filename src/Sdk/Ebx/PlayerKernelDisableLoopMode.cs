@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// LoopToEnd is zero, so by default a loop plays through to its end rather than stopping at once.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
  GuidAttribute("9ff9e5f4-9594-ce0a-df4e-5f9bbdd6cc26"),
  HashAttribute(-1907704870)]
 public enum PlayerKernelDisableLoopMode

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero inserts relative to the last insert, not the current time, which is the default.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
  GuidAttribute("964c2a58-b1fb-ad93-9fae-585e81771b68"),
  HashAttribute(355979151)]
 public enum PlayerKernelInsertMode

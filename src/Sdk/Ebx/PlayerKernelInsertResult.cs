@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// UnknownError sits at -255, apart from the -1 to -9 run, so new error codes between them keep
 /// that sign rule.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
  GuidAttribute("b965417e-d8ee-2fdf-faad-251912399abd"),
  HashAttribute(-189879286)]
 public enum PlayerKernelInsertResult

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Immediate is zero, so the default pre-buffers at once.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
  GuidAttribute("a6514475-28fc-387a-35c3-d1967962b0ce"),
  HashAttribute(188666062)]
 public enum PlayerKernelPreBufferMode

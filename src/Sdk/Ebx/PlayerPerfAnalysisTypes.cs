@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Values run 0 to 9 with no count member. PAP at 9 stands apart from the shot and touch map kinds,
 /// and the Late variants 6 to 8 match the Neg maps 3 to 5 in order.
 /// </summary>
-[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
+[EbxClassMetaAttribute(unchecked((16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
  GuidAttribute("03e11162-8881-5739-f041-96343915c05b"),
  HashAttribute(1001736601)]
 public enum PlayerPerfAnalysisTypes

@@ -68,7 +68,7 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
     if (GlobalAttributes.DisplayModuleInClassId)
     {
       // The lookup works on the runtime type, so a subclass will use its own attribute and name.
-      EbxClassMetaAttribute customAttribute = Attribute.GetCustomAttribute((MemberInfo) this.GetType(), typeof (EbxClassMetaAttribute)) as EbxClassMetaAttribute;
+      EbxClassMetaAttribute customAttribute = Attribute.GetCustomAttribute(this.GetType(), typeof (EbxClassMetaAttribute)) as EbxClassMetaAttribute;
       if (customAttribute != null && customAttribute.Namespace != "")
         return customAttribute.Namespace + "." + this.GetType().Name;
     }

@@ -79,15 +79,15 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute customAttribute = ((MemberInfo)GetType()).GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty Namespace drops back to the bare type name
 					// below.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + ((MemberInfo)GetType()).Name);
+						return (CString)(customAttribute.Namespace + "." + GetType().Name);
 					}
 				}
-				return (CString)((MemberInfo)GetType()).Name;
+				return (CString)(GetType()).Name;
 			}
 			return __id;
 		}

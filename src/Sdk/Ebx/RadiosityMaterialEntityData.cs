@@ -128,11 +128,11 @@ namespace Sdk.Ebx
         /// </summary>
         protected Guid _MaterialGuid = Guid.Empty;
         protected RadiosityBackfaceType _BackfaceType;
-        protected float _EmissiveIntensity = (float)(0);
-        protected float _Opacity = (float)(0);
+        protected float _EmissiveIntensity = 0;
+        protected float _Opacity = 0;
         protected Vec3 _Color = new Vec3();
-        protected byte _FieldFlagOverride0 = (byte)(0);
-        protected byte _MaterialUpdateMask = (byte)(0);
+        protected byte _FieldFlagOverride0 = 0;
+        protected byte _MaterialUpdateMask = 0;
         #endregion
     }
 }

@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// Offset 32 is the first byte after the inherited data; the four booleans follow at 36 to
         /// 39, so the block ends at 40 where subclasses place In.
         /// </summary>
-        [HashAttribute(-312075107), EbxFieldMetaAttribute(16643, 32, (Type)(null), (bool)(false), 0), FieldIndexAttribute(2)]
+        [HashAttribute(-312075107), EbxFieldMetaAttribute(16643, 32, null, false, 0), FieldIndexAttribute(2)]
         public UInt32 TimeBetweenSends
         {
             get
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// Field index 5 differs from the offset order; readers and writers that go by index must
         /// keep these values as they are.
         /// </summary>
-        [HashAttribute(1891593689), EbxFieldMetaAttribute(16547, 36, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(1891593689), EbxFieldMetaAttribute(16547, 36, null, false, 0), FieldIndexAttribute(5)]
         public Boolean SuppressEvents
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         /// AutoInit exists only in the client variant, which is why its field indices run one
         /// higher than the non-client class.
         /// </summary>
-        [HashAttribute(367414172), EbxFieldMetaAttribute(16547, 37, (Type)(null), (bool)(false), 0), FieldIndexAttribute(4)]
+        [HashAttribute(367414172), EbxFieldMetaAttribute(16547, 37, null, false, 0), FieldIndexAttribute(4)]
         public Boolean AutoInit
         {
             get
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 1 comes first in field order even though this field sits at offset 38.
         /// </summary>
-        [HashAttribute(-2034559830), EbxFieldMetaAttribute(16547, 38, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
+        [HashAttribute(-2034559830), EbxFieldMetaAttribute(16547, 38, null, false, 0), FieldIndexAttribute(1)]
         public Boolean SendOnPropertyChanged
         {
             get
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(-2060781818), EbxFieldMetaAttribute(16547, 39, (Type)(null), (bool)(false), 0), FieldIndexAttribute(3)]
+        [HashAttribute(-2060781818), EbxFieldMetaAttribute(16547, 39, null, false, 0), FieldIndexAttribute(3)]
         public Boolean OnlySendWhenDifferent
         {
             get
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// Every In shares the same name hash, so the class, not the field hash, tells the types
         /// apart.
         /// </summary>
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16547, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16547, 40, null, false, 0), FieldIndexAttribute(6)]
         public Boolean In
         {
             get
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
     {
         protected Single _In;
 
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16691, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16691, 40, null, false, 0), FieldIndexAttribute(6)]
         public Single In
         {
             get
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
     {
         protected Int32 _In;
 
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16627, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16627, 40, null, false, 0), FieldIndexAttribute(6)]
         public Int32 In
         {
             get
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
     {
         protected CString _In;
 
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(115, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(115, 40, null, false, 0), FieldIndexAttribute(6)]
         public CString In
         {
             get
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A transform at offset 48 fills the class to its size of 96.
         /// </summary>
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, null, false, 0), FieldIndexAttribute(6)]
         public Sdk.Ebx.LinearTransform In
         {
             get
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
         /// Offset 48 with alignment 16; the class size of 48 given here is smaller than offset plus
         /// vector, so do not derive size from these numbers.
         /// </summary>
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, null, false, 0), FieldIndexAttribute(6)]
         public Sdk.Ebx.Vec3 In
         {
             get
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
     [EbxClassMetaAttribute(49, 16, 48, "RalreLinCommonShared"), GuidAttribute("1784273b-dc59-ff4e-d2de-578d4b097423"), HashAttribute(-1030796371)]
     public class GolfClientEventSyncedVec4EntityData : GolfClientEventSyncedPropertyEntityData
     {
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, (Type)(null), (bool)(false), 0), FieldIndexAttribute(6)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, null, false, 0), FieldIndexAttribute(6)]
         public Sdk.Ebx.Vec4 In
         {
             get
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
 
         protected Boolean _OnlySendWhenDifferent;
 
-        [HashAttribute(-312075107), EbxFieldMetaAttribute(16643, 32, (Type)(null), (bool)(false), 0), FieldIndexAttribute(2)]
+        [HashAttribute(-312075107), EbxFieldMetaAttribute(16643, 32, null, false, 0), FieldIndexAttribute(2)]
         public UInt32 TimeBetweenSends
         {
             get
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// SuppressEvents comes last in field order despite its offset of 36.
         /// </summary>
-        [HashAttribute(1891593689), EbxFieldMetaAttribute(16547, 36, (Type)(null), (bool)(false), 0), FieldIndexAttribute(4)]
+        [HashAttribute(1891593689), EbxFieldMetaAttribute(16547, 36, null, false, 0), FieldIndexAttribute(4)]
         public Boolean SuppressEvents
         {
             get
@@ -315,7 +315,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(-2034559830), EbxFieldMetaAttribute(16547, 37, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
+        [HashAttribute(-2034559830), EbxFieldMetaAttribute(16547, 37, null, false, 0), FieldIndexAttribute(1)]
         public Boolean SendOnPropertyChanged
         {
             get
@@ -329,7 +329,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(-2060781818), EbxFieldMetaAttribute(16547, 38, (Type)(null), (bool)(false), 0), FieldIndexAttribute(3)]
+        [HashAttribute(-2060781818), EbxFieldMetaAttribute(16547, 38, null, false, 0), FieldIndexAttribute(3)]
         public Boolean OnlySendWhenDifferent
         {
             get
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 5 follows the four base fields, which use indices 1 to 4.
         /// </summary>
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16547, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16547, 40, null, false, 0), FieldIndexAttribute(5)]
         public Boolean In
         {
             get
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
     {
         protected Single _In;
 
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16691, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16691, 40, null, false, 0), FieldIndexAttribute(5)]
         public Single In
         {
             get
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
     {
         protected Int32 _In;
 
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16627, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16627, 40, null, false, 0), FieldIndexAttribute(5)]
         public Int32 In
         {
             get
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
     {
         protected CString _In;
 
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(115, 40, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(115, 40, null, false, 0), FieldIndexAttribute(5)]
         public CString In
         {
             get
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
     [EbxClassMetaAttribute(49, 16, 96, "RalreLinCommonShared"), GuidAttribute("7009fea2-d241-f5c3-3ddd-6552c47002e9"), HashAttribute(390606215)]
     public class GolfEventSyncedTransformEntityData : GolfEventSyncedPropertyEntityData
     {
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, null, false, 0), FieldIndexAttribute(5)]
         public Sdk.Ebx.LinearTransform In
         {
             get
@@ -456,7 +456,7 @@ namespace Sdk.Ebx {
     [EbxClassMetaAttribute(49, 16, 48, "RalreLinCommonShared"), GuidAttribute("b2a4e7f5-caec-8f41-f9ee-267c1a867c86"), HashAttribute(1072984969)]
     public class GolfEventSyncedVec3EntityData : GolfEventSyncedPropertyEntityData
     {
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, null, false, 0), FieldIndexAttribute(5)]
         public Sdk.Ebx.Vec3 In
         {
             get
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
     [EbxClassMetaAttribute(49, 16, 48, "RalreLinCommonShared"), GuidAttribute("3febf6a2-2e84-9ebe-28b9-3a7ce0ccb4f9"), HashAttribute(1985311474)]
     public class GolfEventSyncedVec4EntityData : GolfEventSyncedPropertyEntityData
     {
-        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, (Type)(null), (bool)(false), 0), FieldIndexAttribute(5)]
+        [HashAttribute(-936973949), EbxFieldMetaAttribute(16418, 48, null, false, 0), FieldIndexAttribute(5)]
         public Sdk.Ebx.Vec4 In
         {
             get

@@ -81,8 +81,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _Max;
         protected Realm _Realm;
-        protected float _Value = (float)(0);
-        protected float _Min = (float)(0);
+        protected float _Value = 0;
+        protected float _Min = 0;
         #endregion
     }
 }

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
             }
         }
         #region -Fields-
-        protected float _Weight = (float)(0);
+        protected float _Weight = 0;
         #endregion
     }
 }

@@ -125,8 +125,8 @@ namespace Sdk.Ebx
         /// Enum fields without initializers take the enum's zero value.
         /// </summary>
         protected TimeDeltaType _TimeDeltaType;
-        protected float _MinDelay = (float)(0);
-        protected float _MaxDelay = (float)(0);
+        protected float _MinDelay = 0;
+        protected float _MaxDelay = 0;
         protected Realm _Realm;
         protected bool _TrueRandom = false;
         protected bool _AutoStart = false;

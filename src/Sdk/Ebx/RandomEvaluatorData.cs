@@ -81,8 +81,8 @@ namespace Sdk.Ebx
         }
         #region -Fields-
         protected RandomFrequency _RandomFrequency;
-        protected float _Max = (float)(0);
-        protected float _Min = (float)(0);
+        protected float _Max = 0;
+        protected float _Min = 0;
         protected bool _Mirror = false;
         #endregion
     }

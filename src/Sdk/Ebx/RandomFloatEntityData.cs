@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
         #region -Fields-
         protected Realm _Realm;
-        protected float _Min = (float)(0);
+        protected float _Min = 0;
         /// <summary>
         /// _Max lacks an explicit initializer but still starts at zero.
         /// </summary>

@@ -61,9 +61,9 @@ namespace Sdk.Ebx
             }
         }
         #region -Fields-
-        protected float _Max = (float)(0);
+        protected float _Max = 0;
         protected EmitterGraphRandomFrequency _Frequency;
-        protected float _Min = (float)(0);
+        protected float _Min = 0;
         #endregion
     }
 }

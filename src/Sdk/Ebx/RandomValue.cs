@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
         #region -Fields-
-        protected uint _State = (uint)(0);
+        protected uint _State = 0;
         #endregion
         /// <summary>
         /// Equality compares only State, so two instances with the same State are equal.

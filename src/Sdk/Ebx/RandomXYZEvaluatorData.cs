@@ -141,13 +141,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// All six bounds start at zero, so a new instance has an empty range on every axis.
         /// </summary>
-        protected float _MinZ = (float)(0);
+        protected float _MinZ = 0;
         protected RandomFrequency _RandomFrequency;
-        protected float _MaxZ = (float)(0);
-        protected float _MaxY = (float)(0);
-        protected float _MaxX = (float)(0);
-        protected float _MinX = (float)(0);
-        protected float _MinY = (float)(0);
+        protected float _MaxZ = 0;
+        protected float _MaxY = 0;
+        protected float _MaxX = 0;
+        protected float _MinX = 0;
+        protected float _MinY = 0;
         protected bool _Mirror = false;
         #endregion
     }

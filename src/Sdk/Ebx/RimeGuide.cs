@@ -71,14 +71,14 @@ namespace Sdk.Ebx {
 				return this._Name.Sanitize();
 			}
 			if (GlobalAttributes.DisplayModuleInClassId) {
-				EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
+				EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 				// A class without meta, or with an empty namespace, skips the prefix and takes the
 				// bare type name below.
 				if (classMeta != null && classMeta.Namespace != "") {
-					return (CString)(classMeta.Namespace + "." + ((global::System.Reflection.MemberInfo)this.GetType()).Name);
+					return (CString)(classMeta.Namespace + "." + this.GetType().Name);
 				}
 			}
-			return (CString)((global::System.Reflection.MemberInfo)this.GetType()).Name;
+			return (CString)(this.GetType()).Name;
 		}
 		
 		[HashAttribute(1695452643)]

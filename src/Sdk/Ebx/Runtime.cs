@@ -388,7 +388,7 @@ namespace Sdk.Ebx
         [Hash(-1933522456)]
         [EbxFieldMeta(0x4103, 0)]
         [FieldIndex(0)]
-        public UInt32 __LastTriggered { get => ((System.UInt32)(___LastTriggered)); set => ___LastTriggered = value; }
+        public UInt32 __LastTriggered { get => ___LastTriggered; set => ___LastTriggered = value; }
 
         public override bool Equals(object obj)
         {

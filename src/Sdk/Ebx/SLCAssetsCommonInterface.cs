@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 				hash = (hash * FNV1Hash.Prime) ^ Top.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Bottom.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Left.GetHashCode();
-				return (int)hash;
+				return hash;
 			}
 		}
 	}
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
 				hash = (hash * FNV1Hash.Prime) ^ TransitionRate.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ MaxRotationAdjustPerTick.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ PlaybackSpeedScaleType.GetHashCode();
-				return (int)hash;
+				return hash;
 			}
 		}
 	}

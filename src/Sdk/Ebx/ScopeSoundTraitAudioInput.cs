@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 				hash = (hash * FNV1Hash.Prime) ^ Enter.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Status.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Exit.GetHashCode();
-				return (int)hash;
+				return hash;
 			}
 		}
 	}

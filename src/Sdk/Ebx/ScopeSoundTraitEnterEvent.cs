@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 				var hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ __LastTriggered.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ IsFirst.GetHashCode();
-				return (int)hash;
+				return hash;
 			}
 		}
 	}

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 				hash = (hash * FNV1Hash.Prime) ^ WasInScope.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ InstanceStatus.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ IsCreationPending.GetHashCode();
-				return (int)hash;
+				return hash;
 			}
 		}
 	}

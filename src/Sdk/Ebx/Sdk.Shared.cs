@@ -20,26 +20,26 @@ namespace Sdk.Ebx
 		[Hash(-79804779)]
         [EbxFieldMeta(26658, 32, null, false, 0)]
         [FieldIndex(12)]
-		protected Vec4 _TeamTerniaryColorRGBA = (Vec4)new Vec4();
-		public Vec4 TeamTerniaryColorRGBA { get { return _TeamTerniaryColorRGBA; } set { _TeamTerniaryColorRGBA = (Vec4)value; } }
+		protected Vec4 _TeamTerniaryColorRGBA = new Vec4();
+		public Vec4 TeamTerniaryColorRGBA { get { return _TeamTerniaryColorRGBA; } set { _TeamTerniaryColorRGBA = value; } }
 	
 		[Hash(-54161838)]
         [EbxFieldMeta(26658, 48, null, false, 0)]
         [FieldIndex(11)]
-		protected Vec4 _TeamSecondaryColorRGBA = (Vec4)new Vec4();
-		public Vec4 TeamSecondaryColorRGBA { get { return _TeamSecondaryColorRGBA; } set { _TeamSecondaryColorRGBA = (Vec4)value; } }
+		protected Vec4 _TeamSecondaryColorRGBA = new Vec4();
+		public Vec4 TeamSecondaryColorRGBA { get { return _TeamSecondaryColorRGBA; } set { _TeamSecondaryColorRGBA = value; } }
 	
 		[Hash(149361929)]
         [EbxFieldMeta(26658, 64, null, false, 0)]
         [FieldIndex(10)]
-		protected Vec4 _TeamColorRGBA = (Vec4)new Vec4();
-		public Vec4 TeamColorRGBA { get { return _TeamColorRGBA; } set { _TeamColorRGBA = (Vec4)value; } }
+		protected Vec4 _TeamColorRGBA = new Vec4();
+		public Vec4 TeamColorRGBA { get { return _TeamColorRGBA; } set { _TeamColorRGBA = value; } }
 	
 		[Hash(-1500128900)]
         [EbxFieldMeta(26658, 80, null, false, 0)]
         [FieldIndex(13)]
-		protected Vec4 _TeamQuatenaryColorRGBA = (Vec4)new Vec4();
-		public Vec4 TeamQuatenaryColorRGBA { get { return _TeamQuatenaryColorRGBA; } set { _TeamQuatenaryColorRGBA = (Vec4)value; } }
+		protected Vec4 _TeamQuatenaryColorRGBA = new Vec4();
+		public Vec4 TeamQuatenaryColorRGBA { get { return _TeamQuatenaryColorRGBA; } set { _TeamQuatenaryColorRGBA = value; } }
 	
 		/// <summary>
 		/// The CString and PointerRef fields sit 8 bytes apart, from offset 96 through 136. The
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 120, typeof(CrowdNumberExportData), false, 0)]
         [FieldIndex(17)]
 		protected PointerRef _CrowdJerseyNumbers;
-		public PointerRef CrowdJerseyNumbers { get { return _CrowdJerseyNumbers; } set { _CrowdJerseyNumbers = (PointerRef)value; } }
+		public PointerRef CrowdJerseyNumbers { get { return _CrowdJerseyNumbers; } set { _CrowdJerseyNumbers = value; } }
 	
 		[Hash(-156516517)]
         [EbxFieldMeta(8307, 128, null, false, 0)]
@@ -93,13 +93,13 @@ namespace Sdk.Ebx
         [EbxFieldMeta(24819, 144, null, false, 0)]
         [FieldIndex(3)]
 		protected int _TeamSide;
-		public int TeamSide { get { return _TeamSide; } set { _TeamSide = (int)value; } }
+		public int TeamSide { get { return _TeamSide; } set { _TeamSide = value; } }
 	
 		[Hash(-168913387)]
         [EbxFieldMeta(24819, 148, null, false, 0)]
         [FieldIndex(21)]
 		protected int _PlotSequence;
-		public int PlotSequence { get { return _PlotSequence; } set { _PlotSequence = (int)value; } }
+		public int PlotSequence { get { return _PlotSequence; } set { _PlotSequence = value; } }
 	
 		/// <summary>
 		/// PresentationThemeInt and PresentationTheme are separate fields at offsets 152 and 168
@@ -109,49 +109,49 @@ namespace Sdk.Ebx
         [EbxFieldMeta(24819, 152, null, false, 0)]
         [FieldIndex(20)]
 		protected int _PresentationThemeInt;
-		public int PresentationThemeInt { get { return _PresentationThemeInt; } set { _PresentationThemeInt = (int)value; } }
+		public int PresentationThemeInt { get { return _PresentationThemeInt; } set { _PresentationThemeInt = value; } }
 	
 		[Hash(2007309268)]
         [EbxFieldMeta(24819, 156, null, false, 0)]
         [FieldIndex(2)]
 		protected int _DBTeamOrigId;
-		public int DBTeamOrigId { get { return _DBTeamOrigId; } set { _DBTeamOrigId = (int)value; } }
+		public int DBTeamOrigId { get { return _DBTeamOrigId; } set { _DBTeamOrigId = value; } }
 	
 		[Hash(-1139953000)]
         [EbxFieldMeta(24819, 160, null, false, 0)]
         [FieldIndex(14)]
 		protected int _TeamShoeId;
-		public int TeamShoeId { get { return _TeamShoeId; } set { _TeamShoeId = (int)value; } }
+		public int TeamShoeId { get { return _TeamShoeId; } set { _TeamShoeId = value; } }
 	
 		[Hash(1533458922)]
         [EbxFieldMeta(24819, 164, null, false, 0)]
         [FieldIndex(9)]
 		protected int _TeamPaletteId;
-		public int TeamPaletteId { get { return _TeamPaletteId; } set { _TeamPaletteId = (int)value; } }
+		public int TeamPaletteId { get { return _TeamPaletteId; } set { _TeamPaletteId = value; } }
 	
 		[Hash(1522758956)]
         [EbxFieldMeta(24709, 168, null, false, 0)]
         [FieldIndex(19)]
 		protected ThemeType _PresentationTheme;
-		public ThemeType PresentationTheme { get { return _PresentationTheme; } set { _PresentationTheme = (ThemeType)value; } }
+		public ThemeType PresentationTheme { get { return _PresentationTheme; } set { _PresentationTheme = value; } }
 	
 		[Hash(52687878)]
         [EbxFieldMeta(24819, 172, null, false, 0)]
         [FieldIndex(1)]
 		protected int _DBTeamId;
-		public int DBTeamId { get { return _DBTeamId; } set { _DBTeamId = (int)value; } }
+		public int DBTeamId { get { return _DBTeamId; } set { _DBTeamId = value; } }
 	
 		[Hash(-478956135)]
         [EbxFieldMeta(24819, 176, null, false, 0)]
         [FieldIndex(15)]
 		protected int _TeamHomeUniformId;
-		public int TeamHomeUniformId { get { return _TeamHomeUniformId; } set { _TeamHomeUniformId = (int)value; } }
+		public int TeamHomeUniformId { get { return _TeamHomeUniformId; } set { _TeamHomeUniformId = value; } }
 	
 		[Hash(554904535)]
         [EbxFieldMeta(24819, 180, null, false, 0)]
         [FieldIndex(16)]
 		protected int _TotalTeamPlayers;
-		public int TotalTeamPlayers { get { return _TotalTeamPlayers; } set { _TotalTeamPlayers = (int)value; } }
+		public int TotalTeamPlayers { get { return _TotalTeamPlayers; } set { _TotalTeamPlayers = value; } }
 	
 		/// <summary>
 		/// The bool at 184 follows the last int at 180.
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(24739, 184, null, false, 0)]
         [FieldIndex(18)]
 		protected bool _SupportIndividualUniforms;
-		public bool SupportIndividualUniforms { get { return _SupportIndividualUniforms; } set { _SupportIndividualUniforms = (bool)value; } }
+		public bool SupportIndividualUniforms { get { return _SupportIndividualUniforms; } set { _SupportIndividualUniforms = value; } }
 	
     }
     [EbxClassMeta(0x31, 0x04, 0x00, "FootballMatchLife")]
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 32, typeof(FootballPlayerConstData), true, 0x31)]
         [FieldIndex(1)]
 		protected List<PointerRef> _Players = new List<PointerRef>();
-		public List<PointerRef> Players { get { return _Players; } set { _Players = (List<PointerRef>)value; } }
+		public List<PointerRef> Players { get { return _Players; } set { _Players = value; } }
 	
     }
     [EbxClassMeta(0x31, 0x04, 0x00, "Football")]
@@ -392,20 +392,20 @@ namespace Sdk.Ebx
 		[Hash(532824111)]
         [EbxFieldMeta(26658, 0, null, false, 0)]
         [FieldIndex(0)]
-		protected Vec3 _NextGenStatsBallPosition = (Vec3)new Vec3();
-		public Vec3 NextGenStatsBallPosition { get { return _NextGenStatsBallPosition; } set { _NextGenStatsBallPosition = (Vec3)value; } }
+		protected Vec3 _NextGenStatsBallPosition = new Vec3();
+		public Vec3 NextGenStatsBallPosition { get { return _NextGenStatsBallPosition; } set { _NextGenStatsBallPosition = value; } }
 	
 		[Hash(-828077392)]
         [EbxFieldMeta(26658, 16, null, false, 0)]
         [FieldIndex(8)]
-		protected Vec3 _TeamSecondaryColor = (Vec3)new Vec3();
-		public Vec3 TeamSecondaryColor { get { return _TeamSecondaryColor; } set { _TeamSecondaryColor = (Vec3)value; } }
+		protected Vec3 _TeamSecondaryColor = new Vec3();
+		public Vec3 TeamSecondaryColor { get { return _TeamSecondaryColor; } set { _TeamSecondaryColor = value; } }
 	
 		[Hash(-936496955)]
         [EbxFieldMeta(26658, 32, null, false, 0)]
         [FieldIndex(7)]
-		protected Vec3 _TeamPrimaryColor = (Vec3)new Vec3();
-		public Vec3 TeamPrimaryColor { get { return _TeamPrimaryColor; } set { _TeamPrimaryColor = (Vec3)value; } }
+		protected Vec3 _TeamPrimaryColor = new Vec3();
+		public Vec3 TeamPrimaryColor { get { return _TeamPrimaryColor; } set { _TeamPrimaryColor = value; } }
 	
 		[Hash(-563949607)]
         [EbxFieldMeta(8307, 48, null, false, 0)]
@@ -423,7 +423,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(24819, 64, null, false, 0)]
         [FieldIndex(9)]
 		protected int _TeamLogoId;
-		public int TeamLogoId { get { return _TeamLogoId; } set { _TeamLogoId = (int)value; } }
+		public int TeamLogoId { get { return _TeamLogoId; } set { _TeamLogoId = value; } }
 	
 		/// <summary>
 		/// StatValue and StatMaximum are floats at offsets 68 and 80. The int and enum fields at 72
@@ -433,31 +433,31 @@ namespace Sdk.Ebx
         [EbxFieldMeta(24883, 68, null, false, 0)]
         [FieldIndex(5)]
 		protected float _StatValue;
-		public float StatValue { get { return _StatValue; } set { _StatValue = (float)value; } }
+		public float StatValue { get { return _StatValue; } set { _StatValue = value; } }
 	
 		[Hash(-764898658)]
         [EbxFieldMeta(24819, 72, null, false, 0)]
         [FieldIndex(10)]
 		protected int _SignificantFigures;
-		public int SignificantFigures { get { return _SignificantFigures; } set { _SignificantFigures = (int)value; } }
+		public int SignificantFigures { get { return _SignificantFigures; } set { _SignificantFigures = value; } }
 	
 		[Hash(1283133090)]
         [EbxFieldMeta(24709, 76, null, false, 0)]
         [FieldIndex(2)]
 		protected NextGenStatsBallIndicatorStyle _NextGenStatsStyle;
-		public NextGenStatsBallIndicatorStyle NextGenStatsStyle { get { return _NextGenStatsStyle; } set { _NextGenStatsStyle = (NextGenStatsBallIndicatorStyle)value; } }
+		public NextGenStatsBallIndicatorStyle NextGenStatsStyle { get { return _NextGenStatsStyle; } set { _NextGenStatsStyle = value; } }
 	
 		[Hash(1543593158)]
         [EbxFieldMeta(24883, 80, null, false, 0)]
         [FieldIndex(6)]
 		protected float _StatMaximum;
-		public float StatMaximum { get { return _StatMaximum; } set { _StatMaximum = (float)value; } }
+		public float StatMaximum { get { return _StatMaximum; } set { _StatMaximum = value; } }
 	
 		[Hash(167246633)]
         [EbxFieldMeta(24739, 84, null, false, 0)]
         [FieldIndex(1)]
 		protected bool _NextGenStatsBallIsVisible;
-		public bool NextGenStatsBallIsVisible { get { return _NextGenStatsBallIsVisible; } set { _NextGenStatsBallIsVisible = (bool)value; } }
+		public bool NextGenStatsBallIsVisible { get { return _NextGenStatsBallIsVisible; } set { _NextGenStatsBallIsVisible = value; } }
 
 		/// <summary>
 		/// Value equality over every field of the type. A field added to the class must be added
@@ -530,14 +530,14 @@ namespace Sdk.Ebx
 		[Hash(-1301362668)]
         [EbxFieldMeta(26658, 0, null, false, 0)]
         [FieldIndex(0)]
-		protected Vec3 _RingPosition = (Vec3)new Vec3();
-		public Vec3 RingPosition { get { return _RingPosition; } set { _RingPosition = (Vec3)value; } }
+		protected Vec3 _RingPosition = new Vec3();
+		public Vec3 RingPosition { get { return _RingPosition; } set { _RingPosition = value; } }
 	
 		[Hash(1387112993)]
         [EbxFieldMeta(24739, 16, null, false, 0)]
         [FieldIndex(1)]
 		protected bool _RingIsVisible;
-		public bool RingIsVisible { get { return _RingIsVisible; } set { _RingIsVisible = (bool)value; } }
+		public bool RingIsVisible { get { return _RingIsVisible; } set { _RingIsVisible = value; } }
 
 		/// <summary>
 		/// Equality covers both fields. It must stay consistent with GetHashCode below.

@@ -15,13 +15,13 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1362692824), EbxFieldMeta(16517, 56)]
         [FieldIndex(5)]
-        public InputDeviceKeys Identifier { get => _Identifier; set => _Identifier = (InputDeviceKeys)value; }
+        public InputDeviceKeys Identifier { get => _Identifier; set => _Identifier = value; }
         /// <summary>
         /// The bool takes the slot at offset 60, four bytes after the key at 56.
         /// </summary>
         [Hash(-1167584433), EbxFieldMeta(16547, 60)]
         [FieldIndex(4)]
-        public bool IsDefault { get => _IsDefault; set => _IsDefault = (bool)value; }
+        public bool IsDefault { get => _IsDefault; set => _IsDefault = value; }
     }
     /// <summary>
     /// Identifier reuses the same hash, type code and offset 56 as in KeyboardButtonPromptData,
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         protected InputDeviceKeys _Identifier;
         [Hash(1362692824), EbxFieldMeta(16517, 56)]
         [FieldIndex(3)]
-        public InputDeviceKeys Identifier { get => _Identifier; set => _Identifier = (InputDeviceKeys)value; }
+        public InputDeviceKeys Identifier { get => _Identifier; set => _Identifier = value; }
     }
     /// <summary>
     /// The Key field sits at offset 32, and the declared size is 24.
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         protected InputDeviceKeys _Key;
         [Hash(-632997922), EbxFieldMeta(16517, 32)]
         [FieldIndex(3)]
-        public InputDeviceKeys Key { get => _Key; set => _Key = (InputDeviceKeys)value; }
+        public InputDeviceKeys Key { get => _Key; set => _Key = value; }
     }
     /// <summary>
     /// This record adds no fields; only its identifiers separate it from MovementGesture.

@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 				hash = (hash * FNV1Hash.Prime) ^ ShaderExpressionInstanceKey.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ BlockHash.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ BlockHandle.GetHashCode();
-				return (int)hash;
+				return hash;
 			}
 		}
 	}

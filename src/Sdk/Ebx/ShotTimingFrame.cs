@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // A missing attribute or empty namespace drops to the bare type name and never
                     // yields a leading dot.
                     if (classMeta != null && classMeta.Namespace != "") {

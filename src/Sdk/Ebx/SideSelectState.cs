@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (classMeta != null && classMeta.Namespace != "") {
                         return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }

@@ -28,13 +28,13 @@ namespace Sdk.Ebx
         /// metadata, not from member order.
         /// </summary>
         [Hash(289064884), FieldIndex(0), EbxFieldMeta(49, 24, typeof(ContextParameterReference), false, 0)]
-        public PointerRef ComparisonParameter { get { return _ComparisonParameter; } set { _ComparisonParameter = (PointerRef)value; } }
+        public PointerRef ComparisonParameter { get { return _ComparisonParameter; } set { _ComparisonParameter = value; } }
         protected int _ConditionValue = default(int);
         [Hash(1183330024), FieldIndex(2), EbxFieldMeta(16627, 32, null, false, 0)]
-        public int ConditionValue { get { return _ConditionValue; } set { _ConditionValue = (int)value; } }
+        public int ConditionValue { get { return _ConditionValue; } set { _ConditionValue = value; } }
         protected SimpleConditionComparator _ConditionComparator = default(SimpleConditionComparator);
         [Hash(2030495211), FieldIndex(1), EbxFieldMeta(16517, 36, null, false, 0)]
-        public SimpleConditionComparator ConditionComparator { get { return _ConditionComparator; } set { _ConditionComparator = (SimpleConditionComparator)value; } }
+        public SimpleConditionComparator ConditionComparator { get { return _ConditionComparator; } set { _ConditionComparator = value; } }
         protected virtual CString GetId()
         {
             // With an empty id, a name is built from the class metadata instead.

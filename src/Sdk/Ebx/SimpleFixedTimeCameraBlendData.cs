@@ -15,6 +15,6 @@ namespace Sdk.Ebx
     {
         protected float _BlendTime = default(float);
         [Hash(639753184), FieldIndex(3), EbxFieldMeta(16691, 48, null, false, 0)]
-        public float BlendTime { get { return _BlendTime; } set { _BlendTime = (float)value; } }
+        public float BlendTime { get { return _BlendTime; } set { _BlendTime = value; } }
     }
 }

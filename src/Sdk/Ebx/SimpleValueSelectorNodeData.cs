@@ -20,15 +20,15 @@ namespace Sdk.Ebx
         /// scalar float fields.
         /// </summary>
         [Hash(2109861814), FieldIndex(0), EbxFieldMeta(68, 24, null, true, 16691)]
-        public List<float> OutValues { get { return _OutValues; } set { _OutValues = (List<float>)value; } }
+        public List<float> OutValues { get { return _OutValues; } set { _OutValues = value; } }
         protected AudioGraphNodePort _Out = new AudioGraphNodePort();
         /// <summary>
         /// Out has a higher FieldIndex than Index but sits at a lower offset (32 against 40).
         /// </summary>
         [Hash(819489031), FieldIndex(2), EbxFieldMeta(32, 32, null, false, 0)]
-        public AudioGraphNodePort Out { get { return _Out; } set { _Out = (AudioGraphNodePort)value; } }
+        public AudioGraphNodePort Out { get { return _Out; } set { _Out = value; } }
         protected AudioGraphNodePort _Index = new AudioGraphNodePort();
         [Hash(-403637590), FieldIndex(1), EbxFieldMeta(32, 40, null, false, 0)]
-        public AudioGraphNodePort Index { get { return _Index; } set { _Index = (AudioGraphNodePort)value; } }
+        public AudioGraphNodePort Index { get { return _Index; } set { _Index = value; } }
     }
 }

@@ -15,13 +15,13 @@ namespace Sdk.Ebx
     {
         protected int _ParentPartId = default(int);
         [Hash(786602937), FieldIndex(0), EbxFieldMeta(16627, 0, null, false, 0)]
-        public int ParentPartId { get { return _ParentPartId; } set { _ParentPartId = (int)value; } }
+        public int ParentPartId { get { return _ParentPartId; } set { _ParentPartId = value; } }
         protected int _ChildPartId = default(int);
         [Hash(698984195), FieldIndex(1), EbxFieldMeta(16627, 4, null, false, 0)]
-        public int ChildPartId { get { return _ChildPartId; } set { _ChildPartId = (int)value; } }
+        public int ChildPartId { get { return _ChildPartId; } set { _ChildPartId = value; } }
         protected List<float> _JointInfluences = new List<float>();
         [Hash(-1513028174), FieldIndex(2), EbxFieldMeta(68, 8, null, true, 16691)]
-        public List<float> JointInfluences { get { return _JointInfluences; } set { _JointInfluences = (List<float>)value; } }
+        public List<float> JointInfluences { get { return _JointInfluences; } set { _JointInfluences = value; } }
         /// <summary>
         /// Equality is field by field, and any other type compares unequal.
         /// </summary>

@@ -18,6 +18,6 @@ namespace Sdk.Ebx
         /// after the fields of the base type.
         /// </summary>
         [Hash(-1956402868), FieldIndex(9), EbxFieldMeta(49, 64, typeof(AnimatableFilter), false, 0)]
-        public PointerRef Filter { get { return _Filter; } set { _Filter = (PointerRef)value; } }
+        public PointerRef Filter { get { return _Filter; } set { _Filter = value; } }
     }
 }

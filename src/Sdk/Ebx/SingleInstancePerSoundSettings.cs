@@ -18,22 +18,22 @@ namespace Sdk.Ebx
         /// byte order differ for every field in this class.
         /// </summary>
         [Hash(-1262159465), FieldIndex(8), EbxFieldMeta(16691, 56, null, false, 0)]
-        public float LatencyCompensationWindow { get { return _LatencyCompensationWindow; } set { _LatencyCompensationWindow = (float)value; } }
+        public float LatencyCompensationWindow { get { return _LatencyCompensationWindow; } set { _LatencyCompensationWindow = value; } }
         protected SentencePlayerInterruptMode _BusyBehavior = default(SentencePlayerInterruptMode);
         /// <summary>
         /// BusyBehavior is a 4-byte enum at offset 60, placed between the float fields.
         /// </summary>
         [Hash(-1106378728), FieldIndex(5), EbxFieldMeta(16517, 60, null, false, 0)]
-        public SentencePlayerInterruptMode BusyBehavior { get { return _BusyBehavior; } set { _BusyBehavior = (SentencePlayerInterruptMode)value; } }
+        public SentencePlayerInterruptMode BusyBehavior { get { return _BusyBehavior; } set { _BusyBehavior = value; } }
         protected float _InterruptFadeTime = default(float);
         /// <summary>
         /// InterruptFadeTime and InterruptBusyTime are adjacent 4-byte floats at offsets 64 and 68.
         /// This fills the record to its declared size of 48 only when counted from its own base.
         /// </summary>
         [Hash(530611114), FieldIndex(6), EbxFieldMeta(16691, 64, null, false, 0)]
-        public float InterruptFadeTime { get { return _InterruptFadeTime; } set { _InterruptFadeTime = (float)value; } }
+        public float InterruptFadeTime { get { return _InterruptFadeTime; } set { _InterruptFadeTime = value; } }
         protected float _InterruptBusyTime = default(float);
         [Hash(663649639), FieldIndex(7), EbxFieldMeta(16691, 68, null, false, 0)]
-        public float InterruptBusyTime { get { return _InterruptBusyTime; } set { _InterruptBusyTime = (float)value; } }
+        public float InterruptBusyTime { get { return _InterruptBusyTime; } set { _InterruptBusyTime = value; } }
     }
 }

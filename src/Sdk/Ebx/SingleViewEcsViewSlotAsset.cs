@@ -17,13 +17,13 @@ namespace Sdk.Ebx
         /// TransitionStyle is a 4-byte enum at offset 56, with FieldIndex 6.
         /// </summary>
         [Hash(910415539), FieldIndex(6), EbxFieldMeta(16517, 56, null, false, 0)]
-        public EcsViewTransitionStyle TransitionStyle { get { return _TransitionStyle; } set { _TransitionStyle = (EcsViewTransitionStyle)value; } }
+        public EcsViewTransitionStyle TransitionStyle { get { return _TransitionStyle; } set { _TransitionStyle = value; } }
         protected bool _IsSequential = default(bool);
         /// <summary>
         /// IsSequential is a one-byte flag at offset 60. Its index, 5, is lower than
         /// TransitionStyle's even though its offset is higher.
         /// </summary>
         [Hash(1551396263), FieldIndex(5), EbxFieldMeta(16547, 60, null, false, 0)]
-        public bool IsSequential { get { return _IsSequential; } set { _IsSequential = (bool)value; } }
+        public bool IsSequential { get { return _IsSequential; } set { _IsSequential = value; } }
     }
 }

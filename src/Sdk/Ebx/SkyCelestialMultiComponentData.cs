@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
     /// disagreeing for the same name.
     /// </summary>
     [Hash(1582640918)]
-    [EbxFieldMeta(32, 128u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 128u, null, false, 0)]
     [FieldIndex(18)]
     public global::Sdk.Ebx.Vec3 Tint {
       get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(511001070)]
-    [EbxFieldMeta(32, 152u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 152u, null, false, 0)]
     [FieldIndex(13)]
     public global::Sdk.Ebx.QualityScalableInt QuadCount {
       get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(1106195390)]
-    [EbxFieldMeta(32, 168u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 168u, null, false, 0)]
     [FieldIndex(17)]
     public global::Sdk.Ebx.Vec2 UVGrid {
       get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1046591829)]
-    [EbxFieldMeta(32, 176u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 176u, null, false, 0)]
     [FieldIndex(16)]
     public global::Sdk.Ebx.Vec2 UVEnd {
       get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-808809488)]
-    [EbxFieldMeta(32, 184u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 184u, null, false, 0)]
     [FieldIndex(15)]
     public global::Sdk.Ebx.Vec2 UVStart {
       get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
     /// pairing rule between them has to be kept by whoever fills the record.
     /// </summary>
     [Hash(-1181260005)]
-    [EbxFieldMeta(16691, 192u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 192u, null, false, 0)]
     [FieldIndex(25)]
     public float NadirStop {
       get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-824863127)]
-    [EbxFieldMeta(16691, 196u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 196u, null, false, 0)]
     [FieldIndex(23)]
     public float ScaleMultiplier {
       get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-648162128)]
-    [EbxFieldMeta(16643, 200u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16643, 200u, null, false, 0)]
     [FieldIndex(9)]
     public uint DrawOrder {
       get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1649102537)]
-    [EbxFieldMeta(16691, 204u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 204u, null, false, 0)]
     [FieldIndex(24)]
     public float ZenithStop {
       get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-448514905)]
-    [EbxFieldMeta(16691, 208u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 208u, null, false, 0)]
     [FieldIndex(19)]
     public float SkyEnvmapTintScale {
       get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
     /// two classes without checking the width.
     /// </summary>
     [Hash(-479240043)]
-    [EbxFieldMeta(16643, 212u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16643, 212u, null, false, 0)]
     [FieldIndex(26)]
     public uint FieldFlagOverride0 {
       get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
     /// stored unchanged.
     /// </summary>
     [Hash(1883485964)]
-    [EbxFieldMeta(16627, 216u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16627, 216u, null, false, 0)]
     [FieldIndex(20)]
     public int RandomSeed {
       get {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
     /// not folded into these values.
     /// </summary>
     [Hash(70565362)]
-    [EbxFieldMeta(16691, 220u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 220u, null, false, 0)]
     [FieldIndex(22)]
     public float MaxScale {
       get {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
     /// names. FieldIndex is 21 for MinScale and 22 for MaxScale.
     /// </summary>
     [Hash(-1660676207)]
-    [EbxFieldMeta(16691, 224u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 224u, null, false, 0)]
     [FieldIndex(21)]
     public float MinScale {
       get {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1222267342)]
-    [EbxFieldMeta(32, 228u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 228u, null, false, 0)]
     [FieldIndex(8)]
     public global::Sdk.Ebx.QualityScalableBool EnabledOnQualityLevels {
       get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(1219125467)]
-    [EbxFieldMeta(32, 232u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 232u, null, false, 0)]
     [FieldIndex(10)]
     public global::Sdk.Ebx.QualityScalableBool PlanarReflection {
       get {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
     /// 16547. Enable is separate from EnabledOnQualityLevels, and the two are stored independently.
     /// </summary>
     [Hash(1801454726)]
-    [EbxFieldMeta(16547, 236u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16547, 236u, null, false, 0)]
     [FieldIndex(7)]
     public bool Enable {
       get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-115999958)]
-    [EbxFieldMeta(16547, 237u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16547, 237u, null, false, 0)]
     [FieldIndex(12)]
     public bool WriteAlpha {
       get {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1547405425)]
-    [EbxFieldMeta(16547, 238u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16547, 238u, null, false, 0)]
     [FieldIndex(11)]
     public bool RenderInSkyEnvMap {
       get {

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
     protected bool _WriteAlpha;
 
     [Hash(1582640918)]
-    [EbxFieldMeta(32, 128u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 128u, null, false, 0)]
     [FieldIndex(16)]
     public global::Sdk.Ebx.Vec3 Tint {
       get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1046591829)]
-    [EbxFieldMeta(32, 152u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 152u, null, false, 0)]
     [FieldIndex(15)]
     public global::Sdk.Ebx.Vec2 UVEnd {
       get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-808809488)]
-    [EbxFieldMeta(32, 160u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 160u, null, false, 0)]
     [FieldIndex(14)]
     public global::Sdk.Ebx.Vec2 UVStart {
       get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
     /// This is a per-axis scale stored as Vec2. No minimum is enforced, and zero is accepted as is.
     /// </summary>
     [Hash(1235997583)]
-    [EbxFieldMeta(32, 168u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 168u, null, false, 0)]
     [FieldIndex(21)]
     public global::Sdk.Ebx.Vec2 Scale {
       get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-448514905)]
-    [EbxFieldMeta(16691, 176u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 176u, null, false, 0)]
     [FieldIndex(17)]
     public float SkyEnvmapTintScale {
       get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
     /// Rotation is stored as given, with no wrapping or unit conversion in this class.
     /// </summary>
     [Hash(-1931722067)]
-    [EbxFieldMeta(16691, 180u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 180u, null, false, 0)]
     [FieldIndex(20)]
     public float Rotation {
       get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-648162128)]
-    [EbxFieldMeta(16643, 184u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16643, 184u, null, false, 0)]
     [FieldIndex(9)]
     public uint DrawOrder {
       get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
     /// angles are kept verbatim.
     /// </summary>
     [Hash(396693887)]
-    [EbxFieldMeta(16691, 188u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 188u, null, false, 0)]
     [FieldIndex(19)]
     public float Latitude {
       get {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1058631139)]
-    [EbxFieldMeta(16691, 192u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16691, 192u, null, false, 0)]
     [FieldIndex(18)]
     public float Longitude {
       get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
     /// and type code.
     /// </summary>
     [Hash(-479240043)]
-    [EbxFieldMeta(16611, 196u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16611, 196u, null, false, 0)]
     [FieldIndex(22)]
     public ushort FieldFlagOverride0 {
       get {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1222267342)]
-    [EbxFieldMeta(32, 198u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 198u, null, false, 0)]
     [FieldIndex(8)]
     public global::Sdk.Ebx.QualityScalableBool EnabledOnQualityLevels {
       get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(1219125467)]
-    [EbxFieldMeta(32, 202u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(32, 202u, null, false, 0)]
     [FieldIndex(10)]
     public global::Sdk.Ebx.QualityScalableBool PlanarReflection {
       get {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(1801454726)]
-    [EbxFieldMeta(16547, 206u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16547, 206u, null, false, 0)]
     [FieldIndex(7)]
     public bool Enable {
       get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-1547405425)]
-    [EbxFieldMeta(16547, 207u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16547, 207u, null, false, 0)]
     [FieldIndex(11)]
     public bool RenderInSkyEnvMap {
       get {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-115999958)]
-    [EbxFieldMeta(16547, 208u, (global::System.Type?)null, false, 0)]
+    [EbxFieldMeta(16547, 208u, null, false, 0)]
     [FieldIndex(12)]
     public bool WriteAlpha {
       get {

@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
             // The getter returns the stored id only when one is set and otherwise a name derived
             // from the type, so reading it back can differ from what was assigned.
             get {
-                return (CString)GetId();
+                return GetId();
             }
 
             set {

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
                 return __id;
             }
             else if (_Name != "") {
-                return (CString)_Name.Sanitize();
+                return _Name.Sanitize();
             }
             else if (GlobalAttributes.DisplayModuleInClassId) {
                 var x0 = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (attribute != null && attribute.Namespace != "") return attribute.Namespace + "." + (string)this.GetType().Name;
+					if (attribute != null && attribute.Namespace != "") return attribute.Namespace + "." + this.GetType().Name;
 				}
 				return this.GetType().Name;
 			}

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 					EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// The namespace prefix is skipped when the class has no metadata attribute or
 					// the attribute's namespace is empty.
-					if (attribute != null && attribute.Namespace != "") return attribute.Namespace + "." + (string)this.GetType().Name;
+					if (attribute != null && attribute.Namespace != "") return attribute.Namespace + "." + this.GetType().Name;
 				}
 				return this.GetType().Name;
 			}

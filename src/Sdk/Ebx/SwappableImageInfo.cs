@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if ((((string)(this.__id)) == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute attribute = ((EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
+                    EbxClassMetaAttribute attribute = ((global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
                     // A missing attribute or empty namespace skips the prefix and falls through to
                     // the bare type name.
                     if (((attribute != null) 

@@ -2765,7 +2765,7 @@ namespace Sdk.Ebx {
      // GetType() is used, not typeof, so a subclass gets its own name and its own class attribute.
      // If the subclass has no EbxClassMetaAttribute, the null check below falls through to the
      // bare name.
-     EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(((System.Reflection.MemberInfo)(GetType())));
+     EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
      // Both a missing attribute and an empty namespace fall back to the bare type name, so the id
      // never starts with a stray ".".
      if (((classMetaAttribute != null)

@@ -33,78 +33,78 @@ namespace Sdk.Ebx
         /// </summary>
         protected DynamicCameraFloat _ClampXMax = new DynamicCameraFloat();
         [Hash(-1648531667), FieldIndex(14), EbxFieldMeta(32, 32, null, false, 0)]
-        public DynamicCameraFloat ClampXMax { get { return _ClampXMax; } set { _ClampXMax = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat ClampXMax { get { return _ClampXMax; } set { _ClampXMax = value; } }
         protected DynamicCameraFloat _InitialValueX = new DynamicCameraFloat();
         [Hash(1594345322), FieldIndex(8), EbxFieldMeta(32, 48, null, false, 0)]
-        public DynamicCameraFloat InitialValueX { get { return _InitialValueX; } set { _InitialValueX = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat InitialValueX { get { return _InitialValueX; } set { _InitialValueX = value; } }
         protected DynamicCameraFloat _MouseUnitsPerSecondXMultiplier = new DynamicCameraFloat();
         [Hash(1210135033), FieldIndex(5), EbxFieldMeta(32, 64, null, false, 0)]
-        public DynamicCameraFloat MouseUnitsPerSecondXMultiplier { get { return _MouseUnitsPerSecondXMultiplier; } set { _MouseUnitsPerSecondXMultiplier = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat MouseUnitsPerSecondXMultiplier { get { return _MouseUnitsPerSecondXMultiplier; } set { _MouseUnitsPerSecondXMultiplier = value; } }
         protected DynamicCameraFloat _UnitsPerSecondX = new DynamicCameraFloat();
         [Hash(774034471), FieldIndex(4), EbxFieldMeta(32, 80, null, false, 0)]
-        public DynamicCameraFloat UnitsPerSecondX { get { return _UnitsPerSecondX; } set { _UnitsPerSecondX = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat UnitsPerSecondX { get { return _UnitsPerSecondX; } set { _UnitsPerSecondX = value; } }
         protected DynamicCameraBoolean _ReverseY = new DynamicCameraBoolean();
         [Hash(279553674), FieldIndex(11), EbxFieldMeta(32, 96, null, false, 0)]
-        public DynamicCameraBoolean ReverseY { get { return _ReverseY; } set { _ReverseY = (DynamicCameraBoolean)value; } }
+        public DynamicCameraBoolean ReverseY { get { return _ReverseY; } set { _ReverseY = value; } }
         protected DynamicCameraFloat _MouseUnitsPerSecondYMultiplier = new DynamicCameraFloat();
         [Hash(-1133604213), FieldIndex(7), EbxFieldMeta(32, 112, null, false, 0)]
-        public DynamicCameraFloat MouseUnitsPerSecondYMultiplier { get { return _MouseUnitsPerSecondYMultiplier; } set { _MouseUnitsPerSecondYMultiplier = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat MouseUnitsPerSecondYMultiplier { get { return _MouseUnitsPerSecondYMultiplier; } set { _MouseUnitsPerSecondYMultiplier = value; } }
         protected DynamicCameraFloat _ClampYMax = new DynamicCameraFloat();
         [Hash(1257444205), FieldIndex(17), EbxFieldMeta(32, 128, null, false, 0)]
-        public DynamicCameraFloat ClampYMax { get { return _ClampYMax; } set { _ClampYMax = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat ClampYMax { get { return _ClampYMax; } set { _ClampYMax = value; } }
         protected DynamicCameraFloat _ClampXMin = new DynamicCameraFloat();
         [Hash(-1537964083), FieldIndex(13), EbxFieldMeta(32, 144, null, false, 0)]
-        public DynamicCameraFloat ClampXMin { get { return _ClampXMin; } set { _ClampXMin = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat ClampXMin { get { return _ClampXMin; } set { _ClampXMin = value; } }
         protected DynamicCameraFloat _InitialValueY = new DynamicCameraFloat();
         [Hash(2018740718), FieldIndex(9), EbxFieldMeta(32, 160, null, false, 0)]
-        public DynamicCameraFloat InitialValueY { get { return _InitialValueY; } set { _InitialValueY = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat InitialValueY { get { return _InitialValueY; } set { _InitialValueY = value; } }
         protected DynamicCameraFloat _UnitsPerSecondY = new DynamicCameraFloat();
         [Hash(1513130184), FieldIndex(6), EbxFieldMeta(32, 176, null, false, 0)]
-        public DynamicCameraFloat UnitsPerSecondY { get { return _UnitsPerSecondY; } set { _UnitsPerSecondY = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat UnitsPerSecondY { get { return _UnitsPerSecondY; } set { _UnitsPerSecondY = value; } }
         protected DynamicCameraBoolean _ReverseX = new DynamicCameraBoolean();
         [Hash(-91775096), FieldIndex(10), EbxFieldMeta(32, 192, null, false, 0)]
-        public DynamicCameraBoolean ReverseX { get { return _ReverseX; } set { _ReverseX = (DynamicCameraBoolean)value; } }
+        public DynamicCameraBoolean ReverseX { get { return _ReverseX; } set { _ReverseX = value; } }
         protected DynamicCameraFloat _ClampYMin = new DynamicCameraFloat();
         [Hash(-314452161), FieldIndex(16), EbxFieldMeta(32, 208, null, false, 0)]
-        public DynamicCameraFloat ClampYMin { get { return _ClampYMin; } set { _ClampYMin = (DynamicCameraFloat)value; } }
+        public DynamicCameraFloat ClampYMin { get { return _ClampYMin; } set { _ClampYMin = value; } }
         /// <summary>
         /// WriteValueY and WriteValueX are 8-byte pointer references to CameraFloatAsset, at
         /// offsets 224 and 232. Note that Y comes before X in the layout.
         /// </summary>
         protected PointerRef _WriteValueY = default(PointerRef);
         [Hash(160876871), FieldIndex(26), EbxFieldMeta(49, 224, typeof(CameraFloatAsset), false, 0)]
-        public PointerRef WriteValueY { get { return _WriteValueY; } set { _WriteValueY = (PointerRef)value; } }
+        public PointerRef WriteValueY { get { return _WriteValueY; } set { _WriteValueY = value; } }
         protected PointerRef _WriteValueX = default(PointerRef);
         [Hash(2073520944), FieldIndex(25), EbxFieldMeta(49, 232, typeof(CameraFloatAsset), false, 0)]
-        public PointerRef WriteValueX { get { return _WriteValueX; } set { _WriteValueX = (PointerRef)value; } }
+        public PointerRef WriteValueX { get { return _WriteValueX; } set { _WriteValueX = value; } }
         /// <summary>
         /// NormalizeX and NormalizeY are embedded Bounds at offsets 240 and 248. Each takes 8
         /// bytes.
         /// </summary>
         protected Bounds _NormalizeX = new Bounds();
         [Hash(-53503346), FieldIndex(19), EbxFieldMeta(32, 240, null, false, 0)]
-        public Bounds NormalizeX { get { return _NormalizeX; } set { _NormalizeX = (Bounds)value; } }
+        public Bounds NormalizeX { get { return _NormalizeX; } set { _NormalizeX = value; } }
         protected Bounds _NormalizeY = new Bounds();
         [Hash(-1561259257), FieldIndex(21), EbxFieldMeta(32, 248, null, false, 0)]
-        public Bounds NormalizeY { get { return _NormalizeY; } set { _NormalizeY = (Bounds)value; } }
+        public Bounds NormalizeY { get { return _NormalizeY; } set { _NormalizeY = value; } }
         /// <summary>
         /// The enum fields are 4 bytes each, from offset 256 through 272.
         /// </summary>
         protected InputValueType _ValueType = default(InputValueType);
         [Hash(-1532521405), FieldIndex(3), EbxFieldMeta(16517, 256, null, false, 0)]
-        public InputValueType ValueType { get { return _ValueType; } set { _ValueType = (InputValueType)value; } }
+        public InputValueType ValueType { get { return _ValueType; } set { _ValueType = value; } }
         protected EntryInputAction _EntryInputActionY = default(EntryInputAction);
         [Hash(412759507), FieldIndex(2), EbxFieldMeta(16517, 260, null, false, 0)]
-        public EntryInputAction EntryInputActionY { get { return _EntryInputActionY; } set { _EntryInputActionY = (EntryInputAction)value; } }
+        public EntryInputAction EntryInputActionY { get { return _EntryInputActionY; } set { _EntryInputActionY = value; } }
         protected EntryInputAction _EntryInputActionX = default(EntryInputAction);
         [Hash(-1443462887), FieldIndex(1), EbxFieldMeta(16517, 264, null, false, 0)]
-        public EntryInputAction EntryInputActionX { get { return _EntryInputActionX; } set { _EntryInputActionX = (EntryInputAction)value; } }
+        public EntryInputAction EntryInputActionX { get { return _EntryInputActionX; } set { _EntryInputActionX = value; } }
         protected InitializeInputValueMode _InitializeInputValueMode = default(InitializeInputValueMode);
         [Hash(-1622570726), FieldIndex(23), EbxFieldMeta(16517, 268, null, false, 0)]
-        public InitializeInputValueMode InitializeInputValueMode { get { return _InitializeInputValueMode; } set { _InitializeInputValueMode = (InitializeInputValueMode)value; } }
+        public InitializeInputValueMode InitializeInputValueMode { get { return _InitializeInputValueMode; } set { _InitializeInputValueMode = value; } }
         protected CameraVariableAngularity _YawPitchAngularity = default(CameraVariableAngularity);
         [Hash(28534623), FieldIndex(24), EbxFieldMeta(16517, 272, null, false, 0)]
-        public CameraVariableAngularity YawPitchAngularity { get { return _YawPitchAngularity; } set { _YawPitchAngularity = (CameraVariableAngularity)value; } }
+        public CameraVariableAngularity YawPitchAngularity { get { return _YawPitchAngularity; } set { _YawPitchAngularity = value; } }
         /// <summary>
         /// The booleans pack one byte each at offsets 276 through 280. In index order, each
         /// IsClamped flag follows that axis's clamp limits, and each IsNormalized flag comes just
@@ -112,18 +112,18 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IsNormalizedX = default(bool);
         [Hash(1748704889), FieldIndex(18), EbxFieldMeta(16547, 276, null, false, 0)]
-        public bool IsNormalizedX { get { return _IsNormalizedX; } set { _IsNormalizedX = (bool)value; } }
+        public bool IsNormalizedX { get { return _IsNormalizedX; } set { _IsNormalizedX = value; } }
         protected bool _IsClampedX = default(bool);
         [Hash(-933415435), FieldIndex(12), EbxFieldMeta(16547, 277, null, false, 0)]
-        public bool IsClampedX { get { return _IsClampedX; } set { _IsClampedX = (bool)value; } }
+        public bool IsClampedX { get { return _IsClampedX; } set { _IsClampedX = value; } }
         protected bool _IsNormalizedY = default(bool);
         [Hash(594701912), FieldIndex(20), EbxFieldMeta(16547, 278, null, false, 0)]
-        public bool IsNormalizedY { get { return _IsNormalizedY; } set { _IsNormalizedY = (bool)value; } }
+        public bool IsNormalizedY { get { return _IsNormalizedY; } set { _IsNormalizedY = value; } }
         protected bool _IsClampedY = default(bool);
         [Hash(625741219), FieldIndex(15), EbxFieldMeta(16547, 279, null, false, 0)]
-        public bool IsClampedY { get { return _IsClampedY; } set { _IsClampedY = (bool)value; } }
+        public bool IsClampedY { get { return _IsClampedY; } set { _IsClampedY = value; } }
         protected bool _IsYawPitchValues = default(bool);
         [Hash(-1395582918), FieldIndex(22), EbxFieldMeta(16547, 280, null, false, 0)]
-        public bool IsYawPitchValues { get { return _IsYawPitchValues; } set { _IsYawPitchValues = (bool)value; } }
+        public bool IsYawPitchValues { get { return _IsYawPitchValues; } set { _IsYawPitchValues = value; } }
     }
 }

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(115, 24u, null, false, 0)]
         [Hash(-1846192151)]
         public CString ContextName {
-            get { return (CString)this._ContextName; }
+            get { return this._ContextName; }
             set { this._ContextName = value; }
         }
         
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(115, 32u, null, false, 0)]
         [Hash(-1396789712)]
         public CString OverrideContextName {
-            get { return (CString)this._OverrideContextName; }
+            get { return this._OverrideContextName; }
             set { this._OverrideContextName = value; }
         }
         
@@ -34,8 +34,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(34, 40u, null, false, 0)]
         [Hash(628957588)]
         public TypeInfoRef ScreenData {
-            get { return (TypeInfoRef)this._ScreenData; }
-            set { this._ScreenData = (TypeInfoRef)value; }
+            get { return this._ScreenData; }
+            set { this._ScreenData = value; }
         }
         /// <summary>
         /// Initialized so ScreenData is non-null on a fresh instance, unlike the two CString fields

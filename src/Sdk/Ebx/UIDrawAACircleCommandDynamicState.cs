@@ -18,40 +18,40 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16418, 0u, null, false, 0)]
         [Hash(-1510307957)]
         public Vec4 NonPremultipliedColor {
-            get { return (Vec4)this._NonPremultipliedColor; }
-            set { this._NonPremultipliedColor = (Vec4)value; }
+            get { return this._NonPremultipliedColor; }
+            set { this._NonPremultipliedColor = value; }
         }
         
         [FieldIndex(0)]
         [EbxFieldMeta(16418, 16u, null, false, 0)]
         [Hash(-371528454)]
         public Vec2 Center {
-            get { return (Vec2)this._Center; }
-            set { this._Center = (Vec2)value; }
+            get { return this._Center; }
+            set { this._Center = value; }
         }
         
         [FieldIndex(4)]
         [EbxFieldMeta(16517, 24u, null, false, 0)]
         [Hash(1255275440)]
         public ShaderProgram ShaderProgram {
-            get { return (ShaderProgram)this._ShaderProgram; }
-            set { this._ShaderProgram = (ShaderProgram)value; }
+            get { return this._ShaderProgram; }
+            set { this._ShaderProgram = value; }
         }
         
         [FieldIndex(2)]
         [EbxFieldMeta(16691, 28u, null, false, 0)]
         [Hash(-580311955)]
         public float Thickness {
-            get { return (float)this._Thickness; }
-            set { this._Thickness = (float)value; }
+            get { return this._Thickness; }
+            set { this._Thickness = value; }
         }
         
         [FieldIndex(1)]
         [EbxFieldMeta(16691, 32u, null, false, 0)]
         [Hash(1234192038)]
         public float Radius {
-            get { return (float)this._Radius; }
-            set { this._Radius = (float)value; }
+            get { return this._Radius; }
+            set { this._Radius = value; }
         }
         
         /// <summary>
@@ -62,8 +62,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16579, 36u, null, false, 0)]
         [Hash(20281195)]
         public byte FieldFlagChanged0 {
-            get { return (byte)this._FieldFlagChanged0; }
-            set { this._FieldFlagChanged0 = (byte)value; }
+            get { return this._FieldFlagChanged0; }
+            set { this._FieldFlagChanged0 = value; }
         }
 
         public override bool Equals(System.Object obj) {

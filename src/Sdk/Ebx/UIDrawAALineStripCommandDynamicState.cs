@@ -19,8 +19,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(68, 0u, typeof(Vec2), true, 26656)]
         [Hash(638140377)]
         public System.Collections.Generic.List<Vec2> Vertices {
-            get { return (System.Collections.Generic.List<Vec2>)this._Vertices; }
-            set { this._Vertices = (System.Collections.Generic.List<Vec2>)value; }
+            get { return this._Vertices; }
+            set { this._Vertices = value; }
         }
         /// <summary>
         /// Lists start empty rather than null, so Vertices.Add works on a new instance.
@@ -31,8 +31,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(68, 8u, typeof(Vec4), true, 26656)]
         [Hash(-258131407)]
         public System.Collections.Generic.List<Vec4> NonPremultipliedColors {
-            get { return (System.Collections.Generic.List<Vec4>)this._NonPremultipliedColors; }
-            set { this._NonPremultipliedColors = (System.Collections.Generic.List<Vec4>)value; }
+            get { return this._NonPremultipliedColors; }
+            set { this._NonPremultipliedColors = value; }
         }
         protected System.Collections.Generic.List<Vec4> _NonPremultipliedColors = new System.Collections.Generic.List<Vec4>();
         
@@ -40,8 +40,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16691, 16u, null, false, 0)]
         [Hash(218186221)]
         public float Width {
-            get { return (float)this._Width; }
-            set { this._Width = (float)value; }
+            get { return this._Width; }
+            set { this._Width = value; }
         }
         
         /// <summary>
@@ -52,32 +52,32 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16579, 20u, null, false, 0)]
         [Hash(20281195)]
         public byte FieldFlagChanged0 {
-            get { return (byte)this._FieldFlagChanged0; }
-            set { this._FieldFlagChanged0 = (byte)value; }
+            get { return this._FieldFlagChanged0; }
+            set { this._FieldFlagChanged0 = value; }
         }
         
         [FieldIndex(5)]
         [EbxFieldMeta(16547, 21u, null, false, 0)]
         [Hash(605109678)]
         public bool FillRight {
-            get { return (bool)this._FillRight; }
-            set { this._FillRight = (bool)value; }
+            get { return this._FillRight; }
+            set { this._FillRight = value; }
         }
         
         [FieldIndex(3)]
         [EbxFieldMeta(16547, 22u, null, false, 0)]
         [Hash(-1666408135)]
         public bool Closed {
-            get { return (bool)this._Closed; }
-            set { this._Closed = (bool)value; }
+            get { return this._Closed; }
+            set { this._Closed = value; }
         }
         
         [FieldIndex(4)]
         [EbxFieldMeta(16547, 23u, null, false, 0)]
         [Hash(-113509697)]
         public bool FillLeft {
-            get { return (bool)this._FillLeft; }
-            set { this._FillLeft = (bool)value; }
+            get { return this._FillLeft; }
+            set { this._FillLeft = value; }
         }
 
         public override bool Equals(System.Object obj) {
@@ -94,8 +94,8 @@ namespace Sdk.Ebx {
             unchecked {
                 // The cast to object forces the reference-based hash, matching the reference
                 // equality above.
-                hash = (hash * FNV1Hash.Prime) ^ ((System.Object)Vertices).GetHashCode();
-                hash = (hash * FNV1Hash.Prime) ^ ((System.Object)NonPremultipliedColors).GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vertices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColors.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Width.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FillRight.GetHashCode();

@@ -18,40 +18,40 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16418, 0u, null, false, 0)]
         [Hash(1905572622)]
         public UIGradientRectParams GradientParams {
-            get { return (UIGradientRectParams)this._GradientParams; }
-            set { this._GradientParams = (UIGradientRectParams)value; }
+            get { return this._GradientParams; }
+            set { this._GradientParams = value; }
         }
         
         [FieldIndex(3)]
         [EbxFieldMeta(16418, 80u, null, false, 0)]
         [Hash(-1117874736)]
         public Vec4 UvRect2 {
-            get { return (Vec4)this._UvRect2; }
-            set { this._UvRect2 = (Vec4)value; }
+            get { return this._UvRect2; }
+            set { this._UvRect2 = value; }
         }
         
         [FieldIndex(4)]
         [EbxFieldMeta(16418, 96u, null, false, 0)]
         [Hash(1272015745)]
         public Vec4 Rect {
-            get { return (Vec4)this._Rect; }
-            set { this._Rect = (Vec4)value; }
+            get { return this._Rect; }
+            set { this._Rect = value; }
         }
         
         [FieldIndex(1)]
         [EbxFieldMeta(16418, 112u, null, false, 0)]
         [Hash(-1676357637)]
         public Vec4 UvRect1 {
-            get { return (Vec4)this._UvRect1; }
-            set { this._UvRect1 = (Vec4)value; }
+            get { return this._UvRect1; }
+            set { this._UvRect1 = value; }
         }
         
         [FieldIndex(5)]
         [EbxFieldMeta(16418, 128u, null, false, 0)]
         [Hash(-1510307957)]
         public Vec4 NonPremultipliedColor {
-            get { return (Vec4)this._NonPremultipliedColor; }
-            set { this._NonPremultipliedColor = (Vec4)value; }
+            get { return this._NonPremultipliedColor; }
+            set { this._NonPremultipliedColor = value; }
         }
         
         /// <summary>
@@ -62,32 +62,32 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16579, 144u, null, false, 0)]
         [Hash(1913688855)]
         public byte FieldFlagTeleported0 {
-            get { return (byte)this._FieldFlagTeleported0; }
-            set { this._FieldFlagTeleported0 = (byte)value; }
+            get { return this._FieldFlagTeleported0; }
+            set { this._FieldFlagTeleported0 = value; }
         }
         
         [FieldIndex(8)]
         [EbxFieldMeta(16579, 145u, null, false, 0)]
         [Hash(20281195)]
         public byte FieldFlagChanged0 {
-            get { return (byte)this._FieldFlagChanged0; }
-            set { this._FieldFlagChanged0 = (byte)value; }
+            get { return this._FieldFlagChanged0; }
+            set { this._FieldFlagChanged0 = value; }
         }
         
         [FieldIndex(0)]
         [EbxFieldMeta(34, 146u, null, false, 0)]
         [Hash(1126992351)]
         public TextureResourceHandle Texture1 {
-            get { return (TextureResourceHandle)this._Texture1; }
-            set { this._Texture1 = (TextureResourceHandle)value; }
+            get { return this._Texture1; }
+            set { this._Texture1 = value; }
         }
         
         [FieldIndex(2)]
         [EbxFieldMeta(34, 150u, null, false, 0)]
         [Hash(-1487934143)]
         public TextureResourceHandle Texture2 {
-            get { return (TextureResourceHandle)this._Texture2; }
-            set { this._Texture2 = (TextureResourceHandle)value; }
+            get { return this._Texture2; }
+            set { this._Texture2 = value; }
         }
 
         public override bool Equals(System.Object obj) {

@@ -63,7 +63,7 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is UIDrawTextCommandDynamicState))
         return false;
       UIDrawTextCommandDynamicState sdkStruct = (UIDrawTextCommandDynamicState) obj;
-      return object.Equals(this.NonPremultipliedColor, sdkStruct.NonPremultipliedColor) && object.Equals(this.Rect, sdkStruct.Rect) && object.Equals(this.Config, sdkStruct.Config) && this.Text == sdkStruct.Text && (long) this.CustomTextLayoutCallback == (long) sdkStruct.CustomTextLayoutCallback && (int) this.FieldFlagChanged0 == (int) sdkStruct.FieldFlagChanged0 && (int) this.FieldFlagTeleported0 == (int) sdkStruct.FieldFlagTeleported0;
+      return object.Equals(this.NonPremultipliedColor, sdkStruct.NonPremultipliedColor) && object.Equals(this.Rect, sdkStruct.Rect) && object.Equals(this.Config, sdkStruct.Config) && this.Text == sdkStruct.Text && (long) this.CustomTextLayoutCallback == (long) sdkStruct.CustomTextLayoutCallback && this.FieldFlagChanged0 == sdkStruct.FieldFlagChanged0 && this.FieldFlagTeleported0 == sdkStruct.FieldFlagTeleported0;
     }
 
     public override int GetHashCode()

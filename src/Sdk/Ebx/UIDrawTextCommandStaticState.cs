@@ -46,7 +46,7 @@ namespace Sdk.Ebx
       UIDrawTextCommandStaticState sdkStruct = (UIDrawTextCommandStaticState) obj;
       // The enum and bools compare by value, and the byte is widened to int with no change in
       // meaning.
-      return this.ShaderProgram == sdkStruct.ShaderProgram && (int) this.FieldFlagChanged0 == (int) sdkStruct.FieldFlagChanged0 && this.MeasureOnlyVisibleGlyphs == sdkStruct.MeasureOnlyVisibleGlyphs && (object) this.MeasureHandle == (object) sdkStruct.MeasureHandle;
+      return this.ShaderProgram == sdkStruct.ShaderProgram && this.FieldFlagChanged0 == sdkStruct.FieldFlagChanged0 && this.MeasureOnlyVisibleGlyphs == sdkStruct.MeasureOnlyVisibleGlyphs && (object) this.MeasureHandle == (object) sdkStruct.MeasureHandle;
     }
 
     public override int GetHashCode()

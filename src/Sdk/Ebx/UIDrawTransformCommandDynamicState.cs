@@ -47,7 +47,7 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is UIDrawTransformCommandDynamicState))
         return false;
       UIDrawTransformCommandDynamicState sdkStruct = (UIDrawTransformCommandDynamicState) obj;
-      return object.Equals(this.Transform, sdkStruct.Transform) && (int) this.FieldFlagChanged0 == (int) sdkStruct.FieldFlagChanged0 && (int) this.FieldFlagTeleported0 == (int) sdkStruct.FieldFlagTeleported0 && this.DisableTransformInterpolation == sdkStruct.DisableTransformInterpolation && this.Enabled == sdkStruct.Enabled;
+      return object.Equals(this.Transform, sdkStruct.Transform) && this.FieldFlagChanged0 == sdkStruct.FieldFlagChanged0 && this.FieldFlagTeleported0 == sdkStruct.FieldFlagTeleported0 && this.DisableTransformInterpolation == sdkStruct.DisableTransformInterpolation && this.Enabled == sdkStruct.Enabled;
     }
 
     public override int GetHashCode()

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is UIDrawTransformCommandStaticState))
         return false;
       UIDrawTransformCommandStaticState sdkStruct = (UIDrawTransformCommandStaticState) obj;
-      return this.CommandType == sdkStruct.CommandType && (int) this.FieldFlagChanged0 == (int) sdkStruct.FieldFlagChanged0;
+      return this.CommandType == sdkStruct.CommandType && this.FieldFlagChanged0 == sdkStruct.FieldFlagChanged0;
     }
 
     public override int GetHashCode()

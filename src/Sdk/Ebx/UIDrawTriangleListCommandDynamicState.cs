@@ -51,7 +51,7 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is UIDrawTriangleListCommandDynamicState))
         return false;
       UIDrawTriangleListCommandDynamicState sdkStruct = (UIDrawTriangleListCommandDynamicState) obj;
-      return (object) this.Indices == (object) sdkStruct.Indices && (object) this.Vertices == (object) sdkStruct.Vertices && (object) this.Uvs == (object) sdkStruct.Uvs && (int) this.FieldFlagChanged0 == (int) sdkStruct.FieldFlagChanged0 && (object) this.Texture == (object) sdkStruct.Texture;
+      return (object) this.Indices == (object) sdkStruct.Indices && (object) this.Vertices == (object) sdkStruct.Vertices && (object) this.Uvs == (object) sdkStruct.Uvs && this.FieldFlagChanged0 == sdkStruct.FieldFlagChanged0 && (object) this.Texture == (object) sdkStruct.Texture;
     }
 
     public override int GetHashCode()

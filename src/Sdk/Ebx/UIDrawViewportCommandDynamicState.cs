@@ -30,7 +30,7 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is UIDrawViewportCommandDynamicState))
         return false;
       UIDrawViewportCommandDynamicState sdkStruct = (UIDrawViewportCommandDynamicState) obj;
-      return (int) this.FieldFlagChanged0 == (int) sdkStruct.FieldFlagChanged0 && (object) this.Viewport == (object) sdkStruct.Viewport;
+      return this.FieldFlagChanged0 == sdkStruct.FieldFlagChanged0 && (object) this.Viewport == (object) sdkStruct.Viewport;
     }
 
     public override int GetHashCode()

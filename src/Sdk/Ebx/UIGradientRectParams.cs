@@ -18,32 +18,32 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16418, 0u, null, false, 0)]
         [Hash(2073489662)]
         public Vec4 BottomRightColor {
-            get { return (Vec4)this._BottomRightColor; }
-            set { this._BottomRightColor = (Vec4)value; }
+            get { return this._BottomRightColor; }
+            set { this._BottomRightColor = value; }
         }
         
         [FieldIndex(0)]
         [EbxFieldMeta(16418, 16u, null, false, 0)]
         [Hash(2142849684)]
         public Vec4 TopLeftColor {
-            get { return (Vec4)this._TopLeftColor; }
-            set { this._TopLeftColor = (Vec4)value; }
+            get { return this._TopLeftColor; }
+            set { this._TopLeftColor = value; }
         }
         
         [FieldIndex(1)]
         [EbxFieldMeta(16418, 32u, null, false, 0)]
         [Hash(-1943854002)]
         public Vec4 TopRightColor {
-            get { return (Vec4)this._TopRightColor; }
-            set { this._TopRightColor = (Vec4)value; }
+            get { return this._TopRightColor; }
+            set { this._TopRightColor = value; }
         }
         
         [FieldIndex(2)]
         [EbxFieldMeta(16418, 48u, null, false, 0)]
         [Hash(1667236402)]
         public Vec4 BottomLeftColor {
-            get { return (Vec4)this._BottomLeftColor; }
-            set { this._BottomLeftColor = (Vec4)value; }
+            get { return this._BottomLeftColor; }
+            set { this._BottomLeftColor = value; }
         }
         
         /// <summary>
@@ -53,8 +53,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16579, 64u, null, false, 0)]
         [Hash(1913688855)]
         public byte FieldFlagTeleported0 {
-            get { return (byte)this._FieldFlagTeleported0; }
-            set { this._FieldFlagTeleported0 = (byte)value; }
+            get { return this._FieldFlagTeleported0; }
+            set { this._FieldFlagTeleported0 = value; }
         }
 
         public override bool Equals(System.Object obj) {

@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute v = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (v != null) {
-                        if ((string)v.Namespace != "") {
+                        if (v.Namespace != "") {
                             return v.Namespace + "." + this.GetType().Name;
                         }
                     }

@@ -19,8 +19,8 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16627, 0u, null, false, 0)]
         [Hash(-757738452)]
         public int AnisotropyDegree {
-            get { return (int)this._AnisotropyDegree; }
-            set { this._AnisotropyDegree = (int)value; }
+            get { return this._AnisotropyDegree; }
+            set { this._AnisotropyDegree = value; }
         }
         
         /// <summary>
@@ -31,24 +31,24 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16517, 4u, null, false, 0)]
         [Hash(852670204)]
         public TextureFilter MinFilter {
-            get { return (TextureFilter)this._MinFilter; }
-            set { this._MinFilter = (TextureFilter)value; }
+            get { return this._MinFilter; }
+            set { this._MinFilter = value; }
         }
         
         [FieldIndex(1)]
         [EbxFieldMeta(16517, 8u, null, false, 0)]
         [Hash(-1910843043)]
         public TextureFilter MagFilter {
-            get { return (TextureFilter)this._MagFilter; }
-            set { this._MagFilter = (TextureFilter)value; }
+            get { return this._MagFilter; }
+            set { this._MagFilter = value; }
         }
         
         [FieldIndex(2)]
         [EbxFieldMeta(16517, 12u, null, false, 0)]
         [Hash(-842140990)]
         public TextureFilter MipFilter {
-            get { return (TextureFilter)this._MipFilter; }
-            set { this._MipFilter = (TextureFilter)value; }
+            get { return this._MipFilter; }
+            set { this._MipFilter = value; }
         }
 
         /// <summary>

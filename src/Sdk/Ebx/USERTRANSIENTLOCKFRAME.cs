@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 				// giving "TormetroBroadcastingShared.UserTransientLockFrame".
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute classMeta = (EbxClassMetaAttribute)CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo)GetType());
+					EbxClassMetaAttribute classMeta = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// A missing attribute or an empty namespace drops through to the bare type
 					// name.
 					if (classMeta != null && classMeta.Namespace != "")

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			UtilityFunction o = ((UtilityFunction)(obj));
-			return ((((List<float>)(Data)) == ((List<float>)(o.Data))));
+			return ((Data == o.Data));
 		}
 
 		public override int GetHashCode()

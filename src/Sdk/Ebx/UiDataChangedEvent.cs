@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(115, 0u, null, false, 0)]
         [Hash(272191296)]
         public CString newValue {
-            get { return (CString)this._newValue; }
+            get { return this._newValue; }
             set { this._newValue = value; }
         }
         
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(115, 8u, null, false, 0)]
         [Hash(2063649658)]
         public CString oldValue {
-            get { return (CString)this._oldValue; }
+            get { return this._oldValue; }
             set { this._oldValue = value; }
         }
         
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(115, 16u, null, false, 0)]
         [Hash(476392639)]
         public CString widgetName {
-            get { return (CString)this._widgetName; }
+            get { return this._widgetName; }
             set { this._widgetName = value; }
         }
         
@@ -42,23 +42,23 @@ namespace Sdk.Ebx {
         [EbxFieldMeta(16675, 24u, null, false, 0)]
         [Hash(-243252203)]
         public ulong widgetId {
-            get { return (ulong)this._widgetId; }
-            set { this._widgetId = (ulong)value; }
+            get { return this._widgetId; }
+            set { this._widgetId = value; }
         }
         
         [FieldIndex(1)]
         [EbxFieldMeta(16418, 32u, null, false, 0)]
         [Hash(-291311431)]
         public EcsEntityHandle widgetHandle {
-            get { return (EcsEntityHandle)this._widgetHandle; }
-            set { this._widgetHandle = (EcsEntityHandle)value; }
+            get { return this._widgetHandle; }
+            set { this._widgetHandle = value; }
         }
         
         [FieldIndex(3)]
         [EbxFieldMeta(115, 40u, null, false, 0)]
         [Hash(1910481304)]
         public CString propertyName {
-            get { return (CString)this._propertyName; }
+            get { return this._propertyName; }
             set { this._propertyName = value; }
         }
 

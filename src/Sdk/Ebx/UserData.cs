@@ -1630,18 +1630,18 @@ namespace Sdk.Ebx {
         if (GlobalAttributes.DisplayModuleInClassId) {
           // The attribute is looked up on the runtime type, not on UserData, so a subclass without
           // its own attribute may inherit this one or have none.
-          EbxClassMetaAttribute t = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())));
+          EbxClassMetaAttribute t = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           // Both checks are needed. A missing attribute or an empty namespace skips the prefix, so
           // the result never has a leading dot.
-          if (((object)(t) != null) 
+          if ((t != null) 
                       && (t.Namespace != "")) {
             // For this class the result would be "TormetroBroadcastingShared.UserData": the namespace
             // from the attribute, a dot, then the type name.
-            return ((CString)((t.Namespace + ("." + ((global::System.Reflection.MemberInfo)(this.GetType())).Name))));
+            return ((CString)((t.Namespace + ("." + this.GetType().Name))));
           }
         }
         // Reached when the switch is off, or when no usable namespace was found.
-        return ((CString)(((global::System.Reflection.MemberInfo)(this.GetType())).Name));
+        return ((CString)(this.GetType().Name));
       }
       else {
         // An explicit id is returned unchanged, with no prefix added.

@@ -33,11 +33,11 @@ namespace Sdk.Ebx {
     protected virtual CString GetId() {
       if (this.__id == "") {
         if (GlobalAttributes.DisplayModuleInClassId) {
-          EbxClassMetaAttribute val = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
+          EbxClassMetaAttribute val = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           if (val != null && val.Namespace != "")
-            return (CString)(val.Namespace + "." + ((global::System.Reflection.MemberInfo)this.GetType()).Name);
+            return (CString)(val.Namespace + "." + this.GetType().Name);
         }
-        return (CString)((global::System.Reflection.MemberInfo)this.GetType()).Name;
+        return (CString)(this.GetType()).Name;
       }
       return this.__id;
     }

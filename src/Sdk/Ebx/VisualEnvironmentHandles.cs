@@ -316,7 +316,7 @@ namespace Sdk.Ebx
       // ignored.
       hash = FNV1Hash.Prime * hash ^ SkyCelestialRotation.GetHashCode();
       // hash is already an int, so this cast leaves the value unchanged.
-      return (int)hash;
+      return hash;
     }
   }
 }

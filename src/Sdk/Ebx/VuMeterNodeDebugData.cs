@@ -155,7 +155,7 @@ namespace Sdk.Ebx
                 // for example, "AudioLegacy.VuMeterNodeDebugData".
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+                    EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // If the attribute is missing or its namespace is empty, the code falls
                     // through to the bare type name.
                     if (customAttribute != null && customAttribute.Namespace != "")

@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 			if((String)__id == "") {
 				if(GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute s = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if(s != null && (String)s.Namespace != "") {
+					if(s != null && s.Namespace != "") {
 						return s.Namespace + "." + GetType().Name;
 					}
 				}

@@ -442,10 +442,10 @@ public class ExampleBlueprintCreatorParameters : DataContainer {
 				// A class without EbxClassMetaAttribute, or with an empty namespace, falls through
 				// to the bare type name instead of producing a leading dot.
 				if (ebxClassMeta != null && ebxClassMeta.Namespace != "") {
-					return ebxClassMeta.Namespace + "." + ((Type)GetType()).Name;
+					return ebxClassMeta.Namespace + "." + GetType().Name;
 				}
 			}
-			return ((Type)GetType()).Name;
+			return (GetType()).Name;
 		}
 		return __id;
 	}

@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 			// The FNV-style chaining is applied once per field, in the same order as Equals. Each
 			// step is (previous * 0x1000193) ^ fieldHash, all unchecked, so overflow wraps instead
 			// of throwing.
-			return unchecked((int)(((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (MeshBlueprints.GetHashCode()))) * FNV1Hash.Prime) ^ (GroupID.GetHashCode())));
+			return unchecked((((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (MeshBlueprints.GetHashCode()))) * FNV1Hash.Prime) ^ (GroupID.GetHashCode())));
 		}
 	}
 
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 			return TextureAsset == val.TextureAsset && TextureID == val.TextureID;
 		}
 		public override int GetHashCode() {
-			return unchecked((int)(((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (TextureAsset.GetHashCode()))) * FNV1Hash.Prime) ^ (TextureID.GetHashCode())));
+			return unchecked((((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (TextureAsset.GetHashCode()))) * FNV1Hash.Prime) ^ (TextureID.GetHashCode())));
 		}
 	}
 
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// NodeName is hashed directly rather than through its string form, so equal records
 			// hash the same only if CString's own hash agrees with string contents.
-			return unchecked((int)(((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (NodeName.GetHashCode()))) * FNV1Hash.Prime) ^ (LoadoutSlot.GetHashCode())));
+			return unchecked((((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (NodeName.GetHashCode()))) * FNV1Hash.Prime) ^ (LoadoutSlot.GetHashCode())));
 		}
 	}
 
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			// Seven fields are folded into the hash in the same order as Equals. The float hashes
 			// treat 0.0f and -0.0f according to float.GetHashCode, while == treats them as equal.
-			return unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (BaseMappingData.GetHashCode()))) * FNV1Hash.Prime) ^ (BaseFieldName.GetHashCode()))) * FNV1Hash.Prime) ^ (BarycentricFieldName.GetHashCode()))) * FNV1Hash.Prime) ^ (MaxBarycentricValue.GetHashCode()))) * FNV1Hash.Prime) ^ (MinBarycentricValue.GetHashCode()))) * FNV1Hash.Prime) ^ (MinBaseValue.GetHashCode()))) * FNV1Hash.Prime) ^ (MaxBaseValue.GetHashCode()))));
+			return unchecked((((unchecked((((unchecked((((unchecked((((unchecked((((unchecked((int)(0x811C9DC5 * FNV1Hash.Prime) ^ (BaseMappingData.GetHashCode()))) * FNV1Hash.Prime) ^ (BaseFieldName.GetHashCode()))) * FNV1Hash.Prime) ^ (BarycentricFieldName.GetHashCode()))) * FNV1Hash.Prime) ^ (MaxBarycentricValue.GetHashCode()))) * FNV1Hash.Prime) ^ (MinBarycentricValue.GetHashCode()))) * FNV1Hash.Prime) ^ (MinBaseValue.GetHashCode()))) * FNV1Hash.Prime) ^ (MaxBaseValue.GetHashCode()))));
 		}
 	}
 

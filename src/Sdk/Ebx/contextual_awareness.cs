@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 				return _generic_vision_cone_half_angle;
 			}
 			set {
-				_generic_vision_cone_half_angle = (Single)value;
+				_generic_vision_cone_half_angle = value;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 				return _defense_initial_angle_check;
 			}
 			set {
-				_defense_initial_angle_check = (Single)value;
+				_defense_initial_angle_check = value;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 				return _screenblocker_tacklebox_yoffset;
 			}
 			set {
-				_screenblocker_tacklebox_yoffset = (Single)value;
+				_screenblocker_tacklebox_yoffset = value;
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_center_avoid_volume_direction_angle;
 			}
 			set {
-				_ballcarrier_center_avoid_volume_direction_angle = (Single)value;
+				_ballcarrier_center_avoid_volume_direction_angle = value;
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_front_facing_angle_check;
 			}
 			set {
-				_ballcarrier_front_facing_angle_check = (Single)value;
+				_ballcarrier_front_facing_angle_check = value;
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
 				return _defense_front_facing_angle_check;
 			}
 			set {
-				_defense_front_facing_angle_check = (Single)value;
+				_defense_front_facing_angle_check = value;
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_stationary_cutoff_speed_percent;
 			}
 			set {
-				_ballcarrier_stationary_cutoff_speed_percent = (Single)value;
+				_ballcarrier_stationary_cutoff_speed_percent = value;
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
 				return _offense_front_facing_angle_check;
 			}
 			set {
-				_offense_front_facing_angle_check = (Single)value;
+				_offense_front_facing_angle_check = value;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 				return _defense_cpa_time_avoidance_threshold;
 			}
 			set {
-				_defense_cpa_time_avoidance_threshold = (Single)value;
+				_defense_cpa_time_avoidance_threshold = value;
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
 				return _run_route_initial_angle_check;
 			}
 			set {
-				_run_route_initial_angle_check = (Single)value;
+				_run_route_initial_angle_check = value;
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
 				return _run_route_front_facing_angle_check;
 			}
 			set {
-				_run_route_front_facing_angle_check = (Single)value;
+				_run_route_front_facing_angle_check = value;
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_cpa_time_avoidance_threshold;
 			}
 			set {
-				_ballcarrier_cpa_time_avoidance_threshold = (Single)value;
+				_ballcarrier_cpa_time_avoidance_threshold = value;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
 				return _defense_linemen_delay;
 			}
 			set {
-				_defense_linemen_delay = (Single)value;
+				_defense_linemen_delay = value;
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
 				return _defense_ballcarrier_distance_check;
 			}
 			set {
-				_defense_ballcarrier_distance_check = (Single)value;
+				_defense_ballcarrier_distance_check = value;
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_cpa_player_radius;
 			}
 			set {
-				_ballcarrier_cpa_player_radius = (Single)value;
+				_ballcarrier_cpa_player_radius = value;
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_initial_angle_check;
 			}
 			set {
-				_ballcarrier_initial_angle_check = (Single)value;
+				_ballcarrier_initial_angle_check = value;
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace Sdk.Ebx {
 				return _offense_cpa_time_avoidance_threshold;
 			}
 			set {
-				_offense_cpa_time_avoidance_threshold = (Single)value;
+				_offense_cpa_time_avoidance_threshold = value;
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
 				return _offense_initial_angle_check;
 			}
 			set {
-				_offense_initial_angle_check = (Single)value;
+				_offense_initial_angle_check = value;
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_stationary_inner_angle_check;
 			}
 			set {
-				_ballcarrier_stationary_inner_angle_check = (Single)value;
+				_ballcarrier_stationary_inner_angle_check = value;
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_center_avoid_volume_half_angle;
 			}
 			set {
-				_ballcarrier_center_avoid_volume_half_angle = (Single)value;
+				_ballcarrier_center_avoid_volume_half_angle = value;
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
 				return _offense_cpa_player_radius;
 			}
 			set {
-				_offense_cpa_player_radius = (Single)value;
+				_offense_cpa_player_radius = value;
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_player_pos_to_test_char_upper_torso_pos_hand_check;
 			}
 			set {
-				_ballcarrier_player_pos_to_test_char_upper_torso_pos_hand_check = (Single)value;
+				_ballcarrier_player_pos_to_test_char_upper_torso_pos_hand_check = value;
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
 				return _defense_cpa_player_radius;
 			}
 			set {
-				_defense_cpa_player_radius = (Single)value;
+				_defense_cpa_player_radius = value;
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
 				return _run_route_cpa_player_radius;
 			}
 			set {
-				_run_route_cpa_player_radius = (Single)value;
+				_run_route_cpa_player_radius = value;
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
 				return _generic_sideline_cut_off_distance;
 			}
 			set {
-				_generic_sideline_cut_off_distance = (Single)value;
+				_generic_sideline_cut_off_distance = value;
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
 				return _defense_initial_distance_check;
 			}
 			set {
-				_defense_initial_distance_check = (Single)value;
+				_defense_initial_distance_check = value;
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_initial_distance_check;
 			}
 			set {
-				_ballcarrier_initial_distance_check = (Single)value;
+				_ballcarrier_initial_distance_check = value;
 			}
 		}
 
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
 				return _run_route_initial_distance_check;
 			}
 			set {
-				_run_route_initial_distance_check = (Single)value;
+				_run_route_initial_distance_check = value;
 			}
 		}
 
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
 				return _run_route_cpa_time_avoidance_threshold;
 			}
 			set {
-				_run_route_cpa_time_avoidance_threshold = (Single)value;
+				_run_route_cpa_time_avoidance_threshold = value;
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace Sdk.Ebx {
 				return _offense_initial_distance_check;
 			}
 			set {
-				_offense_initial_distance_check = (Single)value;
+				_offense_initial_distance_check = value;
 			}
 		}
 
@@ -446,7 +446,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_left_right_avoid_volume_angle;
 			}
 			set {
-				_ballcarrier_left_right_avoid_volume_angle = (Single)value;
+				_ballcarrier_left_right_avoid_volume_angle = value;
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace Sdk.Ebx {
 				return _ballcarrier_stationary_outer_angle_check;
 			}
 			set {
-				_ballcarrier_stationary_outer_angle_check = (Single)value;
+				_ballcarrier_stationary_outer_angle_check = value;
 			}
 		}
 
@@ -473,7 +473,7 @@ namespace Sdk.Ebx {
 				return _generic_distance_check_at_predicted_position;
 			}
 			set {
-				_generic_distance_check_at_predicted_position = (Single)value;
+				_generic_distance_check_at_predicted_position = value;
 			}
 		}
 	}

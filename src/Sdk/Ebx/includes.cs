@@ -322,7 +322,7 @@ namespace Sdk.Ebx {
             // unchanged.
             if ((this.__id == "")) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    EbxClassMetaAttribute attribute = ((EbxClassMetaAttribute)System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType()));
+                    EbxClassMetaAttribute attribute = (System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType()));
                     // The attribute may be absent on a derived type, so a null check guards the
                     // namespace read. An empty namespace falls through to the bare type name.
                     if ((null != attribute) && (attribute.Namespace != "")) {

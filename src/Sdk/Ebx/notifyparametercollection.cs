@@ -57,10 +57,10 @@ namespace Sdk.Ebx {
           EbxClassMetaAttribute a = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           if ((a != null)
               && (a.Namespace != "")) {
-            return ((CString)((a.Namespace + ".") + ((MemberInfo)this.GetType()).Name));
+            return ((CString)((a.Namespace + ".") + this.GetType().Name));
           }
         }
-        return ((CString)((MemberInfo)this.GetType()).Name);
+        return ((CString)(this.GetType()).Name);
       }
       return this.__id;
     }
