@@ -428,7 +428,7 @@ namespace FrostySdk
 				unchecked {
 					// FNV-1a style constants: the 32-bit offset basis is cast from a long inside
 					// unchecked, so it wraps to a negative int instead of failing to compile.
-					var hash = (int)2166136261L;
+					var hash = FNV1Hash.Init;
 					// Each step multiplies by the FNV prime before folding in a field hash;
 					// overflow wraps silently inside the unchecked block.
 					hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();

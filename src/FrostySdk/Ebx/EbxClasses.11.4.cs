@@ -379,7 +379,7 @@ namespace FrostySdk.Ebx
 			// Seeds the hash with the 32-bit FNV offset basis and mixes each field by multiplying
 			// by the FNV prime, so the value depends on field order; unchecked lets the product
 			// wrap instead of throwing on overflow.
-			var hash = unchecked((int) 2166136261L);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ CommunicationMode.GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ CommunicationKeyHash.GetHashCode());
 			return hash;

@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The cast to int reinterprets the unsigned constant's bits, giving a negative start
             // value.
-            int res = unchecked((FNV1Hash.Init));
+            int res = FNV1Hash.Init;
             res = unchecked((res * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
             res = unchecked((res * FNV1Hash.Prime) ^ this.ContainsPointHandle.GetHashCode());
             return res;
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx {
         /// matching the reference comparison above.
         /// </summary>
         public override int GetHashCode() {
-            int res = unchecked((FNV1Hash.Init));
+            int res = FNV1Hash.Init;
             // Throws if Children has been set to null, because GetHashCode is called on it
             // directly.
             res = unchecked((res * FNV1Hash.Prime) ^ this.Children.GetHashCode());
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx {
         /// both places to keep equal objects hashing equally.
         /// </summary>
         public override int GetHashCode() {
-            int res = unchecked((FNV1Hash.Init));
+            int res = FNV1Hash.Init;
             res = unchecked((res * FNV1Hash.Prime) ^ this.BaseLayoutData.GetHashCode());
             res = unchecked((res * FNV1Hash.Prime) ^ this.Points.GetHashCode());
             res = unchecked((res * FNV1Hash.Prime) ^ this.EndProgress.GetHashCode());
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx {
         /// Offset 2166136261 and prime 16777619, mixed in the order Color, Point, CornerType.
         /// </summary>
         public override int GetHashCode() {
-            int res = unchecked((FNV1Hash.Init));
+            int res = FNV1Hash.Init;
             res = unchecked((res * FNV1Hash.Prime) ^ this.Color.GetHashCode());
             res = unchecked((res * FNV1Hash.Prime) ^ this.Point.GetHashCode());
             res = unchecked((res * FNV1Hash.Prime) ^ this.CornerType.GetHashCode());

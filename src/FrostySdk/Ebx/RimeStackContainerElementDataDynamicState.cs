@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx {
 		{
 			// -2128831035 is the 32-bit FNV offset basis 2166136261 seen as a signed int. 16777619
 			// is the FNV prime.
-			int result = -2128831035;
+			int result = FNV1Hash.Init;
 			// The multiplications are meant to wrap. Without unchecked, a build with overflow
 			// checking would throw here.
 			unchecked

@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
 			{
                 // FNV offset basis. It is cast through long because the value does not fit in a
                 // signed int literal.
-                int retVal = (int)2166136261L;                
+                int retVal = FNV1Hash.Init;                
                 // Each step multiplies by the FNV prime and then XORs in the next field, so field
                 // order changes the result.
                 retVal = (retVal * FNV1Hash.Prime) ^ this.name.GetHashCode();                

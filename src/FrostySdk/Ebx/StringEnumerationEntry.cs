@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
             unchecked
 			{
                 // FNV offset basis, cast via long because it exceeds int's positive range.
-                int retVal = (int)2166136261L;                
+                int retVal = FNV1Hash.Init;                
                 retVal = (retVal * FNV1Hash.Prime) ^ this.Value.GetHashCode();                
                 return retVal;
             }

@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
         {
             unchecked
 			{
-                int retVal = (int)2166136261L;                
+                int retVal = FNV1Hash.Init;                
                 retVal = (retVal * FNV1Hash.Prime) ^ this.StructWithClass.GetHashCode();                
                 return retVal;
             }

@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 			// followed by another multiply by the prime. Reordering the terms changes every hash,
 			// though Equals stays unaffected. The arithmetic relies on unchecked overflow, so it
 			// must not be moved into a checked context.
-			return ((((unchecked((int)+2166136261 * FNV1Hash.Prime) ^ this.QuantizedFrontDist.GetHashCode()) * FNV1Hash.Prime ^ this.QuantizedBackDist.GetHashCode()) * FNV1Hash.Prime ^ this.QuantizedBackDistLimited.GetHashCode()) * FNV1Hash.Prime ^ this.QuantizedDistLateral.GetHashCode());
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.QuantizedFrontDist.GetHashCode()) * FNV1Hash.Prime ^ this.QuantizedBackDist.GetHashCode()) * FNV1Hash.Prime ^ this.QuantizedBackDistLimited.GetHashCode()) * FNV1Hash.Prime ^ this.QuantizedDistLateral.GetHashCode());
 		}
 
 		protected ushort _QuantizedFrontDist;
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (((unchecked((int)+2166136261 * FNV1Hash.Prime) ^ this.PreviousReach.GetHashCode()) * FNV1Hash.Prime ^ this.DeltaReach.GetHashCode()));
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.PreviousReach.GetHashCode()) * FNV1Hash.Prime ^ this.DeltaReach.GetHashCode()));
 		}
 
 		protected float _PreviousReach;
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			return (((unchecked((int)+2166136261 * FNV1Hash.Prime) ^ this.MaxOffset.GetHashCode()) * FNV1Hash.Prime ^ this.FramesCount.GetHashCode()));
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.MaxOffset.GetHashCode()) * FNV1Hash.Prime ^ this.FramesCount.GetHashCode()));
 		}
 
 		protected float _MaxOffset;
@@ -655,7 +655,7 @@ namespace Sdk.Ebx
 		{
 			// SyncData's hash comes from ReactionSyncData.GetHashCode, which is value-based like
 			// Equals. If SyncData is set to null, this line throws NullReferenceException.
-			return ((((unchecked((int)+2166136261 * FNV1Hash.Prime) ^ this.SyncData.GetHashCode()) * FNV1Hash.Prime ^ this.TransitionTime.GetHashCode()) * FNV1Hash.Prime ^ this.Reaction.GetHashCode()));
+			return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.SyncData.GetHashCode()) * FNV1Hash.Prime ^ this.TransitionTime.GetHashCode()) * FNV1Hash.Prime ^ this.Reaction.GetHashCode()));
 		}
 
 		/// <summary>
@@ -725,7 +725,7 @@ namespace Sdk.Ebx
 		{
 			// If CommonWidgetData is set to null, this throws NullReferenceException, because the
 			// property setter accepts null without a check.
-			return (((unchecked((int)+2166136261 * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode()) * FNV1Hash.Prime ^ this.ReactionTime.GetHashCode()));
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode()) * FNV1Hash.Prime ^ this.ReactionTime.GetHashCode()));
 		}
 
 		protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();

@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         {
             // The cast is unchecked because 2166136261 exceeds int.MaxValue. The multiplications
             // below wrap silently in the default unchecked context.
-            int hash = unchecked((FNV1Hash.Init));
+            int hash = FNV1Hash.Init;
             // Reference members hash by their own GetHashCode. A member set to null throws here.
             hash = ((hash * FNV1Hash.Prime) ^ this.PanZoomTransform.GetHashCode());
             hash = ((hash * FNV1Hash.Prime) ^ this.DisplayRect.GetHashCode());

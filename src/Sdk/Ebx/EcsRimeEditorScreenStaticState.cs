@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((FNV1Hash.Init));
+            int hash = FNV1Hash.Init;
             hash = ((hash * FNV1Hash.Prime) ^ this.FieldOfView.GetHashCode());
             hash = ((hash * FNV1Hash.Prime) ^ this.RenderPass.GetHashCode());
             hash = ((hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());

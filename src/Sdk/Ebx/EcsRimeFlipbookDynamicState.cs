@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((FNV1Hash.Init));
+            int hash = FNV1Hash.Init;
             hash = ((hash * FNV1Hash.Prime) ^ this.Texture.GetHashCode());
             hash = ((hash * FNV1Hash.Prime) ^ this.Progress.GetHashCode());
             hash = ((hash * FNV1Hash.Prime) ^ this.ResizeMode.GetHashCode());

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked((FNV1Hash.Init));
+            int hash = FNV1Hash.Init;
             hash = ((hash * FNV1Hash.Prime) ^ this.ParentOffset.GetHashCode());
             hash = ((hash * FNV1Hash.Prime) ^ this.SubtreeSize.GetHashCode());
             return hash;

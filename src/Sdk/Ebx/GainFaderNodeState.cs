@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
 
             // The unchecked cast keeps the unsigned offset basis as the int -2128831035 instead of
             // raising a constant-overflow error.
-            int hashcode = unchecked((FNV1Hash.Init));
+            int hashcode = FNV1Hash.Init;
             hashcode= unchecked(((hashcode
                         * 16777619)
                         ^ this.FadeState.GetHashCode()));

@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 
-            int hashcode = unchecked((FNV1Hash.Init));
+            int hashcode = FNV1Hash.Init;
             hashcode= unchecked(((hashcode
                         * 16777619)
                         ^ this.PreviousGain.GetHashCode()));

@@ -152,6 +152,6 @@ public class OfficialDatabaseData
 	{
 		// FNV-style combine: start from the FNV offset basis times the prime 16777619, then for
 		// each field multiply by the prime and XOR its hash; overflow wraps.
-		return ((((((unchecked((int)2166136261L * FNV1Hash.Prime) ^ Gender.GetHashCode()) * FNV1Hash.Prime ^ Official.GetHashCode()) * FNV1Hash.Prime ^ BodyTypeId.GetHashCode()) * FNV1Hash.Prime ^ CardStrictness.GetHashCode()) * FNV1Hash.Prime ^ DbId.GetHashCode()) * FNV1Hash.Prime ^ Strictness.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode();
+		return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Gender.GetHashCode()) * FNV1Hash.Prime ^ Official.GetHashCode()) * FNV1Hash.Prime ^ BodyTypeId.GetHashCode()) * FNV1Hash.Prime ^ CardStrictness.GetHashCode()) * FNV1Hash.Prime ^ DbId.GetHashCode()) * FNV1Hash.Prime ^ Strictness.GetHashCode()) * FNV1Hash.Prime ^ Height.GetHashCode();
 	}
 }

@@ -83,6 +83,6 @@ public class OffscreenEnlightenDynamicState
 
 	public override int GetHashCode()
 	{
-		return ((unchecked((int)2166136261L * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Disable.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ObjectLayers.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ Disable.GetHashCode();
 	}
 }

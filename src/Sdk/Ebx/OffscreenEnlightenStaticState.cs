@@ -65,6 +65,6 @@ public class OffscreenEnlightenStaticState
 	public override int GetHashCode()
 	{
 		// Same FNV-style fold as the other state records, with only two fields.
-		return (unchecked((int)2166136261L * FNV1Hash.Prime) ^ RecordFramerate.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+		return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ RecordFramerate.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
 	}
 }

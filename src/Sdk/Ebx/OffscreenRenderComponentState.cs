@@ -152,6 +152,6 @@ public class OffscreenRenderComponentState
 	public override int GetHashCode()
 	{
 		// The fold order here must stay in step with Equals so equal states hash the same.
-		return ((((((unchecked((int)2166136261L * FNV1Hash.Prime) ^ SceneExposureMultiplier.GetHashCode()) * FNV1Hash.Prime ^ HdrExposureMultiplier.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CustomOffscreenView.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ EnableFxaa.GetHashCode()) * FNV1Hash.Prime ^ sRGBOut.GetHashCode();
+		return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SceneExposureMultiplier.GetHashCode()) * FNV1Hash.Prime ^ HdrExposureMultiplier.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ CustomOffscreenView.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ EnableFxaa.GetHashCode()) * FNV1Hash.Prime ^ sRGBOut.GetHashCode();
 	}
 }

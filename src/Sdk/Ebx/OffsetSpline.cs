@@ -81,6 +81,6 @@ public class OffsetSpline
 
 	public override int GetHashCode()
 	{
-		return ((unchecked((int)2166136261L * FNV1Hash.Prime) ^ rotation.GetHashCode()) * FNV1Hash.Prime ^ offset.GetHashCode()) * FNV1Hash.Prime ^ reverse.GetHashCode();
+		return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ rotation.GetHashCode()) * FNV1Hash.Prime ^ offset.GetHashCode()) * FNV1Hash.Prime ^ reverse.GetHashCode();
 	}
 }

@@ -100,6 +100,6 @@ public class OffsideWallWidgetData
 	public override int GetHashCode()
 	{
 		// Hash folds the same four fields as Equals, in the same order.
-		return (((unchecked((int)2166136261L * FNV1Hash.Prime) ^ CommonWidgetData.GetHashCode()) * FNV1Hash.Prime ^ FarSidePosZ.GetHashCode()) * FNV1Hash.Prime ^ OffsidePosX.GetHashCode()) * FNV1Hash.Prime ^ PassPosX.GetHashCode();
+		return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CommonWidgetData.GetHashCode()) * FNV1Hash.Prime ^ FarSidePosZ.GetHashCode()) * FNV1Hash.Prime ^ OffsidePosX.GetHashCode()) * FNV1Hash.Prime ^ PassPosX.GetHashCode();
 	}
 }

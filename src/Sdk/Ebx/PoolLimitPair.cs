@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             // Follows the FNV-1 pattern: starts from the offset basis 2166136261 and multiplies by
             // the prime 16777619. The unchecked cast lets the basis wrap into a negative int
             // instead of failing to compile.
-            return (unchecked((int)2166136261L * FNV1Hash.Prime) ^ Pool.GetHashCode()) * FNV1Hash.Prime ^ Limit.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Pool.GetHashCode()) * FNV1Hash.Prime ^ Limit.GetHashCode();
         }
 
 /// <summary>

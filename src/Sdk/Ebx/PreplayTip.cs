@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            return (unchecked((int)2166136261L * FNV1Hash.Prime) ^ name.GetHashCode()) * FNV1Hash.Prime ^ priority.GetHashCode();
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ name.GetHashCode()) * FNV1Hash.Prime ^ priority.GetHashCode();
         }
 
 /// <summary>

@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                var hash = (int)2166136261L;
+                var hash = FNV1Hash.Init;
                 // Unlike Equals, this calls GetHashCode on the CString fields directly, so a null
                 // CString field throws here.
                 hash = (hash * FNV1Hash.Prime) ^ this.PlayerRole.GetHashCode();

@@ -422,7 +422,7 @@ namespace Sdk.Ebx
         {
             // 2166136261 does not fit in an int, so it is reinterpreted as -2128831035 under
             // unchecked.
-            int result = unchecked((FNV1Hash.Init));
+            int result = FNV1Hash.Init;
             // The multiply wraps instead of throwing in unchecked context. Reordering these lines
             // changes every hash value, so keep them in the same order as the Equals checks.
             result = unchecked(((result * FNV1Hash.Prime) 

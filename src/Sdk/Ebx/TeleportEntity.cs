@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                var hash = (int)2166136261L;
+                var hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ this.NewPosition.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.NewOrientation.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.WakeEntity.GetHashCode();

@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                var hash = (int)2166136261L;
+                var hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ this.TextureSetId.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.Writes.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.Reads.GetHashCode();

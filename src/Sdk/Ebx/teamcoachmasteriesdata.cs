@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		/// that order changes every hash.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((FNV1Hash.Init));
+			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ Att.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ Gk.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ Def.GetHashCode();

@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 		/// Moving a line changes every result.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((FNV1Hash.Init));
+			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ Att.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ Gk.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ Def.GetHashCode();

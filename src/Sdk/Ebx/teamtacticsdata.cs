@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		/// A null nested record throws here.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = unchecked((FNV1Hash.Init));
+			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ TeamCoachMasteries.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ TeamPlaystyles.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ OffensiveDepth.GetHashCode();
