@@ -183,8 +183,7 @@ namespace FrostySdk
 				// the cast is unchecked because 2166136261 exceeds int.MaxValue and becomes a
 				// negative int. Products overflow and wrap silently, which is expected here since
 				// the project does not enable checked arithmetic.
-				const int offsetBasis = FNV1Hash.Init;
-				int hash = offsetBasis;
+				int hash = FNV1Hash.Init;
 
 				// The fields are mixed in the same order that Equals compares them. Reordering
 				// these lines changes every hash value but keeps equal objects hashing equally,
@@ -528,8 +527,7 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				const int offsetBasis = FNV1Hash.Init;
-				int hash = offsetBasis;
+				int hash = FNV1Hash.Init;
 
 				hash = (hash * FNV1Hash.Prime) ^ BakedTexture.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Guid.GetHashCode();

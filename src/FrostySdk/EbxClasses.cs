@@ -81,13 +81,13 @@ namespace FrostySdk
 				// first wrapping multiply.
 				unchecked
 				{
-					int a = FNV1Hash.Init;
-					a = (a * FNV1Hash.Prime) ^ RootPoses.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ Bones.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ Expressions.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ CullFadeDistance.GetHashCode();
-					return a;
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ RootPoses.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Bones.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Expressions.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ CullDistance.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ CullFadeDistance.GetHashCode();
+					return hash;
 				}
 			}
 		}
@@ -194,11 +194,11 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = FNV1Hash.Init;
-					a = (a * FNV1Hash.Prime) ^ Pose.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ LocalPose.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ ParentIndex.GetHashCode();
-					return a;
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ Pose.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ LocalPose.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ ParentIndex.GetHashCode();
+					return hash;
 				}
 			}
 		}
@@ -277,14 +277,14 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = FNV1Hash.Init;
-					a = (a * FNV1Hash.Prime) ^ BoneIndices.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ BoneInputNodeHashes.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ Graph.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ RuntimeParameters.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ BoneOutputNodeHashes.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ GlobalsNodeHash.GetHashCode();
-					return a;
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ BoneIndices.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ BoneInputNodeHashes.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Graph.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ RuntimeParameters.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ BoneOutputNodeHashes.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ GlobalsNodeHash.GetHashCode();
+					return hash;
 				}
 			}
 		}
@@ -322,10 +322,10 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = FNV1Hash.Init;
-					a = (a * FNV1Hash.Prime) ^ LocalPose.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ Index.GetHashCode();
-					return a;
+					int hash = FNV1Hash.Init;
+					hash = (hash * FNV1Hash.Prime) ^ LocalPose.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();
+					return hash;
 				}
 			}
 		}
@@ -381,13 +381,13 @@ namespace FrostySdk
 			{
 				unchecked
 				{
-					int a = FNV1Hash.Init;
+					int hash = FNV1Hash.Init;
 					// This calls GetHashCode on PropMesh directly, which relies on CString's
 					// default being usable as a receiver.
-					a = (a * FNV1Hash.Prime) ^ PropMesh.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ HeadTable.GetHashCode();
-					a = (a * FNV1Hash.Prime) ^ PropType.GetHashCode();
-					return a;
+					hash = (hash * FNV1Hash.Prime) ^ PropMesh.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ HeadTable.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ PropType.GetHashCode();
+					return hash;
 				}
 			}
 		}

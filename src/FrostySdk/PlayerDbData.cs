@@ -220,40 +220,39 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				const int p = FNV1Hash.Prime;
 				// The cast needs unchecked because 2166136261 exceeds int.MaxValue. The
 				// multiplications below also wrap on overflow in the default unchecked context.
 				int hash = FNV1Hash.Init;
 
 				// The order of these steps determines the result. Reordering them changes every
 				// stored hash value, although equal objects still hash alike.
-				hash = (hash * p) ^ this.WorkRate.GetHashCode();
-				hash = (hash * p) ^ this.Instructions.GetHashCode();
-				hash = (hash * p) ^ this.Traits.GetHashCode();
-				hash = (hash * p) ^ this.Attributes.GetHashCode();
-				hash = (hash * p) ^ this.PreferredPosition.GetHashCode();
-				hash = (hash * p) ^ this.FinishingCode.GetHashCode();
-				hash = (hash * p) ^ this.RunningCode.GetHashCode();
-				hash = (hash * p) ^ this.FormNormPos.GetHashCode();
-				hash = (hash * p) ^ this.Weight.GetHashCode();
-				hash = (hash * p) ^ this.TeamDbId.GetHashCode();
-				hash = (hash * p) ^ this.SaveStyle.GetHashCode();
-				hash = (hash * p) ^ this.PlayerName.GetHashCode();
-				hash = (hash * p) ^ this.BodyTypeCode.GetHashCode();
-				hash = (hash * p) ^ this.JerseyNumber.GetHashCode();
-				hash = (hash * p) ^ this.SkillMoveLikelihood.GetHashCode();
-				hash = (hash * p) ^ this.DbId.GetHashCode();
-				hash = (hash * p) ^ this.WeakFootAbility.GetHashCode();
-				hash = (hash * p) ^ this.OverallRating.GetHashCode();
-				hash = (hash * p) ^ this.Height.GetHashCode();
-				hash = (hash * p) ^ this.Age.GetHashCode();
-				hash = (hash * p) ^ this.Position.GetHashCode();
-				hash = (hash * p) ^ this.SkillMoveAbility.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.WorkRate.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Instructions.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Traits.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Attributes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PreferredPosition.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FinishingCode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RunningCode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FormNormPos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TeamDbId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SaveStyle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PlayerName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BodyTypeCode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.JerseyNumber.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SkillMoveLikelihood.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DbId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.WeakFootAbility.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.OverallRating.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Height.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Age.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SkillMoveAbility.GetHashCode();
 				// Bools contribute 1 or 0 here, so the two flags change the hash only slightly.
 				// They still keep it distinct from the hash of the same record with those flags
 				// flipped.
-				hash = (hash * p) ^ this.IsStar.GetHashCode();
-				hash = (hash * p) ^ this.IsLeftFooted.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsStar.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsLeftFooted.GetHashCode();
 
 				return hash;
 			}

@@ -87,16 +87,15 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ this.EyesRbo.GetHashCode();
-				hash = (hash * p) ^ this.BodyValrono0Rbo.GetHashCode();
-				hash = (hash * p) ^ this.JerseyWrinkleRbo.GetHashCode();
-				hash = (hash * p) ^ this.FaceRbo.GetHashCode();
-				hash = (hash * p) ^ this.BodyValrono1Rbo.GetHashCode();
-				hash = (hash * p) ^ this.BodyValrono2Rbo.GetHashCode();
-				hash = (hash * p) ^ this.FaceWrinkleRbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.EyesRbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BodyValrono0Rbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.JerseyWrinkleRbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FaceRbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BodyValrono1Rbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BodyValrono2Rbo.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FaceWrinkleRbo.GetHashCode();
 
 				return hash;
 			}

@@ -47,9 +47,8 @@ namespace Sdk
 			{
 				unchecked
 				{
-					const int p = FNV1Hash.Prime;
 					int hash = FNV1Hash.Init;
-					hash = (hash * p) ^ InternalId.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ InternalId.GetHashCode();
 					return hash;
 				}
 			}

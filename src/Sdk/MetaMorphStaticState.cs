@@ -152,15 +152,14 @@ namespace Sdk
 			{
 				unchecked
 				{
-					const int p = FNV1Hash.Prime;
 					int hash = FNV1Hash.Init;
-					hash = (hash * p) ^ GraphData.GetHashCode();
-					hash = (hash * p) ^ DataContainerParams.GetHashCode();
-					hash = (hash * p) ^ InstanceData.GetHashCode();
-					hash = (hash * p) ^ Preset.GetHashCode();
-					hash = (hash * p) ^ BlendId.GetHashCode();
-					hash = (hash * p) ^ MultiStreamId.GetHashCode();
-					hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ GraphData.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ DataContainerParams.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ InstanceData.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ Preset.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ BlendId.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ MultiStreamId.GetHashCode();
+					hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 					return hash;
 				}
 			}

@@ -208,12 +208,12 @@ namespace FrostySdk.Ebx {
             // Equals and GetHashCode must stay in step. Both read Mixer and MixerInstance, so
             // adding a field to one without the other lets equal objects hash differently and
             // breaks dictionary and set lookups.
-            int a = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
             // Each step multiplies the running value by 16777619 and XORs in the next field hash.
             // The int multiply wraps on overflow by design, so the field order changes the result.
-            a = a * FNV1Hash.Prime ^ Mixer.GetHashCode();
-            a = a * FNV1Hash.Prime ^ MixerInstance.GetHashCode();
-            return a;
+            hash = hash * FNV1Hash.Prime ^ Mixer.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ MixerInstance.GetHashCode();
+            return hash;
         }
         public LegacyMixerSoundComponentState() {
         }
@@ -382,17 +382,17 @@ namespace FrostySdk.Ebx {
             return MainSend == a.MainSend && PacketPlayerPtr == a.PacketPlayerPtr && VoicePtr == a.VoicePtr && SampleBufferPtr == a.SampleBufferPtr && CommandTimeStamp == a.CommandTimeStamp && SignalFormat == a.SignalFormat && PacketPlayerHasStarted == a.PacketPlayerHasStarted;
         }
         public override int GetHashCode() {
-            int a = FNV1Hash.Init;
-            a = a * FNV1Hash.Prime ^ MainSend.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PacketPlayerPtr.GetHashCode();
-            a = a * FNV1Hash.Prime ^ VoicePtr.GetHashCode();
-            a = a * FNV1Hash.Prime ^ SampleBufferPtr.GetHashCode();
-            a = a * FNV1Hash.Prime ^ CommandTimeStamp.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ MainSend.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PacketPlayerPtr.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ VoicePtr.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ SampleBufferPtr.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CommandTimeStamp.GetHashCode();
             // SignalFormat is boxed before hashing. The result still depends only on the enum
             // value, so it agrees with the == comparison in Equals.
-            a = a * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PacketPlayerHasStarted.GetHashCode();
-            return a;
+            hash = hash * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PacketPlayerHasStarted.GetHashCode();
+            return hash;
         }
         public LegacyOutputNodeState() {
         }
@@ -456,13 +456,13 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
             // float.GetHashCode gives equal hashes for equal values, and 0.0 and -0.0 compare
             // equal under ==, so the hash must not tell them apart.
-            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
-            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
-            return a;
+            hash = hash * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
+            return hash;
         }
         public LegacyPannerHelper5_1NodeState() {
         }
@@ -525,11 +525,11 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = FNV1Hash.Init;
-            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
-            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
-            return a;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
+            return hash;
         }
         public LegacyPannerHelper7_1NodeState() {
         }
@@ -581,11 +581,11 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = FNV1Hash.Init;
-            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
-            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
-            return a;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
+            return hash;
         }
         public LegacyPannerHelperNodeState() {
         }
@@ -648,11 +648,11 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = FNV1Hash.Init;
-            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
-            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
-            return a;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
+            return hash;
         }
         public LegacyPannerHelperQuadNodeState() {
         }
@@ -715,11 +715,11 @@ namespace FrostySdk.Ebx {
             return BleedMaxDistance == a.BleedMaxDistance && PanSize == a.PanSize && BleedMinDistance == a.BleedMinDistance;
         }
         public override int GetHashCode() {
-            int a = FNV1Hash.Init;
-            a = a * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
-            a = a * FNV1Hash.Prime ^ PanSize.GetHashCode();
-            a = a * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
-            return a;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ BleedMaxDistance.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PanSize.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ BleedMinDistance.GetHashCode();
+            return hash;
         }
         public LegacyPannerHelperStereoNodeState() {
         }

@@ -96,15 +96,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 			// Field order matters; swapping two lines changes every hash while Equals stays the
 			// same.
-			hash = (hash * p) ^ TriggerStagger.GetHashCode();
-			hash = (hash * p) ^ StaggerType.GetHashCode();
-			hash = (hash * p) ^ StaggerCanMove.GetHashCode();
-			hash = (hash * p) ^ StaggerYaw.GetHashCode();
-			hash = (hash * p) ^ StaggerYawWorld.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TriggerStagger.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaggerType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaggerCanMove.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaggerYaw.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StaggerYawWorld.GetHashCode();
 			return hash;
 		}
 

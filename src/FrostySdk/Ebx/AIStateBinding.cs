@@ -66,11 +66,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ AwarenessState.GetHashCode();
-			hash = (hash * p) ^ AlertTransitionVariation.GetHashCode();
-			hash = (hash * p) ^ SuspicionLevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AwarenessState.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AlertTransitionVariation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SuspicionLevel.GetHashCode();
 			return hash;
 		}
 

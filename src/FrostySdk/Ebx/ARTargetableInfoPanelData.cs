@@ -30,9 +30,9 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ARTargetableInfoPanelData ebx = obj as ARTargetableInfoPanelData;
+			ARTargetableInfoPanelData other = obj as ARTargetableInfoPanelData;
 			// Compared by value through LocalizedStringReference's own Equals.
-			return object.Equals(TargetName, ebx.TargetName);
+			return object.Equals(TargetName, other.TargetName);
 		}
 
 		public override int GetHashCode()

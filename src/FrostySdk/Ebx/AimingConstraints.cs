@@ -33,16 +33,15 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // Field order changes the result, so keep it matching Equals when fields are
                 // added.
-                hash = (hash * p) ^ this.MinYaw.GetHashCode();
-                hash = (hash * p) ^ this.MaxYaw.GetHashCode();
-                hash = (hash * p) ^ this.MinPitch.GetHashCode();
-                hash = (hash * p) ^ this.MaxPitch.GetHashCode();
-                hash = (hash * p) ^ this.PitchOffset.GetHashCode();
-                hash = (hash * p) ^ this.YawOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MinYaw.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MaxYaw.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MinPitch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MaxPitch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PitchOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.YawOffset.GetHashCode();
                 return hash;
             }
         }

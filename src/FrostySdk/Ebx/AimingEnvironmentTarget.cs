@@ -28,16 +28,15 @@ namespace FrostySdk.Ebx
             // in declaration order, wrapping on overflow.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ this.Position.GetHashCode();
-                hash = (hash * p) ^ this.SnapPosition.GetHashCode();
-                hash = (hash * p) ^ this.Velocity.GetHashCode();
-                hash = (hash * p) ^ this.Id.GetHashCode();
-                hash = (hash * p) ^ this.Radius.GetHashCode();
-                hash = (hash * p) ^ this.SnapRadius.GetHashCode();
-                hash = (hash * p) ^ this.IsSticky.GetHashCode();
-                hash = (hash * p) ^ this.IsSnap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SnapPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Velocity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Id.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Radius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SnapRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsSticky.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsSnap.GetHashCode();
                 return hash;
             }
         }

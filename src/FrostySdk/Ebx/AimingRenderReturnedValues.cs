@@ -28,18 +28,17 @@ namespace FrostySdk.Ebx
             // throwing.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ this.AimerPosition.GetHashCode();
-                hash = (hash * p) ^ this.LastHitPosition.GetHashCode();
-                hash = (hash * p) ^ this.RecoilCompensation.GetHashCode();
-                hash = (hash * p) ^ this.LastApplyAnglesFromSimTick.GetHashCode();
-                hash = (hash * p) ^ this.Yaw.GetHashCode();
-                hash = (hash * p) ^ this.Pitch.GetHashCode();
-                hash = (hash * p) ^ this.InputMagnitude.GetHashCode();
-                hash = (hash * p) ^ this.SnapZoomBreakAway.GetHashCode();
-                hash = (hash * p) ^ this.UseAimAssist.GetHashCode();
-                hash = (hash * p) ^ this.AllowBlendOut.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AimerPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.LastHitPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.RecoilCompensation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.LastApplyAnglesFromSimTick.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Yaw.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Pitch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.InputMagnitude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SnapZoomBreakAway.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.UseAimAssist.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.AllowBlendOut.GetHashCode();
                 return hash;
             }
         }

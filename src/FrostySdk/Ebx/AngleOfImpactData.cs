@@ -52,13 +52,13 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is AngleOfImpactData))
                 return false;
 
-            AngleOfImpactData temp = (AngleOfImpactData)obj;
-            return Zone3Multiplier == temp.Zone3Multiplier
-                && Zone1Multiplier == temp.Zone1Multiplier
-                && Zone12Delimiter == temp.Zone12Delimiter
-                && Zone23Delimiter == temp.Zone23Delimiter
-                && Zone2Multiplier == temp.Zone2Multiplier
-                && Enabled == temp.Enabled;
+            AngleOfImpactData other = (AngleOfImpactData)obj;
+            return Zone3Multiplier == other.Zone3Multiplier
+                && Zone1Multiplier == other.Zone1Multiplier
+                && Zone12Delimiter == other.Zone12Delimiter
+                && Zone23Delimiter == other.Zone23Delimiter
+                && Zone2Multiplier == other.Zone2Multiplier
+                && Enabled == other.Enabled;
 
         }
 

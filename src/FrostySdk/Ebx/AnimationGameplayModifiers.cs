@@ -22,8 +22,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is AnimationGameplayModifiers))
                 return false;
 
-            AnimationGameplayModifiers temp = (AnimationGameplayModifiers)obj;
-            return PassingStyle == temp.PassingStyle;
+            AnimationGameplayModifiers other = (AnimationGameplayModifiers)obj;
+            return PassingStyle == other.PassingStyle;
         }
 
         /// <summary>

@@ -41,11 +41,11 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is AnimationUnlockCriteria))
                 return false;
 
-            AnimationUnlockCriteria temp = (AnimationUnlockCriteria)obj;
-            return UnlockMethodDescription == temp.UnlockMethodDescription
-                && Ratings == temp.Ratings
-                && EquippedAbilities == temp.EquippedAbilities
-                && Level == temp.Level;
+            AnimationUnlockCriteria other = (AnimationUnlockCriteria)obj;
+            return UnlockMethodDescription == other.UnlockMethodDescription
+                && Ratings == other.Ratings
+                && EquippedAbilities == other.EquippedAbilities
+                && Level == other.Level;
         }
 
         /// <summary>

@@ -528,16 +528,16 @@ namespace FrostySdk.Ebx {
             // Hash combining in the FNV-1 pattern: start from the offset basis as a signed int,
             // and for each member multiply by the FNV prime 16777619 and then XOR. Overflow wraps
             // silently because C# arithmetic is unchecked by default.
-            int r = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
             // The members are mixed in the same order Equals compares them. Two records equal
             // under Equals then run the same steps over the same member hashes.
-            r = r * FNV1Hash.Prime ^ this.NeighboringSystem.GetHashCode();
-            r = r * FNV1Hash.Prime ^ this.DisplayCondition.GetHashCode();
-            r = r * FNV1Hash.Prime ^ this.HideCondition.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.NeighboringSystem.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.DisplayCondition.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.HideCondition.GetHashCode();
             // The order of these lines matters. Swapping two members gives a different hash for
             // the same data, because each step multiplies the earlier result.
-            r = r * FNV1Hash.Prime ^ this.FuelCost.GetHashCode();
-            return r;
+            hash = hash * FNV1Hash.Prime ^ this.FuelCost.GetHashCode();
+            return hash;
         }
     }
 
@@ -761,10 +761,10 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The same FNV-1 style mixing as the other records: offset basis, then multiply by
             // 16777619 and XOR for each member, in Equals order.
-            int r = FNV1Hash.Init;
-            r = r * FNV1Hash.Prime ^ this.ArgumentType.GetHashCode();
-            r = r * FNV1Hash.Prime ^ this.ArgumentName.GetHashCode();
-            return r;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.ArgumentType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ArgumentName.GetHashCode();
+            return hash;
         }
     }
 
@@ -935,10 +935,10 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // The same FNV-1 style combine as above. The unsigned hash goes through its own
             // GetHashCode before it is mixed in.
-            int r = FNV1Hash.Init;
-            r = r * FNV1Hash.Prime ^ this.AttributeNameHash.GetHashCode();
-            r = r * FNV1Hash.Prime ^ this.Value.GetHashCode();
-            return r;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.AttributeNameHash.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.Value.GetHashCode();
+            return hash;
         }
     }
 
@@ -974,9 +974,9 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             // This hashes the list object's own hash, which matches the reference comparison in
             // Equals.
-            int r = FNV1Hash.Init;
-            r = r * FNV1Hash.Prime ^ this.Values.GetHashCode();
-            return r;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ this.Values.GetHashCode();
+            return hash;
         }
     }
     

@@ -334,34 +334,33 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			var hashField = FNV1Hash.Init;
-			var hashMul = FNV1Hash.Prime;
 			var hash = unchecked(hashField);
-			hash = unchecked((hash * hashMul) ^ (LocalOffset).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (BakedTexture).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Guid).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (BiasSkyVisibility).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (InfluenceExpandDistance).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Mode).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (FieldFlagChanged0).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (InfluenceFadeDistance).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (CaptureFadeDistance).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (LocationType).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (SharpenSkyVisibility).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (ReprojectionBoundaryFadeRange).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (CaptureDistance).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (OutsidePlaneFadeRange).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (ObjectLayers).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (UseProxyReprojection).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (CaptureSkyMask).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (UpdateWhenMoving).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (CaptureFog).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (DoNotUpdateBakedTexture).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (UseSkyVisibilityAsAO).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (CaptureSky).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (UseSkyVisibilityAsMask).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (TransformSpace).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (RenderVisibleEndHandle).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (RenderVisibleStartHandle).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (LocalOffset).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (BakedTexture).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Guid).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (BiasSkyVisibility).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (InfluenceExpandDistance).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Mode).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (FieldFlagChanged0).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (InfluenceFadeDistance).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (CaptureFadeDistance).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (LocationType).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (SharpenSkyVisibility).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (ReprojectionBoundaryFadeRange).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (CaptureDistance).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (OutsidePlaneFadeRange).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (ObjectLayers).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (UseProxyReprojection).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (CaptureSkyMask).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (UpdateWhenMoving).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (CaptureFog).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (DoNotUpdateBakedTexture).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (UseSkyVisibilityAsAO).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (CaptureSky).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (UseSkyVisibilityAsMask).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (TransformSpace).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (RenderVisibleEndHandle).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (RenderVisibleStartHandle).GetHashCode());
 			return hash;
 		}
 	}
@@ -411,12 +410,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			var hashField = FNV1Hash.Init;
-			var hashMul = FNV1Hash.Prime;
 			var hash = unchecked(hashField);
-			hash = unchecked((hash * hashMul) ^ (Transform).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (RefreshCounter).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (FieldFlagChanged0).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Enabled).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Transform).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (RefreshCounter).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (FieldFlagChanged0).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Enabled).GetHashCode());
 			return hash;
 		}
 	}
@@ -487,16 +485,15 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			var hashField = FNV1Hash.Init;
-			var hashMul = FNV1Hash.Prime;
 			var hash = unchecked(hashField);
-			hash = unchecked((hash * hashMul) ^ (BakedTexture).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Guid).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Mode).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Resolution).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (DoNotUpdateBakedTexture).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (Doublebuffer).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (FieldFlagChanged0).GetHashCode());
-			hash = unchecked((hash * hashMul) ^ (RenderVisibleReadyHandle).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (BakedTexture).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Guid).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Mode).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Resolution).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (DoNotUpdateBakedTexture).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (Doublebuffer).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (FieldFlagChanged0).GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ (RenderVisibleReadyHandle).GetHashCode());
 			return hash;
 		}
 	}

@@ -36,10 +36,10 @@ namespace FrostySdk.Ebx
 				return false;
 			else
 			{
-				BFSpartaCampaignOperationStatus temp = (BFSpartaCampaignOperationStatus)obj;
-                return this.OperationIndex == temp.OperationIndex
-                    && this.CurrentScore == temp.CurrentScore
-                    && this.RequiredScore == temp.RequiredScore; 
+				BFSpartaCampaignOperationStatus other = (BFSpartaCampaignOperationStatus)obj;
+                return this.OperationIndex == other.OperationIndex
+                    && this.CurrentScore == other.CurrentScore
+                    && this.RequiredScore == other.RequiredScore; 
 			}
 		}
 

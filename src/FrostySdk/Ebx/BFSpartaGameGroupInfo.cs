@@ -60,17 +60,17 @@ namespace FrostySdk.Ebx
 				return false;
 			else
 			{
-				BFSpartaGameGroupInfo temp = (BFSpartaGameGroupInfo)obj;
+				BFSpartaGameGroupInfo other = (BFSpartaGameGroupInfo)obj;
                 // Players compares list references, so two groups with equal but separate lists
                 // are unequal.
-                return this.GameGroupId == temp.GameGroupId
-                    && this.MaxSize == temp.MaxSize
-                    && this.NrPlayers == temp.NrPlayers
-                    && this.HostBlazeId == temp.HostBlazeId
-                    && this.Leader == temp.Leader
-                    && this.GameSessionId == temp.GameSessionId
-                    && this.ProtocolVersion == temp.ProtocolVersion
-                    && this.Players == temp.Players; 
+                return this.GameGroupId == other.GameGroupId
+                    && this.MaxSize == other.MaxSize
+                    && this.NrPlayers == other.NrPlayers
+                    && this.HostBlazeId == other.HostBlazeId
+                    && this.Leader == other.Leader
+                    && this.GameSessionId == other.GameSessionId
+                    && this.ProtocolVersion == other.ProtocolVersion
+                    && this.Players == other.Players; 
 			}
 		}
 

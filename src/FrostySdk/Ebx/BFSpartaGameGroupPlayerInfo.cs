@@ -43,13 +43,13 @@ namespace FrostySdk.Ebx
 				return false;
 			else
 			{
-				BFSpartaGameGroupPlayerInfo temp = (BFSpartaGameGroupPlayerInfo)obj;
+				BFSpartaGameGroupPlayerInfo other = (BFSpartaGameGroupPlayerInfo)obj;
                 // Name compares by string text; the other fields compare by value.
-                return this.PlatformId == temp.PlatformId
-                    && this.BlazeId == temp.BlazeId
-                    && this.Name == temp.Name
-                    && this.IsConnected == temp.IsConnected
-                    && this.IsLeader == temp.IsLeader; 
+                return this.PlatformId == other.PlatformId
+                    && this.BlazeId == other.BlazeId
+                    && this.Name == other.Name
+                    && this.IsConnected == other.IsConnected
+                    && this.IsLeader == other.IsLeader; 
 			}
 		}
 

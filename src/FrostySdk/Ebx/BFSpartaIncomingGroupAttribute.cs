@@ -27,11 +27,11 @@ namespace FrostySdk.Ebx
 				return false;
 			else
 			{
-				BFSpartaIncomingGroupAttribute temp = (BFSpartaIncomingGroupAttribute)obj;
+				BFSpartaIncomingGroupAttribute other = (BFSpartaIncomingGroupAttribute)obj;
                 // Both fields compare by string text, so separate objects with equal text are
                 // equal.
-                return this.Name == temp.Name
-                    && (string)this.Value == (string)temp.Value; 
+                return this.Name == other.Name
+                    && (string)this.Value == (string)other.Value; 
 			}
 		}
 

@@ -73,15 +73,15 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is BFUILegacyElementText))
 				return false;
 
-			BFUILegacyElementText temp = (BFUILegacyElementText)obj;
+			BFUILegacyElementText other = (BFUILegacyElementText)obj;
 			// All five fields must match. Any field added later must be added here and to
 			// GetHashCode too, or equal objects could hash differently.
 			return
-				Sid == temp.Sid &&
-				VerticalAlignment == temp.VerticalAlignment &&
-				HorizonalAlignment == temp.HorizonalAlignment &&
-				HorizonalAlignmentForRTL == temp.HorizonalAlignmentForRTL &&
-				Wordwrap == temp.Wordwrap;
+				Sid == other.Sid &&
+				VerticalAlignment == other.VerticalAlignment &&
+				HorizonalAlignment == other.HorizonalAlignment &&
+				HorizonalAlignmentForRTL == other.HorizonalAlignmentForRTL &&
+				Wordwrap == other.Wordwrap;
 		}
 
 		public override int GetHashCode()

@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int fNV_offset_basis = FNV1Hash.Init;
-			fNV_offset_basis = (fNV_offset_basis * FNV1Hash.Prime) ^ RankIdentifierGuid.GetHashCode();
-			return (fNV_offset_basis * FNV1Hash.Prime) ^ RankType.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ RankIdentifierGuid.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ RankType.GetHashCode();
 		}
     }
 }

@@ -49,10 +49,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int w = FNV1Hash.Init;
-			w = w * FNV1Hash.Prime ^ AliasState.GetHashCode();
-			w = w * FNV1Hash.Prime ^ StateRef.GetHashCode();
-			return w;
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ AliasState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StateRef.GetHashCode();
+			return hash;
 		}
 	}
 

@@ -146,15 +146,14 @@ namespace FrostySdk.Ebx
 			// the build has overflow checking on.
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// The FNV-1 offset basis 2166136261 is above int.MaxValue, so this cast only
 				// compiles inside the unchecked block; it wraps to a negative int.
 				int hash = FNV1Hash.Init;
 
 				// Each step multiplies and then XORs, so the result depends on field order.
 				// Reordering these lines changes every stored hash value but not equality.
-				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ TransformSpace.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
 
 				return hash;
 			}
@@ -396,7 +395,6 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// The basis is cast and the multiplications wrap for the same reason as in the
 				// other value types here; the unchecked block is required.
 				int hash = FNV1Hash.Init;
@@ -404,23 +402,23 @@ namespace FrostySdk.Ebx
 				// The fields are mixed in the same order that Equals compares them. Keep the two
 				// lists in step when a field is added or removed, or equal objects may hash
 				// differently.
-				hash = (hash * p) ^ LeftForeArm.GetHashCode();
-				hash = (hash * p) ^ LeftHandMiddleEnd.GetHashCode();
-				hash = (hash * p) ^ LeftFoot.GetHashCode();
-				hash = (hash * p) ^ Hips.GetHashCode();
-				hash = (hash * p) ^ RightUpLeg.GetHashCode();
-				hash = (hash * p) ^ RightShoulder.GetHashCode();
-				hash = (hash * p) ^ RightFootEnd.GetHashCode();
-				hash = (hash * p) ^ RightHandMiddleEnd.GetHashCode();
-				hash = (hash * p) ^ RightLeg.GetHashCode();
-				hash = (hash * p) ^ LeftUpLeg.GetHashCode();
-				hash = (hash * p) ^ LeftFootEnd.GetHashCode();
-				hash = (hash * p) ^ LeftShoulder.GetHashCode();
-				hash = (hash * p) ^ RightHand.GetHashCode();
-				hash = (hash * p) ^ RightForeArm.GetHashCode();
-				hash = (hash * p) ^ RightFoot.GetHashCode();
-				hash = (hash * p) ^ LeftLeg.GetHashCode();
-				hash = (hash * p) ^ LeftHand.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftForeArm.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftHandMiddleEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftFoot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Hips.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightUpLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightShoulder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightFootEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightHandMiddleEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftUpLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftFootEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftShoulder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightHand.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightForeArm.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightFoot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftHand.GetHashCode();
 
 				return hash;
 			}
@@ -504,14 +502,13 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// The nested bone index struct contributes its own combined hash as a single value
 				// before the flag and the goalie bit are mixed in.
-				hash = (hash * p) ^ WearBoneIndices.GetHashCode();
-				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ IsGoalie.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WearBoneIndices.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsGoalie.GetHashCode();
 
 				return hash;
 			}
@@ -759,28 +756,27 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// The same FNV-1 style mix is used as for the Int16 bone indices, but here each
 				// step folds in the CString's own hash code.
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ LeftForeArm.GetHashCode();
-				hash = (hash * p) ^ LeftHandMiddleEnd.GetHashCode();
-				hash = (hash * p) ^ LeftFoot.GetHashCode();
-				hash = (hash * p) ^ Hips.GetHashCode();
-				hash = (hash * p) ^ RightUpLeg.GetHashCode();
-				hash = (hash * p) ^ RightShoulder.GetHashCode();
-				hash = (hash * p) ^ RightFootEnd.GetHashCode();
-				hash = (hash * p) ^ RightHandMiddleEnd.GetHashCode();
-				hash = (hash * p) ^ RightLeg.GetHashCode();
-				hash = (hash * p) ^ LeftUpLeg.GetHashCode();
-				hash = (hash * p) ^ LeftFootEnd.GetHashCode();
-				hash = (hash * p) ^ LeftShoulder.GetHashCode();
-				hash = (hash * p) ^ RightHand.GetHashCode();
-				hash = (hash * p) ^ RightForeArm.GetHashCode();
-				hash = (hash * p) ^ RightFoot.GetHashCode();
-				hash = (hash * p) ^ LeftLeg.GetHashCode();
-				hash = (hash * p) ^ LeftHand.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftForeArm.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftHandMiddleEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftFoot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Hips.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightUpLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightShoulder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightFootEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightHandMiddleEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftUpLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftFootEnd.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftShoulder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightHand.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightForeArm.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RightFoot.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftLeg.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LeftHand.GetHashCode();
 
 				return hash;
 			}

@@ -127,8 +127,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BiquadPeakingFilterNodeState obj2 = (BiquadPeakingFilterNodeState)obj;
-			return object.Equals(FilterState, obj2.FilterState) && RemainingDecaySampleCount == obj2.RemainingDecaySampleCount && LinearGain == obj2.LinearGain && NormalizedCenterFrequency == obj2.NormalizedCenterFrequency && SignalFormat == obj2.SignalFormat && Q == obj2.Q;
+			BiquadPeakingFilterNodeState other = (BiquadPeakingFilterNodeState)obj;
+			return object.Equals(FilterState, other.FilterState) && RemainingDecaySampleCount == other.RemainingDecaySampleCount && LinearGain == other.LinearGain && NormalizedCenterFrequency == other.NormalizedCenterFrequency && SignalFormat == other.SignalFormat && Q == other.Q;
 		}
 
 		/// <summary>

@@ -77,8 +77,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlackboardBoundVariable obj2 = (BlackboardBoundVariable)obj;
-			return BoundType == obj2.BoundType && VariableNameHash == obj2.VariableNameHash && Offset == obj2.Offset;
+			BlackboardBoundVariable other = (BlackboardBoundVariable)obj;
+			return BoundType == other.BoundType && VariableNameHash == other.VariableNameHash && Offset == other.Offset;
 		}
 
 		/// <summary>

@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlackboardLinkedEntity obj2 = (BlackboardLinkedEntity)obj;
-			return ResolvedEntityAddr == obj2.ResolvedEntityAddr;
+			BlackboardLinkedEntity other = (BlackboardLinkedEntity)obj;
+			return ResolvedEntityAddr == other.ResolvedEntityAddr;
 		}
 
 		/// <summary>

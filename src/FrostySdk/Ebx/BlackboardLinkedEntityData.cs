@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlackboardLinkedEntityData obj2 = (BlackboardLinkedEntityData)obj;
-			return ResolvedEntityDataAddr == obj2.ResolvedEntityDataAddr;
+			BlackboardLinkedEntityData other = (BlackboardLinkedEntityData)obj;
+			return ResolvedEntityDataAddr == other.ResolvedEntityDataAddr;
 		}
 
 		/// <summary>

@@ -59,8 +59,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlackboardTraceData obj2 = (BlackboardTraceData)obj;
-			return TreeAssetHash == obj2.TreeAssetHash && Values == obj2.Values;
+			BlackboardTraceData other = (BlackboardTraceData)obj;
+			return TreeAssetHash == other.TreeAssetHash && Values == other.Values;
 		}
 
 		/// <summary>

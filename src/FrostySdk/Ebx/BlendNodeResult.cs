@@ -108,8 +108,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlendNodeResult obj2 = (BlendNodeResult)obj;
-			return NodeName == obj2.NodeName && FieldName == obj2.FieldName && MaximumValue == obj2.MaximumValue && MinimumValue == obj2.MinimumValue && Value == obj2.Value;
+			BlendNodeResult other = (BlendNodeResult)obj;
+			return NodeName == other.NodeName && FieldName == other.FieldName && MaximumValue == other.MaximumValue && MinimumValue == other.MinimumValue && Value == other.Value;
 		}
 
 		/// <summary>

@@ -77,8 +77,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlendedVectorShapeFrame obj2 = (BlendedVectorShapeFrame)obj;
-			return Shape == obj2.Shape && DistanceFromPrevious == obj2.DistanceFromPrevious && IsControlPoint == obj2.IsControlPoint;
+			BlendedVectorShapeFrame other = (BlendedVectorShapeFrame)obj;
+			return Shape == other.Shape && DistanceFromPrevious == other.DistanceFromPrevious && IsControlPoint == other.IsControlPoint;
 		}
 
 		/// <summary>

@@ -77,8 +77,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			BlendedVectorShapeFrameData obj2 = (BlendedVectorShapeFrameData)obj;
-			return Shape == obj2.Shape && DistanceFromPrevious == obj2.DistanceFromPrevious && IsControlPoint == obj2.IsControlPoint;
+			BlendedVectorShapeFrameData other = (BlendedVectorShapeFrameData)obj;
+			return Shape == other.Shape && DistanceFromPrevious == other.DistanceFromPrevious && IsControlPoint == other.IsControlPoint;
 		}
 
 		public override int GetHashCode()

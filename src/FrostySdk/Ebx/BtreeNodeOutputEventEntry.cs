@@ -32,14 +32,13 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             // Starts from the FNV offset basis and multiplies by the FNV prime before each xor, so
             // name then type are mixed in order; swapping the two steps changes every hash.
             int hashCode = FNV1Hash.Init;
 
             // Equal entries give equal names and types, so the hash agrees with Equals.
-            hashCode = (hashCode * p) ^ EventName.GetHashCode();
-            hashCode = (hashCode * p) ^ EventType.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ EventName.GetHashCode();
+            hashCode = (hashCode * FNV1Hash.Prime) ^ EventType.GetHashCode();
 
             return hashCode;
         }

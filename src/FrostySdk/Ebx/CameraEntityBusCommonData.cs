@@ -78,12 +78,12 @@ namespace FrostySdk.Ebx
 		/// each field. Unchecked int overflow wraps, which is expected here.
 		/// </summary>
 		public override int GetHashCode() {
-			int fields = FNV1Hash.Init;
-			fields = (fields * FNV1Hash.Prime) ^ Camera.GetHashCode();
-			fields = (fields * FNV1Hash.Prime) ^ ActivationPolicy.GetHashCode();
-			fields = (fields * FNV1Hash.Prime) ^ DeactivationPolicy.GetHashCode();
-			fields = (fields * FNV1Hash.Prime) ^ ForceDisablePolicy.GetHashCode();
-			return fields;
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Camera.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ActivationPolicy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DeactivationPolicy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForceDisablePolicy.GetHashCode();
+			return hash;
 		}
 	}
 }

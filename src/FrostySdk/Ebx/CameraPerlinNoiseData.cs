@@ -63,11 +63,11 @@ namespace FrostySdk.Ebx
 		}
 
 		public override int GetHashCode() {
-			int fields = FNV1Hash.Init;
-			fields = (fields * FNV1Hash.Prime) ^ Frequency.GetHashCode();
-			fields = (fields * FNV1Hash.Prime) ^ Magnitude.GetHashCode();
-			fields = (fields * FNV1Hash.Prime) ^ Enabled.GetHashCode();
-			return fields;
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ Frequency.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Magnitude.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+			return hash;
 		}
 	}
 }

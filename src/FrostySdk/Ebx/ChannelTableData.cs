@@ -220,26 +220,25 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 
-                hash = (hash * p) ^ BoolChannels.GetHashCode();
-                hash = (hash * p) ^ IntChannels.GetHashCode();
-                hash = (hash * p) ^ FloatChannels.GetHashCode();
-                hash = (hash * p) ^ Vec3Channels.GetHashCode();
-                hash = (hash * p) ^ TransformChannels.GetHashCode();
-                hash = (hash * p) ^ NetworkedBoolChannels.GetHashCode();
-                hash = (hash * p) ^ NetworkedIntChannels.GetHashCode();
-                hash = (hash * p) ^ NetworkedFloatChannels.GetHashCode();
-                hash = (hash * p) ^ NetworkedVec3Channels.GetHashCode();
-                hash = (hash * p) ^ NetworkedTransformChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoolChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3Channels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NetworkedBoolChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NetworkedIntChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NetworkedFloatChannels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NetworkedVec3Channels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NetworkedTransformChannels.GetHashCode();
                 // Calls the embedded record's override, so null in any of these five fields throws
                 // here.
-                hash = (hash * p) ^ ResetEveryFrame.GetHashCode();
-                hash = (hash * p) ^ ReplicationNetworkInfo.GetHashCode();
-                hash = (hash * p) ^ CorrectionNetworkInfo.GetHashCode();
-                hash = (hash * p) ^ NetDefaultValues.GetHashCode();
-                hash = (hash * p) ^ NonNetDefaultValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ResetEveryFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReplicationNetworkInfo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CorrectionNetworkInfo.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NetDefaultValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NonNetDefaultValues.GetHashCode();
 
                 return hash;
             }

@@ -147,20 +147,19 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 
                 // Each step multiplies, then XORs, so member order feeds into the result. Keep it
                 // in sync with the Equals member list.
-                hash = (hash * p) ^ BoolBucketValues.GetHashCode();
-                hash = (hash * p) ^ IntChannelValues.GetHashCode();
-                hash = (hash * p) ^ FloatChannelValues.GetHashCode();
-                hash = (hash * p) ^ Vec3ChannelValues.GetHashCode();
-                hash = (hash * p) ^ TransformChannelValues.GetHashCode();
-                hash = (hash * p) ^ IntBucketAccumulate.GetHashCode();
-                hash = (hash * p) ^ FloatBucketAccumulate.GetHashCode();
-                hash = (hash * p) ^ Vec3BucketAccumulate.GetHashCode();
-                hash = (hash * p) ^ TransformBucketAccumulate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoolBucketValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntChannelValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatChannelValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3ChannelValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformChannelValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntBucketAccumulate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatBucketAccumulate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3BucketAccumulate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformBucketAccumulate.GetHashCode();
 
                 return hash;
             }

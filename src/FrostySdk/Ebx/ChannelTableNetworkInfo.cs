@@ -195,26 +195,25 @@ namespace FrostySdk.Ebx
             // is on.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 // The cast reinterprets the uint bit pattern, giving -2128831035; unchecked keeps
                 // it from being a compile error.
                 int hash = FNV1Hash.Init;
                 
                 // A null property throws NullReferenceException here, since the setters allow
                 // null. Reordering these lines changes every hash value.
-                hash = (hash * p) ^ BoolBucketMasks.GetHashCode();
-                hash = (hash * p) ^ IntBucketMasks.GetHashCode();
-                hash = (hash * p) ^ FloatBucketMasks.GetHashCode();
-                hash = (hash * p) ^ Vec3BucketMasks.GetHashCode();
-                hash = (hash * p) ^ TransformBucketMasks.GetHashCode();
-                hash = (hash * p) ^ IntQuantizationIndices.GetHashCode();
-                hash = (hash * p) ^ IntChannelQuantizations.GetHashCode();
-                hash = (hash * p) ^ FloatQuantizationIndices.GetHashCode();
-                hash = (hash * p) ^ FloatChannelQuantizations.GetHashCode();
-                hash = (hash * p) ^ Vec3QuantizationIndices.GetHashCode();
-                hash = (hash * p) ^ Vec3ChannelQuantizations.GetHashCode();
-                hash = (hash * p) ^ TransformQuantizationIndices.GetHashCode();
-                hash = (hash * p) ^ TransformChannelQuantizations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoolBucketMasks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntBucketMasks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatBucketMasks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3BucketMasks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformBucketMasks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntQuantizationIndices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntChannelQuantizations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatQuantizationIndices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatChannelQuantizations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3QuantizationIndices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3ChannelQuantizations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformQuantizationIndices.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformChannelQuantizations.GetHashCode();
 
                 return hash;
             }

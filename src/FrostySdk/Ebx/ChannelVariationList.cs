@@ -96,14 +96,13 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 
-                hash = (hash * p) ^ IntVariations.GetHashCode();
-                hash = (hash * p) ^ BoolVariations.GetHashCode();
-                hash = (hash * p) ^ FloatVariations.GetHashCode();
-                hash = (hash * p) ^ Vec3Variations.GetHashCode();
-                hash = (hash * p) ^ TransformVariations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IntVariations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoolVariations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FloatVariations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Vec3Variations.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformVariations.GetHashCode();
 
                 return hash;
             }

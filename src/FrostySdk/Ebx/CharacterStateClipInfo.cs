@@ -76,23 +76,22 @@ namespace FrostySdk.Ebx {
 		/// any field added to one method must be added to the other.
 		/// </summary>
 		public override int GetHashCode() {
-			const int p = FNV1Hash.Prime;
 			// The FNV offset basis does not fit in an int, so unchecked is needed to turn it into
 			// a negative int without a compile error.
 			int hash = FNV1Hash.Init;
 
 			// Multiplying before the XOR makes field order matter; for example, swapping Scale and
 			// BlendTime values gives a different hash.
-			hash = (hash * p) ^ Length.GetHashCode();
-			hash = (hash * p) ^ ClipOffset.GetHashCode();
-			hash = (hash * p) ^ Controller.GetHashCode();
-			hash = (hash * p) ^ StartTime.GetHashCode();
-			hash = (hash * p) ^ StartInTime.GetHashCode();
-			hash = (hash * p) ^ EndInTime.GetHashCode();
-			hash = (hash * p) ^ Scale.GetHashCode();
-			hash = (hash * p) ^ BlendTime.GetHashCode();
-			hash = (hash * p) ^ Looping.GetHashCode();
-			hash = (hash * p) ^ Mirrored.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Length.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ClipOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Controller.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ StartInTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EndInTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BlendTime.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Looping.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Mirrored.GetHashCode();
 
 			return hash;
 		}

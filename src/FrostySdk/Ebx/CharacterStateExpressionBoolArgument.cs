@@ -55,11 +55,11 @@ namespace FrostySdk.Ebx {
 		    if (obj == null || !(obj is CharacterStateExpressionBoolArgument)) {
 		        return false;
 			}
-		    CharacterStateExpressionBoolArgument value = (CharacterStateExpressionBoolArgument)obj;
+		    CharacterStateExpressionBoolArgument other = (CharacterStateExpressionBoolArgument)obj;
 
 		    // Compares every stored field, so two arguments differing only in WriteImmediately are
 		    // unequal.
-		    return ArgumentIndex == value.ArgumentIndex && ChannelIndex == value.ChannelIndex && Networked == value.Networked && DefaultValue == value.DefaultValue && WriteImmediately == value.WriteImmediately;
+		    return ArgumentIndex == other.ArgumentIndex && ChannelIndex == other.ChannelIndex && Networked == other.Networked && DefaultValue == other.DefaultValue && WriteImmediately == other.WriteImmediately;
 		}
 
 		///<summary>Serves as a hash function for a particular type.</summary>

@@ -59,11 +59,11 @@ namespace FrostySdk.Ebx {
 		    if (obj == null || !(obj is CharacterStateExpressionFloatArgument)) {
 		        return false;
 			}
-		    CharacterStateExpressionFloatArgument value = (CharacterStateExpressionFloatArgument)obj;
+		    CharacterStateExpressionFloatArgument other = (CharacterStateExpressionFloatArgument)obj;
 
 		    // Float comparison with == treats NaN as unequal to itself, so an argument holding NaN
 		    // never equals even itself.
-		    return ArgumentIndex == value.ArgumentIndex && ChannelIndex == value.ChannelIndex && DefaultValue == value.DefaultValue && Networked == value.Networked && WriteImmediately == value.WriteImmediately;
+		    return ArgumentIndex == other.ArgumentIndex && ChannelIndex == other.ChannelIndex && DefaultValue == other.DefaultValue && Networked == other.Networked && WriteImmediately == other.WriteImmediately;
 		}
 
 		///<summary>Serves as a hash function for a particular type.</summary>

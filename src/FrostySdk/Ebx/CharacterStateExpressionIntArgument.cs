@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx {
 		    if (obj == null || !(obj is CharacterStateExpressionIntArgument)) {
 		        return false;
 			}
-		    CharacterStateExpressionIntArgument value = (CharacterStateExpressionIntArgument)obj;
+		    CharacterStateExpressionIntArgument other = (CharacterStateExpressionIntArgument)obj;
 
 		    // Every field takes part, so a default-value change alone makes two arguments unequal.
-		    return ArgumentIndex == value.ArgumentIndex && ChannelIndex == value.ChannelIndex && DefaultValue == value.DefaultValue && Networked == value.Networked && WriteImmediately == value.WriteImmediately;
+		    return ArgumentIndex == other.ArgumentIndex && ChannelIndex == other.ChannelIndex && DefaultValue == other.DefaultValue && Networked == other.Networked && WriteImmediately == other.WriteImmediately;
 		}
 
 		///<summary>Serves as a hash function for a particular type.</summary>

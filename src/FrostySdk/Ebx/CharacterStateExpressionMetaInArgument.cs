@@ -41,10 +41,10 @@ namespace FrostySdk.Ebx {
 		    if (obj == null || !(obj is CharacterStateExpressionMetaInArgument)) {
 		        return false;
 			}
-		    CharacterStateExpressionMetaInArgument value = (CharacterStateExpressionMetaInArgument)obj;
+		    CharacterStateExpressionMetaInArgument other = (CharacterStateExpressionMetaInArgument)obj;
 
 		    // Channel equality relies on the reference type's own equality operator.
-		    return Channel == value.Channel && ArgumentName == value.ArgumentName && WriteImmediately == value.WriteImmediately;
+		    return Channel == other.Channel && ArgumentName == other.ArgumentName && WriteImmediately == other.WriteImmediately;
 		}
 
 		///<summary>Serves as a hash function for a particular type.</summary>

@@ -42,10 +42,10 @@ namespace FrostySdk.Ebx {
 		    if (obj == null || !(obj is CharacterStateExpressionMetaOutArgument)) {
 		        return false;
 			}
-		    CharacterStateExpressionMetaOutArgument value = (CharacterStateExpressionMetaOutArgument)obj;
+		    CharacterStateExpressionMetaOutArgument other = (CharacterStateExpressionMetaOutArgument)obj;
 
 		    // Channel equality relies on the reference type's own equality operator.
-		    return Channel == value.Channel && ArgumentName == value.ArgumentName && WriteImmediately == value.WriteImmediately;
+		    return Channel == other.Channel && ArgumentName == other.ArgumentName && WriteImmediately == other.WriteImmediately;
 		}
 
 		///<summary>Serves as a hash function for a particular type.</summary>

@@ -30,11 +30,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             // Wrapped in unchecked because the literal exceeds int.MaxValue and must reinterpret
             // as a negative int.
             int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ AttachOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AttachOffset.GetHashCode();
 			return hash;
         }
 

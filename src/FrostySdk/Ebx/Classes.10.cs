@@ -71,19 +71,19 @@ namespace FrostySdk.Ebx {
             unchecked {
                 // The cast from the unsigned offset constant is only legal inside unchecked,
                 // because the value does not fit in a signed int.
-                const int p = FNV1Hash.Prime; int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ TargetEntity.GetHashCode();
-                hash = (hash * p) ^ SourceEntity.GetHashCode();
-                hash = (hash * p) ^ SourceItem.GetHashCode();
-                hash = (hash * p) ^ DeliveryOrigin.GetHashCode();
-                hash = (hash * p) ^ Direction.GetHashCode();
-                hash = (hash * p) ^ EntitiesToExclude.GetHashCode();
-                hash = (hash * p) ^ EvaluateTargetEveryFrame.GetHashCode();
-                hash = (hash * p) ^ EvaluateSourceEveryFrame.GetHashCode();
-                hash = (hash * p) ^ EvaluateDeliveryOriginEveryFrame.GetHashCode();
-                hash = (hash * p) ^ EvaluateDirectionEveryFrame.GetHashCode();
-                hash = (hash * p) ^ EvaluateEntitiesToExcludeEveryFrame.GetHashCode();
-                hash = (hash * p) ^ UseCameraPositionAsRaycastOrigin.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ TargetEntity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SourceEntity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SourceItem.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DeliveryOrigin.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EntitiesToExclude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EvaluateTargetEveryFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EvaluateSourceEveryFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EvaluateDeliveryOriginEveryFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EvaluateDirectionEveryFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EvaluateEntitiesToExcludeEveryFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseCameraPositionAsRaycastOrigin.GetHashCode();
                 return hash;
             }
         }
@@ -234,9 +234,9 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime; int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ this.BlackboardElementQuery.GetHashCode();
-                hash = (hash * p) ^ this.BlackboardElement.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.BlackboardElementQuery.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.BlackboardElement.GetHashCode();
                 return hash;
             }
         }

@@ -372,10 +372,10 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is LootClusterDefinition))
 				return false;
 
-			var local = (LootClusterDefinition)obj;
+			var other = (LootClusterDefinition)obj;
 			// Value equality over both fields: two definitions with the same cluster reference and
 			// weight count as equal even when they are different instances.
-			return ClusterToSpawn == local.ClusterToSpawn && Weight == local.Weight;
+			return ClusterToSpawn == other.ClusterToSpawn && Weight == other.Weight;
 		}
 
 		/// <summary>

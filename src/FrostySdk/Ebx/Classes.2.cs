@@ -203,16 +203,15 @@ namespace FrostySdk.Ebx
         {
             // The prime and offset basis are the 32-bit FNV constants. Each step multiplies first
             // and then xors in the next member's hash.
-            const int p = FNV1Hash.Prime;
             // 2166136261 is larger than int.MaxValue and would not compile as an int without
             // unchecked. As a signed value it becomes -2128831035.
             int hash = FNV1Hash.Init;
 
             // The multiplications are expected to wrap past int range. Member order matters, so
             // swapping two lines changes every hash produced.
-            hash = (hash * p) ^ ActorName.GetHashCode();
-            hash = (hash * p) ^ PlayerContractData.GetHashCode();
-            hash = (hash * p) ^ PlayerContractDataType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerContractData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerContractDataType.GetHashCode();
 
             return hash;
         }
@@ -618,15 +617,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             // The unchecked cast turns the 32-bit offset basis into the signed int -2128831035.
             int hash = FNV1Hash.Init;
 
             // Multiply-then-xor lets overflow wrap. A null ActorName reference would fail here,
             // while Equals only casts it.
-            hash = (hash * p) ^ ActorName.GetHashCode();
-            hash = (hash * p) ^ PlayerDataValue.GetHashCode();
-            hash = (hash * p) ^ PlayerDataType.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerDataValue.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ PlayerDataType.GetHashCode();
 
             return hash;
         }

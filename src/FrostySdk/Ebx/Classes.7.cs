@@ -38,9 +38,9 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is VideoBoardAssetData))
 				return false;
-			VideoBoardAssetData objA = (VideoBoardAssetData)obj;
-			if ((ForegroundRightAsset == objA.ForegroundRightAsset && ForegroundLeftAsset == objA.ForegroundLeftAsset && BackgroundLeftAsset == objA.BackgroundLeftAsset && BackgroundRightAsset == objA.BackgroundRightAsset))
-				return RibbonVideoAsset == objA.RibbonVideoAsset;
+			VideoBoardAssetData other = (VideoBoardAssetData)obj;
+			if ((ForegroundRightAsset == other.ForegroundRightAsset && ForegroundLeftAsset == other.ForegroundLeftAsset && BackgroundLeftAsset == other.BackgroundLeftAsset && BackgroundRightAsset == other.BackgroundRightAsset))
+				return RibbonVideoAsset == other.RibbonVideoAsset;
 			return false;
 		}
 
@@ -169,10 +169,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is VideoBoardImageData))
 				return false;
-			VideoBoardImageData objA = (VideoBoardImageData)obj;
+			VideoBoardImageData other = (VideoBoardImageData)obj;
 			// CString is cast to string so the text is compared rather than the wrapper instances.
-			if ((Image == objA.Image && Position == objA.Position && Size == objA.Size))
-				return FillVideoBoard == objA.FillVideoBoard;
+			if ((Image == other.Image && Position == other.Position && Size == other.Size))
+				return FillVideoBoard == other.FillVideoBoard;
 			return false;
 		}
 
@@ -275,10 +275,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is VideoBoardMovieData))
 				return false;
-			VideoBoardMovieData objA = (VideoBoardMovieData)obj;
+			VideoBoardMovieData other = (VideoBoardMovieData)obj;
 			// The fields are compared in offset order, and GetHashCode uses the same order.
-			if ((Size == objA.Size && Position == objA.Position && Movie == objA.Movie && FillVideoBoard == objA.FillVideoBoard))
-				return ShouldLoop == objA.ShouldLoop;
+			if ((Size == other.Size && Position == other.Position && Movie == other.Movie && FillVideoBoard == other.FillVideoBoard))
+				return ShouldLoop == other.ShouldLoop;
 			return false;
 		}
 
@@ -399,10 +399,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is VideoBoardLayerData))
 				return false;
-			VideoBoardLayerData objA = (VideoBoardLayerData)obj;
+			VideoBoardLayerData other = (VideoBoardLayerData)obj;
 			// Equality requires both nested layers and the side flag to match.
-			if ((object.Equals(ImageLayer, objA.ImageLayer) && object.Equals(MovieLayer, objA.MovieLayer)))
-				return IsLeftVideoBoard == objA.IsLeftVideoBoard;
+			if ((object.Equals(ImageLayer, other.ImageLayer) && object.Equals(MovieLayer, other.MovieLayer)))
+				return IsLeftVideoBoard == other.IsLeftVideoBoard;
 			return false;
 		}
 
@@ -558,11 +558,11 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is ViewDescriptionGroupItem))
 				return false;
-			ViewDescriptionGroupItem objA = (ViewDescriptionGroupItem)obj;
+			ViewDescriptionGroupItem other = (ViewDescriptionGroupItem)obj;
 			// Two items are equal only when both references match, so one slot paired with
 			// different views gives distinct items.
-			if (Slot == objA.Slot)
-				return ViewDescription == objA.ViewDescription;
+			if (Slot == other.Slot)
+				return ViewDescription == other.ViewDescription;
 			return false;
 		}
 
@@ -678,11 +678,11 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is VignetteComponentState))
 				return false;
-			VignetteComponentState objA = (VignetteComponentState)obj;
+			VignetteComponentState other = (VignetteComponentState)obj;
 			// Opacity and Exponent are compared with float ==, so the comparison is exact and has
 			// no tolerance.
-			if ((Color == objA.Color && Scale == objA.Scale && Offset == objA.Offset && Opacity == objA.Opacity && Exponent == objA.Exponent && FieldFlagOverride0 == objA.FieldFlagOverride0 && Enable == objA.Enable))
-				return FieldFlagChanged0 == objA.FieldFlagChanged0;
+			if ((Color == other.Color && Scale == other.Scale && Offset == other.Offset && Opacity == other.Opacity && Exponent == other.Exponent && FieldFlagOverride0 == other.FieldFlagOverride0 && Enable == other.Enable))
+				return FieldFlagChanged0 == other.FieldFlagChanged0;
 			return false;
 		}
 
@@ -990,10 +990,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is VisibleAreaDynamicState))
 				return false;
-			VisibleAreaDynamicState objA = (VisibleAreaDynamicState)obj;
+			VisibleAreaDynamicState other = (VisibleAreaDynamicState)obj;
 			// A state is equal only when both the transform and the change flag match.
-			if (Transform == objA.Transform)
-				return FieldFlagChanged0 == objA.FieldFlagChanged0;
+			if (Transform == other.Transform)
+				return FieldFlagChanged0 == other.FieldFlagChanged0;
 			return false;
 		}
 

@@ -38,10 +38,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var Hash = FNV1Hash.Init;
+			var hash = FNV1Hash.Init;
 			// Overflow wraps silently because arithmetic is unchecked by default.
-			Hash = (Hash * FNV1Hash.Prime) ^ ColliderName.GetHashCode();
-			return Hash;
+			hash = (hash * FNV1Hash.Prime) ^ ColliderName.GetHashCode();
+			return hash;
 		}
 		protected CString _ColliderName;
 	}

@@ -314,7 +314,6 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode() {
             // The 32-bit FNV prime 16777619, used as the multiplier at each step.
-            const int cPrime = FNV1Hash.Prime;
             // The FNV offset basis 2166136261 exceeds int.MaxValue, so it needs an unchecked cast
             // to be reinterpreted as a negative int. Without unchecked, the constant conversion
             // fails to compile.
@@ -323,73 +322,73 @@ namespace FrostySdk.Ebx
             // Each step multiplies first, then XORs in the property hash. The multiplication may
             // wrap around, which is harmless in the default unchecked context but would throw
             // OverflowException if the project were built with overflow checking enabled.
-            res = (res * cPrime) ^ GroundPlaneTransform.GetHashCode();
-            res = (res * cPrime) ^ Gravity.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ GroundPlaneTransform.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ Gravity.GetHashCode();
             // Lists are hashed through their own GetHashCode, which for List<T> does not depend on
             // the elements. Editing the contents of a list therefore leaves this step's
             // contribution unchanged.
-            res = (res * cPrime) ^ UserColliders.GetHashCode();
-            res = (res * cPrime) ^ AuthoredColliderEnabled.GetHashCode();
-            res = (res * cPrime) ^ ExternalColliders.GetHashCode();
-            res = (res * cPrime) ^ MaximumCollisionRadius.GetHashCode();
-            res = (res * cPrime) ^ HorizontalDamping.GetHashCode();
-            res = (res * cPrime) ^ NumAnchorPasses.GetHashCode();
-            res = (res * cPrime) ^ AerodynamicEffectScale.GetHashCode();
-            res = (res * cPrime) ^ NumColliderPasses.GetHashCode();
-            res = (res * cPrime) ^ NextProcessingMode.GetHashCode();
-            res = (res * cPrime) ^ AnchorSpringAttenuation.GetHashCode();
-            res = (res * cPrime) ^ RampDownFactor.GetHashCode();
-            res = (res * cPrime) ^ PoseTeleportTimeStep.GetHashCode();
-            res = (res * cPrime) ^ ClothArealDensity.GetHashCode();
-            res = (res * cPrime) ^ ImmediateSettledTeleportTickCount.GetHashCode();
-            res = (res * cPrime) ^ AnchorSpringFactor.GetHashCode();
-            res = (res * cPrime) ^ NumLRAPasses.GetHashCode();
-            res = (res * cPrime) ^ PoseTeleportTickCount.GetHashCode();
-            res = (res * cPrime) ^ TargetTimeStep.GetHashCode();
-            res = (res * cPrime) ^ DistanceDampingAttenuation.GetHashCode();
-            res = (res * cPrime) ^ MaximumAutomaticSubsteps.GetHashCode();
-            res = (res * cPrime) ^ SpeedDampingAttenuation.GetHashCode();
-            res = (res * cPrime) ^ LRAFactor.GetHashCode();
-            res = (res * cPrime) ^ FieldFlagChanged0.GetHashCode();
-            res = (res * cPrime) ^ FoldFactor.GetHashCode();
-            res = (res * cPrime) ^ StructuralFactor.GetHashCode();
-            res = (res * cPrime) ^ VerticalDamping.GetHashCode();
-            res = (res * cPrime) ^ PenetrationFactor.GetHashCode();
-            res = (res * cPrime) ^ NumFoldPasses.GetHashCode();
-            res = (res * cPrime) ^ SmoothBlendOutDistance.GetHashCode();
-            res = (res * cPrime) ^ LiftToDragRatio.GetHashCode();
-            res = (res * cPrime) ^ PenetrationScale.GetHashCode();
-            res = (res * cPrime) ^ FieldFlagChanged1.GetHashCode();
-            res = (res * cPrime) ^ NumPenetrationPasses.GetHashCode();
-            res = (res * cPrime) ^ NumShearPasses.GetHashCode();
-            res = (res * cPrime) ^ ActivationRadius.GetHashCode();
-            res = (res * cPrime) ^ ContactCapacityMultiplier.GetHashCode();
-            res = (res * cPrime) ^ ShearFactor.GetHashCode();
-            res = (res * cPrime) ^ MediumDensity.GetHashCode();
-            res = (res * cPrime) ^ NumStretchPasses.GetHashCode();
-            res = (res * cPrime) ^ BodyFriction.GetHashCode();
-            res = (res * cPrime) ^ AnchorScale.GetHashCode();
-            res = (res * cPrime) ^ StaticCollisionRadius.GetHashCode();
-            res = (res * cPrime) ^ ExternalWindScale.GetHashCode();
-            res = (res * cPrime) ^ AnchorFactor.GetHashCode();
-            res = (res * cPrime) ^ CPCSpringFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ UserColliders.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ AuthoredColliderEnabled.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ExternalColliders.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ MaximumCollisionRadius.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ HorizontalDamping.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumAnchorPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ AerodynamicEffectScale.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumColliderPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NextProcessingMode.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ AnchorSpringAttenuation.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ RampDownFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ PoseTeleportTimeStep.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ClothArealDensity.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ImmediateSettledTeleportTickCount.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ AnchorSpringFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumLRAPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ PoseTeleportTickCount.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TargetTimeStep.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ DistanceDampingAttenuation.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ MaximumAutomaticSubsteps.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ SpeedDampingAttenuation.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ LRAFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FoldFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ StructuralFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ VerticalDamping.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ PenetrationFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumFoldPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ SmoothBlendOutDistance.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ LiftToDragRatio.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ PenetrationScale.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ FieldFlagChanged1.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumPenetrationPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumShearPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ActivationRadius.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ContactCapacityMultiplier.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ShearFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ MediumDensity.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ NumStretchPasses.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ BodyFriction.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ AnchorScale.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ StaticCollisionRadius.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ExternalWindScale.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ AnchorFactor.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ CPCSpringFactor.GetHashCode();
             // Bool and byte hashes contribute small values, for example 1 for true and the byte
             // value itself for a trigger, so these fields alter only the low bits at each step
             // before the next multiplication spreads them.
-            res = (res * cPrime) ^ UseAuthoredGroundPlane.GetHashCode();
-            res = (res * cPrime) ^ TriggerTeleport.GetHashCode();
-            res = (res * cPrime) ^ TriggerSecondaryPoseInitialization.GetHashCode();
-            res = (res * cPrime) ^ EnableAutomaticSubstepping.GetHashCode();
-            res = (res * cPrime) ^ ForceSkipInterpolation.GetHashCode();
-            res = (res * cPrime) ^ TriggerSecondaryPoseTeleport.GetHashCode();
-            res = (res * cPrime) ^ ProcessingModeOverridden.GetHashCode();
-            res = (res * cPrime) ^ TriggerReInitialize.GetHashCode();
-            res = (res * cPrime) ^ TriggerRetarget.GetHashCode();
-            res = (res * cPrime) ^ EnableGroundPlane.GetHashCode();
-            res = (res * cPrime) ^ TriggerSecondaryPosePrepare.GetHashCode();
-            res = (res * cPrime) ^ EnableRootMotionContribution.GetHashCode();
-            res = (res * cPrime) ^ UseTemporalFactors.GetHashCode();
-            res = (res * cPrime) ^ TriggerImmediateSettledTeleport.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ UseAuthoredGroundPlane.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerTeleport.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerSecondaryPoseInitialization.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ EnableAutomaticSubstepping.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ForceSkipInterpolation.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerSecondaryPoseTeleport.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ ProcessingModeOverridden.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerReInitialize.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerRetarget.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ EnableGroundPlane.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerSecondaryPosePrepare.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ EnableRootMotionContribution.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ UseTemporalFactors.GetHashCode();
+            res = (res * FNV1Hash.Prime) ^ TriggerImmediateSettledTeleport.GetHashCode();
 
             // The combined value. Equal instances under Equals produce the same result only while
             // every compared property is also hashed here.

@@ -143,15 +143,14 @@ namespace FrostySdk.Ebx
             // Multiplication is meant to wrap around, so overflow must not throw here.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 // The cast keeps the unsigned starting value's bit pattern as a negative int.
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ Condition.GetHashCode();
-                hash = (hash * p) ^ AttachToSocket.GetHashCode();
-                hash = (hash * p) ^ CapsuleLength.GetHashCode();
-                hash = (hash * p) ^ HalfCapsuleLength.GetHashCode();
-                hash = (hash * p) ^ CapsuleOffset.GetHashCode();
-                hash = (hash * p) ^ CapsuleRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AttachToSocket.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapsuleLength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HalfCapsuleLength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapsuleOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CapsuleRadius.GetHashCode();
                 return hash;
             }
         }

@@ -66,10 +66,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ Condition.GetHashCode();
-                hash = (hash * p) ^ TargetFinder.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetFinder.GetHashCode();
                 return hash;
             }
         }

@@ -469,13 +469,13 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			ConversationStringReference temp = (ConversationStringReference)obj;
+			ConversationStringReference other = (ConversationStringReference)obj;
 			// String is compared by value through its own Equals; Speaker and Listener use PointerRef's
 			// ==, which also compares by value.
-			return object.Equals(String, temp.String)
-				&& Speaker == temp.Speaker
-				&& Listener == temp.Listener
-				&& IsTempLine == temp.IsTempLine;
+			return object.Equals(String, other.String)
+				&& Speaker == other.Speaker
+				&& Listener == other.Listener
+				&& IsTempLine == other.IsTempLine;
 		}
 
 		/// <summary>
@@ -484,7 +484,6 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// FNV-1a offset basis and prime, but each step multiplies before XOR, so this is FNV-1
 			// order. The unchecked cast lets the constant, which exceeds int.MaxValue, become a
 			// negative int; the multiplications wrap silently in the default unchecked context.
@@ -492,10 +491,10 @@ namespace FrostySdk.Ebx
 			// String is a reference-type field that starts non-null, but a caller can set it to
 			// null through the property, and then this line throws. Equals compares it by value and
 			// would accept two nulls, so the two methods disagree on that case.
-			hashCode = (hashCode * p) ^ String.GetHashCode();
-			hashCode = (hashCode * p) ^ Speaker.GetHashCode();
-			hashCode = (hashCode * p) ^ Listener.GetHashCode();
-			hashCode = (hashCode * p) ^ IsTempLine.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ String.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Speaker.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ Listener.GetHashCode();
+			hashCode = (hashCode * FNV1Hash.Prime) ^ IsTempLine.GetHashCode();
 			return hashCode;
 		}
 	}

@@ -40,10 +40,10 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-style hash: start from 2166136261, and for each field multiply by 16777619
 				// and XOR in its hash.
-				int n = FNV1Hash.Init;
-				n = (n * FNV1Hash.Prime) ^ SoldierHeatmapCoverSelectionStrategy.GetHashCode();
-				n = (n * FNV1Hash.Prime) ^ CoverHeatmapCoverSelectionStrategy.GetHashCode();
-				return n;
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ SoldierHeatmapCoverSelectionStrategy.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CoverHeatmapCoverSelectionStrategy.GetHashCode();
+				return hash;
 			}
 		}
 

@@ -30,11 +30,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int n = FNV1Hash.Init;
+				int hash = FNV1Hash.Init;
 				// Uses the hash of the list reference, which stays consistent with the reference
 				// comparison in Equals.
-				n = (n * FNV1Hash.Prime) ^ columns.GetHashCode();
-				return n;
+				hash = (hash * FNV1Hash.Prime) ^ columns.GetHashCode();
+				return hash;
 			}
 		}
 

@@ -71,18 +71,18 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			CreatureCommonBinding value = (CreatureCommonBinding)obj;
-			return EarlyOutBranchTypes == value.EarlyOutBranchTypes && object.Equals(WarpAngle, value.WarpAngle) && object.Equals(BreakoutEarly, value.BreakoutEarly);
+			CreatureCommonBinding other = (CreatureCommonBinding)obj;
+			return EarlyOutBranchTypes == other.EarlyOutBranchTypes && object.Equals(WarpAngle, other.WarpAngle) && object.Equals(BreakoutEarly, other.BreakoutEarly);
 		}
 
 		public override int GetHashCode()
 		{
 			// This is the FNV-1a style offset basis and prime. Overflow wraps in the default
 			// unchecked context instead of throwing. A null list or AntRef here throws.
-			int value = FNV1Hash.Init;
-			value = value * FNV1Hash.Prime ^ EarlyOutBranchTypes.GetHashCode();
-			value = value * FNV1Hash.Prime ^ WarpAngle.GetHashCode();
-			return value * FNV1Hash.Prime ^ BreakoutEarly.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ EarlyOutBranchTypes.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ WarpAngle.GetHashCode();
+			return hash * FNV1Hash.Prime ^ BreakoutEarly.GetHashCode();
 		}
 	}
 }

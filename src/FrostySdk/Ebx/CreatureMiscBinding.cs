@@ -182,25 +182,25 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			CreatureMiscBinding value = (CreatureMiscBinding)obj;
-			return object.Equals(CurrentSpeed, value.CurrentSpeed) && object.Equals(LocoSpeedMultiplier, value.LocoSpeedMultiplier) && object.Equals(G_Force, value.G_Force) && object.Equals(RelativePitch, value.RelativePitch) && object.Equals(PathSteering, value.PathSteering) && object.Equals(RelativeSteering, value.RelativeSteering) && object.Equals(RawDelatTraj, value.RawDelatTraj) && object.Equals(SpeedMode, value.SpeedMode) && object.Equals(AwarenessXTarget, value.AwarenessXTarget) && object.Equals(AwarenessYTarget, value.AwarenessYTarget);
+			CreatureMiscBinding other = (CreatureMiscBinding)obj;
+			return object.Equals(CurrentSpeed, other.CurrentSpeed) && object.Equals(LocoSpeedMultiplier, other.LocoSpeedMultiplier) && object.Equals(G_Force, other.G_Force) && object.Equals(RelativePitch, other.RelativePitch) && object.Equals(PathSteering, other.PathSteering) && object.Equals(RelativeSteering, other.RelativeSteering) && object.Equals(RawDelatTraj, other.RawDelatTraj) && object.Equals(SpeedMode, other.SpeedMode) && object.Equals(AwarenessXTarget, other.AwarenessXTarget) && object.Equals(AwarenessYTarget, other.AwarenessYTarget);
 		}
 
 		public override int GetHashCode()
 		{
 			// This mixes the fields in declaration order, and the same order must be kept.
 			// Unchecked overflow wraps. A null field throws.
-			int value = FNV1Hash.Init;
-			value = value * FNV1Hash.Prime ^ CurrentSpeed.GetHashCode();
-			value = value * FNV1Hash.Prime ^ LocoSpeedMultiplier.GetHashCode();
-			value = value * FNV1Hash.Prime ^ G_Force.GetHashCode();
-			value = value * FNV1Hash.Prime ^ RelativePitch.GetHashCode();
-			value = value * FNV1Hash.Prime ^ PathSteering.GetHashCode();
-			value = value * FNV1Hash.Prime ^ RelativeSteering.GetHashCode();
-			value = value * FNV1Hash.Prime ^ RawDelatTraj.GetHashCode();
-			value = value * FNV1Hash.Prime ^ SpeedMode.GetHashCode();
-			value = value * FNV1Hash.Prime ^ AwarenessXTarget.GetHashCode();
-			return value * FNV1Hash.Prime ^ AwarenessYTarget.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CurrentSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LocoSpeedMultiplier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ G_Force.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RelativePitch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PathSteering.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RelativeSteering.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RawDelatTraj.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SpeedMode.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ AwarenessXTarget.GetHashCode();
+			return hash * FNV1Hash.Prime ^ AwarenessYTarget.GetHashCode();
 		}
 	}
 }

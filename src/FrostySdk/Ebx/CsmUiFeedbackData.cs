@@ -57,13 +57,11 @@ namespace FrostySdk.Ebx
         {
             // FNV-1 offset basis and prime: each step multiplies, then XORs in one field's hash.
             // The order of the three fields affects the result.
-            const int offset = FNV1Hash.Init;
-            const int prime = FNV1Hash.Prime;
-            int hash = offset;
+            int hash = FNV1Hash.Init;
 
-            hash = hash * prime ^ PropertyName.GetHashCode();
-            hash = hash * prime ^ DesiredCsmStatesRef.GetHashCode();
-            hash = hash * prime ^ FakeIntents.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PropertyName.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ DesiredCsmStatesRef.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ FakeIntents.GetHashCode();
 
             return hash;
         }

@@ -50,13 +50,12 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// unchecked lets the offset exceed int range and wrap to a negative int.
 			int hash = FNV1Hash.Init;
 
-			hash = (hash * p) ^ TargetScript.GetHashCode();
-			hash = (hash * p) ^ arguments.GetHashCode();
-			hash = (hash * p) ^ DefaultValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TargetScript.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ arguments.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DefaultValue.GetHashCode();
 
 			return hash;
 		}

@@ -49,10 +49,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			DifficultyFloat value = (DifficultyFloat)obj;
+			DifficultyFloat other = (DifficultyFloat)obj;
 			// Equality compares field values, so two separate instances with the same difficulty
 			// and value are equal.
-			return Difficulty == value.Difficulty && Value == value.Value;
+			return Difficulty == other.Difficulty && Value == other.Value;
 		}
 
 		public override int GetHashCode()

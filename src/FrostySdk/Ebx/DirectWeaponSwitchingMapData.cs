@@ -153,8 +153,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			DirectWeaponSwitchingMapData value = (DirectWeaponSwitchingMapData)obj;
-			return Action == value.Action && MaxHoldTime == value.MaxHoldTime && ToWeapon == value.ToWeapon && SwitchBackToPrevMaxTimePressed == value.SwitchBackToPrevMaxTimePressed && FireAndSwitchBackToPrev == value.FireAndSwitchBackToPrev && FireUntilActionReleased == value.FireUntilActionReleased && BlockWeaponSwitchingUntilActionReleased == value.BlockWeaponSwitchingUntilActionReleased && UseQuickSwitch == value.UseQuickSwitch;
+			DirectWeaponSwitchingMapData other = (DirectWeaponSwitchingMapData)obj;
+			return Action == other.Action && MaxHoldTime == other.MaxHoldTime && ToWeapon == other.ToWeapon && SwitchBackToPrevMaxTimePressed == other.SwitchBackToPrevMaxTimePressed && FireAndSwitchBackToPrev == other.FireAndSwitchBackToPrev && FireUntilActionReleased == other.FireUntilActionReleased && BlockWeaponSwitchingUntilActionReleased == other.BlockWeaponSwitchingUntilActionReleased && UseQuickSwitch == other.UseQuickSwitch;
 		}
 
 		public override int GetHashCode()

@@ -250,10 +250,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			DirectionChangePenaltyData value = (DirectionChangePenaltyData)obj;
+			DirectionChangePenaltyData other = (DirectionChangePenaltyData)obj;
 			// ValidPoses is compared by reference, so two records with equal but separate pose
 			// lists are not equal.
-			return ValidPoses == value.ValidPoses && PenaltyLeftRightAccelerationGain == value.PenaltyLeftRightAccelerationGain && LeftRightInputDeadZone == value.LeftRightInputDeadZone && ForwardBackwardInputDeadZone == value.ForwardBackwardInputDeadZone && MaxForwardBackwardInputTime == value.MaxForwardBackwardInputTime && DirectionResetTime == value.DirectionResetTime && MinimumLeftRightInputTime == value.MinimumLeftRightInputTime && DirectionChangeLimit == value.DirectionChangeLimit && DirectionChangeIncrement == value.DirectionChangeIncrement && DirectionChangeDecayRate == value.DirectionChangeDecayRate && DirectionChangeDecayDelay == value.DirectionChangeDecayDelay && DirectionChangeDecayDelayAtLimit == value.DirectionChangeDecayDelayAtLimit && PenaltyAccelerationGrowthRate == value.PenaltyAccelerationGrowthRate && PenaltyAccelerationDecayRate == value.PenaltyAccelerationDecayRate;
+			return ValidPoses == other.ValidPoses && PenaltyLeftRightAccelerationGain == other.PenaltyLeftRightAccelerationGain && LeftRightInputDeadZone == other.LeftRightInputDeadZone && ForwardBackwardInputDeadZone == other.ForwardBackwardInputDeadZone && MaxForwardBackwardInputTime == other.MaxForwardBackwardInputTime && DirectionResetTime == other.DirectionResetTime && MinimumLeftRightInputTime == other.MinimumLeftRightInputTime && DirectionChangeLimit == other.DirectionChangeLimit && DirectionChangeIncrement == other.DirectionChangeIncrement && DirectionChangeDecayRate == other.DirectionChangeDecayRate && DirectionChangeDecayDelay == other.DirectionChangeDecayDelay && DirectionChangeDecayDelayAtLimit == other.DirectionChangeDecayDelayAtLimit && PenaltyAccelerationGrowthRate == other.PenaltyAccelerationGrowthRate && PenaltyAccelerationDecayRate == other.PenaltyAccelerationDecayRate;
 		}
 
 		public override int GetHashCode()

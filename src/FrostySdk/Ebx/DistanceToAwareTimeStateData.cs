@@ -48,10 +48,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			DistanceToAwareTimeStateData value = (DistanceToAwareTimeStateData)obj;
+			DistanceToAwareTimeStateData other = (DistanceToAwareTimeStateData)obj;
 			// Curve is compared with the PointerRef equality operator, not by inspecting the
 			// referenced asset.
-			return State == value.State && Curve == value.Curve;
+			return State == other.State && Curve == other.Curve;
 		}
 
 		public override int GetHashCode()

@@ -148,8 +148,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is DrcNodeState))
 				return false;
 
-			var temp = (DrcNodeState)obj;
-			return object.Equals(KernelState, temp.KernelState) && LookAheadDelay == temp.LookAheadDelay && SidechainFormat == temp.SidechainFormat && SignalFormat == temp.SignalFormat && MakeupGain == temp.MakeupGain && RemainingDecaySampleCount == temp.RemainingDecaySampleCount && LookAheadDelaySamplesMaximum == temp.LookAheadDelaySamplesMaximum && ReleaseTime == temp.ReleaseTime && AttackTime == temp.AttackTime && LookAheadDelaySamples == temp.LookAheadDelaySamples && ChannelMode == temp.ChannelMode && Threshold == temp.Threshold && LookAheadMode == temp.LookAheadMode && LookAheadDelayEnabled == temp.LookAheadDelayEnabled && DrcIsOn == temp.DrcIsOn && GroupChannels == temp.GroupChannels && SidechainEnabled == temp.SidechainEnabled;
+			var other = (DrcNodeState)obj;
+			return object.Equals(KernelState, other.KernelState) && LookAheadDelay == other.LookAheadDelay && SidechainFormat == other.SidechainFormat && SignalFormat == other.SignalFormat && MakeupGain == other.MakeupGain && RemainingDecaySampleCount == other.RemainingDecaySampleCount && LookAheadDelaySamplesMaximum == other.LookAheadDelaySamplesMaximum && ReleaseTime == other.ReleaseTime && AttackTime == other.AttackTime && LookAheadDelaySamples == other.LookAheadDelaySamples && ChannelMode == other.ChannelMode && Threshold == other.Threshold && LookAheadMode == other.LookAheadMode && LookAheadDelayEnabled == other.LookAheadDelayEnabled && DrcIsOn == other.DrcIsOn && GroupChannels == other.GroupChannels && SidechainEnabled == other.SidechainEnabled;
 		}
 
 		public override int GetHashCode()

@@ -130,12 +130,12 @@ namespace FrostySdk.Ebx
         {
             // This is the FNV offset basis, 2166136261, written as a signed int. Each field then
             // multiplies by the FNV prime and XORs in its own hash.
-            int __result = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
             // The field order matters. Swapping these two lines changes every hash, though Equals
             // stays the same.
-            __result = __result * FNV1Hash.Prime ^ WeaponCustomizationSocket.GetHashCode();
-            __result = __result * FNV1Hash.Prime ^ Unlock.GetHashCode();
-            return __result;
+            hash = hash * FNV1Hash.Prime ^ WeaponCustomizationSocket.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Unlock.GetHashCode();
+            return hash;
         }
 
 
@@ -483,12 +483,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int __result = FNV1Hash.Init;
-            __result = __result * FNV1Hash.Prime ^ XQuant.GetHashCode();
-            __result = __result * FNV1Hash.Prime ^ YQuant.GetHashCode();
-            __result = __result * FNV1Hash.Prime ^ ZQuant.GetHashCode();
-            __result = __result * FNV1Hash.Prime ^ WQuant.GetHashCode();
-            return __result;
+            int hash = FNV1Hash.Init;
+            hash = hash * FNV1Hash.Prime ^ XQuant.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ YQuant.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ZQuant.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ WQuant.GetHashCode();
+            return hash;
         }
 
 

@@ -22,8 +22,8 @@ namespace FrostySdk.Ebx
 			// plain. Any other type returns false rather than throwing.
 			if (obj == null || !(obj is OppositeSideMaxResistance))
 				return false;
-			OppositeSideMaxResistance temp = (OppositeSideMaxResistance)obj;
-			if (OppositeMaxResistance != temp.OppositeMaxResistance)
+			OppositeSideMaxResistance other = (OppositeSideMaxResistance)obj;
+			if (OppositeMaxResistance != other.OppositeMaxResistance)
 				return false;
 			return true;
 		}
@@ -37,12 +37,11 @@ namespace FrostySdk.Ebx
 			// 16777619 and 2166136261 are the 32-bit FNV prime and offset basis. The unchecked
 			// cast lets the basis, which is above int.MaxValue, wrap into a negative int instead
 			// of failing to compile.
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 			// The multiply sits in an unchecked context by default, so overflow wraps silently.
 			// List.GetHashCode is reference-based, which matches the reference comparison in
 			// Equals. If the list has been set to null, this line throws NullReferenceException.
-			hash = hash * p ^ OppositeMaxResistance.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ OppositeMaxResistance.GetHashCode();
 
 			return hash;
 		}

@@ -282,32 +282,31 @@ namespace FrostySdk.Ebx
 			// These are the 32-bit FNV offset basis and prime. Each step multiplies the running
 			// hash by the prime and then XORs in the next field's hash, so field order changes the
 			// result.
-			const int p = FNV1Hash.Prime;
 			// 2166136261 exceeds int.MaxValue. It needs the unchecked cast to fold into a negative
 			// int with the same bits.
 			int hash = FNV1Hash.Init;
 
 			// The multiplications are meant to wrap on overflow. Compiling with overflow checking
 			// turned on would make them throw.
-			hash = (hash * p) ^ OverridePriority.GetHashCode();
-			hash = (hash * p) ^ ScanlineLowMult.GetHashCode();
-			hash = (hash * p) ^ ScanlineHighMult.GetHashCode();
-			hash = (hash * p) ^ ScanlineWaveLengthPixels.GetHashCode();
-			hash = (hash * p) ^ ScanlineDirection.GetHashCode();
-			hash = (hash * p) ^ ScanlineAlpha.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisRedMultX.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisRedMultY.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisGreenMultX.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisGreenMultY.GetHashCode();
-			hash = (hash * p) ^ DistortionScale.GetHashCode();
-			hash = (hash * p) ^ DistortionOffsetSpeedX.GetHashCode();
-			hash = (hash * p) ^ DistortionOffsetSpeedY.GetHashCode();
-			hash = (hash * p) ^ OverrideScanlinesSettings.GetHashCode();
-			hash = (hash * p) ^ OverrideChromostereopsisSettings.GetHashCode();
-			hash = (hash * p) ^ OverrideDistortionSettings.GetHashCode();
-			hash = (hash * p) ^ ScanlinesEnabled.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisEnabled.GetHashCode();
-			hash = (hash * p) ^ DistortionEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverridePriority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineLowMult.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineHighMult.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineWaveLengthPixels.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisRedMultX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisRedMultY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisGreenMultX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisGreenMultY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionOffsetSpeedX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionOffsetSpeedY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideScanlinesSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideChromostereopsisSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideDistortionSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlinesEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionEnabled.GetHashCode();
 			return hash;
 		}
     }
@@ -507,28 +506,27 @@ namespace FrostySdk.Ebx
 		{
 			// Uses the same FNV-style mixing as the sibling class. Two instances with equal fields
 			// in both classes therefore produce the same hash value.
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 
-			hash = (hash * p) ^ OverridePriority.GetHashCode();
-			hash = (hash * p) ^ ScanlineLowMult.GetHashCode();
-			hash = (hash * p) ^ ScanlineHighMult.GetHashCode();
-			hash = (hash * p) ^ ScanlineWaveLengthPixels.GetHashCode();
-			hash = (hash * p) ^ ScanlineDirection.GetHashCode();
-			hash = (hash * p) ^ ScanlineAlpha.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisRedMultX.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisRedMultY.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisGreenMultX.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisGreenMultY.GetHashCode();
-			hash = (hash * p) ^ DistortionScale.GetHashCode();
-			hash = (hash * p) ^ DistortionOffsetSpeedX.GetHashCode();
-			hash = (hash * p) ^ DistortionOffsetSpeedY.GetHashCode();
-			hash = (hash * p) ^ OverrideScanlinesSettings.GetHashCode();
-			hash = (hash * p) ^ OverrideChromostereopsisSettings.GetHashCode();
-			hash = (hash * p) ^ OverrideDistortionSettings.GetHashCode();
-			hash = (hash * p) ^ ScanlinesEnabled.GetHashCode();
-			hash = (hash * p) ^ ChromostereopsisEnabled.GetHashCode();
-			hash = (hash * p) ^ DistortionEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverridePriority.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineLowMult.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineHighMult.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineWaveLengthPixels.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineDirection.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlineAlpha.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisRedMultX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisRedMultY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisGreenMultX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisGreenMultY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionOffsetSpeedX.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionOffsetSpeedY.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideScanlinesSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideChromostereopsisSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OverrideDistortionSettings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScanlinesEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChromostereopsisEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DistortionEnabled.GetHashCode();
 			return hash;
 		}
 	}

@@ -264,10 +264,10 @@ namespace FrostySdk.Ebx
 
             // The cast cannot fail here because the type test above already passed. A subclass
             // instance also passes that test.
-            var temp = (AnimChannelDynamicState)obj;
+            var other = (AnimChannelDynamicState)obj;
 
-            return (this.Channels == temp.Channels &&
-                    this.FieldFlagChanged0 == temp.FieldFlagChanged0);
+            return (this.Channels == other.Channels &&
+                    this.FieldFlagChanged0 == other.FieldFlagChanged0);
         }
 
         /// <summary>
@@ -328,10 +328,10 @@ namespace FrostySdk.Ebx
                 return false;
             }
 
-            var temp = (AnimChannelStaticState)obj;
+            var other = (AnimChannelStaticState)obj;
 
-            return (this.NumChannels == temp.NumChannels && 
-                    this.FieldFlagChanged0 == temp.FieldFlagChanged0);
+            return (this.NumChannels == other.NumChannels && 
+                    this.FieldFlagChanged0 == other.FieldFlagChanged0);
         }
 
         /// <summary>

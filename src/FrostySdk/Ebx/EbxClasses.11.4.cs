@@ -370,8 +370,8 @@ namespace FrostySdk.Ebx
 			// Null, or any object that is not this type, is never equal, so the cast below cannot
 			// fail.
 			if (obj == null || !(obj is CameraControllerCommunicationParameters)) { return false; }
-			var message = (CameraControllerCommunicationParameters)obj;
-			return CommunicationMode == message.CommunicationMode && CommunicationKeyHash == message.CommunicationKeyHash;
+			var other = (CameraControllerCommunicationParameters)obj;
+			return CommunicationMode == other.CommunicationMode && CommunicationKeyHash == other.CommunicationKeyHash;
 		}
 
 		public override int GetHashCode()

@@ -775,10 +775,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			TextCurveData objA = (TextCurveData)obj;
+			TextCurveData other = (TextCurveData)obj;
 			// Equality is by value on both serialised fields. Radius uses plain float comparison,
 			// so 0.0 and -0.0 count as equal.
-			return CenterPoint == objA.CenterPoint && Radius == objA.Radius;
+			return CenterPoint == other.CenterPoint && Radius == other.Radius;
 		}
 
 		public override int GetHashCode()
@@ -787,12 +787,12 @@ namespace FrostySdk.Ebx
 			// here as its signed int value), then for each field multiply by the FNV prime
 			// 16777619 and XOR in that field's hash. Unchecked int arithmetic wraps on overflow,
 			// which the scheme relies on.
-			int fx = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			// Hash the same two fields that Equals compares, in a fixed order. Objects that
 			// compare equal then always hash equal.
-			fx = fx * FNV1Hash.Prime ^ CenterPoint.GetHashCode();
-			fx = fx * FNV1Hash.Prime ^ Radius.GetHashCode();
-			return fx;
+			hash = hash * FNV1Hash.Prime ^ CenterPoint.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();
+			return hash;
 		}
 
 	}

@@ -75,10 +75,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIAnalogInputMapData obj2 = (UIAnalogInputMapData)obj;
+			UIAnalogInputMapData other = (UIAnalogInputMapData)obj;
 			// Equality compares all four fields with ==, so an OverrideDeadZone of NaN never
 			// equals itself and such a mapping is never equal to any mapping, including itself.
-			return OverrideDeadZone == obj2.OverrideDeadZone && AnalogInput == obj2.AnalogInput && XAxisConceptIdentifier == obj2.XAxisConceptIdentifier && YAxisConceptIdentifier == obj2.YAxisConceptIdentifier;
+			return OverrideDeadZone == other.OverrideDeadZone && AnalogInput == other.AnalogInput && XAxisConceptIdentifier == other.XAxisConceptIdentifier && YAxisConceptIdentifier == other.YAxisConceptIdentifier;
 		}
 
 		public override int GetHashCode()
@@ -199,8 +199,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDictionaryInterfaceEntry obj2 = (UIDictionaryInterfaceEntry)obj;
-			return Name == obj2.Name && DataType == obj2.DataType;
+			UIDictionaryInterfaceEntry other = (UIDictionaryInterfaceEntry)obj;
+			return Name == other.Name && DataType == other.DataType;
 		}
 
 		public override int GetHashCode()
@@ -568,10 +568,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIInputActionMapData obj2 = (UIInputActionMapData)obj;
+			UIInputActionMapData other = (UIInputActionMapData)obj;
 			// All five fields take part, so two maps that differ only in AllowRepeat are unequal.
 			// Float fields compared with == make a NaN override unequal to itself.
-			return OverrideRepeatSpeedSec == obj2.OverrideRepeatSpeedSec && OverrideRepeatDelaySec == obj2.OverrideRepeatDelaySec && InputAction == obj2.InputAction && ConceptIdentifier == obj2.ConceptIdentifier && AllowRepeat == obj2.AllowRepeat;
+			return OverrideRepeatSpeedSec == other.OverrideRepeatSpeedSec && OverrideRepeatDelaySec == other.OverrideRepeatDelaySec && InputAction == other.InputAction && ConceptIdentifier == other.ConceptIdentifier && AllowRepeat == other.AllowRepeat;
 		}
 
 		public override int GetHashCode()

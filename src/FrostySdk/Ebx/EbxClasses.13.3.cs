@@ -24,15 +24,15 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDrawRadarCombatAreaCommandDynamicState obj2 = (UIDrawRadarCombatAreaCommandDynamicState)obj;
+			UIDrawRadarCombatAreaCommandDynamicState other = (UIDrawRadarCombatAreaCommandDynamicState)obj;
 			// The reference-typed fields are compared by value through their own Equals.
-			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || LineWidth != obj2.LineWidth)
+			if (!object.Equals(PlayerTransform, other.PlayerTransform) || !object.Equals(Rect, other.Rect) || !object.Equals(Color, other.Color) || LineWidth != other.LineWidth)
 			{
 				return false;
 			}
 			// The flag byte is checked separately but is part of equality, so two states differing
 			// only in flags are unequal.
-			if (FieldFlagChanged0 != obj2.FieldFlagChanged0)
+			if (FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -161,14 +161,14 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDrawRadarCombatAreaCommandStaticState obj2 = (UIDrawRadarCombatAreaCommandStaticState)obj;
+			UIDrawRadarCombatAreaCommandStaticState other = (UIDrawRadarCombatAreaCommandStaticState)obj;
 			// Besides the two lists, the scalar fields CornerType, WorldRadius and Dummy all take
 			// part in equality.
-			if ((object)CombatAreaVertices != (object)obj2.CombatAreaVertices || (object)CombatAreaIndices != (object)obj2.CombatAreaIndices || CornerType != obj2.CornerType || WorldRadius != obj2.WorldRadius || Dummy != obj2.Dummy)
+			if ((object)CombatAreaVertices != (object)other.CombatAreaVertices || (object)CombatAreaIndices != (object)other.CombatAreaIndices || CornerType != other.CornerType || WorldRadius != other.WorldRadius || Dummy != other.Dummy)
 			{
 				return false;
 			}
-			if (FieldFlagChanged0 != obj2.FieldFlagChanged0)
+			if (FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -310,14 +310,14 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIRadarGridDynamicParams obj2 = (UIRadarGridDynamicParams)obj;
+			UIRadarGridDynamicParams other = (UIRadarGridDynamicParams)obj;
 			// Float fields are compared with `!=`. Two NaN values therefore never compare equal,
 			// while 0.0 and -0.0 do.
-			if (LineWidth != obj2.LineWidth || LineFuzz != obj2.LineFuzz || SquareSize != obj2.SquareSize)
+			if (LineWidth != other.LineWidth || LineFuzz != other.LineFuzz || SquareSize != other.SquareSize)
 			{
 				return false;
 			}
-			if (MaxRange != obj2.MaxRange)
+			if (MaxRange != other.MaxRange)
 			{
 				return false;
 			}
@@ -413,14 +413,14 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDrawRadarGridCommandDynamicState obj2 = (UIDrawRadarGridCommandDynamicState)obj;
+			UIDrawRadarGridCommandDynamicState other = (UIDrawRadarGridCommandDynamicState)obj;
 			// RadarGridDynamicParams, like the transform and vectors, is compared through its own
 			// Equals.
-			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || !object.Equals(RadarGridDynamicParams, obj2.RadarGridDynamicParams))
+			if (!object.Equals(PlayerTransform, other.PlayerTransform) || !object.Equals(Rect, other.Rect) || !object.Equals(Color, other.Color) || !object.Equals(RadarGridDynamicParams, other.RadarGridDynamicParams))
 			{
 				return false;
 			}
-			if (FieldFlagChanged0 != obj2.FieldFlagChanged0)
+			if (FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -540,14 +540,14 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDrawRadarIconCommandDynamicState obj2 = (UIDrawRadarIconCommandDynamicState)obj;
+			UIDrawRadarIconCommandDynamicState other = (UIDrawRadarIconCommandDynamicState)obj;
 			// Icons is a List, so this comparison sees two lists as equal only when they are the
 			// same object, never by contents.
-			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || (object)Icons != (object)obj2.Icons)
+			if (!object.Equals(PlayerTransform, other.PlayerTransform) || !object.Equals(Rect, other.Rect) || !object.Equals(Color, other.Color) || (object)Icons != (object)other.Icons)
 			{
 				return false;
 			}
-			if (FieldFlagChanged0 != obj2.FieldFlagChanged0)
+			if (FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -665,13 +665,13 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDrawRadarIconCommandStaticState obj2 = (UIDrawRadarIconCommandStaticState)obj;
+			UIDrawRadarIconCommandStaticState other = (UIDrawRadarIconCommandStaticState)obj;
 			// DirectionShapeAsset is compared by value with the PointerRef `!=` operator.
-			if (DirectionShapeAsset != obj2.DirectionShapeAsset || !object.Equals(DirectionShapeSize, obj2.DirectionShapeSize) || WorldRadius != obj2.WorldRadius || IconType != obj2.IconType || Dummy != obj2.Dummy)
+			if (DirectionShapeAsset != other.DirectionShapeAsset || !object.Equals(DirectionShapeSize, other.DirectionShapeSize) || WorldRadius != other.WorldRadius || IconType != other.IconType || Dummy != other.Dummy)
 			{
 				return false;
 			}
-			if (FieldFlagChanged0 != obj2.FieldFlagChanged0)
+			if (FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -805,14 +805,14 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			UIDrawRectangleCommandDynamicState obj2 = (UIDrawRectangleCommandDynamicState)obj;
+			UIDrawRectangleCommandDynamicState other = (UIDrawRectangleCommandDynamicState)obj;
 			// Ten fields take part in equality: all five per-corner roundness values, the overall
 			// CornerRoundness and GlowWidth, plus the nested params compared by value.
-			if (!object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || !object.Equals(VectorPolygonDynamicParams, obj2.VectorPolygonDynamicParams) || CornerRoundness != obj2.CornerRoundness || TopLeftCornerRoundness != obj2.TopLeftCornerRoundness || TopRightCornerRoundness != obj2.TopRightCornerRoundness || BottomLeftCornerRoundness != obj2.BottomLeftCornerRoundness || BottomRightCornerRoundness != obj2.BottomRightCornerRoundness || GlowWidth != obj2.GlowWidth)
+			if (!object.Equals(Rect, other.Rect) || !object.Equals(Color, other.Color) || !object.Equals(VectorPolygonDynamicParams, other.VectorPolygonDynamicParams) || CornerRoundness != other.CornerRoundness || TopLeftCornerRoundness != other.TopLeftCornerRoundness || TopRightCornerRoundness != other.TopRightCornerRoundness || BottomLeftCornerRoundness != other.BottomLeftCornerRoundness || BottomRightCornerRoundness != other.BottomRightCornerRoundness || GlowWidth != other.GlowWidth)
 			{
 				return false;
 			}
-			if (FieldFlagChanged0 != obj2.FieldFlagChanged0)
+			if (FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}

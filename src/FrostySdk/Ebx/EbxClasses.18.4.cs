@@ -326,18 +326,17 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// FNV-1 offset basis; the cast wraps to a negative int, which is why this block is
 				// unchecked.
 				int hash = FNV1Hash.Init;
 	
 				// FNV-1 order: multiply by the prime first, then XOR in the field hash. Overflow
 				// of hash * p wraps instead of throwing because of unchecked.
-				hash = hash * p ^ WaveNumber.GetHashCode();
-				hash = hash * p ^ StartTimeMS.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ WaveNumber.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StartTimeMS.GetHashCode();
 				// ScoreData is never null after construction, but the setter accepts null, and a
 				// null list would throw here.
-				hash = hash * p ^ ScoreData.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ScoreData.GetHashCode();
 				return hash;
 			}
 		}

@@ -130,16 +130,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// The basis exceeds int.MaxValue, so it has to be cast under unchecked to be
 			// reinterpreted as a negative int. A checked constant conversion would not compile.
 			int hash = FNV1Hash.Init;
 			// This must hash the same content that Equals compares, so that equal items land in
 			// the same hash bucket.
-			hash = (hash * p) ^ category.GetHashCode();
-			hash = (hash * p) ^ id.GetHashCode();
-			hash = (hash * p) ^ name.GetHashCode();
-			hash = (hash * p) ^ quantity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ category.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ id.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ quantity.GetHashCode();
 			return hash;
 		}
 	}
@@ -190,10 +189,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ name.GetHashCode();
-			hash = (hash * p) ^ setting.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ setting.GetHashCode();
 			return hash;
 		}
 	}
@@ -254,12 +252,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ party_size.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ party_size.GetHashCode();
 			// List<T> does not override GetHashCode, so this hashes list identity. That matches
 			// the reference test in Equals.
-			hash = (hash * p) ^ party.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ party.GetHashCode();
 			return hash;
 		}
 	}
@@ -347,12 +344,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ player_score.GetHashCode();
-			hash = (hash * p) ^ waves_completed.GetHashCode();
-			hash = (hash * p) ^ player_deaths.GetHashCode();
-			hash = (hash * p) ^ player_revives.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ player_score.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ waves_completed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ player_deaths.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ player_revives.GetHashCode();
 			return hash;
 		}
 	}
@@ -407,10 +403,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ pid.GetHashCode();
-			hash = (hash * p) ^ friend.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ pid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ friend.GetHashCode();
 			return hash;
 		}
 	}
@@ -473,10 +468,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ CharacterId.GetHashCode();
-			hash = (hash * p) ^ NameLocalizedStringId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CharacterId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NameLocalizedStringId.GetHashCode();
 			return hash;
 		}
 	}
@@ -546,10 +540,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ nuc_id.GetHashCode();
-			hash = (hash * p) ^ pers_id.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ nuc_id.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ pers_id.GetHashCode();
 			return hash;
 		}
 	}
@@ -665,13 +658,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ Map.GetHashCode();
-			hash = (hash * p) ^ LocationType.GetHashCode();
-			hash = (hash * p) ^ x.GetHashCode();
-			hash = (hash * p) ^ y.GetHashCode();
-			hash = (hash * p) ^ z.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Map.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LocationType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ x.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ y.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ z.GetHashCode();
 			return hash;
 		}
 	}
@@ -799,14 +791,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ ts.GetHashCode();
-			hash = (hash * p) ^ revivedby.GetHashCode();
-			hash = (hash * p) ^ locx.GetHashCode();
-			hash = (hash * p) ^ locy.GetHashCode();
-			hash = (hash * p) ^ locz.GetHashCode();
-			hash = (hash * p) ^ killedby.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ts.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ revivedby.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locx.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locy.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ locz.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ killedby.GetHashCode();
 			return hash;
 		}
 	}
@@ -933,14 +924,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 			// The hash of the nested objects comes from their own GetHashCode, which the types
 			// shown here do not define.
-			hash = (hash * p) ^ match_settings.GetHashCode();
-			hash = (hash * p) ^ match_results.GetHashCode();
-			hash = (hash * p) ^ wave_objectives.GetHashCode();
-			hash = (hash * p) ^ map.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ match_settings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ match_results.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ wave_objectives.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ map.GetHashCode();
 			return hash;
 		}
 	}
@@ -1099,12 +1089,11 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ sdur.GetHashCode();
-			hash = (hash * p) ^ gdur.GetHashCode();
-			hash = (hash * p) ^ gid.GetHashCode();
-			hash = (hash * p) ^ mode.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ sdur.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ gdur.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ gid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ mode.GetHashCode();
 			return hash;
 		}
 	}
@@ -1151,9 +1140,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ match_settings.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ match_settings.GetHashCode();
 			return hash;
 		}
 	}

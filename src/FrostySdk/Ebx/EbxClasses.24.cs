@@ -306,8 +306,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is FootballAudioFmvSnapshot))
 				return false;
 
-			FootballAudioFmvSnapshot type = (FootballAudioFmvSnapshot)obj;
-			return Name == type.Name && SnapshotType == type.SnapshotType;
+			FootballAudioFmvSnapshot other = (FootballAudioFmvSnapshot)obj;
+			return Name == other.Name && SnapshotType == other.SnapshotType;
 		}
 
 		public override int GetHashCode()
@@ -706,10 +706,10 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is FootballBannerDecalDynamicState))
 				return false;
 
-			FootballBannerDecalDynamicState type = (FootballBannerDecalDynamicState)obj;
+			FootballBannerDecalDynamicState other = (FootballBannerDecalDynamicState)obj;
 			// Equality compares the two nested states by value through their own Equals, plus
 			// the single changed-flag byte.
-			return object.Equals(BannerState, type.BannerState) && object.Equals(CommonState, type.CommonState) && FieldFlagChanged0 == type.FieldFlagChanged0;
+			return object.Equals(BannerState, other.BannerState) && object.Equals(CommonState, other.CommonState) && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -194,11 +194,10 @@ namespace FrostySdk.Ebx
 			// These are the FNV prime and offset basis. The offset 2166136261 is above
 			// int.MaxValue (2147483647), so it needs the unchecked cast and becomes -2128831035 as
 			// an int.
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 			// Each field multiplies the running hash by the prime and then XORs in the field's own
 			// hash. Overflow wraps silently in the default unchecked context instead of throwing.
-			hash=(hash*p)^MaterialToPenetrate.GetHashCode();
+			hash=(hash*FNV1Hash.Prime)^MaterialToPenetrate.GetHashCode();
 			return hash;
 		}
 	}
@@ -550,19 +549,18 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// The same FNV basis and prime as above, here folded over nine fields in the same
 			// order as in Equals.
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ AssetGuid.GetHashCode();
-			hash = (hash * p) ^ Rarity.GetHashCode();
-			hash = (hash * p) ^ ItemDefinitionAlias.GetHashCode();
-			hash = (hash * p) ^ PurchaseOfferDefinitionAlias.GetHashCode();
-			hash = (hash * p) ^ UpgradeOfferDefinitionAlias.GetHashCode();
-			hash = (hash * p) ^ SellOfferDefinitionAlias.GetHashCode();
-			hash = (hash * p) ^ GateItemDefinitionAlias.GetHashCode();
-			hash = (hash * p) ^ AssetId.GetHashCode();
-			hash = (hash * p) ^ CatalogTags.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AssetGuid.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Rarity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ItemDefinitionAlias.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PurchaseOfferDefinitionAlias.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ UpgradeOfferDefinitionAlias.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SellOfferDefinitionAlias.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ GateItemDefinitionAlias.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AssetId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CatalogTags.GetHashCode();
 			return hash;
 		}
 
@@ -651,10 +649,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash=(hash*p)^StatsCategory.GetHashCode();
-			hash=(hash*p)^Category.GetHashCode();
+			hash=(hash*FNV1Hash.Prime)^StatsCategory.GetHashCode();
+			hash=(hash*FNV1Hash.Prime)^Category.GetHashCode();
 			return hash;
 		}
 	}
@@ -709,10 +706,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash=(hash*p)^AssetGuids.GetHashCode();
-			hash=(hash*p)^License.GetHashCode();
+			hash=(hash*FNV1Hash.Prime)^AssetGuids.GetHashCode();
+			hash=(hash*FNV1Hash.Prime)^License.GetHashCode();
 			return hash;
 		}
 	}

@@ -528,12 +528,11 @@ namespace FrostySdk.Ebx
             // multiply by the prime then xor in its hash. Arithmetic wraps silently because the
             // project does not use checked context here; the unchecked cast is needed only because
             // 2166136261 exceeds int.MaxValue.
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
             // The field order matters: swapping these two lines changes every hash, though
             // equality stays the same.
-            hash = (hash * p) ^ IdleTurnAngle.GetHashCode();
-            hash = (hash * p) ^ IdleTurnTrigger.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IdleTurnAngle.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ IdleTurnTrigger.GetHashCode();
             return hash;
         }
     }
@@ -640,9 +639,8 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // FNV style hash over one field: (basis * prime) xor GUID hash, wrapping on overflow.
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
-            hash = (hash * p) ^ GUID.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ GUID.GetHashCode();
             return hash;
         }
     }

@@ -387,10 +387,10 @@ namespace FrostySdk.Ebx
             // prime and XOR in its hash. The multiply wraps on overflow because the project does
             // not enable checked arithmetic. The fields are mixed in order, so swapping MinRadius
             // and MaxRadius normally changes the hash.
-            int fnvBasis = FNV1Hash.Init;
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MinRadius.GetHashCode();
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MaxRadius.GetHashCode();
-            return fnvBasis;
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MinRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxRadius.GetHashCode();
+            return hash;
         }
     }
 
@@ -437,12 +437,12 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int fnvBasis = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
             // GetHashCode dereferences Default and Modifiers, so both must be non-null whenever an
             // instance is hashed.
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ Default.GetHashCode();
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
-            return fnvBasis;
+            hash = (hash * FNV1Hash.Prime) ^ Default.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
+            return hash;
         }
     }
 
@@ -620,12 +620,12 @@ namespace FrostySdk.Ebx
             // Same FNV-style combine as the other value types. The field order is MinClusterSize,
             // MaxClusterSize, MinClusterRadius, MaxClusterRadius, and changing that order changes
             // every hash.
-            int fnvBasis = FNV1Hash.Init;
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MinClusterSize.GetHashCode();
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MaxClusterSize.GetHashCode();
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MinClusterRadius.GetHashCode();
-            fnvBasis = (fnvBasis * FNV1Hash.Prime) ^ MaxClusterRadius.GetHashCode();
-            return fnvBasis;
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ MinClusterSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxClusterSize.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MinClusterRadius.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MaxClusterRadius.GetHashCode();
+            return hash;
         }
     }
 

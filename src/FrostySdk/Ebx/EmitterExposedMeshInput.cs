@@ -141,14 +141,14 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				// The cast needs unchecked because 0x811c9dc5 is larger than int.MaxValue.
-				int RetValue = FNV1Hash.Init;
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.Mesh.GetHashCode();
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.ObjectVariationNameHash.GetHashCode();
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingOpaqueParticleLitRootNode.GetHashCode();
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingParticleLitRootNode.GetHashCode();
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingLitRootNode.GetHashCode();
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.IsUsingOpaqueLitRootNode.GetHashCode();
-				return RetValue;
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ this.Mesh.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ObjectVariationNameHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsUsingOpaqueParticleLitRootNode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsUsingParticleLitRootNode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsUsingLitRootNode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IsUsingOpaqueLitRootNode.GetHashCode();
+				return hash;
 			}
 		}
 	}

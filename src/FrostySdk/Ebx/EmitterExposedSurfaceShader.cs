@@ -49,11 +49,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int RetValue = FNV1Hash.Init;
+				int hash = FNV1Hash.Init;
 				// Seeded with the same FNV-1a constants as the other structs; there is just one
 				// field to mix in.
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.SurfaceShaderData.GetHashCode();
-				return RetValue;
+				hash = (hash * FNV1Hash.Prime) ^ this.SurfaceShaderData.GetHashCode();
+				return hash;
 			}
 		}
 	}

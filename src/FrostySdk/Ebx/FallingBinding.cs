@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is FallingBinding)) {
                 return false;
-            } FallingBinding offset = (FallingBinding)obj; return ((object.Equals(FallingDistanceToGround, offset.FallingDistanceToGround)) && (object.Equals(FallHigh, offset.FallHigh)));
+            } FallingBinding other = (FallingBinding)obj; return ((object.Equals(FallingDistanceToGround, other.FallingDistanceToGround)) && (object.Equals(FallHigh, other.FallHigh)));
         }
 
         /// <summary>

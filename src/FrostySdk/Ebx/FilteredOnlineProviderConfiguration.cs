@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is OnlineProviderConfiguration)) {
                 return false;
-            } OnlineProviderConfiguration offset = (OnlineProviderConfiguration)obj; return (((((ServiceName == offset.ServiceName) && (Client == offset.Client)) && (SKU == offset.SKU)) && (ServerSocketPacketSize == offset.ServerSocketPacketSize)));
+            } OnlineProviderConfiguration other = (OnlineProviderConfiguration)obj; return (((((ServiceName == other.ServiceName) && (Client == other.Client)) && (SKU == other.SKU)) && (ServerSocketPacketSize == other.ServerSocketPacketSize)));
         }
 
         public override int GetHashCode() {
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is FilteredOnlineProviderConfiguration)) {
                 return false;
-            } FilteredOnlineProviderConfiguration offset = (FilteredOnlineProviderConfiguration)obj; return ((((((ConfigType == offset.ConfigType) && (BuildType == offset.BuildType)) && (Environments == offset.Environments)) && (BranchNames == offset.BranchNames)) && (object.Equals(Config, offset.Config))));
+            } FilteredOnlineProviderConfiguration other = (FilteredOnlineProviderConfiguration)obj; return ((((((ConfigType == other.ConfigType) && (BuildType == other.BuildType)) && (Environments == other.Environments)) && (BranchNames == other.BranchNames)) && (object.Equals(Config, other.Config))));
         }
 
         /// <summary>

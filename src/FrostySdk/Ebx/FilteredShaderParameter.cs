@@ -157,19 +157,19 @@ namespace FrostySdk.Ebx
 			// FNV-1a style mixing: start from the offset basis and, for each field, multiply by
 			// the prime 16777619 then XOR its hash. The multiply wraps on overflow in the default
 			// unchecked context.
-			int fNV_hashInit = FNV1Hash.Init;
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ VecParam.GetHashCode();
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ TextureParam.GetHashCode();
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ ParameterName.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ VecParam.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TextureParam.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParameterName.GetHashCode();
 			// The enum is boxed to object before hashing, which gives the same value as calling
 			// GetHashCode on the enum directly.
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ ParameterType.GetHashCode();
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ ParameterHandle.GetHashCode();
-			fNV_hashInit = fNV_hashInit * FNV1Hash.Prime ^ InputHash.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParameterType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ParameterHandle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InputHash.GetHashCode();
 			// Fields are mixed in the same order Equals compares them, so a change of order alters
 			// every stored hash.
-			return fNV_hashInit * FNV1Hash.Prime ^ BoolParam.GetHashCode();
+			return hash * FNV1Hash.Prime ^ BoolParam.GetHashCode();
 		}
 
 		protected CString _ParameterName = default(CString);

@@ -66,11 +66,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 
-			hash = (hash * p) ^ TableType.GetHashCode();
-			hash = (hash * p) ^ ColumnType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TableType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ColumnType.GetHashCode();
 
 			return hash;
 		}

@@ -656,7 +656,6 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// 16777619 is the 32-bit FNV prime, paired with the FNV offset basis below.
-			const int p = FNV1Hash.Prime;
 			// 2166136261 does not fit in a signed int. The unchecked cast keeps its bit pattern
 			// and yields a negative value rather than a compile error.
 			int hash = FNV1Hash.Init;
@@ -664,52 +663,52 @@ namespace FrostySdk.Ebx
 			// wraps silently because this code is not in a checked context. For example, starting
 			// from the basis with LeftShoe = 0, the first step is just the basis times the prime,
 			// truncated to 32 bits.
-			hash = hash * p ^ LeftShoe.GetHashCode();
-			hash = hash * p ^ TurfLeftElbow.GetHashCode();
-			hash = hash * p ^ RightKnee.GetHashCode();
-			hash = hash * p ^ TurfLeftHand.GetHashCode();
-			hash = hash * p ^ Undershirt.GetHashCode();
-			hash = hash * p ^ TurfRightHand.GetHashCode();
-			hash = hash * p ^ Visor.GetHashCode();
-			hash = hash * p ^ TurfRightWrist.GetHashCode();
-			hash = hash * p ^ Mouthpiece.GetHashCode();
-			hash = hash * p ^ RightSpat.GetHashCode();
-			hash = hash * p ^ TurfLeftWrist.GetHashCode();
-			hash = hash * p ^ LeftKnee.GetHashCode();
-			hash = hash * p ^ PlayerTop.GetHashCode();
-			hash = hash * p ^ Muscles.GetHashCode();
-			hash = hash * p ^ JerseySleeve.GetHashCode();
-			hash = hash * p ^ GrassRightHand.GetHashCode();
-			hash = hash * p ^ Towel.GetHashCode();
-			hash = hash * p ^ RightArmSleeve.GetHashCode();
-			hash = hash * p ^ Neckpad.GetHashCode();
-			hash = hash * p ^ GrassLeftHand.GetHashCode();
-			hash = hash * p ^ GrassLeftElbow.GetHashCode();
-			hash = hash * p ^ TurfSleeveLength.GetHashCode();
-			hash = hash * p ^ RightThigh.GetHashCode();
-			hash = hash * p ^ JerseyState.GetHashCode();
-			hash = hash * p ^ BreatheRite.GetHashCode();
-			hash = hash * p ^ LeftArmSleeve.GetHashCode();
-			hash = hash * p ^ GrassRightWrist.GetHashCode();
-			hash = hash * p ^ this.PlayerHelmet.GetHashCode();
-			hash = hash * p ^ HandWarmer.GetHashCode();
-			hash = hash * p ^ Eyepaint.GetHashCode();
-			hash = hash * p ^ SleeveTemperature.GetHashCode();
-			hash = hash * p ^ GrassSleeveLength.GetHashCode();
-			hash = hash * p ^ Facemask.GetHashCode();
-			hash = hash * p ^ GrassRightElbow.GetHashCode();
-			hash = hash * p ^ LeftSpat.GetHashCode();
-			hash = hash * p ^ RightShoe.GetHashCode();
-			hash = hash * p ^ PlayerBottom.GetHashCode();
-			hash = hash * p ^ HeadGearType.GetHashCode();
-			hash = hash * p ^ CaptainsPatch.GetHashCode();
-			hash = hash * p ^ SockHeight.GetHashCode();
-			hash = hash * p ^ TurfRightElbow.GetHashCode();
-			hash = hash * p ^ GrassLeftWrist.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LeftShoe.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfLeftElbow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RightKnee.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfLeftHand.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Undershirt.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfRightHand.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Visor.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfRightWrist.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Mouthpiece.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RightSpat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfLeftWrist.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LeftKnee.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlayerTop.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Muscles.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JerseySleeve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassRightHand.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Towel.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RightArmSleeve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Neckpad.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassLeftHand.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassLeftElbow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfSleeveLength.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RightThigh.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ JerseyState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ BreatheRite.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LeftArmSleeve.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassRightWrist.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ this.PlayerHelmet.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HandWarmer.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Eyepaint.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SleeveTemperature.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassSleeveLength.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Facemask.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassRightElbow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LeftSpat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RightShoe.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PlayerBottom.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ HeadGearType.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ CaptainsPatch.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SockHeight.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ TurfRightElbow.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ GrassLeftWrist.GetHashCode();
 			// The order of these steps affects the result. Swapping two lines changes the hash but
 			// not equality, which is harmless as long as every field is still included exactly
 			// once.
-			hash = hash * p ^ LeftThigh.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LeftThigh.GetHashCode();
 			return hash;
 		}
 		/// <summary>

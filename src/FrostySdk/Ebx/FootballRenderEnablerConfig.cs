@@ -190,20 +190,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// The basis exceeds int.MaxValue, so it is cast in unchecked context; later
 			// multiplications wrap silently since the project is not shown to enable checking.
 			int hash = FNV1Hash.Init;
 
 			// Calculate hashcode from all struct fields
-			hash = (hash * p) ^ Models.GetHashCode();
-			hash = (hash * p) ^ Sublevel.GetHashCode();
-			hash = (hash * p) ^ VEs.GetHashCode();
-			hash = (hash * p) ^ Enlighten.GetHashCode();
-			hash = (hash * p) ^ Appearance.GetHashCode();
-			hash = (hash * p) ^ Lights.GetHashCode();
-			hash = (hash * p) ^ Flares.GetHashCode();
-			hash = (hash * p) ^ RVs.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Models.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Sublevel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ VEs.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enlighten.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Appearance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Lights.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Flares.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RVs.GetHashCode();
 
 			// Return result
 			return hash;

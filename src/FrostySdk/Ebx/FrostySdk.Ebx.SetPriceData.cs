@@ -64,15 +64,14 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             // 16777619 and 2166136261 are the 32-bit FNV prime and offset basis.
-            const int p = FNV1Hash.Prime;
             // 2166136261 exceeds int.MaxValue, so the cast must be unchecked; it becomes
             // -2128831035.
             int hash = FNV1Hash.Init;
             // Each step multiplies first and then XORs, because * binds tighter than ^. With
             // ItemCount 0, the result is the basis times the prime with no change from the XOR.
-            hash = hash * p ^ ItemCount.GetHashCode();
-            hash = hash * p ^ PurchasePrice.GetHashCode();
-            hash = hash * p ^ Rarity.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ ItemCount.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ PurchasePrice.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Rarity.GetHashCode();
             return hash;
         }
     }

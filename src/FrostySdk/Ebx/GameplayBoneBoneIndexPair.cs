@@ -57,12 +57,10 @@ namespace FrostySdk.Ebx
         {
             // The unchecked cast lets the unsigned basis 2166136261 fit an int; it becomes
             // -2128831035.
-            const int offset_basis = FNV1Hash.Init;
-            const int prime = FNV1Hash.Prime;
 
-            int hash = offset_basis;
-            hash = (hash * prime) ^ this.GameplayBone.GetHashCode();
-            hash = (hash * prime) ^ BoneIndex.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ this.GameplayBone.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ BoneIndex.GetHashCode();
             return hash;
         }
     }

@@ -63,11 +63,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int offset_basis = FNV1Hash.Init;
-            const int prime = FNV1Hash.Prime;
-            int hash = offset_basis;
-            hash = (hash * prime) ^ VariableData.GetHashCode();
-            hash = (hash * prime) ^ MessageType.GetHashCode();
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ VariableData.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MessageType.GetHashCode();
             return hash;
         }
     }

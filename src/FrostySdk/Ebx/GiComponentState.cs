@@ -196,28 +196,28 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiComponentState))
 				return false;
 
-			GiComponentState value = obj as GiComponentState;
+			GiComponentState other = obj as GiComponentState;
 			// Float fields use ==, so NaN never equals itself and 0.0 equals -0.0.
-			return OpaqueAlphaTestSimpleScale == value.OpaqueAlphaTestSimpleScale
-				&& SkyBoxBackLightColor == value.SkyBoxBackLightColor
-				&& SkyBoxGroundColor == value.SkyBoxGroundColor
-				&& SkyBoxSkyColor == value.SkyBoxSkyColor
-				&& TerrainColor == value.TerrainColor
-				&& SkyBoxSunLightColor == value.SkyBoxSunLightColor
-				&& FieldFlagOverride0 == value.FieldFlagOverride0
-				&& SkyBoxBackLightRotationY == value.SkyBoxBackLightRotationY
-				&& SunScale == value.SunScale
-				&& SkyBoxSunLightColorSize == value.SkyBoxSunLightColorSize
-				&& BounceScale == value.BounceScale
-				&& FieldFlagChanged0 == value.FieldFlagChanged0
-				&& CullRadius == value.CullRadius
-				&& SkyBoxBlend == value.SkyBoxBlend
-				&& SkyBoxBackLightRotationX == value.SkyBoxBackLightRotationX
-				&& SkyBoxBackLightColorSize == value.SkyBoxBackLightColorSize
-				&& CullDistance == value.CullDistance
-				&& SkyBoxBlendMode == value.SkyBoxBlendMode
-				&& SunDirectLightmapEnable == value.SunDirectLightmapEnable
-				&& SkyBoxEnable == value.SkyBoxEnable;
+			return OpaqueAlphaTestSimpleScale == other.OpaqueAlphaTestSimpleScale
+				&& SkyBoxBackLightColor == other.SkyBoxBackLightColor
+				&& SkyBoxGroundColor == other.SkyBoxGroundColor
+				&& SkyBoxSkyColor == other.SkyBoxSkyColor
+				&& TerrainColor == other.TerrainColor
+				&& SkyBoxSunLightColor == other.SkyBoxSunLightColor
+				&& FieldFlagOverride0 == other.FieldFlagOverride0
+				&& SkyBoxBackLightRotationY == other.SkyBoxBackLightRotationY
+				&& SunScale == other.SunScale
+				&& SkyBoxSunLightColorSize == other.SkyBoxSunLightColorSize
+				&& BounceScale == other.BounceScale
+				&& FieldFlagChanged0 == other.FieldFlagChanged0
+				&& CullRadius == other.CullRadius
+				&& SkyBoxBlend == other.SkyBoxBlend
+				&& SkyBoxBackLightRotationX == other.SkyBoxBackLightRotationX
+				&& SkyBoxBackLightColorSize == other.SkyBoxBackLightColorSize
+				&& CullDistance == other.CullDistance
+				&& SkyBoxBlendMode == other.SkyBoxBlendMode
+				&& SunDirectLightmapEnable == other.SunDirectLightmapEnable
+				&& SkyBoxEnable == other.SkyBoxEnable;
 		}
 
 		/// <summary>
@@ -229,33 +229,33 @@ namespace FrostySdk.Ebx
 		{
 			// 2166136261 is above int.MaxValue, so the unchecked cast wraps it to the negative int
 			// with the same bits.
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			// The multiplications overflow on nearly every step. Unchecked lets them wrap instead
 			// of throwing in a checked build.
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ OpaqueAlphaTestSimpleScale.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightColor.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxGroundColor.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxSkyColor.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ TerrainColor.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxSunLightColor.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightRotationY.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SunScale.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxSunLightColorSize.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ BounceScale.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ CullRadius.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxBlend.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightRotationX.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxBackLightColorSize.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ CullDistance.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxBlendMode.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SunDirectLightmapEnable.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ SkyBoxEnable.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ OpaqueAlphaTestSimpleScale.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxBackLightColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxGroundColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxSkyColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ TerrainColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxSunLightColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxBackLightRotationY.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SunScale.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxSunLightColorSize.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ BounceScale.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CullRadius.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxBlend.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxBackLightRotationX.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxBackLightColorSize.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxBlendMode.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SunDirectLightmapEnable.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SkyBoxEnable.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		/// <summary>

@@ -76,10 +76,10 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiGridAssetCustomData))
 				return false;
 
-			GiGridAssetCustomData value = obj as GiGridAssetCustomData;
-			return DefaultProbe == value.DefaultProbe
-				&& GiGridDefaultProbeMode == value.GiGridDefaultProbeMode
-				&& EnableDynamicUpdates == value.EnableDynamicUpdates;
+			GiGridAssetCustomData other = obj as GiGridAssetCustomData;
+			return DefaultProbe == other.DefaultProbe
+				&& GiGridDefaultProbeMode == other.GiGridDefaultProbeMode
+				&& EnableDynamicUpdates == other.EnableDynamicUpdates;
 		}
 
 		/// <summary>
@@ -88,14 +88,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ DefaultProbe.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ GiGridDefaultProbeMode.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ EnableDynamicUpdates.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DefaultProbe.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ GiGridDefaultProbeMode.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EnableDynamicUpdates.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		protected List<Vec> _DefaultProbe = new List<Vec>();
@@ -144,22 +144,22 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiGridAssetSelectionEvent))
 				return false;
 
-			GiGridAssetSelectionEvent value = obj as GiGridAssetSelectionEvent;
-			return EventName == value.EventName
-				&& AssetGuid == value.AssetGuid
-				&& EventHash == value.EventHash;
+			GiGridAssetSelectionEvent other = obj as GiGridAssetSelectionEvent;
+			return EventName == other.EventName
+				&& AssetGuid == other.AssetGuid
+				&& EventHash == other.EventHash;
 		}
 
 		public override int GetHashCode()
 		{
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ EventName.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ AssetGuid.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ EventHash.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EventName.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AssetGuid.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ EventHash.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		protected CString _EventName;
@@ -299,20 +299,20 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiGridCellBlob))
 				return false;
 
-			GiGridCellBlob value = obj as GiGridCellBlob;
-			return ChunkGuids == value.ChunkGuids
-				&& ChunkSizes == value.ChunkSizes;
+			GiGridCellBlob other = obj as GiGridCellBlob;
+			return ChunkGuids == other.ChunkGuids
+				&& ChunkSizes == other.ChunkSizes;
 		}
 
 		public override int GetHashCode()
 		{
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ ChunkGuids.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ ChunkSizes.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ChunkGuids.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ChunkSizes.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		protected List<Guid> _ChunkGuids = new List<Guid>();
@@ -357,22 +357,22 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiGridCellCoord))
 				return false;
 
-			GiGridCellCoord value = obj as GiGridCellCoord;
-			return Z == value.Z
-				&& X == value.X
-				&& Y == value.Y;
+			GiGridCellCoord other = obj as GiGridCellCoord;
+			return Z == other.Z
+				&& X == other.X
+				&& Y == other.Y;
 		}
 
 		public override int GetHashCode()
 		{
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ Z.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ X.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ Y.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Z.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ X.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Y.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		protected int _Z;
@@ -419,11 +419,11 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiGridCellContent))
 				return false;
 
-			GiGridCellContent value = obj as GiGridCellContent;
+			GiGridCellContent other = obj as GiGridCellContent;
 			// Data and Coord are compared by value through their own Equals.
-			return object.Equals(Data, value.Data)
-				&& object.Equals(Coord, value.Coord)
-				&& StreamingFlags == value.StreamingFlags;
+			return object.Equals(Data, other.Data)
+				&& object.Equals(Coord, other.Coord)
+				&& StreamingFlags == other.StreamingFlags;
 		}
 
 		/// <summary>
@@ -432,14 +432,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ Data.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ Coord.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ StreamingFlags.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Data.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Coord.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StreamingFlags.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		protected GiGridCellBlob _Data = new GiGridCellBlob();
@@ -477,20 +477,20 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is GiGridCellCoverageInfo))
 				return false;
 
-			GiGridCellCoverageInfo value = obj as GiGridCellCoverageInfo;
-			return CellIndex == value.CellIndex
-				&& CellCoverage == value.CellCoverage;
+			GiGridCellCoverageInfo other = obj as GiGridCellCoverageInfo;
+			return CellIndex == other.CellIndex
+				&& CellCoverage == other.CellCoverage;
 		}
 
 		public override int GetHashCode()
 		{
-			int offset = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			unchecked
 			{
-				offset = offset * FNV1Hash.Prime ^ CellIndex.GetHashCode();
-				offset = offset * FNV1Hash.Prime ^ CellCoverage.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CellIndex.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CellCoverage.GetHashCode();
 			}
-			return offset;
+			return hash;
 		}
 
 		protected uint _CellIndex;

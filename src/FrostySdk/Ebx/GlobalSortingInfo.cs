@@ -63,12 +63,12 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int RetValue = FNV1Hash.Init;
+				int hash = FNV1Hash.Init;
 				// This is the list's default reference-based hash, so it stays consistent with the
 				// reference equality used in Equals.
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.AtlasTextureParametersRuntime.GetHashCode();
-				RetValue = (RetValue * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
-				return RetValue;
+				hash = (hash * FNV1Hash.Prime) ^ this.AtlasTextureParametersRuntime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
+				return hash;
 			}
 		}
 	}

@@ -71,17 +71,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is GpuExposedInput objA))
+			if (obj == null || !(obj is GpuExposedInput other))
 			{
 				return false;
 			}
 
 			// Value is compared through its own Equals, so two inputs holding
 			// separate but equal Vec4 instances are equal here.
-			return object.Equals(Value, objA.Value)
-				&& ExposableType == objA.ExposableType
-				&& PropertyId == objA.PropertyId
-				&& IntValue == objA.IntValue;
+			return object.Equals(Value, other.Value)
+				&& ExposableType == other.ExposableType
+				&& PropertyId == other.PropertyId
+				&& IntValue == other.IntValue;
 		}
 
 		public override int GetHashCode()

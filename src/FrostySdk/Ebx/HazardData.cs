@@ -44,11 +44,10 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = (hash * p) ^ Hazard.GetHashCode();
-            hash = (hash * p) ^ Severity.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Hazard.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Severity.GetHashCode();
 
             return hash;
         }

@@ -112,22 +112,22 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int FNV_hash = FNV1Hash.Init;
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirAlignment.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirAngularDamping.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirYawAngularControl.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirYawLinearControl.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirAscendingGravityModifier.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirDescendingGravityModifier.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ FadeInAirForcesThreshold.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirMaximumPitchLimit.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirScaleToMaxSpeed.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirUpwardLinearDamping.GetHashCode();
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ InAirDownwardLinearDamping.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ InAirAlignment.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirAngularDamping.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirYawAngularControl.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirYawLinearControl.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirAscendingGravityModifier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirDescendingGravityModifier.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FadeInAirForcesThreshold.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirMaximumPitchLimit.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirScaleToMaxSpeed.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirUpwardLinearDamping.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ InAirDownwardLinearDamping.GetHashCode();
 			// Fields must be mixed in the same set as Equals compares, so objects that are equal
 			// also hash equally.
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ UseInAirControl.GetHashCode();
-			return FNV_hash;
+			hash = hash * FNV1Hash.Prime ^ UseInAirControl.GetHashCode();
+			return hash;
 		}
 
 	}

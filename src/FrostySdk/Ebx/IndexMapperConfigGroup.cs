@@ -32,9 +32,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int FNV_hash = FNV1Hash.Init;
-			FNV_hash = FNV_hash * FNV1Hash.Prime ^ DimensionSize.GetHashCode();
-			return FNV_hash;
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ DimensionSize.GetHashCode();
+			return hash;
 		}
 
 	}

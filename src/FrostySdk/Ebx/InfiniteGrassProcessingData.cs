@@ -46,16 +46,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// The seed and the prime 16777619 follow the FNV-1a constants, and unchecked lets
 				// the multiply wrap instead of throwing on overflow.
 				int hash = FNV1Hash.Init;
 		
 				// Fields are mixed in a fixed order, so reordering these lines changes every hash
 				// without changing equality.
-				hash = (hash * p) ^ ProcessingShaderName.GetHashCode();
-				hash = (hash * p) ^ PitchMaterialName.GetHashCode();
-				hash = (hash * p) ^ Valid.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProcessingShaderName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PitchMaterialName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Valid.GetHashCode();
 		
 				return hash;
 			}

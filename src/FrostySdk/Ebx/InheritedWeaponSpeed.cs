@@ -67,8 +67,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			var location = obj as InheritedWeaponSpeed;
-			return Forward == location.Forward && Left == location.Left && Up == location.Up;
+			var other = obj as InheritedWeaponSpeed;
+			return Forward == other.Forward && Left == other.Left && Up == other.Up;
 		}
 
 		public override int GetHashCode()

@@ -503,14 +503,13 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = FNV1Hash.Prime;
 				// The FNV-1a 32-bit offset basis and prime are reused here, but each step
 				// multiplies before XOR, so the mix order is FNV-1 style; unchecked lets the
 				// product wrap instead of throwing on overflow.
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ ChargePrepared.GetHashCode();
-				hash = (hash * p) ^ ChargeActivated.GetHashCode();
-				hash = (hash * p) ^ ChargeImpact.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ChargePrepared.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ChargeActivated.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ChargeImpact.GetHashCode();
 				return hash;
 			}
 		}
@@ -595,9 +594,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ Vec3Tags.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Vec3Tags.GetHashCode();
 				return hash;
 			}
 		}
@@ -747,9 +745,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ Keyframes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Keyframes.GetHashCode();
 				return hash;
 			}
 		}
@@ -862,16 +859,15 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			unchecked {
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 				// Order of the XOR steps changes the result, so reordering these lines changes
 				// hashes of existing objects even though equality is unaffected.
-				hash = (hash * p) ^ ResetValue.GetHashCode();
-				hash = (hash * p) ^ CopyFrom.GetHashCode();
-				hash = (hash * p) ^ Keyframes.GetHashCode();
-				hash = (hash * p) ^ ResetMode.GetHashCode();
-				hash = (hash * p) ^ Time.GetHashCode();
-				hash = (hash * p) ^ Duration.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ResetValue.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CopyFrom.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Keyframes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ResetMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Time.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();
 				return hash;
 			}
 		}

@@ -149,10 +149,10 @@ namespace FrostySdk.Ebx
 		public override bool Equals(System.Object obj)
 		{
 			if (obj is null || !(obj is FrostySdk.Ebx.LinearSpeedSplineData)) return false;
-			var type = (FrostySdk.Ebx.LinearSpeedSplineData)obj;
+			var other = (FrostySdk.Ebx.LinearSpeedSplineData)obj;
 			// Plain float equality applies, so a field holding NaN makes an instance unequal even
 			// to itself.
-			return Acceleration == type.Acceleration && MaximumSpeed == type.MaximumSpeed;
+			return Acceleration == other.Acceleration && MaximumSpeed == other.MaximumSpeed;
 		}
 
 		/// <summary>
@@ -640,8 +640,8 @@ namespace FrostySdk.Ebx
 		public override bool Equals(System.Object obj)
 		{
 			if (obj is null || !(obj is FrostySdk.Ebx.LoadScreenBehavior)) return false;
-			var type = (FrostySdk.Ebx.LoadScreenBehavior)obj;
-			return BackgroundTexture == type.BackgroundTexture && Tips == type.Tips && Movie == type.Movie && MaxLoadTime == type.MaxLoadTime && UseMovie == type.UseMovie && LoopMovie == type.LoopMovie && CloseWhenFinishedLoading == type.CloseWhenFinishedLoading && CloseWhenMovieFinishes == type.CloseWhenMovieFinishes && NeedsLoadingBar == type.NeedsLoadingBar;
+			var other = (FrostySdk.Ebx.LoadScreenBehavior)obj;
+			return BackgroundTexture == other.BackgroundTexture && Tips == other.Tips && Movie == other.Movie && MaxLoadTime == other.MaxLoadTime && UseMovie == other.UseMovie && LoopMovie == other.LoopMovie && CloseWhenFinishedLoading == other.CloseWhenFinishedLoading && CloseWhenMovieFinishes == other.CloseWhenMovieFinishes && NeedsLoadingBar == other.NeedsLoadingBar;
 		}
 
 		/// <summary>

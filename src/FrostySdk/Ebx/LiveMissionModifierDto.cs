@@ -47,9 +47,9 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			uint offsetBasis = 2166136261u;
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
-			return (int)((offsetBasis * FNV1Hash.Prime) ^ (uint)value.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (hash * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)value.GetHashCode());
 		}
 		
 		protected CString _name;

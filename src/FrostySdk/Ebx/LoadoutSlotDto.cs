@@ -65,10 +65,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			uint offsetBasis = 2166136261u;
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)slot.GetHashCode();
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
-			return (int)((offsetBasis * FNV1Hash.Prime) ^ (uint)attachments.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (hash * FNV1Hash.Prime) ^ (uint)slot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)attachments.GetHashCode());
 		}
 		
 		protected CString _slot;

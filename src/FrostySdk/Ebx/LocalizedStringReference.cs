@@ -34,8 +34,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			LocalizedStringReference ebx = obj as LocalizedStringReference;
-			return StringId == ebx.StringId;
+			LocalizedStringReference other = obj as LocalizedStringReference;
+			return StringId == other.StringId;
 		}
 
 		public override int GetHashCode()

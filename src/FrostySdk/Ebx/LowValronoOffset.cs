@@ -45,8 +45,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			LowValronoOffset offset = (LowValronoOffset)obj;
-			return Offset == offset.Offset && Pose == offset.Pose;
+			LowValronoOffset other = (LowValronoOffset)obj;
+			return Offset == other.Offset && Pose == other.Pose;
 		}
 
 		/// <summary>

@@ -58,11 +58,11 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			MEAppearanceChoiceOverride temp = (MEAppearanceChoiceOverride)obj;
+			MEAppearanceChoiceOverride other = (MEAppearanceChoiceOverride)obj;
 			// All three ids must match; this must agree with GetHashCode.
-			return PrimaryId == temp.PrimaryId
-				 && SecondaryId == temp.SecondaryId
-				 && ChoiceId == temp.ChoiceId;
+			return PrimaryId == other.PrimaryId
+				 && SecondaryId == other.SecondaryId
+				 && ChoiceId == other.ChoiceId;
 		}
 
 		public override int GetHashCode()

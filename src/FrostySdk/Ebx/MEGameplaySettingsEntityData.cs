@@ -756,15 +756,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ DoDetailedAreaCollisionForTarget.GetHashCode();
-				hash = (hash * p) ^ ContributesToMaxTargetLimit.GetHashCode();
-				hash = (hash * p) ^ MaxTargets.GetHashCode();
-				hash = (hash * p) ^ DamageScaleAtEdge.GetHashCode();
-				hash = (hash * p) ^ AreaShape.GetHashCode();
-				hash = (hash * p) ^ DoDetailedAreaCollision.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DoDetailedAreaCollisionForTarget.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ContributesToMaxTargetLimit.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MaxTargets.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DamageScaleAtEdge.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AreaShape.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DoDetailedAreaCollision.GetHashCode();
 
 				return hash;
 			}
@@ -854,13 +853,12 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ ComboSourceTag.GetHashCode();
-				hash = (hash * p) ^ ComboDetonationDamageModifier.GetHashCode();
-				hash = (hash * p) ^ ComboDetonationForceModifier.GetHashCode();
-				hash = (hash * p) ^ IsComboDetonator.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ComboSourceTag.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ComboDetonationDamageModifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ComboDetonationForceModifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsComboDetonator.GetHashCode();
 
 				return hash;
 			}

@@ -38,10 +38,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = (hash * p) ^ StatusEffect.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ StatusEffect.GetHashCode();
 
             return hash;
         }

@@ -119,14 +119,14 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hashcode = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
             // Multiplication overflow wraps silently, since C# arithmetic is unchecked by default.
-            hashcode = hashcode * FNV1Hash.Prime ^ Default.GetHashCode();
-            hashcode = hashcode * FNV1Hash.Prime ^ Minimum.GetHashCode();
-            hashcode = hashcode * FNV1Hash.Prime ^ Maximum.GetHashCode();
-            hashcode = hashcode * FNV1Hash.Prime ^ TrackableRelative.GetHashCode();
-            hashcode = hashcode * FNV1Hash.Prime ^ Interpolator.GetHashCode();
-            return hashcode;
+            hash = hash * FNV1Hash.Prime ^ Default.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Minimum.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Maximum.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ TrackableRelative.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ Interpolator.GetHashCode();
+            return hash;
         }
     }
 }

@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			MatchStatItem temp = (MatchStatItem)obj;
+			MatchStatItem other = (MatchStatItem)obj;
 			// Compares as plain strings, so two distinct CString instances holding the same text
 			// are equal.
-			return ItemName == temp.ItemName;
+			return ItemName == other.ItemName;
 		}
 
 		public override int GetHashCode()

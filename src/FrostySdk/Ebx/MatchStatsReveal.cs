@@ -45,11 +45,11 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			MatchStatsReveal temp = (MatchStatsReveal)obj;
+			MatchStatsReveal other = (MatchStatsReveal)obj;
 			// Both fields must match; a reveal with the same UniqueId but different Quantity is a
 			// different value.
-			return UniqueId == temp.UniqueId
-				 && Quantity == temp.Quantity;
+			return UniqueId == other.UniqueId
+				 && Quantity == other.Quantity;
 		}
 
 		public override int GetHashCode()

@@ -45,10 +45,10 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			MatchWaveCompletionInfo temp = (MatchWaveCompletionInfo)obj;
+			MatchWaveCompletionInfo other = (MatchWaveCompletionInfo)obj;
 			// Both the id and the count must match for equality.
-			return BlazeId == temp.BlazeId
-				 && WavesCompleted == temp.WavesCompleted;
+			return BlazeId == other.BlazeId
+				 && WavesCompleted == other.WavesCompleted;
 		}
 
 		public override int GetHashCode()

@@ -92,12 +92,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style mix: start from the offset basis, then per field multiply by the prime
 			// and XOR the field hash. Field order matters; reordering changes every hash.
-			uint offsetBasis = 2166136261u;
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)descriptor.GetHashCode();
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)currencyReward.GetHashCode();
-			offsetBasis = (offsetBasis * FNV1Hash.Prime) ^ (uint)spItemRewards.GetHashCode();
-			return (int)((offsetBasis * FNV1Hash.Prime) ^ (uint)itemDefinitions.GetHashCode());
+			uint hash = 2166136261u;
+			hash = (hash * FNV1Hash.Prime) ^ (uint)name.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ (uint)descriptor.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ (uint)currencyReward.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ (uint)spItemRewards.GetHashCode();
+			return (int)((hash * FNV1Hash.Prime) ^ (uint)itemDefinitions.GetHashCode());
 		}
 		
 		protected CString _name;

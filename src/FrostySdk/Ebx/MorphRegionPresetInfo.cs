@@ -67,9 +67,9 @@ namespace FrostySdk.Ebx
 				{
 					return false;
 				}
-				MorphRegionPresetInfo objA = (MorphRegionPresetInfo)obj;
+				MorphRegionPresetInfo other = (MorphRegionPresetInfo)obj;
 				// Casting to string compares the name text rather than the CString references.
-				if (Id == objA.Id && Name == objA.Name && NameHash == objA.NameHash)
+				if (Id == other.Id && Name == other.Name && NameHash == other.NameHash)
 				{
 					return true;
 				}

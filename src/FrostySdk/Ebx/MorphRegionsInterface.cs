@@ -86,8 +86,8 @@ namespace FrostySdk.Ebx
 				{
 					return false;
 				}
-				MorphRegionsInterface objA = (MorphRegionsInterface)obj;
-				if (Tweaks == objA.Tweaks && Presets == objA.Presets && Name == objA.Name && NameHash == objA.NameHash)
+				MorphRegionsInterface other = (MorphRegionsInterface)obj;
+				if (Tweaks == other.Tweaks && Presets == other.Presets && Name == other.Name && NameHash == other.NameHash)
 				{
 					return true;
 				}

@@ -47,10 +47,10 @@ namespace FrostySdk.Ebx
 				{
 					return false;
 				}
-				MoveAnimPoolAndSpeed objA = (MoveAnimPoolAndSpeed)obj;
+				MoveAnimPoolAndSpeed other = (MoveAnimPoolAndSpeed)obj;
 				// Float equality is exact here, so a NaN maxSpeed never equals anything, including
 				// itself.
-				if (MovementPoolType == objA.MovementPoolType && maxSpeed == objA.maxSpeed)
+				if (MovementPoolType == other.MovementPoolType && maxSpeed == other.maxSpeed)
 				{
 					return true;
 				}

@@ -258,10 +258,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is MovieStaticState))
 				return false;
-			MovieStaticState quary = (MovieStaticState)obj;
+			MovieStaticState other = (MovieStaticState)obj;
 			// Floats use ==, so NaN never equals itself and a record holding a NaN threshold is
 			// never equal to a copy.
-			return ((object.Equals(IfIDeleteThisOtherStuffBreaks, quary.IfIDeleteThisOtherStuffBreaks)) && (FullScreenDefaultColor == quary.FullScreenDefaultColor) && (ShaderBlockTextures == quary.ShaderBlockTextures) && (SubtitleName == quary.SubtitleName) && (AudioTrackId == quary.AudioTrackId) && (MovieName == quary.MovieName) && (BufferSize == quary.BufferSize) && (LanguageOverride == quary.LanguageOverride) && (AspectRatio == quary.AspectRatio) && (FieldFlagChanged0 == quary.FieldFlagChanged0) && (DebugIndex == quary.DebugIndex) && (SyncAudioEndThreshold == quary.SyncAudioEndThreshold) && (TextureCount == quary.TextureCount) && (SyncAudioStartThreshold == quary.SyncAudioStartThreshold) && (SyncAudioPitch == quary.SyncAudioPitch) && (DecoderThreads == quary.DecoderThreads) && (StopFrame == quary.StopFrame) && (Loop == quary.Loop) && (SyncAudioToSim == quary.SyncAudioToSim) && (StreamInNextMovie == quary.StreamInNextMovie) && (DisableWorldRendering == quary.DisableWorldRendering) && (Preload == quary.Preload) && (DebugHandle == quary.DebugHandle) && (UseSimTime == quary.UseSimTime));
+			return ((object.Equals(IfIDeleteThisOtherStuffBreaks, other.IfIDeleteThisOtherStuffBreaks)) && (FullScreenDefaultColor == other.FullScreenDefaultColor) && (ShaderBlockTextures == other.ShaderBlockTextures) && (SubtitleName == other.SubtitleName) && (AudioTrackId == other.AudioTrackId) && (MovieName == other.MovieName) && (BufferSize == other.BufferSize) && (LanguageOverride == other.LanguageOverride) && (AspectRatio == other.AspectRatio) && (FieldFlagChanged0 == other.FieldFlagChanged0) && (DebugIndex == other.DebugIndex) && (SyncAudioEndThreshold == other.SyncAudioEndThreshold) && (TextureCount == other.TextureCount) && (SyncAudioStartThreshold == other.SyncAudioStartThreshold) && (SyncAudioPitch == other.SyncAudioPitch) && (DecoderThreads == other.DecoderThreads) && (StopFrame == other.StopFrame) && (Loop == other.Loop) && (SyncAudioToSim == other.SyncAudioToSim) && (StreamInNextMovie == other.StreamInNextMovie) && (DisableWorldRendering == other.DisableWorldRendering) && (Preload == other.Preload) && (DebugHandle == other.DebugHandle) && (UseSimTime == other.UseSimTime));
 		}
 
 		/// <summary>

@@ -109,8 +109,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is MovieStreamDynamicState))
 				return false;
-			MovieStreamDynamicState quary = (MovieStreamDynamicState)obj;
-			return ((ChunkReqId == quary.ChunkReqId) && (ChunkPresentationTime == quary.ChunkPresentationTime) && (ChunkDataSize == quary.ChunkDataSize) && (ChunkNum == quary.ChunkNum) && (ChunkDataOffset == quary.ChunkDataOffset) && (LastChunkNum == quary.LastChunkNum) && (NextChunkNum == quary.NextChunkNum) && (FieldFlagOverride0 == quary.FieldFlagOverride0) && (FieldFlagChanged0 == quary.FieldFlagChanged0));
+			MovieStreamDynamicState other = (MovieStreamDynamicState)obj;
+			return ((ChunkReqId == other.ChunkReqId) && (ChunkPresentationTime == other.ChunkPresentationTime) && (ChunkDataSize == other.ChunkDataSize) && (ChunkNum == other.ChunkNum) && (ChunkDataOffset == other.ChunkDataOffset) && (LastChunkNum == other.LastChunkNum) && (NextChunkNum == other.NextChunkNum) && (FieldFlagOverride0 == other.FieldFlagOverride0) && (FieldFlagChanged0 == other.FieldFlagChanged0));
 		}
 
 		/// <summary>

@@ -152,8 +152,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is MovieStreamStaticState))
 				return false;
-			MovieStreamStaticState quary = (MovieStreamStaticState)obj;
-			return ((PrivateData == quary.PrivateData) && (ResourceGuid == quary.ResourceGuid) && (SamplesPerSecond == quary.SamplesPerSecond) && (VideoWidth == quary.VideoWidth) && (VideoHeight == quary.VideoHeight) && (unused == quary.unused) && (FormatGuid == quary.FormatGuid) && (ReqId == quary.ReqId) && (NumChannels == quary.NumChannels) && (BitsPerSample == quary.BitsPerSample) && (StreamKind == quary.StreamKind) && (VideoFps == quary.VideoFps) && (FieldFlagChanged0 == quary.FieldFlagChanged0));
+			MovieStreamStaticState other = (MovieStreamStaticState)obj;
+			return ((PrivateData == other.PrivateData) && (ResourceGuid == other.ResourceGuid) && (SamplesPerSecond == other.SamplesPerSecond) && (VideoWidth == other.VideoWidth) && (VideoHeight == other.VideoHeight) && (unused == other.unused) && (FormatGuid == other.FormatGuid) && (ReqId == other.ReqId) && (NumChannels == other.NumChannels) && (BitsPerSample == other.BitsPerSample) && (StreamKind == other.StreamKind) && (VideoFps == other.VideoFps) && (FieldFlagChanged0 == other.FieldFlagChanged0));
 		}
 
 		public override int GetHashCode()

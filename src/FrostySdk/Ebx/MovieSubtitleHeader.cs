@@ -24,8 +24,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is MovieSubtitleHeader))
 				return false;
-			MovieSubtitleHeader quary = (MovieSubtitleHeader)obj;
-			return (unused == quary.unused);
+			MovieSubtitleHeader other = (MovieSubtitleHeader)obj;
+			return (unused == other.unused);
 		}
 
 		/// <summary>

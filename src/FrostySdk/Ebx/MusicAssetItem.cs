@@ -70,8 +70,8 @@ namespace FrostySdk.Ebx
 				{
 					return false;
 				}
-				MusicAssetItem objA = (MusicAssetItem)obj;
-				if (this.Asset == objA.Asset && Id == objA.Id && IsLimitedModePlayable == objA.IsLimitedModePlayable)
+				MusicAssetItem other = (MusicAssetItem)obj;
+				if (this.Asset == other.Asset && Id == other.Id && IsLimitedModePlayable == other.IsLimitedModePlayable)
 				{
 					return true;
 				}

@@ -41,11 +41,11 @@ namespace FrostySdk.Ebx
 			{
 				// The same FNV-style mixing as in the other value types, applied over the three
 				// floats in declaration order.
-				int n = FNV1Hash.Init;
-				n = (n * FNV1Hash.Prime) ^ DropOffRadius.GetHashCode();
-				n = (n * FNV1Hash.Prime) ^ VerticalOffsetDistance.GetHashCode();
-				n = (n * FNV1Hash.Prime) ^ DynamicEdgeLengthOffset.GetHashCode();
-				return n;
+				int hash = FNV1Hash.Init;
+				hash = (hash * FNV1Hash.Prime) ^ DropOffRadius.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ VerticalOffsetDistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DynamicEdgeLengthOffset.GetHashCode();
+				return hash;
 			}
 		}
 

@@ -49,13 +49,13 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is NormalizeSettings))
                 return false;
 
-            NormalizeSettings temp = (NormalizeSettings)obj;
-            return Velocity == temp.Velocity 
-                && Upper == temp.Upper
-                && Maximum == temp.Maximum
-                && Minimum == temp.Minimum
-                && Lower == temp.Lower
-                && Normalize == temp.Normalize;
+            NormalizeSettings other = (NormalizeSettings)obj;
+            return Velocity == other.Velocity 
+                && Upper == other.Upper
+                && Maximum == other.Maximum
+                && Minimum == other.Minimum
+                && Lower == other.Lower
+                && Normalize == other.Normalize;
         }
 
         /// <summary>

@@ -41,12 +41,12 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style offset basis; unchecked lets the multiply wrap instead of throwing
 				// on overflow.
-				int hashcode = FNV1Hash.Init;
+				int hash = FNV1Hash.Init;
 
-				hashcode = (hashcode * FNV1Hash.Prime) ^ SuperBundle.GetHashCode();
-				hashcode = (hashcode * FNV1Hash.Prime) ^ BundleHash.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SuperBundle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BundleHash.GetHashCode();
 
-				return hashcode;
+				return hash;
 			}
 		}
 	}

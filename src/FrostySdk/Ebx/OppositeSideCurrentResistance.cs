@@ -38,13 +38,13 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int hashcode = FNV1Hash.Init;
+				int hash = FNV1Hash.Init;
 
 				// Uses the list's reference hash, matching Equals; would throw if the list were
 				// set to null.
-				hashcode = (hashcode * FNV1Hash.Prime) ^ OppositeCurrentResistance.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ OppositeCurrentResistance.GetHashCode();
 
-				return hashcode;
+				return hash;
 			}
 		}
 	}

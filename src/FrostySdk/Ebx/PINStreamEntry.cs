@@ -48,12 +48,12 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PINStreamEntry obj2 = (PINStreamEntry)obj;
+			PINStreamEntry other = (PINStreamEntry)obj;
 			// The names are compared as string text; the stream pointers are compared with
 			// PointerRef equality.
-			if (PinStreamName == obj2.PinStreamName)
+			if (PinStreamName == other.PinStreamName)
 			{
-				return FixedEventStream == obj2.FixedEventStream;
+				return FixedEventStream == other.FixedEventStream;
 			}
 			return false;
 		}

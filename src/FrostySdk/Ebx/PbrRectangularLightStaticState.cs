@@ -41,12 +41,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// 2166136261 is above int.MaxValue, so it needs an unchecked cast to become a negative
 			// int.
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ _FieldFlagChanged0.GetHashCode();
-			hash = (hash * p) ^ _TransformSpace.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _TransformSpace.GetHashCode();
 			return hash;
 		}
 

@@ -310,65 +310,64 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 			// Vec3 and the handle types are hashed through their own GetHashCode, so this hash is
 			// consistent only if those types hash by value.
-			hash = (hash * p) ^ _Color.GetHashCode();
-			hash = (hash * p) ^ _ParticleColorScale.GetHashCode();
-			hash = (hash * p) ^ _RadiosityColorScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ParticleColorScale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _RadiosityColorScale.GetHashCode();
 			// If _IESProfile were a reference type and null, this call would throw. PointerRef is
 			// declared without an initializer, so its default value decides whether that can
 			// happen.
-			hash = (hash * p) ^ _IESProfile.GetHashCode();
-			hash = (hash * p) ^ _CastShadows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _IESProfile.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastShadows.GetHashCode();
 			// Float.GetHashCode gives 0.0f and -0.0f different hashes, although == treats them as
 			// equal. Two states that differ only in the sign of zero therefore compare equal but
 			// can hash differently.
-			hash = (hash * p) ^ _ShadowCullDistance.GetHashCode();
-			hash = (hash * p) ^ _CullScreenArea.GetHashCode();
-			hash = (hash * p) ^ _LightUnit.GetHashCode();
-			hash = (hash * p) ^ _AttenuationOffset.GetHashCode();
-			hash = (hash * p) ^ _ShadowCullScreenArea.GetHashCode();
-			hash = (hash * p) ^ _SphereRadius.GetHashCode();
-			hash = (hash * p) ^ _Dimmer.GetHashCode();
-			hash = (hash * p) ^ _FieldFlagChanged0.GetHashCode();
-			hash = (hash * p) ^ _ShadowNearRadius.GetHashCode();
-			hash = (hash * p) ^ _FadeDistance.GetHashCode();
-			hash = (hash * p) ^ _Intensity.GetHashCode();
-			hash = (hash * p) ^ _ContactShadowLength.GetHashCode();
-			hash = (hash * p) ^ _VolumetricScatteringIntensity.GetHashCode();
-			hash = (hash * p) ^ _AttenuationRadius.GetHashCode();
-			hash = (hash * p) ^ _ShadowFadeScreenArea.GetHashCode();
-			hash = (hash * p) ^ _IESMultiplier.GetHashCode();
-			hash = (hash * p) ^ _IntensityMultiplier.GetHashCode();
-			hash = (hash * p) ^ _ShadowFarRadius.GetHashCode();
-			hash = (hash * p) ^ _FadeScreenArea.GetHashCode();
-			hash = (hash * p) ^ _ShadowResolution.GetHashCode();
-			hash = (hash * p) ^ _ShadowFadeDistance.GetHashCode();
-			hash = (hash * p) ^ _CastVolumetric.GetHashCode();
-			hash = (hash * p) ^ _ShadowDimmer.GetHashCode();
-			hash = (hash * p) ^ _CullDistance.GetHashCode();
-			hash = (hash * p) ^ _CastContactShadows.GetHashCode();
-			hash = (hash * p) ^ _ShadowCacheUpdateCounter.GetHashCode();
-			hash = (hash * p) ^ _CastVolumetricShadows.GetHashCode();
-			hash = (hash * p) ^ _FieldFlagChanged1.GetHashCode();
-			hash = (hash * p) ^ _AffectSpecular.GetHashCode();
-			hash = (hash * p) ^ _AffectDynamicEnlighten.GetHashCode();
-			hash = (hash * p) ^ _OnlyHempishere.GetHashCode();
-			hash = (hash * p) ^ _CastShadowsEnable.GetHashCode();
-			hash = (hash * p) ^ _IsEnabled.GetHashCode();
-			hash = (hash * p) ^ _CastVolumetricShadowsEnable.GetHashCode();
-			hash = (hash * p) ^ _EmissiveShapeEnable.GetHashCode();
-			hash = (hash * p) ^ _UseIESProfileAsMask.GetHashCode();
-			hash = (hash * p) ^ _DirectLightmapEnable.GetHashCode();
-			hash = (hash * p) ^ _CastContactShadowsEnable.GetHashCode();
-			hash = (hash * p) ^ _ShadowCacheEnable.GetHashCode();
-			hash = (hash * p) ^ _AffectRadiosity.GetHashCode();
-			hash = (hash * p) ^ _IsFirstPerson.GetHashCode();
-			hash = (hash * p) ^ _AffectDiffuse.GetHashCode();
-			hash = (hash * p) ^ _IncludedCullId.GetHashCode();
-			hash = (hash * p) ^ _ExcludedCullId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowCullDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CullScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _LightUnit.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _AttenuationOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowCullScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _SphereRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _Dimmer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowNearRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _FadeDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _Intensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ContactShadowLength.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _VolumetricScatteringIntensity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _AttenuationRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowFadeScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _IESMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _IntensityMultiplier.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowFarRadius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _FadeScreenArea.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowResolution.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowFadeDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastVolumetric.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowDimmer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CullDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastContactShadows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowCacheUpdateCounter.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastVolumetricShadows.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _FieldFlagChanged1.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _AffectSpecular.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _AffectDynamicEnlighten.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _OnlyHempishere.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastShadowsEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _IsEnabled.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastVolumetricShadowsEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _EmissiveShapeEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _UseIESProfileAsMask.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _DirectLightmapEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _CastContactShadowsEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ShadowCacheEnable.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _AffectRadiosity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _IsFirstPerson.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _AffectDiffuse.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _IncludedCullId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ _ExcludedCullId.GetHashCode();
 			return hash;
 		}
 

@@ -272,12 +272,12 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			Perk obj2 = (Perk)obj;
+			Perk other = (Perk)obj;
 			// PerkName is compared as string text, not as a CString instance. The list field is
 			// compared with ==, which matches only when both records hold the same list instance.
-			if (PerkName == obj2.PerkName && object.Equals(Name, obj2.Name) && object.Equals(Description, obj2.Description) && object.Equals(Requirements, obj2.Requirements) && object.Equals(Rewards, obj2.Rewards) && object.Equals(ShortRewardString, obj2.ShortRewardString) && object.Equals(PlotFlagAcquired, obj2.PlotFlagAcquired) && PlotFlagRequirement == obj2.PlotFlagRequirement && PerkImage == obj2.PerkImage && LevelNameHash == obj2.LevelNameHash && object.Equals(ViablityLevelName, obj2.ViablityLevelName) && ViabilityRequirementThreshold == obj2.ViabilityRequirementThreshold && object.Equals(VisibilityFlag, obj2.VisibilityFlag) && HasTimedReward == obj2.HasTimedReward)
+			if (PerkName == other.PerkName && object.Equals(Name, other.Name) && object.Equals(Description, other.Description) && object.Equals(Requirements, other.Requirements) && object.Equals(Rewards, other.Rewards) && object.Equals(ShortRewardString, other.ShortRewardString) && object.Equals(PlotFlagAcquired, other.PlotFlagAcquired) && PlotFlagRequirement == other.PlotFlagRequirement && PerkImage == other.PerkImage && LevelNameHash == other.LevelNameHash && object.Equals(ViablityLevelName, other.ViablityLevelName) && ViabilityRequirementThreshold == other.ViabilityRequirementThreshold && object.Equals(VisibilityFlag, other.VisibilityFlag) && HasTimedReward == other.HasTimedReward)
 			{
-				return HasViablityRequirement == obj2.HasViablityRequirement;
+				return HasViablityRequirement == other.HasViablityRequirement;
 			}
 			return false;
 		}

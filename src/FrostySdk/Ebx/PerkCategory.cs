@@ -84,12 +84,12 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PerkCategory obj2 = (PerkCategory)obj;
+			PerkCategory other = (PerkCategory)obj;
 			// Perks are compared by list reference, so separately loaded categories with matching
 			// contents are not equal.
-			if (object.Equals(Name, obj2.Name) && object.Equals(Description, obj2.Description) && PerkImage == obj2.PerkImage)
+			if (object.Equals(Name, other.Name) && object.Equals(Description, other.Description) && PerkImage == other.PerkImage)
 			{
-				return Perks == obj2.Perks;
+				return Perks == other.Perks;
 			}
 			return false;
 		}

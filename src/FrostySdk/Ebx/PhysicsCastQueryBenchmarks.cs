@@ -139,10 +139,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PhysicsCastQueryBenchmarks addData = (PhysicsCastQueryBenchmarks)obj;
+			PhysicsCastQueryBenchmarks other = (PhysicsCastQueryBenchmarks)obj;
 			// If you add a property, compare it here and also hash it in GetHashCode. Otherwise
 			// equal records could produce different hash codes.
-			return AsyncCastQueryIndexNodesTraversed == addData.AsyncCastQueryIndexNodesTraversed&&ImmediateCastQueryIndexNodesTraversed == addData.ImmediateCastQueryIndexNodesTraversed&&ImmediateCastQueryShapesAccepted == addData.ImmediateCastQueryShapesAccepted&&ImmediateCastQueryHeightfieldCellsAccepted == addData.ImmediateCastQueryHeightfieldCellsAccepted&&AsyncCastQueryIndexResults == addData.AsyncCastQueryIndexResults&&AsyncCastQueryHeightfieldCellHits == addData.AsyncCastQueryHeightfieldCellHits&&ImmediateCastQueryExecutionTime == addData.ImmediateCastQueryExecutionTime&&ImmediateCastQueryHeightfieldCellHits == addData.ImmediateCastQueryHeightfieldCellHits&&AsyncCastQueryShapesAccepted == addData.AsyncCastQueryShapesAccepted&&AsyncCastQueryHeightfieldCellsAccepted == addData.AsyncCastQueryHeightfieldCellsAccepted&&ImmediateCastQueryHullShapeHits == addData.ImmediateCastQueryHullShapeHits&&ImmediateCastQueryHullShapesAccepted == addData.ImmediateCastQueryHullShapesAccepted&&AsyncCastQueryHullShapesAccepted == addData.AsyncCastQueryHullShapesAccepted&&AsyncCastQueryHullShapeHits == addData.AsyncCastQueryHullShapeHits&&ImmediateCastQueryIndexResults == addData.ImmediateCastQueryIndexResults;
+			return AsyncCastQueryIndexNodesTraversed == other.AsyncCastQueryIndexNodesTraversed&&ImmediateCastQueryIndexNodesTraversed == other.ImmediateCastQueryIndexNodesTraversed&&ImmediateCastQueryShapesAccepted == other.ImmediateCastQueryShapesAccepted&&ImmediateCastQueryHeightfieldCellsAccepted == other.ImmediateCastQueryHeightfieldCellsAccepted&&AsyncCastQueryIndexResults == other.AsyncCastQueryIndexResults&&AsyncCastQueryHeightfieldCellHits == other.AsyncCastQueryHeightfieldCellHits&&ImmediateCastQueryExecutionTime == other.ImmediateCastQueryExecutionTime&&ImmediateCastQueryHeightfieldCellHits == other.ImmediateCastQueryHeightfieldCellHits&&AsyncCastQueryShapesAccepted == other.AsyncCastQueryShapesAccepted&&AsyncCastQueryHeightfieldCellsAccepted == other.AsyncCastQueryHeightfieldCellsAccepted&&ImmediateCastQueryHullShapeHits == other.ImmediateCastQueryHullShapeHits&&ImmediateCastQueryHullShapesAccepted == other.ImmediateCastQueryHullShapesAccepted&&AsyncCastQueryHullShapesAccepted == other.AsyncCastQueryHullShapesAccepted&&AsyncCastQueryHullShapeHits == other.AsyncCastQueryHullShapeHits&&ImmediateCastQueryIndexResults == other.ImmediateCastQueryIndexResults;
 		}
 		/// <summary>
 		/// FNV-style hash: start from the FNV offset basis 2166136261 and, for each field, multiply
@@ -156,28 +156,27 @@ namespace FrostySdk.Ebx
 			// throw OverflowException on the first step.
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// The cast to int reinterprets the unsigned constant as a negative int, which is
 				// only allowed here because of unchecked.
 				int hash = FNV1Hash.Init;
 
 				// Field order matters. Swapping two lines changes the result for records whose
 				// values differ, so keep this order matching Equals.
-				hash = hash * p ^ AsyncCastQueryIndexNodesTraversed.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryIndexNodesTraversed.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryShapesAccepted.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryHeightfieldCellsAccepted.GetHashCode();
-				hash = hash * p ^ AsyncCastQueryIndexResults.GetHashCode();
-				hash = hash * p ^ AsyncCastQueryHeightfieldCellHits.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryExecutionTime.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryHeightfieldCellHits.GetHashCode();
-				hash = hash * p ^ AsyncCastQueryShapesAccepted.GetHashCode();
-				hash = hash * p ^ AsyncCastQueryHeightfieldCellsAccepted.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryHullShapeHits.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryHullShapesAccepted.GetHashCode();
-				hash = hash * p ^ AsyncCastQueryHullShapesAccepted.GetHashCode();
-				hash = hash * p ^ AsyncCastQueryHullShapeHits.GetHashCode();
-				hash = hash * p ^ ImmediateCastQueryIndexResults.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryIndexNodesTraversed.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryIndexNodesTraversed.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryShapesAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryHeightfieldCellsAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryIndexResults.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryHeightfieldCellHits.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryExecutionTime.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryHeightfieldCellHits.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryShapesAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryHeightfieldCellsAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryHullShapeHits.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryHullShapesAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryHullShapesAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AsyncCastQueryHullShapeHits.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateCastQueryIndexResults.GetHashCode();
 
 				return hash;
 			}

@@ -76,8 +76,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PhysicsCollisionBenchmarks addData = (PhysicsCollisionBenchmarks)obj;
-			return CollisionIndexNodePairsTraversed == addData.CollisionIndexNodePairsTraversed&&CollisionHullHeightfieldCellResults == addData.CollisionHullHeightfieldCellResults&&CollisionHullHeightfieldCellPairsAccepted == addData.CollisionHullHeightfieldCellPairsAccepted&&CollisionHullHullPairsAccepted == addData.CollisionHullHullPairsAccepted&&CollisionIndexResults == addData.CollisionIndexResults&&CollisionShapePairsAccepted == addData.CollisionShapePairsAccepted&&CollisionHullHullResults == addData.CollisionHullHullResults;
+			PhysicsCollisionBenchmarks other = (PhysicsCollisionBenchmarks)obj;
+			return CollisionIndexNodePairsTraversed == other.CollisionIndexNodePairsTraversed&&CollisionHullHeightfieldCellResults == other.CollisionHullHeightfieldCellResults&&CollisionHullHeightfieldCellPairsAccepted == other.CollisionHullHeightfieldCellPairsAccepted&&CollisionHullHullPairsAccepted == other.CollisionHullHullPairsAccepted&&CollisionIndexResults == other.CollisionIndexResults&&CollisionShapePairsAccepted == other.CollisionShapePairsAccepted&&CollisionHullHullResults == other.CollisionHullHullResults;
 		}
 		/// <summary>
 		/// Uses the same FNV-style mixing as the other statistics records. Overflow wraps inside
@@ -87,18 +87,17 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Hash the fields in the same set that Equals compares, so that equal records
 				// always hash equally.
-				hash = hash * p ^ CollisionIndexNodePairsTraversed.GetHashCode();
-				hash = hash * p ^ CollisionHullHeightfieldCellResults.GetHashCode();
-				hash = hash * p ^ CollisionHullHeightfieldCellPairsAccepted.GetHashCode();
-				hash = hash * p ^ CollisionHullHullPairsAccepted.GetHashCode();
-				hash = hash * p ^ CollisionIndexResults.GetHashCode();
-				hash = hash * p ^ CollisionShapePairsAccepted.GetHashCode();
-				hash = hash * p ^ CollisionHullHullResults.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionIndexNodePairsTraversed.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionHullHeightfieldCellResults.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionHullHeightfieldCellPairsAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionHullHullPairsAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionIndexResults.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionShapePairsAccepted.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ CollisionHullHullResults.GetHashCode();
 
 				return hash;
 			}

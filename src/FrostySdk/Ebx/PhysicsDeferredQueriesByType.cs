@@ -64,8 +64,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PhysicsDeferredQueriesByType addData = (PhysicsDeferredQueriesByType)obj;
-			return DeferredHullQueryCount == addData.DeferredHullQueryCount&&DeferredCapsuleQueryCount == addData.DeferredCapsuleQueryCount&&DeferredVerticalRayQueryCount == addData.DeferredVerticalRayQueryCount&&DeferredRayQueryCount == addData.DeferredRayQueryCount&&DeferredSphereQueryCount == addData.DeferredSphereQueryCount;
+			PhysicsDeferredQueriesByType other = (PhysicsDeferredQueriesByType)obj;
+			return DeferredHullQueryCount == other.DeferredHullQueryCount&&DeferredCapsuleQueryCount == other.DeferredCapsuleQueryCount&&DeferredVerticalRayQueryCount == other.DeferredVerticalRayQueryCount&&DeferredRayQueryCount == other.DeferredRayQueryCount&&DeferredSphereQueryCount == other.DeferredSphereQueryCount;
 		}
 		/// <summary>
 		/// FNV-style hash over the five counts in declaration order. Changing any count after
@@ -75,16 +75,15 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// A uint's hash is its bit pattern as an int, so large counts simply wrap into
 				// negative contributions.
-				hash = hash * p ^ DeferredHullQueryCount.GetHashCode();
-				hash = hash * p ^ DeferredCapsuleQueryCount.GetHashCode();
-				hash = hash * p ^ DeferredVerticalRayQueryCount.GetHashCode();
-				hash = hash * p ^ DeferredRayQueryCount.GetHashCode();
-				hash = hash * p ^ DeferredSphereQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DeferredHullQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DeferredCapsuleQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DeferredVerticalRayQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DeferredRayQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DeferredSphereQueryCount.GetHashCode();
 
 				return hash;
 			}

@@ -70,8 +70,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PhysicsFixedShapesByType addData = (PhysicsFixedShapesByType)obj;
-			return DisabledFixedShapeCount == addData.DisabledFixedShapeCount&&SleepingFixedShapeCount == addData.SleepingFixedShapeCount&&KeyframedFixedShapeCount == addData.KeyframedFixedShapeCount&&RawFixedShapeCount == addData.RawFixedShapeCount&&StaticFixedShapeCount == addData.StaticFixedShapeCount&&DynamicFixedShapeCount == addData.DynamicFixedShapeCount;
+			PhysicsFixedShapesByType other = (PhysicsFixedShapesByType)obj;
+			return DisabledFixedShapeCount == other.DisabledFixedShapeCount&&SleepingFixedShapeCount == other.SleepingFixedShapeCount&&KeyframedFixedShapeCount == other.KeyframedFixedShapeCount&&RawFixedShapeCount == other.RawFixedShapeCount&&StaticFixedShapeCount == other.StaticFixedShapeCount&&DynamicFixedShapeCount == other.DynamicFixedShapeCount;
 		}
 		/// <summary>
 		/// Same FNV-style mix as the sibling records. Keep the field list here identical to the one
@@ -81,17 +81,16 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// The order of these steps is part of the result. Reordering them gives different
 				// hashes for most inputs.
-				hash = hash * p ^ DisabledFixedShapeCount.GetHashCode();
-				hash = hash * p ^ SleepingFixedShapeCount.GetHashCode();
-				hash = hash * p ^ KeyframedFixedShapeCount.GetHashCode();
-				hash = hash * p ^ RawFixedShapeCount.GetHashCode();
-				hash = hash * p ^ StaticFixedShapeCount.GetHashCode();
-				hash = hash * p ^ DynamicFixedShapeCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DisabledFixedShapeCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ SleepingFixedShapeCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ KeyframedFixedShapeCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ RawFixedShapeCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ StaticFixedShapeCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ DynamicFixedShapeCount.GetHashCode();
 
 				return hash;
 			}

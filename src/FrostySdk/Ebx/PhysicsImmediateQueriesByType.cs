@@ -51,8 +51,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			PhysicsImmediateQueriesByType addData = (PhysicsImmediateQueriesByType)obj;
-			return ImmediateHullQueryCount == addData.ImmediateHullQueryCount&&ImmediateRayQueryCount == addData.ImmediateRayQueryCount&&ImmediateSphereQueryCount == addData.ImmediateSphereQueryCount;
+			PhysicsImmediateQueriesByType other = (PhysicsImmediateQueriesByType)obj;
+			return ImmediateHullQueryCount == other.ImmediateHullQueryCount&&ImmediateRayQueryCount == other.ImmediateRayQueryCount&&ImmediateSphereQueryCount == other.ImmediateSphereQueryCount;
 		}
 		/// <summary>
 		/// FNV-style hash over the three counts. It wraps under unchecked rather than throwing.
@@ -61,12 +61,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = hash * p ^ ImmediateHullQueryCount.GetHashCode();
-				hash = hash * p ^ ImmediateRayQueryCount.GetHashCode();
-				hash = hash * p ^ ImmediateSphereQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateHullQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateRayQueryCount.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ImmediateSphereQueryCount.GetHashCode();
 
 				return hash;
 			}

@@ -79,8 +79,8 @@ public class PhysicsMetrics
         {
             return false;
         }
-        PhysicsMetrics obj2 = (PhysicsMetrics)obj;
-        return object.Equals(Breakdown, obj2.Breakdown) && object.Equals(Capacity, obj2.Capacity) && object.Equals(Usage, obj2.Usage);
+        PhysicsMetrics other = (PhysicsMetrics)obj;
+        return object.Equals(Breakdown, other.Breakdown) && object.Equals(Capacity, other.Capacity) && object.Equals(Usage, other.Usage);
     }
 
     /// <summary>

@@ -73,8 +73,8 @@ public class PhysicsPartitionsByType
         {
             return false;
         }
-        PhysicsPartitionsByType obj2 = (PhysicsPartitionsByType)obj;
-        return CompressedFixedPartitionCount == obj2.CompressedFixedPartitionCount && DynamicPartitionCount == obj2.DynamicPartitionCount && RawFixedPartitionCount == obj2.RawFixedPartitionCount;
+        PhysicsPartitionsByType other = (PhysicsPartitionsByType)obj;
+        return CompressedFixedPartitionCount == other.CompressedFixedPartitionCount && DynamicPartitionCount == other.DynamicPartitionCount && RawFixedPartitionCount == other.RawFixedPartitionCount;
     }
 
     /// <summary>

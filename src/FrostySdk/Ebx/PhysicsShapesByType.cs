@@ -144,10 +144,10 @@ public class PhysicsShapesByType
         {
             return false;
         }
-        PhysicsShapesByType obj2 = (PhysicsShapesByType)obj;
+        PhysicsShapesByType other = (PhysicsShapesByType)obj;
         // All seven counts must match. A field added to this class must be added here and in
         // GetHashCode, or equal objects could hash differently.
-        return CorrectableDynamicShapeCount == obj2.CorrectableDynamicShapeCount && StaticShapeCount == obj2.StaticShapeCount && CorrectableKeyframedShapeCount == obj2.CorrectableKeyframedShapeCount && SleepingShapeCount == obj2.SleepingShapeCount && KeyframedShapeCount == obj2.KeyframedShapeCount && DynamicShapeCount == obj2.DynamicShapeCount && CorrectableStaticShapeCount == obj2.CorrectableStaticShapeCount;
+        return CorrectableDynamicShapeCount == other.CorrectableDynamicShapeCount && StaticShapeCount == other.StaticShapeCount && CorrectableKeyframedShapeCount == other.CorrectableKeyframedShapeCount && SleepingShapeCount == other.SleepingShapeCount && KeyframedShapeCount == other.KeyframedShapeCount && DynamicShapeCount == other.DynamicShapeCount && CorrectableStaticShapeCount == other.CorrectableStaticShapeCount;
     }
 
     /// <summary>

@@ -195,10 +195,10 @@ public class PhysicsWorldBreakdown
         {
             return false;
         }
-        PhysicsWorldBreakdown obj2 = (PhysicsWorldBreakdown)obj;
+        PhysicsWorldBreakdown other = (PhysicsWorldBreakdown)obj;
         // Compares the nested records and the counter in the same order that GetHashCode mixes
         // them.
-        return object.Equals(CastQueryBenchmarks, obj2.CastQueryBenchmarks) && object.Equals(CollisionBenchmarks, obj2.CollisionBenchmarks) && Bodies == obj2.Bodies && object.Equals(Shapes, obj2.Shapes) && object.Equals(FixedShapes, obj2.FixedShapes) && object.Equals(DeferredQueries, obj2.DeferredQueries) && object.Equals(ImmediateQueries, obj2.ImmediateQueries) && object.Equals(Partitions, obj2.Partitions) && PopulatedCollisionReportCount == obj2.PopulatedCollisionReportCount;
+        return object.Equals(CastQueryBenchmarks, other.CastQueryBenchmarks) && object.Equals(CollisionBenchmarks, other.CollisionBenchmarks) && Bodies == other.Bodies && object.Equals(Shapes, other.Shapes) && object.Equals(FixedShapes, other.FixedShapes) && object.Equals(DeferredQueries, other.DeferredQueries) && object.Equals(ImmediateQueries, other.ImmediateQueries) && object.Equals(Partitions, other.Partitions) && PopulatedCollisionReportCount == other.PopulatedCollisionReportCount;
     }
 
     /// <summary>

@@ -25,10 +25,10 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is PrologueAvatarElement))
 				return false;
 
-			PrologueAvatarElement _type = obj as PrologueAvatarElement;
+			PrologueAvatarElement other = obj as PrologueAvatarElement;
 			// Both sides are cast to string so the comparison is by text, not by CString
 			// reference.
-			if (Filename != _type.Filename) return false;
+			if (Filename != other.Filename) return false;
 			return true;
 		}
 

@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is PrologueEventElement))
 				return false;
 
-			PrologueEventElement _type = obj as PrologueEventElement;
-			if (PrologueEventType != _type.PrologueEventType) return false;
-			if (PrologueEventValue != _type.PrologueEventValue) return false;
+			PrologueEventElement other = obj as PrologueEventElement;
+			if (PrologueEventType != other.PrologueEventType) return false;
+			if (PrologueEventValue != other.PrologueEventValue) return false;
 			return true;
 		}
 

@@ -25,8 +25,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is PrologueProgressElement))
 				return false;
 
-			PrologueProgressElement _type = obj as PrologueProgressElement;
-			if (Filename != _type.Filename) return false;
+			PrologueProgressElement other = obj as PrologueProgressElement;
+			if (Filename != other.Filename) return false;
 			return true;
 		}
 

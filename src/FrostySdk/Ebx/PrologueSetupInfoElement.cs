@@ -25,8 +25,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is PrologueSetupInfoElement))
 				return false;
 
-			PrologueSetupInfoElement _type = obj as PrologueSetupInfoElement;
-			if (Filename != _type.Filename) return false;
+			PrologueSetupInfoElement other = obj as PrologueSetupInfoElement;
+			if (Filename != other.Filename) return false;
 			return true;
 		}
 

@@ -37,10 +37,10 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int offsetBasis = FNV1Hash.Init;
-                offsetBasis = offsetBasis * FNV1Hash.Prime ^ StrikeTeamId.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ StrikeTeamId.GetHashCode();
 
-                return offsetBasis;
+                return hash;
             }
         }
 

@@ -33,12 +33,12 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                int offsetBasis = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Calls GetHashCode on parameters, so parameters must not be null; the field
                 // starts out as a new instance.
-                offsetBasis = offsetBasis * FNV1Hash.Prime ^ parameters.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ parameters.GetHashCode();
 
-                return offsetBasis;
+                return hash;
             }
         }
 

@@ -27,10 +27,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ReconstructionInstanceData obj2 = (ReconstructionInstanceData)obj;
-			if (IdHierarchy == obj2.IdHierarchy)
+			ReconstructionInstanceData other = (ReconstructionInstanceData)obj;
+			if (IdHierarchy == other.IdHierarchy)
 			{
-				return MeshAssetIndex == obj2.MeshAssetIndex;
+				return MeshAssetIndex == other.MeshAssetIndex;
 			}
 			return false;
 		}

@@ -26,8 +26,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ReconstructionMeshAssetData obj2 = (ReconstructionMeshAssetData)obj;
-			return RadiosityMaterialGuid == obj2.RadiosityMaterialGuid;
+			ReconstructionMeshAssetData other = (ReconstructionMeshAssetData)obj;
+			return RadiosityMaterialGuid == other.RadiosityMaterialGuid;
 		}
 
 		public override int GetHashCode()

@@ -37,11 +37,11 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ReloadInfo obj2 = (ReloadInfo)obj;
+			ReloadInfo other = (ReloadInfo)obj;
 			// Float fields compare with ==, so a NaN value makes a record unequal even to itself.
-			if (MaxAmmoCountInWeapon == obj2.MaxAmmoCountInWeapon && MinAmmoCountInWeapon == obj2.MinAmmoCountInWeapon && ReloadType == obj2.ReloadType && ReloadThreshold == obj2.ReloadThreshold && ReloadSpeed == obj2.ReloadSpeed && ReloadDelay == obj2.ReloadDelay && BridgeDelay == obj2.BridgeDelay && ReloadTime == obj2.ReloadTime && ReloadTimeBulletsLeft == obj2.ReloadTimeBulletsLeft && PostReloadDelay == obj2.PostReloadDelay)
+			if (MaxAmmoCountInWeapon == other.MaxAmmoCountInWeapon && MinAmmoCountInWeapon == other.MinAmmoCountInWeapon && ReloadType == other.ReloadType && ReloadThreshold == other.ReloadThreshold && ReloadSpeed == other.ReloadSpeed && ReloadDelay == other.ReloadDelay && BridgeDelay == other.BridgeDelay && ReloadTime == other.ReloadTime && ReloadTimeBulletsLeft == other.ReloadTimeBulletsLeft && PostReloadDelay == other.PostReloadDelay)
 			{
-				return ReloadTimerArray == obj2.ReloadTimerArray;
+				return ReloadTimerArray == other.ReloadTimerArray;
 			}
 			return false;
 		}

@@ -48,12 +48,12 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			FrostySdk.Ebx.ResearchMaterialRequirements obj2 = (FrostySdk.Ebx.ResearchMaterialRequirements)obj;
+			FrostySdk.Ebx.ResearchMaterialRequirements other = (FrostySdk.Ebx.ResearchMaterialRequirements)obj;
 			// Both wrappers are compared through their own Equals; the second is only checked when
 			// the first matches.
-			if (object.Equals(PositiveRequirementsWrapper, obj2.PositiveRequirementsWrapper))
+			if (object.Equals(PositiveRequirementsWrapper, other.PositiveRequirementsWrapper))
 			{
-				return object.Equals(NegativeRequirementsWrapper, obj2.NegativeRequirementsWrapper);
+				return object.Equals(NegativeRequirementsWrapper, other.NegativeRequirementsWrapper);
 			}
 			return false;
 		}

@@ -76,19 +76,18 @@ namespace FrostySdk.Ebx
 		public override Int32 GetHashCode()
 		{
 			Int32 FNV32Init = FNV1Hash.Init;
-			Int32 FNV32Prime = FNV1Hash.Prime;
 
 			// unchecked lets the multiplication wrap around on overflow instead of throwing.
 			unchecked
 			{
 				Int32 Result = FNV32Init;
-				Result = (Result * FNV32Prime) ^ NexusLevelPlotFlag.GetHashCode();
-				Result = (Result * FNV32Prime) ^ Level.GetHashCode();
-				Result = (Result * FNV32Prime) ^ DisplayName.GetHashCode();
-				Result = (Result * FNV32Prime) ^ Description.GetHashCode();
+				Result = (Result * FNV1Hash.Prime) ^ NexusLevelPlotFlag.GetHashCode();
+				Result = (Result * FNV1Hash.Prime) ^ Level.GetHashCode();
+				Result = (Result * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
+				Result = (Result * FNV1Hash.Prime) ^ Description.GetHashCode();
 				// NexusIcon is a struct-like PointerRef, so it is hashed directly with no null
 				// check.
-				Result = (Result * FNV32Prime) ^ NexusIcon.GetHashCode();
+				Result = (Result * FNV1Hash.Prime) ^ NexusIcon.GetHashCode();
 				return Result;
 			}
 

@@ -45,10 +45,10 @@ namespace FrostySdk.Ebx
         {
             // FNV-1 style combine using the 32-bit offset basis and prime; multiplication wraps in
             // the default unchecked context. Covers the same fields as Equals.
-            int _result_ = FNV1Hash.Init;
-            _result_ = (_result_ * FNV1Hash.Prime) ^ Asset.GetHashCode();
-            _result_ = (_result_ * FNV1Hash.Prime) ^ Slot.GetHashCode();
-            return _result_;
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ Slot.GetHashCode();
+            return hash;
         }
     }
 }

@@ -48,10 +48,10 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            int _result_ = FNV1Hash.Init;
-            _result_ = (_result_ * FNV1Hash.Prime) ^ Objects.GetHashCode();
-            _result_ = (_result_ * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
-            return _result_;
+            int hash = FNV1Hash.Init;
+            hash = (hash * FNV1Hash.Prime) ^ Objects.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+            return hash;
         }
     }
 }

@@ -238,24 +238,23 @@ namespace FrostySdk.Ebx
 			// not fit in int and becomes its wrapped negative value.
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Each step multiplies then XORs, so swapping two lines changes every resulting
 				// hash even though the field values are the same.
-				hash = (hash * p) ^ Transform.GetHashCode();
-				hash = (hash * p) ^ ColorFilterLinear.GetHashCode();
-				hash = (hash * p) ^ RootWidgetSize.GetHashCode();
-				hash = (hash * p) ^ Scale.GetHashCode();
-				hash = (hash * p) ^ GlobalFadeValue.GetHashCode();
-				hash = (hash * p) ^ RenderTargetTriggerCount.GetHashCode();
-				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ Visible.GetHashCode();
-				hash = (hash * p) ^ Enabled.GetHashCode();
-				hash = (hash * p) ^ ClearRenderTarget.GetHashCode();
-				hash = (hash * p) ^ FieldFlagTeleported0.GetHashCode();
-				hash = (hash * p) ^ EnableDepthCulling.GetHashCode();
-				hash = (hash * p) ^ RenderTargetOnTrigger.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ColorFilterLinear.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RootWidgetSize.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GlobalFadeValue.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderTargetTriggerCount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Visible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ClearRenderTarget.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagTeleported0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnableDepthCulling.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderTargetOnTrigger.GetHashCode();
 
 				return hash;
 			}

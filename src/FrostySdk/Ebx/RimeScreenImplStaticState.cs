@@ -293,29 +293,28 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Hashing dereferences each member, so a property set to null throws here instead
 				// of yielding a hash.
-				hash = (hash * p) ^ RenderTarget.GetHashCode();
-				hash = (hash * p) ^ ScreenData.GetHashCode();
-				hash = (hash * p) ^ ScreenSamplerSettings.GetHashCode();
-				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ ProjectionMode.GetHashCode();
-				hash = (hash * p) ^ FieldOfView.GetHashCode();
-				hash = (hash * p) ^ UpdateOrder.GetHashCode();
-				hash = (hash * p) ^ RenderPass.GetHashCode();
-				hash = (hash * p) ^ ViewId.GetHashCode();
-				hash = (hash * p) ^ LocalPlayerId.GetHashCode();
-				hash = (hash * p) ^ ZPlane.GetHashCode();
-				hash = (hash * p) ^ Compartment.GetHashCode();
-				hash = (hash * p) ^ UseGameViewProjection.GetHashCode();
-				hash = (hash * p) ^ CreateRenderTargetStencil.GetHashCode();
-				hash = (hash * p) ^ ValidateAllowEarlyStart.GetHashCode();
-				hash = (hash * p) ^ CenterScreen.GetHashCode();
-				hash = (hash * p) ^ RenderViewHandle.GetHashCode();
-				hash = (hash * p) ^ RootWidget.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderTarget.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenSamplerSettings.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ProjectionMode.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldOfView.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UpdateOrder.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderPass.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ViewId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ZPlane.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Compartment.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseGameViewProjection.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CreateRenderTargetStencil.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ValidateAllowEarlyStart.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CenterScreen.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RenderViewHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RootWidget.GetHashCode();
 
 				return hash;
 			}

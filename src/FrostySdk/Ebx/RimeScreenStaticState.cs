@@ -83,14 +83,13 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Hashing the default CString relies on its own GetHashCode; the order name, flag,
 				// handle must stay as written to keep hashes stable.
-				hash = (hash * p) ^ ScreenDebugName.GetHashCode();
-				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ ScreenHandle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenDebugName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ScreenHandle.GetHashCode();
 
 				return hash;
 			}

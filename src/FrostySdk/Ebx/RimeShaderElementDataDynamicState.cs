@@ -100,15 +100,14 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Hashing calls through each embedded structure, so replacing one with null throws
 				// here.
-				hash = (hash * p) ^ BaseLayoutData.GetHashCode();
-				hash = (hash * p) ^ Shader.GetHashCode();
-				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ ShaderParameterBlock.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Shader.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ShaderParameterBlock.GetHashCode();
 
 				return hash;
 			}

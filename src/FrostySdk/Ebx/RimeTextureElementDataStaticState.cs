@@ -38,10 +38,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = hash * p ^ _FieldFlagChanged0.GetHashCode();
-			hash = hash * p ^ _TextureSizeHandle.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _FieldFlagChanged0.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ _TextureSizeHandle.GetHashCode();
 			return hash;
 		}
 	}

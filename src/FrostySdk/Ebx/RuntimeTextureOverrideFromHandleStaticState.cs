@@ -51,11 +51,11 @@ namespace FrostySdk.Ebx
 			// xor; unchecked lets the multiply wrap instead of throwing.
 			unchecked
 			{
-				int code = FNV1Hash.Init;
-				code = code * FNV1Hash.Prime ^ TextureNameHash.GetHashCode();
-				code = code * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
-				code = code * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
-				return code;
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ TextureNameHash.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ TextureHandle.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				return hash;
 			}
 		}
 	}

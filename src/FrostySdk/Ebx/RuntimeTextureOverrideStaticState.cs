@@ -69,12 +69,12 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int code = FNV1Hash.Init;
-				code = code * FNV1Hash.Prime ^ ParamKey.GetHashCode();
-				code = code * FNV1Hash.Prime ^ TextureNameHash.GetHashCode();
-				code = code * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
-				code = code * FNV1Hash.Prime ^ ParamBlockHandle.GetHashCode();
-				return code;
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ ParamKey.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ TextureNameHash.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ParamBlockHandle.GetHashCode();
+				return hash;
 			}
 		}
 	}

@@ -123,19 +123,19 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				int code = FNV1Hash.Init;
-				code = code * FNV1Hash.Prime ^ MagFilterMode.GetHashCode();
-				code = code * FNV1Hash.Prime ^ AddressModeU.GetHashCode();
-				code = code * FNV1Hash.Prime ^ MipFilterMode.GetHashCode();
-				code = code * FNV1Hash.Prime ^ AddressModeV.GetHashCode();
-				code = code * FNV1Hash.Prime ^ BorderColor.GetHashCode();
-				code = code * FNV1Hash.Prime ^ AddressModeW.GetHashCode();
-				code = code * FNV1Hash.Prime ^ MinFilterMode.GetHashCode();
-				code = code * FNV1Hash.Prime ^ ComparisonFunc.GetHashCode();
-				code = code * FNV1Hash.Prime ^ MinValrono.GetHashCode();
-				code = code * FNV1Hash.Prime ^ MaxAnisotropy.GetHashCode();
-				code = code * FNV1Hash.Prime ^ MaxValrono.GetHashCode();
-				return code;
+				int hash = FNV1Hash.Init;
+				hash = hash * FNV1Hash.Prime ^ MagFilterMode.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AddressModeU.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MipFilterMode.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AddressModeV.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ BorderColor.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ AddressModeW.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MinFilterMode.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ ComparisonFunc.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MinValrono.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MaxAnisotropy.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ MaxValrono.GetHashCode();
+				return hash;
 			}
 		}
 	}

@@ -454,7 +454,6 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			// Unchecked lets the multiply wrap around instead of throwing when the project builds
 			// with overflow checking on.
 			unchecked
@@ -462,37 +461,37 @@ namespace FrostySdk.Ebx
 				int hash = FNV1Hash.Init;
 				// The fields are combined in the same order that Equals compares them. The order
 				// changes the result, so keep it stable.
-				hash = hash * prime ^ this.NormalFadeTexture.GetHashCode();
-				hash = hash * prime ^ this.FilterAngularBias.GetHashCode();
-				hash = hash * prime ^ this.ResolveSamples.GetHashCode();
-				hash = hash * prime ^ this.DistanceFadeStart.GetHashCode();
-				hash = hash * prime ^ this.RoughnessFadeStart.GetHashCode();
-				hash = hash * prime ^ this.TemporalPeriod.GetHashCode();
-				hash = hash * prime ^ this.MinRoughness.GetHashCode();
-				hash = hash * prime ^ this.BorderFadeLength.GetHashCode();
-				hash = hash * prime ^ this.ScreenFadeStart.GetHashCode();
-				hash = hash * prime ^ this.CameraFadeLength.GetHashCode();
-				hash = hash * prime ^ this.MinSamples.GetHashCode();
-				hash = hash * prime ^ this.RoughnessFadeLength.GetHashCode();
-				hash = hash * prime ^ this.MaxSamples.GetHashCode();
-				hash = hash * prime ^ this.DistanceFadeLength.GetHashCode();
-				hash = hash * prime ^ this.MaxRoughness.GetHashCode();
-				hash = hash * prime ^ this.NoiseThreshold.GetHashCode();
-				hash = hash * prime ^ this.MirrorFadeStart.GetHashCode();
-				hash = hash * prime ^ this.CameraFadeStart.GetHashCode();
-				hash = hash * prime ^ this.FieldFlagOverride0.GetHashCode();
-				hash = hash * prime ^ this.BorderFadeStart.GetHashCode();
-				hash = hash * prime ^ this.ThicknessFadeLength.GetHashCode();
-				hash = hash * prime ^ this.ImportanceSamplingBias.GetHashCode();
-				hash = hash * prime ^ this.FieldFlagChanged0.GetHashCode();
-				hash = hash * prime ^ this.TemporalFilterResponsiveness.GetHashCode();
-				hash = hash * prime ^ this.MirrorFadeLength.GetHashCode();
-				hash = hash * prime ^ this.FilterBias.GetHashCode();
-				hash = hash * prime ^ this.ClampThreshold.GetHashCode();
-				hash = hash * prime ^ this.ScreenFadeLength.GetHashCode();
-				hash = hash * prime ^ this.ThicknessFadeStart.GetHashCode();
-				hash = hash * prime ^ this.TemporalSamples.GetHashCode();
-				hash = hash * prime ^ this.RaytraceEnable.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.NormalFadeTexture.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.FilterAngularBias.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ResolveSamples.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.DistanceFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.RoughnessFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.TemporalPeriod.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.MinRoughness.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.BorderFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ScreenFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.CameraFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.MinSamples.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.RoughnessFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.MaxSamples.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.DistanceFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.MaxRoughness.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.NoiseThreshold.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.MirrorFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.CameraFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.FieldFlagOverride0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.BorderFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ThicknessFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ImportanceSamplingBias.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.TemporalFilterResponsiveness.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.MirrorFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.FilterBias.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ClampThreshold.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ScreenFadeLength.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.ThicknessFadeStart.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.TemporalSamples.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ this.RaytraceEnable.GetHashCode();
 				return hash;
 			}
 		}

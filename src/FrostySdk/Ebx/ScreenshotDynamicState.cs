@@ -107,10 +107,10 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            ScreenshotDynamicState obj2 = (ScreenshotDynamicState)obj;
-            if (TriggerAutoRenderDelay == obj2.TriggerAutoRenderDelay && FieldFlagChanged0 == obj2.FieldFlagChanged0 && IsFrozen == obj2.IsFrozen && ForceAutoRender == obj2.ForceAutoRender)
+            ScreenshotDynamicState other = (ScreenshotDynamicState)obj;
+            if (TriggerAutoRenderDelay == other.TriggerAutoRenderDelay && FieldFlagChanged0 == other.FieldFlagChanged0 && IsFrozen == other.IsFrozen && ForceAutoRender == other.ForceAutoRender)
             {
-                return IsAutoRenderPaused == obj2.IsAutoRenderPaused;
+                return IsAutoRenderPaused == other.IsAutoRenderPaused;
             }
             return false;
         }

@@ -567,12 +567,12 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            ScreenshotState obj2 = (ScreenshotState)obj;
+            ScreenshotState other = (ScreenshotState)obj;
             // The chain short-circuits at the first mismatch. DebugRenderingEnable is checked
             // last, in the return below.
-            if (ExplicitFileName == obj2.ExplicitFileName && RenderLayers == obj2.RenderLayers && GpuCaptureName == obj2.GpuCaptureName && Width == obj2.Width && FieldFlagChanged0 == obj2.FieldFlagChanged0 && FrameNamingMode == obj2.FrameNamingMode && StartingYPos == obj2.StartingYPos && ScaleHeight == obj2.ScaleHeight && StartingXPos == obj2.StartingXPos && SequenceLength == obj2.SequenceLength && SequenceIndex == obj2.SequenceIndex && RepeatFrames == obj2.RepeatFrames && LayerMode == obj2.LayerMode && AntiAliasMultiplier == obj2.AntiAliasMultiplier && ScaleWidth == obj2.ScaleWidth && Quality == obj2.Quality && Format == obj2.Format && ByFrame == obj2.ByFrame && Height == obj2.Height && ResolutionMultiplier == obj2.ResolutionMultiplier && CaptureEveryNFrames == obj2.CaptureEveryNFrames && FramePadding == obj2.FramePadding && PngCompressionLevel == obj2.PngCompressionLevel && DelayFrames == obj2.DelayFrames && Overwrite == obj2.Overwrite && SurroundCapture == obj2.SurroundCapture && DebugRenderingTextQueueEnable == obj2.DebugRenderingTextQueueEnable && UseNativeFileSystem == obj2.UseNativeFileSystem && UniqueSessionNames == obj2.UniqueSessionNames && AlphaEnable == obj2.AlphaEnable && UploadToJuice == obj2.UploadToJuice && ResetCounter == obj2.ResetCounter)
+            if (ExplicitFileName == other.ExplicitFileName && RenderLayers == other.RenderLayers && GpuCaptureName == other.GpuCaptureName && Width == other.Width && FieldFlagChanged0 == other.FieldFlagChanged0 && FrameNamingMode == other.FrameNamingMode && StartingYPos == other.StartingYPos && ScaleHeight == other.ScaleHeight && StartingXPos == other.StartingXPos && SequenceLength == other.SequenceLength && SequenceIndex == other.SequenceIndex && RepeatFrames == other.RepeatFrames && LayerMode == other.LayerMode && AntiAliasMultiplier == other.AntiAliasMultiplier && ScaleWidth == other.ScaleWidth && Quality == other.Quality && Format == other.Format && ByFrame == other.ByFrame && Height == other.Height && ResolutionMultiplier == other.ResolutionMultiplier && CaptureEveryNFrames == other.CaptureEveryNFrames && FramePadding == other.FramePadding && PngCompressionLevel == other.PngCompressionLevel && DelayFrames == other.DelayFrames && Overwrite == other.Overwrite && SurroundCapture == other.SurroundCapture && DebugRenderingTextQueueEnable == other.DebugRenderingTextQueueEnable && UseNativeFileSystem == other.UseNativeFileSystem && UniqueSessionNames == other.UniqueSessionNames && AlphaEnable == other.AlphaEnable && UploadToJuice == other.UploadToJuice && ResetCounter == other.ResetCounter)
             {
-                return DebugRenderingEnable == obj2.DebugRenderingEnable;
+                return DebugRenderingEnable == other.DebugRenderingEnable;
             }
             return false;
         }

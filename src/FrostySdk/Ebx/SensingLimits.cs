@@ -155,16 +155,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ HearingDistance.GetHashCode();
-			hash = (hash * p) ^ HearingCutoff.GetHashCode();
-			hash = (hash * p) ^ ViewAngle.GetHashCode();
-			hash = (hash * p) ^ ViewDistance.GetHashCode();
-			hash = (hash * p) ^ PeripheralViewAngle.GetHashCode();
-			hash = (hash * p) ^ PeripheralViewDistance.GetHashCode();
-			hash = (hash * p) ^ PeripheralMovementCutoff.GetHashCode();
-			hash = (hash * p) ^ SixthSenseDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HearingDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HearingCutoff.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ViewAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ViewDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PeripheralViewAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PeripheralViewDistance.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ PeripheralMovementCutoff.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SixthSenseDistance.GetHashCode();
 			return hash;
 		}
 		#endregion

@@ -156,16 +156,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ MaxVolume.GetHashCode();
-			hash = (hash * p) ^ MaxSize.GetHashCode();
-			hash = (hash * p) ^ MaxSpeed.GetHashCode();
-			hash = (hash * p) ^ IdleLimits.GetHashCode();
-			hash = (hash * p) ^ FallbackLimits.GetHashCode();
-			hash = (hash * p) ^ CombatLimits.GetHashCode();
-			hash = (hash * p) ^ BerserkLimits.GetHashCode();
-			hash = (hash * p) ^ AlertLimits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxVolume.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxSize.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MaxSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IdleLimits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FallbackLimits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ CombatLimits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BerserkLimits.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ AlertLimits.GetHashCode();
 			return hash;
 		}
 		#endregion

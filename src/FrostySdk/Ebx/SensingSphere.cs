@@ -58,10 +58,9 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ Position.GetHashCode();
-			hash = (hash * p) ^ RadiusSqr.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ RadiusSqr.GetHashCode();
 			return hash;
 		}
 		#endregion

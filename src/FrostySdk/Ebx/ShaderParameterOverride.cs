@@ -189,16 +189,15 @@ namespace FrostySdk.Ebx
 	    {
 		    // Any field added to Equals must be hashed here too, or equal objects could hash
 		    // differently.
-		    int prime = FNV1Hash.Prime;
 		    int hash = FNV1Hash.Init;
 		    // Multiplication wraps silently, since projects compile unchecked by default.
-		    hash = prime * hash ^ ColorValue.GetHashCode();
-		    hash = prime * hash ^ Vec4Value.GetHashCode();
-		    hash = prime * hash ^ ParameterType.GetHashCode();
-		    hash = prime * hash ^ Name.GetHashCode();
-		    hash = prime * hash ^ FloatValue.GetHashCode();
-		    hash = prime * hash ^ TextureValue.GetHashCode();
-		    hash = prime * hash ^ BoolValue.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ ColorValue.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ Vec4Value.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ ParameterType.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ Name.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ FloatValue.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ TextureValue.GetHashCode();
+		    hash = FNV1Hash.Prime * hash ^ BoolValue.GetHashCode();
 		    return hash;
 	    }
     }

@@ -54,14 +54,13 @@ namespace FrostySdk.Ebx
 		{
             // These are the FNV-1a 32-bit prime and offset basis, used here in a multiply-then-xor
             // order that wraps on overflow.
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
             // Multiplication binds tighter than xor, so each step is (hash * p) ^ field, and field
             // order changes the result.
-            hash = hash * p ^ AddDefaultInputWaterMark.GetHashCode();
-            hash = hash * p ^ CheatHighWaterMark.GetHashCode();
-            hash = hash * p ^ CheatLowWaterMark.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ AddDefaultInputWaterMark.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CheatHighWaterMark.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ CheatLowWaterMark.GetHashCode();
 
             return hash;
 		}

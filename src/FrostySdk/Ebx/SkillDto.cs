@@ -122,8 +122,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SkillDto obj1 = (SkillDto)obj;
-			return this.i18nName == obj1.i18nName && this.i18nDescription == obj1.i18nDescription && this.locName == obj1.locName && this.locDescription == obj1.locDescription && this.name == obj1.name && this.customAttributes == obj1.customAttributes && this.levels == obj1.levels;
+			SkillDto other = (SkillDto)obj;
+			return this.i18nName == other.i18nName && this.i18nDescription == other.i18nDescription && this.locName == other.locName && this.locDescription == other.locDescription && this.name == other.name && this.customAttributes == other.customAttributes && this.levels == other.levels;
 		}
 		/// <summary>
 		/// FNV-1-style mixing. The seed -2128831035 is 2166136261 read as a signed int, and

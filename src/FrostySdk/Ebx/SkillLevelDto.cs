@@ -33,8 +33,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SkillLevelDto obj1 = (SkillLevelDto)obj;
-			return this.cost == obj1.cost;
+			SkillLevelDto other = (SkillLevelDto)obj;
+			return this.cost == other.cost;
 		}
 		public override int GetHashCode()
 		{

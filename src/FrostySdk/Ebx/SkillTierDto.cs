@@ -48,8 +48,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SkillTierDto obj1 = (SkillTierDto)obj;
-			return this.tier == obj1.tier && this.skills == obj1.skills;
+			SkillTierDto other = (SkillTierDto)obj;
+			return this.tier == other.tier && this.skills == other.skills;
 		}
 		/// <summary>
 		/// Uses the same FNV-style mixing as the other Dto types. skills must not be null, or this

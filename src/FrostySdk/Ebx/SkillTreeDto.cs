@@ -114,8 +114,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SkillTreeDto obj1 = (SkillTreeDto)obj;
-			return this.i18nName == obj1.i18nName && this.i18nDescription == obj1.i18nDescription && this.locName == obj1.locName && this.locDescription == obj1.locDescription && this.customAttributes == obj1.customAttributes && this.tiers == obj1.tiers && this.name == obj1.name;
+			SkillTreeDto other = (SkillTreeDto)obj;
+			return this.i18nName == other.i18nName && this.i18nDescription == other.i18nDescription && this.locName == other.locName && this.locDescription == other.locDescription && this.customAttributes == other.customAttributes && this.tiers == other.tiers && this.name == other.name;
 		}
 		/// <summary>
 		/// The mixing order follows field order, ending with name. Equals and GetHashCode must

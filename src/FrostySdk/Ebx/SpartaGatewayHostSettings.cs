@@ -83,17 +83,16 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// 2166136261 exceeds int.MaxValue, so unchecked reinterprets its bits as a negative
 			// int.
 			int hash = FNV1Hash.Init;
 
 			// Multiplication wraps silently since the project's default is unchecked arithmetic.
-			hash = (hash * p) ^ ManifestProtocol.GetHashCode();
-			hash = (hash * p) ^ ManifestHost.GetHashCode();
-			hash = (hash * p) ^ ManifestPath.GetHashCode();
-			hash = (hash * p) ^ TenancyRootEnv.GetHashCode();
-			hash = (hash * p) ^ TenancyBlazeEnv.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ManifestProtocol.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ManifestHost.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ManifestPath.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TenancyRootEnv.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TenancyBlazeEnv.GetHashCode();
 
 			return hash;
 		}

@@ -51,11 +51,11 @@ namespace FrostySdk.Ebx
                 return false;
             }
 
-            SpawnRosterData value = (SpawnRosterData)obj;
+            SpawnRosterData other = (SpawnRosterData)obj;
 
-            if (SoldierInstance != value.SoldierInstance)
+            if (SoldierInstance != other.SoldierInstance)
             { return false; }
-            if (VehicleInstance != value.VehicleInstance)
+            if (VehicleInstance != other.VehicleInstance)
             { return false; }
             return true;
         }

@@ -93,17 +93,17 @@ namespace FrostySdk.Ebx
                 return false;
             }
 
-            SpeakerChange value = (SpeakerChange)obj;
+            SpeakerChange other = (SpeakerChange)obj;
 
-            if (SpeakerId != value.SpeakerId)
+            if (SpeakerId != other.SpeakerId)
             { return false; }
-            if (OnlineId != value.OnlineId)
+            if (OnlineId != other.OnlineId)
             { return false; }
-            if (Name != value.Name)
+            if (Name != other.Name)
             { return false; }
-            if (Tag != value.Tag)
+            if (Tag != other.Tag)
             { return false; }
-            if (Status != value.Status)
+            if (Status != other.Status)
             { return false; }
             return true;
         }

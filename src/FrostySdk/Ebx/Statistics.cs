@@ -27,12 +27,12 @@ namespace FrostySdk.Ebx {
 			if (obj == null || !(obj is StatContextResetGroupEntry))
 				return false;
 
-			StatContextResetGroupEntry align = (StatContextResetGroupEntry)obj;
+			StatContextResetGroupEntry other = (StatContextResetGroupEntry)obj;
 
 
 			// FloatResetValue uses float ==, so NaN never equals itself, and an entry holding NaN
 			// is not equal to its own copy.
-			return KeyIndex == align.KeyIndex && KeyType == align.KeyType && IntegerResetValue == align.IntegerResetValue && FloatResetValue == align.FloatResetValue && CategorizationResetIndex == align.CategorizationResetIndex && BoolResetValue == align.BoolResetValue;
+			return KeyIndex == other.KeyIndex && KeyType == other.KeyType && IntegerResetValue == other.IntegerResetValue && FloatResetValue == other.FloatResetValue && CategorizationResetIndex == other.CategorizationResetIndex && BoolResetValue == other.BoolResetValue;
 		}
 
 		public override int GetHashCode() {
@@ -119,12 +119,12 @@ namespace FrostySdk.Ebx {
 			if (obj == null || !(obj is StatRateLimit))
 				return false;
 
-			StatRateLimit align = (StatRateLimit)obj;
+			StatRateLimit other = (StatRateLimit)obj;
 
 
 			// Event is compared with PointerRef equality, so two limits on the same event with
 			// equal Max and Period are equal.
-			return Event == align.Event && Max == align.Max && Period == align.Period;
+			return Event == other.Event && Max == other.Max && Period == other.Period;
 		}
 
 		public override int GetHashCode() {

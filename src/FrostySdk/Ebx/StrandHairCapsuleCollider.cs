@@ -42,13 +42,12 @@ namespace FrostySdk.Ebx
 		{
 			// FNV-1a style constants: start from the offset basis, then multiply and xor in each
 			// field in the same order as Equals.
-			const int p = FNV1Hash.Prime;
 			// The basis exceeds int.MaxValue, so the cast needs unchecked to compile.
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ Transform.GetHashCode();
-			hash = (hash * p) ^ ParentJointIndex.GetHashCode();
-			hash = (hash * p) ^ Radius.GetHashCode();
-			hash = (hash * p) ^ HalfLength.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParentJointIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ HalfLength.GetHashCode();
 			return hash;
 		}
 

@@ -26,9 +26,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Same FNV-style mixing as the capsule collider, applied to a single field.
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ ParentJointIndex.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ParentJointIndex.GetHashCode();
 			return hash;
 		}
 		protected uint _ParentJointIndex;

@@ -148,16 +148,16 @@ namespace FrostySdk.Ebx
 			{
                 // FNV offset basis. It is cast through long because the value does not fit in a
                 // signed int literal.
-                int retVal = FNV1Hash.Init;                
+                int hash = FNV1Hash.Init;                
                 // Each step multiplies by the FNV prime and then XORs in the next field, so field
                 // order changes the result.
-                retVal = (retVal * FNV1Hash.Prime) ^ this.name.GetHashCode();                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.i18nName.GetHashCode();                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.locName.GetHashCode();                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.locDescription.GetHashCode();                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.tag.GetHashCode();                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.effectiveness.GetHashCode();                
-                return retVal;
+                hash = (hash * FNV1Hash.Prime) ^ this.name.GetHashCode();                
+                hash = (hash * FNV1Hash.Prime) ^ this.i18nName.GetHashCode();                
+                hash = (hash * FNV1Hash.Prime) ^ this.locName.GetHashCode();                
+                hash = (hash * FNV1Hash.Prime) ^ this.locDescription.GetHashCode();                
+                hash = (hash * FNV1Hash.Prime) ^ this.tag.GetHashCode();                
+                hash = (hash * FNV1Hash.Prime) ^ this.effectiveness.GetHashCode();                
+                return hash;
             }
         }
 		#endregion

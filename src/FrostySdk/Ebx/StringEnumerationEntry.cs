@@ -60,9 +60,9 @@ namespace FrostySdk.Ebx
             unchecked
 			{
                 // FNV offset basis, cast via long because it exceeds int's positive range.
-                int retVal = FNV1Hash.Init;                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.Value.GetHashCode();                
-                return retVal;
+                int hash = FNV1Hash.Init;                
+                hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();                
+                return hash;
             }
         }
 		#endregion

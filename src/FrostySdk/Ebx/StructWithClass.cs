@@ -61,9 +61,9 @@ namespace FrostySdk.Ebx
         {
             unchecked
 			{
-                int retVal = FNV1Hash.Init;                
-                retVal = (retVal * FNV1Hash.Prime) ^ this.banana.GetHashCode();                
-                return retVal;
+                int hash = FNV1Hash.Init;                
+                hash = (hash * FNV1Hash.Prime) ^ this.banana.GetHashCode();                
+                return hash;
             }
         }
 		#endregion

@@ -54,8 +54,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SubLevelStreamingShapeApproximation obj2 = (SubLevelStreamingShapeApproximation)obj;
-			return Center == obj2.Center && Radius == obj2.Radius;
+			SubLevelStreamingShapeApproximation other = (SubLevelStreamingShapeApproximation)obj;
+			return Center == other.Center && Radius == other.Radius;
 		}
 
 		/// <summary>

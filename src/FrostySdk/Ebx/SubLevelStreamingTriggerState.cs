@@ -144,8 +144,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SubLevelStreamingTriggerState obj2 = (SubLevelStreamingTriggerState)obj;
-			return SubLevelLinkPinHash == obj2.SubLevelLinkPinHash && ActivatingEventPinHash == obj2.ActivatingEventPinHash && DeactivatingEventPinHash == obj2.DeactivatingEventPinHash && ActivePropertyPinHash == obj2.ActivePropertyPinHash && PlotActivePropertyPinHash == obj2.PlotActivePropertyPinHash && NonSpatialRequestType == obj2.NonSpatialRequestType && Conditions == obj2.Conditions;
+			SubLevelStreamingTriggerState other = (SubLevelStreamingTriggerState)obj;
+			return SubLevelLinkPinHash == other.SubLevelLinkPinHash && ActivatingEventPinHash == other.ActivatingEventPinHash && DeactivatingEventPinHash == other.DeactivatingEventPinHash && ActivePropertyPinHash == other.ActivePropertyPinHash && PlotActivePropertyPinHash == other.PlotActivePropertyPinHash && NonSpatialRequestType == other.NonSpatialRequestType && Conditions == other.Conditions;
 		}
 
 		/// <summary>

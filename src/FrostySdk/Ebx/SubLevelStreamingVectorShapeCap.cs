@@ -55,8 +55,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SubLevelStreamingVectorShapeCap obj2 = (SubLevelStreamingVectorShapeCap)obj;
-			return Vertices == obj2.Vertices && Indices == obj2.Indices;
+			SubLevelStreamingVectorShapeCap other = (SubLevelStreamingVectorShapeCap)obj;
+			return Vertices == other.Vertices && Indices == other.Indices;
 		}
 
 		/// <summary>

@@ -51,8 +51,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			SublevelEmitterList obj2 = (SublevelEmitterList)obj;
-			return SubLevelHash == obj2.SubLevelHash && Positions == obj2.Positions;
+			SublevelEmitterList other = (SublevelEmitterList)obj;
+			return SubLevelHash == other.SubLevelHash && Positions == other.Positions;
 		}
 
 		/// <summary>

@@ -86,19 +86,18 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// The cast reinterprets the unsigned basis as a negative int, which unchecked
 				// allows.
 				int hash = FNV1Hash.Init;
 
 				// Each flag is folded in, in declaration order, so swapping two different flags
 				// gives a different hash. Keep this list in step with Equals.
-				hash = (hash * p) ^ ExcludeLocalTowableInCheckForForcedCorrections.GetHashCode();
-				hash = (hash * p) ^ ForceCorrectionsForAdditionalVehicles.GetHashCode();
-				hash = (hash * p) ^ AlwaysAddAdditionalVehicles.GetHashCode();
-				hash = (hash * p) ^ DisableOnAttachedReplicatedVehicles.GetHashCode();
-				hash = (hash * p) ^ DisableOnAirplanes.GetHashCode();
-				hash = (hash * p) ^ AirplanesCanInitiateLocalSimulation.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExcludeLocalTowableInCheckForForcedCorrections.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ForceCorrectionsForAdditionalVehicles.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AlwaysAddAdditionalVehicles.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisableOnAttachedReplicatedVehicles.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DisableOnAirplanes.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AirplanesCanInitiateLocalSimulation.GetHashCode();
 
 				return hash;
 			}

@@ -58,10 +58,10 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is TerrainTrackingBinding))
 				return false;
 
-			TerrainTrackingBinding value = (TerrainTrackingBinding)obj;
+			TerrainTrackingBinding other = (TerrainTrackingBinding)obj;
 			// Equality compares all three references. A field added later must be compared here
 			// and also hashed in GetHashCode.
-			return (object.Equals(Position, value.Position)) && (object.Equals(IsActive, value.IsActive)) && (object.Equals(Normal, value.Normal));
+			return (object.Equals(Position, other.Position)) && (object.Equals(IsActive, other.IsActive)) && (object.Equals(Normal, other.Normal));
 		}
 
 		public override int GetHashCode()

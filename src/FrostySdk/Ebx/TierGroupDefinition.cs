@@ -27,9 +27,9 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is TierGroupDefinition))
                 return false;
 
-            TierGroupDefinition temp = (TierGroupDefinition)obj;
-            return TierGroupName == temp.TierGroupName
-                && TierGroupIndex == temp.TierGroupIndex;
+            TierGroupDefinition other = (TierGroupDefinition)obj;
+            return TierGroupName == other.TierGroupName
+                && TierGroupIndex == other.TierGroupIndex;
         }
 
         /// <summary>

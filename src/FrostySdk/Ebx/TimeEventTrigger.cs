@@ -45,10 +45,10 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is TimeEventTrigger))
 				return false;
 
-			TimeEventTrigger value = (TimeEventTrigger)obj;
+			TimeEventTrigger other = (TimeEventTrigger)obj;
 			// The time is compared with float ==, so NaN never equals itself and the comparison is
 			// exact, with no tolerance.
-			return (OutputEventHash == value.OutputEventHash) && (TimeToTriggerEvent == value.TimeToTriggerEvent);
+			return (OutputEventHash == other.OutputEventHash) && (TimeToTriggerEvent == other.TimeToTriggerEvent);
 		}
 
 		public override int GetHashCode()

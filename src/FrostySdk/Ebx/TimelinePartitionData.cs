@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx {
         {
             if (obj == null || !(obj is TimelinePartitionData))
                 return false;
-            TimelinePartitionData temp = (TimelinePartitionData)obj;
+            TimelinePartitionData other = (TimelinePartitionData)obj;
             // Compares by value, not reference, so two tracks read from different assets match
             // when all four fields agree.
-            return (TrackColour == temp.TrackColour && TrackType == temp.TrackType && TrackName == temp.TrackName && InUse == temp.InUse);
+            return (TrackColour == other.TrackColour && TrackType == other.TrackType && TrackName == other.TrackName && InUse == other.InUse);
         }
 
         public override int GetHashCode()

@@ -38,13 +38,13 @@ namespace FrostySdk.Ebx
 		{
 			if (obj is UIAltFormulaInfo == false) return false;
 
-			UIAltFormulaInfo value = (UIAltFormulaInfo)obj;
-			if (BaseStat != value.BaseStat) return false;
-			if (ModifierStat != value.ModifierStat) return false;
+			UIAltFormulaInfo other = (UIAltFormulaInfo)obj;
+			if (BaseStat != other.BaseStat) return false;
+			if (ModifierStat != other.ModifierStat) return false;
 			// The lists are compared by reference, so two separately built lists with the same
 			// items count as different.
-			if (AdditionalModifiers != value.AdditionalModifiers) return false;
-			if (Operation != value.Operation) return false;
+			if (AdditionalModifiers != other.AdditionalModifiers) return false;
+			if (Operation != other.Operation) return false;
 
 			return true;
 		}

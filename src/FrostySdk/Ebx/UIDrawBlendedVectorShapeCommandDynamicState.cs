@@ -123,14 +123,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ Rect.GetHashCode();
-			hash = unchecked(hash * prime) ^ Color.GetHashCode();
-			hash = unchecked(hash * prime) ^ RepeatParams.GetHashCode();
-			hash = unchecked(hash * prime) ^ BlendValue.GetHashCode();
-			hash = unchecked(hash * prime) ^ DynamicVectorShapeParams.GetHashCode();
-			hash = unchecked(hash * prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ RepeatParams.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ BlendValue.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ DynamicVectorShapeParams.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

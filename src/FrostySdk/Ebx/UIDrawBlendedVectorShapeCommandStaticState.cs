@@ -104,15 +104,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ StaticVectorShapeParams.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ StaticVectorShapeParams.GetHashCode();
 			// List.GetHashCode is reference-based, so the hash is different for each list
 			// instance.
-			hash = unchecked(hash * prime) ^ Frames.GetHashCode();
-			hash = unchecked(hash * prime) ^ Dummy.GetHashCode();
-			hash = unchecked(hash * prime) ^ IsRepeating.GetHashCode();
-			hash = unchecked(hash * prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Frames.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Dummy.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ IsRepeating.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -71,11 +71,10 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ Shape.GetHashCode();
-			hash = unchecked(hash * prime) ^ DistanceFromPrevious.GetHashCode();
-			hash = unchecked(hash * prime) ^ IsControlPoint.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Shape.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ DistanceFromPrevious.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ IsControlPoint.GetHashCode();
 			return hash;
 		}
 	}

@@ -115,14 +115,13 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ Rect.GetHashCode();
-			hash = unchecked(hash * prime) ^ Color.GetHashCode();
-			hash = unchecked(hash * prime) ^ Radius.GetHashCode();
-			hash = unchecked(hash * prime) ^ LineWidth.GetHashCode();
-			hash = unchecked(hash * prime) ^ GlowWidth.GetHashCode();
-			hash = unchecked(hash * prime) ^ FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Rect.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Radius.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ LineWidth.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ GlowWidth.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
 	}

@@ -117,11 +117,11 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			FrostySdk.Ebx.UIGeneralStatsInfo obj2 = (FrostySdk.Ebx.UIGeneralStatsInfo)obj;
+			FrostySdk.Ebx.UIGeneralStatsInfo other = (FrostySdk.Ebx.UIGeneralStatsInfo)obj;
 			// Each string reference is compared by value through its own Equals.
-			if (object.Equals(StatFormat, obj2.StatFormat) && object.Equals(PositiveSignFormat, obj2.PositiveSignFormat) && object.Equals(NegativeSignFormat, obj2.NegativeSignFormat) && object.Equals(PercentageFormat, obj2.PercentageFormat) && object.Equals(PositiveWrapperFormat, obj2.PositiveWrapperFormat))
+			if (object.Equals(StatFormat, other.StatFormat) && object.Equals(PositiveSignFormat, other.PositiveSignFormat) && object.Equals(NegativeSignFormat, other.NegativeSignFormat) && object.Equals(PercentageFormat, other.PercentageFormat) && object.Equals(PositiveWrapperFormat, other.PositiveWrapperFormat))
 			{
-				return object.Equals(NegativeWrapperFormat, obj2.NegativeWrapperFormat);
+				return object.Equals(NegativeWrapperFormat, other.NegativeWrapperFormat);
 			}
 			return false;
 		}

@@ -93,12 +93,12 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			FrostySdk.Ebx.UIIndividualStatInfo obj2 = (FrostySdk.Ebx.UIIndividualStatInfo)obj;
+			FrostySdk.Ebx.UIIndividualStatInfo other = (FrostySdk.Ebx.UIIndividualStatInfo)obj;
 			// StatName is compared through its own Equals; StatIcon goes through PointerRef
 			// equality.
-			if (object.Equals(StatName, obj2.StatName) && StatIcon == obj2.StatIcon && MaxValue == obj2.MaxValue && MultiplicationFactor == obj2.MultiplicationFactor)
+			if (object.Equals(StatName, other.StatName) && StatIcon == other.StatIcon && MaxValue == other.MaxValue && MultiplicationFactor == other.MultiplicationFactor)
 			{
-				return InvertPositive == obj2.InvertPositive;
+				return InvertPositive == other.InvertPositive;
 			}
 			return false;
 		}

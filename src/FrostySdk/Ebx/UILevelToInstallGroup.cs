@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UILevelToInstallGroup))
                 return false;
 
-            UILevelToInstallGroup type = (UILevelToInstallGroup)obj;
-            return this.Level == type.Level && 
-                    this.InstallGroupName == type.InstallGroupName;
+            UILevelToInstallGroup other = (UILevelToInstallGroup)obj;
+            return this.Level == other.Level && 
+                    this.InstallGroupName == other.InstallGroupName;
         }
 
         /// <summary>

@@ -67,12 +67,12 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UILoadingScreenOverlayText))
                 return false;
 
-            UILoadingScreenOverlayText type = (UILoadingScreenOverlayText)obj;
-            return this.SID == type.SID && 
-                    this.Pos == type.Pos &&
-                    this.TextField == type.TextField &&
-                    this.StartTime == type.StartTime &&
-                    this.StopTime == type.StopTime;
+            UILoadingScreenOverlayText other = (UILoadingScreenOverlayText)obj;
+            return this.SID == other.SID && 
+                    this.Pos == other.Pos &&
+                    this.TextField == other.TextField &&
+                    this.StartTime == other.StartTime &&
+                    this.StopTime == other.StopTime;
         }
 
         /// <summary>

@@ -148,22 +148,22 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UIManDown))
                 return false;
 
-            UIManDown type = (UIManDown)obj;
-            return this.BlinkRate == type.BlinkRate &&
-                    this.PulseRate == type.PulseRate &&
-                    this.PulseAmplitude == type.PulseAmplitude &&
-                    this.ActivePulseRate == type.ActivePulseRate &&
-                    this.ActivePulseAmplitude == type.ActivePulseAmplitude &&
-                    this.ActiveKitIconScaleModifier == type.ActiveKitIconScaleModifier &&
+            UIManDown other = (UIManDown)obj;
+            return this.BlinkRate == other.BlinkRate &&
+                    this.PulseRate == other.PulseRate &&
+                    this.PulseAmplitude == other.PulseAmplitude &&
+                    this.ActivePulseRate == other.ActivePulseRate &&
+                    this.ActivePulseAmplitude == other.ActivePulseAmplitude &&
+                    this.ActiveKitIconScaleModifier == other.ActiveKitIconScaleModifier &&
 
-                    this.SkippingRevivePulseRate == type.SkippingRevivePulseRate &&
-                    this.SkippingRevivePulseAmplitude == type.SkippingRevivePulseAmplitude &&
-                    this.SkippingReviveKitIconScaleModifier == type.SkippingReviveKitIconScaleModifier &&
-                    this.SkippingReviveAlpha == type.SkippingReviveAlpha &&
+                    this.SkippingRevivePulseRate == other.SkippingRevivePulseRate &&
+                    this.SkippingRevivePulseAmplitude == other.SkippingRevivePulseAmplitude &&
+                    this.SkippingReviveKitIconScaleModifier == other.SkippingReviveKitIconScaleModifier &&
+                    this.SkippingReviveAlpha == other.SkippingReviveAlpha &&
 
-                    this.DrawOnMap == type.DrawOnMap &&
-                    this.DrawOnMapForAllFriendly == type.DrawOnMapForAllFriendly &&
-                    this.UseManDownIconInMap == type.UseManDownIconInMap;
+                    this.DrawOnMap == other.DrawOnMap &&
+                    this.DrawOnMapForAllFriendly == other.DrawOnMapForAllFriendly &&
+                    this.UseManDownIconInMap == other.UseManDownIconInMap;
         }
 
         /// <summary>

@@ -128,32 +128,32 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is UIObjectiveIconConfig))
                 return false;
-            UIObjectiveIconConfig local = (UIObjectiveIconConfig)obj;
+            UIObjectiveIconConfig other = (UIObjectiveIconConfig)obj;
 
 			// Floats use ==, so NaN never equals itself and a config holding NaN is unequal even
 			// to itself, while 0.0 and -0.0 compare equal. Keep this list in step with the fields
 			// and with GetHashCode.
-			return this.TextAlpha == local.TextAlpha
-				&& this.DistanceOffsetY == local.DistanceOffsetY
-				&& this.LabelOffsetY == local.LabelOffsetY
-				&& this.HealthOffsetY == local.HealthOffsetY
-				&& this.HealthIconOffsetY == local.HealthIconOffsetY
-				&& this.HealthTextPadding == local.HealthTextPadding
-				&& this.StageIconOffsetY == local.StageIconOffsetY
-				&& this.LookAtFadeInStep == local.LookAtFadeInStep
-				&& this.LookAtFadeOutStep == local.LookAtFadeOutStep
-				&& this.LookAtGradientFadeInStep == local.LookAtGradientFadeInStep
-				&& this.LookAtGradientFadeOutStep == local.LookAtGradientFadeOutStep
-				&& this.LabelAndDistanceGradientOpacity == local.LabelAndDistanceGradientOpacity
-				&& this.LabelAndDistanceGradientOffset == local.LabelAndDistanceGradientOffset
-				&& this.LabelAndDistanceGradientSize == local.LabelAndDistanceGradientSize
-				&& this.CapturePulseRate == local.CapturePulseRate
-				&& this.CapturePulseStrength == local.CapturePulseStrength
-				&& this.CapturePulseAlphaModifier == local.CapturePulseAlphaModifier
-				&& this.NoSquadOrderAlpha == local.NoSquadOrderAlpha
-				&& this.IconGradientOpacity == local.IconGradientOpacity
-				&& this.IconGradientScale == local.IconGradientScale
-				&& this.HealthNeutralTextColor == local.HealthNeutralTextColor;
+			return this.TextAlpha == other.TextAlpha
+				&& this.DistanceOffsetY == other.DistanceOffsetY
+				&& this.LabelOffsetY == other.LabelOffsetY
+				&& this.HealthOffsetY == other.HealthOffsetY
+				&& this.HealthIconOffsetY == other.HealthIconOffsetY
+				&& this.HealthTextPadding == other.HealthTextPadding
+				&& this.StageIconOffsetY == other.StageIconOffsetY
+				&& this.LookAtFadeInStep == other.LookAtFadeInStep
+				&& this.LookAtFadeOutStep == other.LookAtFadeOutStep
+				&& this.LookAtGradientFadeInStep == other.LookAtGradientFadeInStep
+				&& this.LookAtGradientFadeOutStep == other.LookAtGradientFadeOutStep
+				&& this.LabelAndDistanceGradientOpacity == other.LabelAndDistanceGradientOpacity
+				&& this.LabelAndDistanceGradientOffset == other.LabelAndDistanceGradientOffset
+				&& this.LabelAndDistanceGradientSize == other.LabelAndDistanceGradientSize
+				&& this.CapturePulseRate == other.CapturePulseRate
+				&& this.CapturePulseStrength == other.CapturePulseStrength
+				&& this.CapturePulseAlphaModifier == other.CapturePulseAlphaModifier
+				&& this.NoSquadOrderAlpha == other.NoSquadOrderAlpha
+				&& this.IconGradientOpacity == other.IconGradientOpacity
+				&& this.IconGradientScale == other.IconGradientScale
+				&& this.HealthNeutralTextColor == other.HealthNeutralTextColor;
         }
 
         public override int GetHashCode()

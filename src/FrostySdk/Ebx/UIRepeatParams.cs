@@ -170,19 +170,18 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			// FNV-style mix: start from offset basis 2166136261, multiply by 16777619 and xor each
 			// field. Field order changes the result.
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ RotationPivot.GetHashCode();
-			hash = unchecked(hash * prime) ^ Spacing.GetHashCode();
-			hash = unchecked(hash * prime) ^ DistributionType.GetHashCode();
-			hash = unchecked(hash * prime) ^ RotationAngle.GetHashCode();
-			hash = unchecked(hash * prime) ^ StartAngle.GetHashCode();
-			hash = unchecked(hash * prime) ^ Copies.GetHashCode();
-			hash = unchecked(hash * prime) ^ ElementRotationAngle.GetHashCode();
-			hash = unchecked(hash * prime) ^ SeparateRotation.GetHashCode();
-			hash = unchecked(hash * prime) ^ InheritRotation.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ RotationPivot.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Spacing.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ DistributionType.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ RotationAngle.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ StartAngle.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Copies.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ElementRotationAngle.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ SeparateRotation.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ InheritRotation.GetHashCode();
 			return hash;
 		}
 	}

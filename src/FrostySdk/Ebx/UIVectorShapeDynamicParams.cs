@@ -39,9 +39,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ GlowWidth.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ GlowWidth.GetHashCode();
 			return hash;
 		}
 	}

@@ -198,19 +198,18 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			const int prime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = unchecked(hash * prime) ^ StaticTransform.GetHashCode();
-			hash = unchecked(hash * prime) ^ StaticTransformPivot.GetHashCode();
-			hash = unchecked(hash * prime) ^ BlurLightnessSettings.GetHashCode();
-			hash = unchecked(hash * prime) ^ ExtraGeometry.GetHashCode();
-			hash = unchecked(hash * prime) ^ ExpansionScale.GetHashCode();
-			hash = unchecked(hash * prime) ^ LocalPlayerId.GetHashCode();
-			hash = unchecked(hash * prime) ^ KeepAspectRatio.GetHashCode();
-			hash = unchecked(hash * prime) ^ ScaleLineWidths.GetHashCode();
-			hash = unchecked(hash * prime) ^ UseExpansion.GetHashCode();
-			hash = unchecked(hash * prime) ^ BlurredBackground.GetHashCode();
-			hash = unchecked(hash * prime) ^ UseStaticTransform.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ StaticTransform.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ StaticTransformPivot.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ BlurLightnessSettings.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ExtraGeometry.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ExpansionScale.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ KeepAspectRatio.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ ScaleLineWidths.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ UseExpansion.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ BlurredBackground.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ UseStaticTransform.GetHashCode();
 			return hash;
 		}
 	}

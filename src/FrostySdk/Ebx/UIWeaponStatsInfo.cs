@@ -133,11 +133,11 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			FrostySdk.Ebx.UIWeaponStatsInfo obj2 = (FrostySdk.Ebx.UIWeaponStatsInfo)obj;
+			FrostySdk.Ebx.UIWeaponStatsInfo other = (FrostySdk.Ebx.UIWeaponStatsInfo)obj;
 			// The nested stat objects are compared field by field through their own Equals.
-			if (object.Equals(DamageStat, obj2.DamageStat) && object.Equals(RateOfFireStat, obj2.RateOfFireStat) && object.Equals(ClipSizeStat, obj2.ClipSizeStat) && object.Equals(MaxAmmoStat, obj2.MaxAmmoStat) && object.Equals(AccuracyStat, obj2.AccuracyStat) && object.Equals(WeightStat, obj2.WeightStat))
+			if (object.Equals(DamageStat, other.DamageStat) && object.Equals(RateOfFireStat, other.RateOfFireStat) && object.Equals(ClipSizeStat, other.ClipSizeStat) && object.Equals(MaxAmmoStat, other.MaxAmmoStat) && object.Equals(AccuracyStat, other.AccuracyStat) && object.Equals(WeightStat, other.WeightStat))
 			{
-				return object.Equals(ForceStat, obj2.ForceStat);
+				return object.Equals(ForceStat, other.ForceStat);
 			}
 			return false;
 		}

@@ -130,18 +130,17 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1a style constants: 16777619 is the 32-bit prime and -2128831035 is the
 				// offset basis 2166136261 as a signed int.
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Each step multiplies then XORs, so field order changes the result; keep it
 				// matching the Equals field list.
-				hash = (hash * p) ^ UsePointLocal.GetHashCode(); 
-				hash = (hash * p) ^ UseWithin.GetHashCode(); 
-				hash = (hash * p) ^ IconRgb.GetHashCode(); 
-				hash = (hash * p) ^ UseMaxFacingAngle.GetHashCode(); 
-				hash = (hash * p) ^ UseMinSpeed.GetHashCode(); 
-				hash = (hash * p) ^ CompletionTime.GetHashCode(); 
-				hash = (hash * p) ^ InputAction.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ UsePointLocal.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ UseWithin.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ IconRgb.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ UseMaxFacingAngle.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ UseMinSpeed.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ CompletionTime.GetHashCode(); 
+				hash = (hash * FNV1Hash.Prime) ^ InputAction.GetHashCode(); 
 				return hash;
 			}
 		}

@@ -124,29 +124,29 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			VelocitySoundComponentState temp = (VelocitySoundComponentState)obj;
+			VelocitySoundComponentState other = (VelocitySoundComponentState)obj;
 #pragma warning disable 0252, 0253
-			return CurrentVelocityPosition == temp.CurrentVelocityPosition
-				&& Velocity == temp.Velocity
-				&& NewVelocityPosition == temp.NewVelocityPosition
-				&& VelocityHistory == temp.VelocityHistory
-				&& StationaryDuration == temp.StationaryDuration
-				&& ShouldCalculateVelocity == temp.ShouldCalculateVelocity;
+			return CurrentVelocityPosition == other.CurrentVelocityPosition
+				&& Velocity == other.Velocity
+				&& NewVelocityPosition == other.NewVelocityPosition
+				&& VelocityHistory == other.VelocityHistory
+				&& StationaryDuration == other.StationaryDuration
+				&& ShouldCalculateVelocity == other.ShouldCalculateVelocity;
 		}
 
 		public override int GetHashCode()
 		{
 			// FNV-style mix: the offset basis is multiplied by the FNV prime and the result XORed
 			// with each field hash in turn; the arithmetic wraps on overflow.
-			int _hash = FNV1Hash.Init;
-			_hash = _hash * FNV1Hash.Prime ^ CurrentVelocityPosition.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ Velocity.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ NewVelocityPosition.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ CurrentVelocityPosition.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Velocity.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ NewVelocityPosition.GetHashCode();
 			// The list hash is per instance, consistent with the reference check in Equals.
-			_hash = _hash * FNV1Hash.Prime ^ VelocityHistory.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ StationaryDuration.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ ShouldCalculateVelocity.GetHashCode();
-			return _hash;
+			hash = hash * FNV1Hash.Prime ^ VelocityHistory.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ StationaryDuration.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ ShouldCalculateVelocity.GetHashCode();
+			return hash;
 		}
 	}
 }

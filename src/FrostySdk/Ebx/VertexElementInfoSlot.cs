@@ -83,26 +83,26 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			VertexElementInfoSlot temp = (VertexElementInfoSlot)obj;
+			VertexElementInfoSlot other = (VertexElementInfoSlot)obj;
 #pragma warning disable 0252, 0253
 			// The names are compared by their string values through the cast, so separate CString
 			// instances with the same text are equal.
-			return PinName == temp.PinName
-				&& Stride == temp.Stride
-				&& Format == temp.Format
-				&& Usage == temp.Usage;
+			return PinName == other.PinName
+				&& Stride == other.Stride
+				&& Format == other.Format
+				&& Usage == other.Usage;
 		}
 
 		public override int GetHashCode()
 		{
-			int _hash = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			// This calls PinName.GetHashCode directly, so a null CString here would throw even
 			// though Equals accepts it.
-			_hash = _hash * FNV1Hash.Prime ^ PinName.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ Stride.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ Format.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ Usage.GetHashCode();
-			return _hash;
+			hash = hash * FNV1Hash.Prime ^ PinName.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Stride.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Format.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ Usage.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -53,19 +53,19 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			VertexShaderFragmentStaticState temp = (VertexShaderFragmentStaticState)obj;
+			VertexShaderFragmentStaticState other = (VertexShaderFragmentStaticState)obj;
 #pragma warning disable 0252, 0253
 			// The path is compared as string text, and the flag byte by value.
-			return FragmentPath == temp.FragmentPath
-				&& FieldFlagChanged0 == temp.FieldFlagChanged0;
+			return FragmentPath == other.FragmentPath
+				&& FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()
 		{
-			int _hash = FNV1Hash.Init;
-			_hash = _hash * FNV1Hash.Prime ^ FragmentPath.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
-			return _hash;
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ FragmentPath.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+			return hash;
 		}
 	}
 }

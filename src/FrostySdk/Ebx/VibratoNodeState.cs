@@ -152,33 +152,33 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			VibratoNodeState temp = (VibratoNodeState)obj;
+			VibratoNodeState other = (VibratoNodeState)obj;
 #pragma warning disable 0252, 0253
 			// KernelState is compared by value through its own Equals.
-			return object.Equals(KernelState, temp.KernelState)
-				&& LargestDelayCurrentFeedback == temp.LargestDelayCurrentFeedback
-				&& PreviousDelay == temp.PreviousDelay
-				&& LargestDelayCurrent == temp.LargestDelayCurrent
-				&& RemainingDecaySampleCount == temp.RemainingDecaySampleCount
-				&& PreviousModulationFrequency == temp.PreviousModulationFrequency
-				&& SignalFormat == temp.SignalFormat
-				&& DelayMax == temp.DelayMax;
+			return object.Equals(KernelState, other.KernelState)
+				&& LargestDelayCurrentFeedback == other.LargestDelayCurrentFeedback
+				&& PreviousDelay == other.PreviousDelay
+				&& LargestDelayCurrent == other.LargestDelayCurrent
+				&& RemainingDecaySampleCount == other.RemainingDecaySampleCount
+				&& PreviousModulationFrequency == other.PreviousModulationFrequency
+				&& SignalFormat == other.SignalFormat
+				&& DelayMax == other.DelayMax;
 		}
 
 		public override int GetHashCode()
 		{
 			// Same FNV-style mix as the other state types; the field order here must match for
 			// hashes to stay stable.
-			int _hash = FNV1Hash.Init;
-			_hash = _hash * FNV1Hash.Prime ^ KernelState.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ LargestDelayCurrentFeedback.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ PreviousDelay.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ LargestDelayCurrent.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ PreviousModulationFrequency.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
-			_hash = _hash * FNV1Hash.Prime ^ DelayMax.GetHashCode();
-			return _hash;
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ KernelState.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LargestDelayCurrentFeedback.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PreviousDelay.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ LargestDelayCurrent.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ RemainingDecaySampleCount.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ PreviousModulationFrequency.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ SignalFormat.GetHashCode();
+			hash = hash * FNV1Hash.Prime ^ DelayMax.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -177,31 +177,31 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIDrawRectangleCommandStaticState objA))
+			if (obj == null || !(obj is UIDrawRectangleCommandStaticState other))
 			{
 				return false;
 			}
-			if (BlurLightnessSettings != objA.BlurLightnessSettings || !object.Equals(VectorPolygonStaticParams, objA.VectorPolygonStaticParams))
+			if (BlurLightnessSettings != other.BlurLightnessSettings || !object.Equals(VectorPolygonStaticParams, other.VectorPolygonStaticParams))
 			{
 				return false;
 			}
-			if (FillMode != objA.FillMode || LineWidthBehavior != objA.LineWidthBehavior || CornerType != objA.CornerType)
+			if (FillMode != other.FillMode || LineWidthBehavior != other.LineWidthBehavior || CornerType != other.CornerType)
 			{
 				return false;
 			}
-			if (RoundedCornerType != objA.RoundedCornerType || TopLeftRoundedCornerType != objA.TopLeftRoundedCornerType || TopRightRoundedCornerType != objA.TopRightRoundedCornerType)
+			if (RoundedCornerType != other.RoundedCornerType || TopLeftRoundedCornerType != other.TopLeftRoundedCornerType || TopRightRoundedCornerType != other.TopRightRoundedCornerType)
 			{
 				return false;
 			}
-			if (BottomLeftRoundedCornerType != objA.BottomLeftRoundedCornerType || BottomRightRoundedCornerType != objA.BottomRightRoundedCornerType)
+			if (BottomLeftRoundedCornerType != other.BottomLeftRoundedCornerType || BottomRightRoundedCornerType != other.BottomRightRoundedCornerType)
 			{
 				return false;
 			}
-			if (LocalPlayerId != objA.LocalPlayerId || Dummy != objA.Dummy || FieldFlagChanged0 != objA.FieldFlagChanged0)
+			if (LocalPlayerId != other.LocalPlayerId || Dummy != other.Dummy || FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
-			if (UseSeparateCornerRoundness != objA.UseSeparateCornerRoundness)
+			if (UseSeparateCornerRoundness != other.UseSeparateCornerRoundness)
 			{
 				return false;
 			}
@@ -283,11 +283,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIProgressDynamicParams objA))
+			if (obj == null || !(obj is UIProgressDynamicParams other))
 			{
 				return false;
 			}
-			if (ProgressStartAngle != objA.ProgressStartAngle || Progress != objA.Progress || ProgressReverseDirection != objA.ProgressReverseDirection)
+			if (ProgressStartAngle != other.ProgressStartAngle || Progress != other.Progress || ProgressReverseDirection != other.ProgressReverseDirection)
 			{
 				return false;
 			}
@@ -413,19 +413,19 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIDrawRegularPolygonCommandDynamicState objA))
+			if (obj == null || !(obj is UIDrawRegularPolygonCommandDynamicState other))
 			{
 				return false;
 			}
-			if (!object.Equals(Rect, objA.Rect) || !object.Equals(Color, objA.Color) || !object.Equals(VectorPolygonDynamicParams, objA.VectorPolygonDynamicParams))
+			if (!object.Equals(Rect, other.Rect) || !object.Equals(Color, other.Color) || !object.Equals(VectorPolygonDynamicParams, other.VectorPolygonDynamicParams))
 			{
 				return false;
 			}
-			if (!object.Equals(DynamicProgressParams, objA.DynamicProgressParams) || Radius != objA.Radius || CornerRoundness != objA.CornerRoundness)
+			if (!object.Equals(DynamicProgressParams, other.DynamicProgressParams) || Radius != other.Radius || CornerRoundness != other.CornerRoundness)
 			{
 				return false;
 			}
-			if (GlowWidth != objA.GlowWidth || FieldFlagChanged0 != objA.FieldFlagChanged0)
+			if (GlowWidth != other.GlowWidth || FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -478,11 +478,11 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIProgressStaticParams objA))
+			if (obj == null || !(obj is UIProgressStaticParams other))
 			{
 				return false;
 			}
-			if (ProgressType != objA.ProgressType || ProgressInvertColors != objA.ProgressInvertColors)
+			if (ProgressType != other.ProgressType || ProgressInvertColors != other.ProgressInvertColors)
 			{
 				return false;
 			}
@@ -663,23 +663,23 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIDrawRegularPolygonCommandStaticState objA))
+			if (obj == null || !(obj is UIDrawRegularPolygonCommandStaticState other))
 			{
 				return false;
 			}
-			if (BlurLightnessSettings != objA.BlurLightnessSettings || !object.Equals(StaticProgressParams, objA.StaticProgressParams) || !object.Equals(VectorPolygonStaticParams, objA.VectorPolygonStaticParams))
+			if (BlurLightnessSettings != other.BlurLightnessSettings || !object.Equals(StaticProgressParams, other.StaticProgressParams) || !object.Equals(VectorPolygonStaticParams, other.VectorPolygonStaticParams))
 			{
 				return false;
 			}
-			if (Sides != objA.Sides || FillMode != objA.FillMode || LineWidthBehavior != objA.LineWidthBehavior || CornerType != objA.CornerType)
+			if (Sides != other.Sides || FillMode != other.FillMode || LineWidthBehavior != other.LineWidthBehavior || CornerType != other.CornerType)
 			{
 				return false;
 			}
-			if (RoundedCornerType != objA.RoundedCornerType || LocalPlayerId != objA.LocalPlayerId || Dummy != objA.Dummy || FieldFlagChanged0 != objA.FieldFlagChanged0)
+			if (RoundedCornerType != other.RoundedCornerType || LocalPlayerId != other.LocalPlayerId || Dummy != other.Dummy || FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
-			if (Fill != objA.Fill || Rotate != objA.Rotate || FitToSize != objA.FitToSize)
+			if (Fill != other.Fill || Rotate != other.Rotate || FitToSize != other.FitToSize)
 			{
 				return false;
 			}
@@ -746,11 +746,11 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIDrawSavingIconDynamicState objA))
+			if (obj == null || !(obj is UIDrawSavingIconDynamicState other))
 			{
 				return false;
 			}
-			if (!object.Equals(Rect, objA.Rect) || !object.Equals(Color, objA.Color) || FieldFlagChanged0 != objA.FieldFlagChanged0)
+			if (!object.Equals(Rect, other.Rect) || !object.Equals(Color, other.Color) || FieldFlagChanged0 != other.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -826,15 +826,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (obj == null || !(obj is UIScanlineDynamicParams objA))
+			if (obj == null || !(obj is UIScanlineDynamicParams other))
 			{
 				return false;
 			}
-			if (ScanlinesWidth != objA.ScanlinesWidth || ScanlinesSpacing != objA.ScanlinesSpacing || ScanlinesOffAlpha != objA.ScanlinesOffAlpha)
+			if (ScanlinesWidth != other.ScanlinesWidth || ScanlinesSpacing != other.ScanlinesSpacing || ScanlinesOffAlpha != other.ScanlinesOffAlpha)
 			{
 				return false;
 			}
-			if (ScanlinesDirectionDegrees != objA.ScanlinesDirectionDegrees)
+			if (ScanlinesDirectionDegrees != other.ScanlinesDirectionDegrees)
 			{
 				return false;
 			}

@@ -235,9 +235,9 @@ public class WSDroidHealthComponentHitInfoVictim
 		{
 			return false;
 		}
-		WSDroidHealthComponentHitInfoVictim obj2 = (WSDroidHealthComponentHitInfoVictim)obj;
+		WSDroidHealthComponentHitInfoVictim other = (WSDroidHealthComponentHitInfoVictim)obj;
 		// Origin is compared by value through its own Equals.
-		return object.Equals(Origin, obj2.Origin) && DamageAmount == obj2.DamageAmount && HitAngle == obj2.HitAngle && Effectiveness == obj2.Effectiveness && DamageUnlockId == obj2.DamageUnlockId && IsCriticalHit == obj2.IsCriticalHit && IsBulletDamage == obj2.IsBulletDamage && IsExplosionDamage == obj2.IsExplosionDamage && IsHeadShot == obj2.IsHeadShot && IsHeal == obj2.IsHeal && IsSuicide == obj2.IsSuicide && IsVehicleDamage == obj2.IsVehicleDamage && WasKill == obj2.WasKill;
+		return object.Equals(Origin, other.Origin) && DamageAmount == other.DamageAmount && HitAngle == other.HitAngle && Effectiveness == other.Effectiveness && DamageUnlockId == other.DamageUnlockId && IsCriticalHit == other.IsCriticalHit && IsBulletDamage == other.IsBulletDamage && IsExplosionDamage == other.IsExplosionDamage && IsHeadShot == other.IsHeadShot && IsHeal == other.IsHeal && IsSuicide == other.IsSuicide && IsVehicleDamage == other.IsVehicleDamage && WasKill == other.WasKill;
 	}
 
 	/// <summary>

@@ -69,17 +69,17 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
+			int hash = FNV1Hash.Init; 
 			// Hashes the list reference rather than its items, which matches how Equals compares
 			// Emitters.
-			hash = unchecked((hash * prime) ^ Emitters.GetHashCode());
-			hash = unchecked((hash * prime) ^ Threshold.GetHashCode());
-			hash = unchecked((hash * prime) ^ Randomness.GetHashCode());
-			hash = unchecked((hash * prime) ^ CoolDownTime.GetHashCode());
-			hash = unchecked((hash * prime) ^ NearDistance.GetHashCode());
-			hash = unchecked((hash * prime) ^ FarDistance.GetHashCode());
-			hash = unchecked((hash * prime) ^ VerticalVelocityScale.GetHashCode());
-			hash = unchecked((hash * prime) ^ HorizontalVelocityScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Emitters.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Threshold.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Randomness.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CoolDownTime.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ NearDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FarDistance.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ VerticalVelocityScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ HorizontalVelocityScale.GetHashCode());
 			return hash;
 		}
 	}

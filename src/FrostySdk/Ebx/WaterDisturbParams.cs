@@ -33,9 +33,9 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
-			hash = unchecked((hash * prime) ^ Transform.GetHashCode());
-			hash = unchecked((hash * prime) ^ Impulse.GetHashCode());
+			int hash = FNV1Hash.Init; 
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Transform.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Impulse.GetHashCode());
 			return hash;
 		}
 	}

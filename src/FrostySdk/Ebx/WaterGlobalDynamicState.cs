@@ -70,16 +70,16 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
-			hash = unchecked((hash * prime) ^ WaterHeightSampleDebuggerSamplePosition.GetHashCode());
-			hash = unchecked((hash * prime) ^ Ticks.GetHashCode());
-			hash = unchecked((hash * prime) ^ DeltaTicks.GetHashCode());
-			hash = unchecked((hash * prime) ^ TickFrequency.GetHashCode());
-			hash = unchecked((hash * prime) ^ CurrentTime.GetHashCode());
-			hash = unchecked((hash * prime) ^ WaterHeightSampleDebuggerSamplePositionHeight.GetHashCode());
-			hash = unchecked((hash * prime) ^ WaterHeightSampleDebuggerEnabled.GetHashCode());
-			hash = unchecked((hash * prime) ^ WaterHeightSampleDebuggerLockPositionEnabled.GetHashCode());
-			hash = unchecked((hash * prime) ^ FieldFlagChanged0.GetHashCode());
+			int hash = FNV1Hash.Init; 
+			hash = unchecked((hash * FNV1Hash.Prime) ^ WaterHeightSampleDebuggerSamplePosition.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Ticks.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ DeltaTicks.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ TickFrequency.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ CurrentTime.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ WaterHeightSampleDebuggerSamplePositionHeight.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ WaterHeightSampleDebuggerEnabled.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ WaterHeightSampleDebuggerLockPositionEnabled.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 			return hash;
 		}
 	}

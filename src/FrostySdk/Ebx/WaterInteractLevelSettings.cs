@@ -64,15 +64,15 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
-			hash = unchecked((hash * prime) ^ MaxSimulationCount.GetHashCode());
-			hash = unchecked((hash * prime) ^ MaxVisibleWaterSurfaceCount.GetHashCode());
-			hash = unchecked((hash * prime) ^ RenderGridWidth.GetHashCode());
-			hash = unchecked((hash * prime) ^ RenderGridHeight.GetHashCode());
-			hash = unchecked((hash * prime) ^ MinAmbientSimulationResolution.GetHashCode());
-			hash = unchecked((hash * prime) ^ MaxAmbientSimulationResolution.GetHashCode());
-			hash = unchecked((hash * prime) ^ Enabled.GetHashCode());
-			hash = unchecked((hash * prime) ^ Override.GetHashCode());
+			int hash = FNV1Hash.Init; 
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MaxSimulationCount.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MaxVisibleWaterSurfaceCount.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderGridWidth.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ RenderGridHeight.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MinAmbientSimulationResolution.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ MaxAmbientSimulationResolution.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Enabled.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Override.GetHashCode());
 			return hash;
 		}
 	}

@@ -27,8 +27,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
-			hash = unchecked((hash * prime) ^ Transform.GetHashCode());
+			int hash = FNV1Hash.Init; 
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Transform.GetHashCode());
 			return hash;
 		}
 	}

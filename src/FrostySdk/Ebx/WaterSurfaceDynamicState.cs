@@ -61,14 +61,14 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int hash = FNV1Hash.Init; const int prime = FNV1Hash.Prime;
-			hash = unchecked((hash * prime) ^ TileOffset.GetHashCode());
-			hash = unchecked((hash * prime) ^ Disturbs.GetHashCode());
-			hash = unchecked((hash * prime) ^ WaveAmplitudeScale.GetHashCode());
-			hash = unchecked((hash * prime) ^ ShoreDepth.GetHashCode());
-			hash = unchecked((hash * prime) ^ Visible.GetHashCode());
-			hash = unchecked((hash * prime) ^ ShoreEnable.GetHashCode());
-			hash = unchecked((hash * prime) ^ FieldFlagChanged0.GetHashCode());
+			int hash = FNV1Hash.Init; 
+			hash = unchecked((hash * FNV1Hash.Prime) ^ TileOffset.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Disturbs.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ WaveAmplitudeScale.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShoreDepth.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ Visible.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ ShoreEnable.GetHashCode());
+			hash = unchecked((hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode());
 			return hash;
 		}
 	}

@@ -412,18 +412,16 @@ namespace FrostySdk.Ebx
         {
             // These are the 32-bit FNV offset basis and prime; each field is folded in by
             // multiplying and then XOR-ing, so the order of the three steps changes the result.
-            const int offset = FNV1Hash.Init;
-            const int prime = FNV1Hash.Prime;
 
             // The multiplications are meant to wrap on overflow, so this depends on the default
             // unchecked integer context; a checked build would throw here.
-            int hash = offset;
+            int hash = FNV1Hash.Init;
             // The hash mixes the same three members that Equals compares, so two instances that
             // compare equal always produce the same hash. Keep both methods in step when adding a
             // field.
-            hash = (hash * prime) ^ CameraModifier.GetHashCode();
-            hash = (hash * prime) ^ MoveSpeedMultiplier.GetHashCode();
-            hash = (hash * prime) ^ UseCameraModifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ CameraModifier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ MoveSpeedMultiplier.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ UseCameraModifier.GetHashCode();
 
             return hash;
         }

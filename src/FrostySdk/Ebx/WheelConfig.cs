@@ -55,8 +55,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			WheelConfig value = (WheelConfig)obj;
-			return (InitialPosition == value.InitialPosition && object.Equals(FrictionConfig, value.FrictionConfig) && CollisionMaterialPair == value.CollisionMaterialPair && Radius == value.Radius && Inertia == value.Inertia && Resistance == value.Resistance);
+			WheelConfig other = (WheelConfig)obj;
+			return (InitialPosition == other.InitialPosition && object.Equals(FrictionConfig, other.FrictionConfig) && CollisionMaterialPair == other.CollisionMaterialPair && Radius == other.Radius && Inertia == other.Inertia && Resistance == other.Resistance);
 		}
 
 		/// <summary>

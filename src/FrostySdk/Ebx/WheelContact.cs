@@ -47,8 +47,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			WheelContact value = (WheelContact)obj;
-			return (Normal == value.Normal && Position == value.Position && Material == value.Material && HasContact == value.HasContact && HasVehicleContact == value.HasVehicleContact);
+			WheelContact other = (WheelContact)obj;
+			return (Normal == other.Normal && Position == other.Position && Material == other.Material && HasContact == other.HasContact && HasVehicleContact == other.HasVehicleContact);
 		}
 
 		/// <summary>

@@ -27,8 +27,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			WheelContacts value = (WheelContacts)obj;
-			return (Contacts == value.Contacts);
+			WheelContacts other = (WheelContacts)obj;
+			return (Contacts == other.Contacts);
 		}
 
 		/// <summary>

@@ -78,8 +78,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			WingConfig value = (WingConfig)obj;
-			return (LocalTransform == value.LocalTransform && Lift == value.Lift && LiftCoefficient == value.LiftCoefficient && BaseAngleOfAttack == value.BaseAngleOfAttack && AngularVelocityLiftModifier == value.AngularVelocityLiftModifier && Drag == value.Drag && DragCoefficient == value.DragCoefficient && FlapLift == value.FlapLift && FlapDrag == value.FlapDrag && FlapTurnSpeed == value.FlapTurnSpeed && MaxFlapAngleScaleFactor == value.MaxFlapAngleScaleFactor && RotationModifier == value.RotationModifier);
+			WingConfig other = (WingConfig)obj;
+			return (LocalTransform == other.LocalTransform && Lift == other.Lift && LiftCoefficient == other.LiftCoefficient && BaseAngleOfAttack == other.BaseAngleOfAttack && AngularVelocityLiftModifier == other.AngularVelocityLiftModifier && Drag == other.Drag && DragCoefficient == other.DragCoefficient && FlapLift == other.FlapLift && FlapDrag == other.FlapDrag && FlapTurnSpeed == other.FlapTurnSpeed && MaxFlapAngleScaleFactor == other.MaxFlapAngleScaleFactor && RotationModifier == other.RotationModifier);
 		}
 
 		/// <summary>

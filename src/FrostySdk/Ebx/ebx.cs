@@ -464,8 +464,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			FootballAudioUISoundEvent obj2 = (FootballAudioUISoundEvent)obj;
-			return Name == obj2.Name && UiSfxId == obj2.UiSfxId;
+			FootballAudioUISoundEvent other = (FootballAudioUISoundEvent)obj;
+			return Name == other.Name && UiSfxId == other.UiSfxId;
 		}
 
 		public override int GetHashCode()

@@ -42,14 +42,14 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawLineListCommandDynamicState objA = obj as UIDrawLineListCommandDynamicState;
+			UIDrawLineListCommandDynamicState other = obj as UIDrawLineListCommandDynamicState;
 			// A null argument or one of another type ends the comparison here, before any field is
 			// read.
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (Vertices != objA.Vertices) return false;
-			if (NonPremultipliedColors != objA.NonPremultipliedColors) return false;
-			if (Indices != objA.Indices) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (Vertices != other.Vertices) return false;
+			if (NonPremultipliedColors != other.NonPremultipliedColors) return false;
+			if (Indices != other.Indices) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
 			return true;
 		}
 
@@ -89,10 +89,10 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawLineListCommandStaticState objA = obj as UIDrawLineListCommandStaticState;
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (this.ShaderProgram != objA.ShaderProgram) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
+			UIDrawLineListCommandStaticState other = obj as UIDrawLineListCommandStaticState;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (this.ShaderProgram != other.ShaderProgram) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
 			return true;
 		}
 
@@ -159,15 +159,15 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawRectCommandDynamicState objA = obj as UIDrawRectCommandDynamicState;
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (!object.Equals(NonPremultipliedColor, objA.NonPremultipliedColor)) return false;
-			if (!object.Equals(Rect, objA.Rect)) return false;
-			if (!object.Equals(UvRect, objA.UvRect)) return false;
-			if (this.ShaderProgram != objA.ShaderProgram) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
-			if (FieldFlagTeleported0 != objA.FieldFlagTeleported0) return false;
-			if ((object)Texture != (object)objA.Texture) return false;
+			UIDrawRectCommandDynamicState other = obj as UIDrawRectCommandDynamicState;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (!object.Equals(NonPremultipliedColor, other.NonPremultipliedColor)) return false;
+			if (!object.Equals(Rect, other.Rect)) return false;
+			if (!object.Equals(UvRect, other.UvRect)) return false;
+			if (this.ShaderProgram != other.ShaderProgram) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
+			if (FieldFlagTeleported0 != other.FieldFlagTeleported0) return false;
+			if ((object)Texture != (object)other.Texture) return false;
 			return true;
 		}
 
@@ -204,12 +204,12 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawSectionNameCommandDynamicState objA = obj as UIDrawSectionNameCommandDynamicState;
-			if (object.ReferenceEquals(objA, null)) return false;
+			UIDrawSectionNameCommandDynamicState other = obj as UIDrawSectionNameCommandDynamicState;
+			if (object.ReferenceEquals(other, null)) return false;
 			// Both sides go through the string conversion, so names that convert to equal strings
 			// count as equal.
-			if (Name != objA.Name) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
+			if (Name != other.Name) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
 			return true;
 		}
 
@@ -244,10 +244,10 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawSlicedTextureCommandDynamicState objA = obj as UIDrawSlicedTextureCommandDynamicState;
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (!object.Equals(Rect, objA.Rect)) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
+			UIDrawSlicedTextureCommandDynamicState other = obj as UIDrawSlicedTextureCommandDynamicState;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (!object.Equals(Rect, other.Rect)) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
 			return true;
 		}
 
@@ -343,20 +343,20 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawSlicedTextureCommandStaticState objA = obj as UIDrawSlicedTextureCommandStaticState;
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (!object.Equals(UvRect, objA.UvRect)) return false;
-			if (SliceLeft != objA.SliceLeft) return false;
-			if (PaddingRight != objA.PaddingRight) return false;
-			if (PaddingTop != objA.PaddingTop) return false;
-			if (SliceBottom != objA.SliceBottom) return false;
-			if (SliceTop != objA.SliceTop) return false;
-			if (SliceRight != objA.SliceRight) return false;
-			if (PaddingLeft != objA.PaddingLeft) return false;
-			if (PaddingBottom != objA.PaddingBottom) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
-			if (FillCenter != objA.FillCenter) return false;
-			if ((object)TextureHandle != (object)objA.TextureHandle) return false;
+			UIDrawSlicedTextureCommandStaticState other = obj as UIDrawSlicedTextureCommandStaticState;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (!object.Equals(UvRect, other.UvRect)) return false;
+			if (SliceLeft != other.SliceLeft) return false;
+			if (PaddingRight != other.PaddingRight) return false;
+			if (PaddingTop != other.PaddingTop) return false;
+			if (SliceBottom != other.SliceBottom) return false;
+			if (SliceTop != other.SliceTop) return false;
+			if (SliceRight != other.SliceRight) return false;
+			if (PaddingLeft != other.PaddingLeft) return false;
+			if (PaddingBottom != other.PaddingBottom) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
+			if (FillCenter != other.FillCenter) return false;
+			if ((object)TextureHandle != (object)other.TextureHandle) return false;
 			return true;
 		}
 
@@ -411,12 +411,12 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawSolidTriangleListCommandDynamicState objA = obj as UIDrawSolidTriangleListCommandDynamicState;
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (Vertices != objA.Vertices) return false;
-			if (NonPremultipliedColors != objA.NonPremultipliedColors) return false;
-			if (Indices != objA.Indices) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
+			UIDrawSolidTriangleListCommandDynamicState other = obj as UIDrawSolidTriangleListCommandDynamicState;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (Vertices != other.Vertices) return false;
+			if (NonPremultipliedColors != other.NonPremultipliedColors) return false;
+			if (Indices != other.Indices) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
 			return true;
 		}
 
@@ -455,10 +455,10 @@ namespace FrostySdk.Ebx
 
 		public override bool Equals(object obj)
 		{
-			UIDrawSolidTriangleListCommandStaticState objA = obj as UIDrawSolidTriangleListCommandStaticState;
-			if (object.ReferenceEquals(objA, null)) return false;
-			if (this.ShaderProgram != objA.ShaderProgram) return false;
-			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
+			UIDrawSolidTriangleListCommandStaticState other = obj as UIDrawSolidTriangleListCommandStaticState;
+			if (object.ReferenceEquals(other, null)) return false;
+			if (this.ShaderProgram != other.ShaderProgram) return false;
+			if (FieldFlagChanged0 != other.FieldFlagChanged0) return false;
 			return true;
 		}
 

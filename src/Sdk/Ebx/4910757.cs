@@ -127,15 +127,15 @@ namespace Sdk.Ebx {
 		/// it.
 		/// </summary>
 		public override Int32 GetHashCode() {
-			Int32 val = FNV1Hash.Init;
-			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimsIndices.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimationsData.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _StaticMorphWeightData.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimDataVersion.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimDataUploadVersion.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _StaticAnimsCopyCallback.GetHashCode();
-			return val;
+			Int32 hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _StaticAnimsIndices.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _StaticAnimationsData.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _StaticMorphWeightData.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _StaticAnimDataVersion.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _StaticAnimDataUploadVersion.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _StaticAnimsCopyCallback.GetHashCode();
+			return hash;
 		}
 	}
 	[EbxClassMeta(0x22, 0x2, 0x2, "Swarm")]
@@ -172,10 +172,10 @@ namespace Sdk.Ebx {
 		/// Uses the same FNV-1 mix as CrowdStaticAnimsDynamicState. A null CrowdHandle throws here.
 		/// </summary>
 		public override Int32 GetHashCode() {
-			Int32 val = FNV1Hash.Init;
-			val = unchecked(val * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
-			val = unchecked(val * FNV1Hash.Prime) ^ _CrowdHandle.GetHashCode();
-			return val;
+			Int32 hash = FNV1Hash.Init;
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ _CrowdHandle.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -32,10 +32,9 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // The hash comes from the list object, not its contents; a null list throws here.
-                hash = (hash * p) ^ this.ValronoDistances.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.ValronoDistances.GetHashCode();
                 return hash;
             }
         }

@@ -51,10 +51,9 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ this.BodyType.GetHashCode();
-                hash = (hash * p) ^ this.IsFemale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.BodyType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.IsFemale.GetHashCode();
                 return hash;
             }
         }

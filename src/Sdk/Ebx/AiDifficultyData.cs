@@ -41,12 +41,11 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // Uses the settings' field-based hash, matching Equals; a null
                 // Offense or Defense throws here.
-                hash = (hash * p) ^ this.Offense.GetHashCode();
-                hash = (hash * p) ^ this.Defense.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Offense.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Defense.GetHashCode();
                 return hash;
             }
         }

@@ -59,13 +59,12 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime and then XORs in the field hash;
                 // wraparound is intended under unchecked.
-                hash = (hash * p) ^ this.Difficulty.GetHashCode();
-                hash = (hash * p) ^ this.PlayerBasedDifficulty.GetHashCode();
-                hash = (hash * p) ^ this.CompetitorMode.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Difficulty.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PlayerBasedDifficulty.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CompetitorMode.GetHashCode();
                 return hash;
             }
         }

@@ -30,9 +30,8 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ this.Feet.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Feet.GetHashCode();
                 return hash;
             }
         }

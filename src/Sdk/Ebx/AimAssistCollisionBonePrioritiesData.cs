@@ -56,13 +56,12 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // Hash order follows declaration (End, Start, Mid), not field index; changing it
                 // changes every stored hash value.
-                hash = (hash * p) ^ this.EndPriority.GetHashCode();
-                hash = (hash * p) ^ this.StartPriority.GetHashCode();
-                hash = (hash * p) ^ this.MidPriority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EndPriority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.StartPriority.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MidPriority.GetHashCode();
                 return hash;
             }
         }

@@ -82,15 +82,14 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode() {
             unchecked {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // The nested records hash by their field values, matching Equals; a null nested
                 // record throws.
-                hash = (hash * p) ^ this.Point_Priorities_BoneUnderReticle.GetHashCode();
-                hash = (hash * p) ^ this.Point_Priorities.GetHashCode();
-                hash = (hash * p) ^ this.Bounding_LengthScale.GetHashCode();
-                hash = (hash * p) ^ this.Bounding_RadiusScale.GetHashCode();
-                hash = (hash * p) ^ this.Point_LengthScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Point_Priorities_BoneUnderReticle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Point_Priorities.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Bounding_LengthScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Bounding_RadiusScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Point_LengthScale.GetHashCode();
                 return hash;
             }
         }

@@ -60,12 +60,11 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// 2166136261 does not fit in an int, so unchecked is needed, and the value becomes
 			// -2128831035.
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ agentId.GetHashCode();
-			hash = (hash * p) ^ behaviorTreeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ agentId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ behaviorTreeId.GetHashCode();
 			return hash;
 		}
 		

@@ -141,16 +141,15 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			// unchecked turns the offset basis 2166136261 into -2128831035, because it exceeds
 			// int.MaxValue.
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ NodeTitle.GetHashCode();
-			hash = (hash * p) ^ ChildrenNodesIds.GetHashCode();
-			hash = (hash * p) ^ NodeId.GetHashCode();
-			hash = (hash * p) ^ NodeTraceId.GetHashCode();
-			hash = (hash * p) ^ NodeKey.GetHashCode();
-			hash = (hash * p) ^ NodeType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeTitle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ChildrenNodesIds.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeTraceId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeKey.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeType.GetHashCode();
 			return hash;
 		}
 		

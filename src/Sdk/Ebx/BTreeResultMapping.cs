@@ -59,10 +59,9 @@ namespace Sdk.Ebx
 		{
 			// With NodeId 1, the basis times 16777619 wraps to 84696351. XOR with 1 gives
 			// 84696350, and then Result is mixed in the same way.
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ NodeId.GetHashCode();
-			hash = (hash * p) ^ Result.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Result.GetHashCode();
 			return hash;
 		}
 		

@@ -83,11 +83,10 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ Nodes.GetHashCode();
-			hash = (hash * p) ^ TreeEntryId.GetHashCode();
-			hash = (hash * p) ^ TreeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Nodes.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TreeEntryId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TreeId.GetHashCode();
 			return hash;
 		}
 		

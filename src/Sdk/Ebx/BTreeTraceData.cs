@@ -64,10 +64,9 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ Results.GetHashCode();
-			hash = (hash * p) ^ TreeEntryId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Results.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TreeEntryId.GetHashCode();
 			return hash;
 		}
 		

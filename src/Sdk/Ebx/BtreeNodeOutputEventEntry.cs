@@ -59,11 +59,10 @@ namespace Sdk.Ebx
 		{
 			// Starts at the offset basis, then for each field multiplies by the prime and XORs in
 			// that field's hash.
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 			// EventName is mixed in first, so swapping these lines changes every hash value.
-			hash = (hash * p) ^ EventName.GetHashCode();
-			hash = (hash * p) ^ EventType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EventName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ EventType.GetHashCode();
 			return hash;
 		}
 		

@@ -100,8 +100,8 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            var o0 = (BuildIndirectTextEntry)obj;
-            return (object)this.Indices == (object)o0.Indices && this.Y == o0.Y && this.Id == o0.Id && this.X == o0.X && this.TextWidth == o0.TextWidth && this.FieldFlagChanged0 == o0.FieldFlagChanged0;
+            var other = (BuildIndirectTextEntry)obj;
+            return (object)this.Indices == (object)other.Indices && this.Y == other.Y && this.Id == other.Id && this.X == other.X && this.TextWidth == other.TextWidth && this.FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         /// <summary>

@@ -129,10 +129,10 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            var o0 = (BuildIndirectTextStaticState)obj;
+            var other = (BuildIndirectTextStaticState)obj;
             // TextArray and GeneratedTexture are compared by identity, so copies with equal
             // contents compare unequal.
-            return this.ArrayFont == o0.ArrayFont && (object)this.TextArray == (object)o0.TextArray && this.KerningGap == o0.KerningGap && this.PixelRatio == o0.PixelRatio && this.FontWidth == o0.FontWidth && this.FieldWidth == o0.FieldWidth && this.FieldFlagChanged0 == o0.FieldFlagChanged0 && (object)this.GeneratedTexture == (object)o0.GeneratedTexture;
+            return this.ArrayFont == other.ArrayFont && (object)this.TextArray == (object)other.TextArray && this.KerningGap == other.KerningGap && this.PixelRatio == other.PixelRatio && this.FontWidth == other.FontWidth && this.FieldWidth == other.FieldWidth && this.FieldFlagChanged0 == other.FieldFlagChanged0 && (object)this.GeneratedTexture == (object)other.GeneratedTexture;
         }
 
         public override int GetHashCode() {

@@ -79,10 +79,10 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            var o0 = (BuildInfo)obj;
+            var other = (BuildInfo)obj;
             // All fields are value types, so this is a full value comparison with no reference
             // checks.
-            return this.DataVersion == o0.DataVersion && this.Platform == o0.Platform && this.Changelist == o0.Changelist && this.CompilerVersion == o0.CompilerVersion && this.CompilerType == o0.CompilerType;
+            return this.DataVersion == other.DataVersion && this.Platform == other.Platform && this.Changelist == other.Changelist && this.CompilerVersion == other.CompilerVersion && this.CompilerType == other.CompilerType;
         }
 
         /// <summary>

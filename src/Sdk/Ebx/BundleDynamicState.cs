@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            var o0 = (BundleDynamicState)obj;
+            var other = (BundleDynamicState)obj;
             // Both fields are value types, so equality is fully value-based.
-            return this.IsLoaded == o0.IsLoaded && this.FieldFlagChanged0 == o0.FieldFlagChanged0;
+            return this.IsLoaded == other.IsLoaded && this.FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         public override int GetHashCode() {

@@ -39,10 +39,10 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            var o0 = (BundleMetaData)obj;
+            var other = (BundleMetaData)obj;
             // Value is compared by value while Key is compared as strings through the CString
             // cast.
-            return this.Value == o0.Value && this.Key == o0.Key;
+            return this.Value == other.Value && this.Key == other.Key;
         }
 
         public override int GetHashCode() {

@@ -64,10 +64,10 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            var o0 = (BundleMetaDataHierarchyInfo)obj;
+            var other = (BundleMetaDataHierarchyInfo)obj;
             // Names compare as strings; Value compares by value, so equal boxed contents in
             // separate objects match.
-            return this.Value == o0.Value && this.InstallChunkName == o0.InstallChunkName && this.SuperBundleName == o0.SuperBundleName && this.BundleName == o0.BundleName;
+            return this.Value == other.Value && this.InstallChunkName == other.InstallChunkName && this.SuperBundleName == other.SuperBundleName && this.BundleName == other.BundleName;
         }
 
         public override int GetHashCode() {

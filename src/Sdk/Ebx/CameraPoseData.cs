@@ -490,11 +490,11 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			CameraPoseData obj2 = (CameraPoseData)obj;
+			CameraPoseData other = (CameraPoseData)obj;
 			// Floats are compared with ==, so equality is exact, bit tolerance excepted: 0.1f and
 			// a value off by one ulp differ. The field list must match the one hashed below, or
 			// equal objects could hash differently.
-			return Target == obj2.Target && Position == obj2.Position && Up == obj2.Up && Base == obj2.Base && SpotMeterScale == obj2.SpotMeterScale && SpotMeterOffset == obj2.SpotMeterOffset && ISO == obj2.ISO && ExposureCompensation == obj2.ExposureCompensation && ShutterSpeed == obj2.ShutterSpeed && VerticalFovAsymmetry == obj2.VerticalFovAsymmetry && NearPlane == obj2.NearPlane && FieldFlagChanged0 == obj2.FieldFlagChanged0 && FocusDistance == obj2.FocusDistance && FocalLength == obj2.FocalLength && HorizontalFovAsymmetry == obj2.HorizontalFovAsymmetry && EV100 == obj2.EV100 && ObjectLayersMask == obj2.ObjectLayersMask && SensorWidth == obj2.SensorWidth && Aperture == obj2.Aperture && FieldOfView == obj2.FieldOfView && SensorHeight == obj2.SensorHeight && FarPlane == obj2.FarPlane && AutoExposureMethod == obj2.AutoExposureMethod && UseCameraExposure == obj2.UseCameraExposure && UseLensBreathing == obj2.UseLensBreathing && UsePhysicalCamera == obj2.UsePhysicalCamera;
+			return Target == other.Target && Position == other.Position && Up == other.Up && Base == other.Base && SpotMeterScale == other.SpotMeterScale && SpotMeterOffset == other.SpotMeterOffset && ISO == other.ISO && ExposureCompensation == other.ExposureCompensation && ShutterSpeed == other.ShutterSpeed && VerticalFovAsymmetry == other.VerticalFovAsymmetry && NearPlane == other.NearPlane && FieldFlagChanged0 == other.FieldFlagChanged0 && FocusDistance == other.FocusDistance && FocalLength == other.FocalLength && HorizontalFovAsymmetry == other.HorizontalFovAsymmetry && EV100 == other.EV100 && ObjectLayersMask == other.ObjectLayersMask && SensorWidth == other.SensorWidth && Aperture == other.Aperture && FieldOfView == other.FieldOfView && SensorHeight == other.SensorHeight && FarPlane == other.FarPlane && AutoExposureMethod == other.AutoExposureMethod && UseCameraExposure == other.UseCameraExposure && UseLensBreathing == other.UseLensBreathing && UsePhysicalCamera == other.UsePhysicalCamera;
 		}
 
 		/// <summary>

@@ -237,30 +237,29 @@ namespace Sdk.Ebx
 			// at equal hashes; a field added to one method must go into the other.
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// float.GetHashCode gives 0.0 and -0.0 the same hash, matching the != comparison
 				// above, which treats them as equal.
-				hash = (hash * p) ^ MinInputMagnitude.GetHashCode();
-				hash = (hash * p) ^ AngularYawConstraint.GetHashCode();
-				hash = (hash * p) ^ SpeedThreshold.GetHashCode();
-				hash = (hash * p) ^ ThrottleHold.GetHashCode();
-				hash = (hash * p) ^ TurningExponent.GetHashCode();
-				hash = (hash * p) ^ FullTurningThreshold.GetHashCode();
-				hash = (hash * p) ^ ThrottleForSteeringHelpStrength.GetHashCode();
-				hash = (hash * p) ^ ThrottleForSteeringHelp.GetHashCode();
-				hash = (hash * p) ^ WorldSpaceLockEfficiency.GetHashCode();
-				hash = (hash * p) ^ ExtraForwardZoneAngle.GetHashCode();
-				hash = (hash * p) ^ FullTurningBlending.GetHashCode();
-				hash = (hash * p) ^ WorldSpaceLockEfficiencyAway.GetHashCode();
-				hash = (hash * p) ^ ThrottleExponent.GetHashCode();
-				hash = (hash * p) ^ UseInForwardAndNeutralGears.GetHashCode();
-				hash = (hash * p) ^ InvertExtraForwardZoneOnSideFacingCamera.GetHashCode();
-				hash = (hash * p) ^ UseInReverseGear.GetHashCode();
-				hash = (hash * p) ^ InvertExtraForwardZoneIfBackwards.GetHashCode();
-				hash = (hash * p) ^ UseInBoost.GetHashCode();
-				hash = (hash * p) ^ UseNotInBoost.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MinInputMagnitude.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AngularYawConstraint.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ SpeedThreshold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ThrottleHold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ TurningExponent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FullTurningThreshold.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ThrottleForSteeringHelpStrength.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ThrottleForSteeringHelp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WorldSpaceLockEfficiency.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ExtraForwardZoneAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ FullTurningBlending.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WorldSpaceLockEfficiencyAway.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ThrottleExponent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseInForwardAndNeutralGears.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InvertExtraForwardZoneOnSideFacingCamera.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseInReverseGear.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InvertExtraForwardZoneIfBackwards.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseInBoost.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ UseNotInBoost.GetHashCode();
 				return hash;
 			}
 		}
@@ -319,11 +318,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ PositionDelta.GetHashCode();
-				hash = (hash * p) ^ AngularDelta.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ PositionDelta.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ AngularDelta.GetHashCode();
 				return hash;
 			}
 		}

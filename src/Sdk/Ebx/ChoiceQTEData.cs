@@ -98,29 +98,29 @@ namespace Sdk.Ebx {
         /// each field's hash, in the same field order Equals uses.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = FNV1Hash.Init;
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
+            int hash = FNV1Hash.Init;
+            hash *= FNV1Hash.Prime;
             // A null CString would throw here, while Equals tolerates null through the string
             // cast; set the text fields before hashing.
-            pseudo_random_weyl_code ^= this.ButtonText2.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.ButtonText1.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.PreLabelText2.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.PreLabelText1.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
+            hash ^= this.ButtonText2.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.ButtonText1.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.PreLabelText2.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.PreLabelText1.GetHashCode();
+            hash *= FNV1Hash.Prime;
             // The Vec2 positions hash through their own GetHashCode, matching Equals.
-            pseudo_random_weyl_code ^= this.ButtonPosition1.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.ButtonPosition2.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.Button1.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.Button2.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.WaitForever.GetHashCode();
-            return pseudo_random_weyl_code;
+            hash ^= this.ButtonPosition1.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.ButtonPosition2.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.Button1.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.Button2.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.WaitForever.GetHashCode();
+            return hash;
         }
     }
 }

@@ -31,10 +31,10 @@ namespace Sdk.Ebx {
         /// null list throws here.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = FNV1Hash.Init;
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.TraitDeltas.GetHashCode();
-            return pseudo_random_weyl_code;
+            int hash = FNV1Hash.Init;
+            hash *= FNV1Hash.Prime;
+            hash ^= this.TraitDeltas.GetHashCode();
+            return hash;
         }
     }
 }

@@ -47,14 +47,14 @@ namespace Sdk.Ebx {
         /// here although Equals accepts it.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = FNV1Hash.Init;
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.Description.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.Name.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.Index.GetHashCode();
-            return pseudo_random_weyl_code;
+            int hash = FNV1Hash.Init;
+            hash *= FNV1Hash.Prime;
+            hash ^= this.Description.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.Name.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.Index.GetHashCode();
+            return hash;
         }
     }
 }

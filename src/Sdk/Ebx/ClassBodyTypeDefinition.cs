@@ -57,16 +57,16 @@ namespace Sdk.Ebx {
         /// List hashes are reference-based, matching Equals; a null list throws here.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = FNV1Hash.Init;
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.KeyRatings.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.Ratings.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.UniqueAnimations.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.BodyType.GetHashCode();
-            return pseudo_random_weyl_code;
+            int hash = FNV1Hash.Init;
+            hash *= FNV1Hash.Prime;
+            hash ^= this.KeyRatings.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.Ratings.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.UniqueAnimations.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.BodyType.GetHashCode();
+            return hash;
         }
     }
 }

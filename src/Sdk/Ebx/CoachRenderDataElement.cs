@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is CoachRenderDataElement)) {
 				return false;
 			}
-			CoachRenderDataElement type = (CoachRenderDataElement)obj;
+			CoachRenderDataElement other = (CoachRenderDataElement)obj;
 			// ActorName is compared as a string, so two distinct CString instances with the same
 			// text count as equal.
-			if (this.ActorName == type.ActorName && this.CoachRenderData == type.CoachRenderData && this.CoachRenderDataType == type.CoachRenderDataType) {
+			if (this.ActorName == other.ActorName && this.CoachRenderData == other.CoachRenderData && this.CoachRenderDataType == other.CoachRenderDataType) {
 				return true;
 			}
 			return false;

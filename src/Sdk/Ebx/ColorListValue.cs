@@ -113,12 +113,12 @@ namespace Sdk.Ebx
             // plain.
             if (obj == null || !(obj is ColorListValue))
                 return false;
-            ColorListValue i = (ColorListValue)obj;
+            ColorListValue other = (ColorListValue)obj;
             return
-                (RawColor == i.RawColor)
-                && (Asset == i.Asset)
-                && (AccessibleAsset == i.AccessibleAsset)
-                && (SelectedColorId == i.SelectedColorId)
+                (RawColor == other.RawColor)
+                && (Asset == other.Asset)
+                && (AccessibleAsset == other.AccessibleAsset)
+                && (SelectedColorId == other.SelectedColorId)
                 ;
         }
 

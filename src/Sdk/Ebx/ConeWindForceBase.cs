@@ -278,23 +278,23 @@ namespace Sdk.Ebx
             // Unchecked so the multiply wraps around instead of throwing in a checked build.
             unchecked
             {
-                int hash__ = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Throws if Position was set to null.
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Position.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Direction.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.CosOuterAngle.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Groups.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Id.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Hardness.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.MicroVariation.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.OuterRadius.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.VariationRate.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Variation.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.InnerRadius.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.CosInnerAngle.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Strength.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
-                return hash__;
+                hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Direction.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CosOuterAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Groups.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Id.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Hardness.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.MicroVariation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.OuterRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.VariationRate.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Variation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.InnerRadius.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.CosInnerAngle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Strength.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+                return hash;
             }
         }
     }

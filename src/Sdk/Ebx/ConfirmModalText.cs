@@ -41,10 +41,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash__ = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Throws when LocStringId is null, although Equals accepts null.
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.LocStringId.GetHashCode();
-                return hash__;
+                hash = (hash * FNV1Hash.Prime) ^ this.LocStringId.GetHashCode();
+                return hash;
             }
         }
     }

@@ -42,9 +42,9 @@ namespace Sdk.Ebx
             unchecked
             {
                 // The starting value wraps to a negative int under the unchecked cast.
-                int hash__ = FNV1Hash.Init;
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
-                return hash__;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
+                return hash;
             }
         }
     }

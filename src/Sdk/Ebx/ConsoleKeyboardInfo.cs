@@ -80,11 +80,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash__ = FNV1Hash.Init;
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardTitle.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardDescription.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.KeyboardType.GetHashCode();
-                return hash__;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.KeyboardTitle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.KeyboardDescription.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.KeyboardType.GetHashCode();
+                return hash;
             }
         }
     }

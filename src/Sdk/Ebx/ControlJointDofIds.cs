@@ -52,13 +52,13 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hashcode = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Each step depends on the one before, so reordering the fields changes every
                 // hash.
-                hashcode = (hashcode * FNV1Hash.Prime) ^ JointDofId.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ TranslationReachDofId.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ RotationReachDofId.GetHashCode();
-                return hashcode;
+                hash = (hash * FNV1Hash.Prime) ^ JointDofId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TranslationReachDofId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RotationReachDofId.GetHashCode();
+                return hash;
             }
         }
     }

@@ -85,17 +85,17 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hashcode = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Uses the list's own hash, so a different list instance with the same floats
                 // usually hashes differently.
-                hashcode = (hashcode * FNV1Hash.Prime) ^ DeclickValues.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ RuntimeState.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ UpdateCount.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ EndpointType.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ Endpoint.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ OutputFormat.GetHashCode();
-                hashcode = (hashcode * FNV1Hash.Prime) ^ UseVibrationLowPassFilter.GetHashCode();
-                return hashcode;
+                hash = (hash * FNV1Hash.Prime) ^ DeclickValues.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RuntimeState.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UpdateCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EndpointType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Endpoint.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OutputFormat.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseVibrationLowPassFilter.GetHashCode();
+                return hash;
             }
         }
     }

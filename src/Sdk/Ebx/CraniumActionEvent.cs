@@ -60,11 +60,10 @@ namespace Sdk.Ebx
             // unchecked lets the multiply wrap around on overflow instead of throwing.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int h = FNV1Hash.Init;
 
-                h = ((h * p) ^ Param.GetHashCode());
-                h = ((h * p) ^ Action.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ Param.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ Action.GetHashCode());
 
                 return h;
             }

@@ -50,10 +50,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int h = FNV1Hash.Init;
 
-                h = ((h * p) ^ TextureTypeNames.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ TextureTypeNames.GetHashCode());
 
                 return h;
             }

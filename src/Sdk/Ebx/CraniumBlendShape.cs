@@ -47,10 +47,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int h = FNV1Hash.Init;
 
-                h = ((h * p) ^ ShapeName.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ ShapeName.GetHashCode());
 
                 return h;
             }

@@ -58,11 +58,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int h = FNV1Hash.Init;
 
-                h = ((h * p) ^ Offset.GetHashCode());
-                h = ((h * p) ^ Name.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ Offset.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ Name.GetHashCode());
 
                 return h;
             }

@@ -79,13 +79,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int h = FNV1Hash.Init;
 
-                h = ((h * p) ^ Position.GetHashCode());
-                h = ((h * p) ^ InnerOffset.GetHashCode());
-                h = ((h * p) ^ Name.GetHashCode());
-                h = ((h * p) ^ AnimationPreset.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ Position.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ InnerOffset.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ Name.GetHashCode());
+                h = ((h * FNV1Hash.Prime) ^ AnimationPreset.GetHashCode());
 
                 return h;
             }

@@ -50,13 +50,11 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-1a style constants; the seed is cast unchecked because it exceeds int.MaxValue.
-            const int prime = FNV1Hash.Prime;
-            const int seed = FNV1Hash.Init;
 
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             // Multiplication wraps silently unless the project enables checked arithmetic, which
             // would make this throw.
-            hash = (hash * prime) ^ (ButtonActionType.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (ButtonActionType.GetHashCode());
             return hash;
         }
     }

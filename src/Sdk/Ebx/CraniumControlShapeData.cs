@@ -236,36 +236,35 @@ namespace Sdk.Ebx {
     public override int GetHashCode() {
       // unchecked lets hash * p wrap around instead of throwing on overflow.
       unchecked {
-        const int p = FNV1Hash.Prime;
         // The cast keeps the bit pattern of 2166136261, which is above int.MaxValue.
         int hash = FNV1Hash.Init;
 
-        hash = (hash * p) ^ this.FSlider.GetHashCode();
-        hash = (hash * p) ^ this.NSlider.GetHashCode();
-        hash = (hash * p) ^ this.MSlider.GetHashCode();
-        hash = (hash * p) ^ this.LMSlider.GetHashCode();
-        hash = (hash * p) ^ this.DUSlider.GetHashCode();
-        hash = (hash * p) ^ this.DSlider.GetHashCode();
-        hash = (hash * p) ^ this.RASlider.GetHashCode();
-        hash = (hash * p) ^ this.LSlider.GetHashCode();
-        hash = (hash * p) ^ this.BFSlider.GetHashCode();
-        hash = (hash * p) ^ this.SLSRSlider.GetHashCode();
-        hash = (hash * p) ^ this.RSlider.GetHashCode();
-        hash = (hash * p) ^ this.NWSlider.GetHashCode();
-        hash = (hash * p) ^ this.USlider.GetHashCode();
-        hash = (hash * p) ^ this.SymmetricControllerName.GetHashCode();
-        hash = (hash * p) ^ this.MaterialName.GetHashCode();
-        hash = (hash * p) ^ this.ControlType.GetHashCode();
-        hash = (hash * p) ^ this.RegionNames.GetHashCode();
-        hash = (hash * p) ^ this.ControllerName.GetHashCode();
-        hash = (hash * p) ^ this.DisplayName.GetHashCode();
-        hash = (hash * p) ^ this.Side.GetHashCode();
-        hash = (hash * p) ^ this.SecondaryFormRegion.GetHashCode();
-        hash = (hash * p) ^ this.ConstraintMultiplier.GetHashCode();
-        hash = (hash * p) ^ this.PickingId.GetHashCode();
-        hash = (hash * p) ^ this.Enabled.GetHashCode();
-        hash = (hash * p) ^ this.Invert.GetHashCode();
-        hash = (hash * p) ^ this.ForceSymmetry.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.FSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.NSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.MSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.LMSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.DUSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.DSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.RASlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.LSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.BFSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SLSRSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.RSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.NWSlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.USlider.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SymmetricControllerName.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.MaterialName.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.ControlType.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.RegionNames.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.ControllerName.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.DisplayName.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Side.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.SecondaryFormRegion.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.ConstraintMultiplier.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.PickingId.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Invert.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.ForceSymmetry.GetHashCode();
         return hash;
 
       }

@@ -43,11 +43,10 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        const int p = FNV1Hash.Prime;
         int hash = FNV1Hash.Init;
 
-        hash = (hash * p) ^ this.Regions.GetHashCode();
-        hash = (hash * p) ^ this.ControlTypes.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.Regions.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.ControlTypes.GetHashCode();
         return hash;
 
       }

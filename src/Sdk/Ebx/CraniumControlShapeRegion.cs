@@ -41,11 +41,10 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        const int p = FNV1Hash.Prime;
         int hash = FNV1Hash.Init;
 
-        hash = (hash * p) ^ this.RegionName.GetHashCode();
-        hash = (hash * p) ^ this.DisplayName.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.RegionName.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.DisplayName.GetHashCode();
         return hash;
 
       }

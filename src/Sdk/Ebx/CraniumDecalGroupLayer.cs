@@ -105,15 +105,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int prime = FNV1Hash.Prime;
-            const int seed = FNV1Hash.Init;
 
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             // Throws if a setter stored null in any of these fields.
-            hash = (hash * prime) ^ (Adjustments.GetHashCode());
-            hash = (hash * prime) ^ (Decal.GetHashCode());
-            hash = (hash * prime) ^ (BlendAdjustments.GetHashCode());
-            hash = (hash * prime) ^ (Transform.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (Adjustments.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (Decal.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (BlendAdjustments.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (Transform.GetHashCode());
             return hash;
         }
     }

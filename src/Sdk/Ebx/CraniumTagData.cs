@@ -59,13 +59,12 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        const int p = FNV1Hash.Prime;
         int hash = FNV1Hash.Init;
 
-        hash = (hash * p) ^ this.TagNames.GetHashCode();
-        hash = (hash * p) ^ this.TagNameHashes.GetHashCode();
-        hash = (hash * p) ^ this.DataReferences.GetHashCode();
-        hash = (hash * p) ^ this.DataIndices.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.TagNames.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.TagNameHashes.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.DataReferences.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.DataIndices.GetHashCode();
         return hash;
 
       }

@@ -50,12 +50,11 @@ namespace Sdk.Ebx {
     /// </summary>
     public override int GetHashCode() {
       unchecked {
-        const int p = FNV1Hash.Prime;
         int hash = FNV1Hash.Init;
 
-        hash = (hash * p) ^ this.TilingOffset.GetHashCode();
-        hash = (hash * p) ^ this.TilingScale.GetHashCode();
-        hash = (hash * p) ^ this.TilingEnabled.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.TilingOffset.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.TilingScale.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ this.TilingEnabled.GetHashCode();
         return hash;
 
       }

@@ -57,11 +57,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ GridData.GetHashCode();
-				hash = (hash * p) ^ GridShape.GetHashCode();
-				hash = (hash * p) ^ firstValidCellTopLeftPos.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GridData.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ GridShape.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ firstValidCellTopLeftPos.GetHashCode();
 
 				return hash;
 			}

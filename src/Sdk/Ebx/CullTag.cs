@@ -39,9 +39,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ Tag.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Tag.GetHashCode();
 
 				return hash;
 			}

@@ -48,16 +48,15 @@ namespace Sdk.Ebx
             // Multiplication wraps in unchecked, so large hashes overflow instead of throwing.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 // FNV-style seed and prime: each field is folded in as hash times p, then XOR with
                 // the field's hash.
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ X.GetHashCode();
-                hash = (hash * p) ^ Y.GetHashCode();
-                hash = (hash * p) ^ Z.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Y.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Z.GetHashCode();
                 // Position is hashed by value, matching Equals.
-                hash = (hash * p) ^ Position.GetHashCode();
-                hash = (hash * p) ^ Evaluation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Evaluation.GetHashCode();
                 return hash;
             }
         }

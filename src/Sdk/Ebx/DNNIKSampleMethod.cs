@@ -51,13 +51,12 @@ namespace Sdk.Ebx
             // Overflow wraps in unchecked; the order of the steps below changes the result.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ Min.GetHashCode();
-                hash = (hash * p) ^ Max.GetHashCode();
-                hash = (hash * p) ^ NumX.GetHashCode();
-                hash = (hash * p) ^ NumY.GetHashCode();
-                hash = (hash * p) ^ NumZ.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Min.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Max.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumX.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumY.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NumZ.GetHashCode();
                 return hash;
             }
         }

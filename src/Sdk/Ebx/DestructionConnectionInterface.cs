@@ -77,11 +77,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int hash__ = FNV1Hash.Init;
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Position.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Normal.GetHashCode();
-                hash__ = (hash__ * FNV1Hash.Prime) ^ this.Area.GetHashCode();
-                return hash__;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.Position.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Normal.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Area.GetHashCode();
+                return hash;
             }
         }
     }

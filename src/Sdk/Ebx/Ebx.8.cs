@@ -125,20 +125,19 @@ namespace Sdk.Ebx
             // on unchecked arithmetic rather than throwing OverflowException.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ Transform.GetHashCode();
-                hash = (hash * p) ^ ReferenceTranslation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ReferenceTranslation.GetHashCode();
                 // List's own hash is reference-based, which stays consistent with the reference
                 // comparison in Equals.
-                hash = (hash * p) ^ BoneOrPartTransforms.GetHashCode();
-                hash = (hash * p) ^ BoneOrPartCount.GetHashCode();
-                hash = (hash * p) ^ ShouldApplyReferenceTranslation.GetHashCode();
-                hash = (hash * p) ^ IsWorldSpace.GetHashCode();
-                hash = (hash * p) ^ IsVisible.GetHashCode();
-                hash = (hash * p) ^ ShouldApplyWorldTransform.GetHashCode();
-                hash = (hash * p) ^ TransformSpace.GetHashCode();
-                hash = (hash * p) ^ ParentTransformSpace.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoneOrPartTransforms.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ BoneOrPartCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShouldApplyReferenceTranslation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsWorldSpace.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsVisible.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ShouldApplyWorldTransform.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TransformSpace.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParentTransformSpace.GetHashCode();
                 return hash;
             }
         }
@@ -184,10 +183,9 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * p) ^ CullId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CullId.GetHashCode();
                 return hash;
             }
         }
@@ -246,12 +244,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // Hashing the list by reference matches how Equals compares Models, so equal
                 // instances still hash alike.
-                hash = (hash * p) ^ Models.GetHashCode();
-                hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Models.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
                 return hash;
             }
         }

@@ -118,11 +118,11 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is TypeInfoFieldCollectionRef))
 				return false;
 
-			TypeInfoFieldCollectionRef ebx = (TypeInfoFieldCollectionRef)obj;
+			TypeInfoFieldCollectionRef other = (TypeInfoFieldCollectionRef)obj;
 
 			// Equality rests only on Collection, using PointerRef's own != operator; keep this in
 			// step with GetHashCode.
-			if (Collection != ebx.Collection) return false;
+			if (Collection != other.Collection) return false;
 
 			return true;
 		}

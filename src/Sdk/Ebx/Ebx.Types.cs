@@ -54,14 +54,14 @@ namespace Sdk.Ebx
 			// Exact type is not required: a subclass instance passes this check and compares on
 			// these fields alone.
 			if (obj == null || !(obj is SoundGraphPluginConnection)) return false;
-			SoundGraphPluginConnection type = (SoundGraphPluginConnection)obj;
+			SoundGraphPluginConnection other = (SoundGraphPluginConnection)obj;
 			// PointerRef is compared with its own operator, so two connections are equal only when
 			// their Context targets match by that rule.
-			if (Context != type.Context) return false;
-			if (ConnectionParamBaseIndex != type.ConnectionParamBaseIndex) return false;
-			if (SignalIndexAndConnectionInfo != type.SignalIndexAndConnectionInfo) return false;
-			if (VoiceIndex != type.VoiceIndex) return false;
-			if (PluginIndex != type.PluginIndex) return false;
+			if (Context != other.Context) return false;
+			if (ConnectionParamBaseIndex != other.ConnectionParamBaseIndex) return false;
+			if (SignalIndexAndConnectionInfo != other.SignalIndexAndConnectionInfo) return false;
+			if (VoiceIndex != other.VoiceIndex) return false;
+			if (PluginIndex != other.PluginIndex) return false;
 			return true;
 		}
 
@@ -135,13 +135,13 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is SoundGraphPluginInfo)) return false;
-			SoundGraphPluginInfo type = (SoundGraphPluginInfo)obj;
-			if (Id != type.Id) return false;
-			if (EnableAttributeReadMask != type.EnableAttributeReadMask) return false;
-			if (ConstructParamCount != type.ConstructParamCount) return false;
-			if (ConstructParamsIndex != type.ConstructParamsIndex) return false;
-			if (ConnectionIndex != type.ConnectionIndex) return false;
-			if (OutputChannelCount != type.OutputChannelCount) return false;
+			SoundGraphPluginInfo other = (SoundGraphPluginInfo)obj;
+			if (Id != other.Id) return false;
+			if (EnableAttributeReadMask != other.EnableAttributeReadMask) return false;
+			if (ConstructParamCount != other.ConstructParamCount) return false;
+			if (ConstructParamsIndex != other.ConstructParamsIndex) return false;
+			if (ConnectionIndex != other.ConnectionIndex) return false;
+			if (OutputChannelCount != other.OutputChannelCount) return false;
 			return true;
 		}
 

@@ -136,12 +136,10 @@ namespace Sdk.Ebx
 			// These are the 32-bit FNV offset basis and prime. 2166136261 does not fit an int, so
 			// unchecked reinterprets it as -2128831035. Keep the fields in the same order in
 			// Equals and GetHashCode so the two stay consistent.
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
 			// Each step multiplies by the prime and then XORs in the next field, so reordering the
 			// terms changes every hash value. Overflow wraps silently because checked arithmetic
 			// is not on by default.
-			return (((((unchecked(hashBase * hashMul) ^ ComponentType.GetHashCode()) * hashMul ^ SourceAsset.GetHashCode()) * hashMul ^ DataContextName.GetHashCode()) * hashMul ^ EntityHandle.GetHashCode()) * hashMul ^ FindObjectMethod.GetHashCode()) * hashMul ^ ExcludeSelf.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ComponentType.GetHashCode()) * FNV1Hash.Prime ^ SourceAsset.GetHashCode()) * FNV1Hash.Prime ^ DataContextName.GetHashCode()) * FNV1Hash.Prime ^ EntityHandle.GetHashCode()) * FNV1Hash.Prime ^ FindObjectMethod.GetHashCode()) * FNV1Hash.Prime ^ ExcludeSelf.GetHashCode();
 		}
 	}
 	
@@ -199,9 +197,7 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
-			return (unchecked(hashBase * hashMul) ^ Object.GetHashCode()) * hashMul ^ Expression.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Object.GetHashCode()) * FNV1Hash.Prime ^ Expression.GetHashCode();
 		}
 	}
 	
@@ -257,9 +253,7 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
-			return (unchecked(hashBase * hashMul) ^ Asset.GetHashCode()) * hashMul ^ TypeInfo.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Asset.GetHashCode()) * FNV1Hash.Prime ^ TypeInfo.GetHashCode();
 		}
 	}
 	
@@ -392,11 +386,9 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
 			// Sources contributes List.GetHashCode, which is the reference hash, so equal contents
 			// in different lists give different hashes. This matches Equals.
-			return (((((unchecked(hashBase * hashMul) ^ Target.GetHashCode()) * hashMul ^ ValueConverter.GetHashCode()) * hashMul ^ Sources.GetHashCode()) * hashMul ^ Logging.GetHashCode()) * hashMul ^ RequireManualUpdate.GetHashCode()) * hashMul ^ UpdateImmediately.GetHashCode();
+			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Target.GetHashCode()) * FNV1Hash.Prime ^ ValueConverter.GetHashCode()) * FNV1Hash.Prime ^ Sources.GetHashCode()) * FNV1Hash.Prime ^ Logging.GetHashCode()) * FNV1Hash.Prime ^ RequireManualUpdate.GetHashCode()) * FNV1Hash.Prime ^ UpdateImmediately.GetHashCode();
 		}
 	}
 	
@@ -436,10 +428,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
 			// With one field, the hash is just the seeded basis XOR the list's reference hash.
-			return unchecked(hashBase * hashMul) ^ ProcessedExpression.GetHashCode();
+			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ProcessedExpression.GetHashCode();
 		}
 	}
 	
@@ -499,9 +489,7 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
-			return (unchecked(hashBase * hashMul) ^ Sources.GetHashCode()) * hashMul ^ Target.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Sources.GetHashCode()) * FNV1Hash.Prime ^ Target.GetHashCode();
 		}
 	}
 	
@@ -561,9 +549,7 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
-			return (unchecked(hashBase * hashMul) ^ Text.GetHashCode()) * hashMul ^ FbHash.GetHashCode();
+			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Text.GetHashCode()) * FNV1Hash.Prime ^ FbHash.GetHashCode();
 		}
 	}
 	
@@ -841,11 +827,9 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			const int hashBase = FNV1Hash.Init;
-			const int hashMul = FNV1Hash.Prime;
 			// float.GetHashCode hashes the bit pattern, so 0.0 and -0.0 can hash differently even
 			// though Equals treats them as equal.
-			return (((unchecked(hashBase * hashMul) ^ Clip.GetHashCode()) * hashMul ^ InitParams.GetHashCode()) * hashMul ^ X.GetHashCode()) * hashMul ^ EndTime.GetHashCode();
+			return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Clip.GetHashCode()) * FNV1Hash.Prime ^ InitParams.GetHashCode()) * FNV1Hash.Prime ^ X.GetHashCode()) * FNV1Hash.Prime ^ EndTime.GetHashCode();
 		}
 	}
 	

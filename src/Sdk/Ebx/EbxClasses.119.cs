@@ -271,7 +271,6 @@ namespace Sdk.Ebx
     		// FNV-style mixing: the running value is multiplied by this prime and then XORed with
     		// each field's hash, so the order of the six lines changes the result and must stay
     		// fixed.
-    		const int multiplier = FNV1Hash.Prime;
     		// Multiplying by the prime overflows int almost at once; unchecked lets it wrap
     		// instead of throwing when the project builds with overflow checking.
     		unchecked
@@ -282,12 +281,12 @@ namespace Sdk.Ebx
     			
     			// The first step mixes into the fixed seed, so an entry with all default fields
     			// still gets a hash that is not zero.
-    			hash = (hash * multiplier) ^ this.AdjustScaleGameState.GetHashCode();
-    			hash = (hash * multiplier) ^ this.AdjustField.GetHashCode();
-    			hash = (hash * multiplier) ^ this.ReferenceField.GetHashCode();
-    			hash = (hash * multiplier) ^ this.AdjustMaxExpandedTolerance.GetHashCode();
-    			hash = (hash * multiplier) ^ this.ReferenceFieldMinRefValue.GetHashCode();
-    			hash = (hash * multiplier) ^ this.ReferenceFieldMaxRefValue.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.AdjustScaleGameState.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.AdjustField.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.ReferenceField.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.AdjustMaxExpandedTolerance.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.ReferenceFieldMinRefValue.GetHashCode();
+    			hash = (hash * FNV1Hash.Prime) ^ this.ReferenceFieldMaxRefValue.GetHashCode();
     			return hash;
     		}
     	}

@@ -200,10 +200,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 
-			WeakTextureRefWithFallbackParameter value = (WeakTextureRefWithFallbackParameter)obj;
+			WeakTextureRefWithFallbackParameter other = (WeakTextureRefWithFallbackParameter)obj;
 			// Asset and Key compare by value through their own Equals. ParameterName is compared
 			// as string, so it goes by text.
-			return object.Equals(this.Asset, value.Asset) && ParameterName == value.ParameterName && object.Equals(Key, value.Key);
+			return object.Equals(this.Asset, other.Asset) && ParameterName == other.ParameterName && object.Equals(Key, other.Key);
 		}
 
 		public override int GetHashCode()
@@ -303,11 +303,11 @@ namespace Sdk.Ebx
 				return false;
 			}
 
-			WeatherDynamicState value = (WeatherDynamicState)obj;
+			WeatherDynamicState other = (WeatherDynamicState)obj;
 			// Data is compared through its own Equals, and the float, byte and bool fields by
 			// value. Because this is float ==, a NaN CurrentTime makes an instance unequal to
 			// itself.
-			return object.Equals(Data, value.Data) && CurrentTime == value.CurrentTime && FieldFlagChanged0 == value.FieldFlagChanged0 && Active == value.Active;
+			return object.Equals(Data, other.Data) && CurrentTime == other.CurrentTime && FieldFlagChanged0 == other.FieldFlagChanged0 && Active == other.Active;
 		}
 
 		public override int GetHashCode()
@@ -545,10 +545,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 
-			WeightedTangent value = (WeightedTangent)obj;
+			WeightedTangent other = (WeightedTangent)obj;
 			// Float ==, so NaN values never match and an instance holding NaN is not equal to
 			// itself.
-			return Angle == value.Angle && Weight == value.Weight;
+			return Angle == other.Angle && Weight == other.Weight;
 		}
 
 		public override int GetHashCode()
@@ -653,10 +653,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 
-			WeightedPoint value = (WeightedPoint)obj;
+			WeightedPoint other = (WeightedPoint)obj;
 			// Position and both tangents are compared through their own Equals, and
 			// InterpolationType and IsAutoWeighted by value.
-			return object.Equals(Position, value.Position) && object.Equals(InTangent, value.InTangent) && object.Equals(OutTangent, value.OutTangent) && InterpolationType == value.InterpolationType && IsAutoWeighted == value.IsAutoWeighted;
+			return object.Equals(Position, other.Position) && object.Equals(InTangent, other.InTangent) && object.Equals(OutTangent, other.OutTangent) && InterpolationType == other.InterpolationType && IsAutoWeighted == other.IsAutoWeighted;
 		}
 
 		public override int GetHashCode()

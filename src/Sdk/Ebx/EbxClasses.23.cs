@@ -389,8 +389,8 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            DTreeNode type = (DTreeNode)obj;
-            return Bits == type.Bits;
+            DTreeNode other = (DTreeNode)obj;
+            return Bits == other.Bits;
         }
 
         public override int GetHashCode()

@@ -196,18 +196,18 @@ namespace Sdk.Ebx
 			// multiply wraps silently because C# arithmetic is unchecked by default. Moving a line
 			// changes every hash produced, although Equals gives the same result, so stored or
 			// compared hash values change too.
-			int output = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			// The first step works out as unchecked(-2128831035 * 16777619) ^ hash. Each later
 			// line feeds on the previous result, so every field counts toward the final value.
-			output = (output * FNV1Hash.Prime) ^ this.InstanceRotationPivot.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.StepRotation.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.Instances.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.StartRotation.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.RadialStartAngle.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.DistributionType.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.Spacing.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.RadialStepAngle.GetHashCode();
-			return output;
+			hash = (hash * FNV1Hash.Prime) ^ this.InstanceRotationPivot.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.StepRotation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Instances.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.StartRotation.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RadialStartAngle.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.DistributionType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.Spacing.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.RadialStepAngle.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -256,9 +256,9 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = FNV1Hash.Init;
-			output = (output * FNV1Hash.Prime) ^ this.VariationId.GetHashCode();
-			return output;
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.VariationId.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -473,16 +473,16 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			// Each CString member is hashed directly. The casts in Equals and the hashing here
 			// must agree on content, so that equal text gives the same hash.
-			output = (output * FNV1Hash.Prime) ^ this.camera.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.startTimeType.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.endTimeType.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.playbackSpeed.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.startOffset.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.endOffset.GetHashCode();
-			return output;
+			hash = (hash * FNV1Hash.Prime) ^ this.camera.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.startTimeType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.endTimeType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.playbackSpeed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.startOffset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.endOffset.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -619,10 +619,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = FNV1Hash.Init;
-			output = (output * FNV1Hash.Prime) ^ this.BoneName.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.NodeId.GetHashCode();
-			return output;
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.BoneName.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NodeId.GetHashCode();
+			return hash;
 		}
 	}
 
@@ -769,14 +769,14 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int output = FNV1Hash.Init;
-			output = (output * FNV1Hash.Prime) ^ this.StringValue.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.NodeId.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.IntValue.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.ParameterType.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.FloatValue.GetHashCode();
-			output = (output * FNV1Hash.Prime) ^ this.BoolValue.GetHashCode();
-			return output;
+			int hash = FNV1Hash.Init;
+			hash = (hash * FNV1Hash.Prime) ^ this.StringValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.NodeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.IntValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.ParameterType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.FloatValue.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.BoolValue.GetHashCode();
+			return hash;
 		}
 	}
 

@@ -937,11 +937,10 @@ namespace Sdk.Ebx
                 // Seed -2128831035 and multiplier 16777619 are the 32-bit FNV-1a offset basis and
                 // prime; unchecked lets the multiply wrap instead of throwing OverflowException.
                 var hash = FNV1Hash.Init;
-                var num2 = FNV1Hash.Prime;
                 // ActorName.GetHashCode() is called on the CString directly, so a null ActorName
                 // throws here even though Equals compares it through a string cast.
-                hash = (hash * num2) ^ ActorName.GetHashCode();
-                hash *= num2;
+                hash = (hash * FNV1Hash.Prime) ^ ActorName.GetHashCode();
+                hash *= FNV1Hash.Prime;
                 // Mixing order matters: swapping ActorName and MedalType changes every hash, so
                 // stored hashes from older builds would no longer match.
                 return hash ^ MedalType.GetHashCode();

@@ -382,7 +382,6 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int prime = FNV1Hash.Prime;
             // Unchecked lets the multiplications wrap on overflow instead of throwing, even in a
             // build that checks arithmetic.
             unchecked
@@ -390,9 +389,9 @@ namespace Sdk.Ebx
                 // The offset basis is cast to int first because 2166136261 exceeds int.MaxValue;
                 // the cast keeps the same bit pattern. It is also multiplied by the prime once
                 // before any field is mixed in.
-                int hash = FNV1Hash.Init * prime;
-                hash = (hash ^ Current.GetHashCode()) * prime;
-                hash = (hash ^ Previous.GetHashCode()) * prime;
+                int hash = FNV1Hash.Init * FNV1Hash.Prime;
+                hash = (hash ^ Current.GetHashCode()) * FNV1Hash.Prime;
+                hash = (hash ^ Previous.GetHashCode()) * FNV1Hash.Prime;
                 // The last field is XORed without a trailing multiply, so DeltaTicks affects only
                 // the low bits it sets directly.
                 hash ^= DeltaTicks.GetHashCode();

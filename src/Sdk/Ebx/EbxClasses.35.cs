@@ -190,26 +190,24 @@ namespace Sdk.Ebx {
             unchecked {
                 // The seed does not fit in int, so the cast reinterprets its bits as a negative
                 // value. This needs the unchecked context.
-                const int hashBase = FNV1Hash.Init;
-                const int hashMul = FNV1Hash.Prime;
-                int result = hashBase;
+                int result = FNV1Hash.Init;
                 // Each step multiplies the running value and then XORs in one field hash, so
                 // swapping two fields changes the result.
-                result = (result * hashMul) ^ Mass.GetHashCode();
-                result = (result * hashMul) ^ Density.GetHashCode();
-                result = (result * hashMul) ^ BodyState.GetHashCode();
-                result = (result * hashMul) ^ UnitMassInertia.GetHashCode();
-                result = (result * hashMul) ^ MaxLinearVelocity.GetHashCode();
-                result = (result * hashMul) ^ MaxAngularVelocity.GetHashCode();
-                result = (result * hashMul) ^ LinearDragRate.GetHashCode();
-                result = (result * hashMul) ^ AngularDragRate.GetHashCode();
-                result = (result * hashMul) ^ Restitution.GetHashCode();
-                result = (result * hashMul) ^ StaticFriction.GetHashCode();
-                result = (result * hashMul) ^ DynamicFriction.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Mass.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Density.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ BodyState.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ UnitMassInertia.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MaxLinearVelocity.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ MaxAngularVelocity.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ LinearDragRate.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AngularDragRate.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ Restitution.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ StaticFriction.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ DynamicFriction.GetHashCode();
                 // If VolumeDefList has been set to null this call throws NullReferenceException.
                 // The same applies to the other reference-typed fields.
-                result = (result * hashMul) ^ VolumeDefList.GetHashCode();
-                result = (result * hashMul) ^ InverseBodyLTM.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ VolumeDefList.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ InverseBodyLTM.GetHashCode();
                 return result;
             }
         }
@@ -275,13 +273,11 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                const int hashBase = FNV1Hash.Init;
-                const int hashMul = FNV1Hash.Prime;
-                int result = hashBase;
+                int result = FNV1Hash.Init;
                 // The name hash and the categories hash are mixed in the same order that Equals
                 // checks them.
-                result = (result * hashMul) ^ PresetName.GetHashCode();
-                result = (result * hashMul) ^ QueryCategories.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ PresetName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ QueryCategories.GetHashCode();
                 return result;
             }
         }
@@ -327,14 +323,12 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode() {
             unchecked {
-                const int hashBase = FNV1Hash.Init;
-                const int hashMul = FNV1Hash.Prime;
-                int result = hashBase;
+                int result = FNV1Hash.Init;
                 // The mixing order follows the declaration order, not the field index. Keep it in
                 // step with Equals if fields are reordered.
-                result = (result * hashMul) ^ CollidesWithCategories.GetHashCode();
-                result = (result * hashMul) ^ PresetName.GetHashCode();
-                result = (result * hashMul) ^ InCategories.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ CollidesWithCategories.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ PresetName.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ InCategories.GetHashCode();
                 return result;
             }
         }
@@ -446,16 +440,14 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                const int hashBase = FNV1Hash.Init;
-                const int hashMul = FNV1Hash.Prime;
-                int result = hashBase;
-                result = (result * hashMul) ^ RangeMin.GetHashCode();
-                result = (result * hashMul) ^ RangeMax.GetHashCode();
-                result = (result * hashMul) ^ RangeIdeal.GetHashCode();
-                result = (result * hashMul) ^ AngleFacing.GetHashCode();
-                result = (result * hashMul) ^ HalfAngle.GetHashCode();
-                result = (result * hashMul) ^ VerticalOffsetMin.GetHashCode();
-                result = (result * hashMul) ^ VerticalOffsetMax.GetHashCode();
+                int result = FNV1Hash.Init;
+                result = (result * FNV1Hash.Prime) ^ RangeMin.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RangeMax.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ RangeIdeal.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ AngleFacing.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ HalfAngle.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ VerticalOffsetMin.GetHashCode();
+                result = (result * FNV1Hash.Prime) ^ VerticalOffsetMax.GetHashCode();
                 return result;
             }
         }

@@ -395,7 +395,7 @@ namespace Sdk.Ebx
 				// FNV-1a-style mixing over Day, Year, Month in that order; unchecked lets the
 				// multiply wrap instead of throwing on overflow. Uses the same three fields as
 				// Equals, so equal dates always hash equally.
-				unchecked { const int p = FNV1Hash.Prime; int h = FNV1Hash.Init; h = (h * p) ^ Day.GetHashCode(); h = (h * p) ^ Year.GetHashCode(); h = (h * p) ^ Month.GetHashCode(); return h; }
+				unchecked { int h = FNV1Hash.Init; h = (h * FNV1Hash.Prime) ^ Day.GetHashCode(); h = (h * FNV1Hash.Prime) ^ Year.GetHashCode(); h = (h * FNV1Hash.Prime) ^ Month.GetHashCode(); return h; }
 		}
 	}
 	[EbxClassMeta(49, 4, 0, "TormetroDatabase")]

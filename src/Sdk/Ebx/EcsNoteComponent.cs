@@ -115,17 +115,17 @@ namespace Sdk.Ebx {
             if ((object.ReferenceEquals(this, obj) == true)) {
                 return true;
             }
-            EcsOnDebrisSplitEvent tempObj = obj as EcsOnDebrisSplitEvent;
-            if ((tempObj == null)) {
+            EcsOnDebrisSplitEvent other = obj as EcsOnDebrisSplitEvent;
+            if ((other == null)) {
                 return false;
             }
             // Compares with ==, which for the list property is reference equality on List<T>, so
             // two events holding separate lists with identical handles are not equal.
-            return (((((this.WorldSpaceParentOrientation == tempObj.WorldSpaceParentOrientation) 
-                        && (this.WorldSpaceParentPosition == tempObj.WorldSpaceParentPosition)) 
-                        && (this.ParentLinearVelocity == tempObj.ParentLinearVelocity)) 
-                        && (this.ParentAngularVelocity == tempObj.ParentAngularVelocity)) 
-                        && (this.SpawnedEntities == tempObj.SpawnedEntities));
+            return (((((this.WorldSpaceParentOrientation == other.WorldSpaceParentOrientation) 
+                        && (this.WorldSpaceParentPosition == other.WorldSpaceParentPosition)) 
+                        && (this.ParentLinearVelocity == other.ParentLinearVelocity)) 
+                        && (this.ParentAngularVelocity == other.ParentAngularVelocity)) 
+                        && (this.SpawnedEntities == other.SpawnedEntities));
         }
         
         /// <inheritdoc/>
@@ -184,14 +184,14 @@ namespace Sdk.Ebx {
             if ((object.ReferenceEquals(this, obj) == true)) {
                 return true;
             }
-            EcsOnHealthChangedEvent tempObj = obj as EcsOnHealthChangedEvent;
-            if ((tempObj == null)) {
+            EcsOnHealthChangedEvent other = obj as EcsOnHealthChangedEvent;
+            if ((other == null)) {
                 return false;
             }
             // DamageDone is a PointerRef, so this compares whatever equality PointerRef defines,
             // not the contents of the EcsComputedDamage it points to.
-            return ((this.DamageDone == tempObj.DamageDone) 
-                        && (object.Equals(this.DamagedEntity, tempObj.DamagedEntity)));
+            return ((this.DamageDone == other.DamageDone) 
+                        && (object.Equals(this.DamagedEntity, other.DamagedEntity)));
         }
         
         /// <inheritdoc/>
@@ -229,13 +229,13 @@ namespace Sdk.Ebx {
             if ((object.ReferenceEquals(this, obj) == true)) {
                 return true;
             }
-            EcsOnSpawnedPrefabs tempObj = obj as EcsOnSpawnedPrefabs;
-            if ((tempObj == null)) {
+            EcsOnSpawnedPrefabs other = obj as EcsOnSpawnedPrefabs;
+            if ((other == null)) {
                 return false;
             }
             // Two events are equal only when they share the same list instance, since List<T> does
             // not override ==.
-            return (this.SpawnedPrefabs == tempObj.SpawnedPrefabs);
+            return (this.SpawnedPrefabs == other.SpawnedPrefabs);
         }
         
         /// <inheritdoc/>
@@ -273,13 +273,13 @@ namespace Sdk.Ebx {
             if ((object.ReferenceEquals(this, obj) == true)) {
                 return true;
             }
-            EcsOnUnspawnedPrefabs tempObj = obj as EcsOnUnspawnedPrefabs;
-            if ((tempObj == null)) {
+            EcsOnUnspawnedPrefabs other = obj as EcsOnUnspawnedPrefabs;
+            if ((other == null)) {
                 return false;
             }
             // Same reference rule as the spawned event: separate lists with the same handles
             // compare unequal.
-            return (this.UnspawnedPrefabs == tempObj.UnspawnedPrefabs);
+            return (this.UnspawnedPrefabs == other.UnspawnedPrefabs);
         }
         
         /// <inheritdoc/>
@@ -328,12 +328,12 @@ namespace Sdk.Ebx {
             if ((object.ReferenceEquals(this, obj) == true)) {
                 return true;
             }
-            EcsOptimizationHintSettings tempObj = obj as EcsOptimizationHintSettings;
-            if ((tempObj == null)) {
+            EcsOptimizationHintSettings other = obj as EcsOptimizationHintSettings;
+            if ((other == null)) {
                 return false;
             }
-            return ((this.MobilityState == tempObj.MobilityState) 
-                        && (this.Mobility == tempObj.Mobility));
+            return ((this.MobilityState == other.MobilityState) 
+                        && (this.Mobility == other.Mobility));
         }
         
         /// <inheritdoc/>

@@ -101,12 +101,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
-                hash = hash * p ^ OldPartState.GetHashCode();
-                hash = hash * p ^ DamageDone.GetHashCode();
-                hash = hash * p ^ Part.GetHashCode();
-                hash = hash * p ^ NewPartState.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OldPartState.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DamageDone.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Part.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ NewPartState.GetHashCode();
                 return hash;
             }
         }

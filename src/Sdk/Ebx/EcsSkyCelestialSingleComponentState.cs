@@ -239,31 +239,30 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int prime = FNV1Hash.Prime;
                 // FNV-1a offset basis and prime are used only as mixing constants; overflow wraps
                 // inside unchecked instead of throwing, so any field combination yields a hash.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies before XOR, so field order matters: reordering these lines
                 // changes every hash even though Equals does not depend on order.
-                hash = (hash * prime) ^ Tint.GetHashCode();
-                hash = (hash * prime) ^ Texture.GetHashCode();
-                hash = (hash * prime) ^ UVEnd.GetHashCode();
-                hash = (hash * prime) ^ Scale.GetHashCode();
-                hash = (hash * prime) ^ UVStart.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Tint.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UVEnd.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UVStart.GetHashCode();
                 // Float hashing follows float equality only loosely: 0.0 and -0.0 compare equal
                 // here, while a NaN field makes the object unequal to itself.
-                hash = (hash * prime) ^ Longitude.GetHashCode();
-                hash = (hash * prime) ^ DrawOrder.GetHashCode();
-                hash = (hash * prime) ^ Rotation.GetHashCode();
-                hash = (hash * prime) ^ Latitude.GetHashCode();
-                hash = (hash * prime) ^ SkyEnvmapTintScale.GetHashCode();
-                hash = (hash * prime) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * prime) ^ FieldFlagOverride0.GetHashCode();
-                hash = (hash * prime) ^ EnabledOnQualityLevels.GetHashCode();
-                hash = (hash * prime) ^ PlanarReflection.GetHashCode();
-                hash = (hash * prime) ^ Enable.GetHashCode();
-                hash = (hash * prime) ^ RenderInSkyEnvMap.GetHashCode();
-                hash = (hash * prime) ^ WriteAlpha.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Longitude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DrawOrder.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Latitude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SkyEnvmapTintScale.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EnabledOnQualityLevels.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PlanarReflection.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ RenderInSkyEnvMap.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ WriteAlpha.GetHashCode();
                 return hash;
             }
         }

@@ -57,10 +57,9 @@ namespace Sdk.Ebx
       unchecked {
         // FNV-1a offset basis, cast in an unchecked block so the overflowing constant fits an int.
         int hash = FNV1Hash.Init;
-        const int fnvPrime = FNV1Hash.Prime;
         // Throws if NewPartState was set to null.
-        hash = (hash * fnvPrime) ^ NewPartState.GetHashCode();
-        hash = (hash * fnvPrime) ^ DestroyPart.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ NewPartState.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ DestroyPart.GetHashCode();
         return hash;
       }
     }

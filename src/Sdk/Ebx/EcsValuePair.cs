@@ -102,16 +102,14 @@ namespace Sdk.Ebx
             {
                 // The cast keeps the 32-bit pattern of 2166136261, which exceeds int.MaxValue and
                 // so becomes a negative int.
-                const int HashingBase = FNV1Hash.Init;
-                const int HashingMultiplier = FNV1Hash.Prime;
 
-                int hash = HashingBase;
-                hash = (hash * HashingMultiplier) ^ (Value.GetHashCode() );
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ (Value.GetHashCode() );
                 // Key is dereferenced here, so a pair whose Key was never assigned throws instead
                 // of hashing.
-                hash = (hash * HashingMultiplier) ^ (Key.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (KeyHash.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (CachedKeyHash.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (Key.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (KeyHash.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (CachedKeyHash.GetHashCode() );
                 return hash;
             }
         }

@@ -64,12 +64,10 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int HashingBase = FNV1Hash.Init;
-                const int HashingMultiplier = FNV1Hash.Prime;
 
-                int hash = HashingBase;
-                hash = (hash * HashingMultiplier) ^ (EntityGuid.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (ParentIndex.GetHashCode() );
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ (EntityGuid.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (ParentIndex.GetHashCode() );
                 return hash;
             }
         }

@@ -110,17 +110,15 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int HashingBase = FNV1Hash.Init;
-                const int HashingMultiplier = FNV1Hash.Prime;
 
-                int hash = HashingBase;
+                int hash = FNV1Hash.Init;
                 // Hashing NewName calls a method on it, so an edit created without a name throws
                 // here.
-                hash = (hash * HashingMultiplier) ^ (NewName.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (TargetEntity.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (EnabledState.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (IsRenamed.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (IsRemoved.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (NewName.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (TargetEntity.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (EnabledState.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (IsRenamed.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (IsRemoved.GetHashCode() );
                 return hash;
             }
         }

@@ -109,16 +109,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int HashingBase = FNV1Hash.Init;
-                const int HashingMultiplier = FNV1Hash.Prime;
 
-                int hash = HashingBase;
+                int hash = FNV1Hash.Init;
                 // Hashing uses each field's own GetHashCode, matching Equals.
-                hash = (hash * HashingMultiplier) ^ (InstantiatedPrefab.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (VariantEdit.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (InstantiatedSourcePrefab.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (EntityIndex.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (InstantiatedSourcePrefabIsVariant.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (InstantiatedPrefab.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (VariantEdit.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (InstantiatedSourcePrefab.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (EntityIndex.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (InstantiatedSourcePrefabIsVariant.GetHashCode() );
                 return hash;
             }
         }

@@ -63,15 +63,14 @@ namespace Sdk.Ebx
             // overflows in a checked build.
             unchecked
             {
-                const int p = FNV1Hash.Prime;
                 // 2166136261 does not fit in int; in the unchecked context the cast keeps its bit
                 // pattern as a negative int seed.
                 int hash = FNV1Hash.Init;
 
                 // The seed is multiplied once before any field is mixed in, so the result differs
                 // from a plain xor-then-multiply chain; changing this step changes every hash.
-                hash = hash * p;
-                hash = (hash ^ this.Index.GetHashCode()) * p;
+                hash = hash * FNV1Hash.Prime;
+                hash = (hash ^ this.Index.GetHashCode()) * FNV1Hash.Prime;
                 // Alpha is xor-ed in last without a final multiply. Equal Index and Alpha values
                 // always give equal hashes, consistent with Equals.
                 hash = hash ^ this.Alpha.GetHashCode();

@@ -76,14 +76,12 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                const int HashingBase = FNV1Hash.Init;
-                const int HashingMultiplier = FNV1Hash.Prime;
 
-                int hash = HashingBase;
-                hash = (hash * HashingMultiplier) ^ (InputGraph.GetHashCode() );
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ (InputGraph.GetHashCode() );
                 // Id is dereferenced, so a map whose Id was never set throws when hashed.
-                hash = (hash * HashingMultiplier) ^ (Id.GetHashCode() );
-                hash = (hash * HashingMultiplier) ^ (ActionMap.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (Id.GetHashCode() );
+                hash = (hash * FNV1Hash.Prime) ^ (ActionMap.GetHashCode() );
                 return hash;
             }
         }

@@ -210,40 +210,39 @@ namespace Sdk.Ebx {
             unchecked {
                 // These are the 32-bit FNV offset basis and prime. Each step multiplies and then
                 // XORs, and unchecked lets the multiply wrap instead of throwing.
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
 
                 // The order of these steps fixes the hash value, so reordering, adding or dropping
                 // a member changes every hash produced. Keep the members here the same as the ones
                 // Equals compares, so equal objects always hash alike.
-                hash = (hash * p) ^ this.EmitterGraphOverrides.GetHashCode();
-                hash = (hash * p) ^ SourcePt.GetHashCode();
-                hash = (hash * p) ^ TargetPt.GetHashCode();
-                hash = (hash * p) ^ LightProbeSampleOffset.GetHashCode();
-                hash = (hash * p) ^ EffectPosition.GetHashCode();
-                hash = (hash * p) ^ OtherPt.GetHashCode();
-                hash = (hash * p) ^ SplitPlanePos.GetHashCode();
-                hash = (hash * p) ^ this.EmitterExposedMeshInput.GetHashCode();
-                hash = (hash * p) ^ ExpressionShaderInstanceKeys.GetHashCode();
-                hash = (hash * p) ^ ParameterBlocks.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedComputeTextureInputs.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedMeshEmitterInput.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedParameterInputs.GetHashCode();
-                hash = (hash * p) ^ EffectTransformSpaceParams.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedEffectEventInput.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedAudioEventInput.GetHashCode();
-                hash = (hash * p) ^ CtrlPoints.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphChildOverrides.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedLegacyAudioEventInput.GetHashCode();
-                hash = (hash * p) ^ EmitterExposedVertexTextureInputs.GetHashCode();
-                hash = (hash * p) ^ State.GetHashCode();
-                hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-                hash = (hash * p) ^ EffectTimeDeltaType.GetHashCode();
-                hash = (hash * p) ^ ActiveCtrlPointCount.GetHashCode();
-                hash = (hash * p) ^ IncludedCullId.GetHashCode();
-                hash = (hash * p) ^ ExcludedCullId.GetHashCode();
-                hash = (hash * p) ^ Params.GetHashCode();
-                hash = (hash * p) ^ GlobalSortingParamOverrides.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterGraphOverrides.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SourcePt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TargetPt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ LightProbeSampleOffset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EffectPosition.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ OtherPt.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SplitPlanePos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterExposedMeshInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExpressionShaderInstanceKeys.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ParameterBlocks.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedComputeTextureInputs.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedMeshEmitterInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedParameterInputs.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EffectTransformSpaceParams.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedEffectEventInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedAudioEventInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ CtrlPoints.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphChildOverrides.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedLegacyAudioEventInput.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterExposedVertexTextureInputs.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ State.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EffectTimeDeltaType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ActiveCtrlPointCount.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IncludedCullId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExcludedCullId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Params.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GlobalSortingParamOverrides.GetHashCode();
 
                 return hash;
             }

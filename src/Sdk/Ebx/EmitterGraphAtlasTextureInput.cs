@@ -46,15 +46,14 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             // The 2166136261 literal is larger than int.MaxValue, so it is reinterpreted as a
             // negative int inside unchecked.
             int hash = FNV1Hash.Init;
 
             // Fields are mixed in the same order Equals compares them. Reordering these lines
             // changes every stored hash value.
-            hash = (hash * p) ^ this.Name.GetHashCode();
-            hash = (hash * p) ^ this.Usage.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Usage.GetHashCode();
 
             return hash;
         }

@@ -112,16 +112,15 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = (hash * p) ^ this.ChildOverrides.GetHashCode();
-            hash = (hash * p) ^ this.ChildSurfaceShader.GetHashCode();
-            hash = (hash * p) ^ this.ChildMesh.GetHashCode();
-            hash = (hash * p) ^ this.ChildVertexShaderTextures.GetHashCode();
-            hash = (hash * p) ^ this.ChildParams.GetHashCode();
-            hash = (hash * p) ^ this.ChildComputeShaderTextures.GetHashCode();
-            hash = (hash * p) ^ this.ChildSortingParams.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildOverrides.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildSurfaceShader.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildMesh.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildVertexShaderTextures.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildParams.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildComputeShaderTextures.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ChildSortingParams.GetHashCode();
 
             return hash;
         }

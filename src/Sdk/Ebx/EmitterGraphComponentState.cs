@@ -122,27 +122,26 @@ namespace Sdk.Ebx {
             unchecked {
                 // These are the 32-bit FNV constants. Unchecked makes the multiply wrap on
                 // overflow rather than throw.
-                const int p = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
 
                 // Each member folds in as hash = hash * p ^ memberHash. Changing the order of
                 // these steps changes the resulting value.
-                hash = (hash * p) ^ this.EmitterGraphOverrides.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphSurfaceShader.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphMesh.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphEffectEvent.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphAudioEvent.GetHashCode();
-                hash = (hash * p) ^ this.EmitterGraph.GetHashCode();
-                hash = (hash * p) ^ GlobalSortingTextures.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphMeshEmitter.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphGlobalSortingParameterOverrides.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphChildOverrides.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphParams.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphComputeShaderTextures.GetHashCode();
-                hash = (hash * p) ^ ExpressionShaderInstanceKeys.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphVertexShaderTextures.GetHashCode();
-                hash = (hash * p) ^ PropertyIdLookupTable.GetHashCode();
-                hash = (hash * p) ^ EmitterGraphLegacyAudioEvent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterGraphOverrides.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphSurfaceShader.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphMesh.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphEffectEvent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphAudioEvent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.EmitterGraph.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ GlobalSortingTextures.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphMeshEmitter.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphGlobalSortingParameterOverrides.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphChildOverrides.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphParams.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphComputeShaderTextures.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExpressionShaderInstanceKeys.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphVertexShaderTextures.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PropertyIdLookupTable.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ EmitterGraphLegacyAudioEvent.GetHashCode();
 
                 return hash;
             }

@@ -279,33 +279,32 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             // The unchecked cast keeps the 2166136261 constant as its 32-bit pattern rather than
             // causing a compile-time overflow error.
             int hash = FNV1Hash.Init;
 
-            hash = (hash * p) ^ this.BoundingBoxMax.GetHashCode();
-            hash = (hash * p) ^ this.BoundingBoxMin.GetHashCode();
-            hash = (hash * p) ^ this.SpawnRateModifiers.GetHashCode();
-            hash = (hash * p) ^ this.ParticleMaxCount.GetHashCode();
-            hash = (hash * p) ^ this.ParticleLifeSpan.GetHashCode();
-            hash = (hash * p) ^ this.MaxSpawnDistance.GetHashCode();
-            hash = (hash * p) ^ this.SpawnRate.GetHashCode();
-            hash = (hash * p) ^ this.EmitterLifeSpan.GetHashCode();
-            hash = (hash * p) ^ this.InitialParticleCount.GetHashCode();
-            hash = (hash * p) ^ this.MinSpawnDistance.GetHashCode();
-            hash = (hash * p) ^ this.SpawnRateModifierOverride.GetHashCode();
-            hash = (hash * p) ^ this.IsCastSunShadowOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsInitialParticleCountOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsSpawnRateOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsParticleLifeSpanOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsBoundingBoxMaxSet.GetHashCode();
-            hash = (hash * p) ^ this.CastSunShadow.GetHashCode();
-            hash = (hash * p) ^ this.IsMinSpawnDistanceOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsMaxSpawnDistanceOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsBoundingBoxMinSet.GetHashCode();
-            hash = (hash * p) ^ this.IsEmitterLifeSpanOverrideSet.GetHashCode();
-            hash = (hash * p) ^ this.IsParticleMaxCountOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.BoundingBoxMax.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.BoundingBoxMin.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SpawnRateModifiers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ParticleMaxCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ParticleLifeSpan.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MaxSpawnDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SpawnRate.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.EmitterLifeSpan.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.InitialParticleCount.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MinSpawnDistance.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.SpawnRateModifierOverride.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsCastSunShadowOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsInitialParticleCountOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsSpawnRateOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsParticleLifeSpanOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsBoundingBoxMaxSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.CastSunShadow.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsMinSpawnDistanceOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsMaxSpawnDistanceOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsBoundingBoxMinSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsEmitterLifeSpanOverrideSet.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsParticleMaxCountOverrideSet.GetHashCode();
 
             return hash;
         }

@@ -67,12 +67,11 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = (hash * p) ^ this.DrawCameraOffset.GetHashCode();
-            hash = (hash * p) ^ this.DrawOrderSlot.GetHashCode();
-            hash = (hash * p) ^ this.OverrideDrawOrder.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DrawCameraOffset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DrawOrderSlot.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.OverrideDrawOrder.GetHashCode();
 
             return hash;
         }

@@ -50,8 +50,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            FacePoseLibraryInitializeDescriptor obj2 = (FacePoseLibraryInitializeDescriptor)obj;
-            return this.mNumScaleDofs == obj2.mNumScaleDofs && this.mNumQuaternionDofs == obj2.mNumQuaternionDofs && this.mNumTranslationDofs == obj2.mNumTranslationDofs && this.mNumFacePoses == obj2.mNumFacePoses && this.mNumFacePoseScales == obj2.mNumFacePoseScales && this.mNumFacePoseQuaternions == obj2.mNumFacePoseQuaternions && this.mNumFacePoseTranslations == obj2.mNumFacePoseTranslations;
+            FacePoseLibraryInitializeDescriptor other = (FacePoseLibraryInitializeDescriptor)obj;
+            return this.mNumScaleDofs == other.mNumScaleDofs && this.mNumQuaternionDofs == other.mNumQuaternionDofs && this.mNumTranslationDofs == other.mNumTranslationDofs && this.mNumFacePoses == other.mNumFacePoses && this.mNumFacePoseScales == other.mNumFacePoseScales && this.mNumFacePoseQuaternions == other.mNumFacePoseQuaternions && this.mNumFacePoseTranslations == other.mNumFacePoseTranslations;
         }
 
         /// <summary>

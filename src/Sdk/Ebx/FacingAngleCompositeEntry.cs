@@ -58,8 +58,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            FacingAngleCompositeEntry obj2 = (FacingAngleCompositeEntry)obj;
-            return this.facingCompPerfOverride == obj2.facingCompPerfOverride && this.fromTargetId == obj2.fromTargetId && this.toTargetComponent == obj2.toTargetComponent && this.toTargetId == obj2.toTargetId && this.facingCompZeroOverride == obj2.facingCompZeroOverride && this.fromTargetType == obj2.fromTargetType && this.fromTargetComponent == obj2.fromTargetComponent && this.toTargetType == obj2.toTargetType;
+            FacingAngleCompositeEntry other = (FacingAngleCompositeEntry)obj;
+            return this.facingCompPerfOverride == other.facingCompPerfOverride && this.fromTargetId == other.fromTargetId && this.toTargetComponent == other.toTargetComponent && this.toTargetId == other.toTargetId && this.facingCompZeroOverride == other.facingCompZeroOverride && this.fromTargetType == other.fromTargetType && this.fromTargetComponent == other.fromTargetComponent && this.toTargetType == other.toTargetType;
         }
 
         /// <summary>

@@ -240,27 +240,25 @@ namespace Sdk.Ebx
         {
             // These are the FNV-1 offset basis and prime. The constant is cast unchecked because
             // it does not fit in a signed int.
-            const int hashInit = FNV1Hash.Init;
-            const int hashMultiplier = FNV1Hash.Prime;
 
             // Each step multiplies and then XORs in one property's hash. The order of the lines
             // matters: swapping two properties gives a different hash.
-            int hash = hashInit;
+            int hash = FNV1Hash.Init;
             // Overflow from the multiply wraps around in the default unchecked context instead of
             // throwing.
-            hash = (hash * hashMultiplier) ^ (MaxPerFrameSolveTime.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (DynamicAOMethod.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (ResolutionOutput.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (DRSMinScale.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (AOBlurEdgeBlurEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (DynamicAOEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (LocalExposureEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (FullClothInGameplayEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (RunNISat60fps.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (AOBlurHalfResEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (AOBlurUpscaleEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (RimLightEnable.GetHashCode());
-            hash = (hash * hashMultiplier) ^ (DynamicShadowsForceEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (MaxPerFrameSolveTime.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (DynamicAOMethod.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (ResolutionOutput.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (DRSMinScale.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (AOBlurEdgeBlurEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (DynamicAOEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (LocalExposureEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (FullClothInGameplayEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (RunNISat60fps.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (AOBlurHalfResEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (AOBlurUpscaleEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (RimLightEnable.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (DynamicShadowsForceEnable.GetHashCode());
             return hash;
         }
     }

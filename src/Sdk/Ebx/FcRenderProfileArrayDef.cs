@@ -43,13 +43,11 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int hashInit = FNV1Hash.Init;
-            const int hashMultiplier = FNV1Hash.Prime;
 
-            int hash = hashInit;
+            int hash = FNV1Hash.Init;
             // The list's hash is reference based, so it agrees with the reference comparison in
             // Equals.
-            hash = (hash * hashMultiplier) ^ (ProfileSettingsArrayDef.GetHashCode());
+            hash = (hash * FNV1Hash.Prime) ^ (ProfileSettingsArrayDef.GetHashCode());
             return hash;
         }
     }

@@ -67,15 +67,15 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is FootballMetaMorphGraphDataMapping))
                 return false;
-            var obj2 = (FootballMetaMorphGraphDataMapping)obj;
+            var other = (FootballMetaMorphGraphDataMapping)obj;
             // Strings are compared after casting to string, so content decides equality, not the
             // CString instances.
-            return GraphFieldName == obj2.GraphFieldName
-                && DataFieldName == obj2.DataFieldName
-                && GraphNodeName == obj2.GraphNodeName
-                && MaxValue == obj2.MaxValue
-                && MinValue == obj2.MinValue
-                && Multiplier == obj2.Multiplier;
+            return GraphFieldName == other.GraphFieldName
+                && DataFieldName == other.DataFieldName
+                && GraphNodeName == other.GraphNodeName
+                && MaxValue == other.MaxValue
+                && MinValue == other.MinValue
+                && Multiplier == other.Multiplier;
         }
 
         public override int GetHashCode()

@@ -197,38 +197,38 @@ namespace Sdk.Ebx {
 
             // The unchecked cast keeps the unsigned offset basis as the int -2128831035 instead of
             // raising a constant-overflow error.
-            int hashcode = FNV1Hash.Init;
-            hashcode= unchecked(((hashcode
+            int hash = FNV1Hash.Init;
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.FadeState.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.CurrentFadeSampleIndex.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.MinClamp.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.LastGain.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.DelaySamplesRemaining.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.MaxClamp.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.EndGain.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.FadeType.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.FadeSampleCount.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.StartGain.GetHashCode()));
-            return hashcode;
+            return hash;
         }
     }
 }

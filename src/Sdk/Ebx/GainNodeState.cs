@@ -44,11 +44,11 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 
-            int hashcode = FNV1Hash.Init;
-            hashcode= unchecked(((hashcode
+            int hash = FNV1Hash.Init;
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.PreviousGain.GetHashCode()));
-            return hashcode;
+            return hash;
         }
     }
 }

@@ -137,29 +137,29 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 
-            int hashcode = FNV1Hash.Init;
-            hashcode= unchecked(((hashcode
+            int hash = FNV1Hash.Init;
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.Id.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.CameraHeading.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.ButtonState.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.LeftStick.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.RightStick.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.RightTrigger.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.LeftTrigger.GetHashCode()));
-            return hashcode;
+            return hash;
         }
 
         /// <summary>

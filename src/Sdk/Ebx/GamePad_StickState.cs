@@ -60,14 +60,14 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
 
-            int hashcode = FNV1Hash.Init;
-            hashcode= unchecked(((hashcode
+            int hash = FNV1Hash.Init;
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.AxisX.GetHashCode()));
-            hashcode= unchecked(((hashcode
+            hash= unchecked(((hash
                         * 16777619)
                         ^ this.AxisY.GetHashCode()));
-            return hashcode;
+            return hash;
         }
     }
 }

@@ -55,9 +55,8 @@ namespace Sdk.Ebx
 			{
 				// These are the FNV-1a 32-bit prime and offset basis; unchecked lets the
 				// multiplications wrap on overflow instead of throwing.
-				const int multiplier = FNV1Hash.Prime;
-				return (((FNV1Hash.Init * multiplier) ^ this.VariableData.GetHashCode()) *
-				                multiplier) ^ this.MessageType.GetHashCode();
+				return (((FNV1Hash.Init * FNV1Hash.Prime) ^ this.VariableData.GetHashCode()) *
+				                FNV1Hash.Prime) ^ this.MessageType.GetHashCode();
 			}
 		}
 	}

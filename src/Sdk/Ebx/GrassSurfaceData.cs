@@ -23,10 +23,10 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is GrassSurfacePerformanceQualityOverrides))
 				return false;
 
-			GrassSurfacePerformanceQualityOverrides value = (GrassSurfacePerformanceQualityOverrides)obj;
+			GrassSurfacePerformanceQualityOverrides other = (GrassSurfacePerformanceQualityOverrides)obj;
 			// Any field left out of this comparison must also be left out of GetHashCode, or equal
 			// objects could hash differently.
-			return Ultra == value.Ultra && Low == value.Low && Medium == value.Medium && High == value.High;
+			return Ultra == other.Ultra && Low == other.Low && Medium == other.Medium && High == other.High;
 		}
 
 		public override Int32 GetHashCode()
@@ -566,8 +566,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is GrassSurfaceGeometryVALRONOData))
 				return false;
 
-			GrassSurfaceGeometryVALRONOData value = (GrassSurfaceGeometryVALRONOData)obj;
-			return DensityVALRONODrawCount == value.DensityVALRONODrawCount && SubdivisionCount == value.SubdivisionCount && MaxSquareIndex == value.MaxSquareIndex;
+			GrassSurfaceGeometryVALRONOData other = (GrassSurfaceGeometryVALRONOData)obj;
+			return DensityVALRONODrawCount == other.DensityVALRONODrawCount && SubdivisionCount == other.SubdivisionCount && MaxSquareIndex == other.MaxSquareIndex;
 		}
 
 		public override Int32 GetHashCode()
@@ -648,10 +648,10 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is GrassSurfaceGridMapData))
 				return false;
 
-			GrassSurfaceGridMapData value = (GrassSurfaceGridMapData)obj;
+			GrassSurfaceGridMapData other = (GrassSurfaceGridMapData)obj;
 			// The shader name is compared with CString ==, so the equality rule is whatever
 			// CString defines for that operator.
-			return ExpressionInstanceKey == value.ExpressionInstanceKey && ProcessingShaderName == value.ProcessingShaderName && GridMapType == value.GridMapType;
+			return ExpressionInstanceKey == other.ExpressionInstanceKey && ProcessingShaderName == other.ProcessingShaderName && GridMapType == other.GridMapType;
 		}
 
 		public override Int32 GetHashCode()
@@ -733,10 +733,10 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is GrassSurfaceLayerData))
 				return false;
 
-			GrassSurfaceLayerData value = (GrassSurfaceLayerData)obj;
+			GrassSurfaceLayerData other = (GrassSurfaceLayerData)obj;
 			// Float fields are compared with ==, so a layer holding NaN in any of them is never
 			// equal to itself, even though it still hashes normally.
-			return MinRootAngle == value.MinRootAngle && RootRelativeWidth == value.RootRelativeWidth && GroundSideAO == value.GroundSideAO && MinBendingAngle == value.MinBendingAngle && RootCurvature == value.RootCurvature && MaxRootAngle == value.MaxRootAngle && VertexDistributionPower == value.VertexDistributionPower && BladeWidth == value.BladeWidth && RootAO == value.RootAO && ContributionRatio == value.ContributionRatio && ClumpinessMagnetSimStepCount == value.ClumpinessMagnetSimStepCount && TipRelativeWidth == value.TipRelativeWidth && ColorMapVariantColumnCount == value.ColorMapVariantColumnCount && MaxTipHeight == value.MaxTipHeight && RootOrientationCenterAngle == value.RootOrientationCenterAngle && TipCurvature == value.TipCurvature && MaxBendingAngle == value.MaxBendingAngle && MinTipAngle == value.MinTipAngle && ColorMapVariantFirstColumn == value.ColorMapVariantFirstColumn && ColorVariation == value.ColorVariation && MinTipHeight == value.MinTipHeight && MaxTipAngle == value.MaxTipAngle && RootOrientationAngleSpread == value.RootOrientationAngleSpread;
+			return MinRootAngle == other.MinRootAngle && RootRelativeWidth == other.RootRelativeWidth && GroundSideAO == other.GroundSideAO && MinBendingAngle == other.MinBendingAngle && RootCurvature == other.RootCurvature && MaxRootAngle == other.MaxRootAngle && VertexDistributionPower == other.VertexDistributionPower && BladeWidth == other.BladeWidth && RootAO == other.RootAO && ContributionRatio == other.ContributionRatio && ClumpinessMagnetSimStepCount == other.ClumpinessMagnetSimStepCount && TipRelativeWidth == other.TipRelativeWidth && ColorMapVariantColumnCount == other.ColorMapVariantColumnCount && MaxTipHeight == other.MaxTipHeight && RootOrientationCenterAngle == other.RootOrientationCenterAngle && TipCurvature == other.TipCurvature && MaxBendingAngle == other.MaxBendingAngle && MinTipAngle == other.MinTipAngle && ColorMapVariantFirstColumn == other.ColorMapVariantFirstColumn && ColorVariation == other.ColorVariation && MinTipHeight == other.MinTipHeight && MaxTipAngle == other.MaxTipAngle && RootOrientationAngleSpread == other.RootOrientationAngleSpread;
 		}
 
 		public override Int32 GetHashCode()

@@ -74,11 +74,11 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HeightMapGenDynamicState))
                 return false;
 
-            HeightMapGenDynamicState temp = (HeightMapGenDynamicState)obj;
+            HeightMapGenDynamicState other = (HeightMapGenDynamicState)obj;
 
-            return object.Equals(ViewVector, temp.ViewVector)
-                && object.Equals(TimeStamp, temp.TimeStamp)
-                && object.Equals(FieldFlagChanged0, temp.FieldFlagChanged0);
+            return object.Equals(ViewVector, other.ViewVector)
+                && object.Equals(TimeStamp, other.TimeStamp)
+                && object.Equals(FieldFlagChanged0, other.FieldFlagChanged0);
         }
 
         public override int GetHashCode()

@@ -126,13 +126,12 @@ namespace Sdk.Ebx
       {
         // These are the FNV prime and offset basis. Each field's hash is mixed in by multiplying,
         // then XOR-ing, in a fixed order.
-        int p = FNV1Hash.Prime;
         int hash = FNV1Hash.Init;
-        hash = (hash * p) ^ MaxTimeVisible.GetHashCode();
-        hash = (hash * p) ^ MinTimeVisible.GetHashCode();
-        hash = (hash * p) ^ MinHealth.GetHashCode();
-        hash = (hash * p) ^ MaxHealth.GetHashCode();
-        hash = (hash * p) ^ Enable.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ MaxTimeVisible.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ MinTimeVisible.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ MinHealth.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ MaxHealth.GetHashCode();
+        hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
         return hash;
       }
     }

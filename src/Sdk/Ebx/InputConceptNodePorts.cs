@@ -72,17 +72,16 @@ namespace Sdk.Ebx
 			// from throwing in a checked build.
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Each port is created at construction, but a setter can assign null, and then
 				// this call throws.
-				hash = (hash * p) ^ WentUpPort.GetHashCode();
-				hash = (hash * p) ^ IsDownPort.GetHashCode();
-				hash = (hash * p) ^ LevelPort.GetHashCode();
-				hash = (hash * p) ^ EnabledPort.GetHashCode();
-				hash = (hash * p) ^ WentDownPort.GetHashCode();
-				hash = (hash * p) ^ Identifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WentUpPort.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ IsDownPort.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ LevelPort.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnabledPort.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ WentDownPort.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Identifier.GetHashCode();
 
 				return hash;
 			}

@@ -49,11 +49,10 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ ConceptIdentifier.GetHashCode();
-				hash = (hash * p) ^ ActionIdentifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ConceptIdentifier.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ActionIdentifier.GetHashCode();
 
 				return hash;
 			}

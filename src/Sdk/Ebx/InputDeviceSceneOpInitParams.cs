@@ -70,17 +70,16 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ DeviceList.GetHashCode();
-				hash = (hash * p) ^ Config.GetHashCode();
-				hash = (hash * p) ^ InputDeviceMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DeviceList.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Config.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ InputDeviceMask.GetHashCode();
 				// Floats that compare equal with == can still hash differently, as 0.0 and -0.0
 				// do.
-				hash = (hash * p) ^ CameraAngle.GetHashCode();
-				hash = (hash * p) ^ CharacterAngle.GetHashCode();
-				hash = (hash * p) ^ Mirror.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CameraAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ CharacterAngle.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Mirror.GetHashCode();
 
 				return hash;
 			}

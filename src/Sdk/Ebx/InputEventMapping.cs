@@ -40,13 +40,12 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
-				hash = (hash * p) ^ inputAction.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ inputAction.GetHashCode();
 				// A null navEvent makes this call throw, unlike the == in Equals, which accepts
 				// null.
-				hash = (hash * p) ^ navEvent.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ navEvent.GetHashCode();
 
 				return hash;
 			}

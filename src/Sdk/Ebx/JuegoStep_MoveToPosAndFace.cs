@@ -94,23 +94,22 @@ namespace Sdk.Ebx
                     {
                         // FNV-style constants: start from 2166136261, then for each field multiply
                         // by 16777619 and xor in that field's hash.
-                        const int p = FNV1Hash.Prime;
                         // The cast reinterprets the unsigned offset basis as a negative int; it
                         // compiles only because this sits inside an unchecked block.
                         int hash = FNV1Hash.Init;
 
                         // Every field compared in Equals is mixed in here too, so equal objects
                         // always give equal hashes; keep both lists in step when adding fields.
-                        hash = (hash * p) ^ Position.GetHashCode();
-					    hash = (hash * p) ^ Urgency.GetHashCode();
-					    hash = (hash * p) ^ GamePadState.GetHashCode();
-					    hash = (hash * p) ^ AllowDribble.GetHashCode();
-					    hash = (hash * p) ^ ShouldOverrideUrgency.GetHashCode();
-					    hash = (hash * p) ^ IsNormalHintPriority.GetHashCode();
-					    hash = (hash * p) ^ StopAtTarget.GetHashCode();
-					    hash = (hash * p) ^ FaceBall.GetHashCode();
-					    hash = (hash * p) ^ AllowBlocks.GetHashCode();
-					    hash = (hash * p) ^ ForceLookAtDestination.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ GamePadState.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ AllowDribble.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ StopAtTarget.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ FaceBall.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ AllowBlocks.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ForceLookAtDestination.GetHashCode();
 
                         return hash;
                     }

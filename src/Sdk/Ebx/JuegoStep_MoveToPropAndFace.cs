@@ -102,25 +102,24 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = FNV1Hash.Prime;
                         // unchecked lets the uint offset basis be cast to a negative int and lets
                         // the multiplications wrap on overflow.
                         int hash = FNV1Hash.Init;
 
                         // Fields are mixed in the same order as in Equals; each step multiplies by
                         // p before the xor, so swapping two fields changes the result.
-                        hash = (hash * p) ^ Position.GetHashCode();
-					    hash = (hash * p) ^ PropId.GetHashCode();
-					    hash = (hash * p) ^ PropIndex.GetHashCode();
-					    hash = (hash * p) ^ Urgency.GetHashCode();
-					    hash = (hash * p) ^ GamePadState.GetHashCode();
-					    hash = (hash * p) ^ AllowDribble.GetHashCode();
-					    hash = (hash * p) ^ AllowBlocks.GetHashCode();
-					    hash = (hash * p) ^ ShouldOverrideUrgency.GetHashCode();
-					    hash = (hash * p) ^ FaceBall.GetHashCode();
-					    hash = (hash * p) ^ IsNormalHintPriority.GetHashCode();
-					    hash = (hash * p) ^ StopAtTarget.GetHashCode();
-					    hash = (hash * p) ^ ForceLookAtDestination.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ PropId.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ PropIndex.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ GamePadState.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ AllowDribble.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ AllowBlocks.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ FaceBall.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ StopAtTarget.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ForceLookAtDestination.GetHashCode();
 
                         return hash;
                     }

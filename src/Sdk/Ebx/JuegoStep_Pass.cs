@@ -88,23 +88,22 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = FNV1Hash.Prime;
                         // The (int) cast of 2166136261 yields a negative starting value, which is
                         // allowed only because this runs under unchecked.
                         int hash = FNV1Hash.Init;
 
                         // The hash covers the same ten fields as Equals, which keeps equal objects
                         // hashing alike.
-                        hash = (hash * p) ^ ReceiverId.GetHashCode();
-					    hash = (hash * p) ^ PassType.GetHashCode();
-					    hash = (hash * p) ^ ShotAssistantType.GetHashCode();
-					    hash = (hash * p) ^ KickAngle.GetHashCode();
-					    hash = (hash * p) ^ KickPower.GetHashCode();
-					    hash = (hash * p) ^ Urgency.GetHashCode();
-					    hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
-					    hash = (hash * p) ^ ShouldOverrideUrgency.GetHashCode();
-					    hash = (hash * p) ^ CreatePassReceiver.GetHashCode();
-					    hash = (hash * p) ^ IsNormalHintPriority.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ ReceiverId.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ PassType.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShotAssistantType.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ KickAngle.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ KickPower.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ CreatePassReceiver.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
 
                         return hash;
                     }

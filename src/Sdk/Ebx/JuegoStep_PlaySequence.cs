@@ -80,22 +80,21 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = FNV1Hash.Prime;
                         // The offset basis is cast to int under unchecked so it can become
                         // negative without a compile error.
                         int hash = FNV1Hash.Init;
 
                         // If _SequenceName was never assigned, calling GetHashCode on it here
                         // depends on how CString handles its default value.
-                        hash = (hash * p) ^ SequenceName.GetHashCode();
-					    hash = (hash * p) ^ Urgency.GetHashCode();
-					    hash = (hash * p) ^ ActorIndex.GetHashCode();
-					    hash = (hash * p) ^ StartTickData.GetHashCode();
-					    hash = (hash * p) ^ ShouldOverrideUrgency.GetHashCode();
-					    hash = (hash * p) ^ IsMirror.GetHashCode();
-					    hash = (hash * p) ^ IsNormalHintPriority.GetHashCode();
-					    hash = (hash * p) ^ UseClip.GetHashCode();
-					    hash = (hash * p) ^ UseCurrentPos.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ SequenceName.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ActorIndex.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ StartTickData.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsMirror.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ UseClip.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ UseCurrentPos.GetHashCode();
 
                         return hash;
                     }

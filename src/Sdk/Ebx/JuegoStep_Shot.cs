@@ -70,18 +70,17 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = FNV1Hash.Prime;
                         int hash = FNV1Hash.Init;
 
                         // Hashing follows the same field order as Equals; each multiply wraps
                         // silently under unchecked.
-                        hash = (hash * p) ^ ShotAssistantType.GetHashCode();
-					    hash = (hash * p) ^ ShotType.GetHashCode();
-					    hash = (hash * p) ^ KickAngle.GetHashCode();
-					    hash = (hash * p) ^ Urgency.GetHashCode();
-					    hash = (hash * p) ^ KickPower.GetHashCode();
-					    hash = (hash * p) ^ IsNormalHintPriority.GetHashCode();
-					    hash = (hash * p) ^ ShouldOverrideUrgency.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ ShotAssistantType.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShotType.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ KickAngle.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ KickPower.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
 
                         return hash;
                     }

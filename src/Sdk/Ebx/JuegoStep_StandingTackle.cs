@@ -79,21 +79,20 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        const int p = FNV1Hash.Prime;
                         // The negative int cast of the FNV offset basis is legal only because this
                         // sits inside unchecked.
                         int hash = FNV1Hash.Init;
 
                         // The hash mixes exactly the eight fields that Equals compares, so equal
                         // objects hash alike.
-                        hash = (hash * p) ^ KickAngle.GetHashCode();
-					    hash = (hash * p) ^ KickPower.GetHashCode();
-					    hash = (hash * p) ^ ShotAssistantType.GetHashCode();
-					    hash = (hash * p) ^ Urgency.GetHashCode();
-					    hash = (hash * p) ^ GamePadState.GetHashCode();
-					    hash = (hash * p) ^ ShouldOverrideUrgency.GetHashCode();
-					    hash = (hash * p) ^ RequestProfessionalFoul.GetHashCode();
-					    hash = (hash * p) ^ IsNormalHintPriority.GetHashCode();
+                        hash = (hash * FNV1Hash.Prime) ^ KickAngle.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ KickPower.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShotAssistantType.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ Urgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ GamePadState.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ ShouldOverrideUrgency.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ RequestProfessionalFoul.GetHashCode();
+					    hash = (hash * FNV1Hash.Prime) ^ IsNormalHintPriority.GetHashCode();
 
                         return hash;
                     }

@@ -95,13 +95,12 @@ namespace Sdk.Ebx
         {
             unchecked
 		    {
-			    const int p = FNV1Hash.Prime;
 			    int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ AwayIdlingPos.GetHashCode();
-                hash = (hash * p) ^ HomeKitSelectionPos.GetHashCode();
-                hash = (hash * p) ^ HomeIdlingPos.GetHashCode();
-                hash = (hash * p) ^ AwayKitSelectionPos.GetHashCode();
-                hash = (hash * p) ^ UseCrossFadeOnIdleSwitch.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayIdlingPos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeKitSelectionPos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ HomeIdlingPos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AwayKitSelectionPos.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ UseCrossFadeOnIdleSwitch.GetHashCode();
 			    return hash;
 		    }
         }

@@ -70,11 +70,10 @@ namespace Sdk.Ebx
         {
             unchecked
 		    {
-			    const int p = FNV1Hash.Prime;
 			    int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ angle.GetHashCode();
-                hash = (hash * p) ^ x.GetHashCode();
-                hash = (hash * p) ^ z.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ angle.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ x.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ z.GetHashCode();
 			    return hash;
 		    }
         }

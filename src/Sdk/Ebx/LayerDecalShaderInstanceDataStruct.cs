@@ -42,9 +42,8 @@ namespace Sdk.Ebx
         {
             unchecked
 		    {
-			    const int p = FNV1Hash.Prime;
 			    int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ DecalAsset.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ DecalAsset.GetHashCode();
 			    return hash;
 		    }
         }

@@ -94,14 +94,13 @@ namespace Sdk.Ebx
             {
                 // FNV-style mixing: multiply by the prime, then XOR each field's hash in
                 // declaration order; unchecked lets the multiply wrap on overflow.
-                int prime = FNV1Hash.Prime;
                 // The cast reinterprets the unsigned offset basis as a negative int under
                 // unchecked arithmetic.
                 int hash = FNV1Hash.Init;
-                hash = (hash * prime) ^ FromFrame.GetHashCode();
-                hash = (hash * prime) ^ ToFrame.GetHashCode();
-                hash = (hash * prime) ^ FromNodeIndex.GetHashCode();
-                hash = (hash * prime) ^ ToNodeIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FromFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ToFrame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ FromNodeIndex.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ToNodeIndex.GetHashCode();
 
                 return hash;
             }

@@ -71,15 +71,14 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                int prime = FNV1Hash.Prime;
                 int hash = FNV1Hash.Init;
                 // Relies on AnimationController's own hash; this stays consistent with Equals only
                 // if that type's equality and hash agree.
-                hash = (hash * prime) ^ AnimationController.GetHashCode();
-                hash = (hash * prime) ^ Frame.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AnimationController.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Frame.GetHashCode();
                 // Hashes the list object itself, in keeping with the reference comparison in
                 // Equals.
-                hash = (hash * prime) ^ Edges.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Edges.GetHashCode();
 
                 return hash;
             }

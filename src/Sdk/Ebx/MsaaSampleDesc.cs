@@ -49,11 +49,10 @@ public class MsaaSampleDesc
     {
         unchecked
         {
-            const int kMultiplier = FNV1Hash.Prime;
             // The basis exceeds int.MaxValue, so the cast reinterprets its bits as a negative int.
             int hash = FNV1Hash.Init;
-            hash = (hash * kMultiplier) ^ this.Count.GetHashCode();
-            hash = (hash * kMultiplier) ^ this.Quality.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Count.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Quality.GetHashCode();
             return hash;
         }
     }

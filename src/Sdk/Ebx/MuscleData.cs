@@ -216,25 +216,23 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 // Hash: FNV-1 32-bit
-                const int offsetBasis = FNV1Hash.Init;
-                const int prime = FNV1Hash.Prime;
                 // FNV-1 ordering: multiply first, then XOR in each field's hash. Swapping the
                 // order of two lines changes every result, so stored hashes would not survive a
                 // reorder.
-                int hash = offsetBasis;
-                hash = (hash * prime) ^ velCompLinear.GetHashCode();
-                hash = (hash * prime) ^ velCompBlendLinear.GetHashCode();
-                hash = (hash * prime) ^ velCompAngular.GetHashCode();
-                hash = (hash * prime) ^ velCompBlendAngular.GetHashCode();
-                hash = (hash * prime) ^ spring.GetHashCode();
-                hash = (hash * prime) ^ damping.GetHashCode();
-                hash = (hash * prime) ^ swingLimit.GetHashCode();
-                hash = (hash * prime) ^ twistLimit.GetHashCode();
-                hash = (hash * prime) ^ linSpring.GetHashCode();
-                hash = (hash * prime) ^ linDamping.GetHashCode();
-                hash = (hash * prime) ^ forwardLimit.GetHashCode();
-                hash = (hash * prime) ^ backwardLimit.GetHashCode();
-                hash = (hash * prime) ^ radialLimit.GetHashCode();
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ velCompLinear.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ velCompBlendLinear.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ velCompAngular.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ velCompBlendAngular.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ spring.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ damping.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ swingLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ twistLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ linSpring.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ linDamping.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ forwardLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ backwardLimit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ radialLimit.GetHashCode();
                 return hash;
             }
         }

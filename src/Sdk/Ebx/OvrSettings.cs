@@ -46,14 +46,14 @@ namespace Sdk.Ebx {
         /// values can hash apart.
         /// </summary>
         public override int GetHashCode() {
-            int pseudo_random_weyl_code = FNV1Hash.Init;
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.SkillPointImpact.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.DesiredLow.GetHashCode();
-            pseudo_random_weyl_code *= FNV1Hash.Prime;
-            pseudo_random_weyl_code ^= this.DesiredHigh.GetHashCode();
-            return pseudo_random_weyl_code;
+            int hash = FNV1Hash.Init;
+            hash *= FNV1Hash.Prime;
+            hash ^= this.SkillPointImpact.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.DesiredLow.GetHashCode();
+            hash *= FNV1Hash.Prime;
+            hash ^= this.DesiredHigh.GetHashCode();
+            return hash;
         }
     }
 }

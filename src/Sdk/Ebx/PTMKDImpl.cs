@@ -93,14 +93,13 @@ namespace Sdk.Ebx
 		{
 			// FNV-1a style mixing: start from the offset basis, multiply by the prime, then xor
 			// each field's hash; unchecked lets the product wrap instead of throwing.
-			const int FNV_prime = FNV1Hash.Prime;
 			int hash_offset = FNV1Hash.Init;
 			var hash = hash_offset;
 			// Throws if Filter has been set to null, since it is dereferenced without a check.
-			hash = unchecked(hash * FNV_prime) ^ Filter.GetHashCode();
-			hash = unchecked(hash * FNV_prime) ^ KDIndexToClipIndex.GetHashCode();
-			hash = unchecked(hash * FNV_prime) ^ KDTreeData.GetHashCode();
-			hash = unchecked(hash * FNV_prime) ^ KDTreeDataNumBytes.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ Filter.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ KDIndexToClipIndex.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ KDTreeData.GetHashCode();
+			hash = unchecked(hash * FNV1Hash.Prime) ^ KDTreeDataNumBytes.GetHashCode();
 			return hash;
 		}
 	}

@@ -452,80 +452,79 @@ namespace Sdk.Ebx
             {
                 // This is the 32-bit FNV prime, used with the FNV offset basis below, in the FNV-1
                 // order of multiply then xor.
-                const int prime = FNV1Hash.Prime;
                 // The cast reinterprets the unsigned constant as a signed int. 2166136261 minus
                 // 4294967296 gives a starting value of -2128831035.
                 int hash = FNV1Hash.Init;
                 // For the first step: -2128831035 * 16777619 wraps modulo 2^32, and the result is
                 // then xored with the field's hash. Operator precedence makes this (hash * prime)
                 // ^ value.
-                hash = hash * prime ^ ParticleColorScale.GetHashCode();
-                hash = hash * prime ^ Color.GetHashCode();
-                hash = hash * prime ^ RadiosityColorScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ParticleColorScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ RadiosityColorScale.GetHashCode();
                 // Texture's hash comes from PointerRef's own GetHashCode, so two states holding
                 // equal references to the same asset hash alike only if PointerRef hashes by
                 // value.
-                hash = hash * prime ^ Texture.GetHashCode();
-                hash = hash * prime ^ AttenuationRadius.GetHashCode();
-                hash = hash * prime ^ Intensity.GetHashCode();
-                hash = hash * prime ^ Shape.GetHashCode();
-                hash = hash * prime ^ VolumetricScatteringIntensity.GetHashCode();
-                hash = hash * prime ^ ShadowCullDistance.GetHashCode();
-                hash = hash * prime ^ Aspect.GetHashCode();
-                hash = hash * prime ^ ShadowFadeScreenArea.GetHashCode();
-                hash = hash * prime ^ Height.GetHashCode();
-                hash = hash * prime ^ ShadowUserSortPriority.GetHashCode();
-                hash = hash * prime ^ ShadowCullScreenArea.GetHashCode();
-                hash = hash * prime ^ ContactShadowLength.GetHashCode();
-                hash = hash * prime ^ CastShadows.GetHashCode();
-                hash = hash * prime ^ FieldFlagChanged0.GetHashCode();
-                hash = hash * prime ^ ShadowNearRadius.GetHashCode();
-                hash = hash * prime ^ OverrideExposure.GetHashCode();
-                hash = hash * prime ^ OuterAngle.GetHashCode();
-                hash = hash * prime ^ ShadowMaxAngle.GetHashCode();
-                hash = hash * prime ^ FadeScreenArea.GetHashCode();
-                hash = hash * prime ^ CullScreenArea.GetHashCode();
-                hash = hash * prime ^ ShadowFadeDistance.GetHashCode();
-                hash = hash * prime ^ IntensityMultiplier.GetHashCode();
-                hash = hash * prime ^ ShadowFadeOutRange.GetHashCode();
-                hash = hash * prime ^ ShadowFarRadius.GetHashCode();
-                hash = hash * prime ^ CastRtVolumetricShadows.GetHashCode();
-                hash = hash * prime ^ Dimmer.GetHashCode();
-                hash = hash * prime ^ EmissiveShapeTexturedBlendMode.GetHashCode();
-                hash = hash * prime ^ LightUnit.GetHashCode();
-                hash = hash * prime ^ FadeDistance.GetHashCode();
-                hash = hash * prime ^ ShadowMask.GetHashCode();
-                hash = hash * prime ^ ShadowResolution.GetHashCode();
-                hash = hash * prime ^ Width.GetHashCode();
-                hash = hash * prime ^ CastVolumetric.GetHashCode();
-                hash = hash * prime ^ ShadowDimmer.GetHashCode();
-                hash = hash * prime ^ CastContactShadows.GetHashCode();
-                hash = hash * prime ^ FieldFlagChanged1.GetHashCode();
-                hash = hash * prime ^ CastRtVolumetric.GetHashCode();
-                hash = hash * prime ^ CullDistance.GetHashCode();
-                hash = hash * prime ^ ShadowCacheUpdateCounter.GetHashCode();
-                hash = hash * prime ^ AttenuationOffset.GetHashCode();
-                hash = hash * prime ^ CastVolumetricShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Texture.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AttenuationRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Intensity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Shape.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ VolumetricScatteringIntensity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCullDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Aspect.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFadeScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Height.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowUserSortPriority.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCullScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ContactShadowLength.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowNearRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OverrideExposure.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ OuterAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowMaxAngle.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CullScreenArea.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IntensityMultiplier.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFadeOutRange.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowFarRadius.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastRtVolumetricShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Dimmer.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EmissiveShapeTexturedBlendMode.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ LightUnit.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FadeDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowMask.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowResolution.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastVolumetric.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowDimmer.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastContactShadows.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ FieldFlagChanged1.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastRtVolumetric.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CullDistance.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCacheUpdateCounter.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AttenuationOffset.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastVolumetricShadows.GetHashCode();
                 // A bool hashes to 1 or 0, so each flag changes only the low bit before the next
                 // multiply spreads it.
-                hash = hash * prime ^ AffectSpecular.GetHashCode();
-                hash = hash * prime ^ EmissiveShapeEnable.GetHashCode();
-                hash = hash * prime ^ ShadowCacheEnable.GetHashCode();
-                hash = hash * prime ^ IsEnabled.GetHashCode();
-                hash = hash * prime ^ IsFirstPerson.GetHashCode();
-                hash = hash * prime ^ AffectDiffuse.GetHashCode();
-                hash = hash * prime ^ AllowGlobalShadowCullFadeScale.GetHashCode();
-                hash = hash * prime ^ CastContactShadowsEnable.GetHashCode();
-                hash = hash * prime ^ CastVolumetricShadowsEnable.GetHashCode();
-                hash = hash * prime ^ UseEmissiveMaterial.GetHashCode();
-                hash = hash * prime ^ DoNotBakeShadowMask.GetHashCode();
-                hash = hash * prime ^ AffectDynamicEnlighten.GetHashCode();
-                hash = hash * prime ^ AffectRadiosity.GetHashCode();
-                hash = hash * prime ^ CastShadowsEnable.GetHashCode();
-                hash = hash * prime ^ DirectLightmapEnable.GetHashCode();
-                hash = hash * prime ^ AllowGlobalCullFadeScale.GetHashCode();
-                hash = hash * prime ^ ExcludedCullId.GetHashCode();
-                hash = hash * prime ^ IncludedCullId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectSpecular.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ EmissiveShapeEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ShadowCacheEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsEnabled.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IsFirstPerson.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectDiffuse.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AllowGlobalShadowCullFadeScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastContactShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastVolumetricShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ UseEmissiveMaterial.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DoNotBakeShadowMask.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectDynamicEnlighten.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AffectRadiosity.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ CastShadowsEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ DirectLightmapEnable.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ AllowGlobalCullFadeScale.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ ExcludedCullId.GetHashCode();
+                hash = hash * FNV1Hash.Prime ^ IncludedCullId.GetHashCode();
                 // The result is only meaningful within one process. Float and enum hashes depend
                 // on the runtime's implementations, so it must not be persisted or compared across
                 // runs.

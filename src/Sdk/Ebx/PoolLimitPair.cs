@@ -53,8 +53,8 @@ namespace Sdk.Ebx
             // fail.
             if (obj == null || !(obj is PoolLimitPair))
                 return false;
-            PoolLimitPair objA = (PoolLimitPair)obj;
-            return Pool == objA.Pool && Limit == objA.Limit;
+            PoolLimitPair other = (PoolLimitPair)obj;
+            return Pool == other.Pool && Limit == other.Limit;
         }
 
         /// <summary>

@@ -50,8 +50,8 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is PreplayTip))
                 return false;
-            PreplayTip objA = (PreplayTip)obj;
-            return String.Equals(name, objA.name) && priority == objA.priority;
+            PreplayTip other = (PreplayTip)obj;
+            return String.Equals(name, other.name) && priority == other.priority;
         }
 
         /// <summary>

@@ -41,15 +41,14 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			unchecked
 			{
 				// 2166136261 is larger than int.MaxValue, so this cast only compiles inside an
 				// unchecked block.
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ EqualityComparer<Quat>.Default.GetHashCode(Orientation);
-				hash = (hash * p) ^ EqualityComparer<Vec3>.Default.GetHashCode(Position);
-				hash = (hash * p) ^ EqualityComparer<float>.Default.GetHashCode(Scale);
+				hash = (hash * FNV1Hash.Prime) ^ EqualityComparer<Quat>.Default.GetHashCode(Orientation);
+				hash = (hash * FNV1Hash.Prime) ^ EqualityComparer<Vec3>.Default.GetHashCode(Position);
+				hash = (hash * FNV1Hash.Prime) ^ EqualityComparer<float>.Default.GetHashCode(Scale);
 				return hash;
 			}
 		}

@@ -587,17 +587,16 @@ namespace Sdk.Ebx {
             // FNV-style combine over the field hashes in a fixed order: hash = (hash * 0x01000193)
             // ^ fieldHash, wrapping silently in unchecked context. Keep the field order here
             // matching the order Equals uses, so equal items still produce equal hashes.
-            int prime = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = unchecked((hash * prime) ^ Name.GetHashCode());
-            hash = unchecked((hash * prime) ^ KitType.GetHashCode());
-            hash = unchecked((hash * prime) ^ TeamID.GetHashCode());
-            hash = unchecked((hash * prime) ^ SecondaryColor.GetHashCode());
-            hash = unchecked((hash * prime) ^ KitYear.GetHashCode());
-            hash = unchecked((hash * prime) ^ ID.GetHashCode());
-            hash = unchecked((hash * prime) ^ PrimaryColor.GetHashCode());
-            hash = unchecked((hash * prime) ^ TertiaryColor.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Name.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ KitType.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ TeamID.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ SecondaryColor.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ KitYear.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ ID.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ PrimaryColor.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ TertiaryColor.GetHashCode());
 
             return hash;
         }
@@ -740,17 +739,16 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            int prime = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = unchecked((hash * prime) ^ TextColour2.GetHashCode());
-            hash = unchecked((hash * prime) ^ PrimaryColour.GetHashCode());
-            hash = unchecked((hash * prime) ^ TextColour1.GetHashCode());
-            hash = unchecked((hash * prime) ^ SecondaryColour.GetHashCode());
-            hash = unchecked((hash * prime) ^ TertiaryColour.GetHashCode());
-            hash = unchecked((hash * prime) ^ KitType.GetHashCode());
-            hash = unchecked((hash * prime) ^ TeamTechId.GetHashCode());
-            hash = unchecked((hash * prime) ^ KitPattern.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ TextColour2.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ PrimaryColour.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ TextColour1.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ SecondaryColour.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ TertiaryColour.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ KitType.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ TeamTechId.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ KitPattern.GetHashCode());
 
             return hash;
         }
@@ -949,12 +947,11 @@ namespace Sdk.Ebx {
         /// other records here.
         /// </summary>
         public override int GetHashCode() {
-            int prime = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
 
-            hash = unchecked((hash * prime) ^ Angle.GetHashCode());
-            hash = unchecked((hash * prime) ^ Height.GetHashCode());
-            hash = unchecked((hash * prime) ^ Velocity.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Angle.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Height.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ Velocity.GetHashCode());
 
             return hash;
         }
@@ -1091,19 +1088,18 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            int prime = FNV1Hash.Prime;
             // Starts from the 32-bit FNV offset basis and multiplies by the FNV prime before each
             // XOR. Because each step multiplies first, swapping two field lines changes every
             // result.
             int hash = FNV1Hash.Init;
 
-            hash = unchecked((hash * prime) ^ elementCount.GetHashCode());
-            hash = unchecked((hash * prime) ^ vertexOffset.GetHashCode());
-            hash = unchecked((hash * prime) ^ vertexBufferIndex_layerIndex_groupLevel.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ elementCount.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ vertexOffset.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ vertexBufferIndex_layerIndex_groupLevel.GetHashCode());
             // The local named hash hides the property of the same name, so this.hash is needed to
             // reach the stored field; without "this." the running value would be mixed into
             // itself.
-            hash = unchecked((hash * prime) ^ this.hash.GetHashCode());
+            hash = unchecked((hash * FNV1Hash.Prime) ^ this.hash.GetHashCode());
 
             return hash;
         }

@@ -277,42 +277,41 @@ namespace Sdk.Ebx
 			{
 				// These are the 32-bit FNV prime and offset basis. Each step multiplies the
 				// running hash first and then XORs in the next field's hash.
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 				// The result depends on field order: swapping two lines gives a different hash for
 				// the same values. Every reference-typed property must be non-null here, or the
 				// call throws.
-				hash = (hash * p) ^ this.SecondaryStreamingViewTransform.GetHashCode();
-				hash = (hash * p) ^ this.CullIds.GetHashCode();
-				hash = (hash * p) ^ this.PhysicalCameraDesc.GetHashCode();
-				hash = (hash * p) ^ this.LuminanceTextureUVScale.GetHashCode();
-				hash = (hash * p) ^ this.ViewportOffset.GetHashCode();
-				hash = (hash * p) ^ this.HorizontalFovAsymmetry.GetHashCode();
-				hash = (hash * p) ^ this.FovRad.GetHashCode();
-				hash = (hash * p) ^ this.ShadowmapMinFov.GetHashCode();
-				hash = (hash * p) ^ this.WorldFadeAmount.GetHashCode();
-				hash = (hash * p) ^ this.CameraCutSyncId.GetHashCode();
-				hash = (hash * p) ^ this.SecondaryStreamingViewFovRad.GetHashCode();
-				hash = (hash * p) ^ this.Context.GetHashCode();
-				hash = (hash * p) ^ this.Aspect.GetHashCode();
-				hash = (hash * p) ^ this.FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ this.ShadowmapDistanceScale.GetHashCode();
-				hash = (hash * p) ^ this.VerticalFovAsymmetry.GetHashCode();
-				hash = (hash * p) ^ this.NearPlane.GetHashCode();
-				hash = (hash * p) ^ this.RenderViewFeatureMask.GetHashCode();
-				hash = (hash * p) ^ this.ScreenIndex.GetHashCode();
-				hash = (hash * p) ^ this.FarPlane.GetHashCode();
-				hash = (hash * p) ^ this.CrossFadeAmount.GetHashCode();
-				hash = (hash * p) ^ this.DrawDebug.GetHashCode();
-				hash = (hash * p) ^ this.CameraCutThisFrame.GetHashCode();
-				hash = (hash * p) ^ this.UsePhysicalCameraChanged.GetHashCode();
-				hash = (hash * p) ^ this.PhysicalCameraEnabled.GetHashCode();
-				hash = (hash * p) ^ this.Visible.GetHashCode();
-				hash = (hash * p) ^ this.BlendingAspectRatio.GetHashCode();
-				hash = (hash * p) ^ this.SecondaryStreamingViewEnabled.GetHashCode();
-				hash = (hash * p) ^ this.Transform.GetHashCode();
-				hash = (hash * p) ^ this.Viewport.GetHashCode();
-				hash = (hash * p) ^ this.AdjustedTransform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SecondaryStreamingViewTransform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CullIds.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PhysicalCameraDesc.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.LuminanceTextureUVScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ViewportOffset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.HorizontalFovAsymmetry.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FovRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ShadowmapMinFov.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.WorldFadeAmount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CameraCutSyncId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SecondaryStreamingViewFovRad.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Context.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Aspect.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ShadowmapDistanceScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.VerticalFovAsymmetry.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.NearPlane.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.RenderViewFeatureMask.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.ScreenIndex.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FarPlane.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CrossFadeAmount.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DrawDebug.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.CameraCutThisFrame.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.UsePhysicalCameraChanged.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.PhysicalCameraEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Visible.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.BlendingAspectRatio.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.SecondaryStreamingViewEnabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Viewport.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.AdjustedTransform.GetHashCode();
 				// All 31 properties are mixed in, the same set Equals compares.
 				return hash;
 			}

@@ -66,15 +66,14 @@ namespace Sdk.Ebx
 			{
 				// FNV constants, applied with multiply-then-XOR. Unchecked overflow wraps, so
 				// large intermediate values are expected.
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 				// The DebugName hash goes in first. Reordering these lines changes every stored
 				// hash value.
-				hash = (hash * p) ^ this.DebugName.GetHashCode();
-				hash = (hash * p) ^ this.Priority.GetHashCode();
-				hash = (hash * p) ^ this.FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ this.IgnoreResolutionScale.GetHashCode();
-				hash = (hash * p) ^ this.TargetTexture.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.DebugName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Priority.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.IgnoreResolutionScale.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TargetTexture.GetHashCode();
 				return hash;
 			}
 		}

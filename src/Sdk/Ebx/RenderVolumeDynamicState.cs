@@ -47,11 +47,10 @@ namespace Sdk.Ebx
 			{
 				// Same FNV multiply-then-XOR scheme as the other state classes. Unchecked allows
 				// the products to wrap.
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ this.Transform.GetHashCode();
-				hash = (hash * p) ^ this.FieldFlagChanged0.GetHashCode();
-				hash = (hash * p) ^ this.Enabled.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Transform.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Enabled.GetHashCode();
 				return hash;
 			}
 		}

@@ -57,12 +57,11 @@ namespace Sdk.Ebx
 			{
 				// Same FNV multiply-then-XOR scheme as the other state classes, wrapping under
 				// unchecked. Changing field order changes the hash.
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ this.UserMasks.GetHashCode();
-				hash = (hash * p) ^ this.Shader.GetHashCode();
-				hash = (hash * p) ^ this.TransformType.GetHashCode();
-				hash = (hash * p) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.UserMasks.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.Shader.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.TransformType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode();
 				return hash;
 			}
 		}

@@ -94,14 +94,13 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ RigOp.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RigOp.GetHashCode();
 				// Hashes the list object itself, which matches the reference comparison in Equals.
-				hash = (hash * p) ^ Params.GetHashCode();
-				hash = (hash * p) ^ EnabledAsset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Params.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EnabledAsset.GetHashCode();
 				// This call throws if RigOpType is null, unlike the string comparison in Equals.
-				hash = (hash * p) ^ RigOpType.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RigOpType.GetHashCode();
 				return hash;
 			}
 		}

@@ -137,17 +137,16 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ Connected.GetHashCode();
-				hash = (hash * p) ^ DofSetList.GetHashCode();
-				hash = (hash * p) ^ DofSet.GetHashCode();
-				hash = (hash * p) ^ ValueAsset.GetHashCode();
-				hash = (hash * p) ^ DofListId.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Connected.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DofSetList.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DofSet.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ValueAsset.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ DofListId.GetHashCode();
 				// Name and ParameterName must be set before hashing, because calling GetHashCode
 				// on null throws.
-				hash = (hash * p) ^ Name.GetHashCode();
-				hash = (hash * p) ^ ParameterName.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
 				return hash;
 			}
 		}

@@ -45,9 +45,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
-				hash = (hash * p) ^ RigOpListOverride.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ RigOpListOverride.GetHashCode();
 				return hash;
 			}
 		}

@@ -130,14 +130,14 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is RimeAxisLayoutData))
                 return false;
-            RimeAxisLayoutData i = (RimeAxisLayoutData)obj;
+            RimeAxisLayoutData other = (RimeAxisLayoutData)obj;
             return
-                (SizingWeight == i.SizingWeight)
-                && (SizingPivot == i.SizingPivot)
-                && (OffsetStart == i.OffsetStart)
-                && (AnchorStart == i.AnchorStart)
-                && (AnchorEnd == i.AnchorEnd)
-                && (OffsetEnd == i.OffsetEnd)
+                (SizingWeight == other.SizingWeight)
+                && (SizingPivot == other.SizingPivot)
+                && (OffsetStart == other.OffsetStart)
+                && (AnchorStart == other.AnchorStart)
+                && (AnchorEnd == other.AnchorEnd)
+                && (OffsetEnd == other.OffsetEnd)
                 ;
         }
 

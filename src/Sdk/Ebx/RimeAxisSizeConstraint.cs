@@ -65,10 +65,10 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is RimeAxisSizeConstraint))
                 return false;
-            RimeAxisSizeConstraint i = (RimeAxisSizeConstraint)obj;
+            RimeAxisSizeConstraint other = (RimeAxisSizeConstraint)obj;
             return
-                (object.Equals(Minimum, i.Minimum))
-                && (object.Equals(Maximum, i.Maximum))
+                (object.Equals(Minimum, other.Minimum))
+                && (object.Equals(Maximum, other.Maximum))
                 ;
         }
 

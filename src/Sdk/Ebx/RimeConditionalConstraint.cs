@@ -61,10 +61,10 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is RimeConditionalConstraint))
                 return false;
-            RimeConditionalConstraint i = (RimeConditionalConstraint)obj;
+            RimeConditionalConstraint other = (RimeConditionalConstraint)obj;
             return
-                (Value == i.Value)
-                && (UseConstraint == i.UseConstraint)
+                (Value == other.Value)
+                && (UseConstraint == other.UseConstraint)
                 ;
         }
 

@@ -92,12 +92,12 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is RimeEdgeSizes))
                 return false;
-            RimeEdgeSizes i = (RimeEdgeSizes)obj;
+            RimeEdgeSizes other = (RimeEdgeSizes)obj;
             return
-                (Left == i.Left)
-                && (Top == i.Top)
-                && (Right == i.Right)
-                && (Bottom == i.Bottom)
+                (Left == other.Left)
+                && (Top == other.Top)
+                && (Right == other.Right)
+                && (Bottom == other.Bottom)
                 ;
         }
 

@@ -45,9 +45,9 @@ namespace Sdk.Ebx
         public override bool Equals(Object obj)
         {
             if (obj == null || !(obj is RimeBaseLayoutDataDynamicState)) return false;
-            var current = (RimeBaseLayoutDataDynamicState)obj;
-            return object.Equals(this.BaseLayoutData, current.BaseLayoutData)
-                && this.FieldFlagChanged0 == current.FieldFlagChanged0;
+            var other = (RimeBaseLayoutDataDynamicState)obj;
+            return object.Equals(this.BaseLayoutData, other.BaseLayoutData)
+                && this.FieldFlagChanged0 == other.FieldFlagChanged0;
         }
         public override int GetHashCode()
         {
@@ -192,18 +192,18 @@ namespace Sdk.Ebx
         {
             // A null or a different type yields false rather than throwing.
             if (obj == null || !(obj is RimeBlurElementDataDynamicState)) return false;
-            var current = (RimeBlurElementDataDynamicState)obj;
-            return object.Equals(this.BaseLayoutData, current.BaseLayoutData)
-                && this.MaskUvRect == current.MaskUvRect
-                && this.BlurSettings == current.BlurSettings
-                && this.MaskTexture == current.MaskTexture
-                && this.Lightness == current.Lightness
-                && this.Contrast == current.Contrast
-                && this.DynamicCurvature == current.DynamicCurvature
-                && this.RenderMode == current.RenderMode
-                && this.DynamicLightness == current.DynamicLightness
-                && this.FieldFlagChanged0 == current.FieldFlagChanged0
-                && this.FieldFlagTeleported0 == current.FieldFlagTeleported0;
+            var other = (RimeBlurElementDataDynamicState)obj;
+            return object.Equals(this.BaseLayoutData, other.BaseLayoutData)
+                && this.MaskUvRect == other.MaskUvRect
+                && this.BlurSettings == other.BlurSettings
+                && this.MaskTexture == other.MaskTexture
+                && this.Lightness == other.Lightness
+                && this.Contrast == other.Contrast
+                && this.DynamicCurvature == other.DynamicCurvature
+                && this.RenderMode == other.RenderMode
+                && this.DynamicLightness == other.DynamicLightness
+                && this.FieldFlagChanged0 == other.FieldFlagChanged0
+                && this.FieldFlagTeleported0 == other.FieldFlagTeleported0;
         }
         public override int GetHashCode()
         {
@@ -443,22 +443,22 @@ namespace Sdk.Ebx
         public override bool Equals(Object obj)
         {
             if (obj == null || !(obj is RimeBlurVectorShapeElementDataDynamicState)) return false;
-            var current = (RimeBlurVectorShapeElementDataDynamicState)obj;
-            return object.Equals(this.BaseLayoutData, current.BaseLayoutData)
-                && this.Shape == current.Shape
-                && this.BlurSettings == current.BlurSettings
-                && this.Lightness == current.Lightness
-                && this.Contrast == current.Contrast
-                && this.VerticalAlignment == current.VerticalAlignment
-                && this.ResizeMode == current.ResizeMode
-                && this.ExtraGeometry == current.ExtraGeometry
-                && this.GlowSize == current.GlowSize
-                && this.DynamicCurvature == current.DynamicCurvature
-                && this.DynamicLightness == current.DynamicLightness
-                && this.HorizontalAlignment == current.HorizontalAlignment
-                && this.FieldFlagChanged0 == current.FieldFlagChanged0
-                && this.UseLayoutSpaceGlowSize == current.UseLayoutSpaceGlowSize
-                && this.ScaleLineWidths == current.ScaleLineWidths;
+            var other = (RimeBlurVectorShapeElementDataDynamicState)obj;
+            return object.Equals(this.BaseLayoutData, other.BaseLayoutData)
+                && this.Shape == other.Shape
+                && this.BlurSettings == other.BlurSettings
+                && this.Lightness == other.Lightness
+                && this.Contrast == other.Contrast
+                && this.VerticalAlignment == other.VerticalAlignment
+                && this.ResizeMode == other.ResizeMode
+                && this.ExtraGeometry == other.ExtraGeometry
+                && this.GlowSize == other.GlowSize
+                && this.DynamicCurvature == other.DynamicCurvature
+                && this.DynamicLightness == other.DynamicLightness
+                && this.HorizontalAlignment == other.HorizontalAlignment
+                && this.FieldFlagChanged0 == other.FieldFlagChanged0
+                && this.UseLayoutSpaceGlowSize == other.UseLayoutSpaceGlowSize
+                && this.ScaleLineWidths == other.ScaleLineWidths;
         }
         public override int GetHashCode()
         {

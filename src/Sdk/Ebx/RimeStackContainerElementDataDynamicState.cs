@@ -143,24 +143,22 @@ namespace Sdk.Ebx
             {
                 // FNV-1 style constants; the cast reinterprets the offset basis, which does not
                 // fit in int, as a negative int.
-                const int HashingBase = FNV1Hash.Init;
-                const int HashingMultiplier = FNV1Hash.Prime;
 
-                int hash = HashingBase;
+                int hash = FNV1Hash.Init;
                 // Throws if BaseLayoutData or Children has been set to null, although Equals
                 // accepts that case.
-                hash = (hash * HashingMultiplier) ^ (this.BaseLayoutData.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.Children.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.OverflowMode.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.SpaceDistribution.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.Language.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.FlowDirection.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.WrapSpacing.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.Orientation.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.SizeDistribution.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.ItemSpacing.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.FieldFlagChanged0.GetHashCode());
-                hash = (hash * HashingMultiplier) ^ (this.PreserveFitContent.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.BaseLayoutData.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.Children.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.OverflowMode.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.SpaceDistribution.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.Language.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.FlowDirection.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.WrapSpacing.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.Orientation.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.SizeDistribution.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.ItemSpacing.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.FieldFlagChanged0.GetHashCode());
+                hash = (hash * FNV1Hash.Prime) ^ (this.PreserveFitContent.GetHashCode());
                 return hash;
             }
         }

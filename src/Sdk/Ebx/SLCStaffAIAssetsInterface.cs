@@ -104,12 +104,11 @@ namespace Sdk.Ebx
             // without throwing because the project is not shown to enable checked arithmetic by
             // default, and the basis literal is wrapped in unchecked since it exceeds
             // int.MaxValue.
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
             // Field order in this fold matters; swapping the two lines changes every hash value,
             // so it must stay in step with the order used in Equals.
-            hash = (hash * p) ^ this.maxScale.GetHashCode();
-            hash = (hash * p) ^ this.minScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.maxScale.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.minScale.GetHashCode();
             return hash;
         }
     }
@@ -178,14 +177,13 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
-            hash = (hash * p) ^ this.Tweak_e.GetHashCode();
-            hash = (hash * p) ^ this.Tweak_d.GetHashCode();
-            hash = (hash * p) ^ this.Tweak_b.GetHashCode();
-            hash = (hash * p) ^ this.Tweak_a.GetHashCode();
-            hash = (hash * p) ^ this.Tweak_c.GetHashCode();
-            hash = (hash * p) ^ this.Preset.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Tweak_e.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Tweak_d.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Tweak_b.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Tweak_a.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Tweak_c.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Preset.GetHashCode();
             return hash;
         }
     }
@@ -225,10 +223,9 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
-            hash = (hash * p) ^ this.RegionPresetTweakers.GetHashCode();
-            hash = (hash * p) ^ this.RegionName.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RegionPresetTweakers.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.RegionName.GetHashCode();
             return hash;
         }
     }
@@ -307,11 +304,10 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
-            hash = (hash * p) ^ this.Shape.GetHashCode();
-            hash = (hash * p) ^ this.DistanceFromPrevious.GetHashCode();
-            hash = (hash * p) ^ this.IsControlPoint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Shape.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DistanceFromPrevious.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsControlPoint.GetHashCode();
             return hash;
         }
     }
@@ -352,11 +348,10 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            const int p = FNV1Hash.Prime;
             int hash = FNV1Hash.Init;
-            hash = (hash * p) ^ this.Shape.GetHashCode();
-            hash = (hash * p) ^ this.DistanceFromPrevious.GetHashCode();
-            hash = (hash * p) ^ this.IsControlPoint.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Shape.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DistanceFromPrevious.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.IsControlPoint.GetHashCode();
             return hash;
         }
     }

@@ -100,7 +100,6 @@ namespace Sdk.Ebx {
       // Multiplication by the prime overflows int for almost any input, so the arithmetic must
       // stay unchecked. In a checked build context it would otherwise throw OverflowException.
       unchecked {
-        const int p = FNV1Hash.Prime;
         // The cast of 2166136261 to int only compiles inside unchecked, because the value exceeds
         // int.MaxValue. It becomes the negative number -2128831035 with the same bit pattern.
         var hash = FNV1Hash.Init;
@@ -108,7 +107,7 @@ namespace Sdk.Ebx {
         // field's hash is the list's reference hash, which stays consistent with the reference
         // comparison in Equals. A null Centroids list throws NullReferenceException here, though
         // Equals accepts it.
-        return hash * p ^ Centroids.GetHashCode();
+        return hash * FNV1Hash.Prime ^ Centroids.GetHashCode();
       }
     }
   }
@@ -162,13 +161,12 @@ namespace Sdk.Ebx {
     }
     public override int GetHashCode() {
       unchecked {
-        const int p = FNV1Hash.Prime;
         var hash = FNV1Hash.Init;
         // Each field is mixed in a fixed order, so swapping the two lines changes every hash. The
         // hash of an int is the int itself, so BucketScore 3 and RawBucketScore 5 give
         // ((-2128831035 * 16777619) ^ 3) * 16777619 ^ 5, wrapped to 32 bits.
-        hash = hash * p ^ BucketScore.GetHashCode();
-        return hash * p ^ RawBucketScore.GetHashCode();
+        hash = hash * FNV1Hash.Prime ^ BucketScore.GetHashCode();
+        return hash * FNV1Hash.Prime ^ RawBucketScore.GetHashCode();
       }
     }
   }

@@ -90,13 +90,13 @@ namespace Sdk.Ebx {
                 #pragma warning disable 0252
                 // FNV-1a style seed and prime; unchecked lets the multiply wrap, so the cast of
                 // 2166136261 becomes a negative int rather than an overflow error.
-                int __hash = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Each field is folded in order, so swapping two fields' values changes the hash
                 // even when the set of values is the same.
-                __hash = (__hash * FNV1Hash.Prime) ^ ParamType.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Name.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
-                return __hash;
+                hash = (hash * FNV1Hash.Prime) ^ ParamType.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Direction.GetHashCode();
+                return hash;
             }
         }
     };

@@ -197,20 +197,20 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 #pragma warning disable 0252
-                int __hash = FNV1Hash.Init;
+                int hash = FNV1Hash.Init;
                 // Field order here must match Equals so equal records hash alike; the wrap on
                 // overflow is intended.
-                __hash = (__hash * FNV1Hash.Prime) ^ Color.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Altitude.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ SunLightIntensity.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ AlphaMul.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ AmbientLightIntensity.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ TileFactor.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Speed.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ SunLightPower.GetHashCode();
-                return __hash;
+                hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Texture.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Altitude.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SunLightIntensity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AlphaMul.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ AmbientLightIntensity.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ TileFactor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Speed.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SunLightPower.GetHashCode();
+                return hash;
             }
         }
     };

@@ -122,13 +122,13 @@ namespace Sdk.Ebx {
                 #pragma warning disable 0252
                 // Every field in Equals is also hashed, which keeps equal records in the same hash
                 // bucket.
-                int __hash = FNV1Hash.Init;
-                __hash = (__hash * FNV1Hash.Prime) ^ SchedulableExecutionDescriptor.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ SoundInterface.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ SoundEvent.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ ExternalEvent.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ IsGlobalEvent.GetHashCode();
-                return __hash;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ SchedulableExecutionDescriptor.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SoundInterface.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ SoundEvent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ ExternalEvent.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ IsGlobalEvent.GetHashCode();
+                return hash;
             }
         }
     };

@@ -72,10 +72,10 @@ namespace Sdk.Ebx {
             unchecked {
                 #pragma warning disable 0252
                 // Same seeded multiply-xor scheme as the other records, applied to two fields.
-                int __hash = FNV1Hash.Init;
-                __hash = (__hash * FNV1Hash.Prime) ^ UpdatePass.GetHashCode();
-                __hash = (__hash * FNV1Hash.Prime) ^ Event.GetHashCode();
-                return __hash;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ UpdatePass.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ Event.GetHashCode();
+                return hash;
             }
         }
     };

@@ -159,30 +159,28 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int HashingBase = FNV1Hash.Init;
-            const int HashingMultiplier = FNV1Hash.Prime;
 
-            int hash = HashingBase;
+            int hash = FNV1Hash.Init;
             // Multiplication overflows int on nearly every step; unchecked makes it wrap instead
             // of throwing.
             unchecked
             {
                 // Fields are mixed in declaration order; reordering these lines changes every
                 // resulting hash.
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(XValues0));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(XValues1));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues2));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues0));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues3));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues5));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues4));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues0));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues3));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues2));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(XValues2));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues1));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues1));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<SplineType>.Default.GetHashCode(SplineType));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(XValues0));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(XValues1));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues2));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues0));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues3));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues5));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues4));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues0));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues3));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues2));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(XValues2));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(YValues1));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<Vec4>.Default.GetHashCode(GValues1));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<SplineType>.Default.GetHashCode(SplineType));
             }
             return hash;
         }

@@ -55,14 +55,12 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            const int HashingBase = FNV1Hash.Init;
-            const int HashingMultiplier = FNV1Hash.Prime;
 
-            int hash = HashingBase;
+            int hash = FNV1Hash.Init;
             unchecked
             {
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<SplineCurve>.Default.GetHashCode(SplineCurve));
-                hash = (hash * HashingMultiplier) ^ (EqualityComparer<CString>.Default.GetHashCode(Name));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<SplineCurve>.Default.GetHashCode(SplineCurve));
+                hash = (hash * FNV1Hash.Prime) ^ (EqualityComparer<CString>.Default.GetHashCode(Name));
             }
             return hash;
         }

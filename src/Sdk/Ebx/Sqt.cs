@@ -36,9 +36,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 
-			var member = (Sqt)obj;
+			var other = (Sqt)obj;
 
-			return object.Equals(this.scale, member.scale) && object.Equals(this.quaternion, member.quaternion) && object.Equals(this.translation, member.translation);
+			return object.Equals(this.scale, other.scale) && object.Equals(this.quaternion, other.quaternion) && object.Equals(this.translation, other.translation);
 		}
 
 		public override int GetHashCode()

@@ -37,10 +37,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 
-			var member = (SqtData)obj;
+			var other = (SqtData)obj;
 
 			// Each part is compared by value through its own Equals.
-			return object.Equals(this.Translation, member.Translation) && object.Equals(this.Scale, member.Scale) && object.Equals(this.QuatValue, member.QuatValue);
+			return object.Equals(this.Translation, other.Translation) && object.Equals(this.Scale, other.Scale) && object.Equals(this.QuatValue, other.QuatValue);
 		}
 
 		public override int GetHashCode()

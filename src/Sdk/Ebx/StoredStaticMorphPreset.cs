@@ -61,10 +61,10 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int ret = FNV1Hash.Init;
-                ret = (ret * FNV1Hash.Prime) ^ this.PresetMesh.GetHashCode();
-                ret = (ret * FNV1Hash.Prime) ^ this.PresetId.GetHashCode();
-                return ret;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.PresetMesh.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.PresetId.GetHashCode();
+                return hash;
             }
         }
     }

@@ -61,10 +61,10 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                int ret = FNV1Hash.Init;
-                ret = (ret * FNV1Hash.Prime) ^ this.HeroPlayerDbId.GetHashCode();
-                ret = (ret * FNV1Hash.Prime) ^ this.SubbedOutForHeroPlayerDbId.GetHashCode();
-                return ret;
+                int hash = FNV1Hash.Init;
+                hash = (hash * FNV1Hash.Prime) ^ this.HeroPlayerDbId.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.SubbedOutForHeroPlayerDbId.GetHashCode();
+                return hash;
             }
         }
     }

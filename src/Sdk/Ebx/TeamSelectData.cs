@@ -62,10 +62,9 @@ namespace Sdk.Ebx
 		{
 			// FNV constants (offset basis 2166136261, prime 16777619), multiplying before each
 			// xor. Overflow wraps by design in the unchecked default context.
-			const int FnvPrime = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * FnvPrime) ^ this.TeamId.GetHashCode();
-			hash = (hash * FnvPrime) ^ IsHome.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ this.TeamId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsHome.GetHashCode();
 			return hash;
 		}
 	}

@@ -52,15 +52,14 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				// FNV-style mix: each field hash is folded in after multiplying by the prime, and
 				// unchecked lets the product wrap instead of throwing.
 				int hash = FNV1Hash.Init;
 
 				// Throws if MobuString is null, while Equals treats the casts as plain values.
-				hash = (hash * p) ^ MobuString.GetHashCode();
-				hash = (hash * p) ^ StartTime.GetHashCode();
-				hash = (hash * p) ^ EndTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ MobuString.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ EndTime.GetHashCode();
 
 				return hash;
 			}

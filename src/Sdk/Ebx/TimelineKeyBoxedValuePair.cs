@@ -45,12 +45,11 @@ namespace Sdk.Ebx {
 		{
 			unchecked
 			{
-				const int p = FNV1Hash.Prime;
 				int hash = FNV1Hash.Init;
 
 				// Value and Key must be non-null here or the hash throws.
-				hash = (hash * p) ^ Value.GetHashCode();
-				hash = (hash * p) ^ Key.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
+				hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
 
 				return hash;
 			}

@@ -614,7 +614,7 @@ namespace Sdk.Ebx
 		{
 			// unchecked is needed because 2166136261 is above int.MaxValue. Seen as an int, the
 			// constant is -2128831035.
-			int hashResult = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			// The field order here is the same as in Equals. Reordering fields changes every hash
 			// value, but not which objects compare equal.
 			return 
@@ -624,7 +624,7 @@ namespace Sdk.Ebx
 			((((((((((
 			((((((((((
 			(((
-			hashResult * FNV1Hash.Prime
+			hash * FNV1Hash.Prime
 			^ this.GroupName1.GetHashCode()) * FNV1Hash.Prime
 			^ this.GroupName3.GetHashCode()) * FNV1Hash.Prime
 			^ this.GroupName4.GetHashCode()) * FNV1Hash.Prime

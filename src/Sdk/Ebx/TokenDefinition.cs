@@ -67,10 +67,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hashResult = FNV1Hash.Init;
+			int hash = FNV1Hash.Init;
 			return 
 			((
-			hashResult * FNV1Hash.Prime
+			hash * FNV1Hash.Prime
 			^ this.TokenName.GetHashCode()) * FNV1Hash.Prime
 			^ this.TokenIndex.GetHashCode()) * FNV1Hash.Prime
 			^ this.TokenType.GetHashCode();

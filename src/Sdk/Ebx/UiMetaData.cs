@@ -64,16 +64,15 @@ namespace Sdk.Ebx
         /// </summary>
         public override Int32 GetHashCode()
         {
-            const Int32 p = FNV1Hash.Prime;
             // The seed exceeds Int32.MaxValue, so it is reinterpreted unchecked as a negative int.
             Int32 hash = FNV1Hash.Init;
             // Multiplication wraps silently in the default unchecked context; order of the fields
             // changes the result, so keep it fixed.
-            hash = (hash * p) ^ this.DescriptionId.GetHashCode();
-            hash = (hash * p) ^ this.ShortNameId.GetHashCode();
-            hash = (hash * p) ^ this.Texture.GetHashCode();
-            hash = (hash * p) ^ this.LongNameId.GetHashCode();
-            hash = (hash * p) ^ this.MediumNameId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.DescriptionId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.ShortNameId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.Texture.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.LongNameId.GetHashCode();
+            hash = (hash * FNV1Hash.Prime) ^ this.MediumNameId.GetHashCode();
 
             return hash;
         }

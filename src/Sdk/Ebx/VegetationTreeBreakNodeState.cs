@@ -76,20 +76,19 @@ namespace Sdk.Ebx
         {
             // FNV-style multiply-and-xor, with 16777619 as the prime and 2166136261 as the start
             // value.
-            const int m = FNV1Hash.Prime;
             // 2166136261 is above int.MaxValue, so it wraps to a negative int here.
-            int i = FNV1Hash.Init;
+            int hash = FNV1Hash.Init;
 
             // The multiplications overflow by design; unchecked keeps wrapping even in a checked
             // build.
             unchecked
             {
                 // Fields are mixed in a fixed order, so swapping these lines changes every hash.
-                i = (i * m) ^ this.BreakNodeBit.GetHashCode();
-                i = (i * m) ^ this.Trans.GetHashCode();
-                i = (i * m) ^ this.Rotation.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.BreakNodeBit.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Trans.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ this.Rotation.GetHashCode();
             }
-            return i;
+            return hash;
         }
 
         #endregion

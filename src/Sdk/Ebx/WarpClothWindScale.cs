@@ -36,10 +36,9 @@ namespace Sdk.Ebx
 		/// instead of throwing on overflow.
 		/// </summary>
 		public override int GetHashCode() { unchecked {
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ WindMagnitudeMetersPerSecond.GetHashCode();
-			hash = (hash * p) ^ Scale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WindMagnitudeMetersPerSecond.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
 			return hash;
 		}}
 	};

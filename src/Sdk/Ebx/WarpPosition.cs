@@ -37,8 +37,8 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            var ebx = (Ebx.WarpPosition)obj;
-            return PosAndTotalDist == ebx.PosAndTotalDist;
+            var other = (Ebx.WarpPosition)obj;
+            return PosAndTotalDist == other.PosAndTotalDist;
         }
 
         /// <summary>

@@ -267,23 +267,23 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            var ebx = (Ebx.WarpSegment)obj;
+            var other = (Ebx.WarpSegment)obj;
             // Every field is compared in declaration order and the first mismatch ends the check;
             // a null or foreign object has already returned false.
-            return Type == ebx.Type
-                && StartT == ebx.StartT
-                && EndT == ebx.EndT
-                && NormalizedT == ebx.NormalizedT
-                && StartMoveAngle == ebx.StartMoveAngle
-                && EndMoveAngle == ebx.EndMoveAngle
-                && StartSpeed == ebx.StartSpeed
-                && EndSpeed == ebx.EndSpeed
-                && MaxPositiveWarp == ebx.MaxPositiveWarp
-                && MaxNegativeWarp == ebx.MaxNegativeWarp
-                && MaxPositiveRotation == ebx.MaxPositiveRotation
-                && MaxNegativeRotation == ebx.MaxNegativeRotation
-                && MaxPositiveScale == ebx.MaxPositiveScale
-                && MaxNegativeScale == ebx.MaxNegativeScale;
+            return Type == other.Type
+                && StartT == other.StartT
+                && EndT == other.EndT
+                && NormalizedT == other.NormalizedT
+                && StartMoveAngle == other.StartMoveAngle
+                && EndMoveAngle == other.EndMoveAngle
+                && StartSpeed == other.StartSpeed
+                && EndSpeed == other.EndSpeed
+                && MaxPositiveWarp == other.MaxPositiveWarp
+                && MaxNegativeWarp == other.MaxNegativeWarp
+                && MaxPositiveRotation == other.MaxPositiveRotation
+                && MaxNegativeRotation == other.MaxNegativeRotation
+                && MaxPositiveScale == other.MaxPositiveScale
+                && MaxNegativeScale == other.MaxNegativeScale;
         }
 
         /// <summary>

@@ -253,20 +253,20 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            var ebx = (Ebx.WarpTouchRegionCompressed)obj;
-            return CenterPoint_X000 == ebx.CenterPoint_X000
-                && CenterPoint_X001 == ebx.CenterPoint_X001
-                && CenterPoint_X002 == ebx.CenterPoint_X002
-                && EarlyTouchT == ebx.EarlyTouchT
-                && LateTouchT == ebx.LateTouchT
-                && PositiveBounds_X000 == ebx.PositiveBounds_X000
-                && PositiveBounds_X001 == ebx.PositiveBounds_X001
-                && PositiveBounds_X002 == ebx.PositiveBounds_X002
-                && Speed == ebx.Speed
-                && NegativeBounds_X000 == ebx.NegativeBounds_X000
-                && NegativeBounds_X001 == ebx.NegativeBounds_X001
-                && NegativeBounds_X002 == ebx.NegativeBounds_X002
-                && Touch == ebx.Touch;
+            var other = (Ebx.WarpTouchRegionCompressed)obj;
+            return CenterPoint_X000 == other.CenterPoint_X000
+                && CenterPoint_X001 == other.CenterPoint_X001
+                && CenterPoint_X002 == other.CenterPoint_X002
+                && EarlyTouchT == other.EarlyTouchT
+                && LateTouchT == other.LateTouchT
+                && PositiveBounds_X000 == other.PositiveBounds_X000
+                && PositiveBounds_X001 == other.PositiveBounds_X001
+                && PositiveBounds_X002 == other.PositiveBounds_X002
+                && Speed == other.Speed
+                && NegativeBounds_X000 == other.NegativeBounds_X000
+                && NegativeBounds_X001 == other.NegativeBounds_X001
+                && NegativeBounds_X002 == other.NegativeBounds_X002
+                && Touch == other.Touch;
         }
 
         /// <summary>

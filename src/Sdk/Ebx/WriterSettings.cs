@@ -70,13 +70,13 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                var hashcode = FNV1Hash.Init;
+                var hash = FNV1Hash.Init;
                  // Order matters: swapping two lines changes the hash, though equality is
                  // unaffected.
-                 hashcode = (hashcode * FNV1Hash.Prime) ^ this.Params.GetHashCode();
-                 hashcode = (hashcode * FNV1Hash.Prime) ^ this.Id.GetHashCode();
-                 hashcode = (hashcode * FNV1Hash.Prime) ^ this.Class.GetHashCode();
-                return hashcode;
+                 hash = (hash * FNV1Hash.Prime) ^ this.Params.GetHashCode();
+                 hash = (hash * FNV1Hash.Prime) ^ this.Id.GetHashCode();
+                 hash = (hash * FNV1Hash.Prime) ^ this.Class.GetHashCode();
+                return hash;
             }
         }
     }

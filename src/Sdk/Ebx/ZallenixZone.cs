@@ -92,14 +92,14 @@ namespace Sdk.Ebx {
 			// Starts from the FNV offset basis and mixes each field with the FNV prime. The
 			// multiply is written before the xor, in field order, so reordering these lines
 			// changes every hash.
-			int n = FNV1Hash.Init;
-			n = (n*FNV1Hash.Prime)^this.ZoneName.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.ZoneCenterUV.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.ZoneIndexOverall.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.TextureIndex.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.ZoneIndexWithinTexture.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.ZoneChannelSelect.GetHashCode();
-			return n;
+			int hash = FNV1Hash.Init;
+			hash = (hash*FNV1Hash.Prime)^this.ZoneName.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.ZoneCenterUV.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.ZoneIndexOverall.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.TextureIndex.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.ZoneIndexWithinTexture.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.ZoneChannelSelect.GetHashCode();
+			return hash;
 		}
 	}
 }

@@ -53,11 +53,11 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			// Same FNV-style mixing as ZallenixZone. Field order is part of the result.
-			int n = FNV1Hash.Init;
-			n = (n*FNV1Hash.Prime)^this.ZoneTexture.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.NumZonesPerChannel.GetHashCode();
-			n = (n*FNV1Hash.Prime)^this.NumTextureChannels.GetHashCode();
-			return n;
+			int hash = FNV1Hash.Init;
+			hash = (hash*FNV1Hash.Prime)^this.ZoneTexture.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.NumZonesPerChannel.GetHashCode();
+			hash = (hash*FNV1Hash.Prime)^this.NumTextureChannels.GetHashCode();
+			return hash;
 		}
 	}
 }

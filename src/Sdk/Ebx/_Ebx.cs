@@ -138,19 +138,19 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is StreamingValronoRatios)) {
                 return false;
             }
-            StreamingValronoRatios type = (StreamingValronoRatios)obj;
+            StreamingValronoRatios other = (StreamingValronoRatios)obj;
             // Float equality with == means a NaN StrandRatio makes an instance unequal even to
             // itself. That breaks the usual rule that Equals is reflexive when these are used as
             // dictionary keys.
-            return StrandRatio == type.StrandRatio;
+            return StrandRatio == other.StrandRatio;
         }
         public override int GetHashCode() {
             unchecked {
                 // Seed and multiplier are the 32-bit FNV offset basis and prime. The basis
                 // 2166136261 shows as -2128831035 once stored in an int. The unchecked block lets
                 // each multiply wrap instead of throwing on overflow.
-                int readonlyField = FNV1Hash.Init;
-                return (readonlyField * FNV1Hash.Prime) ^ StrandRatio.GetHashCode();
+                int hash = FNV1Hash.Init;
+                return (hash * FNV1Hash.Prime) ^ StrandRatio.GetHashCode();
             }
         }
     }
@@ -210,10 +210,10 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is StreamingMovieDynamicState)) {
                 return false;
             }
-            StreamingMovieDynamicState type = (StreamingMovieDynamicState)obj;
+            StreamingMovieDynamicState other = (StreamingMovieDynamicState)obj;
             // Equality covers all eight fields. Any field added here must also be mixed into
             // GetHashCode, or equal states could hash differently.
-            return SeekId == type.SeekId && SeekOffset == type.SeekOffset && SeekFrame == type.SeekFrame && FieldFlagOverride0 == type.FieldFlagOverride0 && Buffering == type.Buffering && FieldFlagChanged0 == type.FieldFlagChanged0 && Paused == type.Paused && PlayFullScreen == type.PlayFullScreen;
+            return SeekId == other.SeekId && SeekOffset == other.SeekOffset && SeekFrame == other.SeekFrame && FieldFlagOverride0 == other.FieldFlagOverride0 && Buffering == other.Buffering && FieldFlagChanged0 == other.FieldFlagChanged0 && Paused == other.Paused && PlayFullScreen == other.PlayFullScreen;
         }
         public override int GetHashCode() {
             unchecked {
@@ -253,10 +253,10 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is StreamingMovieError)) {
                 return false;
             }
-            StreamingMovieError type = (StreamingMovieError)obj;
+            StreamingMovieError other = (StreamingMovieError)obj;
             // Comparison relies on EcsEntityHandle's Equals together with the error code. The hash
             // below must use the same two members.
-            return (object.Equals(this.EntityHandle, type.EntityHandle)) && ErrorCode == type.ErrorCode;
+            return (object.Equals(this.EntityHandle, other.EntityHandle)) && ErrorCode == other.ErrorCode;
         }
         public override int GetHashCode() {
             unchecked {
@@ -282,15 +282,15 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is StreamingMovieParsedComplete)) {
                 return false;
             }
-            StreamingMovieParsedComplete type = (StreamingMovieParsedComplete)obj;
+            StreamingMovieParsedComplete other = (StreamingMovieParsedComplete)obj;
             // Only the entity handle defines identity for this type, so two completions for the
             // same entity are equal.
-            return (object.Equals(this.EntityHandle, type.EntityHandle));
+            return (object.Equals(this.EntityHandle, other.EntityHandle));
         }
         public override int GetHashCode() {
             unchecked {
-                int readonlyField = FNV1Hash.Init;
-                return (readonlyField * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
+                int hash = FNV1Hash.Init;
+                return (hash * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
             }
         }
     }

@@ -187,10 +187,10 @@ public class CinematicSequenceSetRequestData
         {
             return false;
         }
-        CinematicSequenceSetRequestData i = (CinematicSequenceSetRequestData)obj;
+        CinematicSequenceSetRequestData other = (CinematicSequenceSetRequestData)obj;
         // All three members take part, so two requests differing only in blocking setting are
         // unequal.
-        return RequestBlockingSetting == i.RequestBlockingSetting && SetForRequest == i.SetForRequest && RequestType == i.RequestType;
+        return RequestBlockingSetting == other.RequestBlockingSetting && SetForRequest == other.SetForRequest && RequestType == other.RequestType;
     }
     public override int GetHashCode()
     {
@@ -414,10 +414,10 @@ public class DynamicCameraLinearTransform
         {
             return false;
         }
-        DynamicCameraLinearTransform i = (DynamicCameraLinearTransform)obj;
+        DynamicCameraLinearTransform other = (DynamicCameraLinearTransform)obj;
         // Uses the == operators of LinearTransform and PointerRef, so equality here follows
         // whatever those types define, not reference identity of this wrapper.
-        return Value == i.Value && Variable == i.Variable;
+        return Value == other.Value && Variable == other.Variable;
     }
     public override int GetHashCode()
     {
@@ -471,10 +471,10 @@ public class DynamicCameraFloat
         {
             return false;
         }
-        DynamicCameraFloat i = (DynamicCameraFloat)obj;
+        DynamicCameraFloat other = (DynamicCameraFloat)obj;
         // Value is compared with float ==, so NaN never equals itself and two records holding NaN
         // are unequal, while 0.0 and -0.0 compare equal.
-        return Variable == i.Variable && Value == i.Value;
+        return Variable == other.Variable && Value == other.Value;
     }
     public override int GetHashCode()
     {

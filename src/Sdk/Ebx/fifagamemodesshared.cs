@@ -137,10 +137,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ SubPatchKernel.GetHashCode();
-			hash = (hash * p) ^ OutputSignalDeclickData.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ SubPatchKernel.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutputSignalDeclickData.GetHashCode();
 			return hash;
 		}
 	}
@@ -271,15 +270,14 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ TeamSide.GetHashCode();
-			hash = (hash * p) ^ Gender.GetHashCode();
-			hash = (hash * p) ^ Height.GetHashCode();
-			hash = (hash * p) ^ DbId.GetHashCode();
-			hash = (hash * p) ^ Personality.GetHashCode();
-			hash = (hash * p) ^ BodyTypeId.GetHashCode();
-			hash = (hash * p) ^ IsLicensed.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamSide.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Gender.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Height.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ DbId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Personality.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BodyTypeId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ IsLicensed.GetHashCode();
 			return hash;
 		}
 	}
@@ -326,12 +324,11 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
-			hash = (hash * p) ^ TeamID.GetHashCode();
-			hash = (hash * p) ^ WeatherType.GetHashCode();
-			hash = (hash * p) ^ OutfitId.GetHashCode();
-			hash = (hash * p) ^ LookUpInDb.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamID.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ WeatherType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ OutfitId.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ LookUpInDb.GetHashCode();
 			return hash;
 		}
 	}

@@ -75,16 +75,15 @@ namespace Sdk.Ebx
             {
                 // These are the 32-bit FNV offset basis and prime. Each step multiplies first and
                 // then XORs in the next field, so the field order changes the result.
-                const int p = FNV1Hash.Prime;
                 // 2166136261 does not fit in an int; the cast keeps its bit pattern as a negative
                 // value.
                 int hash = FNV1Hash.Init;
-                hash = (hash * p) ^ PositiveFromTargetAngleTolerance.GetHashCode();
-                hash = (hash * p) ^ NegativeFromTargetAngleTolerance.GetHashCode();
-                hash = (hash * p) ^ PositiveDistanceTolerance.GetHashCode();
-                hash = (hash * p) ^ NegativeDistanceTolerance.GetHashCode();
-                hash = (hash * p) ^ PositiveToTargetAngleTolerance.GetHashCode();
-                hash = (hash * p) ^ NegativeToTargetAngleTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PositiveFromTargetAngleTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NegativeFromTargetAngleTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PositiveDistanceTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NegativeDistanceTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ PositiveToTargetAngleTolerance.GetHashCode();
+                hash = (hash * FNV1Hash.Prime) ^ NegativeToTargetAngleTolerance.GetHashCode();
                 return hash;
             }
         }

@@ -380,11 +380,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 
-			hash = (hash * p) ^ ScoringType.GetHashCode();
-			hash = (hash * p) ^ Value.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScoringType.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();
 
 			return hash;
 		}
@@ -434,11 +433,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			const int p = FNV1Hash.Prime;
 			int hash = FNV1Hash.Init;
 
-			hash = (hash * p) ^ TeamDiffThreshold.GetHashCode();
-			hash = (hash * p) ^ ScoringInterval.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ TeamDiffThreshold.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ScoringInterval.GetHashCode();
 
 			return hash;
 		}
