@@ -38,14 +38,14 @@ namespace FrostySdk.Ebx
 
             foreach (Type currentType in Assembly.GetExecutingAssembly().GetTypes()) {
                 EbxClassMetaAttribute classMeta = currentType.GetCustomAttribute<EbxClassMetaAttribute>();
-                GuidAttribute typeGuid = currentType.GetCustomAttribute<GuidAttribute>();
+                GuidAttribute guidAttribute = currentType.GetCustomAttribute<GuidAttribute>();
 
-                if (typeGuid != null)
+                if (guidAttribute != null)
                 {
                     // The key is the FNV-1 hash of the GUID's string form, so it depends on
                     // Guid.ToString's default format. Where two types share a GUID or a class
                     // name, the first one found keeps the entry.
-                    uint hash = Fnv1.HashString(typeGuid.GetGuid().ToString());
+                    uint hash = Fnv1.HashString(guidAttribute.GetGuid().ToString());
                     typeTable.TryAdd(hash, currentType);
                     if (classMeta != null)
                     {
