@@ -116,7 +116,7 @@ Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // Uses the FNV-1a offset basis and prime over the same five fields Equals compares, so
+            // Uses the FNV-1 offset basis and prime over the same five fields Equals compares, so
             // equal records hash equal; unchecked lets the multiplications wrap instead of
             // throwing.
             return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ LowFrequencyData.GetHashCode()) * FNV1Hash.Prime ^ HighFrequencyData.GetHashCode()) * FNV1Hash.Prime ^ MinimumMagnitude.GetHashCode()) * FNV1Hash.Prime ^ Duration.GetHashCode()) * FNV1Hash.Prime ^ VibrationType.GetHashCode());

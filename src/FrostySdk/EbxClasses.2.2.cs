@@ -426,8 +426,7 @@ namespace FrostySdk
             [SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations")]
             public override int GetHashCode() {
 				unchecked {
-					// FNV-1a style constants: the 32-bit offset basis is cast from a long inside
-					// unchecked, so it wraps to a negative int instead of failing to compile.
+					// FNV-1 style constants: FNV1Hash.Init is the 32-bit offset basis as an int.
 					var hash = FNV1Hash.Init;
 					// Each step multiplies by the FNV prime before folding in a field hash;
 					// overflow wraps silently inside the unchecked block.

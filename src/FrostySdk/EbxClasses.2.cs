@@ -179,10 +179,9 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				// FNV-1a style offset basis and prime (16777619), mixed with multiply-then-xor;
-				// the cast is unchecked because 2166136261 exceeds int.MaxValue and becomes a
-				// negative int. Products overflow and wrap silently, which is expected here since
-				// the project does not enable checked arithmetic.
+				// FNV-1 style offset basis and prime (16777619), mixed with multiply-then-xor.
+				// Products overflow and wrap silently, which is expected here since the project
+				// does not enable checked arithmetic.
 				int hash = FNV1Hash.Init;
 
 				// The fields are mixed in the same order that Equals compares them. Reordering

@@ -172,7 +172,7 @@ namespace FrostySdk
 
 			public override int GetHashCode()
 			{
-				// FNV-1a style mixing: start from the 32-bit offset basis and, per field, multiply
+				// FNV-1 style mixing: start from the 32-bit offset basis and, per field, multiply
 				// by the FNV prime then XOR in that field's hash. Field order matters, so swapping
 				// the two lines changes every hash. The multiply wraps silently because the
 				// project is unchecked by default.

@@ -71,7 +71,7 @@ namespace FrostySdk
 			/// <summary>
 			/// FNV-style combine: seed with 2166136261 and, for each field, multiply by 16777619
 			/// and then XOR in that field's hash. unchecked lets the multiply wrap instead of
-			/// throwing. Cast to int, the seed reads -2128831035. Each step multiplies before
+			/// throwing. As an int, the seed reads -2128831035. Each step multiplies before
 			/// mixing, so swapping the field lines changes the result. Any field added to Equals
 			/// must also be added here.
 			/// </summary>

@@ -110,13 +110,12 @@ namespace FrostySdk {
 			}
 
 			/// <summary>
-			/// This is FNV-1a style mixing: the start value 2166136261 is the FNV offset basis and
+			/// This is FNV-1 style mixing: the start value 2166136261 is the FNV offset basis and
 			/// 16777619 is the FNV prime. Fields are folded in one at a time, so the order matters.
 			/// Keep it the same as the field order in Equals so existing hashes stay stable.
 			/// </summary>
 			public override int GetHashCode() {
-				// 2166136261 does not fit in an int, so unchecked reinterprets the bits as
-				// -2128831035 instead of giving a compile error.
+				// FNV1Hash.Init is the offset basis as an int.
 				int overallHash = FNV1Hash.Init;
 
 				// Because each step multiplies before it XORs, the result depends on field order.

@@ -175,7 +175,7 @@ namespace FrostySdk
 			}
 
 			/// <summary>
-			/// FNV-1a-style mixing: start from the offset basis, then for each field multiply by
+			/// FNV-1-style mixing: start from the offset basis, then for each field multiply by
 			/// the prime 16777619 and XOR in that field's hash. The unchecked int multiply wraps on
 			/// overflow. The fields match those used in Equals, so equal values hash equally.
 			/// </summary>

@@ -220,8 +220,8 @@ namespace FrostySdk
 			/// </summary>
 			public override int GetHashCode()
 			{
-				// The cast needs unchecked because 2166136261 exceeds int.MaxValue. The
-				// multiplications below also wrap on overflow in the default unchecked context.
+				// The multiplications below also wrap on overflow in the default unchecked
+				// context.
 				int hash = FNV1Hash.Init;
 
 				// The order of these steps determines the result. Reordering them changes every

@@ -41,8 +41,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DSubInformation dSubInformation = (DSubInformation)obj;
-			// Both sides are cast to string so the names are compared by content, not by CString
-			// reference.
+			// The names are compared by content through CString's == operator, not by reference.
 			if (DSubName != dSubInformation.DSubName)
 			{
 				return false;
@@ -52,7 +51,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style hash: start from the offset basis and fold in each field with the
+			// FNV-1 style hash: start from the offset basis and fold in each field with the
 			// 16777619 prime, matching the single field Equals uses.
 			int hash = FNV1Hash.Init;
 			// Only DSubName is hashed, keeping GetHashCode consistent with Equals.

@@ -103,8 +103,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // unchecked lets the constant, which is above int.MaxValue, wrap into a negative int
-            // instead of failing to compile.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ StartPoint.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ ConnectTransform.GetHashCode();

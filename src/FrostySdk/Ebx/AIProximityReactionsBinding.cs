@@ -367,7 +367,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style combine: start from the 32-bit offset basis, then per field multiply by the
+		/// FNV-1 style combine: start from the 32-bit offset basis, then per field multiply by the
 		/// FNV prime and xor in the field's hash. Each field's position matters, so swapping two
 		/// lines changes the result.
 		/// </summary>
@@ -377,8 +377,7 @@ namespace FrostySdk.Ebx
 			// project is built with overflow checking on.
 			unchecked
 			{
-				// The cast from the unsigned literal 2166136261 wraps to the negative int
-				// -2128831035. It needs unchecked because the value exceeds int.MaxValue.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 				// Example step: with hash = -2128831035, hash * 16777619 keeps only the low 32
 				// bits, and the field hash is then xored in.

@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style hash over the eight fields in declaration order. Reordering lines changes
+		/// FNV-1 style hash over the eight fields in declaration order. Reordering lines changes
 		/// hash values but not correctness, as long as every compared field is included.
 		/// </summary>
 		public override int GetHashCode()
@@ -124,8 +124,7 @@ namespace FrostySdk.Ebx
 			// OverflowException under checked builds.
 			unchecked
 			{
-				// 2166136261 does not fit in int; the cast wraps it to -2128831035, and the bit
-				// pattern is what the algorithm uses.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ AIReaction.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ AIExplosionReaction.GetHashCode();

@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start at the offset basis 2166136261, multiply by 16777619 and fold
+		/// FNV-1 style mixing: start at the offset basis 2166136261, multiply by 16777619 and fold
 		/// in each field; overflow wraps, since the project does not run checked arithmetic here.
 		/// </summary>
 		public override int GetHashCode()

@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Same FNV-1a style mixing as the stagger binding; the field order fixes the result.
+		/// Same FNV-1 style mixing as the stagger binding; the field order fixes the result.
 		/// </summary>
 		public override int GetHashCode()
 		{

@@ -55,8 +55,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// unchecked is required. Casting 2166136261 to int exceeds int.MaxValue, and each
-			// multiply is expected to wrap rather than throw.
+			// unchecked lets each multiply wrap rather than throw.
 			unchecked
 			{
 				int hash = FNV1Hash.Init;

@@ -199,8 +199,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // 2166136261 is the FNV offset basis. It exceeds int.MaxValue, so the cast must be
-            // unchecked to compile.
+            // 2166136261 is the FNV offset basis.
             int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime 16777619 and then mixes in one member. The
 			// multiply relies on silent wraparound and would throw if the project were built with

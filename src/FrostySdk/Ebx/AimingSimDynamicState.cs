@@ -915,8 +915,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// This is the 32-bit FNV offset basis. 2166136261 is larger than int.MaxValue, so the
-			// cast needs unchecked to compile. It wraps to 2166136261 - 4294967296 = -2128831035.
+			// This is the 32-bit FNV offset basis as an int: 2166136261 - 4294967296 =
+			// -2128831035.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by the 32-bit FNV prime and then XORs in the next property
 			// hash. Overflow wraps silently in the default unchecked context. Because the running

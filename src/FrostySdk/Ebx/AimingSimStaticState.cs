@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style seed and prime. Unchecked lets the multiply wrap instead of
+				// FNV-1 style seed and prime. Unchecked lets the multiply wrap instead of
 				// throwing, and the fields are folded in declaration order.
 				int result = FNV1Hash.Init;
 				result = (result * FNV1Hash.Prime) ^ LocalPlayerId.GetHashCode();

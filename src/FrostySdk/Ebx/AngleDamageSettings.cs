@@ -104,14 +104,13 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the 32-bit offset basis and multiply by the FNV prime
+        /// FNV-1 style mixing: start from the 32-bit offset basis and multiply by the FNV prime
         /// before each xor. The multiply wraps silently because C# arithmetic is unchecked by
         /// default. Field order matters, so keep it in step with Equals when adding fields.
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast is needed because 2166136261 exceeds int.MaxValue; it becomes the
-            // negative int with the same bits.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ HitPlane.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ OverrideIndex.GetHashCode();

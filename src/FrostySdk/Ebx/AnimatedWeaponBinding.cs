@@ -640,8 +640,7 @@ namespace FrostySdk.Ebx
             // OverflowException when the project checks arithmetic.
             unchecked
             {
-                // The starting value 2166136261 does not fit in int, so the cast reinterprets its
-                // bits as the negative value -2128831035.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies the running hash by 16777619 and then XORs in the member's
                 // own hash. Because of this, the same values in a different order give a different

@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style seed and prime; the multiply wraps silently in an unchecked context
+			// FNV-1 style seed and prime; the multiply wraps silently in an unchecked context
 			// instead of throwing.
 			int hash = FNV1Hash.Init;
 			// Every field is folded in with the same xor-then-multiply step, so field order

@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 		{
 			int hash = FNV1Hash.Init;
 			// Multiplication binds tighter than xor, so the last step xors Amplitude onto the
-			// already multiplied value, matching the FNV-1a step order.
+			// already multiplied value, matching the FNV-1 step order.
 			return ((((hash * FNV1Hash.Prime) ^ HasAnimationData.GetHashCode()) * FNV1Hash.Prime) ^ IsPlaying.GetHashCode()) * FNV1Hash.Prime ^ Amplitude.GetHashCode();
 		}
 	}

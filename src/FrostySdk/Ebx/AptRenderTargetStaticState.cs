@@ -198,8 +198,7 @@ namespace FrostySdk.Ebx
             // Without unchecked, a checked build would throw on the multiply overflow.
             unchecked // Overflow is fine, just wrap
             {
-                // The cast reinterprets 2166136261 as -2128831035, the same seed the other records
-                // use.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ TargetTexture.GetHashCode();
                 // Throws if Name is still the default and its GetHashCode cannot run on it.

@@ -721,8 +721,8 @@ namespace FrostySdk.Ebx {
         protected NotificationStringArgumentType _ArgumentType;
 
         /// <summary>
-        /// The string starts as a new CString rather than null, so the string cast in Equals works
-        /// on a fresh instance.
+        /// The string starts as a new CString rather than null, so Equals compares a fresh
+        /// instance.
         /// </summary>
         protected CString _ArgumentName = new CString();
 

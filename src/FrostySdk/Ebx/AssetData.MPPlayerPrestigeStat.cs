@@ -46,8 +46,8 @@ public class MPPlayerPrestigeStat
 			return false;
 		}
 		MPPlayerPrestigeStat mPPlayerPrestigeStat = (MPPlayerPrestigeStat)obj;
-		// Comparing through the string casts makes two separate CString instances with equal text
-		// count as equal.
+		// CString's == operator compares the text, so two separate CString instances with equal
+		// text count as equal.
 		if (StatName == mPPlayerPrestigeStat.StatName)
 		{
 			return StatValue == mPPlayerPrestigeStat.StatValue;

@@ -49,7 +49,7 @@ public class NetworkOnlineId
 		NetworkOnlineId networkOnlineId = (NetworkOnlineId)obj;
 		if (NativeId == networkOnlineId.NativeId)
 		{
-			// Names compare by text through the string cast, not by CString reference.
+			// Names compare by text through CString's == operator, not by reference.
 			return Name == networkOnlineId.Name;
 		}
 		return false;

@@ -128,8 +128,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Casting 2166136261 to int inside unchecked gives -2128831035. The other classes here
-			// write that starting value directly.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by 16777619 and XORs in the next field. Swapping two lines
 			// changes the result for the same data.

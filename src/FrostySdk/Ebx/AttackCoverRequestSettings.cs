@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis -2128831035 and, for each field in
+			// FNV-1 style mixing: start from the offset basis -2128831035 and, for each field in
 			// declaration order, multiply by the prime 16777619 and XOR in the field hash;
 			// overflow wraps silently in the default unchecked context.
 			int hash = FNV1Hash.Init;

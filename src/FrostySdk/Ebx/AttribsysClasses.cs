@@ -810,7 +810,7 @@ namespace FrostySdk.Ebx
             if (!(obj is CoreDataTable))
                 return false;
             CoreDataTable other = (CoreDataTable)obj;
-            // Both names are cast to string so the comparison is on text, not on CString identity.
+            // CString's != operator compares the names as text, not by identity.
             if (TableName != other.TableName)
                 return false;
             // This uses PointerRef's own inequality operator, so what counts as the same asset
@@ -826,9 +826,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // These are the FNV offset basis and prime, combined as multiply-then-xor. The int
-            // cast inside unchecked reinterprets the value above int.MaxValue as a negative number
-            // instead of failing to compile.
+            // These are the FNV offset basis and prime, combined as multiply-then-xor.
             int hash = FNV1Hash.Init;
             // The multiplication overflows on purpose and wraps in the default unchecked context.
             // Each step mixes in one more field, so the name is combined before the asset.

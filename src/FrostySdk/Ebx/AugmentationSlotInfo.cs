@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is the FNV-1a offset basis written as a signed int. Each step multiplies by the
+			// This is the FNV-1 offset basis written as a signed int. Each step multiplies by the
 			// FNV prime and then XORs in a field hash, and overflow wraps because the code runs
 			// unchecked.
 			int hash = FNV1Hash.Init;

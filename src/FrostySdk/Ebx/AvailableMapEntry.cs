@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			AvailableMapEntry am = (AvailableMapEntry)obj;
-			// Casting to string compares the text rather than the CString instances.
+			// CString's == operator compares the text rather than the CString instances.
 			return (LevelName == am.LevelName &&
 				GameMode == am.GameMode &&
 				LevelLocation == am.LevelLocation &&
@@ -119,9 +119,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-style hash. The constant is larger than int.MaxValue, so it has to be cast
-			// unchecked; it becomes -2128831035. Equals and this method must cover the same
-			// fields.
+			// FNV-style hash. Equals and this method must cover the same fields.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ LevelName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();

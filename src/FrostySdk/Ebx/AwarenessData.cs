@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style seed and prime; unchecked wrap-around on the multiply is expected and
+			// FNV-1 style seed and prime; unchecked wrap-around on the multiply is expected and
 			// does not throw in default builds.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ DegreesOfTargetLKPAngleChangeForSurprise.GetHashCode();

@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Starts from the FNV-1a offset basis as a signed int and multiplies by the FNV prime
+			// Starts from the FNV-1 offset basis as a signed int and multiplies by the FNV prime
 			// each step; overflow wraps silently since the default context is unchecked.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ RagdollBlendValue.GetHashCode();

@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Any object that is not this type, null included, compares unequal. Strings are compared
-		/// through their string casts, so two CString values with equal text count as equal.
+		/// by their text, so two CString values with equal text count as equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -102,8 +102,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFSpartaVoipSpeakerInfo bFSpartaVoipSpeakerInfo = (BFSpartaVoipSpeakerInfo)obj;
-			// Strings are compared as text by casting, so separate instances with the same text
-			// compare equal.
+			// Strings are compared as text by CString's == operator, so separate instances with
+			// the same text compare equal.
 			if (SpeakerId == bFSpartaVoipSpeakerInfo.SpeakerId && OnlineId == bFSpartaVoipSpeakerInfo.OnlineId && Name == bFSpartaVoipSpeakerInfo.Name && Tag == bFSpartaVoipSpeakerInfo.Tag)
 			{
 				return Status == bFSpartaVoipSpeakerInfo.Status;
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis and multiply by the prime before
+			// FNV-1 style mixing: start from the offset basis and multiply by the prime before
 			// each XOR.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ SpeakerId.GetHashCode();

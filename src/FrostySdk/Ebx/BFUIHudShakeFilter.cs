@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a offset basis and prime written as a signed int. The multiplications overflow
+            // FNV-1 offset basis and prime written as a signed int. The multiplications overflow
             // and wrap, because C# arithmetic is unchecked by default.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ FilterType.GetHashCode();

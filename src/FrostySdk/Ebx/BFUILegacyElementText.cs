@@ -89,8 +89,8 @@ namespace FrostySdk.Ebx
 			// Unchecked lets the multiplications wrap instead of throwing an overflow exception.
 			unchecked
 			{
-				// FNV style hash: the offset basis is cast to int, then each field multiplies by
-				// the prime and XORs in its own hash.
+				// FNV style hash: FNV1Hash.Init is the offset basis as an int, then each field
+				// multiplies by the prime and XORs in its own hash.
 				int hash = FNV1Hash.Init;
 
 				// Sid is a CString default value, so this relies on its GetHashCode working on an

@@ -50,7 +50,7 @@ var other = ((BFUITextStyle)obj);
 return FontStyle == other.FontStyle && FontEffect == other.FontEffect;
 }
 /// <summary>
-/// FNV-1a style mixing: offset basis 2166136261 stored as a signed int, multiplied by the 16777619
+/// FNV-1 style mixing: offset basis 2166136261 stored as a signed int, multiplied by the 16777619
 /// prime for each field.
 /// </summary>
 public override int GetHashCode() {

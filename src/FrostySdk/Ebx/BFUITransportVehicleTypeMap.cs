@@ -49,8 +49,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The unchecked cast lets the constant above int.MaxValue wrap to a negative seed
-			// instead of causing a compile error.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// The multiply overflows silently by default, so the hash wraps instead of throwing.
 			hash = (hash * FNV1Hash.Prime) ^ SpawnerVehicleType.GetHashCode();

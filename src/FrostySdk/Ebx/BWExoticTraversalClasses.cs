@@ -197,8 +197,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The offset basis does not fit in int, so the unchecked cast turns it into its
-			// negative two's-complement value.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ MantlingUpWallHeightFloatAsset.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ VaultWallDepthAsset.GetHashCode();

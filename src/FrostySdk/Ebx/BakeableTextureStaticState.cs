@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style offset basis and prime; multiplication wraps silently under default
+			// FNV-1 style offset basis and prime; multiplication wraps silently under default
 			// unchecked arithmetic.
 			int hash = FNV1Hash.Init;
 			// Hash uses the same two fields as Equals, so equal objects always hash alike.

@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
             return (object.Equals(ItemName, other.ItemName) && ItemIcon == other.ItemIcon && BarterTab == other.BarterTab);
         }
         /// <summary>
-        /// FNV-1a style combine over the same three fields Equals compares, so equal items hash
+        /// FNV-1 style combine over the same three fields Equals compares, so equal items hash
         /// alike.
         /// </summary>
         public override int GetHashCode() {

@@ -146,8 +146,7 @@ namespace FrostySdk.Ebx
 			// the build has overflow checking on.
 			unchecked
 			{
-				// The FNV-1 offset basis 2166136261 is above int.MaxValue, so this cast only
-				// compiles inside the unchecked block; it wraps to a negative int.
+				// FNV1Hash.Init is the FNV-1 offset basis 2166136261 as an int.
 				int hash = FNV1Hash.Init;
 
 				// Each step multiplies and then XORs, so the result depends on field order.
@@ -395,8 +394,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// The basis is cast and the multiplications wrap for the same reason as in the
-				// other value types here; the unchecked block is required.
+				// The multiplications wrap for the same reason as in the other value types
+				// here.
 				int hash = FNV1Hash.Init;
 
 				// The fields are mixed in the same order that Equals compares them. Keep the two

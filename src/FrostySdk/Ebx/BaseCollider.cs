@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing, seeded with 2166136261 and multiplied by 16777619 before each
+			// FNV-1 style mixing, seeded with 2166136261 and multiplied by 16777619 before each
 			// field is folded in; uint arithmetic wraps on overflow instead of throwing.
 			uint hash = 2166136261u;
 			hash = (hash * 16777619u) ^ (uint)_MotionAndStrength.GetHashCode();

@@ -99,8 +99,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The names are compared through their string casts, so two CStrings with equal text
-		/// match.
+		/// The names are compared by their text, so two CStrings with equal text match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -654,8 +654,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 style mix: start from the 32-bit offset basis, multiply by the FNV prime, then
-			// XOR in the tag hash. unchecked lets the basis, which is above int.MaxValue, wrap to
-			// a negative int instead of failing to compile.
+			// XOR in the tag hash.
 			int hash = FNV1Hash.Init;
 
 			// The multiply overflows int and wraps. That is fine for a hash, because only TagHash

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             var rhs = (BtreeNodeOutputEventEntry)obj;
-            // Casting both names to string compares their text.
+            // CString's == operator compares the names' text.
             return EventName == rhs.EventName && EventType == rhs.EventType;
         }
         public override int GetHashCode()

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style hash: the offset basis written as a signed int, and 16777619 as the
+			// FNV-1 style hash: the offset basis written as a signed int, and 16777619 as the
 			// prime. The multiplication wraps silently in the default unchecked context.
 			int hash = FNV1Hash.Init;
 			return hash * FNV1Hash.Prime ^ CameraSmallSpaceActive.GetHashCode();

@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Folds the fields in the same order Equals checks them, using the FNV-1a style mixing
+			// Folds the fields in the same order Equals checks them, using the FNV-1 style mixing
 			// with the prime 16777619. Overflow wraps.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ Camera3PMode.GetHashCode();

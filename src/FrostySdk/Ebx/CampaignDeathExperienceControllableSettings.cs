@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 			// List hashes are identity-based, matching the reference comparison in Equals.
 			hash = (hash * FNV1Hash.Prime) ^ ControllableAssetIds.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ ControllableBlueprintIds.GetHashCode();
-			// SettingsName is cast to string in Equals but hashed as CString directly; both must
+			// SettingsName is compared by text in Equals and hashed as CString here; both must
 			// agree for equal names to hash alike.
 			hash = (hash * FNV1Hash.Prime) ^ SettingsName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ OnSettingsUsedHash.GetHashCode();

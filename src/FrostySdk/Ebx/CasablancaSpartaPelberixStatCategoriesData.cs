@@ -88,15 +88,15 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CasablancaSpartaPelberixStatCategoriesData c = ((CasablancaSpartaPelberixStatCategoriesData)obj);
-			// Each CString is cast to string before comparing, so the comparison is by text
-			// content rather than by wrapper identity.
+			// CString's == operator compares by text content rather than by wrapper
+			// identity.
 			return MpCategory == c.MpCategory && CoopCategory == c.CoopCategory && SpCategory == c.SpCategory && RoyaleCategory == c.RoyaleCategory && CommonCategory == c.CommonCategory;
 		}
 
 		// FNV hash
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the 32-bit offset basis, then multiply by the FNV
+			// FNV-1 style mixing: start from the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each field's hash in field order; reordering the lines changes every
 			// hash.
 			int hash = FNV1Hash.Init;

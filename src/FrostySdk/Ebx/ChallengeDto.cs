@@ -81,9 +81,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is ChallengeDto))
 				return false;
 			var o = (ChallengeDto)obj;
-			// Strings compare by value after a cast to string, durations and reward through their
-			// own Equals. The lists and customAttributes compare with ==, which matches on
-			// reference unless those types overload it; equal copies can therefore differ.
+			// Strings compare by text, durations and reward through their own Equals. The lists
+			// and customAttributes compare with ==, which matches on reference unless those types
+			// overload it; equal copies can therefore differ.
 			return i18nTitle == o.i18nTitle && i18nDescription == o.i18nDescription && challengeId == o.challengeId && name == o.name && categories == o.categories && parents == o.parents && counters == o.counters && progress == o.progress && object.Equals(availableDuration, o.availableDuration) && object.Equals(visibleDuration, o.visibleDuration) && pointValue == o.pointValue && object.Equals(reward, o.reward) && customAttributes == o.customAttributes && community == o.community && enabled == o.enabled;
 		}
 		public override int GetHashCode()

@@ -195,8 +195,7 @@ namespace FrostySdk.Ebx
             // is on.
             unchecked
             {
-                // The cast reinterprets the uint bit pattern, giving -2128831035; unchecked keeps
-                // it from being a compile error.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 
                 // A null property throws NullReferenceException here, since the setters allow

@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This uses FNV-1a constants. The multiply wraps silently in the default unchecked
+		/// This uses FNV-1 constants. The multiply wraps silently in the default unchecked
 		/// context. It hashes only Request, which keeps it consistent with Equals.
 		/// </summary>
 		public override int GetHashCode()

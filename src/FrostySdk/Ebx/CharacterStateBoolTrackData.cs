@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style constants. The unchecked block lets the multiplication wrap on overflow
+		/// FNV-1 style constants. The unchecked block lets the multiplication wrap on overflow
 		/// instead of throwing.
 		/// </summary>
 		public override int GetHashCode()

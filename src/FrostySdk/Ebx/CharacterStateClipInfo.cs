@@ -76,8 +76,7 @@ namespace FrostySdk.Ebx {
 		/// any field added to one method must be added to the other.
 		/// </summary>
 		public override int GetHashCode() {
-			// The FNV offset basis does not fit in an int, so unchecked is needed to turn it into
-			// a negative int without a compile error.
+			// FNV1Hash.Init is the FNV offset basis as an int.
 			int hash = FNV1Hash.Init;
 
 			// Multiplying before the XOR makes field order matter; for example, swapping Scale and

@@ -34,8 +34,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV style mixing uses the offset basis 2166136261 and the prime 16777619. The cast
-			// is unchecked because the basis does not fit in a signed int.
+			// FNV style mixing uses the offset basis 2166136261 and the prime 16777619.
 			int hash = FNV1Hash.Init;
 			// Keyframes must not be null here. The list's own GetHashCode is reference based,
 			// which matches Equals.

@@ -75,8 +75,7 @@ namespace FrostySdk.Ebx
 			// Overflow is fine, just wrap
 			unchecked
 			{
-				// Same FNV-style mixing as the IK state, wrapping on overflow; e.g. the seed cast
-				// gives -2128831035.
+				// Same FNV-style mixing as the IK state, wrapping on overflow.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ JetpackState.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ ButtonWasDownLastUpdate.GetHashCode();

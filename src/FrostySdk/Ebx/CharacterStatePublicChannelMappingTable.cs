@@ -68,7 +68,7 @@ public class CharacterStatePublicChannelMappingTable
     }
 
     /// <summary>
-    /// FNV-1a style mixing. The hash starts at 2166136261, and for each list it is multiplied by
+    /// FNV-1 style mixing. The hash starts at 2166136261, and for each list it is multiplied by
     /// 16777619 and then XORed with that list's hash.
     /// </summary>
     public override int GetHashCode()

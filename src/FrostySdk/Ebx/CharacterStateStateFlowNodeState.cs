@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a offset basis and prime; each field is multiplied in, then XORed, wrapping
+			// FNV-1 offset basis and prime; each field is multiplied in, then XORed, wrapping
 			// without overflow checks.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();

@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is FNV-1a style mixing: the FNV offset basis, then multiply by the FNV prime
+			// This is FNV-1 style mixing: the FNV offset basis, then multiply by the FNV prime
 			// for each field. Arithmetic wraps silently in an unchecked context.
 			int hash = FNV1Hash.Init;
 			// The fields are combined in the same order Equals compares them. Equal records hash

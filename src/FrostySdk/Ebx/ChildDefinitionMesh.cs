@@ -30,8 +30,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // Wrapped in unchecked because the literal exceeds int.MaxValue and must reinterpret
-            // as a negative int.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ AttachOffset.GetHashCode();
 			return hash;

@@ -69,8 +69,7 @@ namespace FrostySdk.Ebx {
             // Unchecked lets the multiplications wrap around in 32 bits instead of throwing when
             // the project is built with overflow checking.
             unchecked {
-                // The cast from the unsigned offset constant is only legal inside unchecked,
-                // because the value does not fit in a signed int.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ TargetEntity.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ SourceEntity.GetHashCode();

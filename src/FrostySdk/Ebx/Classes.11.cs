@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Starts from the 32-bit FNV-1a offset basis as a signed int, then folds each field
+			// Starts from the 32-bit FNV-1 offset basis as a signed int, then folds each field
 			// with the FNV prime, so the order of these lines fixes the hash value. Equals and
 			// GetHashCode must cover the same twelve fields.
 			int hash = FNV1Hash.Init;

@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style seed and prime: start from the offset basis, multiply, then XOR in StartID.
+		/// FNV-1 style seed and prime: start from the offset basis, multiply, then XOR in StartID.
 		/// Wraps silently under unchecked arithmetic. Equal StartID values give equal hashes,
 		/// matching Equals.
 		/// </summary>

@@ -384,9 +384,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// FNV-1a style seeds: 2166136261 is the offset basis, reinterpreted as a negative int
-			// by the unchecked cast, and 16777619 is the prime each step multiplies by before
-			// mixing in a field.
+			// FNV-1 style seeds: 2166136261 is the offset basis (FNV1Hash.Init as an int), and
+			// 16777619 is the prime each step multiplies by before mixing in a field.
 			int hash = FNV1Hash.Init;
             // Multiplication may overflow; with no checked context this wraps silently instead of
             // throwing, which a hash relies on.

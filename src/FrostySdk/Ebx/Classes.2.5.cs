@@ -370,7 +370,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style combine: 2166136261 offset basis read as a signed int, then multiply by
+			// FNV-1 style combine: 2166136261 offset basis read as a signed int, then multiply by
 			// the 16777619 prime and XOR each field in turn. Arithmetic wraps silently in the
 			// default unchecked context, so overflow is expected. Field order matters, because
 			// swapping two fields gives a different hash.

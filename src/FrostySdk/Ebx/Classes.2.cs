@@ -189,8 +189,8 @@ namespace FrostySdk.Ebx
                 return false;
 
             PlayerContractDataIntElement o = (PlayerContractDataIntElement)obj;
-            // Both names are cast to string so the comparison is on text, not on the CString
-            // references themselves.
+            // CString's == operator compares the names as text, not the CString references
+            // themselves.
             return (ActorName == o.ActorName &&
                 PlayerContractData == o.PlayerContractData &&
                 PlayerContractDataType == o.PlayerContractDataType);
@@ -203,8 +203,6 @@ namespace FrostySdk.Ebx
         {
             // The prime and offset basis are the 32-bit FNV constants. Each step multiplies first
             // and then xors in the next member's hash.
-            // 2166136261 is larger than int.MaxValue and would not compile as an int without
-            // unchecked. As a signed value it becomes -2128831035.
             int hash = FNV1Hash.Init;
 
             // The multiplications are expected to wrap past int range. Member order matters, so
@@ -617,7 +615,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast turns the 32-bit offset basis into the signed int -2128831035.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
 
             // Multiply-then-xor lets overflow wrap. A null ActorName reference would fail here,

@@ -678,7 +678,7 @@ namespace FrostySdk.Ebx
 
     public override int GetHashCode()
     {
-      // FNV-1a offset basis 2166136261 written as a signed int. Each step multiplies by the FNV
+      // FNV-1 offset basis 2166136261 written as a signed int. Each step multiplies by the FNV
       // prime 16777619 and XORs in the next field, in the same field order that Equals uses.
       int hash = FNV1Hash.Init;
       // The multiply is meant to wrap on overflow. A checked context would throw here.

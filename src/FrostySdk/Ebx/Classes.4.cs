@@ -216,10 +216,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
 		{
-			// FNV-1a 32-bit offset basis; the cast wraps the unsigned constant into a negative int
-			// under unchecked so it compiles. Each step multiplies by the FNV prime and then XORs
-			// the next field hash; fields are folded in declaration order, so reordering these
-			// lines changes every stored hash value without breaking equality.
+			// FNV-1 32-bit offset basis as an int. Each step multiplies by the FNV prime and then
+			// XORs the next field hash; fields are folded in declaration order, so reordering
+			// these lines changes every stored hash value without breaking equality.
 			int hash = FNV1Hash.Init;			
 			hash = unchecked(hash * FNV1Hash.Prime ^ this.Animation.GetHashCode());
 			hash = unchecked(hash * FNV1Hash.Prime ^ this.ScreenSafeZone.GetHashCode());

@@ -350,8 +350,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// The FNV offset basis 2166136261 is larger than int.MaxValue, so this constant cast
-			// only compiles inside unchecked and gives a negative int with the same bits.
+			// FNV1Hash.Init is the FNV offset basis 2166136261 as an int.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime 16777619, then XORs in the next field's hash.
 			// Overflow wraps rather than throws because the default arithmetic context is

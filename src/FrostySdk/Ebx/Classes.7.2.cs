@@ -260,8 +260,7 @@ namespace FrostySdk.Ebx
 			{
 				// FNV-1 style mixing: start from the 32-bit offset basis, then per field multiply
 				// by the prime and XOR the field's hash. Unchecked lets the multiply wrap instead
-				// of throwing, and the cast reinterprets the basis above int.MaxValue as a
-				// negative int.
+				// of throwing.
 				int hash = FNV1Hash.Init;
 				// Field order matters: swapping two lines gives different hashes, so keep this
 				// sequence fixed if callers store hashes.
@@ -587,7 +586,7 @@ namespace FrostySdk.Ebx
 				return false;
 	
 			TelemetryCareerBlock o = (TelemetryCareerBlock)obj;
-			// CString values are cast to string so text is compared by value; the integers compare
+			// CString values compare by text through their own == operator; the integers compare
 			// directly.
 			return (instance_id == o.instance_id && gend == o.gend && level == o.level && profile == o.profile && profile_level == o.profile_level && max_milestone == o.max_milestone && keyplot == o.keyplot && diff == o.diff && cdur == o.cdur && prating == o.prating);
 		}
@@ -597,8 +596,8 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				int hash = FNV1Hash.Init;
-				// Each CString hash comes from CString itself; equality above goes through the
-				// string cast, so the two must agree for hashing to stay consistent.
+				// Each CString hash comes from CString itself; equality above compares the
+				// text, so the two must agree for hashing to stay consistent.
 				hash = (hash * FNV1Hash.Prime) ^ instance_id.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ gend.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ level.GetHashCode();

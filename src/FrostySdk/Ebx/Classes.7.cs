@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is VideoBoardImageData))
 				return false;
 			VideoBoardImageData other = (VideoBoardImageData)obj;
-			// CString is cast to string so the text is compared rather than the wrapper instances.
+			// CString's == operator compares the text rather than the wrapper instances.
 			if ((Image == other.Image && Position == other.Position && Size == other.Size))
 				return FillVideoBoard == other.FillVideoBoard;
 			return false;

@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Hash mixing uses the 32-bit FNV-1a offset basis (-2128831035 is 0x811C9DC5) and
+			// Hash mixing uses the 32-bit FNV-1 offset basis (-2128831035 is 0x811C9DC5) and
 			// prime 16777619. The multiply wraps silently on overflow, because the project
 			// compiles without checked arithmetic.
 			int hash = FNV1Hash.Init;
@@ -933,7 +933,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a basis again; reordering these lines changes the hash but not Equals.
+			// FNV-1 basis again; reordering these lines changes the hash but not Equals.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ OutfitId.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ TeamID.GetHashCode();

@@ -175,21 +175,20 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Strings are compared by their (string) value rather than CString identity, and Vec2 by
-		/// ==, so two instances loaded separately still match when their text and positions agree.
-		/// Any field added to the class must be added here and to GetHashCode together, or equal
-		/// objects could hash differently.
+		/// Strings are compared by their text rather than CString identity, and Vec2 by ==, so two
+		/// instances loaded separately still match when their text and positions agree. Any field
+		/// added to the class must be added here and to GetHashCode together, or equal objects
+		/// could hash differently.
 		/// </summary>
 		public override bool Equals(object obj) => obj is ClassroomMechanicData d && ChoiceTextPre4 == d.ChoiceTextPre4 && ChoiceTextPre1 == d.ChoiceTextPre1 && ChoiceText1 == d.ChoiceText1 && ChoiceTextPre3 == d.ChoiceTextPre3 && ChoiceText3 == d.ChoiceText3 && ChoiceText2 == d.ChoiceText2 && ChoiceText4 == d.ChoiceText4 && ChoiceTextPre2 == d.ChoiceTextPre2 && ChoiceScreenPos1 == d.ChoiceScreenPos1 && ChoiceScreenPos4 == d.ChoiceScreenPos4 && ChoiceScreenPos2 == d.ChoiceScreenPos2 && ChoiceScreenPos3 == d.ChoiceScreenPos3 && NumberOfChoices == d.NumberOfChoices && AllowSilentOption == d.AllowSilentOption && WaitForever == d.WaitForever;
 		public override int GetHashCode()
 		{
 			unchecked
 			{
-				// FNV-1a style mixing: start from the 32-bit offset basis 2166136261 (cast wraps
-				// it to a negative int) and multiply by the prime 16777619 before each XOR.
-				// unchecked lets the multiply overflow and wrap instead of throwing. Fields are
-				// folded in the same order Equals compares them, so equal instances always hash
-				// equal.
+				// FNV-1 style mixing: start from the 32-bit offset basis 2166136261 (as an int)
+				// and multiply by the prime 16777619 before each XOR. unchecked lets the
+				// multiply overflow and wrap instead of throwing. Fields are folded in the same
+				// order Equals compares them, so equal instances always hash equal.
 				int hashCode = FNV1Hash.Init;
 				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceTextPre4.GetHashCode();
 				hashCode = hashCode * FNV1Hash.Prime ^ ChoiceTextPre1.GetHashCode();

@@ -84,8 +84,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // These are the well-known FNV offset basis and prime; the cast needs unchecked
-            // because 2166136261 is larger than int.MaxValue.
+            // These are the well-known FNV offset basis and prime.
             int hash = FNV1Hash.Init;
             // Multiplying before the XOR makes the result depend on field order; in the default
             // unchecked context overflow wraps instead of throwing.

@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis 2166136261 (as signed int) and
+			// FNV-1 style mixing: start from the offset basis 2166136261 (as signed int) and
 			// multiply by the prime 16777619 per field, with unchecked wrap-around on overflow.
 			int hash = FNV1Hash.Init;
 			// Hashing calls GetHashCode on each AntRef, so a null field set through a setter would

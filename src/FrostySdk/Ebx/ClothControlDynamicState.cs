@@ -313,10 +313,8 @@ namespace FrostySdk.Ebx
         /// the result, so anything that stores these hashes would see different values.
         /// </summary>
         public override int GetHashCode() {
-            // The 32-bit FNV prime 16777619, used as the multiplier at each step.
-            // The FNV offset basis 2166136261 exceeds int.MaxValue, so it needs an unchecked cast
-            // to be reinterpreted as a negative int. Without unchecked, the constant conversion
-            // fails to compile.
+            // The 32-bit FNV prime 16777619, used as the multiplier at each step. FNV1Hash.Init
+            // is the offset basis 2166136261 as an int.
             int res = FNV1Hash.Init;
 
             // Each step multiplies first, then XORs in the property hash. The multiplication may

@@ -292,8 +292,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// The Descr strings are text labels for the matching Custom and CustomInput values. They
-		/// start as new CString instances so that the string casts in Equals have a value to work
-		/// with.
+		/// start as new CString instances so that Equals has a value to compare.
 		/// </summary>
 		protected CString _Custom14Descr = new CString();
 
@@ -1736,8 +1735,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// FNV offset basis 2166136261, written as a signed int. It wraps to -2128831035
-			// because the value is larger than int.MaxValue.
+			// FNV offset basis 2166136261, written as a signed int.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime 16777619 and then XORs in the field's hash.
 			// The multiply runs before the XOR, so swapping two lines gives a different hash.

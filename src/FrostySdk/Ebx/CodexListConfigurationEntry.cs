@@ -126,14 +126,13 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CodexListConfigurationEntry codexListConfigurationEntry = (CodexListConfigurationEntry)obj;
-			// Both CString values are cast to string so that text is compared rather than the
-			// wrapper instances.
+			// CString's == operator compares the text rather than the wrapper instances.
 			return DesignerInteractDescriptor == codexListConfigurationEntry.DesignerInteractDescriptor && object.Equals(InteractTextOverride, codexListConfigurationEntry.InteractTextOverride) && CodexHash == codexListConfigurationEntry.CodexHash && CanInteract == codexListConfigurationEntry.CanInteract && CloseOnInteract == codexListConfigurationEntry.CloseOnInteract && AlwaysInteract == codexListConfigurationEntry.AlwaysInteract && ShowIconWhenInteractable == codexListConfigurationEntry.ShowIconWhenInteractable;
 		}
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing over every field compared in Equals, in the same order, so equal
+			// FNV-1 style mixing over every field compared in Equals, in the same order, so equal
 			// records hash equally. Any field added to Equals must also be added here.
 			int hash = FNV1Hash.Init;
 			hash = unchecked((int)(unchecked((uint)hash * 16777619u) ^ (uint)DesignerInteractDescriptor.GetHashCode()));

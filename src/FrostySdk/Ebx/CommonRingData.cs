@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start at the 32-bit offset basis, then multiply by the FNV
+			// FNV-1 style mixing: start at the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each member hash; overflow wraps silently outside a checked context.
 			int hash = FNV1Hash.Init;
 			// Throws NullReferenceException if RingFill has been set to null.

@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
             // Multiplication is meant to wrap around, so overflow must not throw here.
             unchecked
             {
-                // The cast keeps the unsigned starting value's bit pattern as a negative int.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ Condition.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ AttachToSocket.GetHashCode();

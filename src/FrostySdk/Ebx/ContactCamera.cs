@@ -119,9 +119,8 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Returns false for null and for any other type. Concept uses ==, InputTextReference
-		/// its own Equals, and the texture ID is cast to string so the text is compared. If a
-		/// member is added here, add it to GetHashCode as well, or equal instances may hash
-		/// differently.
+		/// its own Equals, and the texture ID compares by text. If a member is added here,
+		/// add it to GetHashCode as well, or equal instances may hash differently.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

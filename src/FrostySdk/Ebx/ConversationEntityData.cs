@@ -485,8 +485,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1a offset basis and prime, but each step multiplies before XOR, so this is FNV-1
-			// order. The unchecked cast lets the constant, which exceeds int.MaxValue, become a
-			// negative int; the multiplications wrap silently in the default unchecked context.
+			// order. The multiplications wrap silently in the default unchecked context.
 			int hashCode = FNV1Hash.Init;
 			// String is a reference-type field that starts non-null, but a caller can set it to
 			// null through the property, and then this line throws. Equals compares it by value and

@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
 			// Hash mixes the same seven fields Equals compares, so equal instances give equal
 			// hashes as long as Id hashes by its text.
 			int hash = FNV1Hash.Init;
-			// FNV-1a style mixing: start from the offset basis -2128831035, then for each field
+			// FNV-1 style mixing: start from the offset basis -2128831035, then for each field
 			// multiply by 16777619 and xor its hash. Arithmetic wraps in int, so overflow is
 			// expected and harmless here.
 			hash = ((((((((((hash * FNV1Hash.Prime) ^ Id.GetHashCode()) * FNV1Hash.Prime) ^ InitialCommitSize.GetHashCode()) * FNV1Hash.Prime) ^ OverrideHeapType.GetHashCode()) * FNV1Hash.Prime) ^ SmallBlockSetting.GetHashCode()) * FNV1Hash.Prime) ^ InitialReservationSize.GetHashCode()) * FNV1Hash.Prime;

@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                // FNV-1a offset basis and prime. The unchecked block lets the multiply wrap
+                // FNV-1 offset basis and prime. The unchecked block lets the multiply wrap
                 // instead of throwing on overflow.
                 Int32 result = FNV1Hash.Init;
                 result = (result * FNV1Hash.Prime) ^ Value.GetHashCode();

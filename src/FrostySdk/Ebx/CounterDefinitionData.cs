@@ -522,7 +522,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// Hash combining follows the FNV-1a pattern: start from -2128831035 and for each field
+			// Hash combining follows the FNV-1 pattern: start from -2128831035 and for each field
 			// multiply by 16777619, then XOR in that field's hash. Overflow wraps silently, since
 			// the project compiles unchecked by default. Equal objects must hash equally, so keep
 			// the fields here in step with Equals.

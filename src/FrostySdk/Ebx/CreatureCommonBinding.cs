@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is the FNV-1a style offset basis and prime. Overflow wraps in the default
+			// This is the FNV-1 style offset basis and prime. Overflow wraps in the default
 			// unchecked context instead of throwing. A null list or AntRef here throws.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ EarlyOutBranchTypes.GetHashCode();

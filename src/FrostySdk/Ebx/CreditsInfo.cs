@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // These are the FNV-1a offset basis and prime. The multiply wraps on overflow in the
+            // These are the FNV-1 offset basis and prime. The multiply wraps on overflow in the
             // default unchecked context and never throws.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ CreditsName.GetHashCode();

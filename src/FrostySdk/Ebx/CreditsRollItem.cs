@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // This is the FNV-1a offset basis. Each step multiplies by the FNV prime, then XORs in
+            // This is the FNV-1 offset basis. Each step multiplies by the FNV prime, then XORs in
             // one field hash. Overflow wraps silently.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();

@@ -63,8 +63,7 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-                // 2166136261 exceeds int.MaxValue, so the unchecked cast wraps it to a negative
-                // int. That is intended; the multiplications below wrap the same way.
+                // The multiplications below wrap on overflow; that is intended.
                 var result = FNV1Hash.Init;
 				result = (result * FNV1Hash.Prime) ^ AditionalAgentTransferBufferCount.GetHashCode();
 				result = (result * FNV1Hash.Prime) ^ CrowdAgentTransferEnabled.GetHashCode();

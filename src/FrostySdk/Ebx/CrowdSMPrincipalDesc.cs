@@ -55,7 +55,7 @@ public class CrowdSMPrincipalDesc
 	{
 		unchecked
 		{
-			// FNV-style mixing: seed 2166136261 cast to int, then multiply by 16777619 and XOR
+			// FNV-style mixing: seed 2166136261 as an int, then multiply by 16777619 and XOR
 			// each field. Overflow wraps inside unchecked, so large ids never throw.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ PlayerId.GetHashCode();

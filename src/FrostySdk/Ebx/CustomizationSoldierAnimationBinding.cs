@@ -98,8 +98,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The FNV offset basis is larger than int.MaxValue, so it needs an unchecked cast to
-            // fit into an int seed.
+            // FNV1Hash.Init is the FNV offset basis as an int seed.
             int hash = FNV1Hash.Init;
 
             // Each step multiplies by the FNV prime and then XORs in the next field's hash. Field

@@ -209,8 +209,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style seed: 2166136261 does not fit in int, so the unchecked cast wraps
-				// it to -2128831035 instead of failing to compile.
+				// FNV-1 style seed: FNV1Hash.Init is the offset basis 2166136261 as an int,
+				// -2128831035.
 				int hash = FNV1Hash.Init;
 				// Each step multiplies by the FNV prime and then XORs in one field, with overflow
 				// wrapping inside unchecked. The fields go in the same order as Equals compares

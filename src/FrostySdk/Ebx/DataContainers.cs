@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			FieldBakedLightMapsProcessingData other = (FieldBakedLightMapsProcessingData)obj;
-			// The names are cast to string before comparing, so two separate CString instances
+			// CString's == operator compares the text, so two separate CString instances
 			// holding the same text count as equal.
 			return BakedVisibilityProcessingShaderName == other.BakedVisibilityProcessingShaderName
 				&& PitchMaterialName == other.PitchMaterialName

@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 			return false;
 		}
 		/// <summary>
-		/// FNV-1a style mixing over the same three fields that Equals compares, so equal values
+		/// FNV-1 style mixing over the same three fields that Equals compares, so equal values
 		/// hash alike; the multiplications wrap without overflow checks.
 		/// </summary>
 		public override int GetHashCode()

@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV offset basis, cast to int; the multiply then wraps silently because of
+				// FNV offset basis as an int; the multiply then wraps silently because of
 				// unchecked.
 				int hash = FNV1Hash.Init;
 				hash = hash * FNV1Hash.Prime ^ BoneOffset.GetHashCode();

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// unchecked lets the offset exceed int range and wrap to a negative int.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 
 			hash = (hash * FNV1Hash.Prime) ^ TargetScript.GetHashCode();

@@ -66,7 +66,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// A null Metadata throws here; Equals instead compares through string casts.
+		/// A null Metadata throws here; Equals instead compares with CString's ==
+		/// operator.
 		/// </summary>
 		public override int GetHashCode()
 		{

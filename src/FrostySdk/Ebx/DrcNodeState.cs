@@ -158,8 +158,7 @@ namespace FrostySdk.Ebx
 			// instead of throwing, even in a build with overflow checking turned on.
 			unchecked
 			{
-				// The seed and multiplier are the 32-bit FNV constants. The cast keeps the bit
-				// pattern of 2166136261, which does not fit in a signed int.
+				// The seed and multiplier are the 32-bit FNV constants.
 				var hashCode = FNV1Hash.Init;
 
 				// This throws NullReferenceException if KernelState has been set to null. The

@@ -224,8 +224,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // 2166136261 is larger than int.MaxValue, so the cast has to be unchecked to compile.
-            // It keeps the same 32 bits as the negative int -2128831035.
+            // FNV1Hash.Init is the offset basis as an int, -2128831035.
             int hash = FNV1Hash.Init;
             // In the default unchecked context the multiply wraps at 32 bits instead of throwing.
             // For example, the first step is -2128831035 * 16777619 truncated to an int, then

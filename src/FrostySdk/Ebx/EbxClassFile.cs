@@ -198,9 +198,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is an FNV-style multiply-then-xor over the fields. 2166136261 is larger than
-			// int.MaxValue, so it needs the unchecked cast and starts as -2128831035. Later
-			// products wrap silently in C#'s default unchecked context.
+			// This is an FNV-style multiply-then-xor over the fields. Later products wrap
+			// silently in C#'s default unchecked context.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ TransitionCurve.GetHashCode();
 			hash = hash * FNV1Hash.Prime ^ TransitionDuration.GetHashCode();

@@ -34,9 +34,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 16777619 and 2166136261 are the 32-bit FNV prime and offset basis. The unchecked
-			// cast lets the basis, which is above int.MaxValue, wrap into a negative int instead
-			// of failing to compile.
+			// 16777619 and 2166136261 are the 32-bit FNV prime and offset basis.
 			int hash = FNV1Hash.Init;
 			// The multiply sits in an unchecked context by default, so overflow wraps silently.
 			// List.GetHashCode is reference-based, which matches the reference comparison in

@@ -282,8 +282,6 @@ namespace FrostySdk.Ebx
 			// These are the 32-bit FNV offset basis and prime. Each step multiplies the running
 			// hash by the prime and then XORs in the next field's hash, so field order changes the
 			// result.
-			// 2166136261 exceeds int.MaxValue. It needs the unchecked cast to fold into a negative
-			// int with the same bits.
 			int hash = FNV1Hash.Init;
 
 			// The multiplications are meant to wrap on overflow. Compiling with overflow checking

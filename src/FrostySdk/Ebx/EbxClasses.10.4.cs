@@ -271,14 +271,14 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// This follows the 32-bit FNV-1a pattern. It starts from the offset basis 2166136261, then
+        /// This follows the 32-bit FNV-1 pattern. It starts from the offset basis 2166136261, then
         /// multiplies by the prime 16777619 and XORs in each field's hash. Equal objects must hash
         /// equally, so keep the field set here matching Equals.
         /// </summary>
         public override int GetHashCode()
         {
             // The multiply overflows on the first step, and unchecked lets it wrap instead of
-            // throwing. The (int) cast reinterprets the basis as a negative Int32.
+            // throwing.
             unchecked
             {
                 int hash = FNV1Hash.Init;

@@ -49,8 +49,7 @@ namespace FrostySdk.Ebx
 			// throwing, even in a build with overflow checking on.
 			unchecked
 			{
-				// The cast of 2166136261 only compiles inside unchecked, because the value exceeds
-				// int.MaxValue. It wraps to -2128831035.
+				// FNV1Hash.Init is the offset basis as an int, -2128831035.
 				int hash = FNV1Hash.Init;
 				hash = hash * FNV1Hash.Prime ^ Rect.GetHashCode();
 				hash = hash * FNV1Hash.Prime ^ Color.GetHashCode();

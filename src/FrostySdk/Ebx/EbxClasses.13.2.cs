@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix: start from the 32-bit offset basis, multiply by the FNV prime,
+			// FNV-1 style mix: start from the 32-bit offset basis, multiply by the FNV prime,
 			// then xor each field's hash, so ValueType and Name both feed the result in that
 			// order.
 			int hash = FNV1Hash.Init;

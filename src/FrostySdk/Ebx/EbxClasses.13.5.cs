@@ -522,7 +522,7 @@ namespace FrostySdk.Ebx
 
 			var val = (CategoryDto)obj;
 
-			// Strings are compared after casting to string, so equality depends on text content
+			// CString's != operator compares the text, so equality depends on text content
 			// rather than on the CString instances.
 			if (name != val.name)
 			{

@@ -115,8 +115,7 @@ namespace FrostySdk.Ebx
 			// wrap instead of throwing in a checked build.
 			unchecked
 			{
-				// 2166136261 exceeds int.MaxValue, so the cast only compiles inside `unchecked`.
-				// It becomes -2128831035 as an int.
+				// FNV1Hash.Init is the offset basis as an int, -2128831035.
 				int result = FNV1Hash.Init;
 				// Each step multiplies by 16777619 and then XORs in one field's hash, so field
 				// order changes the result. Every reference field must be non-null here, or this

@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// FNV-1a style mixing: start from the 32-bit offset basis 2166136261 and, per field,
+			// FNV-1 style mixing: start from the 32-bit offset basis 2166136261 and, per field,
 			// multiply by the prime 16777619 then XOR the field hash. Overflow wraps silently
 			// because the project does not enable checked arithmetic here. Field order matters:
 			// swapping two lines changes every hash.
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Same FNV-1a style mix as the other value types; all six offsets feed the hash in
+			// Same FNV-1 style mix as the other value types; all six offsets feed the hash in
 			// declaration order, which must match the fields Equals compares.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ Update.GetHashCode();

@@ -43,9 +43,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style hash: start from the 32-bit offset basis 2166136261 and, for each
-				// field, multiply by the prime 16777619 then xor in that field's hash. The cast
-				// and multiply wrap, which unchecked allows instead of throwing on overflow.
+				// FNV-1 style hash: start from the 32-bit offset basis 2166136261 and, for each
+				// field, multiply by the prime 16777619 then xor in that field's hash. The
+				// multiply wraps, which unchecked allows instead of throwing on overflow.
 				int result = FNV1Hash.Init;
 				// Fields are mixed in the same order Equals compares them, so objects that compare
 				// equal always get the same hash.

@@ -108,9 +108,8 @@ namespace FrostySdk.Ebx
         {
 			unchecked
 			{
-				// FNV-1a style start: 2166136261 is the 32-bit offset basis and 16777619 the
-				// prime. The cast wraps the basis to a negative int, and unchecked lets each
-				// multiply overflow silently instead of throwing.
+				// FNV-1 style start: 2166136261 is the 32-bit offset basis and 16777619 the
+				// prime. unchecked lets each multiply overflow silently instead of throwing.
 				int hash = FNV1Hash.Init;
 
 				// Order matters: each step multiplies the running hash before XOR, so swapping two

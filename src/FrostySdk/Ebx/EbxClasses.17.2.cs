@@ -491,8 +491,7 @@ namespace FrostySdk.Ebx
   /// </summary>
   public override int GetHashCode()
   {
-   // 2166136261 does not fit in an int, so the unchecked cast wraps it to -2128831035; this is the
-   // usual FNV offset basis.
+   // FNV1Hash.Init is the usual FNV offset basis as an int, -2128831035.
    int result = FNV1Hash.Init;
 
    // Both multiplications by 16777619 overflow routinely, so they must stay unchecked or a checked

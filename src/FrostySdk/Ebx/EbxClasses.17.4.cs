@@ -202,7 +202,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix: -2128831035 is the 32-bit offset basis 2166136261 read as a signed
+			// FNV-1 style mix: -2128831035 is the 32-bit offset basis 2166136261 read as a signed
 			// int, and 16777619 is the FNV prime. Each field is folded in by multiply-then-xor, so
 			// field order changes the hash.
 			int hash = FNV1Hash.Init;
@@ -920,8 +920,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DestinationV3 destinationV = (DestinationV3)obj;
-			// Ids are compared as strings via the cast, so two distinct CString instances with the
-			// same text match here.
+			// Ids are compared as text by CString's == operator, so two distinct CString instances
+			// with the same text match here.
 			if (destinationId == destinationV.destinationId)
 			{
 				return msgs == destinationV.msgs;

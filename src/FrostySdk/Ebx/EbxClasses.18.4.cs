@@ -326,12 +326,11 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1 offset basis; the cast wraps to a negative int, which is why this block is
-				// unchecked.
+				// FNV-1 offset basis as an int.
 				int hash = FNV1Hash.Init;
 	
 				// FNV-1 order: multiply by the prime first, then XOR in the field hash. Overflow
-				// of hash * p wraps instead of throwing because of unchecked.
+				// of hash * FNV1Hash.Prime wraps instead of throwing because of unchecked.
 				hash = hash * FNV1Hash.Prime ^ WaveNumber.GetHashCode();
 				hash = hash * FNV1Hash.Prime ^ StartTimeMS.GetHashCode();
 				// ScoreData is never null after construction, but the setter accepts null, and a

@@ -280,7 +280,7 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode() {
             unchecked
             {
-                // FNV-1a-style seed and prime: each step multiplies the running hash by 16777619
+                // FNV-1-style seed and prime: each step multiplies the running hash by 16777619
                 // and then XORs in the next field's hash, so swapping AwardStat and Challenge
                 // gives a different hash. unchecked lets the multiply wrap instead of throwing on
                 // overflow.

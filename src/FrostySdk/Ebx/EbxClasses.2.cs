@@ -916,7 +916,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the 32-bit offset basis and, for each field,
+			// FNV-1 style mixing: start from the 32-bit offset basis and, for each field,
 			// multiply by the FNV prime 16777619 and xor in the field hash. The multiply wraps
 			// silently because the project does not compile in checked mode, which is intended
 			// here.

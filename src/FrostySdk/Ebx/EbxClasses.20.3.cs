@@ -378,7 +378,7 @@ public class SetActiveCharacterQueryParameters
 
 	public override int GetHashCode()
 	{
-		// Seeds with the FNV-1a offset basis and multiplies by the FNV prime; the multiply runs
+		// Seeds with the FNV-1 offset basis and multiplies by the FNV prime; the multiply runs
 		// before the XOR, and the int arithmetic wraps on overflow without throwing.
 		int result = FNV1Hash.Init;
 		// The hash depends only on characterId, matching Equals, which compares only that field as

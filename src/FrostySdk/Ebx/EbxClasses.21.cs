@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style fold: start from the offset basis 2166136261 and, for each field,
+			// FNV-1 style fold: start from the offset basis 2166136261 and, for each field,
 			// multiply by the prime 16777619 in unchecked uint arithmetic, then XOR the field
 			// hash. Overflow wraps rather than throwing.
 			uint hash = 2166136261u;

@@ -109,8 +109,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is TelemetryItem)) return false;
 			TelemetryItem inst = (TelemetryItem)obj;
-			// The strings are compared by value through the cast to string. Two items with equal
-			// text in every field and the same quantity count as equal.
+			// The strings are compared by value through CString's != operator. Two items with
+			// equal text in every field and the same quantity count as equal.
 			if (category != inst.category)
 				return false;
 			if (id != inst.id)
@@ -130,8 +130,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The basis exceeds int.MaxValue, so it has to be cast under unchecked to be
-			// reinterpreted as a negative int. A checked constant conversion would not compile.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// This must hash the same content that Equals compares, so that equal items land in
 			// the same hash bucket.

@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start from the offset basis, multiply by the FNV prime, then XOR
+		/// FNV-1 style mixing: start from the offset basis, multiply by the FNV prime, then XOR
 		/// each field. Keep the fields in the same set as Equals so equal states hash equally.
 		/// </summary>
 		public override int GetHashCode()

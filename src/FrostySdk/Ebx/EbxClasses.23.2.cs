@@ -547,7 +547,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Hash is built FNV-1a style: seed -2128831035 is the 32-bit FNV offset basis
+			// Hash is built FNV-1 style: seed -2128831035 is the 32-bit FNV offset basis
 			// (0x811C9DC5 as signed) and 16777619 is the FNV prime. Multiplication wraps silently
 			// because the project does not use checked arithmetic, so overflow is expected and
 			// harmless.

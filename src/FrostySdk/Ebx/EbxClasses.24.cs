@@ -312,7 +312,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style fold with offset basis 2166136261 and prime 16777619, combining exactly
+			// FNV-1 style fold with offset basis 2166136261 and prime 16777619, combining exactly
 			// the fields Equals compares, so equal snapshots always hash alike. Arithmetic wraps
 			// inside unchecked, so overflow never throws.
 			int hash = FNV1Hash.Init;

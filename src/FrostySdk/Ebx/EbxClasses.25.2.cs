@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			// Overflow is expected. Checked arithmetic would throw on the first multiply.
 			unchecked
 			{
-				// The cast reinterprets the unsigned basis, giving -2128831035 as the int seed.
+				// FNV1Hash.Init is the offset basis as an int.
 				int result = FNV1Hash.Init;
 				// All fields are mutable. Changing one after the instance is used as a dictionary
 				// key or set member changes its hash and strands that entry.

@@ -98,8 +98,7 @@ namespace FrostySdk.Ebx {
 
         public override int GetHashCode()
         {
-            // FNV-1a offset basis; the unchecked cast is needed because 2166136261 exceeds
-            // int.MaxValue and would not compile as a constant int otherwise.
+            // FNV-1 offset basis as an int.
             int hash = FNV1Hash.Init;
             // Multiply-then-xor folds each field in turn, so the order of these lines decides the
             // result; keep it matching the field order used in Equals so equal objects keep equal

@@ -341,8 +341,8 @@ namespace FrostySdk.Ebx {
 		/// is empty does the class name stand in.
 		/// </summary>
 		protected virtual CString GetId() {
-			// Compares against "" after the cast, so a default CString and one set to an empty
-			// string both fall back to the type name.
+			// CString compares with "" by its text, so a default CString and one set to an
+			// empty string both fall back to the type name.
 			if (__id == "") {
 				// When the global flag is on, the id is qualified with the namespace from the
 				// class attribute, e.g. "FootballShared.MediaTriggerTrackKeyframe"; otherwise just

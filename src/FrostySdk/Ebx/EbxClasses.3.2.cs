@@ -977,7 +977,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// FNV-1a's 32-bit offset basis (2166136261 read as a signed int) is multiplied by the
+			// FNV-1's 32-bit offset basis (2166136261 read as a signed int) is multiplied by the
 			// FNV prime and then XORed with the float's hash, so two instances with equal
 			// AspectRatio values always hash the same, as Equals requires.
 			return hash * FNV1Hash.Prime ^ AspectRatio.GetHashCode();

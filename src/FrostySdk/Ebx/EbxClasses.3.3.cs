@@ -191,9 +191,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// These are the FNV prime and offset basis. The offset 2166136261 is above
-			// int.MaxValue (2147483647), so it needs the unchecked cast and becomes -2128831035 as
-			// an int.
+			// These are the FNV prime and offset basis.
 			int hash = FNV1Hash.Init;
 			// Each field multiplies the running hash by the prime and then XORs in the field's own
 			// hash. Overflow wraps silently in the default unchecked context instead of throwing.

@@ -373,9 +373,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// The seed is above int.MaxValue, so it needs an unchecked cast and becomes a negative
-			// int. The multiplications below rely on C#'s default unchecked arithmetic to wrap
-			// around rather than throw.
+			// The multiplications below rely on C#'s default unchecked arithmetic to wrap around
+			// rather than throw.
 			int hash = FNV1Hash.Init;
 
 			// Precedence makes this (hash * 16777619) ^ filter.GetHashCode(): multiply first, then

@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// FNV-1a style fold: start from the 32-bit offset basis 2166136261 and, per field,
+			// FNV-1 style fold: start from the 32-bit offset basis 2166136261 and, per field,
 			// multiply by the prime 16777619 then XOR the field's hash. Overflow wraps silently
 			// because the project does not check arithmetic, so the result is order-dependent:
 			// swapping two lines changes every stored hash.

@@ -277,8 +277,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			// The CString is cast to string before comparing, so the fallback applies when the
-			// stored id converts to an empty string.
+			// CString compares with "" by its text, so the fallback applies when the stored id
+			// is empty.
 			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)

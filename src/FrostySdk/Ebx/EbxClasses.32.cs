@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// 2166136261 as a signed int, the FNV-1a 32-bit offset basis; each step multiplies by
+			// 2166136261 as a signed int, the FNV-1 32-bit offset basis; each step multiplies by
 			// the FNV prime 16777619 before xoring, so a field's effect depends on its position in
 			// the chain.
 			int hash = FNV1Hash.Init;

@@ -437,7 +437,7 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// FNV-1a style combine: start from the 32-bit offset basis, then multiply by the FNV
+			// FNV-1 style combine: start from the 32-bit offset basis, then multiply by the FNV
 			// prime and XOR each field's hash in declaration order. The arithmetic runs unchecked,
 			// so overflow wraps instead of throwing. Reordering the lines changes every hash,
 			// though equality is unaffected.
@@ -514,8 +514,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PreplayTip preplayTip = (PreplayTip)obj;
-			// Names are compared after casting to string, so two tips with the same text count as
-			// equal even when their CString instances differ.
+			// Names are compared by text through CString's == operator, so two tips with the same
+			// text count as equal even when their CString instances differ.
 			return name == preplayTip.name && priority == preplayTip.priority;
 		}
 		

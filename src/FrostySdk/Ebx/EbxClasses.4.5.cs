@@ -552,7 +552,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// This is an FNV-1a style combine: it starts from the offset basis -2128831035 and
+        /// This is an FNV-1 style combine: it starts from the offset basis -2128831035 and
         /// multiplies by the prime 16777619 before each XOR. The multiplication wraps silently in
         /// the default unchecked context. Each step depends on the one before, so reordering the
         /// fields changes every hash.

@@ -449,8 +449,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			// An empty id means none has been set. This depends on the CString-to-string cast of
-			// the default value yielding "".
+			// An empty id means none has been set. This depends on a default CString comparing
+			// equal to "".
 			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)

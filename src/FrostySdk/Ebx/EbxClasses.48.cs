@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style folding: starts from the 32-bit offset basis (2166136261 as a signed
+			// FNV-1 style folding: starts from the 32-bit offset basis (2166136261 as a signed
 			// int) and multiplies by the FNV prime before each xor. Arithmetic wraps silently in
 			// an unchecked context, which is what keeps the hash in int range. Each field is
 			// folded in declaration order, so reordering these lines changes every hash value.

@@ -524,10 +524,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style constants: start from the 32-bit offset basis and, for each field,
+            // FNV-1 style constants: start from the 32-bit offset basis and, for each field,
             // multiply by the prime then xor in its hash. Arithmetic wraps silently because the
-            // project does not use checked context here; the unchecked cast is needed only because
-            // 2166136261 exceeds int.MaxValue.
+            // project does not use checked context here.
             int hash = FNV1Hash.Init;
             // The field order matters: swapping these two lines changes every hash, though
             // equality stays the same.

@@ -623,7 +623,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// This folds the fields in with the FNV-1a step pattern: multiply by the FNV prime, then
+        /// This folds the fields in with the FNV-1 step pattern: multiply by the FNV prime, then
         /// XOR in the field's hash. The seed and prime are the standard 32-bit FNV values.
         /// </summary>
         public override int GetHashCode()

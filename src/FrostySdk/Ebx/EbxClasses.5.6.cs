@@ -294,8 +294,7 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // This hash starts from the 32-bit FNV offset basis and runs one multiply-then-xor
-            // step per member, with 16777619 as the prime. The cast from the unsigned basis needs
-            // unchecked because 2166136261 is larger than int.MaxValue.
+            // step per member, with 16777619 as the prime.
             int hash = FNV1Hash.Init;
             // The multiply is allowed to wrap silently, because the project's default overflow
             // checking is unchecked. If checked arithmetic were turned on for the build, this line

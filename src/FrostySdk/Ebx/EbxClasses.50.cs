@@ -248,8 +248,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The seed is written as unsigned and cast inside unchecked. Its value does not fit in
-			// int, so the cast of that constant would not compile without unchecked.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// The multiply overflows int. It wraps only while the project is built without checked
 			// arithmetic; under checked arithmetic this line throws OverflowException.

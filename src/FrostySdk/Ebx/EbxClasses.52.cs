@@ -41,9 +41,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV constants: 2166136261 is above int.MaxValue, so the cast needs unchecked, giving
-			// -2128831035. Each step multiplies by 16777619 and then XORs in the next field's
-			// hash.
+			// FNV constants: FNV1Hash.Init is 2166136261 as an int, -2128831035. Each step
+			// multiplies by 16777619 and then XORs in the next field's hash.
 			int res = FNV1Hash.Init;
 			// The order of these steps is part of the hash. Reordering the lines changes every
 			// result even when the fields are the same.

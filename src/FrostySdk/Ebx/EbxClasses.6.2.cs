@@ -627,8 +627,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CatalogRuntimeBoostData val = (CatalogRuntimeBoostData)obj;
-			// Name is cast to string on both sides, so the text is compared rather than the
-			// CString instances. PointerRef fields are compared with their own == operator.
+			// Name compares by text through CString's == operator rather than by instance.
+			// PointerRef fields are compared with their own == operator.
 			return AssetGuid == val.AssetGuid && Name == val.Name && ItemType == val.ItemType && IncreaseValue == val.IncreaseValue && SphereOfInfluence == val.SphereOfInfluence && SOI_IncreaseValue == val.SOI_IncreaseValue && Stackable == val.Stackable && StatContextKey == val.StatContextKey && DiffStatContextKey == val.DiffStatContextKey && BoostType == val.BoostType && TimeStampOffset == val.TimeStampOffset && Duration == val.Duration && IsAutoActivate == val.IsAutoActivate;
 		}
 

@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx {
 		
 		public override int GetHashCode()
 		{
-			// FNV-1a style seed and prime: each field multiplies the running hash by 16777619 and
+			// FNV-1 style seed and prime: each field multiplies the running hash by 16777619 and
 			// XORs in that field's hash, so field order changes the result and overflow wraps in
 			// the unchecked block.
 			int hash = FNV1Hash.Init;

@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Hash uses the FNV-1a offset basis and prime, and the multiplication wraps in
+			// Hash uses the FNV-1 offset basis and prime, and the multiplication wraps in
 			// unchecked int arithmetic. Every field that Equals compares is mixed in, in the same
 			// order, so equal bindings always hash alike. If a field is added to Equals, it must
 			// be added here too.

@@ -65,12 +65,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The multiplications are meant to wrap on overflow. Without unchecked, the cast of
-            // 2166136261 would not compile as a constant, and a checked build could throw.
+            // The multiplications are meant to wrap on overflow. Without unchecked, a checked
+            // build could throw.
             unchecked
             {
-                // 2166136261 lies above int.MaxValue, so the cast stores it as -2128831035
-                // (2166136261 - 4294967296).
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
                 return hash;

@@ -573,8 +573,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SampleBankResolveDesc sampleBankResolveDesc = (SampleBankResolveDesc)obj;
-			// The CString values are cast to string, so the prefixes and format strings are
-			// compared by their text.
+			// CString's == operator compares the prefixes and format strings by their text.
 			if (PropertyPrefix == sampleBankResolveDesc.PropertyPrefix && NameFormatString == sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType)
 			{
 				return TokenCount == sampleBankResolveDesc.TokenCount;

@@ -284,7 +284,7 @@ public class PlayerMESoldierMovementComponentBinding
 
 	public override int GetHashCode()
 	{
-		// FNV-1a style mixing: start from the offset basis, multiply by the prime 16777619, then
+		// FNV-1 style mixing: start from the offset basis, multiply by the prime 16777619, then
 		// xor in each field hash, in field order. Changing the order changes every hash.
 		int hash = FNV1Hash.Init;
 		// Throws if a binding property was set to null, while Equals would still accept it. The

@@ -383,10 +383,10 @@ namespace FrostySdk.Ebx
                 return false;
             }
             SideActivitiesOptionsElement element = (SideActivitiesOptionsElement) obj;
-            // Equals compares the data value as text through the string cast on CString rather
-            // than by CString reference, so two separately built elements with the same text,
-            // type, option id and data type count as equal. Any field added to the record must be
-            // added both here and in GetHashCode, or equal elements could hash apart.
+            // Equals compares the data value as text through CString's == operator rather than by
+            // CString reference, so two separately built elements with the same text, type,
+            // option id and data type count as equal. Any field added to the record must be added
+            // both here and in GetHashCode, or equal elements could hash apart.
             return ((((this.SideActivityDataValue == element.SideActivityDataValue) && this.SideActivityType.Equals(element.SideActivityType)) && (this.SideActivityOptionId == element.SideActivityOptionId)) && this.SideActivityDataType.Equals(element.SideActivityDataType));
         }
 

@@ -217,7 +217,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix seeded with the 32-bit offset basis and multiplied by the FNV
+			// FNV-1 style mix seeded with the 32-bit offset basis and multiplied by the FNV
 			// prime; with only one field, the result is (-2128831035 * 16777619) ^
 			// Handle.GetHashCode(), and the multiply wraps silently in unchecked context. It must
 			// stay in step with Equals, which also compares only Handle.

@@ -148,9 +148,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
         {
-			// FNV-1a style seed and prime over the single Guid. Hash depends only on
-			// SoldierClassGuid, matching Equals, so equal structs always hash alike; unchecked
-			// keeps the seed cast from failing on overflow.
+			// FNV-1 style seed and prime over the single Guid. Hash depends only on
+			// SoldierClassGuid, matching Equals, so equal structs always hash alike.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ SoldierClassGuid.GetHashCode();
             return hash;

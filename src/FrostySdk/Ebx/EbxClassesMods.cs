@@ -319,8 +319,7 @@ namespace FrostySdk.Ebx
             // records still get equal hashes.
             unchecked // Overflow is fine, just wrap
             {
-                // The cast reinterprets the unsigned seed as a negative int. It is allowed here
-                // only because the block is unchecked.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = hash * FNV1Hash.Prime ^ FieldIndex.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ FieldIndex_NonMeta.GetHashCode();

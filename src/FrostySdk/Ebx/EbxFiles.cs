@@ -232,9 +232,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // unchecked lets the multiplications wrap instead of throwing. The seed 2166136261
-            // does not fit in an int, so it becomes -2128831035, and each step multiplies by
-            // 16777619 and then XORs in the next member's hash.
+            // unchecked lets the multiplications wrap instead of throwing. The seed is
+            // 2166136261 as an int, -2128831035, and each step multiplies by 16777619 and then
+            // XORs in the next member's hash.
             unchecked
             {
                 int hash = FNV1Hash.Init;

@@ -81,8 +81,7 @@ namespace FrostySdk.Ebx {
 		/// swapping two lines changes every hash.
 		/// </summary>
 		public override int GetHashCode() {
-			// 2166136261 is above int.MaxValue, so it needs the unchecked cast. It becomes
-			// -2128831035 as an int.
+			// FNV1Hash.Init is the offset basis as an int, -2128831035.
 			int result = FNV1Hash.Init;
 			// Multiplication binds tighter than ^, so this is (result * 16777619) ^ hash. The
 			// multiply overflows and wraps silently because the default context is unchecked.

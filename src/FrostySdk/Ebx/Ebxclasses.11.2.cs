@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx
 			
 		
         /// <summary>
-        /// The three strings start as default(CString). Equals reads them through string casts and
+        /// The three strings start as default(CString). Equals compares them by text and
         /// GetHashCode calls them directly, so both methods see them even when they are unset.
         /// </summary>
         protected CString _LevelName = default(CString);
@@ -385,9 +385,8 @@ namespace FrostySdk.Ebx
 				// The hash follows the FNV-1 pattern: start from the 32-bit offset basis
 				// 2166136261, then for each field multiply by the prime 16777619 and XOR in that
 				// field's hash. The order of the fields matters, so swapping two values gives a
-				// different hash. The basis is larger than int.MaxValue, so the cast and the
-				// multiplications rely on the enclosing unchecked block and wrap silently. For
-				// example, (int)2166136261 is -2128831035.
+				// different hash. The multiplications rely on the enclosing unchecked block and wrap
+				// silently.
 				hash = (hash * FNV1Hash.Prime) ^ LevelName.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ GameMode.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ BattleTitleSid.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ CarryOverType.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ BehemothType.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ SectorCount.GetHashCode();				hash = (hash * FNV1Hash.Prime) ^ LoadSavegame.GetHashCode();
                 return hash;
             }

@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
         }
 
 		/// <summary>
-		/// FNV-1a style mixing: the 32-bit offset basis 0x811c9dc5 and prime 0x1000193, with each
+		/// FNV-1 style mixing: the 32-bit offset basis 0x811c9dc5 and prime 0x1000193, with each
 		/// field hash XORed in after the multiply, so field order changes the result.
 		/// </summary>
 		public override int GetHashCode()
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 			// instead of throwing.
 			unchecked
 			{
-				// The cast needs unchecked because 0x811c9dc5 is larger than int.MaxValue.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ this.Mesh.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ this.ObjectVariationNameHash.GetHashCode();

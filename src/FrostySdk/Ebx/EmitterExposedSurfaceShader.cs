@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				int hash = FNV1Hash.Init;
-				// Seeded with the same FNV-1a constants as the other structs; there is just one
+				// Seeded with the same FNV-1 constants as the other structs; there is just one
 				// field to mix in.
 				hash = (hash * FNV1Hash.Prime) ^ this.SurfaceShaderData.GetHashCode();
 				return hash;

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a style combine over the two float hashes, using offset basis 2166136261
+		/// This is an FNV-1 style combine over the two float hashes, using offset basis 2166136261
 		/// and prime 16777619. Here the multiply comes before the XOR, and unchecked uint
 		/// arithmetic wraps on overflow.
 		/// </summary>

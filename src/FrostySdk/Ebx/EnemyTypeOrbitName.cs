@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Compares the string contents through a cast, not the CString references.
+		/// Compares the string contents through CString's == operator, not the CString references.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: 2166136261 (as a signed int) times prime 16777619, XORed with
+			// FNV-1 style mixing: 2166136261 (as a signed int) times prime 16777619, XORed with
 			// each field's hash.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ Function.GetHashCode();

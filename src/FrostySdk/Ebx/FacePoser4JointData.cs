@@ -64,13 +64,12 @@ namespace FrostySdk.Ebx
 		}
 
         /// <summary>
-        /// FNV-1a style mixing with offset basis 2166136261 and prime 16777619; the constructor
+        /// FNV-1 style mixing with offset basis 2166136261 and prime 16777619; the constructor
         /// initialises every member, so none of the GetHashCode calls runs on null.
         /// </summary>
         public override int GetHashCode()
         {
-			// The unchecked cast keeps the basis, which exceeds int.MaxValue, as a negative int
-			// bit pattern.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ Offset.GetHashCode();
 			hash = hash * FNV1Hash.Prime ^ FacePoser4VertData.GetHashCode();

@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis and, for each field, multiply by
+			// FNV-1 style mixing: start from the offset basis and, for each field, multiply by
 			// the prime 16777619 then XOR its hash. The multiply wraps on overflow in the default
 			// unchecked context.
 			int hash = FNV1Hash.Init;

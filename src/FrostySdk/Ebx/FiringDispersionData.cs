@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mixing: the offset basis 2166136261 is multiplied by the prime
+            // FNV-1 style mixing: the offset basis 2166136261 is multiplied by the prime
             // 16777619, with wrap-around, before each member's hash is XORed in. The members go in
             // the same order as in Equals, so equal instances get the same hash. The project must
             // not enable overflow checking, because the multiplications are meant to wrap.

@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a-style seed and prime; the multiply wraps in unchecked int arithmetic, so
+			// FNV-1-style seed and prime; the multiply wraps in unchecked int arithmetic, so
 			// overflow is expected. A null EventName would throw here.
 			int hash = FNV1Hash.Init;
 

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // These are the FNV-1a offset basis (2166136261 read as a signed int) and the FNV
+            // These are the FNV-1 offset basis (2166136261 read as a signed int) and the FNV
             // prime. The multiply wraps on overflow in the default unchecked context. Each field
             // is folded in one at a time, so the same field values in a different order give a
             // different hash.

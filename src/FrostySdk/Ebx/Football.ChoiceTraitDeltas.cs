@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Seeded with the FNV-1a offset basis and prime; the hash follows the list reference,
+		/// Seeded with the FNV-1 offset basis and prime; the hash follows the list reference,
 		/// matching Equals.
 		/// </summary>
 		public override int GetHashCode()

@@ -55,8 +55,8 @@ namespace FrostySdk.Ebx
             }
 
             FootballAppPlatformConfiguration other = (FootballAppPlatformConfiguration) obj;
-            // Casting to string compares the text content, so two separate CString values holding
-            // the same text compare equal.
+            // CString's == operator compares the text content, so two separate CString values
+            // holding the same text compare equal.
             return JuiceVisionNetworkDirectory == other.JuiceVisionNetworkDirectory &&
                    BotfileNetworkPath == other.BotfileNetworkPath && Platform == other.Platform;
         }

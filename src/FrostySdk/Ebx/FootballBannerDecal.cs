@@ -129,8 +129,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // The constants are the FNV-1 32-bit offset basis and prime. 2166136261 does not fit
-            // in an int, so unchecked reinterprets it as -2128831035.
+            // The constants are the FNV-1 32-bit offset basis and prime.
             int hash = FNV1Hash.Init;
             // The multiplication wraps on overflow in the default unchecked context, so large
             // hashes never throw.

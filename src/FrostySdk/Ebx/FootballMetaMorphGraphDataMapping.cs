@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style hash. -2128831035 is the 32-bit offset basis 2166136261 read as a
+			// FNV-1 style hash. -2128831035 is the 32-bit offset basis 2166136261 read as a
 			// signed int, and 16777619 is the FNV prime. Multiplication overflow wraps in the
 			// default unchecked context.
 			int hash = FNV1Hash.Init;

@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing with offset basis 2166136261 and prime 16777619; it must hash
+			// FNV-1 style mixing with offset basis 2166136261 and prime 16777619; it must hash
 			// the same fields that Equals compares.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime ^ this.Text.GetHashCode());

@@ -655,14 +655,11 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 16777619 is the 32-bit FNV prime, paired with the FNV offset basis below.
-			// 2166136261 does not fit in a signed int. The unchecked cast keeps its bit pattern
-			// and yields a negative value rather than a compile error.
+			// FNV1Hash.Init and FNV1Hash.Prime are the 32-bit FNV offset basis and prime.
 			int hash = FNV1Hash.Init;
-			// Multiplication binds tighter than XOR, so each step is (hash * p) ^ value. Overflow
-			// wraps silently because this code is not in a checked context. For example, starting
-			// from the basis with LeftShoe = 0, the first step is just the basis times the prime,
-			// truncated to 32 bits.
+			// Multiplication binds tighter than XOR, so each step is (hash * FNV1Hash.Prime) ^ value. Overflow
+			// wraps silently because this code is not in a checked context. For example, starting from the
+			// basis with LeftShoe = 0, the first step is just the basis times the prime, truncated to 32 bits.
 			hash = hash * FNV1Hash.Prime ^ LeftShoe.GetHashCode();
 			hash = hash * FNV1Hash.Prime ^ TurfLeftElbow.GetHashCode();
 			hash = hash * FNV1Hash.Prime ^ RightKnee.GetHashCode();

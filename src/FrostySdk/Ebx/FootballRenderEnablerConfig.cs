@@ -190,8 +190,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The basis exceeds int.MaxValue, so it is cast in unchecked context; later
-			// multiplications wrap silently since the project is not shown to enable checking.
+			// FNV1Hash.Init is the offset basis as an int; the multiplications wrap silently
+			// since the project is not shown to enable checking.
 			int hash = FNV1Hash.Init;
 
 			// Calculate hashcode from all struct fields

@@ -45,8 +45,7 @@ namespace FrostySdk.Ebx {
         /// the field order changes the result.
         /// </summary>
         public override int GetHashCode() {
-            // The cast to int reinterprets the unsigned constant's bits, giving a negative start
-            // value.
+            // FNV1Hash.Init is the offset basis as an int.
             int res = FNV1Hash.Init;
             res = unchecked((res * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode());
             res = unchecked((res * FNV1Hash.Prime) ^ this.ContainsPointHandle.GetHashCode());

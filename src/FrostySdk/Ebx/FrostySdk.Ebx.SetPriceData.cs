@@ -64,8 +64,6 @@ namespace FrostySdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             // 16777619 and 2166136261 are the 32-bit FNV prime and offset basis.
-            // 2166136261 exceeds int.MaxValue, so the cast must be unchecked; it becomes
-            // -2128831035.
             int hash = FNV1Hash.Init;
             // Each step multiplies first and then XORs, because * binds tighter than ^. With
             // ItemCount 0, the result is the basis times the prime with no change from the XOR.

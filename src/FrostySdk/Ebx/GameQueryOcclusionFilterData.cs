@@ -239,8 +239,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The unchecked cast reinterprets the unsigned basis as a negative int instead of
-			// failing as a constant overflow.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// The multiplications wrap silently because integer arithmetic is unchecked by
 			// default. Field order changes the result.

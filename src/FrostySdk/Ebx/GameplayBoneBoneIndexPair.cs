@@ -55,8 +55,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast lets the unsigned basis 2166136261 fit an int; it becomes
-            // -2128831035.
+            // FNV1Hash.Init is the offset basis 2166136261 as an int, -2128831035.
 
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ this.GameplayBone.GetHashCode();

@@ -74,14 +74,14 @@ namespace FrostySdk.Ebx
 			// The two localized string references compare by value through their own Equals.
 			if (GearType == gearTypeName.GearType && object.Equals(TypeName, gearTypeName.TypeName) && object.Equals(NotificationTypeName, gearTypeName.NotificationTypeName))
 			{
-				// ShelfDataID compares as string content after the cast.
+				// ShelfDataID compares as string content through CString's == operator.
 				return ShelfDataID == gearTypeName.ShelfDataID;
 			}
 			return false;
 		}
 		public override int GetHashCode()
 		{
-			// Hash starts from the FNV-1a offset basis and mixes each field with the FNV prime, in
+			// Hash starts from the FNV-1 offset basis and mixes each field with the FNV prime, in
 			// field order; overflow wraps, since the project does not enable checked arithmetic.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ GearType.GetHashCode();

@@ -104,10 +104,10 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// 32-bit FNV-style combine: start from the offset basis 2166136261 (cast to int it
-				// becomes negative), then for each field multiply by the prime 16777619 and XOR in
-				// that field's hash. Inside unchecked the multiply wraps instead of throwing, and
-				// the field order changes the result.
+				// 32-bit FNV-style combine: start from the offset basis 2166136261 (negative as an
+				// int), then for each field multiply by the prime 16777619 and XOR in that field's
+				// hash. Inside unchecked the multiply wraps instead of throwing, and the field
+				// order changes the result.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ RpmMin.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ RpmMax.GetHashCode();

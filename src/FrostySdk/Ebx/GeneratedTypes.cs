@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing over uint. Each field multiplies the running hash by 16777619 and
+		/// FNV-1 style mixing over uint. Each field multiplies the running hash by 16777619 and
 		/// then xors in the field's hash. The product wraps modulo 2^32, so large values never
 		/// throw.
 		/// </summary>

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             var rhs = (GetCharacterEquipmentCollectionQueryParameters)obj;
-            // The ids are cast to string so the text is compared rather than the CString
+            // CString's == operator compares the ids as text rather than the CString
             // instances.
             return characterId == rhs.characterId;
         }

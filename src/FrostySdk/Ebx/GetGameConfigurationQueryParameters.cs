@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             var rhs = (GetGameConfigurationQueryParameters)obj;
-            // Paths compare by text after the cast to string.
+            // Paths compare by text through CString's == operator.
             return settingsPath == rhs.settingsPath;
         }
 

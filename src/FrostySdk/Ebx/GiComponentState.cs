@@ -227,8 +227,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 is above int.MaxValue, so the unchecked cast wraps it to the negative int
-			// with the same bits.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// The multiplications overflow on nearly every step. Unchecked lets them wrap instead
 			// of throwing in a checked build.

@@ -46,8 +46,8 @@ namespace FrostySdk.Ebx
             return (FieldFlagChanged0 == typeobj.FieldFlagChanged0 && Enable == typeobj.Enable && FieldFlagOverride0 == typeobj.FieldFlagOverride0);
         }
         /// <summary>
-        /// FNV-style hash with 2166136261 as the basis. The unchecked cast makes it -2128831035,
-        /// and multiplication wraps on overflow.
+        /// FNV-style hash with 2166136261 as the basis (-2128831035 as an int), and
+        /// multiplication wraps on overflow.
         /// </summary>
         public override int GetHashCode()
         {

@@ -113,9 +113,8 @@ namespace FrostySdk.Ebx
             // checks overflow.
             unchecked
             {
-                // Starts from the FNV offset basis 2166136261, cast to int, which gives
-                // -2128831035. Each step multiplies by the FNV prime 16777619, then XORs in one
-                // field's hash.
+                // Starts from the FNV offset basis 2166136261 as an int, -2128831035. Each step
+                // multiplies by the FNV prime 16777619, then XORs in one field's hash.
                 int result = FNV1Hash.Init;
 
                 result = (result * FNV1Hash.Prime) ^ TokenType.GetHashCode();

@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is the FNV-1a offset basis (2166136261) written as a signed int, and 16777619
+			// This is the FNV-1 offset basis (2166136261) written as a signed int, and 16777619
 			// is the FNV prime. The multiplication wraps on overflow in the default unchecked
 			// context instead of throwing.
 			int hash = FNV1Hash.Init;

@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// The seed and the prime 16777619 follow the FNV-1a constants, and unchecked lets
+				// The seed and the prime 16777619 follow the FNV-1 constants, and unchecked lets
 				// the multiply wrap instead of throwing on overflow.
 				int hash = FNV1Hash.Init;
 		

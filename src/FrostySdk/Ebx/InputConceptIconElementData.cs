@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a 32-bit offset basis, folded with the FNV prime 16777619. Multiplication
+            // FNV-1 32-bit offset basis, folded with the FNV prime 16777619. Multiplication
             // overflows and wraps silently, since the project does not compile as checked. The
             // order of the three fields changes the hash, so keep it the same as in Equals.
             int hash = FNV1Hash.Init;

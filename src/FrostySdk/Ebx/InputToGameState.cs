@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// FNV-1a style mixing: start from the offset basis, then multiply by the prime and xor
+			// FNV-1 style mixing: start from the offset basis, then multiply by the prime and xor
 			// in each field. Integer overflow wraps, since the code is unchecked by default.
 			hash = hash * FNV1Hash.Prime ^ Action.GetHashCode();
 			// This hashes the list reference, not its contents, which matches the reference

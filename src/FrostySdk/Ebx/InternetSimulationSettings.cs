@@ -397,8 +397,8 @@ namespace FrostySdk.Ebx
 			// throw OverflowException on the first step.
 			unchecked
 			{
-				// FNV-1a style constants: offset basis 2166136261 and prime 16777619; the cast
-				// keeps the bit pattern, so the seed is negative as an int.
+				// FNV-1 style constants: offset basis 2166136261 (negative as an int) and
+				// prime 16777619.
 				int hash = FNV1Hash.Init;
 				// Every field that Equals compares is folded in here too, so equal objects get
 				// equal hashes; a field added to one method must be added to the other.

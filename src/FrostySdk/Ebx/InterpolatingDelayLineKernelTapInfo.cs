@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // This is FNV-1a style mixing, starting from the offset basis and multiplying by the
+            // This is FNV-1 style mixing, starting from the offset basis and multiplying by the
             // prime 0x1000193, with unchecked int overflow wrapping. Each field is folded in the
             // same order as in Equals, so reordering the steps changes the hash but keeps it
             // consistent.

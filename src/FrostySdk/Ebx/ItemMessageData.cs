@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style combine: the 32-bit offset basis, then multiply by the FNV prime and
+			// FNV-1 style combine: the 32-bit offset basis, then multiply by the FNV prime and
 			// XOR in each field. Overflow wraps silently in the default unchecked context.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime ^ this.ItemUID.GetHashCode());

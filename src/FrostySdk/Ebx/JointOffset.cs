@@ -59,8 +59,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The unchecked cast keeps the 32-bit bit pattern of the offset basis, which is
-			// negative as an int.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ InverseBindPose.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ Local.GetHashCode();

@@ -47,8 +47,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			KeybindingStringTranslation keybindingStringTranslation = (KeybindingStringTranslation)obj;
-			// The texts are compared after casting both to string, so the comparison works on text
-			// content.
+			// CString's == operator compares the texts, so the comparison works on text content.
 			return Language == keybindingStringTranslation.Language && Text == keybindingStringTranslation.Text;
 		}
 

@@ -68,8 +68,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast turns the 32-bit offset basis into a signed int, and the multiply
-            // below wraps around instead of throwing.
+            // FNV1Hash.Init is the 32-bit offset basis as a signed int, and the multiply below
+            // wraps around instead of throwing.
             int hash = FNV1Hash.Init;
 
             hash = (hash * FNV1Hash.Prime) ^ KickerType.GetHashCode();

@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			obj != null && obj is KitLimitation && KitId == (obj as KitLimitation).KitId && MaxCountProperty == (obj as KitLimitation).MaxCountProperty && PriceProperty == (obj as KitLimitation).PriceProperty && EnabledAtStageProperty == (obj as KitLimitation).EnabledAtStageProperty && ClearOnExitControllable == (obj as KitLimitation).ClearOnExitControllable;
 
 		/// <summary>
-		/// FNV-1a style mixing: begin with the offset basis, which is -2128831035 as a signed int,
+		/// FNV-1 style mixing: begin with the offset basis, which is -2128831035 as a signed int,
 		/// then for each field multiply by the prime 16777619 and XOR in that field's hash; the
 		/// multiplication wraps on overflow in an unchecked context.
 		/// </summary>

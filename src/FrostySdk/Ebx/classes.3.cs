@@ -363,8 +363,7 @@ namespace FrostySdk.Ebx
 			// throwing when the project builds with overflow checking on.
 			unchecked
 			{
-				// This is the 32-bit FNV offset basis. Cast to int it reads as -2128831035,
-				// because the value is above int.MaxValue.
+				// This is the 32-bit FNV offset basis.
 				int hash = FNV1Hash.Init;
 				// Example step: (-2128831035 * 16777619) wraps modulo 2^32, and the result is then
 				// XORed with this field's hash.

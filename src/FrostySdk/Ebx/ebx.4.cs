@@ -591,7 +591,7 @@ namespace FrostySdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // The seed and multiplier are the 32-bit FNV-1a offset basis and prime. The multiply
+            // The seed and multiplier are the 32-bit FNV-1 offset basis and prime. The multiply
             // runs unchecked by default in C#, so it wraps on overflow instead of throwing.
             int hash = FNV1Hash.Init;
             // The hash comes from the list object's own hash, so it matches the reference equality

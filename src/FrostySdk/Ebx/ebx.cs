@@ -471,7 +471,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// FNV-1a style seeding: the offset basis is multiplied by the prime and then XORed
+			// FNV-1 style seeding: the offset basis is multiplied by the prime and then XORed
 			// with each field's hash, in the order Name then UiSfxId. Equal objects under Equals
 			// compare exactly these two fields, so both must feed the hash; the arithmetic wraps
 			// silently on overflow in the default unchecked context.
