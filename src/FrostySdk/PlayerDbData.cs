@@ -186,32 +186,32 @@ namespace FrostySdk
 				if (obj == null || !(obj is PlayerDbData))
 					return false;
 
-				PlayerDbData casted = (PlayerDbData)obj;
+				PlayerDbData other = (PlayerDbData)obj;
 				return 
-					this.WorkRate == casted.WorkRate && 
-					this.Instructions == casted.Instructions && 
-					this.Traits == casted.Traits && 
-					this.Attributes == casted.Attributes && 
-					this.PreferredPosition == casted.PreferredPosition && 
-					this.FinishingCode == casted.FinishingCode && 
-					this.RunningCode == casted.RunningCode && 
-					this.FormNormPos == casted.FormNormPos && 
-					this.Weight == casted.Weight && 
-					this.TeamDbId == casted.TeamDbId && 
-					this.SaveStyle == casted.SaveStyle && 
-					this.PlayerName == casted.PlayerName && 
-					this.BodyTypeCode == casted.BodyTypeCode && 
-					this.JerseyNumber == casted.JerseyNumber && 
-					this.SkillMoveLikelihood == casted.SkillMoveLikelihood && 
-					this.DbId == casted.DbId && 
-					this.WeakFootAbility == casted.WeakFootAbility && 
-					this.OverallRating == casted.OverallRating && 
-					this.Height == casted.Height && 
-					this.Age == casted.Age && 
-					this.Position == casted.Position && 
-					this.SkillMoveAbility == casted.SkillMoveAbility && 
-					this.IsStar == casted.IsStar && 
-					this.IsLeftFooted == casted.IsLeftFooted;
+					this.WorkRate == other.WorkRate && 
+					this.Instructions == other.Instructions && 
+					this.Traits == other.Traits && 
+					this.Attributes == other.Attributes && 
+					this.PreferredPosition == other.PreferredPosition && 
+					this.FinishingCode == other.FinishingCode && 
+					this.RunningCode == other.RunningCode && 
+					this.FormNormPos == other.FormNormPos && 
+					this.Weight == other.Weight && 
+					this.TeamDbId == other.TeamDbId && 
+					this.SaveStyle == other.SaveStyle && 
+					this.PlayerName == other.PlayerName && 
+					this.BodyTypeCode == other.BodyTypeCode && 
+					this.JerseyNumber == other.JerseyNumber && 
+					this.SkillMoveLikelihood == other.SkillMoveLikelihood && 
+					this.DbId == other.DbId && 
+					this.WeakFootAbility == other.WeakFootAbility && 
+					this.OverallRating == other.OverallRating && 
+					this.Height == other.Height && 
+					this.Age == other.Age && 
+					this.Position == other.Position && 
+					this.SkillMoveAbility == other.SkillMoveAbility && 
+					this.IsStar == other.IsStar && 
+					this.IsLeftFooted == other.IsLeftFooted;
 			}
 
 			/// <summary>

@@ -70,15 +70,15 @@ namespace FrostySdk
 				if (obj == null || !(obj is RigamatdaldaTix))
 					return false;
 
-				RigamatdaldaTix casted = (RigamatdaldaTix)obj;
+				RigamatdaldaTix other = (RigamatdaldaTix)obj;
 				return 
-					this.EyesRbo == casted.EyesRbo && 
-					this.BodyValrono0Rbo == casted.BodyValrono0Rbo && 
-					this.JerseyWrinkleRbo == casted.JerseyWrinkleRbo && 
-					this.FaceRbo == casted.FaceRbo && 
-					this.BodyValrono1Rbo == casted.BodyValrono1Rbo && 
-					this.BodyValrono2Rbo == casted.BodyValrono2Rbo && 
-					this.FaceWrinkleRbo == casted.FaceWrinkleRbo;
+					this.EyesRbo == other.EyesRbo && 
+					this.BodyValrono0Rbo == other.BodyValrono0Rbo && 
+					this.JerseyWrinkleRbo == other.JerseyWrinkleRbo && 
+					this.FaceRbo == other.FaceRbo && 
+					this.BodyValrono1Rbo == other.BodyValrono1Rbo && 
+					this.BodyValrono2Rbo == other.BodyValrono2Rbo && 
+					this.FaceWrinkleRbo == other.FaceWrinkleRbo;
 			}
 
 			/// <summary>

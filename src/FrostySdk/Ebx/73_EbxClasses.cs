@@ -125,11 +125,11 @@ namespace FrostySdk.Ebx {
                     // GetType() is the runtime type, so a subclass such as
                     // LegacyMixerSoundComponentData reports its own meta namespace and name, not
                     // those of this base class.
-                    FrostySdk.Attributes.EbxClassMetaAttribute a = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
+                    FrostySdk.Attributes.EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
                     // If the meta attribute is missing or its namespace is empty, this falls
                     // through to the bare type name rather than producing a leading dot.
-                    if (a != null && a.Namespace != "") {
-                        return a.Namespace + "." + GetType().Name;
+                    if (attr != null && attr.Namespace != "") {
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

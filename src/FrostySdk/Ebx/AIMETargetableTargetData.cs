@@ -24,10 +24,10 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute moduleName = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (moduleName != null && moduleName.Namespace != "")
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return moduleName.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

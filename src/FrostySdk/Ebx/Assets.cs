@@ -332,8 +332,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashField = FNV1Hash.Init;
-			var hash = unchecked(hashField);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (LocalOffset).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (BakedTexture).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Guid).GetHashCode());
@@ -408,8 +407,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = FNV1Hash.Init;
-			var hash = unchecked(hashField);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Transform).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (RefreshCounter).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (FieldFlagChanged0).GetHashCode());
@@ -483,8 +481,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = FNV1Hash.Init;
-			var hash = unchecked(hashField);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (BakedTexture).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Guid).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Mode).GetHashCode());

@@ -309,13 +309,13 @@ namespace FrostySdk.Ebx
 
 			if(GlobalAttributes.DisplayModuleInClassId)
 			{
-				EbxClassMetaAttribute ebx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-				if (ebx != null)
+				EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+				if (attr != null)
 				{
 					// An empty namespace would give a leading dot, so it falls through to the bare
 					// type name.
-					if(ebx.Namespace != "")
-						return ebx.Namespace + "." + GetType().Name;
+					if(attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 			}
 

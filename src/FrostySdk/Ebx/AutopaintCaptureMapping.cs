@@ -53,10 +53,10 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute e = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// An empty or absent namespace drops the prefix, so no leading dot appears.
-					if (e != null && e.Namespace != "")
-						return e.Namespace + "." + GetType().Name;
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			} else

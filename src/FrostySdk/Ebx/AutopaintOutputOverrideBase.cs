@@ -21,9 +21,9 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute e = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (e != null && e.Namespace != "")
-						return e.Namespace + "." + GetType().Name;
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			} else

@@ -81,8 +81,7 @@ namespace FrostySdk.Ebx
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null)
 					{
-						string text = ((customAttribute.Namespace == "") ? "" : (customAttribute.Namespace + "."));
-						return text + GetType().Name;
+						return ((customAttribute.Namespace == "") ? "" : (customAttribute.Namespace + ".")) + GetType().Name;
 					}
 				}
 				return GetType().Name;

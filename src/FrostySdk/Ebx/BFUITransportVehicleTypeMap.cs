@@ -39,8 +39,8 @@ namespace FrostySdk.Ebx
 			// A null or another type is never equal.
 			if (obj == null || !(obj is BFUITransportVehicleTypeMap))
 				return false;
-			BFUITransportVehicleTypeMap A = (BFUITransportVehicleTypeMap)obj;
-			return SpawnerVehicleType == A.SpawnerVehicleType && TransportVehicleType == A.TransportVehicleType;
+			BFUITransportVehicleTypeMap other = (BFUITransportVehicleTypeMap)obj;
+			return SpawnerVehicleType == other.SpawnerVehicleType && TransportVehicleType == other.TransportVehicleType;
 		}
 
 		/// <summary>

@@ -33,8 +33,8 @@ namespace FrostySdk.Ebx
 			// A null or another type is never equal.
 			if (obj == null || !(obj is BFUIVehicleClassStruct))
 				return false;
-			BFUIVehicleClassStruct A = (BFUIVehicleClassStruct)obj;
-			return VehicleClassGuid == A.VehicleClassGuid;
+			BFUIVehicleClassStruct other = (BFUIVehicleClassStruct)obj;
+			return VehicleClassGuid == other.VehicleClassGuid;
 		}
 
 		/// <summary>

@@ -37,8 +37,8 @@ namespace FrostySdk.Ebx
 			// A null or another type is never equal.
 			if (obj == null || !(obj is BFUIVehicleKitStruct))
 				return false;
-			BFUIVehicleKitStruct A = (BFUIVehicleKitStruct)obj;
-			return VehicleClassGuid == A.VehicleClassGuid && VehicleKitGuid == A.VehicleKitGuid;
+			BFUIVehicleKitStruct other = (BFUIVehicleKitStruct)obj;
+			return VehicleClassGuid == other.VehicleClassGuid && VehicleKitGuid == other.VehicleKitGuid;
 		}
 
 		/// <summary>

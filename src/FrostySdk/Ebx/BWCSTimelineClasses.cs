@@ -83,12 +83,12 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute tag = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace falls back to the bare type name
 					// rather than producing a leading dot.
-					if (tag != null && tag.Namespace != "")
+					if (attr != null && attr.Namespace != "")
 					{
-						return tag.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 

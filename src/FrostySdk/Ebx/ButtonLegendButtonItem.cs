@@ -60,12 +60,12 @@ namespace FrostySdk.Ebx
 			{
 				if(GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute tmpLocal = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace falls through to the plain type
 					// name rather than producing a leading dot.
-					if(tmpLocal!=null && tmpLocal.Namespace!="")
+					if(attr!=null && attr.Namespace!="")
 					{
-						return tmpLocal.Namespace+"."+GetType().Name;
+						return attr.Namespace+"."+GetType().Name;
 					}
 				}
 				return GetType().Name;

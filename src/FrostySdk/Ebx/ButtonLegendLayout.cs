@@ -33,10 +33,10 @@ namespace FrostySdk.Ebx
 			{
 				if(GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute tmpLocal = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if(tmpLocal!=null && tmpLocal.Namespace!="")
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if(attr!=null && attr.Namespace!="")
 					{
-						return tmpLocal.Namespace+"."+GetType().Name;
+						return attr.Namespace+"."+GetType().Name;
 					}
 				}
 				return GetType().Name;

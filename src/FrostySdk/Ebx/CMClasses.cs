@@ -70,13 +70,13 @@ namespace FrostySdk.Ebx {
 			// neither an explicit id nor a Name.
 			if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 			{
-				var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+				var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
 				// The namespace prefix is added only when the attribute is present and its
 				// namespace is non-empty. Otherwise the bare type name is used, for example
 				// "CMNewsManagerData" instead of "TORMETROGameModesShared.CMNewsManagerData".
-				if (a != null && a.Namespace != "")
+				if (attr != null && attr.Namespace != "")
 				{
-					return a.Namespace + "." + GetType().Name;
+					return attr.Namespace + "." + GetType().Name;
 				}
 			}
 			return GetType().Name;
@@ -208,10 +208,10 @@ namespace FrostySdk.Ebx {
 			}
 			if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 			{
-				var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
-				if (a != null && a.Namespace != "")
+				var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+				if (attr != null && attr.Namespace != "")
 				{
-					return a.Namespace + "." + GetType().Name;
+					return attr.Namespace + "." + GetType().Name;
 				}
 			}
 			return GetType().Name;
@@ -355,10 +355,10 @@ namespace FrostySdk.Ebx {
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
-					var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
-					if (a != null && a.Namespace != "")
+					var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return a.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;
@@ -411,10 +411,10 @@ namespace FrostySdk.Ebx {
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
-					var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
-					if (a != null && a.Namespace != "")
+					var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return a.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;
@@ -477,10 +477,10 @@ namespace FrostySdk.Ebx {
 			}
 			if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 			{
-				var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
-				if (a != null && a.Namespace != "")
+				var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+				if (attr != null && attr.Namespace != "")
 				{
-					return a.Namespace + "." + GetType().Name;
+					return attr.Namespace + "." + GetType().Name;
 				}
 			}
 			return GetType().Name;
@@ -653,10 +653,10 @@ namespace FrostySdk.Ebx {
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
-					var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
-					if (a != null && a.Namespace != "")
+					var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return a.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;
@@ -777,10 +777,10 @@ namespace FrostySdk.Ebx {
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
-					var a = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
-					if (a != null && a.Namespace != "")
+					var attr = GetType().GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return a.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

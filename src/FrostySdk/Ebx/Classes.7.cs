@@ -52,17 +52,11 @@ namespace FrostySdk.Ebx
 			int hash = FNV1Hash.Init;
 			// The fields are combined in a fixed order, so reordering these steps changes every
 			// stored or compared hash value.
-			int hashCode1 = ForegroundRightAsset.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = ForegroundLeftAsset.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			int hashCode3 = BackgroundLeftAsset.GetHashCode();
-			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
-			int hashCode4 = BackgroundRightAsset.GetHashCode();
-			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
-			int hashCode5 = RibbonVideoAsset.GetHashCode();
-			int num5 = (num4 * FNV1Hash.Prime) ^ hashCode5;
-			return num5;
+			hash = (hash * FNV1Hash.Prime) ^ ForegroundRightAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ ForegroundLeftAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BackgroundLeftAsset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ BackgroundRightAsset.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ RibbonVideoAsset.GetHashCode();
 		}
 
 		[FieldIndexAttribute(4)]
@@ -181,15 +175,10 @@ namespace FrostySdk.Ebx
 			int hash = FNV1Hash.Init;
 			// Image starts as default(CString). It is hashed the same way as the other fields, in
 			// the order Equals checks them.
-			int hashCode1 = Image.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = Position.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			int hashCode3 = Size.GetHashCode();
-			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
-			int hashCode4 = FillVideoBoard.GetHashCode();
-			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
-			return num4;
+			hash = (hash * FNV1Hash.Prime) ^ Image.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Size.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FillVideoBoard.GetHashCode();
 		}
 
 		[FieldIndexAttribute(0)]
@@ -285,17 +274,11 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			int hashCode1 = Size.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = Position.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			int hashCode3 = Movie.GetHashCode();
-			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
-			int hashCode4 = FillVideoBoard.GetHashCode();
-			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
-			int hashCode5 = ShouldLoop.GetHashCode();
-			int num5 = (num4 * FNV1Hash.Prime) ^ hashCode5;
-			return num5;
+			hash = (hash * FNV1Hash.Prime) ^ Size.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Movie.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FillVideoBoard.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ShouldLoop.GetHashCode();
 		}
 
 		[FieldIndexAttribute(3)]
@@ -409,13 +392,9 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			int hashCode1 = ImageLayer.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = MovieLayer.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			int hashCode3 = IsLeftVideoBoard.GetHashCode();
-			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
-			return num3;
+			hash = (hash * FNV1Hash.Prime) ^ ImageLayer.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ MovieLayer.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ IsLeftVideoBoard.GetHashCode();
 		}
 
 		[FieldIndexAttribute(1)]
@@ -569,11 +548,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			int hashCode1 = Slot.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = ViewDescription.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			return num2;
+			hash = (hash * FNV1Hash.Prime) ^ Slot.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ ViewDescription.GetHashCode();
 		}
 
 		/// <summary>
@@ -689,23 +665,14 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			int hashCode1 = Color.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = Scale.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			int hashCode3 = Offset.GetHashCode();
-			int num3 = (num2 * FNV1Hash.Prime) ^ hashCode3;
-			int hashCode4 = Opacity.GetHashCode();
-			int num4 = (num3 * FNV1Hash.Prime) ^ hashCode4;
-			int hashCode5 = Exponent.GetHashCode();
-			int num5 = (num4 * FNV1Hash.Prime) ^ hashCode5;
-			int hashCode6 = FieldFlagOverride0.GetHashCode();
-			int num6 = (num5 * FNV1Hash.Prime) ^ hashCode6;
-			int hashCode7 = Enable.GetHashCode();
-			int num7 = (num6 * FNV1Hash.Prime) ^ hashCode7;
-			int hashCode8 = FieldFlagChanged0.GetHashCode();
-			int num8 = (num7 * FNV1Hash.Prime) ^ hashCode8;
-			return num8;
+			hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Offset.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Opacity.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Exponent.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
+			hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		[FieldIndexAttribute(4)]
@@ -1000,11 +967,8 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			int hashCode1 = Transform.GetHashCode();
-			int num1 = (hash * FNV1Hash.Prime) ^ hashCode1;
-			int hashCode2 = FieldFlagChanged0.GetHashCode();
-			int num2 = (num1 * FNV1Hash.Prime) ^ hashCode2;
-			return num2;
+			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
+			return (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();
 		}
 
 		[FieldIndexAttribute(0)]

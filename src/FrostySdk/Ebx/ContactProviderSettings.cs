@@ -91,14 +91,14 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is ContactProviderSettings))
                 return false;
 
-            ContactProviderSettings comparator = (ContactProviderSettings)obj;
+            ContactProviderSettings other = (ContactProviderSettings)obj;
             // Url is compared through its string form so that two CString instances with the same
             // text count as equal.
-            return Url == comparator.Url
-               && SnapshotRefreshFrequency == comparator.SnapshotRefreshFrequency
-               && Enabled == comparator.Enabled
-               && SSL == comparator.SSL
-               && GzipCompression == comparator.GzipCompression;
+            return Url == other.Url
+               && SnapshotRefreshFrequency == other.SnapshotRefreshFrequency
+               && Enabled == other.Enabled
+               && SSL == other.SSL
+               && GzipCompression == other.GzipCompression;
         }
 
         /// <summary>

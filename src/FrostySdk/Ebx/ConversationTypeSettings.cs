@@ -688,12 +688,12 @@ namespace FrostySdk.Ebx
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
-                    FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
+                    FrostySdk.Attributes.EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
                     // Falls back to the bare class name when the attribute is absent or its
                     // namespace is empty, so no leading dot appears.
-                    if (w != null && w.Namespace != "")
+                    if (attr != null && attr.Namespace != "")
                     {
-                        return w.Namespace + "." + GetType().Name;
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
             {
                 if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
                 {
-                    FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
-                    if (w != null && w.Namespace != "")
+                    FrostySdk.Attributes.EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>(GetType());
+                    if (attr != null && attr.Namespace != "")
                     {
-                        return w.Namespace + "." + GetType().Name;
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

@@ -57,11 +57,11 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is CorrectedBoolChannelChange))
                 return false;
 
-            CorrectedBoolChannelChange comparator = (CorrectedBoolChannelChange)obj;
+            CorrectedBoolChannelChange other = (CorrectedBoolChannelChange)obj;
             // All three flags must match; there is no reference shortcut.
-            return Value == comparator.Value 
-                && Reset == comparator.Reset 
-                && ResetValue == comparator.ResetValue;
+            return Value == other.Value 
+                && Reset == other.Reset 
+                && ResetValue == other.ResetValue;
         }
 
         /// <summary>

@@ -60,10 +60,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is CorrectedChannelChangeCommon))
                 return false;
 
-            CorrectedChannelChangeCommon comparator = (CorrectedChannelChangeCommon)obj;
-            return TickToApply == comparator.TickToApply 
-                && Length == comparator.Length
-                && Hash == comparator.Hash;
+            CorrectedChannelChangeCommon other = (CorrectedChannelChangeCommon)obj;
+            return TickToApply == other.TickToApply 
+                && Length == other.Length
+                && Hash == other.Hash;
         }
 
         /// <summary>

@@ -57,12 +57,12 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is CorrectedFloatChannelChange))
                 return false;
 
-            CorrectedFloatChannelChange comparator = (CorrectedFloatChannelChange)obj;
+            CorrectedFloatChannelChange other = (CorrectedFloatChannelChange)obj;
             // Float == makes NaN unequal to itself, while float.GetHashCode still gives equal NaNs
             // the same hash.
-            return Value == comparator.Value
-                && ResetValue == comparator.ResetValue
-                && Reset == comparator.Reset;
+            return Value == other.Value
+                && ResetValue == other.ResetValue
+                && Reset == other.Reset;
         }
 
         /// <summary>

@@ -53,11 +53,11 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute info = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 
                     // A missing attribute or an empty namespace falls back to the bare type name.
-                    if (info != null && info.Namespace != "")
-                        return info.Namespace + "." + GetType().Name;
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
 
                 return GetType().Name;

@@ -50,8 +50,8 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            CreditsInfo descriptor = (CreditsInfo)obj;
-            return object.Equals(CreditsName, descriptor.CreditsName) && CreditsTexture == descriptor.CreditsTexture;
+            CreditsInfo other = (CreditsInfo)obj;
+            return object.Equals(CreditsName, other.CreditsName) && CreditsTexture == other.CreditsTexture;
         }
 
         public override int GetHashCode()

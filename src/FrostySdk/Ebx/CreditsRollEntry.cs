@@ -84,8 +84,8 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            CreditsRollEntry descriptor = (CreditsRollEntry)obj;
-            return object.Equals(Title, descriptor.Title) && HeaderStyle == descriptor.HeaderStyle && ColumnCount == descriptor.ColumnCount && Items == descriptor.Items;
+            CreditsRollEntry other = (CreditsRollEntry)obj;
+            return object.Equals(Title, other.Title) && HeaderStyle == other.HeaderStyle && ColumnCount == other.ColumnCount && Items == other.Items;
         }
 
         /// <summary>

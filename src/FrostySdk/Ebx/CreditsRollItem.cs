@@ -119,8 +119,8 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            CreditsRollItem descriptor = (CreditsRollItem)obj;
-            return Text == descriptor.Text && object.Equals(LocalizedText, descriptor.LocalizedText) && object.Equals(TextSuffix, descriptor.TextSuffix) && Spacing == descriptor.Spacing && HeaderStyle == descriptor.HeaderStyle && ItemType == descriptor.ItemType;
+            CreditsRollItem other = (CreditsRollItem)obj;
+            return Text == other.Text && object.Equals(LocalizedText, other.LocalizedText) && object.Equals(TextSuffix, other.TextSuffix) && Spacing == other.Spacing && HeaderStyle == other.HeaderStyle && ItemType == other.ItemType;
         }
 
         public override int GetHashCode()

@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 				// a namespace, it is just the class name.
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute ebx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if(ebx != null && ebx.Namespace != "")
-						return ebx.Namespace + "." + GetType().Name;
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if(attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				// This fallback is computed on each read and is never stored back into __id, so
 				// renaming the class changes the shown id.
@@ -263,11 +263,11 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute ebx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Both checks are needed. A missing attribute or an empty namespace would
 					// otherwise yield a leading "." in the id.
-					if(ebx != null && ebx.Namespace != "")
-						return ebx.Namespace + "." + GetType().Name;
+					if(attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}

@@ -203,12 +203,12 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute val = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // If the meta attribute is missing or its namespace is empty, the prefix is
                     // skipped rather than leaving a bare leading dot.
-                    if (val != null && val.Namespace != "")
+                    if (attr != null && attr.Namespace != "")
                     {
-                        return val.Namespace + "." + GetType().Name;
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return (GetType().Name);
@@ -284,10 +284,10 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute val = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (val != null && val.Namespace != "")
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
                     {
-                        return val.Namespace + "." + GetType().Name;
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return (GetType().Name);
@@ -405,10 +405,10 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute val = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (val != null && val.Namespace != "")
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
                     {
-                        return val.Namespace + "." + GetType().Name;
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return (GetType().Name);

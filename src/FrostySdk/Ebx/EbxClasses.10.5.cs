@@ -436,7 +436,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// This returns false for null or any other type, and otherwise requires all eleven fields
-		/// to match. The local variable info is not read.
+		/// to match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -444,9 +444,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ScatterContentCategoryInfo info = (ScatterContentCategoryInfo) obj;
-			bool bIsDifferent =
-				(Category == ((ScatterContentCategoryInfo) obj).Category) &&
+			return (Category == ((ScatterContentCategoryInfo) obj).Category) &&
 				object.Equals(MaxSimultaneous, ((ScatterContentCategoryInfo) obj).MaxSimultaneous) &&
 				object.Equals(MaxVarietySimultaneous, ((ScatterContentCategoryInfo) obj).MaxVarietySimultaneous) &&
 				(SpawnPointProbability == ((ScatterContentCategoryInfo) obj).SpawnPointProbability) &&
@@ -457,8 +455,6 @@ namespace FrostySdk.Ebx
 				(TuningOverride == ((ScatterContentCategoryInfo) obj).TuningOverride) &&
 				(AllowDisablingOfInnerRadius == ((ScatterContentCategoryInfo) obj).AllowDisablingOfInnerRadius) &&
 				(SpawnPointOccupiedBySpawns == ((ScatterContentCategoryInfo) obj).SpawnPointOccupiedBySpawns);
-
-			return (bIsDifferent);
 		}
 
 		/// <summary>
@@ -552,14 +548,10 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ScatterContentTuning info = (ScatterContentTuning) obj;
-			bool bIsDifferent =
-				object.Equals(SpawnOuterRange, ((ScatterContentTuning) obj).SpawnOuterRange) &&
+			return object.Equals(SpawnOuterRange, ((ScatterContentTuning) obj).SpawnOuterRange) &&
 				object.Equals(SpawnInnerRange, ((ScatterContentTuning) obj).SpawnInnerRange) &&
 				object.Equals(DeSpawnOuterRange, ((ScatterContentTuning) obj).DeSpawnOuterRange) &&
 				(RearRangeScale == ((ScatterContentTuning) obj).RearRangeScale);
-
-			return (bIsDifferent);
 		}
 
 		/// <summary>
@@ -683,13 +675,9 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			ScatterContentSettings info = (ScatterContentSettings) obj;
-			bool bIsDifferent =
-				(Category == ((ScatterContentSettings) obj).Category) &&
+			return (Category == ((ScatterContentSettings) obj).Category) &&
 				(TuningOverride == ((ScatterContentSettings) obj).TuningOverride) &&
 				(ShouldPersist == ((ScatterContentSettings) obj).ShouldPersist);
-
-			return (bIsDifferent);
 		}
 
 		/// <summary>

@@ -227,10 +227,10 @@ namespace FrostySdk.Ebx
 					// GetType() gives the runtime type, so a derived class such as
 					// CameraControllerBreakpointData gets its own name and attribute, not this
 					// base class's.
-					var AttribClsNamespace = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (AttribClsNamespace != null && AttribClsNamespace.Namespace != "")
+					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return AttribClsNamespace.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 

@@ -338,12 +338,12 @@ namespace FrostySdk.Ebx
 				// "Entity.GetMaterialGridPipelineSettingsParams".
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute a = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace falls back to the bare class name,
 					// so no name ever starts with a dot.
-					if (a != null && a.Namespace != "")
+					if (attr != null && attr.Namespace != "")
 					{
-						return a.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

@@ -560,13 +560,13 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = FNV1Hash.Init;
-            int hashCode1 = hash * FNV1Hash.Prime ^ this.ActionType.GetHashCode();
-            int hashCode2 = hashCode1 * FNV1Hash.Prime ^ this.ActionSchematic.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ActionType.GetHashCode();
+            hash = hash * FNV1Hash.Prime ^ this.ActionSchematic.GetHashCode();
             // This hashes PlotFlagReference by its own GetHashCode while Equals compares it by
             // its own Equals. That is consistent only if PlotFlagReference keeps those two in
             // step. A null PlotFlagReference throws here, so the field is created non-null and
             // must stay set.
-            return hashCode2 * FNV1Hash.Prime ^ this.PlotFlagReference.GetHashCode();
+            return hash * FNV1Hash.Prime ^ this.PlotFlagReference.GetHashCode();
         }
     }
     #endregion

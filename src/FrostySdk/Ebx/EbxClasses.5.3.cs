@@ -396,11 +396,11 @@ namespace FrostySdk.Ebx
                 // is the bare class name.
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute tta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name rather than producing a leading dot.
-                    if (tta != null && tta.Namespace != "")
-                        return tta.Namespace + "." + GetType().Name;
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }
@@ -731,9 +731,9 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute tta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (tta != null && tta.Namespace != "")
-                        return tta.Namespace + "." + GetType().Name;
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }
@@ -866,9 +866,9 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute tta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (tta != null && tta.Namespace != "")
-                        return tta.Namespace + "." + GetType().Name;
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }

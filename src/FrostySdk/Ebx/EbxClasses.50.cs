@@ -675,8 +675,8 @@ namespace FrostySdk.Ebx
 		{
 			if (!(obj is MESoldierTargetingComponentBinding))
 				return false;
-			MESoldierTargetingComponentBinding wrapper = (MESoldierTargetingComponentBinding)obj;
-			return object.Equals(AimingPitch, wrapper.AimingPitch) && object.Equals(AimingYaw, wrapper.AimingYaw) && object.Equals(AimingFriendly, wrapper.AimingFriendly) && object.Equals(AimingDistance, wrapper.AimingDistance) && object.Equals(DistanceToTarget, wrapper.DistanceToTarget) && object.Equals(WorldAngleToTargetYaw, wrapper.WorldAngleToTargetYaw) && object.Equals(AngleToTargetYaw, wrapper.AngleToTargetYaw) && object.Equals(AngleToTargetPitch, wrapper.AngleToTargetPitch) && object.Equals(TargetInLineOfSight, wrapper.TargetInLineOfSight);
+			MESoldierTargetingComponentBinding other = (MESoldierTargetingComponentBinding)obj;
+			return object.Equals(AimingPitch, other.AimingPitch) && object.Equals(AimingYaw, other.AimingYaw) && object.Equals(AimingFriendly, other.AimingFriendly) && object.Equals(AimingDistance, other.AimingDistance) && object.Equals(DistanceToTarget, other.DistanceToTarget) && object.Equals(WorldAngleToTargetYaw, other.WorldAngleToTargetYaw) && object.Equals(AngleToTargetYaw, other.AngleToTargetYaw) && object.Equals(AngleToTargetPitch, other.AngleToTargetPitch) && object.Equals(TargetInLineOfSight, other.TargetInLineOfSight);
 		}
 
 		/// <summary>
@@ -722,8 +722,8 @@ namespace FrostySdk.Ebx
 			// accepts derived types.
 			if (!(obj is SocketId))
 				return false;
-			SocketId wrapper = (SocketId)obj;
-			return SelectedSocket == wrapper.SelectedSocket;
+			SocketId other = (SocketId)obj;
+			return SelectedSocket == other.SelectedSocket;
 		}
 
 		/// <summary>

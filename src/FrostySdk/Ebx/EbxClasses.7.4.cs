@@ -499,23 +499,17 @@ namespace FrostySdk.Ebx
 		{
 			// Null and any object that is not a Kit compare unequal. A subclass instance still
 			// passes the "is Kit" test and is compared on these eight fields alone.
-			bool isNotKit = obj == null || !(obj is Kit);
-			bool returnFalse = isNotKit;
 			bool result;
-			if (returnFalse)
+			if (obj == null || !(obj is Kit))
 			{
 				result = false;
 			}
 			else
 			{
 				Kit kit = (Kit)obj;
-				// The three stages only split one long condition. All eight fields must match, and
-				// this list must name the same fields that GetHashCode mixes, or equal kits could
-				// hash differently.
-				bool firstFieldsMatch = this.KitArmbandId == kit.KitArmbandId && this.KitTeamId == kit.KitTeamId && this.KitBadgeChestId == kit.KitBadgeChestId && this.KitBadgeLeftSleeveId == kit.KitBadgeLeftSleeveId;
-				bool moreFieldsMatch = firstFieldsMatch && this.KitCompetitionId == kit.KitCompetitionId && this.KitTypeId == kit.KitTypeId && this.KitYearId == kit.KitYearId;
-				bool allFieldsMatch = moreFieldsMatch && this.KitBadgeRightSleeveId == kit.KitBadgeRightSleeveId;
-				result = allFieldsMatch;
+				// All eight fields must match, and this list must name the same fields that GetHashCode
+				// mixes, or equal kits could hash differently.
+				result = this.KitArmbandId == kit.KitArmbandId && this.KitTeamId == kit.KitTeamId && this.KitBadgeChestId == kit.KitBadgeChestId && this.KitBadgeLeftSleeveId == kit.KitBadgeLeftSleeveId && this.KitCompetitionId == kit.KitCompetitionId && this.KitTypeId == kit.KitTypeId && this.KitYearId == kit.KitYearId && this.KitBadgeRightSleeveId == kit.KitBadgeRightSleeveId;
 			}
 			return result;
 		}

@@ -55,8 +55,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SegmentGrid))
                 return false;
 
-            SegmentGrid localRef = (SegmentGrid)obj;
-            return X == localRef.X;
+            SegmentGrid other = (SegmentGrid)obj;
+            return X == other.X;
         }
 
         /// <summary>
@@ -234,13 +234,13 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadblockGroupTagSpawnProbabilitySetting))
                 return false;
 
-            RoadblockGroupTagSpawnProbabilitySetting localRef = (RoadblockGroupTagSpawnProbabilitySetting)obj;
-            return GroupTag == localRef.GroupTag &&
-                StaticRoadblockSpawnProbability == localRef.StaticRoadblockSpawnProbability &&
-                SmashableRoadblockSpawnProbability == localRef.SmashableRoadblockSpawnProbability &&
-                SpikestripRoadblockSpawnProbability == localRef.SpikestripRoadblockSpawnProbability &&
-                VehicleRoadblockSpawnProbability == localRef.VehicleRoadblockSpawnProbability &&
-                Priority == localRef.Priority;
+            RoadblockGroupTagSpawnProbabilitySetting other = (RoadblockGroupTagSpawnProbabilitySetting)obj;
+            return GroupTag == other.GroupTag &&
+                StaticRoadblockSpawnProbability == other.StaticRoadblockSpawnProbability &&
+                SmashableRoadblockSpawnProbability == other.SmashableRoadblockSpawnProbability &&
+                SpikestripRoadblockSpawnProbability == other.SpikestripRoadblockSpawnProbability &&
+                VehicleRoadblockSpawnProbability == other.VehicleRoadblockSpawnProbability &&
+                Priority == other.Priority;
         }
 
         /// <summary>
@@ -388,10 +388,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadDistanceMappedCubicBezier))
                 return false;
 
-            RoadDistanceMappedCubicBezier localRef = (RoadDistanceMappedCubicBezier)obj;
-            return DistanceMapped == localRef.DistanceMapped &&
-                StartUpVec == localRef.StartUpVec &&
-                EndUpVec == localRef.EndUpVec;
+            RoadDistanceMappedCubicBezier other = (RoadDistanceMappedCubicBezier)obj;
+            return DistanceMapped == other.DistanceMapped &&
+                StartUpVec == other.StartUpVec &&
+                EndUpVec == other.EndUpVec;
         }
 
         public override int GetHashCode()
@@ -439,10 +439,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadProfile))
                 return false;
 
-            RoadProfile localRef = (RoadProfile)obj;
-            return Lanes == localRef.Lanes &&
-                Points == localRef.Points &&
-                ProfileLaneDirections == localRef.ProfileLaneDirections;
+            RoadProfile other = (RoadProfile)obj;
+            return Lanes == other.Lanes &&
+                Points == other.Points &&
+                ProfileLaneDirections == other.ProfileLaneDirections;
         }
 
         /// <summary>
@@ -483,8 +483,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadProfileMapping))
                 return false;
 
-            RoadProfileMapping localRef = (RoadProfileMapping)obj;
-            return Mappings == localRef.Mappings;
+            RoadProfileMapping other = (RoadProfileMapping)obj;
+            return Mappings == other.Mappings;
         }
 
         public override int GetHashCode()

@@ -69,19 +69,19 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SoldierThirdPersonCameraRenderState))
                 return false;
 
-            SoldierThirdPersonCameraRenderState ctor = (SoldierThirdPersonCameraRenderState)obj;
+            SoldierThirdPersonCameraRenderState other = (SoldierThirdPersonCameraRenderState)obj;
             // Every field that feeds GetHashCode must also be compared here, and the reverse, or
             // equal objects could hash differently. Floats use ==, so NaN never equals itself
             // while 0.0 and -0.0 are equal; GetHashCode for those two zeros may still differ.
             return 
-                AimerPosition == ctor.AimerPosition &&
-                HitPosition == ctor.HitPosition &&
-                Yaw == ctor.Yaw &&
-                Pitch == ctor.Pitch &&
-                ArmLength == ctor.ArmLength &&
-                PreviousArmLength == ctor.PreviousArmLength &&
-                PreviousCollidedArmLength == ctor.PreviousCollidedArmLength &&
-                IsColliding == ctor.IsColliding;
+                AimerPosition == other.AimerPosition &&
+                HitPosition == other.HitPosition &&
+                Yaw == other.Yaw &&
+                Pitch == other.Pitch &&
+                ArmLength == other.ArmLength &&
+                PreviousArmLength == other.PreviousArmLength &&
+                PreviousCollidedArmLength == other.PreviousCollidedArmLength &&
+                IsColliding == other.IsColliding;
         }
 
         public override int GetHashCode()
@@ -252,35 +252,35 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SoldierThirdPersonCameraSimState))
                 return false;
 
-            SoldierThirdPersonCameraSimState ctor = (SoldierThirdPersonCameraSimState)obj;
+            SoldierThirdPersonCameraSimState other = (SoldierThirdPersonCameraSimState)obj;
             // The comparison order differs from declaration order here, which is harmless for
             // Equals, but GetHashCode below must keep listing the same set of fields.
             return 
-                LocalTransform == ctor.LocalTransform &&
-                FreeTransform == ctor.FreeTransform &&
-                ProceduralTransform == ctor.ProceduralTransform &&
-                ShakeTransform == ctor.ShakeTransform &&
-                RollTransform == ctor.RollTransform &&
-                SimAimerPosition == ctor.SimAimerPosition &&
-                SimHitPosition == ctor.SimHitPosition &&
-                SimYaw == ctor.SimYaw &&
-                SimPitch == ctor.SimPitch &&
-                MaxPitch == ctor.MaxPitch &&
-                ArmLength == ctor.ArmLength &&
-                MinReducePitch == ctor.MinReducePitch &&
-                MaxReducePitch == ctor.MaxReducePitch &&
-                MaxReducedLength == ctor.MaxReducedLength &&
-                CollisionWidthPadding == ctor.CollisionWidthPadding &&
-                CollisionBlendIn == ctor.CollisionBlendIn &&
-                CollisionBlendOut == ctor.CollisionBlendOut &&
-                FreeTransformBlendValue == ctor.FreeTransformBlendValue &&
-                NearPlane == ctor.NearPlane &&
-                FarPlane == ctor.FarPlane &&
-                Fov == ctor.Fov &&
-                AspectRatio == ctor.AspectRatio &&
-                FieldFlagChanged0 == ctor.FieldFlagChanged0 &&
-                ReduceArmLengthLookingUp == ctor.ReduceArmLengthLookingUp &&
-                Aiming == ctor.Aiming;
+                LocalTransform == other.LocalTransform &&
+                FreeTransform == other.FreeTransform &&
+                ProceduralTransform == other.ProceduralTransform &&
+                ShakeTransform == other.ShakeTransform &&
+                RollTransform == other.RollTransform &&
+                SimAimerPosition == other.SimAimerPosition &&
+                SimHitPosition == other.SimHitPosition &&
+                SimYaw == other.SimYaw &&
+                SimPitch == other.SimPitch &&
+                MaxPitch == other.MaxPitch &&
+                ArmLength == other.ArmLength &&
+                MinReducePitch == other.MinReducePitch &&
+                MaxReducePitch == other.MaxReducePitch &&
+                MaxReducedLength == other.MaxReducedLength &&
+                CollisionWidthPadding == other.CollisionWidthPadding &&
+                CollisionBlendIn == other.CollisionBlendIn &&
+                CollisionBlendOut == other.CollisionBlendOut &&
+                FreeTransformBlendValue == other.FreeTransformBlendValue &&
+                NearPlane == other.NearPlane &&
+                FarPlane == other.FarPlane &&
+                Fov == other.Fov &&
+                AspectRatio == other.AspectRatio &&
+                FieldFlagChanged0 == other.FieldFlagChanged0 &&
+                ReduceArmLengthLookingUp == other.ReduceArmLengthLookingUp &&
+                Aiming == other.Aiming;
         }
 
         public override int GetHashCode()
@@ -346,11 +346,11 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SoldierWeaponsNetState))
                 return false;
 
-            SoldierWeaponsNetState ctor = (SoldierWeaponsNetState)obj;
+            SoldierWeaponsNetState other = (SoldierWeaponsNetState)obj;
             return 
-                SoldierWeaponUnlockAsset == ctor.SoldierWeaponUnlockAsset &&
-                WeaponInstanceId == ctor.WeaponInstanceId &&
-                SubLevelId == ctor.SubLevelId;
+                SoldierWeaponUnlockAsset == other.SoldierWeaponUnlockAsset &&
+                WeaponInstanceId == other.WeaponInstanceId &&
+                SubLevelId == other.SubLevelId;
         }
 
         public override int GetHashCode()
@@ -395,12 +395,12 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SonarDynamicState))
                 return false;
 
-            SonarDynamicState ctor = (SonarDynamicState)obj;
+            SonarDynamicState other = (SonarDynamicState)obj;
             return 
-                Index == ctor.Index &&
-                Enable == ctor.Enable &&
-                IsMask == ctor.IsMask &&
-                FieldFlagChanged0 == ctor.FieldFlagChanged0;
+                Index == other.Index &&
+                Enable == other.Enable &&
+                IsMask == other.IsMask &&
+                FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         public override int GetHashCode()
@@ -463,14 +463,14 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SonarParamsComponentState))
                 return false;
 
-            SonarParamsComponentState ctor = (SonarParamsComponentState)obj;
+            SonarParamsComponentState other = (SonarParamsComponentState)obj;
             return 
-                Color1 == ctor.Color1 &&
-                Color2 == ctor.Color2 &&
-                Color3 == ctor.Color3 &&
-                Enable == ctor.Enable &&
-                FieldFlagOverride0 == ctor.FieldFlagOverride0 &&
-                FieldFlagChanged0 == ctor.FieldFlagChanged0;
+                Color1 == other.Color1 &&
+                Color2 == other.Color2 &&
+                Color3 == other.Color3 &&
+                Enable == other.Enable &&
+                FieldFlagOverride0 == other.FieldFlagOverride0 &&
+                FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         public override int GetHashCode()
@@ -515,11 +515,11 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SonarStaticState))
                 return false;
 
-            SonarStaticState ctor = (SonarStaticState)obj;
+            SonarStaticState other = (SonarStaticState)obj;
             return 
-                FieldFlagChanged0 == ctor.FieldFlagChanged0 &&
-                RenderViewHandle == ctor.RenderViewHandle &&
-                ModelHandle == ctor.ModelHandle;
+                FieldFlagChanged0 == other.FieldFlagChanged0 &&
+                RenderViewHandle == other.RenderViewHandle &&
+                ModelHandle == other.ModelHandle;
         }
 
         public override int GetHashCode()
@@ -563,9 +563,9 @@ namespace FrostySdk.Ebx
                 {
                     // GetType() gives the runtime type, so a subclass reports its own name and its
                     // own metadata attribute, not this class's.
-                    EbxClassMetaAttribute info = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (info != null && info.Namespace != "")
-                        return info.Namespace + "." + GetType().Name;
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }

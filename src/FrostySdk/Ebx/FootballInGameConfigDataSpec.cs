@@ -56,8 +56,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			FootballInGameConfigDataSpec casted = (FootballInGameConfigDataSpec)obj;
-			return TableType == casted.TableType && ColumnType == casted.ColumnType;
+			FootballInGameConfigDataSpec other = (FootballInGameConfigDataSpec)obj;
+			return TableType == other.TableType && ColumnType == other.ColumnType;
 		}
 
 		/// <summary>

@@ -31,9 +31,9 @@ namespace FrostySdk.Ebx
 		{
 			if (obj is null || !(obj is FootballMetaMorphTuningBlendRegion))
 				return false;
-			FootballMetaMorphTuningBlendRegion A = (FootballMetaMorphTuningBlendRegion)obj;
+			FootballMetaMorphTuningBlendRegion other = (FootballMetaMorphTuningBlendRegion)obj;
 
-			return BarycentricBlend == A.BarycentricBlend && BaseBlend == A.BaseBlend ;
+			return BarycentricBlend == other.BarycentricBlend && BaseBlend == other.BaseBlend ;
 		}
 
 		public override int GetHashCode()

@@ -21,9 +21,9 @@ namespace FrostySdk.Ebx
 			// Equality uses float ==, so a NaN weight never compares equal.
 			if (obj is null || !(obj is FootballMetaMorphTuningStaticBlend))
 				return false;
-			FootballMetaMorphTuningStaticBlend A = (FootballMetaMorphTuningStaticBlend)obj;
+			FootballMetaMorphTuningStaticBlend other = (FootballMetaMorphTuningStaticBlend)obj;
 
-			return Weight == A.Weight ;
+			return Weight == other.Weight ;
 		}
 
 		public override int GetHashCode()

@@ -339,17 +339,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			bool flag = this.__id == "";
 			CString result;
-			if (flag)
+			if (this.__id == "")
 			{
-				bool displayModuleInClassId = GlobalAttributes.DisplayModuleInClassId;
-				if (displayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A null attribute or an empty namespace falls through to the bare type name.
-					bool flag2 = customAttribute != null && customAttribute.Namespace != "";
-					if (flag2)
+					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						result = customAttribute.Namespace + "." + base.GetType().Name;
 						return result;

@@ -39,9 +39,8 @@ namespace FrostySdk.Ebx
 		public override bool Equals(object obj)
 		{
 			// A null or a different type is never equal.
-			bool flag = obj == null || !(obj is FootballOnScreenTextBoxData);
 			bool result;
-			if (flag)
+			if (obj == null || !(obj is FootballOnScreenTextBoxData))
 			{
 				result = false;
 			}

@@ -235,18 +235,18 @@ namespace FrostySdk.Ebx
             // fields declared here.
             if (obj == null || !(obj is SpeechEventKeyframe))
                 return false;
-            SpeechEventKeyframe ctemp = (SpeechEventKeyframe)obj;
+            SpeechEventKeyframe other = (SpeechEventKeyframe)obj;
             // Floats are compared with ==, so a keyframe holding NaN in Time or
             // SubtitleDisplayLength is never equal to another keyframe, including a copy of
             // itself.
             return
-                this.Time == ctemp.Time &&
-                this.SubtitleDisplayLength == ctemp.SubtitleDisplayLength &&
-                this.Order == ctemp.Order &&
-                this.SpeechStringId == ctemp.SpeechStringId &&
-                this.ManagedByConversationEditor == ctemp.ManagedByConversationEditor &&
-                this.SuppressVO == ctemp.SuppressVO &&
-                this.SuppressFacefx == ctemp.SuppressFacefx;
+                this.Time == other.Time &&
+                this.SubtitleDisplayLength == other.SubtitleDisplayLength &&
+                this.Order == other.Order &&
+                this.SpeechStringId == other.SpeechStringId &&
+                this.ManagedByConversationEditor == other.ManagedByConversationEditor &&
+                this.SuppressVO == other.SuppressVO &&
+                this.SuppressFacefx == other.SuppressFacefx;
         }
 
         /// <summary>
@@ -570,13 +570,13 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is SpringAxisData))
                 return false;
-            SpringAxisData ctemp = (SpringAxisData)obj;
+            SpringAxisData other = (SpringAxisData)obj;
             return
-                this.TrackableMovementNegativeRatio == ctemp.TrackableMovementNegativeRatio &&
-                this.TrackableMovementPositiveRatio == ctemp.TrackableMovementPositiveRatio &&
-                this.MaximumMovementSize == ctemp.MaximumMovementSize &&
-                this.Enabled == ctemp.Enabled &&
-                this.ClampMovementSize == ctemp.ClampMovementSize;
+                this.TrackableMovementNegativeRatio == other.TrackableMovementNegativeRatio &&
+                this.TrackableMovementPositiveRatio == other.TrackableMovementPositiveRatio &&
+                this.MaximumMovementSize == other.MaximumMovementSize &&
+                this.Enabled == other.Enabled &&
+                this.ClampMovementSize == other.ClampMovementSize;
         }
 
         /// <summary>
@@ -647,10 +647,10 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is SpringRotationAxisData))
                 return false;
-            SpringRotationAxisData ctemp = (SpringRotationAxisData)obj;
+            SpringRotationAxisData other = (SpringRotationAxisData)obj;
             return
-                this.MinimumAngleThreshold == ctemp.MinimumAngleThreshold &&
-                this.Enabled == ctemp.Enabled;
+                this.MinimumAngleThreshold == other.MinimumAngleThreshold &&
+                this.Enabled == other.Enabled;
         }
 
         public override int GetHashCode()

@@ -91,8 +91,8 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            GiGridState GiGridState = (GiGridState)obj;
-            return WorldOffsetCellSize == GiGridState.WorldOffsetCellSize && CellSets == GiGridState.CellSets && GridGuid == GiGridState.GridGuid && FieldFlagChanged0 == GiGridState.FieldFlagChanged0;
+            GiGridState other = (GiGridState)obj;
+            return WorldOffsetCellSize == other.WorldOffsetCellSize && CellSets == other.CellSets && GridGuid == other.GridGuid && FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         /// <summary>

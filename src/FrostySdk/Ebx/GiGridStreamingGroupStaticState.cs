@@ -53,8 +53,8 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            GiGridStreamingGroupStaticState GiGridStreamingGroupStaticState = (GiGridStreamingGroupStaticState)obj;
-            return StreamingGroupAsset == GiGridStreamingGroupStaticState.StreamingGroupAsset && FieldFlagChanged0 == GiGridStreamingGroupStaticState.FieldFlagChanged0;
+            GiGridStreamingGroupStaticState other = (GiGridStreamingGroupStaticState)obj;
+            return StreamingGroupAsset == other.StreamingGroupAsset && FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         /// <summary>

@@ -37,10 +37,10 @@ namespace FrostySdk.Ebx
         {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    var pi = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // An empty namespace skips the prefix, so the bare type name is returned.
-                    if (pi != null && pi.Namespace != "") {
-                        return pi.Namespace + "." + GetType().Name;
+                    if (attr != null && attr.Namespace != "") {
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

@@ -41,13 +41,10 @@ using FrostySdk.Ebx;
   public override int GetHashCode()
   {
    int hash = FNV1Hash.Init;
-   int hashCode1 = Language.GetHashCode();
    // Multiplies, then XORs in the field hash. Overflow wraps in the default unchecked context.
-   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
+   hash = hash * FNV1Hash.Prime ^ Language.GetHashCode();
    // List<T>.GetHashCode is the reference hash, so lists with equal contents hash differently.
-   int hashCode2 = BundlePaths.GetHashCode();
-   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
-   return num2;
+   return hash * FNV1Hash.Prime ^ BundlePaths.GetHashCode();
   }
  }
 
@@ -103,15 +100,10 @@ using FrostySdk.Ebx;
   public override int GetHashCode()
   {
    int hash = FNV1Hash.Init;
-   int hashCode1 = NounGenders.GetHashCode();
-   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
-   int hashCode2 = NounNumbers.GetHashCode();
-   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
-   int hashCode3 = Capitalization.GetHashCode();
-   int num3 = num2 * FNV1Hash.Prime ^ hashCode3;
-   int hashCode4 = InitialVowelDeclinesPreviousModifier.GetHashCode();
-   int num4 = num3 * FNV1Hash.Prime ^ hashCode4;
-   return num4;
+   hash = hash * FNV1Hash.Prime ^ NounGenders.GetHashCode();
+   hash = hash * FNV1Hash.Prime ^ NounNumbers.GetHashCode();
+   hash = hash * FNV1Hash.Prime ^ Capitalization.GetHashCode();
+   return hash * FNV1Hash.Prime ^ InitialVowelDeclinesPreviousModifier.GetHashCode();
   }
  }
 
@@ -146,11 +138,8 @@ using FrostySdk.Ebx;
   public override int GetHashCode()
   {
    int hash = FNV1Hash.Init;
-   int hashCode1 = NounGender.GetHashCode();
-   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
-   int hashCode2 = Possible.GetHashCode();
-   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
-   return num2;
+   hash = hash * FNV1Hash.Prime ^ NounGender.GetHashCode();
+   return hash * FNV1Hash.Prime ^ Possible.GetHashCode();
   }
  }
 
@@ -197,10 +186,7 @@ using FrostySdk.Ebx;
   public override int GetHashCode()
   {
    int hash = FNV1Hash.Init;
-   int hashCode1 = NounNumber.GetHashCode();
-   int num1 = hash * FNV1Hash.Prime ^ hashCode1;
-   int hashCode2 = Possible.GetHashCode();
-   int num2 = num1 * FNV1Hash.Prime ^ hashCode2;
-   return num2;
+   hash = hash * FNV1Hash.Prime ^ NounNumber.GetHashCode();
+   return hash * FNV1Hash.Prime ^ Possible.GetHashCode();
   }
  }

@@ -91,11 +91,11 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute objectAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace drops the prefix, so the result is
                     // just the type name.
-                    if (objectAttribute != null && objectAttribute.Namespace != "")
-                        return objectAttribute.Namespace + "." + GetType().Name;
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 // GetType gives the runtime type, so subclasses show their own name rather than
                 // this one.
@@ -177,9 +177,9 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute objectAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (objectAttribute != null && objectAttribute.Namespace != "")
-                        return objectAttribute.Namespace + "." + GetType().Name;
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }

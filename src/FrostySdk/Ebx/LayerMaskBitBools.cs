@@ -26,11 +26,11 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var inf = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace yields the bare type name rather
 					// than a leading dot.
-					if (inf != null && inf.Namespace != "")
-						return inf.Namespace + "." + GetType().Name;
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}
@@ -88,10 +88,10 @@ namespace FrostySdk.Ebx
 			// passes the type check here.
 			if (obj == null || !(obj is LeaderboardIdentifierDto))
 				return false;
-			LeaderboardIdentifierDto cast = (LeaderboardIdentifierDto)obj;
+			LeaderboardIdentifierDto other = (LeaderboardIdentifierDto)obj;
 			// PointerRef members are compared with ==, so two identifiers match only when both the
 			// name and the map reference compare equal.
-			return name == cast.name && propertyValueMap == cast.propertyValueMap;
+			return name == other.name && propertyValueMap == other.propertyValueMap;
 		}
 
 		public override int GetHashCode()
@@ -125,9 +125,9 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var inf = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (inf != null && inf.Namespace != "")
-						return inf.Namespace + "." + GetType().Name;
+					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}
@@ -190,9 +190,9 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var inf = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (inf != null && inf.Namespace != "")
-						return inf.Namespace + "." + GetType().Name;
+					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}
@@ -223,8 +223,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is LeaderboardOwnerIds))
 				return false;
-			LeaderboardOwnerIds cast = (LeaderboardOwnerIds)obj;
-			return ownerId == cast.ownerId;
+			LeaderboardOwnerIds other = (LeaderboardOwnerIds)obj;
+			return ownerId == other.ownerId;
 		}
 
 		public override int GetHashCode()
@@ -268,10 +268,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is LeaderboardRowDto))
 				return false;
-			LeaderboardRowDto cast = (LeaderboardRowDto)obj;
+			LeaderboardRowDto other = (LeaderboardRowDto)obj;
 			// statValue is a float compared with ==. A NaN value therefore never equals itself,
 			// and such a row will not match its own copy.
-			return rank == cast.rank && ownerId == cast.ownerId && name == cast.name && statValue == cast.statValue && customAttributes == cast.customAttributes;
+			return rank == other.rank && ownerId == other.ownerId && name == other.name && statValue == other.statValue && customAttributes == other.customAttributes;
 		}
 
 		public override int GetHashCode()
@@ -333,8 +333,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is LevelDto))
 				return false;
-			LevelDto cast = (LevelDto)obj;
-			return level == cast.level && xp == cast.xp && rewards == cast.rewards && customAttributes == cast.customAttributes;
+			LevelDto other = (LevelDto)obj;
+			return level == other.level && xp == other.xp && rewards == other.rewards && customAttributes == other.customAttributes;
 		}
 
 		public override int GetHashCode()
@@ -370,9 +370,9 @@ namespace FrostySdk.Ebx
 				return _name.Sanitize();
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				var inf = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-				if (inf != null && inf.Namespace != "")
-					return inf.Namespace + "." + GetType().Name;
+				var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+				if (attr != null && attr.Namespace != "")
+					return attr.Namespace + "." + GetType().Name;
 			}
 			return GetType().Name;
 		}
@@ -435,9 +435,9 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var inf = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (inf != null && inf.Namespace != "")
-						return inf.Namespace + "." + GetType().Name;
+					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}
@@ -498,8 +498,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is MissionDescriptorDto))
 				return false;
-			MissionDescriptorDto cast = (MissionDescriptorDto)obj;
-			return name == cast.name && i18nName == cast.i18nName && locName == cast.locName && i18nDesc == cast.i18nDesc && locDesc == cast.locDesc && customAttributes == cast.customAttributes;
+			MissionDescriptorDto other = (MissionDescriptorDto)obj;
+			return name == other.name && i18nName == other.i18nName && locName == other.locName && i18nDesc == other.i18nDesc && locDesc == other.locDesc && customAttributes == other.customAttributes;
 		}
 
 		public override int GetHashCode()
@@ -536,10 +536,10 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is MissionTypeDto))
 				return false;
-			MissionTypeDto cast = (MissionTypeDto)obj;
+			MissionTypeDto other = (MissionTypeDto)obj;
 			// The embedded descriptor is compared through its own Equals here, and the hash uses the
 			// descriptor's own GetHashCode, which combines its six fields.
-			return name == cast.name && object.Equals(descriptor, cast.descriptor);
+			return name == other.name && object.Equals(descriptor, other.descriptor);
 		}
 
 		public override int GetHashCode()

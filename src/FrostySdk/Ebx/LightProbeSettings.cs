@@ -36,11 +36,11 @@ namespace FrostySdk.Ebx
 				// "WorldRender.LightProbeSettings".
 				if (GlobalAttributes.DisplayModuleInClassId == true)
 				{
-					EbxClassMetaAttribute classInfo = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace drops back to the bare type name.
-					if (classInfo != null && classInfo.Namespace != "")
+					if (attr != null && attr.Namespace != "")
 					{
-						return classInfo.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

@@ -29,9 +29,9 @@ namespace FrostySdk.Ebx
         {
             if (__id=="") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    var w = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (w!=null && w.Namespace!="") {
-                        return w.Namespace + "." + GetType().Name;
+                    var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr!=null && attr.Namespace!="") {
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

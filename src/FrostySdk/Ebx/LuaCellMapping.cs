@@ -25,8 +25,8 @@ namespace FrostySdk.Ebx
             }
             // Lists are compared by reference, not by content, so two separately read mappings
             // with identical pairs are still unequal.
-            LuaCellMapping casted = (LuaCellMapping)obj;
-            return (object)_FieldMappings == (object)casted._FieldMappings;
+            LuaCellMapping other = (LuaCellMapping)obj;
+            return (object)_FieldMappings == (object)other._FieldMappings;
         }
 
         public override int GetHashCode()

@@ -23,10 +23,10 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            LuaDecorationMapping casted = (LuaDecorationMapping)obj;
+            LuaDecorationMapping other = (LuaDecorationMapping)obj;
             // Reference comparison of the lists, so mappings are equal only when they share the
             // same list instance.
-            return (object)_FieldMappings == (object)casted._FieldMappings;
+            return (object)_FieldMappings == (object)other._FieldMappings;
         }
 
         public override int GetHashCode()

@@ -26,10 +26,10 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            LuaIntStringPair casted = (LuaIntStringPair)obj;
+            LuaIntStringPair other = (LuaIntStringPair)obj;
             // The strings are compared through their string conversion, so a null key matches only
             // another null key.
-            return _Key == casted._Key && _Value == casted._Value;
+            return _Key == other._Key && _Value == other._Value;
         }
 
         public override int GetHashCode()

@@ -26,10 +26,10 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            LuaKeyValuePair casted = (LuaKeyValuePair)obj;
+            LuaKeyValuePair other = (LuaKeyValuePair)obj;
             // Compares keys and values through their string form. Two pairs with the same text are
             // equal.
-            return _Key == casted._Key && _Value == casted._Value;
+            return _Key == other._Key && _Value == other._Value;
         }
 
         public override int GetHashCode()

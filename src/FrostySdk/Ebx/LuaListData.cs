@@ -35,10 +35,10 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            LuaListData casted = (LuaListData)obj;
+            LuaListData other = (LuaListData)obj;
             // Equality holds only when all three lists are the same instances and the names match.
             // Lists with equal contents but separate instances count as different.
-            return (object)_IntMappings == (object)casted._IntMappings && (object)_StringMappings == (object)casted._StringMappings && (object)_EORDataFieldMappings == (object)casted._EORDataFieldMappings && _Name == casted._Name;
+            return (object)_IntMappings == (object)other._IntMappings && (object)_StringMappings == (object)other._StringMappings && (object)_EORDataFieldMappings == (object)other._EORDataFieldMappings && _Name == other._Name;
         }
 
         public override int GetHashCode()

@@ -26,9 +26,9 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            LuaMappingPair casted = (LuaMappingPair)obj;
+            LuaMappingPair other = (LuaMappingPair)obj;
             // Compares the enum keys by value and the strings through their text.
-            return _Key == casted._Key && _Value == casted._Value;
+            return _Key == other._Key && _Value == other._Value;
         }
 
         public override int GetHashCode()

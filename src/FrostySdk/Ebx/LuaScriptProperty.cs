@@ -35,10 +35,10 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            LuaScriptProperty casted = (LuaScriptProperty)obj;
+            LuaScriptProperty other = (LuaScriptProperty)obj;
             // Floats are compared with ==, so a NaN FloatVal makes a property unequal to itself,
             // and 0.0 equals -0.0.
-            return _Name == casted._Name && _FloatVal == casted._FloatVal && _IntVal == casted._IntVal && _StringVal == casted._StringVal;
+            return _Name == other._Name && _FloatVal == other._FloatVal && _IntVal == other._IntVal && _StringVal == other._StringVal;
         }
 
         public override int GetHashCode()

@@ -283,17 +283,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			bool flag = obj == null || !(obj is SqtData);
 			bool result;
-			if (flag)
+			if (obj == null || !(obj is SqtData))
 			{
 				result = false;
 			}
 			else
 			{
 				SqtData sqtData = (SqtData)obj;
-				bool flag2 = this.Translation == sqtData.Translation && this.Scale == sqtData.Scale && this.QuatValue == sqtData.QuatValue;
-				result = flag2;
+				result = this.Translation == sqtData.Translation && this.Scale == sqtData.Scale && this.QuatValue == sqtData.QuatValue;
 			}
 			return result;
 		}
@@ -367,17 +365,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			bool flag = obj == null || !(obj is StadiumCanRainElement);
 			bool result;
-			if (flag)
+			if (obj == null || !(obj is StadiumCanRainElement))
 			{
 				result = false;
 			}
 			else
 			{
 				StadiumCanRainElement stadiumCanRainElement = (StadiumCanRainElement)obj;
-				bool flag2 = (string)this.ActorName == (string)stadiumCanRainElement.ActorName && this.StadiumCanRainValue == stadiumCanRainElement.StadiumCanRainValue;
-				result = flag2;
+				result = (string)this.ActorName == (string)stadiumCanRainElement.ActorName && this.StadiumCanRainValue == stadiumCanRainElement.StadiumCanRainValue;
 			}
 			return result;
 		}
@@ -445,17 +441,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			bool flag = obj == null || !(obj is StadiumCanSnowElement);
 			bool result;
-			if (flag)
+			if (obj == null || !(obj is StadiumCanSnowElement))
 			{
 				result = false;
 			}
 			else
 			{
 				StadiumCanSnowElement stadiumCanSnowElement = (StadiumCanSnowElement)obj;
-				bool flag2 = (string)this.ActorName == (string)stadiumCanSnowElement.ActorName && this.StadiumCanSnowValue == stadiumCanSnowElement.StadiumCanSnowValue;
-				result = flag2;
+				result = (string)this.ActorName == (string)stadiumCanSnowElement.ActorName && this.StadiumCanSnowValue == stadiumCanSnowElement.StadiumCanSnowValue;
 			}
 			return result;
 		}
@@ -700,17 +694,15 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			bool flag = obj == null || !(obj is StadiumFieldElement);
 			bool result;
-			if (flag)
+			if (obj == null || !(obj is StadiumFieldElement))
 			{
 				result = false;
 			}
 			else
 			{
 				StadiumFieldElement stadiumFieldElement = (StadiumFieldElement)obj;
-				bool flag2 = (string)this.ActorName == (string)stadiumFieldElement.ActorName && this.StadiumFieldType == stadiumFieldElement.StadiumFieldType;
-				result = flag2;
+				result = (string)this.ActorName == (string)stadiumFieldElement.ActorName && this.StadiumFieldType == stadiumFieldElement.StadiumFieldType;
 			}
 			return result;
 		}

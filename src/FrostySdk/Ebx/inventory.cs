@@ -652,8 +652,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is ItemCountTracker))
 				return false;
 
-			ItemCountTracker control = (ItemCountTracker)obj;
-			return Item == control.Item && object.Equals(ItemCountFlag, control.ItemCountFlag);
+			ItemCountTracker other = (ItemCountTracker)obj;
+			return Item == other.Item && object.Equals(ItemCountFlag, other.ItemCountFlag);
 
 		}
 
@@ -738,8 +738,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is ItemExtraDataMapping))
 				return false;
 
-			ItemExtraDataMapping control = (ItemExtraDataMapping)obj;
-			return MainItemHash == control.MainItemHash && ExtraItemHash == control.ExtraItemHash;
+			ItemExtraDataMapping other = (ItemExtraDataMapping)obj;
+			return MainItemHash == other.MainItemHash && ExtraItemHash == other.ExtraItemHash;
 
 		}
 
@@ -808,8 +808,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is UIEquipmentTierNames))
 				return false;
 
-			UIEquipmentTierNames control = (UIEquipmentTierNames)obj;
-			return TierNames == control.TierNames;
+			UIEquipmentTierNames other = (UIEquipmentTierNames)obj;
+			return TierNames == other.TierNames;
 
 		}
 
