@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style fold: start from the offset basis 0x811C9DC5, then multiply by the prime
+		/// FNV-1 style fold: start from the offset basis 0x811C9DC5, then multiply by the prime
 		/// 0x1000193 and XOR in each field hash, in declaration order.
 		/// </summary>
 		public override int GetHashCode()

@@ -103,8 +103,7 @@ namespace FrostySdk.Ebx {
         /// 16777619 and xor in its hash.
         /// </summary>
         public override int GetHashCode() {
-            // unchecked lets the basis, above int.MaxValue, wrap to a negative int instead of
-            // failing to compile.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
             // Multiplication overflow wraps silently in the default unchecked context, which the
             // mixing relies on.

@@ -78,8 +78,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Seeded with the 32-bit FNV offset basis; the int cast wraps it to a negative value
-			// on purpose.
+			// Seeded with the 32-bit FNV offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime then XORs in one field, so field order changes
 			// the result.

@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: the offset basis written as a signed int, then multiply by the
+			// FNV-1 style mixing: the offset basis written as a signed int, then multiply by the
 			// FNV prime and XOR for each field. Overflow wraps, since unchecked is the default.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ TookDamage.GetHashCode();

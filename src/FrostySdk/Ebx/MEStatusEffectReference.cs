@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// This uses FNV-1a constants, but it mixes in a whole hash code rather than bytes; it must
+        /// This uses FNV-1 constants, but it mixes in a whole hash code rather than bytes; it must
         /// stay in step with Equals.
         /// </summary>
         public override int GetHashCode()

@@ -76,8 +76,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode() {
 			// This is FNV-style mixing: start from the 32-bit offset basis, then multiply by the
-			// prime and XOR in each field. The unchecked cast lets 2166136261, which is above
-			// int.MaxValue, fit into an int as a negative number.
+			// prime and XOR in each field.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ Level.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ CurrentXP.GetHashCode();

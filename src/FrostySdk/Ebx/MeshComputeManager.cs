@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start at the offset basis 2166136261 (as a signed int),
+			// FNV-1 style mixing: start at the offset basis 2166136261 (as a signed int),
 			// multiply by the prime 16777619, then xor each field; the int math wraps in an
 			// unchecked context.
 			int hash = FNV1Hash.Init;

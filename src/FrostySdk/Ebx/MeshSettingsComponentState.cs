@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style offset basis with prime 16777619; each step multiplies first and then
+			// FNV-1 style offset basis with prime 16777619; each step multiplies first and then
 			// XORs the next field's hash.
 			int hash = FNV1Hash.Init;
 			// Multiplication wraps silently because the default context is unchecked, so no

@@ -70,8 +70,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast to string assumes __id is set; an unset CString here is taken as empty only
-            // if its conversion returns an empty string.
+            // __id is compared as text through CString's != operator.
             if (__id != "")
                 return __id;
 

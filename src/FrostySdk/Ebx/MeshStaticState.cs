@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		/// operator, so whatever it compares decides equality for those fields. GetHashCode starts
 		/// from the FNV offset basis 0x811c9dc5 and multiplies by the FNV prime 0x1000193 before
 		/// each XOR. The multiply overflows and wraps unless checked arithmetic is enabled. The
-		/// constant is cast to int, so it becomes negative; the seed alone has no meaning. For
+		/// constant is held as an int, so it is negative; the seed alone has no meaning. For
 		/// floats, 0.0 and -0.0 compare equal here and also share a hash code, while NaN never
 		/// equals itself. An object whose ProceduralAnimationMaxDistance is NaN is therefore not
 		/// equal even to itself.

@@ -102,8 +102,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MessageV3Render messageV3Render = (MessageV3Render)obj;
-			// Strings are cast to string so that their contents are compared, while Data is
-			// compared by value with PointerRef's ==.
+			// Strings compare by their contents through CString's ==, while Data is compared by
+			// value with PointerRef's ==.
 			return asset == messageV3Render.asset && contentId == messageV3Render.contentId && text == messageV3Render.text && adUnitId == messageV3Render.adUnitId && Data == messageV3Render.Data;
 		}
 

@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MessageV3Track messageV3Track = (MessageV3Track)obj;
-			// Each string is cast so that contents are compared; Data is compared by value with
+			// Each string compares by contents through CString's ==; Data is compared by value with
 			// PointerRef's ==.
 			return experimentGrp == messageV3Track.experimentGrp && trackingTag == messageV3Track.trackingTag && view == messageV3Track.view && action == messageV3Track.action && conv == messageV3Track.conv && error == messageV3Track.error && Data == messageV3Track.Data;
 		}

@@ -96,8 +96,8 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             // FNV-style mixing: start from the 32-bit offset basis and, for each field in order,
-            // multiply by 16777619 and XOR in that field's hash. The int cast wraps, so reordering
-            // fields changes the result.
+            // multiply by 16777619 and XOR in that field's hash. Reordering fields changes the
+            // result.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ difficulty.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ name.GetHashCode();

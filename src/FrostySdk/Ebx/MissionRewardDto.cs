@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 				return false;
 			var cls = (MissionRewardDto)obj;
 
-			// Strings are cast to string so they compare by text content.
+			// Strings compare by text content through CString's ==.
 			return definitionId == cls.definitionId
 				&& mission == cls.mission
 				&& object.Equals(missionDefinition, cls.missionDefinition)

@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix: start from the offset basis, then per field multiply by the prime
+			// FNV-1 style mix: start from the offset basis, then per field multiply by the prime
 			// and XOR the field hash. Field order matters; reordering changes every hash.
 			uint hash = 2166136261u;
 			hash = (hash * FNV1Hash.Prime) ^ (uint)name.GetHashCode();

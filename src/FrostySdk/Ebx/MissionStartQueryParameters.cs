@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 				return false;
 			var cls = (MissionStartQueryParameters)obj;
 
-			// Only LiveMissionName is compared by text content, through the cast to string.
+			// Only LiveMissionName is compared by text content, through CString's ==.
 			return MatchId == cls.MatchId
 				&& LiveMissionName == cls.LiveMissionName
 				&& object.Equals(StartMissionModifiers, cls.StartMissionModifiers);

@@ -42,7 +42,8 @@ namespace FrostySdk.Ebx
 				return false;
 			var cls = (MissionTeamDefinitionDto)obj;
 
-			// The casts make two different CString instances holding the same text count as equal.
+			// CString's == makes two different CString instances holding the same text count as
+			// equal.
 			return name == cls.name
 				&& i18nName == cls.i18nName
 				&& i18nDescription == cls.i18nDescription;

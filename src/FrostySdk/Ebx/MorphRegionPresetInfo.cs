@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 					return false;
 				}
 				MorphRegionPresetInfo other = (MorphRegionPresetInfo)obj;
-				// Casting to string compares the name text rather than the CString references.
+				// CString's == compares the name text rather than the references.
 				if (Id == other.Id && Name == other.Name && NameHash == other.NameHash)
 				{
 					return true;

@@ -265,15 +265,14 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mix: start at 2166136261, multiply by 16777619 and XOR each field hash,
+		/// FNV-1 style mix: start at 2166136261, multiply by 16777619 and XOR each field hash,
 		/// letting overflow wrap inside unchecked.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			unchecked
 			{
-				// 2166136261 is above int.MaxValue, so the cast reinterprets its bits as a
-				// negative int.
+				// FNV1Hash.Init is the offset basis 2166136261 as a negative int.
 				int result = FNV1Hash.Init;
 				// Every object field must be non-null here or GetHashCode throws; the initializers
 				// give non-null starting values.

@@ -46,9 +46,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// The FNV-1a offset basis 2166136261 does not fit in an int, so the cast wraps it
-				// to -2128831035. Inside unchecked, the multiply by the FNV prime 16777619 may
-				// overflow and wrap instead of throwing.
+				// FNV1Hash.Init is the FNV-1 offset basis 2166136261 as an int, -2128831035. Inside
+				// unchecked, the multiply by the FNV prime 16777619 may overflow and wrap instead
+				// of throwing.
 				int hash = FNV1Hash.Init;
 				// Each field is folded in with a multiply and then an xor, so the result depends
 				// on field order. Equal InEventHash/OutEventHash pairs always give equal hashes,

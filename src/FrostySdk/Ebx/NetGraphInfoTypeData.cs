@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-            // FNV-1a offset basis and prime. The unchecked block lets the multiply wrap instead of
+            // FNV-1 offset basis and prime. The unchecked block lets the multiply wrap instead of
             // throwing on overflow. A field added to Equals should also be mixed in here, so that
             // equal objects keep equal hashes.
             int hash = FNV1Hash.Init;

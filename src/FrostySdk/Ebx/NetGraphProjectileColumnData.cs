@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
         {
             unchecked
             {
-            // FNV-1a style hash over the same four fields that Equals compares. Keep the two lists
+            // FNV-1 style hash over the same four fields that Equals compares. Keep the two lists
             // in step.
             int hash = FNV1Hash.Init;
 

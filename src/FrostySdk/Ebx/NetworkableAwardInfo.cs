@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start from the offset basis, multiply by the prime, then XOR each
+		/// FNV-1 style mixing: start from the offset basis, multiply by the prime, then XOR each
 		/// field. Unchecked lets the products wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode()
@@ -135,8 +135,8 @@ namespace FrostySdk.Ebx
 			unchecked
 			{
 				int hash = FNV1Hash.Init;
-				// This calls GetHashCode on each CString, so a field that is null throws here
-				// while Equals would still work through the string casts.
+				// This calls GetHashCode on each CString, so a field that is null throws here while
+				// Equals would still work through CString's !=.
 				hash = (hash * FNV1Hash.Prime) ^ NameSid.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ DescriptionSid.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ ImageName.GetHashCode();

@@ -53,9 +53,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The hash uses the FNV-1a offset basis and prime, folding fields in the same order Equals
-		/// checks them. The unchecked cast lets the basis 2166136261 wrap to a negative int.
-		/// Multiplication overflow also wraps, because the project does not enable checked
+		/// The hash uses the FNV-1 offset basis and prime, folding fields in the same order Equals
+		/// checks them. Multiplication overflow wraps, because the project does not enable checked
 		/// arithmetic.
 		/// </summary>
 		public override int GetHashCode()

@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The hash uses the single-field FNV-1a form: basis times prime, XOR the DepthState hash.
+		/// The hash uses the single-field FNV-1 form: basis times prime, XOR the DepthState hash.
 		/// </summary>
 		public override int GetHashCode()
 		{

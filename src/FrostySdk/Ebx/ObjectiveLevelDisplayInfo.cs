@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mix: start from the offset basis 2166136261 (written as signed), then
+		/// FNV-1 style mix: start from the offset basis 2166136261 (written as signed), then
 		/// multiply by 16777619 and XOR each field. Overflow wraps because the code is unchecked by
 		/// default.
 		/// </summary>

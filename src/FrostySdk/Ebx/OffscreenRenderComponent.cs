@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style seeding: start at the offset basis, then multiply by the prime and xor
+			// FNV-1 style seeding: start at the offset basis, then multiply by the prime and xor
 			// in each field; int overflow wraps because the project compiles unchecked.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ SceneExposureMultiplier.GetHashCode();

@@ -145,8 +145,7 @@ namespace FrostySdk.Ebx
 			// checked build.
 			unchecked
 			{
-				// FNV-1a offset basis; 2166136261 exceeds int.MaxValue, so the cast stores it as
-				// -2128831035.
+				// FNV-1 offset basis as an int, -2128831035.
 				int result = FNV1Hash.Init;
 				// FNV prime 16777619 multiplies before each XOR, so the result depends on field
 				// order; swapping two lines changes every hash.

@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style offset basis; unchecked lets the multiply wrap instead of throwing
+				// FNV-1 style offset basis; unchecked lets the multiply wrap instead of throwing
 				// on overflow.
 				int hash = FNV1Hash.Init;
 

@@ -642,8 +642,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 does not fit in int, so it is reinterpreted as a negative int bit
-			// pattern. The unchecked keyword is what allows that cast from a constant.
+			// FNV1Hash.Init is the offset basis as an int.
 			var hash = FNV1Hash.Init;
 			// Products overflow int on almost every step and rely on wrapping, which is the
 			// default when overflow checking is off for the project. For example, starting value ×

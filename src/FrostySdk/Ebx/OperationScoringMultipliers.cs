@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mixing. It starts from the offset basis written as a signed int and
+            // FNV-1 style mixing. It starts from the offset basis written as a signed int and
             // multiplies by the FNV prime for each field.
             int hash = FNV1Hash.Init;
             // The multiplication is meant to wrap around, so overflow must not throw.

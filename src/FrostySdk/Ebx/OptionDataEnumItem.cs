@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is the FNV-1a offset basis and prime. The fields are mixed in the same order
+			// This is the FNV-1 offset basis and prime. The fields are mixed in the same order
 			// that Equals compares them, so equal items hash alike.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ DisplayName.GetHashCode();

@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a style fold over the same three fields used by Equals, so equal objects
+		/// This is an FNV-1 style fold over the same three fields used by Equals, so equal objects
 		/// hash alike. If a field is added to Equals, it must be added here as well.
 		/// </summary>
 		public override int GetHashCode()

@@ -556,9 +556,8 @@ namespace FrostySdk.Ebx
             // build context. Wrapping modulo 2^32 is what the FNV scheme expects.
             unchecked // Overflow is fine, just wrap
             {
-                // 2166136261 is the 32-bit FNV offset basis. It exceeds int.MaxValue, so the cast
-                // gives its two's-complement int value, -2128831035. The cast compiles only
-                // because it sits inside unchecked.
+                // 2166136261 is the 32-bit FNV offset basis. FNV1Hash.Init holds its
+                // two's-complement int value, -2128831035.
                 int hash = FNV1Hash.Init;
 
                 // Multiply first, then XOR, as in FNV-1. For example, on the first step the hash

@@ -49,8 +49,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a offset basis and prime; unchecked keeps multiplication overflow from throwing
-			// in checked builds.
+			// FNV-1 offset basis and prime.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ PTMDebugInfoName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ ProviderName.GetHashCode();

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start from the 32-bit offset basis, then for each field multiply by
+		/// FNV-1 style mixing: start from the 32-bit offset basis, then for each field multiply by
 		/// 16777619 and XOR in that field's hash. Pos is mixed before Angle, so swapping the steps
 		/// changes every hash.
 		/// </summary>

@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style combine starting from the offset basis; wraps silently on overflow, and
+			// FNV-1 style combine starting from the offset basis; wraps silently on overflow, and
 			// the field order matters, so reordering changes every hash.
 			int hash = FNV1Hash.Init;
 			hash = ((hash * FNV1Hash.Prime) ^ SurfaceShaderNameHash.GetHashCode());

@@ -55,11 +55,11 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing of both fields, consistent with Equals so equal pairs hash alike.
+        /// FNV-1 style mixing of both fields, consistent with Equals so equal pairs hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            // The offset basis exceeds int range, so the cast is unchecked.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ Key.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ Index.GetHashCode();

@@ -779,7 +779,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis -2128831035 and, for each field,
+			// FNV-1 style mixing: start from the offset basis -2128831035 and, for each field,
 			// multiply by the prime 16777619 and then XOR in that field's hash. The arithmetic
 			// wraps silently on overflow, as the project does not use checked arithmetic. Field
 			// order matters, so swapping two lines gives different hashes for the same data.

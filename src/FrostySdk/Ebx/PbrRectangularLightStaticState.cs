@@ -36,13 +36,12 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start at 2166136261, multiply by 16777619, then XOR in each field
+		/// FNV-1 style mixing: start at 2166136261, multiply by 16777619, then XOR in each field
 		/// hash. Changing field order changes every hash value.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 is above int.MaxValue, so it needs an unchecked cast to become a negative
-			// int.
+			// FNV1Hash.Init is 2166136261 as a negative int.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ _FieldFlagChanged0.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ _TransformSpace.GetHashCode();

@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Same FNV-1a style mixing as the static state, folding in fields in declaration order.
+		/// Same FNV-1 style mixing as the static state, folding in fields in declaration order.
 		/// Overflow wraps, because the project does not enable checked arithmetic by default. Every
 		/// field compared in Equals must appear here, or equal objects could hash differently.
 		/// </summary>

@@ -831,8 +831,8 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // 0x811C9DC5 is the 32-bit FNV offset basis. It does not fit in a positive int, hence
-            // the unchecked cast, which gives -2128831035.
+            // 0x811C9DC5 is the 32-bit FNV offset basis. FNV1Hash.Init holds it as an int,
+            // -2128831035.
             int hash = FNV1Hash.Init;
             unchecked
             {

@@ -40,8 +40,7 @@ namespace FrostySdk.Ebx
 			}
 			set
 			{
-				// The setter casts its value straight to the list type, so it holds the assigned
-				// list itself rather than a copy.
+				// The setter holds the assigned list itself rather than a copy.
 				_PartyMemberPriorityList = value;
 			}
 		}

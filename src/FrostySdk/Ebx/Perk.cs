@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is an FNV-1a style mix: start at the 32-bit offset basis, then multiply by
+			// This is an FNV-1 style mix: start at the 32-bit offset basis, then multiply by
 			// 16777619 and XOR each field hash in turn. Unchecked int arithmetic lets the product
 			// wrap on overflow.
 			int hash = FNV1Hash.Init;

@@ -156,8 +156,7 @@ namespace FrostySdk.Ebx
 			// throw OverflowException on the first step.
 			unchecked
 			{
-				// The cast to int reinterprets the unsigned constant as a negative int, which is
-				// only allowed here because of unchecked.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 
 				// Field order matters. Swapping two lines changes the result for records whose

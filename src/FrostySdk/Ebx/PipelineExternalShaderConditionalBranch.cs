@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis (2166136261 read as an int) and
+			// FNV-1 style mixing: start from the offset basis (2166136261 read as an int) and
 			// multiply by the FNV prime for each field. Overflow wraps silently in the default
 			// unchecked context.
 			int result = FNV1Hash.Init;

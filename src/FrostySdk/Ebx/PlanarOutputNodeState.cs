@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // The FNV-1a constants are used as in the other state types. Each member's GetHashCode
+            // The FNV-1 constants are used as in the other state types. Each member's GetHashCode
             // throws if that member is null.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ DeclickValues.GetHashCode();

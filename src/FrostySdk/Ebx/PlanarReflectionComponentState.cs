@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // This is the FNV-1a offset basis, and 16777619 is the FNV prime. Unchecked int
+            // This is the FNV-1 offset basis, and 16777619 is the FNV prime. Unchecked int
             // overflow wraps, which is expected here.
             int hash = FNV1Hash.Init;
             // Calling GetHashCode on a Vec3 member throws if that member was set to null, even

@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a-style mix over the same fields that Equals compares, in declaration
+		/// This is an FNV-1-style mix over the same fields that Equals compares, in declaration
 		/// order.
 		/// </summary>
 		public override int GetHashCode()

@@ -103,8 +103,7 @@ namespace FrostySdk.Ebx
 		protected List<CString> _comments = new List<CString>();
 
 		/// <summary>
-		/// Value equality; the string fields compare by text through the string cast, not by
-		/// CString instance.
+		/// Value equality; the string fields compare by text through CString's ==, not by instance.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
             // The multiply overflows on purpose; unchecked lets it wrap instead of throwing.
             unchecked
             {
-                // Start with the FNV offset basis cast to int; every step multiplies by the FNV
+                // Start with the FNV offset basis as an int; every step multiplies by the FNV
                 // prime, then XORs in one field hash.
                 int result = FNV1Hash.Init;
                 result = (result * FNV1Hash.Prime) ^ HeaderText3.GetHashCode();

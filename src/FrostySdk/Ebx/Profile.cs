@@ -69,7 +69,7 @@ public class ProfileLine
 	{
 		unchecked
 		{
-			// FNV-1a style mixing: start from the offset basis and, for each field, multiply by
+			// FNV-1 style mixing: start from the offset basis and, for each field, multiply by
 			// the prime and XOR in that field's hash, with overflow wrapping inside unchecked.
 			int hash = FNV1Hash.Init;
 			// Throws if Name has been set to null, because the hash is not null-guarded; the same

@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-style mixing: the unchecked cast turns 2166136261 into -2128831035, and each step
+		/// FNV-style mixing: FNV1Hash.Init is 2166136261 as an int, -2128831035, and each step
 		/// multiplies by 16777619 then XORs in the next member's hash.
 		/// </summary>
 		public override int GetHashCode()

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		public CString Filename { get => _Filename; set => _Filename = value; }
 
 		/// <summary>
-		/// Value equality over Filename only. Two elements whose names cast to the same string are
+		/// Value equality over Filename only. Two elements whose names have the same text are
 		/// equal.
 		/// </summary>
 		public override bool Equals(object obj)
@@ -26,19 +26,16 @@ namespace FrostySdk.Ebx
 				return false;
 
 			PrologueAvatarElement other = obj as PrologueAvatarElement;
-			// Both sides are cast to string so the comparison is by text, not by CString
-			// reference.
+			// CString's != compares by text, not by reference.
 			if (Filename != other.Filename) return false;
 			return true;
 		}
 
 		public override int GetHashCode()
 		{
-			// FNV-1a offset basis 2166136261 and prime 16777619. unchecked lets the basis wrap to
-			// a negative int instead of failing to compile.
+			// FNV-1 offset basis 2166136261 (as an int) and prime 16777619.
 			int hash = FNV1Hash.Init;
-			// Filename.GetHashCode() throws if Filename is null. Equals tolerates a null that
-			// casts cleanly, so a default-constructed element can compare but not hash.
+			// Filename.GetHashCode() throws if Filename is null.
 			hash = (hash * FNV1Hash.Prime) ^ Filename.GetHashCode();
 
 			return hash;

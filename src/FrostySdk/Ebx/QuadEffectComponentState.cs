@@ -78,9 +78,9 @@ namespace FrostySdk.Ebx
 			// in a checked build.
 			unchecked
 			{
-				// This is the FNV offset basis; cast to int it is -2128831035. Each step
-				// multiplies by the FNV prime 16777619 and then XORs in the next field, so field
-				// order changes the result.
+				// This is the FNV offset basis as an int, -2128831035. Each step multiplies by the
+				// FNV prime 16777619 and then XORs in the next field, so field order changes the
+				// result.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ Viewport.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ ScreenEffectParams.GetHashCode();

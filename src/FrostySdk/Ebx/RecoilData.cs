@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style fold: the offset basis 2166136261 read as a signed int is -2128831035, and
+		/// FNV-1 style fold: the offset basis 2166136261 read as a signed int is -2128831035, and
 		/// 16777619 is the FNV prime. Multiplication wraps silently because the code is not in a
 		/// checked context.
 		/// </summary>

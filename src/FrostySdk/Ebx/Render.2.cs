@@ -86,8 +86,8 @@ namespace FrostySdk.Ebx
 
         /// <summary>
         /// This is an FNV-style mix over the same fields Equals compares. It runs unchecked so that
-        /// the multiplications wrap on overflow instead of throwing. Casting 2166136261 to int
-        /// gives -2128831035 as the starting value.
+        /// the multiplications wrap on overflow instead of throwing. FNV1Hash.Init, -2128831035, is
+        /// the starting value.
         /// </summary>
         public override int GetHashCode()
         {
@@ -146,8 +146,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// The same FNV-style mix is used over the two compared fields. The unchecked cast lets the
-        /// seed above int.MaxValue wrap to a negative int.
+        /// The same FNV-style mix is used over the two compared fields.
         /// </summary>
         public override int GetHashCode()
         {

@@ -48,8 +48,7 @@ namespace FrostySdk.Ebx
 				return false; 
 			} 
 			ReplacementData ObjReplacementData = (ReplacementData)obj; 
-			// The codes are compared as strings after casting, so equality is by text and not by
-			// CString instance.
+			// The codes compare through CString's ==, so equality is by text and not by instance.
 			return this.LowerCaseCode == ObjReplacementData.LowerCaseCode && this.UpperCaseCode == ObjReplacementData.UpperCaseCode;
 		}
         public override int GetHashCode() 

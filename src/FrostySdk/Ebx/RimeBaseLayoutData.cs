@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This is FNV-1a style mixing with offset basis 2166136261 and prime 16777619. Each step
+		/// This is FNV-1 style mixing with offset basis 2166136261 and prime 16777619. Each step
 		/// multiplies by the prime and then XORs in the next member's hash, so swapping two
 		/// members' values changes the result.
 		/// </summary>
@@ -297,8 +297,7 @@ namespace FrostySdk.Ebx
 			// would throw OverflowException on the first step.
 			unchecked
 			{
-				// The constant is larger than int.MaxValue, so the cast reinterprets its bits as a
-				// negative int. This is allowed only inside unchecked.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ ColorLinear.GetHashCode();

@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: the 32-bit offset basis as a signed int, then multiply by the
+			// FNV-1 style mixing: the 32-bit offset basis as a signed int, then multiply by the
 			// FNV prime and XOR each field. Overflow wraps, since C# is unchecked by default.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ BaseLayoutData.GetHashCode();

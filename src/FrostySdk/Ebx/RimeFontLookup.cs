@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            // Wraps silently; the unchecked cast turns the 32-bit basis into a negative int.
+            // Wraps silently; FNV1Hash.Init is the 32-bit basis as a negative int.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ this.FontAssetPath.GetHashCode();
             hash = hash * FNV1Hash.Prime ^ this.Language.GetHashCode();

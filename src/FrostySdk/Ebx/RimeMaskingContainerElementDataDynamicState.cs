@@ -154,8 +154,7 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// The cast reinterprets the unsigned offset basis as a negative int, so it stays
-				// inside unchecked.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 				// Throws if BaseLayoutData has been set to null. The same holds for the other
 				// reference-typed fields.

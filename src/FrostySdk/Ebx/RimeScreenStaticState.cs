@@ -74,8 +74,8 @@ namespace FrostySdk.Ebx
 			}
 
 			var b = (RimeScreenStaticState)obj;
-			// The name is compared as string text through the cast, while ScreenHandle uses
-			// reference equality, so equal handles in separate instances never match.
+			// The name is compared as text through CString's ==, while ScreenHandle uses reference
+			// equality, so equal handles in separate instances never match.
 			return (ScreenDebugName == b.ScreenDebugName) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ScreenHandle == (object)b.ScreenHandle);
 		}
 

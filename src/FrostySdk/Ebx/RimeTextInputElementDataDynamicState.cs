@@ -201,9 +201,9 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style constants: 2166136261 is the 32-bit FNV offset basis and 16777619
-				// the FNV prime. The cast to int wraps the offset basis to a negative value, and
-				// unchecked lets each multiply overflow silently instead of throwing.
+				// FNV-1 style constants: 2166136261 is the 32-bit FNV offset basis and 16777619 the
+				// FNV prime. FNV1Hash.Init holds the offset basis as a negative int, and unchecked
+				// lets each multiply overflow silently instead of throwing.
 				var hashCode = FNV1Hash.Init;
 
 				// Each step multiplies then XORs, so the result depends on field order. Keep this

@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mix that folds the hash of each member in turn. It starts from the offset
+		/// FNV-1 style mix that folds the hash of each member in turn. It starts from the offset
 		/// basis -2128831035, multiplies by the prime 16777619, then XORs. The multiply wraps
 		/// silently in the default unchecked context.
 		/// </summary>

@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Same FNV-1a style mix as the grid state: start at -2128831035, then for each member
+		/// Same FNV-1 style mix as the grid state: start at -2128831035, then for each member
 		/// multiply by 16777619 with wrapping and XOR in its hash. It throws if BaseLayoutData is
 		/// null.
 		/// </summary>

@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
         }
         public override int GetHashCode()
         {
-            // FNV-1a style mixing: start from offset basis 2166136261 as a signed int, then
+            // FNV-1 style mixing: start from offset basis 2166136261 as a signed int, then
             // multiply by 16777619 and xor per field, with overflow wrapping in unchecked context.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime ^ this.Criterion.GetHashCode());

@@ -56,8 +56,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RuntimeParticleDataBuffer runtimeParticleDataBuffer = (RuntimeParticleDataBuffer)obj;
-			// Both names are cast to string before comparing, so two CString values with the same
-			// text count as equal even when they are different instances.
+			// CString's != compares the names by text, so two CString values with the same text
+			// count as equal even when they are different instances.
 			if (VariableName != runtimeParticleDataBuffer.VariableName)
 			{
 				return false;

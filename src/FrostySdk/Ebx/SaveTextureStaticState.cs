@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		/// <summary>
-		/// FNV-1a-style fold: seed 2166136261 seen as the signed -2128831035, then for each field
+		/// FNV-1-style fold: seed 2166136261 seen as the signed -2128831035, then for each field
 		/// hash = (hash * 16777619) ^ field hash, in the same order as Equals.
 		/// </summary>
 		public override int GetHashCode()

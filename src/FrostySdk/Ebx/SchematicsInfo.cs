@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mixing: start from the 32-bit offset basis, then multiply by the prime
+            // FNV-1 style mixing: start from the 32-bit offset basis, then multiply by the prime
             // 16777619 and xor in each field's hash.
             int hash = FNV1Hash.Init;
             // Throws if Events has been set to null, since GetHashCode is called on it directly.

@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The FNV offset basis overflows int, hence the unchecked cast.
+			// FNV1Hash.Init is the FNV offset basis as an int.
 			int result = FNV1Hash.Init;
 			result = (result * FNV1Hash.Prime) ^ OnlineId.GetHashCode();
 			result = (result * FNV1Hash.Prime) ^ ScoreType.GetHashCode();

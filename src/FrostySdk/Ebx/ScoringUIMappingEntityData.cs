@@ -268,7 +268,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the 32-bit offset basis (2166136261 read as a signed
+			// FNV-1 style mixing: start from the 32-bit offset basis (2166136261 read as a signed
 			// int), then for each field multiply by the FNV prime and XOR in the field's hash. The
 			// casts to uint let the multiply wrap silently instead of depending on checked
 			// arithmetic.

@@ -558,8 +558,8 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Returns false for null or a non-ScreenshotState. The string fields are compared as
-        /// strings after casting from CString, and every other field is compared with ==.
+        /// Returns false for null or a non-ScreenshotState. The CString fields compare by text
+        /// through CString's ==, and every other field is compared with ==.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -584,7 +584,7 @@ namespace FrostySdk.Ebx
         public override int GetHashCode()
         {
             int hash = FNV1Hash.Init;
-            // The CString values are hashed directly, while Equals compares their string casts.
+            // The CString values are hashed directly, while Equals compares their text.
             hash = (hash * FNV1Hash.Prime ^ ExplicitFileName.GetHashCode());
             hash = (hash * FNV1Hash.Prime ^ RenderLayers.GetHashCode());
             hash = (hash * FNV1Hash.Prime ^ GpuCaptureName.GetHashCode());

@@ -149,9 +149,8 @@ namespace FrostySdk.Ebx
 		}
 		/// <summary>
 		/// FNV-1 scheme: start from the offset basis, multiply by the prime, then XOR in each
-		/// field. The unchecked cast lets the basis, which is above int.MaxValue, fit in an int.
-		/// Reordering these lines changes every hash, and editing a field while the object is a
-		/// dictionary key strands it.
+		/// field. Reordering these lines changes every hash, and editing a field while the object
+		/// is a dictionary key strands it.
 		/// </summary>
 		public override int GetHashCode()
 		{

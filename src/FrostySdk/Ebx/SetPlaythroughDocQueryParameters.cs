@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing with the 32-bit offset basis and prime. Overflow wraps under the
+			// FNV-1 style mixing with the 32-bit offset basis and prime. Overflow wraps under the
 			// default unchecked arithmetic.
 			int hash = FNV1Hash.Init;
 			hash = ((hash * FNV1Hash.Prime) ^ playthroughId.GetHashCode());

@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mixing: start from the offset basis and multiply by the prime for each
+            // FNV-1 style mixing: start from the offset basis and multiply by the prime for each
             // field. Wrapping on overflow is intended.
             unchecked // Overflow is fine, just wrap
             {

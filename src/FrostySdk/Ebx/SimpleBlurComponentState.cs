@@ -243,7 +243,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is an FNV-1a style hash: offset basis 2166136261 as an int, prime 16777619. The
+			// This is an FNV-1 style hash: offset basis 2166136261 as an int, prime 16777619. The
 			// uint arithmetic wraps instead of overflowing. Keep the fields in the same set as
 			// Equals.
 			int hash = FNV1Hash.Init;

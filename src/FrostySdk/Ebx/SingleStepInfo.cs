@@ -52,12 +52,12 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-            // These are the FNV-1a 32-bit prime and offset basis, used here in a multiply-then-xor
+            // These are the FNV-1 32-bit prime and offset basis, used here in a multiply-then-xor
             // order that wraps on overflow.
             int hash = FNV1Hash.Init;
 
-            // Multiplication binds tighter than xor, so each step is (hash * p) ^ field, and field
-            // order changes the result.
+            // Multiplication binds tighter than xor, so each step is (hash * FNV1Hash.Prime) ^
+            // field, and field order changes the result.
             hash = hash * FNV1Hash.Prime ^ AddDefaultInputWaterMark.GetHashCode();
             hash = hash * FNV1Hash.Prime ^ CheatHighWaterMark.GetHashCode();
             hash = hash * FNV1Hash.Prime ^ CheatLowWaterMark.GetHashCode();

@@ -36,8 +36,7 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// This is the FNV-1 offset basis. The unchecked cast wraps it to -2128831035, because
-			// 2166136261 exceeds int.MaxValue.
+			// This is the FNV-1 offset basis as an int, -2128831035.
 			int hash = FNV1Hash.Init;
 			// Multiplying by the FNV prime is allowed to overflow and wrap. Instances with equal
 			// Cost always get the same hash.

@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// FNV-1 offset basis, wrapped to a negative int by the unchecked cast.
+			// FNV-1 offset basis as a negative int.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by the FNV prime and XORs in the next field's hash, so the
 			// field order changes the result. Keep it matching the order used in Equals.

@@ -1638,11 +1638,11 @@ namespace FrostySdk.Ebx
 			// wrap instead of throwing, even in a project built with overflow checking on.
 			unchecked
 			{
-				// The FNV offset basis 2166136261 does not fit in an int. The unchecked cast keeps
-				// its 32 bits, giving -2128831035 (2166136261 - 4294967296).
-				// 16777619 is the 32-bit FNV prime. Each step multiplies the running value and
-				// then xors in the next member's hash, so the result depends on member order.
-				// Swapping two lines changes every hash, though equality is unaffected.
+				// FNV1Hash.Init is the FNV offset basis 2166136261 as an int, -2128831035
+				// (2166136261 - 4294967296). 16777619 is the 32-bit FNV prime. Each step multiplies
+				// the running value and then xors in the next member's hash, so the result depends
+				// on member order. Swapping two lines changes every hash, though equality is
+				// unaffected.
 
 				// The running value starts from the offset basis, not zero. A zero seed would let
 				// a leading run of zero member hashes leave it unchanged.

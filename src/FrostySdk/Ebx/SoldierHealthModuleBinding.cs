@@ -438,14 +438,13 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style combine: start from the 32-bit offset basis and, per field, multiply by the
+		/// FNV-1 style combine: start from the 32-bit offset basis and, per field, multiply by the
 		/// FNV prime then XOR the field hash. Field order matters, so swapping two fields with
 		/// different hashes changes the result.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// unchecked is needed because the constant exceeds int.MaxValue; the cast reinterprets
-			// its bits as a negative int.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// The multiply overflows freely; this relies on the project not compiling with checked
 			// arithmetic, otherwise it would throw OverflowException.

@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Combines the field hashes with the FNV-1a offset basis and prime; the multiply overflows
+		/// Combines the field hashes with the FNV-1 offset basis and prime; the multiply overflows
 		/// and wraps because the project does not check arithmetic.
 		/// </summary>
 		public override int GetHashCode()

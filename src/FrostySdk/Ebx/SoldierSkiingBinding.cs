@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Mixes each field hash in the style of FNV-1a, multiplying by 16777619 after an offset
+		/// Mixes each field hash in the style of FNV-1, multiplying by 16777619 after an offset
 		/// basis of -2128831035; overflow wraps silently unless checked arithmetic is on.
 		/// </summary>
 		public override int GetHashCode()

@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var otherObj = (SpartaGatewayHostSettings)obj;
-			// The string casts compare text instead of CString instances.
+			// CString's == compares text instead of instances.
 			return (ManifestProtocol == otherObj.ManifestProtocol) &&
 				   (ManifestHost == otherObj.ManifestHost) &&
 				   (ManifestPath == otherObj.ManifestPath) &&
@@ -78,13 +78,12 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing over the same five fields Equals uses, so equal objects hash the
+		/// FNV-1 style mixing over the same five fields Equals uses, so equal objects hash the
 		/// same; add any new field to both.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 exceeds int.MaxValue, so unchecked reinterprets its bits as a negative
-			// int.
+			// FNV1Hash.Init is 2166136261 as a negative int.
 			int hash = FNV1Hash.Init;
 
 			// Multiplication wraps silently since the project's default is unchecked arithmetic.

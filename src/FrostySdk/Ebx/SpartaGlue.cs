@@ -977,7 +977,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// FNV-1a style seed (offset basis) and multiplier 16777619 folded over every field;
+			// FNV-1 style seed (offset basis) and multiplier 16777619 folded over every field;
 			// the products overflow and wrap silently because the project is not built checked.
 			// Keep the field order and set matching Equals, or equal scores could hash
 			// differently.

@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 		// FNV hash
 		public override int GetHashCode()
 		{
-			// Same FNV-1a style mixing as Equals' field order; keep both in sync when adding or
+			// Same FNV-1 style mixing as Equals' field order; keep both in sync when adding or
 			// reordering fields.
 			int hash = FNV1Hash.Init;
 			hash = (int)(((uint)hash * 16777619u) ^ (uint)_SceNpId.GetHashCode());

@@ -33,8 +33,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The basis is larger than int.MaxValue, so the cast has to be unchecked to keep the
-            // bit pattern as a negative int.
+            // FNV1Hash.Init keeps the basis's bit pattern as a negative int.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime ^ DebugDrawColor.GetHashCode());
             hash = (hash * FNV1Hash.Prime ^ DebugLifeTime.GetHashCode());

@@ -92,8 +92,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAIManagerActorTraceData typedObj = (SquadronAIManagerActorTraceData)obj;
-			// BehaviourString is compared through a cast to string, so two separate CString
-			// objects with the same text count as equal.
+			// BehaviourString is compared through CString's ==, so two separate CString objects
+			// with the same text count as equal.
 			return true
 				&& ActorPosition == typedObj.ActorPosition
 				&& TargetPosition == typedObj.TargetPosition

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				// FNV-1a offset basis and prime (16777619) combine the fields in the same set
+				// FNV-1 offset basis and prime (16777619) combine the fields in the same set
 				// Equals compares. Any field added to Equals must be added here too, or equal
 				// entries could hash apart.
 				var hashCode = FNV1Hash.Init;

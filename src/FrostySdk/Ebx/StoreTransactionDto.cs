@@ -62,8 +62,8 @@ namespace FrostySdk.Ebx
                 return false;
 
             StoreTransactionDto p = (StoreTransactionDto)obj;
-            // Strings compare by their text through the string cast, so two separate CString
-            // instances holding the same text are equal.
+            // Strings compare by their text through CString's ==, so two separate CString instances
+            // holding the same text are equal.
             return (storeTransactionId == p.storeTransactionId) && (articleId == p.articleId) && (storeTransactionState == p.storeTransactionState) && (useCount == p.useCount) && (timestamp == p.timestamp);
         }
 

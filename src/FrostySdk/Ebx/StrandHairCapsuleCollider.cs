@@ -40,9 +40,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style constants: start from the offset basis, then multiply and xor in each
+			// FNV-1 style constants: start from the offset basis, then multiply and xor in each
 			// field in the same order as Equals.
-			// The basis exceeds int.MaxValue, so the cast needs unchecked to compile.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ ParentJointIndex.GetHashCode();

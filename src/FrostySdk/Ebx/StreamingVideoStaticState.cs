@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mix: start from the 32-bit offset basis and multiply by the FNV prime, with
+		/// FNV-1 style mix: start from the 32-bit offset basis and multiply by the FNV prime, with
 		/// overflow wrapping so large products never throw.
 		/// </summary>
 		public override int GetHashCode()

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             StrikeTeamItemGained p = (StrikeTeamItemGained)obj;
-            // Display names compare by their text through the string cast.
+            // Display names compare by their text through CString's ==.
             return (Quantity == p.Quantity) && (ItemHash == p.ItemHash) && (ItemDisplayName == p.ItemDisplayName);
         }
 

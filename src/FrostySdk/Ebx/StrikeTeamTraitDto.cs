@@ -146,8 +146,7 @@ namespace FrostySdk.Ebx
             // throwing in checked builds.
             unchecked
 			{
-                // FNV offset basis. It is cast through long because the value does not fit in a
-                // signed int literal.
+                // FNV offset basis as an int.
                 int hash = FNV1Hash.Init;                
                 // Each step multiplies by the FNV prime and then XORs in the next field, so field
                 // order changes the result.

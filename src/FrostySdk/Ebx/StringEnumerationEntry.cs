@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
         {
             unchecked
 			{
-                // FNV offset basis, cast via long because it exceeds int's positive range.
+                // FNV offset basis as an int.
                 int hash = FNV1Hash.Init;                
                 hash = (hash * FNV1Hash.Prime) ^ this.Value.GetHashCode();                
                 return hash;

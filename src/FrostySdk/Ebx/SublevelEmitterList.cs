@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style hash. -2128831035 is the 32-bit offset basis written as a signed int, and
+		/// FNV-1 style hash. -2128831035 is the 32-bit offset basis written as a signed int, and
 		/// 16777619 is the FNV prime. Each field is multiplied in, then XOR-ed in.
 		/// </summary>
 		public override int GetHashCode()

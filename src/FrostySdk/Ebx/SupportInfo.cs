@@ -83,8 +83,7 @@ namespace FrostySdk.Ebx
 			// Lets the multiplication wrap instead of throwing on overflow.
 			unchecked
 			{
-				// The cast turns the 32-bit FNV offset basis, which exceeds int.MaxValue, into its
-				// negative int equivalent.
+				// FNV1Hash.Init is the 32-bit FNV offset basis as a negative int.
 				int result = FNV1Hash.Init;
 				result = result * FNV1Hash.Prime ^ SupportedChannel.GetHashCode();
 				result = result * FNV1Hash.Prime ^ DistanceToGroundChannel.GetHashCode();

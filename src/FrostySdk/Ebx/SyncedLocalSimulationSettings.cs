@@ -86,8 +86,7 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// The cast reinterprets the unsigned basis as a negative int, which unchecked
-				// allows.
+				// FNV1Hash.Init is the offset basis as an int.
 				int hash = FNV1Hash.Init;
 
 				// Each flag is folded in, in declaration order, so swapping two different flags

@@ -44,13 +44,13 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style combination: start from the offset basis 2166136261 and, for each field,
+        /// FNV-1 style combination: start from the offset basis 2166136261 and, for each field,
         /// multiply by the prime 16777619 and xor in its hash.
         /// </summary>
         public unsafe override int GetHashCode()
         {
-            // The basis does not fit in an int, so unchecked reinterprets it as a negative value;
-            // the multiplications wrap around silently.
+            // FNV1Hash.Init is the basis as a negative int; the multiplications wrap around
+            // silently.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ Pos.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ IsEnabled.GetHashCode();

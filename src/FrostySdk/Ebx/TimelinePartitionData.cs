@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                // FNV-1a offset basis and prime, with multiply before XOR as in FNV-1. Fields are
+                // FNV-1 offset basis and prime, with multiply before XOR as in FNV-1. Fields are
                 // folded in the same order Equals compares them, so equal objects give equal
                 // hashes; unchecked lets the multiply wrap instead of throwing.
                 int result = FNV1Hash.Init;

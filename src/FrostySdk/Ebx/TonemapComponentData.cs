@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx {
       }
     }
     /// <summary>
-    /// The stored value is the enum itself, so the cast in the getter cannot fail.
+    /// The stored value is the enum itself.
     /// </summary>
     [FieldIndexAttribute(18), HashAttribute(583859621), EbxFieldMetaAttribute(24709, 284u, null, false, 0)] public AutoExposureMethod AutoExposureMethod {
       get {
@@ -559,8 +559,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     protected PointerRef _FFTKernelTexture;
     /// <summary>
-    /// Plain value fields: default to 0 or false, and the getters' casts are conversions of the
-    /// same type, so they never throw.
+    /// Plain value fields: default to 0 or false.
     /// </summary>
     protected float _AutoExposureHigherThreshold;
     protected AutoExposureMethod _AutoExposureMethod;

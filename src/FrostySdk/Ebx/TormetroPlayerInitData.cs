@@ -81,8 +81,7 @@ namespace FrostySdk.Ebx
         [Hash(-1592587849)]
         public Vec4 ShoeColorTer { get => _ShoeColorTer; set => _ShoeColorTer = value; }
         /// <summary>
-        /// From here on, offsets are written as uint literals (256u and up) instead of byte casts.
-        /// A byte cast only fits values below 256, so (byte)256 would wrap to 0.
+        /// From here on, offsets are written as uint literals (256u and up).
         /// </summary>
         [FieldIndex(102)]
         [EbxFieldMeta(26658, 256u, null, false)]

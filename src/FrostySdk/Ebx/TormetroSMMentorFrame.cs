@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Uses FNV-1a constants: offset basis 2166136261 and prime 16777619. Overflow wraps
+			// Uses FNV-1 constants: offset basis 2166136261 and prime 16777619. Overflow wraps
 			// silently, since the project is not compiled as checked.
 			int hash = FNV1Hash.Init;
 			// Field order matters. Swapping two lines changes the hash, though equality stays the

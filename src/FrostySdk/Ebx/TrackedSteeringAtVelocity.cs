@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis 2166136261 (stored as -2128831035 in an
+        /// FNV-1 style mixing: start from the offset basis 2166136261 (stored as -2128831035 in an
         /// int) and for each field multiply by 16777619 then XOR the field hash. Overflow wraps
         /// silently in the default unchecked context.
         /// </summary>

@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style combination, with the offset basis -2128831035 and the prime 16777619,
+		/// FNV-1 style combination, with the offset basis -2128831035 and the prime 16777619,
 		/// applied in the same order as Equals; unchecked wraparound on overflow is expected.
 		/// </summary>
 		public override int GetHashCode()

@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override bool Equals(object obj) => obj != null && obj is UICreditsElementFormatDouble cls && LeftFontStyle == cls.LeftFontStyle && LeftFontEffect == cls.LeftFontEffect && RightFontStyle == cls.RightFontStyle && RightFontEffect == cls.RightFontEffect && ExtraSpaceBetweenRows == cls.ExtraSpaceBetweenRows && RowHeight == cls.RowHeight;
 		/// <summary>
-		/// FNV-1a style fold: seed 2166136261 (as signed -2128831035), each step multiplies by
+		/// FNV-1 style fold: seed 2166136261 (as signed -2128831035), each step multiplies by
 		/// prime 16777619 then XORs the next field's hash; unchecked lets the products wrap instead
 		/// of throwing on overflow.
 		/// </summary>

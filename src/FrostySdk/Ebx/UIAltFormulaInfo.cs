@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a offset basis and prime. Multiplication wraps on overflow, because the project
+			// FNV-1 offset basis and prime. Multiplication wraps on overflow, because the project
 			// compiles unchecked by default.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ BaseStat.GetHashCode();

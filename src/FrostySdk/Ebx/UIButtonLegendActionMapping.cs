@@ -111,8 +111,7 @@ namespace FrostySdk.Ebx
 			}
 			UIButtonLegendActionMapping ioActionMapping = (UIButtonLegendActionMapping)obj;
 			// InputConcepts is compared by list reference, so two lists with the same contents in
-			// different instances are unequal. The CStrings are cast to string, so they compare by
-			// text.
+			// different instances are unequal. The CStrings compare by text through their own ==.
 			return InputConcepts == ioActionMapping.InputConcepts && Identifier == ioActionMapping.Identifier && MarkupString == ioActionMapping.MarkupString && TextureId == ioActionMapping.TextureId && ControlVisibility == ioActionMapping.ControlVisibility && UseDoubleWidthIcon == ioActionMapping.UseDoubleWidthIcon;
 		}
 

@@ -322,7 +322,7 @@ namespace FrostySdk.Ebx
 			return squadMember5 == otherSquadMember5;
 		}
 		/// <summary>
-		/// FNV-1a style mixing over the backing fields. It starts from the 32-bit offset basis
+		/// FNV-1 style mixing over the backing fields. It starts from the 32-bit offset basis
 		/// (2166136261 read as a signed int) and, for each field, multiplies by the prime 16777619
 		/// and then XORs in the field's hash. Overflow wraps around because the code is unchecked.
 		/// </summary>

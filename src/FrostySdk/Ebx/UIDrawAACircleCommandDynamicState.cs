@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing with offset basis -2128831035 and prime 16777619. The product is
+		/// FNV-1 style mixing with offset basis -2128831035 and prime 16777619. The product is
 		/// taken in long and cast back to int, which keeps only the low 32 bits, so it wraps
 		/// instead of overflowing. Field order changes the result.
 		/// </summary>

@@ -119,8 +119,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // unchecked is needed because 2166136261 exceeds int.MaxValue; the cast wraps it to a
-            // negative int.
+            // FNV1Hash.Init is 2166136261 as a negative int.
             int hash = FNV1Hash.Init;
             unchecked
             {

@@ -232,8 +232,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawInputTextfieldCommandDynamicState other = (UIDrawInputTextfieldCommandDynamicState)obj;
-			// Text is compared after casting to string, so two CString values with the same
-			// characters match here. The vector fields compare through their own Equals.
+			// Text is compared through CString's ==, so two CString values with the same characters
+			// match here. The vector fields compare through their own Equals.
 			if (object.Equals(Rect, other.Rect) && object.Equals(BackgroundColor, other.BackgroundColor) && object.Equals(SelectionColor, other.SelectionColor) && object.Equals(TextColor, other.TextColor) && object.Equals(CursorColor, other.CursorColor) && Text == other.Text && SelectionStart == other.SelectionStart && SelectionEnd == other.SelectionEnd && CursorThickness == other.CursorThickness && FieldFlagChanged0 == other.FieldFlagChanged0 && CursorVisible == other.CursorVisible)
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;
@@ -249,8 +249,7 @@ namespace FrostySdk.Ebx
 			hash = (hash * FNV1Hash.Prime) ^ SelectionColor.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ TextColor.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ CursorColor.GetHashCode();
-			// Text is hashed as a CString object, not through its string cast, while Equals
-			// compares the string form.
+			// Text is hashed as a CString object, while Equals compares its text.
 			hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ SelectionStart.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ SelectionEnd.GetHashCode();

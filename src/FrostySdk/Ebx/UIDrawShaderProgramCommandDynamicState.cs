@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is FNV-1a style mixing: -2128831035 is the 32-bit offset basis 2166136261 read
+			// This is FNV-1 style mixing: -2128831035 is the 32-bit offset basis 2166136261 read
 			// as a signed int, and 16777619 is the FNV prime. The multiply binds tighter than the
 			// XOR, and int overflow wraps in the default unchecked context. Properties are folded
 			// in the same order Equals compares them.

@@ -81,8 +81,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UIFortification))
                 return false;
             UIFortification cls = (UIFortification)obj;
-            // Names are compared as strings after casting, so two CString values with the same
-            // text match; pointer references rely on PointerRef's own == operator.
+            // Names compare by text through CString's ==, so two CString values with the same text
+            // match; pointer references rely on PointerRef's own == operator.
             return IconName == cls.IconName && BuiltIconName == cls.BuiltIconName && IconBehavior == cls.IconBehavior && BuiltIconBehavior == cls.BuiltIconBehavior && SphereQueryRadius == cls.SphereQueryRadius && BackgroundOpacity == cls.BackgroundOpacity && BackgroundScale == cls.BackgroundScale;
         }
 
@@ -91,8 +91,8 @@ namespace FrostySdk.Ebx
             unchecked
             {
                 Int32 hash = FNV1Hash.Init;
-                // Hashing calls GetHashCode on the CString directly, while Equals compares the
-                // string casts; equal text must give equal hashes for dictionary lookups to work.
+                // Hashing calls GetHashCode on the CString directly, while Equals compares their
+                // text; equal text must give equal hashes for dictionary lookups to work.
                 hash = hash * FNV1Hash.Prime ^ IconName.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ BuiltIconName.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ IconBehavior.GetHashCode();

@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UIFortificationDensity))
                 return false;
             UIFortificationDensity cls = (UIFortificationDensity)obj;
-            // String casts make name comparison go by text; thresholds compare exactly, and the
+            // CString's == makes name comparison go by text; thresholds compare exactly, and the
             // radius compares with float ==, so NaN never matches.
             return LowIconName == cls.LowIconName && MediumIconName == cls.MediumIconName && HighIconName == cls.HighIconName && LowThreshold == cls.LowThreshold && HighThreshold == cls.HighThreshold && IconBehavior == cls.IconBehavior && SphereQueryRadius == cls.SphereQueryRadius;
         }

@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Same 32-bit wrapping FNV-1a style mixing as the other state classes. Changing the field
+		/// Same 32-bit wrapping FNV-1 style mixing as the other state classes. Changing the field
 		/// order changes every hash.
 		/// </summary>
 		public override int GetHashCode()

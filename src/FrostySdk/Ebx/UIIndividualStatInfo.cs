@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis and for each field multiply by the
+			// FNV-1 style mixing: start from the offset basis and for each field multiply by the
 			// FNV prime, then XOR in the field hash.
 			int hash = FNV1Hash.Init;
 			// The multiply is done in long and truncated to int, so the wraparound is explicit

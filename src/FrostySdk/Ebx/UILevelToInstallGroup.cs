@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mix: start at offset basis 2166136261, then for each field multiply by
+        /// FNV-1 style mix: start at offset basis 2166136261, then for each field multiply by
         /// prime 16777619 and XOR in that field's hash. Multiplication wraps, and int overflow is
         /// unchecked by default.
         /// </summary>

@@ -172,8 +172,8 @@ namespace FrostySdk.Ebx
 		}
 		
 		/// <summary>
-		/// CString fields are cast to string before comparing, so icon and text names match by
-		/// content; the other reference fields rely on their own == for comparison.
+		/// CString fields compare through CString's ==, so icon and text names match by content;
+		/// the other reference fields rely on their own == for comparison.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

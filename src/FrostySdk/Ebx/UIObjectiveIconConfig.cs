@@ -162,8 +162,7 @@ namespace FrostySdk.Ebx
             // project builds with overflow checking on.
             unchecked
             {
-                // 2166136261 is above int.MaxValue, so the cast wraps it to a negative int with
-                // the same bits. The cast needs unchecked as well.
+                // FNV1Hash.Init is 2166136261 as a negative int with the same bits.
                 int hash = FNV1Hash.Init;
 
                 // Fields are mixed in a fixed order, so reordering these lines changes every hash.

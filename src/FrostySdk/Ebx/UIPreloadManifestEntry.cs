@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from offset basis 2166136261, multiply by prime 16777619, xor
+        /// FNV-1 style mixing: start from offset basis 2166136261, multiply by prime 16777619, xor
         /// in each field's hash. Overflow is intended, hence unchecked.
         /// </summary>
         public override int GetHashCode()

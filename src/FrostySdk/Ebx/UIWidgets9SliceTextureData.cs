@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This hash follows the FNV-1a pattern: it starts from the offset basis -2128831035 and
+		/// This hash follows the FNV-1 pattern: it starts from the offset basis -2128831035 and
 		/// multiplies by the prime 16777619 before each XOR. Overflow wraps silently in an
 		/// unchecked context.
 		/// </summary>

@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: offset basis 2166136261 written as a signed int, with prime
+			// FNV-1 style mixing: offset basis 2166136261 written as a signed int, with prime
 			// 16777619. Overflow wraps in the default unchecked context.
 			int hash = FNV1Hash.Init;
 			// Color and Gradient are always non-null here because the field initialisers create

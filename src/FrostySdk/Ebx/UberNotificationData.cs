@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: starts from the 32-bit offset basis and multiplies by the FNV
+			// FNV-1 style mixing: starts from the 32-bit offset basis and multiplies by the FNV
 			// prime before each XOR, in field order; unchecked overflow wraps.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ TitleTextStringId.GetHashCode();

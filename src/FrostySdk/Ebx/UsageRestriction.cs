@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 			// build.
 			unchecked
 			{
-				// FNV-1a style constants: 16777619 is the 32-bit prime and -2128831035 is the
+				// FNV-1 style constants: 16777619 is the 32-bit prime and -2128831035 is the
 				// offset basis 2166136261 as a signed int.
 				int hash = FNV1Hash.Init;
 

@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a style fold: start at the offset basis, then for each field multiply by
+		/// This is an FNV-1 style fold: start at the offset basis, then for each field multiply by
 		/// the prime 16777619 and xor in the field's hash. Overflow wraps unless the build checks
 		/// arithmetic. Keep the fields here in step with Equals.
 		/// </summary>

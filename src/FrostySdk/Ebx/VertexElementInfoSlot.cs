@@ -85,8 +85,8 @@ namespace FrostySdk.Ebx
 
 			VertexElementInfoSlot other = (VertexElementInfoSlot)obj;
 #pragma warning disable 0252, 0253
-			// The names are compared by their string values through the cast, so separate CString
-			// instances with the same text are equal.
+			// The names compare by text through CString's ==, so separate CString instances with
+			// the same text are equal.
 			return PinName == other.PinName
 				&& Stride == other.Stride
 				&& Format == other.Format

@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: the offset basis -2128831035 is multiplied by the prime 16777619,
+		/// FNV-1 style mixing: the offset basis -2128831035 is multiplied by the prime 16777619,
 		/// then XORed with each field's hash. Overflow wraps in the default unchecked context.
 		/// </summary>
 		public override int GetHashCode()

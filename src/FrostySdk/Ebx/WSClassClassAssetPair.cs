@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// This is FNV-1a style mixing. Each field is folded in after a multiply by the 32-bit
+			// This is FNV-1 style mixing. Each field is folded in after a multiply by the 32-bit
 			// prime, and unchecked lets the product wrap instead of throwing on overflow.
 			int hash = FNV1Hash.Init;
 			hash = unchecked(hash * FNV1Hash.Prime) ^ ClassInstanceGuid.GetHashCode();

@@ -246,7 +246,7 @@ public class WSDroidHealthComponentHitInfoVictim
 	/// </summary>
 	public override int GetHashCode()
 	{
-		// FNV-1a style seed and prime; multiplication wraps on overflow because the code is
+		// FNV-1 style seed and prime; multiplication wraps on overflow because the code is
 		// unchecked by default.
 		int hash = FNV1Hash.Init;
 		hash = (hash * FNV1Hash.Prime) ^ Origin.GetHashCode();

@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WSPersistenceCatalogAbilityData wSPersistenceCatalogAbilityData = (WSPersistenceCatalogAbilityData)obj;
-			// The cast to string makes Name compare by text rather than as a CString.
+			// CString's == makes Name compare by text.
 			if (Ability == wSPersistenceCatalogAbilityData.Ability && CraftingInfo == wSPersistenceCatalogAbilityData.CraftingInfo && Gates == wSPersistenceCatalogAbilityData.Gates && Name == wSPersistenceCatalogAbilityData.Name && CharacterClass == wSPersistenceCatalogAbilityData.CharacterClass)
 			{
 				return true;

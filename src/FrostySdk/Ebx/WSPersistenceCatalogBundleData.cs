@@ -267,7 +267,7 @@ public class WSPersistenceCatalogBundleData
 
     public override int GetHashCode()
     {
-        // FNV-1a style mixing: start at the 32-bit offset basis 2166136261, then for each field
+        // FNV-1 style mixing: start at the 32-bit offset basis 2166136261, then for each field
         // multiply by the prime 16777619 and XOR in that field's hash. The uint casts make the
         // multiply wrap instead of overflow.
         int hash = FNV1Hash.Init;

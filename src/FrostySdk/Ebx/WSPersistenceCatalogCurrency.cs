@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// default(CString) is used unchanged; Equals compares it through a string cast.
+        /// default(CString) is used unchanged; Equals compares it by text through CString's ==.
         /// </summary>
         protected CString _Name = default(CString);
 
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// This is an FNV-1a style fold. The start value -2128831035 is the 32-bit offset basis
+        /// This is an FNV-1 style fold. The start value -2128831035 is the 32-bit offset basis
         /// 2166136261 read as a signed int, and 16777619 is the FNV prime.
         /// </summary>
         public override int GetHashCode()

@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a style mix of the three hashes, starting from the offset basis and
+		/// This is an FNV-1 style mix of the three hashes, starting from the offset basis and
 		/// using the 16777619 prime. Equal objects must hash equally, so this must use the same
 		/// fields that Equals compares.
 		/// </summary>

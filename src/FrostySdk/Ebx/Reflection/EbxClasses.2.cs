@@ -86,8 +86,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected virtual CString GetId() 
 		{
-			// The cast compares the underlying text, so a CString holding "" counts as unset, just
-			// like a freshly constructed one.
+			// CString's == compares the underlying text, so a CString holding "" counts as unset,
+			// just like a freshly constructed one.
 			if (__id == "")
 			{
 				// With the global flag on, the fallback is prefixed with the module namespace from
