@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute t = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (t != null && t.Namespace != "")
-						return t.Namespace + "." + GetType().Name;
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}

@@ -49,11 +49,11 @@ namespace FrostySdk.Ebx
 				return _Name.Sanitize();
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				EbxClassMetaAttribute t = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+				EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// If the class attribute is absent or has an empty namespace, this falls through
 				// to the plain type name.
-				if (t != null && t.Namespace != "")
-					return t.Namespace + "." + GetType().Name;
+				if (attr != null && attr.Namespace != "")
+					return attr.Namespace + "." + GetType().Name;
 			}
 			return GetType().Name;
 		}

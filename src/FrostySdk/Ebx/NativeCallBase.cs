@@ -26,8 +26,8 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var categoryAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (categoryAttribute != null && categoryAttribute.Namespace != "") return categoryAttribute.Namespace + "." + GetType().Name;
+                    var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }

@@ -75,12 +75,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override Int32 GetHashCode()
 		{
-			Int32 FNV32Init = FNV1Hash.Init;
-
 			// unchecked lets the multiplication wrap around on overflow instead of throwing.
 			unchecked
 			{
-				Int32 Result = FNV32Init;
+				Int32 Result = FNV1Hash.Init;
 				Result = (Result * FNV1Hash.Prime) ^ NexusLevelPlotFlag.GetHashCode();
 				Result = (Result * FNV1Hash.Prime) ^ Level.GetHashCode();
 				Result = (Result * FNV1Hash.Prime) ^ DisplayName.GetHashCode();

@@ -101,11 +101,11 @@ namespace FrostySdk.Ebx
                 // metadata gives a non-empty namespace.
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute customAttributeStruct = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 
-                    if (customAttributeStruct != null && customAttributeStruct.Namespace != "")
+                    if (attr != null && attr.Namespace != "")
                     {
-                        return customAttributeStruct.Namespace + "." + GetType().Name;
+                        return attr.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

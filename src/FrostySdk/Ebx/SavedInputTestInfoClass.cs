@@ -117,8 +117,7 @@ namespace FrostySdk.Ebx
 					// A missing attribute or an empty namespace drops back to the bare type name.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						string @namespace = customAttribute.Namespace;
-						return @namespace + "." + GetType().Name;
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

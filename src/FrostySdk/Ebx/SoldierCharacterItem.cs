@@ -66,12 +66,10 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offsetBasis = FNV1Hash.Init;
-			int hash = offsetBasis;
-			PointerRef pointerRef = Character;
-			int combined = hash * FNV1Hash.Prime ^ pointerRef.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Character.GetHashCode();
 			// Uses the list's own hash, which matches the reference comparison in Equals.
-			return combined * FNV1Hash.Prime ^ Slots.GetHashCode();
+			return hash * FNV1Hash.Prime ^ Slots.GetHashCode();
 		}
 	}
 }

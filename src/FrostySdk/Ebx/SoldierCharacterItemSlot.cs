@@ -64,9 +64,8 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int offsetBasis = FNV1Hash.Init;
-			CString cString = Name;
-			int hash = offsetBasis * FNV1Hash.Prime ^ cString.GetHashCode();
+			int hash = FNV1Hash.Init;
+			hash = hash * FNV1Hash.Prime ^ Name.GetHashCode();
 			// Equal slots must hash the same; this relies on the CString hash agreeing with its
 			// string comparison.
 			return hash * FNV1Hash.Prime ^ DefaultMeshIndex.GetHashCode();

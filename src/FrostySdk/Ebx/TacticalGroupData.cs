@@ -48,9 +48,9 @@ namespace FrostySdk.Ebx
 			{
 				if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute val = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (val != null && val.Namespace != "")
-						return val.Namespace + "." + GetType().Name;
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}

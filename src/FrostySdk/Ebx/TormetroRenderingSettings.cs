@@ -35,11 +35,11 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute m = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// The namespace is added only when the attribute is present and its namespace
 					// is not empty; for example "TormetroRendering.TormetroRenderingSettings".
-					if (m != null && m.Namespace != "")
-						return m.Namespace + "." + GetType().Name;
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}

@@ -138,188 +138,128 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIColorConfiguration uicolorConfiguration = (UIColorConfiguration)obj;
-			UIElementColor neutral = Neutral;
-			UIElementColor neutral2 = uicolorConfiguration.Neutral;
 			// Uses the != operator on UIElementColor, not Equals. The result depends on that
 			// operator being defined for UIElementColor; otherwise this compares references, and
 			// two separately built but equal configurations would not count as equal.
-			if (neutral != neutral2)
+			if (Neutral != uicolorConfiguration.Neutral)
 			{
 				return false;
 			}
-			UIElementColor team = Team;
-			UIElementColor otherTeam = uicolorConfiguration.Team;
-			if (team != otherTeam)
+			if (Team != uicolorConfiguration.Team)
 			{
 				return false;
 			}
-			UIElementColor squad = Squad;
-			UIElementColor squad2 = uicolorConfiguration.Squad;
-			if (squad != squad2)
+			if (Squad != uicolorConfiguration.Squad)
 			{
 				return false;
 			}
-			UIElementColor enemy = Enemy;
-			UIElementColor enemy2 = uicolorConfiguration.Enemy;
-			if (enemy != enemy2)
+			if (Enemy != uicolorConfiguration.Enemy)
 			{
 				return false;
 			}
-			UIElementColor self = Self;
-			UIElementColor self2 = uicolorConfiguration.Self;
-			if (self != self2)
+			if (Self != uicolorConfiguration.Self)
 			{
 				return false;
 			}
-			UIElementColor team1 = Team1;
-			UIElementColor otherTeam1 = uicolorConfiguration.Team1;
-			if (team1 != otherTeam1)
+			if (Team1 != uicolorConfiguration.Team1)
 			{
 				return false;
 			}
-			UIElementColor team2 = Team2;
-			UIElementColor otherTeam2 = uicolorConfiguration.Team2;
-			if (team2 != otherTeam2)
+			if (Team2 != uicolorConfiguration.Team2)
 			{
 				return false;
 			}
-			UIElementColor team3 = Team3;
-			UIElementColor otherTeam3 = uicolorConfiguration.Team3;
-			if (team3 != otherTeam3)
+			if (Team3 != uicolorConfiguration.Team3)
 			{
 				return false;
 			}
-			UIElementColor team4 = Team4;
-			UIElementColor otherTeam4 = uicolorConfiguration.Team4;
-			if (team4 != otherTeam4)
+			if (Team4 != uicolorConfiguration.Team4)
 			{
 				return false;
 			}
-			UIElementColor commander = Commander;
-			UIElementColor commander2 = uicolorConfiguration.Commander;
-			if (commander != commander2)
+			if (Commander != uicolorConfiguration.Commander)
 			{
 				return false;
 			}
-			UIElementColor spectator = Spectator;
-			UIElementColor spectator2 = uicolorConfiguration.Spectator;
-			if (spectator != spectator2)
+			if (Spectator != uicolorConfiguration.Spectator)
 			{
 				return false;
 			}
-			UIElementColor accent = Accent;
-			UIElementColor accent2 = uicolorConfiguration.Accent;
-			if (accent != accent2)
+			if (Accent != uicolorConfiguration.Accent)
 			{
 				return false;
 			}
-			UIElementColor squadMemberName = SquadMemberName;
-			UIElementColor squadMemberName2 = uicolorConfiguration.SquadMemberName;
-			if (squadMemberName != squadMemberName2)
+			if (SquadMemberName != uicolorConfiguration.SquadMemberName)
 			{
 				return false;
 			}
-			UIElementColor teamMemberName = TeamMemberName;
-			UIElementColor teamMemberName2 = uicolorConfiguration.TeamMemberName;
-			if (teamMemberName != teamMemberName2)
+			if (TeamMemberName != uicolorConfiguration.TeamMemberName)
 			{
 				return false;
 			}
-			UIElementColor enemyPlayerName = EnemyPlayerName;
-			UIElementColor enemyPlayerName2 = uicolorConfiguration.EnemyPlayerName;
-			if (enemyPlayerName != enemyPlayerName2)
+			if (EnemyPlayerName != uicolorConfiguration.EnemyPlayerName)
 			{
 				return false;
 			}
-			UIElementColor commorose = Commorose;
-			UIElementColor commorose2 = uicolorConfiguration.Commorose;
-			if (commorose != commorose2)
+			if (Commorose != uicolorConfiguration.Commorose)
 			{
 				return false;
 			}
-			UIElementColor admin = Admin;
-			UIElementColor admin2 = uicolorConfiguration.Admin;
-			if (admin != admin2)
+			if (Admin != uicolorConfiguration.Admin)
 			{
 				return false;
 			}
-			UIElementColor rarity1 = Rarity1;
-			UIElementColor otherRarity1 = uicolorConfiguration.Rarity1;
-			if (rarity1 != otherRarity1)
+			if (Rarity1 != uicolorConfiguration.Rarity1)
 			{
 				return false;
 			}
-			UIElementColor rarity2 = Rarity2;
-			UIElementColor otherRarity2 = uicolorConfiguration.Rarity2;
-			if (rarity2 != otherRarity2)
+			if (Rarity2 != uicolorConfiguration.Rarity2)
 			{
 				return false;
 			}
-			UIElementColor rarity3 = Rarity3;
-			UIElementColor otherRarity3 = uicolorConfiguration.Rarity3;
-			if (rarity3 != otherRarity3)
+			if (Rarity3 != uicolorConfiguration.Rarity3)
 			{
 				return false;
 			}
-			UIElementColor rarity4 = Rarity4;
-			UIElementColor otherRarity4 = uicolorConfiguration.Rarity4;
-			if (rarity4 != otherRarity4)
+			if (Rarity4 != uicolorConfiguration.Rarity4)
 			{
 				return false;
 			}
-			UIElementColor rarity5 = Rarity5;
-			UIElementColor otherRarity5 = uicolorConfiguration.Rarity5;
-			if (rarity5 != otherRarity5)
+			if (Rarity5 != uicolorConfiguration.Rarity5)
 			{
 				return false;
 			}
-			UIElementColor foreground = Foreground;
-			UIElementColor foreground2 = uicolorConfiguration.Foreground;
-			if (foreground != foreground2)
+			if (Foreground != uicolorConfiguration.Foreground)
 			{
 				return false;
 			}
-			UIElementColor caution = Caution;
-			UIElementColor caution2 = uicolorConfiguration.Caution;
-			if (caution != caution2)
+			if (Caution != uicolorConfiguration.Caution)
 			{
 				return false;
 			}
-			UIElementColor debugColor = DebugColor;
-			UIElementColor debugColor2 = uicolorConfiguration.DebugColor;
-			if (debugColor != debugColor2)
+			if (DebugColor != uicolorConfiguration.DebugColor)
 			{
 				return false;
 			}
-			UIElementColor squadMember1 = SquadMember1;
-			UIElementColor otherSquadMember1 = uicolorConfiguration.SquadMember1;
-			if (squadMember1 != otherSquadMember1)
+			if (SquadMember1 != uicolorConfiguration.SquadMember1)
 			{
 				return false;
 			}
-			UIElementColor squadMember2 = SquadMember2;
-			UIElementColor otherSquadMember2 = uicolorConfiguration.SquadMember2;
-			if (squadMember2 != otherSquadMember2)
+			if (SquadMember2 != uicolorConfiguration.SquadMember2)
 			{
 				return false;
 			}
-			UIElementColor squadMember3 = SquadMember3;
-			UIElementColor otherSquadMember3 = uicolorConfiguration.SquadMember3;
-			if (squadMember3 != otherSquadMember3)
+			if (SquadMember3 != uicolorConfiguration.SquadMember3)
 			{
 				return false;
 			}
-			UIElementColor squadMember4 = SquadMember4;
-			UIElementColor otherSquadMember4 = uicolorConfiguration.SquadMember4;
-			if (squadMember4 != otherSquadMember4)
+			if (SquadMember4 != uicolorConfiguration.SquadMember4)
 			{
 				return false;
 			}
-			UIElementColor squadMember5 = SquadMember5;
-			UIElementColor otherSquadMember5 = uicolorConfiguration.SquadMember5;
 			// The last field's result is returned directly, so any field added later must get its
 			// own check before this line.
-			return squadMember5 == otherSquadMember5;
+			return SquadMember5 == uicolorConfiguration.SquadMember5;
 		}
 		/// <summary>
 		/// FNV-1 style mixing over the backing fields. It starts from the 32-bit offset basis

@@ -80,9 +80,9 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var a = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (a != null && a.Namespace != "")
-						return a.Namespace + "." + GetType().Name;
+					var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}

@@ -130,37 +130,27 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawAACircleCommandDynamicState uIDrawAACircleCommandDynamicState = (UIDrawAACircleCommandDynamicState)obj;
-			Vec4 nonPremultipliedColor = NonPremultipliedColor;
-			if (!object.Equals(nonPremultipliedColor, uIDrawAACircleCommandDynamicState.NonPremultipliedColor))
+			if (!object.Equals(NonPremultipliedColor, uIDrawAACircleCommandDynamicState.NonPremultipliedColor))
 			{
 				return false;
 			}
-			Vec2 center = Center;
-			if (!object.Equals(center, uIDrawAACircleCommandDynamicState.Center))
+			if (!object.Equals(Center, uIDrawAACircleCommandDynamicState.Center))
 			{
 				return false;
 			}
-			// Lifting to a nullable makes both HasValue tests true, so this reduces to a plain
-			// value comparison of the two ShaderProgram values.
-			ShaderProgram? shaderProgram = ShaderProgram;
-			ShaderProgram? shaderProgram2 = uIDrawAACircleCommandDynamicState.ShaderProgram;
-			if ((shaderProgram.GetValueOrDefault() == shaderProgram2.GetValueOrDefault()) & (shaderProgram != null == (shaderProgram2 != null)))
+			if (ShaderProgram == uIDrawAACircleCommandDynamicState.ShaderProgram)
 			{
 				// A NaN Thickness or Radius never compares equal, so an instance holding NaN is
 				// unequal even to itself.
-				float thickness = Thickness;
-				if (thickness != uIDrawAACircleCommandDynamicState.Thickness)
+				if (Thickness != uIDrawAACircleCommandDynamicState.Thickness)
 				{
 					return false;
 				}
-				float radius = Radius;
-				if (radius != uIDrawAACircleCommandDynamicState.Radius)
+				if (Radius != uIDrawAACircleCommandDynamicState.Radius)
 				{
 					return false;
 				}
-				byte fieldFlagChanged = FieldFlagChanged0;
-				byte fieldFlagChanged2 = uIDrawAACircleCommandDynamicState.FieldFlagChanged0;
-				if (fieldFlagChanged == fieldFlagChanged2)
+				if (FieldFlagChanged0 == uIDrawAACircleCommandDynamicState.FieldFlagChanged0)
 				{
 					return true;
 				}

@@ -144,39 +144,31 @@ namespace FrostySdk.Ebx
 			UIDrawAALineStripCommandDynamicState o = (UIDrawAALineStripCommandDynamicState)obj;
 			// List<T> has no equality operator, so this compares list references. Two lists with
 			// identical contents but different instances are unequal.
-			List<Vec2> vertices = Vertices;
-			if (vertices != o.Vertices)
+			if (Vertices != o.Vertices)
 			{
 				return false;
 			}
-			List<Vec4> nonPremultipliedColors = NonPremultipliedColors;
-			if (nonPremultipliedColors != o.NonPremultipliedColors)
+			if (NonPremultipliedColors != o.NonPremultipliedColors)
 			{
 				return false;
 			}
-			float width = Width;
-			if (width != o.Width)
+			if (Width != o.Width)
 			{
 				return false;
 			}
-			byte fieldFlagChanged = FieldFlagChanged0;
-			byte fieldFlagChanged2 = o.FieldFlagChanged0;
-			if (fieldFlagChanged != fieldFlagChanged2)
+			if (FieldFlagChanged0 != o.FieldFlagChanged0)
 			{
 				return false;
 			}
-			bool fillRight = FillRight;
-			if (fillRight != o.FillRight)
+			if (FillRight != o.FillRight)
 			{
 				return false;
 			}
-			bool closed = Closed;
-			if (closed != o.Closed)
+			if (Closed != o.Closed)
 			{
 				return false;
 			}
-			bool fillLeft = FillLeft;
-			if (fillLeft == o.FillLeft)
+			if (FillLeft == o.FillLeft)
 			{
 				return true;
 			}

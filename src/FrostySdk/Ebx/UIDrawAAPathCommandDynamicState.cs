@@ -148,39 +148,31 @@ namespace FrostySdk.Ebx
 			UIDrawAAPathCommandDynamicState o = (UIDrawAAPathCommandDynamicState)obj;
 			// Each list check is a reference comparison. Copying state into new lists therefore
 			// makes Equals false even when the contents match.
-			List<Vec3> vertices = Vertices;
-			if (vertices != o.Vertices)
+			if (Vertices != o.Vertices)
 			{
 				return false;
 			}
-			List<ushort> indices = Indices;
-			if (indices != o.Indices)
+			if (Indices != o.Indices)
 			{
 				return false;
 			}
-			List<Vec2> uvs = Uvs;
-			if (uvs != o.Uvs)
+			if (Uvs != o.Uvs)
 			{
 				return false;
 			}
-			List<uint> nonPremultipliedColors = NonPremultipliedColors;
-			if (nonPremultipliedColors != o.NonPremultipliedColors)
+			if (NonPremultipliedColors != o.NonPremultipliedColors)
 			{
 				return false;
 			}
-			float rampWidth = RampWidth;
-			if (rampWidth != o.RampWidth)
+			if (RampWidth != o.RampWidth)
 			{
 				return false;
 			}
-			float geometryWidth = GeometryWidth;
-			if (geometryWidth != o.GeometryWidth)
+			if (GeometryWidth != o.GeometryWidth)
 			{
 				return false;
 			}
-			byte fieldFlagChanged = FieldFlagChanged0;
-			byte fieldFlagChanged2 = o.FieldFlagChanged0;
-			if (fieldFlagChanged == fieldFlagChanged2)
+			if (FieldFlagChanged0 == o.FieldFlagChanged0)
 			{
 				return true;
 			}

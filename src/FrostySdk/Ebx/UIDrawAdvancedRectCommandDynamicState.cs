@@ -180,52 +180,41 @@ namespace FrostySdk.Ebx
 			}
 			UIDrawAdvancedRectCommandDynamicState o = (UIDrawAdvancedRectCommandDynamicState)obj;
 			// GradientParams and the Vec4 members are compared through their own Equals.
-			UIGradientRectParams gradientParams = GradientParams;
-			if (!object.Equals(gradientParams, o.GradientParams))
+			if (!object.Equals(GradientParams, o.GradientParams))
 			{
 				return false;
 			}
-			Vec4 uvRect = UvRect2;
-			if (!object.Equals(uvRect, o.UvRect2))
+			if (!object.Equals(UvRect2, o.UvRect2))
 			{
 				return false;
 			}
-			Vec4 rect = Rect;
-			if (!object.Equals(rect, o.Rect))
+			if (!object.Equals(Rect, o.Rect))
 			{
 				return false;
 			}
-			Vec4 uvRect2 = UvRect1;
-			if (!object.Equals(uvRect2, o.UvRect1))
+			if (!object.Equals(UvRect1, o.UvRect1))
 			{
 				return false;
 			}
-			Vec4 nonPremultipliedColor = NonPremultipliedColor;
-			if (!object.Equals(nonPremultipliedColor, o.NonPremultipliedColor))
+			if (!object.Equals(NonPremultipliedColor, o.NonPremultipliedColor))
 			{
 				return false;
 			}
-			byte fieldFlagTeleported = FieldFlagTeleported0;
-			byte fieldFlagTeleported2 = o.FieldFlagTeleported0;
-			if (fieldFlagTeleported != fieldFlagTeleported2)
+			if (FieldFlagTeleported0 != o.FieldFlagTeleported0)
 			{
 				return false;
 			}
-			byte fieldFlagChanged = FieldFlagChanged0;
-			byte fieldFlagChanged2 = o.FieldFlagChanged0;
-			if (fieldFlagChanged != fieldFlagChanged2)
+			if (FieldFlagChanged0 != o.FieldFlagChanged0)
 			{
 				return false;
 			}
 			// The object casts make the texture checks reference comparisons regardless of
 			// TextureResourceHandle's own equality.
-			TextureResourceHandle texture = Texture1;
-			if ((object)texture != (object)o.Texture1)
+			if ((object)Texture1 != (object)o.Texture1)
 			{
 				return false;
 			}
-			TextureResourceHandle texture2 = Texture2;
-			if ((object)texture2 == (object)o.Texture2)
+			if ((object)Texture2 == (object)o.Texture2)
 			{
 				return true;
 			}

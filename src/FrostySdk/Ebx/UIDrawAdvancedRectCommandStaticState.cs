@@ -141,42 +141,30 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			// Each nullable check below always has both sides present, so each one is a direct
-			// value comparison. A mismatch falls through to the matching return false at the end
-			// of the nesting.
+			// Each check below is a direct value comparison. A mismatch falls through to the
+			// matching return false at the end of the nesting.
 			UIDrawAdvancedRectCommandStaticState o = (UIDrawAdvancedRectCommandStaticState)obj;
-			TextureAddress? addressU = AddressU;
-			TextureAddress? addressU2 = o.AddressU;
-			if ((addressU.GetValueOrDefault() == addressU2.GetValueOrDefault()) & (addressU != null == (addressU2 != null)))
+			if (AddressU == o.AddressU)
 			{
-				ShaderProgram? shaderProgram = ShaderProgram;
-				ShaderProgram? shaderProgram2 = o.ShaderProgram;
-				if ((shaderProgram.GetValueOrDefault() == shaderProgram2.GetValueOrDefault()) & (shaderProgram != null == (shaderProgram2 != null)))
+				if (ShaderProgram == o.ShaderProgram)
 				{
-					TextureAddress? addressV = AddressV;
-					TextureAddress? addressV2 = o.AddressV;
-					if ((addressV.GetValueOrDefault() == addressV2.GetValueOrDefault()) & (addressV != null == (addressV2 != null)))
+					if (AddressV == o.AddressV)
 					{
 						// The flag byte is compared like any other field, so two states differing
 						// only in FieldFlagChanged0 are unequal.
-						byte fieldFlagChanged = FieldFlagChanged0;
-						byte fieldFlagChanged2 = o.FieldFlagChanged0;
-						if (fieldFlagChanged != fieldFlagChanged2)
+						if (FieldFlagChanged0 != o.FieldFlagChanged0)
 						{
 							return false;
 						}
-						bool outlined = Outlined;
-						if (outlined != o.Outlined)
+						if (Outlined != o.Outlined)
 						{
 							return false;
 						}
-						bool filled = Filled;
-						if (filled != o.Filled)
+						if (Filled != o.Filled)
 						{
 							return false;
 						}
-						bool gradient = Gradient;
-						if (gradient == o.Gradient)
+						if (Gradient == o.Gradient)
 						{
 							return true;
 						}

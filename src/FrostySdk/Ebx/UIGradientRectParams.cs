@@ -111,29 +111,23 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIGradientRectParams o = (UIGradientRectParams)obj;
-			Vec4 bottomRightColor = BottomRightColor;
-			if (!object.Equals(bottomRightColor, o.BottomRightColor))
+			if (!object.Equals(BottomRightColor, o.BottomRightColor))
 			{
 				return false;
 			}
-			Vec4 topLeftColor = TopLeftColor;
-			if (!object.Equals(topLeftColor, o.TopLeftColor))
+			if (!object.Equals(TopLeftColor, o.TopLeftColor))
 			{
 				return false;
 			}
-			Vec4 topRightColor = TopRightColor;
-			if (!object.Equals(topRightColor, o.TopRightColor))
+			if (!object.Equals(TopRightColor, o.TopRightColor))
 			{
 				return false;
 			}
-			Vec4 bottomLeftColor = BottomLeftColor;
-			if (!object.Equals(bottomLeftColor, o.BottomLeftColor))
+			if (!object.Equals(BottomLeftColor, o.BottomLeftColor))
 			{
 				return false;
 			}
-			byte fieldFlagTeleported = FieldFlagTeleported0;
-			byte fieldFlagTeleported2 = o.FieldFlagTeleported0;
-			if (fieldFlagTeleported == fieldFlagTeleported2)
+			if (FieldFlagTeleported0 == o.FieldFlagTeleported0)
 			{
 				return true;
 			}

@@ -42,27 +42,19 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIInteractionDistanceIcon interactionDistanceIcon = (UIInteractionDistanceIcon)obj;
-			Vec3 interactionIconOffset = InteractionIconOffset;
-			Vec3 interactionIconOffset2 = interactionDistanceIcon.InteractionIconOffset;
-			if (interactionIconOffset != interactionIconOffset2)
+			if (InteractionIconOffset != interactionDistanceIcon.InteractionIconOffset)
 			{
 				return false;
 			}
-			PointerRef iconBehavior = IconBehavior;
-			PointerRef iconBehavior2 = interactionDistanceIcon.IconBehavior;
-			if (iconBehavior != iconBehavior2)
+			if (IconBehavior != interactionDistanceIcon.IconBehavior)
 			{
 				return false;
 			}
-			float progressbarScale = ProgressbarScale;
-			float progressbarScale2 = interactionDistanceIcon.ProgressbarScale;
-			if (progressbarScale != progressbarScale2)
+			if (ProgressbarScale != interactionDistanceIcon.ProgressbarScale)
 			{
 				return false;
 			}
-			float progressbarWidth = ProgressbarWidth;
-			float progressbarWidth2 = interactionDistanceIcon.ProgressbarWidth;
-			return progressbarWidth == progressbarWidth2;
+			return ProgressbarWidth == interactionDistanceIcon.ProgressbarWidth;
 		}
 		/// <summary>
 		/// Same multiply-then-XOR mixing as the other types. A float's GetHashCode can differ for

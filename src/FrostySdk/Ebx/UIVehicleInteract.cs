@@ -40,36 +40,25 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIVehicleInteract uivehicleInteract = (UIVehicleInteract)obj;
-			PointerRef interactAsset = InteractAsset;
-			PointerRef interactAsset2 = uivehicleInteract.InteractAsset;
-			if (interactAsset != interactAsset2)
+			if (InteractAsset != uivehicleInteract.InteractAsset)
 			{
 				return false;
 			}
-			// The names are compared after converting CString to string, so this is a string
-			// comparison by value: two names with equal text count as equal even if they are
-			// different instances.
-			string iconName = IconName;
-			string iconName2 = uivehicleInteract.IconName;
-			if (iconName != iconName2)
+			// CString's != compares the names by text: two names with equal text count as equal
+			// even if they are different instances.
+			if (IconName != uivehicleInteract.IconName)
 			{
 				return false;
 			}
-			PointerRef iconBehavior = IconBehavior;
-			PointerRef iconBehavior2 = uivehicleInteract.IconBehavior;
-			if (iconBehavior != iconBehavior2)
+			if (IconBehavior != uivehicleInteract.IconBehavior)
 			{
 				return false;
 			}
-			int maxNumIcons = MaxNumIcons;
-			int maxNumIcons2 = uivehicleInteract.MaxNumIcons;
-			if (maxNumIcons != maxNumIcons2)
+			if (MaxNumIcons != uivehicleInteract.MaxNumIcons)
 			{
 				return false;
 			}
-			float lowOnAmmoThreshold = LowOnAmmoThreshold;
-			float lowOnAmmoThreshold2 = uivehicleInteract.LowOnAmmoThreshold;
-			return lowOnAmmoThreshold == lowOnAmmoThreshold2;
+			return LowOnAmmoThreshold == uivehicleInteract.LowOnAmmoThreshold;
 		}
 		/// <summary>
 		/// Combines the fields in declaration order using the same FNV-style mixing as the other

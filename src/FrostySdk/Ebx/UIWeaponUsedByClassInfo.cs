@@ -42,10 +42,10 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId == true)
 				{
-					EbxClassMetaAttribute info = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if (info != null && info.Namespace != "")
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (attr != null && attr.Namespace != "")
 					{
-						return info.Namespace + "." + GetType().Name;
+						return attr.Namespace + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

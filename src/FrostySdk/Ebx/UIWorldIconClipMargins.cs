@@ -38,27 +38,19 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIWorldIconClipMargins worldIconClipMargins = (UIWorldIconClipMargins)obj;
-			float left = Left;
-			float left2 = worldIconClipMargins.Left;
-			if (left != left2)
+			if (Left != worldIconClipMargins.Left)
 			{
 				return false;
 			}
-			float top = Top;
-			float top2 = worldIconClipMargins.Top;
-			if (top != top2)
+			if (Top != worldIconClipMargins.Top)
 			{
 				return false;
 			}
-			float right = Right;
-			float right2 = worldIconClipMargins.Right;
-			if (right != right2)
+			if (Right != worldIconClipMargins.Right)
 			{
 				return false;
 			}
-			float bottom = Bottom;
-			float bottom2 = worldIconClipMargins.Bottom;
-			return bottom == bottom2;
+			return Bottom == worldIconClipMargins.Bottom;
 		}
 		/// <summary>
 		/// The order of the sides matters to the hash: swapping Left and Right changes the result
